@@ -182,7 +182,7 @@ namespace GeneralFRM
             }
             catch (Exception ex)//in mohit mehode get
             {
-                Logger.Log(Logger.LogLayer.Developer, ex, "public void CopySelection()");
+                Logger.Log(Logger.LogLayer.MSG, ex, "public void CopySelection()");
             }
 
             // Focus goes back to the grid even when the copy failed.
@@ -211,7 +211,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     // On failure the form stays open with an error text. Turning the control box
                     // on lets the user close the dialog.
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
@@ -263,7 +263,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                     this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
                 }
@@ -452,7 +452,7 @@ namespace GeneralFRM
                     }
                     catch (Exception ex)//in mohit mehode get
                     {
-                        Logger.Log(Logger.LogLayer.Developer, ex, "public void CopySelection()");
+                        Logger.Log(Logger.LogLayer.MSG, ex, "public void CopySelection()");
 
                         this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                         this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
@@ -565,7 +565,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)//in mohit mehode get
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                     this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
                 }

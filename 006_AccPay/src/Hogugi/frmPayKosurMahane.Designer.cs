@@ -75,7 +75,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -126,7 +126,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -193,7 +193,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif20Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif20Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif20Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif20Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif20Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif20Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif20Comment.InsertVirgol = false;
@@ -213,7 +213,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif19Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif19Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif19Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif19Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif19Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif19Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif19Comment.InsertVirgol = false;
@@ -233,7 +233,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif18Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif18Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif18Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif18Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif18Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif18Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif18Comment.InsertVirgol = false;
@@ -253,7 +253,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif17Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif17Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif17Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif17Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif17Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif17Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif17Comment.InsertVirgol = false;
@@ -273,7 +273,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif16Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif16Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif16Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif16Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif16Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif16Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif16Comment.InsertVirgol = false;
@@ -293,7 +293,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif15Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif15Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif15Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif15Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif15Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif15Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif15Comment.InsertVirgol = false;
@@ -313,7 +313,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif14Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif14Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif14Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif14Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif14Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif14Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif14Comment.InsertVirgol = false;
@@ -333,7 +333,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif13Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif13Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif13Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif13Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif13Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif13Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif13Comment.InsertVirgol = false;
@@ -353,7 +353,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif12Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif12Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif12Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif12Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif12Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif12Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif12Comment.InsertVirgol = false;
@@ -373,7 +373,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif11Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif11Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif11Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif11Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif11Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif11Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif11Comment.InsertVirgol = false;
@@ -393,7 +393,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif10Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif10Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif10Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif10Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif10Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif10Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif10Comment.InsertVirgol = false;
@@ -413,7 +413,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif9Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif9Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif9Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif9Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif9Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif9Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif9Comment.InsertVirgol = false;
@@ -433,7 +433,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif8Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif8Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif8Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif8Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif8Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif8Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif8Comment.InsertVirgol = false;
@@ -453,7 +453,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif7Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif7Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif7Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif7Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif7Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif7Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif7Comment.InsertVirgol = false;
@@ -473,7 +473,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif6Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif6Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif6Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif6Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif6Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif6Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif6Comment.InsertVirgol = false;
@@ -493,7 +493,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif5Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif5Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif5Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif5Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif5Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif5Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif5Comment.InsertVirgol = false;
@@ -513,7 +513,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif4Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif4Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif4Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif4Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif4Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif4Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif4Comment.InsertVirgol = false;
@@ -533,7 +533,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif3Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif3Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif3Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif3Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif3Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif3Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif3Comment.InsertVirgol = false;
@@ -553,7 +553,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif2Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif2Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif2Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif2Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif2Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif2Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif2Comment.InsertVirgol = false;
@@ -573,7 +573,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif1Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif1Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif1Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif1Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif1Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif1Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif1Comment.InsertVirgol = false;
@@ -593,9 +593,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif1.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif1.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif1.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif1.LabelText = "کسورموردی حقوق ردیف 1 :";
             this.txtMablagKosorMahaneHogugRadif1.Location = new System.Drawing.Point(609, 16);
@@ -618,9 +618,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif2.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif2.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif2.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif2.LabelText = "کسورموردی حقوق ردیف 2 :";
             this.txtMablagKosorMahaneHogugRadif2.Location = new System.Drawing.Point(609, 45);
@@ -643,9 +643,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif3.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif3.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif3.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif3.LabelText = "کسورموردی حقوق ردیف 3 :";
             this.txtMablagKosorMahaneHogugRadif3.Location = new System.Drawing.Point(609, 74);
@@ -668,9 +668,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif4.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif4.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif4.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif4.LabelText = "کسورموردی حقوق ردیف 4 :";
             this.txtMablagKosorMahaneHogugRadif4.Location = new System.Drawing.Point(609, 103);
@@ -693,9 +693,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif5.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif5.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif5.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif5.LabelText = "کسورموردی حقوق ردیف 5 :";
             this.txtMablagKosorMahaneHogugRadif5.Location = new System.Drawing.Point(609, 132);
@@ -718,9 +718,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif6.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif6.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif6.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif6.LabelText = "کسورموردی حقوق ردیف 6 :";
             this.txtMablagKosorMahaneHogugRadif6.Location = new System.Drawing.Point(609, 161);
@@ -743,9 +743,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif20.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif20.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif20.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif20.LabelText = "کسورموردی حقوق ردیف 20 :";
             this.txtMablagKosorMahaneHogugRadif20.Location = new System.Drawing.Point(194, 277);
@@ -768,9 +768,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif7.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif7.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif7.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif7.LabelText = "کسورموردی حقوق ردیف 7 :";
             this.txtMablagKosorMahaneHogugRadif7.Location = new System.Drawing.Point(609, 190);
@@ -793,9 +793,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif19.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif19.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif19.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif19.LabelText = "کسورموردی حقوق ردیف 19 :";
             this.txtMablagKosorMahaneHogugRadif19.Location = new System.Drawing.Point(194, 248);
@@ -818,9 +818,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif8.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif8.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif8.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif8.LabelText = "کسورموردی حقوق ردیف 8 :";
             this.txtMablagKosorMahaneHogugRadif8.Location = new System.Drawing.Point(609, 219);
@@ -843,9 +843,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif18.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif18.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif18.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif18.LabelText = "کسورموردی حقوق ردیف 18 :";
             this.txtMablagKosorMahaneHogugRadif18.Location = new System.Drawing.Point(194, 219);
@@ -868,9 +868,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif9.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif9.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif9.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif9.LabelText = "کسورموردی حقوق ردیف 9 :";
             this.txtMablagKosorMahaneHogugRadif9.Location = new System.Drawing.Point(609, 248);
@@ -893,9 +893,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif17.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif17.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif17.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif17.LabelText = "کسورموردی حقوق ردیف 17 :";
             this.txtMablagKosorMahaneHogugRadif17.Location = new System.Drawing.Point(194, 190);
@@ -918,9 +918,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif10.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif10.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif10.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif10.LabelText = "کسورموردی حقوق ردیف 10 :";
             this.txtMablagKosorMahaneHogugRadif10.Location = new System.Drawing.Point(609, 277);
@@ -943,9 +943,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif16.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif16.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif16.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif16.LabelText = "کسورموردی حقوق ردیف 16 :";
             this.txtMablagKosorMahaneHogugRadif16.Location = new System.Drawing.Point(194, 161);
@@ -968,9 +968,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif11.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif11.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif11.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif11.LabelText = "کسورموردی حقوق ردیف 11 :";
             this.txtMablagKosorMahaneHogugRadif11.Location = new System.Drawing.Point(194, 16);
@@ -993,9 +993,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif15.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif15.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif15.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif15.LabelText = "کسورموردی حقوق ردیف 15 :";
             this.txtMablagKosorMahaneHogugRadif15.Location = new System.Drawing.Point(194, 132);
@@ -1018,9 +1018,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif12.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif12.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif12.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif12.LabelText = "کسورموردی حقوق ردیف 12 :";
             this.txtMablagKosorMahaneHogugRadif12.Location = new System.Drawing.Point(194, 45);
@@ -1043,9 +1043,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif14.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif14.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif14.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif14.LabelText = "کسورموردی حقوق ردیف 14 :";
             this.txtMablagKosorMahaneHogugRadif14.Location = new System.Drawing.Point(194, 103);
@@ -1068,9 +1068,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif13.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif13.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif13.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif13.LabelText = "کسورموردی حقوق ردیف 13 :";
             this.txtMablagKosorMahaneHogugRadif13.Location = new System.Drawing.Point(194, 74);

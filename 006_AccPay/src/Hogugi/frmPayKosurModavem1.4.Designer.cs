@@ -7,10 +7,10 @@ namespace Acc.Pay.Hogugi {
             this.txtNumGest10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest10.ButtonShowHide = null;
             this.txtNumGest10.Control1ShowHide = null;
-            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
-            this.txtNumGest10.HistoryType = CL.General.HistoyType.N;
+            this.txtNumGest10.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest10.InsertVirgol = true;
             this.txtNumGest10.LabelText = "";
             this.txtNumGest10.Location = new System.Drawing.Point(460, 294);
@@ -38,7 +38,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin3
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin3.Location = new System.Drawing.Point(273, 7);
             this.labelAmin3.Name = "labelAmin3";
@@ -54,10 +54,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol1.ButtonShowHide = null;
             this.txtMablagKol1.Control1ShowHide = null;
-            this.txtMablagKol1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol1.Enabled = false;
             this.txtMablagKol1.HistoryString = "";
-            this.txtMablagKol1.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol1.InsertVirgol = true;
             this.txtMablagKol1.LabelText = "";
             this.txtMablagKol1.Location = new System.Drawing.Point(278, 33);
@@ -87,10 +87,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol2.ButtonShowHide = null;
             this.txtMablagKol2.Control1ShowHide = null;
-            this.txtMablagKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol2.Enabled = false;
             this.txtMablagKol2.HistoryString = "";
-            this.txtMablagKol2.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol2.InsertVirgol = true;
             this.txtMablagKol2.LabelText = "";
             this.txtMablagKol2.Location = new System.Drawing.Point(278, 62);
@@ -120,10 +120,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol3.ButtonShowHide = null;
             this.txtMablagKol3.Control1ShowHide = null;
-            this.txtMablagKol3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol3.Enabled = false;
             this.txtMablagKol3.HistoryString = "";
-            this.txtMablagKol3.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol3.InsertVirgol = true;
             this.txtMablagKol3.LabelText = "";
             this.txtMablagKol3.Location = new System.Drawing.Point(278, 91);
@@ -153,10 +153,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol4.ButtonShowHide = null;
             this.txtMablagKol4.Control1ShowHide = null;
-            this.txtMablagKol4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol4.Enabled = false;
             this.txtMablagKol4.HistoryString = "";
-            this.txtMablagKol4.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol4.InsertVirgol = true;
             this.txtMablagKol4.LabelText = "";
             this.txtMablagKol4.Location = new System.Drawing.Point(278, 120);
@@ -186,10 +186,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol5.ButtonShowHide = null;
             this.txtMablagKol5.Control1ShowHide = null;
-            this.txtMablagKol5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol5.Enabled = false;
             this.txtMablagKol5.HistoryString = "";
-            this.txtMablagKol5.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol5.InsertVirgol = true;
             this.txtMablagKol5.LabelText = "";
             this.txtMablagKol5.Location = new System.Drawing.Point(278, 149);
@@ -219,10 +219,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol6.ButtonShowHide = null;
             this.txtMablagKol6.Control1ShowHide = null;
-            this.txtMablagKol6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol6.Enabled = false;
             this.txtMablagKol6.HistoryString = "";
-            this.txtMablagKol6.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol6.InsertVirgol = true;
             this.txtMablagKol6.LabelText = "";
             this.txtMablagKol6.Location = new System.Drawing.Point(278, 178);
@@ -252,10 +252,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol7.ButtonShowHide = null;
             this.txtMablagKol7.Control1ShowHide = null;
-            this.txtMablagKol7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol7.Enabled = false;
             this.txtMablagKol7.HistoryString = "";
-            this.txtMablagKol7.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol7.InsertVirgol = true;
             this.txtMablagKol7.LabelText = "";
             this.txtMablagKol7.Location = new System.Drawing.Point(278, 207);
@@ -285,10 +285,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol8.ButtonShowHide = null;
             this.txtMablagKol8.Control1ShowHide = null;
-            this.txtMablagKol8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol8.Enabled = false;
             this.txtMablagKol8.HistoryString = "";
-            this.txtMablagKol8.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol8.InsertVirgol = true;
             this.txtMablagKol8.LabelText = "";
             this.txtMablagKol8.Location = new System.Drawing.Point(278, 236);
@@ -318,10 +318,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol9.ButtonShowHide = null;
             this.txtMablagKol9.Control1ShowHide = null;
-            this.txtMablagKol9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol9.Enabled = false;
             this.txtMablagKol9.HistoryString = "";
-            this.txtMablagKol9.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol9.InsertVirgol = true;
             this.txtMablagKol9.LabelText = "";
             this.txtMablagKol9.Location = new System.Drawing.Point(278, 265);
@@ -351,10 +351,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol10.ButtonShowHide = null;
             this.txtMablagKol10.Control1ShowHide = null;
-            this.txtMablagKol10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol10.Enabled = false;
             this.txtMablagKol10.HistoryString = "";
-            this.txtMablagKol10.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol10.InsertVirgol = true;
             this.txtMablagKol10.LabelText = "";
             this.txtMablagKol10.Location = new System.Drawing.Point(278, 294);
@@ -382,7 +382,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin2.Location = new System.Drawing.Point(364, 7);
             this.labelAmin2.Name = "labelAmin2";
@@ -396,7 +396,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(495, 7);
             this.labelAmin1.Name = "labelAmin1";
@@ -412,10 +412,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane1.ButtonShowHide = null;
             this.txtMablagGestMahane1.Control1ShowHide = null;
-            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
-            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane1.InsertVirgol = true;
             this.txtMablagGestMahane1.LabelText = "";
             this.txtMablagGestMahane1.Location = new System.Drawing.Point(369, 33);
@@ -445,10 +445,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane2.ButtonShowHide = null;
             this.txtMablagGestMahane2.Control1ShowHide = null;
-            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
-            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane2.InsertVirgol = true;
             this.txtMablagGestMahane2.LabelText = "";
             this.txtMablagGestMahane2.Location = new System.Drawing.Point(369, 62);
@@ -478,10 +478,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane3.ButtonShowHide = null;
             this.txtMablagGestMahane3.Control1ShowHide = null;
-            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
-            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane3.InsertVirgol = true;
             this.txtMablagGestMahane3.LabelText = "";
             this.txtMablagGestMahane3.Location = new System.Drawing.Point(369, 91);
@@ -511,10 +511,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane4.ButtonShowHide = null;
             this.txtMablagGestMahane4.Control1ShowHide = null;
-            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
-            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane4.InsertVirgol = true;
             this.txtMablagGestMahane4.LabelText = "";
             this.txtMablagGestMahane4.Location = new System.Drawing.Point(369, 120);
@@ -544,10 +544,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane5.ButtonShowHide = null;
             this.txtMablagGestMahane5.Control1ShowHide = null;
-            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
-            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane5.InsertVirgol = true;
             this.txtMablagGestMahane5.LabelText = "";
             this.txtMablagGestMahane5.Location = new System.Drawing.Point(369, 149);
@@ -577,10 +577,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane6.ButtonShowHide = null;
             this.txtMablagGestMahane6.Control1ShowHide = null;
-            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
-            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane6.InsertVirgol = true;
             this.txtMablagGestMahane6.LabelText = "";
             this.txtMablagGestMahane6.Location = new System.Drawing.Point(369, 178);
@@ -610,10 +610,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane7.ButtonShowHide = null;
             this.txtMablagGestMahane7.Control1ShowHide = null;
-            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
-            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane7.InsertVirgol = true;
             this.txtMablagGestMahane7.LabelText = "";
             this.txtMablagGestMahane7.Location = new System.Drawing.Point(369, 207);
@@ -643,10 +643,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane8.ButtonShowHide = null;
             this.txtMablagGestMahane8.Control1ShowHide = null;
-            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
-            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane8.InsertVirgol = true;
             this.txtMablagGestMahane8.LabelText = "";
             this.txtMablagGestMahane8.Location = new System.Drawing.Point(369, 236);
@@ -676,10 +676,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane9.ButtonShowHide = null;
             this.txtMablagGestMahane9.Control1ShowHide = null;
-            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
-            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane9.InsertVirgol = true;
             this.txtMablagGestMahane9.LabelText = "";
             this.txtMablagGestMahane9.Location = new System.Drawing.Point(369, 265);
@@ -709,10 +709,10 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane10.ButtonShowHide = null;
             this.txtMablagGestMahane10.Control1ShowHide = null;
-            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
-            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane10.InsertVirgol = true;
             this.txtMablagGestMahane10.LabelText = "";
             this.txtMablagGestMahane10.Location = new System.Drawing.Point(369, 294);
@@ -742,9 +742,9 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah1.ButtonShowHide = null;
             this.txtMablagInMah1.Control1ShowHide = null;
-            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.Y;
+            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah1.InsertVirgol = true;
             this.txtMablagInMah1.LabelText = "کسور مداوم 1 :";
             this.txtMablagInMah1.Location = new System.Drawing.Point(500, 33);
@@ -774,9 +774,9 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah2.ButtonShowHide = null;
             this.txtMablagInMah2.Control1ShowHide = null;
-            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.Y;
+            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah2.InsertVirgol = true;
             this.txtMablagInMah2.LabelText = "کسور مداوم 2 :";
             this.txtMablagInMah2.Location = new System.Drawing.Point(500, 62);

@@ -47,7 +47,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -97,7 +97,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -151,9 +151,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTedadGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadGest.ButtonShowHide = null;
-            this.txtTedadGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTedadGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedadGest.HistoryString = "MablagHokmHogugi";
-            this.txtTedadGest.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadGest.HistoryType = CL.General.HistoyType.None;
             this.txtTedadGest.InsertVirgol = true;
             this.txtTedadGest.LabelText = "تعداد اقساط :";
             this.txtTedadGest.Location = new System.Drawing.Point(119, 179);
@@ -181,9 +181,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGest.ButtonShowHide = null;
-            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
-            this.txtMablagGest.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagGest.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGest.InsertVirgol = true;
             this.txtMablagGest.LabelText = "مبلغ اقساط :";
             this.txtMablagGest.Location = new System.Drawing.Point(92, 147);
@@ -213,7 +213,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ شروع :";
@@ -235,9 +235,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosur.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosur.ButtonShowHide = null;
-            this.txtMablagKosur.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosur.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosur.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosur.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagKosur.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosur.InsertVirgol = true;
             this.txtMablagKosur.LabelText = "مبلغ تائید شده :";
             this.txtMablagKosur.Location = new System.Drawing.Point(398, 147);
@@ -264,9 +264,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 211);
@@ -293,9 +293,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح درخواست :";
             this.txtSharh.Location = new System.Drawing.Point(6, 115);
@@ -324,7 +324,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateDarkhast.CheckDateOnEmptyNoEror = false;
             this.txtDateDarkhast.CheckDateOnEnterKey = true;
             this.txtDateDarkhast.CheckDoreMali = false;
-            this.txtDateDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateDarkhast.HistoryString = null;
             this.txtDateDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtDateDarkhast.LabelText = "تاریخ درخواست :";
@@ -345,9 +345,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagDarkhasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagDarkhasti.ButtonShowHide = null;
-            this.txtMablagDarkhasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagDarkhasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagDarkhasti.HistoryString = "MablagHokmHogugi";
-            this.txtMablagDarkhasti.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagDarkhasti.HistoryType = CL.General.HistoyType.None;
             this.txtMablagDarkhasti.InsertVirgol = true;
             this.txtMablagDarkhasti.LabelText = "مبلغ درخواستی :";
             this.txtMablagDarkhasti.Location = new System.Drawing.Point(649, 147);
@@ -373,8 +373,8 @@ namespace Acc.Pay.Hogugi
             // cmbDarkhastType
             // 
             this.cmbDarkhastType.Control1ShowHide = null;
-            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDarkhastType.LabelText = "نوع درخواست :";
             this.cmbDarkhastType.Location = new System.Drawing.Point(579, 51);
             this.cmbDarkhastType.Name = "cmbDarkhastType";
@@ -396,9 +396,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = true;
             this.txtNumDarkhast.LabelText = "شماره درخواست :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(663, 19);
@@ -426,8 +426,8 @@ namespace Acc.Pay.Hogugi
             // cmbVamType
             // 
             this.cmbVamType.Control1ShowHide = null;
-            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbVamType.LabelText = "نوع وام :";
             this.cmbVamType.Location = new System.Drawing.Point(579, 83);
             this.cmbVamType.Name = "cmbVamType";

@@ -45,7 +45,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -95,7 +95,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -145,9 +145,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGest.ButtonShowHide = null;
-            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
-            this.txtMablagGest.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagGest.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGest.InsertVirgol = true;
             this.txtMablagGest.LabelText = "مبلغ  :";
             this.txtMablagGest.Location = new System.Drawing.Point(649, 147);
@@ -176,7 +176,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ  :";
@@ -198,9 +198,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Local;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 211);
@@ -227,9 +227,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Local;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح  :";
             this.txtSharh.Location = new System.Drawing.Point(6, 115);
@@ -255,8 +255,8 @@ namespace Acc.Pay.Hogugi
             // cmbDarkhastType
             // 
             this.cmbDarkhastType.Control1ShowHide = null;
-            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDarkhastType.LabelText = "نوع تغییرات :";
             this.cmbDarkhastType.Location = new System.Drawing.Point(579, 51);
             this.cmbDarkhastType.Name = "cmbDarkhastType";
@@ -277,9 +277,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = true;
             this.txtNumDarkhast.LabelText = "شماره  :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(663, 19);
@@ -307,8 +307,8 @@ namespace Acc.Pay.Hogugi
             // cmbVamType
             // 
             this.cmbVamType.Control1ShowHide = null;
-            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbVamType.LabelText = "نوع کسور :";
             this.cmbVamType.Location = new System.Drawing.Point(579, 83);
             this.cmbVamType.Name = "cmbVamType";

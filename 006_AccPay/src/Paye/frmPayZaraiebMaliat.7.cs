@@ -282,9 +282,9 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(346, 12);
@@ -313,9 +313,9 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(784, 12);
@@ -380,7 +380,7 @@ namespace Acc.Pay.Paye
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Forbidden;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -510,9 +510,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag1.ButtonShowHide = null;
             this.txtMade131Mablag1.Control1ShowHide = null;
-            this.txtMade131Mablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag1.HistoryString = null;
-            this.txtMade131Mablag1.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag1.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag1.InsertVirgol = true;
             this.txtMade131Mablag1.LabelText = "1 :";
             this.txtMade131Mablag1.Location = new System.Drawing.Point(279, 88);
@@ -541,9 +541,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag2.ButtonShowHide = null;
             this.txtMade131Mablag2.Control1ShowHide = null;
-            this.txtMade131Mablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag2.HistoryString = null;
-            this.txtMade131Mablag2.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag2.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag2.InsertVirgol = true;
             this.txtMade131Mablag2.LabelText = "2 :";
             this.txtMade131Mablag2.Location = new System.Drawing.Point(279, 114);
@@ -571,9 +571,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag3.ButtonShowHide = null;
             this.txtMade131Mablag3.Control1ShowHide = null;
-            this.txtMade131Mablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag3.HistoryString = null;
-            this.txtMade131Mablag3.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag3.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag3.InsertVirgol = true;
             this.txtMade131Mablag3.LabelText = "3 :";
             this.txtMade131Mablag3.Location = new System.Drawing.Point(279, 140);
@@ -601,9 +601,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag4.ButtonShowHide = null;
             this.txtMade131Mablag4.Control1ShowHide = null;
-            this.txtMade131Mablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag4.HistoryString = null;
-            this.txtMade131Mablag4.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag4.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag4.InsertVirgol = true;
             this.txtMade131Mablag4.LabelText = "4 :";
             this.txtMade131Mablag4.Location = new System.Drawing.Point(279, 166);
@@ -632,9 +632,9 @@ namespace Acc.Pay.Paye
             this.txtMade131MablagMoafiatEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMade131MablagMoafiatEidi.ButtonShowHide = null;
             this.txtMade131MablagMoafiatEidi.Control1ShowHide = null;
-            this.txtMade131MablagMoafiatEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131MablagMoafiatEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MablagMoafiatEidi.HistoryString = null;
-            this.txtMade131MablagMoafiatEidi.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131MablagMoafiatEidi.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MablagMoafiatEidi.InsertVirgol = true;
             this.txtMade131MablagMoafiatEidi.LabelText = "سقف معافیت مالیات سالانه عیدی :";
             this.txtMade131MablagMoafiatEidi.Location = new System.Drawing.Point(104, 19);

@@ -176,7 +176,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -194,7 +194,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -230,7 +230,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileP.AutoSize = true;
-            this.lblFileP.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileP.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileP.Location = new System.Drawing.Point(518, 83);
             this.lblFileP.Name = "lblFileP";
             this.lblFileP.NameField = "";
@@ -243,9 +243,9 @@ namespace Acc.Pay.Report
             // 
             this.txtFileP.AllowDrop = true;
             this.txtFileP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileP.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFileP.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileP.HistoryString = null;
-            this.txtFileP.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileP.HistoryType = CL.General.HistoyType.None;
             this.txtFileP.InsertVirgol = false;
             this.txtFileP.Location = new System.Drawing.Point(38, 80);
             this.txtFileP.MaxLength = 6;
@@ -297,7 +297,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileH.AutoSize = true;
-            this.lblFileH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileH.Location = new System.Drawing.Point(518, 21);
             this.lblFileH.Name = "lblFileH";
             this.lblFileH.NameField = "";
@@ -310,9 +310,9 @@ namespace Acc.Pay.Report
             // 
             this.txtFileH.AllowDrop = true;
             this.txtFileH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileH.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFileH.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileH.HistoryString = null;
-            this.txtFileH.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileH.HistoryType = CL.General.HistoyType.None;
             this.txtFileH.InsertVirgol = false;
             this.txtFileH.Location = new System.Drawing.Point(38, 18);
             this.txtFileH.MaxLength = 6;
@@ -337,7 +337,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileK.AutoSize = true;
-            this.lblFileK.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileK.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileK.Location = new System.Drawing.Point(518, 52);
             this.lblFileK.Name = "lblFileK";
             this.lblFileK.NameField = "";
@@ -350,9 +350,9 @@ namespace Acc.Pay.Report
             // 
             this.txtFileK.AllowDrop = true;
             this.txtFileK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileK.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFileK.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileK.HistoryString = null;
-            this.txtFileK.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileK.HistoryType = CL.General.HistoyType.None;
             this.txtFileK.InsertVirgol = false;
             this.txtFileK.Location = new System.Drawing.Point(38, 49);
             this.txtFileK.MaxLength = 6;
@@ -391,7 +391,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKBedehiMaliatiMahGari.AllowDrop = true;
             this.txtKBedehiMaliatiMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKBedehiMaliatiMahGari.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKBedehiMaliatiMahGari.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBedehiMaliatiMahGari.HistoryString = null;
             this.txtKBedehiMaliatiMahGari.HistoryType = CL.General.HistoyType.None;
             this.txtKBedehiMaliatiMahGari.InsertVirgol = true;
@@ -417,7 +417,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKBedehiMaliatiMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKBedehiMaliatiMahGari.AutoSize = true;
-            this.lblKBedehiMaliatiMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKBedehiMaliatiMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKBedehiMaliatiMahGari.ForeColor = System.Drawing.Color.Red;
             this.lblKBedehiMaliatiMahGari.Location = new System.Drawing.Point(133, 107);
             this.lblKBedehiMaliatiMahGari.Name = "lblKBedehiMaliatiMahGari";
@@ -433,7 +433,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField4.AutoSize = true;
-            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField4.ForeColor = System.Drawing.Color.Blue;
             this.lblKField4.Location = new System.Drawing.Point(133, 35);
             this.lblKField4.Name = "lblKField4";
@@ -448,7 +448,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField4.AllowDrop = true;
             this.txtKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField4.HistoryString = null;
             this.txtKField4.HistoryType = CL.General.HistoyType.None;
             this.txtKField4.InsertVirgol = true;
@@ -473,7 +473,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField5.AutoSize = true;
-            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField5.ForeColor = System.Drawing.Color.Blue;
             this.lblKField5.Location = new System.Drawing.Point(133, 58);
             this.lblKField5.Name = "lblKField5";
@@ -488,7 +488,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField5.AllowDrop = true;
             this.txtKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField5.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField5.HistoryString = null;
             this.txtKField5.HistoryType = CL.General.HistoyType.None;
             this.txtKField5.InsertVirgol = true;
@@ -513,7 +513,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField6.AutoSize = true;
-            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField6.ForeColor = System.Drawing.Color.Blue;
             this.lblKField6.Location = new System.Drawing.Point(133, 81);
             this.lblKField6.Name = "lblKField6";
@@ -528,7 +528,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField6.AllowDrop = true;
             this.txtKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField6.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField6.HistoryString = null;
             this.txtKField6.HistoryType = CL.General.HistoyType.None;
             this.txtKField6.InsertVirgol = true;
@@ -553,7 +553,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKBedehiMaliatiMahGozashte.AllowDrop = true;
             this.txtKBedehiMaliatiMahGozashte.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKBedehiMaliatiMahGozashte.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKBedehiMaliatiMahGozashte.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBedehiMaliatiMahGozashte.HistoryString = null;
             this.txtKBedehiMaliatiMahGozashte.HistoryType = CL.General.HistoyType.None;
             this.txtKBedehiMaliatiMahGozashte.InsertVirgol = true;
@@ -579,7 +579,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKBedehiMaliatiMahGozashte.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKBedehiMaliatiMahGozashte.AutoSize = true;
-            this.lblKBedehiMaliatiMahGozashte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKBedehiMaliatiMahGozashte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKBedehiMaliatiMahGozashte.ForeColor = System.Drawing.Color.Red;
             this.lblKBedehiMaliatiMahGozashte.Location = new System.Drawing.Point(133, 132);
             this.lblKBedehiMaliatiMahGozashte.Name = "lblKBedehiMaliatiMahGozashte";
@@ -659,7 +659,7 @@ namespace Acc.Pay.Report
             this.dgvP.OnCellFormatingClearZeroNumber = false;
             this.dgvP.ReturnColumnFirst = null;
             this.dgvP.ColumnRadif = "";
-            this.dgvP.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.LikeQuery;
+            this.dgvP.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -670,7 +670,7 @@ namespace Acc.Pay.Report
             this.dgvP.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dgvP.Size = new System.Drawing.Size(698, 338);
             this.dgvP.TabIndex = 0;
-            this.clmnP1_Noe_Tabeiat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP1_Noe_Tabeiat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP1_Noe_Tabeiat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP1_Noe_Tabeiat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP1_Noe_Tabeiat.Filtering = true;
@@ -688,7 +688,7 @@ namespace Acc.Pay.Report
             this.clmnP1_Noe_Tabeiat.NameField = "";
             this.clmnP1_Noe_Tabeiat.NameFieldInSetupBool = null;
             this.clmnP1_Noe_Tabeiat.NameFieldInSetupString = "";
-            this.clmnP1_Noe_Tabeiat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP1_Noe_Tabeiat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP2_Noe_Etelaat
             // 
@@ -703,7 +703,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP3_CodeMelli
             // 
-            this.clmnP3_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP3_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP3_CodeMelli.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP3_CodeMelli.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP3_CodeMelli.Filtering = true;
@@ -721,11 +721,11 @@ namespace Acc.Pay.Report
             this.clmnP3_CodeMelli.NameField = "";
             this.clmnP3_CodeMelli.NameFieldInSetupBool = null;
             this.clmnP3_CodeMelli.NameFieldInSetupString = "";
-            this.clmnP3_CodeMelli.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP3_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP4_Name
             // 
-            this.clmnP4_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP4_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP4_Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP4_Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP4_Name.Filtering = true;
@@ -743,11 +743,11 @@ namespace Acc.Pay.Report
             this.clmnP4_Name.NameField = "";
             this.clmnP4_Name.NameFieldInSetupBool = null;
             this.clmnP4_Name.NameFieldInSetupString = "";
-            this.clmnP4_Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP4_Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP5_Family
             // 
-            this.clmnP5_Family.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP5_Family.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP5_Family.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP5_Family.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP5_Family.Filtering = true;
@@ -765,11 +765,11 @@ namespace Acc.Pay.Report
             this.clmnP5_Family.NameField = "";
             this.clmnP5_Family.NameFieldInSetupBool = null;
             this.clmnP5_Family.NameFieldInSetupString = "";
-            this.clmnP5_Family.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP5_Family.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP6_Keshvar
             // 
-            this.clmnP6_Keshvar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP6_Keshvar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP6_Keshvar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP6_Keshvar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP6_Keshvar.Filtering = true;
@@ -787,11 +787,11 @@ namespace Acc.Pay.Report
             this.clmnP6_Keshvar.NameField = "";
             this.clmnP6_Keshvar.NameFieldInSetupBool = null;
             this.clmnP6_Keshvar.NameFieldInSetupString = "";
-            this.clmnP6_Keshvar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP6_Keshvar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP7_ShenaseKarmand
             // 
-            this.clmnP7_ShenaseKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP7_ShenaseKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP7_ShenaseKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP7_ShenaseKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP7_ShenaseKarmand.Filtering = true;
@@ -809,11 +809,11 @@ namespace Acc.Pay.Report
             this.clmnP7_ShenaseKarmand.NameField = "";
             this.clmnP7_ShenaseKarmand.NameFieldInSetupBool = null;
             this.clmnP7_ShenaseKarmand.NameFieldInSetupString = "";
-            this.clmnP7_ShenaseKarmand.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP7_ShenaseKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP8_Madrak
             // 
-            this.clmnP8_Madrak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP8_Madrak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP8_Madrak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP8_Madrak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP8_Madrak.Filtering = true;
@@ -831,11 +831,11 @@ namespace Acc.Pay.Report
             this.clmnP8_Madrak.NameField = "";
             this.clmnP8_Madrak.NameFieldInSetupBool = null;
             this.clmnP8_Madrak.NameFieldInSetupString = "";
-            this.clmnP8_Madrak.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP8_Madrak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP9_Semat
             // 
-            this.clmnP9_Semat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP9_Semat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP9_Semat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP9_Semat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP9_Semat.Filtering = true;
@@ -853,11 +853,11 @@ namespace Acc.Pay.Report
             this.clmnP9_Semat.NameField = "";
             this.clmnP9_Semat.NameFieldInSetupBool = null;
             this.clmnP9_Semat.NameFieldInSetupString = "";
-            this.clmnP9_Semat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP9_Semat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP10_Noe_Bime
             // 
-            this.clmnP10_Noe_Bime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP10_Noe_Bime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP10_Noe_Bime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP10_Noe_Bime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP10_Noe_Bime.Filtering = true;
@@ -875,11 +875,11 @@ namespace Acc.Pay.Report
             this.clmnP10_Noe_Bime.NameField = "";
             this.clmnP10_Noe_Bime.NameFieldInSetupBool = null;
             this.clmnP10_Noe_Bime.NameFieldInSetupString = "";
-            this.clmnP10_Noe_Bime.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP10_Noe_Bime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP11_NameBime
             // 
-            this.clmnP11_NameBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP11_NameBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP11_NameBime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP11_NameBime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP11_NameBime.Filtering = true;
@@ -897,11 +897,11 @@ namespace Acc.Pay.Report
             this.clmnP11_NameBime.NameField = "";
             this.clmnP11_NameBime.NameFieldInSetupBool = null;
             this.clmnP11_NameBime.NameFieldInSetupString = "";
-            this.clmnP11_NameBime.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP11_NameBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP12_ShomareBime
             // 
-            this.clmnP12_ShomareBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP12_ShomareBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP12_ShomareBime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP12_ShomareBime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP12_ShomareBime.Filtering = true;
@@ -919,11 +919,11 @@ namespace Acc.Pay.Report
             this.clmnP12_ShomareBime.NameField = "";
             this.clmnP12_ShomareBime.NameFieldInSetupBool = null;
             this.clmnP12_ShomareBime.NameFieldInSetupString = "";
-            this.clmnP12_ShomareBime.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP12_ShomareBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP13_CodePosti
             // 
-            this.clmnP13_CodePosti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP13_CodePosti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP13_CodePosti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP13_CodePosti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP13_CodePosti.Filtering = true;
@@ -941,11 +941,11 @@ namespace Acc.Pay.Report
             this.clmnP13_CodePosti.NameField = "";
             this.clmnP13_CodePosti.NameFieldInSetupBool = null;
             this.clmnP13_CodePosti.NameFieldInSetupString = "";
-            this.clmnP13_CodePosti.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP13_CodePosti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP14_Adrress
             // 
-            this.clmnP14_Adrress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP14_Adrress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP14_Adrress.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP14_Adrress.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP14_Adrress.Filtering = true;
@@ -963,11 +963,11 @@ namespace Acc.Pay.Report
             this.clmnP14_Adrress.NameField = "";
             this.clmnP14_Adrress.NameFieldInSetupBool = null;
             this.clmnP14_Adrress.NameFieldInSetupString = "";
-            this.clmnP14_Adrress.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP14_Adrress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP15_DateEstekhdam
             // 
-            this.clmnP15_DateEstekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP15_DateEstekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP15_DateEstekhdam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP15_DateEstekhdam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP15_DateEstekhdam.Filtering = true;
@@ -985,11 +985,11 @@ namespace Acc.Pay.Report
             this.clmnP15_DateEstekhdam.NameField = "";
             this.clmnP15_DateEstekhdam.NameFieldInSetupBool = null;
             this.clmnP15_DateEstekhdam.NameFieldInSetupString = "";
-            this.clmnP15_DateEstekhdam.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP15_DateEstekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP16_Noe_Estekhdam
             // 
-            this.clmnP16_Noe_Estekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP16_Noe_Estekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP16_Noe_Estekhdam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP16_Noe_Estekhdam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP16_Noe_Estekhdam.Filtering = true;
@@ -1007,11 +1007,11 @@ namespace Acc.Pay.Report
             this.clmnP16_Noe_Estekhdam.NameField = "";
             this.clmnP16_Noe_Estekhdam.NameFieldInSetupBool = null;
             this.clmnP16_Noe_Estekhdam.NameFieldInSetupString = "";
-            this.clmnP16_Noe_Estekhdam.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP16_Noe_Estekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP17_MahalKhedmat
             // 
-            this.clmnP17_MahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP17_MahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP17_MahalKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP17_MahalKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP17_MahalKhedmat.Filtering = true;
@@ -1029,11 +1029,11 @@ namespace Acc.Pay.Report
             this.clmnP17_MahalKhedmat.NameField = "";
             this.clmnP17_MahalKhedmat.NameFieldInSetupBool = null;
             this.clmnP17_MahalKhedmat.NameFieldInSetupString = "";
-            this.clmnP17_MahalKhedmat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP17_MahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP18_VazeiatMahalKhedmat
             // 
-            this.clmnP18_VazeiatMahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP18_VazeiatMahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP18_VazeiatMahalKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP18_VazeiatMahalKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP18_VazeiatMahalKhedmat.Filtering = true;
@@ -1051,11 +1051,11 @@ namespace Acc.Pay.Report
             this.clmnP18_VazeiatMahalKhedmat.NameField = "";
             this.clmnP18_VazeiatMahalKhedmat.NameFieldInSetupBool = null;
             this.clmnP18_VazeiatMahalKhedmat.NameFieldInSetupString = "";
-            this.clmnP18_VazeiatMahalKhedmat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP18_VazeiatMahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP19_Noe_Gharardad
             // 
-            this.clmnP19_Noe_Gharardad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP19_Noe_Gharardad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP19_Noe_Gharardad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP19_Noe_Gharardad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP19_Noe_Gharardad.Filtering = true;
@@ -1073,11 +1073,11 @@ namespace Acc.Pay.Report
             this.clmnP19_Noe_Gharardad.NameField = "";
             this.clmnP19_Noe_Gharardad.NameFieldInSetupBool = null;
             this.clmnP19_Noe_Gharardad.NameFieldInSetupString = "";
-            this.clmnP19_Noe_Gharardad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP19_Noe_Gharardad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP20_DateEnd
             // 
-            this.clmnP20_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP20_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP20_DateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP20_DateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP20_DateEnd.Filtering = true;
@@ -1095,11 +1095,11 @@ namespace Acc.Pay.Report
             this.clmnP20_DateEnd.NameField = "";
             this.clmnP20_DateEnd.NameFieldInSetupBool = null;
             this.clmnP20_DateEnd.NameFieldInSetupString = "";
-            this.clmnP20_DateEnd.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP20_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP21_VazeiatKarmand
             // 
-            this.clmnP21_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP21_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP21_VazeiatKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP21_VazeiatKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP21_VazeiatKarmand.Filtering = true;
@@ -1117,11 +1117,11 @@ namespace Acc.Pay.Report
             this.clmnP21_VazeiatKarmand.NameField = "";
             this.clmnP21_VazeiatKarmand.NameFieldInSetupBool = null;
             this.clmnP21_VazeiatKarmand.NameFieldInSetupString = "";
-            this.clmnP21_VazeiatKarmand.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP21_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP22_Mobile
             // 
-            this.clmnP22_Mobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP22_Mobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP22_Mobile.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP22_Mobile.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP22_Mobile.Filtering = true;
@@ -1139,11 +1139,11 @@ namespace Acc.Pay.Report
             this.clmnP22_Mobile.NameField = "";
             this.clmnP22_Mobile.NameFieldInSetupBool = null;
             this.clmnP22_Mobile.NameFieldInSetupString = "";
-            this.clmnP22_Mobile.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP22_Mobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP23_Email
             // 
-            this.clmnP23_Email.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP23_Email.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP23_Email.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP23_Email.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP23_Email.Filtering = true;
@@ -1161,7 +1161,7 @@ namespace Acc.Pay.Report
             this.clmnP23_Email.NameField = "";
             this.clmnP23_Email.NameFieldInSetupBool = null;
             this.clmnP23_Email.NameFieldInSetupString = "";
-            this.clmnP23_Email.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnP23_Email.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgK
             // 
@@ -1195,7 +1195,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMablagPardakhtyKhazane.AllowDrop = true;
             this.txtKMablagPardakhtyKhazane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMablagPardakhtyKhazane.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKMablagPardakhtyKhazane.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMablagPardakhtyKhazane.HistoryString = null;
             this.txtKMablagPardakhtyKhazane.HistoryType = CL.General.HistoyType.None;
             this.txtKMablagPardakhtyKhazane.InsertVirgol = true;
@@ -1219,7 +1219,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKMablagPardakhtyKhazane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKMablagPardakhtyKhazane.AutoSize = true;
-            this.lblKMablagPardakhtyKhazane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKMablagPardakhtyKhazane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagPardakhtyKhazane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKMablagPardakhtyKhazane.Location = new System.Drawing.Point(112, 65);
             this.lblKMablagPardakhtyKhazane.Name = "lblKMablagPardakhtyKhazane";
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Report
             this.txtKDateCheq.CheckDateOnEnterKey = true;
             this.txtKDateCheq.CheckDoreMali = true;
             this.txtKDateCheq.HistoryString = "DateForm";
-            this.txtKDateCheq.HistoryType = CL.General.HistoyType.Form;
+            this.txtKDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtKDateCheq.LabelText = "تاریخ چک پرداختی :  ";
             this.txtKDateCheq.Location = new System.Drawing.Point(214, 41);
             this.txtKDateCheq.Name = "txtKDateCheq";
@@ -1288,7 +1288,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKShomareSerialCheq.AllowDrop = true;
             this.txtKShomareSerialCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKShomareSerialCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKShomareSerialCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKShomareSerialCheq.HistoryString = null;
             this.txtKShomareSerialCheq.HistoryType = CL.General.HistoyType.None;
             this.txtKShomareSerialCheq.InsertVirgol = false;
@@ -1312,7 +1312,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKShomareSerialCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKShomareSerialCheq.AutoSize = true;
-            this.lblKShomareSerialCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKShomareSerialCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKShomareSerialCheq.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKShomareSerialCheq.Location = new System.Drawing.Point(319, 21);
             this.lblKShomareSerialCheq.Name = "lblKShomareSerialCheq";
@@ -1374,7 +1374,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKShomareHesab.AllowDrop = true;
             this.txtKShomareHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKShomareHesab.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKShomareHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKShomareHesab.HistoryString = null;
             this.txtKShomareHesab.HistoryType = CL.General.HistoyType.None;
             this.txtKShomareHesab.InsertVirgol = false;
@@ -1398,7 +1398,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKCodeBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKCodeBank.AutoSize = true;
-            this.lblKCodeBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKCodeBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKCodeBank.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKCodeBank.Location = new System.Drawing.Point(153, 48);
             this.lblKCodeBank.Name = "lblKCodeBank";
@@ -1412,7 +1412,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKShomareHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKShomareHesab.AutoSize = true;
-            this.lblKShomareHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKShomareHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKShomareHesab.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKShomareHesab.Location = new System.Drawing.Point(153, 22);
             this.lblKShomareHesab.Name = "lblKShomareHesab";
@@ -1426,7 +1426,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKNameShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKNameShobe.AutoSize = true;
-            this.lblKNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKNameShobe.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKNameShobe.Location = new System.Drawing.Point(153, 75);
             this.lblKNameShobe.Name = "lblKNameShobe";
@@ -1440,7 +1440,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKNameShobe.AllowDrop = true;
             this.txtKNameShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKNameShobe.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtKNameShobe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKNameShobe.HistoryString = null;
             this.txtKNameShobe.HistoryType = CL.General.HistoyType.None;
             this.txtKNameShobe.InsertVirgol = false;
@@ -1485,7 +1485,7 @@ namespace Acc.Pay.Report
             this.txtKDateDaftarRozname.CheckDateOnEnterKey = true;
             this.txtKDateDaftarRozname.CheckDoreMali = true;
             this.txtKDateDaftarRozname.HistoryString = "DateForm";
-            this.txtKDateDaftarRozname.HistoryType = CL.General.HistoyType.Form;
+            this.txtKDateDaftarRozname.HistoryType = CL.General.HistoyType.None;
             this.txtKDateDaftarRozname.LabelText = "تاریخ ثبت دفتر روزنامه :  ";
             this.txtKDateDaftarRozname.Location = new System.Drawing.Point(116, 14);
             this.txtKDateDaftarRozname.Name = "txtKDateDaftarRozname";
@@ -1500,7 +1500,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField17.AllowDrop = true;
             this.txtKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField17.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField17.HistoryString = null;
             this.txtKField17.HistoryType = CL.General.HistoyType.None;
             this.txtKField17.InsertVirgol = true;
@@ -1524,7 +1524,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField17.AutoSize = true;
-            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField17.ForeColor = System.Drawing.Color.Blue;
             this.lblKField17.Location = new System.Drawing.Point(198, 46);
             this.lblKField17.Name = "lblKField17";
@@ -1538,7 +1538,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMablagPardakhti.AllowDrop = true;
             this.txtKMablagPardakhti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMablagPardakhti.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKMablagPardakhti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMablagPardakhti.HistoryString = null;
             this.txtKMablagPardakhti.HistoryType = CL.General.HistoyType.None;
             this.txtKMablagPardakhti.InsertVirgol = true;
@@ -1562,7 +1562,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField25.AutoSize = true;
-            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField25.ForeColor = System.Drawing.Color.Red;
             this.lblKField25.Location = new System.Drawing.Point(259, 132);
             this.lblKField25.Name = "lblKField25";
@@ -1576,7 +1576,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField18.AllowDrop = true;
             this.txtKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField18.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField18.HistoryString = null;
             this.txtKField18.HistoryType = CL.General.HistoyType.None;
             this.txtKField18.InsertVirgol = true;
@@ -1600,7 +1600,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField18.AutoSize = true;
-            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField18.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField18.Location = new System.Drawing.Point(198, 72);
             this.lblKField18.Name = "lblKField18";
@@ -1642,7 +1642,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKNahvePardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKNahvePardakht.AutoSize = true;
-            this.lblKNahvePardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKNahvePardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKNahvePardakht.ForeColor = System.Drawing.Color.Blue;
             this.lblKNahvePardakht.Location = new System.Drawing.Point(273, 102);
             this.lblKNahvePardakht.Name = "lblKNahvePardakht";
@@ -1675,7 +1675,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderMahGari
             // 
             this.lblKMablagHeaderMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderMahGari.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderMahGari.Location = new System.Drawing.Point(17, 13);
             this.lblKMablagHeaderMahGari.Name = "lblKMablagHeaderMahGari";
@@ -1705,7 +1705,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField1.AllowDrop = true;
             this.txtKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField1.HistoryString = null;
             this.txtKField1.HistoryType = CL.General.HistoyType.None;
             this.txtKField1.InsertVirgol = false;
@@ -1729,7 +1729,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField1.AutoSize = true;
-            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField1.ForeColor = System.Drawing.Color.Blue;
             this.lblKField1.Location = new System.Drawing.Point(598, 22);
             this.lblKField1.Name = "lblKField1";
@@ -1743,7 +1743,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField3.AutoSize = true;
-            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField3.ForeColor = System.Drawing.Color.Blue;
             this.lblKField3.Location = new System.Drawing.Point(153, 23);
             this.lblKField3.Name = "lblKField3";
@@ -1757,7 +1757,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMah.AllowDrop = true;
             this.txtKMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMah.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMah.HistoryString = null;
             this.txtKMah.HistoryType = CL.General.HistoyType.None;
             this.txtKMah.InsertVirgol = false;
@@ -1781,7 +1781,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField2.AutoSize = true;
-            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField2.ForeColor = System.Drawing.Color.Blue;
             this.lblKField2.Location = new System.Drawing.Point(83, 23);
             this.lblKField2.Name = "lblKField2";
@@ -1795,7 +1795,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKSal.AllowDrop = true;
             this.txtKSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKSal.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKSal.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSal.HistoryString = null;
             this.txtKSal.HistoryType = CL.General.HistoyType.None;
             this.txtKSal.InsertVirgol = false;
@@ -1908,7 +1908,7 @@ namespace Acc.Pay.Report
             this.dgvH.ReadOnly = true;
             this.dgvH.ReturnColumnFirst = null;
             this.dgvH.ColumnRadif = "";
-            this.dgvH.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.LikeQuery;
+            this.dgvH.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1919,7 +1919,7 @@ namespace Acc.Pay.Report
             this.dgvH.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
             this.dgvH.Size = new System.Drawing.Size(698, 338);
             this.dgvH.TabIndex = 0;
-            this.clmnH1_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH1_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH1_CodeMelli.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH1_CodeMelli.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH1_CodeMelli.Filtering = true;
@@ -1938,11 +1938,11 @@ namespace Acc.Pay.Report
             this.clmnH1_CodeMelli.NameFieldInSetupBool = null;
             this.clmnH1_CodeMelli.NameFieldInSetupString = "";
             this.clmnH1_CodeMelli.ReadOnly = true;
-            this.clmnH1_CodeMelli.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH1_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH2_Noe_Pardakht
             // 
-            this.clmnH2_Noe_Pardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH2_Noe_Pardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH2_Noe_Pardakht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH2_Noe_Pardakht.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH2_Noe_Pardakht.Filtering = true;
@@ -1961,11 +1961,11 @@ namespace Acc.Pay.Report
             this.clmnH2_Noe_Pardakht.NameFieldInSetupBool = null;
             this.clmnH2_Noe_Pardakht.NameFieldInSetupString = "";
             this.clmnH2_Noe_Pardakht.ReadOnly = true;
-            this.clmnH2_Noe_Pardakht.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH2_Noe_Pardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH3_TedadMah
             // 
-            this.clmnH3_TedadMah.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH3_TedadMah.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH3_TedadMah.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH3_TedadMah.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH3_TedadMah.Filtering = true;
@@ -1984,11 +1984,11 @@ namespace Acc.Pay.Report
             this.clmnH3_TedadMah.NameFieldInSetupBool = null;
             this.clmnH3_TedadMah.NameFieldInSetupString = "";
             this.clmnH3_TedadMah.ReadOnly = true;
-            this.clmnH3_TedadMah.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH3_TedadMah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH4_IsLastHogug
             // 
-            this.clmnH4_IsLastHogug.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH4_IsLastHogug.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH4_IsLastHogug.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH4_IsLastHogug.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH4_IsLastHogug.Filtering = true;
@@ -2007,11 +2007,11 @@ namespace Acc.Pay.Report
             this.clmnH4_IsLastHogug.NameFieldInSetupBool = null;
             this.clmnH4_IsLastHogug.NameFieldInSetupString = "";
             this.clmnH4_IsLastHogug.ReadOnly = true;
-            this.clmnH4_IsLastHogug.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH4_IsLastHogug.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH5_Noe_Arz
             // 
-            this.clmnH5_Noe_Arz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH5_Noe_Arz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH5_Noe_Arz.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH5_Noe_Arz.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH5_Noe_Arz.Filtering = true;
@@ -2030,11 +2030,11 @@ namespace Acc.Pay.Report
             this.clmnH5_Noe_Arz.NameFieldInSetupBool = null;
             this.clmnH5_Noe_Arz.NameFieldInSetupString = "";
             this.clmnH5_Noe_Arz.ReadOnly = true;
-            this.clmnH5_Noe_Arz.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH5_Noe_Arz.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH6_NerkhTaseir
             // 
-            this.clmnH6_NerkhTaseir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH6_NerkhTaseir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH6_NerkhTaseir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH6_NerkhTaseir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH6_NerkhTaseir.Filtering = true;
@@ -2053,11 +2053,11 @@ namespace Acc.Pay.Report
             this.clmnH6_NerkhTaseir.NameFieldInSetupBool = null;
             this.clmnH6_NerkhTaseir.NameFieldInSetupString = "";
             this.clmnH6_NerkhTaseir.ReadOnly = true;
-            this.clmnH6_NerkhTaseir.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH6_NerkhTaseir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH7_DateStart
             // 
-            this.clmnH7_DateStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH7_DateStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH7_DateStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH7_DateStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH7_DateStart.Filtering = true;
@@ -2076,11 +2076,11 @@ namespace Acc.Pay.Report
             this.clmnH7_DateStart.NameFieldInSetupBool = null;
             this.clmnH7_DateStart.NameFieldInSetupString = "";
             this.clmnH7_DateStart.ReadOnly = true;
-            this.clmnH7_DateStart.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH7_DateStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH8_DateEnd
             // 
-            this.clmnH8_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH8_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH8_DateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH8_DateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH8_DateEnd.Filtering = true;
@@ -2099,11 +2099,11 @@ namespace Acc.Pay.Report
             this.clmnH8_DateEnd.NameFieldInSetupBool = null;
             this.clmnH8_DateEnd.NameFieldInSetupString = "";
             this.clmnH8_DateEnd.ReadOnly = true;
-            this.clmnH8_DateEnd.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH8_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH9_VazeiatKarmand
             // 
-            this.clmnH9_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH9_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH9_VazeiatKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH9_VazeiatKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH9_VazeiatKarmand.Filtering = true;
@@ -2122,11 +2122,11 @@ namespace Acc.Pay.Report
             this.clmnH9_VazeiatKarmand.NameFieldInSetupBool = null;
             this.clmnH9_VazeiatKarmand.NameFieldInSetupString = "";
             this.clmnH9_VazeiatKarmand.ReadOnly = true;
-            this.clmnH9_VazeiatKarmand.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH9_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH10_VazeiatMahleKhedmat
             // 
-            this.clmnH10_VazeiatMahleKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH10_VazeiatMahleKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH10_VazeiatMahleKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH10_VazeiatMahleKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH10_VazeiatMahleKhedmat.Filtering = true;
@@ -2145,11 +2145,11 @@ namespace Acc.Pay.Report
             this.clmnH10_VazeiatMahleKhedmat.NameFieldInSetupBool = null;
             this.clmnH10_VazeiatMahleKhedmat.NameFieldInSetupString = "";
             this.clmnH10_VazeiatMahleKhedmat.ReadOnly = true;
-            this.clmnH10_VazeiatMahleKhedmat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH10_VazeiatMahleKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH11_Field11
             // 
-            this.clmnH11_Field11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH11_Field11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH11_Field11.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH11_Field11.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH11_Field11.Filtering = true;
@@ -2168,12 +2168,12 @@ namespace Acc.Pay.Report
             this.clmnH11_Field11.NameFieldInSetupBool = null;
             this.clmnH11_Field11.NameFieldInSetupString = "";
             this.clmnH11_Field11.ReadOnly = true;
-            this.clmnH11_Field11.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH11_Field11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH11_Field11.ToolTipText = "Field11";
             // 
             // clmnH12_Field12
             // 
-            this.clmnH12_Field12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH12_Field12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH12_Field12.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH12_Field12.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH12_Field12.Filtering = true;
@@ -2192,12 +2192,12 @@ namespace Acc.Pay.Report
             this.clmnH12_Field12.NameFieldInSetupBool = null;
             this.clmnH12_Field12.NameFieldInSetupString = "";
             this.clmnH12_Field12.ReadOnly = true;
-            this.clmnH12_Field12.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH12_Field12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH12_Field12.ToolTipText = "Field12";
             // 
             // clmnH13_Field13
             // 
-            this.clmnH13_Field13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH13_Field13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH13_Field13.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH13_Field13.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH13_Field13.Filtering = true;
@@ -2216,12 +2216,12 @@ namespace Acc.Pay.Report
             this.clmnH13_Field13.NameFieldInSetupBool = null;
             this.clmnH13_Field13.NameFieldInSetupString = "";
             this.clmnH13_Field13.ReadOnly = true;
-            this.clmnH13_Field13.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH13_Field13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH13_Field13.ToolTipText = "Field13";
             // 
             // clmnH14_Field14
             // 
-            this.clmnH14_Field14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH14_Field14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH14_Field14.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH14_Field14.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH14_Field14.Filtering = true;
@@ -2240,12 +2240,12 @@ namespace Acc.Pay.Report
             this.clmnH14_Field14.NameFieldInSetupBool = null;
             this.clmnH14_Field14.NameFieldInSetupString = "";
             this.clmnH14_Field14.ReadOnly = true;
-            this.clmnH14_Field14.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH14_Field14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH14_Field14.ToolTipText = "Field14";
             // 
             // clmnH15_Field15
             // 
-            this.clmnH15_Field15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH15_Field15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH15_Field15.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH15_Field15.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH15_Field15.Filtering = true;
@@ -2264,12 +2264,12 @@ namespace Acc.Pay.Report
             this.clmnH15_Field15.NameFieldInSetupBool = null;
             this.clmnH15_Field15.NameFieldInSetupString = "";
             this.clmnH15_Field15.ReadOnly = true;
-            this.clmnH15_Field15.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH15_Field15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH15_Field15.ToolTipText = "Field15";
             // 
             // clmnH16_Field16
             // 
-            this.clmnH16_Field16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH16_Field16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH16_Field16.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH16_Field16.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH16_Field16.Filtering = true;
@@ -2288,12 +2288,12 @@ namespace Acc.Pay.Report
             this.clmnH16_Field16.NameFieldInSetupBool = null;
             this.clmnH16_Field16.NameFieldInSetupString = "";
             this.clmnH16_Field16.ReadOnly = true;
-            this.clmnH16_Field16.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH16_Field16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH16_Field16.ToolTipText = "Field16";
             // 
             // clmnH17_Field17
             // 
-            this.clmnH17_Field17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH17_Field17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH17_Field17.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH17_Field17.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH17_Field17.Filtering = true;
@@ -2312,12 +2312,12 @@ namespace Acc.Pay.Report
             this.clmnH17_Field17.NameFieldInSetupBool = null;
             this.clmnH17_Field17.NameFieldInSetupString = "";
             this.clmnH17_Field17.ReadOnly = true;
-            this.clmnH17_Field17.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH17_Field17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH17_Field17.ToolTipText = "Field17";
             // 
             // clmnH18_Field18
             // 
-            this.clmnH18_Field18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH18_Field18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH18_Field18.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH18_Field18.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH18_Field18.Filtering = true;
@@ -2336,12 +2336,12 @@ namespace Acc.Pay.Report
             this.clmnH18_Field18.NameFieldInSetupBool = null;
             this.clmnH18_Field18.NameFieldInSetupString = "";
             this.clmnH18_Field18.ReadOnly = true;
-            this.clmnH18_Field18.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH18_Field18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH18_Field18.ToolTipText = "Field18";
             // 
             // clmnH19_Field19
             // 
-            this.clmnH19_Field19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH19_Field19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH19_Field19.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH19_Field19.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH19_Field19.Filtering = true;
@@ -2360,12 +2360,12 @@ namespace Acc.Pay.Report
             this.clmnH19_Field19.NameFieldInSetupBool = null;
             this.clmnH19_Field19.NameFieldInSetupString = "";
             this.clmnH19_Field19.ReadOnly = true;
-            this.clmnH19_Field19.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH19_Field19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH19_Field19.ToolTipText = "تسهیلات اعتباری مسکن از بانک ها(موضوع بند الف ماده 139 قانون برنامه سوم) Field19";
             // 
             // clmnH20_Field20
             // 
-            this.clmnH20_Field20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH20_Field20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH20_Field20.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH20_Field20.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH20_Field20.Filtering = true;
@@ -2384,12 +2384,12 @@ namespace Acc.Pay.Report
             this.clmnH20_Field20.NameFieldInSetupBool = null;
             this.clmnH20_Field20.NameFieldInSetupString = "";
             this.clmnH20_Field20.ReadOnly = true;
-            this.clmnH20_Field20.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH20_Field20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH20_Field20.ToolTipText = "Field20";
             // 
             // clmnH21_Field21
             // 
-            this.clmnH21_Field21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH21_Field21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH21_Field21.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH21_Field21.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH21_Field21.Filtering = true;
@@ -2408,12 +2408,12 @@ namespace Acc.Pay.Report
             this.clmnH21_Field21.NameFieldInSetupBool = null;
             this.clmnH21_Field21.NameFieldInSetupString = "";
             this.clmnH21_Field21.ReadOnly = true;
-            this.clmnH21_Field21.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH21_Field21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH21_Field21.ToolTipText = "Field21";
             // 
             // clmnH22_Field22
             // 
-            this.clmnH22_Field22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH22_Field22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH22_Field22.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH22_Field22.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH22_Field22.Filtering = true;
@@ -2432,12 +2432,12 @@ namespace Acc.Pay.Report
             this.clmnH22_Field22.NameFieldInSetupBool = null;
             this.clmnH22_Field22.NameFieldInSetupString = "";
             this.clmnH22_Field22.ReadOnly = true;
-            this.clmnH22_Field22.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH22_Field22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH22_Field22.ToolTipText = "Field22";
             // 
             // clmnH23_Field23
             // 
-            this.clmnH23_Field23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH23_Field23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH23_Field23.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH23_Field23.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH23_Field23.Filtering = true;
@@ -2456,12 +2456,12 @@ namespace Acc.Pay.Report
             this.clmnH23_Field23.NameFieldInSetupBool = null;
             this.clmnH23_Field23.NameFieldInSetupString = "";
             this.clmnH23_Field23.ReadOnly = true;
-            this.clmnH23_Field23.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH23_Field23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH23_Field23.ToolTipText = "Field23";
             // 
             // clmnH24_Field24
             // 
-            this.clmnH24_Field24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH24_Field24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH24_Field24.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH24_Field24.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH24_Field24.Filtering = true;
@@ -2480,12 +2480,12 @@ namespace Acc.Pay.Report
             this.clmnH24_Field24.NameFieldInSetupBool = null;
             this.clmnH24_Field24.NameFieldInSetupString = "";
             this.clmnH24_Field24.ReadOnly = true;
-            this.clmnH24_Field24.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH24_Field24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH24_Field24.ToolTipText = "Field24";
             // 
             // clmnH25_Field25
             // 
-            this.clmnH25_Field25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH25_Field25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH25_Field25.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH25_Field25.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH25_Field25.Filtering = true;
@@ -2504,12 +2504,12 @@ namespace Acc.Pay.Report
             this.clmnH25_Field25.NameFieldInSetupBool = null;
             this.clmnH25_Field25.NameFieldInSetupString = "";
             this.clmnH25_Field25.ReadOnly = true;
-            this.clmnH25_Field25.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH25_Field25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH25_Field25.ToolTipText = "Field25";
             // 
             // clmnH26_Field26
             // 
-            this.clmnH26_Field26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH26_Field26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH26_Field26.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH26_Field26.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH26_Field26.Filtering = true;
@@ -2528,12 +2528,12 @@ namespace Acc.Pay.Report
             this.clmnH26_Field26.NameFieldInSetupBool = null;
             this.clmnH26_Field26.NameFieldInSetupString = "";
             this.clmnH26_Field26.ReadOnly = true;
-            this.clmnH26_Field26.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH26_Field26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH26_Field26.ToolTipText = "کسر می شود: معافیت های غیر مستمر نقدی (شامل بند 6 ماده 91)   Field26";
             // 
             // clmnH27_Field27
             // 
-            this.clmnH27_Field27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH27_Field27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH27_Field27.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH27_Field27.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH27_Field27.Filtering = true;
@@ -2552,12 +2552,12 @@ namespace Acc.Pay.Report
             this.clmnH27_Field27.NameFieldInSetupBool = null;
             this.clmnH27_Field27.NameFieldInSetupString = "";
             this.clmnH27_Field27.ReadOnly = true;
-            this.clmnH27_Field27.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH27_Field27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH27_Field27.ToolTipText = "Field27";
             // 
             // clmnH28_Field28
             // 
-            this.clmnH28_Field28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH28_Field28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH28_Field28.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH28_Field28.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH28_Field28.Filtering = true;
@@ -2576,12 +2576,12 @@ namespace Acc.Pay.Report
             this.clmnH28_Field28.NameFieldInSetupBool = null;
             this.clmnH28_Field28.NameFieldInSetupString = "";
             this.clmnH28_Field28.ReadOnly = true;
-            this.clmnH28_Field28.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH28_Field28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH28_Field28.ToolTipText = "Field28";
             // 
             // clmnH29_Field29
             // 
-            this.clmnH29_Field29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH29_Field29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH29_Field29.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH29_Field29.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH29_Field29.Filtering = true;
@@ -2600,12 +2600,12 @@ namespace Acc.Pay.Report
             this.clmnH29_Field29.NameFieldInSetupBool = null;
             this.clmnH29_Field29.NameFieldInSetupString = "";
             this.clmnH29_Field29.ReadOnly = true;
-            this.clmnH29_Field29.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH29_Field29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH29_Field29.ToolTipText = "Field29";
             // 
             // clmnH30_Field30
             // 
-            this.clmnH30_Field30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH30_Field30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH30_Field30.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH30_Field30.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH30_Field30.Filtering = true;
@@ -2624,12 +2624,12 @@ namespace Acc.Pay.Report
             this.clmnH30_Field30.NameFieldInSetupBool = null;
             this.clmnH30_Field30.NameFieldInSetupString = "";
             this.clmnH30_Field30.ReadOnly = true;
-            this.clmnH30_Field30.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH30_Field30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH30_Field30.ToolTipText = "Field30";
             // 
             // clmnH31_Field31
             // 
-            this.clmnH31_Field31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH31_Field31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH31_Field31.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH31_Field31.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH31_Field31.Filtering = true;
@@ -2648,12 +2648,12 @@ namespace Acc.Pay.Report
             this.clmnH31_Field31.NameFieldInSetupBool = null;
             this.clmnH31_Field31.NameFieldInSetupString = "";
             this.clmnH31_Field31.ReadOnly = true;
-            this.clmnH31_Field31.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH31_Field31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH31_Field31.ToolTipText = "Field31";
             // 
             // clmnH32_Field32
             // 
-            this.clmnH32_Field32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH32_Field32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH32_Field32.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH32_Field32.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH32_Field32.Filtering = true;
@@ -2672,12 +2672,12 @@ namespace Acc.Pay.Report
             this.clmnH32_Field32.NameFieldInSetupBool = null;
             this.clmnH32_Field32.NameFieldInSetupString = "";
             this.clmnH32_Field32.ReadOnly = true;
-            this.clmnH32_Field32.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH32_Field32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH32_Field32.ToolTipText = "Field32";
             // 
             // clmnH33_Field33
             // 
-            this.clmnH33_Field33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH33_Field33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH33_Field33.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH33_Field33.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH33_Field33.Filtering = true;
@@ -2696,13 +2696,13 @@ namespace Acc.Pay.Report
             this.clmnH33_Field33.NameFieldInSetupBool = null;
             this.clmnH33_Field33.NameFieldInSetupString = "";
             this.clmnH33_Field33.ReadOnly = true;
-            this.clmnH33_Field33.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH33_Field33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH33_Field33.ToolTipText = "مالیات متعلّقه حقوق و دستمزد مستمر نقدی، درآمدها و مزایای غیر نقدی، پرداختهای غیر مس" +
     "تمر نقدی و غیر نقدی،عیدی و مزایا، بازخرید مرخصی و سنوات ماه جاری   Field33";
             // 
             // clmnH34_Field34
             // 
-            this.clmnH34_Field34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH34_Field34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH34_Field34.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH34_Field34.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH34_Field34.Filtering = true;
@@ -2721,7 +2721,7 @@ namespace Acc.Pay.Report
             this.clmnH34_Field34.NameFieldInSetupBool = null;
             this.clmnH34_Field34.NameFieldInSetupString = "";
             this.clmnH34_Field34.ReadOnly = true;
-            this.clmnH34_Field34.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.ByQuery;
+            this.clmnH34_Field34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH34_Field34.ToolTipText = "Field34";
             // 
             // frmPayCreateDisketMaliatNew95

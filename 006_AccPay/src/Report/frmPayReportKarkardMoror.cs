@@ -542,29 +542,29 @@ namespace Acc.Pay.Report
 
             // Replaces the QNormal value type set in InitializeComponent for the row-number column
             // and the day-based columns; hour-based columns keep QNormal.
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.IntegerRadif;
-            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
         }
 
 
@@ -821,7 +821,7 @@ namespace Acc.Pay.Report
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "clmnRadif";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.FirstChars;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -846,7 +846,7 @@ namespace Acc.Pay.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -863,12 +863,12 @@ namespace Acc.Pay.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodePersonel
             // 
-            this.clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.Filtering = true;
@@ -885,12 +885,12 @@ namespace Acc.Pay.Report
             this.clmnCodePersonel.NameFieldInSetupBool = null;
             this.clmnCodePersonel.NameFieldInSetupString = "";
             this.clmnCodePersonel.ReadOnly = true;
-            this.clmnCodePersonel.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnCodePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNamePersonel
             // 
             this.clmnNamePersonel.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNamePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.Filtering = true;
@@ -908,11 +908,11 @@ namespace Acc.Pay.Report
             this.clmnNamePersonel.NameFieldInSetupBool = null;
             this.clmnNamePersonel.NameFieldInSetupString = "";
             this.clmnNamePersonel.ReadOnly = true;
-            this.clmnNamePersonel.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNamePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNameGhararDad
             // 
-            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameGhararDad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.Filtering = true;
@@ -929,12 +929,12 @@ namespace Acc.Pay.Report
             this.clmnNameGhararDad.NameFieldInSetupBool = null;
             this.clmnNameGhararDad.NameFieldInSetupString = "";
             this.clmnNameGhararDad.ReadOnly = true;
-            this.clmnNameGhararDad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNameGhararDad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnNameGhararDad.Width = 120;
             // 
             // clmnNumHesab1
             // 
-            this.clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.Filtering = true;
@@ -951,11 +951,11 @@ namespace Acc.Pay.Report
             this.clmnNumHesab1.NameFieldInSetupBool = null;
             this.clmnNumHesab1.NameFieldInSetupString = "";
             this.clmnNumHesab1.ReadOnly = true;
-            this.clmnNumHesab1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNumHesab2
             // 
-            this.clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.Filtering = true;
@@ -972,11 +972,11 @@ namespace Acc.Pay.Report
             this.clmnNumHesab2.NameFieldInSetupBool = null;
             this.clmnNumHesab2.NameFieldInSetupString = "";
             this.clmnNumHesab2.ReadOnly = true;
-            this.clmnNumHesab2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNumHesab3
             // 
-            this.clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.Filtering = true;
@@ -993,11 +993,11 @@ namespace Acc.Pay.Report
             this.clmnNumHesab3.NameFieldInSetupBool = null;
             this.clmnNumHesab3.NameFieldInSetupString = "";
             this.clmnNumHesab3.ReadOnly = true;
-            this.clmnNumHesab3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnFilter1
             // 
-            this.clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.Filtering = true;
@@ -1014,12 +1014,12 @@ namespace Acc.Pay.Report
             this.clmnFilter1.NameFieldInSetupBool = null;
             this.clmnFilter1.NameFieldInSetupString = "";
             this.clmnFilter1.ReadOnly = true;
-            this.clmnFilter1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnFilter1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter1.Width = 150;
             // 
             // clmnFilter2
             // 
-            this.clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.Filtering = true;
@@ -1036,12 +1036,12 @@ namespace Acc.Pay.Report
             this.clmnFilter2.NameFieldInSetupBool = null;
             this.clmnFilter2.NameFieldInSetupString = "";
             this.clmnFilter2.ReadOnly = true;
-            this.clmnFilter2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnFilter2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter2.Width = 150;
             // 
             // clmnFilter3
             // 
-            this.clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.Filtering = true;
@@ -1058,12 +1058,12 @@ namespace Acc.Pay.Report
             this.clmnFilter3.NameFieldInSetupBool = null;
             this.clmnFilter3.NameFieldInSetupString = "";
             this.clmnFilter3.ReadOnly = true;
-            this.clmnFilter3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnFilter3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter3.Width = 150;
             // 
             // clmnKarkardMahRuzane
             // 
-            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKarkardMahRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.Filtering = true;
@@ -1080,11 +1080,11 @@ namespace Acc.Pay.Report
             this.clmnKarkardMahRuzane.NameFieldInSetupBool = null;
             this.clmnKarkardMahRuzane.NameFieldInSetupString = "";
             this.clmnKarkardMahRuzane.ReadOnly = true;
-            this.clmnKarkardMahRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnKarkardMahRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKarkardMahSaati
             // 
-            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKarkardMahSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.Filtering = true;
@@ -1101,11 +1101,11 @@ namespace Acc.Pay.Report
             this.clmnKarkardMahSaati.NameFieldInSetupBool = null;
             this.clmnKarkardMahSaati.NameFieldInSetupString = "";
             this.clmnKarkardMahSaati.ReadOnly = true;
-            this.clmnKarkardMahSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnKarkardMahSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati1
             // 
-            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.Filtering = true;
@@ -1122,11 +1122,11 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati1.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati1.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati1.ReadOnly = true;
-            this.clmnEzafeKariSaati1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati2
             // 
-            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.Filtering = true;
@@ -1143,11 +1143,11 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati2.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati2.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati2.ReadOnly = true;
-            this.clmnEzafeKariSaati2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati3
             // 
-            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.Filtering = true;
@@ -1164,11 +1164,11 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati3.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati3.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati3.ReadOnly = true;
-            this.clmnEzafeKariSaati3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati4
             // 
-            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.Filtering = true;
@@ -1185,11 +1185,11 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati4.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati4.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati4.ReadOnly = true;
-            this.clmnEzafeKariSaati4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati5
             // 
-            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.Filtering = true;
@@ -1206,11 +1206,11 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati5.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati5.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati5.ReadOnly = true;
-            this.clmnEzafeKariSaati5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnGomeKariSaati
             // 
-            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGomeKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.Filtering = true;
@@ -1227,11 +1227,11 @@ namespace Acc.Pay.Report
             this.clmnGomeKariSaati.NameFieldInSetupBool = null;
             this.clmnGomeKariSaati.NameFieldInSetupString = "";
             this.clmnGomeKariSaati.ReadOnly = true;
-            this.clmnGomeKariSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnGomeKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTatilKariSaati
             // 
-            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTatilKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.Filtering = true;
@@ -1248,11 +1248,11 @@ namespace Acc.Pay.Report
             this.clmnTatilKariSaati.NameFieldInSetupBool = null;
             this.clmnTatilKariSaati.NameFieldInSetupString = "";
             this.clmnTatilKariSaati.ReadOnly = true;
-            this.clmnTatilKariSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnTatilKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnShabKariSaati
             // 
-            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnShabKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.Filtering = true;
@@ -1269,11 +1269,11 @@ namespace Acc.Pay.Report
             this.clmnShabKariSaati.NameFieldInSetupBool = null;
             this.clmnShabKariSaati.NameFieldInSetupString = "";
             this.clmnShabKariSaati.ReadOnly = true;
-            this.clmnShabKariSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnShabKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTakhirSaati
             // 
-            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTakhirSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.Filtering = true;
@@ -1290,11 +1290,11 @@ namespace Acc.Pay.Report
             this.clmnTakhirSaati.NameFieldInSetupBool = null;
             this.clmnTakhirSaati.NameFieldInSetupString = "";
             this.clmnTakhirSaati.ReadOnly = true;
-            this.clmnTakhirSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnTakhirSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTagilSaati
             // 
-            this.clmnTagilSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTagilSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTagilSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.Filtering = true;
@@ -1311,11 +1311,11 @@ namespace Acc.Pay.Report
             this.clmnTagilSaati.NameFieldInSetupBool = null;
             this.clmnTagilSaati.NameFieldInSetupString = "";
             this.clmnTagilSaati.ReadOnly = true;
-            this.clmnTagilSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnTagilSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane1
             // 
-            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.Filtering = true;
@@ -1332,11 +1332,11 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane1.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane1.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane1.ReadOnly = true;
-            this.clmnMamoriatRuzane1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane2
             // 
-            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.Filtering = true;
@@ -1353,11 +1353,11 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane2.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane2.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane2.ReadOnly = true;
-            this.clmnMamoriatRuzane2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane3
             // 
-            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.Filtering = true;
@@ -1374,11 +1374,11 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane3.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane3.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane3.ReadOnly = true;
-            this.clmnMamoriatRuzane3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane4
             // 
-            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.Filtering = true;
@@ -1395,11 +1395,11 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane4.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane4.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane4.ReadOnly = true;
-            this.clmnMamoriatRuzane4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane5
             // 
-            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.Filtering = true;
@@ -1416,11 +1416,11 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane5.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane5.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane5.ReadOnly = true;
-            this.clmnMamoriatRuzane5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane1
             // 
-            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.Filtering = true;
@@ -1437,11 +1437,11 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane1.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane1.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane1.ReadOnly = true;
-            this.clmnNobatKariRuzane1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane2
             // 
-            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.Filtering = true;
@@ -1458,11 +1458,11 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane2.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane2.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane2.ReadOnly = true;
-            this.clmnNobatKariRuzane2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane3
             // 
-            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.Filtering = true;
@@ -1479,11 +1479,11 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane3.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane3.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane3.ReadOnly = true;
-            this.clmnNobatKariRuzane3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnGibatRuzane
             // 
-            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGibatRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.Filtering = true;
@@ -1500,11 +1500,11 @@ namespace Acc.Pay.Report
             this.clmnGibatRuzane.NameFieldInSetupBool = null;
             this.clmnGibatRuzane.NameFieldInSetupString = "";
             this.clmnGibatRuzane.ReadOnly = true;
-            this.clmnGibatRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnGibatRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKasrKarRuzane
             // 
-            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKasrKarRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.Filtering = true;
@@ -1521,11 +1521,11 @@ namespace Acc.Pay.Report
             this.clmnKasrKarRuzane.NameFieldInSetupBool = null;
             this.clmnKasrKarRuzane.NameFieldInSetupString = "";
             this.clmnKasrKarRuzane.ReadOnly = true;
-            this.clmnKasrKarRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnKasrKarRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehghaghiSaati
             // 
-            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.Filtering = true;
@@ -1542,11 +1542,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehghaghiSaati.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehghaghiSaati.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehghaghiSaati.ReadOnly = true;
-            this.clmnMorkhasiEstehghaghiSaati.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehghaghiSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehghaghiRuzane
             // 
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.Filtering = true;
@@ -1563,11 +1563,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehghaghiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehghaghiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehghaghiRuzane.ReadOnly = true;
-            this.clmnMorkhasiEstehghaghiRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehghaghiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehlagiRuzane
             // 
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.Filtering = true;
@@ -1584,11 +1584,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehlagiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehlagiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehlagiRuzane.ReadOnly = true;
-            this.clmnMorkhasiEstehlagiRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehlagiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiTashvighiRuzane
             // 
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.Filtering = true;
@@ -1605,11 +1605,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiTashvighiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiTashvighiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiTashvighiRuzane.ReadOnly = true;
-            this.clmnMorkhasiTashvighiRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiTashvighiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiBedonHogugRuzane
             // 
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.Filtering = true;
@@ -1626,11 +1626,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiBedonHogugRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiBedonHogugRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiBedonHogugRuzane.ReadOnly = true;
-            this.clmnMorkhasiBedonHogugRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiBedonHogugRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiSayerRuzane
             // 
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiSayerRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.Filtering = true;
@@ -1647,11 +1647,11 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiSayerRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiSayerRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiSayerRuzane.ReadOnly = true;
-            this.clmnMorkhasiSayerRuzane.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiSayerRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati1
             // 
-            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.Filtering = true;
@@ -1668,11 +1668,11 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati1.NameFieldInSetupBool = null;
             this.clmnParametrSaati1.NameFieldInSetupString = "";
             this.clmnParametrSaati1.ReadOnly = true;
-            this.clmnParametrSaati1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati2
             // 
-            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.Filtering = true;
@@ -1689,11 +1689,11 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati2.NameFieldInSetupBool = null;
             this.clmnParametrSaati2.NameFieldInSetupString = "";
             this.clmnParametrSaati2.ReadOnly = true;
-            this.clmnParametrSaati2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati3
             // 
-            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.Filtering = true;
@@ -1710,11 +1710,11 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati3.NameFieldInSetupBool = null;
             this.clmnParametrSaati3.NameFieldInSetupString = "";
             this.clmnParametrSaati3.ReadOnly = true;
-            this.clmnParametrSaati3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati4
             // 
-            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.Filtering = true;
@@ -1731,11 +1731,11 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati4.NameFieldInSetupBool = null;
             this.clmnParametrSaati4.NameFieldInSetupString = "";
             this.clmnParametrSaati4.ReadOnly = true;
-            this.clmnParametrSaati4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati5
             // 
-            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.Filtering = true;
@@ -1752,11 +1752,11 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati5.NameFieldInSetupBool = null;
             this.clmnParametrSaati5.NameFieldInSetupString = "";
             this.clmnParametrSaati5.ReadOnly = true;
-            this.clmnParametrSaati5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane1
             // 
-            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.Filtering = true;
@@ -1773,11 +1773,11 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane1.NameFieldInSetupBool = null;
             this.clmnParametrRuzane1.NameFieldInSetupString = "";
             this.clmnParametrRuzane1.ReadOnly = true;
-            this.clmnParametrRuzane1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane2
             // 
-            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.Filtering = true;
@@ -1794,11 +1794,11 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane2.NameFieldInSetupBool = null;
             this.clmnParametrRuzane2.NameFieldInSetupString = "";
             this.clmnParametrRuzane2.ReadOnly = true;
-            this.clmnParametrRuzane2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane3
             // 
-            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.Filtering = true;
@@ -1815,11 +1815,11 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane3.NameFieldInSetupBool = null;
             this.clmnParametrRuzane3.NameFieldInSetupString = "";
             this.clmnParametrRuzane3.ReadOnly = true;
-            this.clmnParametrRuzane3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane4
             // 
-            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.Filtering = true;
@@ -1836,11 +1836,11 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane4.NameFieldInSetupBool = null;
             this.clmnParametrRuzane4.NameFieldInSetupString = "";
             this.clmnParametrRuzane4.ReadOnly = true;
-            this.clmnParametrRuzane4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane5
             // 
-            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.Filtering = true;
@@ -1857,7 +1857,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane5.NameFieldInSetupBool = null;
             this.clmnParametrRuzane5.NameFieldInSetupString = "";
             this.clmnParametrRuzane5.ReadOnly = true;
-            this.clmnParametrRuzane5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // btnCancel
             // 

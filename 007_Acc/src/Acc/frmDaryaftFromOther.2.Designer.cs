@@ -119,7 +119,7 @@ namespace Acc
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(458, 175);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";
@@ -154,7 +154,7 @@ namespace Acc
             // lblExistsArz
             // 
             this.lblExistsArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsArz.ForeColor = System.Drawing.Color.Red;
             this.lblExistsArz.Location = new System.Drawing.Point(78, 158);
             this.lblExistsArz.Name = "lblExistsArz";
@@ -184,7 +184,7 @@ namespace Acc
             // lblExistsMarkaz2
             // 
             this.lblExistsMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMarkaz2.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMarkaz2.Location = new System.Drawing.Point(78, 66);
             this.lblExistsMarkaz2.Name = "lblExistsMarkaz2";
@@ -214,7 +214,7 @@ namespace Acc
             // lblExistsMarkaz1
             // 
             this.lblExistsMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMarkaz1.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMarkaz1.Location = new System.Drawing.Point(78, 43);
             this.lblExistsMarkaz1.Name = "lblExistsMarkaz1";
@@ -244,7 +244,7 @@ namespace Acc
             // lblExistsKalahaInfo
             // 
             this.lblExistsKalahaInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsKalahaInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsKalahaInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsKalahaInfo.ForeColor = System.Drawing.Color.Red;
             this.lblExistsKalahaInfo.Location = new System.Drawing.Point(78, 135);
             this.lblExistsKalahaInfo.Name = "lblExistsKalahaInfo";
@@ -274,7 +274,7 @@ namespace Acc
             // lblExistsMoshtarian
             // 
             this.lblExistsMoshtarian.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMoshtarian.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMoshtarian.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMoshtarian.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMoshtarian.Location = new System.Drawing.Point(78, 112);
             this.lblExistsMoshtarian.Name = "lblExistsMoshtarian";
@@ -304,7 +304,7 @@ namespace Acc
             // lblExistsAsnad
             // 
             this.lblExistsAsnad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsAsnad.ForeColor = System.Drawing.Color.Red;
             this.lblExistsAsnad.Location = new System.Drawing.Point(78, 89);
             this.lblExistsAsnad.Name = "lblExistsAsnad";
@@ -317,7 +317,7 @@ namespace Acc
             // lblExistsHesab
             // 
             this.lblExistsHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsHesab.ForeColor = System.Drawing.Color.Red;
             this.lblExistsHesab.Location = new System.Drawing.Point(78, 20);
             this.lblExistsHesab.Name = "lblExistsHesab";
@@ -414,9 +414,9 @@ namespace Acc
             // 
             this.txtNameHesabFroush.AllowDrop = true;
             this.txtNameHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameHesabFroush.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtNameHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabFroush.HistoryString = "DaryaftOtherNameForushGadid";
-            this.txtNameHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtNameHesabFroush.HistoryType = CL.General.HistoyType.None;
             this.txtNameHesabFroush.InsertVirgol = false;
             this.txtNameHesabFroush.Location = new System.Drawing.Point(25, 123);
             this.txtNameHesabFroush.MaxLength = 8;
@@ -440,9 +440,9 @@ namespace Acc
             // 
             this.txtNameHesabKharid.AllowDrop = true;
             this.txtNameHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameHesabKharid.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtNameHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabKharid.HistoryString = "DaryaftOtherNameKharid";
-            this.txtNameHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtNameHesabKharid.HistoryType = CL.General.HistoyType.None;
             this.txtNameHesabKharid.InsertVirgol = false;
             this.txtNameHesabKharid.Location = new System.Drawing.Point(241, 123);
             this.txtNameHesabKharid.MaxLength = 8;
@@ -482,9 +482,9 @@ namespace Acc
             // 
             this.txtCodeHesabFroushOld.AllowDrop = true;
             this.txtCodeHesabFroushOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabFroushOld.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodeHesabFroushOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroushOld.HistoryString = "DaryaftOtherCodeForushGhabl";
-            this.txtCodeHesabFroushOld.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabFroushOld.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabFroushOld.InsertVirgol = false;
             this.txtCodeHesabFroushOld.Location = new System.Drawing.Point(109, 97);
             this.txtCodeHesabFroushOld.MaxLength = 8;
@@ -508,7 +508,7 @@ namespace Acc
             // 
             this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label2.AutoSize = true;
-            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label2.Location = new System.Drawing.Point(154, 100);
             this.label2.Name = "label2";
             this.label2.NameField = "";
@@ -521,9 +521,9 @@ namespace Acc
             // 
             this.txtCodeHesabKharidOld.AllowDrop = true;
             this.txtCodeHesabKharidOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabKharidOld.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodeHesabKharidOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharidOld.HistoryString = "DaryaftOtherCodeKharidGhabl";
-            this.txtCodeHesabKharidOld.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabKharidOld.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabKharidOld.InsertVirgol = false;
             this.txtCodeHesabKharidOld.Location = new System.Drawing.Point(325, 97);
             this.txtCodeHesabKharidOld.MaxLength = 8;
@@ -548,7 +548,7 @@ namespace Acc
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(370, 126);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -561,9 +561,9 @@ namespace Acc
             // 
             this.txtCodingMarakez2.AllowDrop = true;
             this.txtCodingMarakez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingMarakez2.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodingMarakez2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez2.HistoryString = "DaryaftOtherCodingMarkaz2";
-            this.txtCodingMarakez2.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingMarakez2.HistoryType = CL.General.HistoyType.None;
             this.txtCodingMarakez2.InsertVirgol = false;
             this.txtCodingMarakez2.Location = new System.Drawing.Point(86, 71);
             this.txtCodingMarakez2.MaxLength = 1;
@@ -587,7 +587,7 @@ namespace Acc
             // 
             this.lblCodingMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingMarkaz2.AutoSize = true;
-            this.lblCodingMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingMarkaz2.Location = new System.Drawing.Point(150, 74);
             this.lblCodingMarkaz2.Name = "lblCodingMarkaz2";
             this.lblCodingMarkaz2.NameField = "";
@@ -600,9 +600,9 @@ namespace Acc
             // 
             this.txtCodingMarakez1.AllowDrop = true;
             this.txtCodingMarakez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingMarakez1.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodingMarakez1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez1.HistoryString = "DaryaftOtherCodingMarkaz";
-            this.txtCodingMarakez1.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingMarakez1.HistoryType = CL.General.HistoyType.None;
             this.txtCodingMarakez1.InsertVirgol = false;
             this.txtCodingMarakez1.Location = new System.Drawing.Point(302, 71);
             this.txtCodingMarakez1.MaxLength = 1;
@@ -626,7 +626,7 @@ namespace Acc
             // 
             this.lblCodingMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingMarkaz1.AutoSize = true;
-            this.lblCodingMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingMarkaz1.Location = new System.Drawing.Point(366, 74);
             this.lblCodingMarkaz1.Name = "lblCodingMarkaz1";
             this.lblCodingMarkaz1.NameField = "";
@@ -639,9 +639,9 @@ namespace Acc
             // 
             this.txtCodingKala.AllowDrop = true;
             this.txtCodingKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingKala.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodingKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingKala.HistoryString = null;
-            this.txtCodingKala.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtCodingKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodingKala.InsertVirgol = false;
             this.txtCodingKala.Location = new System.Drawing.Point(86, 45);
             this.txtCodingKala.MaxLength = 8;
@@ -666,7 +666,7 @@ namespace Acc
             // 
             this.lblCodingKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingKala.AutoSize = true;
-            this.lblCodingKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingKala.Location = new System.Drawing.Point(150, 48);
             this.lblCodingKala.Name = "lblCodingKala";
             this.lblCodingKala.NameField = "";
@@ -679,9 +679,9 @@ namespace Acc
             // 
             this.txtCodeHesabFroush.AllowDrop = true;
             this.txtCodeHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabFroush.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodeHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroush.HistoryString = "DaryaftOtherCodeForushGadid";
-            this.txtCodeHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabFroush.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabFroush.InsertVirgol = false;
             this.txtCodeHesabFroush.Location = new System.Drawing.Point(109, 123);
             this.txtCodeHesabFroush.MaxLength = 8;
@@ -706,7 +706,7 @@ namespace Acc
             // 
             this.lblCodeHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeHesabFroush.AutoSize = true;
-            this.lblCodeHesabFroush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodeHesabFroush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeHesabFroush.Location = new System.Drawing.Point(150, 126);
             this.lblCodeHesabFroush.Name = "lblCodeHesabFroush";
             this.lblCodeHesabFroush.NameField = "";
@@ -719,9 +719,9 @@ namespace Acc
             // 
             this.txtCodeHesabKharid.AllowDrop = true;
             this.txtCodeHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabKharid.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodeHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharid.HistoryString = "DaryaftOtherCodeKharidGadid";
-            this.txtCodeHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabKharid.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabKharid.InsertVirgol = false;
             this.txtCodeHesabKharid.Location = new System.Drawing.Point(325, 123);
             this.txtCodeHesabKharid.MaxLength = 8;
@@ -747,7 +747,7 @@ namespace Acc
             // 
             this.lblCodeHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeHesabKharid.AutoSize = true;
-            this.lblCodeHesabKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodeHesabKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeHesabKharid.Location = new System.Drawing.Point(370, 100);
             this.lblCodeHesabKharid.Name = "lblCodeHesabKharid";
             this.lblCodeHesabKharid.NameField = "";
@@ -760,9 +760,9 @@ namespace Acc
             // 
             this.txtCodingHesab.AllowDrop = true;
             this.txtCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingHesab.DataType = GeneralFRM.AminControl.TextType.عددی_منفی;
+            this.txtCodingHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingHesab.HistoryString = "DaryaftOtherCodingHesab";
-            this.txtCodingHesab.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingHesab.HistoryType = CL.General.HistoyType.None;
             this.txtCodingHesab.InsertVirgol = false;
             this.txtCodingHesab.Location = new System.Drawing.Point(302, 45);
             this.txtCodingHesab.MaxLength = 10;
@@ -788,7 +788,7 @@ namespace Acc
             // 
             this.lblCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingHesab.AutoSize = true;
-            this.lblCodingHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingHesab.Location = new System.Drawing.Point(366, 48);
             this.lblCodingHesab.Name = "lblCodingHesab";
             this.lblCodingHesab.NameField = "";
@@ -803,7 +803,7 @@ namespace Acc
             this.txtSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSal.Enabled = false;
             this.txtSal.HistoryString = "DaryaftOtherSalMali";
-            this.txtSal.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtSal.HistoryType = CL.General.HistoyType.None;
             this.txtSal.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtSal.Location = new System.Drawing.Point(325, 19);
             this.txtSal.Mask = "####";
@@ -823,7 +823,7 @@ namespace Acc
             // 
             this.lblSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSal.AutoSize = true;
-            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSal.Location = new System.Drawing.Point(370, 22);
             this.lblSal.Name = "lblSal";
             this.lblSal.NameField = "";
@@ -836,9 +836,9 @@ namespace Acc
             // 
             this.txtMasir.AllowDrop = true;
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasir.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "DaryaftOtherNameFile";
-            this.txtMasir.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(47, 172);
             this.txtMasir.MaxLength = 225;
@@ -863,7 +863,7 @@ namespace Acc
             // 
             this.lblSystemName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemName.AutoSize = true;
-            this.lblSystemName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemName.Location = new System.Drawing.Point(426, 9);
             this.lblSystemName.Name = "lblSystemName";
             this.lblSystemName.NameField = "";
@@ -900,7 +900,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.مرحله_بعد;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(108, 432);
@@ -918,7 +918,7 @@ namespace Acc
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.تائید;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(300, 432);
@@ -963,7 +963,7 @@ namespace Acc
             // 
             this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label3.AutoSize = true;
-            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label3.Location = new System.Drawing.Point(185, 22);
             this.label3.Name = "label3";
             this.label3.NameField = "";
@@ -996,7 +996,7 @@ namespace Acc
             // 
             this.lblIdakState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblIdakState.AutoSize = true;
-            this.lblIdakState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblIdakState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIdakState.Location = new System.Drawing.Point(398, 357);
             this.lblIdakState.Name = "lblIdakState";
             this.lblIdakState.NameField = "";
@@ -1009,9 +1009,9 @@ namespace Acc
             // 
             this.txtIdakState.AllowDrop = true;
             this.txtIdakState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIdakState.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtIdakState.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIdakState.HistoryString = null;
-            this.txtIdakState.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtIdakState.HistoryType = CL.General.HistoyType.None;
             this.txtIdakState.InsertVirgol = false;
             this.txtIdakState.Location = new System.Drawing.Point(358, 354);
             this.txtIdakState.MaxLength = 225;
@@ -1036,7 +1036,7 @@ namespace Acc
             // 
             this.lblLastNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLastNumEniak.AutoSize = true;
-            this.lblLastNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblLastNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLastNumEniak.Location = new System.Drawing.Point(144, 74);
             this.lblLastNumEniak.Name = "lblLastNumEniak";
             this.lblLastNumEniak.NameField = "";
@@ -1049,9 +1049,9 @@ namespace Acc
             // 
             this.txtLastNumEniak.AllowDrop = true;
             this.txtLastNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLastNumEniak.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtLastNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLastNumEniak.HistoryString = null;
-            this.txtLastNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtLastNumEniak.HistoryType = CL.General.HistoyType.None;
             this.txtLastNumEniak.InsertVirgol = false;
             this.txtLastNumEniak.Location = new System.Drawing.Point(92, 71);
             this.txtLastNumEniak.MaxLength = 225;
@@ -1076,7 +1076,7 @@ namespace Acc
             // 
             this.lblFirstNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFirstNumEniak.AutoSize = true;
-            this.lblFirstNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblFirstNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFirstNumEniak.Location = new System.Drawing.Point(305, 75);
             this.lblFirstNumEniak.Name = "lblFirstNumEniak";
             this.lblFirstNumEniak.NameField = "";
@@ -1089,9 +1089,9 @@ namespace Acc
             // 
             this.txtFirstNumEniak.AllowDrop = true;
             this.txtFirstNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFirstNumEniak.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtFirstNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFirstNumEniak.HistoryString = null;
-            this.txtFirstNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtFirstNumEniak.HistoryType = CL.General.HistoyType.None;
             this.txtFirstNumEniak.InsertVirgol = false;
             this.txtFirstNumEniak.Location = new System.Drawing.Point(253, 72);
             this.txtFirstNumEniak.MaxLength = 225;
@@ -1116,7 +1116,7 @@ namespace Acc
             // 
             this.lblTedadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadEniak.AutoSize = true;
-            this.lblTedadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTedadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadEniak.Location = new System.Drawing.Point(438, 77);
             this.lblTedadEniak.Name = "lblTedadEniak";
             this.lblTedadEniak.NameField = "";
@@ -1129,9 +1129,9 @@ namespace Acc
             // 
             this.txtTedadEniak.AllowDrop = true;
             this.txtTedadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadEniak.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtTedadEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadEniak.HistoryString = null;
-            this.txtTedadEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTedadEniak.HistoryType = CL.General.HistoyType.None;
             this.txtTedadEniak.InsertVirgol = false;
             this.txtTedadEniak.Location = new System.Drawing.Point(398, 74);
             this.txtTedadEniak.MaxLength = 225;
@@ -1156,7 +1156,7 @@ namespace Acc
             // 
             this.lblSystemMagsadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemMagsadEniak.AutoSize = true;
-            this.lblSystemMagsadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemMagsadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemMagsadEniak.Location = new System.Drawing.Point(398, 22);
             this.lblSystemMagsadEniak.Name = "lblSystemMagsadEniak";
             this.lblSystemMagsadEniak.NameField = "";
@@ -1207,7 +1207,7 @@ namespace Acc
             // 
             this.lblMasirEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasirEniak.AutoSize = true;
-            this.lblMasirEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasirEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasirEniak.Location = new System.Drawing.Point(438, 49);
             this.lblMasirEniak.Name = "lblMasirEniak";
             this.lblMasirEniak.NameField = "";
@@ -1220,9 +1220,9 @@ namespace Acc
             // 
             this.txtMasirEniak.AllowDrop = true;
             this.txtMasirEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirEniak.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtMasirEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirEniak.HistoryString = null;
-            this.txtMasirEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtMasirEniak.HistoryType = CL.General.HistoyType.None;
             this.txtMasirEniak.InsertVirgol = false;
             this.txtMasirEniak.Location = new System.Drawing.Point(35, 46);
             this.txtMasirEniak.MaxLength = 225;
@@ -1274,9 +1274,9 @@ namespace Acc
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateFormatTextFile.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateFormatTextFile.HistoryString = null;
-            this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
             this.txtDateFormatTextFile.Location = new System.Drawing.Point(92, 152);
             this.txtDateFormatTextFile.MaxLength = 225;
@@ -1332,7 +1332,7 @@ namespace Acc
             // 
             this.lblTextFileNumSanadImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTextFileNumSanadImport.AutoSize = true;
-            this.lblTextFileNumSanadImport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTextFileNumSanadImport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTextFileNumSanadImport.Location = new System.Drawing.Point(106, 361);
             this.lblTextFileNumSanadImport.Name = "lblTextFileNumSanadImport";
             this.lblTextFileNumSanadImport.NameField = "";
@@ -1345,9 +1345,9 @@ namespace Acc
             // 
             this.txtTextFileNumSanadImport.AllowDrop = true;
             this.txtTextFileNumSanadImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTextFileNumSanadImport.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtTextFileNumSanadImport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTextFileNumSanadImport.HistoryString = null;
-            this.txtTextFileNumSanadImport.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTextFileNumSanadImport.HistoryType = CL.General.HistoyType.None;
             this.txtTextFileNumSanadImport.InsertVirgol = false;
             this.txtTextFileNumSanadImport.Location = new System.Drawing.Point(66, 358);
             this.txtTextFileNumSanadImport.MaxLength = 225;
@@ -1384,7 +1384,7 @@ namespace Acc
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.شماره_سند;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(263, 284);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -1424,7 +1424,7 @@ namespace Acc
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(175, 73);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -1437,9 +1437,9 @@ namespace Acc
             // 
             this.txtSplitCountTextFile.AllowDrop = true;
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitCountTextFile.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitCountTextFile.HistoryString = null;
-            this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitCountTextFile.InsertVirgol = false;
             this.txtSplitCountTextFile.Location = new System.Drawing.Point(135, 70);
             this.txtSplitCountTextFile.MaxLength = 225;
@@ -1464,7 +1464,7 @@ namespace Acc
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(305, 73);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -1477,9 +1477,9 @@ namespace Acc
             // 
             this.txtSplitTextFile.AllowDrop = true;
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitTextFile.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitTextFile.HistoryString = null;
-            this.txtSplitTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtSplitTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitTextFile.InsertVirgol = false;
             this.txtSplitTextFile.Location = new System.Drawing.Point(265, 70);
             this.txtSplitTextFile.MaxLength = 1;
@@ -1505,7 +1505,7 @@ namespace Acc
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(435, 73);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";
@@ -1518,9 +1518,9 @@ namespace Acc
             // 
             this.txtTedadTextFile.AllowDrop = true;
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadTextFile.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadTextFile.HistoryString = null;
-            this.txtTedadTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTedadTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtTedadTextFile.InsertVirgol = false;
             this.txtTedadTextFile.Location = new System.Drawing.Point(395, 70);
             this.txtTedadTextFile.MaxLength = 225;
@@ -1545,7 +1545,7 @@ namespace Acc
             // 
             this.lblSystemTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemTextFile.AutoSize = true;
-            this.lblSystemTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemTextFile.Location = new System.Drawing.Point(395, 18);
             this.lblSystemTextFile.Name = "lblSystemTextFile";
             this.lblSystemTextFile.NameField = "";
@@ -1598,7 +1598,7 @@ namespace Acc
             // 
             this.lblMasirTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasirTextFile.AutoSize = true;
-            this.lblMasirTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasirTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasirTextFile.Location = new System.Drawing.Point(435, 45);
             this.lblMasirTextFile.Name = "lblMasirTextFile";
             this.lblMasirTextFile.NameField = "";
@@ -1611,9 +1611,9 @@ namespace Acc
             // 
             this.txtMasirTextFile.AllowDrop = true;
             this.txtMasirTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirTextFile.DataType = GeneralFRM.AminControl.TextType.فارسی;
+            this.txtMasirTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirTextFile.HistoryString = null;
-            this.txtMasirTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtMasirTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirTextFile.InsertVirgol = false;
             this.txtMasirTextFile.Location = new System.Drawing.Point(32, 42);
             this.txtMasirTextFile.MaxLength = 225;

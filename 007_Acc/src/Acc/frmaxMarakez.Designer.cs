@@ -87,7 +87,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -382,10 +382,10 @@ namespace Acc
             this.txtNameMarkazNew.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameMarkazNew.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameMarkazNew.CaptionText = "";
-            this.txtNameMarkazNew.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameMarkazNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameMarkazNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameMarkazNew.HistoryString = "";
-            this.txtNameMarkazNew.HistoryType = CL.General.HistoyType.txt;
+            this.txtNameMarkazNew.HistoryType = CL.General.HistoyType.None;
             this.txtNameMarkazNew.InsertVirgol = false;
             this.txtNameMarkazNew.Location = new System.Drawing.Point(184, 3);
             this.txtNameMarkazNew.Margin = new System.Windows.Forms.Padding(0);

@@ -185,7 +185,7 @@ namespace GarbeZo
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_حذف;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -243,7 +243,7 @@ namespace GarbeZo
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_مشاهده;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;
@@ -262,7 +262,7 @@ namespace GarbeZo
             this.btnNewLetterInternal.CheckRoleClick = true;
             this.btnNewLetterInternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNewLetterInternal.Image = ((System.Drawing.Image)(resources.GetObject("btnNewLetterInternal.Image")));
-            this.btnNewLetterInternal.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_جدید;
+            this.btnNewLetterInternal.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewLetterInternal.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewLetterInternal.KeyDownUp2Tab = false;
             this.btnNewLetterInternal.KeyLeftRight2DownUp = true;
@@ -282,7 +282,7 @@ namespace GarbeZo
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_اخراج;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -398,7 +398,7 @@ namespace GarbeZo
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.قبل_از_ستون_اول_جدول;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -492,7 +492,7 @@ namespace GarbeZo
             this.clmnLetterNumber.FormatColumnCynevo = "";
             this.clmnLetterNumber.HeaderText = "شماره نامه";
             this.clmnLetterNumber.HistoryString = null;
-            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterNumber.IsRadifColumn = false;
             this.clmnLetterNumber.IsSizeColumnByUser = false;
             this.clmnLetterNumber.IsZeroSetValue = false;
@@ -502,7 +502,7 @@ namespace GarbeZo
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
             this.clmnLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnLetterNumber.Width = 80;
             // 
             // clmnDateCreated
@@ -517,7 +517,7 @@ namespace GarbeZo
             this.clmnDateCreated.FormatColumnCynevo = "";
             this.clmnDateCreated.HeaderText = "تاریخ نامه";
             this.clmnDateCreated.HistoryString = null;
-            this.clmnDateCreated.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnDateCreated.HistoryType = CL.General.HistoyType.None;
             this.clmnDateCreated.IsRadifColumn = false;
             this.clmnDateCreated.IsSizeColumnByUser = false;
             this.clmnDateCreated.IsZeroSetValue = false;
@@ -527,7 +527,7 @@ namespace GarbeZo
             this.clmnDateCreated.NameFieldInSetupBool = null;
             this.clmnDateCreated.NameFieldInSetupString = "";
             this.clmnDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateCreated.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateCreated.Width = 80;
             // 
             // clmnName
@@ -542,7 +542,7 @@ namespace GarbeZo
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "فرستنده";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -552,7 +552,7 @@ namespace GarbeZo
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnName.Width = 80;
             // 
             // clmnSubjectLetter
@@ -568,7 +568,7 @@ namespace GarbeZo
             this.clmnSubjectLetter.FormatColumnCynevo = "";
             this.clmnSubjectLetter.HeaderText = "توضیحات";
             this.clmnSubjectLetter.HistoryString = null;
-            this.clmnSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnSubjectLetter.IsRadifColumn = false;
             this.clmnSubjectLetter.IsSizeColumnByUser = false;
             this.clmnSubjectLetter.IsZeroSetValue = false;
@@ -578,7 +578,7 @@ namespace GarbeZo
             this.clmnSubjectLetter.NameFieldInSetupBool = null;
             this.clmnSubjectLetter.NameFieldInSetupString = "";
             this.clmnSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -592,7 +592,7 @@ namespace GarbeZo
             this.clmnTitleLetter.FormatColumnCynevo = "";
             this.clmnTitleLetter.HeaderText = "موضوع نامه";
             this.clmnTitleLetter.HistoryString = null;
-            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleLetter.IsRadifColumn = false;
             this.clmnTitleLetter.IsSizeColumnByUser = false;
             this.clmnTitleLetter.IsZeroSetValue = false;
@@ -601,7 +601,7 @@ namespace GarbeZo
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleLetter.Width = 300;
             // 
             // clmnDateExpire
@@ -616,7 +616,7 @@ namespace GarbeZo
             this.clmnDateExpire.FormatColumnCynevo = "";
             this.clmnDateExpire.HeaderText = "مهلت پاسخگوئی";
             this.clmnDateExpire.HistoryString = null;
-            this.clmnDateExpire.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnDateExpire.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpire.IsRadifColumn = false;
             this.clmnDateExpire.IsSizeColumnByUser = false;
             this.clmnDateExpire.IsZeroSetValue = false;
@@ -626,7 +626,7 @@ namespace GarbeZo
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeLetter
             // 
@@ -640,7 +640,7 @@ namespace GarbeZo
             this.clmnTypeLetter.FormatColumnCynevo = "";
             this.clmnTypeLetter.HeaderText = "نوع نامه";
             this.clmnTypeLetter.HistoryString = null;
-            this.clmnTypeLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnTypeLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTypeLetter.IsRadifColumn = false;
             this.clmnTypeLetter.IsSizeColumnByUser = false;
             this.clmnTypeLetter.IsZeroSetValue = false;
@@ -650,7 +650,7 @@ namespace GarbeZo
             this.clmnTypeLetter.NameFieldInSetupBool = null;
             this.clmnTypeLetter.NameFieldInSetupString = "";
             this.clmnTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTypeLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTypeLetter.Width = 85;
             // 
             // tableLayoutPanel1
@@ -786,7 +786,7 @@ namespace GarbeZo
             // 
             this.txtDateMiladi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMiladi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMiladi.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMiladi.Location = new System.Drawing.Point(518, 34);
             this.txtDateMiladi.Name = "txtDateMiladi";
@@ -800,7 +800,7 @@ namespace GarbeZo
             // 
             this.txtDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateStr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(518, 8);
             this.txtDateStr.Name = "txtDateStr";
@@ -814,7 +814,7 @@ namespace GarbeZo
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ForeColor = System.Drawing.Color.Blue;
             this.lblDate.Location = new System.Drawing.Point(681, 37);
             this.lblDate.Name = "lblDate";
@@ -828,7 +828,7 @@ namespace GarbeZo
             // 
             this.lblDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateStr.AutoSize = true;
-            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateStr.ForeColor = System.Drawing.Color.Blue;
             this.lblDateStr.Location = new System.Drawing.Point(681, 11);
             this.lblDateStr.Name = "lblDateStr";
@@ -987,7 +987,7 @@ namespace GarbeZo
             // 
             this.lblAttachedFileCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAttachedFileCount.AutoSize = true;
-            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAttachedFileCount.Location = new System.Drawing.Point(128, 40);
             this.lblAttachedFileCount.Name = "lblAttachedFileCount";
             this.lblAttachedFileCount.NameField = "";
@@ -1022,9 +1022,9 @@ namespace GarbeZo
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
             this.txtLetterNumber.Control1ShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.تگ_فرم;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(211, 6);
@@ -1058,11 +1058,11 @@ namespace GarbeZo
             this.txtDateCreatAz.CheckDateOnEnterKey = true;
             this.txtDateCreatAz.CheckDoreMali = false;
             this.txtDateCreatAz.Control1ShowHide = null;
-            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatAz.Enabled = false;
             this.txtDateCreatAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatAz.HistoryString = null;
-            this.txtDateCreatAz.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDateCreatAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreatAz.LabelText = "تاریخ ایجاد :";
             this.txtDateCreatAz.Location = new System.Drawing.Point(533, 6);
             this.txtDateCreatAz.Name = "txtDateCreatAz";
@@ -1108,7 +1108,7 @@ namespace GarbeZo
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(128, 13);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";
@@ -1121,7 +1121,7 @@ namespace GarbeZo
             // 
             this.lblDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionAndSubjectLetter.AutoSize = true;
-            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionAndSubjectLetter.Location = new System.Drawing.Point(643, 91);
             this.lblDescriptionAndSubjectLetter.Name = "lblDescriptionAndSubjectLetter";
             this.lblDescriptionAndSubjectLetter.NameField = "";
@@ -1135,9 +1135,9 @@ namespace GarbeZo
             this.txtDescriptionAndSubjectLetter.AllowDrop = true;
             this.txtDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionAndSubjectLetter.HistoryString = null;
-            this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionAndSubjectLetter.InsertVirgol = false;
             this.txtDescriptionAndSubjectLetter.Location = new System.Drawing.Point(6, 88);
             this.txtDescriptionAndSubjectLetter.MaxNumber = new decimal(new int[] {
@@ -1160,9 +1160,9 @@ namespace GarbeZo
             this.txtDescriptionLetter.AllowDrop = true;
             this.txtDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionLetter.HistoryString = null;
-            this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionLetter.InsertVirgol = false;
             this.txtDescriptionLetter.Location = new System.Drawing.Point(6, 62);
             this.txtDescriptionLetter.MaxNumber = new decimal(new int[] {
@@ -1184,7 +1184,7 @@ namespace GarbeZo
             // 
             this.lblDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionLetter.AutoSize = true;
-            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionLetter.Location = new System.Drawing.Point(643, 66);
             this.lblDescriptionLetter.Name = "lblDescriptionLetter";
             this.lblDescriptionLetter.NameField = "";
@@ -1197,9 +1197,9 @@ namespace GarbeZo
             // 
             this.txtSubjectLetter.AllowDrop = true;
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSubjectLetter.HistoryString = null;
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.Location = new System.Drawing.Point(214, 36);
             this.txtSubjectLetter.MaxNumber = new decimal(new int[] {
@@ -1221,7 +1221,7 @@ namespace GarbeZo
             // 
             this.lblSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSubjectLetter.AutoSize = true;
-            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSubjectLetter.Location = new System.Drawing.Point(643, 40);
             this.lblSubjectLetter.Name = "lblSubjectLetter";
             this.lblSubjectLetter.NameField = "";
@@ -1238,11 +1238,11 @@ namespace GarbeZo
             this.txtDateCreatTa.CheckDateOnEnterKey = true;
             this.txtDateCreatTa.CheckDoreMali = false;
             this.txtDateCreatTa.Control1ShowHide = null;
-            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatTa.Enabled = false;
             this.txtDateCreatTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatTa.HistoryString = null;
-            this.txtDateCreatTa.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDateCreatTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreatTa.LabelText = "تا :";
             this.txtDateCreatTa.Location = new System.Drawing.Point(392, 6);
             this.txtDateCreatTa.Name = "txtDateCreatTa";
@@ -1296,9 +1296,9 @@ namespace GarbeZo
             // 
             this.txtTitleLetterInBox.AllowDrop = true;
             this.txtTitleLetterInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleLetterInBox.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleLetterInBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterInBox.HistoryString = null;
-            this.txtTitleLetterInBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtTitleLetterInBox.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterInBox.InsertVirgol = false;
             this.txtTitleLetterInBox.Location = new System.Drawing.Point(119, 111);
             this.txtTitleLetterInBox.MaxNumber = new decimal(new int[] {
@@ -1320,7 +1320,7 @@ namespace GarbeZo
             // 
             this.lblTitleLetterInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleLetterInBox.AutoSize = true;
-            this.lblTitleLetterInBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblTitleLetterInBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleLetterInBox.Location = new System.Drawing.Point(634, 115);
             this.lblTitleLetterInBox.Name = "lblTitleLetterInBox";
             this.lblTitleLetterInBox.NameField = "";
@@ -1337,11 +1337,11 @@ namespace GarbeZo
             this.payLabelAndDateBox11.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox11.CheckDoreMali = false;
             this.payLabelAndDateBox11.Control1ShowHide = null;
-            this.payLabelAndDateBox11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox11.Enabled = false;
             this.payLabelAndDateBox11.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox11.HistoryString = null;
-            this.payLabelAndDateBox11.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox11.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox11.LabelText = "تا :";
             this.payLabelAndDateBox11.Location = new System.Drawing.Point(563, 76);
             this.payLabelAndDateBox11.Name = "payLabelAndDateBox11";
@@ -1366,11 +1366,11 @@ namespace GarbeZo
             this.payLabelAndDateBox12.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox12.CheckDoreMali = false;
             this.payLabelAndDateBox12.Control1ShowHide = null;
-            this.payLabelAndDateBox12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox12.Enabled = false;
             this.payLabelAndDateBox12.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox12.HistoryString = null;
-            this.payLabelAndDateBox12.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox12.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox12.LabelText = "از :";
             this.payLabelAndDateBox12.Location = new System.Drawing.Point(563, 46);
             this.payLabelAndDateBox12.Name = "payLabelAndDateBox12";
@@ -1477,11 +1477,11 @@ namespace GarbeZo
             this.payLabelAndDateBox5.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox5.CheckDoreMali = false;
             this.payLabelAndDateBox5.Control1ShowHide = null;
-            this.payLabelAndDateBox5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox5.Enabled = false;
             this.payLabelAndDateBox5.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox5.HistoryString = null;
-            this.payLabelAndDateBox5.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox5.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox5.LabelText = "تا :";
             this.payLabelAndDateBox5.Location = new System.Drawing.Point(119, 76);
             this.payLabelAndDateBox5.Name = "payLabelAndDateBox5";
@@ -1506,11 +1506,11 @@ namespace GarbeZo
             this.payLabelAndDateBox3.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox3.CheckDoreMali = false;
             this.payLabelAndDateBox3.Control1ShowHide = null;
-            this.payLabelAndDateBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox3.Enabled = false;
             this.payLabelAndDateBox3.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox3.HistoryString = null;
-            this.payLabelAndDateBox3.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox3.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox3.LabelText = "از :";
             this.payLabelAndDateBox3.Location = new System.Drawing.Point(119, 46);
             this.payLabelAndDateBox3.Name = "payLabelAndDateBox3";
@@ -1535,11 +1535,11 @@ namespace GarbeZo
             this.payLabelAndDateBox4.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox4.CheckDoreMali = false;
             this.payLabelAndDateBox4.Control1ShowHide = null;
-            this.payLabelAndDateBox4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox4.Enabled = false;
             this.payLabelAndDateBox4.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox4.HistoryString = null;
-            this.payLabelAndDateBox4.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox4.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox4.LabelText = "تا :";
             this.payLabelAndDateBox4.Location = new System.Drawing.Point(345, 76);
             this.payLabelAndDateBox4.Name = "payLabelAndDateBox4";
@@ -1609,11 +1609,11 @@ namespace GarbeZo
             this.payLabelAndDateBox2.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox2.CheckDoreMali = false;
             this.payLabelAndDateBox2.Control1ShowHide = null;
-            this.payLabelAndDateBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox2.Enabled = false;
             this.payLabelAndDateBox2.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox2.HistoryString = null;
-            this.payLabelAndDateBox2.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox2.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox2.LabelText = "از :";
             this.payLabelAndDateBox2.Location = new System.Drawing.Point(345, 46);
             this.payLabelAndDateBox2.Name = "payLabelAndDateBox2";
@@ -1667,9 +1667,9 @@ namespace GarbeZo
             // 
             this.txtTitleLetterOutBox.AllowDrop = true;
             this.txtTitleLetterOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleLetterOutBox.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleLetterOutBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterOutBox.HistoryString = null;
-            this.txtTitleLetterOutBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtTitleLetterOutBox.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterOutBox.InsertVirgol = false;
             this.txtTitleLetterOutBox.Location = new System.Drawing.Point(119, 111);
             this.txtTitleLetterOutBox.MaxNumber = new decimal(new int[] {
@@ -1691,7 +1691,7 @@ namespace GarbeZo
             // 
             this.lblTitleLetterOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleLetterOutBox.AutoSize = true;
-            this.lblTitleLetterOutBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblTitleLetterOutBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleLetterOutBox.Location = new System.Drawing.Point(631, 115);
             this.lblTitleLetterOutBox.Name = "lblTitleLetterOutBox";
             this.lblTitleLetterOutBox.NameField = "";
@@ -1708,11 +1708,11 @@ namespace GarbeZo
             this.payLabelAndDateBox1.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox1.CheckDoreMali = false;
             this.payLabelAndDateBox1.Control1ShowHide = null;
-            this.payLabelAndDateBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox1.Enabled = false;
             this.payLabelAndDateBox1.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox1.HistoryString = null;
-            this.payLabelAndDateBox1.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox1.LabelText = "تا :";
             this.payLabelAndDateBox1.Location = new System.Drawing.Point(563, 76);
             this.payLabelAndDateBox1.Name = "payLabelAndDateBox1";
@@ -1737,11 +1737,11 @@ namespace GarbeZo
             this.payLabelAndDateBox10.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox10.CheckDoreMali = false;
             this.payLabelAndDateBox10.Control1ShowHide = null;
-            this.payLabelAndDateBox10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox10.Enabled = false;
             this.payLabelAndDateBox10.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox10.HistoryString = null;
-            this.payLabelAndDateBox10.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox10.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox10.LabelText = "از :";
             this.payLabelAndDateBox10.Location = new System.Drawing.Point(563, 46);
             this.payLabelAndDateBox10.Name = "payLabelAndDateBox10";
@@ -1848,11 +1848,11 @@ namespace GarbeZo
             this.payLabelAndDateBox6.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox6.CheckDoreMali = false;
             this.payLabelAndDateBox6.Control1ShowHide = null;
-            this.payLabelAndDateBox6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox6.Enabled = false;
             this.payLabelAndDateBox6.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox6.HistoryString = null;
-            this.payLabelAndDateBox6.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox6.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox6.LabelText = "تا :";
             this.payLabelAndDateBox6.Location = new System.Drawing.Point(119, 76);
             this.payLabelAndDateBox6.Name = "payLabelAndDateBox6";
@@ -1877,11 +1877,11 @@ namespace GarbeZo
             this.payLabelAndDateBox8.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox8.CheckDoreMali = false;
             this.payLabelAndDateBox8.Control1ShowHide = null;
-            this.payLabelAndDateBox8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox8.Enabled = false;
             this.payLabelAndDateBox8.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox8.HistoryString = null;
-            this.payLabelAndDateBox8.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox8.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox8.LabelText = "از :";
             this.payLabelAndDateBox8.Location = new System.Drawing.Point(119, 46);
             this.payLabelAndDateBox8.Name = "payLabelAndDateBox8";
@@ -1906,11 +1906,11 @@ namespace GarbeZo
             this.payLabelAndDateBox7.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox7.CheckDoreMali = false;
             this.payLabelAndDateBox7.Control1ShowHide = null;
-            this.payLabelAndDateBox7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox7.Enabled = false;
             this.payLabelAndDateBox7.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox7.HistoryString = null;
-            this.payLabelAndDateBox7.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox7.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox7.LabelText = "تا :";
             this.payLabelAndDateBox7.Location = new System.Drawing.Point(345, 76);
             this.payLabelAndDateBox7.Name = "payLabelAndDateBox7";
@@ -1980,11 +1980,11 @@ namespace GarbeZo
             this.payLabelAndDateBox9.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox9.CheckDoreMali = false;
             this.payLabelAndDateBox9.Control1ShowHide = null;
-            this.payLabelAndDateBox9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox9.Enabled = false;
             this.payLabelAndDateBox9.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox9.HistoryString = null;
-            this.payLabelAndDateBox9.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox9.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox9.LabelText = "از :";
             this.payLabelAndDateBox9.Location = new System.Drawing.Point(345, 46);
             this.payLabelAndDateBox9.Name = "payLabelAndDateBox9";

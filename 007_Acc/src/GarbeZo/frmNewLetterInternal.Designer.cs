@@ -328,7 +328,7 @@ namespace GarbeZo
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
             this.txtDateExpire.Control1ShowHide = null;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "مهلت پاسخگویی :";
@@ -397,9 +397,9 @@ namespace GarbeZo
             this.txtDateAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateAdd.ButtonShowHide = null;
             this.txtDateAdd.Control1ShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ارسال :";
             this.txtDateAdd.Location = new System.Drawing.Point(508, 75);
@@ -544,9 +544,9 @@ namespace GarbeZo
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
             this.txtLetterNumber.Control1ShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.Text;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(731, 75);
@@ -578,9 +578,9 @@ namespace GarbeZo
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
             this.txtSubjectLetter.Control1ShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Text;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(179, 103);
@@ -611,7 +611,7 @@ namespace GarbeZo
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -630,7 +630,7 @@ namespace GarbeZo
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

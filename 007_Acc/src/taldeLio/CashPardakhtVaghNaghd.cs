@@ -64,9 +64,9 @@ namespace taldeLio
             clmnDeleteRowCheq.DefaultCellStyle.NullValue = null;
             clmnEditRowCheq.DefaultCellStyle.NullValue = null;
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.Select;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
-            clmnTozihat.HistoryType = HistoyType.Select;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(dgvList);
@@ -607,7 +607,7 @@ namespace taldeLio
             {
                 // Both a rejected item and an exception return false. The exception is only
                 // logged.
-                Logger.Log(Logger.LogLayer.UI, err, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, err, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }

@@ -38,7 +38,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -77,7 +77,7 @@ namespace GeneralFRM.Forms
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(916, 187);
             this.dgvList.TabIndex = 1;
@@ -85,7 +85,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -104,12 +104,12 @@ namespace GeneralFRM.Forms
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 140;
             // 
             // clmnDateAmaliat
             // 
-            this.clmnDateAmaliat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnDateAmaliat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateAmaliat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAmaliat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAmaliat.Filtering = true;
@@ -128,11 +128,11 @@ namespace GeneralFRM.Forms
             this.clmnDateAmaliat.NameFieldInSetupBool = null;
             this.clmnDateAmaliat.NameFieldInSetupString = "";
             this.clmnDateAmaliat.ReadOnly = true;
-            this.clmnDateAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeAmaliat
             // 
-            this.clmnTimeAmaliat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnTimeAmaliat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeAmaliat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeAmaliat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeAmaliat.Filtering = true;
@@ -151,13 +151,13 @@ namespace GeneralFRM.Forms
             this.clmnTimeAmaliat.NameFieldInSetupBool = null;
             this.clmnTimeAmaliat.NameFieldInSetupString = "";
             this.clmnTimeAmaliat.ReadOnly = true;
-            this.clmnTimeAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTimeAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTimeAmaliat.Width = 80;
             // 
             // clmnNameKarbar
             // 
             this.clmnNameKarbar.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnNameKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameKarbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKarbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKarbar.Filtering = true;
@@ -177,11 +177,11 @@ namespace GeneralFRM.Forms
             this.clmnNameKarbar.NameFieldInSetupBool = null;
             this.clmnNameKarbar.NameFieldInSetupString = "";
             this.clmnNameKarbar.ReadOnly = true;
-            this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNamePc
             // 
-            this.clmnNamePc.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnNamePc.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNamePc.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePc.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePc.Filtering = true;
@@ -200,12 +200,12 @@ namespace GeneralFRM.Forms
             this.clmnNamePc.NameFieldInSetupBool = null;
             this.clmnNamePc.NameFieldInSetupString = "";
             this.clmnNamePc.ReadOnly = true;
-            this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNamePc.Width = 120;
             // 
             // clmnUserPc
             // 
-            this.clmnUserPc.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnUserPc.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUserPc.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnUserPc.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnUserPc.Filtering = true;
@@ -224,12 +224,12 @@ namespace GeneralFRM.Forms
             this.clmnUserPc.NameFieldInSetupBool = null;
             this.clmnUserPc.NameFieldInSetupString = "";
             this.clmnUserPc.ReadOnly = true;
-            this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUserPc.Width = 120;
             // 
             // clmnIp
             // 
-            this.clmnIp.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            this.clmnIp.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnIp.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnIp.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnIp.Filtering = true;
@@ -248,7 +248,7 @@ namespace GeneralFRM.Forms
             this.clmnIp.NameFieldInSetupBool = null;
             this.clmnIp.NameFieldInSetupString = "";
             this.clmnIp.ReadOnly = true;
-            this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnIp.Width = 120;
             // 
             // frmUserLogShowAmaliatList

@@ -39,9 +39,9 @@ namespace GeneralFRM.Forms
             // txtMasir
             // 
             this.txtMasir.AllowDrop = true;
-            this.txtMasir.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = null;
-            this.txtMasir.HistoryType = CL.General.HistoyType.Most;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(12, 6);
             this.txtMasir.MaxNumber = new decimal(new int[] {
@@ -64,7 +64,7 @@ namespace GeneralFRM.Forms
             // lblMasir
             // 
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(728, 9);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";
@@ -76,9 +76,9 @@ namespace GeneralFRM.Forms
             // txtInform
             // 
             this.txtInform.AllowDrop = true;
-            this.txtInform.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
-            this.txtInform.HistoryType = CL.General.HistoyType.Most;
+            this.txtInform.HistoryType = CL.General.HistoyType.None;
             this.txtInform.InsertVirgol = false;
             this.txtInform.Location = new System.Drawing.Point(12, 32);
             this.txtInform.MaxNumber = new decimal(new int[] {

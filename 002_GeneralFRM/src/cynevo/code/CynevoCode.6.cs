@@ -198,7 +198,7 @@ namespace cynevo.code
              {
                  // Logs at the database layer with a fixed description of this overload, then
                  // returns normally.
-                 Logger.Log(Logger.LogLayer.DataBase, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
+                 Logger.Log(Logger.LogLayer.DAL, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
              }
 
          }
@@ -363,7 +363,7 @@ namespace cynevo.code
              {
                  // Logs and returns normally, so callers get no sign that the setup row is
                  // missing.
-                 Logger.Log(Logger.LogLayer.DataBase, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
+                 Logger.Log(Logger.LogLayer.DAL, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
              }
 
          }

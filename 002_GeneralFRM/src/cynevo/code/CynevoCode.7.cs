@@ -211,7 +211,7 @@ namespace cynevo.code
                     catch (Exception ex)
                     {
                         // The exception is logged at the UI layer and not rethrown.
-                        Logger.Log(Logger.LogLayer.UI, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
 
                     }
                 }
@@ -381,7 +381,7 @@ namespace cynevo.code
                     catch (Exception ex)
                     {
                         // The exception is logged and not rethrown.
-                        Logger.Log(Logger.LogLayer.UI, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
 
                     }
                 }

@@ -43,7 +43,7 @@ namespace cynevo.code
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
                     }
                 }
                 
@@ -60,7 +60,7 @@ namespace cynevo.code
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
                     }
                 }
 

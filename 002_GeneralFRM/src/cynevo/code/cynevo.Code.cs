@@ -258,7 +258,7 @@ using CrystalDecisions.Shared;
                         {
                             // The logged text is a fixed label, so the log entry carries the
                             // exception but no details about which filter caused it.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, exception, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, exception, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
                         }
 
 
@@ -467,7 +467,7 @@ using CrystalDecisions.Shared;
                         }
                         catch (Exception exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, exception, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, exception, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
                         }
 
 

@@ -369,7 +369,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -448,7 +448,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -507,7 +507,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
                     return "";
                 }
             }
@@ -739,7 +739,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
                     return null;
                 }
 
@@ -773,7 +773,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(string strMasir)");
                 }
             }
             public static void EditReportByCrystal(ReportItem reportItem)
@@ -787,7 +787,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
                 }
             }
             /// <summary>
@@ -804,7 +804,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(object ob)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(object ob)");
                 }
             }
          

@@ -173,7 +173,7 @@ namespace Acc.Amval
             this.dgvAmval3.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval3.ReturnColumnFirst = null;
             this.dgvAmval3.ColumnRadif = "";
-            this.dgvAmval3.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval3.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle15.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -195,7 +195,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin3
             // 
-            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.Filtering = true;
@@ -213,13 +213,13 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin3.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin3.FormatColumnCynevo = "";
             // 
             // gridViewTextBoxColumnAmin2
             // 
             this.gridViewTextBoxColumnAmin2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.Filtering = true;
@@ -237,7 +237,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin2.NameField = "";
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin2.FormatColumnCynevo = "";
             // 
             // grpAmval1
@@ -288,7 +288,7 @@ namespace Acc.Amval
             this.dgvAmval1.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval1.ReturnColumnFirst = null;
             this.dgvAmval1.ColumnRadif = "";
-            this.dgvAmval1.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval1.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle18.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -310,7 +310,7 @@ namespace Acc.Amval
             // 
             // clmnNumPelak
             // 
-            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumPelak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.Filtering = true;
@@ -328,13 +328,13 @@ namespace Acc.Amval
             this.clmnNumPelak.NameFieldInSetupBool = null;
             this.clmnNumPelak.NameFieldInSetupString = "";
             this.clmnNumPelak.ReadOnly = true;
-            this.clmnNumPelak.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumPelak.FormatColumnCynevo = "";
             // 
             // clmnNameDaraei
             // 
             this.clmnNameDaraei.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameDaraei.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameDaraei.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameDaraei.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.Filtering = true;
@@ -352,7 +352,7 @@ namespace Acc.Amval
             this.clmnNameDaraei.NameField = "";
             this.clmnNameDaraei.NameFieldInSetupBool = null;
             this.clmnNameDaraei.NameFieldInSetupString = "";
-            this.clmnNameDaraei.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.clmnNameDaraei.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameDaraei.FormatColumnCynevo = "";
             // 
             // grpAmval2
@@ -403,7 +403,7 @@ namespace Acc.Amval
             this.dgvAmval2.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval2.ReturnColumnFirst = null;
             this.dgvAmval2.ColumnRadif = "";
-            this.dgvAmval2.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval2.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle21.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -425,7 +425,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin6
             // 
-            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.Filtering = true;
@@ -443,13 +443,13 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin6.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin6.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin6.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin6.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin6.FormatColumnCynevo = "";
             // 
             // gridViewTextBoxColumnAmin5
             // 
             this.gridViewTextBoxColumnAmin5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.Filtering = true;
@@ -467,7 +467,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin5.NameField = "";
             this.gridViewTextBoxColumnAmin5.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin5.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin5.FormatColumnCynevo = "";
             // 
             // groupBoxAmin4
@@ -516,7 +516,7 @@ namespace Acc.Amval
             this.dgvAmval4.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval4.ReturnColumnFirst = null;
             this.dgvAmval4.ColumnRadif = "";
-            this.dgvAmval4.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval4.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle24.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -538,7 +538,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin9
             // 
             this.gridViewTextBoxColumnAmin9.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.Filtering = true;
@@ -556,7 +556,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin9.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin9.FormatColumnCynevo = "";
             // 
             // grpAmval5
@@ -605,7 +605,7 @@ namespace Acc.Amval
             this.dgvAmval5.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval5.ReturnColumnFirst = null;
             this.dgvAmval5.ColumnRadif = "";
-            this.dgvAmval5.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval5.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle27.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -627,7 +627,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin1
             // 
             this.gridViewTextBoxColumnAmin1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.Filtering = true;
@@ -645,7 +645,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin1.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin1.FormatColumnCynevo = "";
             // 
             // grpAmval6
@@ -694,7 +694,7 @@ namespace Acc.Amval
             this.dgvAmval6.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval6.ReturnColumnFirst = null;
             this.dgvAmval6.ColumnRadif = "";
-            this.dgvAmval6.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Filter;
+            this.dgvAmval6.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle30.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle30.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -716,7 +716,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin4
             // 
             this.gridViewTextBoxColumnAmin4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.Filtering = true;
@@ -734,7 +734,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin4.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin4.FormatColumnCynevo = "";
             // 
             // tableLayoutPanel2
@@ -773,7 +773,7 @@ namespace Acc.Amval
             // 
             // lblAmval5
             // 
-            this.lblAmval5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval5.ForeColor = System.Drawing.Color.DarkViolet;
             this.lblAmval5.Location = new System.Drawing.Point(264, 23);
             this.lblAmval5.Name = "lblAmval5";
@@ -786,7 +786,7 @@ namespace Acc.Amval
             // 
             // lblAmval4
             // 
-            this.lblAmval4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval4.ForeColor = System.Drawing.Color.Red;
             this.lblAmval4.Location = new System.Drawing.Point(516, 23);
             this.lblAmval4.Name = "lblAmval4";
@@ -799,7 +799,7 @@ namespace Acc.Amval
             // 
             // lblAmval6
             // 
-            this.lblAmval6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval6.Location = new System.Drawing.Point(12, 23);
             this.lblAmval6.Name = "lblAmval6";
             this.lblAmval6.NameField = "";
@@ -811,7 +811,7 @@ namespace Acc.Amval
             // 
             // lblAmval1
             // 
-            this.lblAmval1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval1.ForeColor = System.Drawing.Color.Blue;
             this.lblAmval1.Location = new System.Drawing.Point(516, 3);
             this.lblAmval1.Name = "lblAmval1";
@@ -824,7 +824,7 @@ namespace Acc.Amval
             // 
             // lblAmval2
             // 
-            this.lblAmval2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval2.ForeColor = System.Drawing.Color.Navy;
             this.lblAmval2.Location = new System.Drawing.Point(264, 3);
             this.lblAmval2.Name = "lblAmval2";
@@ -837,7 +837,7 @@ namespace Acc.Amval
             // 
             // lblAmval3
             // 
-            this.lblAmval3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval3.ForeColor = System.Drawing.Color.Crimson;
             this.lblAmval3.Location = new System.Drawing.Point(12, 3);
             this.lblAmval3.Name = "lblAmval3";
@@ -852,7 +852,7 @@ namespace Acc.Amval
             // 
             this.lblPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPelak.AutoSize = true;
-            this.lblPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPelak.Location = new System.Drawing.Point(926, 13);
             this.lblPelak.Name = "lblPelak";
             this.lblPelak.NameField = "";
@@ -866,7 +866,7 @@ namespace Acc.Amval
             // 
             this.txtPelak.AllowDrop = true;
             this.txtPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPelak.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPelak.HistoryString = null;
             this.txtPelak.HistoryType = CL.General.HistoyType.None;
             this.txtPelak.InsertVirgol = false;
@@ -902,7 +902,7 @@ namespace Acc.Amval
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Printer_6x;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(137, 6);
@@ -920,7 +920,7 @@ namespace Acc.Amval
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Logout;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(12, 6);

@@ -66,21 +66,21 @@ namespace Acc.Amval
             clmnDateResid.NameFieldInSetupBool = "DateResidAnbar";
             clmnNumHavale.NameFieldInSetupBool = "NumHavaleAnbar";
             clmnDateHavale.NameFieldInSetupBool = "DateHavaleAnbar";
-            clmnMablagEstehlakGhabl.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnMablagGimatTamamShodeEbtedaieDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnMablagKHarid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnDateBahrebardari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnDateHavale.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnDateKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnDateResid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDateTextBox;
-            clmnNumCart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
-            clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
-            clmnNumHavale.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
-            clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
-            clmnNumResid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
-            clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Float;
+            clmnMablagEstehlakGhabl.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagGimatTamamShodeEbtedaieDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagKHarid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDateBahrebardari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateHavale.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateResid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNumCart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumHavale.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumResid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
 
             clmnNumFaktor.Width = ManageUser.ListColumns.NumsWidth;
             clmnNumHavale.Width = ManageUser.ListColumns.NumsWidth;
@@ -380,7 +380,7 @@ namespace Acc.Amval
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, ex, " private void FetchShart(AmAmvalCartDaraei amFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, " private void FetchShart(AmAmvalCartDaraei amFil)");
             }
         }
 

@@ -98,7 +98,7 @@ namespace Acc.Amval
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(569, 302);
@@ -164,7 +164,7 @@ namespace Acc.Amval
             // 
             this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(140, 110);
             this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
             this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -178,7 +178,7 @@ namespace Acc.Amval
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
@@ -202,7 +202,7 @@ namespace Acc.Amval
             // 
             this.lblMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagKharid.AutoSize = true;
-            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKharid.Location = new System.Drawing.Point(707, 111);
             this.lblMablagKharid.Name = "lblMablagKharid";
             this.lblMablagKharid.NameField = "";
@@ -216,7 +216,7 @@ namespace Acc.Amval
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKharid.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
             this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid.InsertVirgol = true;
@@ -240,7 +240,7 @@ namespace Acc.Amval
             // 
             this.lblMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagEstehlakGhabl.AutoSize = true;
-            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(437, 111);
             this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
             this.lblMablagEstehlakGhabl.NameField = "";
@@ -254,7 +254,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagEstehlakGhabl.HistoryString = null;
             this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = false;
@@ -355,7 +355,7 @@ namespace Acc.Amval
             // 
             this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumPelak.AutoSize = true;
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.Location = new System.Drawing.Point(706, 85);
             this.lblNumPelak.Name = "lblNumPelak";
             this.lblNumPelak.NameField = "";
@@ -369,7 +369,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumPelak.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
@@ -394,7 +394,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebe.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebe.HistoryString = null;
             this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
@@ -442,7 +442,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMohasebe.AutoSize = true;
-            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebe.Location = new System.Drawing.Point(511, 85);
             this.lblTypeMohasebe.Name = "lblTypeMohasebe";
             this.lblTypeMohasebe.NameField = "";
@@ -534,7 +534,7 @@ namespace Acc.Amval
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(215, 285);
             this.lblInform.Name = "lblInform";
@@ -581,7 +581,7 @@ namespace Acc.Amval
             // lblTimeMohasebe
             // 
             this.lblTimeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeMohasebe.ForeColor = System.Drawing.Color.Navy;
             this.lblTimeMohasebe.Location = new System.Drawing.Point(177, 24);
             this.lblTimeMohasebe.Name = "lblTimeMohasebe";
@@ -595,7 +595,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebeChange.AllowDrop = true;
             this.txtNerkhMohasebeChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebeChange.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNerkhMohasebeChange.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebeChange.HistoryString = null;
             this.txtNerkhMohasebeChange.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebeChange.InsertVirgol = false;
@@ -638,7 +638,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebeChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMohasebeChange.AutoSize = true;
-            this.lblTypeMohasebeChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebeChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebeChange.Location = new System.Drawing.Point(414, 24);
             this.lblTypeMohasebeChange.Name = "lblTypeMohasebeChange";
             this.lblTypeMohasebeChange.NameField = "";
@@ -652,7 +652,7 @@ namespace Acc.Amval
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
@@ -675,7 +675,7 @@ namespace Acc.Amval
             // 
             this.lblEstegrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblEstegrar.AutoSize = true;
-            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEstegrar.Location = new System.Drawing.Point(706, 52);
             this.lblEstegrar.Name = "lblEstegrar";
             this.lblEstegrar.NameField = "";

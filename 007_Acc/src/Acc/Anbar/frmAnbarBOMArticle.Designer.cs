@@ -93,9 +93,9 @@ namespace Acc.Anbar
             this.txtParametr2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2.ButtonShowHide = null;
             this.txtParametr2.Control1ShowHide = null;
-            this.txtParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TableField;
+            this.txtParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr2.HistoryString = "IvAnbarBOMListParametr2";
-            this.txtParametr2.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtParametr2.InsertVirgol = false;
             this.txtParametr2.LabelText = "پارامتر 2 :";
             this.txtParametr2.Location = new System.Drawing.Point(7, 85);
@@ -126,9 +126,9 @@ namespace Acc.Anbar
             this.txtParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr1.ButtonShowHide = null;
             this.txtParametr1.Control1ShowHide = null;
-            this.txtParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TableField;
+            this.txtParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr1.HistoryString = "IvAnbarBOMListParametr1";
-            this.txtParametr1.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtParametr1.InsertVirgol = false;
             this.txtParametr1.LabelText = "پارامتر 1 :";
             this.txtParametr1.Location = new System.Drawing.Point(7, 60);
@@ -158,7 +158,7 @@ namespace Acc.Anbar
             // 
             this.txtZarib.AllowDrop = true;
             this.txtZarib.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZarib.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtZarib.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZarib.HistoryString = null;
             this.txtZarib.Location = new System.Drawing.Point(337, 66);
             this.txtZarib.MaxNumber = new decimal(new int[] {
@@ -190,7 +190,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(434, 62);
             this.txtDate.Name = "txtDate";
@@ -266,7 +266,7 @@ namespace Acc.Anbar
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhBOM.HistoryString = "SharhKalaBom";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.Location = new System.Drawing.Point(337, 92);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {
             1,
@@ -474,7 +474,7 @@ namespace Acc.Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -547,7 +547,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -494,7 +494,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Eror;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1365,7 +1365,7 @@ namespace Acc.Anbar
             this.dateView.CheckDateOnEnterKey = true;
             this.dateView.CheckDoreMali = false;
             this.dateView.HistoryString = "DateForm";
-            this.dateView.HistoryType = CL.General.HistoyType.NotSave;
+            this.dateView.HistoryType = CL.General.HistoyType.None;
             this.dateView.LabelText = "تا تاریخ :";
             this.dateView.Location = new System.Drawing.Point(251, 129);
             this.dateView.Name = "dateView";

@@ -103,7 +103,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -122,7 +122,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -273,7 +273,7 @@ namespace Acc.Cash
             this.txtTedadCopy.AllowDrop = true;
             this.txtTedadCopy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadCopy.HistoryString = "ReportBarcodeTedadCopy";
-            this.txtTedadCopy.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadCopy.HistoryType = CL.General.HistoyType.None;
             this.txtTedadCopy.Location = new System.Drawing.Point(627, 241);
             this.txtTedadCopy.MaxLength = 20;
             this.txtTedadCopy.MaxNumber = new decimal(new int[] {
@@ -293,7 +293,7 @@ namespace Acc.Cash
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialKala.HistoryString = "ReportBarcodeSerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.Save;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.Location = new System.Drawing.Point(555, 180);
             this.txtSerialKala.MaxLength = 20;
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace Acc.Cash
             this.txtTedadNoskhe.AllowDrop = true;
             this.txtTedadNoskhe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadNoskhe.HistoryString = "ReportBarcodeTedadNoskhe";
-            this.txtTedadNoskhe.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadNoskhe.HistoryType = CL.General.HistoyType.None;
             this.txtTedadNoskhe.Location = new System.Drawing.Point(627, 267);
             this.txtTedadNoskhe.MaxLength = 20;
             this.txtTedadNoskhe.MaxNumber = new decimal(new int[] {
@@ -335,7 +335,7 @@ namespace Acc.Cash
             this.txtBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCode.Enabled = false;
             this.txtBarCode.HistoryString = "ReportBarcodeBarcodeKala";
-            this.txtBarCode.HistoryType = CL.General.HistoyType.Save;
+            this.txtBarCode.HistoryType = CL.General.HistoyType.None;
             this.txtBarCode.Location = new System.Drawing.Point(555, 130);
             this.txtBarCode.MaxLength = 20;
             this.txtBarCode.MaxNumber = new decimal(new int[] {
@@ -620,7 +620,7 @@ namespace Acc.Cash
             this.txtDateMogodiAnbar.CheckDateOnEnterKey = true;
             this.txtDateMogodiAnbar.CheckDoreMali = false;
             this.txtDateMogodiAnbar.Control1ShowHide = null;
-            this.txtDateMogodiAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMogodiAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMogodiAnbar.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMogodiAnbar.HistoryString = null;
             this.txtDateMogodiAnbar.HistoryType = CL.General.HistoyType.None;
@@ -722,7 +722,7 @@ namespace Acc.Cash
             this.txtDateListGimatKala.CheckDateOnEnterKey = true;
             this.txtDateListGimatKala.CheckDoreMali = false;
             this.txtDateListGimatKala.Control1ShowHide = null;
-            this.txtDateListGimatKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateListGimatKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateListGimatKala.Enabled = false;
             this.txtDateListGimatKala.ForeColor = System.Drawing.Color.Blue;
             this.txtDateListGimatKala.HistoryString = null;

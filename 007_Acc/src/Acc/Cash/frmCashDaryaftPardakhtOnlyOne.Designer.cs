@@ -67,7 +67,7 @@ namespace Acc.Cash
             this.btnVagheNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnVagheNaghd.CheckRoleClick = true;
             this.btnVagheNaghd.Image = ((System.Drawing.Image)(resources.GetObject("btnVagheNaghd.Image")));
-            this.btnVagheNaghd.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnVagheNaghd.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnVagheNaghd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnVagheNaghd.KeyDownUp2Tab = false;
             this.btnVagheNaghd.KeyLeftRight2DownUp = true;
@@ -85,9 +85,9 @@ namespace Acc.Cash
             // 
             this.txtMablagNaghd.AllowDrop = true;
             this.txtMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagNaghd.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagNaghd.HistoryString = "Mablag";
-            this.txtMablagNaghd.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagNaghd.HistoryType = CL.General.HistoyType.None;
             this.txtMablagNaghd.InsertVirgol = true;
             this.txtMablagNaghd.Location = new System.Drawing.Point(356, 19);
             this.txtMablagNaghd.MaxLength = 20;
@@ -110,7 +110,7 @@ namespace Acc.Cash
             // 
             this.lblMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagNaghd.AutoSize = true;
-            this.lblMablagNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagNaghd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagNaghd.Location = new System.Drawing.Point(485, 23);
             this.lblMablagNaghd.Name = "lblMablagNaghd";
@@ -143,7 +143,7 @@ namespace Acc.Cash
             this.btnCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCheq.CheckRoleClick = true;
             this.btnCheq.Image = ((System.Drawing.Image)(resources.GetObject("btnCheq.Image")));
-            this.btnCheq.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnCheq.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnCheq.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCheq.KeyDownUp2Tab = false;
             this.btnCheq.KeyLeftRight2DownUp = true;
@@ -161,9 +161,9 @@ namespace Acc.Cash
             // 
             this.txtShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShobe.ButtonShowHide = null;
-            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShobe.HistoryString = "ShobeBank";
-            this.txtShobe.HistoryType = CL.General.HistoyType.Local;
+            this.txtShobe.HistoryType = CL.General.HistoyType.None;
             this.txtShobe.InsertVirgol = false;
             this.txtShobe.LabelText = "شعبه :";
             this.txtShobe.Location = new System.Drawing.Point(9, 49);
@@ -211,9 +211,9 @@ namespace Acc.Cash
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.AminControl.TextType.NumberString;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumSanad.HistoryString = "NumCheq";
-            this.txtNumSanad.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;
             this.txtNumSanad.Location = new System.Drawing.Point(361, 21);
             this.txtNumSanad.MaxLength = 20;
@@ -236,7 +236,7 @@ namespace Acc.Cash
             // lblNumSanad
             // 
             this.lblNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumSanad.Location = new System.Drawing.Point(457, 23);
             this.lblNumSanad.Name = "lblNumSanad";
@@ -254,7 +254,7 @@ namespace Acc.Cash
             this.txtDateCheq.CheckDateOnEnterKey = false;
             this.txtDateCheq.CheckDoreMali = false;
             this.txtDateCheq.HistoryString = "DateCheq";
-            this.txtDateCheq.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateCheq.LabelText = "تاریخ چک :";
             this.txtDateCheq.Location = new System.Drawing.Point(196, 19);
             this.txtDateCheq.Name = "txtDateCheq";
@@ -269,9 +269,9 @@ namespace Acc.Cash
             // 
             this.txtMablagCheq.AllowDrop = true;
             this.txtMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagCheq.HistoryString = "Mablag";
-            this.txtMablagCheq.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.txtMablagCheq.InsertVirgol = true;
             this.txtMablagCheq.Location = new System.Drawing.Point(12, 21);
             this.txtMablagCheq.MaxLength = 20;
@@ -294,7 +294,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheq.AutoSize = true;
-            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheq.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagCheq.Location = new System.Drawing.Point(141, 25);
             this.lblMablagCheq.Name = "lblMablagCheq";
@@ -345,7 +345,7 @@ namespace Acc.Cash
             this.btnBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnBank.CheckRoleClick = true;
             this.btnBank.Image = ((System.Drawing.Image)(resources.GetObject("btnBank.Image")));
-            this.btnBank.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnBank.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnBank.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnBank.KeyDownUp2Tab = false;
             this.btnBank.KeyLeftRight2DownUp = true;
@@ -363,9 +363,9 @@ namespace Acc.Cash
             // 
             this.payLabelAndTextBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox1.ButtonShowHide = null;
-            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = "ShobeBank";
-            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Local;
+            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox1.InsertVirgol = false;
             this.payLabelAndTextBox1.LabelText = "شعبه :";
             this.payLabelAndTextBox1.Location = new System.Drawing.Point(8, 49);
@@ -413,9 +413,9 @@ namespace Acc.Cash
             // 
             this.txtNumHavale.AllowDrop = true;
             this.txtNumHavale.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumHavale.DataType = GeneralFRM.AminControl.TextType.NumberString;
+            this.txtNumHavale.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumHavale.HistoryString = "NumCheq";
-            this.txtNumHavale.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumHavale.HistoryType = CL.General.HistoyType.None;
             this.txtNumHavale.InsertVirgol = false;
             this.txtNumHavale.Location = new System.Drawing.Point(361, 21);
             this.txtNumHavale.MaxLength = 20;
@@ -438,7 +438,7 @@ namespace Acc.Cash
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin2.Location = new System.Drawing.Point(457, 23);
             this.labelAmin2.Name = "labelAmin2";
@@ -453,9 +453,9 @@ namespace Acc.Cash
             // 
             this.txtMablagBank.AllowDrop = true;
             this.txtMablagBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBank.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagBank.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBank.HistoryString = "Mablag";
-            this.txtMablagBank.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagBank.HistoryType = CL.General.HistoyType.None;
             this.txtMablagBank.InsertVirgol = true;
             this.txtMablagBank.Location = new System.Drawing.Point(12, 21);
             this.txtMablagBank.MaxLength = 20;
@@ -478,7 +478,7 @@ namespace Acc.Cash
             // 
             this.lblMablagBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagBank.AutoSize = true;
-            this.lblMablagBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagBank.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagBank.Location = new System.Drawing.Point(141, 25);
             this.lblMablagBank.Name = "lblMablagBank";
@@ -493,7 +493,7 @@ namespace Acc.Cash
             this.btnFormDaryaftPardakhtShow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnFormDaryaftPardakhtShow.CheckRoleClick = true;
             this.btnFormDaryaftPardakhtShow.Image = ((System.Drawing.Image)(resources.GetObject("btnFormDaryaftPardakhtShow.Image")));
-            this.btnFormDaryaftPardakhtShow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Form;
+            this.btnFormDaryaftPardakhtShow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnFormDaryaftPardakhtShow.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnFormDaryaftPardakhtShow.KeyDownUp2Tab = false;
             this.btnFormDaryaftPardakhtShow.KeyLeftRight2DownUp = true;
@@ -513,7 +513,7 @@ namespace Acc.Cash
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -531,7 +531,7 @@ namespace Acc.Cash
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
             this.txtMablagGhabelTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
             this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;
@@ -557,7 +557,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvieh.AutoSize = true;
-            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagGhabelTasvieh.Location = new System.Drawing.Point(151, 15);
             this.lblMablagGhabelTasvieh.Name = "lblMablagGhabelTasvieh";
@@ -574,7 +574,7 @@ namespace Acc.Cash
             this.txtDateForm.CheckDateOnEnterKey = true;
             this.txtDateForm.CheckDoreMali = true;
             this.txtDateForm.HistoryString = "DateCheq";
-            this.txtDateForm.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateForm.HistoryType = CL.General.HistoyType.None;
             this.txtDateForm.LabelText = "تاریخ فرم :";
             this.txtDateForm.Location = new System.Drawing.Point(375, 8);
             this.txtDateForm.Name = "txtDateForm";

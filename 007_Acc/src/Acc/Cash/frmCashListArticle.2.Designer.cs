@@ -202,7 +202,7 @@ namespace Acc.Cash
             // 
             // clmnNerkh
             // 
-            this.clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNerkh.HeaderText = "نرخ";
             this.clmnNerkh.HistoryString = null;
             this.clmnNerkh.Name = "clmnNerkh";
@@ -213,7 +213,7 @@ namespace Acc.Cash
             // 
             // clmnTedadRuz
             // 
-            this.clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTedadRuz.HeaderText = "تعداد روز";
             this.clmnTedadRuz.HistoryString = null;
             this.clmnTedadRuz.Name = "clmnTedadRuz";
@@ -224,7 +224,7 @@ namespace Acc.Cash
             // 
             // clmnMablagBahre
             // 
-            this.clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMablagBahre.HeaderText = "مبلغ بهره";
             this.clmnMablagBahre.HistoryString = null;
             this.clmnMablagBahre.Name = "clmnMablagBahre";
@@ -252,7 +252,7 @@ namespace Acc.Cash
             // 
             // clmnTedadArticle
             // 
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnTedadArticle.HistoryString = null;
             this.clmnTedadArticle.Name = "clmnTedadArticle";
@@ -402,7 +402,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.CheckRoleClick = true;
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;
@@ -645,7 +645,7 @@ namespace Acc.Cash
             // 
             this.btnNewArticleSanad.CheckRoleClick = true;
             this.btnNewArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewArticleSanad.Image")));
-            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AddNew;
+            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewArticleSanad.KeyDownUp2Tab = false;
             this.btnNewArticleSanad.KeyLeftRight2DownUp = true;
@@ -824,7 +824,7 @@ namespace Acc.Cash
             this.GridViewCashArticle.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewCashArticle.Location = new System.Drawing.Point(3, 3);
             this.GridViewCashArticle.Name = "GridViewCashArticle";
-            this.GridViewCashArticle.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.NameCash;
+            this.GridViewCashArticle.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.NameCash;
             this.GridViewCashArticle.OnCellFormatingClearZeroNumber = true;
             this.GridViewCashArticle.ReadOnly = true;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -1215,9 +1215,9 @@ namespace Acc.Cash
             // 
             this.txtAzNumSanad.AllowDrop = true;
             this.txtAzNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNumSanad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNumSanad.HistoryString = "NumCheq";
-            this.txtAzNumSanad.HistoryType = CL.General.HistoyType.Enter;
+            this.txtAzNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzNumSanad.Location = new System.Drawing.Point(183, 8);
             this.txtAzNumSanad.MaxNumber = new decimal(new int[] {
             1,
@@ -1238,9 +1238,9 @@ namespace Acc.Cash
             // 
             this.txtTaNumSanad.AllowDrop = true;
             this.txtTaNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNumSanad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNumSanad.HistoryString = "NumCheq";
-            this.txtTaNumSanad.HistoryType = CL.General.HistoyType.Enter;
+            this.txtTaNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaNumSanad.Location = new System.Drawing.Point(77, 7);
             this.txtTaNumSanad.MaxNumber = new decimal(new int[] {
             1,
@@ -1403,7 +1403,7 @@ namespace Acc.Cash
             this.dvTaDateCheck.CheckDateOnEnterKey = true;
             this.dvTaDateCheck.CheckDoreMali = false;
             this.dvTaDateCheck.HistoryString = "DateCheq";
-            this.dvTaDateCheck.HistoryType = CL.General.HistoyType.Enter;
+            this.dvTaDateCheck.HistoryType = CL.General.HistoyType.None;
             this.dvTaDateCheck.LabelText = "تا :";
             this.dvTaDateCheck.Location = new System.Drawing.Point(7, 33);
             this.dvTaDateCheck.Name = "dvTaDateCheck";
@@ -1423,7 +1423,7 @@ namespace Acc.Cash
             this.dvAzDateCheck.CheckDateOnEnterKey = true;
             this.dvAzDateCheck.CheckDoreMali = false;
             this.dvAzDateCheck.HistoryString = "DateCheq";
-            this.dvAzDateCheck.HistoryType = CL.General.HistoyType.Enter;
+            this.dvAzDateCheck.HistoryType = CL.General.HistoyType.None;
             this.dvAzDateCheck.LabelText = "تاریخ چک از :";
             this.dvAzDateCheck.Location = new System.Drawing.Point(153, 34);
             this.dvAzDateCheck.Name = "dvAzDateCheck";
@@ -1685,9 +1685,9 @@ namespace Acc.Cash
             this.txtTaMablag.AllowDrop = true;
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "NumCheq";
-            this.txtTaMablag.HistoryType = CL.General.HistoyType.Enter;
+            this.txtTaMablag.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablag.InsertVirgol = true;
             this.txtTaMablag.Location = new System.Drawing.Point(0, 0);
             this.txtTaMablag.MaxNumber = new decimal(new int[] {
@@ -1729,9 +1729,9 @@ namespace Acc.Cash
             this.txtAzMablag.AllowDrop = true;
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "NumCheq";
-            this.txtAzMablag.HistoryType = CL.General.HistoyType.Enter;
+            this.txtAzMablag.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablag.InsertVirgol = true;
             this.txtAzMablag.Location = new System.Drawing.Point(0, 0);
             this.txtAzMablag.MaxNumber = new decimal(new int[] {
@@ -1954,8 +1954,8 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCashArticleFilter1.ButtonShowHide = null;
             this.cmbCashArticleFilter1.Control1ShowHide = null;
-            this.cmbCashArticleFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.System;
-            this.cmbCashArticleFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Custom;
+            this.cmbCashArticleFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCashArticleFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCashArticleFilter1.HistoryString = null;
             this.cmbCashArticleFilter1.HistoryType = CL.General.HistoyType.None;
             this.cmbCashArticleFilter1.LabelText = "فیلتر 1 :";
@@ -1978,8 +1978,8 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCashArticleFilter2.ButtonShowHide = null;
             this.cmbCashArticleFilter2.Control1ShowHide = null;
-            this.cmbCashArticleFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.System;
-            this.cmbCashArticleFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Custom;
+            this.cmbCashArticleFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCashArticleFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCashArticleFilter2.HistoryString = null;
             this.cmbCashArticleFilter2.HistoryType = CL.General.HistoyType.None;
             this.cmbCashArticleFilter2.LabelText = "فیلتر 2 :";
@@ -2003,7 +2003,7 @@ namespace Acc.Cash
             this.dvTaDateForm.CheckDoreMali = false;
             this.dvTaDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dvTaDateForm.HistoryString = "DateCheq";
-            this.dvTaDateForm.HistoryType = CL.General.HistoyType.Enter;
+            this.dvTaDateForm.HistoryType = CL.General.HistoyType.None;
             this.dvTaDateForm.LabelText = "تا :";
             this.dvTaDateForm.Location = new System.Drawing.Point(909, 58);
             this.dvTaDateForm.Name = "dvTaDateForm";
@@ -2023,7 +2023,7 @@ namespace Acc.Cash
             this.dvAzDateForm.CheckDoreMali = false;
             this.dvAzDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dvAzDateForm.HistoryString = "DateCheq";
-            this.dvAzDateForm.HistoryType = CL.General.HistoyType.Enter;
+            this.dvAzDateForm.HistoryType = CL.General.HistoyType.None;
             this.dvAzDateForm.LabelText = "از :";
             this.dvAzDateForm.Location = new System.Drawing.Point(909, 19);
             this.dvAzDateForm.Name = "dvAzDateForm";

@@ -16,7 +16,7 @@ using GeneralFRM.classes;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.KharidForush;
 using DALC.Officils.ConversionMethodClass.KharidForush;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.KharidForush;
 
 namespace Acc.KharidForush
@@ -303,7 +303,7 @@ namespace Acc.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UILayer, ex, "private void FetchCodeParentView()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void FetchCodeParentView()");
             }
         }
 

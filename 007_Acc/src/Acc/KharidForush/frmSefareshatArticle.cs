@@ -9,7 +9,7 @@ using CL;
 using BLL;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.ManageApp;
 using BLL.Managment;
 
@@ -113,25 +113,25 @@ namespace Acc.KharidForush
             clmnSize.NameField = "clmnSizeKalaFaktor";
             // Totals, discounts, levies, amount and both quantity columns get the amount-result
             // type. The code columns get the upper-case code view.
-            this.clmnJamKol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarsadAvarez.ColumnValueType =  GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarSadTakhfif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarSadTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
+            this.clmnJamKol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarsadAvarez.ColumnValueType =  GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarSadTakhfif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarSadTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
 
             // The colon and surrounding spaces are stripped from each looked-up name because the
             // header puts its own prefix before it, as in "درصد " + name.
-            var NamintTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", CL.General.NamingControlDataBase.Onvan1).Replace(":", "").Trim();
-            var NamintTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", CL.General.NamingControlDataBase.Onvan1).Replace(":", "").Trim();
+            var NamintTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", CL.General.NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
+            var NamintTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", CL.General.NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
             // This runs inside the constructor, so CurrentFaktorType and ReturnFormNum still hold
             // their default values here. Values assigned after construction reach this key only if
             // this method runs again.

@@ -102,7 +102,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh2Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh2Sefaresh.AutoSize = true;
-            this.lblGroh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh2Sefaresh.Location = new System.Drawing.Point(657, 100);
             this.lblGroh2Sefaresh.Name = "lblGroh2Sefaresh";
@@ -116,7 +116,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh1Sefaresh.AutoSize = true;
-            this.lblGroh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh1Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh1Sefaresh.Location = new System.Drawing.Point(657, 74);
             this.lblGroh1Sefaresh.Name = "lblGroh1Sefaresh";
@@ -131,7 +131,7 @@ namespace Acc.KharidForush
             this.txtDateSefaresh.AllowDrop = true;
             this.txtDateSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateSefaresh.HistoryString = null;
-            this.txtDateSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtDateSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtDateSefaresh.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateSefaresh.Location = new System.Drawing.Point(436, 45);
             this.txtDateSefaresh.Mask = "1000/00/00";
@@ -151,7 +151,7 @@ namespace Acc.KharidForush
             // 
             this.lblDateSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateSefaresh.AutoSize = true;
-            this.lblDateSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDateSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateSefaresh.Location = new System.Drawing.Point(509, 49);
             this.lblDateSefaresh.Name = "lblDateSefaresh";
@@ -165,7 +165,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1Sefaresh.AutoSize = true;
-            this.lblSh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1Sefaresh.Location = new System.Drawing.Point(624, 48);
             this.lblSh1Sefaresh.Name = "lblSh1Sefaresh";
@@ -178,7 +178,7 @@ namespace Acc.KharidForush
             // lblGrp2NameSefaresh
             // 
             this.lblGrp2NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp2NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp2NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp2NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp2NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp2NameSefaresh.Location = new System.Drawing.Point(374, 97);
@@ -194,7 +194,7 @@ namespace Acc.KharidForush
             // lblGrp1NameSefaresh
             // 
             this.lblGrp1NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp1NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp1NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp1NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp1NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp1NameSefaresh.Location = new System.Drawing.Point(374, 74);
@@ -211,7 +211,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh3Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh3Sefaresh.AutoSize = true;
-            this.lblGroh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh3Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh3Sefaresh.Location = new System.Drawing.Point(295, 74);
             this.lblGroh3Sefaresh.Name = "lblGroh3Sefaresh";
@@ -224,7 +224,7 @@ namespace Acc.KharidForush
             // lblGrp3NameSefaresh
             // 
             this.lblGrp3NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp3NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp3NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp3NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp3NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp3NameSefaresh.Location = new System.Drawing.Point(12, 73);
@@ -241,7 +241,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh4Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh4Sefaresh.AutoSize = true;
-            this.lblGroh4Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh4Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh4Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh4Sefaresh.Location = new System.Drawing.Point(295, 100);
             this.lblGroh4Sefaresh.Name = "lblGroh4Sefaresh";
@@ -254,7 +254,7 @@ namespace Acc.KharidForush
             // lblGrp4NameSefaresh
             // 
             this.lblGrp4NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp4NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp4NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp4NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp4NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp4NameSefaresh.Location = new System.Drawing.Point(12, 98);
@@ -318,9 +318,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedadArticleSefaresh.AllowDrop = true;
             this.txtTedadArticleSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticleSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedadArticleSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleSefaresh.HistoryString = null;
-            this.txtTedadArticleSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedadArticleSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticleSefaresh.InsertVirgol = false;
             this.txtTedadArticleSefaresh.Location = new System.Drawing.Point(181, 152);
             this.txtTedadArticleSefaresh.MaxLength = 20;
@@ -341,7 +341,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadArticleSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadArticleSefaresh.AutoSize = true;
-            this.lblTedadArticleSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedadArticleSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticleSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadArticleSefaresh.Location = new System.Drawing.Point(244, 155);
             this.lblTedadArticleSefaresh.Name = "lblTedadArticleSefaresh";
@@ -355,9 +355,9 @@ namespace Acc.KharidForush
             // 
             this.txtMablagJamSefaresh.AllowDrop = true;
             this.txtMablagJamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagJamSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagJamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamSefaresh.HistoryString = null;
-            this.txtMablagJamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtMablagJamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamSefaresh.InsertVirgol = false;
             this.txtMablagJamSefaresh.Location = new System.Drawing.Point(320, 152);
             this.txtMablagJamSefaresh.MaxLength = 20;
@@ -378,7 +378,7 @@ namespace Acc.KharidForush
             // 
             this.lblMablagJamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagJamSefaresh.AutoSize = true;
-            this.lblMablagJamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblMablagJamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagJamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagJamSefaresh.Location = new System.Drawing.Point(426, 155);
             this.lblMablagJamSefaresh.Name = "lblMablagJamSefaresh";
@@ -392,9 +392,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedad2JamSefaresh.AllowDrop = true;
             this.txtTedad2JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad2JamSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedad2JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamSefaresh.HistoryString = null;
-            this.txtTedad2JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad2JamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2JamSefaresh.InsertVirgol = false;
             this.txtTedad2JamSefaresh.Location = new System.Drawing.Point(486, 152);
             this.txtTedad2JamSefaresh.MaxLength = 20;
@@ -415,7 +415,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad2JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2JamSefaresh.AutoSize = true;
-            this.lblTedad2JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad2JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2JamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad2JamSefaresh.Location = new System.Drawing.Point(539, 155);
             this.lblTedad2JamSefaresh.Name = "lblTedad2JamSefaresh";
@@ -429,9 +429,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedad1JamSefaresh.AllowDrop = true;
             this.txtTedad1JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1JamSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedad1JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamSefaresh.HistoryString = null;
-            this.txtTedad1JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad1JamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1JamSefaresh.InsertVirgol = false;
             this.txtTedad1JamSefaresh.Location = new System.Drawing.Point(612, 152);
             this.txtTedad1JamSefaresh.MaxLength = 20;
@@ -452,7 +452,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad1JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1JamSefaresh.AutoSize = true;
-            this.lblTedad1JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad1JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1JamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad1JamSefaresh.Location = new System.Drawing.Point(665, 155);
             this.lblTedad1JamSefaresh.Name = "lblTedad1JamSefaresh";
@@ -465,9 +465,9 @@ namespace Acc.KharidForush
             // txtSh3Sefaresh
             // 
             this.txtSh3Sefaresh.AllowDrop = true;
-            this.txtSh3Sefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3Sefaresh.HistoryString = null;
-            this.txtSh3Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh3Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh3Sefaresh.InsertVirgol = false;
             this.txtSh3Sefaresh.Location = new System.Drawing.Point(40, 51);
             this.txtSh3Sefaresh.MaxLength = 20;
@@ -488,7 +488,7 @@ namespace Acc.KharidForush
             // lblSh3Sefaresh
             // 
             this.lblSh3Sefaresh.AutoSize = true;
-            this.lblSh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh3Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh3Sefaresh.Location = new System.Drawing.Point(90, 54);
             this.lblSh3Sefaresh.Name = "lblSh3Sefaresh";
@@ -501,9 +501,9 @@ namespace Acc.KharidForush
             // txtSh2Sefaresh
             // 
             this.txtSh2Sefaresh.AllowDrop = true;
-            this.txtSh2Sefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2Sefaresh.HistoryString = null;
-            this.txtSh2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh2Sefaresh.InsertVirgol = false;
             this.txtSh2Sefaresh.Location = new System.Drawing.Point(166, 51);
             this.txtSh2Sefaresh.MaxLength = 20;
@@ -524,7 +524,7 @@ namespace Acc.KharidForush
             // lblSh2Sefaresh
             // 
             this.lblSh2Sefaresh.AutoSize = true;
-            this.lblSh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh2Sefaresh.Location = new System.Drawing.Point(216, 49);
             this.lblSh2Sefaresh.Name = "lblSh2Sefaresh";
@@ -538,7 +538,7 @@ namespace Acc.KharidForush
             // 
             this.txtDate2Sefaresh.AllowDrop = true;
             this.txtDate2Sefaresh.HistoryString = null;
-            this.txtDate2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtDate2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Sefaresh.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Insert;
             this.txtDate2Sefaresh.Location = new System.Drawing.Point(294, 46);
             this.txtDate2Sefaresh.Mask = "1000/00/00";
@@ -557,7 +557,7 @@ namespace Acc.KharidForush
             // lblDate2Sefaresh
             // 
             this.lblDate2Sefaresh.AutoSize = true;
-            this.lblDate2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate2Sefaresh.Location = new System.Drawing.Point(370, 48);
             this.lblDate2Sefaresh.Name = "lblDate2Sefaresh";
@@ -569,7 +569,7 @@ namespace Acc.KharidForush
             // 
             // lblNameTypeSefaresh
             // 
-            this.lblNameTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblNameTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTypeSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblNameTypeSefaresh.Location = new System.Drawing.Point(356, 13);
             this.lblNameTypeSefaresh.Name = "lblNameTypeSefaresh";
@@ -583,9 +583,9 @@ namespace Acc.KharidForush
             // 
             this.txtTypeSefaresh.AllowDrop = true;
             this.txtTypeSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeSefaresh.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtTypeSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtTypeSefaresh.HistoryString = null;
-            this.txtTypeSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTypeSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTypeSefaresh.InsertVirgol = false;
             this.txtTypeSefaresh.Location = new System.Drawing.Point(575, 15);
             this.txtTypeSefaresh.MaxLength = 20;
@@ -608,7 +608,7 @@ namespace Acc.KharidForush
             // 
             this.lblTypeSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeSefaresh.AutoSize = true;
-            this.lblTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeSefaresh.Location = new System.Drawing.Point(624, 19);
             this.lblTypeSefaresh.Name = "lblTypeSefaresh";
@@ -622,9 +622,9 @@ namespace Acc.KharidForush
             // 
             this.txtTozihatSefaresh.AllowDrop = true;
             this.txtTozihatSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihatSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTozihatSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihatSefaresh.HistoryString = null;
-            this.txtTozihatSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTozihatSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatSefaresh.InsertVirgol = false;
             this.txtTozihatSefaresh.Location = new System.Drawing.Point(6, 123);
             this.txtTozihatSefaresh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -643,7 +643,7 @@ namespace Acc.KharidForush
             // 
             this.lblTozihatSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihatSefaresh.AutoSize = true;
-            this.lblTozihatSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTozihatSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihatSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTozihatSefaresh.Location = new System.Drawing.Point(320, 126);
             this.lblTozihatSefaresh.Name = "lblTozihatSefaresh";
@@ -657,9 +657,9 @@ namespace Acc.KharidForush
             // 
             this.txtSharhSefaresh.AllowDrop = true;
             this.txtSharhSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhSefaresh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSharhSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhSefaresh.HistoryString = null;
-            this.txtSharhSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSharhSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSharhSefaresh.InsertVirgol = false;
             this.txtSharhSefaresh.Location = new System.Drawing.Point(381, 123);
             this.txtSharhSefaresh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -678,7 +678,7 @@ namespace Acc.KharidForush
             // 
             this.lblSharhSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharhSefaresh.AutoSize = true;
-            this.lblSharhSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSharhSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhSefaresh.Location = new System.Drawing.Point(697, 126);
             this.lblSharhSefaresh.Name = "lblSharhSefaresh";
@@ -692,9 +692,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh1Sefaresh.AllowDrop = true;
             this.txtSh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1Sefaresh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh1Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1Sefaresh.HistoryString = null;
-            this.txtSh1Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh1Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh1Sefaresh.InsertVirgol = false;
             this.txtSh1Sefaresh.Location = new System.Drawing.Point(575, 45);
             this.txtSh1Sefaresh.MaxLength = 20;
@@ -716,9 +716,9 @@ namespace Acc.KharidForush
             // 
             this.txtGroh4Sefaresh.AllowDrop = true;
             this.txtGroh4Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGroh4Sefaresh.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtGroh4Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh4Sefaresh.HistoryString = null;
-            this.txtGroh4Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh4Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh4Sefaresh.InsertVirgol = false;
             this.txtGroh4Sefaresh.Location = new System.Drawing.Point(186, 97);
             this.txtGroh4Sefaresh.MaxLength = 20;
@@ -741,9 +741,9 @@ namespace Acc.KharidForush
             // 
             this.txtGroh3Sefaresh.AllowDrop = true;
             this.txtGroh3Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGroh3Sefaresh.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtGroh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh3Sefaresh.HistoryString = null;
-            this.txtGroh3Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh3Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh3Sefaresh.InsertVirgol = false;
             this.txtGroh3Sefaresh.Location = new System.Drawing.Point(186, 71);
             this.txtGroh3Sefaresh.MaxLength = 20;
@@ -766,9 +766,9 @@ namespace Acc.KharidForush
             // 
             this.txtGroh1Sefaresh.AllowDrop = true;
             this.txtGroh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGroh1Sefaresh.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtGroh1Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh1Sefaresh.HistoryString = null;
-            this.txtGroh1Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh1Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh1Sefaresh.InsertVirgol = false;
             this.txtGroh1Sefaresh.Location = new System.Drawing.Point(548, 71);
             this.txtGroh1Sefaresh.MaxLength = 20;
@@ -791,9 +791,9 @@ namespace Acc.KharidForush
             // 
             this.txtGroh2Sefaresh.AllowDrop = true;
             this.txtGroh2Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGroh2Sefaresh.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtGroh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh2Sefaresh.HistoryString = null;
-            this.txtGroh2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh2Sefaresh.InsertVirgol = false;
             this.txtGroh2Sefaresh.Location = new System.Drawing.Point(548, 97);
             this.txtGroh2Sefaresh.MaxLength = 20;
@@ -958,9 +958,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedadArticleFaktor.AllowDrop = true;
             this.txtTedadArticleFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticleFaktor.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedadArticleFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleFaktor.HistoryString = null;
-            this.txtTedadArticleFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedadArticleFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticleFaktor.InsertVirgol = false;
             this.txtTedadArticleFaktor.Location = new System.Drawing.Point(181, 165);
             this.txtTedadArticleFaktor.MaxLength = 20;
@@ -981,7 +981,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadArticleFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadArticleFaktor.AutoSize = true;
-            this.lblTedadArticleFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedadArticleFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadArticleFaktor.Location = new System.Drawing.Point(244, 168);
             this.lblTedadArticleFaktor.Name = "lblTedadArticleFaktor";
@@ -995,9 +995,9 @@ namespace Acc.KharidForush
             // 
             this.txtMablagJamFaktor.AllowDrop = true;
             this.txtMablagJamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagJamFaktor.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagJamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamFaktor.HistoryString = null;
-            this.txtMablagJamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtMablagJamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamFaktor.InsertVirgol = false;
             this.txtMablagJamFaktor.Location = new System.Drawing.Point(320, 165);
             this.txtMablagJamFaktor.MaxLength = 20;
@@ -1018,7 +1018,7 @@ namespace Acc.KharidForush
             // 
             this.lblMablagJamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagJamFaktor.AutoSize = true;
-            this.lblMablagJamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblMablagJamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagJamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagJamFaktor.Location = new System.Drawing.Point(426, 168);
             this.lblMablagJamFaktor.Name = "lblMablagJamFaktor";
@@ -1032,9 +1032,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedad2JamFaktor.AllowDrop = true;
             this.txtTedad2JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad2JamFaktor.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedad2JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamFaktor.HistoryString = null;
-            this.txtTedad2JamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad2JamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2JamFaktor.InsertVirgol = false;
             this.txtTedad2JamFaktor.Location = new System.Drawing.Point(486, 165);
             this.txtTedad2JamFaktor.MaxLength = 20;
@@ -1055,7 +1055,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad2JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2JamFaktor.AutoSize = true;
-            this.lblTedad2JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad2JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2JamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad2JamFaktor.Location = new System.Drawing.Point(539, 168);
             this.lblTedad2JamFaktor.Name = "lblTedad2JamFaktor";
@@ -1069,9 +1069,9 @@ namespace Acc.KharidForush
             // 
             this.txtTedad1JamFaktor.AllowDrop = true;
             this.txtTedad1JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1JamFaktor.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedad1JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamFaktor.HistoryString = null;
-            this.txtTedad1JamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad1JamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1JamFaktor.InsertVirgol = false;
             this.txtTedad1JamFaktor.Location = new System.Drawing.Point(612, 165);
             this.txtTedad1JamFaktor.MaxLength = 20;
@@ -1092,7 +1092,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad1JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1JamFaktor.AutoSize = true;
-            this.lblTedad1JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad1JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1JamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad1JamFaktor.Location = new System.Drawing.Point(665, 168);
             this.lblTedad1JamFaktor.Name = "lblTedad1JamFaktor";
@@ -1127,7 +1127,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1145,10 +1145,10 @@ namespace Acc.KharidForush
             // txtSh3
             // 
             this.txtSh3.AllowDrop = true;
-            this.txtSh3.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3.Enabled = false;
             this.txtSh3.HistoryString = "Num3Form";
-            this.txtSh3.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh3.HistoryType = CL.General.HistoyType.None;
             this.txtSh3.InsertVirgol = false;
             this.txtSh3.Location = new System.Drawing.Point(6, 46);
             this.txtSh3.MaxLength = 20;
@@ -1167,7 +1167,7 @@ namespace Acc.KharidForush
             // lblSh3
             // 
             this.lblSh3.AutoSize = true;
-            this.lblSh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh3.Location = new System.Drawing.Point(59, 49);
             this.lblSh3.Name = "lblSh3";
@@ -1180,10 +1180,10 @@ namespace Acc.KharidForush
             // txtSh2
             // 
             this.txtSh2.AllowDrop = true;
-            this.txtSh2.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2.Enabled = false;
             this.txtSh2.HistoryString = "Num2Form";
-            this.txtSh2.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh2.HistoryType = CL.General.HistoyType.None;
             this.txtSh2.InsertVirgol = false;
             this.txtSh2.Location = new System.Drawing.Point(131, 45);
             this.txtSh2.MaxLength = 20;
@@ -1202,7 +1202,7 @@ namespace Acc.KharidForush
             // lblSh2
             // 
             this.lblSh2.AutoSize = true;
-            this.lblSh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh2.Location = new System.Drawing.Point(181, 48);
             this.lblSh2.Name = "lblSh2";
@@ -1231,7 +1231,7 @@ namespace Acc.KharidForush
             this.txtDate2.AllowDrop = true;
             this.txtDate2.Enabled = false;
             this.txtDate2.HistoryString = "DateForm";
-            this.txtDate2.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate2.HistoryType = CL.General.HistoyType.None;
             this.txtDate2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Insert;
             this.txtDate2.Location = new System.Drawing.Point(273, 45);
             this.txtDate2.Mask = "1000/00/00";
@@ -1249,7 +1249,7 @@ namespace Acc.KharidForush
             // lblDate2
             // 
             this.lblDate2.AutoSize = true;
-            this.lblDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate2.Location = new System.Drawing.Point(347, 49);
             this.lblDate2.Name = "lblDate2";
@@ -1263,10 +1263,10 @@ namespace Acc.KharidForush
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Enabled = false;
             this.txtTozihat.HistoryString = "TozihatSefareshat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Form;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(6, 139);
             this.txtTozihat.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1283,7 +1283,7 @@ namespace Acc.KharidForush
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTozihat.Location = new System.Drawing.Point(320, 142);
             this.lblTozihat.Name = "lblTozihat";
@@ -1297,10 +1297,10 @@ namespace Acc.KharidForush
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.Enabled = false;
             this.txtSharh.HistoryString = "SharhSefareshat";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Form;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(381, 139);
             this.txtSharh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1317,7 +1317,7 @@ namespace Acc.KharidForush
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(697, 142);
             this.lblSharh.Name = "lblSharh";
@@ -1348,7 +1348,7 @@ namespace Acc.KharidForush
             this.txtDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDate.Culture = new System.Globalization.CultureInfo("");
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDate.Location = new System.Drawing.Point(437, 45);
             this.txtDate.Mask = "1000/00/00";
@@ -1367,7 +1367,7 @@ namespace Acc.KharidForush
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(510, 49);
             this.lblDate.Name = "lblDate";
@@ -1381,10 +1381,10 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.Enabled = false;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(575, 45);
             this.txtSh1.MaxLength = 20;
@@ -1405,7 +1405,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(623, 48);
             this.lblSh1.Name = "lblSh1";
@@ -1417,7 +1417,7 @@ namespace Acc.KharidForush
             // 
             // lblNameTypeFaktor
             // 
-            this.lblNameTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblNameTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTypeFaktor.ForeColor = System.Drawing.Color.Navy;
             this.lblNameTypeFaktor.Location = new System.Drawing.Point(273, 18);
             this.lblNameTypeFaktor.Name = "lblNameTypeFaktor";
@@ -1431,9 +1431,9 @@ namespace Acc.KharidForush
             // 
             this.txtTypeFaktor.AllowDrop = true;
             this.txtTypeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeFaktor.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtTypeFaktor.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtTypeFaktor.HistoryString = null;
-            this.txtTypeFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTypeFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTypeFaktor.InsertVirgol = false;
             this.txtTypeFaktor.Location = new System.Drawing.Point(575, 18);
             this.txtTypeFaktor.MaxLength = 20;
@@ -1471,7 +1471,7 @@ namespace Acc.KharidForush
             // 
             this.lblTypeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeFaktor.AutoSize = true;
-            this.lblTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeFaktor.Location = new System.Drawing.Point(624, 22);
             this.lblTypeFaktor.Name = "lblTypeFaktor";
@@ -1487,7 +1487,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

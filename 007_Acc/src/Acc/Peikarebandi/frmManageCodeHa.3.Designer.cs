@@ -16,9 +16,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Mobile2.AllowDrop = true;
             this.txtM3Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Mobile2.DataType = TextType.String;
+            this.txtM3Mobile2.DataType = TextType.Text;
             this.txtM3Mobile2.HistoryString = "ColumnsWith";
-            this.txtM3Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtM3Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtM3Mobile2.MaxLength = 3;
             this.txtM3Mobile2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -53,9 +53,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Masol.AllowDrop = true;
             this.txtM3Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Masol.DataType = TextType.String;
+            this.txtM3Masol.DataType = TextType.Text;
             this.txtM3Masol.HistoryString = "ColumnsWith";
-            this.txtM3Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Masol.HistoryType = CL.General.HistoyType.None;
             this.txtM3Masol.Location = new System.Drawing.Point(503, 45);
             this.txtM3Masol.MaxLength = 3;
             this.txtM3Masol.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -68,9 +68,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress1.AllowDrop = true;
             this.txtM3Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress1.DataType = TextType.String;
+            this.txtM3Adress1.DataType = TextType.Text;
             this.txtM3Adress1.HistoryString = "ColumnsWith";
-            this.txtM3Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtM3Adress1.MaxLength = 3;
             this.txtM3Adress1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -105,9 +105,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress4.AllowDrop = true;
             this.txtM3Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress4.DataType = TextType.String;
+            this.txtM3Adress4.DataType = TextType.Text;
             this.txtM3Adress4.HistoryString = "ColumnsWith";
-            this.txtM3Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtM3Adress4.MaxLength = 3;
             this.txtM3Adress4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -120,9 +120,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress2.AllowDrop = true;
             this.txtM3Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress2.DataType = TextType.String;
+            this.txtM3Adress2.DataType = TextType.Text;
             this.txtM3Adress2.HistoryString = "ColumnsWith";
-            this.txtM3Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtM3Adress2.MaxLength = 3;
             this.txtM3Adress2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -157,9 +157,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress3.AllowDrop = true;
             this.txtM3Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress3.DataType = TextType.String;
+            this.txtM3Adress3.DataType = TextType.Text;
             this.txtM3Adress3.HistoryString = "ColumnsWith";
-            this.txtM3Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtM3Adress3.MaxLength = 3;
             this.txtM3Adress3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -269,9 +269,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodeMeli.AllowDrop = true;
             this.txtG1CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodeMeli.DataType = TextType.String;
+            this.txtG1CodeMeli.DataType = TextType.Text;
             this.txtG1CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG1CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG1CodeMeli.MaxLength = 3;
             this.txtG1CodeMeli.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -312,9 +312,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel1.AllowDrop = true;
             this.txtG1Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel1.DataType = TextType.String;
+            this.txtG1Tel1.DataType = TextType.Text;
             this.txtG1Tel1.HistoryString = "ColumnsWith";
-            this.txtG1Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG1Tel1.MaxLength = 3;
             this.txtG1Tel1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -349,9 +349,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodeEghtesadi.AllowDrop = true;
             this.txtG1CodeEghtesadi.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodeEghtesadi.DataType = TextType.String;
+            this.txtG1CodeEghtesadi.DataType = TextType.Text;
             this.txtG1CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG1CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG1CodeEghtesadi.MaxLength = 3;
             this.txtG1CodeEghtesadi.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -364,9 +364,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel2.AllowDrop = true;
             this.txtG1Tel2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel2.DataType = TextType.String;
+            this.txtG1Tel2.DataType = TextType.Text;
             this.txtG1Tel2.HistoryString = "ColumnsWith";
-            this.txtG1Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG1Tel2.MaxLength = 3;
             this.txtG1Tel2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -401,9 +401,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodePosti.AllowDrop = true;
             this.txtG1CodePosti.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodePosti.DataType = TextType.String;
+            this.txtG1CodePosti.DataType = TextType.Text;
             this.txtG1CodePosti.HistoryString = "ColumnsWith";
-            this.txtG1CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG1CodePosti.MaxLength = 3;
             this.txtG1CodePosti.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -416,9 +416,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel3.AllowDrop = true;
             this.txtG1Tel3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel3.DataType = TextType.String;
+            this.txtG1Tel3.DataType = TextType.Text;
             this.txtG1Tel3.HistoryString = "ColumnsWith";
-            this.txtG1Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG1Tel3.MaxLength = 3;
             this.txtG1Tel3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -453,9 +453,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1NumSabt.AllowDrop = true;
             this.txtG1NumSabt.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1NumSabt.DataType = TextType.String;
+            this.txtG1NumSabt.DataType = TextType.Text;
             this.txtG1NumSabt.HistoryString = "ColumnsWith";
-            this.txtG1NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG1NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG1NumSabt.MaxLength = 3;
             this.txtG1NumSabt.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -468,9 +468,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel4.AllowDrop = true;
             this.txtG1Tel4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel4.DataType = TextType.String;
+            this.txtG1Tel4.DataType = TextType.Text;
             this.txtG1Tel4.HistoryString = "ColumnsWith";
-            this.txtG1Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG1Tel4.MaxLength = 3;
             this.txtG1Tel4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -505,9 +505,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Faliat.AllowDrop = true;
             this.txtG1Faliat.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Faliat.DataType = TextType.String;
+            this.txtG1Faliat.DataType = TextType.Text;
             this.txtG1Faliat.HistoryString = "ColumnsWith";
-            this.txtG1Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG1Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG1Faliat.MaxLength = 3;
             this.txtG1Faliat.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -520,9 +520,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Mobile1.AllowDrop = true;
             this.txtG1Mobile1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Mobile1.DataType = TextType.String;
+            this.txtG1Mobile1.DataType = TextType.Text;
             this.txtG1Mobile1.HistoryString = "ColumnsWith";
-            this.txtG1Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG1Mobile1.MaxLength = 3;
             this.txtG1Mobile1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -557,9 +557,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Rabet.AllowDrop = true;
             this.txtG1Rabet.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Rabet.DataType = TextType.String;
+            this.txtG1Rabet.DataType = TextType.Text;
             this.txtG1Rabet.HistoryString = "ColumnsWith";
-            this.txtG1Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG1Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG1Rabet.MaxLength = 3;
             this.txtG1Rabet.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -572,9 +572,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Mobile2.AllowDrop = true;
             this.txtG1Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Mobile2.DataType = TextType.String;
+            this.txtG1Mobile2.DataType = TextType.Text;
             this.txtG1Mobile2.HistoryString = "ColumnsWith";
-            this.txtG1Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG1Mobile2.MaxLength = 3;
             this.txtG1Mobile2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -609,9 +609,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Masol.AllowDrop = true;
             this.txtG1Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Masol.DataType = TextType.String;
+            this.txtG1Masol.DataType = TextType.Text;
             this.txtG1Masol.HistoryString = "ColumnsWith";
-            this.txtG1Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG1Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG1Masol.MaxLength = 3;
             this.txtG1Masol.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -624,9 +624,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress1.AllowDrop = true;
             this.txtG1Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress1.DataType = TextType.String;
+            this.txtG1Adress1.DataType = TextType.Text;
             this.txtG1Adress1.HistoryString = "ColumnsWith";
-            this.txtG1Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG1Adress1.MaxLength = 3;
             this.txtG1Adress1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -661,9 +661,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress4.AllowDrop = true;
             this.txtG1Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress4.DataType = TextType.String;
+            this.txtG1Adress4.DataType = TextType.Text;
             this.txtG1Adress4.HistoryString = "ColumnsWith";
-            this.txtG1Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG1Adress4.MaxLength = 3;
             this.txtG1Adress4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -676,9 +676,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress2.AllowDrop = true;
             this.txtG1Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress2.DataType = TextType.String;
+            this.txtG1Adress2.DataType = TextType.Text;
             this.txtG1Adress2.HistoryString = "ColumnsWith";
-            this.txtG1Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG1Adress2.MaxLength = 3;
             this.txtG1Adress2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -713,9 +713,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress3.AllowDrop = true;
             this.txtG1Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress3.DataType = TextType.String;
+            this.txtG1Adress3.DataType = TextType.Text;
             this.txtG1Adress3.HistoryString = "ColumnsWith";
-            this.txtG1Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG1Adress3.MaxLength = 3;
             this.txtG1Adress3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -825,9 +825,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2CodeMeli.AllowDrop = true;
             this.txtG2CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG2CodeMeli.DataType = TextType.String;
+            this.txtG2CodeMeli.DataType = TextType.Text;
             this.txtG2CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG2CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG2CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG2CodeMeli.MaxLength = 3;
             this.txtG2CodeMeli.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -868,9 +868,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Tel1.AllowDrop = true;
             this.txtG2Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG2Tel1.DataType = TextType.String;
+            this.txtG2Tel1.DataType = TextType.Text;
             this.txtG2Tel1.HistoryString = "ColumnsWith";
-            this.txtG2Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG2Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG2Tel1.MaxLength = 3;
             this.txtG2Tel1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});

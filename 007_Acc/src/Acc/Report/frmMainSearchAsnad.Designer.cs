@@ -124,9 +124,9 @@ namespace Acc.Report
             // 
             this.txtTaMablagArz.AllowDrop = true;
             this.txtTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablagArz.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablagArz.HistoryString = "MablagArz";
-            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.General;
+            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablagArz.InsertVirgol = false;
             this.txtTaMablagArz.Location = new System.Drawing.Point(63, 90);
             this.txtTaMablagArz.MaxNumber = new decimal(new int[] {
@@ -147,9 +147,9 @@ namespace Acc.Report
             // 
             this.txtAzMablagArz.AllowDrop = true;
             this.txtAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablagArz.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablagArz.HistoryString = "MablagArz";
-            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.General;
+            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablagArz.InsertVirgol = false;
             this.txtAzMablagArz.Location = new System.Drawing.Point(260, 90);
             this.txtAzMablagArz.MaxNumber = new decimal(new int[] {
@@ -170,7 +170,7 @@ namespace Acc.Report
             // 
             this.lblTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaMablagArz.AutoSize = true;
-            this.lblTaMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaMablagArz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaMablagArz.Location = new System.Drawing.Point(205, 96);
             this.lblTaMablagArz.Name = "lblTaMablagArz";
@@ -184,7 +184,7 @@ namespace Acc.Report
             // 
             this.lblAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzMablagArz.AutoSize = true;
-            this.lblAzMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzMablagArz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzMablagArz.Location = new System.Drawing.Point(402, 96);
             this.lblAzMablagArz.Name = "lblAzMablagArz";
@@ -198,9 +198,9 @@ namespace Acc.Report
             // 
             this.txtTaMablag.AllowDrop = true;
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablag.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "Mablag";
-            this.txtTaMablag.HistoryType = CL.General.HistoyType.General;
+            this.txtTaMablag.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablag.InsertVirgol = true;
             this.txtTaMablag.Location = new System.Drawing.Point(61, 65);
             this.txtTaMablag.MaxLength = 20;
@@ -223,7 +223,7 @@ namespace Acc.Report
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(204, 68);
             this.label1.Name = "label1";
@@ -237,9 +237,9 @@ namespace Acc.Report
             // 
             this.txtAzMablag.AllowDrop = true;
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablag.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "Mablag";
-            this.txtAzMablag.HistoryType = CL.General.HistoyType.General;
+            this.txtAzMablag.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablag.InsertVirgol = true;
             this.txtAzMablag.Location = new System.Drawing.Point(260, 65);
             this.txtAzMablag.MaxLength = 20;
@@ -262,7 +262,7 @@ namespace Acc.Report
             // 
             this.lblAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzMablag.AutoSize = true;
-            this.lblAzMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzMablag.Location = new System.Drawing.Point(401, 68);
             this.lblAzMablag.Name = "lblAzMablag";
@@ -276,9 +276,9 @@ namespace Acc.Report
             // 
             this.txtSharhArticle.AllowDrop = true;
             this.txtSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhArticle.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhArticle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhArticle.HistoryString = "SharhArticleSanad";
-            this.txtSharhArticle.HistoryType = CL.General.HistoyType.General;
+            this.txtSharhArticle.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticle.InsertVirgol = false;
             this.txtSharhArticle.Location = new System.Drawing.Point(21, 41);
             this.txtSharhArticle.MaxNumber = new decimal(new int[] {
@@ -299,7 +299,7 @@ namespace Acc.Report
             // 
             this.lblSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharhArticle.AutoSize = true;
-            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhArticle.Location = new System.Drawing.Point(401, 44);
             this.lblSharhArticle.Name = "lblSharhArticle";
@@ -380,9 +380,9 @@ namespace Acc.Report
             // 
             this.txtTaTedad2.AllowDrop = true;
             this.txtTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad2.HistoryString = "Tedad2";
-            this.txtTaTedad2.HistoryType = CL.General.HistoyType.General;
+            this.txtTaTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad2.InsertVirgol = false;
             this.txtTaTedad2.Location = new System.Drawing.Point(62, 63);
             this.txtTaTedad2.MaxLength = 20;
@@ -405,7 +405,7 @@ namespace Acc.Report
             // 
             this.lblTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaTedad2.AutoSize = true;
-            this.lblTaTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaTedad2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaTedad2.Location = new System.Drawing.Point(205, 66);
             this.lblTaTedad2.Name = "lblTaTedad2";
@@ -419,9 +419,9 @@ namespace Acc.Report
             // 
             this.txtAzTedad2.AllowDrop = true;
             this.txtAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad2.HistoryString = "Tedad2";
-            this.txtAzTedad2.HistoryType = CL.General.HistoyType.General;
+            this.txtAzTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad2.InsertVirgol = false;
             this.txtAzTedad2.Location = new System.Drawing.Point(261, 63);
             this.txtAzTedad2.MaxLength = 20;
@@ -444,7 +444,7 @@ namespace Acc.Report
             // 
             this.lblAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzTedad2.AutoSize = true;
-            this.lblAzTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzTedad2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzTedad2.Location = new System.Drawing.Point(402, 66);
             this.lblAzTedad2.Name = "lblAzTedad2";
@@ -458,9 +458,9 @@ namespace Acc.Report
             // 
             this.txtTaTedad1.AllowDrop = true;
             this.txtTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad1.HistoryString = "Tedad1";
-            this.txtTaTedad1.HistoryType = CL.General.HistoyType.General;
+            this.txtTaTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad1.InsertVirgol = false;
             this.txtTaTedad1.Location = new System.Drawing.Point(62, 39);
             this.txtTaTedad1.MaxLength = 20;
@@ -483,7 +483,7 @@ namespace Acc.Report
             // 
             this.lblTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaTedad1.AutoSize = true;
-            this.lblTaTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaTedad1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaTedad1.Location = new System.Drawing.Point(205, 42);
             this.lblTaTedad1.Name = "lblTaTedad1";
@@ -497,9 +497,9 @@ namespace Acc.Report
             // 
             this.txtAzTedad1.AllowDrop = true;
             this.txtAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad1.HistoryString = "Tedad1";
-            this.txtAzTedad1.HistoryType = CL.General.HistoyType.General;
+            this.txtAzTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad1.InsertVirgol = false;
             this.txtAzTedad1.Location = new System.Drawing.Point(261, 39);
             this.txtAzTedad1.MaxLength = 20;
@@ -522,7 +522,7 @@ namespace Acc.Report
             // 
             this.lblAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzTedad1.AutoSize = true;
-            this.lblAzTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzTedad1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzTedad1.Location = new System.Drawing.Point(402, 42);
             this.lblAzTedad1.Name = "lblAzTedad1";
@@ -647,7 +647,7 @@ namespace Acc.Report
             // 
             this.lblTarazClmn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTarazClmn.AutoSize = true;
-            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarazClmn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarazClmn.Location = new System.Drawing.Point(179, 22);
             this.lblTarazClmn.Name = "lblTarazClmn";
@@ -713,9 +713,9 @@ namespace Acc.Report
             // 
             this.txtTaShAtf.AllowDrop = true;
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaShAtf.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumCheq";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Cheq;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Bank;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(69, 35);
             this.txtTaShAtf.MaxLength = 20;
@@ -738,7 +738,7 @@ namespace Acc.Report
             // 
             this.lblTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(150, 38);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -753,7 +753,7 @@ namespace Acc.Report
             this.txtTaDateAtf.AllowDrop = true;
             this.txtTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateAtf.HistoryString = "DateCheq";
-            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.General;
+            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateAtf.Location = new System.Drawing.Point(79, 11);
             this.txtTaDateAtf.Mask = "1000/00/00";
@@ -771,7 +771,7 @@ namespace Acc.Report
             // 
             this.lblTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDateAtf.AutoSize = true;
-            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateAtf.Location = new System.Drawing.Point(150, 14);
             this.lblTaDateAtf.Name = "lblTaDateAtf";
@@ -786,7 +786,7 @@ namespace Acc.Report
             this.txtAzDateAtf.AllowDrop = true;
             this.txtAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateAtf.HistoryString = "DateCheq";
-            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.General;
+            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateAtf.Location = new System.Drawing.Point(309, 11);
             this.txtAzDateAtf.Mask = "1000/00/00";
@@ -804,7 +804,7 @@ namespace Acc.Report
             // 
             this.lblAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateAtf.AutoSize = true;
-            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateAtf.Location = new System.Drawing.Point(380, 14);
             this.lblAzDateAtf.Name = "lblAzDateAtf";
@@ -818,9 +818,9 @@ namespace Acc.Report
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumCheq";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Cheq;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Bank;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(299, 35);
             this.txtAzShAtf.MaxLength = 20;
@@ -843,7 +843,7 @@ namespace Acc.Report
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(380, 38);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -859,7 +859,7 @@ namespace Acc.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -878,7 +878,7 @@ namespace Acc.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -926,7 +926,7 @@ namespace Acc.Report
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(144, 16);
             this.lblFileName.Name = "lblFileName";

@@ -125,7 +125,7 @@ namespace Acc.Report
             this.GridViewList.OnCellFormatingClearZeroNumber = false;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -181,7 +181,7 @@ namespace Acc.Report
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
             this.clmnCodeHesab.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeHesab.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // clmnNameHesab
@@ -206,7 +206,7 @@ namespace Acc.Report
             this.clmnNameHesab.NameFieldInSetupString = "";
             this.clmnNameHesab.ReadOnly = true;
             this.clmnNameHesab.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnNameHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameHesab.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmnNameHesab.Width = 150;
             // 
@@ -233,7 +233,7 @@ namespace Acc.Report
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumber
             // 
@@ -257,7 +257,7 @@ namespace Acc.Report
             this.clmnNumber.NameFieldInSetupString = "";
             this.clmnNumber.ReadOnly = true;
             this.clmnNumber.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
@@ -280,7 +280,7 @@ namespace Acc.Report
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBed
             // 
@@ -303,7 +303,7 @@ namespace Acc.Report
             this.clmnMablagBed.NameFieldInSetupBool = null;
             this.clmnMablagBed.NameFieldInSetupString = "";
             this.clmnMablagBed.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagBed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBes
             // 
@@ -326,7 +326,7 @@ namespace Acc.Report
             this.clmnMablagBes.NameFieldInSetupBool = null;
             this.clmnMablagBes.NameFieldInSetupString = "";
             this.clmnMablagBes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagBes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnDateRas
             // 
@@ -351,7 +351,7 @@ namespace Acc.Report
             this.txtDateMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMabda.Culture = new System.Globalization.CultureInfo("");
             this.txtDateMabda.HistoryString = "DateForm";
-            this.txtDateMabda.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateMabda.HistoryType = CL.General.HistoyType.None;
             this.txtDateMabda.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateMabda.Location = new System.Drawing.Point(714, 9);
             this.txtDateMabda.Mask = "1000/00/00";
@@ -370,7 +370,7 @@ namespace Acc.Report
             // lblNameDateMabda
             // 
             this.lblNameDateMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameDateMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameDateMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDateMabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameDateMabda.Location = new System.Drawing.Point(792, 9);
             this.lblNameDateMabda.Name = "lblNameDateMabda";
@@ -385,7 +385,7 @@ namespace Acc.Report
             // lblNameCountKol
             // 
             this.lblNameCountKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCountKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameCountKol.Location = new System.Drawing.Point(292, 9);
             this.lblNameCountKol.Name = "lblNameCountKol";
@@ -399,7 +399,7 @@ namespace Acc.Report
             // lblCountKol
             // 
             this.lblCountKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountKol.ForeColor = System.Drawing.Color.Blue;
             this.lblCountKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCountKol.Location = new System.Drawing.Point(232, 9);
@@ -414,7 +414,7 @@ namespace Acc.Report
             // lblCountSelect
             // 
             this.lblCountSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSelect.ForeColor = System.Drawing.Color.Blue;
             this.lblCountSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCountSelect.Location = new System.Drawing.Point(14, 11);
@@ -429,7 +429,7 @@ namespace Acc.Report
             // lblNameCountSelect
             // 
             this.lblNameCountSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCountSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameCountSelect.Location = new System.Drawing.Point(74, 11);
             this.lblNameCountSelect.Name = "lblNameCountSelect";
@@ -524,7 +524,7 @@ namespace Acc.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -545,7 +545,7 @@ namespace Acc.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -563,7 +563,7 @@ namespace Acc.Report
             // lblNameTedadRuz
             // 
             this.lblNameTedadRuz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTedadRuz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameTedadRuz.Location = new System.Drawing.Point(496, 363);
             this.lblNameTedadRuz.Name = "lblNameTedadRuz";
@@ -578,7 +578,7 @@ namespace Acc.Report
             // lblNameMablag
             // 
             this.lblNameMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameMablag.Location = new System.Drawing.Point(361, 363);
             this.lblNameMablag.Name = "lblNameMablag";
@@ -593,7 +593,7 @@ namespace Acc.Report
             // lblNameDateRas
             // 
             this.lblNameDateRas.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDateRas.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameDateRas.Location = new System.Drawing.Point(493, 384);
             this.lblNameDateRas.Name = "lblNameDateRas";
@@ -608,7 +608,7 @@ namespace Acc.Report
             // lblNerkh
             // 
             this.lblNerkh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNerkh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNerkh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNerkh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNerkh.Location = new System.Drawing.Point(596, 10);
             this.lblNerkh.Name = "lblNerkh";
@@ -623,7 +623,7 @@ namespace Acc.Report
             // lblNameMablagBahre
             // 
             this.lblNameMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablagBahre.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameMablagBahre.Location = new System.Drawing.Point(361, 384);
             this.lblNameMablagBahre.Name = "lblNameMablagBahre";
@@ -638,7 +638,7 @@ namespace Acc.Report
             // lblNameJamKol
             // 
             this.lblNameJamKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameJamKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameJamKol.Location = new System.Drawing.Point(361, 405);
             this.lblNameJamKol.Name = "lblNameJamKol";
@@ -653,7 +653,7 @@ namespace Acc.Report
             // lblTedadRuz
             // 
             this.lblTedadRuz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuz.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadRuz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadRuz.Location = new System.Drawing.Point(436, 363);
@@ -668,7 +668,7 @@ namespace Acc.Report
             // lblMablag
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.Color.Blue;
             this.lblMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablag.Location = new System.Drawing.Point(250, 363);
@@ -683,7 +683,7 @@ namespace Acc.Report
             // lblDateRas
             // 
             this.lblDateRas.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRas.ForeColor = System.Drawing.Color.Blue;
             this.lblDateRas.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateRas.Location = new System.Drawing.Point(415, 384);
@@ -760,7 +760,7 @@ namespace Acc.Report
             // lblMablagBahre
             // 
             this.lblMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagBahre.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagBahre.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagBahre.Location = new System.Drawing.Point(250, 384);
@@ -775,7 +775,7 @@ namespace Acc.Report
             // lblJamKol
             // 
             this.lblJamKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamKol.ForeColor = System.Drawing.Color.Blue;
             this.lblJamKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamKol.Location = new System.Drawing.Point(250, 405);

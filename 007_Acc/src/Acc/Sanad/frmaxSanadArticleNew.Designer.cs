@@ -133,10 +133,10 @@ namespace Acc.Sanad
             // txtPeivast
             // 
             this.txtPeivast.AllowDrop = true;
-            this.txtPeivast.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtPeivast.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPeivast.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPeivast.HistoryString = "PeyvastSanad";
-            this.txtPeivast.HistoryType = CL.General.HistoyType.Int;
+            this.txtPeivast.HistoryType = CL.General.HistoyType.None;
             this.txtPeivast.Location = new System.Drawing.Point(620, 32);
             this.txtPeivast.MaxLength = 20;
             this.txtPeivast.MaxNumber = new decimal(new int[] {
@@ -210,10 +210,10 @@ namespace Acc.Sanad
             // txtNumAtf
             // 
             this.txtNumAtf.AllowDrop = true;
-            this.txtNumAtf.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNumAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumAtf.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNumAtf.HistoryString = "NumAtfSanad";
-            this.txtNumAtf.HistoryType = CL.General.HistoyType.Int;
+            this.txtNumAtf.HistoryType = CL.General.HistoyType.None;
             this.txtNumAtf.Location = new System.Drawing.Point(790, 32);
             this.txtNumAtf.MaxLength = 20;
             this.txtNumAtf.MaxNumber = new decimal(new int[] {
@@ -236,7 +236,7 @@ namespace Acc.Sanad
             this.tableLayoutPanel2.SetColumnSpan(this.txtDate, 2);
             this.txtDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate.HistoryString = "DateSanad";
-            this.txtDate.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(620, 3);
             this.txtDate.Name = "txtDate";
@@ -256,7 +256,7 @@ namespace Acc.Sanad
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhSanad.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.FileSystem;
             this.txtSharhSanad.HistoryString = "SharhSanad";
-            this.txtSharhSanad.HistoryType = CL.General.HistoyType.Int;
+            this.txtSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtSharhSanad.Location = new System.Drawing.Point(3, 32);
             this.txtSharhSanad.MaxNumber = new decimal(new int[] {
             1,
@@ -416,7 +416,7 @@ namespace Acc.Sanad
             this.btnExitArticleSanad.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleSanad.Image")));
-            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleSanad.KeyDownUp2Tab = false;
             this.btnExitArticleSanad.KeyLeftRight2DownUp = true;
@@ -504,7 +504,7 @@ namespace Acc.Sanad
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -524,7 +524,7 @@ namespace Acc.Sanad
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;
@@ -544,7 +544,7 @@ namespace Acc.Sanad
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -698,7 +698,7 @@ namespace Acc.Sanad
             this.GridViewArticleSanad.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewArticleSanad.Location = new System.Drawing.Point(5, 60);
             this.GridViewArticleSanad.Name = "GridViewArticleSanad";
-            this.GridViewArticleSanad.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.tblSanadSatr;
+            this.GridViewArticleSanad.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.tblSanadSatr;
             this.GridViewArticleSanad.RowHeadersWidth = 45;
             this.GridViewArticleSanad.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridViewArticleSanad.RowTemplate.Height = 28;

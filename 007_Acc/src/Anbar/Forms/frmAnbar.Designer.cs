@@ -216,7 +216,7 @@ namespace Anbar.Forms
             // 
             this.labelAmin1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(217, 139);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -229,7 +229,7 @@ namespace Anbar.Forms
             // 
             this.lblGimatGozari.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatGozari.AutoSize = true;
-            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatGozari.Location = new System.Drawing.Point(299, 16);
             this.lblGimatGozari.Name = "lblGimatGozari";
             this.lblGimatGozari.NameField = "";
@@ -272,9 +272,9 @@ namespace Anbar.Forms
             // 
             this.txtNum3JoinByOtherAnbar.AllowDrop = true;
             this.txtNum3JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNum3JoinByOtherAnbar.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNum3JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3JoinByOtherAnbar.HistoryString = null;
-            this.txtNum3JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
+            this.txtNum3JoinByOtherAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtNum3JoinByOtherAnbar.InsertVirgol = false;
             this.txtNum3JoinByOtherAnbar.Location = new System.Drawing.Point(187, 94);
             this.txtNum3JoinByOtherAnbar.MaxLength = 4;
@@ -297,7 +297,7 @@ namespace Anbar.Forms
             // 
             this.lblNum3JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNum3JoinByOtherAnbar.AutoSize = true;
-            this.lblNum3JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblNum3JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum3JoinByOtherAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNum3JoinByOtherAnbar.Location = new System.Drawing.Point(223, 97);
             this.lblNum3JoinByOtherAnbar.Name = "lblNum3JoinByOtherAnbar";
@@ -311,7 +311,7 @@ namespace Anbar.Forms
             // 
             this.lblNum2JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNum2JoinByOtherAnbar.AutoSize = true;
-            this.lblNum2JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblNum2JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum2JoinByOtherAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNum2JoinByOtherAnbar.Location = new System.Drawing.Point(223, 71);
             this.lblNum2JoinByOtherAnbar.Name = "lblNum2JoinByOtherAnbar";
@@ -325,9 +325,9 @@ namespace Anbar.Forms
             // 
             this.txtNum2JoinByOtherAnbar.AllowDrop = true;
             this.txtNum2JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNum2JoinByOtherAnbar.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNum2JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2JoinByOtherAnbar.HistoryString = null;
-            this.txtNum2JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
+            this.txtNum2JoinByOtherAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtNum2JoinByOtherAnbar.InsertVirgol = false;
             this.txtNum2JoinByOtherAnbar.Location = new System.Drawing.Point(187, 68);
             this.txtNum2JoinByOtherAnbar.MaxLength = 4;
@@ -437,7 +437,7 @@ namespace Anbar.Forms
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnFinish2_home_Image;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(221, 12);
@@ -483,7 +483,7 @@ namespace Anbar.Forms
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnCancel_Image;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(23, 43);
@@ -501,7 +501,7 @@ namespace Anbar.Forms
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnPublicDxSearchDeleteFindText_6218_32;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(23, 12);

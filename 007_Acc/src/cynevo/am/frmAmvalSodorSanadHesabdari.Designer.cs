@@ -46,7 +46,7 @@ namespace cynevo.am
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(18, 249);
             this.lblInform.Name = "lblInform";
@@ -95,7 +95,7 @@ namespace cynevo.am
             // lblCountDaraei
             // 
             this.lblCountDaraei.AutoSize = true;
-            this.lblCountDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountDaraei.ForeColor = System.Drawing.Color.Red;
             this.lblCountDaraei.Location = new System.Drawing.Point(261, 71);
             this.lblCountDaraei.Name = "lblCountDaraei";
@@ -108,7 +108,7 @@ namespace cynevo.am
             // txtCountDaraei
             // 
             this.txtCountDaraei.AllowDrop = true;
-            this.txtCountDaraei.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountDaraei.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountDaraei.HistoryString = null;
             this.txtCountDaraei.HistoryType = CL.General.HistoyType.None;
             this.txtCountDaraei.InsertVirgol = false;
@@ -148,7 +148,7 @@ namespace cynevo.am
             // lblCodeDaraei
             // 
             this.lblCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCodeDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeDaraei.ForeColor = System.Drawing.Color.Blue;
             this.lblCodeDaraei.Location = new System.Drawing.Point(525, 28);
             this.lblCodeDaraei.Name = "lblCodeDaraei";
@@ -184,7 +184,7 @@ namespace cynevo.am
             // 
             this.lblTaNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaNumPelak.AutoSize = true;
-            this.lblTaNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaNumPelak.Location = new System.Drawing.Point(240, 109);
             this.lblTaNumPelak.Name = "lblTaNumPelak";
             this.lblTaNumPelak.NameField = "";
@@ -198,7 +198,7 @@ namespace cynevo.am
             // 
             this.txtTaNumPelak.AllowDrop = true;
             this.txtTaNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNumPelak.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaNumPelak.HistoryString = null;
             this.txtTaNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtTaNumPelak.InsertVirgol = false;
@@ -242,7 +242,7 @@ namespace cynevo.am
             // lblNumPelak
             // 
             this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.ForeColor = System.Drawing.Color.Blue;
             this.lblNumPelak.Location = new System.Drawing.Point(519, 104);
             this.lblNumPelak.Name = "lblNumPelak";
@@ -257,7 +257,7 @@ namespace cynevo.am
             // 
             this.txtAzNumPelak.AllowDrop = true;
             this.txtAzNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNumPelak.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzNumPelak.HistoryString = null;
             this.txtAzNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtAzNumPelak.InsertVirgol = false;
@@ -280,7 +280,7 @@ namespace cynevo.am
             // 
             this.lblAzNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzNumPelak.AutoSize = true;
-            this.lblAzNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzNumPelak.Location = new System.Drawing.Point(489, 109);
             this.lblAzNumPelak.Name = "lblAzNumPelak";
             this.lblAzNumPelak.NameField = "";
@@ -336,7 +336,7 @@ namespace cynevo.am
             this.txtAzDateMohasebe.CheckDateOnEnterKey = true;
             this.txtAzDateMohasebe.CheckDoreMali = false;
             this.txtAzDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateMohasebe.LabelText = "از تاریخ :";
             this.txtAzDateMohasebe.Location = new System.Drawing.Point(333, 28);
             this.txtAzDateMohasebe.Name = "txtAzDateMohasebe";
@@ -354,7 +354,7 @@ namespace cynevo.am
             this.txtTaDateMohasebe.CheckDateOnEnterKey = true;
             this.txtTaDateMohasebe.CheckDoreMali = false;
             this.txtTaDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateMohasebe.LabelText = "تا تاریخ :";
             this.txtTaDateMohasebe.Location = new System.Drawing.Point(84, 28);
             this.txtTaDateMohasebe.Name = "txtTaDateMohasebe";
@@ -371,7 +371,7 @@ namespace cynevo.am
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -390,7 +390,7 @@ namespace cynevo.am
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -66,7 +66,7 @@ namespace cynevo.renvivex
             // 
             this.txtRowsCount.AllowDrop = true;
             this.txtRowsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRowsCount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtRowsCount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRowsCount.HistoryString = null;
             this.txtRowsCount.HistoryType = CL.General.HistoyType.None;
             this.txtRowsCount.InsertVirgol = false;
@@ -92,7 +92,7 @@ namespace cynevo.renvivex
             // 
             this.lblRowsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRowsCount.AutoSize = true;
-            this.lblRowsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRowsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRowsCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRowsCount.Location = new System.Drawing.Point(68, 47);
             this.lblRowsCount.Name = "lblRowsCount";
@@ -106,7 +106,7 @@ namespace cynevo.renvivex
             // 
             this.txtColumnsCount.AllowDrop = true;
             this.txtColumnsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtColumnsCount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtColumnsCount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtColumnsCount.HistoryString = null;
             this.txtColumnsCount.HistoryType = CL.General.HistoyType.None;
             this.txtColumnsCount.InsertVirgol = false;
@@ -132,7 +132,7 @@ namespace cynevo.renvivex
             // 
             this.lblColumnsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumnsCount.AutoSize = true;
-            this.lblColumnsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblColumnsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumnsCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblColumnsCount.Location = new System.Drawing.Point(186, 47);
             this.lblColumnsCount.Name = "lblColumnsCount";
@@ -146,9 +146,9 @@ namespace cynevo.renvivex
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Name;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(257, 44);
             this.txtName.MaxLength = 20;
@@ -170,7 +170,7 @@ namespace cynevo.renvivex
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(430, 48);
             this.lblName.Name = "lblName";
@@ -184,7 +184,7 @@ namespace cynevo.renvivex
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -227,7 +227,7 @@ namespace cynevo.renvivex
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(428, 19);
             this.lblCode.Name = "lblCode";
@@ -242,7 +242,7 @@ namespace cynevo.renvivex
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(363, 12);
@@ -273,7 +273,7 @@ namespace cynevo.renvivex
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(246, 12);
@@ -292,7 +292,7 @@ namespace cynevo.renvivex
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 12);
@@ -358,7 +358,7 @@ namespace cynevo.renvivex
             // txtTozihat
             // 
             this.txtTozihat.AllowDrop = true;
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.None;

@@ -58,7 +58,7 @@ namespace Acc.Amval.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CROSS;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -187,14 +187,14 @@ namespace Acc.Amval.Report
             this.dgvBarCode.OnCellFormatingClearZeroNumber = false;
             this.dgvBarCode.ReturnColumnFirst = null;
             this.dgvBarCode.ColumnRadif = "clmnRadif";
-            this.dgvBarCode.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvBarCode.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvBarCode.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBarCode.Size = new System.Drawing.Size(759, 365);
             this.dgvBarCode.TabIndex = 0;
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -206,7 +206,7 @@ namespace Acc.Amval.Report
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "R";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -215,7 +215,7 @@ namespace Acc.Amval.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnIsPrinted
@@ -227,7 +227,7 @@ namespace Acc.Amval.Report
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnBarCodeKala.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -239,7 +239,7 @@ namespace Acc.Amval.Report
             this.clmnBarCodeKala.FormatColumnCynevo = "";
             this.clmnBarCodeKala.HeaderText = "شماره کارت";
             this.clmnBarCodeKala.HistoryString = null;
-            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnBarCodeKala.IsRadifColumn = false;
             this.clmnBarCodeKala.IsSizeColumnByUser = false;
             this.clmnBarCodeKala.IsZeroSetValue = false;
@@ -248,12 +248,12 @@ namespace Acc.Amval.Report
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAmval
             // 
             this.clmnNameAmval.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameAmval.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameAmval.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameAmval.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAmval.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAmval.Filtering = true;
@@ -263,7 +263,7 @@ namespace Acc.Amval.Report
             this.clmnNameAmval.FormatColumnCynevo = "";
             this.clmnNameAmval.HeaderText = "نام دارائی";
             this.clmnNameAmval.HistoryString = null;
-            this.clmnNameAmval.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnNameAmval.HistoryType = CL.General.HistoyType.None;
             this.clmnNameAmval.IsRadifColumn = false;
             this.clmnNameAmval.IsSizeColumnByUser = false;
             this.clmnNameAmval.IsZeroSetValue = false;
@@ -272,11 +272,11 @@ namespace Acc.Amval.Report
             this.clmnNameAmval.NameFieldInSetupBool = null;
             this.clmnNameAmval.NameFieldInSetupString = "";
             this.clmnNameAmval.ReadOnly = true;
-            this.clmnNameAmval.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnNameAmval.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumPelak
             // 
-            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumPelak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.Filtering = true;
@@ -286,7 +286,7 @@ namespace Acc.Amval.Report
             this.clmnNumPelak.FormatColumnCynevo = "";
             this.clmnNumPelak.HeaderText = "شماره پلاک";
             this.clmnNumPelak.HistoryString = null;
-            this.clmnNumPelak.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnNumPelak.HistoryType = CL.General.HistoyType.None;
             this.clmnNumPelak.IsRadifColumn = false;
             this.clmnNumPelak.IsSizeColumnByUser = false;
             this.clmnNumPelak.IsZeroSetValue = false;
@@ -294,7 +294,7 @@ namespace Acc.Amval.Report
             this.clmnNumPelak.NameField = "";
             this.clmnNumPelak.NameFieldInSetupBool = null;
             this.clmnNumPelak.NameFieldInSetupString = "";
-            this.clmnNumPelak.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAmvalBarCodePrint
             // 

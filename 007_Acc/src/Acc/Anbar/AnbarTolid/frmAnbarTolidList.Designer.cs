@@ -69,7 +69,7 @@ namespace Acc.Anbar.AnbarTolid
             this.GridView.ReadOnly = true;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(858, 435);
@@ -99,7 +99,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnDateBOM.NameFieldInSetupBool = null;
             this.clmnDateBOM.NameFieldInSetupString = "";
             this.clmnDateBOM.ReadOnly = true;
-            this.clmnDateBOM.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateBOM.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
@@ -122,7 +122,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -146,7 +146,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamTedad
             // 
@@ -169,7 +169,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnJamTedad.NameFieldInSetupBool = null;
             this.clmnJamTedad.NameFieldInSetupString = "";
             this.clmnJamTedad.ReadOnly = true;
-            this.clmnJamTedad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnJamTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamMablag
             // 
@@ -194,7 +194,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnJamMablag.NameFieldInSetupBool = null;
             this.clmnJamMablag.NameFieldInSetupString = "";
             this.clmnJamMablag.ReadOnly = true;
-            this.clmnJamMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnJamMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnJamMablag.Width = 120;
             // 
             // clmnNum1Anbar
@@ -218,7 +218,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNum1Anbar.NameFieldInSetupBool = null;
             this.clmnNum1Anbar.NameFieldInSetupString = "";
             this.clmnNum1Anbar.ReadOnly = true;
-            this.clmnNum1Anbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNum1Anbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameTypeAnbar
             // 
@@ -241,7 +241,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNameTypeAnbar.NameFieldInSetupBool = null;
             this.clmnNameTypeAnbar.NameFieldInSetupString = "";
             this.clmnNameTypeAnbar.ReadOnly = true;
-            this.clmnNameTypeAnbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameTypeAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbarMabda
             // 
@@ -264,7 +264,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnAnbarMabda.NameFieldInSetupBool = null;
             this.clmnAnbarMabda.NameFieldInSetupString = "";
             this.clmnAnbarMabda.ReadOnly = true;
-            this.clmnAnbarMabda.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAnbarMabda.Width = 150;
             // 
             // clmnAnbarMagsad
@@ -288,7 +288,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnAnbarMagsad.NameFieldInSetupBool = null;
             this.clmnAnbarMagsad.NameFieldInSetupString = "";
             this.clmnAnbarMagsad.ReadOnly = true;
-            this.clmnAnbarMagsad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAnbarMagsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAnbarMagsad.Width = 150;
             // 
             // tblpListAsnad
@@ -392,7 +392,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -412,7 +412,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -187,7 +187,7 @@ namespace Acc.Anbar.ControlAnbar
             this.GridView.ReadOnly = true;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "";
-            this.GridView.ReturnSearchTypeColumn = SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.GridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(507, 326);
             this.GridView.TabIndex = 1;
@@ -215,7 +215,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnCodeBOM.NameFieldInSetupBool = null;
             this.clmnCodeBOM.NameFieldInSetupString = "";
             this.clmnCodeBOM.ReadOnly = true;
-            this.clmnCodeBOM.SearchColumnType = FilterTypeColumn.None;
+            this.clmnCodeBOM.SearchColumnType = FilterTypeColumn.InText;
             this.clmnCodeBOM.Width = 70;
             // 
             // clmnSharh
@@ -240,7 +240,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
@@ -263,7 +263,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
-            this.clmnDate.SearchColumnType = FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = FilterTypeColumn.InText;
             this.clmnDate.Width = 90;
             // 
             // btnOk
@@ -271,7 +271,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(294, 397);
@@ -290,7 +290,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(96, 397);

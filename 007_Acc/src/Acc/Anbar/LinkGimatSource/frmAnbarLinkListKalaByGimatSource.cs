@@ -114,14 +114,14 @@ namespace Acc.Anbar.LinkGimatSource
             clmnMablagAghlam.NameFieldInSetupString = "AnbarHeadMablagAghlamWidth";
             clmnFormName.NameFieldInSetupString = "AnbarHeadFormTypeWidth";
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateMilady;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
@@ -537,11 +537,11 @@ namespace Acc.Anbar.LinkGimatSource
             this.dgvList.IsNotFilterRows = false;
             this.dgvList.Location = new System.Drawing.Point(4, 56);
             this.dgvList.Name = "dgvList";
-            this.dgvList.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.CustomText;
+            this.dgvList.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.CustomText;
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.CustomSearch;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -564,7 +564,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSerial.Filtering = true;
             this.clmnSerial.FilterNumberAz = 0;
             this.clmnSerial.FilterNumberTa = 0;
@@ -572,7 +572,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSerial.FormatColumnCynevo = "";
             this.clmnSerial.HeaderText = "سریال";
             this.clmnSerial.HistoryString = null;
-            this.clmnSerial.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnSerial.HistoryType = CL.General.HistoyType.None;
             this.clmnSerial.IsRadifColumn = false;
             this.clmnSerial.IsSizeColumnByUser = false;
             this.clmnSerial.IsZeroSetValue = false;
@@ -582,13 +582,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
             this.clmnSerial.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSerial.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNum1
             // 
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1.Filtering = true;
             this.clmnNum1.FilterNumberAz = 0;
             this.clmnNum1.FilterNumberTa = 0;
@@ -596,7 +596,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum1.FormatColumnCynevo = "";
             this.clmnNum1.HeaderText = "شماره 1";
             this.clmnNum1.HistoryString = null;
-            this.clmnNum1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnNum1.IsRadifColumn = false;
             this.clmnNum1.IsSizeColumnByUser = false;
             this.clmnNum1.IsZeroSetValue = false;
@@ -606,14 +606,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
             this.clmnNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1.Width = 60;
             // 
             // clmnNum2
             // 
             this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum2.Filtering = true;
             this.clmnNum2.FilterNumberAz = 0;
             this.clmnNum2.FilterNumberTa = 0;
@@ -621,7 +621,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum2.FormatColumnCynevo = "";
             this.clmnNum2.HeaderText = "شماره 2";
             this.clmnNum2.HistoryString = null;
-            this.clmnNum2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum2.HistoryType = CL.General.HistoyType.None;
             this.clmnNum2.IsRadifColumn = false;
             this.clmnNum2.IsSizeColumnByUser = false;
             this.clmnNum2.IsZeroSetValue = false;
@@ -631,14 +631,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum2.NameFieldInSetupBool = null;
             this.clmnNum2.NameFieldInSetupString = "";
             this.clmnNum2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2.Width = 60;
             // 
             // clmnNum3
             // 
             this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum3.Filtering = true;
             this.clmnNum3.FilterNumberAz = 0;
             this.clmnNum3.FilterNumberTa = 0;
@@ -646,7 +646,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum3.FormatColumnCynevo = "";
             this.clmnNum3.HeaderText = "شماره 3";
             this.clmnNum3.HistoryString = null;
-            this.clmnNum3.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum3.HistoryType = CL.General.HistoyType.None;
             this.clmnNum3.IsRadifColumn = false;
             this.clmnNum3.IsSizeColumnByUser = false;
             this.clmnNum3.IsZeroSetValue = false;
@@ -656,14 +656,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum3.NameFieldInSetupBool = null;
             this.clmnNum3.NameFieldInSetupString = "";
             this.clmnNum3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum3.Width = 60;
             // 
             // clmnDate1
             // 
             this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate1.Filtering = true;
             this.clmnDate1.FilterNumberAz = 0;
             this.clmnDate1.FilterNumberTa = 0;
@@ -671,7 +671,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate1.FormatColumnCynevo = "";
             this.clmnDate1.HeaderText = "تاریخ";
             this.clmnDate1.HistoryString = null;
-            this.clmnDate1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnDate1.HistoryType = CL.General.HistoyType.None;
             this.clmnDate1.IsRadifColumn = false;
             this.clmnDate1.IsSizeColumnByUser = false;
             this.clmnDate1.IsZeroSetValue = false;
@@ -681,14 +681,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate1.NameFieldInSetupBool = null;
             this.clmnDate1.NameFieldInSetupString = "";
             this.clmnDate1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDate1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate1.Width = 70;
             // 
             // clmnDate2
             // 
             this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate2.Filtering = true;
             this.clmnDate2.FilterNumberAz = 0;
             this.clmnDate2.FilterNumberTa = 0;
@@ -696,7 +696,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate2.FormatColumnCynevo = "";
             this.clmnDate2.HeaderText = "تاریخ 2";
             this.clmnDate2.HistoryString = null;
-            this.clmnDate2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnDate2.HistoryType = CL.General.HistoyType.None;
             this.clmnDate2.IsRadifColumn = false;
             this.clmnDate2.IsSizeColumnByUser = false;
             this.clmnDate2.IsZeroSetValue = false;
@@ -704,13 +704,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate2.NameField = "";
             this.clmnDate2.NameFieldInSetupBool = null;
             this.clmnDate2.NameFieldInSetupString = "";
-            this.clmnDate2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbar
             // 
             this.clmnAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbar.Filtering = true;
             this.clmnAnbar.FilterNumberAz = 0;
             this.clmnAnbar.FilterNumberTa = 0;
@@ -718,7 +718,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbar.FormatColumnCynevo = "";
             this.clmnAnbar.HeaderText = "انبار";
             this.clmnAnbar.HistoryString = null;
-            this.clmnAnbar.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnAnbar.IsRadifColumn = false;
             this.clmnAnbar.IsSizeColumnByUser = false;
             this.clmnAnbar.IsZeroSetValue = false;
@@ -726,13 +726,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbar.NameField = "";
             this.clmnAnbar.NameFieldInSetupBool = null;
             this.clmnAnbar.NameFieldInSetupString = "";
-            this.clmnAnbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbarMoghabel
             // 
             this.clmnAnbarMoghabel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMoghabel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbarMoghabel.Filtering = true;
             this.clmnAnbarMoghabel.FilterNumberAz = 0;
             this.clmnAnbarMoghabel.FilterNumberTa = 0;
@@ -740,7 +740,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbarMoghabel.FormatColumnCynevo = "";
             this.clmnAnbarMoghabel.HeaderText = "انبار مقابل";
             this.clmnAnbarMoghabel.HistoryString = null;
-            this.clmnAnbarMoghabel.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnAnbarMoghabel.HistoryType = CL.General.HistoyType.None;
             this.clmnAnbarMoghabel.IsRadifColumn = false;
             this.clmnAnbarMoghabel.IsSizeColumnByUser = false;
             this.clmnAnbarMoghabel.IsZeroSetValue = false;
@@ -748,13 +748,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbarMoghabel.NameField = "";
             this.clmnAnbarMoghabel.NameFieldInSetupBool = null;
             this.clmnAnbarMoghabel.NameFieldInSetupString = "";
-            this.clmnAnbarMoghabel.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnAnbarMoghabel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh1
             // 
             this.clmnGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh1.Filtering = true;
             this.clmnGroh1.FilterNumberAz = 0;
             this.clmnGroh1.FilterNumberTa = 0;
@@ -762,7 +762,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh1.FormatColumnCynevo = "";
             this.clmnGroh1.HeaderText = "گروه 1";
             this.clmnGroh1.HistoryString = null;
-            this.clmnGroh1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh1.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh1.IsRadifColumn = false;
             this.clmnGroh1.IsSizeColumnByUser = false;
             this.clmnGroh1.IsZeroSetValue = false;
@@ -771,13 +771,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh1.NameField = "";
             this.clmnGroh1.NameFieldInSetupBool = null;
             this.clmnGroh1.NameFieldInSetupString = "";
-            this.clmnGroh1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh2
             // 
             this.clmnGroh2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh2.Filtering = true;
             this.clmnGroh2.FilterNumberAz = 0;
             this.clmnGroh2.FilterNumberTa = 0;
@@ -785,7 +785,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh2.FormatColumnCynevo = "";
             this.clmnGroh2.HeaderText = "گروه 2";
             this.clmnGroh2.HistoryString = null;
-            this.clmnGroh2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh2.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh2.IsRadifColumn = false;
             this.clmnGroh2.IsSizeColumnByUser = false;
             this.clmnGroh2.IsZeroSetValue = false;
@@ -794,13 +794,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh2.NameField = "";
             this.clmnGroh2.NameFieldInSetupBool = null;
             this.clmnGroh2.NameFieldInSetupString = "";
-            this.clmnGroh2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnGroh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh3
             // 
             this.clmnGroh3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh3.Filtering = true;
             this.clmnGroh3.FilterNumberAz = 0;
             this.clmnGroh3.FilterNumberTa = 0;
@@ -808,7 +808,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh3.FormatColumnCynevo = "";
             this.clmnGroh3.HeaderText = "گروه 3";
             this.clmnGroh3.HistoryString = null;
-            this.clmnGroh3.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh3.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh3.IsRadifColumn = false;
             this.clmnGroh3.IsSizeColumnByUser = false;
             this.clmnGroh3.IsZeroSetValue = false;
@@ -817,13 +817,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh3.NameField = "";
             this.clmnGroh3.NameFieldInSetupBool = null;
             this.clmnGroh3.NameFieldInSetupString = "";
-            this.clmnGroh3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnGroh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh4
             // 
             this.clmnGroh4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh4.Filtering = true;
             this.clmnGroh4.FilterNumberAz = 0;
             this.clmnGroh4.FilterNumberTa = 0;
@@ -831,7 +831,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh4.FormatColumnCynevo = "";
             this.clmnGroh4.HeaderText = "گروه 4";
             this.clmnGroh4.HistoryString = null;
-            this.clmnGroh4.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh4.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh4.IsRadifColumn = false;
             this.clmnGroh4.IsSizeColumnByUser = false;
             this.clmnGroh4.IsZeroSetValue = false;
@@ -840,14 +840,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh4.NameField = "";
             this.clmnGroh4.NameFieldInSetupBool = null;
             this.clmnGroh4.NameFieldInSetupString = "";
-            this.clmnGroh4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnGroh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.Filtering = true;
             this.clmnSharh.FilterNumberAz = 0;
             this.clmnSharh.FilterNumberTa = 0;
@@ -855,7 +855,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -866,13 +866,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0;
             this.clmnTozihat.FilterNumberTa = 0;
@@ -880,7 +880,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -889,13 +889,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterNumberAz = 0;
             this.clmnTedad1.FilterNumberTa = 0;
@@ -903,7 +903,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -912,14 +912,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 60;
             // 
             // clmnTedad2
             // 
             this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad2.Filtering = true;
             this.clmnTedad2.FilterNumberAz = 0;
             this.clmnTedad2.FilterNumberTa = 0;
@@ -927,7 +927,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad2.FormatColumnCynevo = "";
             this.clmnTedad2.HeaderText = "تعداد2";
             this.clmnTedad2.HistoryString = null;
-            this.clmnTedad2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedad2.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad2.IsRadifColumn = false;
             this.clmnTedad2.IsSizeColumnByUser = false;
             this.clmnTedad2.IsZeroSetValue = false;
@@ -936,14 +936,14 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad2.Width = 60;
             // 
             // clmnMablagAghlam
             // 
             this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAghlam.Filtering = true;
             this.clmnMablagAghlam.FilterNumberAz = 0;
             this.clmnMablagAghlam.FilterNumberTa = 0;
@@ -951,7 +951,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablagAghlam.FormatColumnCynevo = "";
             this.clmnMablagAghlam.HeaderText = "مبلغ اقلام";
             this.clmnMablagAghlam.HistoryString = null;
-            this.clmnMablagAghlam.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagAghlam.IsRadifColumn = false;
             this.clmnMablagAghlam.IsSizeColumnByUser = false;
             this.clmnMablagAghlam.IsZeroSetValue = false;
@@ -960,13 +960,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablagAghlam.NameField = "";
             this.clmnMablagAghlam.NameFieldInSetupBool = null;
             this.clmnMablagAghlam.NameFieldInSetupString = "";
-            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFormName
             // 
             this.clmnFormName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFormName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFormName.Filtering = true;
             this.clmnFormName.FilterNumberAz = 0;
             this.clmnFormName.FilterNumberTa = 0;
@@ -974,7 +974,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnFormName.FormatColumnCynevo = "";
             this.clmnFormName.HeaderText = "نوع فرم";
             this.clmnFormName.HistoryString = null;
-            this.clmnFormName.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnFormName.HistoryType = CL.General.HistoyType.None;
             this.clmnFormName.IsRadifColumn = false;
             this.clmnFormName.IsSizeColumnByUser = false;
             this.clmnFormName.IsZeroSetValue = false;
@@ -983,13 +983,13 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnFormName.NameField = "";
             this.clmnFormName.NameFieldInSetupBool = null;
             this.clmnFormName.NameFieldInSetupString = "";
-            this.clmnFormName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedadArticle
             // 
             this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedadArticle.Filtering = true;
             this.clmnTedadArticle.FilterNumberAz = 0;
             this.clmnTedadArticle.FilterNumberTa = 0;
@@ -997,7 +997,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedadArticle.FormatColumnCynevo = "";
             this.clmnTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnTedadArticle.HistoryString = null;
-            this.clmnTedadArticle.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnTedadArticle.IsRadifColumn = false;
             this.clmnTedadArticle.IsSizeColumnByUser = false;
             this.clmnTedadArticle.IsZeroSetValue = false;
@@ -1007,7 +1007,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedadArticle.NameFieldInSetupBool = null;
             this.clmnTedadArticle.NameFieldInSetupString = "";
             this.clmnTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.TextBox;
+            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // grpBtnForm
             // 
@@ -1046,7 +1046,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;
@@ -1064,7 +1064,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnSelectedRow.CheckRoleClick = true;
             this.btnSelectedRow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSelectedRow.Image = ((System.Drawing.Image)(resources.GetObject("btnSelectedRow.Image")));
-            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Selected;
+            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSelectedRow.KeyDownUp2Tab = false;
             this.btnSelectedRow.KeyLeftRight2DownUp = true;
             this.btnSelectedRow.Location = new System.Drawing.Point(781, 3);
@@ -1135,10 +1135,10 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TarikhAzGozareshatBCA;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.Enabled = false;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ از :";
             this.txtDate.Location = new System.Drawing.Point(849, 12);
             this.txtDate.Name = "txtDate";

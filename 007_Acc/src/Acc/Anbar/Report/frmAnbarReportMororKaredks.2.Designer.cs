@@ -171,7 +171,7 @@ namespace Acc.Anbar.Report
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Naghsh;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -197,7 +197,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -207,7 +207,7 @@ namespace Acc.Anbar.Report
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -216,12 +216,12 @@ namespace Acc.Anbar.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -231,7 +231,7 @@ namespace Acc.Anbar.Report
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -240,11 +240,11 @@ namespace Acc.Anbar.Report
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.Filtering = true;
@@ -254,7 +254,7 @@ namespace Acc.Anbar.Report
             this.clmnBarCodeKala.FormatColumnCynevo = "";
             this.clmnBarCodeKala.HeaderText = "بارکدکالا";
             this.clmnBarCodeKala.HistoryString = null;
-            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnBarCodeKala.IsRadifColumn = false;
             this.clmnBarCodeKala.IsSizeColumnByUser = false;
             this.clmnBarCodeKala.IsZeroSetValue = false;
@@ -263,12 +263,12 @@ namespace Acc.Anbar.Report
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -278,7 +278,7 @@ namespace Acc.Anbar.Report
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -288,11 +288,11 @@ namespace Acc.Anbar.Report
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed1Name
             // 
-            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnVahed1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.Filtering = true;
@@ -302,7 +302,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed1Name.FormatColumnCynevo = "";
             this.clmnVahed1Name.HeaderText = "نام واحد 1";
             this.clmnVahed1Name.HistoryString = null;
-            this.clmnVahed1Name.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnVahed1Name.HistoryType = CL.General.HistoyType.None;
             this.clmnVahed1Name.IsRadifColumn = false;
             this.clmnVahed1Name.IsSizeColumnByUser = false;
             this.clmnVahed1Name.IsZeroSetValue = false;
@@ -311,11 +311,11 @@ namespace Acc.Anbar.Report
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed2Name
             // 
-            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnVahed2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.Filtering = true;
@@ -325,7 +325,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed2Name.FormatColumnCynevo = "";
             this.clmnVahed2Name.HeaderText = "نام واحد 2";
             this.clmnVahed2Name.HistoryString = null;
-            this.clmnVahed2Name.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnVahed2Name.HistoryType = CL.General.HistoyType.None;
             this.clmnVahed2Name.IsRadifColumn = false;
             this.clmnVahed2Name.IsSizeColumnByUser = false;
             this.clmnVahed2Name.IsZeroSetValue = false;
@@ -334,11 +334,11 @@ namespace Acc.Anbar.Report
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFani
             // 
-            this.clmnFani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnFani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFani.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.Filtering = true;
@@ -348,7 +348,7 @@ namespace Acc.Anbar.Report
             this.clmnFani.FormatColumnCynevo = "";
             this.clmnFani.HeaderText = "مشخصات فنی";
             this.clmnFani.HistoryString = null;
-            this.clmnFani.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnFani.HistoryType = CL.General.HistoyType.None;
             this.clmnFani.IsRadifColumn = false;
             this.clmnFani.IsSizeColumnByUser = false;
             this.clmnFani.IsZeroSetValue = false;
@@ -357,11 +357,11 @@ namespace Acc.Anbar.Report
             this.clmnFani.NameFieldInSetupBool = null;
             this.clmnFani.NameFieldInSetupString = "";
             this.clmnFani.ReadOnly = true;
-            this.clmnFani.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnFani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1In
             // 
-            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.Filtering = true;
@@ -371,7 +371,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1In.FormatColumnCynevo = "";
             this.clmnAvalTedad1In.HeaderText = "تعداد1 ورود اول دوره";
             this.clmnAvalTedad1In.HistoryString = null;
-            this.clmnAvalTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1In.IsRadifColumn = false;
             this.clmnAvalTedad1In.IsSizeColumnByUser = false;
             this.clmnAvalTedad1In.IsZeroSetValue = false;
@@ -380,11 +380,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1In.NameFieldInSetupBool = null;
             this.clmnAvalTedad1In.NameFieldInSetupString = "";
             this.clmnAvalTedad1In.ReadOnly = true;
-            this.clmnAvalTedad1In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2In
             // 
-            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.Filtering = true;
@@ -394,7 +394,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2In.FormatColumnCynevo = "";
             this.clmnAvalTedad2In.HeaderText = "تعداد2 ورود اول دوره";
             this.clmnAvalTedad2In.HistoryString = null;
-            this.clmnAvalTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2In.IsRadifColumn = false;
             this.clmnAvalTedad2In.IsSizeColumnByUser = false;
             this.clmnAvalTedad2In.IsZeroSetValue = false;
@@ -403,11 +403,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2In.NameFieldInSetupBool = null;
             this.clmnAvalTedad2In.NameFieldInSetupString = "";
             this.clmnAvalTedad2In.ReadOnly = true;
-            this.clmnAvalTedad2In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3In
             // 
-            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.Filtering = true;
@@ -417,7 +417,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3In.FormatColumnCynevo = "";
             this.clmnAvalTedad3In.HeaderText = "تعداد3 ورود اول دوره";
             this.clmnAvalTedad3In.HistoryString = null;
-            this.clmnAvalTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3In.IsRadifColumn = false;
             this.clmnAvalTedad3In.IsSizeColumnByUser = false;
             this.clmnAvalTedad3In.IsZeroSetValue = false;
@@ -426,11 +426,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3In.NameFieldInSetupBool = null;
             this.clmnAvalTedad3In.NameFieldInSetupString = "";
             this.clmnAvalTedad3In.ReadOnly = true;
-            this.clmnAvalTedad3In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagIn
             // 
-            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagIn.DividerWidth = 2;
             this.clmnAvalMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -441,7 +441,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagIn.FormatColumnCynevo = "";
             this.clmnAvalMablagIn.HeaderText = "مبلغ ورود اول دوره";
             this.clmnAvalMablagIn.HistoryString = null;
-            this.clmnAvalMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagIn.IsRadifColumn = false;
             this.clmnAvalMablagIn.IsSizeColumnByUser = false;
             this.clmnAvalMablagIn.IsZeroSetValue = false;
@@ -450,11 +450,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagIn.NameFieldInSetupBool = null;
             this.clmnAvalMablagIn.NameFieldInSetupString = "";
             this.clmnAvalMablagIn.ReadOnly = true;
-            this.clmnAvalMablagIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1Out
             // 
-            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.Filtering = true;
@@ -464,7 +464,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Out.FormatColumnCynevo = "";
             this.clmnAvalTedad1Out.HeaderText = "تعداد1 خروج اول دوره";
             this.clmnAvalTedad1Out.HistoryString = null;
-            this.clmnAvalTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1Out.IsRadifColumn = false;
             this.clmnAvalTedad1Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad1Out.IsZeroSetValue = false;
@@ -474,11 +474,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Out.NameFieldInSetupString = "";
             this.clmnAvalTedad1Out.ReadOnly = true;
             this.clmnAvalTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad1Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2Out
             // 
-            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.Filtering = true;
@@ -488,7 +488,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Out.FormatColumnCynevo = "";
             this.clmnAvalTedad2Out.HeaderText = "تعداد2 خروج اول دوره";
             this.clmnAvalTedad2Out.HistoryString = null;
-            this.clmnAvalTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2Out.IsRadifColumn = false;
             this.clmnAvalTedad2Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad2Out.IsZeroSetValue = false;
@@ -498,11 +498,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Out.NameFieldInSetupString = "";
             this.clmnAvalTedad2Out.ReadOnly = true;
             this.clmnAvalTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad2Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3Out
             // 
-            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.Filtering = true;
@@ -512,7 +512,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Out.FormatColumnCynevo = "";
             this.clmnAvalTedad3Out.HeaderText = "تعداد3 خروج اول دوره";
             this.clmnAvalTedad3Out.HistoryString = null;
-            this.clmnAvalTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3Out.IsRadifColumn = false;
             this.clmnAvalTedad3Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad3Out.IsZeroSetValue = false;
@@ -521,11 +521,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Out.NameFieldInSetupBool = null;
             this.clmnAvalTedad3Out.NameFieldInSetupString = "";
             this.clmnAvalTedad3Out.ReadOnly = true;
-            this.clmnAvalTedad3Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagOut
             // 
-            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagOut.DividerWidth = 2;
             this.clmnAvalMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -536,7 +536,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagOut.FormatColumnCynevo = "";
             this.clmnAvalMablagOut.HeaderText = "مبلغ خروج اول دوره";
             this.clmnAvalMablagOut.HistoryString = null;
-            this.clmnAvalMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagOut.IsRadifColumn = false;
             this.clmnAvalMablagOut.IsSizeColumnByUser = false;
             this.clmnAvalMablagOut.IsZeroSetValue = false;
@@ -546,11 +546,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagOut.NameFieldInSetupString = "";
             this.clmnAvalMablagOut.ReadOnly = true;
             this.clmnAvalMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalMablagOut.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1Mande
             // 
-            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.Filtering = true;
@@ -560,7 +560,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad1Mande.HeaderText = "تعداد1 مانده اول دوره";
             this.clmnAvalTedad1Mande.HistoryString = null;
-            this.clmnAvalTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1Mande.IsRadifColumn = false;
             this.clmnAvalTedad1Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad1Mande.IsZeroSetValue = false;
@@ -570,11 +570,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad1Mande.ReadOnly = true;
             this.clmnAvalTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad1Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2Mande
             // 
-            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.Filtering = true;
@@ -584,7 +584,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad2Mande.HeaderText = "تعداد2 مانده اول دوره";
             this.clmnAvalTedad2Mande.HistoryString = null;
-            this.clmnAvalTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2Mande.IsRadifColumn = false;
             this.clmnAvalTedad2Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad2Mande.IsZeroSetValue = false;
@@ -594,11 +594,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad2Mande.ReadOnly = true;
             this.clmnAvalTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad2Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3Mande
             // 
-            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.Filtering = true;
@@ -608,7 +608,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad3Mande.HeaderText = "تعداد3 مانده اول دوره";
             this.clmnAvalTedad3Mande.HistoryString = null;
-            this.clmnAvalTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3Mande.IsRadifColumn = false;
             this.clmnAvalTedad3Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad3Mande.IsZeroSetValue = false;
@@ -617,11 +617,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Mande.NameFieldInSetupBool = null;
             this.clmnAvalTedad3Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad3Mande.ReadOnly = true;
-            this.clmnAvalTedad3Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagMande
             // 
-            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagMande.DividerWidth = 5;
             this.clmnAvalMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -632,7 +632,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagMande.FormatColumnCynevo = "";
             this.clmnAvalMablagMande.HeaderText = "مبلغ مانده اول دوره";
             this.clmnAvalMablagMande.HistoryString = null;
-            this.clmnAvalMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagMande.IsRadifColumn = false;
             this.clmnAvalMablagMande.IsSizeColumnByUser = false;
             this.clmnAvalMablagMande.IsZeroSetValue = false;
@@ -642,11 +642,11 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagMande.NameFieldInSetupString = "";
             this.clmnAvalMablagMande.ReadOnly = true;
             this.clmnAvalMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1In
             // 
-            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.Filtering = true;
@@ -656,7 +656,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1In.FormatColumnCynevo = "";
             this.clmnTeyTedad1In.HeaderText = "تعداد1 ورود طی دوره";
             this.clmnTeyTedad1In.HistoryString = null;
-            this.clmnTeyTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1In.IsRadifColumn = false;
             this.clmnTeyTedad1In.IsSizeColumnByUser = false;
             this.clmnTeyTedad1In.IsZeroSetValue = false;
@@ -666,11 +666,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1In.NameFieldInSetupString = "";
             this.clmnTeyTedad1In.ReadOnly = true;
             this.clmnTeyTedad1In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2In
             // 
-            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.Filtering = true;
@@ -680,7 +680,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2In.FormatColumnCynevo = "";
             this.clmnTeyTedad2In.HeaderText = "تعداد2 ورود طی دوره";
             this.clmnTeyTedad2In.HistoryString = null;
-            this.clmnTeyTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2In.IsRadifColumn = false;
             this.clmnTeyTedad2In.IsSizeColumnByUser = false;
             this.clmnTeyTedad2In.IsZeroSetValue = false;
@@ -690,11 +690,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2In.NameFieldInSetupString = "";
             this.clmnTeyTedad2In.ReadOnly = true;
             this.clmnTeyTedad2In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3In
             // 
-            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.Filtering = true;
@@ -704,7 +704,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3In.FormatColumnCynevo = "";
             this.clmnTeyTedad3In.HeaderText = "تعداد3 ورود طی دوره";
             this.clmnTeyTedad3In.HistoryString = null;
-            this.clmnTeyTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3In.IsRadifColumn = false;
             this.clmnTeyTedad3In.IsSizeColumnByUser = false;
             this.clmnTeyTedad3In.IsZeroSetValue = false;
@@ -713,11 +713,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3In.NameFieldInSetupBool = null;
             this.clmnTeyTedad3In.NameFieldInSetupString = "";
             this.clmnTeyTedad3In.ReadOnly = true;
-            this.clmnTeyTedad3In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagIn
             // 
-            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagIn.DividerWidth = 2;
             this.clmnTeyMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -728,7 +728,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagIn.FormatColumnCynevo = "";
             this.clmnTeyMablagIn.HeaderText = "مبلغ ورود طی دوره";
             this.clmnTeyMablagIn.HistoryString = null;
-            this.clmnTeyMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagIn.IsRadifColumn = false;
             this.clmnTeyMablagIn.IsSizeColumnByUser = false;
             this.clmnTeyMablagIn.IsZeroSetValue = false;
@@ -738,11 +738,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagIn.NameFieldInSetupString = "";
             this.clmnTeyMablagIn.ReadOnly = true;
             this.clmnTeyMablagIn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1Out
             // 
-            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.Filtering = true;
@@ -752,7 +752,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Out.FormatColumnCynevo = "";
             this.clmnTeyTedad1Out.HeaderText = "تعداد1 خروج طی دوره";
             this.clmnTeyTedad1Out.HistoryString = null;
-            this.clmnTeyTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1Out.IsRadifColumn = false;
             this.clmnTeyTedad1Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad1Out.IsZeroSetValue = false;
@@ -762,11 +762,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Out.NameFieldInSetupString = "";
             this.clmnTeyTedad1Out.ReadOnly = true;
             this.clmnTeyTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2Out
             // 
-            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.Filtering = true;
@@ -776,7 +776,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Out.FormatColumnCynevo = "";
             this.clmnTeyTedad2Out.HeaderText = "تعداد2 خروج طی دوره";
             this.clmnTeyTedad2Out.HistoryString = null;
-            this.clmnTeyTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2Out.IsRadifColumn = false;
             this.clmnTeyTedad2Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad2Out.IsZeroSetValue = false;
@@ -786,11 +786,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Out.NameFieldInSetupString = "";
             this.clmnTeyTedad2Out.ReadOnly = true;
             this.clmnTeyTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3Out
             // 
-            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.Filtering = true;
@@ -800,7 +800,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Out.FormatColumnCynevo = "";
             this.clmnTeyTedad3Out.HeaderText = "تعداد3 خروج طی دوره";
             this.clmnTeyTedad3Out.HistoryString = null;
-            this.clmnTeyTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3Out.IsRadifColumn = false;
             this.clmnTeyTedad3Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad3Out.IsZeroSetValue = false;
@@ -809,11 +809,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Out.NameFieldInSetupBool = null;
             this.clmnTeyTedad3Out.NameFieldInSetupString = "";
             this.clmnTeyTedad3Out.ReadOnly = true;
-            this.clmnTeyTedad3Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagOut
             // 
-            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagOut.DividerWidth = 2;
             this.clmnTeyMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -824,7 +824,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagOut.FormatColumnCynevo = "";
             this.clmnTeyMablagOut.HeaderText = "مبلغ خروج طی دوره";
             this.clmnTeyMablagOut.HistoryString = null;
-            this.clmnTeyMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagOut.IsRadifColumn = false;
             this.clmnTeyMablagOut.IsSizeColumnByUser = false;
             this.clmnTeyMablagOut.IsZeroSetValue = false;
@@ -834,11 +834,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagOut.NameFieldInSetupString = "";
             this.clmnTeyMablagOut.ReadOnly = true;
             this.clmnTeyMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagOut.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1Mande
             // 
-            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.Filtering = true;
@@ -848,7 +848,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad1Mande.HeaderText = "تعداد1 مانده طی دوره";
             this.clmnTeyTedad1Mande.HistoryString = null;
-            this.clmnTeyTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1Mande.IsRadifColumn = false;
             this.clmnTeyTedad1Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad1Mande.IsZeroSetValue = false;
@@ -858,11 +858,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad1Mande.ReadOnly = true;
             this.clmnTeyTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2Mande
             // 
-            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.Filtering = true;
@@ -872,7 +872,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad2Mande.HeaderText = "تعداد2 مانده طی دوره";
             this.clmnTeyTedad2Mande.HistoryString = null;
-            this.clmnTeyTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2Mande.IsRadifColumn = false;
             this.clmnTeyTedad2Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad2Mande.IsZeroSetValue = false;
@@ -882,11 +882,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad2Mande.ReadOnly = true;
             this.clmnTeyTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3Mande
             // 
-            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.Filtering = true;
@@ -896,7 +896,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad3Mande.HeaderText = "تعداد3 مانده طی دوره";
             this.clmnTeyTedad3Mande.HistoryString = null;
-            this.clmnTeyTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3Mande.IsRadifColumn = false;
             this.clmnTeyTedad3Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad3Mande.IsZeroSetValue = false;
@@ -905,11 +905,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Mande.NameFieldInSetupBool = null;
             this.clmnTeyTedad3Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad3Mande.ReadOnly = true;
-            this.clmnTeyTedad3Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagMande
             // 
-            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagMande.DividerWidth = 5;
             this.clmnTeyMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -920,7 +920,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagMande.FormatColumnCynevo = "";
             this.clmnTeyMablagMande.HeaderText = "مبلغ مانده طی دوره";
             this.clmnTeyMablagMande.HistoryString = null;
-            this.clmnTeyMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagMande.IsRadifColumn = false;
             this.clmnTeyMablagMande.IsSizeColumnByUser = false;
             this.clmnTeyMablagMande.IsZeroSetValue = false;
@@ -930,11 +930,11 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagMande.NameFieldInSetupString = "";
             this.clmnTeyMablagMande.ReadOnly = true;
             this.clmnTeyMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1In
             // 
-            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.Filtering = true;
@@ -944,7 +944,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1In.FormatColumnCynevo = "";
             this.clmnKolTedad1In.HeaderText = "تعداد1 ورود پایان دوره";
             this.clmnKolTedad1In.HistoryString = null;
-            this.clmnKolTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1In.IsRadifColumn = false;
             this.clmnKolTedad1In.IsSizeColumnByUser = false;
             this.clmnKolTedad1In.IsZeroSetValue = false;
@@ -954,11 +954,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1In.NameFieldInSetupString = "";
             this.clmnKolTedad1In.ReadOnly = true;
             this.clmnKolTedad1In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2In
             // 
-            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.Filtering = true;
@@ -968,7 +968,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2In.FormatColumnCynevo = "";
             this.clmnKolTedad2In.HeaderText = "تعداد2 ورود پایان دوره";
             this.clmnKolTedad2In.HistoryString = null;
-            this.clmnKolTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2In.IsRadifColumn = false;
             this.clmnKolTedad2In.IsSizeColumnByUser = false;
             this.clmnKolTedad2In.IsZeroSetValue = false;
@@ -978,11 +978,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2In.NameFieldInSetupString = "";
             this.clmnKolTedad2In.ReadOnly = true;
             this.clmnKolTedad2In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3In
             // 
-            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.Filtering = true;
@@ -992,7 +992,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3In.FormatColumnCynevo = "";
             this.clmnKolTedad3In.HeaderText = "تعداد3 ورود پایان دوره";
             this.clmnKolTedad3In.HistoryString = null;
-            this.clmnKolTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3In.IsRadifColumn = false;
             this.clmnKolTedad3In.IsSizeColumnByUser = false;
             this.clmnKolTedad3In.IsZeroSetValue = false;
@@ -1001,11 +1001,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3In.NameFieldInSetupBool = null;
             this.clmnKolTedad3In.NameFieldInSetupString = "";
             this.clmnKolTedad3In.ReadOnly = true;
-            this.clmnKolTedad3In.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagIn
             // 
-            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagIn.DividerWidth = 2;
             this.clmnKolMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1016,7 +1016,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagIn.FormatColumnCynevo = "";
             this.clmnKolMablagIn.HeaderText = "مبلغ ورود پایان دوره";
             this.clmnKolMablagIn.HistoryString = null;
-            this.clmnKolMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagIn.IsRadifColumn = false;
             this.clmnKolMablagIn.IsSizeColumnByUser = false;
             this.clmnKolMablagIn.IsZeroSetValue = false;
@@ -1026,11 +1026,11 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagIn.NameFieldInSetupString = "";
             this.clmnKolMablagIn.ReadOnly = true;
             this.clmnKolMablagIn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1Out
             // 
-            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.Filtering = true;
@@ -1040,7 +1040,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Out.FormatColumnCynevo = "";
             this.clmnKolTedad1Out.HeaderText = "تعداد1 خروج پایان دوره";
             this.clmnKolTedad1Out.HistoryString = null;
-            this.clmnKolTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1Out.IsRadifColumn = false;
             this.clmnKolTedad1Out.IsSizeColumnByUser = false;
             this.clmnKolTedad1Out.IsZeroSetValue = false;
@@ -1050,11 +1050,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Out.NameFieldInSetupString = "";
             this.clmnKolTedad1Out.ReadOnly = true;
             this.clmnKolTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2Out
             // 
-            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.Filtering = true;
@@ -1064,7 +1064,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Out.FormatColumnCynevo = "";
             this.clmnKolTedad2Out.HeaderText = "تعداد2 خروج پایان دوره";
             this.clmnKolTedad2Out.HistoryString = null;
-            this.clmnKolTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2Out.IsRadifColumn = false;
             this.clmnKolTedad2Out.IsSizeColumnByUser = false;
             this.clmnKolTedad2Out.IsZeroSetValue = false;
@@ -1074,11 +1074,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Out.NameFieldInSetupString = "";
             this.clmnKolTedad2Out.ReadOnly = true;
             this.clmnKolTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3Out
             // 
-            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.Filtering = true;
@@ -1088,7 +1088,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Out.FormatColumnCynevo = "";
             this.clmnKolTedad3Out.HeaderText = "تعداد3 خروج پایان دوره";
             this.clmnKolTedad3Out.HistoryString = null;
-            this.clmnKolTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3Out.IsRadifColumn = false;
             this.clmnKolTedad3Out.IsSizeColumnByUser = false;
             this.clmnKolTedad3Out.IsZeroSetValue = false;
@@ -1097,11 +1097,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Out.NameFieldInSetupBool = null;
             this.clmnKolTedad3Out.NameFieldInSetupString = "";
             this.clmnKolTedad3Out.ReadOnly = true;
-            this.clmnKolTedad3Out.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagOut
             // 
-            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagOut.DividerWidth = 2;
             this.clmnKolMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1112,7 +1112,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagOut.FormatColumnCynevo = "";
             this.clmnKolMablagOut.HeaderText = "مبلغ خروج پایان دوره";
             this.clmnKolMablagOut.HistoryString = null;
-            this.clmnKolMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagOut.IsRadifColumn = false;
             this.clmnKolMablagOut.IsSizeColumnByUser = false;
             this.clmnKolMablagOut.IsZeroSetValue = false;
@@ -1122,11 +1122,11 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagOut.NameFieldInSetupString = "";
             this.clmnKolMablagOut.ReadOnly = true;
             this.clmnKolMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagOut.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1Mande
             // 
-            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.Filtering = true;
@@ -1136,7 +1136,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Mande.FormatColumnCynevo = "";
             this.clmnKolTedad1Mande.HeaderText = "تعداد1 مانده پایان دوره";
             this.clmnKolTedad1Mande.HistoryString = null;
-            this.clmnKolTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1Mande.IsRadifColumn = false;
             this.clmnKolTedad1Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad1Mande.IsZeroSetValue = false;
@@ -1146,11 +1146,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Mande.NameFieldInSetupString = "";
             this.clmnKolTedad1Mande.ReadOnly = true;
             this.clmnKolTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2Mande
             // 
-            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.Filtering = true;
@@ -1160,7 +1160,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Mande.FormatColumnCynevo = "";
             this.clmnKolTedad2Mande.HeaderText = "تعداد2 مانده پایان دوره";
             this.clmnKolTedad2Mande.HistoryString = null;
-            this.clmnKolTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2Mande.IsRadifColumn = false;
             this.clmnKolTedad2Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad2Mande.IsZeroSetValue = false;
@@ -1170,11 +1170,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Mande.NameFieldInSetupString = "";
             this.clmnKolTedad2Mande.ReadOnly = true;
             this.clmnKolTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3Mande
             // 
-            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.Filtering = true;
@@ -1184,7 +1184,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Mande.FormatColumnCynevo = "";
             this.clmnKolTedad3Mande.HeaderText = "تعداد3 مانده پایان دوره";
             this.clmnKolTedad3Mande.HistoryString = null;
-            this.clmnKolTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3Mande.IsRadifColumn = false;
             this.clmnKolTedad3Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad3Mande.IsZeroSetValue = false;
@@ -1193,11 +1193,11 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Mande.NameFieldInSetupBool = null;
             this.clmnKolTedad3Mande.NameFieldInSetupString = "";
             this.clmnKolTedad3Mande.ReadOnly = true;
-            this.clmnKolTedad3Mande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagMande
             // 
-            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.Filtering = true;
@@ -1207,7 +1207,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagMande.FormatColumnCynevo = "";
             this.clmnKolMablagMande.HeaderText = "مبلغ مانده پایان دوره";
             this.clmnKolMablagMande.HistoryString = null;
-            this.clmnKolMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagMande.IsRadifColumn = false;
             this.clmnKolMablagMande.IsSizeColumnByUser = false;
             this.clmnKolMablagMande.IsZeroSetValue = false;
@@ -1217,7 +1217,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagMande.NameFieldInSetupString = "";
             this.clmnKolMablagMande.ReadOnly = true;
             this.clmnKolMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 
@@ -1225,7 +1225,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AcceptCancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1244,7 +1244,7 @@ namespace Acc.Anbar.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -88,7 +88,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibType.AutoSize = true;
-            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibType.Location = new System.Drawing.Point(117, 125);
             this.lblTartibType.Name = "lblTartibType";
@@ -122,7 +122,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibReport.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibReport.AutoSize = true;
-            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibReport.Location = new System.Drawing.Point(137, 65);
             this.lblTartibReport.Name = "lblTartibReport";
@@ -175,7 +175,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFileName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(134, 16);
             this.lblFileName.Name = "lblFileName";
@@ -210,7 +210,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -230,7 +230,7 @@ namespace Acc.Anbar.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -268,7 +268,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtFani.AllowDrop = true;
             this.txtFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFani.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFani.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFani.HistoryString = null;
             this.txtFani.HistoryType = CL.General.HistoyType.None;
             this.txtFani.InsertVirgol = false;
@@ -291,7 +291,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFani.AutoSize = true;
-            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFani.ForeColor = System.Drawing.Color.Navy;
             this.lblFani.Location = new System.Drawing.Point(410, 207);
             this.lblFani.Name = "lblFani";
@@ -305,9 +305,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer3.ButtonShowHide = null;
-            this.txtSayer3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer3.HistoryString = "SayerMoshakhasat3Kalaha";
-            this.txtSayer3.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer3.HistoryType = CL.General.HistoyType.None;
             this.txtSayer3.InsertVirgol = false;
             this.txtSayer3.LabelText = "سایر مشخصات 3 :";
             this.txtSayer3.Location = new System.Drawing.Point(22, 172);
@@ -334,9 +334,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer2.ButtonShowHide = null;
-            this.txtSayer2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer2.HistoryString = "SayerMoshakhasat2Kalaha";
-            this.txtSayer2.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer2.HistoryType = CL.General.HistoyType.None;
             this.txtSayer2.InsertVirgol = false;
             this.txtSayer2.LabelText = "سایر مشخصات 2 :";
             this.txtSayer2.Location = new System.Drawing.Point(22, 142);
@@ -363,9 +363,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1.ButtonShowHide = null;
-            this.txtSayer1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer1.HistoryString = "SayerMoshakhasat1Kalaha";
-            this.txtSayer1.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer1.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1.InsertVirgol = false;
             this.txtSayer1.LabelText = "سایر مشخصات 1 :";
             this.txtSayer1.Location = new System.Drawing.Point(22, 112);
@@ -392,9 +392,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar3New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar3New.ButtonShowHide = null;
-            this.txtEsteghrar3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar3New.HistoryString = "MahaleEsteghrar3Kalaha";
-            this.txtEsteghrar3New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar3New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar3New.InsertVirgol = false;
             this.txtEsteghrar3New.LabelText = "محل استقرار 3 :";
             this.txtEsteghrar3New.Location = new System.Drawing.Point(272, 172);
@@ -421,9 +421,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar2New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar2New.ButtonShowHide = null;
-            this.txtEsteghrar2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar2New.HistoryString = "MahaleEsteghrar2Kalaha";
-            this.txtEsteghrar2New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar2New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar2New.InsertVirgol = false;
             this.txtEsteghrar2New.LabelText = "محل استقرار 2 :";
             this.txtEsteghrar2New.Location = new System.Drawing.Point(273, 142);
@@ -450,9 +450,9 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar1New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1New.ButtonShowHide = null;
-            this.txtEsteghrar1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar1New.HistoryString = "MahaleEsteghrar1Kalaha";
-            this.txtEsteghrar1New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar1New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1New.InsertVirgol = false;
             this.txtEsteghrar1New.LabelText = "محل استقرار 1 :";
             this.txtEsteghrar1New.Location = new System.Drawing.Point(273, 112);
@@ -479,7 +479,7 @@ namespace Acc.Anbar.Report
             // 
             this.labelFennotro1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelFennotro1.Location = new System.Drawing.Point(422, 22);
             this.labelFennotro1.Name = "labelFennotro1";

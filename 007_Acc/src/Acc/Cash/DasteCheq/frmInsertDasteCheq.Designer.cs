@@ -121,7 +121,7 @@ namespace Acc.Cash.DasteCheq
             this.txtPishSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPishSerialDasteCheq.ButtonShowHide = null;
             this.txtPishSerialDasteCheq.Control1ShowHide = null;
-            this.txtPishSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPishSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPishSerialDasteCheq.HistoryString = null;
             this.txtPishSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtPishSerialDasteCheq.InsertVirgol = false;
@@ -276,9 +276,9 @@ namespace Acc.Cash.DasteCheq
             this.txtNameShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameShobe.ButtonShowHide = null;
             this.txtNameShobe.Control1ShowHide = null;
-            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameShobe.HistoryString = "ShobeBank";
-            this.txtNameShobe.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtNameShobe.HistoryType = CL.General.HistoyType.None;
             this.txtNameShobe.InsertVirgol = false;
             this.txtNameShobe.LabelText = "نام شعبه :";
             this.txtNameShobe.Location = new System.Drawing.Point(18, 107);
@@ -331,9 +331,9 @@ namespace Acc.Cash.DasteCheq
             this.txtDateTahvilDasteCheq.CheckDateOnEnterKey = false;
             this.txtDateTahvilDasteCheq.CheckDoreMali = false;
             this.txtDateTahvilDasteCheq.Control1ShowHide = null;
-            this.txtDateTahvilDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTahvilDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTahvilDasteCheq.HistoryString = "DateTahvilCheq";
-            this.txtDateTahvilDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtDateTahvilDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateTahvilDasteCheq.LabelText = "تاریخ تحویل :";
             this.txtDateTahvilDasteCheq.Location = new System.Drawing.Point(18, 11);
             this.txtDateTahvilDasteCheq.Name = "txtDateTahvilDasteCheq";
@@ -376,7 +376,7 @@ namespace Acc.Cash.DasteCheq
             this.txtTaSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaSerialDasteCheq.ButtonShowHide = null;
             this.txtTaSerialDasteCheq.Control1ShowHide = null;
-            this.txtTaSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTaSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaSerialDasteCheq.HistoryString = null;
             this.txtTaSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialDasteCheq.InsertVirgol = false;
@@ -407,7 +407,7 @@ namespace Acc.Cash.DasteCheq
             this.txtAzSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialDasteCheq.ButtonShowHide = null;
             this.txtAzSerialDasteCheq.Control1ShowHide = null;
-            this.txtAzSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAzSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzSerialDasteCheq.HistoryString = null;
             this.txtAzSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialDasteCheq.InsertVirgol = false;
@@ -439,9 +439,9 @@ namespace Acc.Cash.DasteCheq
             this.txtSharhDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhDasteCheq.ButtonShowHide = null;
             this.txtSharhDasteCheq.Control1ShowHide = null;
-            this.txtSharhDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhDasteCheq.HistoryString = "SharhDasteCheq";
-            this.txtSharhDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtSharhDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSharhDasteCheq.InsertVirgol = false;
             this.txtSharhDasteCheq.LabelText = "شرح دسته چک :";
             this.txtSharhDasteCheq.Location = new System.Drawing.Point(401, 43);
@@ -470,7 +470,7 @@ namespace Acc.Cash.DasteCheq
             this.txtCodeDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDasteCheq.ButtonShowHide = null;
             this.txtCodeDasteCheq.Control1ShowHide = null;
-            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeDasteCheq.HistoryString = null;
             this.txtCodeDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDasteCheq.InsertVirgol = true;
@@ -691,7 +691,7 @@ namespace Acc.Cash.DasteCheq
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -710,7 +710,7 @@ namespace Acc.Cash.DasteCheq
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.FileNew;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -748,7 +748,7 @@ namespace Acc.Cash.DasteCheq
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -50,7 +50,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(438, 22);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -62,9 +62,9 @@ namespace Acc.KharidForush.GadvalGimatKala
             // txtCode
             // 
             this.txtCode.AllowDrop = true;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Null;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Na;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(367, 19);
             this.txtCode.MaxNumber = new decimal(new int[] {1,0,0,-2147483648});
@@ -99,9 +99,9 @@ namespace Acc.KharidForush.GadvalGimatKala
             // txtSharh
             // 
             this.txtSharh.AllowDrop = true;
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Null;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = null;
-            this.txtSharh.HistoryType = CL.General.HistoyType.Na;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(24, 45);
             this.txtSharh.MaxNumber = new decimal(new int[] {1,0,0,-2147483648});
@@ -118,7 +118,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(438, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -132,7 +132,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ICON_PLUS;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -152,7 +152,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ICON_EXIT;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -171,7 +171,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ICON_MINUS;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -190,7 +190,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ICON_TICK_BUTTON;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -224,7 +224,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblGimatKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaType.AutoSize = true;
-            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblGimatKalaType.Location = new System.Drawing.Point(349, 79);
             this.lblGimatKalaType.Name = "lblGimatKalaType";

@@ -50,9 +50,9 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKala.InsertVirgol = false;
             this.txtBarCodeKala.Location = new System.Drawing.Point(513, 12);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {
@@ -74,7 +74,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKala.AutoSize = true;
-            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKala.Location = new System.Drawing.Point(649, 15);
             this.lblBarCodeKala.Name = "lblBarCodeKala";
             this.lblBarCodeKala.NameField = "";
@@ -88,7 +88,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnInsertKalaToGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsertKalaToGrid.CheckRoleClick = true;
             this.btnInsertKalaToGrid.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertKalaToGrid.Image")));
-            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertKalaToGrid.KeyDownUp2Tab = false;
             this.btnInsertKalaToGrid.KeyLeftRight2DownUp = true;
             this.btnInsertKalaToGrid.Location = new System.Drawing.Point(223, 7);
@@ -108,7 +108,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(9, 7);
@@ -159,7 +159,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblGimatKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaType.AutoSize = true;
-            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblGimatKalaType.Location = new System.Drawing.Point(588, 43);
             this.lblGimatKalaType.Name = "lblGimatKalaType";
@@ -229,7 +229,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblTakhfifKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTakhfifKalaType.AutoSize = true;
-            this.lblTakhfifKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfifKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfifKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfifKalaType.Location = new System.Drawing.Point(588, 70);
             this.lblTakhfifKalaType.Name = "lblTakhfifKalaType";

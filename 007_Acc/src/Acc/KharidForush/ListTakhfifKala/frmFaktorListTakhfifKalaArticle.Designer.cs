@@ -83,7 +83,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // 
             // lblCountAshar
             // 
-            this.lblCountAshar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountAshar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountAshar.Location = new System.Drawing.Point(74, 85);
             this.lblCountAshar.Name = "lblCountAshar";
             this.lblCountAshar.NameField = "";
@@ -112,7 +112,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // 
             this.txtSharhHead.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhHead.ButtonShowHide = null;
-            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHead.HistoryString = null;
             this.txtSharhHead.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHead.InsertVirgol = false;
@@ -141,7 +141,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // txtNum1
             // 
             this.txtNum1.ButtonShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.Enabled = false;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
@@ -197,7 +197,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
             this.txtDateExpire.HistoryString = "DateForm";
-            this.txtDateExpire.HistoryType = CL.General.HistoyType.GeneralForm;
+            this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "تاریخ اعتبار :";
             this.txtDateExpire.Location = new System.Drawing.Point(588, 48);
             this.txtDateExpire.Name = "txtDateExpire";
@@ -216,7 +216,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
             this.txtDateStart.HistoryString = "DateForm";
-            this.txtDateStart.HistoryType = CL.General.HistoyType.GeneralForm;
+            this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ شروع :";
             this.txtDateStart.Location = new System.Drawing.Point(778, 48);
             this.txtDateStart.Name = "txtDateStart";
@@ -271,7 +271,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Edit;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(1009, 263);
@@ -313,7 +313,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -338,7 +338,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -363,7 +363,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfif
             // 
@@ -386,7 +386,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.clmnTakhfif.NameField = "";
             this.clmnTakhfif.NameFieldInSetupBool = null;
             this.clmnTakhfif.NameFieldInSetupString = "";
-            this.clmnTakhfif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTakhfif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 
@@ -506,7 +506,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -526,7 +526,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Printer;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -579,7 +579,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

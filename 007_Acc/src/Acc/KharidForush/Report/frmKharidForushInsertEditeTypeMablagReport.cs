@@ -233,7 +233,7 @@ namespace Acc.KharidForush.Report
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(336, 22);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -245,7 +245,7 @@ namespace Acc.KharidForush.Report
             // txtCodeTypeMablag
             // 
             this.txtCodeTypeMablag.AllowDrop = true;
-            this.txtCodeTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Standard;
+            this.txtCodeTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeTypeMablag.HistoryString = null;
             this.txtCodeTypeMablag.HistoryType = CL.General.HistoyType.None;
             this.txtCodeTypeMablag.InsertVirgol = false;
@@ -265,7 +265,7 @@ namespace Acc.KharidForush.Report
             // txtSharhTypeMablag
             // 
             this.txtSharhTypeMablag.AllowDrop = true;
-            this.txtSharhTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Standard;
+            this.txtSharhTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhTypeMablag.HistoryString = null;
             this.txtSharhTypeMablag.HistoryType = CL.General.HistoyType.None;
             this.txtSharhTypeMablag.InsertVirgol = false;
@@ -284,7 +284,7 @@ namespace Acc.KharidForush.Report
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(336, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -298,7 +298,7 @@ namespace Acc.KharidForush.Report
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -318,7 +318,7 @@ namespace Acc.KharidForush.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -356,7 +356,7 @@ namespace Acc.KharidForush.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

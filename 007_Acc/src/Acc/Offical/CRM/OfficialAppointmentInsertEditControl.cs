@@ -242,7 +242,7 @@ namespace Acc.Offical.CRM
                             var list = selectedPersonels.ListSelectedPersonelCode();
                             foreach (var item in list)
                             {
-                                cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.Call, "", _ReturnOfficialAppointment.CodeCompaniesAppointment, cynevo.pulse.CynevoPulse.ReturnIDFromCodeKarbar(item.FK_tbl_OfficialPersonel));
+                                cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.None, "", _ReturnOfficialAppointment.CodeCompaniesAppointment, cynevo.pulse.CynevoPulse.ReturnIDFromCodeKarbar(item.FK_tbl_OfficialPersonel));
                             }
                         }
 
@@ -325,11 +325,11 @@ namespace Acc.Offical.CRM
             {
                 var gadavelWork = new BLL.Pay.pyGadavelComponent();
 
-                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2, CL.General.GadavelControlDataBase.Official_DataBase);
+                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 if (_ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel != "")
                 {
 
-                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter2", "فیلتر 2 :", CL.General.NamingControlDataBase.Official_DataBase) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel;
+                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter2", "فیلتر 2 :", CL.General.NamingControlDataBase.DataBaseSalMali) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel;
                 }
 
             }
@@ -349,10 +349,10 @@ namespace Acc.Offical.CRM
 
                 // The load fills the appointment's own filter object, and SharhGadavel is read
                 // from it right after.
-                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1, CL.General.GadavelControlDataBase.Official_DataBase);
+                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 if (_ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel != "")
                 {
-                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter1", "فیلتر 1 :", CL.General.NamingControlDataBase.Official_DataBase) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel;
+                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter1", "فیلتر 1 :", CL.General.NamingControlDataBase.DataBaseSalMali) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel;
                 }
 
             }
@@ -375,7 +375,7 @@ namespace Acc.Offical.CRM
             _OfficialInternalLetterComponent.Insert(_OfficialInternalLetter);
             if (_ReturnOfficialAppointment.TypeCompaniesAppointment == 1)
             {
-                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.Call, "", _ReturnOfficialAppointment.CodeCompaniesAppointment);
+                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.None, "", _ReturnOfficialAppointment.CodeCompaniesAppointment);
             }
             return _OfficialInternalLetter;
         }

@@ -442,9 +442,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtTimeCreatePotentialCustomer.AllowDrop = true;
             this.txtTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTimeCreatePotentialCustomer.HistoryString = null;
-            this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.None;
             this.txtTimeCreatePotentialCustomer.InsertVirgol = false;
             this.txtTimeCreatePotentialCustomer.Location = new System.Drawing.Point(441, 14);
             this.txtTimeCreatePotentialCustomer.MaxNumber = new decimal(new int[] {
@@ -466,9 +466,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtFK_tbl_OfficialPersonelCreator.AllowDrop = true;
             this.txtFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
-            this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.None;
             this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
             this.txtFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(661, 14);
             this.txtFK_tbl_OfficialPersonelCreator.MaxNumber = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeCreatePotentialCustomer.AutoSize = true;
-            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.lblTimeCreatePotentialCustomer.Location = new System.Drawing.Point(591, 17);
             this.lblTimeCreatePotentialCustomer.Name = "lblTimeCreatePotentialCustomer";
@@ -504,7 +504,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFK_tbl_OfficialPersonelCreator.AutoSize = true;
-            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFK_tbl_OfficialPersonelCreator.ForeColor = System.Drawing.Color.Blue;
             this.lblFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(823, 17);
             this.lblFK_tbl_OfficialPersonelCreator.Name = "lblFK_tbl_OfficialPersonelCreator";
@@ -591,7 +591,7 @@ namespace Acc.Offical.CRM
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.OnFullRowSelect;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle51.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle51.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -652,7 +652,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0));
             this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0));
             this.clmnTimeStart.Filtering = true;
@@ -662,7 +662,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeStart.FormatColumnCynevo = "";
             this.clmnTimeStart.HeaderText = "زمان شروع";
             this.clmnTimeStart.HistoryString = null;
-            this.clmnTimeStart.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTimeStart.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeStart.IsRadifColumn = false;
             this.clmnTimeStart.IsSizeColumnByUser = false;
             this.clmnTimeStart.IsZeroSetValue = false;
@@ -670,12 +670,12 @@ namespace Acc.Offical.CRM
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro5
             // 
             this.gridViewTextBoxColumnFennotro5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnFennotro5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnFennotro5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro5.Filtering = true;
@@ -685,7 +685,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro5.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro5.HeaderText = "موضوع";
             this.gridViewTextBoxColumnFennotro5.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro5.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro5.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro5.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro5.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro5.IsZeroSetValue = false;
@@ -694,11 +694,11 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro5.NameField = "";
             this.gridViewTextBoxColumnFennotro5.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro5.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro6
             // 
-            this.gridViewTextBoxColumnFennotro6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnFennotro6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro6.Filtering = true;
@@ -708,7 +708,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro6.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro6.HeaderText = "نام مشتری";
             this.gridViewTextBoxColumnFennotro6.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro6.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro6.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro6.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro6.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro6.IsZeroSetValue = false;
@@ -717,12 +717,12 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro6.NameField = "";
             this.gridViewTextBoxColumnFennotro6.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro6.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnFennotro6.Width = 200;
             // 
             // clmnFilter1Event
             // 
-            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter1Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1Event.Filtering = true;
@@ -732,7 +732,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter1Event.FormatColumnCynevo = "";
             this.clmnFilter1Event.HeaderText = "نوع فعالیت";
             this.clmnFilter1Event.HistoryString = null;
-            this.clmnFilter1Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter1Event.HistoryType = CL.General.HistoyType.None;
             this.clmnFilter1Event.IsRadifColumn = false;
             this.clmnFilter1Event.IsSizeColumnByUser = false;
             this.clmnFilter1Event.IsZeroSetValue = false;
@@ -740,11 +740,11 @@ namespace Acc.Offical.CRM
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFilter2Event
             // 
-            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter2Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2Event.Filtering = true;
@@ -754,7 +754,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter2Event.FormatColumnCynevo = "";
             this.clmnFilter2Event.HeaderText = "وضعیت";
             this.clmnFilter2Event.HistoryString = null;
-            this.clmnFilter2Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter2Event.HistoryType = CL.General.HistoyType.None;
             this.clmnFilter2Event.IsRadifColumn = false;
             this.clmnFilter2Event.IsSizeColumnByUser = false;
             this.clmnFilter2Event.IsZeroSetValue = false;
@@ -762,11 +762,11 @@ namespace Acc.Offical.CRM
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro7
             // 
-            this.gridViewTextBoxColumnFennotro7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnFennotro7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnFennotro7.Filtering = true;
@@ -776,7 +776,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro7.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro7.HeaderText = "زمان ایجاد";
             this.gridViewTextBoxColumnFennotro7.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro7.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro7.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro7.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro7.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro7.IsZeroSetValue = false;
@@ -784,11 +784,11 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro7.NameField = "";
             this.gridViewTextBoxColumnFennotro7.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro7.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateEnd
             // 
-            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateEnd.Filtering = true;
@@ -798,7 +798,7 @@ namespace Acc.Offical.CRM
             this.clmnDateEnd.FormatColumnCynevo = "";
             this.clmnDateEnd.HeaderText = "زمان اتمام";
             this.clmnDateEnd.HistoryString = null;
-            this.clmnDateEnd.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnDateEnd.HistoryType = CL.General.HistoyType.None;
             this.clmnDateEnd.IsRadifColumn = false;
             this.clmnDateEnd.IsSizeColumnByUser = false;
             this.clmnDateEnd.IsZeroSetValue = false;
@@ -806,11 +806,11 @@ namespace Acc.Offical.CRM
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRepeatDate
             // 
-            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRepeatDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRepeatDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRepeatDate.Filtering = true;
@@ -820,7 +820,7 @@ namespace Acc.Offical.CRM
             this.clmnRepeatDate.FormatColumnCynevo = "";
             this.clmnRepeatDate.HeaderText = "مهلت پایان";
             this.clmnRepeatDate.HistoryString = null;
-            this.clmnRepeatDate.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnRepeatDate.HistoryType = CL.General.HistoyType.None;
             this.clmnRepeatDate.IsRadifColumn = false;
             this.clmnRepeatDate.IsSizeColumnByUser = false;
             this.clmnRepeatDate.IsZeroSetValue = false;
@@ -828,11 +828,11 @@ namespace Acc.Offical.CRM
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMizanTakhir
             // 
-            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMizanTakhir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMizanTakhir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMizanTakhir.Filtering = true;
@@ -842,7 +842,7 @@ namespace Acc.Offical.CRM
             this.clmnMizanTakhir.FormatColumnCynevo = "";
             this.clmnMizanTakhir.HeaderText = "میزان تاخیر";
             this.clmnMizanTakhir.HistoryString = null;
-            this.clmnMizanTakhir.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnMizanTakhir.HistoryType = CL.General.HistoyType.None;
             this.clmnMizanTakhir.IsRadifColumn = false;
             this.clmnMizanTakhir.IsSizeColumnByUser = false;
             this.clmnMizanTakhir.IsZeroSetValue = false;
@@ -850,11 +850,11 @@ namespace Acc.Offical.CRM
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTieLastFollowing
             // 
-            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTieLastFollowing.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTieLastFollowing.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTieLastFollowing.Filtering = true;
@@ -864,7 +864,7 @@ namespace Acc.Offical.CRM
             this.clmnTieLastFollowing.FormatColumnCynevo = "";
             this.clmnTieLastFollowing.HeaderText = "زمان آخرین پیگیری";
             this.clmnTieLastFollowing.HistoryString = null;
-            this.clmnTieLastFollowing.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTieLastFollowing.HistoryType = CL.General.HistoyType.None;
             this.clmnTieLastFollowing.IsRadifColumn = false;
             this.clmnTieLastFollowing.IsSizeColumnByUser = false;
             this.clmnTieLastFollowing.IsZeroSetValue = false;

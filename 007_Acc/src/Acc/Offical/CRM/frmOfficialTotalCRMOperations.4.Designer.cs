@@ -19,7 +19,7 @@ namespace Acc.Offical.CRM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             this.clmnReciveServiceDate.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate.Width = 70;
             // 
             // clmnReciveServiceSerialKala
@@ -34,7 +34,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSerialKala.FormatColumnCynevo = "";
             this.clmnReciveServiceSerialKala.HeaderText = "سریال کالا";
             this.clmnReciveServiceSerialKala.HistoryString = null;
-            this.clmnReciveServiceSerialKala.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSerialKala.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSerialKala.IsRadifColumn = false;
             this.clmnReciveServiceSerialKala.IsSizeColumnByUser = false;
             this.clmnReciveServiceSerialKala.IsZeroSetValue = false;
@@ -43,7 +43,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSerialKala.NameField = "";
             this.clmnReciveServiceSerialKala.NameFieldInSetupBool = null;
             this.clmnReciveServiceSerialKala.NameFieldInSetupString = "";
-            this.clmnReciveServiceSerialKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceNameKala
             // 
@@ -57,7 +57,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNameKala.FormatColumnCynevo = "";
             this.clmnReciveServiceNameKala.HeaderText = "نام کالا";
             this.clmnReciveServiceNameKala.HistoryString = null;
-            this.clmnReciveServiceNameKala.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceNameKala.IsRadifColumn = false;
             this.clmnReciveServiceNameKala.IsSizeColumnByUser = false;
             this.clmnReciveServiceNameKala.IsZeroSetValue = false;
@@ -66,7 +66,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNameKala.NameField = "";
             this.clmnReciveServiceNameKala.NameFieldInSetupBool = null;
             this.clmnReciveServiceNameKala.NameFieldInSetupString = "";
-            this.clmnReciveServiceNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceDate1
             // 
@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate1.FormatColumnCynevo = "";
             this.clmnReciveServiceDate1.HeaderText = "تاریخ1";
             this.clmnReciveServiceDate1.HistoryString = null;
-            this.clmnReciveServiceDate1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate1.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate1.IsRadifColumn = false;
             this.clmnReciveServiceDate1.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate1.IsZeroSetValue = false;
@@ -89,7 +89,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate1.NameField = "";
             this.clmnReciveServiceDate1.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate1.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate1.Width = 70;
             // 
             // clmnReciveServiceDate2
@@ -104,7 +104,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate2.FormatColumnCynevo = "";
             this.clmnReciveServiceDate2.HeaderText = "تاریخ2";
             this.clmnReciveServiceDate2.HistoryString = null;
-            this.clmnReciveServiceDate2.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate2.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate2.IsRadifColumn = false;
             this.clmnReciveServiceDate2.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate2.IsZeroSetValue = false;
@@ -113,7 +113,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate2.NameField = "";
             this.clmnReciveServiceDate2.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate2.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate2.Width = 70;
             // 
             // clmnReciveServiceDate3
@@ -128,7 +128,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate3.FormatColumnCynevo = "";
             this.clmnReciveServiceDate3.HeaderText = "تاریخ3";
             this.clmnReciveServiceDate3.HistoryString = null;
-            this.clmnReciveServiceDate3.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate3.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate3.IsRadifColumn = false;
             this.clmnReciveServiceDate3.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate3.IsZeroSetValue = false;
@@ -137,7 +137,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate3.NameField = "";
             this.clmnReciveServiceDate3.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate3.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate3.Width = 70;
             // 
             // clmnReciveServiceDate4
@@ -152,7 +152,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate4.FormatColumnCynevo = "";
             this.clmnReciveServiceDate4.HeaderText = "تاریخ4";
             this.clmnReciveServiceDate4.HistoryString = null;
-            this.clmnReciveServiceDate4.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate4.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate4.IsRadifColumn = false;
             this.clmnReciveServiceDate4.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate4.IsZeroSetValue = false;
@@ -161,7 +161,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate4.NameField = "";
             this.clmnReciveServiceDate4.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate4.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate4.Width = 70;
             // 
             // clmnReciveServiceDate5
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate5.FormatColumnCynevo = "";
             this.clmnReciveServiceDate5.HeaderText = "تاریخ5";
             this.clmnReciveServiceDate5.HistoryString = null;
-            this.clmnReciveServiceDate5.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate5.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate5.IsRadifColumn = false;
             this.clmnReciveServiceDate5.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate5.IsZeroSetValue = false;
@@ -185,7 +185,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate5.NameField = "";
             this.clmnReciveServiceDate5.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate5.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate5.Width = 70;
             // 
             // clmnReciveServiceDate6
@@ -200,7 +200,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate6.FormatColumnCynevo = "";
             this.clmnReciveServiceDate6.HeaderText = "تاریخ6";
             this.clmnReciveServiceDate6.HistoryString = null;
-            this.clmnReciveServiceDate6.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate6.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate6.IsRadifColumn = false;
             this.clmnReciveServiceDate6.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate6.IsZeroSetValue = false;
@@ -209,7 +209,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate6.NameField = "";
             this.clmnReciveServiceDate6.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate6.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate6.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate6.Width = 70;
             // 
             // clmnReciveServiceDate7
@@ -224,7 +224,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate7.FormatColumnCynevo = "";
             this.clmnReciveServiceDate7.HeaderText = "تاریخ7";
             this.clmnReciveServiceDate7.HistoryString = null;
-            this.clmnReciveServiceDate7.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate7.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate7.IsRadifColumn = false;
             this.clmnReciveServiceDate7.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate7.IsZeroSetValue = false;
@@ -233,7 +233,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate7.NameField = "";
             this.clmnReciveServiceDate7.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate7.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate7.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate7.Width = 70;
             // 
             // clmnReciveServiceDate8
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate8.FormatColumnCynevo = "";
             this.clmnReciveServiceDate8.HeaderText = "تاریخ8";
             this.clmnReciveServiceDate8.HistoryString = null;
-            this.clmnReciveServiceDate8.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate8.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate8.IsRadifColumn = false;
             this.clmnReciveServiceDate8.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate8.IsZeroSetValue = false;
@@ -257,7 +257,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate8.NameField = "";
             this.clmnReciveServiceDate8.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate8.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate8.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate8.Width = 70;
             // 
             // clmnReciveServiceErorSharh
@@ -272,7 +272,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceErorSharh.FormatColumnCynevo = "";
             this.clmnReciveServiceErorSharh.HeaderText = "مشکل دستگاه";
             this.clmnReciveServiceErorSharh.HistoryString = null;
-            this.clmnReciveServiceErorSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceErorSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceErorSharh.IsRadifColumn = false;
             this.clmnReciveServiceErorSharh.IsSizeColumnByUser = false;
             this.clmnReciveServiceErorSharh.IsZeroSetValue = false;
@@ -280,7 +280,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceErorSharh.NameField = "";
             this.clmnReciveServiceErorSharh.NameFieldInSetupBool = null;
             this.clmnReciveServiceErorSharh.NameFieldInSetupString = "";
-            this.clmnReciveServiceErorSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceStateSharh
             // 
@@ -294,7 +294,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceStateSharh.FormatColumnCynevo = "";
             this.clmnReciveServiceStateSharh.HeaderText = "وضعیت دستگاه";
             this.clmnReciveServiceStateSharh.HistoryString = null;
-            this.clmnReciveServiceStateSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceStateSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceStateSharh.IsRadifColumn = false;
             this.clmnReciveServiceStateSharh.IsSizeColumnByUser = false;
             this.clmnReciveServiceStateSharh.IsZeroSetValue = false;
@@ -302,7 +302,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceStateSharh.NameField = "";
             this.clmnReciveServiceStateSharh.NameFieldInSetupBool = null;
             this.clmnReciveServiceStateSharh.NameFieldInSetupString = "";
-            this.clmnReciveServiceStateSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceTozihat
             // 
@@ -317,7 +317,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceTozihat.FormatColumnCynevo = "";
             this.clmnReciveServiceTozihat.HeaderText = "توضیحات";
             this.clmnReciveServiceTozihat.HistoryString = null;
-            this.clmnReciveServiceTozihat.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceTozihat.IsRadifColumn = false;
             this.clmnReciveServiceTozihat.IsSizeColumnByUser = false;
             this.clmnReciveServiceTozihat.IsZeroSetValue = false;
@@ -326,7 +326,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceTozihat.NameField = "";
             this.clmnReciveServiceTozihat.NameFieldInSetupBool = null;
             this.clmnReciveServiceTozihat.NameFieldInSetupString = "";
-            this.clmnReciveServiceTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceNoeForm
             // 
@@ -340,7 +340,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNoeForm.FormatColumnCynevo = "";
             this.clmnReciveServiceNoeForm.HeaderText = "نوع فرم";
             this.clmnReciveServiceNoeForm.HistoryString = null;
-            this.clmnReciveServiceNoeForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceNoeForm.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceNoeForm.IsRadifColumn = false;
             this.clmnReciveServiceNoeForm.IsSizeColumnByUser = false;
             this.clmnReciveServiceNoeForm.IsZeroSetValue = false;
@@ -349,7 +349,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNoeForm.NameField = "";
             this.clmnReciveServiceNoeForm.NameFieldInSetupBool = null;
             this.clmnReciveServiceNoeForm.NameFieldInSetupString = "";
-            this.clmnReciveServiceNoeForm.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceSharh1
             // 
@@ -363,7 +363,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh1.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh1.HeaderText = "شرح 1";
             this.clmnReciveServiceSharh1.HistoryString = null;
-            this.clmnReciveServiceSharh1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh1.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh1.IsRadifColumn = false;
             this.clmnReciveServiceSharh1.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh1.IsZeroSetValue = false;
@@ -371,7 +371,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh1.NameField = "";
             this.clmnReciveServiceSharh1.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh1.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh1.Width = 150;
             // 
             // clmnReciveServiceSharh2
@@ -386,7 +386,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh2.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh2.HeaderText = "شرح 2";
             this.clmnReciveServiceSharh2.HistoryString = null;
-            this.clmnReciveServiceSharh2.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh2.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh2.IsRadifColumn = false;
             this.clmnReciveServiceSharh2.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh2.IsZeroSetValue = false;
@@ -394,7 +394,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh2.NameField = "";
             this.clmnReciveServiceSharh2.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh2.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh2.Width = 150;
             // 
             // clmnReciveServiceSharh3
@@ -409,7 +409,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh3.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh3.HeaderText = "شرح 3";
             this.clmnReciveServiceSharh3.HistoryString = null;
-            this.clmnReciveServiceSharh3.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh3.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh3.IsRadifColumn = false;
             this.clmnReciveServiceSharh3.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh3.IsZeroSetValue = false;
@@ -417,7 +417,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh3.NameField = "";
             this.clmnReciveServiceSharh3.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh3.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh3.Width = 150;
             // 
             // clmnReciveServiceSharh4
@@ -432,7 +432,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh4.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh4.HeaderText = "شرح 4";
             this.clmnReciveServiceSharh4.HistoryString = null;
-            this.clmnReciveServiceSharh4.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh4.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh4.IsRadifColumn = false;
             this.clmnReciveServiceSharh4.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh4.IsZeroSetValue = false;
@@ -440,7 +440,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh4.NameField = "";
             this.clmnReciveServiceSharh4.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh4.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh4.Width = 150;
             // 
             // tpgKharid
@@ -507,11 +507,11 @@ namespace Acc.Offical.CRM
             this.dgvKharid.IsNotFilterRows = false;
             this.dgvKharid.Location = new System.Drawing.Point(3, 3);
             this.dgvKharid.Name = "dgvKharid";
-            this.dgvKharid.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.BundleDataGridName;
+            this.dgvKharid.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.BundleDataGridName;
             this.dgvKharid.OnCellFormatingClearZeroNumber = true;
             this.dgvKharid.ReturnColumnFirst = null;
             this.dgvKharid.ColumnRadif = "";
-            this.dgvKharid.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.STCDefaul;
+            this.dgvKharid.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -541,7 +541,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNum1.FormatColumnCynevo = "";
             this.clmnKharidNum1.HeaderText = "شماره 1";
             this.clmnKharidNum1.HistoryString = null;
-            this.clmnKharidNum1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidNum1.IsRadifColumn = false;
             this.clmnKharidNum1.IsSizeColumnByUser = false;
             this.clmnKharidNum1.IsZeroSetValue = false;
@@ -551,7 +551,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNum1.NameFieldInSetupBool = null;
             this.clmnKharidNum1.NameFieldInSetupString = "";
             this.clmnKharidNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidNum1.Width = 60;
             // 
             // clmnKharidDate
@@ -566,7 +566,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidDate.FormatColumnCynevo = "";
             this.clmnKharidDate.HeaderText = "تاریخ";
             this.clmnKharidDate.HistoryString = null;
-            this.clmnKharidDate.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidDate.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidDate.IsRadifColumn = false;
             this.clmnKharidDate.IsSizeColumnByUser = false;
             this.clmnKharidDate.IsZeroSetValue = false;
@@ -576,7 +576,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidDate.NameFieldInSetupBool = null;
             this.clmnKharidDate.NameFieldInSetupString = "";
             this.clmnKharidDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidDate.Width = 70;
             // 
             // clmnKharidNoeForm
@@ -592,7 +592,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNoeForm.FormatColumnCynevo = "";
             this.clmnKharidNoeForm.HeaderText = "نوع فرم";
             this.clmnKharidNoeForm.HistoryString = null;
-            this.clmnKharidNoeForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidNoeForm.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidNoeForm.IsRadifColumn = false;
             this.clmnKharidNoeForm.IsSizeColumnByUser = false;
             this.clmnKharidNoeForm.IsZeroSetValue = false;
@@ -602,7 +602,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNoeForm.NameField = "";
             this.clmnKharidNoeForm.NameFieldInSetupBool = null;
             this.clmnKharidNoeForm.NameFieldInSetupString = "";
-            this.clmnKharidNoeForm.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidSharh
             // 
@@ -617,7 +617,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidSharh.FormatColumnCynevo = "";
             this.clmnKharidSharh.HeaderText = "شرح";
             this.clmnKharidSharh.HistoryString = null;
-            this.clmnKharidSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidSharh.IsRadifColumn = false;
             this.clmnKharidSharh.IsSizeColumnByUser = false;
             this.clmnKharidSharh.IsZeroSetValue = false;
@@ -628,7 +628,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidSharh.NameFieldInSetupBool = null;
             this.clmnKharidSharh.NameFieldInSetupString = "";
             this.clmnKharidSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
@@ -644,7 +644,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedad1.FormatColumnCynevo = "";
             this.clmnKharidTedad1.HeaderText = "تعداد1";
             this.clmnKharidTedad1.HistoryString = null;
-            this.clmnKharidTedad1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidTedad1.IsRadifColumn = false;
             this.clmnKharidTedad1.IsSizeColumnByUser = false;
             this.clmnKharidTedad1.IsZeroSetValue = false;
@@ -653,7 +653,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedad1.NameField = "";
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidTedad1.Width = 60;
             // 
             // clmnKharidMablagAghlam
@@ -670,7 +670,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagAghlam.FormatColumnCynevo = "";
             this.clmnKharidMablagAghlam.HeaderText = "مبلغ اقلام";
             this.clmnKharidMablagAghlam.HistoryString = null;
-            this.clmnKharidMablagAghlam.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagAghlam.IsRadifColumn = false;
             this.clmnKharidMablagAghlam.IsSizeColumnByUser = false;
             this.clmnKharidMablagAghlam.IsZeroSetValue = false;
@@ -679,7 +679,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagAghlam.NameField = "";
             this.clmnKharidMablagAghlam.NameFieldInSetupBool = null;
             this.clmnKharidMablagAghlam.NameFieldInSetupString = "";
-            this.clmnKharidMablagAghlam.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablagGhabelPardakht
             // 
@@ -695,7 +695,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagGhabelPardakht.FormatColumnCynevo = "";
             this.clmnKharidMablagGhabelPardakht.HeaderText = "قابل پرداخت";
             this.clmnKharidMablagGhabelPardakht.HistoryString = null;
-            this.clmnKharidMablagGhabelPardakht.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagGhabelPardakht.IsRadifColumn = false;
             this.clmnKharidMablagGhabelPardakht.IsSizeColumnByUser = false;
             this.clmnKharidMablagGhabelPardakht.IsZeroSetValue = false;
@@ -703,7 +703,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagGhabelPardakht.NameField = "";
             this.clmnKharidMablagGhabelPardakht.NameFieldInSetupBool = null;
             this.clmnKharidMablagGhabelPardakht.NameFieldInSetupString = "";
-            this.clmnKharidMablagGhabelPardakht.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablagMande
             // 
@@ -717,7 +717,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagMande.FormatColumnCynevo = "";
             this.clmnKharidMablagMande.HeaderText = "مبلغ مانده";
             this.clmnKharidMablagMande.HistoryString = null;
-            this.clmnKharidMablagMande.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagMande.IsRadifColumn = false;
             this.clmnKharidMablagMande.IsSizeColumnByUser = false;
             this.clmnKharidMablagMande.IsZeroSetValue = false;
@@ -726,7 +726,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagMande.NameField = "";
             this.clmnKharidMablagMande.NameFieldInSetupBool = null;
             this.clmnKharidMablagMande.NameFieldInSetupString = "";
-            this.clmnKharidMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedadArticle
             // 
@@ -740,7 +740,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedadArticle.FormatColumnCynevo = "";
             this.clmnKharidTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnKharidTedadArticle.HistoryString = null;
-            this.clmnKharidTedadArticle.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidTedadArticle.IsRadifColumn = false;
             this.clmnKharidTedadArticle.IsSizeColumnByUser = false;
             this.clmnKharidTedadArticle.IsZeroSetValue = false;
@@ -750,7 +750,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedadArticle.NameFieldInSetupBool = null;
             this.clmnKharidTedadArticle.NameFieldInSetupString = "";
             this.clmnKharidTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidTedadArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgPardakht
             // 
@@ -821,7 +821,7 @@ namespace Acc.Offical.CRM
             this.dgvPardakht.ReadOnly = true;
             this.dgvPardakht.ReturnColumnFirst = null;
             this.dgvPardakht.ColumnRadif = "";
-            this.dgvPardakht.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.STCDefaul;
+            this.dgvPardakht.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle13.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -850,7 +850,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNum1.FormatColumnCynevo = "";
             this.clmnPardakhtNum1.HeaderText = "شماره فرم";
             this.clmnPardakhtNum1.HistoryString = null;
-            this.clmnPardakhtNum1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnPardakhtNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtNum1.IsRadifColumn = false;
             this.clmnPardakhtNum1.IsSizeColumnByUser = false;
             this.clmnPardakhtNum1.IsZeroSetValue = false;
@@ -860,7 +860,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNum1.NameFieldInSetupString = "";
             this.clmnPardakhtNum1.ReadOnly = true;
             this.clmnPardakhtNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnPardakhtNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateForm
             // 
@@ -874,7 +874,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateForm.FormatColumnCynevo = "";
             this.clmnPardakhtDateForm.HeaderText = "تاریخ فرم";
             this.clmnPardakhtDateForm.HistoryString = null;
-            this.clmnPardakhtDateForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnPardakhtDateForm.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateForm.IsRadifColumn = false;
             this.clmnPardakhtDateForm.IsSizeColumnByUser = false;
             this.clmnPardakhtDateForm.IsZeroSetValue = false;
@@ -884,7 +884,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateForm.NameFieldInSetupString = "";
             this.clmnPardakhtDateForm.ReadOnly = true;
             this.clmnPardakhtDateForm.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateForm.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NonDetermined;
+            this.clmnPardakhtDateForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
         }
     }
 }

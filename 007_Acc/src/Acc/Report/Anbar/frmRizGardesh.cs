@@ -437,7 +437,7 @@ namespace Acc.Report.Anbar
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Blue;
             this.lblNameKala.Location = new System.Drawing.Point(19, 26);
             this.lblNameKala.Name = "lblNameKala";
@@ -465,7 +465,7 @@ namespace Acc.Report.Anbar
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;
@@ -509,7 +509,7 @@ namespace Acc.Report.Anbar
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.Location = new System.Drawing.Point(406, 26);
             this.lblCodeKala.Name = "lblCodeKala";
             this.lblCodeKala.NameField = "";
@@ -622,7 +622,7 @@ namespace Acc.Report.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -957,7 +957,7 @@ namespace Acc.Report.Anbar
             // 
             this.lblTafkikReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTafkikReport.AutoSize = true;
-            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTafkikReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTafkikReport.Location = new System.Drawing.Point(202, 11);
             this.lblTafkikReport.Name = "lblTafkikReport";

@@ -43,7 +43,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -80,7 +80,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -110,7 +110,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(356, 52);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -147,7 +147,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtDateExpire.CheckDateOnEmptyNoEror = false;
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "مهلت پاسخگویی :";
@@ -168,9 +168,9 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtTitleLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetter.ButtonShowHide = null;
-            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetter.HistoryString = "PayName";
-            this.txtTitleLetter.HistoryType = CL.General.HistoyType.Text;
+            this.txtTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetter.InsertVirgol = false;
             this.txtTitleLetter.LabelText = "توضیحات نامه :";
             this.txtTitleLetter.Location = new System.Drawing.Point(4, 16);
@@ -210,9 +210,9 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateReply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateReply.ButtonShowHide = null;
-            this.txtDateReply.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReply.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReply.HistoryString = "PayNameKargah";
-            this.txtDateReply.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateReply.HistoryType = CL.General.HistoyType.None;
             this.txtDateReply.InsertVirgol = false;
             this.txtDateReply.LabelText = " پاسخگویی :";
             this.txtDateReply.Location = new System.Drawing.Point(3, 43);
@@ -240,9 +240,9 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateView.ButtonShowHide = null;
-            this.txtDateView.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateView.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateView.HistoryString = "PayNameKargah";
-            this.txtDateView.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateView.HistoryType = CL.General.HistoyType.None;
             this.txtDateView.InsertVirgol = false;
             this.txtDateView.LabelText = "زمان مشاهده :";
             this.txtDateView.Location = new System.Drawing.Point(228, 43);
@@ -270,9 +270,9 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ارسال :";
             this.txtDateAdd.Location = new System.Drawing.Point(453, 43);
@@ -300,7 +300,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePersonel.ButtonShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = null;
             this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
@@ -329,9 +329,9 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtNamePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamePersonel.ButtonShowHide = null;
-            this.txtNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePersonel.HistoryString = "PayNameKargah";
-            this.txtNamePersonel.HistoryType = CL.General.HistoyType.Text;
+            this.txtNamePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtNamePersonel.InsertVirgol = false;
             this.txtNamePersonel.LabelText = "نام :";
             this.txtNamePersonel.Location = new System.Drawing.Point(6, 11);

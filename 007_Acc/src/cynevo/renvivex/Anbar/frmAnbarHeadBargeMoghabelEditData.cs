@@ -379,10 +379,10 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.Select;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(346, 3);
@@ -410,10 +410,10 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
-            this.txtTozihatNew.HistoryType = CL.General.HistoyType.Distinct;
+            this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatNew.InsertVirgol = false;
             this.txtTozihatNew.LabelText = "توضیحات :";
             this.txtTozihatNew.Location = new System.Drawing.Point(346, 35);
@@ -547,7 +547,7 @@ namespace cynevo.renvivex.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(325, 182);
@@ -565,7 +565,7 @@ namespace cynevo.renvivex.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(561, 182);

@@ -196,7 +196,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvWaitLinked.ReadOnly = true;
             this.dgvWaitLinked.ReturnColumnFirst = null;
             this.dgvWaitLinked.ColumnRadif = "";
-            this.dgvWaitLinked.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Format;
+            this.dgvWaitLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvWaitLinked.RowHeadersWidth = 20;
             this.dgvWaitLinked.RowTemplate.Height = 30;
             this.dgvWaitLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -207,7 +207,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumWaitLinked
             // 
-            this.clmnNumWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumWaitLinked.Filtering = true;
@@ -217,7 +217,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumWaitLinked.FormatColumnCynevo = "";
             this.clmnNumWaitLinked.HeaderText = "شماره";
             this.clmnNumWaitLinked.HistoryString = null;
-            this.clmnNumWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumWaitLinked.IsRadifColumn = false;
             this.clmnNumWaitLinked.IsSizeColumnByUser = false;
             this.clmnNumWaitLinked.IsZeroSetValue = false;
@@ -226,11 +226,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumWaitLinked.NameFieldInSetupBool = null;
             this.clmnNumWaitLinked.NameFieldInSetupString = "";
             this.clmnNumWaitLinked.ReadOnly = true;
-            this.clmnNumWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNumWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateWaitLinked
             // 
-            this.clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateWaitLinked.Filtering = true;
@@ -240,7 +240,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateWaitLinked.FormatColumnCynevo = "";
             this.clmnDateWaitLinked.HeaderText = "تاریخ";
             this.clmnDateWaitLinked.HistoryString = null;
-            this.clmnDateWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateWaitLinked.IsRadifColumn = false;
             this.clmnDateWaitLinked.IsSizeColumnByUser = false;
             this.clmnDateWaitLinked.IsZeroSetValue = false;
@@ -249,11 +249,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateWaitLinked.NameFieldInSetupBool = null;
             this.clmnDateWaitLinked.NameFieldInSetupString = "";
             this.clmnDateWaitLinked.ReadOnly = true;
-            this.clmnDateWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnDateWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeWaitLinked
             // 
-            this.clmnTimeWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeWaitLinked.Filtering = true;
@@ -263,7 +263,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeWaitLinked.FormatColumnCynevo = "";
             this.clmnTimeWaitLinked.HeaderText = "زمان";
             this.clmnTimeWaitLinked.HistoryString = null;
-            this.clmnTimeWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeWaitLinked.IsRadifColumn = false;
             this.clmnTimeWaitLinked.IsSizeColumnByUser = false;
             this.clmnTimeWaitLinked.IsZeroSetValue = false;
@@ -272,12 +272,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeWaitLinked.NameFieldInSetupBool = null;
             this.clmnTimeWaitLinked.NameFieldInSetupString = "";
             this.clmnTimeWaitLinked.ReadOnly = true;
-            this.clmnTimeWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTimeWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariWaitLinked
             // 
             this.clmnNameMoshtariWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariWaitLinked.FillWeight = 30F;
             this.clmnNameMoshtariWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -288,7 +288,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariWaitLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariWaitLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariWaitLinked.HistoryString = null;
-            this.clmnNameMoshtariWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariWaitLinked.IsRadifColumn = false;
             this.clmnNameMoshtariWaitLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariWaitLinked.IsZeroSetValue = false;
@@ -298,11 +298,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariWaitLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariWaitLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariWaitLinked.ReadOnly = true;
-            this.clmnNameMoshtariWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtWaitLinked
             // 
-            this.clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGhabelPardakhtWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtWaitLinked.Filtering = true;
@@ -312,7 +312,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtWaitLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtWaitLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtWaitLinked.HistoryString = null;
-            this.clmnGhabelPardakhtWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtWaitLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtWaitLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtWaitLinked.IsZeroSetValue = false;
@@ -321,11 +321,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtWaitLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtWaitLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtWaitLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorWaitLinked
             // 
-            this.clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentSectorWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorWaitLinked.Filtering = true;
@@ -335,7 +335,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorWaitLinked.FormatColumnCynevo = "";
             this.clmnRentSectorWaitLinked.HeaderText = "کرایه";
             this.clmnRentSectorWaitLinked.HistoryString = null;
-            this.clmnRentSectorWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorWaitLinked.IsRadifColumn = false;
             this.clmnRentSectorWaitLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorWaitLinked.IsZeroSetValue = false;
@@ -344,11 +344,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorWaitLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorWaitLinked.NameFieldInSetupString = "";
             this.clmnRentSectorWaitLinked.ReadOnly = true;
-            this.clmnRentSectorWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManWaitLinked
             // 
-            this.clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentDeliveryManWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManWaitLinked.Filtering = true;
@@ -358,7 +358,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManWaitLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManWaitLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManWaitLinked.HistoryString = null;
-            this.clmnRentDeliveryManWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManWaitLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManWaitLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManWaitLinked.IsZeroSetValue = false;
@@ -367,12 +367,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManWaitLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManWaitLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManWaitLinked.ReadOnly = true;
-            this.clmnRentDeliveryManWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorWaitLinked
             // 
             this.clmnSectorWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSectorWaitLinked.FillWeight = 20F;
             this.clmnSectorWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -383,7 +383,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorWaitLinked.FormatColumnCynevo = "";
             this.clmnSectorWaitLinked.HeaderText = "محله";
             this.clmnSectorWaitLinked.HistoryString = null;
-            this.clmnSectorWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorWaitLinked.IsRadifColumn = false;
             this.clmnSectorWaitLinked.IsSizeColumnByUser = false;
             this.clmnSectorWaitLinked.IsZeroSetValue = false;
@@ -393,12 +393,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorWaitLinked.NameFieldInSetupBool = null;
             this.clmnSectorWaitLinked.NameFieldInSetupString = "";
             this.clmnSectorWaitLinked.ReadOnly = true;
-            this.clmnSectorWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressWaitLinked
             // 
             this.clmnAddressWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAddressWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAddressWaitLinked.FillWeight = 50F;
             this.clmnAddressWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -409,7 +409,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressWaitLinked.FormatColumnCynevo = "";
             this.clmnAddressWaitLinked.HeaderText = "آدرس";
             this.clmnAddressWaitLinked.HistoryString = null;
-            this.clmnAddressWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressWaitLinked.IsRadifColumn = false;
             this.clmnAddressWaitLinked.IsSizeColumnByUser = false;
             this.clmnAddressWaitLinked.IsZeroSetValue = false;
@@ -419,11 +419,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressWaitLinked.NameFieldInSetupBool = null;
             this.clmnAddressWaitLinked.NameFieldInSetupString = "";
             this.clmnAddressWaitLinked.ReadOnly = true;
-            this.clmnAddressWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnAddressWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelWaitLinked
             // 
-            this.clmnTelWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTelWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTelWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelWaitLinked.Filtering = true;
@@ -433,7 +433,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelWaitLinked.FormatColumnCynevo = "";
             this.clmnTelWaitLinked.HeaderText = "تلفن";
             this.clmnTelWaitLinked.HistoryString = null;
-            this.clmnTelWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelWaitLinked.IsRadifColumn = false;
             this.clmnTelWaitLinked.IsSizeColumnByUser = false;
             this.clmnTelWaitLinked.IsZeroSetValue = false;
@@ -442,11 +442,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelWaitLinked.NameFieldInSetupBool = null;
             this.clmnTelWaitLinked.NameFieldInSetupString = "";
             this.clmnTelWaitLinked.ReadOnly = true;
-            this.clmnTelWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTelWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariWaitLinked
             // 
-            this.clmnCodeMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeMoshtariWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariWaitLinked.Filtering = true;
@@ -456,7 +456,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariWaitLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariWaitLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariWaitLinked.HistoryString = null;
-            this.clmnCodeMoshtariWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariWaitLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariWaitLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariWaitLinked.IsZeroSetValue = false;
@@ -465,7 +465,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariWaitLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariWaitLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariWaitLinked.ReadOnly = true;
-            this.clmnCodeMoshtariWaitLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvLinked
             // 
@@ -512,7 +512,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvLinked.ReadOnly = true;
             this.dgvLinked.ReturnColumnFirst = null;
             this.dgvLinked.ColumnRadif = "";
-            this.dgvLinked.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Format;
+            this.dgvLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvLinked.RowHeadersWidth = 20;
             this.dgvLinked.RowTemplate.Height = 30;
             this.dgvLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -522,7 +522,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumLinked
             // 
-            this.clmnNumLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumLinked.Filtering = true;
@@ -532,7 +532,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumLinked.FormatColumnCynevo = "";
             this.clmnNumLinked.HeaderText = "شماره";
             this.clmnNumLinked.HistoryString = null;
-            this.clmnNumLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumLinked.IsRadifColumn = false;
             this.clmnNumLinked.IsSizeColumnByUser = false;
             this.clmnNumLinked.IsZeroSetValue = false;
@@ -541,11 +541,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumLinked.NameFieldInSetupBool = null;
             this.clmnNumLinked.NameFieldInSetupString = "";
             this.clmnNumLinked.ReadOnly = true;
-            this.clmnNumLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNumLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateLinked
             // 
-            this.clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLinked.Filtering = true;
@@ -555,7 +555,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateLinked.FormatColumnCynevo = "";
             this.clmnDateLinked.HeaderText = "تاریخ";
             this.clmnDateLinked.HistoryString = null;
-            this.clmnDateLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateLinked.IsRadifColumn = false;
             this.clmnDateLinked.IsSizeColumnByUser = false;
             this.clmnDateLinked.IsZeroSetValue = false;
@@ -564,11 +564,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateLinked.NameFieldInSetupBool = null;
             this.clmnDateLinked.NameFieldInSetupString = "";
             this.clmnDateLinked.ReadOnly = true;
-            this.clmnDateLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnDateLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeLinked
             // 
-            this.clmnTimeLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeLinked.Filtering = true;
@@ -578,7 +578,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeLinked.FormatColumnCynevo = "";
             this.clmnTimeLinked.HeaderText = "زمان";
             this.clmnTimeLinked.HistoryString = null;
-            this.clmnTimeLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeLinked.IsRadifColumn = false;
             this.clmnTimeLinked.IsSizeColumnByUser = false;
             this.clmnTimeLinked.IsZeroSetValue = false;
@@ -587,12 +587,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeLinked.NameFieldInSetupBool = null;
             this.clmnTimeLinked.NameFieldInSetupString = "";
             this.clmnTimeLinked.ReadOnly = true;
-            this.clmnTimeLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTimeLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariLinked
             // 
             this.clmnNameMoshtariLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariLinked.FillWeight = 20F;
             this.clmnNameMoshtariLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -603,7 +603,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariLinked.HistoryString = null;
-            this.clmnNameMoshtariLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariLinked.IsRadifColumn = false;
             this.clmnNameMoshtariLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariLinked.IsZeroSetValue = false;
@@ -613,11 +613,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariLinked.ReadOnly = true;
-            this.clmnNameMoshtariLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtLinked
             // 
-            this.clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGhabelPardakhtLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtLinked.Filtering = true;
@@ -627,7 +627,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtLinked.HistoryString = null;
-            this.clmnGhabelPardakhtLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtLinked.IsZeroSetValue = false;
@@ -636,11 +636,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorLinked
             // 
-            this.clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentSectorLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorLinked.Filtering = true;
@@ -650,7 +650,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorLinked.FormatColumnCynevo = "";
             this.clmnRentSectorLinked.HeaderText = "کرایه";
             this.clmnRentSectorLinked.HistoryString = null;
-            this.clmnRentSectorLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorLinked.IsRadifColumn = false;
             this.clmnRentSectorLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorLinked.IsZeroSetValue = false;
@@ -659,11 +659,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorLinked.NameFieldInSetupString = "";
             this.clmnRentSectorLinked.ReadOnly = true;
-            this.clmnRentSectorLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManLinked
             // 
-            this.clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentDeliveryManLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManLinked.Filtering = true;
@@ -673,7 +673,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManLinked.HistoryString = null;
-            this.clmnRentDeliveryManLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManLinked.IsZeroSetValue = false;
@@ -682,11 +682,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManLinked.ReadOnly = true;
-            this.clmnRentDeliveryManLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDeliveryMan
             // 
-            this.clmnDeliveryMan.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDeliveryMan.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDeliveryMan.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDeliveryMan.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDeliveryMan.Filtering = true;
@@ -696,7 +696,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDeliveryMan.FormatColumnCynevo = "";
             this.clmnDeliveryMan.HeaderText = "نام راننده";
             this.clmnDeliveryMan.HistoryString = null;
-            this.clmnDeliveryMan.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDeliveryMan.HistoryType = CL.General.HistoyType.None;
             this.clmnDeliveryMan.IsRadifColumn = false;
             this.clmnDeliveryMan.IsSizeColumnByUser = false;
             this.clmnDeliveryMan.IsZeroSetValue = false;
@@ -706,11 +706,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnDeliveryMan.NameFieldInSetupBool = null;
             this.clmnDeliveryMan.NameFieldInSetupString = "";
             this.clmnDeliveryMan.ReadOnly = true;
-            this.clmnDeliveryMan.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnDeliveryMan.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.FillWeight = 35F;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -721,7 +721,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -730,12 +730,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressLinked
             // 
             this.clmnAddressLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAddressLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAddressLinked.FillWeight = 35F;
             this.clmnAddressLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -746,7 +746,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressLinked.FormatColumnCynevo = "";
             this.clmnAddressLinked.HeaderText = "آدرس";
             this.clmnAddressLinked.HistoryString = null;
-            this.clmnAddressLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressLinked.IsRadifColumn = false;
             this.clmnAddressLinked.IsSizeColumnByUser = false;
             this.clmnAddressLinked.IsZeroSetValue = false;
@@ -756,12 +756,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressLinked.NameFieldInSetupBool = null;
             this.clmnAddressLinked.NameFieldInSetupString = "";
             this.clmnAddressLinked.ReadOnly = true;
-            this.clmnAddressLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnAddressLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorLinked
             // 
             this.clmnSectorLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSectorLinked.FillWeight = 10F;
             this.clmnSectorLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -772,7 +772,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorLinked.FormatColumnCynevo = "";
             this.clmnSectorLinked.HeaderText = "محله";
             this.clmnSectorLinked.HistoryString = null;
-            this.clmnSectorLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorLinked.IsRadifColumn = false;
             this.clmnSectorLinked.IsSizeColumnByUser = false;
             this.clmnSectorLinked.IsZeroSetValue = false;
@@ -782,11 +782,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorLinked.NameFieldInSetupBool = null;
             this.clmnSectorLinked.NameFieldInSetupString = "";
             this.clmnSectorLinked.ReadOnly = true;
-            this.clmnSectorLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelLinked
             // 
-            this.clmnTelLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTelLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTelLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelLinked.Filtering = true;
@@ -796,7 +796,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelLinked.FormatColumnCynevo = "";
             this.clmnTelLinked.HeaderText = "تلفن";
             this.clmnTelLinked.HistoryString = null;
-            this.clmnTelLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelLinked.IsRadifColumn = false;
             this.clmnTelLinked.IsSizeColumnByUser = false;
             this.clmnTelLinked.IsZeroSetValue = false;
@@ -805,11 +805,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelLinked.NameFieldInSetupBool = null;
             this.clmnTelLinked.NameFieldInSetupString = "";
             this.clmnTelLinked.ReadOnly = true;
-            this.clmnTelLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTelLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariLinked
             // 
-            this.clmnCodeMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeMoshtariLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariLinked.Filtering = true;
@@ -819,7 +819,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariLinked.HistoryString = null;
-            this.clmnCodeMoshtariLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariLinked.IsZeroSetValue = false;
@@ -828,7 +828,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariLinked.ReadOnly = true;
-            this.clmnCodeMoshtariLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvNotLinked
             // 
@@ -872,7 +872,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvNotLinked.ReadOnly = true;
             this.dgvNotLinked.ReturnColumnFirst = null;
             this.dgvNotLinked.ColumnRadif = "";
-            this.dgvNotLinked.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Format;
+            this.dgvNotLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvNotLinked.RowHeadersWidth = 20;
             this.dgvNotLinked.RowTemplate.Height = 30;
             this.dgvNotLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -883,7 +883,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumNotLinked
             // 
-            this.clmnNumNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumNotLinked.Filtering = true;
@@ -893,7 +893,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumNotLinked.FormatColumnCynevo = "";
             this.clmnNumNotLinked.HeaderText = "شماره";
             this.clmnNumNotLinked.HistoryString = null;
-            this.clmnNumNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumNotLinked.IsRadifColumn = false;
             this.clmnNumNotLinked.IsSizeColumnByUser = false;
             this.clmnNumNotLinked.IsZeroSetValue = false;
@@ -902,11 +902,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumNotLinked.NameFieldInSetupBool = null;
             this.clmnNumNotLinked.NameFieldInSetupString = "";
             this.clmnNumNotLinked.ReadOnly = true;
-            this.clmnNumNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNumNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateNotLinked
             // 
-            this.clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotLinked.Filtering = true;
@@ -916,7 +916,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateNotLinked.FormatColumnCynevo = "";
             this.clmnDateNotLinked.HeaderText = "تاریخ";
             this.clmnDateNotLinked.HistoryString = null;
-            this.clmnDateNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateNotLinked.IsRadifColumn = false;
             this.clmnDateNotLinked.IsSizeColumnByUser = false;
             this.clmnDateNotLinked.IsZeroSetValue = false;
@@ -925,11 +925,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateNotLinked.NameFieldInSetupBool = null;
             this.clmnDateNotLinked.NameFieldInSetupString = "";
             this.clmnDateNotLinked.ReadOnly = true;
-            this.clmnDateNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnDateNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeNotLinked
             // 
-            this.clmnTimeNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeNotLinked.Filtering = true;
@@ -939,7 +939,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeNotLinked.FormatColumnCynevo = "";
             this.clmnTimeNotLinked.HeaderText = "زمان";
             this.clmnTimeNotLinked.HistoryString = null;
-            this.clmnTimeNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeNotLinked.IsRadifColumn = false;
             this.clmnTimeNotLinked.IsSizeColumnByUser = false;
             this.clmnTimeNotLinked.IsZeroSetValue = false;
@@ -948,12 +948,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeNotLinked.NameFieldInSetupBool = null;
             this.clmnTimeNotLinked.NameFieldInSetupString = "";
             this.clmnTimeNotLinked.ReadOnly = true;
-            this.clmnTimeNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTimeNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariNotLinked
             // 
             this.clmnNameMoshtariNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariNotLinked.FillWeight = 30F;
             this.clmnNameMoshtariNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -964,7 +964,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariNotLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariNotLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariNotLinked.HistoryString = null;
-            this.clmnNameMoshtariNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariNotLinked.IsRadifColumn = false;
             this.clmnNameMoshtariNotLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariNotLinked.IsZeroSetValue = false;
@@ -974,11 +974,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariNotLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariNotLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariNotLinked.ReadOnly = true;
-            this.clmnNameMoshtariNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtNotLinked
             // 
-            this.clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGhabelPardakhtNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtNotLinked.Filtering = true;
@@ -988,7 +988,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtNotLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtNotLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtNotLinked.HistoryString = null;
-            this.clmnGhabelPardakhtNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtNotLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtNotLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtNotLinked.IsZeroSetValue = false;
@@ -997,11 +997,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtNotLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtNotLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtNotLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorNotLinked
             // 
-            this.clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentSectorNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorNotLinked.Filtering = true;
@@ -1011,7 +1011,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorNotLinked.FormatColumnCynevo = "";
             this.clmnRentSectorNotLinked.HeaderText = "کرایه";
             this.clmnRentSectorNotLinked.HistoryString = null;
-            this.clmnRentSectorNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorNotLinked.IsRadifColumn = false;
             this.clmnRentSectorNotLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorNotLinked.IsZeroSetValue = false;
@@ -1020,11 +1020,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorNotLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorNotLinked.NameFieldInSetupString = "";
             this.clmnRentSectorNotLinked.ReadOnly = true;
-            this.clmnRentSectorNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManNotLinked
             // 
-            this.clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRentDeliveryManNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManNotLinked.Filtering = true;
@@ -1034,7 +1034,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManNotLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManNotLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManNotLinked.HistoryString = null;
-            this.clmnRentDeliveryManNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManNotLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManNotLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManNotLinked.IsZeroSetValue = false;
@@ -1043,12 +1043,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManNotLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManNotLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManNotLinked.ReadOnly = true;
-            this.clmnRentDeliveryManNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorNotLinked
             // 
             this.clmnSectorNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSectorNotLinked.FillWeight = 20F;
             this.clmnSectorNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1059,7 +1059,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorNotLinked.FormatColumnCynevo = "";
             this.clmnSectorNotLinked.HeaderText = "محله";
             this.clmnSectorNotLinked.HistoryString = null;
-            this.clmnSectorNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorNotLinked.IsRadifColumn = false;
             this.clmnSectorNotLinked.IsSizeColumnByUser = false;
             this.clmnSectorNotLinked.IsZeroSetValue = false;
@@ -1069,12 +1069,12 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorNotLinked.NameFieldInSetupBool = null;
             this.clmnSectorNotLinked.NameFieldInSetupString = "";
             this.clmnSectorNotLinked.ReadOnly = true;
-            this.clmnSectorNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressNotLinked
             // 
             this.clmnAddressNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAddressNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAddressNotLinked.FillWeight = 50F;
             this.clmnAddressNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1085,7 +1085,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressNotLinked.FormatColumnCynevo = "";
             this.clmnAddressNotLinked.HeaderText = "آدرس";
             this.clmnAddressNotLinked.HistoryString = null;
-            this.clmnAddressNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressNotLinked.IsRadifColumn = false;
             this.clmnAddressNotLinked.IsSizeColumnByUser = false;
             this.clmnAddressNotLinked.IsZeroSetValue = false;
@@ -1095,11 +1095,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressNotLinked.NameFieldInSetupBool = null;
             this.clmnAddressNotLinked.NameFieldInSetupString = "";
             this.clmnAddressNotLinked.ReadOnly = true;
-            this.clmnAddressNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnAddressNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelNotLinked
             // 
-            this.clmnTelNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTelNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTelNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelNotLinked.Filtering = true;
@@ -1109,7 +1109,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelNotLinked.FormatColumnCynevo = "";
             this.clmnTelNotLinked.HeaderText = "تلفن";
             this.clmnTelNotLinked.HistoryString = null;
-            this.clmnTelNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelNotLinked.IsRadifColumn = false;
             this.clmnTelNotLinked.IsSizeColumnByUser = false;
             this.clmnTelNotLinked.IsZeroSetValue = false;
@@ -1119,11 +1119,11 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelNotLinked.NameFieldInSetupBool = null;
             this.clmnTelNotLinked.NameFieldInSetupString = "";
             this.clmnTelNotLinked.ReadOnly = true;
-            this.clmnTelNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnTelNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariNotLinked
             // 
-            this.clmnCodeMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeMoshtariNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariNotLinked.Filtering = true;
@@ -1133,7 +1133,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariNotLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariNotLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariNotLinked.HistoryString = null;
-            this.clmnCodeMoshtariNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariNotLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariNotLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariNotLinked.IsZeroSetValue = false;
@@ -1142,7 +1142,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariNotLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariNotLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariNotLinked.ReadOnly = true;
-            this.clmnCodeMoshtariNotLinked.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // panelCynevo1
             // 
@@ -1195,9 +1195,9 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorAz.CheckDateOnEnterKey = true;
             this.txtDateFaktorAz.CheckDoreMali = false;
             this.txtDateFaktorAz.Control1ShowHide = null;
-            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorAz.HistoryString = null;
-            this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorAz.LabelText = "تاریخ فاکتور از :";
             this.txtDateFaktorAz.Location = new System.Drawing.Point(203, 9);
             this.txtDateFaktorAz.Name = "txtDateFaktorAz";
@@ -1230,7 +1230,7 @@ namespace syviRo.Faktors.cpeds
             // lblNoghte
             // 
             this.lblNoghte.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblNoghte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblNoghte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoghte.Location = new System.Drawing.Point(34, 2);
             this.lblNoghte.Name = "lblNoghte";
             this.lblNoghte.NameField = "";
@@ -1247,9 +1247,9 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorTa.CheckDateOnEnterKey = true;
             this.txtDateFaktorTa.CheckDoreMali = false;
             this.txtDateFaktorTa.Control1ShowHide = null;
-            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorTa.HistoryString = null;
-            this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorTa.LabelText = "تا :";
             this.txtDateFaktorTa.Location = new System.Drawing.Point(203, 35);
             this.txtDateFaktorTa.Name = "txtDateFaktorTa";
@@ -1282,7 +1282,7 @@ namespace syviRo.Faktors.cpeds
             // object_2a0feaac_3232_4ace_9042_bb62ba10a7eb
             // 
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Location = new System.Drawing.Point(34, 2);
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Name = "object_2a0feaac_3232_4ace_9042_bb62ba10a7eb";
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.NameField = "";

@@ -51,9 +51,9 @@ namespace Acc.Offical.CRM.Event
             this.txtResultsEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsEvent.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtResultsEvent.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsEvent.HistoryString = "ResultsEvent";
-            this.txtResultsEvent.HistoryType = CL.General.HistoyType.Save;
+            this.txtResultsEvent.HistoryType = CL.General.HistoyType.None;
             this.txtResultsEvent.InsertVirgol = false;
             this.txtResultsEvent.IsOnEnterKeyGotoNewLin = true;
             this.txtResultsEvent.Location = new System.Drawing.Point(6, 88);
@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.lblResultsCall.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblResultsCall.AutoSize = true;
-            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblResultsCall.ForeColor = System.Drawing.Color.Navy;
             this.lblResultsCall.Location = new System.Drawing.Point(363, 160);
             this.lblResultsCall.Name = "lblResultsCall";
@@ -93,7 +93,7 @@ namespace Acc.Offical.CRM.Event
             // labelAmin2
             // 
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Navy;
             this.labelAmin2.Location = new System.Drawing.Point(259, 55);
             this.labelAmin2.Name = "labelAmin2";
@@ -115,7 +115,7 @@ namespace Acc.Offical.CRM.Event
             // labelAmin1
             // 
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(259, 23);
             this.labelAmin1.Name = "labelAmin1";
@@ -139,7 +139,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(247, 259);

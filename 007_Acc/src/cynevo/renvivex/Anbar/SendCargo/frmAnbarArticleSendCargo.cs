@@ -4,7 +4,7 @@ using cynevo.CSTools.Extention;
 using cynevo.Setup.Entities.AppSettings;
 using cynevo.Setup.Entities.General;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoUtility.WindowsForm;
 using cynevo.Setup.Utility.AppSettings;
 using cynevo.renvivex.Properties;
@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
 
         private void frmAnbarBOM_Load(object sender, EventArgs e)
         {
-            clmnTozihat.HistoryType = HistoyType.ControlValue;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "TozihatArticleBom";
             FetchRoleKarbar();
         }

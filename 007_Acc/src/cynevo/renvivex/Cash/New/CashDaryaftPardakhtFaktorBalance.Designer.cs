@@ -55,7 +55,7 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.lblMablagGhabelTasvieh.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagGhabelTasvieh.AutoSize = true;
-            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Ahd;
+            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieh.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagGhabelTasvieh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagGhabelTasvieh.Location = new System.Drawing.Point(129, 6);
@@ -69,9 +69,9 @@ namespace cynevo.renvivex.Cash.New
             // txtMablagGhabelTasvieh
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
-            this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.Less;
+            this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;
             this.txtMablagGhabelTasvieh.Location = new System.Drawing.Point(3, 3);
             this.txtMablagGhabelTasvieh.MaxLength = 20;

@@ -360,7 +360,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lbllCominicationType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lbllCominicationType.AutoSize = true;
-            this.lbllCominicationType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lbllCominicationType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lbllCominicationType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lbllCominicationType.Location = new System.Drawing.Point(231, 103);
             this.lbllCominicationType.Name = "lbllCominicationType";
@@ -387,7 +387,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(231, 76);
             this.labelAmin1.Name = "labelAmin1";
@@ -401,9 +401,9 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Text;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;
@@ -425,7 +425,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -439,7 +439,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -483,7 +483,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -498,7 +498,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(177, 12);
@@ -529,7 +529,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(14, 12);
@@ -548,7 +548,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(14, 44);
@@ -603,7 +603,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBaudRate.HistoryString = null;
             this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
@@ -679,7 +679,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 22);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -692,7 +692,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 48);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -728,7 +728,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 126);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -741,7 +741,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 74);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -754,7 +754,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPortName.HistoryString = null;
             this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
@@ -778,7 +778,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 100);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";
@@ -791,7 +791,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDataBits.HistoryString = null;
             this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
@@ -829,7 +829,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblAddress
             // 
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(6, 61);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -842,7 +842,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtAddressWebApi
             // 
             this.txtAddressWebApi.AllowDrop = true;
-            this.txtAddressWebApi.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtAddressWebApi.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddressWebApi.HistoryString = null;
             this.txtAddressWebApi.HistoryType = CL.General.HistoyType.None;
             this.txtAddressWebApi.InsertVirgol = false;
@@ -865,7 +865,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lbleg
             // 
             this.lbleg.AutoSize = true;
-            this.lbleg.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lbleg.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lbleg.ForeColor = System.Drawing.Color.Gray;
             this.lbleg.Location = new System.Drawing.Point(63, 81);
             this.lbleg.Name = "lbleg";

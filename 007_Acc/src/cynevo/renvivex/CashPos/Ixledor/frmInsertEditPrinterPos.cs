@@ -310,7 +310,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblFormatTypeFormPrintFaktor
             // 
             this.lblFormatTypeFormPrintFaktor.AutoSize = true;
-            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblFormatTypeFormPrintFaktor.ForeColor = System.Drawing.Color.Blue;
             this.lblFormatTypeFormPrintFaktor.Location = new System.Drawing.Point(163, 19);
             this.lblFormatTypeFormPrintFaktor.Name = "lblFormatTypeFormPrintFaktor";
@@ -339,7 +339,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblPrinterName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(388, 74);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -354,7 +354,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.DataType = TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = HistoyType.Name;
+            this.txtName.HistoryType = HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(171, 44);
             this.txtName.MaxLength = 20;
@@ -376,7 +376,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(388, 48);
             this.lblName.Name = "lblName";
@@ -390,7 +390,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = TextType.Int;
+            this.txtCode.DataType = TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -434,7 +434,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(388, 19);
             this.lblCode.Name = "lblCode";

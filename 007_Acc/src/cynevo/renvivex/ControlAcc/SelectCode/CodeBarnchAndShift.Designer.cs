@@ -69,7 +69,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.lblShiftWork.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblShiftWork.AutoSize = true;
-            this.lblShiftWork.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShiftWork.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShiftWork.Location = new System.Drawing.Point(296, 37);
             this.lblShiftWork.Name = "lblShiftWork";
             this.lblShiftWork.NameField = "";
@@ -83,7 +83,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.lblBranch.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblBranch.AutoSize = true;
-            this.lblBranch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBranch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBranch.Location = new System.Drawing.Point(296, 8);
             this.lblBranch.Name = "lblBranch";
             this.lblBranch.NameField = "";
@@ -129,7 +129,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtBranchCode.AllowDrop = true;
             this.txtBranchCode.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtBranchCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBranchCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBranchCode.HistoryString = null;
             this.txtBranchCode.HistoryType = CL.General.HistoyType.None;
             this.txtBranchCode.InsertVirgol = false;
@@ -156,7 +156,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtShiftWorkCode.AllowDrop = true;
             this.txtShiftWorkCode.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtShiftWorkCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtShiftWorkCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShiftWorkCode.HistoryString = null;
             this.txtShiftWorkCode.HistoryType = CL.General.HistoyType.None;
             this.txtShiftWorkCode.InsertVirgol = false;
@@ -183,7 +183,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtBranchName.AllowDrop = true;
             this.txtBranchName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBranchName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBranchName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBranchName.HistoryString = null;
             this.txtBranchName.HistoryType = CL.General.HistoyType.None;
             this.txtBranchName.InsertVirgol = false;
@@ -207,7 +207,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtShiftWorkName.AllowDrop = true;
             this.txtShiftWorkName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShiftWorkName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtShiftWorkName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShiftWorkName.HistoryString = null;
             this.txtShiftWorkName.HistoryType = CL.General.HistoyType.None;
             this.txtShiftWorkName.InsertVirgol = false;

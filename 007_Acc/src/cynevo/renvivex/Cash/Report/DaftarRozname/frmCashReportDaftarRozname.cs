@@ -46,9 +46,9 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             clmnMablagBedehkar.DefaultCellStyle.Format = "N0";
             clmnMablagBestankar.DefaultCellStyle.Format = "N0";
             clmnMablagMande.DefaultCellStyle.Format = "N0";
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
 
         private void CashReportBaravordNaghdinegi_Load(object sender, EventArgs e)
@@ -314,9 +314,9 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.txtDateReport.CheckDateOnEnterKey = true;
             this.txtDateReport.CheckDoreMali = false;
             this.txtDateReport.Control1ShowHide = null;
-            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReport.HistoryString = null;
-            this.txtDateReport.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDateReport.HistoryType = CL.General.HistoyType.None;
             this.txtDateReport.LabelText = "تاریخ گزارش :";
             this.txtDateReport.Location = new System.Drawing.Point(692, 0);
             this.txtDateReport.Name = "txtDateReport";
@@ -337,7 +337,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(540, 2);
@@ -393,7 +393,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(271, 27);
@@ -420,7 +420,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamPardakht
             // 
             this.txtJamPardakht.AllowDrop = true;
-            this.txtJamPardakht.DataType = GeneralFRM.AminControl.TextType.Int64;
+            this.txtJamPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamPardakht.HistoryString = null;
             this.txtJamPardakht.InsertVirgol = true;
             this.txtJamPardakht.Location = new System.Drawing.Point(15, 3);
@@ -450,7 +450,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamDaryaft
             // 
             this.txtJamDaryaft.AllowDrop = true;
-            this.txtJamDaryaft.DataType = GeneralFRM.AminControl.TextType.Int64;
+            this.txtJamDaryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamDaryaft.HistoryString = null;
             this.txtJamDaryaft.InsertVirgol = true;
             this.txtJamDaryaft.Location = new System.Drawing.Point(271, 3);
@@ -479,7 +479,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamMandeKol
             // 
             this.txtJamMandeKol.AllowDrop = true;
-            this.txtJamMandeKol.DataType = GeneralFRM.AminControl.TextType.Int64;
+            this.txtJamMandeKol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMandeKol.HistoryString = null;
             this.txtJamMandeKol.InsertVirgol = true;
             this.txtJamMandeKol.Location = new System.Drawing.Point(15, 29);
