@@ -26,6 +26,7 @@ using cynevo.controls;
 using GeneralFRM.Forms;
 
 using FormDataCheckParentDataStatus = CL.General.FormDataCheckParentDataStatus;
+using static CL.General;
 
 namespace GeneralFRM
 {
