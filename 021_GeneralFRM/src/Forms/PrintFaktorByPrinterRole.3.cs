@@ -9,7 +9,6 @@ using DALC;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility.Calculator;
 using swf=System.Windows.Forms;
 using BLL.Accounting;
 using System.Drawing.Drawing2D;
