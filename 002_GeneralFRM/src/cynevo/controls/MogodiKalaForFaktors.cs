@@ -11,7 +11,6 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;
 using CL;
-using CL.Languages.Faktor00001;
 
 namespace cynevo.controls
 {

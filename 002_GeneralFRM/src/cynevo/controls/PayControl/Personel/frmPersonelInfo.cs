@@ -9,7 +9,7 @@ using GeneralFRM.FennotroControl;
 using DALC.Pay.Report.Personeli;
 using CL.EntityClasses.Pay.Personel;
 using GeneralFRM.AminControl;
-using ListColumns = cynevo.Setup.Entities.ManageUser.ListColumns;
+using static cynevo.Setup.Entities.ManageUser;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 
 namespace cynevo.controls.PayControl.Personel
