@@ -301,5 +301,23 @@ namespace Acc.Tests
                 Assert.Equal(0, type.Value());
             }
         }
+
+        [Fact]
+        public void SpreadsheetOfAListKeepsAmountsAsNumbersAndLeavesHiddenColumnsOut()
+        {
+            using (var form = new Form())
+            {
+                var grid = ArticleGrid(form, 1);
+                grid.Columns["clmnRadif"].Visible = false;
+                grid.Rows[0].Cells["clmnCodeKala"].Value = "<10>";
+                grid.Rows[0].Cells["clmnMablag"].Value = "1,250,000";
+
+                var xml = cynevoControl.Excel.ReturnWorkbookXml(grid, "لیست فاکتور");
+                Assert.Contains("<Data ss:Type=\"Number\">1250000</Data>", xml);
+                Assert.Contains("<Data ss:Type=\"String\">&lt;10&gt;</Data>", xml);
+                Assert.DoesNotContain("ردیف", xml);
+                Assert.Contains("ss:Name=\"لیست فاکتور\"", xml);
+            }
+        }
     }
 }
