@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using cynevo.Resources;
 using BLL;
 using DALC;
 using BLL.Anbar;

@@ -58,7 +58,6 @@ using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
-    using cynevoResources = global::cynevo.resources.Properties.Resources;
     public partial class frmFaktorArticle : FormAmin, cynevo.renvivex.KharidForush.Samane.IShowNextForm
     {
         #region [Controls]

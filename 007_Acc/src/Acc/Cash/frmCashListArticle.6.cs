@@ -15,7 +15,6 @@ using static CL.General;
 using CL.EntityClasses.Cash;
 using cynevo.report.CrystalReportCynevo;
 using CrystalDecisions.CrystalReports.Engine;
-using cynevo.DataSet.CashDataSetTableAdapters;
 using BLL.OperationStatus;
 using BLL;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -6,7 +6,6 @@ using static CL.General;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Resources;
 using CL.Security;
 using CL.EntityClasses;
 using CL.EntityClasses.Warehouse;

@@ -18,7 +18,6 @@ using static cynevo.code.CynevoCode;
 using BLL.CustomerPOS;
 using cynevo.Setup.Entities;
 using Code.General;
-using cynevo.DataSet.Code;
 using TTMS;
 using TypeCode = CL.General.TypeCode;
 

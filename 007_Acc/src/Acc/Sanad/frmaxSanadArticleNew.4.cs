@@ -13,8 +13,6 @@ using Acc.ControlForm;
 using cynevo.pulse;
 using GeneralFRM.Helper;
 using GeneralFRM.FennotroControl;
-using DataSetDataColumn = cynevo.DataSet.DataSetCynevoTableAdapters.DataColumn;
-using DataSetSanad = cynevo.DataSet.DataSetSanad;
 
 
 namespace Acc.Sanad
