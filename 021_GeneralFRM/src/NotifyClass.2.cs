@@ -7,7 +7,7 @@ using CL.EntityClasses.Accounting.StateShowAlarm;
 using cynevo.Setup.Entities;
 using BLL.Anbar;
 using TypeCode = CL.General.TypeCode;
-using Titles = cynevo.Setup.Entities.ManageApp.Titles;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace GeneralFRM
 {
