@@ -319,5 +319,24 @@ namespace Acc.Tests
                 Assert.Contains("ss:Name=\"لیست فاکتور\"", xml);
             }
         }
+
+        [Fact]
+        public void CommentBoxShowsThePlainTextWhenThereIsNoFormattedTextAndGivesBothBack()
+        {
+            using (var editor = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor())
+            {
+                var comment = new CL.EntityClasses.KharidForush.frCommentForms { SN_tbl_frCommentForms = 7, CommentForm = "", CommentFormText = "تحویل فوری" };
+                editor.ReturnCommentForms = comment;
+                Assert.Equal("تحویل فوری", editor.TextEditor.Text);
+
+                var back = editor.ReturnCommentForms;
+                Assert.Equal(7, back.SN_tbl_frCommentForms);
+                Assert.Equal("تحویل فوری", back.CommentFormText);
+                Assert.StartsWith(@"{\rtf", back.CommentForm);
+
+                editor.ReturnCommentForms = null;
+                Assert.Equal("", editor.ReturnCommentForms.CommentForm);
+            }
+        }
     }
 }
