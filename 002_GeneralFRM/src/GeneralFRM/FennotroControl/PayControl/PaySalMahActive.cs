@@ -27,7 +27,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         public PaySalMahActive()
         {
             btnNext = new Button { Name = "btnNext", Text = "<", Dock = DockStyle.Left, Width = 24, TabStop = false };
-            txtSal = new NumericUpDown { Name = "txtSal", Dock = DockStyle.Left, Width = 60, Minimum = 1300, Maximum = 1499, TextAlign = HorizontalAlignment.Center };
+            txtSal = new NumericUpDown { Name = "txtSal", Dock = DockStyle.Left, Width = 72, Minimum = 1300, Maximum = 1499, TextAlign = HorizontalAlignment.Center };
             cmbMah = new ComboBox { Name = "cmbMah", Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
             btnBack = new Button { Name = "btnBack", Text = ">", Dock = DockStyle.Right, Width = 24, TabStop = false };
             for (int month = 1; month <= 12; month++)
@@ -37,7 +37,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             Controls.Add(btnNext);
             Controls.Add(btnBack);
             RightToLeft = RightToLeft.Yes;
-            Size = new Size(200, 24);
+            Size = new Size(220, 24);
 
             SetDate(DateTime.Today, false);
             btnBack.Click += (s, e) => GoBackMah();
