@@ -91,7 +91,7 @@ namespace Acc.Pay.Control
                 // The user log entry is written only after a successful save.
                 BLL.User.axUserLogComponent.InsertUserLogOnManages(GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
                 txtCodeCashType.Focus();
-                cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.enumTitleMessageBox.Information, "عملیات با موفقیت انجام شد");
+                cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
             else
             {
@@ -123,7 +123,7 @@ namespace Acc.Pay.Control
                         // right away.
                         this.ClearScreen();
                         txtCodeCashType.Focus();
-                        cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.enumTitleMessageBox.Information, "عملیات با موفقیت انجام شد");
+                        cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     }
                     else
                     {

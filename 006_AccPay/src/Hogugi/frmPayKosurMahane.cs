@@ -339,7 +339,7 @@ namespace Acc.Pay.Hogugi
             {
                 // Focus returns to the header so the next employee can be entered straight away.
                 payPersonelHeader1.Focus();
-                cynevoControl.ErorInSystem(cynevoControl.ShowMessageIcon.Message, "عملیات با موفقیت انجام شد");
+                cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
             else
             {

@@ -276,7 +276,7 @@ namespace Acc.Pay.Paye
                 // error and keeps the form contents, so the user can correct them and retry.
                 if (c.InsertZaraiebMaliat(p) == GeneralBLL.ComponentStatus.OK)
                 {
-                    cynevoControl.ErorInSystem(cynevoControl.CynevoErrors.Nothing, "عملیات با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     // After a successful save, focus returns to the contract-type code with its
                     // text selected. The next contract type can be typed straight over it while
                     // the other fields keep their values.

@@ -85,7 +85,7 @@ namespace Acc.KharidForush
                 }
             }
             // This message appears even when the load fails or finds no records.
-            cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ErorType.Message, "پایان عملیات");
+            cynevo.controls.cynevoControl.ErorInSystem(1, "پایان عملیات");
         }
         private void FetchFilter(axReportFilterNew axFil)
         {

@@ -543,7 +543,7 @@ namespace Acc.Offical
                         LoadCurrentPageOnly();
                     }
                     SelectFirstRowOnCenterScreen();
-                    cynevoControl.ErorInSystem(cynevoControl.MessageSystemType.Ok, "تعداد " + _CountArchived.ToString() + " نامه به بایگانی انتخاب شده انتفال داده شد");
+                    cynevoControl.ErorInSystem(1, "تعداد " + _CountArchived.ToString() + " نامه به بایگانی انتخاب شده انتفال داده شد");
                 }
                 else
                 {

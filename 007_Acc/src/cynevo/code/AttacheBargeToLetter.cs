@@ -475,7 +475,7 @@ namespace cynevo.code
                         // is used. Both calls report only the rows actually added.
                         if (_Count == frmC.GridForManageUpDown.SelectedRows.Count)
                         {
-                            cynevoControl.ErorInSystem(cynevoControl.MessageTarget.ShowCustomMessage,
+                            cynevoControl.ErorInSystem(1,
                             "تعداد " + _Count.ToString() + " ردیف برگه، به لیست اضافه شد");
                         }
                         else
@@ -510,7 +510,7 @@ namespace cynevo.code
                         }
                         if (_Count == frmC.GridForManageUpDown.SelectedRows.Count)
                         {
-                            cynevoControl.ErorInSystem(cynevoControl.MessageTarget.ShowCustomMessage,
+                            cynevoControl.ErorInSystem(1,
                             "تعداد " + _Count.ToString() + " ردیف برگه، به لیست اضافه شد");
                         }
                         else
@@ -545,7 +545,7 @@ namespace cynevo.code
                         }
                         if (_Count == frmC.GridForManageUpDown.SelectedRows.Count)
                         {
-                            cynevoControl.ErorInSystem(cynevoControl.MessageTarget.ShowCustomMessage,
+                            cynevoControl.ErorInSystem(1,
                             "تعداد " + _Count.ToString() + " ردیف برگه، به لیست اضافه شد");
                         }
                         else

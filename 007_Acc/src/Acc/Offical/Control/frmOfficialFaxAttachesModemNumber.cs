@@ -50,7 +50,7 @@ namespace Acc.Offical.Control
             if (skocc.Insert(skoc) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // ErorInSystem also reports success when given SuccessfullyDone.
-                cynevoControl.ErorInSystem(cynevoControl.SystemMasseg.SuccessfullyDone, "عملیات با موفقیت انجام شد");
+                cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCodeModemNumber.Focus();
             }
             else
@@ -117,7 +117,7 @@ namespace Acc.Offical.Control
                     new BLL.Official.OfficialFaxAttachesModemNumberComponent();
                 if (skocc.Delete(skoc) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
-                    cynevoControl.ErorInSystem(cynevoControl.SystemMasseg.SuccessfullyDone, "عملیات حذف با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                     // Only the name is cleared, so the code stays in its box after a delete.
                     CleareScreen();
                     txtCodeModemNumber.Focus();                    

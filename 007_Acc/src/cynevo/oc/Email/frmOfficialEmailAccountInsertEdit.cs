@@ -46,7 +46,7 @@ namespace cynevo.oc.Email
 
             if (officialEmailAccountComponent.Insert(officialEmailAccount) == GeneralBLL.ComponentStatus.OK)
             {
-                cynevoControl.ErorInSystem(cynevoControl.TypeErorr.Information, "عملیات با موفقیت انجام شد");
+                cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCodeEmailAccount.Focus();
             }
             else
@@ -125,7 +125,7 @@ namespace cynevo.oc.Email
 
             if (officialEmailAccountComponent.Delete(officialEmailAccount) == GeneralBLL.ComponentStatus.OK)
             {
-                cynevoControl.ErorInSystem(cynevoControl.TypeErorr.Information, "عملیات حذف با موفقیت انجام شد");
+                cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
 
                 // The deleted code stays in the code box, because CleareScreen does not touch it.
                 CleareScreen();

@@ -67,7 +67,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             if (objBLL.GrohAdd(item) == BLL.OperationStatus.axGrohComponentStatus.Ok)
             {
                 txtCode.Focus();
-                cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ErrorType.Information, "عملیات با موفقیت انجام شد");
+                cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
             else
             {
