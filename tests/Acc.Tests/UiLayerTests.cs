@@ -92,7 +92,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AmountCellsGetThousandsCommasAndKeepTheFractionOnlyWhenAsked()
+        public void AmountCellsGetThousandsCommasAndShowZeroOnlyWhenAsked()
         {
             using (var form = new Form())
             {
@@ -103,16 +103,18 @@ namespace Acc.Tests
                 Assert.Equal("1,234,567", cynevoControl.FormListGrid.ReturnMablagFromGridRow(grid, 0));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234.5678, true, true);
-                Assert.Equal("1,234.568", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
-
-                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234.5678, true, false);
-                Assert.Equal("1,235", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+                Assert.Equal("1,234.5678", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, "9876543", true);
                 Assert.Equal("9,876,543", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234567L);
                 Assert.Equal("1234567", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+
+                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 0, true, false);
+                Assert.Equal("", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 0.0, true, true);
+                Assert.Equal("0", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 // A grid without the column gives "" instead of failing.
                 Assert.Equal("", cynevoControl.FormListGrid.ReturnGimatFromGridRow(grid, 0));

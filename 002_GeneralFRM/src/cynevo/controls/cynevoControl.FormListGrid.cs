@@ -12,26 +12,26 @@ namespace cynevo.controls
         /// </summary>
         public static class FormListGrid
         {
-            /// <summary>Writes the value without commas.</summary>
+            /// <summary>Writes the value without commas; a zero leaves the cell empty.</summary>
             public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value)
             {
                 SetValueCell(dgv, row, column, value, false, false);
             }
-            /// <summary>Writes the value; with insertComma a number is written with thousands commas.</summary>
+            /// <summary>Writes the value; with insertComma a number gets thousands commas. A zero leaves the cell empty.</summary>
             public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value, bool insertComma)
             {
                 SetValueCell(dgv, row, column, value, insertComma, false);
             }
             /// <summary>
-            /// Writes the value into the cell. With insertComma a number gets thousands commas; with
-            /// isDecimal its fraction (up to three places, as the prices are rounded) is kept, else it
-            /// is written as a whole number.
+            /// Writes the value into the cell. With insertComma a number gets thousands commas (its
+            /// fraction kept); a zero is written as 0 only with showZero, else the cell is left empty,
+            /// as the grids show no zero amounts.
             /// </summary>
-            public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value, bool insertComma, bool isDecimal)
+            public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value, bool insertComma, bool showZero)
             {
                 if (dgv == null || column == null || row < 0 || row >= dgv.Rows.Count)
                     return;
-                dgv.Rows[row].Cells[column.Index].Value = FormatCellValue(value, insertComma, isDecimal);
+                dgv.Rows[row].Cells[column.Index].Value = FormatCellValue(value, insertComma, showZero);
             }
             public static void SetValueCell(DataGridView dgv, DataGridViewRow row, DataGridViewColumn column, object value, bool insertComma)
             {
@@ -39,37 +39,37 @@ namespace cynevo.controls
                     return;
                 SetValueCell(dgv, row.Index, column, value, insertComma, false);
             }
-            public static void SetValueCell(DataGridView dgv, DataGridViewRow row, DataGridViewColumn column, object value, bool insertComma, bool isDecimal)
+            public static void SetValueCell(DataGridView dgv, DataGridViewRow row, DataGridViewColumn column, object value, bool insertComma, bool showZero)
             {
                 if (row == null)
                     return;
-                SetValueCell(dgv, row.Index, column, value, insertComma, isDecimal);
+                SetValueCell(dgv, row.Index, column, value, insertComma, showZero);
             }
 
-            /// <summary>The text a cell gets for the value (see SetValueCell).</summary>
-            public static string FormatCellValue(object value, bool insertComma, bool isDecimal)
+            /// <summary>The text a cell gets for the value (see SetValueCell); null leaves the cell empty.</summary>
+            public static string FormatCellValue(object value, bool insertComma, bool showZero)
             {
                 if (value == null || value is DBNull)
-                    return "";
-                if (!insertComma)
-                {
-                    if (value is double d)
-                        return d.ToString(isDecimal ? "0.###" : "0", CultureInfo.InvariantCulture);
-                    if (value is decimal m)
-                        return m.ToString(isDecimal ? "0.###" : "0", CultureInfo.InvariantCulture);
-                    return Convert.ToString(value, CultureInfo.InvariantCulture);
-                }
+                    return null;
                 double number;
+                bool isNumber;
                 if (value is string s)
-                {
-                    if (!double.TryParse(s.Replace(",", ""), NumberStyles.Float, CultureInfo.InvariantCulture, out number))
-                        return s;
-                }
+                    isNumber = double.TryParse(s.Replace(",", ""), NumberStyles.Float, CultureInfo.InvariantCulture, out number);
                 else if (value is IConvertible && !(value is bool) && !(value is DateTime) && !(value is char))
+                {
                     number = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                    isNumber = true;
+                }
                 else
-                    return Convert.ToString(value, CultureInfo.InvariantCulture);
-                return number.ToString(isDecimal ? "#,0.###" : "#,0", CultureInfo.InvariantCulture);
+                {
+                    number = 0;
+                    isNumber = false;
+                }
+                if (isNumber && number == 0 && !showZero)
+                    return null;
+                if (isNumber && insertComma)
+                    return number.ToString("#,0.##########", CultureInfo.InvariantCulture);
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
 
             /// <summary>The cell's text, "" for an empty cell.</summary>
