@@ -10,7 +10,6 @@ using System.Xml;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
-using DALC.ClasseshaView.Pay;
 using System.Diagnostics;
 using System.Drawing;
 using CL.EntityClasses.Pay;
