@@ -43,7 +43,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -100,7 +100,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -132,7 +132,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -161,7 +161,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -190,7 +190,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -219,7 +219,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -249,7 +249,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -277,7 +277,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -308,7 +308,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -338,7 +338,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -369,7 +369,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -398,7 +398,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -427,7 +427,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -456,7 +456,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -487,7 +487,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -516,7 +516,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -545,7 +545,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -573,7 +573,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -602,7 +602,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -643,7 +643,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -671,7 +671,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -699,7 +699,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -728,7 +728,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -755,7 +755,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -784,7 +784,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -812,7 +812,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -841,7 +841,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -869,7 +869,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -898,7 +898,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -927,7 +927,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -957,7 +957,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -987,7 +987,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1017,7 +1017,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1046,7 +1046,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1073,7 +1073,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1103,7 +1103,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1133,7 +1133,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1162,7 +1162,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1191,7 +1191,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1219,7 +1219,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1248,7 +1248,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1277,7 +1277,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1306,7 +1306,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1336,7 +1336,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1365,7 +1365,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1393,7 +1393,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1420,7 +1420,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1452,7 +1452,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

@@ -30,7 +30,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -92,7 +92,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -124,7 +124,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -37,7 +37,7 @@ namespace BLL
                 status = GeneralBLL.ComponentStatus.UnhandledError;
                 break;
 
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                 status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 break;
             // A SQL failure is reported as InvalidArgument, so the caller cannot tell a rejected
@@ -67,7 +67,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -95,7 +95,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -123,7 +123,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

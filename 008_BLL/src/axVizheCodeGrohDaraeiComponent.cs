@@ -36,7 +36,7 @@ namespace BLL
                 status = GeneralBLL.ComponentStatus.UnhandledError;
                 break;
 
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                 status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 break;
             // SqlFailure becomes InvalidArgument, as in every other method of this layer.
@@ -64,7 +64,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -92,7 +92,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -120,7 +120,7 @@ namespace BLL
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

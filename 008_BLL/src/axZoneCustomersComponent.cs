@@ -30,7 +30,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 
@@ -60,7 +60,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 
@@ -86,7 +86,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 
@@ -113,7 +113,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 

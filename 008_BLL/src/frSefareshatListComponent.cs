@@ -42,7 +42,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -73,7 +73,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -103,7 +103,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -144,7 +144,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -174,7 +174,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -205,7 +205,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -236,7 +236,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -283,7 +283,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -312,7 +312,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -341,7 +341,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -370,7 +370,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -400,7 +400,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -429,7 +429,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -460,7 +460,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -489,7 +489,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -520,7 +520,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -549,7 +549,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -579,7 +579,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -610,7 +610,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -640,7 +640,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -669,7 +669,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -698,7 +698,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -728,7 +728,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -776,7 +776,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -805,7 +805,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -834,7 +834,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -863,7 +863,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -892,7 +892,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -924,7 +924,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -956,7 +956,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -998,7 +998,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1028,7 +1028,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 

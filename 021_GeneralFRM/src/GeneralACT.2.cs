@@ -26,6 +26,7 @@ using cynevo.controls;
 using GeneralFRM.Forms;
 
 using FormDataCheckParentDataStatus = CL.General.FormDataCheckParentDataStatus;
+using static CL.General;
 
 namespace GeneralFRM
 {
@@ -562,7 +563,7 @@ namespace GeneralFRM
                 axLinkSef.FK_tbl_frSefareshatList = iSefaresh;
 
                 axLinkSefareshatByReciveServiceHeadComponent axLinkSefBySefComp = new axLinkSefareshatByReciveServiceHeadComponent();
-                if (axLinkSefBySefComp.InsertLinkSefareshatByReciveServiceHead(axLinkSef) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefBySefComp.InsertLinkSefareshatByReciveServiceHead(axLinkSef) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -583,7 +584,7 @@ namespace GeneralFRM
                 // undone if the insert fails.
                 frSefareshatListComponent.SefareshatInsertNumFaktor(iSefaresh);
 
-                if (axLinkSefByFakComp.InsertLinkSefareshatByFaktorList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefByFakComp.InsertLinkSefareshatByFaktorList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -600,7 +601,7 @@ namespace GeneralFRM
                 axLinkSef.FK_tbl_frSefareshatList = iSefaresh;
 
                 axLinkSefareshatByAnbarListComponent axLinkSefByAnbComp = new axLinkSefareshatByAnbarListComponent();
-                if (axLinkSefByAnbComp.InsertLinkSefareshatByAnbarList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefByAnbComp.InsertLinkSefareshatByAnbarList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -617,7 +618,7 @@ namespace GeneralFRM
                 axLinkFakAnb.FK_tbl_axFaktorList = iFaktor;
 
                 axLinkFaktorByAnbarListComponent axLinkFaktorByAnbarComp = new axLinkFaktorByAnbarListComponent();
-                if (axLinkFaktorByAnbarComp.InsertLinkFaktorByAnbarList(axLinkFakAnb) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkFaktorByAnbarComp.InsertLinkFaktorByAnbarList(axLinkFakAnb) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -869,7 +870,7 @@ namespace GeneralFRM
             /// بررسی شرایط و سطوح دسترسی مختلف برای در دسترس قرار گرفتن هشدارها
             /// </summary>
             private static bool _bCheckedRole;
-            public static StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
+            public static CL.EntityClasses.Accounting.StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
 
 
 

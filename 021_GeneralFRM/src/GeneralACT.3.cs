@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using InputForms = GeneralFRM.FennotroControl.InputForms;
 using BLL;
 using DALC;
 using BLL.Anbar;
@@ -800,7 +799,7 @@ namespace GeneralFRM
                     // The display string is derived from the same DateAction1 value, so the stored
                     // time and the display time always match.
                     stateDataFormClass.DateAction1Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction1);
-                    if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                    if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return true;
                     }
@@ -834,7 +833,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction2 = System.DateTime.Now;
                         stateDataFormClass.DateAction2Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction2);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -871,7 +870,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction3 = System.DateTime.Now;
                         stateDataFormClass.DateAction3Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction3);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -908,7 +907,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction4 = System.DateTime.Now;
                         stateDataFormClass.DateAction4Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction4);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -1097,7 +1096,7 @@ namespace GeneralFRM
                 CL.EntityClasses.Anbar.IvAnbarList iv = new CL.EntityClasses.Anbar.IvAnbarList();
                 iv.FK_tbl_IvAnbar.CodeAnbar = iCodeAnbar;
                 BLL.Anbar.IvAnbarListComponent componentivlist = new BLL.Anbar.IvAnbarListComponent();
-                if (componentivlist.ReturnLastDateGhatei(iv) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                if (componentivlist.ReturnLastDateGhatei(iv) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return iv.Date1;
                 }
@@ -1113,7 +1112,7 @@ namespace GeneralFRM
                 CL.EntityClasses.Anbar.IvAnbarList iv = new CL.EntityClasses.Anbar.IvAnbarList();
                 iv.FK_tbl_IvAnbar.CodeAnbar = iCodeAnbar;
                 BLL.Anbar.IvAnbarListComponent componentivlist = new BLL.Anbar.IvAnbarListComponent();
-                if (componentivlist.ReturnLastDateLock(iv) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                if (componentivlist.ReturnLastDateLock(iv) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return iv.Date1;
                 }

@@ -92,7 +92,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AmountCellsGetThousandsCommasAndKeepTheFractionOnlyWhenAsked()
+        public void AmountCellsGetThousandsCommasAndShowZeroOnlyWhenAsked()
         {
             using (var form = new Form())
             {
@@ -103,16 +103,18 @@ namespace Acc.Tests
                 Assert.Equal("1,234,567", cynevoControl.FormListGrid.ReturnMablagFromGridRow(grid, 0));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234.5678, true, true);
-                Assert.Equal("1,234.568", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
-
-                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234.5678, true, false);
-                Assert.Equal("1,235", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+                Assert.Equal("1,234.5678", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, "9876543", true);
                 Assert.Equal("9,876,543", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 1234567L);
                 Assert.Equal("1234567", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+
+                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 0, true, false);
+                Assert.Equal("", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
+                cynevoControl.FormListGrid.SetValueCell(grid, 0, mablag, 0.0, true, true);
+                Assert.Equal("0", cynevoControl.FormListGrid.ReturnCellValue(grid, 0, mablag));
 
                 // A grid without the column gives "" instead of failing.
                 Assert.Equal("", cynevoControl.FormListGrid.ReturnGimatFromGridRow(grid, 0));
@@ -299,6 +301,43 @@ namespace Acc.Tests
                 Assert.Equal(7, type.Value());
                 type.SelectThisItem(11);
                 Assert.Equal(0, type.Value());
+            }
+        }
+
+        [Fact]
+        public void SpreadsheetOfAListKeepsAmountsAsNumbersAndLeavesHiddenColumnsOut()
+        {
+            using (var form = new Form())
+            {
+                var grid = ArticleGrid(form, 1);
+                grid.Columns["clmnRadif"].Visible = false;
+                grid.Rows[0].Cells["clmnCodeKala"].Value = "<10>";
+                grid.Rows[0].Cells["clmnMablag"].Value = "1,250,000";
+
+                var xml = cynevoControl.Excel.ReturnWorkbookXml(grid, "لیست فاکتور");
+                Assert.Contains("<Data ss:Type=\"Number\">1250000</Data>", xml);
+                Assert.Contains("<Data ss:Type=\"String\">&lt;10&gt;</Data>", xml);
+                Assert.DoesNotContain("ردیف", xml);
+                Assert.Contains("ss:Name=\"لیست فاکتور\"", xml);
+            }
+        }
+
+        [Fact]
+        public void CommentBoxShowsThePlainTextWhenThereIsNoFormattedTextAndGivesBothBack()
+        {
+            using (var editor = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor())
+            {
+                var comment = new CL.EntityClasses.KharidForush.frCommentForms { SN_tbl_frCommentForms = 7, CommentForm = "", CommentFormText = "تحویل فوری" };
+                editor.ReturnCommentForms = comment;
+                Assert.Equal("تحویل فوری", editor.TextEditor.Text);
+
+                var back = editor.ReturnCommentForms;
+                Assert.Equal(7, back.SN_tbl_frCommentForms);
+                Assert.Equal("تحویل فوری", back.CommentFormText);
+                Assert.StartsWith(@"{\rtf", back.CommentForm);
+
+                editor.ReturnCommentForms = null;
+                Assert.Equal("", editor.ReturnCommentForms.CommentForm);
             }
         }
     }

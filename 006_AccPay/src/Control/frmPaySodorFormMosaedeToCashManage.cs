@@ -86,12 +86,12 @@ namespace Acc.Pay.Control
 
             pySodorFormMosaedeToCashManageComponent insert = new pySodorFormMosaedeToCashManageComponent();
 
-            if (insert.InsertSodorFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (insert.InsertSodorFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The user log entry is written only after a successful save.
                 BLL.User.axUserLogComponent.InsertUserLogOnManages(GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
                 txtCodeCashType.Focus();
-                cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.enumTitleMessageBox.Information, "عملیات با موفقیت انجام شد");
+                cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
             else
             {
@@ -117,13 +117,13 @@ namespace Acc.Pay.Control
                     // Only the key is set, so the entry is found by payment type alone.
                     sodorFormCash.FK_tbl_axCashType = txtCodeCashType.txtCode.TextInt;
 
-                    if (delete.DeleteFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                    if (delete.DeleteFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The payment type code stays, so the user can save new values for it
                         // right away.
                         this.ClearScreen();
                         txtCodeCashType.Focus();
-                        cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.enumTitleMessageBox.Information, "عملیات با موفقیت انجام شد");
+                        cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     }
                     else
                     {

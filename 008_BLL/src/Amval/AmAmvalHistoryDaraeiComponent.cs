@@ -37,7 +37,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -67,7 +67,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -106,7 +106,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -136,7 +136,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -166,7 +166,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -196,7 +196,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -226,7 +226,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 

@@ -34,7 +34,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -65,7 +65,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 

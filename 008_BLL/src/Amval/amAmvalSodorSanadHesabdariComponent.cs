@@ -35,7 +35,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -66,7 +66,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -96,7 +96,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -126,7 +126,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -156,7 +156,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 

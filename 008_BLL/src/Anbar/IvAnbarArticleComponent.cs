@@ -29,7 +29,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -54,7 +54,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -78,7 +78,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -102,7 +102,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -136,7 +136,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -159,7 +159,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -183,7 +183,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -207,7 +207,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -231,7 +231,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -255,7 +255,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -278,7 +278,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -302,7 +302,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -326,7 +326,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -349,7 +349,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -372,7 +372,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -392,7 +392,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -415,7 +415,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -439,7 +439,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -463,7 +463,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -486,7 +486,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -510,7 +510,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -533,7 +533,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -557,7 +557,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -580,7 +580,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

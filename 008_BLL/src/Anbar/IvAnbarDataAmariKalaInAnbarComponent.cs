@@ -31,7 +31,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -59,7 +59,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -87,7 +87,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -114,7 +114,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -141,7 +141,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -168,7 +168,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -194,7 +194,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -33,7 +33,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -58,7 +58,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -85,7 +85,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -112,7 +112,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -139,7 +139,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -166,7 +166,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -189,7 +189,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -216,7 +216,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -242,7 +242,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -269,7 +269,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -295,7 +295,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -321,7 +321,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -347,7 +347,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

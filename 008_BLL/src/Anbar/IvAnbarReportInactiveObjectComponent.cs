@@ -35,7 +35,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -88,7 +88,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -116,7 +116,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -143,7 +143,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -170,7 +170,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -197,7 +197,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

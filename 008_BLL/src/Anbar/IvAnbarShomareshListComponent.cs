@@ -43,7 +43,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -77,7 +77,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -109,7 +109,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -140,7 +140,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -172,7 +172,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -203,7 +203,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 

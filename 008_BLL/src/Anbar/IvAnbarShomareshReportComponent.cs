@@ -40,7 +40,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -71,7 +71,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -102,7 +102,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -135,7 +135,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -166,7 +166,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -196,7 +196,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -228,7 +228,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -259,7 +259,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 

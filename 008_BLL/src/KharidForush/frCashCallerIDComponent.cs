@@ -28,7 +28,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -53,7 +53,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -78,7 +78,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -103,7 +103,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -128,7 +128,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -153,7 +153,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:

@@ -29,7 +29,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -53,7 +53,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -77,7 +77,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:

@@ -27,7 +27,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -52,7 +52,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -77,7 +77,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -102,7 +102,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -126,7 +126,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -151,7 +151,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -175,7 +175,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -199,7 +199,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -224,7 +224,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -251,7 +251,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:

@@ -34,7 +34,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -63,7 +63,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -91,7 +91,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -117,7 +117,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -143,7 +143,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -167,7 +167,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -192,7 +192,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -217,7 +217,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -241,7 +241,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

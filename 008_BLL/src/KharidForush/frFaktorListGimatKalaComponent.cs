@@ -30,7 +30,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -57,7 +57,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -84,7 +84,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -109,7 +109,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -134,7 +134,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -161,7 +161,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -183,7 +183,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

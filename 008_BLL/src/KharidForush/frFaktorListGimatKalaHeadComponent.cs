@@ -39,7 +39,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -73,7 +73,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -104,7 +104,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -135,7 +135,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -168,7 +168,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -201,7 +201,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -235,7 +235,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -267,7 +267,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -36,7 +36,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -67,7 +67,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -98,7 +98,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -132,7 +132,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

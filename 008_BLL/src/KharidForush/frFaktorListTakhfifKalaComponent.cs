@@ -30,7 +30,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -56,7 +56,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -83,7 +83,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -107,7 +107,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -132,7 +132,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -158,7 +158,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -182,7 +182,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

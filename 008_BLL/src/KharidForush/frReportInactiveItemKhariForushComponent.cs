@@ -26,7 +26,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     CS = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     CS = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -52,7 +52,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     CS = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     CS = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -31,7 +31,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -62,7 +62,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -93,7 +93,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -122,7 +122,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -156,7 +156,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }

@@ -31,7 +31,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -62,7 +62,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -91,7 +91,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -120,7 +120,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -154,7 +154,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -186,7 +186,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }

@@ -36,7 +36,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -72,7 +72,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -107,7 +107,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -142,7 +142,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;

@@ -37,7 +37,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -73,7 +73,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -109,7 +109,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -143,7 +143,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -178,7 +178,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -214,7 +214,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -250,7 +250,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;

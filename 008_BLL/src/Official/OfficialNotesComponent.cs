@@ -23,7 +23,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -36,7 +36,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -53,7 +53,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -71,7 +71,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -90,7 +90,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;

@@ -24,7 +24,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -37,7 +37,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -53,7 +53,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -70,7 +70,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -83,7 +83,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;
@@ -101,7 +101,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -118,7 +118,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -135,7 +135,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;

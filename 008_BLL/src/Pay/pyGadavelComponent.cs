@@ -34,7 +34,7 @@ namespace BLL.Pay
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                      case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                     case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                      case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                  }
              }
@@ -45,7 +45,7 @@ namespace BLL.Pay
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                      case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                     case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                      case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                  }
              }
@@ -70,7 +70,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -81,7 +81,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -102,7 +102,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -113,7 +113,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -136,7 +136,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -147,7 +147,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -169,7 +169,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -180,7 +180,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -202,7 +202,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -213,7 +213,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -234,7 +234,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -252,7 +252,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -271,7 +271,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -291,7 +291,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;

@@ -23,7 +23,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArgument : return ComponentStatus.InvalidArgument;
               // Unlike pyGadavelComponent, an unmapped data-layer result is reported as
               // InvalidArgument rather than UnhandledError.
@@ -43,7 +43,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }
@@ -58,7 +58,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }

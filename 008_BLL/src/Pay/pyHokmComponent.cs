@@ -25,7 +25,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 // An unrecognised OperationStatus becomes InvalidArgument, so screens may show an
                 // input problem for what was a data-layer failure.
@@ -47,7 +47,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -63,7 +63,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -84,7 +84,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -102,7 +102,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -122,7 +122,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }

@@ -24,7 +24,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -49,7 +49,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -66,7 +66,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -83,7 +83,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -104,7 +104,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);

@@ -23,7 +23,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -42,7 +42,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -62,7 +62,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);

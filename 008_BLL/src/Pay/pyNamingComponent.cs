@@ -145,7 +145,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -160,7 +160,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -185,7 +185,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -200,7 +200,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -225,7 +225,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -238,7 +238,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -263,7 +263,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -277,7 +277,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -295,7 +295,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -317,7 +317,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -331,7 +331,7 @@ namespace BLL.Pay
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;

@@ -29,7 +29,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -58,7 +58,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -88,7 +88,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -113,7 +113,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -38,7 +38,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -66,7 +66,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -97,7 +97,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -125,7 +125,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -154,7 +154,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -185,7 +185,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

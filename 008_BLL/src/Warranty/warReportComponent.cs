@@ -30,7 +30,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -59,7 +59,7 @@ namespace BLL.Warranty
                 case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

@@ -59,7 +59,7 @@ namespace Acc.Pay.Hogugi.Mosaede
         {
             InitializeComponent();
             cmbMah.LoadAllItem();
-            _ReturnFormMode = CL.General.FormMode.New;
+            _ReturnFormMode = CL.General.FormMode.InsertMode;
             // Amounts display with no decimals and are held as Long values.
             clmnMablagMosaede.DefaultCellStyle.Format = "N0";
             GridView.ReturnColumnFirst = clmnCodePersoneli;
@@ -104,7 +104,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                 // The article list is reset before loading so that LoadMosaedeDarkhast fills an
                 // empty list. If the load is not Ok, the grid stays empty.
                 _ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle = new List<pyMosaedeDarkhastArticle>();
-                if (p.LoadMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (p.LoadMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }
@@ -652,7 +652,7 @@ namespace Acc.Pay.Hogugi.Mosaede
 
             
             pyMosaedeDarkhastListComponent p = new pyMosaedeDarkhastListComponent();
-            if (p.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (p.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 pyMosaedeDarkhastArticleComponent a = new pyMosaedeDarkhastArticleComponent();
                 // Lines are saved by deleting all existing lines of the header and inserting the
@@ -664,7 +664,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                     r.FK_tbl_pyMosaedeDarkhastList.SN_tbl_pyMosaedeDarkhastList = _ReturnPyDarkhastMosaedeList.SN_tbl_pyMosaedeDarkhastList;
                 }
                 
-                if (a.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (a.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     
                         cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
@@ -672,7 +672,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                         // The snapshot and mode are only refreshed after both writes succeed. On
                         // failure the form still counts as changed and will prompt again on close.
                         _ReturnPyDarkhastMosaedeListCheackChange = new pyMosaedeDarkhastList(_ReturnPyDarkhastMosaedeList);
-                        _ReturnFormMode = CL.General.FormMode.Edit;
+                        _ReturnFormMode = CL.General.FormMode.UpdateMode;
                     
                 }
                 else

@@ -341,7 +341,7 @@ namespace Acc.Anbar
         }
         /// <summary>
         /// Saving always goes through InsertAnbarType. The success message appears only for
-        /// ComponentStatus.OK; any other status shows a general error and keeps the screen as it
+        /// ComponentStatus.OperationSuccessful; any other status shows a general error and keeps the screen as it
         /// is.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
@@ -351,7 +351,7 @@ namespace Acc.Anbar
                 IvAnbarType anbarTypeClass = new IvAnbarType();
                 FetchScren2Class(anbarTypeClass);
                 IvAnbarTypeComponent anbarTypeComponent = new IvAnbarTypeComponent();
-                if (anbarTypeComponent.InsertAnbarType(anbarTypeClass) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (anbarTypeComponent.InsertAnbarType(anbarTypeClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     lblInform.Text = "عملیات با موفقیت انجام شد";
                     txtCodeAnbarType.Focus();
@@ -376,17 +376,17 @@ namespace Acc.Anbar
             // so it stays. A status not listed here shows no message at all.
             switch (CynevoCode.DeleteCode.CodeAnbarTypeDelete(anbarTypeClass))
             {
-                case CL.General.DeleteStatus.Ok:
+                case CL.General.DeleteStatus.DeleteSuccessfull:
                     CleareScreen();
                     lblInform.Text = "عملیات حذف با موفقیت انجام شد";
                     break;
-                case CL.General.DeleteStatus.ExistInHistory:
+                case CL.General.DeleteStatus.CodeHasGardesh:
                     cynevoControl.ErorInSystem("کد انتخابی دارای گردش اطلاعات میباشد");
                     break;
-                case CL.General.DeleteStatus.GeneralERROR:
+                case CL.General.DeleteStatus.UnhandledError:
                     cynevoControl.ErorInSystem();
                     break;
-                case CL.General.DeleteStatus.LogicERROR:
+                case CL.General.DeleteStatus.ChildeCodeHasGardesh:
                     cynevoControl.ErorInSystem("ناتوان از حذف کد انتخابی");
                     break;
             }

@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using System.Data.SqlClient;
 using GeneralFRM.AminControl;
 using Priroto;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using cynevo.code;
 using BLL;
@@ -483,25 +483,25 @@ namespace Acc.Cash
         {
             if (_dtCash.DateChecstr != "")
             {
-                return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
             }
             else
             {
                 if (_ReturnBasedArt.CashType.ReportCashType == 2)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 3)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 4)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 10)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else
                 {

@@ -432,7 +432,7 @@ namespace Acc.Sanad
                 else
                 {
                     #region Can Edit By Role?
-                    if (CurrentFormMode == FormMode.New)
+                    if (CurrentFormMode == FormMode.InsertMode)
                     {
                         axHeaderSanadComponent BLLSanad = new axHeaderSanadComponent();
                         // The comparison below reads ReturnLastSanadGhatei after this call.
@@ -521,7 +521,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeHesab(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -545,7 +545,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz1(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -567,7 +567,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz2(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -589,7 +589,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz3(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -611,7 +611,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeKala(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -632,7 +632,7 @@ namespace Acc.Sanad
         private void CheckCodeArz(TextBox txt)
         {
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeArz(txt.Text);
-            if (checkRange == CL.General.CodeRangeCheck.CodeIsValid)
+            if (checkRange == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 this.GotoNextCell();
             }

@@ -33,7 +33,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -89,7 +89,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -116,7 +116,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -145,7 +145,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -36,7 +36,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -62,7 +62,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -91,7 +91,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -117,7 +117,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -142,7 +142,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -168,7 +168,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -194,7 +194,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -29,7 +29,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -58,7 +58,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -86,7 +86,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -113,7 +113,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -142,7 +142,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

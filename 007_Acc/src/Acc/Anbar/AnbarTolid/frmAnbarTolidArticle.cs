@@ -52,7 +52,7 @@ namespace Acc.Anbar.AnbarTolid
             InitializeComponent();
 
             cynevo.controls.cynevoControl.GridListManage.FetchColor(GridView);
-            _ReturnFormMode = CL.General.FormMode.Insert;
+            _ReturnFormMode = CL.General.FormMode.InsertMode;
             GridView.ReturnColumnFirst = clmnKala;
             ReturnIvAnbarTolidList = new IvAnbarTolidList();
             _ReturnIvAnbarTolidListCheackChange = new IvAnbarTolidList();
@@ -93,7 +93,7 @@ namespace Acc.Anbar.AnbarTolid
                 IvAnbarTolidArticleComponent tbOBP = new IvAnbarTolidArticleComponent();
                 // Rows are shown only if loading them succeeded; the footer totals are computed
                 // either way, giving zeros for an empty grid.
-                if (tbOBP.LoadTolidArticle(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (tbOBP.LoadTolidArticle(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }
@@ -293,7 +293,7 @@ namespace Acc.Anbar.AnbarTolid
             // the help form for that reason and leaves the cursor in the cell.
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -630,7 +630,7 @@ namespace Acc.Anbar.AnbarTolid
             if (btnSave.CheckRoleClick && CheackChangeForm() && CheckParametrs())
             {
                 IvAnbarTolidListComponent ivtolOp = new IvAnbarTolidListComponent();
-                if (ivtolOp.InsertTolidList(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (ivtolOp.InsertTolidList(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     IvAnbarTolidArticleComponent ivTartOp = new IvAnbarTolidArticleComponent();
                     // The stored rows are replaced as a whole: old rows are deleted and the
@@ -643,14 +643,14 @@ namespace Acc.Anbar.AnbarTolid
                     {
                         art.FK_tbl_IvAnbarTolidList.SN_tbl_IvAnbarTolidList = _ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList;
                     }
-                    if (ivTartOp.InsertTolidArticle(_ReturnIvAnbarTolidList.LIstAnbarTolidArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (ivTartOp.InsertTolidArticle(_ReturnIvAnbarTolidList.LIstAnbarTolidArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtDate.Focus();
                         // The baseline and the Update mode are refreshed only when both header and
                         // rows were written. After any failure the form still counts as changed,
                         // and closing it will prompt again.
                         _ReturnIvAnbarTolidListCheackChange = new IvAnbarTolidList(_ReturnIvAnbarTolidList);
-                        _ReturnFormMode = CL.General.FormMode.Update;
+                        _ReturnFormMode = CL.General.FormMode.UpdateMode;
                     }
                     else
                     {
@@ -703,7 +703,7 @@ namespace Acc.Anbar.AnbarTolid
         {
             switch (txtCodeKala.CheckCode())
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
@@ -758,7 +758,7 @@ namespace Acc.Anbar.AnbarTolid
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalahaGhate.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

@@ -8,7 +8,7 @@ using static CL.General;
 using BLL;
 using BLL.LIB;
 using BLL.Anbar;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 
@@ -78,7 +78,7 @@ namespace Acc.Anbar.ControlAnbar
                 IvAnbarBOMListComponent ivAnbarBOMList = new IvAnbarBOMListComponent();
                 // Rows are added only when loading returns None. Any other status leaves the grid
                 // empty.
-                if (ivAnbarBOMList.LoadIvBOMList(IvBOMList, IvAnbarBOMListSearch) == GeneralBLL.ComponentStatus.None)
+                if (ivAnbarBOMList.LoadIvBOMList(IvBOMList, IvAnbarBOMListSearch) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (IvAnbarBOMList IvBOMListItem in IvBOMList)
                     {
@@ -306,7 +306,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.codeKala.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.codeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codeKala.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.None;
+            this.codeKala.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.codeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKala.EditByF4Key = true;
             this.codeKala.IsSelectCodeGrohi = false;

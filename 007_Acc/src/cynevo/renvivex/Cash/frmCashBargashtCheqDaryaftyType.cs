@@ -78,7 +78,7 @@ namespace cynevo.renvivex.Cash
             // The same Insert call runs whether or not the code already exists. Success keeps the
             // screen and returns focus to the code for the next entry.
             if (component.Insert(entity) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCode.Focus();
@@ -161,7 +161,7 @@ namespace cynevo.renvivex.Cash
             // only focus moves.
             if (entity.SN_tbl_axCashDaryaftBargashtyType != 0)
             {
-                if (CynevoCode.DeleteCode.CodeCashDaryaftBargashtyTypeDelete(entity) == CL.General.DeleteStatus.Ok)
+                if (CynevoCode.DeleteCode.CodeCashDaryaftBargashtyTypeDelete(entity) == CL.General.DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     txtName.Focus();

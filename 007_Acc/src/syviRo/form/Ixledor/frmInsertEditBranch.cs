@@ -38,7 +38,7 @@ namespace syviRo.form.Ixledor
             _axBranch.NameBranch = txtName.Text;
             _axBranch.StateBranch = cmbState.SelectedIndexByte;
             axBranchComponent axBranchComponent = new axBranchComponent();
-            if (axBranchComponent.Insert(_axBranch) == BLL.LIB.GeneralBLL.ComponentStatus.Succsess)
+            if (axBranchComponent.Insert(_axBranch) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCode.Focus();
@@ -133,7 +133,7 @@ namespace syviRo.form.Ixledor
             // box and no message is shown.
             if (_axBranch.SN_tbl_axBranch != 0)
             {
-                if (CynevoCode.DeleteCode.CodeBranchDelete(_axBranch) == DeleteStatus.Succsess)
+                if (CynevoCode.DeleteCode.CodeBranchDelete(_axBranch) == DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     txtName.Focus();
