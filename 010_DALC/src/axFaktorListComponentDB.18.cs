@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using cynevo.CacheApp.Dal.DALC;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using DALC.LIB;

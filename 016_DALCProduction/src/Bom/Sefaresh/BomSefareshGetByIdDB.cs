@@ -7,7 +7,6 @@ using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using DALC.Freamwork;
 using DALC.Freamwork.Sql;
-using DALC.Infrastructure;
 
 using DALC.LIB;
 

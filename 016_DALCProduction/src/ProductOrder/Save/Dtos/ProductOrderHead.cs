@@ -1,7 +1,6 @@
 using cynevo.Setup.Entities;
 using DALC.Freamwork.Dtos;
 using static DALC.Freamwork.Dtos.Head;
-using DALC.Freamwork.Dtos.Head.Attributes;
 using DALC.Freamwork.Sql.Executer;
 using DALC.Freamwork.Sql.Getter.TreeCode;
 

@@ -1,5 +1,4 @@
 using static DALC.Freamwork.Dtos.Head;
-using DALC.Freamwork.Dtos.Head.Attributes;
 
 
 namespace DALC.Production.ProductOrder.Save.Dtos
