@@ -618,7 +618,7 @@ namespace DALC
 
             // ReturnConnection picks the database from db. The parameterless overload uses the
             // default connection.
-            using (SqlConnection con = GeneralDAL.ReturnConnection(con_db: db))
+            using (SqlConnection con = GeneralDAL.ReturnConnection(db))
             {
                 // Every exception here becomes CanNotAccessDB, including errors raised inside the
                 // procedure after the connection opened. The log message always speaks of the
@@ -737,7 +737,7 @@ namespace DALC
             sqlCmd.Parameters.Add(InputParam);
 
 
-            using (SqlConnection con = GeneralDAL.ReturnConnection(con_db: db))
+            using (SqlConnection con = GeneralDAL.ReturnConnection(db))
             {
                 try
                 {
@@ -838,7 +838,7 @@ namespace DALC
             sqlCmd.Parameters.Add(InputParam);
 
 
-            using (SqlConnection con = GeneralDAL.ReturnConnection(con_db: db))
+            using (SqlConnection con = GeneralDAL.ReturnConnection(db))
             {
                 try
                 {
@@ -938,7 +938,7 @@ namespace DALC
 
 
            
-            using (SqlConnection con = GeneralDAL.ReturnConnection(con_db: db)) 
+            using (SqlConnection con = GeneralDAL.ReturnConnection(db)) 
             {
                 try
                 {

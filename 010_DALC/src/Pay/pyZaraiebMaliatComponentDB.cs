@@ -34,7 +34,7 @@ namespace DALC.Pay
             try
             {
                 // command text
-                const string commandText = " IF(EXISTS(SELECT " + pyZaraiebMaliat.Parametr.FK_tbl_pyZaraiebHogugi +
+                string commandText = " IF(EXISTS(SELECT " + pyZaraiebMaliat.Parametr.FK_tbl_pyZaraiebHogugi +
                                            " " + "FROM" +
                                            " tbl_pyZaraiebMaliat WHERE FK_tbl_pyZaraiebHogugi = @FK_tbl_pyZaraiebHogugi" +
                                            " AND DateAsar = @DateAsar)) " +

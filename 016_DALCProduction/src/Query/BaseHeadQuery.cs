@@ -155,7 +155,7 @@ namespace DALC.Production.Query
             }
             else
             {
-                switch (cynevoUtility.ShartCheckMode.ReturnShartMode(SP.AzCodeFaktorType, SP.TaCodeFaktorType))
+                switch (cynevoUtility.ShartCheckMode.ReturnShartMode(SP.AzCodeFaktorType.GetValueOrDefault(), SP.TaCodeFaktorType.GetValueOrDefault()))
                 {
                     case cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzValueNullTaValueNull:
                         break;
