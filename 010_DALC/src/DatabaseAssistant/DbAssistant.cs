@@ -84,7 +84,7 @@ namespace DatabaseAssistant
         /// </summary>
         public DbAssistant(SqlConnection sqlCon)
         {
-            ServerConnection con1 = new ServerConnection(sqlCon);
+            ServerConnection con1 = new ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(sqlCon.ConnectionString));
 
             server = new Server(con1);
             database = new Database(server, sqlCon.Database);
