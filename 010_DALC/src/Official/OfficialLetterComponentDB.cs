@@ -2632,27 +2632,27 @@ namespace DALC.Official
             // AND and relies on this WHERE being present.
             switch (axFil.OrderTypeReport)
             {
-                case (int)(KartablExternalLetterType.InBoxItemExternal):
+                case (int)(KartablExternalLetterType.Inbox):
                     return " WHERE LetterType = 3 " +
                            " AND FK_tbl_OfficialInternaArchiveCategories = 0 " +
                            " AND tbl_OfficialLetter.IsDrafts = 0 " +
                             " AND tbl_OfficialLetter.IsDeletedLetter = 0 ";
-                case (int)(KartablExternalLetterType.DraftsItemOutCompanies):
+                case (int)(KartablExternalLetterType.Drafts):
                     return " WHERE (LetterType = 3 OR LetterTypeSender = 4) " +
                            " AND tbl_OfficialLetter.IsDrafts = 1 " +
                             " AND tbl_OfficialLetter.IsDeletedLetter = 0 ";
 
-                case (int)(KartablExternalLetterType.WaitForSignatureOut):
+                case (int)(KartablExternalLetterType.Outbox):
                     return " WHERE LetterTypeSender = 4 " +
                           " AND TypeWaitForSignature = 0 " +
                           " AND FK_tbl_OfficialInternaArchiveCategories = 0 " +
                           " AND tbl_OfficialLetter.IsDrafts = 0 " +
                            " AND tbl_OfficialLetter.IsDeletedLetter = 0 ";
-                case (int)(KartablExternalLetterType.TrashItemCompaniesIn):
+                case (int)(KartablExternalLetterType.Trash):
                     return " Where (LetterType = 3 OR LetterTypeSender = 4) " +
                            " AND tbl_OfficialLetter.IsDeletedLetter = 1 ";
 
-                case (int)(KartablExternalLetterType.ArchiveItemIn):
+                case (int)(KartablExternalLetterType.Archive):
                     // An archive category of -1 selects letters in any archive category (anything
                     // but 0). Any other value is matched exactly through
                     // @FK_tbl_OfficialInternaArchiveCategories.
@@ -2666,9 +2666,9 @@ namespace DALC.Official
                                " AND FK_tbl_OfficialInternaArchiveCategories = @FK_tbl_OfficialInternaArchiveCategories " +
                                " AND tbl_OfficialLetter.IsDrafts = 0 " +
                                " AND tbl_OfficialLetter.IsDeletedLetter = 0 ";
-                case (int)(KartablExternalLetterType.AllItemExternal):
+                case (int)(KartablExternalLetterType.None):
                     return " WHERE (LetterType = 3 OR LetterTypeSender = 4) ";
-                case (int)(KartablExternalLetterType.AllItemExcludeWaitSignatureOut):
+                case (int)(KartablExternalLetterType.OfficialTotalCRM):
                     return " WHERE ((LetterType = 3) OR (LetterTypeSender = 4  AND TypeWaitForSignature = 0)) " +
                             " AND tbl_OfficialLetter.IsDrafts = 0 " +
                            " AND tbl_OfficialLetter.IsDeletedLetter = 0 ";

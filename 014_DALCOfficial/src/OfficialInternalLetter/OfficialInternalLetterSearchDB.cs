@@ -19,7 +19,7 @@ namespace DALC.Official.OfficialInternalLetter
         {
             if (SP.LetterType == null)
             {
-                SP.LetterType = KartablInternalLetterType.KartablInBox;
+                SP.LetterType = KartablInternalLetterType.Inbox;
             }
 
             try
@@ -382,36 +382,36 @@ namespace DALC.Official.OfficialInternalLetter
         {
             switch (axFil.LetterType)
             {
-                case KartablInternalLetterType.KartablInBox:
+                case KartablInternalLetterType.Inbox:
                     return officialLetterComponentDB.ReturnQueryInBoxItem();
 
-                case KartablInternalLetterType.KartablDrafts:
+                case KartablInternalLetterType.Drafts:
                     return officialLetterComponentDB.ReturnQueryDraftsItem();
 
-                case KartablInternalLetterType.KartablSent:
+                case KartablInternalLetterType.Sent:
                     return officialLetterComponentDB.ReturnQuerySentItem();
 
-                case KartablInternalLetterType.KartablTrash:
+                case KartablInternalLetterType.Trash:
                     return officialLetterComponentDB.ReturnQueryTrashItem();
 
-                case KartablInternalLetterType.KartablArchive:
+                case KartablInternalLetterType.Archive:
                     return officialLetterComponentDB.ReturnQueryArchiveItem();
-                case KartablInternalLetterType.KartablSignatureIn:
+                case KartablInternalLetterType.SignatureIn:
                     return officialLetterComponentDB.ReturnQuerySignatureItemIn();
 
-                case KartablInternalLetterType.KartablSignatureOut:
+                case KartablInternalLetterType.SignatureOut:
                     return officialLetterComponentDB.ReturnQuerySignatureItemOut();
 
-                case KartablInternalLetterType.KartablAppointments:
+                case KartablInternalLetterType.Appoinments:
                     return officialLetterComponentDB.ReturnQueryAppointmentsItem();
 
-                case KartablInternalLetterType.KartablEvents:
+                case KartablInternalLetterType.Events:
                     return officialLetterComponentDB.ReturnQueryEventsItem();
 
-                case KartablInternalLetterType.KartablAll:
+                case KartablInternalLetterType.None:
                     return officialLetterComponentDB.ReturnQueryAllItem();
 
-                case KartablInternalLetterType.KartablOfficialTotalCRM:
+                case KartablInternalLetterType.OfficialTotalCRM:
                     return officialLetterComponentDB.ReturnQueryOfficialTotalCRMItem();
             }
             return "";
