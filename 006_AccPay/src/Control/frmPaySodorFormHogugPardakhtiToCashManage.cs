@@ -164,7 +164,7 @@ namespace Acc.Pay.Control
 
             // The form closes only when the component reports Successful. On any other status it
             // stays open with the user's edits intact, and no log entry is written.
-            if (Comp.InsertSodorFormMosaedeToCashManage(Entity) == GeneralBLL.ComponentStatus.Successful)
+            if (Comp.InsertSodorFormMosaedeToCashManage(Entity) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The log entry uses the same form type that the F12 handler displays, so the two
                 // must stay in step.
@@ -719,7 +719,7 @@ namespace Acc.Pay.Control
             this.txtCodeCashTypePardakhtGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeCashTypePardakhtGoruhi.CurentTypeCode = CL.General.TypeCode.PaymentType_CashType;
             this.txtCodeCashTypePardakhtGoruhi.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.FullCodeFullName;
-            this.txtCodeCashTypePardakhtGoruhi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.none;
+            this.txtCodeCashTypePardakhtGoruhi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCashTypePardakhtGoruhi.EditByF4Key = true;
             this.txtCodeCashTypePardakhtGoruhi.FK_tbl_IvAnbarType = 0;
             this.txtCodeCashTypePardakhtGoruhi.IsSelectCodeGrohi = false;
@@ -1468,7 +1468,7 @@ namespace Acc.Pay.Control
             this.txtCodeCashTypePardakhtPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeCashTypePardakhtPersonel.CurentTypeCode = CL.General.TypeCode.PaymentType_CashType;
             this.txtCodeCashTypePardakhtPersonel.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.FullCodeFullName;
-            this.txtCodeCashTypePardakhtPersonel.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.none;
+            this.txtCodeCashTypePardakhtPersonel.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCashTypePardakhtPersonel.EditByF4Key = true;
             this.txtCodeCashTypePardakhtPersonel.FK_tbl_IvAnbarType = 0;
             this.txtCodeCashTypePardakhtPersonel.IsSelectCodeGrohi = false;

@@ -69,7 +69,7 @@ namespace Acc.Pay.Personeli
 
                 // Any status other than Operationsuccess gets the same generic message. In both
                 // cases the screen values are kept as entered.
-                if (sho.InsertShogli(p) == GeneralBLL.ComponentStatus.Operationsuccess)
+                if (sho.InsertShogli(p) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
@@ -110,7 +110,7 @@ namespace Acc.Pay.Personeli
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteShogli(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.Operationsuccess)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteShogli(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadPyShogli();
             }

@@ -121,7 +121,7 @@ namespace Acc
         }
 
         /// <summary>
-        /// This needs the button's role and a non-empty code. Only DeleteStatus.Confirm clears the
+        /// This needs the button's role and a non-empty code. Only DeleteStatus.DeleteSuccessfull clears the
         /// screen. Trans and ChildTrans report that the code, or a code under it, is in use by
         /// transactions, and the screen is kept.
         /// </summary>
@@ -136,17 +136,17 @@ namespace Acc
                         case MarkazType.Markaz1:
                             switch (CynevoCode.DeleteCode.CodeMarkaz1Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     // Error shows the general system message. Any status not
                                     // listed shows nothing.
                                     cynevoControl.ErorInSystem();
@@ -158,17 +158,17 @@ namespace Acc
                         case MarkazType.Markaz2:
                             switch (CynevoCode.DeleteCode.CodeMarkaz2Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     cynevoControl.ErorInSystem();
                                     break;
                                 default:
@@ -178,17 +178,17 @@ namespace Acc
                         case MarkazType.Markaz3:
                             switch (CynevoCode.DeleteCode.CodeMarkaz3Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     cynevoControl.ErorInSystem();
                                     break;
                                 default:
@@ -334,7 +334,7 @@ namespace Acc
         }
 
         /// <summary>
-        /// CodeRangeCheck.None is the only result that counts as a valid code. An unknown mode
+        /// CodeRangeCheck.CodeIsRang is the only result that counts as a valid code. An unknown mode
         /// returns false, so the map is not opened.
         /// </summary>
         private bool CheckCodeForShowAddressOnGoogleMap()
@@ -342,11 +342,11 @@ namespace Acc
             switch (CurrentFormMode)
             {
                 case MarkazType.Markaz1:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 case MarkazType.Markaz2:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 case MarkazType.Markaz3:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 default:
                     return false;
             }
@@ -400,7 +400,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz1()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz1ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;
@@ -417,7 +417,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz2()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz2ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;
@@ -434,7 +434,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz3()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz3ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.AminControl;
 using static CL.General;
@@ -92,7 +92,7 @@ namespace Acc.Anbar.DateExpireKala {
 
             // SelectedIndex is the filter: 0 lists dates in stock and 1 lists all dates, following
             // the combo's item order.
-            if (comp.LoadDateExpireKalaForShowList(_ReturnIvAnbarList, _ReturnIvAnbarArticle, _Lst, cmbState.SelectedIndex, _ReturnListDateExpireUsedInForm) == GeneralBLL.ComponentStatus.OK) {
+            if (comp.LoadDateExpireKalaForShowList(_ReturnIvAnbarList, _ReturnIvAnbarArticle, _Lst, cmbState.SelectedIndex, _ReturnListDateExpireUsedInForm) == GeneralBLL.ComponentStatus.OperationSuccessful) {
                 FetchDataToList(_Lst);
             }
 

@@ -183,9 +183,9 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (ReturnFormMode)
             {
-                case FormMode.New:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     if (!CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.GimatGozariKala.ListGimatFaktorKala.EditeListGimatFaktorKala))
                     {
                         FetchFormReadOnly();
@@ -244,7 +244,7 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.Ok:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -409,7 +409,7 @@ namespace Acc.KharidForush.ListGimatKala
                         // Saving follows a fixed order. The head is written first, then every
                         // stored article of that head is deleted, then the whole grid list is
                         // inserted again. The list is replaced as a whole, never merged.
-                        if (_frFaktorListGimatKalaHeadComponent.InsertFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.Accepted)
+                        if (_frFaktorListGimatKalaHeadComponent.InsertFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             frFaktorListGimatKalaArticleComponent _frFaktorListGimatKalaArticleComponent = new frFaktorListGimatKalaArticleComponent();
                             _frFaktorListGimatKalaArticleComponent.DeleteFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead);
@@ -419,7 +419,7 @@ namespace Acc.KharidForush.ListGimatKala
                             {
                                 frArt.FK_tbl_frFaktorListGimatKalaHead = _ReturnFaktorListGimatKalaHead.SN_tbl_frFaktorListGimatKalaHead;
                             }
-                            if (_frFaktorListGimatKalaArticleComponent.InsertFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead.ListFaktorListGimatKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Accepted)
+                            if (_frFaktorListGimatKalaArticleComponent.InsertFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead.ListFaktorListGimatKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 txtNum1.SetTextInt(_ReturnFaktorListGimatKalaHead.Num1);
                                 txtSharhHead.Focus();
@@ -427,7 +427,7 @@ namespace Acc.KharidForush.ListGimatKala
                                 // form right afterwards does not ask again, and the form switches
                                 // to Edit mode.
                                 _ReturnFaktorListGimatKalaHeadForCheackChange = new frFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead);
-                                this.ReturnFormMode = FormMode.Edit;
+                                this.ReturnFormMode = FormMode.UpdateMode;
                             }
                             else
                             {
@@ -541,7 +541,7 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (CynevoCheckCodeS.CheckCodeKala(frArt.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.Ok:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
