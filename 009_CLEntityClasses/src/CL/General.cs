@@ -801,6 +801,12 @@ namespace CL {
             public static string TextDateStringDefaultValueNew {
                 get { return "1   /  /"; }
             }
+            // What a reader stores for a database null, as the other readers do: zero, empty, false.
+            public static int IntDefaultValue { get { return 0; } }
+            public static long LongDefaultValue { get { return 0; } }
+            public static double DoubleDefaultValue { get { return 0; } }
+            public static string StrDefaultValue { get { return ""; } }
+            public static bool BooleanDefaultValue { get { return false; } }
         }
         /// <summary>
         /// Gives a fixed en-US culture for number and date formatting that must not follow the

@@ -64,6 +64,17 @@ namespace CL.EntityClasses.Official
       }
       #endregion Parametr
 
+      /// <summary>
+      /// The table the data layer reads and writes these rows in.
+      /// </summary>
+      public class ViewName
+      {
+          public static string TableName
+          {
+              get { return "tbl_OfficialCompaniesInformationContactEmailType"; }
+          }
+      }
+
       #region ParmettrValue
       private int m_iSN_tbl_OfficialCompaniesInformationContactEmailType;
       public int SN_tbl_OfficialCompaniesInformationContactEmailType
