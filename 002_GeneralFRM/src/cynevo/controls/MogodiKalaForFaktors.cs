@@ -76,7 +76,7 @@ namespace cynevo.controls
         public int CheckMogodiKala(axFaktorList ReturnFaktorListUpdate, bool isShowMessage)
         {
             // Service invoices have no stock, so they always pass with 0.
-            if (CurrentFaktorType == CL.General.FaktorType.خدماتی) return 0;//اگر سند سند خدمات باشد نیازی به چک کردن نمی باشد
+            if (CurrentFaktorType == CL.General.FaktorType.AllForm) return 0;//اگر سند سند خدمات باشد نیازی به چک کردن نمی باشد
             // Return values: 0 means no shortfall, 1 means a shortfall was accepted, and 2 means
             // the save is refused. Modes 1 and 4 check the custom stock list, 2 and 5 check
             // purchase/sales records, and 3 and 6 check a warehouse. Any other mode skips the

@@ -269,7 +269,7 @@ namespace Acc.Cash
 
                     // Receipts are settled against Forosh invoices and every other mode against
                     // Kharid. Only the ID is set on the article passed in.
-                    frmListFaktorForBalance frm = new frmListFaktorForBalance(cashart, CurrentTashkisMode == CashTashkisMode.CashDaryaft ? FaktorType.Forosh : FaktorType.Kharid);
+                    frmListFaktorForBalance frm = new frmListFaktorForBalance(cashart, CurrentTashkisMode == CashTashkisMode.CashDaryaft ? FaktorType.Khorog : FaktorType.Voroud);
                     frm.MdiParent = MdiParent;
 
                     // The settle form opens as a non-modal MDI child, so this list is not

@@ -221,7 +221,7 @@ namespace Acc.Cash
                 ControlForm.frmReportShow frmReport = new ControlForm.frmReportShow();
                 // _Faktor invoices use the KharidFrosh letter form type and all others use
                 // BKharidBFrosh. The four Groh codes select the letter settings.
-                cynevo.code.NewListShow.Official.OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(frmReport, CurrentFaktorType == CL.General.FaktorType._Faktor ? CL.General.OfficialManageNewLetterFromReportFormType.KharidFrosh : CL.General.OfficialManageNewLetterFromReportFormType.BKharidBFrosh, type.CodeFaktorType, ReturnFaktorListUpdate.Groh1.CodeGroh, ReturnFaktorListUpdate.Groh2.CodeGroh, ReturnFaktorListUpdate.Groh3.CodeGroh, ReturnFaktorListUpdate.Groh4.CodeGroh, "");
+                cynevo.code.NewListShow.Official.OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(frmReport, CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.OfficialManageNewLetterFromReportFormType.KharidFrosh : CL.General.OfficialManageNewLetterFromReportFormType.BKharidBFrosh, type.CodeFaktorType, ReturnFaktorListUpdate.Groh1.CodeGroh, ReturnFaktorListUpdate.Groh2.CodeGroh, ReturnFaktorListUpdate.Groh3.CodeGroh, ReturnFaktorListUpdate.Groh4.CodeGroh, "");
 
 
                 frmReport.ReturnAccDataSet = DataSet;
@@ -308,7 +308,7 @@ namespace Acc.Cash
             // The lock applies only to _BFaktor cash/barcode invoices that are already printed,
             // and only for users without the EditFaktorFroshAfterPrint role. This method only
             // locks controls and never unlocks them.
-            if (CurrentFaktorType == CL.General.FaktorType._BFaktor && ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor)
+            if (CurrentFaktorType == CL.General.FaktorType.Voroud && ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor)
             {
                 if (ReturnFaktorListUpdate.IsPrintedFaktor && CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.KharidFrosh.FaktorOut.EditFaktorFroshAfterPrint) == false)
                 {

@@ -658,14 +658,14 @@ namespace Acc.Cash
             {
                 switch (CurrentFaktorType)
                 {
-                    case FaktorType.Kharid:
+                    case FaktorType.Voroud:
                         // Without the insert role for this invoice direction, nothing opens and no
                         // message is shown.
                         if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.KharidFrosh.FaktorIn.InsertFaktorKharid))
                         {
                             // The new form is created with the same invoice type code as the one
                             // just closed.
-                            var frm = new frmFaktorArticle(FaktorType.Kharid, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
+                            var frm = new frmFaktorArticle(FaktorType.Voroud, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
 
                             // Only cash-and-barcode types in mode 1 pass the last date and first
                             // number on to the new form. Other types do not receive these values.
@@ -681,12 +681,12 @@ namespace Acc.Cash
                             frm.Show();
                         }
                         break;
-                    case FaktorType.Foroush:
+                    case FaktorType.Khorog:
                         // The sales branch mirrors the purchase branch but checks the
                         // InsertFaktorFrosh role.
                         if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.KharidFrosh.FaktorOut.InsertFaktorFrosh))
                         {
-                            var frm = new frmFaktorArticle(FaktorType.Foroush, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
+                            var frm = new frmFaktorArticle(FaktorType.Khorog, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
 
                             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor && ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktorMode == 1)
                             {

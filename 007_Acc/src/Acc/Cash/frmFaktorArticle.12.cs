@@ -265,7 +265,7 @@ namespace Acc.Cash
 
         private void ToolStripMenuItemFromAnbar_Click(object sender, EventArgs e)
         {
-            Anbar.frmAnbarList fm = new Anbar.frmAnbarList(CurrentFaktorType == CL.General.FaktorType.KharidKol ? CL.General.TypeCode.CodePardakhtPardakhtAzFaktorKharidKol : CL.General.TypeCode.CodePardakhtPardakhtAzFaktorKharidJoze, Anbar.AnbarListFormTypeSanad.ListAll);
+            Anbar.frmAnbarList fm = new Anbar.frmAnbarList(CurrentFaktorType == CL.General.FaktorType.Voroud ? CL.General.TypeCode.CodePardakhtPardakhtAzFaktorKharidKol : CL.General.TypeCode.CodePardakhtPardakhtAzFaktorKharidJoze, Anbar.AnbarListFormTypeSanad.ListAll);
             // This setting chooses which of the four group codes filters the warehouse list.
             // Values outside 0 to 3 leave the list without a group filter.
             if (ManageApp.System.ReportFasliTarafHesabCode == 0)

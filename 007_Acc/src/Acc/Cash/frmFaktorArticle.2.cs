@@ -59,7 +59,7 @@ namespace Acc.Cash
                 // purchase invoices and on the sales price otherwise. This needs a current row
                 // holding goods.
                 case Acc.ControlForm.ColumnSelectName.BahaieVahed:
-                    if (CurrentFaktorType == FaktorType.Kharid)
+                    if (CurrentFaktorType == FaktorType.Voroud)
                     {
                         cynevo.code.NewListShow.EditCodes.EditCodeKala(this, ReturnKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatKharid);
                     }
@@ -483,7 +483,7 @@ namespace Acc.Cash
         private frSefareshatList ReturnSefareshatList(frSefareshatList _Selected)
         {
             TypeCode cf = TypeCode.SefareshatKharidList;
-            if (CurrentFaktorType == FaktorType.Kharid)
+            if (CurrentFaktorType == FaktorType.Voroud)
             {
                 cf = TypeCode.SefareshatKharidList;
             }

@@ -703,7 +703,7 @@ namespace Acc.Cash
                 {
                     if (GridViewFaktor.CurrentColumn.Index == clmnGimat.Index)
                     {
-                        if (CurrentFaktorType == CL.General.FaktorType.Kharid)
+                        if (CurrentFaktorType == CL.General.FaktorType.Voroud)
                         {
                             NewListShow.EditCodes.EditCodeKala(this, ReturnKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatKharid);
                         }

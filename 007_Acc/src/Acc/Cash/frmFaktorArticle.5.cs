@@ -30,8 +30,8 @@ namespace Acc.Cash
         {
             //------------------تخفیف کالا
 
-            if ((CurrentFaktorType == FaktorType.ForooshKharid && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi != 2) ||
-                                (CurrentFaktorType == FaktorType.Forosh && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
+            if ((CurrentFaktorType == FaktorType.Voroud && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi != 2) ||
+                                (CurrentFaktorType == FaktorType.Khorog && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
             {
                 // Edit types 0 and 11 leave discount 1 without a default, and the same holds for
                 // discount 4 below.
@@ -55,8 +55,8 @@ namespace Acc.Cash
         {
             //------------------عوارض کالا
 
-            if ((CurrentFaktorType == FaktorType.ForooshKharid && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi != 2) ||
-                (CurrentFaktorType == FaktorType.Forosh && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
+            if ((CurrentFaktorType == FaktorType.Voroud && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi != 2) ||
+                (CurrentFaktorType == FaktorType.Khorog && this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
             {
                 // Levy edit types 0 and 4 leave the levy without a default. The other values pass
                 // the amount after discount as the levy base.

@@ -112,7 +112,7 @@ namespace Acc.Cash
                 // for link sefaresh and faktor
                 foreach (var s in ReturnListSefareshatIDForLink)
                 {
-                    if (CurrentFaktorType == FaktorType.PishFaktorForoush)
+                    if (CurrentFaktorType == FaktorType.Khorog)
                         CreatLink.InsertLinkSefareshAndFaktor(s, ReturnFaktorListUpdate.ID, 12);
                     else
                         CreatLink.InsertLinkSefareshAndFaktor(s, ReturnFaktorListUpdate.ID, 11);

@@ -16,7 +16,7 @@ namespace Acc.Cash
             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.GimatNotEdit)
                 cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRow, clmnTedad1, 1, false);
 
-            if (CurrentFaktorType == CL.General.FaktorType.Foroshandeh && !(ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
+            if (CurrentFaktorType == CL.General.FaktorType.Khorog && !(ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.MohasebeGimat == 0)
                 {
@@ -445,7 +445,7 @@ namespace Acc.Cash
                     }
                 }
             }
-            else if (CurrentFaktorType == CL.General.FaktorType.Foroshandeh && ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2)
+            else if (CurrentFaktorType == CL.General.FaktorType.Khorog && ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2)
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.MohasebeGimat == 0)
                 {
@@ -588,7 +588,7 @@ namespace Acc.Cash
                     }
                 }
             }
-            else if (CurrentFaktorType == CL.General.FaktorType.Kharidar && !(ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
+            else if (CurrentFaktorType == CL.General.FaktorType.Voroud && !(ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2))
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.MohasebeGimat == 0)
                 {
@@ -745,7 +745,7 @@ namespace Acc.Cash
                 }
 
             }
-            else if (CurrentFaktorType == CL.General.FaktorType.Kharidar && ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2)
+            else if (CurrentFaktorType == CL.General.FaktorType.Voroud && ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == 2)
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.MohasebeGimat == 0)
                 {

@@ -250,11 +250,11 @@ namespace Acc.Cash
             switch (CurrentFaktorType)
             {
                 //نوع فاکتور کالا ورودی
-                case FaktorType.Receiving:
+                case FaktorType.Voroud:
                     aaa = CashTashkisMode.Daryaft;
                     break;
                 //نوع فاکتور کالا خروجی
-                case FaktorType.Sending:
+                case FaktorType.Khorog:
                     aaa = CashTashkisMode.Pardakht;
                     break;
                 default:
@@ -285,7 +285,7 @@ namespace Acc.Cash
                     switch (CurrentFaktorType)
                     {
                         //نوع فاکتور کالا ورودی
-                        case FaktorType.Receiving:
+                        case FaktorType.Voroud:
                             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.BargashtKharid)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BedehkaranHesab;
@@ -296,7 +296,7 @@ namespace Acc.Cash
                             }
                             break;
                         //نوع فاکتور کالا خروجی
-                        case FaktorType.Sending:
+                        case FaktorType.Khorog:
                             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.BargashtKharid)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BestankaranHesab;
@@ -353,7 +353,7 @@ namespace Acc.Cash
             switch (CurrentFaktorType)
             {
                 //نوع فاکتور کالا ورودی
-                case FaktorType.Receiving:
+                case FaktorType.Voroud:
                     aaaPct = "ورود کالا";
                     // Picking goods by serial is offered only on outgoing (Sending) invoices.
                     // Receiving turns the menu item off, and any other type leaves it as it was.
@@ -361,7 +361,7 @@ namespace Acc.Cash
                     ToolStripMenuItemFromSerialKala.Enabled = false;
                     break;
                 //نوع فاکتور کالا خروجی
-                case FaktorType.Sending:
+                case FaktorType.Khorog:
                     aaaPct = "خروج کالا";
                     ToolStripMenuItemFromSerialKala.Visible = true;
                     ToolStripMenuItemFromSerialKala.Enabled = true;

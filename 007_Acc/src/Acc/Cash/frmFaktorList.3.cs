@@ -406,10 +406,10 @@ namespace Acc.Cash
         {
             switch (CurrentFaktorType)
             {
-                case CL.General.FaktorType.In:
+                case CL.General.FaktorType.Voroud:
                     this.Text = "لیست فاکتورهای ورود کالا";
                     break;
-                case CL.General.FaktorType.Out:
+                case CL.General.FaktorType.Khorog:
                     this.Text = "لیست فاکتورهای خروج کالا";
                     break;
                 default:
@@ -589,7 +589,7 @@ namespace Acc.Cash
             {
                 CL.General.StateDataFormType diffStateType = CL.General.StateDataFormType.ChangeGheimatInForush;
                 // In uses the Kharid state type. Out, and any other value, falls to Forush.
-                if (_CurrentFaktorType == CL.General.FaktorType.In)
+                if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
                 {
                     diffStateType = CL.General.StateDataFormType.ChangeGheimatInKharid;
                 }

@@ -331,9 +331,9 @@ namespace Acc.Cash
                     {
                         switch (CurrentFaktorType)
                         {
-                            case FaktorType.In:
+                            case FaktorType.Voroud:
                                 break;
-                            case FaktorType.Out:
+                            case FaktorType.Khorog:
                                 break;
                         }
                     }
@@ -726,16 +726,16 @@ namespace Acc.Cash
                     {
                         switch (_CurrentFaktorType)
                         {
-                            case FaktorType.In:
+                            case FaktorType.Voroud:
                                 KharidForush.frmSefareshatList frmBy = new KharidForush.frmSefareshatList(TypeCode.FormSefareshBy, KharidForush.FormSelectMode.ForWorkFormSefaresh);
-                                frmBy.CurrentFaktorType = FaktorType.SefareshIn;
+                                frmBy.CurrentFaktorType = FaktorType.SefareshKharid;
                                 frmBy.ReturnIdFaktorForList = (GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead;
                                 frmBy.MdiParent = this.MdiParent;
                                 frmBy.Show();
                                 break;
-                            case FaktorType.Out:
+                            case FaktorType.Khorog:
                                 KharidForush.frmSefareshatList frmforosh = new KharidForush.frmSefareshatList(TypeCode.FormSefareshForosh, KharidForush.FormSelectMode.ForWorkFormSefaresh);
-                                frmforosh.CurrentFaktorType = FaktorType.SefareshOut;
+                                frmforosh.CurrentFaktorType = FaktorType.SefareshForush;
                                 frmforosh.ReturnIdFaktorForList = (GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead;
                                 frmforosh.MdiParent = this.MdiParent;
                                 frmforosh.Show();
@@ -766,10 +766,10 @@ namespace Acc.Cash
             LinkFormByOtherFormType linkType = LinkFormByOtherFormType.None;
             switch (_CurrentFaktorType)
             {
-                case FaktorType.In:
+                case FaktorType.Voroud:
                     linkType = LinkFormByOtherFormType.FormIn;
                     break;
-                case FaktorType.Out:
+                case FaktorType.Khorog:
                     linkType = LinkFormByOtherFormType.FormOut;
                     break;
             }
@@ -790,10 +790,10 @@ namespace Acc.Cash
                 GeneralFRM.Forms.frmSelectNextSubReport frmSelectReport;
                 switch (_CurrentFaktorType)
                 {
-                    case FaktorType.In:
+                    case FaktorType.Voroud:
                         frmSelectReport = new GeneralFRM.Forms.frmSelectNextSubReport("ReportFaktorListIn*.rpt");
                         break;
-                    case FaktorType.Out:
+                    case FaktorType.Khorog:
                         frmSelectReport = new GeneralFRM.Forms.frmSelectNextSubReport("ReportFaktorListOut*.rpt");
                         break;
                     default:

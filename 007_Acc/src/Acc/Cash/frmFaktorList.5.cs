@@ -106,7 +106,7 @@ namespace Acc.Cash
 
                         // Opens the balance list for the opposite invoice type. A sales list opens
                         // purchase invoices, and any other type opens sales invoices.
-                        frmListFaktorForBalance frm = new frmListFaktorForBalance(axfak, _CurrentFaktorType == FaktorType.FromooshFactor ? FaktorType.KharidFactor : FaktorType.FromooshFactor);
+                        frmListFaktorForBalance frm = new frmListFaktorForBalance(axfak, _CurrentFaktorType == FaktorType.Khorog ? FaktorType.Voroud : FaktorType.Khorog);
                         frm.MdiParent = this.MdiParent;
                         frm.Show();
 
@@ -178,7 +178,7 @@ namespace Acc.Cash
                         axFaktorList axfak = new axFaktorList(GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow);
                         // Sales invoices show rows with rtFo21. Every other type uses rtFo22.
                         CashTashkisMode cashtST1 = CashTashkisMode.rtFo22;
-                        if (_CurrentFaktorType == FaktorType.FromooshFactor)
+                        if (_CurrentFaktorType == FaktorType.Khorog)
                         {
                             cashtST1 = CashTashkisMode.rtFo21;
                         }

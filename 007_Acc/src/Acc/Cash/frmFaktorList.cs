@@ -278,7 +278,7 @@ namespace Acc.Cash
             // Only purchase and sales are relabeled. Purchase gets warehouse receipt wording and
             // the purchase type code. Sales gets dispatch wording and the sales type code. Any
             // other type keeps the designer texts and type code.
-            if (_CurrentFaktorType == FaktorType.خريد)
+            if (_CurrentFaktorType == FaktorType.Voroud)
             {
                 codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.نوع_فاکتور_خريد;
                 btnSodorHavale.Text = "رسید انبار";
@@ -288,7 +288,7 @@ namespace Acc.Cash
                 toolStripMenuItemSodorHavaleMoshahedeSanadAnbar.Text = "مشاهده سند رسید انبار";
                 toolStripSefaresht.Text = "سفارشات خرید";
             }
-            else if (_CurrentFaktorType == FaktorType.فروش)
+            else if (_CurrentFaktorType == FaktorType.Khorog)
             {
                 codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.نوع_فاکتور_فروش;
                 btnSodorHavale.Text = "حواله انبار";
@@ -307,7 +307,7 @@ namespace Acc.Cash
             // every control as the designer set it.
             switch (_CurrentFaktorType)
             {
-                case FaktorType.خريد:
+                case FaktorType.Voroud:
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.KharidFrosh.FaktorIn.InsertFaktorKharid))
                         cynevoControl.RoleManage.FetchVisibleButton(btnNewListAsanad, true);
                     else
@@ -380,7 +380,7 @@ namespace Acc.Cash
                     else
                         cynevoControl.RoleManage.FetchVisibleButton(btnSodorHavale, false);
                     break;
-                case FaktorType.فروش:
+                case FaktorType.Khorog:
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.KharidFrosh.FaktorOut.InsertFaktorFrosh))
                         cynevoControl.RoleManage.FetchVisibleButton(btnNewListAsanad, true);
                     else

@@ -37,7 +37,7 @@ namespace Acc.Cash
             // under the plain NameField.
             switch (_CurrentFaktorType)
             {
-                case CL.General.FaktorType.Vorod: 
+                case CL.General.FaktorType.Voroud: 
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "1" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "1" + cmbNum3AutoBySystem.NameField;
@@ -55,19 +55,19 @@ namespace Acc.Cash
                     cmbNum3AutoBySystem.NameField = "3" + cmbNum3AutoBySystem.NameField;
                     cmbNumFormCashAutoBySystem.NameField = "3" + cmbNumFormCashAutoBySystem.NameField;
                     break;
-                case CL.General.FaktorType.SefareshForosh:
+                case CL.General.FaktorType.SefareshForush:
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "4" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "4" + cmbNum3AutoBySystem.NameField;
                     cmbNumFormCashAutoBySystem.NameField = "4" + cmbNumFormCashAutoBySystem.NameField;
                     break;
-                case CL.General.FaktorType.DarKhastKar:
+                case CL.General.FaktorType.AllForm:
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "5" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "5" + cmbNum3AutoBySystem.NameField;
                     cmbNumFormCashAutoBySystem.NameField = "5" + cmbNumFormCashAutoBySystem.NameField;
                     break;
-                case CL.General.FaktorType.SefareshForm:
+                case CL.General.FaktorType.Warranty:
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "6" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "6" + cmbNum3AutoBySystem.NameField;
@@ -123,7 +123,7 @@ namespace Acc.Cash
             string Titlee = "لیست";
             switch (CurrentFaktorType)
             {
-                case CL.General.FaktorType.Vorod:
+                case CL.General.FaktorType.Voroud:
                     Titlee = "فرم تعریف فاکتورهای ورود کالا";
                     // Group checkboxes 5 to 8 are disabled for every kind except DarKhastKar,
                     // which leaves them enabled.
@@ -168,7 +168,7 @@ namespace Acc.Cash
                 // Work requests drop the accounting, charges, discounts, description, parameters,
                 // stock and retail tabs. They also hide every stock-issue field, but keep groups 5
                 // to 8 enabled.
-                case CL.General.FaktorType.DarKhastKar:
+                case CL.General.FaktorType.AllForm:
                     Titlee = "فرم تعریف انواع درخواست کار";
                     tbcPeikarebandi.TabPages.Remove(tpgReport);
                     tbcSodorSanad.TabPages.Remove(tpgSefareshat);
@@ -255,7 +255,7 @@ namespace Acc.Cash
                     lblPotentialCustomerSelectType.Visible = true;
                     lblPotentialCustomerSelectType.Enabled = true;
                     break;
-                case CL.General.FaktorType.SefareshForosh:
+                case CL.General.FaktorType.SefareshForush:
                     Titlee = "فرم تعریف انواع سفارش فروش کالا";
                     tbcSodorSanad.TabPages.Remove(tpgSanadHesab);
                     tbcSodorSanad.TabPages.Remove(tpgSharhSanad);
@@ -284,7 +284,7 @@ namespace Acc.Cash
                     break;
                 // Production orders hide all pricing, currency and accounting-document controls.
                 // They also drop the discount, charges and report tabs from tbcPeikarebandi.
-                case CL.General.FaktorType.SefareshForm:
+                case CL.General.FaktorType.Warranty:
                     Titlee = "فرم تعریف انواع سفارش تولید";
                     tbcSodorSanad.TabPages.Remove(tpgSanadHesab);
                     tbcSodorSanad.TabPages.Remove(tpgAvarez);

@@ -557,21 +557,21 @@ namespace Acc.Cash
         {
             switch (_CurrentFaktorType)
             {
-                case FaktorType.Sell: // فروش
+                case FaktorType.Khorog: // فروش
                     cynevo.code.NewListShow.ListNameOpen(this, txtTypeFaktor, CL.General.TypeCode.FaktorForushType, ReturnTypeFaktor);
                     break;
-                case FaktorType.Buy: // خرید
+                case FaktorType.Voroud: // خرید
                     cynevo.code.NewListShow.ListNameOpen(this, txtTypeFaktor, CL.General.TypeCode.FaktorKharidType, ReturnTypeFaktor);
                     break;
-                case FaktorType.Order: // سفارش
+                case FaktorType.SefareshKharid: // سفارش
                     cynevo.code.NewListShow.ListNameOpen(this, txtTypeFaktor, CL.General.TypeCode.AxFaktorTypeSefaresh, ReturnTypeFaktor);
                     break;
                 // OrderReceipt uses the warehouse transfer type list, not the order list.
-                case FaktorType.OrderReceipt: // حواله خروج انبار
+                case FaktorType.AllForm: // حواله خروج انبار
                     cynevo.code.NewListShow.ListNameOpen(this, txtTypeFaktor, CL.General.TypeCode.Axhavaletypes, ReturnTypeFaktor);
                     break;
                 // CheckDependence lists cheque types.
-                case FaktorType.CheckDependence:  // چک
+                case FaktorType.SefareshForush:  // چک
                     cynevo.code.NewListShow.ListNameOpen(this, txtTypeFaktor, CL.General.TypeCode.Chek, ReturnTypeFaktor);
                     break;
             }

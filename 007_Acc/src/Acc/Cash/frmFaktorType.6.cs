@@ -158,19 +158,19 @@ namespace Acc.Cash
             // any type not listed do nothing.
             switch (_CurrentFaktorType)
             {
-                case CL.General.FaktorType.Kharid:
+                case CL.General.FaktorType.Voroud:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectFactorForKharidFaktorHal);
                     break;
-                case CL.General.FaktorType.Forush:
+                case CL.General.FaktorType.Khorog:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectFactorForForushFaktorHal);
                     break;
-                case CL.General.FaktorType.KharidBarGasht:
+                case CL.General.FaktorType.AllForm:
                     break;
-                case CL.General.FaktorType.PishPardakht:
+                case CL.General.FaktorType.SefareshKharid:
                     break;
 
                 // Talab opens the purchase type list, passing the extra argument 2.
-                case CL.General.FaktorType.Talab:
+                case CL.General.FaktorType.SefareshForush:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectTypeFaktorFK, 2);
                     break;
             }
@@ -192,18 +192,18 @@ namespace Acc.Cash
         {
             switch (_CurrentFaktorType)
             {
-                case CL.General.FaktorType.Kharid:
+                case CL.General.FaktorType.Voroud:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectFactorForKharidFaktorHal);
                     break;
-                case CL.General.FaktorType.Forush:
+                case CL.General.FaktorType.Khorog:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectFactorForForushFaktorHal);
                     break;
-                case CL.General.FaktorType.KharidBarGasht:
+                case CL.General.FaktorType.AllForm:
                     break;
-                case CL.General.FaktorType.PishPardakht:
+                case CL.General.FaktorType.SefareshKharid:
                     break;
 
-                case CL.General.FaktorType.Talab:
+                case CL.General.FaktorType.SefareshForush:
                     cynevo.code.NewListShow.ListNameOpen(this, txtSelectPishFaktor, CL.General.TypeCode.SelectTypeFaktor_SanadForMsdrReceipt, 2);
                     break;
             }
@@ -216,14 +216,14 @@ namespace Acc.Cash
         /// </summary>
         private void btnSodorSanadTakmiliForm_Click(object sender, System.EventArgs e)
         {
-            if (_CurrentFaktorType == CL.General.FaktorType.Forush)
+            if (_CurrentFaktorType == CL.General.FaktorType.Khorog)
             {
                 Acc.Cash.frmSodorSanadTakmiliForm frm = new frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorYK);
                 frm.code.txtCode.Text = txtTypeFaktor.Text;
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
             }
-            else if (_CurrentFaktorType == CL.General.FaktorType.Kharid)
+            else if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
             {
                 Acc.Cash.frmSodorSanadTakmiliForm frm = new frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorFK);
                 frm.code.txtCode.Text = txtTypeFaktor.Text;
@@ -253,13 +253,13 @@ namespace Acc.Cash
         /// </summary>
         private void btnMohasebeQuery_Click(object sender, System.EventArgs e)
         {
-            if (_CurrentFaktorType == CL.General.FaktorType.Forush)
+            if (_CurrentFaktorType == CL.General.FaktorType.Khorog)
             {
                 Acc.KharidForush.frmFaktorTypeMohasebeByQuery frm = new Acc.KharidForush.frmFaktorTypeMohasebeByQuery(CL.General.TypeCode.SelectTypeFaktorYK, txtTypeFaktor.TextInt);
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
             }
-            else if (_CurrentFaktorType == CL.General.FaktorType.Kharid)
+            else if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
             {
                 Acc.KharidForush.frmFaktorTypeMohasebeByQuery frm = new Acc.KharidForush.frmFaktorTypeMohasebeByQuery(CL.General.TypeCode.SelectTypeFaktorFK, txtTypeFaktor.TextInt);
                 frm.Font = this.Font;
@@ -272,7 +272,7 @@ namespace Acc.Cash
             // Taking the price from the code's parent is offered only for purchase types with
             // price modes 1 to 5. Otherwise the box is also unchecked, so a disabled option never
             // stays on.
-            if (CurrentFaktorType == CL.General.FaktorType.Kharid && (cmbGimat.SelectedIndex == 1 || cmbGimat.SelectedIndex == 2 || cmbGimat.SelectedIndex == 3 || cmbGimat.SelectedIndex == 4 || cmbGimat.SelectedIndex == 5))
+            if (CurrentFaktorType == CL.General.FaktorType.Voroud && (cmbGimat.SelectedIndex == 1 || cmbGimat.SelectedIndex == 2 || cmbGimat.SelectedIndex == 3 || cmbGimat.SelectedIndex == 4 || cmbGimat.SelectedIndex == 5))
             {
                 ckGimatFromParentOfCodeIfItHasNot.Enabled = true;
             }
@@ -316,19 +316,19 @@ namespace Acc.Cash
         /// </summary>
         private void btnControlCreditCustomerByQuery_Click(object sender, System.EventArgs e)
         {
-            if (_CurrentFaktorType == CL.General.FaktorType.Forush)
+            if (_CurrentFaktorType == CL.General.FaktorType.Khorog)
             {
                 Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery frm = new Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery(CL.General.TypeCode.SelectTypeFaktorYK, txtTypeFaktor.TextInt);
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
             }
-            else if (_CurrentFaktorType == CL.General.FaktorType.Kharid)
+            else if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
             {
                 Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery frm = new Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery(CL.General.TypeCode.SelectTypeFaktorFK, txtTypeFaktor.TextInt);
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
             }
-            else if (_CurrentFaktorType == CL.General.FaktorType.PishPardakht)
+            else if (_CurrentFaktorType == CL.General.FaktorType.AllForm)
             {
                 Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery frm = new Acc.KharidForush.frmFaktorTypeControlCreditCustomerByQuery(CL.General.TypeCode.SelectFactorForKharidFaktorHal, txtTypeFaktor.TextInt);
                 frm.Font = this.Font;

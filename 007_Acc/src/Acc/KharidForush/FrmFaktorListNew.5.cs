@@ -422,18 +422,18 @@ namespace Acc.KharidForush
             if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is axFaktorListForShow)
             {
                 TypeCode tc = TypeCode.MK26_SefaresheForushNagdi_Cash;
-                FaktorType ft = FaktorType.forushService;
+                FaktorType ft = FaktorType.Khorog;
                 // TypeFaktor 2 opens the exit order list (MK27, ekhroojService). Every other value
                 // opens the sales order list (MK26, forushService).
                 if ((GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow).TypeFaktor == 2)
                 {
                     tc = TypeCode.MK27_SefaresheKhoroojNagdi_Cash;
-                    ft = FaktorType.ekhroojService;
+                    ft = FaktorType.Khorog;
                 }
                 else
                 {
                     tc = TypeCode.MK26_SefaresheForushNagdi_Cash;
-                    ft = FaktorType.forushService;
+                    ft = FaktorType.Khorog;
                 }
                 frmSefareshatList frm = new frmSefareshatList(tc, FormSelectMode.ForWorkFormSefaresh);
                 frm.CurrentFaktorType = ft;
@@ -632,16 +632,16 @@ namespace Acc.KharidForush
                 {
                     return;
                 }
-                FaktorType ft = FaktorType.forush_bardasht;
+                FaktorType ft = FaktorType.Khorog;
                 // TashkisFaktor 2 maps to forush_bardasht; every other value maps to
                 // kharid_bargasht.
                 if (axFak.TashkisFaktor == 2)
                 {
-                    ft = FaktorType.forush_bardasht;
+                    ft = FaktorType.Khorog;
                 }
                 else
                 {
-                    ft = FaktorType.kharid_bargasht;
+                    ft = FaktorType.Voroud;
                 }
                 Acc.Cash.frmListFaktorForBalance frm = new Acc.Cash.frmListFaktorForBalance(axFak, ft);
                 frm.MdiParent = MdiParent;

@@ -224,21 +224,21 @@ namespace Acc.KharidForush
                     // This grouping must stay the same as in ReturnTypeFaktor and RefreshNumForms.
                     // A return from purchase opens as a Forosh invoice and a return from sales as
                     // a Kharid invoice, and any unknown code is treated as Kharid.
-                    CL.General.FaktorType ft = CL.General.FaktorType.Kharid;
+                    CL.General.FaktorType ft = CL.General.FaktorType.Voroud;
                     switch (CurrentFormTypeCode)
                     {
                         case CL.General.TypeCode.Kharid:
                         case CL.General.TypeCode.KharidKala:
                         case CL.General.TypeCode.KharidAmval:
                         case CL.General.TypeCode.BargashtAzForosh:
-                           ft = CL.General.FaktorType.Kharid;
+                           ft = CL.General.FaktorType.Voroud;
                             break;
                         case CL.General.TypeCode.Forosh:
                         case CL.General.TypeCode.ForoshKala:
                         case CL.General.TypeCode.BargashtAzKharid:
-                           ft = CL.General.FaktorType.Forosh;
+                           ft = CL.General.FaktorType.Khorog;
                             break;
-                        default: ft = CL.General.FaktorType.Kharid;
+                        default: ft = CL.General.FaktorType.Voroud;
                             break;
                     }
 
@@ -367,21 +367,21 @@ namespace Acc.KharidForush
         /// </summary>
         private void RefreshNumForms()
         {
-            CL.General.FaktorType ft = CL.General.FaktorType.Kharid;
+            CL.General.FaktorType ft = CL.General.FaktorType.Voroud;
             switch (CurrentFormTypeCode)
             {
                 case CL.General.TypeCode.Kharid:
                 case CL.General.TypeCode.KharidKala:
                 case CL.General.TypeCode.KharidAmval:
                 case CL.General.TypeCode.BargashtAzForosh:
-                    ft = CL.General.FaktorType.Kharid;
+                    ft = CL.General.FaktorType.Voroud;
                     break;
                 case CL.General.TypeCode.Forosh:
                 case CL.General.TypeCode.ForoshKala:
                 case CL.General.TypeCode.BargashtAzKharid:
-                    ft = CL.General.FaktorType.Forosh;
+                    ft = CL.General.FaktorType.Khorog;
                     break;
-                default: ft = CL.General.FaktorType.Kharid;
+                default: ft = CL.General.FaktorType.Voroud;
                     break;
             }
 
@@ -410,7 +410,7 @@ namespace Acc.KharidForush
             {
                 // This initial value is always overwritten by the if/else below.
                 CL.General.StateDataFormType stateDataFormType = CL.General.StateDataFormType.ChangeFaktorForoshFormType;
-                if ((GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).TypeFaktor == (int)CL.General.FaktorType.Forosh)
+                if ((GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).TypeFaktor == (int)CL.General.FaktorType.Khorog)
                 {
                     stateDataFormType = CL.General.StateDataFormType.ChangeFaktorForoshFormType;
                 }

@@ -24,23 +24,23 @@ namespace Acc.KharidForush
             _CurrentFaktorType = _curr;
             switch (_CurrentFaktorType)
             {
-                case FaktorType.ftBuy:
+                case FaktorType.Voroud:
                      this.Text = "شماره گذاری فاکتورهای خرید";
                      txtCodeType.CurentTypeCode = CL.General.TypeCode.ftBuy;
                     break;
-                case FaktorType.ftSale:
+                case FaktorType.Khorog:
                     this.Text = "شماره گذاری فاکتورهای فروش";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.ftSale;
                     break;
-                case FaktorType.ftBuyEmpty:
+                case FaktorType.AllForm:
                     this.Text = "شماره گذاری سفارشات خرید";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.SefareshBuy;
                     break;
-                case FaktorType.ftSaleEmpty:
+                case FaktorType.SefareshKharid:
                     this.Text = "شماره گذاری سفارشات فروش";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.SefareshSale;
                     break;
-                case FaktorType.ftConsume:            
+                case FaktorType.SefareshForush:            
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.MasrafAnbar;
                     break;
             }

@@ -138,7 +138,7 @@ namespace Acc.KharidForush
                     // leave the box empty.
                     switch (CurrentFaktorType)
                     {
-                        case FaktorType.KharidEstelam:
+                        case FaktorType.Voroud:
                             if (ReturnFaktorType.TabagheBandi == 2)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BedehkaranHesab;
@@ -148,7 +148,7 @@ namespace Acc.KharidForush
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BestankaranHesab;
                             }
                             break;
-                        case FaktorType.ForushEstelam:
+                        case FaktorType.Khorog:
                             if (ReturnFaktorType.TabagheBandi == 2)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BestankaranHesab;
@@ -195,11 +195,11 @@ namespace Acc.KharidForush
                 string mValue = "";
                 switch (CurrentFaktorType)
                 {
-                    case FaktorType.KharidEstelam:
+                    case FaktorType.Voroud:
                         mValue = "سفارشات ورود کالا";
                         break;
 
-                    case FaktorType.ForushEstelam:
+                    case FaktorType.Khorog:
                         mValue = "سفارشات خروج کالا";
                         break;
                 }
@@ -494,7 +494,7 @@ namespace Acc.KharidForush
                 // purchase price for incoming orders and on its sale price for any other type.
                 // This reads the item from the current row's tag, so a current row must exist.
                 case ColumnSelectName.BahaieVahed:
-                    if (CurrentFaktorType == FaktorType.KharidEstelam)
+                    if (CurrentFaktorType == FaktorType.Voroud)
                     {
                         NewListShow.EditCodes.EditCodeKala(this, ReturnaxKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatKharid);
                     }

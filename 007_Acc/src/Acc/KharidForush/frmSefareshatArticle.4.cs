@@ -383,8 +383,8 @@ namespace Acc.KharidForush
             // && binds tighter than ||. Discounts apply to purchase preforma orders whose
             // TabagheBandi is not 2, or to sales orders whose TabagheBandi is 2. Other invoice
             // types get no per-item discount here.
-            if (this.CurrentFaktorType == FaktorType.FaktorKharidPrefomaSefareshat && ReturnFaktorType.TabagheBandi != 2 ||
-                        this.CurrentFaktorType == FaktorType.FaktorForushSefareshat && ReturnFaktorType.TabagheBandi == 2)
+            if (this.CurrentFaktorType == FaktorType.SefareshKharid && ReturnFaktorType.TabagheBandi != 2 ||
+                        this.CurrentFaktorType == FaktorType.SefareshForush && ReturnFaktorType.TabagheBandi == 2)
             {
                 // Edit types 0 and 11 skip discount 1. Discount 4 is checked on its own below, so
                 // either can apply without the other.

@@ -463,7 +463,7 @@ namespace Acc.KharidForush
         private bool CheckRoleSaveKarbar()
         {
             bool blnHasRole = false;
-            if (CurrentFaktorType == General.FaktorType.SefareshatKharidArticle)
+            if (CurrentFaktorType == General.FaktorType.SefareshKharid)
             {
                 if (CurrentFormMode == General.FormMode.InsertMode)
                 {
@@ -492,7 +492,7 @@ namespace Acc.KharidForush
                     blnHasRole = true;
                 }
             }
-            else if (CurrentFaktorType == General.FaktorType.SefareshatForushArticle)
+            else if (CurrentFaktorType == General.FaktorType.SefareshForush)
             {
                 if (CurrentFormMode == General.FormMode.InsertMode)
                 {

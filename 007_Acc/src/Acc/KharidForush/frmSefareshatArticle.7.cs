@@ -189,7 +189,7 @@ namespace Acc.KharidForush
         private bool CheckMogodiKala()
         {
             // This order type always passes the stock check, whatever the state.
-            if (this.CurrentFaktorType == CL.General.FaktorType.TaeedBarguzarikSefareshSabt)
+            if (this.CurrentFaktorType == CL.General.FaktorType.SefareshKharid)
             {
                 return true;
             }

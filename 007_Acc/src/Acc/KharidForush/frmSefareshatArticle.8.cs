@@ -168,7 +168,7 @@ namespace Acc.KharidForush
             bool resultRole = false;
             switch (CurrentFaktorType)
             {
-                case FaktorType.kharidSefaresh:
+                case FaktorType.SefareshKharid:
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.PrintSefareshKharid))
                     {
                         resultRole = true;
@@ -178,7 +178,7 @@ namespace Acc.KharidForush
                         resultRole = false;
                     }
                     break;
-                case FaktorType.forushSefaresh:
+                case FaktorType.SefareshForush:
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatForush.PrintSefareshForush))
                     {
                         resultRole = true;
@@ -560,7 +560,7 @@ namespace Acc.KharidForush
         /// </summary>
         private string ReturnCurrentFormType()
         {
-            if (CurrentFaktorType == FaktorType.kharidSefaresh)
+            if (CurrentFaktorType == FaktorType.SefareshKharid)
             {
                 return CL.General.TypeCode.frmSefareshatListKharid.ToString();
             }

@@ -305,7 +305,7 @@ namespace Acc.KharidForush
 
                         frmReportShow _frmReportShow = new frmReportShow();
 
-                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.Kharid ? OfficialManageNewLetterFromReportFormType.SefareshKharid : OfficialManageNewLetterFromReportFormType.SefareshForush
+                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.Voroud ? OfficialManageNewLetterFromReportFormType.SefareshKharid : OfficialManageNewLetterFromReportFormType.SefareshForush
                             , _axFaktorType.CodeFaktorType
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh1.CodeGroh
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh2.CodeGroh
@@ -324,18 +324,18 @@ namespace Acc.KharidForush
                         {
                             switch (CurrentFaktorType)
                             {
-                                case FaktorType.KharidKhadamat:
+                                case FaktorType.Voroud:
                                     break;
 
-                                case FaktorType.Kharid:
+                                case FaktorType.AllForm:
                                     _masirReport = ManageCTL.Paths.GetReportMasirFull() + "\\Deafult-SefareshKharid.FRM";
                                     break;
 
-                                case FaktorType.Forush:
+                                case FaktorType.Khorog:
                                     _masirReport = ManageCTL.Paths.GetReportMasirFull() + "\\Deafult-SefareshForush.FRM";
                                     break;
 
-                                case FaktorType.ForushKhadamat:
+                                case FaktorType.SefareshKharid:
                                     break;
                             }
                         }
@@ -720,9 +720,9 @@ namespace Acc.KharidForush
             {
                 switch (CurrentFaktorType)
                 {
-                    case FaktorType.KharidKhadamat:
+                    case FaktorType.Voroud:
                         break;
-                    case FaktorType.Kharid:
+                    case FaktorType.AllForm:
                         if (cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.InsertSefareshKharid))
                         {
                             frmSefareshatArticle _frmSanadArticle = new frmSefareshatArticle();
@@ -734,7 +734,7 @@ namespace Acc.KharidForush
                         }
                         break;
 
-                    case FaktorType.Forush:
+                    case FaktorType.Khorog:
                         if (cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.Sefareshat.SefareshatForush.InsertSefareshForush))
                         {
                             frmSefareshatArticle _frmSanadArticle = new frmSefareshatArticle();
@@ -746,7 +746,7 @@ namespace Acc.KharidForush
                         }
                         break;
 
-                    case FaktorType.ForushKhadamat:
+                    case FaktorType.SefareshKharid:
                         break;
                 }
                 return;

@@ -125,7 +125,7 @@ namespace Acc.KharidForush
 
             // Roles depend on the selected row's own TashkisSefaresh, cast to FaktorType, not on
             // CurrentFaktorType.
-            if (CurrentFaktorType == FaktorType.OfficialForosh)
+            if (CurrentFaktorType == FaktorType.Khorog)
             {
                 // CurrentRow is null when the list is empty. The type check skips rows whose Tag
                 // is not an order.

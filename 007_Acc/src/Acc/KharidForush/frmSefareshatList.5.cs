@@ -494,17 +494,17 @@ namespace Acc.KharidForush
             {
                 
                 // Purchase orders use the purchase-order code type.
-                case FaktorType.Kharid:
+                case FaktorType.Voroud:
                     _title = "لیست سفارشات خرید کالا";
                     codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.OrderPurchaseType;
                     break;
                 // Sales orders use the sales-order code type.
-                case FaktorType.Forush:
+                case FaktorType.Khorog:
                     _title = "لیست سفارشات فروش کالا";
                     codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.OrderSalesType;
                     break;
                 // Production orders use the production (making) order code type.
-                case FaktorType.Tolid:
+                case FaktorType.SefareshTolid:
                     _title = "لیست سفارشات تولید کالا";
                     codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.OrderMakingType;
                     break;

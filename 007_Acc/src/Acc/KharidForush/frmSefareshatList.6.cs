@@ -336,7 +336,7 @@ namespace Acc.KharidForush
         {
             if (GridView.Rows[e.RowIndex] != null && GridView.Rows[e.RowIndex].Tag != null && GridView.Rows[e.RowIndex].Tag is CL.EntityClasses.frSefareshatList)
             {
-                if (CurrentFaktorType == CL.General.FaktorType.FactorHybrid)
+                if (CurrentFaktorType == CL.General.FaktorType.AllForm)
                 {
                     FetchRolesKarbar((CL.General.FaktorType)((GridView.Rows[e.RowIndex].Tag as CL.EntityClasses.frSefareshatList).TashkisSefaresh));
                 }

@@ -53,7 +53,7 @@ namespace Acc.KharidForush
             {
                 // Mode 3: the user picks from warehouse documents linked to this order. Only OK
                 // counts as success, and no IDs are returned.
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList,(CL.General.FaktorType)CL.General.FaktorType.Forush);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList,(CL.General.FaktorType)CL.General.FaktorType.Khorog);
                 frm.Font = this.Font;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
@@ -63,7 +63,7 @@ namespace Acc.KharidForush
             }
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 5)
             {
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Forush);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Khorog);
                 // Mode 5 differs from mode 3 in allowing several rows. The IDs of the chosen rows
                 // are appended to _LstIDAnbar so the caller can link them to the invoice.
                 frm.GridView.MultiSelect = true;
@@ -321,7 +321,7 @@ namespace Acc.KharidForush
                     // The state form type follows CurrentFaktorType: VazeiatKala gives
                     // Sefaresh_Kharid, SefareshatKalaStateSathAnbar gives Sefaresh_Forush, and
                     // anything else gives Sefaresh_Safarresh_Forush.
-                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.VazeiatKala?CL.General.StateDataFormType.Sefaresh_Kharid:(CurrentFaktorType == CL.General.FaktorType.SefareshatKalaStateSathAnbar?CL.General.StateDataFormType.Sefaresh_Forush:CL.General.StateDataFormType.Sefaresh_Safarresh_Forush)), CL.General.StateDataFormRole.قابل_تایید, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm?CL.General.StateDataFormType.Sefaresh_Kharid:(CurrentFaktorType == CL.General.FaktorType.SefareshKharid?CL.General.StateDataFormType.Sefaresh_Forush:CL.General.StateDataFormType.Sefaresh_Safarresh_Forush)), CL.General.StateDataFormRole.قابل_تایید, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                     {
                    
                         
@@ -349,7 +349,7 @@ namespace Acc.KharidForush
                                     // The code is set on axFak before this call, because
                                     // FetchHeaderToaxFaktorList looks the invoice type up from it.
                                     FetchHeaderToaxFaktorList(axFak, axSef, CL.General.TypeCode.SodorFaktorKharid);
-                                    frmFaktorArticle frmNew = new frmFaktorArticle(CL.General.FaktorType.Kharid, CL.General.FormMode.InsertMode, code);
+                                    frmFaktorArticle frmNew = new frmFaktorArticle(CL.General.FaktorType.Voroud, CL.General.FormMode.InsertMode, code);
                                     frmNew.InsertNewFaktorRoleCheck = CheckState.Unchecked;
                                     frmNew.MdiParent = this.MdiParent;
                                     // Show runs before links, header and lines are handed over, so
@@ -450,7 +450,7 @@ namespace Acc.KharidForush
             }
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorKharidType == 3)
             {
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Kharid);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Voroud);
                 frm.Font = this.Font;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
@@ -460,7 +460,7 @@ namespace Acc.KharidForush
             }
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorKharidType == 5)
             {
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, CL.General.FaktorType.Kharid);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, CL.General.FaktorType.Voroud);
                 frm.GridView.MultiSelect = true;
                 frm.Font = this.Font;
                 if (frm.ShowDialog(this) == DialogResult.OK)

@@ -199,7 +199,7 @@ namespace Acc.KharidForush
             // mode and no document type filter.
             this.CurrentFormTypeCode = TypeCode.FrmFaktorList;
             this.CurrentFormSelectMode = FormSelectMode.ForWorkFormSefaresh;
-            this.CurrentFaktorType = FaktorType.ByNone;
+            this.CurrentFaktorType = FaktorType.AllForm;
             // This constructor hooks the date-change handlers here, and Load hooks them again
             // after the start dates are set.
             this.dateViewAzDate.OnDateChangeNoEror += new ControlForm.DateView._OnDateChangeNoEror(dateViewAzDate_OnDateChangeNoEror);
@@ -229,13 +229,13 @@ namespace Acc.KharidForush
             this.CurrentFormTypeCode = formType;
             this.CurrentFormSelectMode = _curr;
             if (this.CurrentFormTypeCode == TypeCode.FrmSefareshatFaktorReferdToBarge)
-                CurrentFaktorType = FaktorType.ByBargeKharid;
+                CurrentFaktorType = FaktorType.Voroud;
             else if (this.CurrentFormTypeCode == TypeCode.FrmSefareshatFaktorReferdToResid)
-                CurrentFaktorType = FaktorType.ByResid;
+                CurrentFaktorType = FaktorType.AllForm;
             else if (this.CurrentFormTypeCode == TypeCode.FrmSefareshatFaktorReferdToHavale)
-                CurrentFaktorType = FaktorType.ByHavaleKharid;
+                CurrentFaktorType = FaktorType.Voroud;
             else
-                this.CurrentFaktorType = FaktorType.ByNone;
+                this.CurrentFaktorType = FaktorType.AllForm;
 
             cmbSort1.LoadSelectedItemComboBox();
             cmbSort2.LoadSelectedItemComboBox();

@@ -49,11 +49,11 @@ namespace Acc.KharidForush
                 // SefareshForush gives FakForush, and anything else gives Nul. With Nul,
                 // CheckRoleSaveKarbar refuses without a message.
                 if (CurrentSefareshType == FaktorType.SefareshKharid)
-                    return FaktorType.FakKharid;
+                    return FaktorType.Voroud;
                 else if (CurrentSefareshType == FaktorType.SefareshForush)
-                    return FaktorType.FakForush;
+                    return FaktorType.Khorog;
                 else
-                    return FaktorType.Nul;
+                    return FaktorType.AllForm;
             }
         }
 
@@ -1006,7 +1006,7 @@ namespace Acc.KharidForush
             // message.
             switch (this.CurrentFaktorType)
             {
-                case FaktorType.FakKharid:
+                case FaktorType.Voroud:
                     if (cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.SodorFaktorKharid) == true)
                     {
                         IsOk = true;
@@ -1018,7 +1018,7 @@ namespace Acc.KharidForush
                     }
 
                     break;
-                case FaktorType.FakForush:
+                case FaktorType.Khorog:
                     if (cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatForush.SodorFaktorForush) == true)
                     {
                         IsOk = true;

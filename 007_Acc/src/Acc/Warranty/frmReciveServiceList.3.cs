@@ -493,7 +493,7 @@ namespace Acc.Warranty
                     frmSefareshatList frm = new frmSefareshatList(CL.General.TypeCode.CarJozvForm, FormSelectMode.ForWorkFormSefaresh);
                     // The orders list opens for the service type and is limited to orders of this
                     // received record.
-                    frm.CurrentFaktorType = FaktorType.Service;
+                    frm.CurrentFaktorType = FaktorType.AllForm;
                     frm.ReturnIdReciveServiceHeadForList = (GridView.CurrentRow.Tag as warReciveServiceHead).ID;
                     frm.MdiParent = this.MdiParent;
                     frm.Show();

@@ -184,7 +184,7 @@ namespace Acc.Warranty
             // Combines the chosen warranty type code with the ReciveServiceArticle base type.
             // Every later setup step reads this result, so it has to be assigned before
             // FetchProperties and FetchNamingControlProperties.
-            ReturnFaktorType = CynevoCode.ReturnFaktorTypeFromCode(iCodeWarrantyType, (int)gCL.FaktorType.ReciveServiceArticle);
+            ReturnFaktorType = CynevoCode.ReturnFaktorTypeFromCode(iCodeWarrantyType, (int)gCL.FaktorType.Warranty);
             // txtWarrantyType_TextChanged reads ReturnFaktorType, so that value is set before the
             // text changes here.
             txtWarrantyType.SetTextInt(iCodeWarrantyType);
@@ -279,7 +279,7 @@ namespace Acc.Warranty
             txtDate.Mask = "1000/00/00";
             txtEndGaranti.Mask = "1000/00/00";
             txtDateFaktor.Mask = "1000/00/00";
-            ReturnFaktorType = CynevoCode.ReturnFaktorTypeFromCode(iCodeWarrantyType, (int)gCL.FaktorType.ReciveServiceArticle);
+            ReturnFaktorType = CynevoCode.ReturnFaktorTypeFromCode(iCodeWarrantyType, (int)gCL.FaktorType.Warranty);
             txtWarrantyType.SetTextInt(iCodeWarrantyType);
             FetchProperties();
             cynevoControl.GridListManage.FetchColor(GridViewGanebiKala);
@@ -304,7 +304,7 @@ namespace Acc.Warranty
         /// </summary>
         public FaktorType CurrentFaktorType
         {
-            get { return FaktorType.ReciveServiceArticle; }
+            get { return FaktorType.Warranty; }
         }
         
 

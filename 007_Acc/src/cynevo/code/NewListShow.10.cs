@@ -55,18 +55,18 @@ namespace cynevo.code
                         EditCodeArz(form, txtCode);
                         break;
                     // FaktorForushList, FaktorMostaradList and AmanatDaryaftReportList all open
-                    // the editor with FaktorType.Forush.
+                    // the editor with FaktorType.Khorog.
                     case StaticData.TypeCode.FaktorForushList:
                     case StaticData.TypeCode.FaktorMostaradList:
                     case StaticData.TypeCode.AmanatDaryaftReportList:
-                        EditCodeFaktorType(form, txtCode, FaktorType.Forush);
+                        EditCodeFaktorType(form, txtCode, FaktorType.Khorog);
                         break;
                     // FaktorKharidList and both ReportGardeshHesabListMahsul types open the editor
-                    // with FaktorType.Kharid.
+                    // with FaktorType.Voroud.
                     case StaticData.TypeCode.FaktorKharidList:
                     case StaticData.TypeCode.ReportGardeshHesabListMahsul:
                     case StaticData.TypeCode.ReportGardeshHesabListMahsulSayer:
-                        EditCodeFaktorType(form, txtCode, FaktorType.Kharid);
+                        EditCodeFaktorType(form, txtCode, FaktorType.Voroud);
                         break;
                     case StaticData.TypeCode.Group1OrHesab:
                         EditCodeGroh1OrHesab(form, txtCode);
@@ -125,13 +125,13 @@ namespace cynevo.code
                         EditCodeAnbarHavale(form, txtCode);
                         break;
                     case StaticData.TypeCode.FaktorSayer:
-                        EditCodeFaktorType(form, txtCode, FaktorType.SayerHazine);
+                        EditCodeFaktorType(form, txtCode, FaktorType.AllForm);
                         break;
                     case StaticData.TypeCode.FaktorTakhfif:
-                        EditCodeFaktorType(form, txtCode, FaktorType.Takhfif);
+                        EditCodeFaktorType(form, txtCode, FaktorType.AllForm);
                         break;
                     case StaticData.TypeCode.FaktorZaeat:
-                        EditCodeFaktorType(form, txtCode, FaktorType.Zaeat);
+                        EditCodeFaktorType(form, txtCode, FaktorType.AllForm);
                         break;
                     case StaticData.TypeCode.Fish:
                         break;
@@ -172,17 +172,17 @@ namespace cynevo.code
 
                         return EditCodeArz(form, strCode);
 
-                    // Same grouping as in the TextBox form: these three map to FaktorType.Forush.
+                    // Same grouping as in the TextBox form: these three map to FaktorType.Khorog.
                     case StaticData.TypeCode.FaktorForushList:
                     case StaticData.TypeCode.FaktorMostaradList:
                     case StaticData.TypeCode.AmanatDaryaftReportList:
-                        return EditCodeFaktorType(form, strCode, FaktorType.Forush);
+                        return EditCodeFaktorType(form, strCode, FaktorType.Khorog);
 
                     case StaticData.TypeCode.FaktorKharidList:
                     case StaticData.TypeCode.ReportGardeshHesabListMahsul:
                     case StaticData.TypeCode.ReportGardeshHesabListMahsulSayer:
 
-                        return EditCodeFaktorType(form, strCode, FaktorType.Kharid);
+                        return EditCodeFaktorType(form, strCode, FaktorType.Voroud);
 
                     case StaticData.TypeCode.Group1OrHesab:
 
@@ -241,13 +241,13 @@ namespace cynevo.code
                     case StaticData.TypeCode.AnbarHavale:
                         return EditCodeAnbarHavale(form, strCode);
                     case StaticData.TypeCode.FaktorSayer:
-                        return EditCodeFaktorType(form, strCode, FaktorType.SayerHazine);
+                        return EditCodeFaktorType(form, strCode, FaktorType.AllForm);
                     case StaticData.TypeCode.FaktorTakhfif:
-                        return EditCodeFaktorType(form, strCode, FaktorType.Takhfif);
+                        return EditCodeFaktorType(form, strCode, FaktorType.AllForm);
                     case StaticData.TypeCode.FaktorZaeat:
-                        return EditCodeFaktorType(form, strCode, FaktorType.Zaeat);
+                        return EditCodeFaktorType(form, strCode, FaktorType.AllForm);
                     case StaticData.TypeCode.FaktorAmani:
-                        return EditCodeFaktorType(form, strCode, FaktorType.Amani);
+                        return EditCodeFaktorType(form, strCode, FaktorType.AllForm);
                     case StaticData.TypeCode.Fish:
                     default:
                         return "";

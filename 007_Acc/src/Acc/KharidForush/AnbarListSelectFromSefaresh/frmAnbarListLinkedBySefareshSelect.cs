@@ -464,12 +464,12 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
             // other type leaves the filter's own default.
             switch (_ReturnFaktorType)
             {
-                case CL.General.FaktorType.پیش_فاکتور_خرید: break;
-                case CL.General.FaktorType.حواله_خروج_مستقیم: fltr.NumberFilter1 = 1; break;
-                case CL.General.FaktorType.حواله_خروج_غیر_مستقیم: fltr.NumberFilter1 = 2; break;
-                case CL.General.FaktorType.برگشت_از_فروش: break;
-                case CL.General.FaktorType.برگشت_از_خرید: break;
-                case CL.General.FaktorType.پیش_فاکتور_فروش: break;
+                case CL.General.FaktorType.Voroud: break;
+                case CL.General.FaktorType.Khorog: fltr.NumberFilter1 = 1; break;
+                case CL.General.FaktorType.AllForm: fltr.NumberFilter1 = 2; break;
+                case CL.General.FaktorType.SefareshKharid: break;
+                case CL.General.FaktorType.SefareshForush: break;
+                case CL.General.FaktorType.Warranty: break;
 
             }
 

@@ -1812,7 +1812,7 @@ namespace Acc.Offical.Control
                         {
                             var fr = new Acc.KharidForush.frmSefareshatList();
                             // The orders list always opens in Forush mode here.
-                            fr.CurrentFaktorType = CL.General.FaktorType.Forush;
+                            fr.CurrentFaktorType = CL.General.FaktorType.Khorog;
                             fr.ReturnListAttachedFormIDToLetter = ReturnListID(tls);
                             fr.MdiParent = this.FindForm().MdiParent;
                             fr.Show();

@@ -22,7 +22,7 @@ namespace cynevo.renvivex.Cash
             get { return _ReturnCashArticle; }
             set { _ReturnCashArticle = value; }
         }
-        private FaktorType _ReturnFaktorType = FaktorType.None;
+        private FaktorType _ReturnFaktorType = FaktorType.AllForm;
         public FaktorType ReturnFaktorType
         {
             get { return _ReturnFaktorType; }
