@@ -28,25 +28,25 @@ namespace GeneralFRM
 
                 switch (_stateDataFormType)
                 {
-                    case StateDataFormType.Hesab:
+                    case StateDataFormType.HesabSanad:
                         return ReturnNameLevelHesab(iLevel);
-                    case StateDataFormType.AnbarRequest:
+                    case StateDataFormType.AnbarHavale:
                         return ReturnNameLevelAnbar(iLevel);
-                    case StateDataFormType.AnbarInventory:
+                    case StateDataFormType.AnbarResid:
                         return ReturnNameLevelAnbar(iLevel);
-                    case StateDataFormType.ForushPish:
+                    case StateDataFormType.ForushOut:
                         return ReturnNameLevelForush(iLevel);
-                    case StateDataFormType.ForushFaktor:
+                    case StateDataFormType.ForushIn:
                         return ReturnNameLevelForush(iLevel);
-                    case StateDataFormType.ForushSend:
+                    case StateDataFormType.SefareshatIn:
                         return ReturnNameLevelForush(iLevel);
-                    case StateDataFormType.ForushFactorBack:
+                    case StateDataFormType.SefareshatOut:
                         return ReturnNameLevelForush(iLevel);
-                    case StateDataFormType.Tolid:
+                    case StateDataFormType.SefareshatTolid:
                         return ReturnNameLevelTolid(iLevel);
-                    case StateDataFormType.CashIn:
+                    case StateDataFormType.CashArticleDaryaft:
                         return ReturnNameLevelCash(iLevel);
-                    case StateDataFormType.CashOut:
+                    case StateDataFormType.CashArticlePardakht:
                         return ReturnNameLevelCash(iLevel);
                     default:
                         return "______";
@@ -453,27 +453,27 @@ namespace GeneralFRM
             {
                 switch (stateDataFormType)
                 {
-                    case StateDataFormType.Hesab:
+                    case StateDataFormType.HesabSanad:
                         return ReturnLevelFromNameLevelHesab(strLevel);
-                    case StateDataFormType.AnbarRequest:
+                    case StateDataFormType.AnbarHavale:
                         return ReturnLevelFromNameLevelAnbar(strLevel);
-                    case StateDataFormType.AnbarInventory:
+                    case StateDataFormType.AnbarResid:
                         return ReturnLevelFromNameLevelAnbar(strLevel);
-                    case StateDataFormType.ForushPish:
+                    case StateDataFormType.ForushOut:
                         return ReturnLevelFromNameLevelForush(strLevel);
-                    case StateDataFormType.ForushFaktor:
+                    case StateDataFormType.ForushIn:
                         return ReturnLevelFromNameLevelForush(strLevel);
-                    case StateDataFormType.ForushSend:
+                    case StateDataFormType.SefareshatIn:
                         return ReturnLevelFromNameLevelForush(strLevel);
-                    case StateDataFormType.ForushFactorBack:
+                    case StateDataFormType.SefareshatOut:
                         return ReturnLevelFromNameLevelForush(strLevel);
-                    case StateDataFormType.Tolid:
+                    case StateDataFormType.SefareshatTolid:
                         return ReturnLevelFromNameLevelTolid(strLevel);
-                    case StateDataFormType.CashIn:
+                    case StateDataFormType.CashArticleDaryaft:
                         return ReturnLevelFromNameLevelCash(strLevel);
-                    case StateDataFormType.CashOut:
+                    case StateDataFormType.CashArticlePardakht:
                         return ReturnLevelFromNameLevelCash(strLevel);
-                    case StateDataFormType.Amval:
+                    case StateDataFormType.None:
                         return 0;
                     default:
                         return 0;

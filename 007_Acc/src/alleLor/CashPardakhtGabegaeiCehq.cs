@@ -648,7 +648,7 @@ namespace alleLor
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Off, dgvList, this._ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, this._ReadOnlyMode);
         }
 
         private void dgvList_OnDeletedRowReturnTag(object tag)

@@ -427,7 +427,7 @@ namespace alleLor
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.none, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
 
         /// <summary>

@@ -430,7 +430,7 @@ namespace taldeLio
         private void dgvList_OnCurrentRowF4KeyDown()
         {
             cynevo.renvivex.Cash.New.DaryaftPardakht.EditRowCash(this.FindForm(),
-                ReturnTagRow(dgvList.CurrentRow), CL.General.CashTashkisMode.Moavan, dgvList, _ReadOnlyMode);
+                ReturnTagRow(dgvList.CurrentRow), CL.General.CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
 
         /// <summary>

@@ -423,7 +423,7 @@ namespace taldeLio
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            cynevo.renvivex.Cash.New.DaryaftPardakht.EditRowCash(FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Both, dgvList, _ReadOnlyMode);
+            cynevo.renvivex.Cash.New.DaryaftPardakht.EditRowCash(FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
 
         public event _OnDeleteRowArticle OnDeleteRowArticle;

@@ -192,7 +192,7 @@ namespace taldeLio
         }
         void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.none, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
         void dgvList_OnCurrentCellComboBoxSelectedIndexChanged(ComboBox sender)
         {

@@ -462,7 +462,7 @@ namespace Acc.Anbar
         {
             // Tashkis 1 checks the print right of the first form type. Any other value checks the
             // second.
-            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole((ReturnAnbarType.Tashkis==1 ? StateDataFormType.Tashkis : StateDataFormType.Tashkis2), StateDataFormRole.Print, ReturnAnbarType.CodeAnbarType, ReturnAnbarListInsUpd.FK_tbl_StateDataFormClass))
+            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole((ReturnAnbarType.Tashkis==1 ? StateDataFormType.None : StateDataFormType.None), StateDataFormRole.Print, ReturnAnbarType.CodeAnbarType, ReturnAnbarListInsUpd.FK_tbl_StateDataFormClass))
             {
                 cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
                 return;

@@ -670,14 +670,14 @@ namespace Acc.Anbar
             // built from the grid row is not used for these on its own.
             iLAC.LoadIvAnbarList(ivAnbarLst);
 
-            StateDataFormType SDFT = StateDataFormType.Faktor;
+            StateDataFormType SDFT = StateDataFormType.ForushOut;
             if (ivAnbarLst.Tashkis == 1)
             {
-                SDFT = StateDataFormType.FaktorTashkis;
+                SDFT = StateDataFormType.ForushOut;
             }
             else
             {
-                SDFT = StateDataFormType.Faktor;
+                SDFT = StateDataFormType.ForushOut;
             }
 
             if (StateDataForm.CheckRole(SDFT, StateDataFormRole.ChangeFaktorType, ivAnbarLst.FK_tbl_IvAnbarType.CodeAnbarType, new StateDataFormClass()))

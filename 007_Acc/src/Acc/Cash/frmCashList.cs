@@ -68,7 +68,7 @@ namespace Acc.Cash
                 // Any enum value not listed here leaves ReturnInt at 0, which is the payment code.
                 switch (this.CurrentTashkisMode)
                 {
-                    case CL.General.CashTashkisMode.None: 
+                    case CL.General.CashTashkisMode.All: 
                         ReturnInt = -1;
                         break;
                     case CL.General.CashTashkisMode.Pardakht: 
@@ -103,7 +103,7 @@ namespace Acc.Cash
             FetchclmnProperties();
             switch (CurrentTashkisMode)
             {
-                case CL.General.CashTashkisMode.None:
+                case CL.General.CashTashkisMode.All:
                     this.Text = "لیست مبالغ دریافتی و پرداختی";
                     // A distinct name per mode keeps the pager's saved selection separate for each
                     // list type.
@@ -139,7 +139,7 @@ namespace Acc.Cash
             {
                 // The combined list checks the payment voucher role only. The lock and unlock
                 // buttons are not touched and keep their designer state (hidden and disabled).
-                case CL.General.CashTashkisMode.None:
+                case CL.General.CashTashkisMode.All:
                     if (!CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Cash.ListPardakht.SodorSanadListPardakht))
                         RoleManage.FetchVisibleButton(btnSodorSanad, false);
                     else

@@ -291,7 +291,7 @@ namespace Acc.Cash
            // widths and visibility.
            switch (CurrentTashkisMode)
            {
-               case CashTashkisMode.Full:
+               case CashTashkisMode.All:
                    // Full mode binds the columns to the Pardakht width settings. Groh1 to Groh4
                    // feed the Mabda, Vaset1, Vaset2 and Magsad groups, and Markaz1 to Markaz3 feed
                    // the three cost-centre columns of each group.
@@ -408,7 +408,7 @@ namespace Acc.Cash
                    #endregion
                    break;
 
-               case CashTashkisMode.Simple:
+               case CashTashkisMode.Pardakht:
                    // In Simple mode each account column is named by the bare GrohN field, while
                    // each cost-centre column is named by its Daryaft field.
                    clmnHesabMabda.NameFieldInSetupString = "CashListArticleGroh1";

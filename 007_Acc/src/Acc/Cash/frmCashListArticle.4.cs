@@ -179,7 +179,7 @@ namespace Acc.Cash
             // falls to the "All" option.
             switch (CurrentTashkisMode)
             {
-                case CashTashkisMode.Prdakht:
+                case CashTashkisMode.Pardakht:
                     artFilter.CurrentID = FormOptionSet.GetFormOptionID("frmCashListArticlePrdakht");
                     break;
                 case CashTashkisMode.Daryaft:

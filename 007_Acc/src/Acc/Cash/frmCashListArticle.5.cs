@@ -112,7 +112,7 @@ namespace Acc.Cash
             r.ID = Convert.ToInt32(GridViewCashArticle.Rows[e.RowIndex].Tag);
             switch (CurrentTashkisMode)
             {
-                case CashTashkisMode.Prdakht: FormOptionSet.SetFormOptionID("frmCashListArticlePrdakht", r.ID); break;
+                case CashTashkisMode.Pardakht: FormOptionSet.SetFormOptionID("frmCashListArticlePrdakht", r.ID); break;
                 case CashTashkisMode.Daryaft: FormOptionSet.SetFormOptionID("frmCashListArticleDaryaft", r.ID); break;
                 default: FormOptionSet.SetFormOptionID("frmCashListArticleAll", r.ID); break;
             }
@@ -127,7 +127,7 @@ namespace Acc.Cash
                         // for these rows, while receipt mode enables all three.
                         switch (CurrentTashkisMode)
                         {
-                            case CashTashkisMode.Prdakht:
+                            case CashTashkisMode.Pardakht:
                                 {
                                     btnVagozariCheck.Enabled = false;
                                     btnVosolCheck.Enabled = true;
@@ -170,7 +170,7 @@ namespace Acc.Cash
                     {
                         switch (CurrentTashkisMode)
                         {
-                            case CashTashkisMode.Prdakht:
+                            case CashTashkisMode.Pardakht:
                                 {
                                     btnVagozariCheck.Enabled = false;
                                     btnVosolCheck.Enabled = true;

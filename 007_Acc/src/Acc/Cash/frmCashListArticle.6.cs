@@ -75,7 +75,7 @@ namespace Acc.Cash
                     // The separate bounce form is used only for receipts, and only when
                     // HasCashTypeForUse holds. Every other case goes through the shared
                     // state-change form with Bargashty.
-                    if (ReturnTashkisMode() == CashTashkisMode.CashDaryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
+                    if (ReturnTashkisMode() == CashTashkisMode.Daryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
                     {
                         cynevo.renvivex.Cash.frmCashBargashtCheq frm = new cynevo.renvivex.Cash.frmCashBargashtCheq(cashArt) { Font = this.Font };
                         frm.ShowDialog(this);
@@ -269,7 +269,7 @@ namespace Acc.Cash
 
                     // Receipts are settled against Forosh invoices and every other mode against
                     // Kharid. Only the ID is set on the article passed in.
-                    frmListFaktorForBalance frm = new frmListFaktorForBalance(cashart, CurrentTashkisMode == CashTashkisMode.CashDaryaft ? FaktorType.Khorog : FaktorType.Voroud);
+                    frmListFaktorForBalance frm = new frmListFaktorForBalance(cashart, CurrentTashkisMode == CashTashkisMode.Daryaft ? FaktorType.Khorog : FaktorType.Voroud);
                     frm.MdiParent = MdiParent;
 
                     // The settle form opens as a non-modal MDI child, so this list is not
@@ -534,7 +534,7 @@ namespace Acc.Cash
 
             // The report file is picked by name pattern: the receipt layout for CashDaryaft, the
             // payment layout for every other mode.
-            cynevo.report.cynevoReport.FileFolder.LoadReportDocumentCrystal(CurrentTashkisMode == CashTashkisMode.CashDaryaft ? "ReportCashArticleListDaryaft*.rpt" : "ReportCashArticleListPardakht*.rpt", filter, out rpt);
+            cynevo.report.cynevoReport.FileFolder.LoadReportDocumentCrystal(CurrentTashkisMode == CashTashkisMode.Daryaft ? "ReportCashArticleListDaryaft*.rpt" : "ReportCashArticleListPardakht*.rpt", filter, out rpt);
 
             BLL.Cash.CashRowsShowListComponent CashRows = new BLL.Cash.CashRowsShowListComponent();
             List<CashArticleAndList> ListCashRows;
@@ -627,8 +627,8 @@ namespace Acc.Cash
                 // dialog with none loaded.
                 switch (CurrentTashkisMode)
                 {
-                    case CashTashkisMode.CashPardakht: frm.FetchPrintFormCashPardakht(); break;
-                    case CashTashkisMode.CashDaryaft: frm.FetchPrintFormCashDaryaft(); break;
+                    case CashTashkisMode.Pardakht: frm.FetchPrintFormCashPardakht(); break;
+                    case CashTashkisMode.Daryaft: frm.FetchPrintFormCashDaryaft(); break;
                 }
                 frm.ShowDialog(this);
 

@@ -103,7 +103,7 @@ namespace Acc.Cash
                     // Only ReceiveCash gets the receive layout. Any other value of
                     // CurrentTashkisMode takes the pay layout in the else branch, and the same
                     // holds in every case below.
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "پرداخت کننده";
@@ -141,7 +141,7 @@ namespace Acc.Cash
                     break;
                 //صندوق
                 case CashReportType.Cash:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "پرداخت کننده";
@@ -177,7 +177,7 @@ namespace Acc.Cash
                 case CashReportType.Banks:
                     // Banks and POS set identical layouts in both modes. Only the payer or
                     // receiver group and the bank group are open.
-                    if (CurrentTashkisMode == CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode == CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "پرداخت کننده";
@@ -207,7 +207,7 @@ namespace Acc.Cash
                     break;
                 //POS
                 case CashReportType.POS:
-                    if (CurrentTashkisMode == CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode == CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "پرداخت کننده";
@@ -239,7 +239,7 @@ namespace Acc.Cash
                 case CashReportType.Fish:
                     // On receipt a deposit slip opens all four groups, as cheques do. On payment
                     // the in-collection group stays closed.
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "پرداخت کننده";
@@ -271,7 +271,7 @@ namespace Acc.Cash
                 case CashReportType.AccountToAcount:
                     // Receiving a bank-to-bank transfer uses no account group. TransferToBank and
                     // CashToCash receipts are likewise fully closed.
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = false;
                         grpM1.Text = "___________";
@@ -303,7 +303,7 @@ namespace Acc.Cash
                     break;
                 //واریز به بانک
                 case CashReportType.TransferToBank:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = false;
                         grpM1.Text = "__________";
@@ -336,7 +336,7 @@ namespace Acc.Cash
                     // AccountBank, TransferKhazane and TransferCashBank set the same groups in
                     // both modes. Only grpM1 is open, and the mode changes only the combo's
                     // visibility.
-                    if (CurrentTashkisMode  ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode  ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "طرف حساب";
@@ -366,7 +366,7 @@ namespace Acc.Cash
                     break;
                 //واریز به خزانه
                 case CashReportType.TransferKhazane:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "بانک";
@@ -396,7 +396,7 @@ namespace Acc.Cash
                     break;
                 //واریز به صندوق بانک
                 case CashReportType.TransferCashBank:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "صندوق";
@@ -426,7 +426,7 @@ namespace Acc.Cash
                     break;
                 //واریز نقدی
                 case CashReportType.CashDeposit:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "طرف حساب";
@@ -456,7 +456,7 @@ namespace Acc.Cash
                     break;
                 //واگذاری صندوق به صندوق
                 case CashReportType.CashToCash:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = false;
                         grpM1.Text = "__________";
@@ -486,7 +486,7 @@ namespace Acc.Cash
                     break;
                 //واگذاری پرسنل
                 case CashReportType.PersonelOppose:
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         // For personnel transfers the two modes swap roles between grpM1 and
                         // grpM4. The paying cash box is grpM1 on receipt and grpM4 on payment.
@@ -521,7 +521,7 @@ namespace Acc.Cash
                 case CashReportType.CustomerOppose:
                     // Customer transfers are set up only on receipt. The paying branch below
                     // closes every group.
-                    if (CurrentTashkisMode ==  CashTashkisMode.ReceiveCash)
+                    if (CurrentTashkisMode ==  CashTashkisMode.Daryaft)
                     {
                         grpM1.Enabled = true;
                         grpM1.Text = "مشتری پرداخت کننده";
@@ -561,7 +561,7 @@ namespace Acc.Cash
         {
             // This tests SpendCash, while the report-type handler tests ReceiveCash. A mode that
             // is neither gets the pay layout there but is forced to Normal here.
-            if (CurrentTashkisMode ==  CashTashkisMode.SpendCash)
+            if (CurrentTashkisMode ==  CashTashkisMode.Pardakht)
             {
                 // Raw combo indexes are compared with enum values, so both combos must list their
                 // items in enum order.

@@ -28,13 +28,13 @@ namespace Acc.Cash
                 {
                     // Compares against ToString() of each enum member, so the stored text must be
                     // the exact member name as written by the setter.
-                    if (strCurrentTashkisCode == General.CashTashkisMode.Vosol.ToString())
-                        return General.CashTashkisMode.Vosol;
-                    else if (strCurrentTashkisCode == General.CashTashkisMode.Vagozari.ToString())
-                        return General.CashTashkisMode.Vagozari;
-                    else return General.CashTashkisMode.Vosol;
+                    if (strCurrentTashkisCode == General.CashTashkisMode.Daryaft.ToString())
+                        return General.CashTashkisMode.Daryaft;
+                    else if (strCurrentTashkisCode == General.CashTashkisMode.Pardakht.ToString())
+                        return General.CashTashkisMode.Pardakht;
+                    else return General.CashTashkisMode.Daryaft;
                 }
-                else return General.CashTashkisMode.Vosol;
+                else return General.CashTashkisMode.Daryaft;
 
             }
             // Stores only the name and touches no controls, which is what lets the constructor
@@ -328,13 +328,13 @@ namespace Acc.Cash
             // there; before that they are null.
             switch (CurrentTashkisMode)
             {
-                case General.CashTashkisMode.Vosol:
+                case General.CashTashkisMode.Daryaft:
                     // Both captions overwrite whatever the designer set, so changing them in the
                     // designer has no effect in Vosol mode.
                     tpgS2.Text = "_________";
                     tpgS1.Text = "سند پرداخت";
                     break;
-                case General.CashTashkisMode.Vagozari:
+                case General.CashTashkisMode.Pardakht:
                     tpgS1.Text = "سند دریافت";
                     // The page is taken out of the tab collection instead of hidden, since a
                     // TabPage cannot be hidden through its Visible property inside a TabControl.

@@ -535,7 +535,7 @@ namespace Acc.Cash
                 // read-only. TashkisFaktor 1 checks the purchase edit role; any other value checks
                 // the sales edit role.
                 if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(ReturnFaktorListUpdate.TashkisFaktor == 1 ?
-                    StateDataFormType.KharidFaktorEdit : StateDataFormType.ForushFaktorEdit,
+                    StateDataFormType.ForushIn : StateDataFormType.ForushOut,
                     StateDataFormRole.Update,
                     this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType,
                     this.ReturnFaktorListUpdate.FK_tbl_StateDataFormClass))

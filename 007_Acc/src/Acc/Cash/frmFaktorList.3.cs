@@ -587,15 +587,15 @@ namespace Acc.Cash
         {
             if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is axFaktorListForShow)
             {
-                CL.General.StateDataFormType diffStateType = CL.General.StateDataFormType.ChangeGheimatInForush;
+                CL.General.StateDataFormType diffStateType = CL.General.StateDataFormType.ForushOut;
                 // In uses the Kharid state type. Out, and any other value, falls to Forush.
                 if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
                 {
-                    diffStateType = CL.General.StateDataFormType.ChangeGheimatInKharid;
+                    diffStateType = CL.General.StateDataFormType.ForushIn;
                 }
                 else
                 {
-                    diffStateType = CL.General.StateDataFormType.ChangeGheimatInForush;
+                    diffStateType = CL.General.StateDataFormType.ForushOut;
                 }
                 axFaktorList objAxFaktorList = new axFaktorList(GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow);
                 // Canceled invoices are skipped without any message.

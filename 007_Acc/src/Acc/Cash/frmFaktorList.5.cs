@@ -177,14 +177,14 @@ namespace Acc.Cash
                     {
                         axFaktorList axfak = new axFaktorList(GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow);
                         // Sales invoices show rows with rtFo21. Every other type uses rtFo22.
-                        CashTashkisMode cashtST1 = CashTashkisMode.rtFo22;
+                        CashTashkisMode cashtST1 = CashTashkisMode.All;
                         if (_CurrentFaktorType == FaktorType.Khorog)
                         {
-                            cashtST1 = CashTashkisMode.rtFo21;
+                            cashtST1 = CashTashkisMode.All;
                         }
                         else
                         {
-                            cashtST1 = CashTashkisMode.rtFo22;
+                            cashtST1 = CashTashkisMode.All;
                         }
                         frmCashListArticle frm = new frmCashListArticle(cashtST1);
                         frm.ReturnHeaderFaktor = axfak.ID;

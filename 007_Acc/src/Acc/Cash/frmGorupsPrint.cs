@@ -29,7 +29,7 @@ namespace Acc.Cash
         /// <summary>
         /// The constructor always overwrites this default.
         /// </summary>
-        private CL.General.GrohType _CurrentGrohType = GrohType.Goroh1;
+        private CL.General.GrohType _CurrentGrohType = GrohType.Groh1;
         //-----------------------------------------------------------------------------
         public frmGorupsPrint(CL.General.GrohType gorupType)
         {
@@ -40,42 +40,42 @@ namespace Acc.Cash
             // empty pattern and Code_Shenavar.
             switch (_CurrentGrohType)
             {
-                case GrohType.Goroh1:
+                case GrohType.Groh1:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh1Used;
                     cmbFileName.FileNameReport = "ListGoruh1Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goruh1;
                     break;
-                case GrohType.Goroh2:
+                case GrohType.Groh2:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh2Used;
                     cmbFileName.FileNameReport = "ListGoruh2Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh2;
                     break;
-                case GrohType.Goroh3:
+                case GrohType.Groh3:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh3Used;
                     cmbFileName.FileNameReport = "ListGoruh3Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh3;
                     break;
-                case GrohType.Goroh4:
+                case GrohType.Groh4:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh4Used;
                     cmbFileName.FileNameReport = "ListGoruh4Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh4;
                     break;
-                case GrohType.Goroh5:
+                case GrohType.Groh5:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh5Used;
                     cmbFileName.FileNameReport = "ListGoruh5Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh5;
                     break;
-                case GrohType.Goroh6:
+                case GrohType.Groh6:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh6Used;
                     cmbFileName.FileNameReport = "ListGoruh6Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh6;
                     break;
-                case GrohType.Goroh7:
+                case GrohType.Groh7:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh7Used;
                     cmbFileName.FileNameReport = "ListGoruh7Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh7;
                     break;
-                case GrohType.Goroh8:
+                case GrohType.Groh8:
                     this.Text = "گزارش لیست " + ManageApp.Titles.NameGroh8Used;
                     cmbFileName.FileNameReport = "ListGoruh8Print*.rpt";
                     codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Goroh8;

@@ -35,7 +35,7 @@ namespace Acc.ControlForm
         {
             InitializeComponent();
 
-            CurrentStateDataFormType = StateDataFormType.FormHesab;
+            CurrentStateDataFormType = StateDataFormType.HesabSanad;
             CurrentStateDataForm.SN_tbl_StateDataFormClass = _axHead.FK_tbl_StateDataFormClass.SN_tbl_StateDataFormClass;
             ReturnHeaderSanad = _axHead;
             // The type must be set before LoadNameLevel, which picks the tab titles from it. The
@@ -52,11 +52,11 @@ namespace Acc.ControlForm
             // drives LoadNameLevel, FetchRoleKarbar and btnOk.
             if ( _axFak.TashkisFaktor == 1)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormForushIN;
+                CurrentStateDataFormType = CL.General.StateDataFormType.ForushIn;
             }
             else if( _axFak.TashkisFaktor == 2)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormForushOut;
+                CurrentStateDataFormType = CL.General.StateDataFormType.ForushOut;
             }
             // Unlike the other constructors, this one does not take the invoice's state key from
             // the passed object. It reads it through axFaktorListComponent by the invoice ID.
@@ -71,11 +71,11 @@ namespace Acc.ControlForm
             // Only 1 and 2 set a type; any other value keeps the property's default.
             if (_IvAnbar.Tashkis == 1)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormAnbarResid;
+                CurrentStateDataFormType = CL.General.StateDataFormType.AnbarResid;
             }
             else if (_IvAnbar.Tashkis == 2)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormAnbarHavale;
+                CurrentStateDataFormType = CL.General.StateDataFormType.AnbarHavale;
             }
             CurrentStateDataForm.SN_tbl_StateDataFormClass = _IvAnbar.FK_tbl_StateDataFormClass;
             ReturnAnbarList = _IvAnbar;
@@ -90,11 +90,11 @@ namespace Acc.ControlForm
             // default type.
             if (_frList.TashkisSefaresh == 3)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormSefaresherForush;
+                CurrentStateDataFormType = CL.General.StateDataFormType.SefareshatOut;
             }
             else if (_frList.TashkisSefaresh == 4)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormSefaresherKharid;
+                CurrentStateDataFormType = CL.General.StateDataFormType.SefareshatIn;
             }
                 CurrentStateDataForm.SN_tbl_StateDataFormClass = _frList.FK_tbl_StateDataFormClass.SN_tbl_StateDataFormClass;
             ReturnSefareshatList = _frList;
@@ -109,11 +109,11 @@ namespace Acc.ControlForm
             // default type.
             if ((_CashArt.CashList.CashTashkis) == 1)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormCashDaryaft;
+                CurrentStateDataFormType = CL.General.StateDataFormType.CashArticleDaryaft;
             }
             else if ((_CashArt.CashList.CashTashkis) == 0)
             {
-                CurrentStateDataFormType = CL.General.StateDataFormType.FormCashPardakht;
+                CurrentStateDataFormType = CL.General.StateDataFormType.CashArticlePardakht;
             }
 
             CurrentStateDataForm.SN_tbl_StateDataFormClass = _CashArt.FK_tbl_StateDataFormClass.SN_tbl_StateDataFormClass;
@@ -178,39 +178,39 @@ namespace Acc.ControlForm
             // warehouse types share AnbarM*, and both cash types share CashM*.
             switch (CurrentStateDataFormType)
             {
-                case CL.General.StateDataFormType.FormHesab:
+                case CL.General.StateDataFormType.HesabSanad:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.HesabM1, cynevo.Setup.Entities.ManageApp.Titles.HesabM2, cynevo.Setup.Entities.ManageApp.Titles.HesabM3, cynevo.Setup.Entities.ManageApp.Titles.HesabM4);
                     break;
-                case CL.General.StateDataFormType.FormAnbarResid:
+                case CL.General.StateDataFormType.AnbarResid:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.AnbarM1, cynevo.Setup.Entities.ManageApp.Titles.AnbarM2, cynevo.Setup.Entities.ManageApp.Titles.AnbarM3, cynevo.Setup.Entities.ManageApp.Titles.AnbarM4);
 
                     break;
-                case CL.General.StateDataFormType.FormAnbarHavale:
+                case CL.General.StateDataFormType.AnbarHavale:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.AnbarM1, cynevo.Setup.Entities.ManageApp.Titles.AnbarM2, cynevo.Setup.Entities.ManageApp.Titles.AnbarM3, cynevo.Setup.Entities.ManageApp.Titles.AnbarM4);
 
                     break;
-                case CL.General.StateDataFormType.FormForushIN:
+                case CL.General.StateDataFormType.ForushIn:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.ForushM1Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM2Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM3Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM4Used);
 
                     break;
-                case CL.General.StateDataFormType.FormForushOut:
+                case CL.General.StateDataFormType.ForushOut:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.ForushM1Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM2Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM3Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM4Used);
 
                     break;
-                case CL.General.StateDataFormType.FormSefaresherForush:
+                case CL.General.StateDataFormType.SefareshatOut:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.ForushM1Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM2Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM3Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM4Used);
 
                     break;
-                case CL.General.StateDataFormType.FormSefaresherKharid:
+                case CL.General.StateDataFormType.SefareshatIn:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.ForushM1Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM2Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM3Used, cynevo.Setup.Entities.ManageApp.Titles.ForushM4Used);
 
                     break;
 
-                case CL.General.StateDataFormType.FormCashDaryaft:
+                case CL.General.StateDataFormType.CashArticleDaryaft:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.CashM1, cynevo.Setup.Entities.ManageApp.Titles.CashM2, cynevo.Setup.Entities.ManageApp.Titles.CashM3, cynevo.Setup.Entities.ManageApp.Titles.CashM4);
 
                     break;
-                case CL.General.StateDataFormType.FormCashPardakht:
+                case CL.General.StateDataFormType.CashArticlePardakht:
                     FetchNameLevel(cynevo.Setup.Entities.ManageApp.Titles.CashM1, cynevo.Setup.Entities.ManageApp.Titles.CashM2, cynevo.Setup.Entities.ManageApp.Titles.CashM3, cynevo.Setup.Entities.ManageApp.Titles.CashM4);
 
                     break;
@@ -268,60 +268,60 @@ namespace Acc.ControlForm
         {
             switch (CurrentStateDataFormType)
             {
-                case CL.General.StateDataFormType.FormHesab:
+                case CL.General.StateDataFormType.HesabSanad:
                     //امور حسابداری > اسناد >  فرم تائیدیه اسناد
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.Asnad.StateSanadForm.MoshahedStateSanadM1, CL.Security.AppRoles.Main.Asnad.StateSanadForm.InsertStateSanadM1, CL.Security.AppRoles.Main.Asnad.StateSanadForm.EditStateSanadM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.Asnad.StateSanadForm.MoshahedStateSanadM2, CL.Security.AppRoles.Main.Asnad.StateSanadForm.InsertStateSanadM2, CL.Security.AppRoles.Main.Asnad.StateSanadForm.EditStateSanadM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.Asnad.StateSanadForm.MoshahedStateSanadM3, CL.Security.AppRoles.Main.Asnad.StateSanadForm.InsertStateSanadM3, CL.Security.AppRoles.Main.Asnad.StateSanadForm.EditStateSanadM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.Asnad.StateSanadForm.MoshahedStateSanadM4, CL.Security.AppRoles.Main.Asnad.StateSanadForm.InsertStateSanadM4, CL.Security.AppRoles.Main.Asnad.StateSanadForm.EditStateSanadM4);
                     break;
-                case CL.General.StateDataFormType.FormAnbarResid:
+                case CL.General.StateDataFormType.AnbarResid:
                     //امور انبار > سند انبار > فرم تائیدیه اسناد انبار
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.MoshahedStateResidAnbarListM1, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.InsertStateResidAnbarListM1, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.EditStateResidAnbarListM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.MoshahedStateResidAnbarListM2, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.InsertStateResidAnbarListM2, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.EditStateResidAnbarListM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.MoshahedStateResidAnbarListM3, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.InsertStateResidAnbarListM3, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.EditStateResidAnbarListM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.MoshahedStateResidAnbarListM4, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.InsertStateResidAnbarListM4, CL.Security.AppRoles.Main.Anbar.Sanad.StateResidAnbarForm.EditStateResidAnbarListM4);
                     break;
-                case CL.General.StateDataFormType.FormAnbarHavale:
+                case CL.General.StateDataFormType.AnbarHavale:
                     //امور انبار > سند انبار > فرم تائیدیه اسناد انبار
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.MoshahedStateHavaleAnbarListM1, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.InsertStateHavaleAnbarListM1, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.EditStateHavaleAnbarListM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.MoshahedStateHavaleAnbarListM2, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.InsertStateHavaleAnbarListM2, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.EditStateHavaleAnbarListM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.MoshahedStateHavaleAnbarListM3, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.InsertStateHavaleAnbarListM3, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.EditStateHavaleAnbarListM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.MoshahedStateHavaleAnbarListM4, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.InsertStateHavaleAnbarListM4, CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarForm.EditStateHavaleAnbarListM4);
                     break;
-                case CL.General.StateDataFormType.FormForushIN:
+                case CL.General.StateDataFormType.ForushIn:
                     //امور فروش > فاکتورهای خرید(ورودی) > فرم تائیدیه فاکتور های خرید
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.MoshahedStateFaktorInM1, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.InsertStateFaktorInM1, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.EditStateFaktorInM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.MoshahedStateFaktorInM2, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.InsertStateFaktorInM2, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.EditStateFaktorInM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.MoshahedStateFaktorInM3, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.InsertStateFaktorInM3, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.EditStateFaktorInM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.MoshahedStateFaktorInM4, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.InsertStateFaktorInM4, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorKharidForm.EditStateFaktorInM4);
                     break;
-                case CL.General.StateDataFormType.FormForushOut:
+                case CL.General.StateDataFormType.ForushOut:
                     //امور فروش > فاکتورهای فروش(خروجی) > فرم تائیدیه فاکتور های فروش
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.MoshahedStateFaktorOutM1, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.InsertStateFaktorOutM1, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.EditStateFaktorOutM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.MoshahedStateFaktorOutM2, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.InsertStateFaktorOutM2, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.EditStateFaktorOutM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.MoshahedStateFaktorOutM3, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.InsertStateFaktorOutM3, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.EditStateFaktorOutM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.MoshahedStateFaktorOutM4, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.InsertStateFaktorOutM4, CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm.EditStateFaktorOutM4);
                     break;
-                case CL.General.StateDataFormType.FormSefaresherForush:
+                case CL.General.StateDataFormType.SefareshatOut:
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.MoshahedStateSefareshInM1, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.InsertStateSefareshInM1, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.EditStateSefareshInM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.MoshahedStateSefareshInM2, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.InsertStateSefareshInM2, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.EditStateSefareshInM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.MoshahedStateSefareshInM3, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.InsertStateSefareshInM3, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.EditStateSefareshInM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.MoshahedStateSefareshInM4, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.InsertStateSefareshInM4, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatKharidForm.EditStateSefareshInM4);
                     break;
-                case CL.General.StateDataFormType.FormSefaresherKharid:
+                case CL.General.StateDataFormType.SefareshatIn:
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.MoshahedStateSefareshOutM1, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.InsertStateSefareshOutM1, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.EditStateSefareshOutM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.MoshahedStateSefareshOutM2, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.InsertStateSefareshOutM2, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.EditStateSefareshOutM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.MoshahedStateSefareshOutM3, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.InsertStateSefareshOutM3, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.EditStateSefareshOutM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.MoshahedStateSefareshOutM4, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.InsertStateSefareshOutM4, CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.EditStateSefareshOutM4);
                     break;
-                case CL.General.StateDataFormType.FormCashDaryaft:
+                case CL.General.StateDataFormType.CashArticleDaryaft:
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.MoshahedStateDaryaftM1, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.InsertStateDaryaftM1, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.EditStateDaryaftM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.MoshahedStateDaryaftM2, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.InsertStateDaryaftM2, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.EditStateDaryaftM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.MoshahedStateDaryaftM3, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.InsertStateDaryaftM3, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.EditStateDaryaftM3);
                     FetchRoleKarbarM4(CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.MoshahedStateDaryaftM4, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.InsertStateDaryaftM4, CL.Security.AppRoles.Main.FormHa.Cash.StateCashDaryaftForm.EditStateDaryaftM4);
                     break;
-                case CL.General.StateDataFormType.FormCashPardakht:
+                case CL.General.StateDataFormType.CashArticlePardakht:
                     FetchRoleKarbarM1(CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.MoshahedStatePardakhtM1, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.InsertStatePardakhtM1, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.EditStatePardakhtM1);
                     FetchRoleKarbarM2(CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.MoshahedStatePardakhtM2, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.InsertStatePardakhtM2, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.EditStatePardakhtM2);
                     FetchRoleKarbarM3(CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.MoshahedStatePardakhtM3, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.InsertStatePardakhtM3, CL.Security.AppRoles.Main.FormHa.Cash.StateCashPardakhtForm.EditStatePardakhtM3);
@@ -739,31 +739,31 @@ namespace Acc.ControlForm
             {
                 switch (CurrentStateDataFormType)
                 {
-                    case CL.General.StateDataFormType.FormHesab:
+                    case CL.General.StateDataFormType.HesabSanad:
                         SaveIDStateToDataBaseHesab();
                         break;
-                    case CL.General.StateDataFormType.FormAnbarResid:
+                    case CL.General.StateDataFormType.AnbarResid:
                         SaveIDStateToDataBaseAnbarList();
                         break;
-                    case CL.General.StateDataFormType.FormAnbarHavale:
+                    case CL.General.StateDataFormType.AnbarHavale:
                         SaveIDStateToDataBaseAnbarList();
                         break;
-                    case CL.General.StateDataFormType.FormForushIN:
+                    case CL.General.StateDataFormType.ForushIn:
                         SaveIDStateToDataBaseForush();
                         break;
-                    case CL.General.StateDataFormType.FormForushOut:
+                    case CL.General.StateDataFormType.ForushOut:
                         SaveIDStateToDataBaseForush();
                         break;
-                    case CL.General.StateDataFormType.FormSefaresherForush:
+                    case CL.General.StateDataFormType.SefareshatOut:
                         SaveIDStateToDataBaseSefareshat();
                         break;
-                    case CL.General.StateDataFormType.FormSefaresherKharid:
+                    case CL.General.StateDataFormType.SefareshatIn:
                         SaveIDStateToDataBaseSefareshat();
                         break;
-                    case CL.General.StateDataFormType.FormCashDaryaft:
+                    case CL.General.StateDataFormType.CashArticleDaryaft:
                         SaveIDStateToDataBaseCashArticle();
                         break;
-                    case CL.General.StateDataFormType.FormCashPardakht:
+                    case CL.General.StateDataFormType.CashArticlePardakht:
                         SaveIDStateToDataBaseCashArticle();
                         break;
                     default:

@@ -693,15 +693,15 @@ namespace Acc.KharidForush
             {
                 axFaktorList axFak = new axFaktorList(GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow);
 
-                CashTashkisMode ctm = CashTashkisMode.Vorood;
+                CashTashkisMode ctm = CashTashkisMode.Daryaft;
                 // TashkisFaktor 2 maps to Vorood; every other value maps to Khorooj.
                 if (axFak.TashkisFaktor == 2)
                 {
-                    ctm = CashTashkisMode.Vorood;
+                    ctm = CashTashkisMode.Daryaft;
                 }
                 else
                 {
-                    ctm = CashTashkisMode.Khorooj;
+                    ctm = CashTashkisMode.Pardakht;
                 }
                 Acc.Cash.frmCashListArticle frm = new Acc.Cash.frmCashListArticle(ctm);
                 frm.ReturnHeaderFaktor = axFak.ID;

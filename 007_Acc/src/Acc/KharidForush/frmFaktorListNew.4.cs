@@ -409,14 +409,14 @@ namespace Acc.KharidForush
             if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is CL.EntityClasses.axFaktorListForShow)
             {
                 // This initial value is always overwritten by the if/else below.
-                CL.General.StateDataFormType stateDataFormType = CL.General.StateDataFormType.ChangeFaktorForoshFormType;
+                CL.General.StateDataFormType stateDataFormType = CL.General.StateDataFormType.ForushOut;
                 if ((GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).TypeFaktor == (int)CL.General.FaktorType.Khorog)
                 {
-                    stateDataFormType = CL.General.StateDataFormType.ChangeFaktorForoshFormType;
+                    stateDataFormType = CL.General.StateDataFormType.ForushOut;
                 }
                 else
                 {
-                    stateDataFormType = CL.General.StateDataFormType.ChangeFaktorKharidFormType;
+                    stateDataFormType = CL.General.StateDataFormType.ForushIn;
                 }
 
                 CL.EntityClasses.axFaktorList axFaktorList = new CL.EntityClasses.axFaktorList(GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow);

@@ -326,16 +326,16 @@ namespace Acc.KharidForush
             if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is axFaktorListForShow)
             {
                 axFaktorList _currentFaktor = new axFaktorList(GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow);
-                CashTashkisMode _ca = CashTashkisMode.ForFaktorForosh;
+                CashTashkisMode _ca = CashTashkisMode.All;
                 // Only TashkisFaktor 2 is treated as a sales invoice. Any other value opens cash
                 // settlement in purchase mode, so the initial value of _ca is always overwritten.
                 if (_currentFaktor.TashkisFaktor == 2)
                 {
-                    _ca = CashTashkisMode.ForFaktorForosh;
+                    _ca = CashTashkisMode.All;
                 }
                 else
                 {
-                    _ca = CashTashkisMode.ForFaktorKharid;
+                    _ca = CashTashkisMode.All;
                 }
                 // The settlement form opens non-modal, so the invoice list is not reloaded when
                 // settlement finishes.

@@ -395,7 +395,7 @@ namespace Acc.KharidForush
             bool IsNoError = true;
             // A ReturnTypeFaktor of 1 means outgoing invoices; anything else is checked as
             // incoming.
-            var TypeForm = ReturnTypeFaktor == 1 ? StateDataFormType.FaktorOut : StateDataFormType.FaktorIn;
+            var TypeForm = ReturnTypeFaktor == 1 ? StateDataFormType.ForushOut : StateDataFormType.ForushIn;
             var RoleQuery = StateDataFormRole.EditRole;
             foreach (DataGridViewRow row in GridViewListFaktor.SelectedRows)
             {
@@ -584,7 +584,7 @@ namespace Acc.KharidForush
                     // Issuing a dispatch note requires the state role (not the edit role) for the
                     // invoice's current state.
                     if (GeneralFRM.GeneralACT.StateDataForm.CheckRole(
-                        ReturnTypeFaktor == 1 ? StateDataFormType.FaktorOut : StateDataFormType.FaktorIn,
+                        ReturnTypeFaktor == 1 ? StateDataFormType.ForushOut : StateDataFormType.ForushIn,
                              StateDataFormRole.StateRole, faktorList.FK_tbl_axFaktorType.CodeFaktorType, faktorList.FK_tbl_StateDataFormClass))
                     {
                         // The type object is replaced with the full form properties for this type

@@ -74,7 +74,7 @@ namespace Acc.KharidForush
                 // The level is found from the text of the item chosen in the level combo, so it
                 // must match a level name of FaktorSellBuy.
                 if (StateDataForm.SaveStateLevel(new axFaktorList { ID = entity.SN_tbl_axFaktorHead }, StateDataForm.ReturnLevelFromNameLevel(
-                    CL.General.StateDataFormType.FaktorSellBuy, ToolStripMenuItemLevelcontextMenuStripChangeState.SelectedItem.ToString()),
+                    CL.General.StateDataFormType.ForushOut, ToolStripMenuItemLevelcontextMenuStripChangeState.SelectedItem.ToString()),
                     iMarha))
                 {
                     cynevoControl.ErorInSystem(1,

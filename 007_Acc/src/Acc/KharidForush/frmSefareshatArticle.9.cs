@@ -134,7 +134,7 @@ namespace Acc.KharidForush
             // A TashkisSefaresh of 3 checks the user against the purchase-order role set. Any
             // other value checks against the sales-order roles. The form type code and the state
             // class are passed as well.
-            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ReturnSefareshatListUpdate.TashkisSefaresh == 3 ? StateDataFormType.SefareshKharidForush : StateDataFormType.SefareshFroushForush, StateDataFormRole.Print, ReturnSefareshatListUpdate.FK_tbl_axFaktorType.CodeFaktorType, ReturnSefareshatListUpdate.FK_tbl_StateDataFormClass))
+            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ReturnSefareshatListUpdate.TashkisSefaresh == 3 ? StateDataFormType.SefareshatIn : StateDataFormType.SefareshatOut, StateDataFormRole.Print, ReturnSefareshatListUpdate.FK_tbl_axFaktorType.CodeFaktorType, ReturnSefareshatListUpdate.FK_tbl_StateDataFormClass))
             {
                 cynevoControl.ErorInSystem(ErorType.NotAccess, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
                 return;

@@ -177,20 +177,20 @@ namespace Acc.KharidForush
             else if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is CL.EntityClasses.frSefareshatList)
             {
                 //---------------------------------- Find State level
-                CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.UnKnow;
+                CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.None;
                 // Only purchase and production have their own state type. Every other list type,
                 // including hybrid, is checked as a sales order.
                 if (CurrentFaktorType == CL.General.FaktorType.SefareshKharid)
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshKharid;
+                    StateFormType = CL.General.StateDataFormType.SefareshatIn;
                 }
                 else if (CurrentFaktorType == CL.General.FaktorType.SefareshTolid)
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshMaterialSakht;
+                    StateFormType = CL.General.StateDataFormType.SefareshatTolid;
                 }
                 else
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshForush;
+                    StateFormType = CL.General.StateDataFormType.SefareshatOut;
                 }
                 //----------------------------------
                 CL.EntityClasses.frSefareshatList frSef = GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList;
@@ -219,18 +219,18 @@ namespace Acc.KharidForush
             if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is CL.EntityClasses.frSefareshatList)
             {
                 //---------------------------------- Find State level
-                CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.UnKnow;
+                CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.None;
                 if (CurrentFaktorType == CL.General.FaktorType.SefareshKharid)
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshKharid;
+                    StateFormType = CL.General.StateDataFormType.SefareshatIn;
                 }
                 else if (CurrentFaktorType == CL.General.FaktorType.SefareshTolid)
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshMaterialSakht;
+                    StateFormType = CL.General.StateDataFormType.SefareshatTolid;
                 }
                 else
                 {
-                    StateFormType = CL.General.StateDataFormType.SefareshForush;
+                    StateFormType = CL.General.StateDataFormType.SefareshatOut;
                 }
                 //----------------------------------
                 CL.EntityClasses.frSefareshatList frSef = GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList;
@@ -759,7 +759,7 @@ namespace Acc.KharidForush
                 // SaveStateLevel reads GridView.CurrentRow, not the row passed in; only the Tag
                 // check and the message use that row. Callers must make the row current first, as
                 // the approve and reject loops do with SelectThisRow.
-                if (GeneralFRM.GeneralACT.StateDataForm.SaveStateLevel(GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList, GeneralFRM.GeneralACT.StateDataForm.ReturnLevelFromNameLevel(CL.General.StateDataFormType.SefareshForush, ToolStripMenuItemLevelcontextMenuStripChangeState.SelectedItem.ToString()), iMarha))
+                if (GeneralFRM.GeneralACT.StateDataForm.SaveStateLevel(GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList, GeneralFRM.GeneralACT.StateDataForm.ReturnLevelFromNameLevel(CL.General.StateDataFormType.SefareshatOut, ToolStripMenuItemLevelcontextMenuStripChangeState.SelectedItem.ToString()), iMarha))
                 {
                     // Success is reported per row, with its number and date, so a multi-row
                     // approval shows one message for each row saved.
@@ -798,18 +798,18 @@ namespace Acc.KharidForush
                     if (GridView.CurrentRow != null && GridView.CurrentRow.Tag is CL.EntityClasses.frSefareshatList)
                     {
                         //---------------------------------- Find State level
-                        CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.UnKnow;
+                        CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.None;
                         if (CurrentFaktorType == CL.General.FaktorType.SefareshKharid)
                         {
-                            StateFormType = CL.General.StateDataFormType.SefareshKharid;
+                            StateFormType = CL.General.StateDataFormType.SefareshatIn;
                         }
                         else if (CurrentFaktorType == CL.General.FaktorType.SefareshTolid)
                         {
-                            StateFormType = CL.General.StateDataFormType.SefareshMaterialSakht;
+                            StateFormType = CL.General.StateDataFormType.SefareshatTolid;
                         }
                         else
                         {
-                            StateFormType = CL.General.StateDataFormType.SefareshForush;
+                            StateFormType = CL.General.StateDataFormType.SefareshatOut;
                         }
                         //----------------------------------
                         if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.SodorFaktor, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
@@ -852,18 +852,18 @@ namespace Acc.KharidForush
                 if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is CL.EntityClasses.frSefareshatList)
                 {
                     //---------------------------------- Find State level
-                    CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.UnKnow;
+                    CL.General.StateDataFormType StateFormType = CL.General.StateDataFormType.None;
                     if (CurrentFaktorType == CL.General.FaktorType.SefareshKharid)
                     {
-                        StateFormType = CL.General.StateDataFormType.SefareshKharid;
+                        StateFormType = CL.General.StateDataFormType.SefareshatIn;
                     }
                     else if (CurrentFaktorType == CL.General.FaktorType.SefareshTolid)
                     {
-                        StateFormType = CL.General.StateDataFormType.SefareshMaterialSakht;
+                        StateFormType = CL.General.StateDataFormType.SefareshatTolid;
                     }
                     else
                     {
-                        StateFormType = CL.General.StateDataFormType.SefareshForush;
+                        StateFormType = CL.General.StateDataFormType.SefareshatOut;
                     }
                     //----------------------------------
                     if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.SodorAnbarHavale, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))

@@ -229,9 +229,9 @@ namespace Acc.KharidForush
                     // KharidAz/Inserting, production to Tolid/InsertingTolid, and anything else to
                     // FroshBe/Inserting2. When the check fails, the reason is taken from
                     // ReturnStringEror.
-                    if (GeneralACT.StateDataForm.CheckRole(CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormType.KharidAz :
+                    if (GeneralACT.StateDataForm.CheckRole(CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormType.ForushIn :
                             (CurrentFaktorType == FaktorType.SefareshTolid ?
-                            CL.General.StateDataFormType.Tolid : CL.General.StateDataFormType.FroshBe)
+                            CL.General.StateDataFormType.SefareshatTolid : CL.General.StateDataFormType.ForushOut)
                             , CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormRole.Inserting :
                             (CurrentFaktorType == FaktorType.SefareshTolid ?
                             CL.General.StateDataFormRole.InsertingTolid : CL.General.StateDataFormRole.Inserting2),

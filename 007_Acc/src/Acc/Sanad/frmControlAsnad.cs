@@ -359,7 +359,7 @@ namespace Acc.Sanad
                         // is flagged.
                         if ((axArt.Mablag + (art.MabBedehkar_Article_Sanad - art.MabBestankar_Article_Sanad)) < 0)
                         {
-                            SetAndAddNewEshkal(axConArt, "مانده حساب بستانکار شده است. ماهیت حساب بدهکار میباشد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "مانده حساب بستانکار شده است. ماهیت حساب بدهکار میباشد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                     if (MHC == 2)
@@ -368,7 +368,7 @@ namespace Acc.Sanad
                         // 150 debit gives 50.
                         if ((axArt.Mablag + (art.MabBedehkar_Article_Sanad - art.MabBestankar_Article_Sanad)) > 0)
                         {
-                            SetAndAddNewEshkal(axConArt, "مانده حساب بدهکار شده است. ماهیت حساب بستانکار میباشد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "مانده حساب بدهکار شده است. ماهیت حساب بستانکار میباشد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                 }
@@ -390,14 +390,14 @@ namespace Acc.Sanad
                     {
                         if ((art.ArzMablag != 0) || (art.ArzMablagStr != ""))
                         {
-                            SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال میباشد مقدار ارز برای ریال معتبر نمیباشد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال میباشد مقدار ارز برای ریال معتبر نمیباشد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                     else
                     {
                         if (art.ArzMablagStr == "")
                         {
-                            SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال نمیباشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال نمیباشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                 }
@@ -412,14 +412,14 @@ namespace Acc.Sanad
                         {
                             if ((art.ArzMablag != 0) || (art.ArzMablagStr != ""))
                             {
-                                SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال میباشد مقدار ارز برای ریال معتبر نمیباشد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال میباشد مقدار ارز برای ریال معتبر نمیباشد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                             }
                         }
                         else
                         {
                             if (art.ArzMablagStr == "")
                             {
-                                SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال نمیباشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "نوع ارز انتخابی ریال نمیباشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                             }
                         }
                     }
@@ -427,7 +427,7 @@ namespace Acc.Sanad
                     {
                         if ((art.ArzMablag != 0) && (art.ArzMablagStr != ""))
                         {
-                            SetAndAddNewEshkal(axConArt, "کد حساب ارز پذیر نمی باشد ", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "کد حساب ارز پذیر نمی باشد ", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                 }
@@ -437,14 +437,14 @@ namespace Acc.Sanad
                     {
                         if (art.ArzMablagStr == "")
                         {
-                            SetAndAddNewEshkal(axConArt, "کد حساب ارز پذیر می باشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "کد حساب ارز پذیر می باشد لطفا مقدار ارز را وارد نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                     else
                     {
                         if ((art.ArzMablag != 0) && (art.ArzMablagStr == ""))
                         {
-                            SetAndAddNewEshkal(axConArt , "کد حساب ارز پذیر نمی باشد ", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt , "کد حساب ارز پذیر نمی باشد ", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                 }
@@ -464,12 +464,12 @@ namespace Acc.Sanad
                     {
                         if (CynevoCheckCodeS.CheckCodeArz(art.CodeArz_Article_Sanad) != CodeRangeCheck.CodeIsRang)
                         {
-                            SetAndAddNewEshkal(axConArt, "کد ارز وارد شده معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "کد ارز وارد شده معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                     else
                     {
-                        SetAndAddNewEshkal(axConArt, "سیستم چند ارزی می باشد لطفا کد ارز را وارد نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "سیستم چند ارزی می باشد لطفا کد ارز را وارد نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
 
                 }
@@ -484,12 +484,12 @@ namespace Acc.Sanad
                         {
                             if (CynevoCheckCodeS.CheckCodeArz(art.CodeArz_Article_Sanad) != CodeRangeCheck.CodeIsRang)
                             {
-                                SetAndAddNewEshkal(axConArt, "کد ارز وارد شده معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد ارز وارد شده معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                             }
                         }
                         else
                         {
-                            SetAndAddNewEshkal(axConArt, "حساب چند ارزی نمی باشد کد ارز وارد شده را حذف نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "حساب چند ارزی نمی باشد کد ارز وارد شده را حذف نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                     else
@@ -497,7 +497,7 @@ namespace Acc.Sanad
                         // With no code, an account marked for currency amounts still needs one.
                         if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(art))
                         {
-                            SetAndAddNewEshkal(axConArt, "حساب چند ارزی می باشد لطفا کد ارز را وارد نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                            SetAndAddNewEshkal(axConArt, "حساب چند ارزی می باشد لطفا کد ارز را وارد نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
                     }
                 }
@@ -507,7 +507,7 @@ namespace Acc.Sanad
                     if (art.CodeArz_Article_Sanad != 0)
                     {
                         // Without multi-currency, any entered code is reported.
-                        SetAndAddNewEshkal(axConArt, "سیستم چند ارزی نمی باشد کد ارز وارد شده را حذف نمائید", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "سیستم چند ارزی نمی باشد کد ارز وارد شده را حذف نمائید", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -525,7 +525,7 @@ namespace Acc.Sanad
                     // is flagged.
                     if (!(((art.MabBedehkar_Article_Sanad + art.MabBestankar_Article_Sanad) > 0)))
                     {
-                        SetAndAddNewEshkal(axConArt, "آرتیکل مبلغ ندارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "آرتیکل مبلغ ندارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -541,21 +541,21 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.Tedad2_Article_SanadStr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد کالا آرتیکل تعداد 2 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد کالا آرتیکل تعداد 2 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
                 else if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabTedad2Pazir(art.CodeHesab_Article_Sanad))
                 {
                     if (string.IsNullOrEmpty(art.Tedad2_Article_SanadStr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 2 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 2 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(art.Tedad2_Article_SanadStr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 2 پذیر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 2 پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -571,14 +571,14 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.Tedad1_Article_SanadStr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 1 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 1 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(art.Tedad1_Article_SanadStr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 1 پذیر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تعداد 1 پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -592,14 +592,14 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.DateAtf_Article_Sanadstr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تاریخ پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تاریخ پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(art.DateAtf_Article_Sanadstr))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تاریخ پذیر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل تاریخ پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -613,14 +613,14 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.NumAtf_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل شماره پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل شماره پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(art.NumAtf_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل شماره پذیر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل شماره پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                 }
             }
@@ -634,7 +634,7 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.CodeKala_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل کالا پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل کالا پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                     else
                     {
@@ -645,13 +645,13 @@ namespace Acc.Sanad
                             case CodeRangeCheck.CodeIsRang:
                                 break;
                             case CodeRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل بالاتر ندارد", ControlAsnadErorType.Kala, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل بالاتر ندارد", ControlAsnadErorType.CodeKala, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد کالا معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
 
@@ -661,7 +661,7 @@ namespace Acc.Sanad
                 {
                     if (!string.IsNullOrEmpty(art.CodeKala_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل کالا پذیر نیست", ControlAsnadErorType.Hesab, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل کالا پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
 
                         // When the account takes no goods but a code is present, the code is still
                         // validated, so one article can produce two rows.
@@ -670,13 +670,13 @@ namespace Acc.Sanad
                             case CodeRangeCheck.CodeIsRang:
                                 break;
                             case CodeRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل بالاتر ندارد", ControlAsnadErorType.Kala, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا سرفصل بالاتر ندارد", ControlAsnadErorType.CodeKala, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد کالا معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد کالا معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
                     }
@@ -697,7 +697,7 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.CodeMarkaz1_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 1 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 1 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                     else
                     {
@@ -708,13 +708,13 @@ namespace Acc.Sanad
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz1, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine1, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
 
@@ -724,7 +724,7 @@ namespace Acc.Sanad
                 {
                     if (!string.IsNullOrEmpty(art.CodeMarkaz1_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 1 پذیر نیست", ControlAsnadErorType.Hesab, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 1 پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         // Here too an unwanted code is still validated, so one article can give
                         // two rows.
                         switch (codc.CheckCodeMarkaz1(art.CodeMarkaz1_Article_Sanad))
@@ -732,13 +732,13 @@ namespace Acc.Sanad
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz1, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine1, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 1 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
                     }
@@ -758,7 +758,7 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.CodeMarkaz2_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 2 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 2 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                     else
                     {
@@ -767,13 +767,13 @@ namespace Acc.Sanad
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz2, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine2, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
 
@@ -783,19 +783,19 @@ namespace Acc.Sanad
                 {
                     if (!string.IsNullOrEmpty(art.CodeMarkaz2_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 2 پذیر نیست", ControlAsnadErorType.Hesab, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 2 پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         switch (codc.CheckCodeMarkaz2(art.CodeMarkaz2_Article_Sanad))
                         {
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz2, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine2, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 2 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
                     }
@@ -813,7 +813,7 @@ namespace Acc.Sanad
                 {
                     if (string.IsNullOrEmpty(art.CodeMarkaz3_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 3 پذیر است", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 3 پذیر است", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                     }
                     else
                     {
@@ -822,13 +822,13 @@ namespace Acc.Sanad
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz3, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine3, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
 
@@ -838,19 +838,19 @@ namespace Acc.Sanad
                 {
                     if (!string.IsNullOrEmpty(art.CodeMarkaz3_Article_Sanad))
                     {
-                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 3 پذیر نیست", ControlAsnadErorType.Hesab, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axConArt, "کد حساب آرتیکل مرکز هزینه 3 پذیر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         switch (codc.CheckCodeMarkaz3(art.CodeMarkaz3_Article_Sanad))
                         {
                             case CodeHesabRangeCheck.CodeIsRang:
                                 break;
                             case CodeHesabRangeCheck.CodeIsHasChilde:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotParrent:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل بالاتر ندارد", ControlAsnadErorType.Markaz3, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 سرفصل بالاتر ندارد", ControlAsnadErorType.CodeMarkazHazine3, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeHesabRangeCheck.CodeIsNotRang:
-                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                                SetAndAddNewEshkal(axConArt, "کد مرکز هزینه 3 معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                                 break;
                         }
                     }
@@ -872,13 +872,13 @@ namespace Acc.Sanad
                     case CodeHesabRangeCheck.CodeIsRang:
                         break;
                     case CodeHesabRangeCheck.CodeIsHasChilde:
-                        SetAndAddNewEshkal(axCon, "کد حساب سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axCon, "کد حساب سرفصل جزء دارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         break;
                     case CodeHesabRangeCheck.CodeIsNotParrent:
-                        SetAndAddNewEshkal(axCon, "کد حساب سرفصل بالاتر ندارد", ControlAsnadErorType.Hesab, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axCon, "کد حساب سرفصل بالاتر ندارد", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         break;
                     case CodeHesabRangeCheck.CodeIsNotRang:
-                        SetAndAddNewEshkal(axCon, "کد حساب معتبر نیست", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
+                        SetAndAddNewEshkal(axCon, "کد حساب معتبر نیست", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         break;
                 }
             }
@@ -899,16 +899,16 @@ namespace Acc.Sanad
                     // DateEndDaftar passes.
                     if (axHeadSan.Date_Sanad > ManageApp.System.DateEndDaftar)
                     {
-                        SetAndAddNewEshkal(axCon, "تاریخ سند بعد از محدوده مالی است", ControlAsnadErorType.HesabChek);
+                        SetAndAddNewEshkal(axCon, "تاریخ سند بعد از محدوده مالی است", ControlAsnadErorType.CodeHesab);
                     }
                     else if (axHeadSan.Date_Sanad < ManageApp.System.DateStartDaftar)
                     {
-                        SetAndAddNewEshkal(axCon, "تاریخ سند قبل از محدوده مالی است", ControlAsnadErorType.HesabChek);
+                        SetAndAddNewEshkal(axCon, "تاریخ سند قبل از محدوده مالی است", ControlAsnadErorType.CodeHesab);
                     }
                 }
                 else
                 {
-                    SetAndAddNewEshkal(axCon, "اشکال در تاریخ سند", ControlAsnadErorType.HesabChek);
+                    SetAndAddNewEshkal(axCon, "اشکال در تاریخ سند", ControlAsnadErorType.CodeHesab);
                 }
             }
         }
@@ -921,7 +921,7 @@ namespace Acc.Sanad
                 // articles is left to the balance check.
                 if (axHeadSan.Mablag_Sanad == 0)
                 {
-                    SetAndAddNewEshkal(axCon, "سند مبلغ ندارد", ControlAsnadErorType.HesabChek);
+                    SetAndAddNewEshkal(axCon, "سند مبلغ ندارد", ControlAsnadErorType.CodeHesab);
                 }
             }
         }
@@ -948,23 +948,23 @@ namespace Acc.Sanad
                         {
                             if (axHeadSan.Mablag_Sanad != axHTmp.MablagBedehkar)
                             {
-                                SetAndAddNewEshkal(axCon, "اشکال در جمع مبلغ اطلاعات سند", ControlAsnadErorType.HesabChek);
+                                SetAndAddNewEshkal(axCon, "اشکال در جمع مبلغ اطلاعات سند", ControlAsnadErorType.CodeHesab);
                             }
                         }
                         else
                         {
-                            SetAndAddNewEshkal(axCon, "جمع مبلغ ردیفهای سند با اطلاعات سند مغایر است", ControlAsnadErorType.HesabChek);
+                            SetAndAddNewEshkal(axCon, "جمع مبلغ ردیفهای سند با اطلاعات سند مغایر است", ControlAsnadErorType.CodeHesab);
                         }
                     }
                     else
                     {
-                        SetAndAddNewEshkal(axCon, "جمع بدهکار و بستانکار آرتیکلهای سند تراز نیست", ControlAsnadErorType.HesabChek);
+                        SetAndAddNewEshkal(axCon, "جمع بدهکار و بستانکار آرتیکلهای سند تراز نیست", ControlAsnadErorType.CodeHesab);
                     }
                 }
                 else
                 {
                     // A failed load is reported the same way as an unbalanced voucher.
-                    SetAndAddNewEshkal(axCon, "جمع بدهکار و بستانکار آرتیکلهای سند تراز نیست", ControlAsnadErorType.HesabChek);
+                    SetAndAddNewEshkal(axCon, "جمع بدهکار و بستانکار آرتیکلهای سند تراز نیست", ControlAsnadErorType.CodeHesab);
                 }
             }
         }
@@ -975,7 +975,7 @@ namespace Acc.Sanad
             {
                 if (axHeadSan.ListArticle.Count < 1)
                 {
-                    SetAndAddNewEshkal(axCon, "سند آرتیکل ندارد", ControlAsnadErorType.HesabChek);
+                    SetAndAddNewEshkal(axCon, "سند آرتیکل ندارد", ControlAsnadErorType.CodeHesab);
                 }
             }
         }
@@ -1019,25 +1019,25 @@ namespace Acc.Sanad
                 string lol = "ورود به سند";
                 switch (axCon.ErorType)
                 {
-                    case ControlAsnadErorType.HesabChek:
+                    case ControlAsnadErorType.CodeHesab:
                         lol = "ورود به سند";
                         break;
-                    case ControlAsnadErorType.Hesab:
+                    case ControlAsnadErorType.ArticleSanad:
                         lol = "افتتاح و تصحیح حساب";
                         break;
-                    case ControlAsnadErorType.Markaz1:
+                    case ControlAsnadErorType.CodeMarkazHazine1:
                         lol = "افتتاح و تصحیح مرکز 1";
                         break;
-                    case ControlAsnadErorType.Markaz2:
+                    case ControlAsnadErorType.CodeMarkazHazine2:
                         lol = "افتتاح و تصحیح مرکز 2";
                         break;
-                    case ControlAsnadErorType.Markaz3:
+                    case ControlAsnadErorType.CodeMarkazHazine3:
                         lol = "افتتاح و تصحیح مرکز 3";
                         break;
-                    case ControlAsnadErorType.Kala:
+                    case ControlAsnadErorType.CodeKala:
                         lol = "افتتاح و تصحیح کالا";
                         break;
-                    case ControlAsnadErorType.Arz :
+                    case ControlAsnadErorType.CodeArz :
                         lol = "افتتاح و تصحیح ارز";
                         break;
                 }
@@ -1330,17 +1330,17 @@ namespace Acc.Sanad
                                     // nothing.
                                     switch (axCon.ErorType)
                                     {
-                                        case ControlAsnadErorType.HesabChek:
+                                        case ControlAsnadErorType.CodeHesab:
                                             LoadSanadSelected();
                                             break;
-                                        case ControlAsnadErorType.Hesab:
+                                        case ControlAsnadErorType.ArticleSanad:
                                             string strcodeHesab = ReturnCodeHesabFromArt(axCon.ArticleSanad);
                                             axCoding_Form frm = new axCoding_Form();
                                             frm.MdiParent = this.MdiParent;
                                             frm.txtCodeHesab.Text = strcodeHesab;
                                             frm.Show();
                                             break;
-                                        case ControlAsnadErorType.Markaz1:
+                                        case ControlAsnadErorType.CodeMarkazHazine1:
                                             string mar1 = ReturnCodeMarkaz1FromArt(axCon.ArticleSanad);
                                             frmaxMarakez frmMarkaz = new frmaxMarakez(frmaxMarakez.MarkazType.Markaz1);
                                             frmMarkaz.MdiParent = this.MdiParent;
@@ -1348,7 +1348,7 @@ namespace Acc.Sanad
                                             frmMarkaz.CurrentFormMode = frmaxMarakez.MarkazType.Markaz1;
                                             frmMarkaz.Show();
                                             break;
-                                        case ControlAsnadErorType.Markaz2:
+                                        case ControlAsnadErorType.CodeMarkazHazine2:
                                             string mar2 = ReturnCodeMarkaz2FromArt(axCon.ArticleSanad);
                                             frmaxMarakez frmMarkaz2 = new frmaxMarakez(frmaxMarakez.MarkazType.Markaz2);
                                             frmMarkaz2.MdiParent = this.MdiParent;
@@ -1356,7 +1356,7 @@ namespace Acc.Sanad
                                             frmMarkaz2.CurrentFormMode = frmaxMarakez.MarkazType.Markaz2;
                                             frmMarkaz2.Show();
                                             break;
-                                        case ControlAsnadErorType.Markaz3:
+                                        case ControlAsnadErorType.CodeMarkazHazine3:
                                             string mar3 = ReturnCodeMarkaz3FromArt(axCon.ArticleSanad);
                                             frmaxMarakez frmMarkaz3 = new frmaxMarakez(frmaxMarakez.MarkazType.Markaz3);
                                             frmMarkaz3.MdiParent = this.MdiParent;
@@ -1364,14 +1364,14 @@ namespace Acc.Sanad
                                             frmMarkaz3.CurrentFormMode = frmaxMarakez.MarkazType.Markaz3;
                                             frmMarkaz3.Show();
                                             break;
-                                        case ControlAsnadErorType.Kala:
+                                        case ControlAsnadErorType.CodeKala:
                                             string kala = ReturnCodeKalaFromArt(axCon.ArticleSanad);
                                             frmKalaha frmKAla = new frmKalaha();
                                             frmKAla.MdiParent = this.MdiParent;
                                             frmKAla.txtCodeKala.Text = kala;
                                             frmKAla.Show();
                                             break;
-                                        case ControlAsnadErorType.Arz:
+                                        case ControlAsnadErorType.CodeArz:
                                             break;
                                     }
                                 }

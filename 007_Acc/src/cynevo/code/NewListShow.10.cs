@@ -100,10 +100,10 @@ namespace cynevo.code
                         EditCodeBank(form, txtCode);
                         break;
                     case StaticData.TypeCode.CashListByTypeVoroodKhoroodMamotChequeView:
-                        EditCodeCashType(form, txtCode, CashTashkisMode.VoroodMamot);
+                        EditCodeCashType(form, txtCode, CashTashkisMode.Daryaft);
                         break;
                     case StaticData.TypeCode.CashListByTypeCashMamotView:
-                        EditCodeCashType(form, txtCode, CashTashkisMode.KhoroodMamot);
+                        EditCodeCashType(form, txtCode, CashTashkisMode.Pardakht);
                         break;
                     case StaticData.TypeCode.VahedShomareshi:
                         EditCodeVahed(form, txtCode);
@@ -220,11 +220,11 @@ namespace cynevo.code
 
                     case StaticData.TypeCode.CashListByTypeVoroodKhoroodMamotChequeView:
 
-                        return EditCodeCashType(form, strCode, CashTashkisMode.VoroodMamot);
+                        return EditCodeCashType(form, strCode, CashTashkisMode.Daryaft);
 
                     case StaticData.TypeCode.CashListByTypeCashMamotView:
 
-                        return EditCodeCashType(form, strCode, CashTashkisMode.KhoroodMamot);
+                        return EditCodeCashType(form, strCode, CashTashkisMode.Pardakht);
 
                     case StaticData.TypeCode.VahedShomareshi:
 

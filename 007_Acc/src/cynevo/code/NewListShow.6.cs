@@ -541,7 +541,7 @@ namespace cynevo.code
                         formIvAnb.MdiParent = frm.MdiParent;
                         // Any Tashkis other than 1 is checked as Havale. The read check comes
                         // before the edit check.
-                        if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ivAnbHead.Tashkis == 1 ? StateDataFormType.Resid : StateDataFormType.Havale
+                        if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ivAnbHead.Tashkis == 1 ? StateDataFormType.AnbarResid : StateDataFormType.AnbarHavale
                             , StateDataFormRole.Read,
                                   ivAnbHead.FK_tbl_IvAnbarType.CodeAnbarType, ivAnbHead.FK_tbl_StateDataFormClass))
                         {
@@ -551,7 +551,7 @@ namespace cynevo.code
                         else
                         {
                             // Failing the edit check still shows the form, but read-only.
-                            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(ivAnbHead.Tashkis == 1 ? StateDataFormType.Resid : StateDataFormType.Havale
+                            if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(ivAnbHead.Tashkis == 1 ? StateDataFormType.AnbarResid : StateDataFormType.AnbarHavale
                                                 , StateDataFormRole.Edit,
                                       ivAnbHead.FK_tbl_IvAnbarType.CodeAnbarType, ivAnbHead.FK_tbl_StateDataFormClass))
                             {
@@ -705,14 +705,14 @@ namespace cynevo.code
                             {
                                 // Failing the read check, or failing the edit check, both still
                                 // show the form, but read-only.
-                                if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(axFakList.TashkisFaktor == 1 ? StateDataFormType.KharidFaktorMability : StateDataFormType.FroshFaktorMability
+                                if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(axFakList.TashkisFaktor == 1 ? StateDataFormType.ForushIn : StateDataFormType.ForushOut
                              , StateDataFormRole.Read,
                                  axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                 {
                                     cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
                                     frmFakt.FormIsReadOnly = true;
                                 }
-                                else if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(axFakList.TashkisFaktor == 1 ? StateDataFormType.KharidFaktorMability : StateDataFormType.FroshFaktorMability
+                                else if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(axFakList.TashkisFaktor == 1 ? StateDataFormType.ForushIn : StateDataFormType.ForushOut
                                , StateDataFormRole.Edit,
                                  axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                 {

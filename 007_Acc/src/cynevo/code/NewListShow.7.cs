@@ -54,7 +54,7 @@ namespace cynevo.code
                             if (frm2.FetchArticleToGridView(axArtList, axFakList))
                             {
                                 //-----بررسی سطوح دسترسی-----
-                                if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(axFakList.TashkisSefaresh == 3 ? CL.General.StateDataFormType.SefareshatKharid : CL.General.StateDataFormType.SefareshatForush,
+                                if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(axFakList.TashkisSefaresh == 3 ? CL.General.StateDataFormType.SefareshatIn : CL.General.StateDataFormType.SefareshatOut,
                                     CL.General.StateDataFormRole.View, axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                 {
                                     // A failed View check ends here with the message and the
@@ -65,7 +65,7 @@ namespace cynevo.code
                                 else
                                 {
                                     //========بررسی چک استارتز برای خوائدن
-                                    if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(axFakList.TashkisSefaresh == 3 ? CL.General.StateDataFormType.SefareshatKharid : CL.General.StateDataFormType.SefareshatForush,
+                                    if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(axFakList.TashkisSefaresh == 3 ? CL.General.StateDataFormType.SefareshatIn : CL.General.StateDataFormType.SefareshatOut,
                                         CL.General.StateDataFormRole.ReadFromDataBase, axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                     {
                                         cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);

@@ -65,7 +65,7 @@ namespace cynevo.code
             public static void EditCodeGroh1(Form frm, TextBox txt)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group1;
+                frmtemp.CurrentGrohType = GrohType.Groh1;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -85,7 +85,7 @@ namespace cynevo.code
             public static string EditCodeGroh1(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group1;
+                frmtemp.CurrentGrohType = GrohType.Groh1;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -109,7 +109,7 @@ namespace cynevo.code
             public static void EditCodeGroh2(Form frm, TextBox txt)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group2;
+                frmtemp.CurrentGrohType = GrohType.Groh2;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -125,7 +125,7 @@ namespace cynevo.code
             public static string EditCodeGroh2(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group2;
+                frmtemp.CurrentGrohType = GrohType.Groh2;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -149,7 +149,7 @@ namespace cynevo.code
             public static void EditCodeGroh3(Form frm, TextBox txt)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group3;
+                frmtemp.CurrentGrohType = GrohType.Groh3;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -165,7 +165,7 @@ namespace cynevo.code
             public static string EditCodeGroh3(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group3;
+                frmtemp.CurrentGrohType = GrohType.Groh3;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -189,7 +189,7 @@ namespace cynevo.code
             public static void EditCodeGroh4(Form frm, TextBox txt)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group4;
+                frmtemp.CurrentGrohType = GrohType.Groh4;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -205,7 +205,7 @@ namespace cynevo.code
             public static string EditCodeGroh4(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group4;
+                frmtemp.CurrentGrohType = GrohType.Groh4;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -232,7 +232,7 @@ namespace cynevo.code
                 // sender must be the TextBox itself. Any other control throws InvalidCastException
                 // here, and a null sender fails on the read of txt.Text below.
                 TextBox txt = (TextBox)sender;
-                frmtemp.CurrentGrohType = GrohType.Group5;
+                frmtemp.CurrentGrohType = GrohType.Groh5;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -248,7 +248,7 @@ namespace cynevo.code
             public static string EditCodeGroh5(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group5;
+                frmtemp.CurrentGrohType = GrohType.Groh5;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -271,7 +271,7 @@ namespace cynevo.code
                 frmGroh frmtemp = new frmGroh();
                 // Same cast as in EditCodeGroh5: sender must be a TextBox.
                 TextBox txt = (TextBox)sender;
-                frmtemp.CurrentGrohType = GrohType.Group6;
+                frmtemp.CurrentGrohType = GrohType.Groh6;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -287,7 +287,7 @@ namespace cynevo.code
             public static string EditCodeGroh6(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group6;
+                frmtemp.CurrentGrohType = GrohType.Groh6;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -310,7 +310,7 @@ namespace cynevo.code
                 frmGroh frmtemp = new frmGroh();
                 // sender must be a TextBox, or the cast throws before the dialog opens.
                 TextBox txt = (TextBox)sender;
-                frmtemp.CurrentGrohType = GrohType.Group7;
+                frmtemp.CurrentGrohType = GrohType.Groh7;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -326,7 +326,7 @@ namespace cynevo.code
             public static string EditCodeGroh7(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group7;
+                frmtemp.CurrentGrohType = GrohType.Groh7;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -349,7 +349,7 @@ namespace cynevo.code
                 frmGroh frmtemp = new frmGroh();
                 // sender must be a TextBox, or the cast throws before the dialog opens.
                 TextBox txt = (TextBox)sender;
-                frmtemp.CurrentGrohType = GrohType.Group8;
+                frmtemp.CurrentGrohType = GrohType.Groh8;
                 frmtemp.txtCodeGroh.Text = txt.Text;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);
@@ -365,7 +365,7 @@ namespace cynevo.code
             public static string EditCodeGroh8(Form frm, string strCode)
             {
                 frmGroh frmtemp = new frmGroh();
-                frmtemp.CurrentGrohType = GrohType.Group8;
+                frmtemp.CurrentGrohType = GrohType.Groh8;
                 frmtemp.txtCodeGroh.Text = strCode;
                 frmtemp.Font = frm.Font;
                 frmtemp.ShowDialog(frm);

@@ -496,7 +496,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
         {
             // Opens the full row editor. In read-only mode it is passed through so nothing can be
             // changed.
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Undefined, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
 
         /// <summary>

@@ -1826,7 +1826,7 @@ namespace Acc.Offical.Control
                         if (((List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms>)tls.Tag)[0].FK_tbl_axData == cynevo.Setup.Entities.ActiveDataBaseInformation.GetDataBase().ID)
                         {
                             var fr = new Acc.Cash.frmCashList();
-                            fr.CurrentTashkisMode = CL.General.CashTashkisMode.AllMode;
+                            fr.CurrentTashkisMode = CL.General.CashTashkisMode.All;
                             fr.ReturnListAttachedFormIDToLetter = ReturnListID(tls);
                             fr.MdiParent = this.FindForm().MdiParent;
                             fr.Show();
@@ -1839,7 +1839,7 @@ namespace Acc.Offical.Control
                     case CL.General.OfficialAttachedFormType.CashArticle:
                         if (((List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms>)tls.Tag)[0].FK_tbl_axData == cynevo.Setup.Entities.ActiveDataBaseInformation.GetDataBase().ID)
                         {
-                            var fr = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.AllMode);
+                            var fr = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.All);
                             fr.ReturnListAttachedFormIDToLetter = ReturnListID(tls);
                             fr.MdiParent = this.FindForm().MdiParent;
                             fr.Show();

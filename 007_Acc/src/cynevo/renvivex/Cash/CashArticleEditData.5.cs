@@ -35,7 +35,7 @@ namespace cynevo.renvivex.Cash
         {
             // The debit and credit branches differ only in the amount label, which names a debit
             // or a credit amount.
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 AddPageControlMarhale(true, false, false, false);
                 this.tpgM1.Text = "صندوق";
@@ -112,7 +112,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenAvalDoreBank()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 AddPageControlMarhale(true, false, false, false);
                 this.tpgM1.Text = "بانک";
@@ -184,7 +184,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenAvalDoreMoshtari()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 AddPageControlMarhale(true, false, false, false);
                 this.tpgM1.Text = "طرف حساب";
@@ -261,7 +261,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenEnteghaliBankha()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 // On debit, M1 is the paying bank and M4 the receiving bank.
                 AddPageControlMarhale(true, false, false, true);
@@ -352,7 +352,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenCheq_ModatDar()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 // On debit the stages are payer, receivable documents, documents in collection,
                 // then bank.
@@ -443,7 +443,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenCheq_Naghd()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 AddPageControlMarhale(true, false, false, true);
                 this.tpgM1.Text = "پرداخت کننده";
@@ -523,7 +523,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenNaghd_Bank()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 AddPageControlMarhale(true, false, false, true);
                 this.tpgM1.Text = "پرداخت کننده";
@@ -598,7 +598,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenNaghd_Sandogh()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 // Debit and credit show the same stages and differ only in the M1 caption.
                 AddPageControlMarhale(true, true, false, false);
@@ -674,7 +674,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void FetchTanzimatScreenEntezami()
         {
-            if (this.CurrentTashkisMode == CashTashkisMode.Debit)
+            if (this.CurrentTashkisMode == CashTashkisMode.Daryaft)
             {
                 // On debit all four stages are shown, in the same order as a debit dated cheque.
                 AddPageControlMarhale(true, true, true, true);

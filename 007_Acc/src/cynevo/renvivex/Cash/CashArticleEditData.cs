@@ -102,7 +102,7 @@ namespace cynevo.renvivex.Cash
         public void SetSetting(CL.General.CashTashkisMode _TashkisMode, GridViewFennotro _dgvCash)
         {
             _Return_dgvCash = _dgvCash; _CurrentTashkisMode = _TashkisMode;
-            if (_CurrentTashkisMode == CL.General.CashTashkisMode.Pardakhti)
+            if (_CurrentTashkisMode == CL.General.CashTashkisMode.Pardakht)
             {
                 this.txtCashType.CurentTypeCode = CL.General.TypeCode.axCashTypeCheck_Pardakht;
             }

@@ -1586,7 +1586,7 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private void btnViewNewRowData_Click(object sender, EventArgs e)
         {
-            DaryaftPardakht.EditRowCash(this, _ReturnNewCashArticle, CashTashkisMode.CashEditStatus, null, true);
+            DaryaftPardakht.EditRowCash(this, _ReturnNewCashArticle, CashTashkisMode.All, null, true);
         }
 
         /// <summary>

@@ -241,26 +241,26 @@ namespace cynevo.renvivex.CodeForm
                     // in both.
                     switch (this.CurrentGrohType)
                     {
-                        case CL.General.GrohType.PeopleGroup:
+                        case CL.General.GrohType.Groh1:
                             t = UserLogShowAmaliatListFormType.Code2;
                             break;
-                        case CL.General.GrohType.ProductGroup:
+                        case CL.General.GrohType.Groh2:
                             t = UserLogShowAmaliatListFormType.Code3;
 
                             break;
-                        case CL.General.GrohType.DastgahGroup:
+                        case CL.General.GrohType.Groh3:
                             t = UserLogShowAmaliatListFormType.Code4;
                             break;
-                        case CL.General.GrohType.SanadGroup:
+                        case CL.General.GrohType.Groh4:
                             t = UserLogShowAmaliatListFormType.Code5;
                             break;
-                        case CL.General.GrohType.ProjectGroup:
+                        case CL.General.GrohType.Groh5:
                             t = UserLogShowAmaliatListFormType.Code6;
                             break;
-                        case CL.General.GrohType.InCash:
+                        case CL.General.GrohType.Groh6:
                             t = UserLogShowAmaliatListFormType.Code7;
                             break;
-                        case CL.General.GrohType.OutCash:
+                        case CL.General.GrohType.Groh7:
                             t = UserLogShowAmaliatListFormType.Code8;
                             break;
                         default:
@@ -568,19 +568,19 @@ namespace cynevo.renvivex.CodeForm
             {
                 case CL.General.GrohType.Groh1:
                     return ShowAdressOnGoogleMapCodeType.Code1;
-                case CL.General.GrohType.PeopleGroup:
+                case CL.General.GrohType.Groh2:
                     return ShowAdressOnGoogleMapCodeType.Code2;
-                case CL.General.GrohType.ProductGroup:
+                case CL.General.GrohType.Groh3:
                     return ShowAdressOnGoogleMapCodeType.Code3;
-                case CL.General.GrohType.DastgahGroup:
+                case CL.General.GrohType.Groh4:
                     return ShowAdressOnGoogleMapCodeType.Code4;
-                case CL.General.GrohType.SanadGroup:
+                case CL.General.GrohType.Groh5:
                     return ShowAdressOnGoogleMapCodeType.Code5;
-                case CL.General.GrohType.ProjectGroup:
+                case CL.General.GrohType.Groh6:
                     return ShowAdressOnGoogleMapCodeType.Code6;
-                case CL.General.GrohType.InCash:
+                case CL.General.GrohType.Groh7:
                     return ShowAdressOnGoogleMapCodeType.Code7;
-                case CL.General.GrohType.OutCash:
+                case CL.General.GrohType.Groh8:
                     return ShowAdressOnGoogleMapCodeType.Code8;
                 default:
                     return ShowAdressOnGoogleMapCodeType.Code1;
@@ -596,19 +596,19 @@ namespace cynevo.renvivex.CodeForm
             {
                 case CL.General.GrohType.Groh1:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh1(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.PeopleGroup:
+                case CL.General.GrohType.Groh2:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh2(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.ProductGroup:
+                case CL.General.GrohType.Groh3:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh3(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.DastgahGroup:
+                case CL.General.GrohType.Groh4:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh4(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.SanadGroup:
+                case CL.General.GrohType.Groh5:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh5(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.ProjectGroup:
+                case CL.General.GrohType.Groh6:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh6(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.InCash:
+                case CL.General.GrohType.Groh7:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh7(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
-                case CL.General.GrohType.OutCash:
+                case CL.General.GrohType.Groh8:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 default:
                     return false;

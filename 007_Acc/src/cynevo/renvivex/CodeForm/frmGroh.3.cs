@@ -16,30 +16,30 @@ namespace cynevo.renvivex.CodeForm
             // national-code check and leaves the selectors as they are.
             switch (_CurrentGrohType)
             {
-                case CL.General.GrohType.groh1:
+                case CL.General.GrohType.Groh1:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Kharidar1, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh2:
+                case CL.General.GrohType.Groh2:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Kharidar2, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh3:
+                case CL.General.GrohType.Groh3:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Kharidar3, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh4:
+                case CL.General.GrohType.Groh4:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Kharidar4, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
                 // From here the mapping shifts by four: groh5 to groh8 map to Forushande1 to
                 // Forushande4, while groh1 to groh4 map to Kharidar1 to Kharidar4.
-                case CL.General.GrohType.groh5:
+                case CL.General.GrohType.Groh5:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Forushande1, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh6:
+                case CL.General.GrohType.Groh6:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Forushande2, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh7:
+                case CL.General.GrohType.Groh7:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Forushande3, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
-                case CL.General.GrohType.groh8:
+                case CL.General.GrohType.Groh8:
                     cynevo.code.CynevoCode.NationalCode.CheckNationalCode(txt, CL.General.TypeCode.Forushande4, cmbMahiatCodeKharidForush, cmbTypeCodeKharidForush, txtCodeMeli);
                     break;
             }

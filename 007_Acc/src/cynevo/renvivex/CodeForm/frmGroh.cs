@@ -191,42 +191,42 @@ namespace cynevo.renvivex.CodeForm
 
             switch (this.CurrentGrohType)
             {
-                case GrohType.Moshtari:
+                case GrohType.Groh1:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh1;
                     txtNameGroh.HistoryString = "NameGroh1";
                     break;
-                case GrohType.Tajhiz:
+                case GrohType.Groh2:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh2;
                     txtNameGroh.HistoryString = "NameGroh2";
                     break;
-                case GrohType.Riyanat:
+                case GrohType.Groh3:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh3;
                     txtNameGroh.HistoryString = "NameGroh3";
                     break;
-                case GrohType.Bank:
+                case GrohType.Groh4:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh4;
                     txtNameGroh.HistoryString = "NameGroh4";
                     break;
-                case GrohType.VahedTejari:
+                case GrohType.Groh5:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh5Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh5;
                     txtNameGroh.HistoryString = "NameGroh5";
                     break;
-                case GrohType.Masrafi:
+                case GrohType.Groh6:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh6Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh6;
                     txtNameGroh.HistoryString = "NameGroh6";
                     break;
-                case GrohType.Moadi:
+                case GrohType.Groh7:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh7Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh7;
                     txtNameGroh.HistoryString = "NameGroh7";
                     break;
-                case GrohType.Jari:
+                case GrohType.Groh8:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh8Used;
                     txtCodeGroh.HistoryType = HistoyType.Groh8;
                     txtNameGroh.HistoryString = "NameGroh8";
@@ -427,28 +427,28 @@ namespace cynevo.renvivex.CodeForm
                 int ReturnValues = 0;
                 switch (CurrentGrohType)
                 {
-                    case GrohType.Moshtari:
+                    case GrohType.Groh1:
                         ReturnValues = 1;
                         break;
-                    case GrohType.Tajhiz:
+                    case GrohType.Groh2:
                         ReturnValues = 2;
                         break;
-                    case GrohType.Riyanat:
+                    case GrohType.Groh3:
                         ReturnValues = 3;
                         break;
-                    case GrohType.Bank:
+                    case GrohType.Groh4:
                         ReturnValues = 4;
                         break;
-                    case GrohType.VahedTejari:
+                    case GrohType.Groh5:
                         ReturnValues = 5;
                         break;
-                    case GrohType.Masrafi:
+                    case GrohType.Groh6:
                         ReturnValues = 6;
                         break;
-                    case GrohType.Moadi:
+                    case GrohType.Groh7:
                         ReturnValues = 7;
                         break;
-                    case GrohType.Jari:
+                    case GrohType.Groh8:
                         ReturnValues = 8;
                         break;
                     default:

@@ -56,7 +56,7 @@ namespace cynevo.renvivex.Cash.New
             // cashArticleEditData1
             // 
             this.cashArticleEditData1.CurrentCashArticleEditNewFormReadOnlyForm = Acc.Cash.CashArticleEditNewFormReadOnlyForm.EditeFree;
-            this.cashArticleEditData1.CurrentTashkisMode = CL.General.CashTashkisMode.BedehkarBastankar_TQ;
+            this.cashArticleEditData1.CurrentTashkisMode = CL.General.CashTashkisMode.All;
             this.cashArticleEditData1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cashArticleEditData1.Location = new System.Drawing.Point(3, 3);
             this.cashArticleEditData1.Name = "cashArticleEditData1";

@@ -412,7 +412,7 @@ namespace cynevo.renvivex.CashPos.Cash
         }
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Ndmarkaz, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
         }
         private void dgvList_OnDeletedRowReturnTag(object tag)
         {

@@ -427,7 +427,7 @@ namespace cynevo.renvivex.CashPos.Cash
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.OneMabalgWithChandinDaryaftPardakht, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Daryaft, dgvList, _ReadOnlyMode);
         }
 
         /// <summary>

@@ -772,7 +772,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // in invoice mode.
             if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is FaktorForShow _row)
             {
-                CashTashkisMode tashkisCashMode = CashTashkisMode.TashkisFaktor;
+                CashTashkisMode tashkisCashMode = CashTashkisMode.All;
                 Acc.Cash.frmListCashArticleForBalanceFaktor frm
                     = new Acc.Cash.frmListCashArticleForBalanceFaktor(_row.SN_tbl_axFaktorHeadAvalDore, tashkisCashMode);
                 frm.MdiParent = this.MdiParent;
