@@ -7,6 +7,7 @@ using Acc;
 using cynevo.pulse;
 using cynevo;
 using cynevo.controls;
+using PayControl = cynevo.controls.PayControl;
 //==============================
 namespace Acc.Pay.Hogugi
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using cynevo.pulse;
 using CL.EntityClasses.Languages;
 using static cynevo.controls.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.AminControl
 {
@@ -77,7 +78,7 @@ namespace GeneralFRM.AminControl
                 {
                     return tpc.ReturnKeyLabel();
                 }
-                else if (tl.Parent is PayControl.PayLabelAndCheckBox tlpc)
+                else if (tl.Parent is FennotroControl.PayControl.PayLabelAndCheckBox tlpc)
                 {
                     return tlpc.ReturnKeyLabel();
                 }
@@ -112,7 +113,7 @@ namespace GeneralFRM.AminControl
                 }
 
                 // Tag is passed as the designer caption.
-                frmLabelAminTextByNamingEdit NamingEdit = new frmLabelAminTextByNamingEdit(CurrentNamingControlDataBase, NameField, (string)Tag, this);
+                frmLabelFennotroTextByNamingEdit NamingEdit = new frmLabelFennotroTextByNamingEdit(CurrentNamingControlDataBase, NameField, (string)Tag, this);
                 NamingEdit.Font = Font;
 
                 if (NamingEdit.ShowDialog(this) == DialogResult.OK)

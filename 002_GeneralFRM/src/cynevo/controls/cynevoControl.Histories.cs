@@ -23,7 +23,7 @@ namespace cynevo.controls
             {
                 return new axHistory
                 {
-                    HistoryType = historyType == HistoyType.DataBase || historyType == HistoyType.CTL ? historyString : historyType.ToString(),
+                    HistoryType = historyType == HistoyType.OtherDataBase || historyType == HistoyType.OtherCTL ? historyString : historyType.ToString(),
                     History = text,
                     UserCode = userId,
                     DateMd = DateTime.Now
@@ -40,7 +40,7 @@ namespace cynevo.controls
                     return;
                 var component = new axHistoryComponent();
                 var entry = Entry(historyType, historyString, text, userId);
-                if (historyType == HistoyType.CTL)
+                if (historyType == HistoyType.OtherCTL)
                     component.HistoryAddCTL(entry);
                 else
                     component.HistoryAddDataBase(entry);
@@ -54,7 +54,7 @@ namespace cynevo.controls
             {
                 var component = new axHistoryComponent();
                 var entry = Entry(historyType, historyString, text, ManageApp.User.ID);
-                if (historyType == HistoyType.CTL)
+                if (historyType == HistoyType.OtherCTL)
                     component.HistoryDeleteCTL(entry);
                 else
                     component.HistoryDeleteDataBase(entry);
@@ -65,7 +65,7 @@ namespace cynevo.controls
                     return;
                 var component = new axHistoryComponent();
                 var entry = Entry(historyType, historyString, text, ManageApp.User.ID);
-                if (historyType == HistoyType.CTL)
+                if (historyType == HistoyType.OtherCTL)
                     component.MacroAddCTL(entry);
                 else
                     component.MacroAddDataBase(entry);
