@@ -85,46 +85,46 @@ namespace GeneralFRM
                 // level 3 is tested before level 2.
                 if (_stateDataFormClass.State4 == 1)
                 {
-                    return StateDataLevel.MarhaleCh4;
+                    return StateDataLevel.Level4Ok;
                 }
                 else if (_stateDataFormClass.State4 == 2)
                 {
-                    return StateDataLevel.MarhaleCh4_A;
+                    return StateDataLevel.Level4Not;
 
                 }
                 else if (_stateDataFormClass.State3 == 1)
                 {
-                    return StateDataLevel.MarhaleCh3;
+                    return StateDataLevel.Level3Ok;
 
                 }
                 else if (_stateDataFormClass.State3 == 2)
                 {
-                    return StateDataLevel.MarhaleCh3_A;
+                    return StateDataLevel.Level3Not;
 
                 }
                 else if (_stateDataFormClass.State2 == 1)
                 {
-                    return StateDataLevel.MarhaleCh2;
+                    return StateDataLevel.Level2Ok;
 
                 }
                 else if (_stateDataFormClass.State2 == 2)
                 {
-                    return StateDataLevel.MarhaleCh2_A;
+                    return StateDataLevel.Level2Not;
 
                 }
                 else if (_stateDataFormClass.State1 == 1)
                 {
-                    return StateDataLevel.MarhaleCh1;
+                    return StateDataLevel.Level1Ok;
 
                 }
                 else if (_stateDataFormClass.State1 == 2)
                 {
-                    return StateDataLevel.MarhaleCh1_A;
+                    return StateDataLevel.Level1Not;
 
                 }
                 else
                 {
-                    return StateDataLevel.MarhaleChSab;
+                    return StateDataLevel.NoLevel;
                 }
             }
 
@@ -172,25 +172,25 @@ namespace GeneralFRM
                 {
                     // Only the plain stages pass. An _A stage at any level blocks the action, even
                     // when that level is above the role's own level.
-                    if (S == StateDataLevel.MarhaleCh4 || S == StateDataLevel.MarhaleCh3 || S == StateDataLevel.MarhaleCh2 || S == StateDataLevel.MarhaleCh1)
+                    if (S == StateDataLevel.Level4Ok || S == StateDataLevel.Level3Ok || S == StateDataLevel.Level2Ok || S == StateDataLevel.Level1Ok)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید نکرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید نکرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh2_A)
+                        else if (S == StateDataLevel.Level2Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " تائید نکرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh1_A)
+                        else if (S == StateDataLevel.Level1Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 1) + " تائید نکرده است ";
                         }
@@ -208,23 +208,23 @@ namespace GeneralFRM
                 {
                     // Level 1 stages are no longer enough once the role requires level 2. They
                     // reach the final else, which reports level 2 as not having seen the form.
-                    if (S == StateDataLevel.MarhaleCh4 || S == StateDataLevel.MarhaleCh3 || S == StateDataLevel.MarhaleCh2)
+                    if (S == StateDataLevel.Level4Ok || S == StateDataLevel.Level3Ok || S == StateDataLevel.Level2Ok)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید نکرده است ";
 
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید نکرده است ";
 
                         }
-                        else if (S == StateDataLevel.MarhaleCh2_A)
+                        else if (S == StateDataLevel.Level2Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " تائید نکرده است ";
 
@@ -238,18 +238,18 @@ namespace GeneralFRM
                 }
                 else if (R == 3)
                 {
-                    if (S == StateDataLevel.MarhaleCh4 || S == StateDataLevel.MarhaleCh3)
+                    if (S == StateDataLevel.Level4Ok || S == StateDataLevel.Level3Ok)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید نکرده است ";
 
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید نکرده است ";
 
@@ -264,13 +264,13 @@ namespace GeneralFRM
                 else if (R == 4)
                 {
                     // Only a plain level 4 approval passes at this requirement.
-                    if (S == StateDataLevel.MarhaleCh4)
+                    if (S == StateDataLevel.Level4Ok)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید نکرده است ";
                         }
@@ -318,42 +318,42 @@ namespace GeneralFRM
                 }
                 else if (R == 1)
                 {
-                    if (S == StateDataLevel.MarhaleChSab)
+                    if (S == StateDataLevel.NoLevel)
                     {
                         return true;
                     }
                     else
                     {
 
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " مشاهده کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh2_A)
+                        else if (S == StateDataLevel.Level2Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh1_A)
+                        else if (S == StateDataLevel.Level1Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 1) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh4)
+                        else if (S == StateDataLevel.Level4Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3)
+                        else if (S == StateDataLevel.Level3Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh2)
+                        else if (S == StateDataLevel.Level2Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " تائید کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh1)
+                        else if (S == StateDataLevel.Level1Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 1) + " تائید کرده است ";
                         }
@@ -368,33 +368,33 @@ namespace GeneralFRM
                 }
                 else if (R == 2)
                 {
-                    if (S == StateDataLevel.MarhaleChSab)
+                    if (S == StateDataLevel.NoLevel)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " مشاهده کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh2_A)
+                        else if (S == StateDataLevel.Level2Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh4)
+                        else if (S == StateDataLevel.Level4Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3)
+                        else if (S == StateDataLevel.Level3Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh2)
+                        else if (S == StateDataLevel.Level2Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 2) + " تائید کرده است ";
                         }
@@ -409,25 +409,25 @@ namespace GeneralFRM
                 }
                 else if (R == 3)
                 {
-                    if (S == StateDataLevel.MarhaleChSab)
+                    if (S == StateDataLevel.NoLevel)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " مشاهده کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3_A)
+                        else if (S == StateDataLevel.Level3Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " مشاهده کرده است ";
                         }
-                        else if (S == StateDataLevel.MarhaleCh4)
+                        else if (S == StateDataLevel.Level4Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh3)
+                        else if (S == StateDataLevel.Level3Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 3) + " تائید کرده است ";
                         }
@@ -442,17 +442,17 @@ namespace GeneralFRM
                 }
                 else if (R == 4)
                 {
-                    if (S == StateDataLevel.MarhaleChSab)
+                    if (S == StateDataLevel.NoLevel)
                     {
                         return true;
                     }
                     else
                     {
-                        if (S == StateDataLevel.MarhaleCh4_A)
+                        if (S == StateDataLevel.Level4Not)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " مشاهده کرده است";
                         }
-                        else if (S == StateDataLevel.MarhaleCh4)
+                        else if (S == StateDataLevel.Level4Ok)
                         {
                             _ReturnStringEror = "فرم انتخابی را " + ReturnNameLevel(_stateDataFormType, 4) + " تائید کرده است";
                         }

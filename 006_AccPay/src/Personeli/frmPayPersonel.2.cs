@@ -104,7 +104,7 @@ namespace Acc.Pay.Personeli
                     pictureBox.Image = Image.FromStream(s);
                     // Open marks the picture as stored. This is the state that enables the
                     // middle-click delete.
-                    pictureBox.Tag = ImagePicturBoxState.Open;
+                    pictureBox.Tag = ImagePicturBoxState.Load;
                 }
 
             }
@@ -609,7 +609,7 @@ namespace Acc.Pay.Personeli
                         // differs from Open, which marks a picture loaded from the stored record.
                         // Only Open allows the middle-click delete below, so a picture that was
                         // only picked cannot be deleted from the store through this path.
-                        pictureBox.Tag = ImagePicturBoxState.Close;
+                        pictureBox.Tag = ImagePicturBoxState.Free;
                     }
                     else
                     {
@@ -621,7 +621,7 @@ namespace Acc.Pay.Personeli
                     // Cancelling the dialog clears the picture. It also drops any earlier choice,
                     // shows the placeholder image and marks the box as Null.
                     pictureBox.Image = Resources.tag_green;
-                    pictureBox.Tag = ImagePicturBoxState.Null;
+                    pictureBox.Tag = ImagePicturBoxState.Free;
                     
                 }
             }
@@ -629,7 +629,7 @@ namespace Acc.Pay.Personeli
             {
                 // Deletion is offered only for a picture that came from the stored record (state
                 // Open).
-                if ((ImagePicturBoxState)pictureBox.Tag == ImagePicturBoxState.Open)
+                if ((ImagePicturBoxState)pictureBox.Tag == ImagePicturBoxState.Load)
                 {
                     // Button2 (No) is the default button, so pressing Enter does not delete. Only
                     // an explicit Yes continues; No and Cancel both leave the picture in place.
@@ -648,7 +648,7 @@ namespace Acc.Pay.Personeli
                         if (pyPersonelPictureComponent.DeletePicurePersonel(picturePerson) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             pictureBox.Image = Resources.tag_green;
-                            pictureBox.Tag = ImagePicturBoxState.Null;
+                            pictureBox.Tag = ImagePicturBoxState.Free;
                             cynevoControl.ErorInSystem(ErorStatus.OprationSuccessful, "عملیات حذف با موفقیت انجام شد");
                         }
                     }

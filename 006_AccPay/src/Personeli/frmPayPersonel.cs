@@ -124,7 +124,7 @@ namespace Acc.Pay.Personeli
             this.InitializeComponent();
             // The form starts in the default-picture state, so SavePicturPersonel stores nothing
             // until the tag is set to SaveImage.
-            pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
+            pictureBox.Tag = ImagePicturBoxState.Insert;
         }
 
         private void PayPersonel_Load(object sender, EventArgs e)
@@ -599,7 +599,7 @@ namespace Acc.Pay.Personeli
         {
             try
             {
-                if ((ImagePicturBoxState)(pictureBox.Tag) == ImagePicturBoxState.SaveImage)
+                if ((ImagePicturBoxState)(pictureBox.Tag) == ImagePicturBoxState.Insert)
                 {//want to save this image
                     pyPersonelPicture personelPictur = new pyPersonelPicture();
                     // Links the picture to the employee through the code that was just inserted.
@@ -618,25 +618,25 @@ namespace Acc.Pay.Personeli
                         {
                             // DoNothing stops the same image from being inserted again on the next
                             // save.
-                            pictureBox.Tag = ImagePicturBoxState.DoNothing;
+                            pictureBox.Tag = ImagePicturBoxState.Free;
                         }
                         else
                         {
                             pictureBox.Image = Resources.tag_green;
-                            pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
+                            pictureBox.Tag = ImagePicturBoxState.Insert;
                         }
                     }
                     else
                     {
                         pictureBox.Image = Resources.tag_green;
-                        pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
+                        pictureBox.Tag = ImagePicturBoxState.Insert;
                     }
                 }
             }
             catch (Exception er)
             {
                 pictureBox.Image = Resources.tag_green;
-                pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
+                pictureBox.Tag = ImagePicturBoxState.Insert;
                 Logger.Log(Logger.LogLayer.BLL, er, "private void SavePicturPersonel()");
             }
         }

@@ -97,7 +97,7 @@ namespace Acc
                 {
                     switch (DALC.CodeLenCheck.CheckCodeHeab(txtCodeHesab.Text))
                     {
-                        case CL.General.CodeStatus.Ok:
+                        case CL.General.CodeStatus.CodeIsRang:
 
                             axCodingComponent BL_axCoding = new axCodingComponent();
                             CL.EntityClasses.axCoding axForInsUpd = new CL.EntityClasses.axCoding();
@@ -119,10 +119,10 @@ namespace Acc
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در ایجاد کد حساب جدید");
                             }
                             break;
-                        case CL.General.CodeStatus.CodeParentNotAccept:
+                        case CL.General.CodeStatus.CodeIsNotParent:
                             cynevo.controls.cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد");
                             break;
-                        case CL.General.CodeStatus.CodeErorr:
+                        case CL.General.CodeStatus.CodeIsNotRange:
                             cynevo.controls.cynevoControl.ErorInSystem("کد حساب معتبر نیست");
                             break;
                     }

@@ -246,7 +246,7 @@ namespace Acc
             this.FetchCodeHesabToScreen(axcForCheck);
             // The new-code label and the sub-ledger lookup apply only to a code that is complete
             // and has no stored record (ID 0).
-            if (DALC.CodeLenCheck.CheckCodeHeab(txtCodeHesab.Text) == CL.General.CodeStatus.CodeCompleted)
+            if (DALC.CodeLenCheck.CheckCodeHeab(txtCodeHesab.Text) == CL.General.CodeStatus.CodeIsRang)
             {
                 if (axcForCheck.ID == 0)
                 {

@@ -867,10 +867,10 @@ namespace Acc {
                 codingcheck.Coding = CodingHesab.CodingHesab;
                 List<axCoding> ListTarkibi = new List<axCoding>();
                 switch (objCheck.CodeCheck(codingcheck)) {
-                    case CodeStatus.Completed:
+                    case CodeStatus.CodeIsRang:
                         codingcheck.LenCodeGroh = codingcheck.LenCodeGroh;
                         break;
-                    case CodeStatus.Failed:
+                    case CodeStatus.CodeIsNotRange:
                         break;
                 }
 
@@ -1246,10 +1246,10 @@ namespace Acc {
                 codingcheck.Coding = CodingHesab.CodingHesab;
                 List<axCoding> ListTarkibi = new List<axCoding>();
                 switch (objCheck.CodeCheck(codingcheck)) {
-                    case CodeStatus.Completed:
+                    case CodeStatus.CodeIsRang:
                         codingcheck.LenCodeGroh = codingcheck.LenCodeGroh;
                         break;
-                    case CodeStatus.Failed:
+                    case CodeStatus.CodeIsNotRange:
                         break;
                 }
 

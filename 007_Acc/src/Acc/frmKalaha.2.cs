@@ -270,7 +270,7 @@ namespace Acc
             // no parent heading.
             switch (DALC.CodeLenCheck.CheckCodeKala(txtCodeKala.Text.Trim()))
             {
-                case CodeStatus.OK:
+                case CodeStatus.CodeIsRang:
                     //چون حال ممکن است کد بالاتر داشته باشد
                     //و به درستی نام کالای بالاتر لود نشود لذا
                     //اکر نام بالاتر لود نشد به حالت جدید می رویم
@@ -279,10 +279,10 @@ namespace Acc
                         lblNewCode.Text = "رکورد جدید";
                     }
                     break;
-                case CodeStatus.CodeParentNotFound:
+                case CodeStatus.CodeIsNotParent:
                     lblNewCode.Text = "";
                     break;
-                case CodeStatus.Empty:
+                case CodeStatus.CodeIsNotRange:
                     lblNewCode.Text = "رکورد جدید(کالا سرفصل بالاتر ندارد) ";
                     break;
                 default:
@@ -543,7 +543,7 @@ namespace Acc
             if (axKalBll.LoadPicureKala(axPat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 pictureBox.Image = Image.FromStream(new MemoryStream(axPat.ImageKala));
-                pictureBox.Tag = ImagePicturBoxState.DataBase;
+                pictureBox.Tag = ImagePicturBoxState.Load;
             }
         }
     }

@@ -303,7 +303,7 @@ namespace Acc
                     // handled cases leaves the switch without saving and without a message.
                     switch (DALC.CodeLenCheck.CheckCodeKala(txtCodeKala.Text.Trim()))
                     {
-                        case CL.General.CodeStatus.Valid:
+                        case CL.General.CodeStatus.CodeIsRang:
                             axKalaha kalaClassValue = new axKalaha();
                             axKalahaComponent kalaComponentValue = new axKalahaComponent();
 
@@ -327,11 +327,11 @@ namespace Acc
                                 if (txtNameKalaNew.SaveOtherLanguages("tbl_axKalahaDictionary", kalaClassValue.ID)) cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                             }
                             break;
-                        case CL.General.CodeStatus.InValid:
+                        case CL.General.CodeStatus.CodeIsNotRange:
                             cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                             txtCodeKala.Focus();
                             break;
-                        case CL.General.CodeStatus.NotfindHigher:
+                        case CL.General.CodeStatus.CodeIsNotParent:
                             cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                             txtCodeKala.Focus();
                             break;
@@ -430,7 +430,7 @@ namespace Acc
                 // Only a picture marked NewPicture is stored; ExistPicture and NoPicture skip the
                 // insert, so a repeated save does not insert the same image twice. A Tag that is
                 // not an ImagePicturBoxState throws on the cast and ends in the catch below.
-                if (pictureBox.Tag != null && (ImagePicturBoxState)pictureBox.Tag == ImagePicturBoxState.NewPicture)
+                if (pictureBox.Tag != null && (ImagePicturBoxState)pictureBox.Tag == ImagePicturBoxState.Insert)
                 {
                     axKalahaPicture palaPictureClass = new axKalahaPicture();
 
@@ -451,7 +451,7 @@ namespace Acc
                         {
                             // Marking ExistPicture stops the next save of this form from inserting
                             // the picture again.
-                            pictureBox.Tag = ImagePicturBoxState.ExistPicture;
+                            pictureBox.Tag = ImagePicturBoxState.Load;
                         }
                         else
                         {
@@ -459,13 +459,13 @@ namespace Acc
                             // and NoPicture, so the unsaved picture is dropped rather than retried
                             // on the next save.
                             pictureBox.Image = Resources.tag_green;
-                            pictureBox.Tag = ImagePicturBoxState.NoPicture;
+                            pictureBox.Tag = ImagePicturBoxState.Free;
                         }
                     }
                     else
                     {
                         pictureBox.Image = Resources.tag_green;
-                        pictureBox.Tag = ImagePicturBoxState.NoPicture;
+                        pictureBox.Tag = ImagePicturBoxState.Free;
                     }
                 }
             }
@@ -475,7 +475,7 @@ namespace Acc
                 // like a failed insert: the placeholder image is shown and the state becomes
                 // NoPicture.
                 pictureBox.Image = Resources.tag_green;
-                pictureBox.Tag = ImagePicturBoxState.NoPicture;
+                pictureBox.Tag = ImagePicturBoxState.Free;
                 Logger.Log(Logger.LogLayer.BLL, e, "private void SavePicturPersonel()");
             }
 

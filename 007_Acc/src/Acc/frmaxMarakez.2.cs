@@ -375,7 +375,7 @@ namespace Acc
                     // The "new record" label appears only for a code that has no record and that
                     // also passes the level's code-length check. A code that is too short or too
                     // long leaves the label as ClearScreen left it.
-                    if (DALC.CodeLenCheck.CheckCodeMarkaz1(axMar1.CodeMarakez) == CL.General.CodeStatus.True)
+                    if (DALC.CodeLenCheck.CheckCodeMarkaz1(axMar1.CodeMarakez) == CL.General.CodeStatus.CodeIsRang)
                     {
                         if (axMar1.ID == 0)
                         {
@@ -405,7 +405,7 @@ namespace Acc
                             RoleManage.FetchVisibleButton((Button)btnOk, false);
                     }
 
-                    if (DALC.CodeLenCheck.CheckCodeMarkaz2(axMar2.CodeMarakez) == CL.General.CodeStatus.True)
+                    if (DALC.CodeLenCheck.CheckCodeMarkaz2(axMar2.CodeMarakez) == CL.General.CodeStatus.CodeIsRang)
                     {
                         if (axMar2.ID == 0)
                         {
@@ -434,7 +434,7 @@ namespace Acc
                             RoleManage.FetchVisibleButton((Button)btnOk, false);
                     }
 
-                    if (DALC.CodeLenCheck.CheckCodeMarkaz3(axMar3.CodeMarakez) == CL.General.CodeStatus.True)
+                    if (DALC.CodeLenCheck.CheckCodeMarkaz3(axMar3.CodeMarakez) == CL.General.CodeStatus.CodeIsRang)
                     {
                         if (axMar3.ID == 0)
                         {

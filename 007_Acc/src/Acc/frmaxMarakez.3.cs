@@ -520,7 +520,7 @@ namespace Acc
 
                 switch (obj.CodeCheck(coding))
                 {
-                    case CL.General.CodeStatus.IsValid:
+                    case CL.General.CodeStatus.CodeIsRang:
                         axMarkaz3Component agm = new axMarkaz3Component();
                         axMarakez axMar3 = FetchScreenToaxMarkaz();
                         // Steps run in order: centre row, then translated names under axMar3.ID as
@@ -543,12 +543,12 @@ namespace Acc
                             cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         }
                         break;
-                    case CL.General.CodeStatus.HasnotParent:
+                    case CL.General.CodeStatus.CodeIsNotParent:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب سر فصل بالا تر ندارد!");
                         this.txtCodeMarkaz.Focus();
                         break;
 
-                    case CL.General.CodeStatus.CodeIsNotValid:
+                    case CL.General.CodeStatus.CodeIsNotRange:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب معتبر نیست!");
                         this.txtCodeMarkaz.Focus();
                         break;
@@ -595,7 +595,7 @@ namespace Acc
 
                 switch (obj.CodeCheck(coding))
                 {
-                    case CL.General.CodeStatus.IsValid:
+                    case CL.General.CodeStatus.CodeIsRang:
                         axMarkaz2Component agm = new axMarkaz2Component();
                         axMarakez axMar2 = FetchScreenToaxMarkaz();
                         if (agm.Markaz2Add(axMar2) == OperationStatus.axMarkaz2ComponentStatus.Success)
@@ -614,12 +614,12 @@ namespace Acc
                             cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         }
                         break;
-                    case CL.General.CodeStatus.HasnotParent:
+                    case CL.General.CodeStatus.CodeIsNotParent:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب سر فصل بالا تر ندارد!");
                         this.txtCodeMarkaz.Focus();
                         break;
 
-                    case CL.General.CodeStatus.CodeIsNotValid:
+                    case CL.General.CodeStatus.CodeIsNotRange:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب معتبر نیست!");
                         this.txtCodeMarkaz.Focus();
                         break;
@@ -663,7 +663,7 @@ namespace Acc
 
                 switch (obj.CodeCheck(coding))
                 {
-                    case CL.General.CodeStatus.IsValid:
+                    case CL.General.CodeStatus.CodeIsRang:
                         axMarkaz1Component agm = new axMarkaz1Component();
                         axMarakez axMar1 = FetchScreenToaxMarkaz();
                         if (agm.Markaz1Add(axMar1) == OperationStatus.axMarkaz1ComponentStatus.Success)
@@ -684,12 +684,12 @@ namespace Acc
                             cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         }
                         break;
-                    case CL.General.CodeStatus.HasnotParent:
+                    case CL.General.CodeStatus.CodeIsNotParent:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب سر فصل بالا تر ندارد!");
                         this.txtCodeMarkaz.Focus();
                         break;
 
-                    case CL.General.CodeStatus.CodeIsNotValid:
+                    case CL.General.CodeStatus.CodeIsNotRange:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب معتبر نیست!");
                         this.txtCodeMarkaz.Focus();
                         break;

@@ -39,8 +39,8 @@ namespace GeneralFRM.Forms
             // Each picture box needs a state in its Tag before any click or save. ReturnPic and
             // the middle-click handlers cast the Tag to this enum, and that cast would throw on an
             // empty Tag.
-            pictureBox1.Tag = General.ImagePicturBoxState.None;
-            pictureBox2.Tag = General.ImagePicturBoxState.None;
+            pictureBox1.Tag = General.ImagePicturBoxState.Free;
+            pictureBox2.Tag = General.ImagePicturBoxState.Free;
             // The printer list is filled once, when the form is built. A printer added while the
             // form is open will not appear until the form is opened again.
             foreach (var item in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
@@ -392,7 +392,7 @@ namespace GeneralFRM.Forms
                     if (File.ReadAllBytes(op.FileName).Length < 180000)
                     {
                         pictureBox2.Image = Image.FromFile(op.FileName);
-                        pictureBox2.Tag = General.ImagePicturBoxState.NotNull;
+                        pictureBox2.Tag = General.ImagePicturBoxState.Load;
                     }
                     else
                         cynevoControl.ErorInSystem("حجم فایل انتخابی زیاد است");
@@ -400,21 +400,21 @@ namespace GeneralFRM.Forms
                 else
                 {
                     pictureBox2.Image = cynevo.controls.Properties.Resources.tag_green;
-                    pictureBox2.Tag = General.ImagePicturBoxState.None;
+                    pictureBox2.Tag = General.ImagePicturBoxState.Free;
                 }
             }
             else if (e.Button == MouseButtons.Middle)
             {
                 // Removal is offered only when a real picture is loaded, so the placeholder cannot
                 // be "removed".
-                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.NotNull)
+                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.Load)
                 {
                     // Only Yes clears the picture. No, Cancel, or closing the box keep it, and No
                     // is the default button.
                     if (MessageBox.Show(this, "آیا عکس انتخابی حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                         pictureBox2.Image = cynevo.controls.Properties.Resources.tag_green;
-                        pictureBox2.Tag = General.ImagePicturBoxState.None;
+                        pictureBox2.Tag = General.ImagePicturBoxState.Free;
                     }
                 }
             }
@@ -436,7 +436,7 @@ namespace GeneralFRM.Forms
                     if (File.ReadAllBytes(op.FileName).Length < 3000000)
                     {
                         pictureBox1.Image = Image.FromFile(op.FileName);
-                        pictureBox1.Tag = General.ImagePicturBoxState.NotNull;
+                        pictureBox1.Tag = General.ImagePicturBoxState.Load;
                     }
                     else
                         cynevoControl.ErorInSystem("حجم فایل انتخابی زیاد است");
@@ -444,17 +444,17 @@ namespace GeneralFRM.Forms
                 else
                 {
                     pictureBox1.Image = cynevo.controls.Properties.Resources.tag_green;
-                    pictureBox1.Tag = General.ImagePicturBoxState.None;
+                    pictureBox1.Tag = General.ImagePicturBoxState.Free;
                 }
             }
             else if (e.Button == MouseButtons.Middle)
             {
-                if ((General.ImagePicturBoxState)pictureBox1.Tag == General.ImagePicturBoxState.NotNull)
+                if ((General.ImagePicturBoxState)pictureBox1.Tag == General.ImagePicturBoxState.Load)
                 {
                     if (MessageBox.Show(this, "آیا عکس انتخابی حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                         pictureBox1.Image = cynevo.controls.Properties.Resources.tag_green;
-                        pictureBox1.Tag = General.ImagePicturBoxState.None;
+                        pictureBox1.Tag = General.ImagePicturBoxState.Free;
                     }
                 }
             }
@@ -476,7 +476,7 @@ namespace GeneralFRM.Forms
                     if (File.ReadAllBytes(op.FileName).Length < 180000)
                     {
                         pictureBoxKala.Image = Image.FromFile(op.FileName);
-                        pictureBoxKala.Tag = General.ImagePicturBoxState.NotNull;
+                        pictureBoxKala.Tag = General.ImagePicturBoxState.Load;
                     }
                     else
                         cynevoControl.ErorInSystem("حجم فایل انتخابی زیاد است");
@@ -484,18 +484,18 @@ namespace GeneralFRM.Forms
                 else
                 {
                     pictureBoxKala.Image = cynevo.controls.Properties.Resources.tag_green;
-                    pictureBoxKala.Tag = General.ImagePicturBoxState.None;
+                    pictureBoxKala.Tag = General.ImagePicturBoxState.Free;
                 }
             }
             else if (e.Button == MouseButtons.Middle)
             {
-                if ((General.ImagePicturBoxState)pictureBoxKala.Tag == General.ImagePicturBoxState.NotNull)
+                if ((General.ImagePicturBoxState)pictureBoxKala.Tag == General.ImagePicturBoxState.Load)
                 {
                     // The picture is cleared only on an explicit Yes.
                     if (MessageBox.Show(this, "آیا عکس انتخابی حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                         pictureBoxKala.Image = cynevo.controls.Properties.Resources.tag_green;
-                        pictureBoxKala.Tag = General.ImagePicturBoxState.None;
+                        pictureBoxKala.Tag = General.ImagePicturBoxState.Free;
                     }
                 }
             }
@@ -513,7 +513,7 @@ namespace GeneralFRM.Forms
             {
                 // The check uses the Tag, not whether Image is set, because an empty box still
                 // shows the placeholder image.
-                if ((General.ImagePicturBoxState)picture.Tag == General.ImagePicturBoxState.NotNull)
+                if ((General.ImagePicturBoxState)picture.Tag == General.ImagePicturBoxState.Load)
                 {
                     MemoryStream ms = new MemoryStream();
                     // The image is saved in the format it was loaded in, so a chosen JPG is stored

@@ -200,8 +200,8 @@ namespace GeneralFRM.Forms
             _strFileNameReport = strFilter;
             // The mouse handlers and ReturnPic cast Tag to ImagePicturBoxState, so each picture
             // box must carry a value of that type before any click or save.
-            this.pictureBox1.Tag = General.ImagePicturBoxState.StayDefaultPictur;
-            this.pictureBox2.Tag = General.ImagePicturBoxState.StayDefaultPictur;
+            this.pictureBox1.Tag = General.ImagePicturBoxState.Load;
+            this.pictureBox2.Tag = General.ImagePicturBoxState.Load;
             // The printer list is filled from the printers installed on this machine at the time
             // the form opens.
             foreach (string str in PrinterSettings.InstalledPrinters)
@@ -229,7 +229,7 @@ namespace GeneralFRM.Forms
                      // Image.FromFile keeps the chosen file open for as long as the image is in
                      // use.
                      pictureBox2.Image= Image.FromFile(fd.FileName);
-                     pictureBox2.Tag=General.ImagePicturBoxState.ChangePic;
+                     pictureBox2.Tag=General.ImagePicturBoxState.Insert;
                     }
                     else
                     {
@@ -243,13 +243,13 @@ namespace GeneralFRM.Forms
                    // box to the default image and state, so cancelling also drops a previously
                    // chosen picture.
                    pictureBox2.Image = Resources.tag_green;
-                   pictureBox2.Tag = General.ImagePicturBoxState.StayDefaultPictur;
+                   pictureBox2.Tag = General.ImagePicturBoxState.Load;
                  }
             }
             else if (e.Button == MouseButtons.Middle)
             {
 
-                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.DefualtPictur)
+                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.Load)
                 {
                     // A middle click asks for confirmation, and only Yes puts back the default
                     // picture. No or Cancel leaves everything as it is.
@@ -257,7 +257,7 @@ namespace GeneralFRM.Forms
                                                                  MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                        pictureBox2.Image = Resources.tag_green;
-                       pictureBox2.Tag = General.ImagePicturBoxState.StayDefaultPictur;
+                       pictureBox2.Tag = General.ImagePicturBoxState.Load;
                     }
                 }
             }
@@ -276,7 +276,7 @@ namespace GeneralFRM.Forms
                     if (File.ReadAllBytes(fd.FileName).Length < 3000000)
                     {
                         pictureBox1.Image = Image.FromFile(fd.FileName);
-                        pictureBox1.Tag = General.ImagePicturBoxState.ChangePic;
+                        pictureBox1.Tag = General.ImagePicturBoxState.Insert;
                     }
                     else
                     {
@@ -287,7 +287,7 @@ namespace GeneralFRM.Forms
                 else
                 {
                     pictureBox1.Image = Resources.tag_green;
-                    pictureBox1.Tag = General.ImagePicturBoxState.StayDefaultPictur;
+                    pictureBox1.Tag = General.ImagePicturBoxState.Load;
                 }
             }
             else if (e.Button == MouseButtons.Middle)
@@ -295,13 +295,13 @@ namespace GeneralFRM.Forms
 
                 // Only a picture the user has chosen or loaded, in the ChangePic state, can be
                 // removed with a middle click. A default picture gives no prompt.
-                if ((General.ImagePicturBoxState)pictureBox1.Tag == General.ImagePicturBoxState.ChangePic)
+                if ((General.ImagePicturBoxState)pictureBox1.Tag == General.ImagePicturBoxState.Insert)
                 {
                     if (MessageBox.Show(this, "آیا عکس انتخابی حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question,
                                                                  MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                     {
                         pictureBox1.Image = Resources.tag_green;
-                        pictureBox1.Tag = General.ImagePicturBoxState.StayDefaultPictur;
+                        pictureBox1.Tag = General.ImagePicturBoxState.Load;
                     }
                 }
             }
@@ -434,7 +434,7 @@ namespace GeneralFRM.Forms
             string base64 = "";
             try
             {
-                if ((General.ImagePicturBoxState)picture.Tag == General.ImagePicturBoxState.ChangePic)
+                if ((General.ImagePicturBoxState)picture.Tag == General.ImagePicturBoxState.Insert)
                 {
                     MemoryStream ms = new MemoryStream();
                     // The image is saved in its own RawFormat, so a chosen JPEG is stored as JPEG
@@ -569,7 +569,7 @@ namespace GeneralFRM.Forms
                     // Image.FromStream needs its stream for as long as the image lives, so the
                     // MemoryStream is not closed here.
                     picture.Image = Image.FromStream(new MemoryStream(Convert.FromBase64String(strImage)));
-                    picture.Tag = General.ImagePicturBoxState.ChangePic;
+                    picture.Tag = General.ImagePicturBoxState.Insert;
                 }
             
             }

@@ -34,43 +34,43 @@ namespace Acc.ControlForm
                 if (!System.String.IsNullOrEmpty(strCurrentFormAsnadType))
                 {
                     if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axReceivedPapers.ToString() )
+                                CL.General.AsnadModatDarType.AsnadDaryaftani.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axReceivedPapers;
+                        return CL.General.AsnadModatDarType.AsnadDaryaftani;
                     }
                     else if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axReceivedPapersx.ToString() )
+                                CL.General.AsnadModatDarType.AsnadDaryaftaniSayer.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axReceivedPapersx;
+                        return CL.General.AsnadModatDarType.AsnadDaryaftaniSayer;
                     }
                     else if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axTaPapers.ToString() )
+                                CL.General.AsnadModatDarType.AsnadPardakhtani.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axTaPapers;
+                        return CL.General.AsnadModatDarType.AsnadPardakhtani;
                     }
                     else if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axTaPapersx.ToString() )
+                                CL.General.AsnadModatDarType.AsnadPardakhtaniSayer.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axTaPapersx;
+                        return CL.General.AsnadModatDarType.AsnadPardakhtaniSayer;
                     }
                     else if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axDuePapers.ToString() )
+                                CL.General.AsnadModatDarType.AsnadDargaryan.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axDuePapers;
+                        return CL.General.AsnadModatDarType.AsnadDargaryan;
                     }
                     else if (strCurrentFormAsnadType ==
-                                CL.General.AsnadModatDarType.axDuePapersx.ToString() )
+                                CL.General.AsnadModatDarType.AsnadDargaryanSayer.ToString() )
                     {
-                        return CL.General.AsnadModatDarType.axDuePapersx;
+                        return CL.General.AsnadModatDarType.AsnadDargaryanSayer;
                     }
                     else
                     {
-                        return CL.General.AsnadModatDarType.axReceivedPapers;
+                        return CL.General.AsnadModatDarType.AsnadDaryaftani;
                     }
                 }
                 else
                 {
-                    return CL.General.AsnadModatDarType.axReceivedPapers;
+                    return CL.General.AsnadModatDarType.AsnadDaryaftani;
                 }
 
 
@@ -332,27 +332,27 @@ namespace Acc.ControlForm
             // integer.
             if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryan(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axTaPapers.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadPardakhtani.GetHashCode();
             }
             else if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryanSayer(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axTaPapersx.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadPardakhtaniSayer.GetHashCode();
             }
             else if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftani(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axReceivedPapers.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani.GetHashCode();
             }
             else if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftaniSayer(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axReceivedPapersx.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftaniSayer.GetHashCode();
             }
             else if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtani(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axDuePapers.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadDargaryan.GetHashCode();
             }
             else if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtaniSayer(CodeHesab))
             {
-                iAsnadType = CL.General.AsnadModatDarType.axDuePapersx.GetHashCode();
+                iAsnadType = CL.General.AsnadModatDarType.AsnadDargaryanSayer.GetHashCode();
             }
 
 

@@ -172,7 +172,7 @@ namespace Acc.Warranty
             {
                 // A code that exists in the coding structure must still have a product name, or it
                 // is rejected as not found.
-                case CodeStatus.Exsist:
+                case CodeStatus.CodeIsRang:
                     if (string.IsNullOrEmpty(cynevo.code.CynevoCode.Kala.ReturnKalaName(txtCodeKala.Text.Trim())))
                     {
                         exit = false;
@@ -185,13 +185,13 @@ namespace Acc.Warranty
                         exit = true;
                     }
                     break;
-                case CodeStatus.NotExsist:
+                case CodeStatus.CodeIsNotRange:
                     exit = false;
                     txtCodeKala.Focus();
                     txtCodeKala.SelectAll();
                     cynevoControl.ErorInSystem("کد کالای وارد شده معتبر نیست");
                     break;
-                case CodeStatus.InVlidRang:
+                case CodeStatus.CodeIsNotParent:
                     exit = false;
                     txtCodeKala.Focus();
                     txtCodeKala.SelectAll();

@@ -191,7 +191,7 @@ namespace cynevo.code
 
                     case CL.General.ReportMode.AsnadModatDar_Daryaft:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar.CurrentAsnadType = CL.General.AsnadModatDarType.Daryaft;
+                        frmMainAsnadModatDar.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani;
                         // From and to get the same code, so the range covers exactly that one
                         // account.
                         frmMainAsnadModatDar.txtAzCodeHesab.Text = _CodeHesab;
@@ -201,7 +201,7 @@ namespace cynevo.code
                         break;
                     case CL.General.ReportMode.AsnadModatDar_Pardakht:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar2 = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar2.CurrentAsnadType = CL.General.AsnadModatDarType.Pardakht;
+                        frmMainAsnadModatDar2.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadPardakhtani;
                         frmMainAsnadModatDar2.txtAzCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar2.txtTaCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar2.MdiParent = frmMain.MdiParent;
@@ -209,7 +209,7 @@ namespace cynevo.code
                         break;
                     case CL.General.ReportMode.AsnadModatDar_Kharid:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar3 = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar3.CurrentAsnadType = CL.General.AsnadModatDarType.Kharid;
+                        frmMainAsnadModatDar3.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadPardakhtani;
                         frmMainAsnadModatDar3.txtAzCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar3.txtTaCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar3.MdiParent = frmMain.MdiParent;
@@ -217,7 +217,7 @@ namespace cynevo.code
                         break;
                     case CL.General.ReportMode.AsnadModatDar_Forosh:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar4 = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar4.CurrentAsnadType = CL.General.AsnadModatDarType.Forosh;
+                        frmMainAsnadModatDar4.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani;
                         frmMainAsnadModatDar4.txtAzCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar4.txtTaCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar4.MdiParent = frmMain.MdiParent;
@@ -225,7 +225,7 @@ namespace cynevo.code
                         break;
                     case CL.General.ReportMode.AsnadModatDar_BMermoujee:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar5 = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar5.CurrentAsnadType = CL.General.AsnadModatDarType.BMermoujee;
+                        frmMainAsnadModatDar5.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani;
                         frmMainAsnadModatDar5.txtAzCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar5.txtTaCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar5.MdiParent = frmMain.MdiParent;
@@ -233,7 +233,7 @@ namespace cynevo.code
                         break;
                     case CL.General.ReportMode.AsnadModatDar_Sayer:
                         Acc.Report.AsnadModatDar.frmMainAsnadModatDar frmMainAsnadModatDar6 = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar();
-                        frmMainAsnadModatDar6.CurrentAsnadType = CL.General.AsnadModatDarType.Sayer;
+                        frmMainAsnadModatDar6.CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftaniSayer;
                         frmMainAsnadModatDar6.txtAzCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar6.txtTaCodeHesab.Text = _CodeHesab;
                         frmMainAsnadModatDar6.MdiParent = frmMain.MdiParent;

@@ -2199,10 +2199,10 @@ namespace cynevo.renvivex.Control
                 List<CL.EntityClasses.axKalaha> lsAxKaError = new List<CL.EntityClasses.axKalaha>();
                 switch (chkCode.CodeCheck(codingChk))
                 {
-                    case CL.General.CodeStatus.isOK:
+                    case CL.General.CodeStatus.CodeIsRang:
                         codingChk.LenCodeGroh = codingChk.LenCodeGroh; break;
 
-                    case CL.General.CodeStatus.isError:
+                    case CL.General.CodeStatus.CodeIsNotRange:
                         break;
                 }
 

@@ -46,29 +46,29 @@ namespace Acc.Report.AsnadModatDar
             {
                 if (string.IsNullOrEmpty(strCurrentAsnadType) == false)
                 {
-                    if (strCurrentAsnadType == AsnadModatDarType.Daryaftani.ToString())
-                    { return AsnadModatDarType.Daryaftani; }
+                    if (strCurrentAsnadType == AsnadModatDarType.AsnadDaryaftani.ToString())
+                    { return AsnadModatDarType.AsnadDaryaftani; }
                     else
-                        if (strCurrentAsnadType == AsnadModatDarType.SayerDaryaftani.ToString())
-                        { return AsnadModatDarType.SayerDaryaftani; }
+                        if (strCurrentAsnadType == AsnadModatDarType.AsnadDaryaftaniSayer.ToString())
+                        { return AsnadModatDarType.AsnadDaryaftaniSayer; }
                         else
-                            if (strCurrentAsnadType == AsnadModatDarType.DarGaryan.ToString())
-                            { return AsnadModatDarType.DarGaryan; }
+                            if (strCurrentAsnadType == AsnadModatDarType.AsnadDargaryan.ToString())
+                            { return AsnadModatDarType.AsnadDargaryan; }
                             else
-                                if (strCurrentAsnadType == AsnadModatDarType.SayerDarGaryan.ToString())
-                                { return AsnadModatDarType.SayerDarGaryan; }
+                                if (strCurrentAsnadType == AsnadModatDarType.AsnadDargaryanSayer.ToString())
+                                { return AsnadModatDarType.AsnadDargaryanSayer; }
                                 else
-                                    if (strCurrentAsnadType == AsnadModatDarType.Pardakhtani.ToString())
-                                    { return AsnadModatDarType.Pardakhtani; }
+                                    if (strCurrentAsnadType == AsnadModatDarType.AsnadPardakhtani.ToString())
+                                    { return AsnadModatDarType.AsnadPardakhtani; }
                                     else
-                                        if (strCurrentAsnadType == AsnadModatDarType.SayerPardakhtani.ToString())
-                                        { return AsnadModatDarType.SayerPardakhtani; }
+                                        if (strCurrentAsnadType == AsnadModatDarType.AsnadPardakhtaniSayer.ToString())
+                                        { return AsnadModatDarType.AsnadPardakhtaniSayer; }
                                         else
-                                        { return AsnadModatDarType.Daryaftani; }
+                                        { return AsnadModatDarType.AsnadDaryaftani; }
                 }
                 else
                 {
-                    return AsnadModatDarType.Daryaftani;
+                    return AsnadModatDarType.AsnadDaryaftani;
                 }
             }
         }
@@ -126,19 +126,19 @@ namespace Acc.Report.AsnadModatDar
             // works here because the index starts at -1 and so always changes.
             switch (CurrentAsnadType)
             {
-                case AsnadModatDarType.Daryaftani:
+                case AsnadModatDarType.AsnadDaryaftani:
                     cmbReportType.SelectedIndex = 0;
                     break;
-                case AsnadModatDarType.Pardakhtani:
+                case AsnadModatDarType.AsnadPardakhtani:
                     cmbReportType.SelectedIndex = 1;
                     break;
-                case AsnadModatDarType.DarGaryan:
+                case AsnadModatDarType.AsnadDargaryan:
                     cmbReportType.SelectedIndex = 2;
                     break;
-                case AsnadModatDarType.SayerDaryaftani:
+                case AsnadModatDarType.AsnadDaryaftaniSayer:
                     cmbReportType.SelectedIndex = 3;
                     break;
-                case AsnadModatDarType.SayerPardakhtani:
+                case AsnadModatDarType.AsnadPardakhtaniSayer:
                     cmbReportType.SelectedIndex = 4;
                     break;
                 default:
@@ -171,22 +171,22 @@ namespace Acc.Report.AsnadModatDar
             switch (cmbReportType.SelectedIndex)
             {
                 case 0:
-                    CurrentAsnadType = AsnadModatDarType.Daryaftani;
+                    CurrentAsnadType = AsnadModatDarType.AsnadDaryaftani;
                     break;
                 case 1:
-                    CurrentAsnadType = AsnadModatDarType.Pardakhtani;
+                    CurrentAsnadType = AsnadModatDarType.AsnadPardakhtani;
                     break;
                 case 2:
-                    CurrentAsnadType = AsnadModatDarType.DarGaryan;
+                    CurrentAsnadType = AsnadModatDarType.AsnadDargaryan;
                     break;
                 case 3:
-                    CurrentAsnadType = AsnadModatDarType.SayerDaryaftani;
+                    CurrentAsnadType = AsnadModatDarType.AsnadDaryaftaniSayer;
                     break;
                 case 4:
-                    CurrentAsnadType = AsnadModatDarType.SayerPardakhtani;
+                    CurrentAsnadType = AsnadModatDarType.AsnadPardakhtaniSayer;
                     break;
                 case 5:
-                    CurrentAsnadType = AsnadModatDarType.SayerDarGaryan;
+                    CurrentAsnadType = AsnadModatDarType.AsnadDargaryanSayer;
                     break;
                 default:
                     break;
@@ -312,22 +312,22 @@ namespace Acc.Report.AsnadModatDar
                         Gzna.ReturnShartReport = Filter;
                         switch (CurrentAsnadType)
                         {
-                            case AsnadModatDarType.Daryaftani:
+                            case AsnadModatDarType.AsnadDaryaftani:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarDaryaftani;
                                 break;
-                            case AsnadModatDarType.SayerDaryaftani:
+                            case AsnadModatDarType.AsnadDaryaftaniSayer:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarSayerDaryaftani;
                                 break;
-                            case AsnadModatDarType.DarGaryan:
+                            case AsnadModatDarType.AsnadDargaryan:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarDarGaryan;
                                 break;
-                            case AsnadModatDarType.SayerDarGaryan:
+                            case AsnadModatDarType.AsnadDargaryanSayer:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarSayerDarGaryan;
                                 break;
-                            case AsnadModatDarType.Pardakhtani:
+                            case AsnadModatDarType.AsnadPardakhtani:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarPardakhtani;
                                 break;
-                            case AsnadModatDarType.SayerPardakhtani:
+                            case AsnadModatDarType.AsnadPardakhtaniSayer:
                                 Gzna.CurrentReportMode = ReportMode.ModatDarSayerPardakhtani;
                                 break;
                             default:
@@ -570,37 +570,37 @@ namespace Acc.Report.AsnadModatDar
         {
             switch (CurrentAsnadType)
             {
-                case AsnadModatDarType.Daryaftani:
+                case AsnadModatDarType.AsnadDaryaftani:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftani(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.DaryaftaniHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftani(txtTaCodeHesab.Text) == false)
                     { txtTaCodeHesab.Text = ManageApp.VizheCode.DaryaftaniHesab; }
                     break;
-                case AsnadModatDarType.SayerDaryaftani:
+                case AsnadModatDarType.AsnadDaryaftaniSayer:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftaniSayer(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.DaryaftaniSayerHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDaryaftaniSayer(txtTaCodeHesab.Text) == false)
                     { txtTaCodeHesab.Text = ManageApp.VizheCode.DaryaftaniSayerHesab; }
                     break;
-                case AsnadModatDarType.DarGaryan:
+                case AsnadModatDarType.AsnadDargaryan:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryan(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.DarGaryanHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryan(txtTaCodeHesab.Text) == false)
                     { txtTaCodeHesab.Text = ManageApp.VizheCode.DarGaryanHesab; }
                     break;
-                case AsnadModatDarType.SayerDarGaryan:
+                case AsnadModatDarType.AsnadDargaryanSayer:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryanSayer(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.DarGaryanSayerHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabDarGaryanSayer(txtTaCodeHesab.Text) == false)
                     { txtTaCodeHesab.Text = ManageApp.VizheCode.DarGaryanSayerHesab; }
                     break;
-                case AsnadModatDarType.Pardakhtani:
+                case AsnadModatDarType.AsnadPardakhtani:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtani(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.PardakhtaniHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtani(txtTaCodeHesab.Text) == false)
                     { txtTaCodeHesab.Text = ManageApp.VizheCode.PardakhtaniHesab; }
                     break;
-                case AsnadModatDarType.SayerPardakhtani:
+                case AsnadModatDarType.AsnadPardakhtaniSayer:
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtaniSayer(txtAzCodeHesab.Text) == false)
                     { txtAzCodeHesab.Text = ManageApp.VizheCode.PardakhtaniSayerHesab; }
                     if (VizheCode.ReturnCheckHesabVizheh.IsHesabPardakhtaniSayer(txtTaCodeHesab.Text) == false)
