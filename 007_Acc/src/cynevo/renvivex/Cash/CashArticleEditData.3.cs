@@ -7,7 +7,6 @@ using cynevo.controls;
 using cynevo.code;
 using cynevo.controls.DataGridViewGeneral;
 using cynevo.Setup.Entities;
-using cynevo.controls.LabelAmin;
 using CL;
 using static CL.General;
 using CodeRangeCheck = CL.General.CodeRangeCheck;
