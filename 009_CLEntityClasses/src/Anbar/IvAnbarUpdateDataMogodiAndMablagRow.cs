@@ -66,13 +66,13 @@ namespace CL.EntityClasses.Anbar
         public double SumTedad1MandehOld { get; set; }
         public long SumMablagSystemOld { get; set; }
         public double SumMablagArzSystemOld { get; set; }
-        public long SumMablagMandehOld { get; set; }
-        public double SumMablagArzMandehOld { get; set; }
+        public long? SumMablagMandehOld { get; set; }
+        public double? SumMablagArzMandehOld { get; set; }
         public double SumGimatMianginOld { get; set; }
         public double SumGimatArzMianginOld { get; set; }
         public int OldRowSN_tbl_IvAnbarArticle { get; set; }
         public double OldRowSumTedad1Mandeh { get; set; }
-        public long OldRowSumMablagMandeh { get; set; }
-        public double OldRowSumMablagArzMandeh { get; set; }
+        public long? OldRowSumMablagMandeh { get; set; }
+        public double? OldRowSumMablagArzMandeh { get; set; }
     }
 }
