@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.Languages;
 using cynevo.controls;
@@ -338,6 +339,33 @@ namespace Acc.Tests
 
                 editor.ReturnCommentForms = null;
                 Assert.Equal("", editor.ReturnCommentForms.CommentForm);
+            }
+        }
+
+        [Fact]
+        public void InAForeignLanguageTheComboBoxShowsItsItemsCaptionsFromTheDictionary()
+        {
+            var languages = ManageLaguageChange.Instance;
+            var before = languages.CurrentLanguage;
+            try
+            {
+                languages.SetLanguages(new Language { SN_tbl_axLanguage = 2, NameLanguage = "English" }, l => new List<DictionarieyForShow>
+                {
+                    new DictionarieyForShow { KeyForm = "Form", KeyItem = "cmbPardakhtType", KeyValue = "Cash\r\nCheque\r\n" }
+                });
+                using (var form = new Form())
+                {
+                    var combo = new ComboBoxAmin { Name = "cmbPardakhtType" };
+                    combo.Items.AddRange(new object[] { "نقد", "چک", "حواله" });
+                    form.Controls.Add(combo);
+                    form.Show();
+                    Assert.Equal(new object[] { "Cash", "Cheque", "حواله" }, combo.Items.Cast<object>().ToArray());
+                    form.Close();
+                }
+            }
+            finally
+            {
+                languages.SetLanguages(before, null);
             }
         }
     }

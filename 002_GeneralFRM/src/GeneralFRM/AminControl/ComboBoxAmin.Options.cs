@@ -1,7 +1,11 @@
 using System.Collections.Generic;
 using BLL;
+using BLL.Languages;
 using CL.EntityClasses;
+using CL.EntityClasses.Languages;
 using cynevo.controls;
+using cynevo.Setup.Entities;
+using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.AminControl
 {
@@ -32,6 +36,21 @@ namespace GeneralFRM.AminControl
             }
             else
                 cynevoControl.FormOptionSet.SetFormOption(FindForm(), SaveOptionString, this);
+        }
+
+        /// <summary>Edits the captions of the items in the current language and shows them.</summary>
+        partial void EditItemCaptions()
+        {
+            var entry = ItemCaptionsEntry();
+            using (var frm = new frmDictionaryForComboBoxEditItem(this, entry?.KeyValue, Font))
+            {
+                if (frm.ShowDialog(FindForm()) != System.Windows.Forms.DialogResult.OK)
+                    return;
+                var language = ManageLaguageChange.Instance.CurrentLanguage;
+                var edit = new EditValue { KeyForm = FindForm().GetType().Name, KeyItem = Name, KeyValue = frm.Value, FK_tbl_axLanguage = language.SN_tbl_axLanguage, NameLanguage = language.NameLanguage };
+                LanguageComponent.Save(new List<EditValue> { edit }, language, ManageLaguageChange.Instance.Dictionaries);
+            }
+            ShowItemCaptions();
         }
     }
 }

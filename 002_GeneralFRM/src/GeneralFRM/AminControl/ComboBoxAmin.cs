@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses;
+using cynevo.Setup.Entities;
 
 namespace GeneralFRM.AminControl
 {
@@ -13,6 +15,9 @@ namespace GeneralFRM.AminControl
     ///   restores the user's last pick (kept per form and SaveOptionString; ComboBoxAmin.Options.cs).
     /// - FileNameReport: a report-file pattern ("ReportPayFishHogug*.rpt"); the box then lists the
     ///   matching reports (ComboBoxAmin.Options.cs) and ReturnReportItem is the one picked.
+    /// - In a foreign language the text items show their captions from the dictionary (KeyItem = the
+    ///   box's name, KeyValue = one caption a line); Ctrl+middle click edits them
+    ///   (frmDictionaryForComboBoxEditItem, in ComboBoxAmin.Options.cs).
     /// - Keys: Ctrl+F4 and Ctrl+F1 raise OnCtrlF4KeyDown / OnCtrlF1KeyDown (edit the picked item),
     ///   Space raises OnOnEditItemBySpaceKey; with CheckFreeShowListByEnterKey, Enter on an empty
     ///   box opens the list instead of moving on.
@@ -119,6 +124,32 @@ namespace GeneralFRM.AminControl
         }
 
         partial void LoadReportItems();
+        partial void EditItemCaptions();
+
+        /// <summary>The dictionary entry of this box's items in the current foreign language, or null.</summary>
+        private CL.EntityClasses.Languages.DictionarieyForShow ItemCaptionsEntry()
+        {
+            var form = FindForm();
+            if (form == null || !ManageLaguageChange.Instance.IsForeignLanguage)
+                return null;
+            var keyForm = form.GetType().Name;
+            return ManageLaguageChange.Instance.Dictionaries.FirstOrDefault(d => d.KeyForm == keyForm && d.KeyItem == Name);
+        }
+
+        /// <summary>Puts the dictionary captions on the text items, one line an item, in order.</summary>
+        public void ShowItemCaptions()
+        {
+            var entry = ItemCaptionsEntry();
+            if (entry == null || string.IsNullOrEmpty(entry.KeyValue))
+                return;
+            var captions = entry.KeyValue.Split('\n');
+            for (int i = 0; i < Items.Count && i < captions.Length; i++)
+            {
+                var caption = captions[i].TrimEnd('\r');
+                if (Items[i] is string && caption != "")
+                    Items[i] = caption;
+            }
+        }
         partial void LoadFormOption();
         partial void KeepFormOption(bool inDataBase);
 
@@ -134,6 +165,7 @@ namespace GeneralFRM.AminControl
             base.OnCreateControl();
             if (!string.IsNullOrEmpty(FileNameReport) && !DesignMode)
                 LoadReportItems();
+            ShowItemCaptions();
             if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
                 SelectedIndex = SelectIndexDefaultSelect;
             LoadSelectedItemComboBox();
@@ -148,7 +180,9 @@ namespace GeneralFRM.AminControl
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Middle && SaveFormOption && FindForm() != null)
+            if (e.Button == MouseButtons.Middle && ModifierKeys == Keys.Control && ManageLaguageChange.Instance.IsForeignLanguage && FindForm() != null)
+                EditItemCaptions();
+            else if (e.Button == MouseButtons.Middle && SaveFormOption && FindForm() != null)
                 KeepFormOption(true);
             base.OnMouseUp(e);
         }
