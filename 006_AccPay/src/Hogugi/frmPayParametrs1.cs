@@ -58,7 +58,7 @@ namespace Acc.Pay.Hogugi
                 payParametrs1.DateAsarStr = paySalMahActive1.ReturnDateStr7();
 
                 BLL.Pay.pyParametrs1Component cmp = new BLL.Pay.pyParametrs1Component();
-                if (cmp.InsertParametrs1(payParametrs1) == GeneralBLL.ComponentStatus.Insert)
+                if (cmp.InsertParametrs1(payParametrs1) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Focus returns to the employee header, ready for the next entry.
                     payPersonelHeader1.Focus();
@@ -226,7 +226,7 @@ namespace Acc.Pay.Hogugi
         {
             // Deletes by employee code and period date. The screen reloads only on a Delete
             // status, so the fields and lock state then match what is stored.
-            if (CynevoCode.DeleteCode.Pay.DeleteParametrs1(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) ==  DeleteStatus.Delete)
+            if (CynevoCode.DeleteCode.Pay.DeleteParametrs1(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) ==  DeleteStatus.DeleteSuccessfull)
             {
                 LoadTalmenexMahane();
 

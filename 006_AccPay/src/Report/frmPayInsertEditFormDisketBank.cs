@@ -103,7 +103,7 @@ namespace Acc.Pay.Report
 
 
                 BLL.Pay.pyInsertEditFormDisketBankComponent c = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                if (c.InsertInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.Succsecced)
+                if (c.InsertInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
 
@@ -162,7 +162,7 @@ namespace Acc.Pay.Report
                 en.CodeDisket = txtCodeDisket.TextInt;
 
                 BLL.Pay.pyInsertEditFormDisketBankComponent c = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                if (c.LoadInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.Succsecced)
+                if (c.LoadInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     txtNameDisket.Text = en.NameDisket;
                     // Setting this fires cmbTypeDisket_SelectedIndexChanged, which rebinds
@@ -219,7 +219,7 @@ namespace Acc.Pay.Report
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteInsertEditFormDisketBank(txtCodeDisket.TextInt)
-                == CL.General.DeleteStatus.Succsecced)
+                == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 ClearScreen();
             }

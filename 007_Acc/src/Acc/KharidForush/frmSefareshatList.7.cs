@@ -24,22 +24,22 @@ namespace Acc.KharidForush
             // other value falls through to the general loader.
             if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 1)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 5 || axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 6)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorBargeAnbarNoControlSodorFaktor(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorBargeAnbarNoControlSodorFaktor(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else
             {
-                if (axFakSodorBargeAnbarCo.SefareshArticleLoadHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.SefareshArticleLoadHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
 
             }
@@ -69,10 +69,10 @@ namespace Acc.KharidForush
                             // placeholders or %Select, and it must pass the range check before
                             // anything is opened.
                             int iCodeAnbar = ReturnReplacedCodeAnbar(axFakLis, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2, CL.General.TypeCode.AnbarCode);
-                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.IsOK)
+                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.CodeIsRang)
                             {
                                 int iCodeAnbarType = ReturnReplacedCode(axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2, CL.General.TypeCode.AnbarType);
-                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeAnbarType, CL.General.TypeCode.AnbarType) == CL.General.CodeRangeCheck.IsOK)
+                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeAnbarType, CL.General.TypeCode.AnbarType) == CL.General.CodeRangeCheck.CodeIsRang)
                                 {
                                     int iCodeAnbarTarf = ReturnReplacedCodeAnbar(axFakLis, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2, CL.General.TypeCode.AnbarCode);
                                     // The article form opens only when articles were loaded. No
@@ -116,17 +116,17 @@ namespace Acc.KharidForush
             // those tested below use the general receipt loader.
             if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 == 1)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else
             {
-                if (axFakSodorBargeAnbarCo.SefareshArticleLoadResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.SefareshArticleLoadResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             return false;
@@ -447,7 +447,7 @@ namespace Acc.KharidForush
 
 
 
-                                        Acc.Cash.frmFaktorArticle frmAxFakLis = new Cash.frmFaktorArticle(CL.General.FaktorType.Forush, CL.General.FormMode.Add, iCodeFaktor);
+                                        Acc.Cash.frmFaktorArticle frmAxFakLis = new Cash.frmFaktorArticle(CL.General.FaktorType.Forush, CL.General.FormMode.InsertMode, iCodeFaktor);
                                         frmAxFakLis.MdiParent = MdiParent;
                                         // The form is shown first. Link IDs, header and articles
                                         // are pushed into it after Show, so they are set on a

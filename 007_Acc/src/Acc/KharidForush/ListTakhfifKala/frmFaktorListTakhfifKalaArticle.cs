@@ -141,9 +141,9 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (_ReturnFormMode)
             {
-                case FormMode.New:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     if (!CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.EtelatPaye.TakhfifGozariKala.ListTakhfifFaktorKala.EditeListTakhfifFaktorKala))
                     {
                         FetchFormReadOnly();
@@ -303,16 +303,16 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.True:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
-                case CL.General.CodeRangeCheck.HasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.Kala);
                     break;
-                case CL.General.CodeRangeCheck.NotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.Kala);
                     break;
-                case CL.General.CodeRangeCheck.NotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.Kala);
                     break;
                 default:
@@ -445,7 +445,7 @@ namespace Acc.KharidForush.ListTakhfifKala
                 // The article count is stored on the header from the list just rebuilt from the
                 // grid.
                 _ReturnFaktorListTakhfifKalaHead.TedadArticle = _ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle.Count;
-                if (component.InsertFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.True)
+                if (component.InsertFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent componentArt = new BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent();
                     // Articles are replaced wholesale. All stored articles of this header are
@@ -458,14 +458,14 @@ namespace Acc.KharidForush.ListTakhfifKala
                         // the insert left on the header.
                         item.FK_tbl_frFaktorListTakhfifKalaHead = _ReturnFaktorListTakhfifKalaHead.SN_tbl_frFaktorListTakhfifKalaHead;                   
                     }
-                    if (componentArt.InsertFaktorListTakhfifKalaArticle(_ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.True)
+                    if (componentArt.InsertFaktorListTakhfifKalaArticle(_ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtNum1.SetTextInt(_ReturnFaktorListTakhfifKalaHead.Num1);
                         txtSharhHead.Focus();
                         // Only a fully successful save refreshes the baseline and switches to Edit
                         // mode. After a failure the form still counts as changed.
                         _ReturnFaktorListTakhfifKalaHeadForCheackChange = new frFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead);
-                        _ReturnFormMode = FormMode.Edit;
+                        _ReturnFormMode = FormMode.UpdateMode;
                     }
                     else
                     {
@@ -564,15 +564,15 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(frArt.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.True:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;                    
-                case CL.General.CodeRangeCheck.HasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");                    
                     return false;
-                case CL.General.CodeRangeCheck.NotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     return false;
-                case CL.General.CodeRangeCheck.NotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     return false;
                 default:

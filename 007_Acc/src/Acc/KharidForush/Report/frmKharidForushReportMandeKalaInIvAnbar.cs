@@ -11,7 +11,7 @@ using CL.EntityClasses.Anbar;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 using DB_Access.adodbStandard;
 using cynevo.oc.cynevoUnits;
@@ -91,7 +91,7 @@ namespace Acc.KharidForush.Report
             List<IvAnbarMogodiKala> ivListMogodi = new List<IvAnbarMogodiKala>();
             IvAnbarMogodiKalaComponent ivAnbarMogodiKalaCom = new IvAnbarMogodiKalaComponent();
             // On any status other than OK the grid is left empty and no message is shown.
-            if (ivAnbarMogodiKalaCom.FetchMogodiKalaToAllAnbar(ivListMogodi, _ReturnCodeKala, _ReturnDateMande) == GeneralBLL.ComponentStatus.OK)
+            if (ivAnbarMogodiKalaCom.FetchMogodiKalaToAllAnbar(ivListMogodi, _ReturnCodeKala, _ReturnDateMande) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchDataToForm(ivListMogodi);
             }
@@ -370,7 +370,7 @@ namespace Acc.KharidForush.Report
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.Enabled = false;

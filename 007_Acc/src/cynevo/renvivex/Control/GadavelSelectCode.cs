@@ -1,5 +1,5 @@
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,7 +27,7 @@ namespace cynevo.renvivex.Control
         /// Read only by FetchNaming, to decide whether Groh1 to Groh4 are served as Hesab or Markaz
         /// types. Assign it before CurentTypeCode.
         /// </summary>
-        public CL.General.CodesTypeGrohSystemUsed CurrentCodesTypeGrohSystemUsed { get; set; } = CL.General.CodesTypeGrohSystemUsed.AccountingDocument;
+        public CL.General.CodesTypeGrohSystemUsed CurrentCodesTypeGrohSystemUsed { get; set; } = CL.General.CodesTypeGrohSystemUsed.KharidForush;
         private CL.General.TypeCode _CurentTypeCode = CL.General.TypeCode.Anbar;
         /// <summary>
         /// This is the effective type that every switch in the class reads. It starts as Anbar and
@@ -805,7 +805,7 @@ namespace cynevo.renvivex.Control
             switch (CurrentTypeCodeInControl)
             {
                 case CL.General.TypeCode.Hesab:
-                    if (CynevoCheckCodeS.CheckCodeHesab(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeHesab(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -814,7 +814,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz1:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz1(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz1(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -823,7 +823,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz2:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz2(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz2(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -832,7 +832,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz3:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz3(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz3(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -841,7 +841,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Kala:
-                    if (CynevoCheckCodeS.CheckCodeKala(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeKala(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -889,7 +889,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh1:
-                    if (CynevoCheckCodeS.CheckCodeGroh1OrHesab(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh1OrHesab(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -899,7 +899,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh2:
-                    if (CynevoCheckCodeS.CheckCodeGroh2OrMar1(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh2OrMar1(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -909,7 +909,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh3:
-                    if (CynevoCheckCodeS.CheckCodeGroh3OrMar2(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh3OrMar2(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -919,7 +919,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh4:
-                    if (CynevoCheckCodeS.CheckCodeGroh4OrMar3(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh4OrMar3(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -929,7 +929,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh5:
-                    if (CynevoCheckCodeS.CheckCodeGroh5(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh5(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -939,7 +939,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh6:
-                    if (CynevoCheckCodeS.CheckCodeGroh6(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh6(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -949,7 +949,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh7:
-                    if (CynevoCheckCodeS.CheckCodeGroh7(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh7(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -959,7 +959,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh8:
-                    if (CynevoCheckCodeS.CheckCodeGroh8(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh8(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -1041,7 +1041,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Moaen_Arzi:
-                    if (CynevoCheckCodeS.CheckCodeCardAmval(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeCardAmval(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -1069,7 +1069,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.IxledorListGimatKala:
-                    if (CynevoCheckCodeS.CheckCodeListGimatKala(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeListGimatKala(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -1078,7 +1078,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.IxledorListTakhfifKala:
-                    if (CynevoCheckCodeS.CheckCodeListTakhfifKala(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeListTakhfifKala(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -1597,7 +1597,7 @@ namespace cynevo.renvivex.Control
                         // lookup, CheckCode, the pickers and the saved option key all behave as
                         // Hesab. Groh2 maps to Markaz1, Groh3 to Markaz2 and Groh4 to Markaz3
                         // under the matching flags. Groh5 to Groh8 are never remapped.
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                         {
                             this.lblCode.Text = @"کد حساب :";
                             this.lblName.Text = @"نام حساب :";
@@ -1605,7 +1605,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
                         {
                             this.lblCode.Text = @"کد حساب :";
                             this.lblName.Text = @"نام حساب :";
@@ -1622,7 +1622,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh2:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
@@ -1630,7 +1630,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
@@ -1647,7 +1647,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh3:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
@@ -1655,7 +1655,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
@@ -1672,7 +1672,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh4:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
@@ -1680,7 +1680,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
@@ -1893,13 +1893,13 @@ namespace cynevo.renvivex.Control
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_DarkhastKharid;
                         break;
                     case CL.General.TypeCode.Groh1:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Hesab;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Hesab;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
@@ -1912,13 +1912,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh2:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz1;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz1;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
@@ -1931,13 +1931,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh3:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz2;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz2;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
@@ -1950,13 +1950,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh4:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz3;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz3;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
