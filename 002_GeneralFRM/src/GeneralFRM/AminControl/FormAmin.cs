@@ -293,7 +293,7 @@ namespace GeneralFRM.AminControl
 
         public bool TlsButtonHistory { get; set; } = false;
 
-        [DefaultValue(CL.General.TypeCode.Nothing)]
+        [DefaultValue(CL.General.TypeCode.None)]
         public CL.General.TypeCode CurrentFormTypeCode { get; set; } = CL.General.TypeCode.Nothing;
 
 
