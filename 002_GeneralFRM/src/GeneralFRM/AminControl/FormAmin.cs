@@ -294,7 +294,7 @@ namespace GeneralFRM.AminControl
         public bool TlsButtonHistory { get; set; } = false;
 
         [DefaultValue(CL.General.TypeCode.None)]
-        public CL.General.TypeCode CurrentFormTypeCode { get; set; } = CL.General.TypeCode.Nothing;
+        public CL.General.TypeCode CurrentFormTypeCode { get; set; } = CL.General.TypeCode.None;
 
 
         public string ReturnclmnNumSearch { get; set; } = "";
