@@ -475,10 +475,10 @@ namespace GeneralFRM.AminControl
                 {
                     // The first Enter on an open drop-down only closes it. A later Enter then
                     // moves focus on to the next control.
-                    if (this.ActiveControl != null && this.ActiveControl is cynevo.controls.ComboBoxAmin && ((cynevo.controls.ComboBoxAmin)this.ActiveControl).DroppedDown)
+                    if (this.ActiveControl != null && this.ActiveControl is GeneralFRM.AminControl.ComboBoxAmin && ((GeneralFRM.AminControl.ComboBoxAmin)this.ActiveControl).DroppedDown)
                     {
                         e.Handled = true;
-                        ((cynevo.controls.ComboBoxAmin)this.ActiveControl).DroppedDown = false;
+                        ((GeneralFRM.AminControl.ComboBoxAmin)this.ActiveControl).DroppedDown = false;
                     }
                     else if (_FocusedControl is ComboBox && ((ComboBox)_FocusedControl).DroppedDown)
                     {
@@ -556,10 +556,10 @@ namespace GeneralFRM.AminControl
            if (KeyDownManage.EnterKey(e))
             {
 
-                if (this.ActiveControl != null && this.ActiveControl is cynevo.controls.ComboBoxAmin && ((cynevo.controls.ComboBoxAmin)this.ActiveControl).DroppedDown)
+                if (this.ActiveControl != null && this.ActiveControl is GeneralFRM.AminControl.ComboBoxAmin && ((GeneralFRM.AminControl.ComboBoxAmin)this.ActiveControl).DroppedDown)
                 {
                     e.Handled = true;
-                    ((cynevo.controls.ComboBoxAmin)this.ActiveControl).DroppedDown = false;
+                    ((GeneralFRM.AminControl.ComboBoxAmin)this.ActiveControl).DroppedDown = false;
                 }
 
 

@@ -43,7 +43,7 @@ namespace cynevo.code
                     // even when no range was chosen, because CodeGroh is read from both before the
                     // state is known. The switch has no default branch, so a state outside these
                     // four leaves every Groh2 column of the row untouched.
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh))
                     {
                         // In this state only the two name columns and Groh2Shart are emptied.
                         // AzCodeGroh2 and TaCodeGroh2 are not assigned, so a report that binds the
@@ -121,7 +121,7 @@ namespace cynevo.code
                 {
                     // Both AzCodeGroh3 and TaCodeGroh3 must be non-null objects before this
                     // switch. A state with no case leaves the row unchanged.
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         // Only names and text are cleared, and the code columns keep earlier
                         // values.
@@ -180,7 +180,7 @@ namespace cynevo.code
                 {
                     // Reads both ends of the level-3 range before switching, so neither filter
                     // object may be null.
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -233,7 +233,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh3Shart(IvDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         // The code columns are not reset in this state, and only names and text
                         // become empty.
@@ -286,7 +286,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh3Shart(WarDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -339,7 +339,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh3Shart(CashDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -390,7 +390,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh3Shart(FrDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -441,7 +441,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh3Shart(AmvalDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -494,7 +494,7 @@ namespace cynevo.code
                 {
                     // Both level-4 filter objects must be non-null. An unhandled state changes
                     // nothing on the row.
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
                         // Clears names and Groh4Shart only, and AzCodeGroh4 and TaCodeGroh4 are
                         // left as they were.
@@ -550,7 +550,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh4Shart(PayDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
                         case General.StateShartAzTaCode.NoShart:
                             {
@@ -601,7 +601,7 @@ namespace cynevo.code
                 /// </summary>
                 static void FetchCodeGroh4Shart(IvDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter)
                 {
-                    switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
+                    switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
                         // The code columns keep earlier values when no range is set.
                         case General.StateShartAzTaCode.NoShart:

@@ -35,7 +35,7 @@ namespace cynevo.controls
             {
                 switch (item)
                 {
-                    case Control control: return control.Name;
+                    case System.Windows.Forms.Control control: return control.Name;
                     case ToolStripItem menu: return menu.Name;
                     case DataGridViewColumn column: return column.Name;
                 }
@@ -46,7 +46,7 @@ namespace cynevo.controls
             {
                 switch (item)
                 {
-                    case Control control: return control.Text;
+                    case System.Windows.Forms.Control control: return control.Text;
                     case ToolStripItem menu: return menu.Text;
                     case DataGridViewColumn column: return column.HeaderText;
                 }
@@ -57,7 +57,7 @@ namespace cynevo.controls
             {
                 switch (item)
                 {
-                    case Control control: control.Text = text; break;
+                    case System.Windows.Forms.Control control: control.Text = text; break;
                     case ToolStripItem menu: menu.Text = text; break;
                     case DataGridViewColumn column: column.HeaderText = text; break;
                 }

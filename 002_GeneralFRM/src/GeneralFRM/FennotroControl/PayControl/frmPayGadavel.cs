@@ -241,10 +241,10 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtGadavelCodeMarkaz3 = new CL.General.PayLabelAndTextBox();
-            this.txtGadavelCodeMarkaz2 = new CL.General.PayLabelAndTextBox();
-            this.txtGadavelCodeMarkaz1 = new CL.General.PayLabelAndTextBox();
-            this.txtGadavelCodeHesab = new CL.General.PayLabelAndTextBox();
+            this.txtGadavelCodeMarkaz3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtGadavelCodeMarkaz2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtGadavelCodeMarkaz1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtGadavelCodeHesab = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -41,23 +41,23 @@ namespace cynevo.renvivex.Control
             switch (CurrentListSelectedCodeForUserTypeForm)
             {
                 case TypeCode.Hesab:
-                    cynevoControl.ObjectSet.TreeViewSet treeView3 = new cynevoControl.ObjectSet.TreeViewSet();
+                    TreeViewSet treeView3 = new TreeViewSet();
                     treeView3.LoadAllCodeHesab(treeViewCodeSelect, true);
                     break;
                 case TypeCode.Markaz1:
-                    cynevoControl.ObjectSet.TreeViewSet treeView4_1 = new cynevoControl.ObjectSet.TreeViewSet();
+                    TreeViewSet treeView4_1 = new TreeViewSet();
                     treeView4_1.LoadAllCodeMarkaz1(treeViewCodeSelect, true);
                     break;
                 case TypeCode.Markaz2:
-                    cynevoControl.ObjectSet.TreeViewSet treeView4_2 = new cynevoControl.ObjectSet.TreeViewSet();
+                    TreeViewSet treeView4_2 = new TreeViewSet();
                     treeView4_2.LoadAllCodeMarkaz2(treeViewCodeSelect, true);
                     break;
                 case TypeCode.Markaz3:
-                    cynevoControl.ObjectSet.TreeViewSet treeView4_3 = new cynevoControl.ObjectSet.TreeViewSet();
+                    TreeViewSet treeView4_3 = new TreeViewSet();
                     treeView4_3.LoadAllCodeMarkaz3(treeViewCodeSelect, true);
                     break;
                 case TypeCode.KalaNew:
-                    cynevoControl.ObjectSet.TreeViewSet treeView5 = new cynevoControl.ObjectSet.TreeViewSet();
+                    TreeViewSet treeView5 = new TreeViewSet();
                     treeView5.LoadAllCodeKalaNew(treeViewCodeSelect, true);
                     break;
                 default:
@@ -649,12 +649,12 @@ namespace cynevo.renvivex.Control
         //******************** راست کلیک بسته شدن باز شدن *******************//
         private void ToolStripMenuItemAllOpen_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.OpenAll(treeViewCodeSelect);
+            TreeViewSet.ExpandLevel.OpenAll(treeViewCodeSelect);
         }
 
         private void ToolStripMenuItemAllClose_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.CloseAll(treeViewCodeSelect);
+            TreeViewSet.ExpandLevel.CloseAll(treeViewCodeSelect);
         }
 
 
@@ -662,32 +662,32 @@ namespace cynevo.renvivex.Control
         {
             // The menu offers fixed depths from 1 to 6, and each number is passed straight to
             // ExpandToLevel.
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 1);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 1);
         }
 
         private void ToolStripMenuItemSath2Open_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 2);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 2);
         }
 
         private void ToolStripMenuItemSath3Open_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 3);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 3);
         }
 
         private void ToolStripMenuItemSath4Open_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 4);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 4);
         }
 
         private void ToolStripMenuItemSath5Open_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 5);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 5);
         }
 
         private void ToolStripMenuItemSath6Open_Click(object sender, EventArgs e)
         {
-            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 6);
+            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 6);
         }
 
     }
