@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using GeneralFRM.FennotroControl;
+using GeneralFRM;
 
 namespace cynevo.controls
 {
