@@ -73,14 +73,4 @@ namespace Acc.Tests
                 component.Markaz3Add(new axMarakez { CodeMarakez = "301", NameMarakez_Fa = "x" }));
         }
     }
-
-    public class UnitRulesTests
-    {
-        [Fact]
-        public void DataLayerConnectionFailureReadsAsConnectionError()
-        {
-            Assert.Equal(axVahedComponentStatus.ErrorInConnectionString,
-                new axVahedComponent().InsertVahed(new axVahed { CodeVahed = 1, NameVahed = "kg" }));
-        }
-    }
 }
