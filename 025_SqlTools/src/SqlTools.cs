@@ -11,11 +11,7 @@ using GeneralFRM.Forms;
 using GeneralFRM.FennotroControl;
 using CL.User;
 using BLL;
-using the_Global;
 using cynevo.Setup.Entities;
-using cynevo.CacheApp;
-using cynevo.Setup.Components;
-using cynevo.Setup.Internals;
 using CL;
 using cynevo.Setup.Utility;
 using Microsoft.Win32;
@@ -23,7 +19,6 @@ using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.Setup;
 using cynevo.report;
-using DALC.DataAccessClasses;
 using GeneralFRM.AminControl;
 
 namespace SqlTools
