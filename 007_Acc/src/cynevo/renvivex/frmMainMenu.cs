@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using CL.Security;
+using cynevo.pulse;
+using cynevo.renvivex.Control;
+using cynevo.Setup.Entities;
+using cynevo.Setup.ValueObject;
+
+namespace cynevo.renvivex
+{
+    /// <summary>
+    /// The main window: an MDI parent holding the menu, the bar of open forms with its tray menu
+    /// (MenuFormOpen_CloseManage) and the status strip (StatusStripAmin). The menu follows
+    /// AppRoles.Main: one item per role entry that names a form, shown when the user holds the
+    /// role; the entries that only amisaskhfc offers (users, year, shift, calls, exit) stand in
+    /// the system menu.
+    /// </summary>
+    public class frmMainMenu : MainMenuFormApplication
+    {
+        private readonly MenuStrip menuMain = new MenuStrip { Name = "menuMain" };
+        private readonly ToolStripMenuItem mnuSystem = new ToolStripMenuItem("سیستم") { Name = "mnuSystem" };
+        private readonly ToolStripMenuItem mnuSubEtelatPaie = new ToolStripMenuItem("اطلاعات پایه") { Name = "mnuSubEtelatPaie" };
+        private readonly ToolStripMenuItem mnuSelectYear = new ToolStripMenuItem("انتخاب دوره مالی") { Name = "mnuSelectYear" };
+        private readonly ToolStripStatusLabel tlsShift = new ToolStripStatusLabel();
+        private readonly MenuFormOpen_CloseManage menuFormOpenCloseManage = new MenuFormOpen_CloseManage { Dock = DockStyle.Bottom };
+        private readonly StatusStripAmin statusStripAmin = new StatusStripAmin();
+
+        /// <summary>
+        /// The role entries that name a form: role, menu, caption, the form as its constructor takes it.
+        /// Each part adds its top-level forms here as it comes into the build.
+        /// </summary>
+        private readonly List<(string Role, ToolStripMenuItem Menu, string Text, Func<Form> Create)> formItems
+            = new List<(string, ToolStripMenuItem, string, Func<Form>)>();
+
+        public frmMainMenu()
+        {
+            IsMdiContainer = true;
+            WindowState = FormWindowState.Maximized;
+            Text = ManageApp.Titles.OnvanProgram;
+            MainMenuStrip = menuMain;
+
+            mnuSelectYear.Click += (s, e) => { if (UserCanChegeDataBaseSalMali) amisaskhfc.SelectYear(); };
+            mnuSystem.DropDownItems.Add(mnuSelectYear);
+            mnuSystem.DropDownItems.Add(Item("تغییر کاربر", null, amisaskhfc.UsersClass.EnterUser));
+            mnuSystem.DropDownItems.Add(Item("معرفی کاربران", AppRoles.Main.Emkanat.Karbaran.MoarefiKarbaranSystem, amisaskhfc.UsersClass.InsertEditeUser));
+            mnuSystem.DropDownItems.Add(Item("تغییر رمز کاربر ارشد", AppRoles.Main.Emkanat.Karbaran.TageirRamzKarbarArshad, amisaskhfc.UsersClass.EditePassAdmin));
+            mnuSystem.DropDownItems.Add(Item("گزارش ورود کاربران", AppRoles.Main.Emkanat.Karbaran.GozareshVorodKarbaran, amisaskhfc.UsersClass.ShowLogUsers));
+            mnuSystem.DropDownItems.Add(Item("شیفت کاری", null, () => amisaskhfc.ShiftWork.SelectShiftWork(this, tlsShift)));
+            mnuSystem.DropDownItems.Add(Item("تماس جدید", null, amisaskhfc.OfficialCallsManage.ShowNewCallForm));
+            mnuSystem.DropDownItems.Add(Item("تماسهای اخیر", null, amisaskhfc.OfficialCallsManage.ShowListCallForm));
+            mnuSystem.DropDownItems.Add(new ToolStripSeparator());
+            mnuSystem.DropDownItems.Add(Item("خروج", null, Close));
+            menuMain.Items.Add(mnuSystem);
+            menuMain.Items.Add(mnuSubEtelatPaie);
+
+            statusStripAmin.Items.Add(tlsShift);
+            Controls.Add(menuFormOpenCloseManage);
+            Controls.Add(statusStripAmin);
+            Controls.Add(menuMain);
+            menuFormOpenCloseManage.SetMainForm(this);
+            FormClosing += (s, e) => e.Cancel = e.CloseReason == CloseReason.UserClosing && !amisaskhfc.CloseApp();
+        }
+
+        private ToolStripMenuItem Item(string text, string role, Action click)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text) { Tag = role };
+            item.Click += (s, e) => click();
+            return item;
+        }
+
+        private void OpenForm(Func<Form> create)
+        {
+            Form frm = create();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        /// <summary>
+        /// The menu is built again for each user: the items whose role the user holds.
+        /// </summary>
+        public override void ManageApp_OnUserChange(object sender, EventArgs e)
+        {
+            foreach (ToolStripItem item in mnuSystem.DropDownItems)
+                if (item.Tag is string role)
+                    item.Visible = CynevoPulse.User.IsInRole(role);
+            mnuSubEtelatPaie.DropDownItems.Clear();
+            foreach (var f in formItems)
+            {
+                if (!CynevoPulse.User.IsInRole(f.Role))
+                    continue;
+                ToolStripMenuItem item = new ToolStripMenuItem(f.Text);
+                item.Click += (s, a) => OpenForm(f.Create);
+                f.Menu.DropDownItems.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// The forms work on the active fiscal year: the menus open only once there is one.
+        /// </summary>
+        public override void ActiveDataBaseInformation_OnDataBaseChange(object sender, EventArgs e)
+        {
+            mnuSubEtelatPaie.Enabled = ActiveDataBaseInformation.IsConnected;
+        }
+
+        public override void DisableMenusAfterOpenForm()
+        {
+            base.DisableMenusAfterOpenForm();
+            mnuSelectYear.Enabled = false;
+        }
+
+        public override void EnableMenusAfterCloseForm()
+        {
+            base.EnableMenusAfterCloseForm();
+            mnuSelectYear.Enabled = true;
+        }
+
+        public override void EnableMenusAfterCloseFormExceptCRMMain()
+        {
+            base.EnableMenusAfterCloseFormExceptCRMMain();
+            mnuSelectYear.Enabled = true;
+        }
+    }
+}
