@@ -108,7 +108,7 @@ namespace Acc.Pay.Hogugi
 
                 BLL.Pay.pyKarKardComponent componentsave = new BLL.Pay.pyKarKardComponent();
 
-                if (componentsave.InsertKarKard(save) == BLL.LIB.GeneralBLL.ComponentStatus.InstertSuccess)
+                if (componentsave.InsertKarKard(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
@@ -368,7 +368,7 @@ namespace Acc.Pay.Hogugi
         {
             // The screen is reloaded only on DeleteSuccess. Any other outcome leaves the entered
             // values on screen.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKarkardMahane(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccess)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKarkardMahane(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 this.LoadKarkard();
             }

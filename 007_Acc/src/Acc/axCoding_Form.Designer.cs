@@ -305,12 +305,12 @@ namespace Acc
             axForInsUpd.TakhfifIn = cmbTakhfifIn.SelectedIndex;
             axForInsUpd.TakhfifOut = cmbTakhfifOut.SelectedIndex;
             axForInsUpd.SharhArticleSanad = txtSharhArticleSanad.Text;
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateAz.Text) != CL.General.DateRangState.OutRange)
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateAz.Text) != CL.General.DateRangState.DateNotToRang)
             {
                 axForInsUpd.DateAz = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txtDateAz.Text);
                 axForInsUpd.DateAzstr = txtDateAz.Text;
             }
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateTa.Text) != CL.General.DateRangState.OutRange)
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateTa.Text) != CL.General.DateRangState.DateNotToRang)
             {
                 axForInsUpd.DateTa = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txtDateTa.Text);
                 axForInsUpd.DateTastr = txtDateTa.Text;
@@ -510,24 +510,24 @@ namespace Acc
                 {
                     switch (cynevo.code.CynevoCode.DeleteCode.CodeHesabDelete(txtCodeHesab.Text.Trim()))
                     {
-                        case CL.General.DeleteStatus.DeleteSucces:
+                        case CL.General.DeleteStatus.DeleteSuccessfull:
                             cynevo.controls.cynevoControl.ErorInSystem((int)cynevo.controls.cynevoControl.SucessOrError.SucessCompleted, "کد حساب با موفقیت حذف شد");
                             ClearScreen();
                             break;
 
-                        case CL.General.DeleteStatus.DefendedByWarranty:
+                        case CL.General.DeleteStatus.CodeHasGardesh:
 
                             cynevo.controls.cynevoControl.ErorInSystem("کد حساب گردش دارد");
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
 
-                        case CL.General.DeleteStatus.DefendedByParent:
+                        case CL.General.DeleteStatus.ChildeCodeHasGardesh:
 
                             cynevo.controls.cynevoControl.ErorInSystem("سرفصل جزء گردش دارد");
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
 
-                        case CL.General.DeleteStatus.FailedDelete:
+                        case CL.General.DeleteStatus.UnhandledError:
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
                     }

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Acc.ControlForm;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
@@ -262,7 +262,7 @@ namespace Acc
             {
                 // Attachments open only for a code whose range check returns
                 // CanUsingwithComponent. An empty or failing code shows an error message instead.
-                if (this.txtCodeKala.Text != "" && CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text) == CodeRangeCheck.CanUsingwithComponent)
+                if (this.txtCodeKala.Text != "" && CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text) == CodeRangeCheck.CodeIsRang)
                     AttacheFile.ShowAttachedFile(this, AttachFileToDataBaseFormType.AttacheFileForCalaha, this.txtCodeKala.Text);
                 else
                     MessageBoxEx.ErorInSystem("کد کالا معتبر نیست");
@@ -409,20 +409,20 @@ namespace Acc
                     {
                         // Only a successful delete clears the form; every refusal leaves the
                         // fields untouched. A status not handled below shows no message.
-                        case DeleteStatus.Deleted:
+                        case DeleteStatus.DeleteSuccessfull:
                             MessageBoxEx.ErorInSystem(1, "کد کالا با موفقیت حذف شد");
                             this.ClearScreen();
                             break;
-                        case DeleteStatus.HasAttachedFile:
+                        case DeleteStatus.AttachedFile:
                             MessageBoxEx.ErorInSystem("کد کالا دارای فایل های پیوست شده میباشد");
                             break;
-                        case DeleteStatus.HasCirculation:
+                        case DeleteStatus.CodeHasGardesh:
                             MessageBoxEx.ErorInSystem("کد کالا گردش دارد");
                             break;
-                        case DeleteStatus.SarfaslCodeHasChirculation:
+                        case DeleteStatus.ChildeCodeHasGardesh:
                             MessageBoxEx.ErorInSystem("سرفصل جزء گردش دارد");
                             break;
-                        case DeleteStatus.Error:
+                        case DeleteStatus.UnhandledError:
                             MessageBoxEx.ErorInSystem("اشکال در انجام عملیات");
                             break;
                     }

@@ -31,7 +31,7 @@ namespace cynevo.code
                             // lock message. A converted string shorter than seven characters would
                             // throw here.
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -49,30 +49,30 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurMahaneComponent pyKosMahBLL = new BLL.Pay.pyKosurMahaneComponent();
-                                // Only ComponentStatus.Nothing counts as success. Any other status
+                                // Only ComponentStatus.OperationSuccessful counts as success. Any other status
                                 // shows the generic error and returns Error.
-                                if (pyKosMahBLL.DeleteKosurMahane(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurMahane(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 /// <summary>
@@ -86,7 +86,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -99,28 +99,28 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurModavem1Component pyKosMahBLL = new BLL.Pay.pyKosurModavem1Component();
-                                if (pyKosMahBLL.DeleteKosurModavem1(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurModavem1(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 /// <summary>
@@ -133,7 +133,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -146,26 +146,26 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurModavem2Component pyKosMahBLL = new BLL.Pay.pyKosurModavem2Component();
-                                if (pyKosMahBLL.DeleteKosurModavem2(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurModavem2(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -183,7 +183,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -204,27 +204,27 @@ namespace cynevo.code
                                 pyDftBim.DateAsar = dt;
 
                                 BLL.Pay.pyDaftarBimeComponent pyDftBimBLL = new BLL.Pay.pyDaftarBimeComponent();
-                                if (pyDftBimBLL.DeleteDaftarBime(pyDftBim) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyDftBimBLL.DeleteDaftarBime(pyDftBim) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -243,7 +243,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -258,27 +258,27 @@ namespace cynevo.code
                                 pyDftMal.DateAsar = dt;
 
                                 BLL.Pay.pyDaftarMaliatComponent pyDftMalBLL = new BLL.Pay.pyDaftarMaliatComponent();
-                                if (pyDftMalBLL.DeleteDaftarMaliat(pyDftMal) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyDftMalBLL.DeleteDaftarMaliat(pyDftMal) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -297,7 +297,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -314,27 +314,27 @@ namespace cynevo.code
                                 pyMliLstPrd.DateAsar = dt;
 
                                 BLL.Pay.pyMaliatListPardakhtyComponent pyMliLstPrdBLL = new BLL.Pay.pyMaliatListPardakhtyComponent();
-                                if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -353,7 +353,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -368,27 +368,27 @@ namespace cynevo.code
                                 pyZarBazKh.DateAsar = dt;
 
                                 BLL.Pay.pyZaraiebBazKharidComponent pyZarBazKhBLL = new BLL.Pay.pyZaraiebBazKharidComponent();
-                                if (pyZarBazKhBLL.DeleteZaraiebBazKharid(pyZarBazKh) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyZarBazKhBLL.DeleteZaraiebBazKharid(pyZarBazKh) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -413,26 +413,26 @@ namespace cynevo.code
                             pyInDskBnk.CodeDisket = iCode;
 
                             BLL.Pay.pyInsertEditFormDisketBankComponent pyInDskBnkBLL = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                            if (pyInDskBnkBLL.DeleteInsertEditFormDisketBank(pyInDskBnk) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                            if (pyInDskBnkBLL.DeleteInsertEditFormDisketBank(pyInDskBnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Ok;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
 
                         }
                         else
                         {
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
             }
@@ -983,7 +983,7 @@ namespace cynevo.code
                 BLL.Anbar.IvAnbarMogodiKalaComponent bllIvAnbMg = new BLL.Anbar.IvAnbarMogodiKalaComponent();
                 // A new, default security user object is passed, not the current user. Any status
                 // other than Nothing gives 0.0.
-                if (bllIvAnbMg.FetchMogodiTedadGimatKalaAnbar(ivAnbMg, new CL.Security.KarbarClass()) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                if (bllIvAnbMg.FetchMogodiTedadGimatKalaAnbar(ivAnbMg, new CL.Security.KarbarClass()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return ivAnbMg.GimatMiangin;
                 }

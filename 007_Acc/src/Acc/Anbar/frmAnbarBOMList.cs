@@ -222,7 +222,7 @@ namespace Acc.Anbar
                 // The new entry starts with the code currently in the filter.
                 _ivBOM.FK_tbl_axKalahaBOM.Code_Kala = codeKala1.txtCode.Text;
 
-                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle(_ivBOM, FormMode.New);
+                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle(_ivBOM, FormMode.InsertMode);
                 KalaBOMs.MdiParent = MdiParent;
                 KalaBOMs.Show();
             }
@@ -239,15 +239,15 @@ namespace Acc.Anbar
             }
             switch (codeKala1.CheckCode())
             {
-                case CodeRangeCheck.Groh:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     codeKala1.Focus();
                     return false;
-                case CodeRangeCheck.NotExist:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     codeKala1.Focus();
                     return false;
-                case CodeRangeCheck.NotValide:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     codeKala1.Focus();
                     return false;
@@ -279,7 +279,7 @@ namespace Acc.Anbar
             List<IvAnbarBOMList> _ivBOMs = new List<IvAnbarBOMList>();
             IvAnbarBOMListComponent _ivBOMComponent = new IvAnbarBOMListComponent();
             // The grid was already cleared, so any other status leaves it empty.
-            if (_ivBOMComponent.LoadIvBOMList(_ivBOMs, _ivBOM) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+            if (_ivBOMComponent.LoadIvBOMList(_ivBOMs, _ivBOM) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarBOMList ivItem in _ivBOMs)
                 {
@@ -310,7 +310,7 @@ namespace Acc.Anbar
         {
             if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is IvAnbarBOMList)
             {
-                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle((GridView.CurrentRow.Tag as IvAnbarBOMList), FormMode.Edite);
+                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle((GridView.CurrentRow.Tag as IvAnbarBOMList), FormMode.UpdateMode);
                 KalaBOMs.MdiParent = MdiParent;
                 KalaBOMs.Show();
             }
@@ -391,19 +391,19 @@ namespace Acc.Anbar
         }
 
         /// <summary>
-        /// Returns true only for DeleteStatus.none. ExistFK and Fail show their message, and any
+        /// Returns true only for DeleteStatus.DeleteSuccessfull. ExistFK and Fail show their message, and any
         /// other status returns false without one.
         /// </summary>
         private bool DeleteThisRow(IvAnbarBOMList _ivDel,bool _ByQuestion)
         {
             switch (cynevo.code.CynevoCode.DeleteCode.AnbarBOMDelete(_ivDel.SN_tbl_IvAnbarBOMList, _ByQuestion))
             {
-                case DeleteStatus.none:
+                case DeleteStatus.DeleteSuccessfull:
                     return true;
-                case DeleteStatus.ExistFK:
+                case DeleteStatus.CodeHasGardesh:
                     cynevo.controls.cynevoControl.ErorInSystem("کالای ساخته انتخاب شده برای حذف در برگه های انبار گردش دارد");
                     break;
-                case DeleteStatus.Fail:
+                case DeleteStatus.UnhandledError:
                     cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     break;
             }
@@ -558,7 +558,7 @@ namespace Acc.Anbar
             {
                 if (_row != null && _row.Tag != null && _row.Tag is IvAnbarBOMList)
                 {
-                    if (IvAnbarBOMListComponent.LockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+                    if (IvAnbarBOMListComponent.LockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         Items++;
                     }
@@ -582,7 +582,7 @@ namespace Acc.Anbar
             {
                 if (_row != null && _row.Tag != null && _row.Tag is IvAnbarBOMList)
                 {
-                    if (IvAnbarBOMListComponent.UnLockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+                    if (IvAnbarBOMListComponent.UnLockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         Items++;
                     }

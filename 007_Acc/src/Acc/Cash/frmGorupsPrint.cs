@@ -127,7 +127,7 @@ namespace Acc.Cash
             ReportFilter.AzCodeGroh1.CodeEghtesadi = txtCodeEghtesadi.TextString;
             ReportFilter.AzCodeGroh1.CodeMeli = txtCodeMeli.TextString;
             //فراخوانی عملیات بیزنس جهت تکمیل کردن دیتا ست
-            if (_ObjComponent.LoadReportGroh(axReportDataSet, ReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (_ObjComponent.LoadReportGroh(axReportDataSet, ReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // An empty result shows the no-data error instead of opening an empty viewer.
                 if (axReportDataSet.tbl_axGrohForReport.Count != 0)
@@ -958,7 +958,7 @@ namespace Acc.Cash
             this.codeShartGoruh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartGoruh.AzCode = "";
             this.codeShartGoruh.AzLenCode = 20;
-            this.codeShartGoruh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartGoruh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Shenavar;
             this.codeShartGoruh.EditByF4Key = true;
             this.codeShartGoruh.IsSelectCodeGrohi = false;

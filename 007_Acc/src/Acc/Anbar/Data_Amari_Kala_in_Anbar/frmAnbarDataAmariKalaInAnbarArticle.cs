@@ -263,7 +263,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // result.
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.CodeIsExist:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -418,9 +418,9 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 IvAnbarDataAmariKalaInAnbarComponent _Component = new IvAnbarDataAmariKalaInAnbarComponent();
                 // The store's records are replaced as a whole: all are deleted, then the current
                 // list is inserted. Insert runs only when Delete returns Ok.
-                if (_Component.Delete(_ReturnAnbar) == GeneralBLL.ComponentStatus.Ok)
+                if (_Component.Delete(_ReturnAnbar) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
-                    if (_Component.Insert(_ReturnListDataAmariKalaInAnbar) == GeneralBLL.ComponentStatus.Ok)
+                    if (_Component.Insert(_ReturnListDataAmariKalaInAnbar) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The baseline is refreshed before Close so the FormClosing check finds no
                         // change and does not ask to save again.
@@ -486,7 +486,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivCheck.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.CodeIsExist:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
