@@ -23,7 +23,9 @@ namespace Acc.Tests
             try
             {
                 Environment.CurrentDirectory = dir;
-                CTLDataBaseProperties.IsConnected = false; // as a fresh process starts
+                // As a fresh process starts: the default file name, nothing connected.
+                ManageApp.SetStartupFilePath("startup.xml");
+                CTLDataBaseProperties.IsConnected = false;
                 BLL.LIB.GeneralBLL.PrepareConfige();
                 Assert.False(CTLDataBaseProperties.IsConnected);
 
