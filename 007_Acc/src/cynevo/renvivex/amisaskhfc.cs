@@ -11,7 +11,6 @@ using cynevo.Setup.Entities;
 using BLL.KharidForush;
 using Acc.User;
 using cynevo.controls;
-using cynevo.controls.cynevoSearchBox;
 using CL;
 using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.Official;
