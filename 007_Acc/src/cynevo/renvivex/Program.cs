@@ -43,9 +43,11 @@ namespace cynevo.renvivex
 
             frmMainMenu frmMain = new frmMainMenu();
             ManageObject.SetCurrentMainForm(frmMain);
+            // A login sets a new user on the program (the administrator is code 0, so the code
+            // can't tell); a cancelled login leaves the one the program started with.
+            CL.Security.KarbarClass userAtStart = ManageApp.User;
             amisaskhfc.UsersClass.EnterUser();
-            // As the data layer reads it: code 0 is no user (the login was cancelled).
-            if (ManageApp.User.CodeKarbar == 0)
+            if (ReferenceEquals(ManageApp.User, userAtStart))
                 return;
             Application.Run(frmMain);
         }
