@@ -11,5 +11,9 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        OK = OperationSuccessful,
+        Success = OperationSuccessful,
+        SuccessFull = OperationSuccessful,
+        Successfull = OperationSuccessful,
     }
 }

@@ -11,5 +11,16 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        axCodingComponentAllowed = OperationSuccessful,
+        Done = OperationSuccessful,
+        Operation_is_successful = OperationSuccessful,
+        Successful = OperationSuccessful,
+        Successfull = OperationSuccessful,
+        OtherExceptionError = InvalidArgument,
+        SqlExceptionError = ErrorInConnectionString,
+        UndefinedError = UnhandledError,
+        Unsuccessful = UnhandledError,
+        KeyViolation = 6,
+        ConcurrencyViolation = 7,
     }
 }

@@ -11,5 +11,15 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        DataFill = OperationSuccessful,
+        Done = OperationSuccessful,
+        GoNext = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Normal = OperationSuccessful,
+        Ok = OperationSuccessful,
+        Success = OperationSuccessful,
+        Successful = OperationSuccessful,
+        Successfull = OperationSuccessful,
+        SuccessfulOperation = OperationSuccessful,
     }
 }

@@ -11,5 +11,10 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Done = OperationSuccessful,
+        InsertOK = OperationSuccessful,
+        OK = OperationSuccessful,
+        Ok = OperationSuccessful,
+        SelectOK = OperationSuccessful,
     }
 }

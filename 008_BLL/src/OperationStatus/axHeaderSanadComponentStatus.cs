@@ -11,5 +11,11 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Done = OperationSuccessful,
+        NoError = OperationSuccessful,
+        OperationSucceeded = OperationSuccessful,
+        Succeed = OperationSuccessful,
+        Success = OperationSuccessful,
+        SuccessfulOperation = OperationSuccessful,
     }
 }

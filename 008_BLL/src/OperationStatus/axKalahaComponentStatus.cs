@@ -11,5 +11,12 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        CodeIsExists = OperationSuccessful,
+        Done = OperationSuccessful,
+        InsertOk = OperationSuccessful,
+        Ok = OperationSuccessful,
+        successful = OperationSuccessful,
+        Successfull = OperationSuccessful,
+        UndefinedError = UnhandledError,
     }
 }

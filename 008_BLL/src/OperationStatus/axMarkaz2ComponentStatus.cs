@@ -11,5 +11,18 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Completed = OperationSuccessful,
+        Done = OperationSuccessful,
+        LoadCompletedSuccessfully = OperationSuccessful,
+        OK = OperationSuccessful,
+        Success = OperationSuccessful,
+        Successful = OperationSuccessful,
+        successful = OperationSuccessful,
+        OtherExceptionError = InvalidArgument,
+        SqlExceptionError = ErrorInConnectionString,
+        UndefinedError = UnhandledError,
+        Unsuccessful = UnhandledError,
+        KeyViolation = 6,
+        ConcurrencyViolation = 7,
     }
 }

@@ -11,5 +11,8 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Normal = OperationSuccessful,
+        Success = OperationSuccessful,
+        Succsessful = OperationSuccessful,
     }
 }

@@ -11,5 +11,7 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        ExecutedOK = OperationSuccessful,
+        Ok = OperationSuccessful,
     }
 }

@@ -11,5 +11,14 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Done = OperationSuccessful,
+        Empty = OperationSuccessful,
+        ExecutedOK = OperationSuccessful,
+        GoNext = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Ok = OperationSuccessful,
+        Succeed = OperationSuccessful,
+        Success = OperationSuccessful,
+        SuccessfulOperation = OperationSuccessful,
     }
 }
