@@ -44,7 +44,12 @@ namespace CL {
             PardakhtGabegaeiSandogh = 4,
             PardakhtGoruhi = 5,
             SabtMogadadCheq = 10,
-            None = 0
+            None = 0,
+            Normal = Daryaft,
+            PardakhtGabzGoruhi = PardakhtGabegaeiBank,
+            PardakhtGabzSandogh = PardakhtGabegaeiSandogh,
+            DaryaftPardkahtPardakht = PardakhtGabegaeiSandogh,
+            InsertCheck = SabtMogadadCheq
         }
 
         public enum CashReportType {
@@ -80,7 +85,11 @@ namespace CL {
             GardeshReport=1,
             RoznameReport=2,
             KolReport=3,
-            MoeinReport=4
+            MoeinReport=4,
+            Taraz=TarazReport,
+            GardeshHesab=GardeshReport,
+            Rozname=RoznameReport,
+            Tarikhcheh=5
         }
 
         public enum SathReport {
@@ -138,7 +147,14 @@ namespace CL {
             UpdateGimat=0,
             ControlAsnadMovaghat=1,
             ControlAsnadMovaghatAndGhatei=2,
-            GhateiKardan=3
+            GhateiKardan=3,
+            Control=ControlAsnadMovaghat,
+            ControlMovaghatSanadha=ControlAsnadMovaghat,
+            ControlAsnad=ControlAsnadMovaghat,
+            Ghatei=GhateiKardan,
+            ControlAsnadGhat=GhateiKardan,
+            ControlAsnadNotLoked=ControlAsnadMovaghatAndGhatei,
+            ControlTolidAsnadNotevldit=UpdateGimat
         }
 
         public enum ControlAsnadErorType {
@@ -184,7 +200,17 @@ namespace CL {
             CodeMarkaz1=7,
             CodeMarkaz2=8,
             CodeMarkaz3=9,
-            None=10
+            None=10,
+            SanadHesabdari=SanadHeader,
+            frmHeaderSanad=SanadHeader,
+            Faktor=FaktorHeader,
+            frmFaktorHeadSabt=FaktorHeader,
+            Sefaresh=SefareshatList,
+            frmSefareshatList=SefareshatList,
+            Anbar=AnbarListHeader,
+            frmAnbarList=AnbarListHeader,
+            frmKalaSetup=CodeKala,
+            AttacheFileForCalaha=CodeKala
         }
 
         /// <summary>
@@ -370,7 +396,14 @@ namespace CL {
             OfficialEvent=24,
             OfficialSms=25,
             OfficialNote=26,
-            None=27
+            None=27,
+            Sanad=SanadHead,
+            Anbar=AnbarHead,
+            Faktor=FaktorHead,
+            Sefareshat=SefareshatHead,
+            Cash=CashHead,
+            Letter=OfficialLetter,
+            OfficialEmail=OfficialEmails
         }
 
         public enum HistoyType {
@@ -423,12 +456,17 @@ namespace CL {
         public enum PayNamingEditMode {
             All = 0,
             One = 1,
-            No = 2
+            No = 2,
+            SharedPayNamingEditMode = All,
+            Edit = One,
+            Other = No,
+            None = No,
+            List = No
         }
 
         public enum RoleCheckedForUpdateSystem {
-            FirstInsertDataBaseSettingApplication=0,
-            MoveTitlesFieldFromNamingToTitlesTable=1
+            Setting=0,
+            Naming=1
         }
 
         public enum ParentCodeCheckMode {
@@ -567,7 +605,8 @@ namespace CL {
         public enum AssetIncreaseDecreaseType {
             Increase=1,
             Decrease=2,
-            None=-1
+            None=-1,
+            Dercease=Decrease
         }
         /// <summary>
         /// Each member is a single bit, so systems combine with | and are tested with &amp;. For
@@ -679,7 +718,7 @@ namespace CL {
             None=-1
         }
         public enum OfficialManageNewNoteFromOtherFormType {
-            Event=0,
+            OfficialEventInsertEdit=0,
             None=-1
         }
         /// <summary>
@@ -702,8 +741,16 @@ namespace CL {
             FaxModem_Central=4,
             FaxModem_User=5,
             Central_FaxModem_User=6,
-            FaxModem_Central_User=7
-
+            FaxModem_Central_User=7,
+            U=User,
+            C=Central,
+            F=FaxModem,
+            CF=Central_FaxModem,
+            CU=Central_User,
+            FC=FaxModem_Central,
+            FU=FaxModem_User,
+            CFU=Central_FaxModem_User,
+            FCU=FaxModem_Central_User
         }
         public enum OfficialCallInsertContactNumberType {
             NewCall = 0,
@@ -726,12 +773,24 @@ namespace CL {
         }
         public enum BackupMakeType {
             BackupDotNet=0,
-            BackupQuery=1
+            BackupQuery=1,
+            BackupDataBase=BackupDotNet,
+            BackupTable=BackupQuery
         }
         public enum PrintFormByCrystalOrThermal {
             ByCrystal=0,
             ByThermal=1,
-            ByThermalAndNewFaktor=2
+            ByThermalAndNewFaktor=2,
+            PrintFormByCrystal=ByCrystal,
+            ByCrystalPrint=ByCrystal,
+            Crystal=ByCrystal,
+            PrintFormByPrinterThermal=ByThermal,
+            ByPrinterThermalPrint=ByThermal,
+            Thermal=ByThermal,
+            PrintersRoli=ByThermal,
+            ByPrinterThermalAndNewFaktorPrint=ByThermalAndNewFaktor,
+            ThermalAndNewFaktor=ByThermalAndNewFaktor,
+            CrystalAndPrintByPrintersRoli=ByThermalAndNewFaktor
         }
         public enum CodesTypeGrohSystemUsed {
             KharidForush=0,
@@ -777,7 +836,8 @@ namespace CL {
             Trash = 3,
             Archive = 4,
             None = 5,
-            OfficialTotalCRM = 6
+            OfficialTotalCRM = 6,
+            All = None
         }
 
         /// <summary>

@@ -313,9 +313,9 @@ namespace Acc.Offical
         {
             // With no selected node the query falls back to all letter types.
             if (treeView1.SelectedNode == null) return KartablExternalLetterType.All;
-            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Dayafti.ToString()) return KartablExternalLetterType.Dayafti;
-            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Ersali.ToString()) return KartablExternalLetterType.Ersali;
-            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Disused.ToString()) return KartablExternalLetterType.Disused;
+            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Inbox.ToString()) return KartablExternalLetterType.Inbox;
+            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Outbox.ToString()) return KartablExternalLetterType.Outbox;
+            else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Drafts.ToString()) return KartablExternalLetterType.Drafts;
             else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Trash.ToString()) return KartablExternalLetterType.Trash;
             else if (treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent.Name == KartablExternalLetterType.Archive.ToString()) return KartablExternalLetterType.Archive;
             else if (treeView1.SelectedNode.Name == KartablExternalLetterType.Archive.ToString()) return KartablExternalLetterType.Archive;

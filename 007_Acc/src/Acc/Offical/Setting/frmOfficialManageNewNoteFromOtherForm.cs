@@ -26,7 +26,7 @@ namespace Acc.Offical.Setting
         {
             switch ((OfficialManageNewNoteFromOtherFormType)cmbFormType.SelectedIndex)
             {
-                case OfficialManageNewNoteFromOtherFormType.NoteOfficialTask:
+                case OfficialManageNewNoteFromOtherFormType.OfficialEventInsertEdit:
 
 
                     LoadData();
