@@ -140,7 +140,30 @@ namespace CL {
         public enum CodeStatus {
             CodeIsRang=0,
             CodeIsNotRange=1,
-            CodeIsNotParent=2
+            CodeIsNotParent=2,
+            True=CodeIsRang,
+            TRUE=CodeIsRang,
+            Correct=CodeIsRang,
+            CheckPass=CodeIsRang,
+            Valid=CodeIsRang,
+            IsCorrect=CodeIsRang,
+            LenERROR=CodeIsNotRange,
+            FalseLen=CodeIsNotRange,
+            Error_Len=CodeIsNotRange,
+            Code_invalid_length=CodeIsNotRange,
+            NotValid=CodeIsNotRange,
+            Min_InValid=CodeIsNotRange,
+            Invalid=CodeIsNotRange,
+            UnCorrect=CodeIsNotRange,
+            NotCorrectCoding=CodeIsNotRange,
+            LenTooShoort=CodeIsNotRange,
+            ParentERROR=CodeIsNotParent,
+            FalseClass=CodeIsNotParent,
+            Cod_NotExsistInList=CodeIsNotParent,
+            ParentCodeIsNull=CodeIsNotParent,
+            ParentNotFound=CodeIsNotParent,
+            NotLast=CodeIsNotParent,
+            LenTooLong=3
         }
 
         public enum ControlSanadFormMode {
@@ -683,7 +706,37 @@ namespace CL {
 
 
             Increase = 11 ,
-            Decrease = 12
+            Decrease = 12,
+            Modifications = TamiratAsasi,
+            TamirateAsasi = TamiratAsasi,
+            StateChange = TamiratAsasi,
+            Evaluation = TagdidArzyabi,
+            TajdidArzyabi = TagdidArzyabi,
+            TajdidArzeshDaraei = TagdidArzyabi,
+            Ellak = TagdidArzyabi,
+            Forosh = ForushDaraei,
+            Forush = ForushDaraei,
+            TaghirMohasebe = ForushDaraei,
+            Bartar = BarkenariDaraei,
+            Barkenari = BarkenariDaraei,
+            Barkanari = BarkenariDaraei,
+            TaghirMablag = BarkenariDaraei,
+            OnlyDisplayEstehlak = MoshahedeEstehlak,
+            StartUnUsed = AdamEstefadeAzDaraeiStart,
+            IsAdamEstefadeA = AdamEstefadeAzDaraeiStart,
+            ShorouAdamEstefadeDaraei = AdamEstefadeAzDaraeiStart,
+            TaghirMablagJadid = AdamEstefadeAzDaraeiStart,
+            FinalyUnUsed = AdamEstefadeAzDaraeiEnd,
+            IsAdamEstefadeE = AdamEstefadeAzDaraeiEnd,
+            AtmamAdamEstefadeDaraei = AdamEstefadeAzDaraeiEnd,
+            ArzeshBaghiMandeh = AdamEstefadeAzDaraeiEnd,
+            TaghirNerkhMohasebe = NerkhMohasebeChange,
+            frmAmvalCartDaraeiNerkhMohasebeChange = NerkhMohasebeChange,
+            EslahFarsude = NerkhMohasebeChange,
+            AfzayeshArzeshDaraei = Increase,
+            KahsheshArzeshDaraei = Decrease,
+            AmvalCartDaraeiNakl = 8,
+            AccountingValuation = 10
         }
         public enum AsnadModatDarType {
             AsnadDaryaftani=0,
@@ -698,7 +751,25 @@ namespace CL {
             AppointmentPersonel=1,
             AppointmentCompanies=2,
             KartablReciveLetter=3,
-            FaktorHeadCompanies=4
+            FaktorHeadCompanies=4,
+            formSMSSend=FromSMS,
+            NoneSelected=FromSMS,
+            OfficialSmsTextPredefinedFormSender=FromSMS,
+            OfficialAppointmentPersonel=AppointmentPersonel,
+            Personel=AppointmentPersonel,
+            PersonelReceiver=AppointmentPersonel,
+            QararRasmiProsesCoresponder=AppointmentPersonel,
+            Official_frmAddAppointment=AppointmentPersonel,
+            OfficialAppointmentCompanies=AppointmentCompanies,
+            Companies=AppointmentCompanies,
+            CompaniesReceiver=AppointmentCompanies,
+            QararRasmiForOutPersonels=AppointmentCompanies,
+            Offical_frmAppointment=AppointmentCompanies,
+            EbtedaeiListInBox=KartablReciveLetter,
+            faktorHeadCompanies=FaktorHeadCompanies,
+            factorsmsSend=FaktorHeadCompanies,
+            Harajat=FaktorHeadCompanies,
+            FaktorList=FaktorHeadCompanies
         }
         /// <summary>
         /// These members differ from StateDataFormType from ForushOut onward. There is no

@@ -680,7 +680,7 @@ namespace Acc.Anbar
                 SDFT = StateDataFormType.ForushOut;
             }
 
-            if (StateDataForm.CheckRole(SDFT, StateDataFormRole.ChangeFaktorType, ivAnbarLst.FK_tbl_IvAnbarType.CodeAnbarType, new StateDataFormClass()))
+            if (StateDataForm.CheckRole(SDFT, StateDataFormRole.ChangeFormType, ivAnbarLst.FK_tbl_IvAnbarType.CodeAnbarType, new StateDataFormClass()))
             {
                 // Only tashkisi documents whose warehouse type uses the ResidGabegaei code open
                 // the dialog in ResidGabegaeiBeResidTolid mode. All others use the default mode.

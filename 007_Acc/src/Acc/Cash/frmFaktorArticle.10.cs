@@ -45,7 +45,7 @@ namespace Acc.Cash
             // Invoices with Tashkis 1 are checked against the FormHa rights and all other Tashkis
             // values against FormFr, both for the Chap role of this invoice type. On failure,
             // error 3 is shown and no print path runs.
-            if (GeneralACT.StateDataForm.CheckRole(ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == 1 ? CL.General.StateDataFormType.None : CL.General.StateDataFormType.None, CL.General.StateDataFormRole.Chap, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType, ReturnFaktorListUpdate.FK_tbl_StateDataFormClass) == false)
+            if (GeneralACT.StateDataForm.CheckRole(ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == 1 ? CL.General.StateDataFormType.None : CL.General.StateDataFormType.None, CL.General.StateDataFormRole.Print, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType, ReturnFaktorListUpdate.FK_tbl_StateDataFormClass) == false)
             {
 
                 cynevoControl.ErorInSystem(3, GeneralACT.StateDataForm.ReturnStringEror);

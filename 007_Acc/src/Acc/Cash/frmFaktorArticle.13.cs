@@ -536,7 +536,7 @@ namespace Acc.Cash
                 // the sales edit role.
                 if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(ReturnFaktorListUpdate.TashkisFaktor == 1 ?
                     StateDataFormType.ForushIn : StateDataFormType.ForushOut,
-                    StateDataFormRole.Update,
+                    StateDataFormRole.Edit,
                     this.ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType,
                     this.ReturnFaktorListUpdate.FK_tbl_StateDataFormClass))
                 {

@@ -607,7 +607,7 @@ namespace Acc.Cash
                 // the code typed in the list's type box.
                 if (GeneralFRM.GeneralACT.StateDataForm.CheckRole(
                     diffStateType,
-                    CL.General.StateDataFormRole.ChangeType,
+                    CL.General.StateDataFormRole.ChangeFormType,
                     objAxFaktorList.FK_tbl_axFaktorType.CodeFaktorType,
                     objAxFaktorList.FK_tbl_StateDataFormClass))
                 {

@@ -396,7 +396,7 @@ namespace Acc.KharidForush
             // A ReturnTypeFaktor of 1 means outgoing invoices; anything else is checked as
             // incoming.
             var TypeForm = ReturnTypeFaktor == 1 ? StateDataFormType.ForushOut : StateDataFormType.ForushIn;
-            var RoleQuery = StateDataFormRole.EditRole;
+            var RoleQuery = StateDataFormRole.Edit;
             foreach (DataGridViewRow row in GridViewListFaktor.SelectedRows)
             {
                 // The header loaded here comes from the current row, not from the loop's row.
@@ -585,7 +585,7 @@ namespace Acc.KharidForush
                     // invoice's current state.
                     if (GeneralFRM.GeneralACT.StateDataForm.CheckRole(
                         ReturnTypeFaktor == 1 ? StateDataFormType.ForushOut : StateDataFormType.ForushIn,
-                             StateDataFormRole.StateRole, faktorList.FK_tbl_axFaktorType.CodeFaktorType, faktorList.FK_tbl_StateDataFormClass))
+                             StateDataFormRole.Edit, faktorList.FK_tbl_axFaktorType.CodeFaktorType, faktorList.FK_tbl_StateDataFormClass))
                     {
                         // The type object is replaced with the full form properties for this type
                         // code and TashkisFaktor. Every dispatch setting read below comes from

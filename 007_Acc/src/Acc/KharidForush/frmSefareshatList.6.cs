@@ -194,7 +194,7 @@ namespace Acc.KharidForush
                 }
                 //----------------------------------
                 CL.EntityClasses.frSefareshatList frSef = GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList;
-                if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.CahngeSefareshType, frSef.FK_tbl_axFaktorType.CodeFaktorType, frSef.FK_tbl_StateDataFormClass))
+                if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.ChangeFormType, frSef.FK_tbl_axFaktorType.CodeFaktorType, frSef.FK_tbl_StateDataFormClass))
                 {
                     frmFaktorCahngeFaktorType frmChangeType = new frmFaktorCahngeFaktorType(GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList);
                     frmChangeType.Font = this.Font;
@@ -234,7 +234,7 @@ namespace Acc.KharidForush
                 }
                 //----------------------------------
                 CL.EntityClasses.frSefareshatList frSef = GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList;
-                if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.CahngeSefareshType, frSef.FK_tbl_axFaktorType.CodeFaktorType, frSef.FK_tbl_StateDataFormClass))
+                if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.ChangeFormType, frSef.FK_tbl_axFaktorType.CodeFaktorType, frSef.FK_tbl_StateDataFormClass))
                 {
                     frmFaktorCahngeFaktorType frmChangeType = new frmFaktorCahngeFaktorType(GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList);
                     frmChangeType.Font = this.Font;
@@ -866,7 +866,7 @@ namespace Acc.KharidForush
                         StateFormType = CL.General.StateDataFormType.SefareshatOut;
                     }
                     //----------------------------------
-                    if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.SodorAnbarHavale, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                    if (GeneralACT.StateDataForm.CheckRole(StateFormType, CL.General.StateDataFormRole.SodorHavale, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                     {
                         //---------------------------------- Load Sefareshat
                         CL.EntityClasses.frSefareshatList SefareshatList = GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList;

@@ -56,7 +56,7 @@ namespace Acc.KharidForush
                     // The state form type follows the list's current form type: Sooratvaz,
                     // Goshtkom, or otherwise SefareshKharid. The operation checked here is
                     // OperationDetail.
-                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.OperationDetail, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.View, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                     {
                         CL.EntityClasses.frSefareshatList axFakLis = (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList);
                         // The order's type properties are reloaded for its TashkisSefaresh before
@@ -233,7 +233,7 @@ namespace Acc.KharidForush
                 foreach (DataGridViewRow dr in GridView.SelectedRows)
                 {
                     if (dr != null && dr.Tag is CL.EntityClasses.frSefareshatList)
-                        if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.FactoreSodor, (dr.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (dr.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                        if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.SodorFaktor, (dr.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (dr.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                         {
                         }
                         else
@@ -419,7 +419,7 @@ namespace Acc.KharidForush
             {
                 if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is CL.EntityClasses.frSefareshatList)
                 {
-                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.FactoreSodor, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CurrentFaktorType == CL.General.FaktorType.AllForm ? CL.General.StateDataFormType.ForushIn : CL.General.StateDataFormType.SefareshatIn), CL.General.StateDataFormRole.SodorFaktor, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                     {
                         CL.EntityClasses.frSefareshatList axFakLis = (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList);
                         // Type properties are reloaded for the order before its sales-invoice

@@ -321,7 +321,7 @@ namespace Acc.KharidForush
                     // The state form type follows CurrentFaktorType: VazeiatKala gives
                     // Sefaresh_Kharid, SefareshatKalaStateSathAnbar gives Sefaresh_Forush, and
                     // anything else gives Sefaresh_Safarresh_Forush.
-                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm?CL.General.StateDataFormType.SefareshatIn:(CurrentFaktorType == CL.General.FaktorType.SefareshKharid?CL.General.StateDataFormType.SefareshatOut:CL.General.StateDataFormType.SefareshatOut)), CL.General.StateDataFormRole.قابل_تایید, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
+                    if (GeneralFRM.GeneralACT.StateDataForm.CheckRole((CurrentFaktorType == CL.General.FaktorType.AllForm?CL.General.StateDataFormType.SefareshatIn:(CurrentFaktorType == CL.General.FaktorType.SefareshKharid?CL.General.StateDataFormType.SefareshatOut:CL.General.StateDataFormType.SefareshatOut)), CL.General.StateDataFormRole.SodorFaktor, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_axFaktorType.CodeFaktorType, (GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList).FK_tbl_StateDataFormClass))
                     {
                    
                         

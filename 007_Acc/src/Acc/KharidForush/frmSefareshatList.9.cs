@@ -232,9 +232,9 @@ namespace Acc.KharidForush
                     if (GeneralACT.StateDataForm.CheckRole(CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormType.ForushIn :
                             (CurrentFaktorType == FaktorType.SefareshTolid ?
                             CL.General.StateDataFormType.SefareshatTolid : CL.General.StateDataFormType.ForushOut)
-                            , CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormRole.Inserting :
+                            , CurrentFaktorType == FaktorType.SefareshKharid ? CL.General.StateDataFormRole.SodorSefareshKharid :
                             (CurrentFaktorType == FaktorType.SefareshTolid ?
-                            CL.General.StateDataFormRole.InsertingTolid : CL.General.StateDataFormRole.Inserting2),
+                            CL.General.StateDataFormRole.SodorSefareshTolid : CL.General.StateDataFormRole.SodorSefareshForush),
                              frsefareshatList.FK_tbl_axFaktorType.CodeFaktorType, frsefareshatList.FK_tbl_StateDataFormClass))
                     {
 

@@ -542,7 +542,7 @@ namespace cynevo.code
                         // Any Tashkis other than 1 is checked as Havale. The read check comes
                         // before the edit check.
                         if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ivAnbHead.Tashkis == 1 ? StateDataFormType.AnbarResid : StateDataFormType.AnbarHavale
-                            , StateDataFormRole.Read,
+                            , StateDataFormRole.View,
                                   ivAnbHead.FK_tbl_IvAnbarType.CodeAnbarType, ivAnbHead.FK_tbl_StateDataFormClass))
                         {
                             cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
@@ -706,7 +706,7 @@ namespace cynevo.code
                                 // Failing the read check, or failing the edit check, both still
                                 // show the form, but read-only.
                                 if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(axFakList.TashkisFaktor == 1 ? StateDataFormType.ForushIn : StateDataFormType.ForushOut
-                             , StateDataFormRole.Read,
+                             , StateDataFormRole.View,
                                  axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                 {
                                     cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);

@@ -66,7 +66,7 @@ namespace cynevo.code
                                 {
                                     //========بررسی چک استارتز برای خوائدن
                                     if (!GeneralFRM.GeneralACT.StateDataForm.CheckRoleInVerse(axFakList.TashkisSefaresh == 3 ? CL.General.StateDataFormType.SefareshatIn : CL.General.StateDataFormType.SefareshatOut,
-                                        CL.General.StateDataFormRole.ReadFromDataBase, axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
+                                        CL.General.StateDataFormRole.View, axFakList.FK_tbl_axFaktorType.CodeFaktorType, axFakList.FK_tbl_StateDataFormClass))
                                     {
                                         cynevoControl.ErorInSystem(3, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
                                         frm2.FormIsReadOnly = true;
