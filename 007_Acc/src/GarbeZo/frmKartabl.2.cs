@@ -162,8 +162,8 @@ namespace GarbeZo
             TreeNode NewNodeArchive = new TreeNode();
             NewNodeArchive.Text = off.NamelInternaArchiveCategories;
             NewNodeArchive.ContextMenuStrip = contextMenuStrip1;
-            treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes.Add(NewNodeArchive);
-            treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Expand();
+            treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes.Add(NewNodeArchive);
+            treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Expand();
             NewNodeArchive.Tag = off;
             if (_isEdit)
             {
@@ -201,7 +201,7 @@ namespace GarbeZo
                 if (Component.Insert(OldArchive) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                    treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes.Remove(e.Node);
+                    treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes.Remove(e.Node);
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace GarbeZo
         {
             // Only direct children of the archive root can be renamed. Root folders, including the
             // archive root itself, cannot.
-            if (e.Node.Parent == null || e.Node.Parent.Name != KartablInternalLetterType.LetterArchive.ToString())
+            if (e.Node.Parent == null || e.Node.Parent.Name != KartablInternalLetterType.Archive.ToString())
             {
                e.CancelEdit = true;
             }
@@ -218,7 +218,7 @@ namespace GarbeZo
 
         private void ToolStripMenuItemDeleteArchive_Click(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent.Name == KartablInternalLetterType.LetterArchive.ToString() && treeView1.SelectedNode.Tag != null && treeView1.SelectedNode.Tag is OfficialInternaArchiveCategories)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent.Name == KartablInternalLetterType.Archive.ToString() && treeView1.SelectedNode.Tag != null && treeView1.SelectedNode.Tag is OfficialInternaArchiveCategories)
             {
                 System.Windows.Forms.DialogResult resultMessageBox = cynevoControl.MessageBoxSelf.DeleteCode(this);
                 if (resultMessageBox == System.Windows.Forms.DialogResult.Yes)
@@ -237,7 +237,7 @@ namespace GarbeZo
                         {
                             // Removed from the archive root by reference, so the node must still
                             // be a direct child of that root.
-                            treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes.Remove(treeView1.SelectedNode);
+                            treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes.Remove(treeView1.SelectedNode);
                         }
                     }
                 }
@@ -278,8 +278,8 @@ namespace GarbeZo
             // Selecting the archive root when it has children moves the selection to the first
             // child. That raises AfterSelect again, and the second call loads the letters. An
             // empty archive root loads with LetterType none, because it has no parent node.
-            if (e.Node == treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()] && treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes.Count > 0)
-                treeView1.SelectedNode = treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes[0];
+            if (e.Node == treeView1.Nodes[KartablInternalLetterType.Archive.ToString()] && treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes.Count > 0)
+                treeView1.SelectedNode = treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes[0];
             else
                 LoadLetters(true);
 
@@ -298,26 +298,26 @@ namespace GarbeZo
         KartablInternalLetterType ReturnSelectedTreeViewNode()
         {
             if (treeView1.SelectedNode == null)
-                return KartablInternalLetterType.none;
-            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterInBox.ToString()])
-                return KartablInternalLetterType.LetterInBox;
-            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterSentOut.ToString()])
-                return KartablInternalLetterType.LetterSentOut;
-            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterNotSent.ToString()])
-                return KartablInternalLetterType.LetterNotSent;
+                return KartablInternalLetterType.None;
+            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.Inbox.ToString()])
+                return KartablInternalLetterType.Inbox;
+            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.Sent.ToString()])
+                return KartablInternalLetterType.Sent;
+            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.Drafts.ToString()])
+                return KartablInternalLetterType.Drafts;
             if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterWorkFlow.ToString()])
                 return KartablInternalLetterType.LetterWorkFlow;
-            if (treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent == treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()])
-                return KartablInternalLetterType.LetterArchive;
+            if (treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent == treeView1.Nodes[KartablInternalLetterType.Archive.ToString()])
+                return KartablInternalLetterType.Archive;
             if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterUnable.ToString()])
                 return KartablInternalLetterType.LetterUnable;
             if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterForwarded.ToString()])
                 return KartablInternalLetterType.LetterForwarded;
-            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.LetterDeleted.ToString()])
-                return KartablInternalLetterType.LetterDeleted;
+            if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.Trash.ToString()])
+                return KartablInternalLetterType.Trash;
             if (treeView1.SelectedNode == treeView1.Nodes[KartablInternalLetterType.Inform.ToString()])
                 return KartablInternalLetterType.Inform;
-            return KartablInternalLetterType.none;
+            return KartablInternalLetterType.None;
             
         }
 
@@ -358,7 +358,7 @@ namespace GarbeZo
                 // Only the folder selected in the tree narrows the search. With "show all" ticked,
                 // LetterType is none.
                 Filter.LetterType = _LetterType;
-                if (_LetterType == KartablInternalLetterType.LetterArchive)
+                if (_LetterType == KartablInternalLetterType.Archive)
                 {
                     // The archive id is applied only when a real archive with a non-zero id is
                     // selected.
@@ -370,7 +370,7 @@ namespace GarbeZo
                 }
             }
             else
-                Filter.LetterType = KartablInternalLetterType.none;
+                Filter.LetterType = KartablInternalLetterType.None;
             List<OfficialInternalLetter> ListSelectedPersonels = selectedPersonels1.ListSelectedPersonelCode();
             if (ListSelectedPersonels!=null && ListSelectedPersonels.Count>0)
             {

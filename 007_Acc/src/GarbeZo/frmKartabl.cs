@@ -193,10 +193,10 @@ namespace GarbeZo
                 // "Inbox  (3)", and with 0 letters just "Inbox". Nodes are looked up by key, so
                 // each node's Name must equal the enum member's name; a missing key returns null
                 // and this line throws.
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeNewLetterType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeNewLetterType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.Drafts.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Drafts.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeNewLetterType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeNewLetterType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.Drafts.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Drafts.ToString()].Tag.ToString();
 
             // Each count call writes its result into SN_tbl_OfficialInternalLetter of the same
             // object, so the field is reset to 0 before every call. Without the reset, a folder
@@ -205,46 +205,46 @@ namespace GarbeZo
             cmp.LoadOfficialLetterInboxItemCount(Letter);
             if (Letter.SN_tbl_OfficialInternalLetter > 0)
             {
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeInboxType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeInboxType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.Inbox.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Inbox.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeInboxType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeInboxType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.Inbox.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Inbox.ToString()].Tag.ToString();
 
             Letter.SN_tbl_OfficialInternalLetter = 0;
             cmp.LoadOfficialLetterSentItemCount(Letter);
             if (Letter.SN_tbl_OfficialInternalLetter > 0)
             {
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSentType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSentType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.Sent.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Sent.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSentType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSentType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.Sent.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Sent.ToString()].Tag.ToString();
 
             Letter.SN_tbl_OfficialInternalLetter = 0;
             cmp.LoadOfficialLetterTrashItemCount(Letter);
             if (Letter.SN_tbl_OfficialInternalLetter > 0)
             {
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeDeletedType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeDeletedType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.Trash.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Trash.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeDeletedType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeDeletedType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.Trash.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.Trash.ToString()].Tag.ToString();
 
             Letter.SN_tbl_OfficialInternalLetter = 0;
             cmp.LoadOfficialLetterSignatureInItemCount(Letter);
             if (Letter.SN_tbl_OfficialInternalLetter > 0)
             {
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureInType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureInType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.SignatureIn.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.SignatureIn.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureInType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureInType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.SignatureIn.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.SignatureIn.ToString()].Tag.ToString();
 
             Letter.SN_tbl_OfficialInternalLetter = 0;
             cmp.LoadOfficialLetterSignatureOutItemCount(Letter);
             if (Letter.SN_tbl_OfficialInternalLetter > 0)
             {
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureOutType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureOutType.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
+                treeView1.Nodes[KartablInternalLetterType.SignatureOut.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.SignatureOut.ToString()].Tag.ToString() + "  (" + Letter.SN_tbl_OfficialInternalLetter.ToString() + ")";
             }
             else
-                treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureOutType.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.TreeNodeSignatureOutType.ToString()].Tag.ToString();
+                treeView1.Nodes[KartablInternalLetterType.SignatureOut.ToString()].Text = treeView1.Nodes[KartablInternalLetterType.SignatureOut.ToString()].Tag.ToString();
 
         }
 
@@ -272,7 +272,7 @@ namespace GarbeZo
             BLL.Official.OfficialLetterComponent cmp = new BLL.Official.OfficialLetterComponent();
             OfficialInternalLetter Letter = new OfficialInternalLetter();
             Letter.FK_tbl_OfficialPersonel = User.CodeKarbar;
-            foreach (TreeNode Node in treeView1.Nodes[KartablInternalLetterType.TreeNodeArchiveType.ToString()].Nodes)
+            foreach (TreeNode Node in treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes)
             {
                 // Only child nodes tagged with an archive category are counted; other children are
                 // left as they are.
