@@ -11,6 +11,9 @@ namespace Acc.ControlForm
         CodeIsInActive = 2,
         CodeIsNotParrent = 3,
         CodeIsNotRang = 4,
+        Sarfasl_JozhDarad = CodeIsHasChilde,
+        Sarfasl_BalatarNadarad = CodeIsNotParrent,
+        NadarbarSilstmParvardeKhakasterNist = CodeIsNotRang,
     }
 
     public enum CodeTypeShartNewMode
