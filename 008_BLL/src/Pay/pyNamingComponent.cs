@@ -8,10 +8,10 @@ using DALC.Pay;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side access to field naming entries, kept in two cached lists: one for the active
     /// database and one for the CTL settings. Lookups read the caches only; insert and delete write
