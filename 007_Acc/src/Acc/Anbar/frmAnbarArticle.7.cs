@@ -546,7 +546,7 @@ namespace Acc.Anbar
                 // the second.
                 cynevo.code.NewListShow.Official.OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(
                     repShow,
-                    ReturnAnbarListInsUpd.Tashkis == 1 ? OfficialManageNewLetterFromReportFormType.GeneralTashkisForm : OfficialManageNewLetterFromReportFormType.GeneralTashkisForm2,
+                    ReturnAnbarListInsUpd.Tashkis == 1 ? OfficialManageNewLetterFromReportFormType.AnbarResid : OfficialManageNewLetterFromReportFormType.AnbarHavale,
                     ReturnAnbarListInsUpd.FK_tbl_IvAnbarType.CodeAnbarType,
                     ReturnAnbarListInsUpd.FK_tbl_axGroh1.CodeGroh,
                     ReturnAnbarListInsUpd.FK_tbl_axGroh2.CodeGroh,

@@ -305,7 +305,7 @@ namespace Acc.KharidForush
 
                         frmReportShow _frmReportShow = new frmReportShow();
 
-                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.Voroud ? OfficialManageNewLetterFromReportFormType.SefareshKharid : OfficialManageNewLetterFromReportFormType.SefareshForush
+                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.Voroud ? OfficialManageNewLetterFromReportFormType.SefareshatIn : OfficialManageNewLetterFromReportFormType.SefareshatOut
                             , _axFaktorType.CodeFaktorType
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh1.CodeGroh
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh2.CodeGroh
