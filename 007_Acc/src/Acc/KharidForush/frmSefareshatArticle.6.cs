@@ -14,6 +14,7 @@ using cynevo.Setup.WebServicesCenter;
 using cynevo.Setup.PresentationHelper;
 using cynevo.Setup.SupportTools;
 using cynevo.Setup.Utility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.datasVlidation;
 using Contorols;
 using cynevo.Setup.PresentationHelper.FormListControls;

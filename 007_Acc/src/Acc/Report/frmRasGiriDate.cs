@@ -6,6 +6,7 @@ using GeneralFRM.FennotroControl;
 using GeneralFRM;
 using cynevo.controls;
 using static cynevo.Setup.Utility.cynevoUtility;
+using cynevo.Setup.Utility;
 using cynevo.Setup.Temp.TMain;
 using cynevo.AccMng.Central;
 using cynevo.Setup.Entities;

@@ -10,6 +10,7 @@ using static CL.General;
 using static cynevo.controls.cynevoControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using TypeCode = CL.General.TypeCode;
 
