@@ -171,9 +171,9 @@ namespace Acc.Pay.Personeli
                 PyEntity.DateAsarStr = this.txtDateAsar.ReturnDateAsarStr;
 
                 pyFamilyComponent pyFamilyComp = new pyFamilyComponent();
-                // Only ComponentStatus.Ok counts as success. Any other status shows the generic
+                // Only ComponentStatus.OperationSuccessful counts as success. Any other status shows the generic
                 // error and leaves the entered values on screen for another try.
-                if (pyFamilyComp.InsertFamily(PyEntity) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (pyFamilyComp.InsertFamily(PyEntity) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // On success the screen is not reloaded. Focus goes back to the employee
                     // header, and the saved values stay visible.
@@ -452,7 +452,7 @@ namespace Acc.Pay.Personeli
             // whatever LoadFamily returns for that key. On any other status the screen keeps its
             // values.
             if (DeleteCode.Pay.DeleteFamily(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) ==
-                DeleteStatus.DeleteIsOk)
+                DeleteStatus.DeleteSuccessfull)
                 this.LoadPyFamily();
         }
 

@@ -180,7 +180,7 @@ namespace Acc
         private void btnInsertMarksAdrress_Click(object sender, EventArgs e)
         {
             // The map opens only for a code that passes the range check.
-            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.TrueCode)
+            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 GeneralFRM.Forms.frmShowAdressOnGoogleMap frmShowLocation = new GeneralFRM.Forms.frmShowAdressOnGoogleMap(GeneralFRM.Forms.ShowAdressOnGoogleMapCodeType.SandoghHesab, txtNameHesabNew.Text);
                 frmShowLocation.Font = this.Font;
@@ -201,7 +201,7 @@ namespace Acc
         {
             // Goods can be linked only to a code that passes the range check. Otherwise focus
             // returns to the code box for correction.
-            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.TrueCode)
+            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew am = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.HesabByKala , txtCodeHesab.Text );
                 am.Font = this.Font;
@@ -247,7 +247,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez1(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez1(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {
@@ -270,7 +270,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez2(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez2(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {
@@ -292,7 +292,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez3(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez3(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {

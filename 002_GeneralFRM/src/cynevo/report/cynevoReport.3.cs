@@ -599,30 +599,30 @@ namespace cynevo.report
             {
                 if ((Az == 0 && Ta == 0))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 else if ((Az != 0 && Ta == 0))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
                 else if ((Az == 0 && Ta != 0))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
                 else if ((Az != 0 && Ta != 0))
                 {
                     if ((Az != Ta))
                     {
-                        return StateShartAzTaCode.AzTa_notEqu;
+                        return StateShartAzTaCode.NoShart;
                     }
                     else
                     {
-                        return StateShartAzTaCode.OnlyAz;
+                        return StateShartAzTaCode.AzShart;
                     }
                 }
                 else
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
             }
 
@@ -639,30 +639,30 @@ namespace cynevo.report
 
                 if ((string.IsNullOrEmpty(Az) && string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 else if ((!string.IsNullOrEmpty(Az) && string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
                 else if ((string.IsNullOrEmpty(Az) && !string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
                 else if ((!string.IsNullOrEmpty(Az) && !string.IsNullOrEmpty(Ta)))
                 {
                     if ((Az != Ta))
                     {
-                        return StateShartAzTaCode.AzTa_notEqu;
+                        return StateShartAzTaCode.NoShart;
                     }
                     else
                     {
-                        return StateShartAzTaCode.OnlyAz;
+                        return StateShartAzTaCode.AzShart;
                     }
                 }
                 else
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 
             }
@@ -682,7 +682,7 @@ namespace cynevo.report
                 // If both inputs are empty, the method returns early before Length is read.
                 if (string.IsNullOrEmpty(AzDate + TaDate))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 if (AzDate.Length < 10)
                 {
@@ -696,30 +696,30 @@ namespace cynevo.report
                 // test above.
                 if (string.IsNullOrEmpty(AzDate + TaDate))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
 
                 DateRangState AzState = DateConvertor.CheckDateIsRangNotAzTaSalMali(AzDate);
                 DateRangState TaState = DateConvertor.CheckDateIsRangNotAzTaSalMali(TaDate);
 
-                if ((AzState != DateRangState.Validate) && (TaState != DateRangState.Validate))
+                if ((AzState != DateRangState.DateToRang) && (TaState != DateRangState.DateToRang))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
-                else if ((AzState == DateRangState.Validate) && (TaState != DateRangState.Validate))
+                else if ((AzState == DateRangState.DateToRang) && (TaState != DateRangState.DateToRang))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
-                else if ((AzState != DateRangState.Validate) && (TaState == DateRangState.Validate))
+                else if ((AzState != DateRangState.DateToRang) && (TaState == DateRangState.DateToRang))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
-                else if ((AzState == DateRangState.Validate) && (TaState == DateRangState.Validate))
+                else if ((AzState == DateRangState.DateToRang) && (TaState == DateRangState.DateToRang))
                 {
-                    return StateShartAzTaCode.AzTa;
+                    return StateShartAzTaCode.BootShart;
                 }
 
-                return StateShartAzTaCode.AzTa;
+                return StateShartAzTaCode.BootShart;
             }
             #endregion
             /// <summary>

@@ -29,7 +29,7 @@ namespace Acc.Anbar
             GridView.ReturnColumnFirst = clmnCodeKala;
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            CurrentFormMode = CL.General.FormMode.Insert;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             txtCodeAnbar.txtCode.SetTextInt(iCodeAnbar);
             SetAnbarShomareshType(typeShomaresh);
 
@@ -97,7 +97,7 @@ namespace Acc.Anbar
             GridView.ReturnColumnFirst = clmnCodeKala;
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            CurrentFormMode = CL.General.FormMode.Update;
+            CurrentFormMode = CL.General.FormMode.UpdateMode;
             // Unsubscribed while the sheet is loaded so that filling cells does not run the
             // cell-change handler against the loaded article objects. It is attached again only
             // after the change baseline has been taken.
@@ -235,7 +235,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CodeRangeCheck.CodeExist:
+                case CodeRangeCheck.CodeIsRang:
                     GridView.GotoNextCell(clmnCodeKala);
                     break;
                 case CodeRangeCheck.CodeIsHasChilde:
@@ -537,7 +537,7 @@ namespace Acc.Anbar
                 {
                     BLL.Anbar.IvAnbarShomareshListComponent ivList = new BLL.Anbar.IvAnbarShomareshListComponent();
 
-                    if (ivList.InsertIvAnbarShomareshList(ReturnAnbarShomareshListInsUpd) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (ivList.InsertIvAnbarShomareshList(ReturnAnbarShomareshListInsUpd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         foreach (IvAnbarShomareshArticle ArtInsert in ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList)
                         {
@@ -548,7 +548,7 @@ namespace Acc.Anbar
                         }
 
                         BLL.Anbar.IvAnbarShomareshArticleComponent ivBllArticle = new BLL.Anbar.IvAnbarShomareshArticleComponent();
-                        if (ivBllArticle.InsertIvAnbarShomareshArticle(ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (ivBllArticle.InsertIvAnbarShomareshArticle(ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // Stored rows removed from the grid are deleted only after the
                             // remaining articles have been written.
@@ -576,7 +576,7 @@ namespace Acc.Anbar
                             // This is the new baseline. A later close or print saves again only if
                             // something has changed since.
                             IvAnbarShomareshListCheckForChange = new IvAnbarShomareshList(ReturnAnbarShomareshListInsUpd);
-                            CurrentFormMode = CL.General.FormMode.Update;
+                            CurrentFormMode = CL.General.FormMode.UpdateMode;
                             txtDate.Focus();
                         }
                         else
@@ -630,15 +630,15 @@ namespace Acc.Anbar
                 // Any date state other than the three listed passes.
                 switch (txtDate.CheckDataeState())
                 {
-                    case DateRangState.EmptyOrInvalid:
+                    case DateRangState.Null:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده معتبر نیست");
                         txtDate.Focus();
                         return false;
-                    case DateRangState.LiesBeforStartDoreMali:
+                    case DateRangState.DateIsBeforPeriod:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                         txtDate.Focus();
                         return false;
-                    case DateRangState.LiesAfterStartDoreMali:
+                    case DateRangState.DateIsAfterPeriod:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                         txtDate.Focus();
                         return false;
@@ -710,7 +710,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalaha))
             {
-                case CodeRangeCheck.CodeExist:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
                 case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل جزء دارد");
@@ -1332,7 +1332,7 @@ namespace Acc.Anbar
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = false;

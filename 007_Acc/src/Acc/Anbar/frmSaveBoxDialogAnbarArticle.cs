@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using BLL;
 using static Acc.Cash.GeneralFAK;
@@ -331,7 +331,7 @@ namespace Acc.Anbar
                     // changes.
                     frm.IvAnbarListCheckForChange = new IvAnbarList(frm.ReturnAnbarListInsUpd);
                     AddThisText("اطلاعات با موفقیت ثبت شد");
-                    frm.CurrentFormMode = CL.General.FormMode.EditMode;
+                    frm.CurrentFormMode = CL.General.FormMode.UpdateMode;
                     // The saved serial is remembered under a key per document kind: Tashkis 2
                     // under the issue key, any other value under the receipt key.
                     FormOptionSet.SetFormOptionID("frmAnbarList" + (frm.ReturnAnbarListInsUpd.Tashkis == 2 ? "AnbarTypeHavale" : "AnbarTypeResid"), frm.ReturnAnbarListInsUpd.SN_tbl_IvAnbarList);
@@ -774,15 +774,15 @@ namespace Acc.Anbar
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     switch (frm.txtDate.CheckDataeState())
                     {
-                        case DateRangState.NotValid:
+                        case DateRangState.DateNotToRang:
                             AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
-                        case DateRangState.BeforeFinancialYear:
+                        case DateRangState.DateIsBeforPeriod:
                             AddThisText("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
-                        case DateRangState.AftarFinancialYear:
+                        case DateRangState.DateIsAfterPeriod:
                             AddThisText("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
@@ -850,15 +850,15 @@ namespace Acc.Anbar
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     switch (frm.txtDate.CheckDataeState())
                     {
-                        case DateRangState.NotValid:
+                        case DateRangState.DateNotToRang:
                             AddThisText("اخطار--> تاریخ 2 وارد شده معتبر نیست");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
-                        case DateRangState.BeforeFinancialYear:
+                        case DateRangState.DateIsBeforPeriod:
                             AddThisText("اخطار--> تاریخ 2 وارد شده قبل از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
-                        case DateRangState.AftarFinancialYear:
+                        case DateRangState.DateIsAfterPeriod:
                             AddThisText("اخطار--> تاریخ 2 وارد شده بعد از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
@@ -935,13 +935,13 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 switch (DateConvertor.CheckDateIsRang(ReturnIvAnbarListDataForSave.Date1str))
                 {
-                    case DateRangState.NotValid:
+                    case DateRangState.DateNotToRang:
                         AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                         return false;
-                    case DateRangState.BeforeFinancialYear:
+                    case DateRangState.DateIsBeforPeriod:
                         AddThisText("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                         return false;
-                    case DateRangState.AftarFinancialYear:
+                    case DateRangState.DateIsAfterPeriod:
                         AddThisText("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                         return false;
                 }
@@ -1006,7 +1006,7 @@ namespace Acc.Anbar
 
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 // For Date2 only NotValid is rejected; every other state passes.
-                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnIvAnbarListDataForSave.Date2str, true) == DateRangState.NotValid)
+                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnIvAnbarListDataForSave.Date2str, true) == DateRangState.DateNotToRang)
                 {
                     AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                     return false;
@@ -1186,7 +1186,7 @@ namespace Acc.Anbar
                 {
                     IvAnbarListComponent iac = new IvAnbarListComponent();
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (iac.AnbarListNum1Cheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (iac.AnbarListNum1Cheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1233,7 +1233,7 @@ namespace Acc.Anbar
                 if (frm.txtNum2.TextInt > 0)
                 {
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (IvAnbarListComponent.AnbarListNum2InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (IvAnbarListComponent.AnbarListNum2InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1277,7 +1277,7 @@ namespace Acc.Anbar
                 if (frm.txtNum3.TextInt > 0)
                 {
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (IvAnbarListComponent.AnbarListNum3InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (IvAnbarListComponent.AnbarListNum3InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1311,7 +1311,7 @@ namespace Acc.Anbar
                 {
                     IvAnbarListComponent iac = new IvAnbarListComponent();
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (iac.AnbarListNum1Cheack(ReturnIvAnbarListDataForSave, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (iac.AnbarListNum1Cheack(ReturnIvAnbarListDataForSave, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1496,8 +1496,8 @@ namespace Acc.Anbar
             {
                 switch (CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.TrueRang: return true;
-                    case CodeRangeCheck.FalseRang:
+                    case CodeRangeCheck.CodeIsRang: return true;
+                    case CodeRangeCheck.CodeIsNotRang:
                         AddThisText("کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM + " معتبر نیست");
                         return false;
                 }
@@ -1507,8 +1507,8 @@ namespace Acc.Anbar
             {
                 switch (CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.TrueRang: return true;
-                    case CodeRangeCheck.FalseRang:
+                    case CodeRangeCheck.CodeIsRang: return true;
+                    case CodeRangeCheck.CodeIsNotRang:
                         AddThisText("کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM + " معتبر نیست");
                         return false;
                 }
@@ -1568,17 +1568,17 @@ namespace Acc.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalaha, _dtForActive))
             {
-                case CodeRangeCheck.TrueRang: return true;
-                case CodeRangeCheck.KalaHaveChild:
+                case CodeRangeCheck.CodeIsRang: return true;
+                case CodeRangeCheck.CodeIsHasChilde:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.NotActive:
+                case CodeRangeCheck.CodeIsInActive:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " غیر فعال میباشد");
                     return false;
-                case CodeRangeCheck.HasHavigeOnTopLevel:
+                case CodeRangeCheck.CodeIsNotParrent:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل بالاتر دارد");
                     return false;
-                case CodeRangeCheck.FalseRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " معتبر نیست");
                     return false;
             }
@@ -1588,14 +1588,14 @@ namespace Acc.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeHesab(ivArt.FK_tbl_axHesab))
             {
-                case CodeRangeCheck.TrueRang: return true;
-                case CodeRangeCheck.KalaHaveChild:
+                case CodeRangeCheck.CodeIsRang: return true;
+                case CodeRangeCheck.CodeIsHasChilde:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.HasHavigeOnTopLevel:
+                case CodeRangeCheck.CodeIsNotParrent:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل بالاتر دارد");
                     return false;
-                case CodeRangeCheck.FalseRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " معتبر نیست");
                     return false;
             }

@@ -87,7 +87,7 @@ namespace Acc.Sanad
 
                 // If the BOM articles fail to load, the grid and the total keep their previous
                 // contents.
-                if (component.LoadBOMArticle(bomList) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (component.LoadBOMArticle(bomList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     
                     // Clearing first makes a repeated press replace the rows rather than add to
@@ -151,24 +151,24 @@ namespace Acc.Sanad
             {
 
                 // Any status not listed below also passes on to the BOM check.
-                case CodeRangeCheck.OK:// Code is OK and there is not any errors  
+                case CodeRangeCheck.CodeIsRang:// Code is OK and there is not any errors  
                     break;
-                case CodeRangeCheck.HasBranch:// Code has branches  
+                case CodeRangeCheck.CodeIsHasChilde:// Code has branches  
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     codeKala.Focus();
                     return false;
 
-                case CodeRangeCheck.UpCodeNotAllow:// Up code not allowed for this form 
+                case CodeRangeCheck.CodeIsNotParrent:// Up code not allowed for this form 
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     codeKala.Focus();
                     return false;
-                case CodeRangeCheck.NotExist:// Code is not exist
+                case CodeRangeCheck.CodeIsNotRang:// Code is not exist
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     codeKala.Focus();
                     return false;
             }
 
-            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem("کد کالای ساخته شده معتبر نیست");
                 txtCodeBOM.Focus();
@@ -207,7 +207,7 @@ namespace Acc.Sanad
             {
                 // Enter opens the BOM picker only when the typed code does not match a BOM of the
                 // current item.
-                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.btnCodeBOM_Click(null, null);
                 }

@@ -57,7 +57,7 @@ namespace cynevo.bg
             budgetType.TashkisBudgetType = cmbTashkis.SelectedIndexByte;
 
             var cmp = new BLL.Budget.bgBudgetTypeComponent();
-            if (cmp.Insert(budgetType) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (cmp.Insert(budgetType) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1,"عملیات با موفقیت انجام شد");
                 txtCode.Focus();
@@ -164,7 +164,7 @@ namespace cynevo.bg
             // is shown, and focus returns to the code.
             if (head.SN_tbl_bgBudgetType != 0)
             {
-                if (cynevo.code.CynevoCode.DeleteCode.CodeBudgetTypeDelete(head) == CL.General.DeleteStatus.Ok)
+                if (cynevo.code.CynevoCode.DeleteCode.CodeBudgetTypeDelete(head) == CL.General.DeleteStatus.DeleteSuccessfull)
                 {
                     // The code stays in txtCode after a delete. Only the name and type are
                     // cleared.

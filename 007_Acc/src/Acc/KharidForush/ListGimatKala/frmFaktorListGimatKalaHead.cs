@@ -83,7 +83,7 @@ namespace Acc.KharidForush.ListGimatKala
                 frFaktorListGimatKalaHead ivSanad = new frFaktorListGimatKalaHead();
                 ivSanad.FK_tbl_FaktorListGimatKala.CodeListGimat = txtFaktorListGimatKala.txtCode.TextInt;
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.New)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.InsertMode)
                 {
                     MdiParent = MdiParent
                 };
@@ -162,7 +162,7 @@ namespace Acc.KharidForush.ListGimatKala
             frFaktorListGimatKalaHeadComponent comp = new frFaktorListGimatKalaHeadComponent();
             var list = new List<frFaktorListGimatKalaHead>();
 
-            if (comp.LoadFaktorListGimatKalaHead(list, ivSanad) == GeneralBLL.ComponentStatus.OK)
+            if (comp.LoadFaktorListGimatKalaHead(list, ivSanad) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchIvShomareshToGrid(list);
             }
@@ -221,7 +221,7 @@ namespace Acc.KharidForush.ListGimatKala
             {
                 var ivSanad = (dgvList.CurrentRow.Tag as frFaktorListGimatKalaHead);
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.Update)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.UpdateMode)
                 {
                     MdiParent = MdiParent
                 };
@@ -239,25 +239,25 @@ namespace Acc.KharidForush.ListGimatKala
 
                     switch (CynevoCode.DeleteCode.FaktorListGimatKalaHeadDelete(ivSanad))
                     {
-                        case DeleteStatus.OK:
+                        case DeleteStatus.DeleteSuccessfull:
                             // The list reloads before the success message, so the deleted row is
                             // already gone when the message appears.
                             FetchList();
                             cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                             break;
 
-                        case DeleteStatus.ExistGardesh:
+                        case DeleteStatus.CodeHasGardesh:
                             cynevoControl.ErorInSystem("ردیف انتخابی دارای گردش است");
                             break;
 
-                        case DeleteStatus.ExistCheck:
+                        case DeleteStatus.ChildeCodeHasGardesh:
                             break;
 
-                        case DeleteStatus.Faild:
+                        case DeleteStatus.UnhandledError:
                             cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                             break;
 
-                        case DeleteStatus.ExistOperationInAccounting:
+                        case DeleteStatus.AttachedFile:
                             break;
                     }
                 }
@@ -326,7 +326,7 @@ namespace Acc.KharidForush.ListGimatKala
                     item.SN_tbl_frFaktorListGimatKalaArticle = 0;
                 }
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.New)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.InsertMode)
                 {
                     MdiParent = MdiParent
                 };
@@ -425,14 +425,14 @@ namespace Acc.KharidForush.ListGimatKala
                         // The head is inserted first because the articles need the new head's SN
                         // as their foreign key. The SN is read from newSanad after a successful
                         // insert.
-                        if (comp.InsertFaktorListGimatKalaHead(newSanad) == GeneralBLL.ComponentStatus.OK)
+                        if (comp.InsertFaktorListGimatKalaHead(newSanad) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             foreach (var article in newSanad.ListFaktorListGimatKalaArticle)
                             {
                                 article.FK_tbl_frFaktorListGimatKalaHead = newSanad.SN_tbl_frFaktorListGimatKalaHead;
                             }
 
-                            if (compArticle.InsertFaktorListGimatKalaArticle(newSanad.ListFaktorListGimatKalaArticle) == GeneralBLL.ComponentStatus.OK)
+                            if (compArticle.InsertFaktorListGimatKalaArticle(newSanad.ListFaktorListGimatKalaArticle) == GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 FetchList();
                             }

@@ -13,7 +13,7 @@ using GeneralFRM.AminControl;
 using BLL.LIB;
 using DALC.Freamwork.LIB;
 using cynevo.pulse;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM.Event
@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM.Event
             //لیست مشتریانی که نمایش داده می شود
             txtCustomerCode.FetchFilterCustomerAndActualy(_f);
 
-            if (_comp.LoadForGrid(_lst, _f) == GeneralBLL.ComponentStatus.OK)
+            if (_comp.LoadForGrid(_lst, _f) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchToGridView(_lst);
             }
