@@ -45,13 +45,13 @@ namespace DALC.Warehouse.Validation
             // rights check and the delete still run.
             switch (CheckAnbarChildForm(Id))
             {
-                case FormDataCheckParentDataStatus.SanadhesabHasForeignKey:
+                case FormDataCheckParentDataStatus.SanahHesab:
                     return "برگه انبار " + delete.Num1.ToString() + " دارای سند حسابداری میباشد. امکان حذف وجود ندارد ";
-                case FormDataCheckParentDataStatus.FakturHasForeignKey:
+                case FormDataCheckParentDataStatus.Faktor:
                     return "برگه انبار " + delete.Num1.ToString() + " دارای فرم فاکتور میباشد. امکان حذف وجود ندارد ";
-                case FormDataCheckParentDataStatus.ErsalHasForeignKey:
+                case FormDataCheckParentDataStatus.Ersal:
                     return "برگه انبار " + delete.Num1.ToString() + " ارسال شده است. امکان حذف وجود ندارد ";
-                case FormDataCheckParentDataStatus.SanadAnbarIsLocked:
+                case FormDataCheckParentDataStatus.FormLocked:
                     return "برگه انبار " + delete.Num1.ToString() + " قفل شده است. امکان حذف وجود ندارد ";
                 default:
                     break;
@@ -61,7 +61,7 @@ namespace DALC.Warehouse.Validation
             if (string.IsNullOrEmpty(roleMsg))
             {
                 var voucherService = new IvAnbarListComponentDB();
-                int affectedRows = voucherService.DeleteSanad(Id);
+                var affectedRows = voucherService.DeleteSanad(Id);
                 // Any nonzero result from DeleteSanad is treated as failure. Zero is success.
                 if (affectedRows != 0)
                 {
@@ -103,7 +103,7 @@ namespace DALC.Warehouse.Validation
             // An ID of 0 means there is no saved slip, so there is nothing linked.
             if (ID == 0)
             {
-                return FormDataCheckParentDataStatus.Ok;
+                return FormDataCheckParentDataStatus.NoneForm;
             }
             var axFormDataCheckParentData = new CL.EntityClasses.axFormDataCheckParentData();
             axFormDataCheckParentData.IDForm = ID;
@@ -116,7 +116,7 @@ namespace DALC.Warehouse.Validation
                 componentDB.CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData);
                 if (axFormDataCheckParentData.CounSanad > 0)
                 {
-                    return FormDataCheckParentDataStatus.SanadhesabHasForeignKey;
+                    return FormDataCheckParentDataStatus.SanahHesab;
                 }
             }
             if (cynevo.Setup.Entities.ManageApp.System.ControlFaktorsForAsnadAnbar != 0)
@@ -124,7 +124,7 @@ namespace DALC.Warehouse.Validation
                 componentDB.CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData);
                 if (axFormDataCheckParentData.CounSanad > 0)
                 {
-                    return FormDataCheckParentDataStatus.FakturHasForeignKey;
+                    return FormDataCheckParentDataStatus.Faktor;
                 }
             }
             if (cynevo.Setup.Entities.ManageApp.System.ControlErsalAsnadAnbarForAsnadAnbar != 0)
@@ -132,7 +132,7 @@ namespace DALC.Warehouse.Validation
                 componentDB.CheckSanadAnbarChildFormErsal(axFormDataCheckParentData);
                 if (axFormDataCheckParentData.CounSanad > 0)
                 {
-                    return FormDataCheckParentDataStatus.ErsalHasForeignKey;
+                    return FormDataCheckParentDataStatus.Ersal;
                 }
             }
             if (axFormDataCheckParentData.IDForm != 0)
@@ -140,17 +140,17 @@ namespace DALC.Warehouse.Validation
                 componentDB.CheckSanadAnbarIsLocked(axFormDataCheckParentData);
                 if (axFormDataCheckParentData.CounSanad > 0)
                 {
-                    return FormDataCheckParentDataStatus.SanadAnbarIsLocked;
+                    return FormDataCheckParentDataStatus.FormLocked;
                 }
 
 
                 componentDB.CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData);
                 if (axFormDataCheckParentData.CounSanad > 0)
                 {
-                    return FormDataCheckParentDataStatus.SanadAnbarMoghabelIsLocked;
+                    return FormDataCheckParentDataStatus.FormMoghabelLocked;
                 }
             }
-            return FormDataCheckParentDataStatus.Ok;
+            return FormDataCheckParentDataStatus.NoneForm;
         }
         /// <summary>
         /// QuerySingle throws when no row or more than one row matches, so a missing ID raises an
