@@ -19,7 +19,7 @@ namespace DALC.Freamwork
     /// <summary>
     /// Untyped rows with the base paging summary.
     /// </summary>
-    public class SearchResult : SearchResult<Object, BaseResultSearchParameter>
+    public class SearchResult : SearchResult<dynamic, BaseResultSearchParameter>
     {
 
     }
