@@ -35,20 +35,20 @@ namespace DALC
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzHeaderSanad.Mablag_Sanad, axFil.TaHeaderSanad.Mablag_Sanad))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .AzMabdaSholed:
+                    .Az:
                     return " AND Mablag_Sanad >= " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Mablag_Sanad);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .TaMabdaSholed:
+                    .Ta:
                     return " AND Mablag_Sanad <= " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Mablag_Sanad);
                 // Both bounds are set here. SQL BETWEEN includes both ends, so From 100 and To 500
                 // keeps vouchers of exactly 100 and exactly 500.
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                .AzMaxDarJadval:
+                .AzTa:
                     return " AND (Mablag_Sanad BetWeen " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Mablag_Sanad) + " AND " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Mablag_Sanad) + ") ";
                 // The exact-match mode compares against the From value only. The To value is
                 // ignored in this case.
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .MoshaverSholed:
+                    .Equal:
                     return " AND Mablag_Sanad = " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Mablag_Sanad);
                 // Any other mode adds no amount condition.
                 default:
@@ -75,16 +75,16 @@ namespace DALC
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzHeaderSanad.Num_Atf, axFil.TaHeaderSanad.Num_Atf))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .AzMabdaSholed:
+                    .Az:
                     return " AND Num_Atf >= " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Atf);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .TaMabdaSholed:
+                    .Ta:
                     return " AND Num_Atf <= " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Num_Atf);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                .AzMaxDarJadval:
+                .AzTa:
                     return " AND (Num_Atf BetWeen " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Atf) + " AND " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Num_Atf) + ") ";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .MoshaverSholed:
+                    .Equal:
                     return " AND Num_Atf = " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Atf);
                 default:
                     return "";
@@ -98,16 +98,16 @@ namespace DALC
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzHeaderSanad.Num_Sanad, axFil.TaHeaderSanad.Num_Sanad))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .AzMabdaSholed:
+                    .Az:
                     return " AND Num_Sanad >= " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Sanad);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .TaMabdaSholed:
+                    .Ta:
                     return " AND Num_Sanad <= " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Num_Sanad);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                .AzMaxDarJadval:
+                .AzTa:
                     return " AND (Num_Sanad BetWeen " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Sanad) + " AND " + GeneralDAL.ShartNumber(axFil.TaHeaderSanad.Num_Sanad) + ") ";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .MoshaverSholed:
+                    .Equal:
                     return " AND Num_Sanad = " + GeneralDAL.ShartNumber(axFil.AzHeaderSanad.Num_Sanad);
                 default:
                     return "";
@@ -122,16 +122,16 @@ namespace DALC
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzHeaderSanad.Date_Sanad, axFil.TaHeaderSanad.Date_Sanad))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .AzMabdaSholed:
+                    .Az:
                     return " AND Date_Sanad >= " + GeneralDAL.ShartDate(axFil.AzHeaderSanad.Date_Sanad);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .TaMabdaSholed:
+                    .Ta:
                     return " AND Date_Sanad <= " + GeneralDAL.ShartDate(axFil.TaHeaderSanad.Date_Sanad);
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                .AzMaxDarJadval:
+                .AzTa:
                     return " AND (Date_Sanad BetWeen " + GeneralDAL.ShartDate(axFil.AzHeaderSanad.Date_Sanad) + " AND " + GeneralDAL.ShartDate(axFil.TaHeaderSanad.Date_Sanad) + ") ";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC
-                    .MoshaverSholed:
+                    .Equal:
                     return " AND Date_Sanad = " + GeneralDAL.ShartDate(axFil.AzHeaderSanad.Date_Sanad);
                 default:
                     return "";
