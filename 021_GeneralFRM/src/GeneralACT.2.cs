@@ -26,6 +26,7 @@ using cynevo.controls;
 using GeneralFRM.Forms;
 
 using FormDataCheckParentDataStatus = CL.General.FormDataCheckParentDataStatus;
+using static CL.General;
 
 namespace GeneralFRM
 {
@@ -869,7 +870,7 @@ namespace GeneralFRM
             /// بررسی شرایط و سطوح دسترسی مختلف برای در دسترس قرار گرفتن هشدارها
             /// </summary>
             private static bool _bCheckedRole;
-            public static StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
+            public static CL.EntityClasses.Accounting.StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
 
 
 

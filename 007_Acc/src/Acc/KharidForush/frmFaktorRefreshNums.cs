@@ -24,23 +24,23 @@ namespace Acc.KharidForush
             _CurrentFaktorType = _curr;
             switch (_CurrentFaktorType)
             {
-                case FaktorType.ftBuy:
+                case FaktorType.Voroud:
                      this.Text = "شماره گذاری فاکتورهای خرید";
                      txtCodeType.CurentTypeCode = CL.General.TypeCode.ftBuy;
                     break;
-                case FaktorType.ftSale:
+                case FaktorType.Khorog:
                     this.Text = "شماره گذاری فاکتورهای فروش";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.ftSale;
                     break;
-                case FaktorType.ftBuyEmpty:
+                case FaktorType.AllForm:
                     this.Text = "شماره گذاری سفارشات خرید";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.SefareshBuy;
                     break;
-                case FaktorType.ftSaleEmpty:
+                case FaktorType.SefareshKharid:
                     this.Text = "شماره گذاری سفارشات فروش";
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.SefareshSale;
                     break;
-                case FaktorType.ftConsume:            
+                case FaktorType.SefareshForush:            
                     txtCodeType.CurentTypeCode = CL.General.TypeCode.MasrafAnbar;
                     break;
             }
@@ -85,7 +85,7 @@ namespace Acc.KharidForush
                 }
             }
             // This message appears even when the load fails or finds no records.
-            cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ErorType.Message, "پایان عملیات");
+            cynevo.controls.cynevoControl.ErorInSystem(1, "پایان عملیات");
         }
         private void FetchFilter(axReportFilterNew axFil)
         {
