@@ -679,9 +679,9 @@ namespace BLL
 
             CL.EntityClasses.Anbar.IvAnbarType ivAnbType = new CL.EntityClasses.Anbar.IvAnbarType();
             ivAnbType.CodeAnbarType = iCode;
-            // Tashkisi maps to 1 and every other TypeCode maps to 2, so the same number can name
+            // AnbarTypeResid maps to 1 and every other TypeCode maps to 2, so the same number can name
             // two different warehouse types.
-            ivAnbType.Tashkis = _type == CL.General.TypeCode.Tashkisi ? 1 : 2;
+            ivAnbType.Tashkis = _type == CL.General.TypeCode.AnbarTypeResid ? 1 : 2;
 
             return CheckCodeAnbarType(ivAnbType);
         }

@@ -4,10 +4,10 @@ using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Maps storage statuses for tbl_pyOmumi operations to component statuses. Nothing is cached
     /// here, so no refresh follows a change.

@@ -3,10 +3,10 @@ using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Maps storage statuses for tbl_pyParametrs1 operations, including the accounting-link
     /// entries, to component statuses. An unmapped status becomes InvalidArgument.
