@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using BLL.LIB;
-using BLL.LoginSampleDLLDBTableAdapters;
 using static CL.General;
 using GeneralFRM.Forms;
 using BLL.User;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
-using BLL.MainClass;
 using static GeneralFRM.GeneralACT;
 using GeneralFRM.FennotroControl;
 

@@ -2,17 +2,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Pub.Class;
-using GeneralCls;
-using DB_Finance_Cache;
-using Dortelix.ClsEntities;
-using Dortelix.EntityFactory;
-using Acc.Pay.Class;
-using Dortelix.Dalc.Finance;
 using Dortelix.Dalc.Pay;
-using Dortelix.Dalc;
-using GeneralValueFRM.Controls;
-using Dortelix.Dalc.Finance.Caches;
 #endregion
 
 namespace Acc.Pay.Control

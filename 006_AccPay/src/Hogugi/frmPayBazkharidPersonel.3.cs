@@ -3,15 +3,11 @@ using Acc.Pay.Control;
 using Acc.Pay.General;
 using cynevo.controls;
 using cynevo.controls.PayControl;
-using BLL.Helper;
 using CL;
-using CL.Enums;
 using static CL.General;
 using DALC;
-using DALC.Helper;
 using DALC.Table;
 using GeneralFRM.AminControl;
-using Cynevo_EmployeeSalaryCalculator_Class;
 using System;
 using System.Drawing;
 

@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CL;
-using CL.FacilityDoc;
-using DataAccessLayer;
-using GeneralFRM.EvaluationTools;
-using DataAccessLayer.Rooyesh;
 using cynevo.code;
 using GeneralFRM;
 

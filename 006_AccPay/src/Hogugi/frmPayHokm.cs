@@ -6,7 +6,6 @@ using cynevo.controls;
 using BLL.LIB;
 using BLL.Pay;
 using CL.EntityClasses.Pay;
-using GeneralFRM.usr;
 
 namespace Acc.Pay.Hogugi
 {

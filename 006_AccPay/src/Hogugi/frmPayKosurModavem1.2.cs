@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using DALC;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using cynevoCl;
 using DALC.General;
 using static CL.General;
 using Acc.Pay.Control;
-using Acc.Pay.Calc;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi

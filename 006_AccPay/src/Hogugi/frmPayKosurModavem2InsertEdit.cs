@@ -9,13 +9,8 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses.Pay;
 using CL.XmlExchange.Pay;
 using BLL.Pay;
-using Acc.Pay.Class;
 using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
-using CL.XmlExchange.SalAi;
-using BLL.SalAi;
-using CL.EntityClasses.SalAi;
-using CL.XmlExchange;
  
  
 

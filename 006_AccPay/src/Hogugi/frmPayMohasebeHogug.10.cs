@@ -6,7 +6,6 @@ using BLL.Pay;
 using CL.EntityClasses.Pay;
 using DALC.Freamwork;
 using GeneralFRM.AminControl;
-using DALC.CacheApp;
 
 namespace Acc.Pay.Hogugi
 {

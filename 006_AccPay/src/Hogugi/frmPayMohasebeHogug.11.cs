@@ -4,7 +4,6 @@ using CL.EntityClasses.Pay;
 using cynevo.Setup.Utility;
 using cynevo.renvivex;
 using GeneralFRM.FennotroControl.PayControl;
-using BLL.usersbll;
 using DALC.Payment;
 using System.Data.SqlClient;
 using CL.EntityClasses;

@@ -1,13 +1,6 @@
-using DataAccessLayer.Payment;
 using System;
 using GeneralFRM.AminControl;
-using DataAccessLayer.Error;
-using GeneralFRM.GeneralClasses;
-using CL.CustomizeClass.Pay.GeneralDefination;
-using BLL.AllBLL;
 using CL.EntityClasses.Pay;
-using Cynevo.Controls.Charts;
-using Cynevo.Controls;
 
 namespace Acc.Pay.Hogugi
 {

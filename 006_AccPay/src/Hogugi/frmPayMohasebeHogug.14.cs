@@ -1,25 +1,9 @@
-using Selredex_Baft.ElliptographServices;
 using System;
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
-using DALC.DataAccess;
 using DALC.PayDll.Hogugi;
-using dtCL;
-using BLL.Hogugh;
-using CL.EntityClasses.Pay.Archive;
 using CL.EntityClasses.Pay.Hogugi;
-using CL.EntityClasses.Pay.SalaryUses;
-using CL.EntityClasses.Pay.Baft;
-using BLL.DataSetReports.Pay.Hogugh;
-using Common.ElliptographServices;
-using CL.EntityClasses.Pay.Payment;
-using DALC.PayDll.Payreport;
-using DALC.PayDll.pyhoghugh;
 using CL.EntityClasses;
-using BLL.Pay.Hogh;
-using CL.PayClass;
-using CL.PayClass.Dal.PayRep;
-using ekms;
 
 namespace Acc.Pay.Hogugi
 {

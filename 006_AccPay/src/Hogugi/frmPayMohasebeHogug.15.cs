@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms.VisualStyles;
-using cynevo.Controls.Mngr;
-using cynevo.CustomControls;
 using cynevo.DataSet;
-using cynevo.Setup.Common;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Plugin;
-using cynevo.Setup.ShareComponents;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;

@@ -5,20 +5,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using Acc.Pay.EntityManagePay;
 using System.IO;
 using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
-using CL.EntityClasses.Pay.ShartTedadZarib;
 using static cynevo.Setup.Entities.ManageCTL;
-using BLL.Pay.ShartTedadZarib;
 using static CL.General;
-using CL.EntityClasses.Pay.SanaviatKhedmat;
-using BLL.Pay.SanaviatKhedmat;
-using BLL.Cynevo;
-using CL.EntityClasses.Pay.MablaghMoavaghfarhangi;
-using BLL.Pay.MablaghMoavaghfarhangi;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.DataBase;
 using System.Diagnostics;
@@ -26,10 +18,7 @@ using BLL.Pay;
 using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities.ManageApp.Pay;
 using System.Reflection;
-using CL.EntityClasses.Pay.SanaviatEzafehKari;
-using BLL.Pay.SanaviatEzafehKari;
 
-using CL.AppEntity.Pay.Amar;
 
 
 namespace Acc.Pay.Hogugi

@@ -6,7 +6,6 @@ using BLL.Pay;
 using CL.EntityClasses.Pay;
 using static cynevo.controls.cynevoControl.ObjectSet;
 using GeneralFRM.AminControl;
-using BLL.reports;
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.report.cynevoReport;

@@ -5,17 +5,14 @@ using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl.ObjectSet;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.NativeMethods;
 using BLL;
 using BLL.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using CL.ViewClasses.Pay;
-using CL.ViewClasses.Pay.eNum;
 using DALC.Pay;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
-using cynevo.Class.Session;
 namespace Acc.Pay.Hogugi
 {
     public partial class frmPayMohasebeHogug : FormAmin

@@ -7,7 +7,6 @@ using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl.ObjectSet;
-using cynevo.controls.cynevoParentControl;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi

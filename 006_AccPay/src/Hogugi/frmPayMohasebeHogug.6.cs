@@ -3,23 +3,14 @@ using System.Windows.Forms;
 using GeneralFRM;
 using CL;
 using BLL;
-using Acc.common;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
 using CL.CollectionClasses.Pay;
-using CL.CollectionClasses;
 using BLL.Pay;
-using Acc.Pay.Mosaadeh;
 using cynevo.controls;
-using GeneralFRM.DetailForm;
-using cynevo.Business.skhFC;
 using System.Data.SqlClient;
-using cynevo.controls.Useful;
-using cynevo.controls.Comon_UI;
 using GeneralFRM.AminControl;
-using GeneralFRM.DetailForm.DetailForm_parfo;
 using ExpertExcel = Microsoft.Office.Interop.Excel;
-using CL.SpecialEntity.Accounting;
 
 namespace Acc.Pay.Hogugi
 {

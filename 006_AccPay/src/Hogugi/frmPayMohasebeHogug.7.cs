@@ -4,10 +4,7 @@ using CL;
 using CL.EntityClasses.Pay;
 using DALC.Payment;
 using GeneralFRM.AminControl;
-using cynevo.Controls;
 using System.Data.Objects;
-using DALC.Freamwork.EFContext;
-using BLL.Freamwork;
 
 namespace Acc.Pay.Hogugi
 {

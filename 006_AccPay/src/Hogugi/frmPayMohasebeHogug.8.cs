@@ -5,21 +5,8 @@ using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using DALC.Payment;
 using cynevo.controls;
-using CL.EntityClasses.Basic;
-using DALC.Basic;
 using CL.BLL.Pay;
-using DALC.Personnel;
 using DALC.Pay;
-using DALC.Basic.IntegratedPanel;
-using cynevo.CacheApp;
-using CL.EntityClasses.Personnel;
-using CL.Basic;
-using CL.BLL.Pay.Hogug;
-using CL.BLL.Pay.Helper;
-using CL.BLL;
-using CL.Core;
-using CL.BLL.Pay.CorrectionCore;
-using CL.BLL.Pay.Payroll;
 
 namespace Acc.Pay.Hogugi
 {

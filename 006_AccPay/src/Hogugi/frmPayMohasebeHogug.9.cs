@@ -3,32 +3,14 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 
-using CL.Public;
-using CL.Public.R;
-using CL.BaseClasses;
 using CL.@public;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 
-using DALC.Payment.Payment.DB.Linq;
 using System.Data.Linq;
 
-using GeneralFRM.FennotroBLL;
-using DALC.Payment.Payment.DB;
-using CL.EntityClasses.cynevo;
-using BLL.cynevo;
-using BLL.cynevo.XmlConfig;
-using BLL.cynevo.XmlConfig.Common;
-using GeneralFRM.Action;
-using DALC.Payment.Professional;
-using BLL.Common;
-using BLL.Common.XmlConfig.Common;
-using BLL.Money;
-using BLL.Payment.Payment;
 using CL.@public.Const.Pay;
 using DALC.Freamwork;
-using GeneralFRM.Functions;
-using ActionFennotroCore.Log.Text.DBAccess.DataSetConverter;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi

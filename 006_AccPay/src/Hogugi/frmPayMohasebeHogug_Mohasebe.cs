@@ -3,33 +3,19 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
-using cynevo.controls.cynevoFrm;
 
-using cynevo.CacheApp;
 using cynevo.CacheApp.CacheEntity.Pay;
 using static cynevo.Setup.Utility.cynevoUtility;
 using General.Utility;
-using Payment;
 
-using cynevo.GeneralFRM.SendMessage;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using General.PropertyType;
 using cynevo.Interface.Pay;
-using cynevo.Interface.pers;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Enums;
 
-using CL.EntityClasses.Enums;
-using cynevo.GeneralFRM.AminControl;
 using CL.EntityClasses.Pay;
-using CL.EntityClasses.pers;
 
-using cynevo.CacheApp.CacheEntity.skhfc;
-using cynevo.Setup.Enums.Helper;
-using fin.entity.BaseEntity;
 using GeneralFRM.AminControl;
-using CL.DataContracts.pers;
 
 namespace Acc.Pay.Hogugi
 {

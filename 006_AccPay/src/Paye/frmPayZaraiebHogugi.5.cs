@@ -3,13 +3,9 @@ using CL.EntityClasses.Pay;
 using BLL.Pay;
 using GeneralFRM.AminControl;
 using BLL.LIB;
-using BLL.Payment;
 using CL.EntityClasses;
-using cynevo.cache;
 using Acc.Report;
-using CL.EntityClasses.Acc;
 using DALC;
-using BLL.Tools.ShenaseNet;
 
 namespace Acc.Pay.Paye
 {

@@ -2,23 +2,12 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using DALC;
-using DALC.Amak;
-using DALC.Pay.Paye;
 using GeneralFRM.PublicFile.General;
-using cynevo.context;
-using cynevo.Define;
 using GeneralFRM;
-using GeneralFRM.Class;
-using GeneralFRM.Controls;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT;
-using GeneralFRM.PublicFile;
-using GlobalVariable;
-using GlobalVariable.Exec;
 using Acc.EntityClasses;
-using DALC.EntityClasses;
-using BLL.SalFMB;
 using PayObject = cynevo.Define.PayObject;
 
 namespace Acc.Pay.Paye

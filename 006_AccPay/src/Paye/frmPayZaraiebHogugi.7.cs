@@ -11,7 +11,6 @@ using CL;
 using BLL;
 using BLL.Pay;
 using cynevo.controls;
-using CL.Pay.Paye;
 using cynevo.controls.PayControl;
 using DALC.Payment;
 

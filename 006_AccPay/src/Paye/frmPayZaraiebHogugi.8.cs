@@ -8,20 +8,12 @@ using CL;
 using static CL.General;
 using CL.General.BaseControls;
 
-using CL_Properties.Prs;
 using CL_Properties.Prs.Data;
-using CL_Properties.Prs.Archive;
 
-using BLL.Prs;
-using BLL.Prs.D;
-using BLL.Prs.D.Base;
-using BLL.Prs.Archive;
 
 
 using Acc.Pay;
 
-using CL_Properties.Prs.D;
-using CL_Properties.Prs.D.Base;
 using CL.General.Sansor;
 
 

@@ -1,4 +1,3 @@
-using cynevo.CacheApp;
 namespace Acc.Pay.Paye
 {
     partial class frmPayZaraiebHogugi

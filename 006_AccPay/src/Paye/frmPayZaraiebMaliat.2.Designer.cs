@@ -1,10 +1,7 @@
 using GeneralFRM.AminControl;
-using cynevo.LightControl;
-using cynevo.DotNetLib;
 using cynevo.controls;
 using cynevo.controls.PayControl;
 using System.Collections.Generic;
-using LedCC;
 using static CL.General;
 
 namespace Acc.Pay.Paye

@@ -6,7 +6,6 @@ using static CL.General;
 using BLL;
 using static cynevo.controls.cynevoControl;
 using cynevo.code;
-using GeneralFRM.FormError;
 
 
 namespace Acc.Pay.Paye

@@ -1,6 +1,4 @@
-using BLL.SystemTools;
 using System.Windows.Forms;
-using cynevo.controls.ComboBoxList;
 
 
 namespace Acc.Pay.Paye

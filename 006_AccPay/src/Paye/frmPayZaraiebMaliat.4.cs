@@ -1,25 +1,12 @@
 using System;
 using GeneralFRM.AminControl;
 using GeneralFRM;
-using cynevo.controls.Enums;
 using DALC.Freamwork;
 using DALC.Freamwork.DataBase;
 using System.Windows.Forms;
 using System.IO.Ports;
-using DALC.Freamwork.DataBase.DataSetType.cynevoT;
-using DALC.Freamwork.DataBase.Adapter.cynevoPay;
-using DALC.Freamwork.DataBase.Adapter.cynevoGeneral;
-using DALC.Freamwork.DataBase.DataSetType.cynevoGeneral;
 using cynevo.controls;
-using cynevo.Payment;
-using cynevo.Payment.Errors;
-using cynevo.controls.PanelAmin;
-using GeneralFRM.ReportForms;
-using cynevo.controls.DataGridViewAmin;
 using Microsoft.Win32;
-using cynevo.controls.Helper;
-using cynevo.Pulse;
-using cynevo.CacheApp;
 using System.Data.SqlClient;
 using cynevo.CacheApp.Pay;
 

@@ -4,16 +4,13 @@ using cynevo.controls;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using BLL.LIB;
-using cynevo.AMIClass;
 using cynevo.code;
-using cynevo.AMIClass.Ary;
 using CL.EntityClasses.Pay.Report;
 using BLL.Report.Pay;
 using GeneralFRM.AminControl;
 using cynevo.controls.PayControl;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT;
-using cynevo.controls.LibControl;
 
 namespace Acc.Pay.Paye
 {

@@ -3,11 +3,7 @@ using CL;
 using static CL.General;
 using CL.Security;
 using GeneralFRM.AminControl;
-using GeneralFRM.Properties;
 using System.Windows.Forms;
-using DataSet.Paye;
-using aminLib;
-using CL.Pay.Paye;
 
 namespace Acc.Pay.Paye
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using Acc_Pay_Paye_BLL;
 using BLL;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;

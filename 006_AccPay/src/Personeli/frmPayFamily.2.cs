@@ -1,6 +1,5 @@
 using Acc.Pay.Control;
 using Acc.Pay.Personeli;
-using Acc.Payment;
 using CL;
 using static CL.General;
 using GeneralFRM;
@@ -10,8 +9,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TechNicalFennotro;
-using TechNicalFennotro.BasicOperation;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.code.General;
 using cynevo.code;
-using CL.PageDetailClasses;
 using CL.PageDetailClasses.Pay;
 using CL.EntityClasses.Pay;
 using BLL.Pay;

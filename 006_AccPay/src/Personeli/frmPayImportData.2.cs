@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using cynevo.controls.cynevoHelper;
-using cynevo.controls.cynevoMessageBox;
 using static cynevo.controls.cynevoControl.ObjectSet;
-using CL.Menu;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
@@ -11,7 +8,6 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using System.Xml;
 using System.Collections.Generic;
-using WindowsFormsApplication4;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli

@@ -7,18 +7,11 @@ using System.Xml;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using static CL.General;
-using Acc.Pay.Payment;
-using BLL.Manegment;
-using BLL.OrganizationManegment;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using static cynevo.controls.cynevoControl.ObjectSet;
-using cynevo.controls.Auto;
 using cynevo.DataSet;
-using cynevo.EntityAndCollection;
-using cynevo.Setup.ClsSetting;
 using static cynevo.Setup.Utility.cynevoUtility;
-using DALC.DataBaseFrmManager.BaseForm;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
 

@@ -9,14 +9,11 @@ using cynevo.py.Properties;
 using BLL;
 using static BLL.CynevoCheckCodeS;
 using BLL.Pay;
-using BLL.Refah;
 using CL;
 using static CL.General;
 using TypeCode = CL.General.TypeCode;
-using CL.EntityClasses.General.ax;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.Class;
 
 namespace Acc.Pay.Personeli
 {

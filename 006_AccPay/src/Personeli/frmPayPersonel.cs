@@ -10,7 +10,6 @@ using BLL;
 using BLL.LIB;
 using BLL.Pay;
 using CL.EntityClasses;
-using BLL.TableControlComponent;
 using GeneralFRM.AminControl;
 using System.IO;
 using cynevo.code;

@@ -1,9 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Windows.Forms;
-using Amin.CL;
-using Amin.DALC;
-using Amin.DALC.Fram;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
-using cynevo.SCBF;
 using cynevo.controls;
 using BLL;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -1,20 +1,10 @@
-using Galnolor.CL;
 using GeneralFRM.AminControl;
-using Galnolor.CL.Reg;
 using System.Windows.Forms;
 
 using DALC.Pay;
-using DALC.Pay.PayReportTableAdapters;
 
-using PersianDate.Standard;
-using Acc.Pay.Report.Rpt;
 using cynevo.DataSet;
-using Acc.Pay.skit;
-using Galnolor.CL.Pas;
 using System.Data.SqlClient;
-using Acc.Pay.pulse;
-using DALC.Pay.PayReportTableAdapters.PayReportDataTableTableAdapters;
-using DALC.Pay.PayReportTableAdapters.QueriesTableAdapters;
 
 
 namespace Acc.Pay.Report

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using DALC.Freamwork;
-using Fennotro;
-using GeneralFRM.FennotroForm;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.AminControl;
 

@@ -2,18 +2,13 @@ using System;
 using System.Windows.Forms;
 
 using static CL.General;
-using Cynevo.Controls.ReportSetting;
 
 using cynevo.report;
-using cynevo.PersonnelClass;
 using cynevo.DataSet;
 using GeneralFRM.FennotroControl;
-using cynevo.gridHelper;
-using AcsFingerprint.Common;
 using static cynevo.controls.cynevoControl;
 using Acc.ControlForm;
 using Acc.EntityClasses;
-using cynevo.CacheApp;
 using CL.EntityClasses.Pay;
 using CL.TableClasses.Pay;
 using GeneralFRM.AminControl;

@@ -6,10 +6,7 @@ using System.Drawing.Printing;
 using BLL;
 using CL.EntityClasses;
 using static CL.General;
-using CL.Validation;
 
-using cynevo.CacheApp;
-using CL.Enumeration;
 using cynevo.DataSet;
 using cynevo.pulse;
 
@@ -19,10 +16,8 @@ using GF = GeneralFRM;
 
 
 using System.Data.SqlClient;
-using CL.Enumeration.PayEnum;
 
 
-using cynevo.CacheApp.Ini.ep;
 
 using cynevo.controls;
 

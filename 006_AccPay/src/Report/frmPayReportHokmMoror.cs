@@ -12,7 +12,6 @@ using CL;
 using static cynevo.report.cynevoReport;
 using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
-using CL.EntityClasses.Core;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Pay;

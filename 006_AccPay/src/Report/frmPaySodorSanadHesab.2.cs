@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
 using static cynevo.controls.cynevoControl.ObjectSet;
-using cynevo.manageworkflow.Shared;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;

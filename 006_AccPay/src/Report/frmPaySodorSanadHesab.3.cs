@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DALC.Repository;
 using DALC.Query;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;
 using CL.EntityClasses;
-using BLL.CodingManager;
 using BLL;
-using cynevo.CacheApp;
 using System.Data.SqlClient;
 
 namespace Acc.Pay.Report

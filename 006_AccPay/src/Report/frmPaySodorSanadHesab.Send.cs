@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using static cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
-using cynevo.pulse.ModulePay;
 using static cynevo.Setup.Entities.ManageApp;
 using GeneralFRM.AminControl;
 #endregion

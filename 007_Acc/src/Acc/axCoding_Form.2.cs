@@ -12,15 +12,12 @@ using CL ;
 using Acc.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.renvivex.Control;
-using cynevo.CacheApp;
 
 using Acc.User;
 
-using cynevo.CacheApp.ManageMarkaz.EntityClasses;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.ManageApp;
-using cynevo.CacheApp.CodeHesab.EntityClasses;
 using cynevo.code;
 
 namespace Acc

@@ -2,12 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BLL.General;
-using BLL.PlaningGeneralBLL;
-using CL.Gereral;
 using Priroto;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using cynevo.controls.Classes;
 using BLL;
 
 

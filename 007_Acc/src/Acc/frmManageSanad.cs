@@ -3,8 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GeneralFRM;
-using cynevo.Acc.BLL;
-using cynevo.Acc.DALC;
 #endregion
 
 namespace Acc

@@ -2,26 +2,21 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls;
 using System.Drawing.Text;
-using cynevo.controls.cynevoGridControl;
 using BLL;
 using BLL.Accounting;
 using CL;
 using CL.EntityClasses;
 using cynevo.controls;
-using cynevo.controls.cynevoTextBox;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.UserInfo;
 using DALC;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using GeneralFRM.R_and_C;
 using System.Data.SqlClient;
 using CL.EntityClasses.Accounting;
 using DALC.Accounting;
 
 
-using cynevo.controls.cynevoTextBox;
 namespace Acc
 {
     public partial class frmaxMarakez : FormAmin

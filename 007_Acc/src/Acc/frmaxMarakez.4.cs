@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.LogicalClasses;
-using DALC.Sepidar;
 using BLL;
 using static CL.General;
 using cynevo.DataSet;
@@ -11,7 +9,6 @@ using GeneralFRM.AminControl;
 using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using DALC.Warehouse;
-using cynevo.CacheApp;
 
 
 namespace Acc

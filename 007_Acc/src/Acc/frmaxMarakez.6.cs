@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Contorols;
-using cynevo.CacheApp;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM;

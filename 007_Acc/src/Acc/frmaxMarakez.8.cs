@@ -1,7 +1,3 @@
-using BLL.PublicClasses;
-using CL.Public;
-using DALC.Public_DBDataContext;
-using GeneralFRM.PublicClasses;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -9,12 +5,8 @@ using System.Drawing;
 using System.Resources;
 using static CL.General;
 using CL;
-using BLL.Public;
 using cynevo.controls.PayControl;
-using BLL.PublicClasses.TypeConvertor;
-using cynevo.MyRLL;
 using BLL;
-using BLL.Automation;
 using BLL.General;
 
 

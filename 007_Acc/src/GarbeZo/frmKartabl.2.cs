@@ -8,26 +8,13 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using BLL.Official;
-using cynevo.pulse.PulseCourse;
 using BLL.LIB;
-using cynevo.Salary;
 using static cynevo.code.NewListShow.Official;
-using cynevo.Enviroment;
 using CL.EntityClasses.Official;
 using static CL.General;
-using cynevo.Free.Cora.UserControls;
-using cynevo.Setup.Forms.MystReport;
-using cynevo.Setup.Entities.ManageReport;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.IO.IFile;
-using CM.Setup.ConsultCase.Offical;
 using cynevo.pulse;
-using CL.Live.TaskContest.Live.Recognize;
 using CL.Security;
-using cynevo.OfficalOutlook.Screens;
-using cynevo.OfficalOutlook.Function;
-using cynevo.OfficalOutlook.Screens.Letter;
-using cynevo.OfficalOutlook.Screens.PropertyPicture;
 
 
 namespace GarbeZo

@@ -10,7 +10,6 @@ using GeneralFRM.AminControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL;
-using cynevo.oc.Model;
 using static cynevo.Setup.Entities.ManageObject;
 using static cynevo.Setup.Entities.ManageApp;
 

@@ -15,9 +15,7 @@ using cynevo.controls;
 using cynevo.renvivex.Cash;
 using cynevo.renvivex.Cash.New;
 using static cynevo.Setup.Utility.cynevoUtility;
-using CL.classCA;
 using static CL.General;
-using CL.documents;
 using GeneralFRM.FennotroControl;
 using Properties = cynevo.renvivex.Properties;
 

@@ -1,5 +1,4 @@
 using cynevo.Setup.Entities;
-using Cash.New.Daryaft;
 namespace taldeLio
 {
     partial class frmCashDaryaftForm

@@ -1,4 +1,3 @@
-using cynevo.Setup.Net;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

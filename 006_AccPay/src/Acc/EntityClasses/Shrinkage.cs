@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.SqlClient;
 using CL;
 using DALC.Payment;
-using CL.Payment;
 using static cynevo.controls.cynevoControl;
 using System.Drawing;
 using cynevo.controls.Filter;

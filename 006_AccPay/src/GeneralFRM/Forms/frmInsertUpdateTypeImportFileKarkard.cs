@@ -1,11 +1,9 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using BLL.BllPayment;
 using CL.EntityClasses.Pay;
 using cynevo.controls;
 using cynevo.report;
-using CL.Corporate;
 namespace GeneralFRM.Forms
 {
     public partial class frmInsertUpdateTypeImportFileKarkard : AminControl.FormAmin

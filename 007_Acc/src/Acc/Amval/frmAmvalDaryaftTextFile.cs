@@ -11,8 +11,6 @@ using CL.EntityClasses.Amval;
 using BLL.Amval;
 using static CL.General;
 using static GeneralFRM.GeneralACT;
-using GeneralFRM.ParamSetup;
-using GeneralFRM.ManageFormAct;
 
 
 namespace Acc.Amval

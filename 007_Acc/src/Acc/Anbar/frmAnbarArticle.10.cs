@@ -7,7 +7,6 @@ using static CL.General;
 using CL.EntityClasses.Anbar;
 using cynevo.controls;
 using Priroto;
-using PublicLocalVariable;
 using cynevo.Setup.Entities;
 using BLL.Anbar;
 using BLL.KharidForush;

@@ -1,20 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GeneralFRM.GeneralFunction ;
 using GeneralFRM.AminControl;
 
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using static GeneralFRM.GeneralACT;
 using System.Drawing;
-using CL.EntityClasses.Standards;
 using BLL.LIB;
 using TTMS64;
-using BLL.GeneralFunctions;
 using CL.EntityClasses.KharidForush;
 using BLL;
-using cynevo.CacheApp;
 using BLL.Anbar;
 using GeneralFRM.AminControl.cynevoControl;
 using GeneralFRM.FennotroControl;

@@ -7,35 +7,19 @@ using cynevo.controls;
 using cynevo.oc;
 using BLL;
 using DALC.Official;
-using BLL.Old;
 
 
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Old;
-using cynevo.Setup.Management;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoForms;
-using cynevo.Setup.Utility.cynevoDialogs;
-using cynevo.Setup.Utility.Misc;
 using CL;
 using static CL.General;
 using CL.General.Misc;
 using CL.General.Tools;
-using GeneralFRM.Corrector;
-using GeneralFRM.Corrector.Objects;
 using DALC;
-using DALC.OfficialDataSetTableAdapters;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.CynevoControls;
-using GeneralFRM.AminControl.DataSetManage;
-using GeneralFRM.AminControl.Navigation;
-using GeneralFRM.AminControl.Objects;
 using cynevo.DataSet;
-using cynevo.CacheApp;
 
 
-using cynevo.controls.Other;
-using cynevo.oc.Other;
 
 namespace Acc.Anbar
 {

@@ -6,21 +6,13 @@ using static cynevo.code.NewListShow;
 using System.Drawing;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.code.CynevoCode;
-using Dal.Freamwork;
-using MessageBoxes;
 using cynevo.controls;
-using cynevo.SP.EntityClasses.Pulse;
-using cynevo.oc.SncAdvCommand;
-using CL.Pulse;
 using CL;
 using CL.Setup;
-using CL.EntityClasses.Pulse;
-using CL.Setup.VariableGlobal;
 using CL.Anbar;
 using CL.EntityClasses;
 using System.Linq;
 using CL.EntityClasses.Anbar;
-using Acc.Anbar.Dll;
 
 namespace Acc.Anbar
 {

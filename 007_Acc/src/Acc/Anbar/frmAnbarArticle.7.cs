@@ -1,7 +1,6 @@
 #region Using
 using System;
 using cynevo.controls;
-using GeneralFRM.Items;
 using GeneralFRM.AminControl;
 using cynevo.code;
 using CL;
@@ -11,10 +10,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using BLL.User;
 using cynevo.Setup.Utility;
-using GeneralFRM.DatabaseHandlerLow;
-using GeneralFRM.ManageOperation;
 using GeneralFRM.Forms;
-using GeneralFRM.Collections;
 using cynevo.report;
 using System.Data;
 using System.Windows.Forms;

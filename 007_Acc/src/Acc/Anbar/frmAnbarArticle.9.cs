@@ -10,15 +10,9 @@ using cynevo.pulse;
 using cynevo.oc;
 using cynevo.resources;
 using cynevo.Setup.Data;
-using cynevo.Setup.Data.AdoNetExtencions;
-using cynevo.Setup.DataViewer;
-using cynevo.Setup.Pulse;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Errors;
-using cynevo.debugger.write;
 using cynevo.code;
 using cynevo.Setup;
-using cynevo.CacheApp;
 using Priroto;
 using Acc.Anbar.Dictionary;
 using Acc.Anbar.Anbar;
@@ -26,12 +20,10 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.General;
 using CL;
-using DALC.IAnbar;
 using BLL.Anbar;
 using BLL;
 using BLL.LIB;
 
-using CynevoTool.PCPoss;
 using static cynevo.Setup.Utility.cynevoUtility;
 
 using Acc.Anbar.ControlAnbar;

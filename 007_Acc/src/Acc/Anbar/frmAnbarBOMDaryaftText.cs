@@ -11,7 +11,6 @@ using System.IO;
 using CL;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
-using BLL.LIB.GeneralUilsBLL;
 using cynevo.controls;
 using static GeneralFRM.GeneralACT;
 namespace Acc.Anbar

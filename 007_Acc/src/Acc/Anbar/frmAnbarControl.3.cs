@@ -6,10 +6,6 @@ using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 using DALC.Officail.Anbar;
-using DALC.Officail;
-using BLL.Logic.SanadSystem;
-using DALC.Officail.Production;
-using cynevo.code.ShowGF;
 using DALC;
 
 namespace Acc.Anbar

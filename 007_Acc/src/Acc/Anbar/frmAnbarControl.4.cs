@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CL;
 using static CL.General;
-using CL.Zaman;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.AminControl;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DALC.DataAccess;
 using GeneralFRM;
 using BLL.LIB;
 using cynevo.code;
@@ -16,7 +15,6 @@ using GeneralFRM.AminControl;
 using CL;
 using static CL.General;
 using BLL.Anbar;
-using BLL.MyControl.Ghaeti;
 
 namespace Acc.Anbar
 {

@@ -9,13 +9,9 @@ using DALC.Anbar;
 using CL.EntityClasses;
 using cynevo.renvivex.Anbar;
 using BLL.Anbar;
-using CL.EntityClasses.Kharid;
-using DALC.Anbar.Validation;
-using BLL.Kharid;
 using Acc.KharidForush;
 using System.Collections.Generic;
 using cynevo.code;
-using BLL.KalaSazi;
 using CL.EntityClasses.Sanad;
 using static cynevo.code.CynevoCode;
 using BLL.Setting;
@@ -25,8 +21,6 @@ using static GeneralFRM.GeneralACT;
 using Acc.Sanad;
 using cynevo.Setup.Entities;
 using cynevo.communication.Application.Anbar;
-using BLL.Warehouse;
-using cynevo.healthcare.Entities;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Anbar

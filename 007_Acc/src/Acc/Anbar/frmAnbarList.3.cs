@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Acc.Anbar.ControlAnbar;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
-using cynevo.code.Navigator;
 using static CL.General;
 using cynevo.code;
-using cynevo.code.MenuHelper;
 using BLL.General;
 
 namespace Acc.Anbar

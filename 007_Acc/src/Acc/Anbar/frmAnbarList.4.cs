@@ -9,8 +9,6 @@ using Anbar;
 using GeneralFRM;
 using static CL.General;
 using CL;
-using cynevo.pubapp.CL.Notifications;
-using GeneralFRM.Functions;
 
 namespace Acc.Anbar
 {

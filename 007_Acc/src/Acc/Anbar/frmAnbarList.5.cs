@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.DatabaseCon;
-using CL.MessageManager;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
 using DALC.Official;
@@ -15,7 +13,6 @@ using cynevo.renvivex.Official;
 using GeneralFRM;
 using zenlaZa;
 using Acc.ControlForm;
-using cynevo.renvivex.Official.Localization;
 using GeneralFRM.AminControl;
 
 namespace Acc.Anbar

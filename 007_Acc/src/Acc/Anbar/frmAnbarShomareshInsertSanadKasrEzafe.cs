@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using CL.EntityClasses.Anbar;
 using BLL;
-using CL.BLL.Dalc;
 using BLL.Anbar;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;

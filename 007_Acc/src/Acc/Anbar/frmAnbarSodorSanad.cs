@@ -9,7 +9,6 @@ using CL.EntityClasses.Anbar;
 using cynevo.code;
 using CL;
 using cynevo.controls;
-using cynevo.Curriculums;
 using GeneralFRM.AminControl;
 
 namespace Acc.Anbar

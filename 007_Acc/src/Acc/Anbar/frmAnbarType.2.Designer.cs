@@ -3,7 +3,6 @@ namespace Acc.Anbar
     using GeneralFRM.FennotroControl;
     using System.Drawing;
     using System.Windows.Forms;
-    using fennoTro.Controls;
     using GeneralFRM.AminControl;
 
 

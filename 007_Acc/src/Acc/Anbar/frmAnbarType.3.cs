@@ -1,20 +1,16 @@
 using System.Windows.Forms;
-using UFCore.Classes;
-using UFCore.Config;
 
 using GeneralFRM.AminControl;
 
 using BLL;
 using CL;
 
-using CL.ClCl;
 using DALC.General;
 
 
 using DALC.Official;
 using DALC.Anbar;
 using DALC.Warehouse;
-using CacheApp;
 using Priroto;
 using DALC.Production;
 using cynevo.resources;

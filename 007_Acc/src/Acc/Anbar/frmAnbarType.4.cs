@@ -7,20 +7,9 @@ using cynevo.controls;
 using BLL.LIB;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
-using CL.EntityClasses.Anbar.Anbareh;
 using CL;
-using cynevo.language.code;
-using CL.EntityClasses.GeneralTbl;
-using BLL.GeneralTbl;
-using BLL.Hesabdari;
-using CL.EntityClasses.Namayandegi;
-using CL.EntityClasses.Hesabdari;
-using BLL.Hesabdari.Aashkhasi;
 using CL.EntityClasses.User;
 using BLL.User;
-using cynevo.CacheApp;
-using CL.EntityClasses.Production;
-using BLL.Production;
 
 namespace Acc.Anbar
 {

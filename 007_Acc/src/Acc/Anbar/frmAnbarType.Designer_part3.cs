@@ -2,17 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using BLL.TableBLL.Acc.Anbars;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using Acc;
-using GeneralTools;
 using GeneralTools.General;
-using GeneralTools.ReportObject;
-using DataSetAccounting.DataSetAccountingTableAdapters;
 using cynevo.DataSet;
-using cynevo.Controls;
 using cynevo.controls;
 using System.Drawing;
 

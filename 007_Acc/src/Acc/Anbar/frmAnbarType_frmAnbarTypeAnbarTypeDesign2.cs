@@ -4,19 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CL.Data;
-using GeneralDALC;
-using GeneralDALC.Caching;
-using BLL.IBLL.Production;
-using BLL.IBLL.Warehouse;
-using BLL.PublicClasses;
-using BLL.PublicClasses.BaseInformation;
 using CL;
 using static CL.General;
-using Common;
 using Priroto;
-using cynevo.Garanti_Controls;
 using DALC.Production;
-using Setting;
 using GeneralFRM.AminControl;
 
 namespace Acc.Anbar

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using BLL;
 using CL.EntityClasses.Anbar;
-using CL.OtherClasses.Enums;
 using Priroto;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT;

@@ -1,6 +1,5 @@
 namespace Acc.Cash
 {
-    using cynevo.OC;
     using GeneralFRM.AminControl;
     using System;
     using System.Drawing;

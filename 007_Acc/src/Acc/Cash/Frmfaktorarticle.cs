@@ -5,55 +5,34 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.ListGridPrintTools;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Amval;
-using CL.Messaging;
 using static CL.General;
-using BLL.Managment;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
-using GeneralFRM.TimePersianPicker;
-using CL.EntityClasses.KharidForush.Samane;
 
 using Acc;
-using Acc.Favorite;
 
 using cynevo.controls;
-using cynevo.controls.Printers;
 using cynevo.controls.PayControl;
 using cynevo.renvivex;
-using cynevo.renvivex.cynevoBaseInformation.DescriptionProperty;
 using static cynevo.renvivex.amisaskhfc;
 using cynevo.renvivex.Pay;
-using cynevo.lib.Fonts;
-using cynevo.gm;
 using cynevo.oc;
-using cynevo.wmis.gm;
-using cynevo.wmis.Printers;
 using cynevo.code;
-using cynevo.code.Sistem;
 using cynevo.Setup;
-using cynevo.sk;
 using lbmRequest = lbm.Net.Receipt.Request;
 using lbmResult = lbm.Net.Receipt.Result;
 using lbmUtility = lbm.Service.Communication.Utility;
-using cynevo.renvivex.cynevoKharidForush;
 using lbmPrint = lbm.Service.Communication.Utility.Printer;
-using Accpas.Printers;
-using cynevo.DataBaseName;
 using DBStruct = cynevo.DataBaseName.cynevoDBStruct;
-using lbm.Core.Methodology;
 using lbm.Service.Communication.Utility.Field;
 using lbm.Service.Communication.Utility;
-using CL.EntityClasses.TextComplate;
 using Acc.Report;
 using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
-using lbm.Core.SystemHelper;
-using lbm;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash

@@ -1,19 +1,12 @@
 using System.Windows.Forms;
 
 using Report; using Act.SuppliesAndProduction;
-using BLL.DataSetFactory;
 using CL;
 using CL.EntityClasses;
 using DALC;
-using DALC.EntityClasses;
-using DALC.EntityClasses.EntityTools;
-using DALC.EntityClasses.Taraz;
 using DALC.Official;
 using DSX = CL.EntityClasses.DataSetEntities;
-using CacheApp;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.EntityWraper;
-using Seal;
 
 
 namespace Acc.Cash

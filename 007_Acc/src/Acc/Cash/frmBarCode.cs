@@ -15,7 +15,6 @@ using cynevo.code;
 using cynevo.Setup.Entities;
 using cynevo.report;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.interfacesCoding;
 using GeneralFRM.Forms;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using Acc.ControlForm;

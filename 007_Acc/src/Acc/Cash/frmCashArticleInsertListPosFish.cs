@@ -11,7 +11,6 @@ using static cynevo.controls.cynevoControl;
 using static CL.General;
 using cynevo.code;
 using BLL;
-using cynevo.Setup.Tools;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash

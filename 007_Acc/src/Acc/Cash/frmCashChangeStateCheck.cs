@@ -3,7 +3,6 @@ namespace Acc.Cash
     using cynevo.code;
     using cynevo.controls;
     using cynevo.pulse;
-    using cynevo.pulse.ICynevoDALC;
     using cynevo.Setup.Entities;
     using static cynevo.Setup.Utility.cynevoUtility;
     using BLL;

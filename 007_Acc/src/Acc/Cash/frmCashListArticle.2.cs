@@ -5,18 +5,10 @@ using CrystalDecisions.CrystalReports.Engine;
 
 using BLL.General;
 using static CL.General;
-using DAL;
-using cynevo.mivinor.Business;
-using DAL.Output;
-using Priroto_Object;
 using static cynevo.controls.cynevoControl;
 using CL.Security;
-using CL.AddTekState;
-using CL.Accounting;
-using CL.AddTechState;
 using GeneralFRM.AminControl;
 
-using BLL.Security;
 
 #endregion
 

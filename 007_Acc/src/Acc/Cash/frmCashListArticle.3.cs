@@ -1,18 +1,10 @@
 using System;
 using System.Windows.Forms;
-using CL.Class;
-using CL.Properties;
 using cynevo.controls;
 using CL;
-using CL.UserManagement;
 using CrystalDecisions.Shared;
-using cynevo.controls.Model;
-using GeneralFRM.Extention;
 using System.Xml.XPath;
-using PRIROTO;
-using PRIROTO.CurrentObject;
 using static CL.General;
-using CL.Reporting;
 using cynevo.resources;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using cynevo.OfficialDocument;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Entities;
 using static cynevo.report.cynevoReport;
-using cynevo.controls.cynevoPayControl;
 using System.Data.SqlClient;
 using static CL.General;
 using CL.EntityClasses.Cash;

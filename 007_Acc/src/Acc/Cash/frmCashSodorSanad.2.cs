@@ -7,8 +7,6 @@ using CL.EntityClasses;
 using static CL.General;
 using BLL;
 using static cynevo.code.CynevoCode;
-using GeneralFRM.ReportData;
-using GeneralFRM.GF;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;

@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using code;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using static cynevo.controls.cynevoControl;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using Contorols;
-using BLL.Classes;
-using cynevoDataSet;
 
 
 namespace Acc.Cash

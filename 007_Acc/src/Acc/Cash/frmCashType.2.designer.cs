@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using GeneralFRM.AminControl;
-using BLLOfficial;
 namespace Acc.Cash
 {
     partial class frmCashType

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Acc.Cash.Function;
-using cynevo.CacheApp;
 using cynevo.DataSet;
 using cynevo.oc;
 using cynevo.resources;

@@ -2,30 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using cynevo.DataSet;
-using cynevo.acc.Accounting;
 using CL;
-using GeneralFRM.Messages;
-using GeneralFRM.MessageBox;
 using Priroto;
 using System.Collections.Generic;
 using Contorols;
 using System.Data.SqlTypes;
-using Contorols.Common;
-using cynevo.GeneralFRM;
-using PresentationLayer;
-using BusinessLayer;
-using DataAccessLayer.Official.SqlServer;
-using PublicFormulas;
 using System.Diagnostics.CodeAnalysis;
 using DataAccessLayer.Formwork.Sql.Official;
-using DataAccessLayer.Common.Methode;
-using DataAccessLayer.Framework.CommandTableAdapters;
-using GeneralFRM.Common.Enum;
-using GeneralFRM.SearchForm.Controller;
-using GeneralFRM.Messages.Common.Models;
-using GeneralFRM.View;
-using BusinessLayer.Common.Methode;
-using JalneNia_DLL;
 namespace Acc.Cash
 {
     public partial class frmCashType : GeneralFRM.AminControl.FormAmin

@@ -6,7 +6,6 @@ using CL;
 using GeneralFRM.AminControl;
 using BLL;
 using CrystalDecisions.Shared;
-using GeneralFRM.Classes.CrystalReport;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash

@@ -20,15 +20,11 @@ using GeneralFRM.Forms;
 using GeneralFRM.AminControl;
 
 using GeneralFAK;
-using GeneralFAK.CodeKala;
 
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.Tools;
 
-using BLL.AccBaseInformation;
 
-using CL.EntityClasses.AccBaseInformation;
 using cynevo.Setup.Entities;
 
 using cynevo.renvivex.KharidForush.Samane;

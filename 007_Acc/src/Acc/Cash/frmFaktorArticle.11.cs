@@ -14,7 +14,6 @@ using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFAK;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Properties;
 using cynevo.renvivex.KharidForush.Samane;
 using cynevo.Setup.Utility;
 

@@ -1,7 +1,6 @@
 namespace Acc.Cash
 {
     using static cynevo.controls.cynevoControl;
-    using cynevo.Dalc.Official.Dictionary.Dtm.BLL.DataSets;
     using cynevo.renvivex.KharidForush;
     using cynevo.renvivex.KharidForush.Faktor;
     using cynevo.renvivex.KharidForush.Samane;

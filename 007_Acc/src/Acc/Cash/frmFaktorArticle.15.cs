@@ -9,15 +9,9 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using DALCOfficial.Official;
 using static CL.General;
-using BLL.Product;
-using BLL.Production.Production;
-using BLL.Production.System;
 using JalneNia;
-using BLL.Official_ErsalKala;
 using SolriVel;
-using BLL.Builder;
 using cynevo.renvivex.KharidForush.Samane;
-using TTMSOfficial;
 #endregion
 
 namespace Acc.Cash

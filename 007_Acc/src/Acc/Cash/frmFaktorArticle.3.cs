@@ -3,17 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using Acc.StaticRep;
 using static CL.General;
-using BLL.Exceptions;
 using cynevo.controls;
 
 using cynevo.resources;
-using BLL.Finance;
 using BLL;
-using BLL.cynevoDALCService;
-using CL.Utility.Audit;
-using CL.Audit;
 using cynevo.code;
 using Acc.KharidForush;
 using cynevo.renvivex.KharidForush.Samane;

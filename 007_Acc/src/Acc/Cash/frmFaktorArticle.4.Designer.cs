@@ -5,15 +5,10 @@ using CrystalDecisions.Windows.Forms;
 using System;
 using System.Drawing;
 using cynevo.renvivex;
-using cynevo.renvivex.Reports.Form;
 using GeneralFRM.AminControl;
 using System.ComponentModel;
 using System.Data.OleDb;
-using cynevo.renvivex.Reports.Kardex;
-using cynevo.renvivex.cashFlow;
-using cynevo.renvivex.Reports.TadilForsh;
 using BLL;
-using BLL3;
 
 namespace Acc.Cash
 {

@@ -10,11 +10,9 @@ using System.Windows.Forms;
 
 using CL.EntityClasses;
 
-using CL.DataBaseIntraction;
 
 using Acc.User;
 
-using Acc.UserControls;
 
 using CrystalDecisions.Shared;
 
@@ -28,17 +26,14 @@ using SolriVel;
 
 using GeneralFRM.AminControl;
 
-using Acc.KharidForush.XForms;
 
 using cynevo.renvivex.KharidForush.Samane;
 
 using cynevo.controls;
 
-using cynevo.controls.TextBoxJoinControl;
 
 using cynevo.controls.PayControl;
 
-using cynevo.controls.Views.Angular.DataGridView;
 
 
 

@@ -1,5 +1,4 @@
 using CL.EntityClasses;
-using CL.StaticClasses.Action_Refresh;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -10,8 +10,6 @@ using System.Data.SqlClient;
 using cynevo.oc;
 using CL;
 using static cynevo.controls.cynevoControl;
-using CL.EntityClasses.GeneralReports;
-using Acc.Cash.Contorols;
 using Acc.Cash;
 using cynevo.resources;
 using Acc.ControlForm;

@@ -3,13 +3,10 @@ using System;
 
 using System.Drawing;
 using System.Windows.Forms;
-using ams.DAL.bl;
-using ams.DAL;
 using System.Data.SqlClient;
 
 using CL.EntityClasses;
 using CL.Security;
-using CL.DataAccess;
 using controlsInCL = cynevo.controls.cynevoControl;
 using cynevo.Setup;
 
@@ -21,7 +18,6 @@ using cynevo.Setup.Utility;
 using cynevo.DataSet;
 using cynevo.code;
 using GeneralFAK;
-using ams.BLL.Warehouse;
 using cynevo.sbsanad.Sanad;
 
 

@@ -23,7 +23,6 @@ using CrystalDecisions.Windows.Forms;
 using cynevo.resources;
 using Acc.ControlForm;
 using CL.EntityClasses.KharidForush;
-using SetupProgram.CynevoSetup;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash

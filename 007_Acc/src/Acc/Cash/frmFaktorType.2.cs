@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.Properties;
 using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using GeneralFRM.ExtendClass;
 using GeneralFRM.Forms;
-using cynevo.AnbarManage;
-using cynevo.ArticleView;
 using cynevo.Setup.Forms;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.GeneralReport;
-using TecanLabosisFWrapper;
-using CL.NewSodorSanad;
 
 namespace Acc.Cash
 {

@@ -1,27 +1,11 @@
 using System;
-using CL.Model;
-using CL.DataSet;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using CL;
 using GeneralFRM;
 using Priroto;
-using CL.DataSet;
-using CL.Classes.Amin;
 using Microsoft.VisualBasic;
-using CL.Business;
-using CL.BLL;
-using Priroto.Tools.Classes;
-using CL.Classes.Methods;
-using CL.Factory;
-using CL.Business.Controller;
-using CL.DataAccess.Controller;
-using CL.Classes.Method;
-using CL.IControllers.Acc;
-using CL.DTO.Acc;
-using CL.IControllers;
-using CL.Controller.Acc;
 using cynevo.renvivex.Properties;
 
 

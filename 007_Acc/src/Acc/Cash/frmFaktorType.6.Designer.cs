@@ -1,26 +1,8 @@
 using System;
 using System.Windows.Forms;
-using BLL.BasicInformation;
-using BLL.Common;
-using BLL.BasicInformation.Definition;
-using BLL.BasicInformation.Setting.Reporting;
-using DAL.BasicInformation;
-using DAL.BasicInformation.Definition;
-using GeneralTools.CommonTools;
-using GeneralTools.AminControl;
-using Acc.Classes;
 using BLL.Accounting;
-using BLL.BasicInformation.Setting.Accounting;
-using BLL.BasicInformation.Setting.Administrative;
-using BLL.BasicInformation.Setting.Scaling;
-using BLL.BasicInformation.Setting.Security;
-using BLL.BasicInformation.Setting.Technical;
 using BLL.Cash;
-using BLL.Purchase;
-using BLL.Purchase.DefinitionsAndSettings;
 using GeneralTools.Forms;
-using Purchase.Classes;
-using BLL.DosFileAccess;
 using System.Drawing;
 
 namespace Acc.Cash

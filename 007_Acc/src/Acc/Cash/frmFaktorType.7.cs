@@ -1,8 +1,5 @@
-using Acc.Cash.BLL.MasirCHK;
-using Acc.Cash.BLL.ShomareHesab;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageCTL;
-using cynevo.Setup.Entities.SystemSetting;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using System;

@@ -9,11 +9,8 @@ using static CL.General;
 using BLL;
 using Priroto;
 using GeneralFRM;
-using GeneralFRM.MasterForm;
 using GeneralFRM.AminControl;
-using TaradodData;
 using Microsoft.Win32;
-using XSCL;
 
 namespace Acc.Cash {
     /// <summary>

@@ -6,14 +6,10 @@ using System.Windows.Forms;
 
 using BLL;
 using CrystalDecisions.CrystalReports.Engine;
-using CL.Controller;
-using Adt;
 using Microsoft.Win32;
 using cynevo.resources;
 using cynevo.mivinor;
-using cynevo.Acceng;
 using GeneralFRM.FennotroControl;
-using Tfrm.Acc.AccountingContol;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using GeneralFRM;
 

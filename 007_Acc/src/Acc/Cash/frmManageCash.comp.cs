@@ -7,25 +7,11 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.Forms;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminPrint;
 
 using CL;
 using static CL.General;
-using CL.RunappPublic;
-using CL.PubFuncs;
-using CL.PubFuncsDS;
-using CL.VarsPath;
-using DALC.FC.BaseFunctions;
-using DALC.FC.SQLs.GroupCode;
-using DALC.FC.SQLs.GroupSanad;
-using DALC.FC.SQLs.CashEngin;
-using DALC.FC.SQLs.HesabMoeen;
-using Cynevo.DataSet.DASS;
-using BLL.FC;
-using BLL.HR;
 using cynevo.oc;
 using JalneNia;
-using Cynevo.DataSet;
 using CrystalDecisions.CrystalReports.Engine;
 
 

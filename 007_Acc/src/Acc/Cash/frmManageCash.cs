@@ -1,14 +1,9 @@
 using cynevo;
 using cynevo.controls;
 using cynevo.oc;
-using cynevo.CacheApp;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using BLL;
-using BLL.RequestResponse.Account.Cash.PrintFaktorNahaii;
-using BLL.RequestResponse.Account.Cash.SpecialAccounts;
-using BLL.RequestResponse.Report.Register.Static;
-using BLL.RequestResponse.Shared.CommonSetting;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using DALC;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using Size = System.Drawing.Size;
-using BLL.BaseInfors;
 using SolriVel;
 using GeneralFRM.AminControl;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using static CL.General;
 using BL.Cash;
 using CL.Cash;
-using Acc.Property;
 using BL.Cash.Report;
 using GeneralFRM.AminControl;
 using Contorols;

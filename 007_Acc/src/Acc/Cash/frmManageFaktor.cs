@@ -6,22 +6,12 @@ using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Kala;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Karbar;
-using cynevo.Setup.Entities.Database.Production;
-using cynevo.Setup.DataSet;
 using System.Resources;
 using cynevo.resources;
-using cynevo.Entities;
 using static GeneralFRM.GeneralACT;
-using PRIROTO;
-using cynevo.Mahna;
 using static cynevo.Setup.Entities.ManageApp;
 using DALC;
 using DALC.Database;
-using DALC.Entity;
-using cynevo.Setup.StoredProdcedure;
-using DALC.Official.Company.AccCash.StoredProcedure;
-using TdbreadOLEDB;
 using Acc.Cash.BrousherSefareshPatient.Report;
 
 namespace Acc.Cash

@@ -1,16 +1,10 @@
 using CL.EntityClasses;
-using CL.Entities.BussinessEntities;
 using SolriVel;
 using System;
 using System.Windows.Forms;
 using CL; using BLL; using GeneralFRM; using GeneralFRM.AminControl;
-using cynevo.CacheApp;
 using cynevo.oc;
-using CL.Presentation_Classes;
 using CrystalDecisions.CrystalReports.Engine;
-using Acc.controller;
-using Acc.Controller;
-using cynevo.Controller;
 using cynevo.pulse;
 using GeneralFRM.AminControl;
 

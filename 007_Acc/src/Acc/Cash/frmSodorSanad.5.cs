@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using ManagmentSystem;
 using CL.EntityClasses;
 using BLL;
-using CL.Static;
-using CL.Static.code.Filters;
 using cynevo.code;
 using GeneralFRM;
 

@@ -4,7 +4,6 @@ using GeneralFRM.AminControl;
 using static BLL.CynevoCheckCodeS;
 using cynevo.code;
 using System.Linq;
-using cynevo.Account.OtherSanadReport;
 using GeneralFRM;
 using cynevo.controls;
 using System.Windows.Forms;
@@ -15,7 +14,6 @@ using cynevo.DataSet;
 using DALC;
 using DALC.Freamwork;
 using DALC.Freamwork.Official;
-using cynevo.reports;
 
 namespace Acc.Cash
 {

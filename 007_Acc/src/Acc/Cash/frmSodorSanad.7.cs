@@ -1,5 +1,4 @@
 using GeneralFRM.AminControl;
-using GeneralFRM.AminForms;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,13 +11,10 @@ using cynevo.code;
 using System.Data.SqlClient;
 using DALC;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.cynevoParameter;
 using DALC.Freamwork;
 using System.Xml.Schema;
-using CL.Entity;
 using cynevo.Setup.Entities;
 using SolriVel;
-using cynevo.Setup.Entities.Languages;
 
 namespace Acc.Cash
 {

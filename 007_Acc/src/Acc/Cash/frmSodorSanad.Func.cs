@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using static GeneralFRM.GeneralACT;
 using BLL;
-using cynevo.CacheApp;
 using ProgressBarDialog = cynevo.ProgressBarDialog;
-using CL.DataTableClasses;
-using CL.AdapterInformation;
 using DALC;
-using CL.ExternalFunctions;
 using cynevo.code;
-using CL.Enums;
 
 namespace Acc.Cash
 {

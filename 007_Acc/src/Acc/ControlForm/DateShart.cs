@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CL.Report.ReportFilter;
-using cynevo.Entities.BLL;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
@@ -11,10 +9,6 @@ using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls;
 using Priroto.Report;
 using GeneralFRM.AminControl;
-using CL.Report.ReportFilter.Accounting;
-using CL.Controls;
-using CL.Res;
-using CL.Report.ReportFilter.Warehouse;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
 
 namespace Acc.ControlForm

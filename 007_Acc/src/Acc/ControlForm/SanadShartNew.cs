@@ -15,7 +15,6 @@ using static Acc.Cash.GeneralFAK;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using static CL.General;
-using cynevo.Setup.Entities.ForeignLanguage;
 using cynevo.Setup.Utility;
 namespace Acc.ControlForm
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM;
-using Acc.Ax;
 using static CL.General;
 using static BLL.CynevoCheckCodeS;
 using cynevo.Setup.Entities;

@@ -5,7 +5,6 @@ using cynevo.controls;
 using cynevo.DataSet;
 using static Acc.Cash.GeneralFAK;
 using CL;
-using cynevo.Run;
 using BLL;
 using static cynevo.code.CynevoCode.GeneralDataSet;
 using cynevo.Setup.Entities;

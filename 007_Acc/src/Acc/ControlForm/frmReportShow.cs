@@ -17,9 +17,7 @@ using static CL.General;
 using CL.EntityClasses.Anbar;
 using static cynevo.code.NewListShow;
 using BLL.LIB;
-using CL.EntityClasses.axPayaneHesab;
 using static cynevo.code.CynevoCode;
-using CL.EntityClasses.Models;
 using static cynevo.report.cynevoReport;
 using static cynevo.Setup.Entities.ManageCTL;
 using CL.EntityClasses.Amval;
@@ -35,8 +33,6 @@ using GarbeZo;
 using static cynevo.code.NewListShow.Official;
 using Acc.Offical;
 using Acc.Amval;
-using cynevo.Setup.Entities.ManageDate;
-using CL.EntityClasses.Models.axPayaneHesab;
 using static cynevo.controls.cynevoControl;
 
 namespace Acc.ControlForm

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 
 using CL.EntityClasses;
-using DataSetList.EntityClasses;
 using BLL;
 
 namespace Acc.EntityClasses

@@ -7,21 +7,13 @@ using System.Windows.Forms;
 using System.Xml;
 using GeneralFRM.AminControl;
 using static CL.General;
-using CL.Classes;
 using CL.EntityClasses;
-using CL.Interface;
-using CL.EntityClasses.Warehouse;
-using CL.EntityClasses.MessageException;
 using cynevo.controls;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.report;
-using cynevo.report.EntityClasses.ReportEntity;
-using cynevo.crystal;
 using cynevo.mivinor;
-using BLL.InsertUpdateLib;
-using DALC.UpdateTablesTools;
 using Acc.EntityClasses;
 #endregion
 

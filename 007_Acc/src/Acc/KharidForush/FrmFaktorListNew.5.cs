@@ -15,10 +15,8 @@ using static CL.General;
 using FaktorType = CL.General.FaktorType;
 using cynevo.code;
 using static cynevo.code.CynevoCode;
-using BLL.CustomerPOS;
 using cynevo.Setup.Entities;
 using Code.General;
-using TTMS;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.KharidForush

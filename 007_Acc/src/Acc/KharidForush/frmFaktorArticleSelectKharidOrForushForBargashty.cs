@@ -6,13 +6,10 @@ using cynevo.controls;
 
 using CL.User;
 using CL.EntityClasses;
-using BLL.Acc.FormDetail;
 using BLL.KharidForush;
 using BLL.LIB;
-using DALC.Acc.FaktorList;
 using CL;
 using static CL.General;
-using CL.Const;
 
 
 using GeneralFRM.AminControl;

@@ -7,9 +7,7 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using DALC;
 using BLL;
-using CL.Subsystems.TablatDarajati.Mids;
 using CL.EntityClasses;
-using CL.Code.CDalc._xaml;
 using static CL.General;
 
 namespace Acc.KharidForush

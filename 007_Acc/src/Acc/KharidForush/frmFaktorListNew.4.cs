@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.Setup.DataHelper;
 using cynevo.controls;
-using Acc.Warehouse;
 using static Acc.Cash.GeneralFAK;
 using GeneralFRM.AminControl;
 

@@ -9,8 +9,6 @@ using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
-using lbmc.Patterns;
-using CL.Errors;
 using cynevo.code;
 using TypeCode = CL.General.TypeCode;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;

@@ -11,11 +11,8 @@ using static cynevo.controls.cynevoControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Services;
-using CL.EntityClasses.AminBand;
-using GeneralFRM.classes;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.KharidForush;
-using DALC.Officils.ConversionMethodClass.KharidForush;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.KharidForush;
 

@@ -7,17 +7,11 @@ using Keys = System.Windows.Forms.Keys;
 using CL;
 using cynevo.pulse;
 using GeneralFRM.AminControl;
-using cynevo.Setup.Menus;
 using CL.Security;
 using BLL;
-using cynevo.Setup.WebServicesCenter;
-using cynevo.Setup.PresentationHelper;
-using cynevo.Setup.SupportTools;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.datasVlidation;
 using Contorols;
-using cynevo.Setup.PresentationHelper.FormListControls;
 using System.Drawing.Text;
 
 

@@ -6,9 +6,6 @@ using static cynevo.controls.cynevoControl;
 
 using cynevo.Setup.Utility;
 using cynevo.code;
-using cynevo.ExceptionsBLL;
-using cynevo.Setup.Controls;
-using cynevo.ErrorReports;
 using cynevo.resources;
 
 namespace Acc.KharidForush

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using GeneralFRM.AminControl;
-using CL.Setup.Entity;
 using System.Data.SqlClient;
 using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM;
@@ -14,14 +13,12 @@ using cynevo.code;
 using CrystalDecisions.Windows.Forms;
 using GeneralFRM.FormType;
 using DALC;
-using DALC.MainSQL.PartnersExpert.TblAmiSaleFaktor;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.mivinor;
 using CrystalDecisions.Shared;
 using CL.Security;
 using cynevo.mivinor.Setup;
 using cynevo.pulse;
-using DALC.InsertUpdate;
 namespace Acc.KharidForush
 {
     public partial class frmSefareshatArticle : FormAmin

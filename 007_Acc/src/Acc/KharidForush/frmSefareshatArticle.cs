@@ -11,7 +11,6 @@ using cynevo.Setup;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.ManageApp;
-using BLL.Managment;
 
 
 namespace Acc.KharidForush

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using cynevo.controls;
-using cynevo.limit;
 using cynevo.pulse;
 using CL;
 using static CL.General;
@@ -11,12 +10,9 @@ using CL.General.Inventory;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using CL.Lang;
 using Priroto;
-using GeneralFAK.Valuation;
 using static Acc.Cash.GeneralFAK;
 using Acc.EntityClasses;
-using CL.ConstValues;
 
 
 namespace Acc.KharidForush

@@ -1,11 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
 using GeneralFRM;
-using GeneralFRM.Utilities;
 using BLL;
 using DataTable = System.Data.DataTable;
-using BLL.CynevoConfig;
-using BLL.Security;
 using SolriVel;
 using System.Linq;
 

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using static CL.General;
 using BLL.General;
-using BLL.ClassByDAL;
 using CLThelpers = CL.General.Helpers;
 using CL.EntityClasses;
-using CL.FarsiMessageBox;
 using static cynevo.Setup.Entities.ManageApp;
 using FormListGrid = cynevo.controls.cynevoControl.FormListGrid;
 

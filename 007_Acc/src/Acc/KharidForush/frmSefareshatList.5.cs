@@ -2,23 +2,12 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
-using Acc.SalesManagment;
-using CL.Accounting;
-using cynevo.Accounting.Manage;
-using CL.TabagheKhadamat;
 using Acc.General;
-using cynevo.Accounting.Entity;
 using System.Drawing.Imaging;
-using cynevo.TabagheKhadamat.ExtraUserProcess;
 using DALC.Accounting;
 using DALC;
 using static CL.General;
-using Acc.TabagheKhadamat;
-using cynevo.SalesManagment.ProcessForm;
-using BLL.Fanni;
 using cynevo.Accounting.Entity.List;
-using cynevo.T.resources;
-using cynevo.ACC.resources;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CL.OC;
 using GeneralFRM.AminControl;
 using cynevo.mivinor;
 using CL;

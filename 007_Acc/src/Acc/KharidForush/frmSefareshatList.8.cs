@@ -10,7 +10,6 @@ using BLL.LIB;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using cynevo.Setup.Enum;
 using static GeneralFRM.GeneralACT;
 using cynevo.renvivex.Properties;
 using static Acc.Cash.GeneralFAK;

@@ -20,7 +20,6 @@ using BLL;
 using cynevo.report;
 using cynevo.renvivex.KharidForush;
 using GeneralFRM;
-using Acc.Cash.Fak;
 using Acc.Anbar;
 using TypeCode = CL.General.TypeCode;
 

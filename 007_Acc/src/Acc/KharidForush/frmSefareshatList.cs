@@ -1,6 +1,5 @@
 using Acc.ControlForm;
 using cynevo.controls;
-using cynevo.controls.Base;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;

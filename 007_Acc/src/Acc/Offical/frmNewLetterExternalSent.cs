@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.Offical;
 using GeneralFRM.FennotroControl.PayControl;
 using Acc.Offical.Control;
 using BLL.Official;

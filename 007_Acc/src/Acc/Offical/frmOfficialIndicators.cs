@@ -4,7 +4,6 @@ using GeneralFRM.AminControl;
 using cynevo.controls;
 using cynevo.DataSet;
 using GeneralFRM;
-using GeneralFRM.AminControl.GridNavigate;
 using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo.code;

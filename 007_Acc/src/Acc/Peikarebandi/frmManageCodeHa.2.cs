@@ -1,6 +1,5 @@
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
-using cynevo.Setup.SetupProgram;
 using BLL;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;

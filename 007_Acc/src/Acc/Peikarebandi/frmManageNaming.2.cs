@@ -1,21 +1,12 @@
 using System;
 using System.Windows.Forms;
-using GeneralFRM.DataLayer;
 using BLL;
 using GeneralFRM;
-using cynevo.Setup.DataLayer;
 using cynevo.DataSet;
-using GeneralFRM.AminConfig.DAL;
 using cynevo.Setup;
-using GeneralFRM.AminConfig;
 using GeneralFRM.AminControl;
 using DALC;
 using cynevo.Setup.Entities;
-using cynevo.Naming.DAL;
-using cynevo.Naming.Entities;
-using cynevo.Naming;
-using BLL.CacheApp;
-using cynevo.Setup.DAL;
 using cynevo.Setup.Entities.Setup;
 
 namespace Acc.Peikarebandi

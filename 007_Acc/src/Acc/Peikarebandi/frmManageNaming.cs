@@ -2,17 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.Setup.Entities.GeneralEntities;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.GeneralData;
 using BLL.Company;
-using BLL.RecordFactorBLL;
-using BLL.RepTempBLL;
 using BLL.Setting;
 using BLL.User;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
-using GeneralFRM.Record;
 using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 

@@ -16,7 +16,6 @@ using cynevo.DataSet;
 using Acc.Report.Gardesh;
 using CL.Security;
 using cynevo.code;
-using Acc.Report.Gardesh.ReceiptNerkh;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report

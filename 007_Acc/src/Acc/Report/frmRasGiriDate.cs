@@ -7,19 +7,11 @@ using GeneralFRM;
 using cynevo.controls;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Temp.TMain;
-using cynevo.AccMng.Central;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Temp;
-using cynevo.DAL.Accounting;
-using cynevo.BL.Accounting;
 using CL.EntityClasses;
-using CL.BusinessLayer.Accounting;
 using static CL.General;
 using CL.DataAccessLayer.Official;
-using CL.BusinessLayer.System;
 using cynevo.code;
-using CL.BusinessLayer.Oc.BazaryabiNarkh;
 using GeneralFRM.AminControl;
 
 

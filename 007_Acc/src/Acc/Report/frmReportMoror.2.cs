@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using TypeCode = CL.General.TypeCode;
 using CL.EntityClasses;
-using BLL.EntityClassesHelper;
-using cynevo.amiWarehouse;
-using cynevo.Controls;
-using cynevo.Controls.GridView;
 using GeneralFRM.AminControl;
-using cynevo.amiFileManager;
 using CL;
 namespace Acc.Report
 { 

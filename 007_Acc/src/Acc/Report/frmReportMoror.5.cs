@@ -11,7 +11,6 @@ using static CL.General;
 using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using cynevo.Setup.Enums;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 

@@ -4,17 +4,14 @@ using System.Windows.Forms;
 using CL;
 using BLL;
 using cynevo.DataSet;
-using Acc.Ax;
 using cynevo.controls;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using CL.EntityClasses;
 using static CL.General;
-using CL.EntityClasses.HesabdariClasses;
 using Acc.ControlForm;
 using CrystalDecisions.CrystalReports.Engine;
 using BLL.OperationStatus;
 using GeneralFRM.Forms;
-using CL.EntityClasses.ProductsClasses;
 using static Acc.Cash.GeneralFAK;
 
 namespace Acc.Sanad

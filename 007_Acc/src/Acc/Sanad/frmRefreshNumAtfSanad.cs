@@ -4,13 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using cynevo.controls;
-using cynevo.controls.data;
-using cynevo.controls.datagridview;
-using cynevo.controls.print;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using static CL.General;
-using Ini.Ini;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad

@@ -10,16 +10,12 @@ using CL.EntityClasses;
 using static CL.General;
 using CL.General.SystemCommon;
 using static cynevo.code.CynevoCode;
-using CL.Reports;
 using cynevo.code;
 using cynevo.controls;
 using System.Linq.Expressions;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Interface;
-using CL.Enujalnotiars;
 using BLL;
-using cynevo.code.Bazar;
 
 namespace Acc.Sanad
 {

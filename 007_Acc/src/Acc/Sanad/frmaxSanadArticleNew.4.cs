@@ -3,15 +3,11 @@ using System.Windows.Forms;
 
 using static CL.General;
 using CL.Security;
-using CL.Security.Validate;
 using BLL;
-using BLL.Entities.Account;
-using GeneralFRM.Validation;
 using GeneralFRM.AminControl;
 
 using Acc.ControlForm;
 using cynevo.pulse;
-using GeneralFRM.Helper;
 using GeneralFRM.FennotroControl;
 
 

@@ -17,7 +17,6 @@ using GeneralFRM.FennotroControl;
 using static Acc.Cash.GeneralFAK;
 using Acc.Report;
 using Acc.ControlForm;
-using cynevo.Parvaresh;
 using CL.Security;
 using GeneralFRM;
 using cynevo.DataSet;
@@ -28,7 +27,6 @@ using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using static cynevo.code.CynevoCode;
 using gControlFunction.Control;
-using cynevo.Setup.Entities.EntityView_Sanad;
 using GeneralFRM.AminControl;
 
 namespace Acc.Sanad

@@ -14,20 +14,10 @@ using DALC.User;
 using DALC.Official;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
-using GeneralFRM.GeneralWin;
 
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.code.EntityClasses;
-using CL.Enums.Format;
-using CL.Enums.Item.Asnad.SanadState;
 using CL.Repository.Generic.Filter;
-using CL.Enums.Item.CodeMablag;
-using CL.Enums.Item.Asnad.Type;
-using CL.Enums.Item.Asnad.Mode;
-using CL.Enums.Item.CodeGadavel;
-using CL.Repository.Generic.Entity;
-using CL.Enums.Item.Asnad.OwnerSystem;
 using static CL.Security.AppRoles.Main.Asnad;
 using CL.Security.AppRoles.Main.Asnad.Article;
 

@@ -12,7 +12,6 @@ using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.pulse;
 using Priroto;
-using Cash.Entities;
 using cynevo.renvivex.Properties;
 using GeneralFRM.FennotroControl;
 

@@ -13,11 +13,9 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using BLL.Budget;
 using CL.EntityClasses.Budget;
-using CL.Budget;
 using static BLL.LIB.GeneralBLL;
 using static cynevo.controls.cynevoControl;
 using cynevo.pulse;
-using BLL.Global;
 
 namespace Acc.User
 {

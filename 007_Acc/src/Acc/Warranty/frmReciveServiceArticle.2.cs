@@ -10,17 +10,12 @@ using CL.EntityClasses.Warranty;
 using BLL;
 using BLL.Warranty;
 
-using CL.EntityClasses.ViewEntity;
 using static CL.General;
-using GeneralFRM.Misc;
 using cynevo.pulse;
 using cynevo.DataSet;
 using cynevo.code;
-using CL.Classes;
 using BLL.LIB;
 using BLL.Official;
-using BLL.TehFactory;
-using BLL.axKala;
 using GeneralFRM;
 using static Acc.Cash.GeneralFAK;
 using cynevo.controls;

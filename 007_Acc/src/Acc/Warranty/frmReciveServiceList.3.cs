@@ -10,12 +10,9 @@ using BLL;
 using cynevo.controls;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
-using CL.MessageClass.InventoryManage;
 using CrystalDecisions.CrystalReports.Engine;
-using cynevo.Setup.BLL;
 using cynevo.Setup.Entities;
 using Acc.KharidForush;
-using cynevo.Reports;
 using cynevo.mivinor;
 using cynevo.resources;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Forms;
-using CL.CustomeClasses.CustomERR;
 using CL.EntityClasses;
 using DALC;
 using BLL;

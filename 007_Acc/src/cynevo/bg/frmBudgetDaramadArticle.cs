@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
-using Acc.CynevoClass;
 using GeneralFRM.AminControl;
 using CL;
 using BLL.Budget;

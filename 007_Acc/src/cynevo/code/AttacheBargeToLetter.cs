@@ -7,8 +7,6 @@ using cynevo.Setup.Entities.Utility;
 using cynevo.Setup.Entities.Utility.cynevoUtility;
 using static cynevo.Setup.Utility.cynevoUtility;
 
-using cynevo.NaghshemehanTools.MessagingTools;
-using cynevo.NaghshemehanTools.MessagingTools.SMS;
 using cynevo.NaghshemehanTools.MessagingTools.Email;
 
 using cynevo.pulse;
@@ -16,14 +14,8 @@ using cynevo.pulse;
 using cynevo.DataSet;
 
 using static CL.General;
-using CL.LIB;
 using CL.EntityClasses;
-using CL.EntityClasses.Acc;
-using CL.EntityClasses.Offical;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.Offical.CRM;
-using CL.EntityClasses.Offical.Document;
-using CL.EntityClasses.Pulse;
 using CL.EntityClasses.Sanad;
 using CL.EntityClasses.Warranty;
 
@@ -34,7 +26,6 @@ using BLL.Acc.Anbar;
 using BLL.Acc.Faktor;
 using BLL.Acc.Sanad;
 using BLL.Official;
-using BLL.Offical.Document;
 using BLL.Warranty;
 
 using cynevo.controls;

@@ -5,18 +5,12 @@ using CL;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.CashClasses;
 using CL.EntityClasses.Faktor;
 using GeneralFRM.Forms;
-using CL.EntityClasses.Emval;
-using cynevo.CynevoCode.KartexDaily;
 using StaticData = CL.General;
 
 namespace cynevo.code
 {
-    using BLL.Common;
-    using BLL.Production.Form_16;
-    using DALC.Common;
     using GeneralFRM;
 
     public partial class NewListShow

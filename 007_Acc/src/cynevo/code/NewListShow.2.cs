@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.controls.social;
 using cynevo.pulse;
 using CL.Security;
 using Acc;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using BLL.Acc;
 using static CL.General;
 using cynevo.Setup.Entities;
 using GeneralFRM.Forms;
@@ -15,7 +14,6 @@ using CL.EntityClasses;
 using Acc.ControlForm;
 using Acc.Amval;
 using CL.EntityClasses.Amval;
-using cynevo.renvivex.POS;
 using cynevo.renvivex.Indicators.Amval;
 using TypeCode = CL.General.TypeCode;
 

@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using Acc.ControlForm;
-using Acc.ControlForm.KharidForush.Pos;
 using CrystalDecisions.Windows.Forms;
-using cynevo.Cash.form.Sanads;
 using Acc.Sanad;
 using BLL;
 using BLL.Anbar;
@@ -19,27 +17,16 @@ using Acc.Cash;
 using cynevo.controls;
 using cynevo.pulse;
 using System.Collections.Generic;
-using CashPOS;
 using Acc.ControlForm.Anbar;
 using Acc.Anbar;
-using Acc.Cash.Master;
-using cynevo.Cash.form.Factor;
-using CashPOS.Cpeds;
 using cynevo.Cash.form.Faktors.cpeds;
 using static GeneralFRM.GeneralACT;
-using cynevo.Cash.form.Masters;
 using CL.General.Ware;
 using SolriVel;
 using cynevo.renvivex.ScaleBascol;
 using CL.EntityClasses.KharidForush;
-using LoadPrint;
 using GeneralFRM.Forms;
-using GeneralFRM.clases;
-using Xsd;
-using Xsd.PrintDataBase.ByData.Def;
-using Xsd.PrintDataBase.ByData;
 using cynevo.Setup.Services;
-using cynevo.SaleAnbar.Pos.PosAmountBox;
 
 namespace cynevo.code
 {

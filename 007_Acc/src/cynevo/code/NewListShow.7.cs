@@ -8,7 +8,6 @@ using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using BLL;
-using cynevo.CacheApp.CL;
 namespace cynevo.code
 {
     public partial class NewListShow

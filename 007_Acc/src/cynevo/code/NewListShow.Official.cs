@@ -9,14 +9,11 @@ using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using GeneralFRM.AminControl.Offical;
 using cynevo.Setup.Utility.Official;
-using Priroto.BLL;
 using Priroto.General;
 using cynevo.Setup.Utility.cynevoUtility.thread;
 using System.Windows.Forms;
 using static DALC.User.UserStaticsInDALC;
-using cynevo.Setup.Support;
 using cynevo.controls;
 using cynevo.pulse;
 namespace cynevo.code

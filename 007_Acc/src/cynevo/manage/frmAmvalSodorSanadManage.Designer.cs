@@ -3,12 +3,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using static CL.General;
-using CL.DATA.oc;
 using GeneralFRM.AminControl;
-using BLL.oc;
-using cynevo.GeneralFRM.BaseGroupingForm;
-using CL.Data.BusinessEntities.AmvalSodorSanad;
-using App.ExtensionMethods.Formatting;
            
 namespace cynevo.manage
 {

@@ -1,13 +1,8 @@
-using cynevo.ClassFramework;
 
 namespace cynevo.manage
 {
     using CL;
-    using CL.ctlKala;
     using static CL.General;
-    using CL.SharedDocuments;
-    using DALC.BackOffice;
-    using DataBaseFramework.KernlerDataBoundContext;
     using GeneralFRM.AminControl;
     using System.Drawing;
     using System.Windows.Forms;

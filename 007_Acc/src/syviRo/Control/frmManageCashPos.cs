@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TTMS32;
 using System.Drawing.Printing;
-using DALC.Official.Entities;
 using cynevo.pulse;
 using cynevo.controls;
 using CL;

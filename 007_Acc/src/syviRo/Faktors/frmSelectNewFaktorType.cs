@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.renvivex.Properties;
 
-using GeneralFRM.InteropAPI;
 
 using cynevo.Setup.Utility;
 

@@ -1,23 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GeneralFRM.CtlMainImage;
 using CL.Security;
-using CL.EntityClasses.Security;
 using GeneralFRM.AminControl;
-using GeneralFRM.Docking;
 using CL.BLL.Utility;
 using static CL.General;
-using GeneralFRM.DataGridListTools;
 using System.IO;
-using CL.Utilities;
 using cynevo.Setup.Entities;
 using static cynevo.controls.cynevoControl;
 using static cynevo.report.cynevoReport;
 using GeneralFRM;
 using GeneralFRM.Forms;
 using CL.EntityClasses.Amval;
-using cynevo.report.Interface;
 
 namespace Acc.Amval.Report
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using CL.EntityClasses.Anbar.BargashtTolid;
 using cynevo.controls;
 using CL;
 using GeneralFRM;

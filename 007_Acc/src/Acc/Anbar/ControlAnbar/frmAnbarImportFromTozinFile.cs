@@ -5,10 +5,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using System.IO;
 using CL.EntityClasses.Anbar;
-using GeneralFRM.AminControl.Comsorce;
-using cynevo.renvivex.EntityManage;
 using static cynevo.Setup.Utility.cynevoUtility;
-using GeneralFRM.AminControl.Comsorce.History;
 
 namespace Acc.Anbar.ControlAnbar
 {

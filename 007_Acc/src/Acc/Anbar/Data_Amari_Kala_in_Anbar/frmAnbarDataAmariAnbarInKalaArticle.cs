@@ -17,7 +17,6 @@ using GeneralFRM.Forms;
 using cynevo.code;
 using Contorols;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Server;
 using cynevo.Setup.Entities;
 using BLL;
 using Acc.ControlForm;

@@ -12,7 +12,6 @@ using GeneralFRM;
 using cynevo.controls;
 using static CL.General;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 
 namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
 {

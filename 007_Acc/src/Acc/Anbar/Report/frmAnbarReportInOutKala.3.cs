@@ -3,14 +3,12 @@ using System.Collections.Generic;
 
 using System.Drawing;
 using Priroto;
-using DalcFreamwork;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
 using static CL.General;
 using BLL.Accounting;
-using BLL.Warehouse;
 using BLL.Setup;
 
 namespace Acc.Anbar.Report

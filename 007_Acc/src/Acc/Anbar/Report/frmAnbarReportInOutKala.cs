@@ -1,7 +1,5 @@
 namespace Acc.Anbar.Report
 {
-    using cynevo.Anbar.BLL.DataSets;
-    using Priroto.VaziatNumberAnbar;
     using GeneralFRM.FennotroControl;
     using System;
     using System.Collections.Generic;

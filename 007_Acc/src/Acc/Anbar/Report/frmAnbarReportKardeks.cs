@@ -10,7 +10,6 @@ using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
-using Acc.ControlForm.ControlPlus;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;

@@ -9,19 +9,11 @@ using GeneralFRM.FennotroControl;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using cynevo.Setup;
-using cynevo.OC.OC;
-using cynevo.OC.OCControler;
-using cynevo.Setup.Semnan;
-using cynevo.GeneralFRM;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Report;
 using BLL.Anbar;
-using BLL.MEQ;
-using BLL.MEQReport;
 using static CL.General;
-using BLL.PublicClass;
-using cynevo.BLL;
 using GeneralFRM.AminControl;
 
 namespace Acc.Anbar.Report

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BLL.Anbar;
 using BLL.ManageApp;
-using BLL.Registery;
-using Bll.AutomaticCoding;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.ManageApp;
 using GeneralFRM;

@@ -5,23 +5,13 @@ using CL;
 using static CL.General;
 using BLL.General;
 using BLL.Anbar;
-using Acc.Anbar.Reports;
 using static cynevo.controls.cynevoControl;
 using cynevo.oc;
 using CL.Anbar;
-using CL.Manufacture;
-using BLL.Manufacture;
 using CL.EntityClasses;
-using BLL.Products;
-using BLL.Manufacture.Excetute;
-using CL.Manufacture.DetailValue;
-using Acc.Anbar.Report.ReportEmergentCallMamvlMaterial;
-using Acc.Manufacturing.Forms.Reports.TarazFarayand.MasrafOmlMor;
 using Acc.Settings;
-using BLL.Warehouse;
 using GeneralFRM.AminControl;
 using static cynevo.code.NewListShow;
-using CL.Warehouse;
 
 namespace Acc.Anbar.Report
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Acc.Anbar.Stimul;
-using cynevo.Sal.Entities;
 using GeneralFRM.AminControl;
-using cynevo.Accounting.BLL;
-using cynevo.Controls;
 using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;
 

@@ -1,19 +1,7 @@
 namespace Acc.Anbar.Report
 {
-    using Acc.Anbar.Report.DataSetReport;
     using cynevo;
-    using BLL.Interface;
-    using BLL.OC;
     using BLL.Official.Anbar;
-    using BLL.Official.Anbar.ParametrSanavat;
-    using BLL.Official.PublicBaseInfo;
-    using BLL.Official.Reports;
-    using CacheApp;
-    using Priroto.General.CaptionForm;
-    using Priroto.Rastgiriabad;
-    using DAToolkit;
-    using DataAccess;
-    using DataAccess.DataSets;
     using GeneralFRM;
     using GeneralFRM.AminControl;
     using Official;

@@ -3,29 +3,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.resources;
 using static cynevo.report.cynevoReport;
-using cynevo.APIs;
 using static cynevo.controls.cynevoControl;
-using cynevo.code.CalendarExtended;
 
 using CL.Tables;
-using cynevo.query.Cartable;
 using cynevo.Setup.Entities;
-using cynevo.DataCached;
-using cynevo.Authentication;
 using CL.EntityClasses;
-using CL.EntityClasses.Fanni;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.ax;
-using CL.GeneralEnums;
-using CL.EntityClasses.axReport;
-using CL.EntityClasses.IvReport;
 using CL.EntityClasses.User;
-using CL.EntityClasses.Global;
 using cynevo.DataSet;
-using CL.EntityClasses.Fourms;
 using Acc.ControlForm;
-using CL.Enums.Forums;
-using cynevo.Warehouse;
 using GeneralFRM.AminControl;
 
 

@@ -7,7 +7,6 @@ using BLL;
 using cynevo.controls;
 using Acc.ControlForm;
 using static CL.General;
-using Acc.Component;
 using cynevo.DataSet;
 
 namespace Acc.Cash.Report

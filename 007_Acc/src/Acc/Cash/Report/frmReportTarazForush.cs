@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Priroto;
 using cynevo.controls;
-using CL.EntityClasses.Warehouse;
 using BLL;
 using BLL.LIB;
 using static CL.General;

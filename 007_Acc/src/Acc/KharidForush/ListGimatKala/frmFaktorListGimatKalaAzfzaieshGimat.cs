@@ -5,9 +5,6 @@ using cynevo.resources;
 using GeneralFRM.AminControl;
 using CL.General.Variable;
 using static cynevo.controls.cynevoControl;
-using CL.Strings.Data.TypeNames;
-using CL.Strings.Data.MethodNames;
-using cynevo.controls.UserControl;
 using GeneralFRM.FennotroControl;
 using NumbersTools = cynevo.Setup.Utility.cynevoUtility.NumbersTools;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.adodbTools;
 using BLL;
 using BLL.LIB;
 using BLL.Anbar;
@@ -13,10 +12,6 @@ using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.controls.cynevoControl;
 
-using DB_Access.adodbStandard;
-using cynevo.oc.cynevoUnits;
-using DDB;
-using cynevo.Framework.Utility.FrameUtility;
 
 namespace Acc.KharidForush.Report
 {

@@ -4,21 +4,13 @@ using System;
 using System.Windows.Forms;
 using Acc.Offical.Control;
 using cynevo.controls;
-using cynevo.CQuery.Enums;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities.ManageApp.GeneralTable;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Official;
-using BLL.Official.FinancialYear;
 using BLL.Official.Setup;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.Official.Setting;
-using CL.EntityClasses.Official.Setting.Year;
 using static CL.General;
-using DALC.Official.Setting.Correspondence;
-using DALC.Official.Setting.Year;
-using DALC.Official.Setting.sp_SelectOfficialPersonel1Result;
-using GeneralFRM.AminControl.Offical;
 using TextRuler.AdvancedTextEditorControl;
 
 #endregion

@@ -7,9 +7,7 @@ using cynevo.oc;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using CL.EntityClasses.Pay;
-using CL.Enum;
 using GeneralFRM.AminControl;
-using GeneralFRM.Helper;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM

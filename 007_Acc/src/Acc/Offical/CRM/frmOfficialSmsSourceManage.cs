@@ -4,7 +4,6 @@ using cynevo.controls;
 using BLL.Official;
 using CL.EntityClasses.Official;
 using System.Windows.Forms;
-using cynevo.core.OC;
 using cynevo.code;
 using static CL.General;
 namespace Acc.Offical.CRM

@@ -5,7 +5,6 @@ using CL;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
-using CL.Properties;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using cynevo.code;

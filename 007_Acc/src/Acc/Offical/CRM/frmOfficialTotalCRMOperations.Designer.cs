@@ -5,14 +5,10 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using System.Timers;
 using CL;
-using CallInOutMediaPlayer;
 using System.Media;
-using CacheForm;
 using DALC;
 using DALC.Production;
 using System.Xml.Serialization;
-using ClassLibraryBaseInformation.BLL;
-using cynevo.oc.BLL;
 namespace Acc.Offical.CRM
 {
     public partial class frmOfficialTotalCRMOperations : GeneralFRM.AminControl.FormAmin

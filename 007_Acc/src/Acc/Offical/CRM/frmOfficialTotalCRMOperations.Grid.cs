@@ -6,12 +6,8 @@ using System.Data.SqlClient;
 
 
 using GeneralFRM;
-using GeneralFRM.acFennotro;
 using GeneralFRM.FennotroControl;
-using GeneralFRM.acamin;
 using cynevo.oc;
-using cynevoDataSet;
-using cynevo.CacheApp;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using GeneralFRM.AminControl;

@@ -4,19 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using cynevo.DataSet;
-using BLL.Office;
 using BLL.LIB;
-using CL.EntityClasses.OfficeLetter;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Procedures;
 using cynevo.Setup.Report;
 using cynevo.controls;
-using Acc.OfficeLetter;
 using GeneralFRM.AminControl;
 using static CL.General;
 using System.Drawing;
-using cynevo.renvivex.Classes;
 
 namespace Acc.Offical.CRM
 {

@@ -1,18 +1,14 @@
 using System;
 using System.Windows.Forms;
-using cynevo.CacheApp;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.Securety;
 using BLL.LIB;
 using GeneralFRM;
 using static CL.General;
 using cynevo.controls;
 using CrystalDecisions.Shared;
 using CL.EntityClasses.Official;
-using CL.Store;
-using BLL.Store;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using CL.Setup;

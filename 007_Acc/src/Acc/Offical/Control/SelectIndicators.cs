@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.CacheApp; using BLL;
 using BLL.LIB;
 using GeneralFRM;
 using static CL.General;
-using CL.Securety;
-using CL.Enum;
 using cynevo.controls;
 using CrystalDecisions.Shared;
 using CL.EntityClasses.Official;

@@ -1,15 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BLL.Acc.Common;
 using BLL.LIB;
-using CL.DataBaseEntityClasses;
 using CL.EntityClasses;
-using CL.EntityClasses.Common;
 using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
-using CL.LanguageStyle;
 using cynevo.report;
 using System.Collections.Generic;
 using System.IO;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using cynevo.controls.Mali;
 using cynevo.code;
 using Warehouse.Control;
 using CL.EntityClasses.Official;

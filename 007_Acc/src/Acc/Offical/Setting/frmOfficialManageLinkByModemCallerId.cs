@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.code;
-using GeneralFRM.Class;
 using cynevo.pulse;
 using BLL.Official;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -9,7 +9,6 @@ using cynevo.DataSet;
 using static cynevo.controls.cynevoControl;
 
 using CL;
-using Acc.Object.Hesabdari;
 
 namespace Acc.Report.Anbar
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CL;
-using CL.DataAccessLayer;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 

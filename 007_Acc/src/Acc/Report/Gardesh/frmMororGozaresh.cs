@@ -9,21 +9,17 @@ using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.code.NewListShow;
 using GeneralFRM.FennotroControl;
 using BLL;
-using DAL.EntityClasses;
 using CL.EntityClasses;
-using CL.Entity;
 using CL.General.Validator;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using cynevo.DataSet;
 using Acc.EntityClasses;
-using Acc.DataSet;
 using Acc.ControlForm;
 using static cynevo.report.cynevoReport;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.code.serach;
 using GeneralFRM.AminControl;
 
 namespace Acc.Report.Gardesh {

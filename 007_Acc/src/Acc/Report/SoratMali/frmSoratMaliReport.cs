@@ -9,10 +9,8 @@ using static cynevo.code.CynevoCode;
 using static CL.General;
 using CL;
 using CL.EntityClasses;
-using DALC.ConnClasses;
 using Acc.EntityClasses;
 using cynevo.controls;
-using Acc.DataLayer;
 using Acc.Report.SoratMali;
 using Priroto;
 

@@ -10,8 +10,6 @@ using CL.EntityClasses;
 using static CL.General;
 
 using BLL;
-using BLL.Tafsili;
-using BLL.Kol;
 using static BLL.LIB.GeneralBLL;
 using Acc.ControlForm;
 using DALC.Official;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Comp;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 

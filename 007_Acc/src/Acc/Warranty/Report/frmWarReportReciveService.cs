@@ -1,27 +1,18 @@
 using System;
 using System.Windows.Forms;
 using Acc.ControlForm;
-using Acc.ControlForm.FormBaseForReport;
-using cynevo.CacheApp;
 using cynevo.oc;
 using cynevo.resources;
-using cynevo.CacheApp.Port.ComCache;
 using cynevo.DataSet;
 using BLL.General;
-using BLL.Production;
 using BLL.Warranty;
 using CL;
 using CL.EntityClasses;
 using static CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using CL.EntityClasses.AppPrefrence;
-using cynevo.CacheApp.Port;
-using cynevo.CacheApp.Port.LocalCache;
 using CL.EntityClasses.Accounting;
 using BLL.Accounting;
-using CL.EntityClasses.Warehouse;
-using BLL.Warehouse;
 
 namespace Acc.Warranty.Report
 {

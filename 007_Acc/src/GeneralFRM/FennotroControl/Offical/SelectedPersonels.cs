@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Enums;
 using cynevo.Setup.Utility;
 using BLL.LIB;
 using cynevo.renvivex.Properties;

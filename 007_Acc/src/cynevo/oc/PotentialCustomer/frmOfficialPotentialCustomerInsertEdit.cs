@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.Misc;
 using BLL.Official;
 using BLL.LIB;
 using cynevo.controls;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
-using cynevo.controls.Factor;
 using BLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
@@ -12,7 +11,6 @@ using static GeneralFRM.GeneralACT;
 using static cynevo.code.NewListShow;
 using DALC.Anbar;
 using DALC;
-using cynevo.code.AnbarSanad;
 
 namespace cynevo.renvivex.Amounts
 {

@@ -9,7 +9,6 @@ using static cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
 
 using System.Windows.Forms;
-using cynevo.BLL;
 
 using CL;using cynevo.mixedClasses;
 using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using CL.EntityClasses.Anbar;
-using DALC.DALControls;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using BLL.Anbar;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Contorols;
 using cynevo.controls;
 using cynevo.code;
-using cynevo.controls.DataGridViewGeneral;
 using cynevo.Setup.Entities;
 using CL;
 using static CL.General;
@@ -16,8 +15,6 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using Acc.Cash;
-using cynevo.CacheApp.Components;
-using cynevo.Setup.Entities.Extendeds;
 
 namespace cynevo.renvivex.Cash
 {

@@ -7,34 +7,14 @@ using Acc;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using Acc.Cash;
-using BLL.Petty;
 using cynevo.controls.PayControl;
-using cynevo.Setup.App;
-using cynevo.oc.PopupGroh;
-using Santa.Utils;
-using ESTools.RadNetCasting.EntityClasses;
-using CL.Config;
 using DALC.Warehouse;
-using CL.Warehouse.EventHelper;
 using Acc.Report;
-using cynevo.Setup.lng;
-using BLL.Global_Access_BLL;
 using la = cynevo.Setup.lng.FarsiWords;
 using CL;
-using DALC.LINQExtentions;
 using cynevo.oc;
 using cynevo.Customer;
-using cynevo.Setup.Csv;
-using cynevo.controls.Scandent;
-using cynevo.controls.PayControl.EntityLinq;
-using cynevo.Setup.Win32;
-using Santa.Utils.WaitingForm;
 using cynevo.DataSet;
-using cynevo.controls.PayControl.Views;
-using cynevo.CacheApp;
-using cynevo.Setup.Permissions;
-using cynevo.Setup.ViewHelper;
-using cynevo.controls.PayControl.Model;
 
 namespace cynevo.renvivex.Cash
 {

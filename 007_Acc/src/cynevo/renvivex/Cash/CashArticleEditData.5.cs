@@ -5,14 +5,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using static CL.General;
 using GeneralFRM.AminControl;
-using cynevo.Logic;
 using CL;
-using cynevo.ControlForm;
 using Acc.ControlForm;
 using Contorols;
 using CL.EntityClasses;
 using cynevo.controls.General;
-using CL.EntityCollections;
 using cynevo.Setup.Entities;
 
 #endregion using

@@ -1,4 +1,3 @@
-using cynevo.renvivex.Contorols;
 using cynevo.renvivex.Properties;
 using cynevo.code;
 using cynevo.controls;

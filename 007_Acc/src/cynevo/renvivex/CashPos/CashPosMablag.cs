@@ -1,7 +1,6 @@
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.KharidForush;
-using GeneralFRM.GridAmin;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -6,9 +6,6 @@ using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.renvivex.Forms;
 using cynevo.controls;
-using cynevo.renvivex.FennotroControl;
-using BLL.LIB.Firefly;
-using BLL.LIB.Firefly.Properties;
 using DALC.UsersDB;
 using BLL.LIB;
 using CL.Security;
@@ -17,12 +14,9 @@ using CL.EntityClasses.KharidForush;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
 using BLL.KharidForush;
-using cynevo.pafm.FennotroExtentionControl;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Reports.KharidForush;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
-using HSM.DAL.FennotroDAL;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CashPos

@@ -1,12 +1,10 @@
 using Acc.ControlForm;
 using cynevo.controls;
-using cynevo.renvivex.Contorols;
 using CL;
 using static CL.General;
 using System;
 using System.Windows.Forms;
 using BLL;
-using cynevo.Setup.Ic.Enumerator;
 using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;

@@ -1,6 +1,5 @@
 using BLL.Hall;
 
-using CL.EntityClasses.BaseReport;
 using CL.EntityClasses.Hall.Contracts.Dtos;
 using CL.EntityClasses.Hall.Contracts.Entities;
 

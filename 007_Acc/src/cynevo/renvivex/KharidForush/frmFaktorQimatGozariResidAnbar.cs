@@ -12,7 +12,6 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using static cynevo.controls.cynevoControl;
 using BLL.LIB;
-using BLL.TabdiliKala;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush

@@ -7,12 +7,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Acc.Offical.CRM.CRMMainForm;
-using cynevo.CacheApp.Cache;
 using static cynevo.controls.cynevoControl;
 using cynevo.oc.PotentialCustomer;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
-using cynevo.Setup.GeneralConstant;
 using cynevo.renvivex.Offical.CRM.CRMMainForm;
 using cynevo.renvivex.Properties;
 using BLL.Official;
@@ -24,7 +22,6 @@ using CL.EntityClasses.Official;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
 using Official.CRMMainForm;
-using TechComp;
 using TypeCode = CL.General.TypeCode;
 
 #endregion

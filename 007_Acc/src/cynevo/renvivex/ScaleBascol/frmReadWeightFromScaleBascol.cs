@@ -6,8 +6,6 @@ using GeneralFRM.AminControl;
 using static cynevo.code.CynevoCode;
 using static cynevo.code.CynevoCode.Vaheds;
 using static cynevo.code.NewListShow;
-using CL.DTO;
-using cynevo.oc.ControlNet;
 using GeneralFRM;
 using cynevo.controls;
 using static CL.General;

@@ -6,7 +6,6 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 using BLL.LIB;
-using CL.EntityClasses.LIB;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.ScaleBascol

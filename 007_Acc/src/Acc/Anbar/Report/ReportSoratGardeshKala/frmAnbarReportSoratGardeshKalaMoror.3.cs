@@ -11,10 +11,7 @@ using cynevo.controls;
 using static cynevo.report.cynevoReport;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Anbar.ReportGardeshKalaLajestik.ReportGardeshKala;
-using CL.EntityClasses.Anbar.ReportGardeshKalaLajestik.ReportOptions;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
-using CL.EntityClasses.GeneralEnt;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;
 

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
-using cynevo.controls.manageUsers;
-using CL.Definitions;
 using CL.EntityClasses;
-using CL.EntityClasses.Anbar.ReportAnbarGardeshKala;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
 using static CL.General;
-using GeneralFRM.Definitions;
-using Acc.Framework;
 
 namespace Acc.Anbar.Report.ReportSoratGardeshKala
 {

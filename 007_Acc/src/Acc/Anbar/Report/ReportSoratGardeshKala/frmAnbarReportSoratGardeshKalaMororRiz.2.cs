@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using Acc.bbl;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
-using CLControl;
-using GeneralDll;
 using GeneralFRM.AminControl;
 
 using ErrorCode = GeneralFRM.ErrorClass.ErrorCode;

@@ -6,8 +6,6 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoUtility.Convertor;
 using static cynevo.controls.cynevoControl;
 using cynevo.DataSet;
-using Acc.OptionClass;
-using CL.OptionClass;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using CL;
@@ -19,8 +17,6 @@ using cynevoTools = cynevo.Setup.Utility.cynevoUtility.cynevoInnerTools;
 using Priroto;
 using CL.General.DataUtility.ReportDirecters;
 using GeneralFRM;
-using DALC.Anbar.Report.ReportSoratGardeshKala;
-using CL.OptionClass.Anbar.ReportColumn;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report.ReportSoratGardeshKala

@@ -6,9 +6,6 @@ using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using BLL;
-using BLL.GlobalReport;
-using Acc.ControlForm.FormAcc.SapUser;
-using DALC.Warehouse.Listing;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Acc.Offical.CRM.SMS;
 using BLL.Official;
 using CL.EntityClasses.Official;
 

@@ -6,7 +6,6 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using BLL.LIB;
 using cynevo.controls;
-using CL.Class;
 using cynevo.resources;
 using static CL.General;
 using GeneralFRM.FennotroControl;

@@ -9,7 +9,6 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo.oc;
 using cynevo.controls;
-using CL.EntityClasses.NewStampDuty;
 
 
 namespace Acc.Offical.CRM.Controls

@@ -18,7 +18,6 @@ using CL.EntityClasses.Official;
 using cynevo.Setup;
 using BLL.Official;
 using cynevo.renvivex.Properties;
-using EntityControl.Estelamat;
 using cynevo.pulse;
 using GeneralFRM.AminControl;
 

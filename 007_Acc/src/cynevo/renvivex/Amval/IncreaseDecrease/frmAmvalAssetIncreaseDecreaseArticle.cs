@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using cynevo.CacheApp;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using TypeCode = CL.General.TypeCode;
 
 
-using System.Xml;using cynevo.mixedClasses;
 using CrystalDecisions.CrystalReports.Engine;
 namespace cynevo.renvivex.Amval.MoveAsset
 {

@@ -7,7 +7,6 @@ using static cynevo.controls.cynevoControl;
 using cynevo.renvivex.Official;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
-using cynevo.renvivex.Contorols;
 
 using CL.EntityClasses.Amval;
 using GeneralFRM.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CL;
-using CLDataManeger;
 using BLL;
 using cynevoAssetCode;
 

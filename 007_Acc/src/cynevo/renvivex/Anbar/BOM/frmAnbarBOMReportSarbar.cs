@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using cynevo.Setup.UI;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;
 using CL;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using BLL.Anbar;
 using BLL;
-using CL.EntityClasses.ReportsClasses;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.ReportVizhe;
 using cynevo.controls;

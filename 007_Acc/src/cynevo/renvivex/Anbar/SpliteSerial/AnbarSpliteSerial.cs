@@ -6,7 +6,6 @@ using CL.EntityClasses.Anbar;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cynevo.Setup.Common;
 using System.Windows.Forms;
 
 namespace cynevo.renvivex.Anbar.SpliteSerial

@@ -4,14 +4,11 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.controls.PayControl;
 using cynevo.oc;
-using cynevo.OCUserLogin;
 using CL;
 using CL.PayCode.Code;
 using static CL.General;
 using CL.EntityClasses;
 using BLL.General;
-using DAL;
-using CL.EntityClasses.New;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.Cash.New

@@ -9,7 +9,6 @@ using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 using static CL.General;
 using BLL.LIB;
-using CL.AdminTBL;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.CashPos.CallerID

@@ -14,7 +14,6 @@ using cynevo.resources;
 using cynevo.renvivex.Properties;
 using static CL.General.CynevoConst;
 using static CL.General;
-using CL.ClassJadval;
 using cynevo.controls.Events;
 
 

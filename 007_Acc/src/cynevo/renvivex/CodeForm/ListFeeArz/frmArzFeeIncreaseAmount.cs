@@ -2,21 +2,12 @@
 
 using System;
 using System.Windows.Forms;
-using cynevo.Intizami.CControl;
-using cynevo.Intizami.DataSet;
-using cynevo.FENBEZO.CControl;
-using cynevo.FENBEZO.DataSet.Intizami.SPTableAdapters;
 using CL;
 using GeneralFRM.Language;
 using CL.EntityClasses;
-using CL.EntityClasses.Accounting.axArzFee.DAO;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Accounting.axArzFee.Entities;
 using GeneralFRM.AminControl;
-using GeneralFRM.DataControls;
-using GeneralFRM.Dialogs;
-using GeneralFRM.OtherControl;
-using GeneralFRM.Utilities;
 using static cynevo.controls.cynevoControl;
 
 #endregion

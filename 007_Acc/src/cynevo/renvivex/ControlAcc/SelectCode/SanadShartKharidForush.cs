@@ -9,26 +9,15 @@ using CL.User;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CL.CommonClasses;
-using cynevo.Setup.CommonType;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using BLL;
-using GeneralFRM.Classes;
-using CL.PublicRecord.Infos.cynevo.Infos.Health;
 using cynevo.Tables;
-using cynevo.code.Classes;
 using cynevo.Setup.SharedSqlCode.Query;
 using cynevo.order;
-using cynevo.Setup.Client.PublicRecord.PublicFunction.CheckItem;
 using Common.Classes.Class.User;
-using CL.ServerClasses;
-using cynevo.Setup.Client.PublicRecord.SharedControls;
-using cynevo.Setup.Client.PublicRecord.PublicRecord;
-using cynevo.Setup.Entities.App.App5;
-using cynevo.Setup.WinForm116_app5;
 using GeneralFRM.FennotroControl;
 
 

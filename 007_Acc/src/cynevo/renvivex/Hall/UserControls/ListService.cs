@@ -1,10 +1,8 @@
 using cynevo.Setup.Utility;
-using cynevo.renvivex.Hall.ToolService;
 using BLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Hall.Contracts.Dtos;
 using CL.EntityClasses.Hall.Contracts.Entities;
-using DBTools.Connectors;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BLL;
 using BLL.Hall;
 using CL.EntityClasses;
-using CL.EntityClasses._base;
 using CL.EntityClasses.Hall.Salons.Entities;
 using cynevo.renvivex.Properties;
 using BLL.OperationStatus;

@@ -6,7 +6,6 @@ using GeneralFRM.FennotroControl;
 using CL.EntityClasses.KharidForush.AvalDore;
 using CL.EntityClasses.KharidForush;
 using cynevo.Setup.Entities;
-using cynevo.CacheApp;
 using static cynevo.controls.cynevoControl;
 using cynevo.renvivex.Properties;
 using BLL;

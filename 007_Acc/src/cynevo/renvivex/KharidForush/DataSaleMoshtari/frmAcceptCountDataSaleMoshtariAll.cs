@@ -13,7 +13,6 @@ using cynevo.Setup.Utility;
 using BLL.DataSaleGorup;
 using CL.EntityClasses.DataSaleGorup;
 using CL.EntityClasses.Pay;
-using cynevo.renvivex.KharidForush.DataSaleMoshtari.SakhtarDataGropedMoshtari;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using cynevo.code;
-using cynevo.CacheApp;
 using Priroto;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush.KharidForushFasli;

@@ -10,11 +10,9 @@ using cynevo.Setup.Utility;
 using CL;
 using DALC;
 using DALC.Warehouse;
-using BLL.Warehouse;
 using BLL;
 using cynevo.renvivex.amisaskhfc.Faktor;
 using DALC.Official;
-using cynevo.renvivex.Finance;
 using cynevo.oc;
 
 namespace cynevo.Cash.form.Faktors.cpeds

@@ -8,7 +8,6 @@ using GeneralFRM.AminControl;
 using System.Threading.Tasks;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush.Report.Deactives;
-using CL.EntityClasses.BaseGroup.Codes;
 using CL.EntityClasses.KharidForush.Report.Sale;
 using BLL;
 using static cynevo.controls.cynevoControl;

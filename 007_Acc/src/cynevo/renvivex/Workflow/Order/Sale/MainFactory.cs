@@ -10,14 +10,6 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Workflow.Data.Order;
 using GeneralFRM.Forms;
 using System.Windows.Forms;
-using CL.EntityClasses.Config;
-using CL.EntityClasses.TaeidiyaHa;
-using DALC.Accounting.TaeidiyaHa;
-using CL.EntityClasses.BankMovajodi;
-using DALC.BankMovajodi;
-using CL.EntityClasses.PrirotoTemplate;
-using DALC.Experimental;
-using CL.EntityClasses.Experimental;
 
 namespace cynevo.renvivex.Workflow.Order.Sale
 {
