@@ -1963,5 +1963,7 @@ namespace SqlTools
             this.PerformLayout();
 
         }
+        private GeneralFRM.FennotroControl.ButtonFennotro buttonAmin1;
+        private GeneralFRM.AminControl.LabelAmin labelAmin1;
     }
 }

@@ -756,5 +756,19 @@ namespace Acc.Pay.Hogugi
 		}
 
 		#endregion
+		private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro10;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro11;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro12;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro13;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro14;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro3;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro4;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro5;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro6;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro7;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro8;
+		private GeneralFRM.AminControl.LabelAmin labelFennotro9;
 	}
 }

@@ -2065,5 +2065,17 @@ namespace Acc.Pay.Hogugi
             this.ResumeLayout(false);
 
         }
+        private GeneralFRM.AminControl.LabelAmin labelFennotro11;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro12;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro13;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro14;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro15;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro16;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro17;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro18;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro6;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro7;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro8;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro9;
     }
 }

@@ -800,5 +800,11 @@ namespace Acc
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro3;
     }
 }

@@ -604,5 +604,37 @@ namespace Acc.Cash
             this.ResumeLayout(false);
 
         }
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAzCalender;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnTaDate;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowListAsnadHesabdariAfterSodorSanad;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaft;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaftBargasht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaftVagozari;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaftVosol;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadPardakht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadPardakhtBargasht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadPardakhtVagozari;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadPardakhtVosol;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTafkikSodorSanad1;
+        private System.ComponentModel.IContainer components = null;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
+        private GeneralFRM.AminControl.GroupBoxAmin grpFilters;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSodorSanad;
+        private GeneralFRM.AminControl.GroupBoxAmin grpVaziat;
+        private GeneralFRM.AminControl.LabelAmin labelAmin1;
+        private GeneralFRM.AminControl.LabelAmin lblAzDate;
+        private GeneralFRM.AminControl.LabelAmin lblAzNum1;
+        private GeneralFRM.AminControl.LabelAmin lblTaDate;
+        private GeneralFRM.AminControl.LabelAmin lblTaNum1;
+        private GeneralFRM.AminControl.RadioButtonAmin rbNoSodorMogadad;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSodorBaSoal;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSodorBiSoal;
+        private GeneralFRM.AminControl.DateTextBox txtAzDate;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAzNum1;
+        private GeneralFRM.AminControl.DateTextBox txtTaDate;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTaNum1;
     }
 }

@@ -828,5 +828,7 @@ namespace Acc.Cash
         }
 
         #endregion
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro2;
     }
 }

@@ -412,5 +412,6 @@ namespace Acc.Cash
             this.ResumeLayout(false);
 
         }
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
     }
 }

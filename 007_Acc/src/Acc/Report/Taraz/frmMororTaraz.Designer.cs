@@ -547,5 +547,25 @@ namespace Acc.Report.Taraz
         }
 
         #endregion
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreGardeshBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreGardeshBestankar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreMandeBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreMandeBestankar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnPayanDoreGardeshBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnPayanDoreGardeshBestankar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnPayanDoreMandeBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnPayanDoreMandeBestankar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTeyDoreGardeshBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTeyDoreGardeshBestankar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTeyDoreMandeBedehkar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTeyDoreMandeBestankar;
+        private Acc.ControlForm.ReportShartHeader reportShartHeader1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
     }
 }

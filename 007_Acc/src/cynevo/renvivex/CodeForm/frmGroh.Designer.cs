@@ -2888,5 +2888,7 @@ namespace cynevo.renvivex.CodeForm {
             this.ResumeLayout(false);
 
         }
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
     }
 }
