@@ -4,6 +4,7 @@ using CL.EntityClasses;
 using BLL;
 using DALC;
 using cynevo.code;
+using OperationStatus = BLL.OperationStatus;
 
 namespace GeneralFRM
 {

@@ -3,6 +3,7 @@ using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using BLL;
 using DALC;
+using OperationStatus = BLL.OperationStatus;
 
 namespace GeneralFRM
 {

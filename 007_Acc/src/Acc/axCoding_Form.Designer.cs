@@ -2,6 +2,7 @@ using BLL;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace Acc

@@ -12,6 +12,7 @@ using CL.EntityClasses;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc
 {

@@ -15,6 +15,7 @@ using GeneralFRM.AminControl;
 using System.Data.SqlClient;
 using CL.EntityClasses.Accounting;
 using DALC.Accounting;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace Acc

@@ -55,8 +55,8 @@ namespace GarbeZo
             this.clmnTypeLetter = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.btnNewLetterExternal = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tbcHeader = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgInform = new System.Windows.Forms.TabPage();
@@ -72,7 +72,7 @@ namespace GarbeZo
             this.ckKarbarSender = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
-            this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonels1 = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.tpgSharh = new System.Windows.Forms.TabPage();
             this.lblAttachedFileCount = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbAttachedFileCount = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -701,7 +701,7 @@ namespace GarbeZo
             // 
             // selectedPersonelsTo
             // 
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsTo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(3, 3);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
@@ -714,7 +714,7 @@ namespace GarbeZo
             // 
             // selectedPersonelsCC
             // 
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsCC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(3, 35);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
@@ -949,7 +949,7 @@ namespace GarbeZo
             // 
             this.selectedPersonels1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsCompanies;
+            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsCompanies;
             this.selectedPersonels1.Location = new System.Drawing.Point(6, 7);
             this.selectedPersonels1.Name = "selectedPersonels1";
             this.selectedPersonels1.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -958,7 +958,7 @@ namespace GarbeZo
             this.selectedPersonels1.Size = new System.Drawing.Size(743, 27);
             this.selectedPersonels1.TabIndex = 0;
             this.selectedPersonels1.TextLabel = "طرف نامه :";
-            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.AminControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
+            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.FennotroControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
             // 
             // tpgSharh
             // 

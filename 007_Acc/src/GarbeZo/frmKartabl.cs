@@ -468,8 +468,8 @@ namespace GarbeZo
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDeleteArchive;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripArchive;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.AminControl.TabControlAmin tbcHeader;
         private System.Windows.Forms.TabPage tpgPersonel;
         private System.Windows.Forms.TabPage tpgSharh;
@@ -477,7 +477,7 @@ namespace GarbeZo
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciverCC;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciver;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarSender;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels1;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonels1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtDescriptionLetter;
         private GeneralFRM.AminControl.LabelAmin lblDescriptionLetter;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSubjectLetter;

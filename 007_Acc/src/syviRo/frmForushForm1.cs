@@ -21,6 +21,7 @@ using cynevo.renvivex.Properties;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using GeneralFRM.FennotroControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace syviRo
 {

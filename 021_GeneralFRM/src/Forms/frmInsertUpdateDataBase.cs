@@ -22,6 +22,7 @@ using cynevo.Setup.Entities;
 using CL.User;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace GeneralFRM.Forms
 {

@@ -12,6 +12,7 @@ using DALC.UsersDB;
 using GeneralFRM.FennotroControl;
 using cynevo.report;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace GeneralFRM.Forms
 {

@@ -6,6 +6,7 @@ using System.Collections.Concurrent;
 using cynevo.code;
 using cynevo.Setup;
 using System.Data.SqlClient;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code
 {

@@ -7,6 +7,7 @@ using BLL;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.Pay.DarkhastMosaede;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code
 {

@@ -15,6 +15,7 @@ using GeneralFRM.AminControl;
 using CL;
 using static CL.General;
 using BLL.Anbar;
+using Setup = cynevo.Setup;
 
 namespace Acc.Anbar
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using static cynevo.code.CynevoCode;
 using static cynevo.controls.cynevoControl;
 using GeneralFRM;
+using cynevo.controls;
 
 
 

@@ -8,6 +8,7 @@ using BLL;
 using BLL.LIB;
 
 using cynevo.Setup.Utility;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash
 {

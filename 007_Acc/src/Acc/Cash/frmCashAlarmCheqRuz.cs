@@ -10,6 +10,7 @@ using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash
 {

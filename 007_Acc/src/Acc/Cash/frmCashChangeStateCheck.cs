@@ -1,3 +1,4 @@
+using OperationStatus = BLL.OperationStatus;
 namespace Acc.Cash
 {
     using cynevo.code;

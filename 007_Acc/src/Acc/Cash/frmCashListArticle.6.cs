@@ -17,6 +17,7 @@ using BLL.OperationStatus;
 using BLL;
 using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.ControlForm.Faktor;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash
 {

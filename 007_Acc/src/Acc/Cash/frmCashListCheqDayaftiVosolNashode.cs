@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 namespace Acc.Cash
 {
     public partial class frmCashListCheqDayaftiVosolNashode : FormAmin

@@ -16,6 +16,7 @@ using GeneralFAK;
 using cynevo.Setup.Entities;
 using cynevo.renvivex.KharidForush.Samane;
 using cynevo.Setup.Utility;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash
 {

@@ -22,6 +22,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
+using OperationStatus = BLL.OperationStatus;
 
 #endregion
 

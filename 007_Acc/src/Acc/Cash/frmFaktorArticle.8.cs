@@ -46,6 +46,7 @@ using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
 
 using static cynevo.controls.cynevoControl;
+using OperationStatus = BLL.OperationStatus;
 
 
 

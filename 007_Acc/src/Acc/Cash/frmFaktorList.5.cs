@@ -17,6 +17,7 @@ using static GeneralFRM.GeneralACT;
 using Contorols;
 using cynevo.controls;
 using Acc.Offical.CRM;
+using OperationStatus = BLL.OperationStatus;
 
 #endregion
 

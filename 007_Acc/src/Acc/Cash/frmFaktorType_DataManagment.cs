@@ -6,6 +6,7 @@ using cynevo.Setup.Utility;
 using BLL;
 using CL.EntityClasses;
 using static CL.General;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace Acc.Cash

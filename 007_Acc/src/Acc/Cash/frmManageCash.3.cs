@@ -18,6 +18,7 @@ using cynevo.Entities.Person;
 using PardakhtHoghoogh = cynevo.BLL.PardakhtHoghoogh;
 using static cynevo.Setup.Entities.ManageApp.Cash;
 using GeneralFRM.AminControl;
+using Setup = cynevo.Setup;
 
 namespace Acc.Cash {
     public partial class frmManageCash : FormAmin {

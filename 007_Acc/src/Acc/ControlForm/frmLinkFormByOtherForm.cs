@@ -7,6 +7,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.ControlForm
 {

@@ -8,6 +8,7 @@ using BLL;
 using DALC;
 using CL;
 using CL.EntityClasses;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Emkanat
 {

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 
 using CL.EntityClasses;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.EntityClasses
 {

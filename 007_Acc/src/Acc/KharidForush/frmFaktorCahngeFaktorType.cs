@@ -24,6 +24,7 @@ using cynevo.resources;
 using BLL.Anbar;
 using static CL.General;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.KharidForush
 {

@@ -22,6 +22,7 @@ using RoleManage = cynevo.controls.cynevoControl.RoleManage;
 using MessageBoxSelf = cynevo.controls.cynevoControl.MessageBoxSelf;
 using FormOptionSet = cynevo.controls.cynevoControl.FormOptionSet;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
+using OperationStatus = BLL.OperationStatus;
 namespace Acc.KharidForush
 {
     public partial class frmFaktorListNew : FormAmin

@@ -5,6 +5,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using static CL.General;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.KharidForush
 {

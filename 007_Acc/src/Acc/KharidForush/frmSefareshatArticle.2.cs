@@ -8,6 +8,7 @@ using GeneralFRM;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using static CL.General;
+using Entities = cynevo.Setup.Entities;
 
 namespace Acc.KharidForush
 {

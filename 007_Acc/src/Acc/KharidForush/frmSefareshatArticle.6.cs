@@ -13,6 +13,7 @@ using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
 using Contorols;
 using System.Drawing.Text;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace Acc.KharidForush

@@ -13,6 +13,7 @@ using cynevo.controls;
 using static GeneralFRM.GeneralACT;
 using cynevo.renvivex.Properties;
 using static Acc.Cash.GeneralFAK;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.KharidForush
 {

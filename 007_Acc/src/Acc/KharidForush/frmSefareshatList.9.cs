@@ -22,6 +22,7 @@ using cynevo.renvivex.KharidForush;
 using GeneralFRM;
 using Acc.Anbar;
 using TypeCode = CL.General.TypeCode;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace Acc.KharidForush

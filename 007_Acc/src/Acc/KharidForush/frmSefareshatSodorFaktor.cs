@@ -14,6 +14,7 @@ using cynevo.renvivex;
 using static GeneralFRM.GeneralACT;
 using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Entities;
+using OperationStatus = BLL.OperationStatus;
 
 #endregion
 

@@ -53,8 +53,8 @@ namespace Acc.Offical
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.btnFax = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.btnNewLetterExternalSent = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tbcHeader = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgInform = new System.Windows.Forms.TabPage();
@@ -71,7 +71,7 @@ namespace Acc.Offical
             this.ckKarbarReciver = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKarbarSender = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
-            this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonels1 = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.tpgSharh = new System.Windows.Forms.TabPage();
             this.lblAttachedFileCount = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbAttachedFileCount = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -575,7 +575,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsTo
             // 
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.None;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.None;
             this.selectedPersonelsTo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(3, 3);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
@@ -588,7 +588,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsCC
             // 
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.None;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.None;
             this.selectedPersonelsCC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(3, 35);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
@@ -831,7 +831,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonels1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Companies;
+            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Companies;
             this.selectedPersonels1.Location = new System.Drawing.Point(6, 14);
             this.selectedPersonels1.Name = "selectedPersonels1";
             this.selectedPersonels1.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -840,7 +840,7 @@ namespace Acc.Offical
             this.selectedPersonels1.Size = new System.Drawing.Size(768, 27);
             this.selectedPersonels1.TabIndex = 0;
             this.selectedPersonels1.TextLabel = "طرف نامه :";
-            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.AminControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
+            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.FennotroControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
             // 
             // tpgSharh
             // 
@@ -1285,8 +1285,8 @@ namespace Acc.Offical
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDeleteArchive;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripArchive;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.AminControl.TabControlAmin tbcHeader;
         private System.Windows.Forms.TabPage tpgSharh;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtDescriptionLetter;
@@ -1312,7 +1312,7 @@ namespace Acc.Offical
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciverCC;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciver;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarSender;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels1;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonels1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAttacheCount;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnLetterNumberIn;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateLetterIn;

@@ -62,11 +62,11 @@ namespace Acc.Offical
             this.cmbIndicators = new Acc.Offical.Control.SelectIndicators();
             this.cmbSecretariats = new Acc.Offical.Control.SelectSecretariats();
             this.officialCallsCompaniesSelect1 = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
-            this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.selectedPersonelsBcc = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsBcc = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
-            this.attacheFileNew1 = new GeneralFRM.AminControl.Offical.AttacheFileNew();
+            this.attacheFileNew1 = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
             this.showLetterAttacheFormsMali1 = new Acc.Offical.Control.ShowLetterAttacheFormsMali();
             this.tableLayoutPanel2.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
@@ -746,7 +746,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(6, 19);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
             this.selectedPersonelsTo.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -760,7 +760,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsCC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(461, 52);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
             this.selectedPersonelsCC.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -772,7 +772,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsBcc
             // 
-            this.selectedPersonelsBcc.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsBcc.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsBcc.Location = new System.Drawing.Point(6, 52);
             this.selectedPersonelsBcc.Name = "selectedPersonelsBcc";
             this.selectedPersonelsBcc.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -794,7 +794,7 @@ namespace Acc.Offical
             // 
             // attacheFileNew1
             // 
-            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.AminControl.Offical.AttacheFileNewTypeForm.AttachFileLetter;
+            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.FennotroControl.Offical.AttacheFileNewTypeForm.AttachFileLetter;
             this.attacheFileNew1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.attacheFileNew1.Location = new System.Drawing.Point(503, 3);
             this.attacheFileNew1.Name = "attacheFileNew1";
@@ -872,11 +872,11 @@ namespace Acc.Offical
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtLetterNumberRecived;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsBcc;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsBcc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnIsDrafts;
-        private GeneralFRM.AminControl.Offical.AttacheFileNew attacheFileNew1;
+        private GeneralFRM.FennotroControl.Offical.AttacheFileNew attacheFileNew1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnShowInWord;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;

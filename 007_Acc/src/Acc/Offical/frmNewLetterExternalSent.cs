@@ -318,7 +318,7 @@ namespace Acc.Offical
 
         private void ToolStripMenuItemSendByFax_Click(object sender, EventArgs e)
         {
-            GeneralFRM.AminControl.Offical.frmSendNewFax frm = new GeneralFRM.AminControl.Offical.frmSendNewFax(_ReturnOfficialLetterForShowList);
+            GeneralFRM.FennotroControl.Offical.frmSendNewFax frm = new GeneralFRM.FennotroControl.Offical.frmSendNewFax(_ReturnOfficialLetterForShowList);
             frm.Font = this.Font;
             // The fax form is modal and owned by this form, and it uses this form's font.
             frm.ShowDialog(this);
@@ -982,14 +982,14 @@ namespace Acc.Offical
             // 
             this.attacheFileNew1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.tableLayoutPanel2.SetColumnSpan(this.attacheFileNew1, 3);
-            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.AminControl.Offical.AttacheFileNewTypeForm.AttachFileLetter;
+            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.FennotroControl.Offical.AttacheFileNewTypeForm.AttachFileLetter;
             this.attacheFileNew1.Location = new System.Drawing.Point(3, 452);
             this.attacheFileNew1.Name = "attacheFileNew1";
             this.attacheFileNew1.ReturnOfficialLetterForShowList = null;
             this.attacheFileNew1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.attacheFileNew1.Size = new System.Drawing.Size(1000, 25);
             this.attacheFileNew1.TabIndex = 5;
-            this.attacheFileNew1.OnbtnAdd_Click += new GeneralFRM.AminControl.Offical.AttacheFileNew._OnbtnAdd_Click(this.attacheFileNew1_OnbtnAdd_Click);
+            this.attacheFileNew1.OnbtnAdd_Click += new GeneralFRM.FennotroControl.Offical.AttacheFileNew._OnbtnAdd_Click(this.attacheFileNew1_OnbtnAdd_Click);
             // 
             // groupBoxAmin4
             // 
@@ -1126,7 +1126,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Companies;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Companies;
             this.selectedPersonelsTo.ForeColor = System.Drawing.SystemColors.ControlText;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(6, 19);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
@@ -1141,7 +1141,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsCC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsCompanies;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsCompanies;
             this.selectedPersonelsCC.ForeColor = System.Drawing.SystemColors.ControlText;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(461, 52);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
@@ -1154,7 +1154,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsBcc
             // 
-            this.selectedPersonelsBcc.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsBcc.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsBcc.ForeColor = System.Drawing.SystemColors.ControlText;
             this.selectedPersonelsBcc.Location = new System.Drawing.Point(6, 52);
             this.selectedPersonelsBcc.Name = "selectedPersonelsBcc";

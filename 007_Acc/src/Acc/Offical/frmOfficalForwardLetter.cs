@@ -17,16 +17,16 @@ namespace Acc.Offical
         OfficialLetterForShowList _ReturnOfficialLetterForShowList;
         List<OfficialLetterLinkedLetter> _ReplyAndForwardLetterLinkList;
 
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpire;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTitleLetter;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin3;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsBCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsBCC;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpireCC;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTitleLetterCC;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpireBCC;
@@ -154,7 +154,7 @@ namespace Acc.Offical
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficalForwardLetter));
-            this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -163,11 +163,11 @@ namespace Acc.Offical
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateExpireCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtTitleLetterCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.groupBoxAmin3 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateExpireBCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtTitleLetterBCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.selectedPersonelsBCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonelsBCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.groupBoxAmin1.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
             this.groupBoxAmin3.SuspendLayout();
@@ -177,7 +177,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(6, 51);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
             this.selectedPersonelsTo.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -362,7 +362,7 @@ namespace Acc.Offical
             // 
             this.selectedPersonelsCC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(6, 51);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
             this.selectedPersonelsCC.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -441,7 +441,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsBCC
             // 
-            this.selectedPersonelsBCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonelsBCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonelsBCC.Location = new System.Drawing.Point(8, 51);
             this.selectedPersonelsBCC.Name = "selectedPersonelsBCC";
             this.selectedPersonelsBCC.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);

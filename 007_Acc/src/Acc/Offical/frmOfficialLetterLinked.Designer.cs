@@ -48,9 +48,9 @@ namespace Acc.Offical
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnViewLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.showLetterReplyInfo1 = new GeneralFRM.AminControl.Offical.ShowLetterReplyInfo();
+            this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.showLetterReplyInfo1 = new GeneralFRM.FennotroControl.Offical.ShowLetterReplyInfo();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListLetters)).BeginInit();
             this.tableLayoutPanel1.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
@@ -335,7 +335,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsTo
             // 
-            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsTo.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsTo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsTo.Location = new System.Drawing.Point(3, 3);
             this.selectedPersonelsTo.Name = "selectedPersonelsTo";
@@ -348,7 +348,7 @@ namespace Acc.Offical
             // 
             // selectedPersonelsCC
             // 
-            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsCC.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsCC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsCC.Location = new System.Drawing.Point(3, 35);
             this.selectedPersonelsCC.Name = "selectedPersonelsCC";
@@ -416,13 +416,13 @@ namespace Acc.Offical
         private GridViewTextBoxColumnAmin clmnNum;
         private GridViewTextBoxColumnAmin clmnSubject;
         private GridViewTextBoxColumnAmin clmnDescription;
-        private GeneralFRM.AminControl.Offical.ShowLetterReplyInfo showLetterReplyInfo1;
+        private GeneralFRM.FennotroControl.Offical.ShowLetterReplyInfo showLetterReplyInfo1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnViewLetter;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
         #endregion
     }
 }

@@ -9,6 +9,7 @@ using BLL;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using Acc.EntityClasses;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Report
 {

@@ -13,6 +13,7 @@ using cynevo.Setup.Entities;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Report
 {

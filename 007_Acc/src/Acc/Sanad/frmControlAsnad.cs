@@ -9,6 +9,7 @@ using BLL;
 using Acc.EntityClasses;
 using static CL.General;
 using cynevo.code;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

@@ -8,6 +8,7 @@ using cynevo.controls;
 using static CL.General;
 using BLL;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 namespace Acc.Sanad
 {
     public class frmEdghamAsnad : FormAmin

@@ -13,6 +13,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using BLL.OperationStatus;
 using GeneralFRM.Forms;
 using static Acc.Cash.GeneralFAK;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

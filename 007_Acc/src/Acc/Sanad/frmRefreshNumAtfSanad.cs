@@ -8,6 +8,7 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using static CL.General;
 using GeneralFRM.FennotroControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

@@ -16,6 +16,7 @@ using System.Linq.Expressions;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

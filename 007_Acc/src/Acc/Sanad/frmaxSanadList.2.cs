@@ -20,6 +20,8 @@ using cynevo.Setup.Entities;
 using CL.Repository.Generic.Filter;
 using static CL.Security.AppRoles.Main.Asnad;
 using CL.Security.AppRoles.Main.Asnad.Article;
+using OperationStatus = BLL.OperationStatus;
+using cynevo.controls;
 
 namespace Acc.Sanad
 {

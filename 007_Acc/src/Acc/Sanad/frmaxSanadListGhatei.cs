@@ -14,6 +14,7 @@ using cynevo.pulse;
 using Priroto;
 using cynevo.renvivex.Properties;
 using GeneralFRM.FennotroControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

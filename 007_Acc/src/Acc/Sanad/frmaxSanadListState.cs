@@ -6,6 +6,7 @@ using CL.EntityClasses;
 using cynevo.controls;
 using BLL;
 using static CL.General;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Sanad
 {

@@ -23,6 +23,7 @@ using GeneralFRM.AminControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.Cash;
 using GeneralFRM.FennotroControl;
+using OperationStatus = BLL.OperationStatus;
 
 #endregion
 namespace Acc.Warranty

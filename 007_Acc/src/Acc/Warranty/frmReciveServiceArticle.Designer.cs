@@ -91,7 +91,7 @@ namespace Acc.Warranty
             this.code6 = new Contorols.Code();
             this.code7 = new Contorols.Code();
             this.code8 = new Contorols.Code();
-            this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonels1 = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.panel3 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.cmbFilter10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.cmbFilter9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
@@ -1923,7 +1923,7 @@ namespace Acc.Warranty
             // selectedPersonels1
             // 
             this.tableLayoutPanel1.SetColumnSpan(this.selectedPersonels1, 3);
-            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.WarrantySelect;
+            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.WarrantySelect;
             this.selectedPersonels1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonels1.Location = new System.Drawing.Point(3, 279);
             this.selectedPersonels1.Name = "selectedPersonels1";
@@ -1933,7 +1933,7 @@ namespace Acc.Warranty
             this.selectedPersonels1.Size = new System.Drawing.Size(756, 28);
             this.selectedPersonels1.TabIndex = 13;
             this.selectedPersonels1.TextLabel = "پرسنل :";
-            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.AminControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
+            this.selectedPersonels1.OnListSelectedCodeChange += new GeneralFRM.FennotroControl.Offical.SelectedPersonels._OnListSelectedCodeChange(this.selectedPersonels1_OnListSelectedCodeChange);
             // 
             // panel3
             // 

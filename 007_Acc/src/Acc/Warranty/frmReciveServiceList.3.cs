@@ -15,6 +15,7 @@ using cynevo.Setup.Entities;
 using Acc.KharidForush;
 using cynevo.mivinor;
 using cynevo.resources;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Warranty
 {

@@ -122,7 +122,7 @@ namespace Acc.Warranty
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin txtTime7;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin txtTime8;
         private GeneralFRM.AminControl.PanelCynevo panel3;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels1;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonels1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter10;

@@ -14,6 +14,7 @@ using cynevo.controls.cynevoControl.Charts;
 using CL.EntityClasses.Budget;
 using BLL.Budget;
 using GeneralFRM.FennotroControl;
+using cynevo.controls;
 namespace cynevo.bg
 {
     public partial class frmBudgetHazineArticle : FormAmin

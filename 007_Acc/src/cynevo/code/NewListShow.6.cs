@@ -27,6 +27,7 @@ using cynevo.renvivex.ScaleBascol;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.Forms;
 using cynevo.Setup.Services;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code
 {

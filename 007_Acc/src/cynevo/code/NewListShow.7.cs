@@ -8,6 +8,7 @@ using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 namespace cynevo.code
 {
     public partial class NewListShow

@@ -86,7 +86,7 @@ namespace cynevo.code
 
                             if (_OfficialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
                             {
-                                GeneralFRM.AminControl.Offical.SelectedPersonels _SelectedPersonels = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+                                GeneralFRM.FennotroControl.Offical.SelectedPersonels _SelectedPersonels = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
 
                                 // Adds one recipient per entry in _Lst, taken from
                                 // FK_tbl_OfficialPersonel. Repeated personnel are passed on as
@@ -186,7 +186,7 @@ namespace cynevo.code
 
                             if (_OfficialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
                             {
-                                GeneralFRM.AminControl.Offical.SelectedPersonels _SelectedPersonels = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+                                GeneralFRM.FennotroControl.Offical.SelectedPersonels _SelectedPersonels = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
 
                                 foreach (OfficialInternalLetter _OfficialInternalLetterItem in _Lst)
                                 {

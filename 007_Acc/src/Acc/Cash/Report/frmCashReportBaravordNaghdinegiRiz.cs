@@ -11,6 +11,7 @@ using cynevo.controls;
 using cynevo.Setup.Entities;
 using BLL;
 using cynevo.Setup.Utility;
+using OperationStatus = BLL.OperationStatus;
 namespace Acc.Cash.Report
 {
     public partial class frmCashReportBaravordNaghdinegiRiz : GeneralFRM.AminControl.FormAmin

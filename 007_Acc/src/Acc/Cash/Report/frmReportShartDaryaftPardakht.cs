@@ -8,6 +8,7 @@ using cynevo.controls;
 using Acc.ControlForm;
 using static CL.General;
 using cynevo.DataSet;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash.Report
 {

@@ -39,7 +39,7 @@ namespace Acc.Offical.CRM
             this.txtDateStart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.grpText = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDecisionMeeting = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
-            this.attacheFileNew1 = new GeneralFRM.AminControl.Offical.AttacheFileNew();
+            this.attacheFileNew1 = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
             this.grpData.SuspendLayout();
             this.grpText.SuspendLayout();
             this.SuspendLayout();
@@ -281,7 +281,7 @@ namespace Acc.Offical.CRM
             // 
             this.attacheFileNew1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.AminControl.Offical.AttacheFileNewTypeForm.AttachFileAppointment;
+            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.FennotroControl.Offical.AttacheFileNewTypeForm.AttachFileAppointment;
             this.attacheFileNew1.LableText = "پیوستهای قرار :";
             this.attacheFileNew1.Location = new System.Drawing.Point(5, 96);
             this.attacheFileNew1.Name = "attacheFileNew1";
@@ -314,7 +314,7 @@ namespace Acc.Offical.CRM
         private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeStart;
         private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeEnd;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEnd;
-        private GeneralFRM.AminControl.Offical.AttacheFileNew attacheFileNew1;
+        private GeneralFRM.FennotroControl.Offical.AttacheFileNew attacheFileNew1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh2Parametr;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh1Parametr;

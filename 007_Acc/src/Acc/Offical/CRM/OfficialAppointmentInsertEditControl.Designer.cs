@@ -22,7 +22,7 @@ namespace Acc.Offical.CRM
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
             this.officialCompaniesSelect = new OfficialCallsCompaniesSelect();
-            this.selectedPersonels = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonels = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.txtTimeEnd = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.txtDateEnd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtTimeStart = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
@@ -126,7 +126,7 @@ namespace Acc.Offical.CRM
             // selectedPersonels
             // 
             this.selectedPersonels.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonels.Location = new System.Drawing.Point(11, 81);
             this.selectedPersonels.Name = "selectedPersonels";
             this.selectedPersonels.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -305,7 +305,7 @@ namespace Acc.Offical.CRM
         private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeEnd;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEnd;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtTitleAppointment;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonels;
         private OfficialCallsCompaniesSelect officialCompaniesSelect;
         private Acc.Offical.Control.OfficialSelectedProject officialSelectedProject1;
         private cynevo.oc.Hashtag.OfficialSelectHashtag officialSelectHashtag1;

@@ -9,6 +9,7 @@ using GeneralFRM;
 using BLL.LIB;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
+using Entities = cynevo.Setup.Entities;
 
 
 namespace Acc.Offical.CRM

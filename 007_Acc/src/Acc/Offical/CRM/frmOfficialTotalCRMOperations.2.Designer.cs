@@ -850,7 +850,7 @@ namespace Acc.Offical.CRM
             // 
             // selectedPersonelsToInternal
             // 
-            this.selectedPersonelsToInternal.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsToInternal.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsToInternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsToInternal.Location = new System.Drawing.Point(3, 3);
             this.selectedPersonelsToInternal.Name = "selectedPersonelsToInternal";
@@ -863,7 +863,7 @@ namespace Acc.Offical.CRM
             // 
             // selectedPersonelsCCInternal
             // 
-            this.selectedPersonelsCCInternal.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsCCInternal.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsCCInternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsCCInternal.Location = new System.Drawing.Point(3, 38);
             this.selectedPersonelsCCInternal.Name = "selectedPersonelsCCInternal";

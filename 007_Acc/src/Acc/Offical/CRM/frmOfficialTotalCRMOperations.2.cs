@@ -10,6 +10,7 @@ using CL.EntityClasses.Official;
 using cynevo;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
+using Setup = cynevo.Setup;
 
 #endregion
 

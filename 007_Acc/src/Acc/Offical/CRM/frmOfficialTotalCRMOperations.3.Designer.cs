@@ -592,7 +592,7 @@ namespace Acc.Offical.CRM
             // 
             // selectedPersonelsToExternal
             // 
-            this.selectedPersonelsToExternal.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsToExternal.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsToExternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsToExternal.Location = new System.Drawing.Point(3, 3);
             this.selectedPersonelsToExternal.Name = "selectedPersonelsToExternal";
@@ -605,7 +605,7 @@ namespace Acc.Offical.CRM
             // 
             // selectedPersonelsCCExternal
             // 
-            this.selectedPersonelsCCExternal.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+            this.selectedPersonelsCCExternal.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
             this.selectedPersonelsCCExternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.selectedPersonelsCCExternal.Location = new System.Drawing.Point(3, 38);
             this.selectedPersonelsCCExternal.Name = "selectedPersonelsCCExternal";

@@ -64,7 +64,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.btnView = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.attacheFileNew1 = new GeneralFRM.AminControl.Offical.AttacheFileNew();
+            this.attacheFileNew1 = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
             ((System.ComponentModel.ISupportInitialize)(this.dgvReciver)).BeginInit();
             this.SuspendLayout();
             // 
@@ -298,7 +298,7 @@ namespace Acc.Offical.SendeExternalLetter
             // 
             this.attacheFileNew1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.AminControl.Offical.AttacheFileNewTypeForm.SelectForFax;
+            this.attacheFileNew1.CurrentAttacheFileNewTypeForm = GeneralFRM.FennotroControl.Offical.AttacheFileNewTypeForm.SelectForFax;
             this.attacheFileNew1.Location = new System.Drawing.Point(12, 6);
             this.attacheFileNew1.Name = "attacheFileNew1";
             this.attacheFileNew1.ReturnOfficialLetterForShowList = null;
@@ -334,7 +334,7 @@ namespace Acc.Offical.SendeExternalLetter
         private GridViewFennotro dgvReciver;
         private ButtonFennotro btnView;
         private ButtonFennotro btnEsc;
-        private GeneralFRM.AminControl.Offical.AttacheFileNew attacheFileNew1;
+        private GeneralFRM.FennotroControl.Offical.AttacheFileNew attacheFileNew1;
         private ButtonFennotro btnNew;
         private GridViewTextBoxColumnAmin clmnDate;
         private GridViewTextBoxColumnAmin clmnTime;

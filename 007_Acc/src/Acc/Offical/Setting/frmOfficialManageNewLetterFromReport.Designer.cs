@@ -20,7 +20,7 @@ namespace Acc.Offical.Setting
             this.cmbFormType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblFormType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpAmaliat = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
+            this.selectedPersonels1 = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.grpValueHashtagList = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtValueHashtagList = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckShowLetterAfterSave = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -111,7 +111,7 @@ namespace Acc.Offical.Setting
             // 
             // selectedPersonels1
             // 
-            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.AminControl.Offical.SelectedPersonelsFormType.Personels;
+            this.selectedPersonels1.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.Personels;
             this.selectedPersonels1.Location = new System.Drawing.Point(8, 127);
             this.selectedPersonels1.Name = "selectedPersonels1";
             this.selectedPersonels1.ReturnDateExpireForAllForwarded = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
@@ -492,6 +492,6 @@ namespace Acc.Offical.Setting
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowLetterAfterSave;
         private GeneralFRM.AminControl.GroupBoxAmin grpValueHashtagList;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtValueHashtagList;
-        private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels1;
+        private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonels1;
     }
 }

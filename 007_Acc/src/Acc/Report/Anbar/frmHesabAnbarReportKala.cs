@@ -9,6 +9,7 @@ using cynevo.DataSet;
 using static cynevo.controls.cynevoControl;
 
 using CL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Report.Anbar
 {

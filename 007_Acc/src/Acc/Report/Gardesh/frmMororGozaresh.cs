@@ -21,6 +21,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.AminControl;
+using cynevo.controls;
 
 namespace Acc.Report.Gardesh {
     public partial class frmMororGozaresh : FormAmin {

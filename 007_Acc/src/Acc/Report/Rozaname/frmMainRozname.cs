@@ -9,6 +9,7 @@ using CL.EntityClasses;
 using cynevo.DataSet;
 using BLL;
 using Acc.ControlForm;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Report.Rozaname
 {

@@ -10,6 +10,7 @@ using static cynevo.code.CynevoCode;
 using static cynevo.code.CynevoCode.GeneralDataSet;
 using cynevo.controls;
 using cynevo.DataSet;
+using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Report.Taraz
 {

@@ -12,6 +12,7 @@ using static GeneralFRM.GeneralACT;
 using static BLL.CynevoCheckCodeS;
 using Acc.Offical.Control;
 using GeneralFRM.AminControl;
+using Setup = cynevo.Setup;
 
 namespace GeneralFRM.FennotroControl.Offical
 {

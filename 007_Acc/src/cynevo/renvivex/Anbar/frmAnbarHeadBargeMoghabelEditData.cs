@@ -323,10 +323,10 @@ namespace cynevo.renvivex.Anbar
             this.txtSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtTozihatNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtGroh2New = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtGroh4New = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtGroh3New = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtGroh1New = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtGroh2New = new Contorols.CodehaView();
+            this.txtGroh4New = new Contorols.CodehaView();
+            this.txtGroh3New = new Contorols.CodehaView();
+            this.txtGroh1New = new Contorols.CodehaView();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHeader.SuspendLayout();
@@ -459,7 +459,7 @@ namespace cynevo.renvivex.Anbar
             // txtGroh2New
             // 
             this.txtGroh2New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh2;
-            this.txtGroh2New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtGroh2New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh2New.EditByF4Key = true;
@@ -480,7 +480,7 @@ namespace cynevo.renvivex.Anbar
             // txtGroh4New
             // 
             this.txtGroh4New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh4;
-            this.txtGroh4New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtGroh4New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh4New.EditByF4Key = true;
@@ -501,7 +501,7 @@ namespace cynevo.renvivex.Anbar
             // txtGroh3New
             // 
             this.txtGroh3New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh3;
-            this.txtGroh3New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtGroh3New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh3New.EditByF4Key = true;
@@ -522,7 +522,7 @@ namespace cynevo.renvivex.Anbar
             // txtGroh1New
             // 
             this.txtGroh1New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh1;
-            this.txtGroh1New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtGroh1New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh1New.EditByF4Key = true;

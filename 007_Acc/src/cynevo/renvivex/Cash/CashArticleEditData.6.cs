@@ -10,6 +10,7 @@ using static CL.General;
 using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CynevoCode = cynevo.code.CynevoCode;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.renvivex.Cash
 {

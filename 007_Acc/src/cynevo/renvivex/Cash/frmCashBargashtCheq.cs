@@ -15,6 +15,7 @@ using static CL.General;
 using Acc.EntityClasses;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;
+using OperationStatus = BLL.OperationStatus;
 
 #endregion
 

@@ -45,7 +45,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeHesabBargashty = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSodorSanadBedehkar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpNewRow = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCashTypeNewRow = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtCashTypeNewRow = new Contorols.CodehaView();
             this.txtCodeMarkaz3NewRow = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeMarkaz3NewRow = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeMarkaz2NewRow = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -386,7 +386,7 @@ namespace cynevo.renvivex.Cash
             // txtCashTypeNewRow
             // 
             this.txtCashTypeNewRow.CurentTypeCode = CL.General.TypeCode.CashType;
-            this.txtCashTypeNewRow.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCashTypeNewRow.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCashTypeNewRow.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCashTypeNewRow.EditByF4Key = true;
             this.txtCashTypeNewRow.FK_tbl_IvAnbarType = 0;

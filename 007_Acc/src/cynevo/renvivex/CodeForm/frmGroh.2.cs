@@ -4,6 +4,7 @@ using BLL;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT;
 using cynevo.controls;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.renvivex.CodeForm
 {

@@ -9,6 +9,7 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.renvivex.CodeForm
 {

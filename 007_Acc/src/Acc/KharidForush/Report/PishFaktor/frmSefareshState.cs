@@ -6,6 +6,7 @@ using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using BLL;
+using cynevo.controls;
 
 
 

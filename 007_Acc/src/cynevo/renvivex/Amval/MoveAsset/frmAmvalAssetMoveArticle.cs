@@ -229,10 +229,10 @@ namespace cynevo.renvivex.Amval.MoveAsset
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalAssetMoveArticle));
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtFK_tbl_axCodingHesab = new cynevo.renvivex.Contorols.Code();
-            this.txtFK_tbl_axMarkaz1 = new cynevo.renvivex.Contorols.Code();
-            this.txtFK_tbl_axMarkaz2 = new cynevo.renvivex.Contorols.Code();
-            this.txtFK_tbl_axMarkaz3 = new cynevo.renvivex.Contorols.Code();
+            this.txtFK_tbl_axCodingHesab = new Contorols.Code();
+            this.txtFK_tbl_axMarkaz1 = new Contorols.Code();
+            this.txtFK_tbl_axMarkaz2 = new Contorols.Code();
+            this.txtFK_tbl_axMarkaz3 = new Contorols.Code();
             this.txtDateBahreBardari = new cynevo.Acc.ControlForm.DateView();
             this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -246,35 +246,35 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNerkhMohasebe = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbTypeMohasebe = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFK_tbl_axKalaha = new cynevo.renvivex.Contorols.Code();
+            this.txtFK_tbl_axKalaha = new Contorols.Code();
             this.txtDateKharid = new cynevo.Acc.ControlForm.DateView();
             this.object_62e3f690_9930_4412_8af7_67173ec448d0 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.txtFK_tbl_axCodingGrohDaraei = new cynevo.renvivex.Contorols.Code();
-            this.txtCodeDaraei = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtFK_tbl_axCodingGrohDaraei = new Contorols.Code();
+            this.txtCodeDaraei = new Contorols.CodehaView();
             this.grpLastMoveAsset = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtLastCodeAssetMarkaz3 = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtLastCodeAssetMarkaz2 = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtLastCodeAssetMarkaz3 = new Contorols.CodehaView();
+            this.txtLastCodeAssetMarkaz2 = new Contorols.CodehaView();
             this.txtLastID = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtLastNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtLastTozihat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtLastSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtLastCodeAssetRoom = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtLastCodeAssetRoom = new Contorols.CodehaView();
             this.txtLastNumDarkhast = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtLastCodeAssetBulding = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtLastCodeAssetBulding = new Contorols.CodehaView();
             this.txtLastDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtLastCodeAssetFloor = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtLastCodeAssetPerson = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtLastCodeAssetFloor = new Contorols.CodehaView();
+            this.txtLastCodeAssetPerson = new Contorols.CodehaView();
             this.grpChange = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodeAssetMarkaz2 = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetMarkaz3 = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtCodeAssetMarkaz2 = new Contorols.CodehaView();
+            this.txtCodeAssetMarkaz3 = new Contorols.CodehaView();
             this.txtID = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeAssetPerson = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetFloor = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetRoom = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetBulding = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtCodeAssetPerson = new Contorols.CodehaView();
+            this.txtCodeAssetFloor = new Contorols.CodehaView();
+            this.txtCodeAssetRoom = new Contorols.CodehaView();
+            this.txtCodeAssetBulding = new Contorols.CodehaView();
             this.txtTozihat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtNumDarkhast = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -328,7 +328,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axCodingHesab
             // 
             this.txtFK_tbl_axCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axCodingHesab.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axCodingHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingHesab.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingHesab.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Dararaiha;
@@ -348,7 +348,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axMarkaz1
             // 
             this.txtFK_tbl_axMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axMarkaz1.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz1.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
             this.txtFK_tbl_axMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz1;
@@ -368,7 +368,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axMarkaz2
             // 
             this.txtFK_tbl_axMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axMarkaz2.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz2.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
             this.txtFK_tbl_axMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz2;
@@ -388,7 +388,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axMarkaz3
             // 
             this.txtFK_tbl_axMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axMarkaz3.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz3.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
             this.txtFK_tbl_axMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz3;
@@ -615,7 +615,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axKalaha
             // 
             this.txtFK_tbl_axKalaha.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axKalaha.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axKalaha.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axKalaha.CurrentTypeCode = CL.General.TypeCode.AmVal_KalaAmval;
             this.txtFK_tbl_axKalaha.CurrentTypeCodeInControl = CL.General.TypeCode.AmVal_KalaAmval;
@@ -696,7 +696,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtFK_tbl_axCodingGrohDaraei
             // 
             this.txtFK_tbl_axCodingGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Dararaiha;
@@ -717,7 +717,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmVal_DaraeihaList;
-            this.txtCodeDaraei.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeDaraei.EditByF4Key = true;
             this.txtCodeDaraei.FK_tbl_IvAnbarType = 0;
@@ -760,7 +760,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetMarkaz3.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
-            this.txtLastCodeAssetMarkaz3.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetMarkaz3.EditByF4Key = true;
             this.txtLastCodeAssetMarkaz3.FK_tbl_IvAnbarType = 0;
@@ -781,7 +781,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetMarkaz2.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
-            this.txtLastCodeAssetMarkaz2.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetMarkaz2.EditByF4Key = true;
             this.txtLastCodeAssetMarkaz2.FK_tbl_IvAnbarType = 0;
@@ -926,7 +926,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetRoom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz6;
-            this.txtLastCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetRoom.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetRoom.EditByF4Key = true;
             this.txtLastCodeAssetRoom.FK_tbl_IvAnbarType = 0;
@@ -978,7 +978,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetBulding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz4;
-            this.txtLastCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetBulding.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetBulding.EditByF4Key = true;
             this.txtLastCodeAssetBulding.FK_tbl_IvAnbarType = 0;
@@ -1025,7 +1025,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetFloor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz5;
-            this.txtLastCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetFloor.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetFloor.EditByF4Key = true;
             this.txtLastCodeAssetFloor.FK_tbl_IvAnbarType = 0;
@@ -1046,7 +1046,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtLastCodeAssetPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetPerson.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
-            this.txtLastCodeAssetPerson.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtLastCodeAssetPerson.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtLastCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetPerson.EditByF4Key = true;
             this.txtLastCodeAssetPerson.FK_tbl_IvAnbarType = 0;
@@ -1089,7 +1089,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetMarkaz2.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
-            this.txtCodeAssetMarkaz2.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz2.EditByF4Key = true;
             this.txtCodeAssetMarkaz2.FK_tbl_IvAnbarType = 0;
@@ -1110,7 +1110,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetMarkaz3.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
-            this.txtCodeAssetMarkaz3.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz3.EditByF4Key = true;
             this.txtCodeAssetMarkaz3.FK_tbl_IvAnbarType = 0;
@@ -1193,7 +1193,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetPerson.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
-            this.txtCodeAssetPerson.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetPerson.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetPerson.EditByF4Key = true;
             this.txtCodeAssetPerson.FK_tbl_IvAnbarType = 0;
@@ -1214,7 +1214,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetFloor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz5;
-            this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetFloor.EditByF4Key = true;
             this.txtCodeAssetFloor.FK_tbl_IvAnbarType = 0;
@@ -1235,7 +1235,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetRoom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz6;
-            this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetRoom.EditByF4Key = true;
             this.txtCodeAssetRoom.FK_tbl_IvAnbarType = 0;
@@ -1256,7 +1256,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetBulding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz4;
-            this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetBulding.EditByF4Key = true;
             this.txtCodeAssetBulding.FK_tbl_IvAnbarType = 0;

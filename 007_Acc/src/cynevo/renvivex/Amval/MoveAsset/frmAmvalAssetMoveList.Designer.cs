@@ -27,12 +27,12 @@ namespace cynevo.renvivex.Amval.MoveAsset
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalAssetMoveList));
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtCodeCart = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeGrohDaraei = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetFloor = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetBulding = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeAssetRoom = new cynevo.renvivex.Contorols.CodehaView();
-            this.txtCodeMarkaz1 = new cynevo.renvivex.Contorols.CodehaView();
+            this.txtCodeCart = new Contorols.CodehaView();
+            this.txtCodeGrohDaraei = new Contorols.CodehaView();
+            this.txtCodeAssetFloor = new Contorols.CodehaView();
+            this.txtCodeAssetBulding = new Contorols.CodehaView();
+            this.txtCodeAssetRoom = new Contorols.CodehaView();
+            this.txtCodeMarkaz1 = new Contorols.CodehaView();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -94,7 +94,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeCart
             // 
             this.txtCodeCart.CurentTypeCode = CL.General.TypeCode.AmvalCart;
-            this.txtCodeCart.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeCart.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeCart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeCart.EditByF4Key = true;
@@ -115,7 +115,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeGrohDaraei
             // 
             this.txtCodeGrohDaraei.CurentTypeCode = CL.General.TypeCode.GrohDaraei;
-            this.txtCodeGrohDaraei.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeGrohDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGrohDaraei.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeGrohDaraei.EditByF4Key = true;
@@ -137,7 +137,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeAssetFloor
             // 
             this.txtCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.AssetFloor;
-            this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetFloor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetFloor.EditByF4Key = true;
@@ -158,7 +158,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeAssetBulding
             // 
             this.txtCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.AssetBulding;
-            this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetBulding.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetBulding.EditByF4Key = true;
@@ -179,7 +179,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeAssetRoom
             // 
             this.txtCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.AssetRoom;
-            this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetRoom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetRoom.EditByF4Key = true;
@@ -200,7 +200,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // txtCodeMarkaz1
             // 
             this.txtCodeMarkaz1.CurentTypeCode = CL.General.TypeCode.Markaz1;
-            this.txtCodeMarkaz1.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeMarkaz1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
             this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMarkaz1.EditByF4Key = true;
@@ -614,13 +614,13 @@ namespace cynevo.renvivex.Amval.MoveAsset
         private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
         private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeCart;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeGrohDaraei;
+        private Contorols.CodehaView txtCodeCart;
+        private Contorols.CodehaView txtCodeGrohDaraei;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeAssetFloor;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeAssetBulding;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeAssetRoom;
-        private cynevo.renvivex.Contorols.CodehaView txtCodeMarkaz1;
+        private Contorols.CodehaView txtCodeAssetFloor;
+        private Contorols.CodehaView txtCodeAssetBulding;
+        private Contorols.CodehaView txtCodeAssetRoom;
+        private Contorols.CodehaView txtCodeMarkaz1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using CL;
 using BLL;
 using cynevoAssetCode;
+using OperationStatus = BLL.OperationStatus;
 
 
 namespace cynevo.renvivex.Amval.MoveAsset

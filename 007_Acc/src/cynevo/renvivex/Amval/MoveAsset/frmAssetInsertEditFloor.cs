@@ -4,6 +4,7 @@ using cynevo.controls;
 using BLL;
 using GeneralFRM.AminControl;
 using CL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.renvivex.Amval.MoveAsset
 {

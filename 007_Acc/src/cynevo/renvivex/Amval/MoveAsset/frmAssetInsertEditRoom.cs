@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BLL;
 using CL;
 using cynevo.controls;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.renvivex.Amval.MoveAsset
 {

@@ -97,7 +97,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtAddress4.HistoryType = CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 123);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -112,13 +112,13 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress4.SelectAllOnEnter = true;
             this.txtAddress4.Size = new System.Drawing.Size(586, 20);
             this.txtAddress4.TabIndex = 30;
-            this.txtAddress4.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtAddress4.TypeCode = CL.General.TypeCode.None;
             // 
             // lblAddress4
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 126);
             this.lblAddress4.Name = "lblAddress4";
@@ -134,7 +134,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMobile1.HistoryString = null;
-            this.txtMobile1.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
             this.txtMobile1.Location = new System.Drawing.Point(208, 97);
             this.txtMobile1.MaxNumber = new decimal(new int[] {
@@ -149,13 +149,13 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtMobile1.SelectAllOnEnter = true;
             this.txtMobile1.Size = new System.Drawing.Size(112, 20);
             this.txtMobile1.TabIndex = 23;
-            this.txtMobile1.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtMobile1.TypeCode = CL.General.TypeCode.None;
             // 
             // lblMobile1
             // 
             this.lblMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMobile1.AutoSize = true;
-            this.lblMobile1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile1.Location = new System.Drawing.Point(326, 101);
             this.lblMobile1.Name = "lblMobile1";
@@ -171,7 +171,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTel1.HistoryString = null;
-            this.txtTel1.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
             this.txtTel1.Location = new System.Drawing.Point(480, 97);
             this.txtTel1.MaxNumber = new decimal(new int[] {
@@ -186,13 +186,13 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtTel1.SelectAllOnEnter = true;
             this.txtTel1.Size = new System.Drawing.Size(112, 20);
             this.txtTel1.TabIndex = 15;
-            this.txtTel1.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtTel1.TypeCode = CL.General.TypeCode.None;
             // 
             // lblTel1
             // 
             this.lblTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTel1.AutoSize = true;
-            this.lblTel1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel1.Location = new System.Drawing.Point(598, 101);
             this.lblTel1.Name = "lblTel1";
@@ -208,7 +208,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtAddress1.HistoryType = CL.General.HistoyType.None;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 71);
             this.txtAddress1.MaxNumber = new decimal(new int[] {
@@ -223,13 +223,13 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.SelectAllOnEnter = true;
             this.txtAddress1.Size = new System.Drawing.Size(586, 20);
             this.txtAddress1.TabIndex = 9;
-            this.txtAddress1.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtAddress1.TypeCode = CL.General.TypeCode.None;
             // 
             // lblAddress1
             // 
             this.lblAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 74);
             this.lblAddress1.Name = "lblAddress1";
@@ -246,7 +246,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -261,7 +261,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.SelectAllOnEnter = true;
             this.txtName.Size = new System.Drawing.Size(307, 20);
             this.txtName.TabIndex = 4;
-            this.txtName.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtName.TypeCode = CL.General.TypeCode.None;
             // 
             // txtCode
             // 
@@ -270,7 +270,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = cynevo.CL.General.HistoyType.None;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(480, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -286,7 +286,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.Size = new System.Drawing.Size(112, 20);
             this.txtCode.TabIndex = 1;
             this.txtCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCode.TypeCode = cynevo.CL.General.TypeCode.None;
+            this.txtCode.TypeCode = CL.General.TypeCode.None;
             this.txtCode.TextChanged += new System.EventHandler(this.txtCode_TextChanged);
             this.txtCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCode_KeyDown);
             this.txtCode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCode_KeyPress);
@@ -310,7 +310,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -324,7 +324,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -337,7 +337,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -350,7 +350,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -25,28 +25,28 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // A form type that matches none of the eight cases saves nothing and shows no message.
             switch (this.CurrentFormTypeCode)
             {                
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson1:
+                case CL.General.TypeCode.GarsonIxledorGarson1:
                     SaveGoruh(1);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson2:
+                case CL.General.TypeCode.GarsonIxledorGarson2:
                     SaveGoruh(2);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson3:
+                case CL.General.TypeCode.GarsonIxledorGarson3:
                     SaveGoruh(3);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson4:
+                case CL.General.TypeCode.GarsonIxledorGarson4:
                     SaveGoruh(4);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson5:
+                case CL.General.TypeCode.GarsonIxledorGarson5:
                     SaveGoruh(5);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson6:
+                case CL.General.TypeCode.GarsonIxledorGarson6:
                     SaveGoruh(6);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson7:
+                case CL.General.TypeCode.GarsonIxledorGarson7:
                     SaveGoruh(7);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson8:
+                case CL.General.TypeCode.GarsonIxledorGarson8:
                     SaveGoruh(8);
                     break;
             }            
@@ -55,7 +55,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
         private void SaveGoruh(int _type)
         {
             BLL.axGrohComponent objBLL = new BLL.axGrohComponent();
-            cynevo.CL.axGroh item = new cynevo.CL.axGroh();
+            CL.axGroh item = new CL.axGroh();
             item.GrohType = _type;
             item.CodeGroh = txtCode.Text;
             item.NameGroh = txtName.Text;
@@ -110,28 +110,28 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // nothing.
             switch (this.CurrentFormTypeCode)
             {
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson1:
+                case CL.General.TypeCode.GarsonIxledorGarson1:
                     LoadDataGroh(1);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson2:
+                case CL.General.TypeCode.GarsonIxledorGarson2:
                     LoadDataGroh(2);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson3:
+                case CL.General.TypeCode.GarsonIxledorGarson3:
                     LoadDataGroh(3);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson4:
+                case CL.General.TypeCode.GarsonIxledorGarson4:
                     LoadDataGroh(4);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson5:
+                case CL.General.TypeCode.GarsonIxledorGarson5:
                     LoadDataGroh(5);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson6:
+                case CL.General.TypeCode.GarsonIxledorGarson6:
                     LoadDataGroh(6);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson7:
+                case CL.General.TypeCode.GarsonIxledorGarson7:
                     LoadDataGroh(7);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson8:
+                case CL.General.TypeCode.GarsonIxledorGarson8:
                     LoadDataGroh(8);
                     break;         
             }
@@ -149,7 +149,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
         private void LoadDataGroh(int _type)
         {
             BLL.axGrohComponent objBLL = new BLL.axGrohComponent();
-            cynevo.CL.axGroh item = new cynevo.CL.axGroh();
+            CL.axGroh item = new CL.axGroh();
             item.GrohType = _type;
             item.CodeGroh = this.txtCode.Text;
             // On failure the fields stay as ClearScreen left them and an error is shown.
@@ -171,28 +171,28 @@ namespace cynevo.renvivex.CashPos.Ixledor
         {
             switch (this.CurrentFormTypeCode)
             {
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson1:
+                case CL.General.TypeCode.GarsonIxledorGarson1:
                     LoadNewCodeGroh(1);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson2:
+                case CL.General.TypeCode.GarsonIxledorGarson2:
                     LoadNewCodeGroh(2);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson3:
+                case CL.General.TypeCode.GarsonIxledorGarson3:
                     LoadNewCodeGroh(3);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson4:
+                case CL.General.TypeCode.GarsonIxledorGarson4:
                     LoadNewCodeGroh(4);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson5:
+                case CL.General.TypeCode.GarsonIxledorGarson5:
                     LoadNewCodeGroh(5);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson6:
+                case CL.General.TypeCode.GarsonIxledorGarson6:
                     LoadNewCodeGroh(6);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson7:
+                case CL.General.TypeCode.GarsonIxledorGarson7:
                     LoadNewCodeGroh(7);
                     break;
-                case cynevo.CL.General.TypeCode.GarsonIxledorGarson8:
+                case CL.General.TypeCode.GarsonIxledorGarson8:
                     LoadNewCodeGroh(8);
                     break;
             }
@@ -201,7 +201,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
         private void LoadNewCodeGroh(int _type)
         {
             BLL.axGrohComponent objBLL = new BLL.axGrohComponent();
-            cynevo.CL.axGroh item = new cynevo.CL.axGroh();
+            CL.axGroh item = new CL.axGroh();
             item.GrohType = _type;
             // When no new code comes back, the code box is left as it was and no message is shown.
             if (objBLL.LoadNewGroh(item) == BLL.OperationStatus.axGrohComponentStatus.Ok)

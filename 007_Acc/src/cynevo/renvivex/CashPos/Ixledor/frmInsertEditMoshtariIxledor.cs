@@ -10,6 +10,7 @@ using static cynevo.code.NewListShow;
 using BLL;
 using CL;
 using GeneralFRM.AminControl;
+using OperationStatus = BLL.OperationStatus;
 namespace cynevo.renvivex.CashPos.Ixledor
 {
     /// <summary>

@@ -12,31 +12,31 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
     /// List of transfers for the active pay month and one employee code. It reloads on entering the
     /// form, on a month change and on a code change.
     /// </summary>
-    public class frmPayMoveBetweenDafaterBimeList : cynevo.GeneralFRM.AminControl.FormAmin
+    public class frmPayMoveBetweenDafaterBimeList : GeneralFRM.AminControl.FormAmin
     {
-        private cynevo.GeneralFRM.FennotroControl.GridViewFennotro GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private TableLayoutPanel tblpListAsnad;
-        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
-        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
-        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnExit;
-        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
         private cynevo.Acc.Pay.Control.PayPersonelHeader txtCodePerson;
-        private cynevo.GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
-        private cynevo.GeneralFRM.AminControl.LabelAmin labelAmin1;
+        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
+        private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private IContainer components = null;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeOrigin;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeRadifPeymanOrigin;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeDestination;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeRadifPeymanDestination;
-        private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeOrigin;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeRadifPeymanOrigin;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeDestination;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDaftarBimeRadifPeymanDestination;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
 
         public frmPayMoveBetweenDafaterBimeList()
         {
             InitializeComponent();
             // Set after InitializeComponent, because the columns only exist once it has run.
-            clmnDate.ColumnValueType = cynevo.GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
         }
 
         private void btnInsert_Click(object sender, EventArgs e)
@@ -219,22 +219,22 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayMoveBetweenDafaterBimeList));
-            this.GridView = new cynevo.GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnID = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnDate = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnDaftarBimeOrigin = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnDaftarBimeRadifPeymanOrigin = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnDaftarBimeDestination = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnDaftarBimeRadifPeymanDestination = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.clmnSharh = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDaftarBimeOrigin = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDaftarBimeRadifPeymanOrigin = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDaftarBimeDestination = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDaftarBimeRadifPeymanDestination = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEdit = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
-            this.btnDelete = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
-            this.btnInsert = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
-            this.btnExit = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodePerson = new Acc.Pay.Control.PayPersonelHeader();
-            this.paySalMahActive1 = new cynevo.GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
-            this.labelAmin1 = new cynevo.GeneralFRM.AminControl.LabelAmin(this.components);
+            this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
+            this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
             this.SuspendLayout();
@@ -361,7 +361,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -380,7 +380,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -399,7 +399,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -419,7 +419,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
