@@ -16,6 +16,7 @@ namespace BLL.OperationStatus
         Operation_is_successful = OperationSuccessful,
         Successful = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Ok = OperationSuccessful,
         OtherExceptionError = InvalidArgument,
         SqlExceptionError = ErrorInConnectionString,
         UndefinedError = UnhandledError,

@@ -123,6 +123,26 @@ namespace GeneralFRM.AminControl
             OnShowDataByList?.Invoke();
         }
 
+        /// <summary>
+        /// Opens the list of any combo box (a grid's combo cell too); a typed text first picks the
+        /// first item that starts with it.
+        /// </summary>
+        public static void ShowFormList(ComboBox comboBox, string text)
+        {
+            if (comboBox == null || comboBox.Items.Count == 0 || (comboBox as ComboBoxAmin)?.ReadOnlyMode == true)
+                return;
+            if (!string.IsNullOrEmpty(text))
+            {
+                int index = comboBox.FindString(text);
+                if (index >= 0)
+                    comboBox.SelectedIndex = index;
+            }
+            if (comboBox is ComboBoxAmin amin)
+                amin.ShowFormList();
+            else
+                comboBox.DroppedDown = true;
+        }
+
         partial void LoadReportItems();
         partial void EditItemCaptions();
 

@@ -673,7 +673,7 @@ namespace GeneralFRM.FennotroControl
                                     else
                                     {
                                         row.Cells[e.ColumnIndex].Tag = row.Cells[e.ColumnIndex].Value;
-                                        row.Cells[e.ColumnIndex].Value = cynevoUtility.DateConvertor.ReturnDate(row.Cells[e.ColumnIndex].Tag).ToString("yyyy-MM-dd");
+                                        row.Cells[e.ColumnIndex].Value = cynevoUtility.DateConvertor.ReturnDate(ObjectExtentions.ToStringN(row.Cells[e.ColumnIndex].Tag)).ToString("yyyy-MM-dd");
                                     }
                                 }
                             }
@@ -2552,6 +2552,27 @@ namespace GeneralFRM.FennotroControl
         public void SetCellValue(int iColumn, object val)
         {
             SetCellValue(CurrentRow, Columns[iColumn], val);
+        }
+
+        /// <summary>
+        /// The article grids' form of cynevoControl.FormListGrid on this grid: with insertComma a
+        /// number gets thousands commas; a zero leaves the cell empty unless showZero.
+        /// </summary>
+        public void SetValueCell(int iRow, DataGridViewColumn clmn, object val, bool insertComma = false, bool showZero = false)
+        {
+            cynevo.controls.cynevoControl.FormListGrid.SetValueCell(this, iRow, clmn, val, insertComma, showZero);
+        }
+        public void SetValueCell(DataGridViewRow row, DataGridViewColumn clmn, object val, bool insertComma, bool showZero = false)
+        {
+            cynevo.controls.cynevoControl.FormListGrid.SetValueCell(this, row, clmn, val, insertComma, showZero);
+        }
+        public string ReturnCellValue(int iRow, DataGridViewColumn clmn)
+        {
+            return cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(this, iRow, clmn);
+        }
+        public string ReturnCodeKalaFromGridRow(int iRow)
+        {
+            return cynevo.controls.cynevoControl.FormListGrid.ReturnCodeKalaFromGridRow(this, iRow);
         }
 
         #endregion

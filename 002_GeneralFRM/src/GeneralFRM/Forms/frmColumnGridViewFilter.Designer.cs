@@ -379,7 +379,7 @@ namespace GeneralFRM.Forms
             this.txtTaDateNew.SizeLabel = 100F;
             this.txtTaDateNew.TabIndex = 2;
             this.txtTaDateNew.TextBoxShowHide = null;
-            this.txtTaDateNew.ValueCheck = ((long)(0));
+            this.txtTaDateNew.ValueCheck = ((byte)(0));
             // 
             // txtAzDateNew
             // 
@@ -403,7 +403,7 @@ namespace GeneralFRM.Forms
             this.txtAzDateNew.SizeLabel = 100F;
             this.txtAzDateNew.TabIndex = 1;
             this.txtAzDateNew.TextBoxShowHide = null;
-            this.txtAzDateNew.ValueCheck = ((long)(0));
+            this.txtAzDateNew.ValueCheck = ((byte)(0));
             // 
             // grpSharh
             // 

@@ -198,7 +198,7 @@ namespace GeneralFRM.Forms
 
         private void btnDateMabda_Click(object sender, EventArgs e)
         {
-            global::FennotroControl.frmTaghvim frm = new global::FennotroControl.frmTaghvim();
+            AminControl.frmTaghvim frm = new AminControl.frmTaghvim();
             frm.Font = this.Font;
             // If the computed left edge is not positive, the calendar is placed at a left of 100
             // instead.

@@ -67,7 +67,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             // 
             this.txtHistoryCommentFormOnvan.AllowDrop = true;
             this.txtHistoryCommentFormOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHistoryCommentFormOnvan.DataType = cynevo.controls.TextType.Text;
+            this.txtHistoryCommentFormOnvan.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHistoryCommentFormOnvan.HistoryString = "NameKala";
             this.txtHistoryCommentFormOnvan.HistoryType = CL.General.HistoyType.None;
             this.txtHistoryCommentFormOnvan.InsertVirgol = false;
@@ -119,7 +119,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             // txtCodeHistoryCommentForms
             // 
             this.txtCodeHistoryCommentForms.AllowDrop = true;
-            this.txtCodeHistoryCommentForms.DataType = cynevo.controls.TextType.Number;
+            this.txtCodeHistoryCommentForms.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHistoryCommentForms.HistoryString = null;
             this.txtCodeHistoryCommentForms.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHistoryCommentForms.InsertVirgol = false;
@@ -194,7 +194,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.New;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -214,7 +214,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -233,7 +233,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -252,7 +252,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

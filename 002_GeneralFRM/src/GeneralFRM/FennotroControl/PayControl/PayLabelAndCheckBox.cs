@@ -240,7 +240,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                     // TabStop is cleared only when the form's PayNamingEditModeForm is not Normal.
                     if (_ReturnNaming.NameForm == "")
                     {
-                        if ((FindForm() as FormAmin).PayNamingEditModeForm != FormAmin.PayNamingEnum.Normal)
+                        if ((FindForm() as FormAmin).PayNamingEditModeForm != CL.General.PayNamingEditMode.All)
                         {
                             TabStop = false;
                         }

@@ -385,7 +385,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // control is ignored.
             if (Control1ShowHide != null && Control1ShowHide is PaySelectTypePardakhtMaliat)
             {
-                ((Control1ShowHide as PaySelectTypePardakhtMaliat).SetPropertyByMain(cmbValue.SelectedIndex));
+                (Control1ShowHide as PaySelectTypePardakhtMaliat).SetPropertyByMain(cmbValue.SelectedIndex);
             }
         }
         /// <summary>

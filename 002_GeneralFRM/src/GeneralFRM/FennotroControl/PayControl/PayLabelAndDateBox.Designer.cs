@@ -375,7 +375,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                     case DateBoxType.Miladi:
                         return ReturnDate;
                     default:
-                        return cynevoUtility.DateConvertor.ReturnDateAndTime(txtValue.Text);
+                        return cynevoUtility.DateConvertor.ReturnDate(txtValue.Text);
                 }
             }
 

@@ -42,5 +42,15 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
             SelectedIndex = -1;
         }
+
+        /// <summary>
+        /// Follows the item's tax treatment picked in its PayLabelAndComboBox (0 exempt, 1 not
+        /// taxed, 2 article 131, 3 to 8 the types, 9 the new-year bonus): the list type can be
+        /// picked only for a taxed item.
+        /// </summary>
+        public void SetPropertyByMain(int mainSelectedIndex)
+        {
+            Enabled = mainSelectedIndex >= 2;
+        }
     }
 }

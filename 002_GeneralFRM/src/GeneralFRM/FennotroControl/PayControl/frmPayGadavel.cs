@@ -265,7 +265,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = cynevo.controls.TextType.Text;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -306,7 +306,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = cynevo.controls.TextType.Text;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = null;
             this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
@@ -344,7 +344,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.New;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -364,7 +364,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -383,7 +383,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -402,7 +402,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = cynevo.controls.IconTypeButtonFennotro.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
