@@ -28,6 +28,7 @@ namespace Acc.EntityClasses
     {
         InsertSuccessful = 0,
         InsertNotSuccessful = 1,
+        Acceptable = InsertSuccessful,
     }
 
     /// <summary>

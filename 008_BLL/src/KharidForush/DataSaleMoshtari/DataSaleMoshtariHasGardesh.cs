@@ -9,5 +9,11 @@ namespace BLL.KharidForush.DataSaleMoshtari
         HasSefaresh = 2,
         IsOk = 3,
         Free = 0,
+        True = HasFaktor,
+        hasFaktorForush = HasFaktor,
+        PishFactor = HasSefaresh,
+        hasPishFaktorForush = HasSefaresh,
+        Taeed = IsOk,
+        haveAccept = IsOk,
     }
 }

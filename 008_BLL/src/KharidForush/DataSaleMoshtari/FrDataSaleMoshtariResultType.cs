@@ -12,6 +12,11 @@ namespace BLL.KharidForush.DataSaleMoshtari
         ThereIsNoLines=3,
         ThereIsSomeBargeForThisDateAndMoshtari=4,
         ThereIsSomeBargeOnThisDateThatCountIsOk=5,
-        ErorOnSaveInDataBase=6
+        ErorOnSaveInDataBase=6,
+        ok=Successfull,
+        EmptyCodeMoshtari=CodeMoshtariNotValid,
+        EmptyMasirParametr1OInAppSetup=Filter1NotValid,
+        HasDuplicateFormInDate=ThereIsSomeBargeForThisDateAndMoshtari,
+        NoLines=ThereIsNoLines
     }
 }

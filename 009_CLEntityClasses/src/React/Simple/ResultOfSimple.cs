@@ -14,6 +14,27 @@ namespace CL.EntityClasses.React.Simple
         /// <summary>
         /// اسکولوی به روز رسانی اصلاح شود
         /// </summary>
-        Dirty
+        Dirty,
+
+        /// <summary>
+        /// The code asked for was empty, zero or negative; nothing was looked up.
+        /// </summary>
+        IsEmpty,
+
+        // Other names the GetByCode lookups use: no row for the code (a free code for a new entry).
+        CodeDoesNotExist = NewCode,
+        CodeNoFund = NewCode,
+        IsNotFound = NewCode,
+        NotExist = NewCode,
+        NotExists = NewCode,
+        NotFound = NewCode,
+        Warning = NewCode,
+        // ... and an empty code.
+        CheckDetails = IsEmpty,
+        EmptyCodeField = IsEmpty,
+        EmptyCodeMoshtari = IsEmpty,
+        Failed = IsEmpty,
+        GetByCodeStartedSearch = IsEmpty,
+        IdNotFound = IsEmpty
     }
 }

@@ -19,6 +19,28 @@ namespace CL.EntityClasses.React.Structure
         /// <summary>
         /// بدون زیر مجموعه
         /// </summary>
-        WithoutParent
+        WithoutParent,
+
+        /// <summary>
+        /// The code's length does not fit the coding of its level.
+        /// </summary>
+        InvalidLen,
+
+        // Other names the GetByCode lookups use: no row for the code (a free code for a new entry).
+        Failure = NewCode,
+        ItemNotFound = NewCode,
+        NotExists = NewCode,
+        NotFound = NewCode,
+        // ... a length error (CodeStatus.CodeIsNotRange, LenTooLong).
+        LenError = InvalidLen,
+        ItemLenTooShoort = InvalidLen,
+        ItemLenTooLong = InvalidLen,
+        Min_Inalid = InvalidLen,
+        InvalidChildCode = InvalidLen,
+        // ... and a parent error (CodeStatus.CodeIsNotParent).
+        ParentError = WithoutParent,
+        ParentNotFound = WithoutParent,
+        InvalidParentCode = WithoutParent,
+        InvalidClass = WithoutParent
     }
 }
