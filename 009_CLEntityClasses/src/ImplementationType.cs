@@ -18,4 +18,5 @@ public enum ImplementationType
     ExternalLetterSend,
     InternalLetterReciver,
     Appointment,
+    SodorResidAnbar = ResidAnbar,
 }

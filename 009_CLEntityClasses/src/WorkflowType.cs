@@ -8,5 +8,10 @@ public enum WorkflowType
     WFID,
     IF,
     ELSEIF,
-    ELSE
+    ELSE,
+    DecisionMaking,
+    Expression,
+    Notification,
+    WhenCondition,
+    Action = ACTION
 }

@@ -13,7 +13,8 @@ namespace cynevo.oc.PotentialCustomerContact
     public enum ContactCompanyFieldSaveMode
     {
         DataBaseMode,
-        FormMode
+        FormMode,
+        Save = DataBaseMode
     }
 
     public enum ContactCompanyFieldEditMode

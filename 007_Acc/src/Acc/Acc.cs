@@ -50,6 +50,7 @@ namespace Acc
         EniakSystem = 1,
         TextFile = 2,
         None = 3,
+        AminSystemVersion840521 = FennotroSystemVersion840521,
     }
 }
 

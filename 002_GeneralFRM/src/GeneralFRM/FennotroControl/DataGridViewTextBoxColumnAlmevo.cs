@@ -46,6 +46,7 @@ namespace GeneralFRM.FennotroControl
     {
         GridView,
         SqlServer,
+        DbNvarchar = SqlServer,
     }
     #endregion
 

@@ -284,8 +284,9 @@ namespace Acc.Pay.Report
     public enum PayReportHogugMororFormMode
     {
         Personel,
-        Other
-        
+        Other,
+        GroupByPerson = Personel,
+        GroupByMah = Other
     }
     public enum PayReportHogugMode
     {

@@ -17,6 +17,7 @@ namespace Acc.Anbar
         ListMovaghat = 0,
         ListGhatei = 1,
         ListAll = 2,
+        NormalList = ListAll,
     }
 
     public enum AnbarShomareshArticleTypeShomaresh
@@ -264,6 +265,7 @@ namespace Acc.Anbar.Report
     {
         KardeksKala = 0,
         ReportInOut = 1,
+        Report = KardeksKala,
     }
 
     public enum AnbarReportMororRizGardeshType

@@ -9,5 +9,7 @@ namespace cynevo.am
         Barkenari = 1,
         Increase = 2,
         Decrease = 3,
+        AssetIncrease = Increase,
+        AssetDecrease = Decrease,
     }
 }
