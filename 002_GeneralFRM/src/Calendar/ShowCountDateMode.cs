@@ -12,6 +12,9 @@ namespace Calendar
       TreeWeek,
       OneMonth,
       Free,
-   
+      Three = TreeDay,
+      SixDayCaray = SixDayWorkWeek,
+      TwoWeek = TowWeek,
+      ThreeWeek = TreeWeek,
    }
 }

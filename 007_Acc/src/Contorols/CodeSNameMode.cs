@@ -9,5 +9,9 @@ namespace Contorols
         LeftNameReaonly = 1,
         DownNameEditable = 2,
         LeftNameEditable = 3,
+        CodeAndName = 4,
+        FullCodeFullName = 5,
+        Name = 6,
+        SName = 7,
     }
 }

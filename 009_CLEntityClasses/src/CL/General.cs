@@ -898,7 +898,18 @@ namespace CL {
             SefareshatOut=6,
             CashArticleDaryaft=7,
             CashArticlePardakht=8,
-            None=-1
+            None=-1,
+            // frmOfficialManageNewLetterFromReport casts the form-type combo's index (11 items) to this type, so the kinds no member holds start past it.
+            AnbarAcnbarDocNumber=11,
+            AnbarFactor=12,
+            AnbarFactor2=13,
+            AnbarFactorKharidKala=14,
+            AnbarFactorKharidKalaEstelam=15,
+            AnbarWarantReceipt=16,
+            AnbarWarantWarantNumber=17,
+            AccDocNumber=HesabSanad,
+            KharidFrosh=ForushIn,
+            BKharidBFrosh=ForushOut
         }
         public enum OfficialManageNewNoteFromOtherFormType {
             OfficialEventInsertEdit=0,
@@ -943,7 +954,15 @@ namespace CL {
             InsertContactBySystemNotVerify=4,
             InsertContactByUserVerify=5,
             InsertContactBySystemVerifyByUser=6,
-            InsertContactByUserNotVerify=7
+            InsertContactByUserNotVerify=7,
+            YetCompanyselectedYetContactNumberShared = 8,
+            YetCompanyselectedYetContactNumberIndividual = 9,
+            YetCompanyselectedNoContactNumberShared = 10,
+            YetCompanyselectedNoContactNumberIndividual = 11,
+            NoCompanyselectedYetContactNumberShared = 12,
+            OldContactNumberCompanySelected = 13,
+            OldCompanySelected = 14,
+            YetCompanyselectedNoContactNumberIndividual2 = 15
         }
         public enum CentralTypeForCynevoTotalService {
             Panasonic_KX = 0,
@@ -1010,7 +1029,11 @@ namespace CL {
             Appoinments=7,
             Events=8,
             None=9,
-            OfficialTotalCRM=10
+            OfficialTotalCRM=10,
+            LetterWorkFlow = 11,
+            LetterUnable = 12,
+            LetterForwarded = 13,
+            Inform = 14
         }
         public enum KartablExternalLetterType {
             Inbox = 0,

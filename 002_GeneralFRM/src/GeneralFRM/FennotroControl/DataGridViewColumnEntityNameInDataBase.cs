@@ -15,7 +15,31 @@ namespace GeneralFRM.FennotroControl
         Anbar,
         Amval,
         Guaranty,
-        Warranty
+        Warranty,
+        Article,
+        BundleDataGridName,
+        CustomText,
+        IvSarfaslConstSannad,
+        Other,
+        TableName,
+        Accounting = Hesabdari,
+        HeaderSanad = Hesabdari,
+        HesabdariSanadHead = Hesabdari,
+        tblSanadSatr = Hesabdari,
+        Factors = Faktor,
+        FaktorList = Faktor,
+        TableNameSanadSabtFaktor = Faktor,
+        TableName_Kharid_Forosh1 = Faktor,
+        tbl_axFaktorHead = Faktor,
+        tbl_RegisterFaktorHead = Faktor,
+        NameSefareshForush = Faktor,
+        CashArticle = Cash,
+        NameCash = Cash,
+        AnbarList = Anbar,
+        IvAnbarList = Anbar,
+        AmvalCartDaraei = Amval,
+        AmvalMoveAsset = Amval,
+        warGarantyCartData = Guaranty
     } 
     #endregion 
 }

@@ -21,6 +21,16 @@ namespace GeneralFRM.Forms
         Goruh7,
         Goruh8,
         Anbar,
+        SandoghHesab = Hesab,
+        Markaz = Markaz1,
+        Code1 = Goruh1,
+        Code2 = Goruh2,
+        Code3 = Goruh3,
+        Code4 = Goruh4,
+        Code5 = Goruh5,
+        Code6 = Goruh6,
+        Code7 = Goruh7,
+        Code8 = Goruh8,
     }
     #endregion
 

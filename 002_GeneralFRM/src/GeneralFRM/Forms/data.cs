@@ -13,6 +13,23 @@ namespace GeneralFRM.Forms
         Froush,
         Anbar,
         ListMogodiKala,
+        Sanad = Hesab,
+        None = Hesab,
+        Not = Hesab,
+        Other = Hesab,
+        NotMogodiOrNotManfiPolus = Hesab,
+        Kharid = Froush,
+        BarName = Froush,
+        InMasif = Froush,
+        PishFKhoroj = Froush,
+        savemogodiAnbar = Froush,
+        SystemAnbar = Anbar,
+        InSystem = Anbar,
+        PishFKharid = Anbar,
+        saveMogodiRazmSefareshHameyeMakhazanha = Anbar,
+        InListMogodiKala = ListMogodiKala,
+        SefarehatSystem = ListMogodiKala,
+        saveMogodiRazmSefareshtam = ListMogodiKala,
     }
     #endregion
     #region InsertUpdateFormatFaktorPrinterThermalTypeForm

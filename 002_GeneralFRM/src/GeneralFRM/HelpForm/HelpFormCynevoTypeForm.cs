@@ -10,6 +10,12 @@ namespace GeneralFRM.HelpForm
         SanadHesabList,
 
         None,
+        Dialog,
+        HelpForm,
+        Other,
+        en_ListForm,
+        NONE = None,
+        frmaxSanadArticleNew = SanadHesabArticle,
     } 
     #endregion 
 }

@@ -560,6 +560,20 @@ namespace cynevo.report
                 FilePath,
                 FolderPath,
                 NoFile,
+                PowerPoint,
+                Flash,
+                HelphHTML,
+                WebPage,
+                CompareDialog,
+                CRReport = CrystalReport,
+                DOC = Word,
+                XLS = Excel,
+                PDF = Pdf,
+                Picture = Pic,
+                Image = Pic,
+                TXT = Text,
+                ZIP = Archive,
+                Compress = Archive,
             }
 
         }

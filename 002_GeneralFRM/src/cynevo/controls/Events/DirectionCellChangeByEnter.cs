@@ -8,5 +8,12 @@ namespace cynevo.controls.Events
     {
         None,
         Right,
+        CurrentRowHeader = Right,
+        GoAndEdit = Right,
+        Horizontal = Right,
+        Next = Right,
+        RightKey = Right,
+        Rightnext = Right,
+        TabAndEnter = Right,
     }
 }

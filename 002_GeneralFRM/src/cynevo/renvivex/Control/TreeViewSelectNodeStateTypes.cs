@@ -11,6 +11,8 @@ namespace cynevo.renvivex.Control
         None = 1,
         SelectThisNode = 2,
         SelectAllChild = 4,
+        Selected = SelectThisNode,
+        SelectedGroup = SelectAllChild,
     }
 
     /// <summary>What a parent node's children hold together, which decides the parent's icon.</summary>
