@@ -22,7 +22,11 @@ namespace DALC
             axCodeMarkaz1,
             axCodeMarkaz2,
             axCodeMarkaz3,
-            axCodeKala
+            axCodeKala,
+            Markaz1 = axCodeMarkaz1,
+            Markaz2 = axCodeMarkaz2,
+            Markaz3 = axCodeMarkaz3,
+            CheckParent = axCodeKala
         }
 
         //Return Code Status
