@@ -14,5 +14,7 @@ namespace BLL.OperationStatus
         Done = OperationSuccessful,
         OK = OperationSuccessful,
         Successfull = OperationSuccessful,
+        SuccessOperation = OperationSuccessful,
+        Successful = OperationSuccessful,
     }
 }

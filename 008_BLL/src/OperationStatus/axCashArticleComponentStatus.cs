@@ -15,5 +15,10 @@ namespace BLL.OperationStatus
         Success = OperationSuccessful,
         SuccessFull = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Done = OperationSuccessful,
+        Finished = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Successful = OperationSuccessful,
+        UpdateRecordSuccessfully = OperationSuccessful,
     }
 }

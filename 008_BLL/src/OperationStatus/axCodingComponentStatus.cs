@@ -22,5 +22,9 @@ namespace BLL.OperationStatus
         Unsuccessful = UnhandledError,
         KeyViolation = 6,
         ConcurrencyViolation = 7,
+        NoError = OperationSuccessful,
+        Ok = OperationSuccessful,
+        Succes = OperationSuccessful,
+        Success = OperationSuccessful,
     }
 }

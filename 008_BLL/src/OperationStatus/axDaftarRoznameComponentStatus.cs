@@ -11,5 +11,6 @@ namespace BLL.OperationStatus
         ErrorInConnectionString = 3,
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
+        Susses = OperationSuccessful,
     }
 }

@@ -21,5 +21,13 @@ namespace BLL.OperationStatus
         Successful = OperationSuccessful,
         Successfull = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        DeleteOk = OperationSuccessful,
+        IsLoadedAllData = OperationSuccessful,
+        Succeed = OperationSuccessful,
+        Succesfull = OperationSuccessful,
+        SuccessOperation = OperationSuccessful,
+        Successfuly = OperationSuccessful,
+        ThisIsNotError = OperationSuccessful,
+        sucsses = OperationSuccessful,
     }
 }

@@ -16,5 +16,10 @@ namespace BLL.OperationStatus
         OK = OperationSuccessful,
         Ok = OperationSuccessful,
         SelectOK = OperationSuccessful,
+        AXGrohInsertSuccess = OperationSuccessful,
+        AXGrohLoadSuccess = OperationSuccessful,
+        OperationWasSuccessful = OperationSuccessful,
+        Sucssesfull = OperationSuccessful,
+        sucsses = OperationSuccessful,
     }
 }

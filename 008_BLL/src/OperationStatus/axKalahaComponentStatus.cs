@@ -18,5 +18,7 @@ namespace BLL.OperationStatus
         successful = OperationSuccessful,
         Successfull = OperationSuccessful,
         UndefinedError = UnhandledError,
+        NoError = OperationSuccessful,
+        OK = OperationSuccessful,
     }
 }

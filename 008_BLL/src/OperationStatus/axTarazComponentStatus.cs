@@ -14,5 +14,6 @@ namespace BLL.OperationStatus
         Normal = OperationSuccessful,
         Success = OperationSuccessful,
         Succsessful = OperationSuccessful,
+        Succsess = OperationSuccessful,
     }
 }

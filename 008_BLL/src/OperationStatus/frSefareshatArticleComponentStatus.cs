@@ -13,5 +13,9 @@ namespace BLL.OperationStatus
         InvalidArgument = 5,
         ExecutedOK = OperationSuccessful,
         Ok = OperationSuccessful,
+        Complete = OperationSuccessful,
+        Succesfull = OperationSuccessful,
+        Succesfuly = OperationSuccessful,
+        Success = OperationSuccessful,
     }
 }

@@ -20,5 +20,8 @@ namespace BLL.OperationStatus
         Succeed = OperationSuccessful,
         Success = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        Complete = OperationSuccessful,
+        Succesfuly = OperationSuccessful,
+        Successful = OperationSuccessful,
     }
 }

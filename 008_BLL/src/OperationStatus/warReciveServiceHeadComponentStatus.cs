@@ -12,5 +12,7 @@ namespace BLL.OperationStatus
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
         Passed = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Successful = OperationSuccessful,
     }
 }
