@@ -22,6 +22,15 @@ namespace cynevo.controls
             /// <summary>Call from the box's KeyPress, before the number filter.</summary>
             public static void ManageCalculator(KeyPressEventArgs e, object sender)
             {
+                ManageCalculator(e, sender, false);
+            }
+
+            /// <summary>
+            /// As above; isMablag (the rial amount boxes: debit, credit, currency value) writes the
+            /// result back as whole rials with thousands separators.
+            /// </summary>
+            public static void ManageCalculator(KeyPressEventArgs e, object sender, bool isMablag)
+            {
                 if (e.KeyChar != '+' && e.KeyChar != '-' && e.KeyChar != '*' && e.KeyChar != '/')
                     return;
                 var box = sender as System.Windows.Forms.Control;
@@ -31,7 +40,8 @@ namespace cynevo.controls
                 using (var frm = new frmCalculator(box.Text.Replace(",", "") + e.KeyChar))
                 {
                     if (frm.ShowDialog(box.FindForm()) == DialogResult.OK)
-                        box.Text = frm.Result.ToString("0.####", CultureInfo.InvariantCulture);
+                        box.Text = isMablag ? System.Math.Round(frm.Result).ToString("#,0", CultureInfo.InvariantCulture)
+                                            : frm.Result.ToString("0.####", CultureInfo.InvariantCulture);
                 }
             }
         }

@@ -294,7 +294,7 @@ namespace Acc.Cash
                     if (this.GridViewListCash.CurrentRow != null)
                        
                             if (this.GridViewListCash.CurrentRow.Tag != null && this.GridViewListCash.CurrentRow.Tag is CL.EntityClasses.Cash.CashList.CashListRow)
-                                InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Cash, (this.GridViewListCash.CurrentRow.Tag as CL.EntityClasses.Cash.CashList.CashListRow).Id);
+                                InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Cash, (this.GridViewListCash.CurrentRow.Tag as CL.EntityClasses.Cash.CashList.CashListRow).Id);
                 }
             }
             // Runs for every key, including keys already handled above.

@@ -76,7 +76,7 @@ namespace Acc.Cash
             {
                 if (GridViewCashArticle.CurrentRow != null && GridViewCashArticle.CurrentRow.Tag != null)
                 {
-                    InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.CashArticle, Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
+                    InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.CashArticle, Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
                 }
             }
         }

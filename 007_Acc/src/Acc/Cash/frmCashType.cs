@@ -368,7 +368,7 @@ namespace Acc.Cash
                 // nothing. The mode is passed as its integer value to tell the two document kinds
                 // apart.
                 if (this.txtTypeCash.TextInt > 0)
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.TashkilSanadAsnad, txtTypeCash.TextInt, (int)CurrentTashkisMode);
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.TashkilSanadAsnad, txtTypeCash.TextInt, (int)CurrentTashkisMode);
             }
         }
         #endregion

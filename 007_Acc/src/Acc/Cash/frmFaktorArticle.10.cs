@@ -19,7 +19,7 @@ using GeneralFRM;
 using GeneralFRM.Forms;
 using GeneralFRM.AminControl;
 
-using GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 using cynevo.DataSet;
 using cynevo.Setup.Utility;

@@ -12,7 +12,7 @@ using CL.Security;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
-using GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Entities;
 using cynevo.renvivex.KharidForush.Samane;
 using cynevo.Setup.Utility;

@@ -30,28 +30,28 @@ namespace Acc.Cash
         {
             switch (CurrentColumnSelectName)
             {
-                case Acc.ControlForm.ColumnSelectName.CodeKala:
+                case ColumnSelectName.CodeKala:
                     cynevo.code.NewListShow.EditCodes.EditCodeKala(this, txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                case ColumnSelectName.CodeAnbar:
                     cynevo.code.NewListShow.EditCodes.EditCodeAnbar(this, txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                case ColumnSelectName.CodeHesab:
                     cynevo.code.NewListShow.EditCodes.EditCodeHesab(this, txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                case ColumnSelectName.CodeMarkaz1:
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz1(this, txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                case ColumnSelectName.CodeMarkaz2:
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz2(this, txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                case ColumnSelectName.CodeMarkaz3:
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz3(this, txt);
                     break;
                 // For the unit-price column, the goods editor opens on the purchase price for
                 // purchase invoices and on the sales price otherwise. This needs a current row
                 // holding goods.
-                case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                case ColumnSelectName.BahaieVahed:
                     if (CurrentFaktorType == FaktorType.Voroud)
                     {
                         cynevo.code.NewListShow.EditCodes.EditCodeKala(this, ReturnKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatKharid);
@@ -61,9 +61,9 @@ namespace Acc.Cash
                         cynevo.code.NewListShow.EditCodes.EditCodeKala(this, ReturnKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatForush);
                     }
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                case ColumnSelectName.NameMarkaz1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                case ColumnSelectName.NameMarkaz2:
                     break;
             }
         }
@@ -81,107 +81,107 @@ namespace Acc.Cash
             {
                 switch (CurrentColumnSelectName)
                 {
-                    case Acc.ControlForm.ColumnSelectName.BarCodeKala:
+                    case ColumnSelectName.BarCodeKala:
                         CheckBarCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                    case ColumnSelectName.CodeAnbar:
                         cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.AnbarKala);
                         CheckCodeAnbar(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                    case ColumnSelectName.CodeHesab:
                         cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.HesabKol);
                         CheckCodeHesab(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                    case ColumnSelectName.CodeMarkaz1:
                         cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GDoss);
                         CheckCodeMarkaz1(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                    case ColumnSelectName.NameMarkaz1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                    case ColumnSelectName.CodeMarkaz2:
                         cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GKol);
                         CheckCodeMarkaz2(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                    case ColumnSelectName.NameMarkaz2:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                    case ColumnSelectName.CodeMarkaz3:
                         cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GMoein);
                         CheckCodeMarkaz3(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz3:
+                    case ColumnSelectName.NameMarkaz3:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeKala:
+                    case ColumnSelectName.CodeKala:
                         cynevo.code.NewListShow.ListDerakhtiKalaOpen(this, txt, false, null, 0, ReturnCodeCustomerForCheckLinkByKala());
                         CheckCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.SerialKala:
+                    case ColumnSelectName.SerialKala:
                         CheckSerialCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumKala:
+                    case ColumnSelectName.NumKala:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumCabinet:
+                    case ColumnSelectName.NumCabinet:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumSefaresh:
+                    case ColumnSelectName.NumSefaresh:
                         FetchSefareshatForFactorArt(txt);
                         CheckNumSefareshKala(txt);
                         break;
                     // An empty quantity becomes "0" and focus stays in the cell. A second Enter
                     // then takes the non-empty branch and moves on.
-                    case Acc.ControlForm.ColumnSelectName.Tedad1:
+                    case ColumnSelectName.Tedad1:
                         txt.Text = "0";
                         break;
-                    case Acc.ControlForm.ColumnSelectName.GimatArz:
+                    case ColumnSelectName.GimatArz:
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Tedad2:
+                    case ColumnSelectName.Tedad2:
                         txt.Text = "0";
                         break;
                     // An empty unit price, GimatArz, MablagKol or MablagKhales keeps focus, so the
                     // row cannot be passed with these blank by Enter alone.
-                    case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                    case ColumnSelectName.BahaieVahed:
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadAvarez1:
+                    case ColumnSelectName.DarsadAvarez1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadTakhfif1:
+                    case ColumnSelectName.DarsadTakhfif1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagTakhfif1:
+                    case ColumnSelectName.MablagTakhfif1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadTakhfif4:
+                    case ColumnSelectName.DarsadTakhfif4:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagTakhfif4:
+                    case ColumnSelectName.MablagTakhfif4:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagKol:
+                    case ColumnSelectName.MablagKol:
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagKhales:
+                    case ColumnSelectName.MablagKhales:
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Sharh:
+                    case ColumnSelectName.Sharh:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagAvarez1:
+                    case ColumnSelectName.MablagAvarez1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Size:
+                    case ColumnSelectName.Size:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr1Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr2Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr3Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr4Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr5Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr6Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr7Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr8Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr9Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr10Column:
+                    case ColumnSelectName.clmnParametr1Column:
+                    case ColumnSelectName.clmnParametr2Column:
+                    case ColumnSelectName.clmnParametr3Column:
+                    case ColumnSelectName.clmnParametr4Column:
+                    case ColumnSelectName.clmnParametr5Column:
+                    case ColumnSelectName.clmnParametr6Column:
+                    case ColumnSelectName.clmnParametr7Column:
+                    case ColumnSelectName.clmnParametr8Column:
+                    case ColumnSelectName.clmnParametr9Column:
+                    case ColumnSelectName.clmnParametr10Column:
                         GotoNextCell();
                         break;
 
@@ -191,102 +191,102 @@ namespace Acc.Cash
             {
                 switch (CurrentColumnSelectName)
                 {
-                    case Acc.ControlForm.ColumnSelectName.BarCodeKala:
+                    case ColumnSelectName.BarCodeKala:
                         CheckBarCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                    case ColumnSelectName.CodeAnbar:
                         CheckCodeAnbar(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                    case ColumnSelectName.CodeHesab:
                         CheckCodeHesab(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                    case ColumnSelectName.CodeMarkaz1:
                         CheckCodeMarkaz1(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                    case ColumnSelectName.NameMarkaz1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                    case ColumnSelectName.CodeMarkaz2:
                         CheckCodeMarkaz2(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                    case ColumnSelectName.NameMarkaz2:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                    case ColumnSelectName.CodeMarkaz3:
                         CheckCodeMarkaz3(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NameMarkaz3:
+                    case ColumnSelectName.NameMarkaz3:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.CodeKala:
+                    case ColumnSelectName.CodeKala:
                         CheckCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.SerialKala:
+                    case ColumnSelectName.SerialKala:
                         CheckSerialCodeKala(txt);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumKala:
+                    case ColumnSelectName.NumKala:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumCabinet:
+                    case ColumnSelectName.NumCabinet:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Tedad1:
+                    case ColumnSelectName.Tedad1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Tedad2:
+                    case ColumnSelectName.Tedad2:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.GimatArz:
+                    case ColumnSelectName.GimatArz:
                         GotoNextCell();
                         break;
                     // A filled unit price is passed to ControlGimatRadifKala instead of moving
                     // directly. Leaving the cell is up to that check.
-                    case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                    case ColumnSelectName.BahaieVahed:
                         ControlGimatRadifKala(GridViewFaktor.CurrentCell, true);
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadAvarez1:
+                    case ColumnSelectName.DarsadAvarez1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadTakhfif1:
+                    case ColumnSelectName.DarsadTakhfif1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagTakhfif1:
+                    case ColumnSelectName.MablagTakhfif1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.DarsadTakhfif4:
+                    case ColumnSelectName.DarsadTakhfif4:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagTakhfif4:
+                    case ColumnSelectName.MablagTakhfif4:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagKol:
+                    case ColumnSelectName.MablagKol:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagKhales:
+                    case ColumnSelectName.MablagKhales:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Sharh:
+                    case ColumnSelectName.Sharh:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.MablagAvarez1:
+                    case ColumnSelectName.MablagAvarez1:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.Size:
+                    case ColumnSelectName.Size:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr1Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr2Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr3Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr4Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr5Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr6Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr7Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr8Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr9Column:
-                    case Acc.ControlForm.ColumnSelectName.clmnParametr10Column:
+                    case ColumnSelectName.clmnParametr1Column:
+                    case ColumnSelectName.clmnParametr2Column:
+                    case ColumnSelectName.clmnParametr3Column:
+                    case ColumnSelectName.clmnParametr4Column:
+                    case ColumnSelectName.clmnParametr5Column:
+                    case ColumnSelectName.clmnParametr6Column:
+                    case ColumnSelectName.clmnParametr7Column:
+                    case ColumnSelectName.clmnParametr8Column:
+                    case ColumnSelectName.clmnParametr9Column:
+                    case ColumnSelectName.clmnParametr10Column:
                         GotoNextCell();
                         break;
-                    case Acc.ControlForm.ColumnSelectName.NumSefaresh:
+                    case ColumnSelectName.NumSefaresh:
                         CheckNumSefareshKala(txt);
                         break;
                 }
@@ -300,7 +300,7 @@ namespace Acc.Cash
         {
             switch (CurrentColumnSelectName)
             {
-                case Acc.ControlForm.ColumnSelectName.CodeKala:
+                case ColumnSelectName.CodeKala:
                     var Frm = new Acc.ControlForm.frmKalaListShowByCustomStock(txt.Text, txtDate.ReturnDate, txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text, ReturnFaktorListUpdate.ID);
                     Frm.Font = this.Font;
                     if (Frm.ShowDialog(this) == DialogResult.OK)
@@ -340,40 +340,40 @@ namespace Acc.Cash
         {
             switch (CurrentColumnSelectName)
             {
-                case Acc.ControlForm.ColumnSelectName.BarCodeKala:
+                case ColumnSelectName.BarCodeKala:
                     cynevo.code.NewListShow.LoadListKalaReturnBarCode(this, txt, ManageObject.DateTimeServerFinaly);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                case ColumnSelectName.CodeAnbar:
                     ShowItemShowReportMogodiInAnbars(txt);
                     CheckCodeAnbar(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                case ColumnSelectName.CodeHesab:
                     cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.HesabKol);
                     CheckCodeHesab(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                case ColumnSelectName.CodeMarkaz1:
                     cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GDoss);
                     CheckCodeMarkaz1(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                case ColumnSelectName.NameMarkaz1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                case ColumnSelectName.CodeMarkaz2:
                     cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GKol);
                     CheckCodeMarkaz2(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                case ColumnSelectName.NameMarkaz2:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                case ColumnSelectName.CodeMarkaz3:
                     cynevo.code.NewListShow.ListDerakhtiOpen(this, txt, TypeCode.GMoein);
                     CheckCodeMarkaz3(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz3:
+                case ColumnSelectName.NameMarkaz3:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeKala:
+                case ColumnSelectName.CodeKala:
                     cynevo.code.NewListShow.ListDerakhtiKalaOpen(this, txt, false, null, 0, ReturnCodeCustomerForCheckLinkByKala());
                     CheckCodeKala(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad1:
+                case ColumnSelectName.Tedad1:
                     if (GridViewFaktor.CurrentRow == null)
                     {
                         return;
@@ -405,29 +405,29 @@ namespace Acc.Cash
                     }
 
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad2:
+                case ColumnSelectName.Tedad2:
 
                     break;
-                case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                case ColumnSelectName.BahaieVahed:
                     // Opens the price list for the current row's goods code, filtered by party
                     // codes, date and invoice warehouse. Unlike Tedad1 above, this reads
                     // CurrentRow.Index without a null check, so a current row is required.
                     cynevo.code.NewListShow.ListGimatKala(this, txt, cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, GridViewFaktor.CurrentRow.Index, this.clmnCodeKala), txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text, txtDate.ReturnDate, ReturnCodeAnbarInFaktor());
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadAvarez1:
+                case ColumnSelectName.DarsadAvarez1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadTakhfif1:
+                case ColumnSelectName.DarsadTakhfif1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKol:
+                case ColumnSelectName.MablagKol:
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKhales:
+                case ColumnSelectName.MablagKhales:
                     break;
-                case Acc.ControlForm.ColumnSelectName.Sharh:
+                case ColumnSelectName.Sharh:
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumSefaresh:
+                case ColumnSelectName.NumSefaresh:
                     FetchSefareshatForFactorArt(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.SerialKala:
+                case ColumnSelectName.SerialKala:
                     ManageSerialKala();
                     break;
             }
@@ -579,33 +579,33 @@ namespace Acc.Cash
         {
             switch (CurrentColumnSelectName)
             {
-                case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                case ColumnSelectName.CodeAnbar:
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.AnbarKala);
                     CheckCodeAnbar(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                case ColumnSelectName.CodeHesab:
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.HesabKol);
                     CheckCodeHesab(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                case ColumnSelectName.CodeMarkaz1:
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.GDoss);
                     CheckCodeMarkaz1(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                case ColumnSelectName.NameMarkaz1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                case ColumnSelectName.CodeMarkaz2:
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.GKol);
                     CheckCodeMarkaz2(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                case ColumnSelectName.NameMarkaz2:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                case ColumnSelectName.CodeMarkaz3:
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.GMoein);
                     CheckCodeMarkaz3(txt);
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz3:
+                case ColumnSelectName.NameMarkaz3:
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeKala:
+                case ColumnSelectName.CodeKala:
                     // The goods list here allows several picks. Any picks are added as new rows.
                     // If nothing was picked, the typed code is validated as usual.
                     var ListKala = cynevo.code.NewListShow.LoadListKala(this, txt, true, ReturnCodeAnbarInFaktor(), ReturnCodeCustomerForCheckLinkByKala(), txtDate.ReturnDate, txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text, ReturnFaktorListUpdate.ID);
@@ -618,49 +618,49 @@ namespace Acc.Cash
                         CheckCodeKala(txt);
                     }
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad1:
+                case ColumnSelectName.Tedad1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad2:
+                case ColumnSelectName.Tedad2:
                     break;
-                case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                case ColumnSelectName.BahaieVahed:
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadAvarez1:
+                case ColumnSelectName.DarsadAvarez1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadTakhfif1:
+                case ColumnSelectName.DarsadTakhfif1:
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKol:
+                case ColumnSelectName.MablagKol:
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKhales:
+                case ColumnSelectName.MablagKhales:
                     break;
-                case Acc.ControlForm.ColumnSelectName.Sharh:
+                case ColumnSelectName.Sharh:
                     break;
-                case Acc.ControlForm.ColumnSelectName.SerialKala:
+                case ColumnSelectName.SerialKala:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr1Column:
+                case ColumnSelectName.clmnParametr1Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr2Column:
+                case ColumnSelectName.clmnParametr2Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr3Column:
+                case ColumnSelectName.clmnParametr3Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr4Column:
+                case ColumnSelectName.clmnParametr4Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr5Column:
+                case ColumnSelectName.clmnParametr5Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr6Column:
+                case ColumnSelectName.clmnParametr6Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr7Column:
+                case ColumnSelectName.clmnParametr7Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr8Column:
+                case ColumnSelectName.clmnParametr8Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr9Column:
+                case ColumnSelectName.clmnParametr9Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr10Column:
+                case ColumnSelectName.clmnParametr10Column:
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumKala:
+                case ColumnSelectName.NumKala:
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumCabinet:
+                case ColumnSelectName.NumCabinet:
                     break;
-                case Acc.ControlForm.ColumnSelectName.GimatArz:
+                case ColumnSelectName.GimatArz:
                     break;
             }
         }
@@ -706,100 +706,100 @@ namespace Acc.Cash
         {
             switch (CurrentColumnSelectName)
             {
-                case Acc.ControlForm.ColumnSelectName.BarCodeKala:
+                case ColumnSelectName.BarCodeKala:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeAnbar:
+                case ColumnSelectName.CodeAnbar:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeHesab:
+                case ColumnSelectName.CodeHesab:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz1:
+                case ColumnSelectName.CodeMarkaz1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz1:
+                case ColumnSelectName.NameMarkaz1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz2:
+                case ColumnSelectName.CodeMarkaz2:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz2:
+                case ColumnSelectName.NameMarkaz2:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeMarkaz3:
+                case ColumnSelectName.CodeMarkaz3:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NameMarkaz3:
+                case ColumnSelectName.NameMarkaz3:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.CodeKala:
+                case ColumnSelectName.CodeKala:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.SerialKala:
+                case ColumnSelectName.SerialKala:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.clmnParametr1Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr2Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr3Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr4Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr5Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr6Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr7Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr8Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr9Column:
-                case Acc.ControlForm.ColumnSelectName.clmnParametr10Column:
+                case ColumnSelectName.clmnParametr1Column:
+                case ColumnSelectName.clmnParametr2Column:
+                case ColumnSelectName.clmnParametr3Column:
+                case ColumnSelectName.clmnParametr4Column:
+                case ColumnSelectName.clmnParametr5Column:
+                case ColumnSelectName.clmnParametr6Column:
+                case ColumnSelectName.clmnParametr7Column:
+                case ColumnSelectName.clmnParametr8Column:
+                case ColumnSelectName.clmnParametr9Column:
+                case ColumnSelectName.clmnParametr10Column:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumKala:
+                case ColumnSelectName.NumKala:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumCabinet:
+                case ColumnSelectName.NumCabinet:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.NumSefaresh:
+                case ColumnSelectName.NumSefaresh:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad1:
+                case ColumnSelectName.Tedad1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.Tedad2:
+                case ColumnSelectName.Tedad2:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.GimatArz:
+                case ColumnSelectName.GimatArz:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.BahaieVahed:
+                case ColumnSelectName.BahaieVahed:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadAvarez1:
+                case ColumnSelectName.DarsadAvarez1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadTakhfif1:
+                case ColumnSelectName.DarsadTakhfif1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagTakhfif1:
+                case ColumnSelectName.MablagTakhfif1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.DarsadTakhfif4:
+                case ColumnSelectName.DarsadTakhfif4:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagTakhfif4:
+                case ColumnSelectName.MablagTakhfif4:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKol:
+                case ColumnSelectName.MablagKol:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagKhales:
+                case ColumnSelectName.MablagKhales:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.Sharh:
+                case ColumnSelectName.Sharh:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.MablagAvarez1:
+                case ColumnSelectName.MablagAvarez1:
                     GotoBackCell();
                     break;
-                case Acc.ControlForm.ColumnSelectName.Size:
+                case ColumnSelectName.Size:
                     GotoBackCell();
                     break;
             }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Acc.Cash;
 using cynevo.code;
 using cynevo.controls;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.KharidForush.Samane;
 using GeneralFRM;

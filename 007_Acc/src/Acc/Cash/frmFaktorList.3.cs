@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 using cynevo.Setup.Utility;
 using cynevo.DataSet;
 using cynevo.code;
-using GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.sbsanad.Sanad;
 
 
@@ -509,7 +509,7 @@ namespace Acc.Cash
                     // serial of the current row.
                     if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is axFaktorListForShow)
                     {
-                        GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Acc_KharidForush_FaktorList, (GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow).SN_tbl_axFaktorHead);
+                        GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Acc_KharidForush_FaktorList, (GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow).SN_tbl_axFaktorHead);
                     }
                 }
                 else if (controlsInCL.KeyDownManage.SpaceControlKey(e))

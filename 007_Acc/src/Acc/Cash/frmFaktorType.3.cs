@@ -561,7 +561,7 @@ namespace Acc.Cash
                 // box shows nothing.
                 if (txtTypeFaktor.TextInt > 0)
                 {
-                    InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.faktorType, txtTypeFaktor.TextInt, ReturnTypeFaktor);
+                    InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.faktorType, txtTypeFaktor.TextInt, ReturnTypeFaktor);
                 }
             }
         }

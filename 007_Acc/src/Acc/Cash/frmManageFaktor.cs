@@ -238,7 +238,7 @@ namespace Acc.Cash
             {
                 // The list form type chooses which screen's activity is shown, so it has to stay
                 // the value for this screen.
-                InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.AccCash_Manage_ManageFaktor);
+                InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.AccCash_Manage_ManageFaktor);
             }
         }
     }

@@ -194,21 +194,21 @@ namespace Acc.ControlForm
                             // In Miladi mode the stored first and last voucher dates go through
                             // ToDateTimeMiladi and are shown as yyyy/MM/dd. Otherwise the stored
                             // strings are shown unchanged.
-                            txtAzDateSanad.Text = SanadShart.ReturnFirstDateSanad.ToDateTimeMiladi().ToString("yyyy/MM/dd");
-                            txtTaDateSanad.Text = SanadShart.ReturnLastDateSanad.ToDateTimeMiladi().ToString("yyyy/MM/dd");
+                            txtAzDateSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstDateSanad.ToDateTimeMiladi().ToString("yyyy/MM/dd");
+                            txtTaDateSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnLastDateSanad.ToDateTimeMiladi().ToString("yyyy/MM/dd");
                             break;
                         }
                     default:
                         {
-                            txtAzDateSanad.Text = SanadShart.ReturnFirstDateSanad;
-                            txtTaDateSanad.Text = SanadShart.ReturnLastDateSanad;
+                            txtAzDateSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstDateSanad;
+                            txtTaDateSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnLastDateSanad;
                             break;
                         }
                 }
                 // The initial number range spans the first to the last voucher number that
                 // SanadShart reports.
-                txtAzShSanad.Text = SanadShart.ReturnFirstNumSanad.ToString();
-                txtTaShSanad.Text = SanadShart.ReturnLastNumSanad.ToString();
+                txtAzShSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanad.ToString();
+                txtTaShSanad.Text = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanad.ToString();
             }
         }
 
@@ -516,17 +516,17 @@ namespace Acc.ControlForm
                             // DefaultValues.DateDefaultValue instead of failing.
                             if (DateTime.TryParse(txtAzDateSanad.Text, out _DateTime))
                             {
-                                _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(_DateTime);
+                                _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(_DateTime);
                             }
                             else
                             {
-                                _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(DefaultValues.DateDefaultValue);
+                                _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(DefaultValues.DateDefaultValue);
                             }
                             break;
                         }
                     default:
                         {
-                            _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(DateConvertor.ReturnDate( txtAzDateSanad.Text));
+                            _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(DateConvertor.ReturnDate( txtAzDateSanad.Text));
                             break;
                         }
                 }
@@ -561,17 +561,17 @@ namespace Acc.ControlForm
                             DateTime _DateTime;
                             if (DateTime.TryParse(txtTaDateSanad.Text, out _DateTime))
                             {
-                                _axFirstSanad = SanadShart.ReturnLastNumSanadFromDate(_DateTime);
+                                _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(_DateTime);
                             }
                             else
                             {
-                                _axFirstSanad = SanadShart.ReturnLastNumSanadFromDate(DefaultValues.DateDefaultValue);
+                                _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(DefaultValues.DateDefaultValue);
                             }
                             break;
                         }
                     default:
                         {
-                            _axFirstSanad = SanadShart.ReturnLastNumSanadFromDate(DateConvertor.ReturnDate(txtTaDateSanad.Text));
+                            _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(DateConvertor.ReturnDate(txtTaDateSanad.Text));
                             break;
                         }
                 }
@@ -599,7 +599,7 @@ namespace Acc.ControlForm
             {
                 // Number branches look up the header by number, normalise the number box to the
                 // returned Num_Sanad and move the date box to that voucher's date.
-                axHeaderSanad _axFirstSanad = SanadShart.ReturnFirstDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtAzShSanad.Text));
+                axHeaderSanad _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtAzShSanad.Text));
                 txtAzShSanad.Text = _axFirstSanad.Num_Sanad.ToString();
 
                 switch (CurrentDateBoxType)
@@ -619,7 +619,7 @@ namespace Acc.ControlForm
             }
             else if (ActiveControl == txtTaShSanad)
             {
-                axHeaderSanad _axLastDateSanad = SanadShart.ReturnLastDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtTaShSanad.Text));
+                axHeaderSanad _axLastDateSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtTaShSanad.Text));
                 txtTaShSanad.Text = _axLastDateSanad.Num_Sanad.ToString();
 
                 switch (CurrentDateBoxType)
@@ -654,17 +654,17 @@ namespace Acc.ControlForm
                         DateTime _DateTime;
                         if (DateTime.TryParse(txtAzDateSanad.Text, out _DateTime))
                         {
-                            _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(_DateTime);
+                            _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(_DateTime);
                         }
                         else
                         {
-                            _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(DefaultValues.DateDefaultValue);
+                            _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(DefaultValues.DateDefaultValue);
                         }
                         break;
                     }
                 default:
                     {
-                        _axFirstSanad = SanadShart.ReturnFirstNumSanadFromDate(DateConvertor.ReturnDate(txtAzDateSanad.Text));
+                        _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(DateConvertor.ReturnDate(txtAzDateSanad.Text));
                         break;
                     }
             }
@@ -704,17 +704,17 @@ namespace Acc.ControlForm
                         DateTime _DateTime;
                         if (DateTime.TryParse(txtTaDateSanad.Text, out _DateTime))
                         {
-                            _axLastSanad = SanadShart.ReturnLastNumSanadFromDate(_DateTime);
+                            _axLastSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(_DateTime);
                         }
                         else
                         {
-                            _axLastSanad = SanadShart.ReturnLastNumSanadFromDate(DefaultValues.DateDefaultValue);
+                            _axLastSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(DefaultValues.DateDefaultValue);
                         }
                         break;
                     }
                 default:
                     {
-                        _axLastSanad = SanadShart.ReturnLastNumSanadFromDate(DateConvertor.ReturnDate(txtTaDateSanad.Text));
+                        _axLastSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(DateConvertor.ReturnDate(txtTaDateSanad.Text));
                         break;
                     }
             }
@@ -743,7 +743,7 @@ namespace Acc.ControlForm
             // لذا در این قسمت عمل محاسبد مجدد تاریخ بر اساس سند انجام میشود
 
             // در رابطه با عملیات قبل و به علت تاثیر گذاری عوض کردن تاریخ این عمل صورت گیرد
-            axHeaderSanad _axFirstSanad = SanadShart.ReturnFirstDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtAzShSanad.Text));
+            axHeaderSanad _axFirstSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtAzShSanad.Text));
             // The date is always rewritten from the header, but the typed number is replaced only
             // when ChangeNumSanadByDateOnGetFilter is true. ManageObject.AzNumSanad then gets
             // whichever number the box holds.
@@ -774,7 +774,7 @@ namespace Acc.ControlForm
         {
             // در رابطه با عملیات قبل و به علت تاثیر گذاری عوض کردن تاریخ این عمل صورت گیرد
 
-            axHeaderSanad _axLastDateSanad = SanadShart.ReturnLastDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtTaShSanad.Text));
+            axHeaderSanad _axLastDateSanad = Acc.Cash.GeneralFAK.SanadShart.ReturnLastDateSanadFromNum(cynevoUtility.NumbersTools.ConvertString2Int(txtTaShSanad.Text));
             // Same rule as the from-number box: the date always follows the header, the number
             // only when the flag is set.
             if (ChangeNumSanadByDateOnGetFilter)

@@ -759,13 +759,13 @@ namespace Acc.Sanad
                 {
                     axArticleSanad axArt = ReturnArticleEditedRow(GridViewArticleSanad.CurrentRow.Index);
                     InOutKarbarLog.ShowUserLogShowAmaliat(this,
-                     GeneralFRM.Forms.UserLogShowAmaliatListFormType.ArticleSanad, axArt.ID);
+                     CL.General.UserLogShowAmaliatListFormType.ArticleSanad, axArt.ID);
                 }
             }
             else
             {
                 InOutKarbarLog.ShowUserLogShowAmaliat(this,
-                GeneralFRM.Forms.UserLogShowAmaliatListFormType.Sanad, ReturnHeaderSanadOrginal.ID);
+                CL.General.UserLogShowAmaliatListFormType.Sanad, ReturnHeaderSanadOrginal.ID);
             }
         }
         private void btnSaveArticleSanad_Click(object sender, EventArgs e)

@@ -448,7 +448,7 @@ namespace Acc.Sanad
             else if ( KeyDownManage.F12ControlKey( e ) ) {
                 axHeaderSanad ax = ReturnaxHeaderSanadFromTag();
                 if ( ax != null ) {
-                    InOutKarbarLog.ShowUserLogShowAmaliat( this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.HeaderSanad, ax.ID );
+                    InOutKarbarLog.ShowUserLogShowAmaliat( this, CL.General.UserLogShowAmaliatListFormType.HeaderSanad, ax.ID );
                 }
             }
         }

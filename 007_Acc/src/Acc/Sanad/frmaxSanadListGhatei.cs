@@ -438,7 +438,7 @@ namespace Acc.Sanad
                             {
                                 axHeaderSanad axHeader = ReturnaxHeaderSanadFromTag();
                                 if (axHeader != null)
-                                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Sanad, axHeader.ID);
+                                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Sanad, axHeader.ID);
                             }
                             else
                                 if (cynevoControl.KeyDownManage.LeftKey(e))
