@@ -16,12 +16,15 @@ namespace BLL.OperationStatus
         Operation_is_successful = OperationSuccessful,
         Successful = OperationSuccessful,
         Successfull = OperationSuccessful,
-        Ok = OperationSuccessful,
         OtherExceptionError = InvalidArgument,
         SqlExceptionError = ErrorInConnectionString,
         UndefinedError = UnhandledError,
         Unsuccessful = UnhandledError,
         KeyViolation = 6,
         ConcurrencyViolation = 7,
+        NoError = OperationSuccessful,
+        Ok = OperationSuccessful,
+        Succes = OperationSuccessful,
+        Success = OperationSuccessful,
     }
 }
