@@ -22,7 +22,10 @@ namespace DALC
             axCodeMarkaz1,
             axCodeMarkaz2,
             axCodeMarkaz3,
-            axCodeKala
+            axCodeKala,
+            Markaz1 = axCodeMarkaz1,
+            Markaz2 = axCodeMarkaz2,
+            Markaz3 = axCodeMarkaz3
         }
 
         //Return Code Status

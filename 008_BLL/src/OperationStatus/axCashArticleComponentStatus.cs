@@ -15,5 +15,6 @@ namespace BLL.OperationStatus
         Success = OperationSuccessful,
         SuccessFull = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Done = OperationSuccessful,
     }
 }

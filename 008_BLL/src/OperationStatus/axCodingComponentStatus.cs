@@ -22,5 +22,7 @@ namespace BLL.OperationStatus
         Unsuccessful = UnhandledError,
         KeyViolation = 6,
         ConcurrencyViolation = 7,
+        NoError = OperationSuccessful,
+        Success = OperationSuccessful,
     }
 }

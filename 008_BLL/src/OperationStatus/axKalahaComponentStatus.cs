@@ -18,5 +18,6 @@ namespace BLL.OperationStatus
         successful = OperationSuccessful,
         Successfull = OperationSuccessful,
         UndefinedError = UnhandledError,
+        NoError = OperationSuccessful,
     }
 }

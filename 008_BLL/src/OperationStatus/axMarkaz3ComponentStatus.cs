@@ -23,5 +23,6 @@ namespace BLL.OperationStatus
         Unsuccessful = UnhandledError,
         KeyViolation = 6,
         ConcurrencyViolation = 7,
+        NoError = OperationSuccessful,
     }
 }

@@ -12,5 +12,7 @@ namespace BLL.OperationStatus
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
         Successful = OperationSuccessful,
+        Succes = OperationSuccessful,
+        Succeeded = OperationSuccessful,
     }
 }

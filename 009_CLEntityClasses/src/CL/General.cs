@@ -8,7 +8,7 @@ namespace CL {
     /// Shared enums, default values and helpers. Several enums are stored or passed as plain ints
     /// elsewhere, so renumbering a member changes the meaning of saved data.
     /// </summary>
-    public class General {
+    public partial class General {
         public enum ImagePicturBoxState {
             Insert=0,
             Load=1,
@@ -349,7 +349,11 @@ namespace CL {
             SefareshKharid=3,
             SefareshForush=4,
             Warranty=5,
-            SefareshTolid=6
+            SefareshTolid=6,
+            // The names MoshtariProperties' credit check uses: a sale leaves goods (Khorog), a sale
+            // return brings them back in (Voroud).
+            General_Sale=Khorog,
+            General_Back_Sale=Voroud
         }
 
         public enum StateDataFormType {

@@ -151,7 +151,7 @@ namespace Acc.ControlForm
                 if (ParentForm is GeneralFRM.AminControl.FormAmin)
                 {
                     cynevoControl.FormOptionSet.GetFormOption(ParentForm,
-                        (ParentForm as GeneralFRM.AminControl.FormAmin).CurrentFormTypeCode, txtDate);
+                        (ParentForm as GeneralFRM.AminControl.FormAmin).CurrentFormTypeCode.ToString(), txtDate);
                 }
                 else
                 {
@@ -212,8 +212,8 @@ namespace Acc.ControlForm
         {
             if (!ReadOnly)
             {
-                FennotroControl.frmTaghvim objfrmTaghvim;
-                objfrmTaghvim = new FennotroControl.frmTaghvim(_Miladi);
+                GeneralFRM.FennotroControl.frmTaghvim objfrmTaghvim;
+                objfrmTaghvim = new GeneralFRM.FennotroControl.frmTaghvim(_Miladi);
                 objfrmTaghvim.Font = this.FindForm().Font;
 
                 // اگر تاریخ پيش فرض باشد تاریخ روز "امروز" را به فیلد اصلی فرستاده و تاریخ پيش فرض را انتخاب

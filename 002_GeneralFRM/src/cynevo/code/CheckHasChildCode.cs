@@ -1,5 +1,6 @@
 using CL.EntityClasses;
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code
 {

@@ -100,10 +100,10 @@ namespace cynevo.code
                     _Comp.Markaz1LoadForEnteghal(axMar);
                     foreach (axMarakez item in axMar)
                     {
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr1);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr2);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr3);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr4);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr1);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr2);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr3);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr4);
                     }
                 }
 
@@ -131,10 +131,10 @@ namespace cynevo.code
                     _Comp.Markaz2LoadForEnteghal(axMar);
                     foreach (axMarakez item in axMar)
                     {
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr1);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr2);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr3);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr4);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr1);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr2);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr3);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(item.FK_tbl_pyGadavelParametr4);
                     }
                 }
 

@@ -616,7 +616,7 @@ namespace cynevo.code
                 ivArt.KalaBOMListArticle = new List<CL.EntityClasses.Anbar.IvAnbarArticle>();
                 foreach (CL.EntityClasses.Anbar.IvAnbarBOMArticle ivAnbarArt in ivArt.FK_tbl_IvAnbarBOMList.LIstAnbarBOMArticle)
                 {
-                    CL.EntityClasses.Anbar.IvAnbarArticle ivArtSubKala = new cynevo.CL.EntityClasses.Anbar.IvAnbarArticle();
+                    CL.EntityClasses.Anbar.IvAnbarArticle ivArtSubKala = new CL.EntityClasses.Anbar.IvAnbarArticle();
                     ivArtSubKala.FK_tbl_axKalaha.Code_Kala = ivAnbarArt.FK_tbl_axKalahaGhate.Code_Kala;
                     ivArtSubKala.FK_tbl_axHesab.CodeHesab = ivArt.FK_tbl_axHesab.CodeHesab;
                     ivArtSubKala.FK_tbl_axMarkaz1.CodeMarakez = ivArt.FK_tbl_axMarkaz1.CodeMarakez;
@@ -702,7 +702,7 @@ namespace cynevo.code
                 _BargashtTolid.KalaBOMListArticle = new List<CL.EntityClasses.Anbar.IvAnbarArticle>();
                 foreach (CL.EntityClasses.Anbar.IvAnbarArticle ivAnbarArt in _OrginalTolid.KalaBOMListArticle)
                 {
-                    CL.EntityClasses.Anbar.IvAnbarArticle ivArtSubKala = new cynevo.CL.EntityClasses.Anbar.IvAnbarArticle();
+                    CL.EntityClasses.Anbar.IvAnbarArticle ivArtSubKala = new CL.EntityClasses.Anbar.IvAnbarArticle();
                     // Each component line links back to its original component as its price
                     // source.
                     ivArtSubKala.FK_tbl_IvAnbarArticleGimatSource = ivAnbarArt.SN_tbl_IvAnbarArticle;

@@ -1,4 +1,5 @@
 using BLL;
+using OperationStatus = BLL.OperationStatus;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using System.Windows.Forms;

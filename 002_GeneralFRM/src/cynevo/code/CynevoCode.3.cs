@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BLL;
 using CL.EntityClasses;
 using System.Windows.Forms;
+using cynevo.Setup.Utility;
 using Entities = cynevo.Setup.Entities;
 
 namespace cynevo.code
@@ -30,10 +31,10 @@ namespace cynevo.code
                     {
                         // Called once per parameter slot, so each centre makes four calls in a
                         // fixed order, 1 to 4.
-                        Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr1);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr2);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr3);
-                        Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr4);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr1);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr2);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr3);
+                        CynevoCode.Pay.LoadCodeAndTypeGadavelFromSerial(am.FK_tbl_pyGadavelParametr4);
                     }
                 }
                 /// <summary>

@@ -113,7 +113,7 @@ namespace cynevo.code
             /// Returns false when the invoice must not be saved. A query configured for the invoice
             /// type takes priority over the limit check.
             /// </summary>
-            public static bool ControlEtebarMoshtari(Form frmMain, axFaktorList _ReturnFaktorListUpdate , FaktorType _CurrentFaktorType , long _MablagFaktorForControlEtebarMoshtari , int StateControlEtebarMoshtari)
+            public static bool ControlEtebarMoshtari(Form frmMain, axFaktorList _ReturnFaktorListUpdate , CL.General.FaktorType _CurrentFaktorType , long _MablagFaktorForControlEtebarMoshtari , int StateControlEtebarMoshtari)
             {
                 
                 // Copies the invoice's Tashkis onto its type first, because the query lookup and
@@ -135,11 +135,11 @@ namespace cynevo.code
             /// Checks only sales and sale returns, only when checking is enabled, and only when the
             /// payable total exceeds the given threshold.
             /// </summary>
-            private static bool ControlCreditPeikarebandi(Form frmMain, axFaktorList _ReturnFaktorListUpdate, FaktorType _CurrentFaktorType, long _MablagFaktorForControlEtebarMoshtari, int StateControlEtebarMoshtari)
+            private static bool ControlCreditPeikarebandi(Form frmMain, axFaktorList _ReturnFaktorListUpdate, CL.General.FaktorType _CurrentFaktorType, long _MablagFaktorForControlEtebarMoshtari, int StateControlEtebarMoshtari)
             {
 
                 //(فقط در حالت فروش و برگشت فروش بررسی اعتبار مشتری صورت می گیرد) -- بررسی اعتبار مشتری
-                if ((_CurrentFaktorType == FaktorType.General_Sale || _CurrentFaktorType == FaktorType.General_Back_Sale) && StateControlEtebarMoshtari != (int)StateControlCreditMoshtari.acNoCheckCredit && _ReturnFaktorListUpdate.JamGhabelPardakht > _MablagFaktorForControlEtebarMoshtari)
+                if ((_CurrentFaktorType == CL.General.FaktorType.General_Sale || _CurrentFaktorType == CL.General.FaktorType.General_Back_Sale) && StateControlEtebarMoshtari != (int)StateControlCreditMoshtari.acNoCheckCredit && _ReturnFaktorListUpdate.JamGhabelPardakht > _MablagFaktorForControlEtebarMoshtari)
                 {
                     // A limit of zero or less means the customer has no limit and passes.
                     var mablagEtebar = ReturnMablagEtebarMoshtari(_ReturnFaktorListUpdate);

@@ -649,12 +649,12 @@ namespace cynevo.renvivex.Control
         //******************** راست کلیک بسته شدن باز شدن *******************//
         private void ToolStripMenuItemAllOpen_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.OpenAll(treeViewCodeSelect);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.OpenAll(treeViewCodeSelect);
         }
 
         private void ToolStripMenuItemAllClose_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.CloseAll(treeViewCodeSelect);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.CloseAll(treeViewCodeSelect);
         }
 
 
@@ -662,32 +662,32 @@ namespace cynevo.renvivex.Control
         {
             // The menu offers fixed depths from 1 to 6, and each number is passed straight to
             // ExpandToLevel.
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 1);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 1);
         }
 
         private void ToolStripMenuItemSath2Open_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 2);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 2);
         }
 
         private void ToolStripMenuItemSath3Open_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 3);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 3);
         }
 
         private void ToolStripMenuItemSath4Open_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 4);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 4);
         }
 
         private void ToolStripMenuItemSath5Open_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 5);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 5);
         }
 
         private void ToolStripMenuItemSath6Open_Click(object sender, EventArgs e)
         {
-            TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 6);
+            cynevoControl.ObjectSet.TreeViewSet.ExpandLevel.ExpandToLevel(treeViewCodeSelect, 6);
         }
 
     }

@@ -1,0 +1,35 @@
+namespace CL {
+    public partial class General {
+        /// <summary>
+        /// Invoice and order families (the TypeFatktor / TashkisSefaresh numbers) under the names the
+        /// alarm filters give them: sales invoices are 2, purchase orders 3, sales orders 4.
+        /// Plain ints, as the filters' Tashkis fields are ints.
+        /// </summary>
+        public static class TashkisFaktor {
+            public const int NotTaeidShodeTaMarhaleBayganyForush = 2;
+            public const int TaeidShodeFaktorKharidJadid = 3;
+            public const int TaeidShodeFaktorForushJadid = 4;
+        }
+
+        /// <summary>
+        /// The invoice or order family a warehouse document is linked from (TypeFatktor /
+        /// TashkisSefaresh): purchase invoice 1, sales invoice 2, purchase order 3, sales order 4.
+        /// </summary>
+        public enum BedehkarTypeCode {
+            FaktorKharid = 1,
+            FaktorForush = 2,
+            SefareshKharid = 3,
+            SefareshForush = 4
+        }
+
+        /// <summary>
+        /// The customer credit setting (SettingFaktor.StateControlEtebarMoshtari), in the order of
+        /// its combo box: no check, warn when the credit runs out, refuse the invoice.
+        /// </summary>
+        public enum StateControlCreditMoshtari {
+            acNoCheckCredit = 0,
+            acAlarmCheckCredit = 1,
+            acForceCheckCredit = 2
+        }
+    }
+}
