@@ -8,6 +8,7 @@ using OperationStatus = BLL.OperationStatus;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.Pay.DarkhastMosaede;
+using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code
 {
