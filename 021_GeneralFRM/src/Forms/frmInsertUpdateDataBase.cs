@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BLL;
-using OperationStatus = BLL.OperationStatus;
 using BLL.Setting;
 using CL.EntityClasses;
 using DALC;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
-using OperationStatus = BLL.OperationStatus;
 using CL.EntityClasses;
 using CL.User;
 using cynevo.controls;

@@ -1,5 +1,4 @@
 using BLL;
-using OperationStatus = BLL.OperationStatus;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using cynevo.controls;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using BLL;
-using OperationStatus = BLL.OperationStatus;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.Pay.DarkhastMosaede;
