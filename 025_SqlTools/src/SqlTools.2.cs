@@ -491,7 +491,7 @@ namespace SqlTools
             else
             {
                 b = false;
-                new ErorInSystem("سال مالی وارد شده معتبر نیست");
+                ErorInSystem("سال مالی وارد شده معتبر نیست");
                 txtNewYearForAttachToCTL.Focus();
                 txtNewYearForAttachToCTL.SelectAll();
             }

@@ -1730,7 +1730,7 @@ namespace SqlTools
             this.buttonAmin1.Text = "رفع اشکال فونت";
             this.buttonAmin1.UseVisualStyleBackColor = true;
             this.buttonAmin1.Visible = false;
-            this.buttonAmin1.Click += new System.EventHandler(this.buttonAmin1_Click);
+            this.buttonAmin1.Click += new System.EventHandler(this.buttonFennotro1_Click);
             // 
             // txtUser
             // 

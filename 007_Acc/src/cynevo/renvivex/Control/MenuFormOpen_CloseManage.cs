@@ -187,7 +187,7 @@ namespace cynevo.renvivex.Control {
             // When the alarm system is off, the tray icon keeps its default Visible value of false
             // and the timer stays off.
             if (ManageUser.Display.ShoweAlarmSystem) {
-                if (CynevoPulse.IsLockForAminSystemArman()) {
+                if (CynevoPulse.IsLockForLanveTia()) {
                     notifyIconAcc.Icon = ResourceAll.Cynevo;
                 }
                 notifyIconAcc.Visible = true;
