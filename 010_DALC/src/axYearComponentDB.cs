@@ -18,7 +18,7 @@ namespace DALC
     /// callers (GeneralDAL's start, BLL.axYearComponent, the year pickers and SqlTools); each
     /// method opens its own connection and reports failure as an OperationStatus.
     /// </summary>
-    public class axYearComponentDB
+    public partial class axYearComponentDB
     {
         const string SelectYears = " SELECT [SN_tbl_Data] ID, [NameData] NameDataBase, [SalMali], [NameSalMali] FROM tbl_axData ";
 
