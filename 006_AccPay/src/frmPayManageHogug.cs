@@ -554,7 +554,7 @@ namespace Acc.Pay
             {
                 // Opens the user action log for the ManagePayHogug list type, with this form as
                 // owner.
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this , GeneralFRM.Forms.UserLogShowAmaliatListFormType.ManagePayHogug);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this , CL.General.UserLogShowAmaliatListFormType.ManagePayHogug);
             }
 
         }

@@ -6,9 +6,7 @@ using BLL.Pay;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using BLL.General;
 using static CL.General;
-using CL.EntityClasses.General;
 using cynevo.DataSet;
 
 

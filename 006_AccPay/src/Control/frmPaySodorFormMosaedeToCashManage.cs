@@ -52,7 +52,7 @@ namespace Acc.Pay.Control
 
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
             {
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Acc.Pay.Control
             if (insert.InsertSodorFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The user log entry is written only after a successful save.
-                BLL.User.axUserLogComponent.InsertUserLogOnManages(GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
+                BLL.User.axUserLogComponent.InsertUserLogOnManages((int)CL.General.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
                 txtCodeCashType.Focus();
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }

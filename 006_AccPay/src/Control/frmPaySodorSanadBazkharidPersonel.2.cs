@@ -19,19 +19,6 @@ namespace Acc.Pay.Control
             base.Close();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // components can be null when the designer has added no non-control components, so it
-            // is checked before use.
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            // The base call runs in both the disposing and the finalizer path, so the form's own
-            // cleanup is never skipped.
-            base.Dispose(disposing);
-        }
-
         private void frmPaySodorSanadBazkharidPersonel_KeyDown(object sender, KeyEventArgs e)
         {
             // The branches are exclusive, so one keystroke triggers at most one action, and F2 is
@@ -46,7 +33,7 @@ namespace Acc.Pay.Control
             {
                 // This form's own list type is passed, so the handler cannot be reused on another
                 // form without changing that value.
-                InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.PaySoderSanadBazkharidPersoneFrm);
+                InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.PaySoderSanadBazkharidPersoneFrm);
             }
         }
 
@@ -60,7 +47,7 @@ namespace Acc.Pay.Control
             // The controls are written only when the load returns SUCCESS. On any other status
             // every box and flag keeps its designer value, so a failed load can look like an empty
             // set of settings.
-            if (pyManageSodorSanadBazkharidPersonelComp.LoadManageSodorSanadBazkharidPersonel(pyManageSodorSanadBazkharidPersonelEnt) == GeneralBLL.ComponentStatus.SUCCESS)
+            if (pyManageSodorSanadBazkharidPersonelComp.LoadManageSodorSanadBazkharidPersonel(pyManageSodorSanadBazkharidPersonelEnt) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // There are eight flags, one per kind in each group: reserve and buyback for Bon,
                 // Eidi, Sanavat and Morkhasi. Each of these kinds also has ten text boxes below

@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 using Acc.Pay.Control;
-using Acc.Pay.General;
 using cynevo.controls;
 using cynevo.controls.PayControl;
 using CL;
 using static CL.General;
 using DALC;
-using DALC.Table;
 using GeneralFRM.AminControl;
 using System;
 using System.Drawing;

@@ -87,7 +87,7 @@ namespace Acc.Pay.Hogugi
                 // The activity log needs a personnel code. With an empty code the key does
                 // nothing, but it still returns and does not navigate.
                 if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Pay_Personel, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Pay_Personel, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
                 return;
             }
             // Any other key is handed to employee navigation, which works through the personnel

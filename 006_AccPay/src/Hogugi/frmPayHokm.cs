@@ -228,7 +228,7 @@ namespace Acc.Pay.Hogugi
             if (lodHokComment.InsertHokmComment(pyHoCom) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 payPersonelHeader1.Focus();
-                cynevoControl.ErorInSystem(TypeOfMessage.Information, "عملیات با موفقیت انجام شد");
+                cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
             else
             {

@@ -357,7 +357,7 @@ namespace Acc.Pay.Hogugi
                 // The log is opened only when a personnel code is set.
                 if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.PayKarkardMahaneh_Pardakht, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.PayKarkardMahaneh_Pardakht, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
                 }
             }
             else

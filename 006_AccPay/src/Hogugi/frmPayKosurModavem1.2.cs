@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DALC;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using DALC.General;
 using static CL.General;
 using Acc.Pay.Control;
 using GeneralFRM.AminControl;

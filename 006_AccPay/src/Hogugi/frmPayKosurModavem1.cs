@@ -606,7 +606,7 @@ namespace Acc.Pay.Hogugi
                 // The audit log opens only when a personnel code has been entered. It is filtered
                 // to this screen's log type, the current employee and the active pay period date.
                 if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.KosurModavem1, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.KosurModavem1, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
             }
             else
             {

@@ -10,6 +10,7 @@ using BLL.Pay;
 using BLL.LIB;
 using GeneralFRM;
 using GeneralFRM.Forms;
+using static CL.General;
 using static GeneralFRM.GeneralACT;
 using cynevo.controls;
 using cynevo.py.Properties;

@@ -150,7 +150,7 @@ namespace Acc.Pay.Hogugi
                 if (ComKosurModavem2.InsertKosurModavem2(EntKosurModavem2) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
-                    cynevo.controls.cynevoControl.ErorInSystem(CL.ErorType.Message, "عملیات با موفقیت انجام شد");
+                    cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 }
                 else
                 {
@@ -364,12 +364,12 @@ namespace Acc.Pay.Hogugi
                 if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
                 {
                     GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this,
-                        GeneralFRM.Forms.UserLogShowAmaliatListFormType.PayKosurModavem2, payPersonelHeader1.CurrentPersonel.CodePersonel,
+                        CL.General.UserLogShowAmaliatListFormType.PayKosurModavem2, payPersonelHeader1.CurrentPersonel.CodePersonel,
                         paySalMahActive1.ReturnDate());
                 }
             }
             //=======================================================
-            else if (cynevo.code.CynevoCode.PayPersonel.GoToNextOrBackPersonel(e, payPersonelHeader1.txtCodePersonel.txtValue))
+            else cynevo.code.CynevoCode.PayPersonel.GoToNextOrBackPersonel(e, payPersonelHeader1.txtCodePersonel.txtValue);
             {
             }
 

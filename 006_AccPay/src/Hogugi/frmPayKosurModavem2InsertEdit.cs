@@ -7,7 +7,6 @@ using BLL.LIB;
 using static CL.General;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Pay;
-using CL.XmlExchange.Pay;
 using BLL.Pay;
 using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;

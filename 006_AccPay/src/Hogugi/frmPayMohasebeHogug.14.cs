@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
-using DALC.PayDll.Hogugi;
-using CL.EntityClasses.Pay.Hogugi;
 using CL.EntityClasses;
 
 namespace Acc.Pay.Hogugi

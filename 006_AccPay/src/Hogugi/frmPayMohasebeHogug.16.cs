@@ -12,11 +12,9 @@ using CL.EntityClasses.Pay;
 using static cynevo.Setup.Entities.ManageCTL;
 using static CL.General;
 using static cynevo.Setup.Utility.cynevoUtility;
-using CL.DataBase;
 using System.Diagnostics;
 using BLL.Pay;
 using static cynevo.report.cynevoReport;
-using cynevo.Setup.Entities.ManageApp.Pay;
 using System.Reflection;
 
 

@@ -10,7 +10,6 @@ using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.report.cynevoReport;
 using System.Xml;
-using CL.General.Class;
 
 
 namespace Acc.Pay.Hogugi
@@ -66,8 +65,8 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private void StartKosoratMahaneGoruhi()
         {
-            grpMain.SetEnabled(false);
-            btnOk.SetButtonEnable(false);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, false);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
             List<pyPersonel> pyLstPers = new List<pyPersonel>();
             pyPersonelComponent pyPersCmp = new pyPersonelComponent();
             if (rbAllPersonelKosoratMahane.Checked == true)
@@ -85,10 +84,10 @@ namespace Acc.Pay.Hogugi
             }
             else
             {
-                lblInform.SetLabelText("عملیات ورود کارکرد گروهی برای 0 نفر با موفقیت انجام شد");
+                cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "عملیات ورود کارکرد گروهی برای 0 نفر با موفقیت انجام شد");
             }
-            grpMain.SetEnabled(true);
-            btnOk.SetButtonEnable(true);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
         }
         /// <summary>
         /// Same flow as the deductions job, but for monthly benefits. The radio button chooses
@@ -96,8 +95,8 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private void StartTalmenexMahaneGoruhi()
         {
-            grpMain.SetEnabled(false);
-            btnOk.SetButtonEnable(false);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, false);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
             List<pyPersonel> pyLstPers = new List<pyPersonel>();
             pyPersonelComponent pyPersCmp = new pyPersonelComponent();
             if (rbAllPersonelTalmenexMahane.Checked == true)
@@ -115,10 +114,10 @@ namespace Acc.Pay.Hogugi
             }
             else
             {
-                lblInform.SetLabelText("عملیات ورود کارکرد گروهی برای 0 نفر با موفقیت انجام شد");
+                cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "عملیات ورود کارکرد گروهی برای 0 نفر با موفقیت انجام شد");
             }
-            grpMain.SetEnabled(true);
-            btnOk.SetButtonEnable(true);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
         }
         /// <summary>
         /// The export always uses the full payroll staff list, whatever radio buttons are selected.
@@ -126,8 +125,8 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private void StartExportToXmlFile()
         {
-            grpMain.SetEnabled(false);
-            btnOk.SetButtonEnable(false);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, false);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
             List<pyPersonel> pyLstPers = new List<pyPersonel>();
             pyPersonelComponent pyPersCmp = new pyPersonelComponent();
             pyPersCmp.LoadPersonForMohasebeHogug(pyLstPers, axFil);
@@ -137,10 +136,10 @@ namespace Acc.Pay.Hogugi
             }
             else
             {
-                lblInform.SetLabelText("هیچ نفری برای ارسال اطلاعات انتخاب نشده است");
+                cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "هیچ نفری برای ارسال اطلاعات انتخاب نشده است");
             }
-            grpMain.SetEnabled(true);
-            btnOk.SetButtonEnable(true);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
         }
         /// <summary>
         /// Writes a single XML document with the root element "Acc". Each section is added only if
@@ -181,7 +180,7 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private string ReturnComment
         {
-            get { return "This Document Created By CYNEVO Company, Program = ACC , Date = " + DateTime.Now.ToString() + " , User = " + User.NameKarbar; }
+            get { return "This Document Created By CYNEVO Company, Program = ACC , Date = " + DateTime.Now.ToString() + " , User = " + cynevo.Setup.Entities.ManageApp.User.NameKarbar; }
         }
 
         /// <summary>
@@ -190,8 +189,8 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private void StartImportKarkardHozrGiab()
         {
-            grpMain.SetEnabled(false);
-            btnOk.SetButtonEnable(false);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, false);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
             List<pyPersonel> pyLstPers = new List<pyPersonel>();
             pyPersonelComponent pyPersCmp = new pyPersonelComponent();
             pyPersCmp.LoadPersonForMohasebeHogug(pyLstPers, axFil);
@@ -201,10 +200,10 @@ namespace Acc.Pay.Hogugi
             }
             else
             {
-                lblInform.SetLabelText("هیچ نفری برای دریافت کارکرد انتخاب نشده است");
+                cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "هیچ نفری برای دریافت کارکرد انتخاب نشده است");
             }
-            grpMain.SetEnabled(true);
-            btnOk.SetButtonEnable(true);
+            cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
         }
         /// <summary>
         /// Reads the whole file into memory first, then saves only the records whose person key
@@ -220,7 +219,7 @@ namespace Acc.Pay.Hogugi
             pyKarKardComponent kardCmp = new pyKarKardComponent();
             foreach (pyPersonel pyP in pyLstPers)
             {
-                lblInform.SetLabelText("در حال ثبت اطلاعات کارکرد کد پرسنلی :" + pyP.CodePersonel + " ");
+                cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال ثبت اطلاعات کارکرد کد پرسنلی :" + pyP.CodePersonel + " ");
                 foreach (pyKarKard pyKar in pyKarKards)
                 {
                     if (pyKar.FK_tbl_pyPersonel == pyP.CodePersonel)
@@ -230,7 +229,7 @@ namespace Acc.Pay.Hogugi
                     }
                 }
             }
-            lblInform.SetLabelText(" اطلاعات کارکرد " + intDoneCount.ToString() + " نفر از پرسنل با موفقیت ثبت شد ");
+            cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, " اطلاعات کارکرد " + intDoneCount.ToString() + " نفر از پرسنل با موفقیت ثبت شد ");
         }
         /// <summary>
         /// Chooses the parser from the split setting of the import format. The comparison with
@@ -295,7 +294,7 @@ namespace Acc.Pay.Hogugi
                         {
                             pyKar.FK_tbl_pyPersonel = NumbersTools.ReturnSubstringFromString(str, 0, 6);
                         }
-                        lblInform.SetLabelText("در حال خواندن اطلاعات کارکرد کد پرسنلی :" + pyKar.FK_tbl_pyPersonel + " ");
+                        cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال خواندن اطلاعات کارکرد کد پرسنلی :" + pyKar.FK_tbl_pyPersonel + " ");
                         // The record's key (the person and the date chosen on the form) must be
                         // set before LoadKarKard, because the existing record is loaded for that
                         // key.

@@ -9,7 +9,6 @@ using BLL;
 using BLL.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
-using CL.ViewClasses.Pay;
 using DALC.Pay;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;

@@ -5,7 +5,6 @@ using CL;
 using BLL;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
-using CL.CollectionClasses.Pay;
 using BLL.Pay;
 using cynevo.controls;
 using System.Data.SqlClient;

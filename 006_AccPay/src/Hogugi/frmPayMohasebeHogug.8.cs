@@ -5,7 +5,6 @@ using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using DALC.Payment;
 using cynevo.controls;
-using CL.BLL.Pay;
 using DALC.Pay;
 
 namespace Acc.Pay.Hogugi

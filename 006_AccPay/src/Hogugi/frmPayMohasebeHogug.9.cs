@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 
-using CL.@public;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 
 using System.Data.Linq;
 
-using CL.@public.Const.Pay;
 using DALC.Freamwork;
 using GeneralFRM.AminControl;
 

@@ -4,16 +4,14 @@ using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 
-using cynevo.CacheApp.CacheEntity.Pay;
 using static cynevo.Setup.Utility.cynevoUtility;
-using General.Utility;
 
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using cynevo.Interface.Pay;
 using cynevo.Setup.Entities;
 
 using CL.EntityClasses.Pay;
+using BLL.Pay;
 
 using GeneralFRM.AminControl;
 

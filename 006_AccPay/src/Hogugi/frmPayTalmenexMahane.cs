@@ -431,7 +431,7 @@ namespace Acc.Pay.Hogugi
                 // a personnel code is selected.
                 if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.PayTalmenexYTedade, this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate());
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.PayTalmenexYTedade, this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate());
                 }
             }
             else

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.code;
-using cynevo.code.CynevoCode.LoadCode;
 using BLL.LIB;
 using static BLL.CynevoCheckCodeS;
 using BLL.Pay;

@@ -8,6 +8,7 @@ namespace Acc.Pay.Paye
     using GeneralFRM.AminControl;
     using static GeneralFRM.GeneralACT;
     using GeneralFRM.Forms;
+    using static CL.General;
     using System;
     using System.Windows.Forms;
 

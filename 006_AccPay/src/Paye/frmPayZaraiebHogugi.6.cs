@@ -2,13 +2,12 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using DALC;
-using GeneralFRM.PublicFile.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
+using static CL.General;
 using static GeneralFRM.GeneralACT;
 using Acc.EntityClasses;
-using PayObject = cynevo.Define.PayObject;
 
 namespace Acc.Pay.Paye
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using GeneralFRM.AminControl;
 using cynevo;
 using static CL.General;
-using DALC.General;
 using CL;
 using BLL;
 using BLL.Pay;

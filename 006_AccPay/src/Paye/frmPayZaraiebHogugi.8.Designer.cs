@@ -4,27 +4,27 @@ namespace Acc.Pay.Paye
     {
         private void InitializeComponentPart7()
         {
-            ((System.Windows.Forms.Control)(this.labelAmin5)).Size = new System.Drawing.Size(42, 33);
-            ((System.Windows.Forms.Control)(this.labelAmin5)).TabIndex = 4;
-            ((System.Windows.Forms.Control)(this.labelAmin5)).Tag = "روزانه اضافه";
-            ((System.Windows.Forms.Control)(this.labelAmin5)).Text = "روزانه اضافه";
-            ((System.Windows.Forms.Label)(this.labelAmin5)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            ((System.Windows.Forms.Control)(this.labelAmin6)).ForeColor = System.Drawing.Color.Blue;
-            ((System.Windows.Forms.Control)(this.labelAmin6)).Location = new System.Drawing.Point(481, 4);
-            ((System.Windows.Forms.Control)(this.labelAmin6)).Name = "labelAmin6";
-            ((System.Windows.Forms.Control)(this.labelAmin6)).Size = new System.Drawing.Size(42, 33);
-            ((System.Windows.Forms.Control)(this.labelAmin6)).TabIndex = 5;
-            ((System.Windows.Forms.Control)(this.labelAmin6)).Tag = "روزانه کسر";
-            ((System.Windows.Forms.Control)(this.labelAmin6)).Text = "روزانه کسر";
-            ((System.Windows.Forms.Label)(this.labelAmin6)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            ((System.Windows.Forms.Control)(this.labelAmin7)).ForeColor = System.Drawing.Color.Blue;
-            ((System.Windows.Forms.Control)(this.labelAmin7)).Location = new System.Drawing.Point(444, 4);
-            ((System.Windows.Forms.Control)(this.labelAmin7)).Name = "labelAmin7";
-            ((System.Windows.Forms.Control)(this.labelAmin7)).Size = new System.Drawing.Size(42, 33);
-            ((System.Windows.Forms.Control)(this.labelAmin7)).TabIndex = 6;
-            ((System.Windows.Forms.Control)(this.labelAmin7)).Tag = "ساعتی کسر";
-            ((System.Windows.Forms.Control)(this.labelAmin7)).Text = "ساعتی کسر";
-            ((System.Windows.Forms.Label)(this.labelAmin7)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            ((System.Windows.Forms.Control)(this.labelFennotro5)).Size = new System.Drawing.Size(42, 33);
+            ((System.Windows.Forms.Control)(this.labelFennotro5)).TabIndex = 4;
+            ((System.Windows.Forms.Control)(this.labelFennotro5)).Tag = "روزانه اضافه";
+            ((System.Windows.Forms.Control)(this.labelFennotro5)).Text = "روزانه اضافه";
+            ((System.Windows.Forms.Label)(this.labelFennotro5)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).ForeColor = System.Drawing.Color.Blue;
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).Location = new System.Drawing.Point(481, 4);
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).Name = "labelAmin6";
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).Size = new System.Drawing.Size(42, 33);
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).TabIndex = 5;
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).Tag = "روزانه کسر";
+            ((System.Windows.Forms.Control)(this.labelFennotro6)).Text = "روزانه کسر";
+            ((System.Windows.Forms.Label)(this.labelFennotro6)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).ForeColor = System.Drawing.Color.Blue;
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).Location = new System.Drawing.Point(444, 4);
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).Name = "labelAmin7";
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).Size = new System.Drawing.Size(42, 33);
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).TabIndex = 6;
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).Tag = "ساعتی کسر";
+            ((System.Windows.Forms.Control)(this.labelFennotro7)).Text = "ساعتی کسر";
+            ((System.Windows.Forms.Label)(this.labelFennotro7)).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // ckPayeHokmRadif10SaatiEzafe
             // 

@@ -6,15 +6,12 @@ using cynevo.controls.PayControl;
 
 using CL;
 using static CL.General;
-using CL.General.BaseControls;
 
-using CL_Properties.Prs.Data;
 
 
 
 using Acc.Pay;
 
-using CL.General.Sansor;
 
 
 namespace Acc.Pay.Paye

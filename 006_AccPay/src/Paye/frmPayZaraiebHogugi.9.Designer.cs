@@ -1,3 +1,5 @@
+using cynevo.CacheApp;
+using static cynevo.CacheApp.CacheStore;
 namespace Acc.Pay.Paye
 {
     partial class frmPayZaraiebHogugi
@@ -385,7 +387,7 @@ namespace Acc.Pay.Paye
             this.tbcZarayeb.ResumeLayout(false);
             this.tpgMohasebe.ResumeLayout(false);
             this.tpgMohasebe.PerformLayout();
-            this.groupBoxAmin1.ResumeLayout(false);
+            this.groupBoxFennotro1.ResumeLayout(false);
             this.tbcHesab.ResumeLayout(false);
             this.tpgHesab1.ResumeLayout(false);
             this.tpgHesab1.PerformLayout();

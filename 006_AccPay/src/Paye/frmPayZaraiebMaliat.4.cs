@@ -2,13 +2,11 @@ using System;
 using GeneralFRM.AminControl;
 using GeneralFRM;
 using DALC.Freamwork;
-using DALC.Freamwork.DataBase;
 using System.Windows.Forms;
 using System.IO.Ports;
 using cynevo.controls;
 using Microsoft.Win32;
 using System.Data.SqlClient;
-using cynevo.CacheApp.Pay;
 
 namespace Acc.Pay.Paye
 {

@@ -6,10 +6,10 @@ using BLL.Pay;
 using BLL.LIB;
 using cynevo.code;
 using CL.EntityClasses.Pay.Report;
-using BLL.Report.Pay;
 using GeneralFRM.AminControl;
 using cynevo.controls.PayControl;
 using GeneralFRM.Forms;
+using static CL.General;
 using static GeneralFRM.GeneralACT;
 
 namespace Acc.Pay.Paye

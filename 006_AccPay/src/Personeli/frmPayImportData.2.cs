@@ -270,7 +270,7 @@ namespace Acc.Pay.Personeli
                 }
 
                 //Reset ProgressBar
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             // An empty list skips the save screen but still returns to standby.
@@ -291,7 +291,7 @@ namespace Acc.Pay.Personeli
                     PersonelBbc.InsertPerson(PersonItem);
 
                     //Reset ProgressBar
-                    progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
                 }
             }
 
@@ -607,7 +607,7 @@ namespace Acc.Pay.Personeli
                 }
 
                 //Reset ProgressBar
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             if (lstOmumi.Count > 0)
@@ -625,7 +625,7 @@ namespace Acc.Pay.Personeli
                     OmumiBbc.InsertOmumi(PersonItem);
 
                     //Reset ProgressBar
-                    progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
                 }
             }
 

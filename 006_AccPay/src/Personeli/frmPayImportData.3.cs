@@ -7,7 +7,6 @@ using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
-using CL.General.PublicEnum;
 
 namespace Acc.Pay.Personeli
 {
@@ -161,7 +160,7 @@ namespace Acc.Pay.Personeli
                     itemsExec.Add(item);
                 #endregion
                 // This step counts the node as read, whether or not it was kept.
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             // The screen switches to save mode only when at least one record is going to be
@@ -179,7 +178,7 @@ namespace Acc.Pay.Personeli
                 // Each record is inserted on its own call. Records saved before a failure stay
                 // saved, because the shown loop groups nothing together.
                 cmp.InsertShogli(item);
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             // The screen is returned to standby even when nothing was saved.
@@ -355,7 +354,7 @@ namespace Acc.Pay.Personeli
                     itemsExec.Add(item);
                 #endregion
                 // This step counts the node as read, whether or not it was kept.
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             // The screen switches to save mode only when at least one decree is going to be
@@ -372,7 +371,7 @@ namespace Acc.Pay.Personeli
                 // Each decree is inserted on its own call, so records written before a failure are
                 // kept.
                 cmp.InsertHokm(item);
-                progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(progressBarInform);
             }
 
             // The screen is returned to standby even when nothing was saved.

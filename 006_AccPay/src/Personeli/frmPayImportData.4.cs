@@ -134,7 +134,7 @@ namespace Acc.Pay.Personeli
                 {
                     List.Add(obj);
                 }
-                this.progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
             }
             // When no record passes the check, nothing is saved, but the screen still returns to
             // standby.
@@ -145,7 +145,7 @@ namespace Acc.Pay.Personeli
                 {
                     this.SetLableText(this.lblInform, obj.FK_tbl_pyPersonel);
                     objectComponent.InsertTalmenexMahane(obj);
-                    this.progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
                 }
             }
             this.FetchScreenToStanby();
@@ -260,7 +260,7 @@ namespace Acc.Pay.Personeli
                 {
                     List.Add(obj);
                 }
-                this.progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
             }
             if (List.Count > 0)
             {
@@ -269,7 +269,7 @@ namespace Acc.Pay.Personeli
                 {
                     this.SetLableText(this.lblInform, obj.FK_tbl_pyPersonel);
                     objectComponent.InsertKosurMahane(obj);
-                    this.progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
                 }
             }
             this.FetchScreenToStanby();
@@ -382,7 +382,7 @@ namespace Acc.Pay.Personeli
                         obj.TedadGest = Convert.ToInt32(Math.Round(Convert.ToDouble(obj.MablagKosur / obj.MablagGest)));
                     }
                 }
-                this.progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
             }
             if (List.Count > 0)
             {
@@ -391,7 +391,7 @@ namespace Acc.Pay.Personeli
                 {
                     this.SetLableText(this.lblInform, obj.FK_tbl_pyPersonel);
                     objectComponent.InsertKosurModavem1InsertEdit(obj);
-                    this.progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
                 }
             }
             this.FetchScreenToStanby();
@@ -451,7 +451,7 @@ namespace Acc.Pay.Personeli
                 {
                     List.Add(obj);
                 }
-                this.progressBarInform.SetCurrentValueProgressBar();
+                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
             }
             if (List.Count > 0)
             {
@@ -460,7 +460,7 @@ namespace Acc.Pay.Personeli
                 {
                     this.SetLableText(this.lblInform, obj.FK_tbl_pyPersonel);
                     objectComponent.InsertKosurModavem2InsertEdit(obj);
-                    this.progressBarInform.SetCurrentValueProgressBar();
+                    cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
                 }
             }
             this.FetchScreenToStanby();

@@ -6,7 +6,6 @@ using BLL.Pay;
 
 using CL.EntityClasses.Pay;
 using DALC;
-using CL.General.Methods;
 using static cynevo.Setup.Utility.cynevoUtility;
  
 

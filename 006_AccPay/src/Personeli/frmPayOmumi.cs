@@ -189,7 +189,7 @@ namespace Acc.Pay.Personeli
                             // With an empty code the key does nothing.
                             if (payPersonelHeader1.CurrentPersonel.CodePersonel != "")
                             {
-                                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.pyOmumi, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
+                                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.pyOmumi, payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
                             }
                         }
                         else

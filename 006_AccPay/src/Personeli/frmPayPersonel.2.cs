@@ -646,7 +646,7 @@ namespace Acc.Pay.Personeli
                         {
                             pictureBox.Image = Resources.tag_green;
                             pictureBox.Tag = ImagePicturBoxState.Free;
-                            cynevoControl.ErorInSystem(ErorStatus.OprationSuccessful, "عملیات حذف با موفقیت انجام شد");
+                            cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                         }
                     }
                 }

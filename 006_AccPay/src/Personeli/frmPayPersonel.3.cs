@@ -67,7 +67,7 @@ namespace Acc.Pay.Personeli
                 // The audit log is shown only when an employee code is entered, and it is read for
                 // the active period date.
                 if (txtCodePersonel.TextString != "")
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Pay, txtCodePersonel.TextString, paySalMahActive.ReturnDate());
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Pay, txtCodePersonel.TextString, paySalMahActive.ReturnDate());
             }
             else
                 CynevoCode.PayPersonel.GoToNextOrBackPersonel(e, txtCodePersonel.txtValue);

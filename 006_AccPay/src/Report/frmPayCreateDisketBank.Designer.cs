@@ -163,7 +163,7 @@ namespace Acc.Pay.Report
             this.cmbSelectDisketType.SelectIndexDefaultSelect = -1;
             this.cmbSelectDisketType.Size = new System.Drawing.Size(586, 21);
             this.cmbSelectDisketType.TabIndex = 1;
-            this.cmbSelectDisketType.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbSelectDisketType_OnOnEditItemBySpaceKey);
+            this.cmbSelectDisketType.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpaceKey(this.cmbSelectDisketType_OnOnEditItemBySpaceKey);
             this.cmbSelectDisketType.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbSelectDisketType_OnCtrlF4KeyDown);
             this.cmbSelectDisketType.SelectedIndexChanged += new System.EventHandler(this.cmbSelectDisketType_SelectedIndexChanged);
             // 

@@ -4,10 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
-using Db.Pay;
 using GeneralFRM.AminControl;
 using Acc.ControlForm;
-using CL.Pay.PayDaftarMaliat;
 using static CL.General;
 using BLL;
 

@@ -10,7 +10,6 @@ using static cynevo.controls.cynevoControl;
 using Acc.ControlForm;
 using Acc.EntityClasses;
 using CL.EntityClasses.Pay;
-using CL.TableClasses.Pay;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Acc.ControlForm;
-using General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 #endregion

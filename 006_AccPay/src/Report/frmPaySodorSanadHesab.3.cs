@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DALC.Query;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;

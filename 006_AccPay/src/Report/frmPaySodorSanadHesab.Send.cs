@@ -71,7 +71,7 @@ namespace Acc.Pay.Report
 					// whatever day within that month was entered.
 					axHead.Date_Sanad = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(txtAzDate.ReturnYear(), txtAzDate.ReturnMont());
 					axHead.Date_Sanadstr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(axHead.Date_Sanad);
-					axHead.FK_tbl_axKarbar = User.CodeKarbar;
+					axHead.FK_tbl_axKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
 					switch (_CurrentPaySodorSanadHesabType)
 					{
 						case PaySodorSanadHesabType.SodorSanadZakhirePersonel:

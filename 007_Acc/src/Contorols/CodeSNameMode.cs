@@ -9,5 +9,10 @@ namespace Contorols
         LeftNameReaonly = 1,
         DownNameEditable = 2,
         LeftNameEditable = 3,
+        // The names the payroll forms (006) set: each shows the name, read-only, beside the code.
+        Name = LeftNameReaonly,
+        SName = LeftNameReaonly,
+        CodeAndName = LeftNameReaonly,
+        FullCodeFullName = LeftNameReaonly,
     }
 }

@@ -95,7 +95,7 @@ namespace cynevo.controls
             /// <summary>The progress bars of the long jobs: the job sets the maximum, then steps one a record.</summary>
             public static class ProgressBarSet
             {
-                public static void SetMaximumValueProgressBar(ProgressBar progressBar, int maximum)
+                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar)
                 {
                     OnUiThread(progressBar, () =>
                     {

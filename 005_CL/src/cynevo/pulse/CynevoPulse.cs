@@ -32,6 +32,12 @@ namespace cynevo.pulse
             return true;
         }
 
+        /// <summary>The lock check the payroll calculation reads on opening (006 frmPayMohasebeHogug); like the others here it always refuses.</summary>
+        public static bool IsLockForFennotroSystemValnotro()
+        {
+            return true;
+        }
+
         public static CL.EntityClasses.LockStatus Lck
         {
             get

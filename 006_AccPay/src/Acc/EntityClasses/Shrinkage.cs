@@ -11,7 +11,6 @@ using CL;
 using DALC.Payment;
 using static cynevo.controls.cynevoControl;
 using System.Drawing;
-using cynevo.controls.Filter;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.EntityClasses
@@ -284,8 +283,10 @@ namespace Acc.Pay.Report
     public enum PayReportHogugMororFormMode
     {
         Personel,
-        Other
-        
+        Other,
+        // The names frmPayReportHogug opens the report with: grouped by person, or by month.
+        GroupByPerson = Personel,
+        GroupByMah = Other
     }
     public enum PayReportHogugMode
     {

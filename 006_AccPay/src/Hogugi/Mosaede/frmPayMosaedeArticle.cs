@@ -850,7 +850,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                 // its key is not 0.
                 if (_ReturnPyDarkhastMosaedeList.SN_tbl_pyMosaedeDarkhastList != 0)
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.PayMosaede, _ReturnPyDarkhastMosaedeList.SN_tbl_pyMosaedeDarkhastList);
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.PayMosaede, _ReturnPyDarkhastMosaedeList.SN_tbl_pyMosaedeDarkhastList);
                 }
             }
         }

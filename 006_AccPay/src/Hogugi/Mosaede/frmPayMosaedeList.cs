@@ -14,6 +14,7 @@ using BLL.Pay;
 using CL.EntityClasses;
 using Acc.Pay.Report;
 using BLL.LIB;
+using static BLL.LIB.GeneralBLL;
 using static cynevo.Setup.Entities.ManageApp;
 using Acc.EntityClasses;
 using BLL;
@@ -251,7 +252,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             pyCashlist.Date1str = pyMosList.Date1Str;
             // A group payment is one slip with one article per employee.
             pyCashlist.IsPardakhtGorohi = true;
-            pyCashlist.Karbar = User.CodeKarbar;
+            pyCashlist.Karbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             pyCashlist.Mablag = pyMosList.MablagKol;
             pyCashlist.Sharh = pyMosList.Sharh;
             pyCashlist.TedadArticle = pyMosList.Tedad1Nafarat;

@@ -28,6 +28,7 @@ namespace Acc.EntityClasses
     {
         InsertSuccessful = 0,
         InsertNotSuccessful = 1,
+        Acceptable = InsertSuccessful, // the name 006 frmPaySodorSanadHesab compares with
     }
 
     /// <summary>

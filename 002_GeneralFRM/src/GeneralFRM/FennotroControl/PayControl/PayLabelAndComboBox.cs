@@ -36,6 +36,8 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentGadavelControlDataBase; }
             set { _CurrentGadavelControlDataBase = value; }
         }
+        /// <summary>The button, if any, that shows which database (CurrentGadavelControlDataBase) the list comes from; the payroll designers set it.</summary>
+        public Button GadavelControlButtonShowDataBase { get; set; }
         public bool ReadOnlyMode
         {
             get { return cmbValue.ReadOnlyMode; }
