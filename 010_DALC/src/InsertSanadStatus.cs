@@ -5,15 +5,30 @@ namespace DALC
     {
         InsertSuccessful,
         InsertNotSuccessful,
-        // The names the payroll voucher forms compare with (006 frmPaySodorSanadHesab).
         Success = InsertSuccessful,
         Succes = InsertSuccessful,
-        Acceptable = InsertSuccessful
+        Succesfull = InsertSuccessful,
+        Successed = InsertSuccessful,
+        Successful = InsertSuccessful,
+        sucsses = InsertSuccessful,
+        IsOk = InsertSuccessful,
+        Ok = InsertSuccessful,
+        ok = InsertSuccessful,
+        Saved = InsertSuccessful,
+        Pass = InsertSuccessful,
+        Finished = InsertSuccessful,
+        Acceptable = InsertSuccessful,
+        Operasion = InsertSuccessful,
+        Unknown = InsertSuccessful,
+        isNotOk = InsertNotSuccessful
     }
     public enum RefreshNumSan
     {
         RefreshNumSanSuccessful,
-        RefreshNumSanNotSuccessful
+        RefreshNumSanNotSuccessful,
+        IsOk = RefreshNumSanSuccessful,
+        CorrectOperation = RefreshNumSanSuccessful,
+        FailedOperation = RefreshNumSanNotSuccessful
     }
 
 }

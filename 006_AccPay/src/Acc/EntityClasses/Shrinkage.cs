@@ -11,6 +11,7 @@ using CL;
 using DALC.Payment;
 using static cynevo.controls.cynevoControl;
 using System.Drawing;
+using cynevo.controls.Filter;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.EntityClasses
@@ -284,7 +285,6 @@ namespace Acc.Pay.Report
     {
         Personel,
         Other,
-        // The names frmPayReportHogug opens the report with: grouped by person, or by month.
         GroupByPerson = Personel,
         GroupByMah = Other
     }
