@@ -36,7 +36,10 @@ namespace Acc.Pay.Hogugi
         Type1 = 0,
         Type2 = 1,
         Type3 = 2,
-        Type4 = 3
+        Type4 = 3,
+        // The names frmPayZaraiebMaliat's defaults button compares with (NahveMohasebeMaliat).
+        Salane = Type1,
+        Mahane = Type2
     }
 
     /// <summary>

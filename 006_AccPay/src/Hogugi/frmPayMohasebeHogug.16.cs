@@ -517,7 +517,7 @@ namespace Acc.Pay.Hogugi
             {
                 // Ctrl+F1 opens the import layout description for the selected type from the
                 // report folder.
-                Report.ShowFileInBrowser(Paths.GetReportMasirFull() + "\\" + (sender as pyInsertUpdateTypeImportFileKarkard).NameFileForm);
+                cynevo.report.cynevoReport.Report.ShowFileInBrowser(Paths.GetReportMasirFull() + "\\" + (sender as pyInsertUpdateTypeImportFileKarkard).NameFileForm);
             }
         }
 

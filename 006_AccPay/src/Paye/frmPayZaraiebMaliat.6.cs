@@ -36,7 +36,7 @@ namespace Acc.Pay.Paye
         {
             // This compares the combo's SelectedIndex with the enum value, so the combo items must
             // stay in the same order as NahveMohasebeMaliat.
-            if (cmbMade131NahveMohasebeMaliat.cmbValue.SelectedIndex == (int)CL.Pay.Paye.NahveMohasebeMaliat.Salane)
+            if (cmbMade131NahveMohasebeMaliat.cmbValue.SelectedIndex == (int)Acc.Pay.Hogugi.TypeMohasebeMaliatMadeh131.Salane)
             {
                 CL.User.DataBaseWork dataBase = cynevo.Setup.Entities.ActiveDataBaseInformation.GetDataBase();
                 // With no active database, a zero fiscal year, or a year other than 1400 or 1401,
@@ -53,7 +53,7 @@ namespace Acc.Pay.Paye
                     }
                 }
             }
-            else if (cmbMade131NahveMohasebeMaliat.cmbValue.SelectedIndex == (int)CL.Pay.Paye.NahveMohasebeMaliat.Mahane)
+            else if (cmbMade131NahveMohasebeMaliat.cmbValue.SelectedIndex == (int)Acc.Pay.Hogugi.TypeMohasebeMaliatMadeh131.Mahane)
             {
                 txtMade131Mablag1.txtValue.SetTextLong(40000000);
                 txtMade131Zarib1.txtValue.SetTextLong(10);

@@ -11,7 +11,6 @@ using CL;
 using DALC.Payment;
 using static cynevo.controls.cynevoControl;
 using System.Drawing;
-using cynevo.controls.Filter;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.EntityClasses

@@ -308,8 +308,8 @@ namespace Acc.Pay.Hogugi.Mosaede
                 // The link uses the ID that InsertNewCash leaves on pyCashlist, so it must be
                 // created after the insert.
                 p1.FK_tbl_axCashList = pyCashlist.ID;
-                pyLinkMosaedeDarkhastByCashListComponent c1 = new pyLinkMosaedeDarkhastByCashListComponent();
-                c1.InsertLinkMosaedeDarkhastByCashList(p1);
+                pyLinkMosaedeDarkhastByCashListComponent c2 = new pyLinkMosaedeDarkhastByCashListComponent();
+                c2.InsertLinkMosaedeDarkhastByCashList(p1);
                 // Opens the new slip so the user can review or edit it.
                 EditSandFaktor.EditCashList(this, pyCashlist.ID);
             }

@@ -20,7 +20,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
         private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
-        private cynevo.Acc.Pay.Control.PayPersonelHeader txtCodePerson;
+        private Acc.Pay.Control.PayPersonelHeader txtCodePerson;
         private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private IContainer components = null;
