@@ -19,7 +19,7 @@ namespace Acc.EntityClasses
     /// Opens payroll code and employee pick-lists for a text box and writes the selected code back
     /// into it. Each dialog takes the calling form's font and is owned by that form.
     /// </summary>
-    public class cynevoPy
+    public partial class cynevoPy
     {
 #region Properties
         #region Private

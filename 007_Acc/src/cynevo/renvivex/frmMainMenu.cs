@@ -16,7 +16,7 @@ namespace cynevo.renvivex
     /// role; the entries that only amisaskhfc offers (users, year, shift, calls, exit) stand in
     /// the system menu.
     /// </summary>
-    public class frmMainMenu : MainMenuFormApplication
+    public partial class frmMainMenu : MainMenuFormApplication
     {
         private readonly MenuStrip menuMain = new MenuStrip { Name = "menuMain" };
         private readonly ToolStripMenuItem mnuSystem = new ToolStripMenuItem("سیستم") { Name = "mnuSystem" };
@@ -53,6 +53,7 @@ namespace cynevo.renvivex
             mnuSystem.DropDownItems.Add(Item("خروج", null, Close));
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
+            AddPayrollItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -61,6 +62,9 @@ namespace cynevo.renvivex
             menuFormOpenCloseManage.SetMainForm(this);
             FormClosing += (s, e) => e.Cancel = e.CloseReason == CloseReason.UserClosing && !amisaskhfc.CloseApp();
         }
+
+        /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
+        partial void AddPayrollItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
@@ -85,6 +89,8 @@ namespace cynevo.renvivex
                 if (item.Tag is string role)
                     item.Visible = CynevoPulse.User.IsInRole(role);
             mnuSubEtelatPaie.DropDownItems.Clear();
+            foreach (var f in formItems)
+                f.Menu.DropDownItems.Clear();
             foreach (var f in formItems)
             {
                 if (!CynevoPulse.User.IsInRole(f.Role))
