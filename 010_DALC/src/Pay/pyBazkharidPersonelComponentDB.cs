@@ -76,14 +76,18 @@ namespace DALC.Pay
         /// <summary>
         /// Reads the employee's row of the month, with the sums of the earlier months as the
         /// BeforeMah figures; the remainder before the month is what was earned, less what was
-        /// used and bought, plus what was added. A month with no row leaves the record as it is.
+        /// used and bought, plus what was added. The remainder of the month (what can be bought)
+        /// is the remainder before it plus what was earned, less what was used, plus what was
+        /// added, as frmPayMohasebeHogug works out the leave's; the leave's own is read as stored.
+        /// A month with no row leaves the record as it is.
         /// </summary>
         public GeneralDAL.OperationStatus LoadBazkharidPersonel(pyBazkharidPersonel pyLoad)
         {
             string before = string.Join(", ", Kinds.SelectMany(k => new[] { k + "Shamel", k + "Used", k + "Kharid", k + "Insert" })
                     .Select(c => SumBefore(c + "InMah") + " AS " + c + "BeforeMah")
                 .Concat(Kinds.Select(k => SumBefore(k + "ShamelInMah - " + k + "UsedInMah - " + k + "KharidInMah + " + k + "InsertInMah") + " AS " + k + "MandehBeforeMah"))
-                .Concat(Kinds.SelectMany(k => new[] { "MablagBazKharid" + k, "MablagZakhire" + k }).Select(c => SumBefore(c + "InMah") + " AS " + c + "BeforeMah")));
+                .Concat(Kinds.SelectMany(k => new[] { "MablagBazKharid" + k, "MablagZakhire" + k }).Select(c => SumBefore(c + "InMah") + " AS " + c + "BeforeMah"))
+                .Concat(new[] { "Bon", "Eidi", "Sanavat" }.Select(k => "(" + SumBefore(k + "ShamelInMah - " + k + "UsedInMah - " + k + "KharidInMah + " + k + "InsertInMah") + " + " + k + "ShamelInMah - " + k + "UsedInMah + " + k + "InsertInMah) AS " + k + "MandehInMah")));
             SqlCommand cmd = new SqlCommand(" SELECT TOP 1 tbl_pyBazkharidPersonel.*, " + before + " FROM tbl_pyBazkharidPersonel WHERE " + KeyWhere);
             AddKey(cmd, pyLoad);
             return Read(cmd, pyLoad, "LoadBazkharidPersonel");
