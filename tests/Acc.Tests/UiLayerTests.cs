@@ -164,7 +164,7 @@ namespace Acc.Tests
         public void ProgressStepsStopAtTheMaximum()
         {
             var bar = new ProgressBar();
-            cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(2, bar);
+            cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(bar, 2);
             for (int i = 0; i < 3; i++)
                 cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(bar);
             Assert.Equal(2, bar.Value);

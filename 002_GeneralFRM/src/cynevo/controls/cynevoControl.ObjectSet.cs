@@ -95,13 +95,18 @@ namespace cynevo.controls
             /// <summary>The progress bars of the long jobs: the job sets the maximum, then steps one a record.</summary>
             public static class ProgressBarSet
             {
-                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar)
+                public static void SetMaximumValueProgressBar(ProgressBar progressBar, int maximum)
                 {
                     OnUiThread(progressBar, () =>
                     {
                         progressBar.Value = 0;
                         progressBar.Maximum = Math.Max(0, maximum);
                     });
+                }
+                /// <summary>The callers' order: the maximum first.</summary>
+                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar)
+                {
+                    SetMaximumValueProgressBar(progressBar, maximum);
                 }
                 /// <summary>One step forward, never past the maximum.</summary>
                 public static void SetCurrentValueProgressBar(ProgressBar progressBar)
