@@ -4,12 +4,17 @@ namespace DALC
     public enum InsertSanadStatus
     {
         InsertSuccessful,
-        InsertNotSuccessful
+        InsertNotSuccessful,
+        Success = InsertSuccessful,
+        Unknown = InsertSuccessful,
+        Operasion = InsertSuccessful,
     }
     public enum RefreshNumSan
     {
         RefreshNumSanSuccessful,
-        RefreshNumSanNotSuccessful
+        RefreshNumSanNotSuccessful,
+        CorrectOperation = RefreshNumSanSuccessful,
+        FailedOperation = RefreshNumSanNotSuccessful,
     }
 
 }

@@ -14,5 +14,6 @@ namespace BLL.OperationStatus
         Done = OperationSuccessful,
         OK = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Successful = OperationSuccessful,
     }
 }

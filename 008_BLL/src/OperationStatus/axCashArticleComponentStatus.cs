@@ -15,5 +15,9 @@ namespace BLL.OperationStatus
         Success = OperationSuccessful,
         SuccessFull = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Finished = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Successful = OperationSuccessful,
+        UpdateRecordSuccessfully = OperationSuccessful,
     }
 }

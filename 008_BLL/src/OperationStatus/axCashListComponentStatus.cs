@@ -16,5 +16,6 @@ namespace BLL.OperationStatus
         OK = OperationSuccessful,
         Succed = OperationSuccessful,
         Success = OperationSuccessful,
+        Save = OperationSuccessful,
     }
 }

@@ -12,5 +12,6 @@ namespace BLL.OperationStatus
         ErrorInFieldNames = 4,
         InvalidArgument = 5,
         Done = OperationSuccessful,
+        axSuccess = OperationSuccessful,
     }
 }

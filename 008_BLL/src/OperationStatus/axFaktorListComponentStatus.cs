@@ -21,5 +21,9 @@ namespace BLL.OperationStatus
         Successful = OperationSuccessful,
         Successfull = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        DeleteOk = OperationSuccessful,
+        IsLoadedAllData = OperationSuccessful,
+        Succeed = OperationSuccessful,
+        ThisIsNotError = OperationSuccessful,
     }
 }

@@ -17,5 +17,9 @@ namespace BLL.OperationStatus
         Succeed = OperationSuccessful,
         Success = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        Successful = OperationSuccessful,
+        Successfull = OperationSuccessful,
+        CorrectOperation = OperationSuccessful,
+        DoneOk = OperationSuccessful,
     }
 }

@@ -72,6 +72,16 @@ namespace CL {
         /// <summary>
         /// DateToRang is 0, so a default-initialised variable of this type reads as in range.
         /// </summary>
+        /// <summary>
+        /// A row's check result on the voucher grid, as the row icon shows it: none, stop (2),
+        /// information (3).
+        /// </summary>
+        public enum MessageBoxIconCynevo {
+            ErrorNoneCynevo=0,
+            ErrorCriticalCynevo=2,
+            ErrorInformationCynevo=3
+        }
+
         public enum DateRangState {
             DateToRang=0,
             DateNotToRang=1,
@@ -924,6 +934,10 @@ namespace CL {
             public static DateTime DateDefaultValueNew {
                 get { return new DateTime(1,1,1); }
             }
+            // The voucher mode and type an imported voucher takes: mode 1 (temporary, as
+            // InsertUpdateVoucher defaults it), type 0 (none yet; the save makes it 3, daily).
+            public enum EnumModeSanad { Sanad = 1 }
+            public enum EnumTypeSanad { Undefined = 0 }
             public static string TextDateStringDefaultValue {
                 // A placeholder for a masked text box with the first two digits of the year filled
                 // in. Its spacing has to match the mask for empty-date checks to succeed.

@@ -15,7 +15,15 @@ namespace GeneralFRM.FennotroControl
         Anbar,
         Amval,
         Guaranty,
-        Warranty
+        Warranty,
+        HeaderSanad = Hesabdari,
+        HesabdariSanadHead = Hesabdari,
+        tblSanadSatr = Hesabdari,
+        Factors = Faktor,
+        FaktorList = Faktor,
+        TableName_Kharid_Forosh1 = Faktor,
+        CashArticle = Cash,
+        NameCash = Cash,
     } 
     #endregion 
 }

@@ -13,6 +13,8 @@ namespace GeneralFRM.Forms
         Froush,
         Anbar,
         ListMogodiKala,
+        Sanad = Hesab,
+        Kharid = Froush,
     }
     #endregion
     #region InsertUpdateFormatFaktorPrinterThermalTypeForm

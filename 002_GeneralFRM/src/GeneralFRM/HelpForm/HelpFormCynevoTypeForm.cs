@@ -10,6 +10,7 @@ namespace GeneralFRM.HelpForm
         SanadHesabList,
 
         None,
+        frmaxSanadArticleNew = SanadHesabArticle,
     } 
     #endregion 
 }

@@ -33,6 +33,10 @@ namespace cynevo.controls
                     return;
                 dgv.Rows[row].Cells[column.Index].Value = FormatCellValue(value, insertComma, showZero);
             }
+            public static void SetValueCell(DataGridView dgv, DataGridViewRow row, DataGridViewColumn column, object value)
+            {
+                SetValueCell(dgv, row, column, value, false, false);
+            }
             public static void SetValueCell(DataGridView dgv, DataGridViewRow row, DataGridViewColumn column, object value, bool insertComma)
             {
                 if (row == null)

@@ -173,13 +173,13 @@ namespace Acc.ControlForm
             switch (CurrentDateBoxType)
             {
                 case DateBoxType.Shamsi:
-                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateInDBState.DateExitInDatabase)
+                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtAzDate.Focus();
                         return false;
                     }
-                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateInDBState.DateExitInDatabase)
+                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtTaDate.Focus();
@@ -192,7 +192,7 @@ namespace Acc.ControlForm
                     // set on the box.
                     if (DateTime.TryParse(txtAzDate.Text, out D1))
                     {
-                        if (DateConvertor.CheckDateIsRangNotAzTaSalMali(D1.ToPersianDate(), true) != CL.General.DateInDBState.DateExitInDatabase)
+                        if (DateConvertor.CheckDateIsRangNotAzTaSalMali(D1.ToPersianDate(), true) != CL.General.DateRangState.DateToRang)
                         {
                             cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                             txtAzDate.Focus();
@@ -208,7 +208,7 @@ namespace Acc.ControlForm
                     DateTime D2;
                     if (DateTime.TryParse(txtTaDate.Text, out D2))
                     {
-                        if (DateConvertor.CheckDateIsRangNotAzTaSalMali(D2.ToPersianDate(), true) != CL.General.DateInDBState.DateExitInDatabase)
+                        if (DateConvertor.CheckDateIsRangNotAzTaSalMali(D2.ToPersianDate(), true) != CL.General.DateRangState.DateToRang)
                         {
                             cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                             txtTaDate.Focus();

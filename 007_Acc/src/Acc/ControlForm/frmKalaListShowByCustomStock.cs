@@ -470,7 +470,7 @@ namespace Acc.ControlForm
                 _SetSizeColumn.SizeColumn = dgvForm.Columns[e.Column.Index].Width;
                 axKalahaListShowByCustomStockManageComponent _Component =
                     new axKalahaListShowByCustomStockManageComponent();
-                if (_Component.SetSizeColumn(_SetSizeColumn) != CL.General.CynevoErrors.ok)
+                if (_Component.SetSizeColumn(_SetSizeColumn) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     cynevo.controls.cynevoControl.ErorInSystem();
             }
 

@@ -10,7 +10,6 @@ using cynevo.controls;
 using static GeneralFRM.GeneralACT;
 using CL;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Data;
 using Acc.ControlForm;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using ReturnCheckHesabProperties = cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabProperties;

@@ -26,7 +26,6 @@ using cynevo.Setup.Utility;
 using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using static cynevo.code.CynevoCode;
-using gControlFunction.Control;
 using GeneralFRM.AminControl;
 
 namespace Acc.Sanad

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.code;
 using static cynevo.controls.cynevoControl;
-using cynevo.code.Microsoft.ApplicationBlocks.Data;
 using BLL;
 using CL;
 using CL.EntityClasses;
@@ -17,9 +16,7 @@ using static GeneralFRM.GeneralACT;
 
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using CL.Repository.Generic.Filter;
 using static CL.Security.AppRoles.Main.Asnad;
-using CL.Security.AppRoles.Main.Asnad.Article;
 using OperationStatus = BLL.OperationStatus;
 using cynevo.controls;
 

@@ -653,7 +653,7 @@ namespace Acc.Sanad
                     , MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 cynevo.renvivex.Sanad.DailyMergeAllSanads mergeAllSanads = new cynevo.renvivex.Sanad.DailyMergeAllSanads();
                 mergeAllSanads.OnDailyMergeAllSanadsMessage += MergeAllSanads_OnDailyMergeAllSanadsMessage;
-                var task = new System.Threading.Tasks.Task(mergeAllSanads.StartDailyMerge);
+                var task = new System.Threading.Tasks.Task(mergeAllSanads.Start);
                 task.Start();
             }
         }

@@ -208,7 +208,7 @@ namespace cynevo.bg
         {
 
             // Accounts can only be linked to a code that passes this check.
-            if (BLL.CynevoCheckCodeS.CheckCodeBudgetType(txtCode.TextInt) != CL.General.ReturnStatus.Ok)
+            if (BLL.CynevoCheckCodeS.CheckCodeBudgetType(txtCode.TextInt) != CL.General.CodeRangeCheck.CodeIsRang)
             {
                 cynevo.controls.cynevoControl.ErorInSystem("کد انتخاب شده معتبر نیست");
                 return;
