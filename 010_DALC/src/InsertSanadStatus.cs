@@ -6,15 +6,29 @@ namespace DALC
         InsertSuccessful,
         InsertNotSuccessful,
         Success = InsertSuccessful,
-        Unknown = InsertSuccessful,
+        Succes = InsertSuccessful,
+        Succesfull = InsertSuccessful,
+        Successed = InsertSuccessful,
+        Successful = InsertSuccessful,
+        sucsses = InsertSuccessful,
+        IsOk = InsertSuccessful,
+        Ok = InsertSuccessful,
+        ok = InsertSuccessful,
+        Saved = InsertSuccessful,
+        Pass = InsertSuccessful,
+        Finished = InsertSuccessful,
+        Acceptable = InsertSuccessful,
         Operasion = InsertSuccessful,
+        Unknown = InsertSuccessful,
+        isNotOk = InsertNotSuccessful
     }
     public enum RefreshNumSan
     {
         RefreshNumSanSuccessful,
         RefreshNumSanNotSuccessful,
+        IsOk = RefreshNumSanSuccessful,
         CorrectOperation = RefreshNumSanSuccessful,
-        FailedOperation = RefreshNumSanNotSuccessful,
+        FailedOperation = RefreshNumSanNotSuccessful
     }
 
 }
