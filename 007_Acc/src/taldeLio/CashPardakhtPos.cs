@@ -488,7 +488,7 @@ namespace taldeLio
         /// </summary>
         private void FetchCashTypeToArt(axCashArticle art, int _Code_Type)
         {
-            art.CashType = cynevo.code.CynevoCode.ReturnCashType(_Code_Type);
+            art.CashType = cynevo.code.CynevoCode.ReturnCashType(_Code_Type, 0);
 
             art.HesabMabda.CodeGroh = _CodeG1Head;
             art.Markaz1Mabda.CodeGroh = _CodeG2Head;

@@ -61,7 +61,7 @@ namespace taldeLio
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSumAqsad;
         private GeneralFRM.AminControl.LabelAmin lblSumAqsad;
         private GeneralFRM.AminControl.LabelAmin lblSumAqsatIcon;
-        private CashDaryaftAqsat cashDaryaftAqsat1;
+        private cynevo.renvivex.Cash.New.Daryaft.CashDaryaftAqsat cashDaryaftAqsat1;
         private System.Windows.Forms.TableLayoutPanel panelSumVaghNaghd;
         private System.Windows.Forms.TableLayoutPanel panelSumAqsat;
         private System.Windows.Forms.TableLayoutPanel panelSumPos;
@@ -138,7 +138,7 @@ namespace taldeLio
             this.cashDaryaftVaghNaghd1 = new cynevo.renvivex.CashPos.Cash.CashDaryaftVaghNaghd();
             this.cashDaryaftPos1 = new cynevo.renvivex.CashPos.Cash.CashDaryaftPos();
             this.cashDaryaftPardakhtHead1 = new cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead();
-            this.cashDaryaftAqsat1 = new Cash.New.Daryaft.CashDaryaftAqsat();
+            this.cashDaryaftAqsat1 = new cynevo.renvivex.Cash.New.Daryaft.CashDaryaftAqsat();
             this.tableLayoutPanel1.SuspendLayout();
             this.tableLayoutPanel5.SuspendLayout();
             this.panelSumAqsat.SuspendLayout();
@@ -989,8 +989,8 @@ namespace taldeLio
             this.cashDaryaftAqsat1.Name = "cashDaryaftAqsat1";
             this.cashDaryaftAqsat1.Size = new System.Drawing.Size(1248, 95);
             this.cashDaryaftAqsat1.TabIndex = 4;
-            this.cashDaryaftAqsat1.OnChangeSumMablag += new Cash.New.Daryaft.CashDaryaftAqsat._OnChangeSumMablag(this.cashDaryaftAqsat1_OnChangeSumMablag);
-            this.cashDaryaftAqsat1.OnDeleteRowArticle += new Cash.New.Daryaft.CashDaryaftAqsat._OnDeleteRowArticle(this.cashDaryaftAqsat1_OnDeleteRowArticle);
+            this.cashDaryaftAqsat1.OnChangeSumMablag += new cynevo.renvivex.Cash.New.Daryaft.CashDaryaftAqsat._OnChangeSumMablag(this.cashDaryaftAqsat1_OnChangeSumMablag);
+            this.cashDaryaftAqsat1.OnDeleteRowArticle += new cynevo.renvivex.Cash.New.Daryaft.CashDaryaftAqsat._OnDeleteRowArticle(this.cashDaryaftAqsat1_OnDeleteRowArticle);
             this.cashDaryaftAqsat1.OnCellDataError += new System.EventHandler<System.Windows.Forms.DataGridViewDataErrorEventArgs>(this.cashDaryaftAqsat1_OnCellDataError);
             this.cashDaryaftAqsat1.Enter += new System.EventHandler(this.cashDaryaftAqsat1_Enter);
             // 

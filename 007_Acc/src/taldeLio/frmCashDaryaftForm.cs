@@ -242,8 +242,8 @@ namespace taldeLio
                     _ListArt.AddRange(_ReturnDeletedListArticle);
 
                 cashDaryaftPardakhtHead1.ReturnCashList.ListArticle = _ListArt;
-                cashDaryaftPardakhtHead1.ReturnCashList.CashFormInsertMode = (int)CashFormType.Daryaft;
-                cashDaryaftPardakhtHead1.ReturnCashList.CashTashkis = (int)CashTashkisType.Tashkis;
+                cashDaryaftPardakhtHead1.ReturnCashList.CashFormInsertMode = (int)CL.General.CashFormInsertMode.Daryaft;
+                cashDaryaftPardakhtHead1.ReturnCashList.CashTashkis = (int)CL.General.CashTashkisMode.Daryaft;
                 // Only a new receipt (ID 0) takes the current shift code. An existing receipt
                 // keeps the shift it was saved under.
                 if (cashDaryaftPardakhtHead1.ReturnCashList.ID == 0)

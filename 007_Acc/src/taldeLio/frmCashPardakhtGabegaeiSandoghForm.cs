@@ -12,7 +12,6 @@ using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using FormOptionSet = cynevo.controls.cynevoControl.FormOptionSet;
 using MessageBoxSelf = cynevo.controls.cynevoControl.MessageBoxSelf;
 
-using CL.Accounting.Cash;
 using cynevo.renvivex.Cash.New;
 using CashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode;
 using Acc.Cash;
@@ -42,7 +41,7 @@ namespace taldeLio
             cashPardakhtPos1.SetFormOnLoadMode(true);
             foreach (axCashArticle axArt in _Head.ListArticle)
             {
-                if (axArt.CashType.ReportCashType == (byte)StateCashType.PosCashTransfare)
+                if (axArt.CashType.ReportCashType == (byte)CL.General.CashReportType.Gabegaei_Sandogh)
                 {
                     if (cashPardakhtPos1.LoadArticle(axArt))
                         continue;
@@ -145,7 +144,7 @@ namespace taldeLio
                 // These header values are forced on every save, whatever the loaded document held.
                 cashDaryaftPardakhtHead1.ReturnCashList.CashFormInsertMode = (int)CashFormInsertMode.DaryaftPardkahtPardakht;
                 cashDaryaftPardakhtHead1.ReturnCashList.IsPardakhtGorohi = true;
-                cashDaryaftPardakhtHead1.ReturnCashList.CashTashkis = (int)CashTahskisMethode.None;
+                cashDaryaftPardakhtHead1.ReturnCashList.CashTashkis = (int)CL.General.CashTashkisMode.Pardakht;
                 // Only a new document (ID 0) takes the current shift; a saved document keeps the
                 // shift it already has.
                 if (cashDaryaftPardakhtHead1.ReturnCashList.ID == 0)

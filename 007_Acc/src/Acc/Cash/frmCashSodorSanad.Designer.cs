@@ -608,7 +608,7 @@ namespace Acc.Cash
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnTaDate;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowListAsnadHesabdariAfterSodorSanad;
+        public GeneralFRM.FennotroControl.CheckBoxFennotro ckShowListAsnadHesabdariAfterSodorSanad;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaft;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaftBargasht;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadDaryaftVagozari;

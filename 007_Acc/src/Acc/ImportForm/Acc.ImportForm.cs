@@ -334,7 +334,7 @@ namespace Acc.ImportForm
                     SetLableText(lblSharh, _IvAnbarBOMList.SharhBOM);
                     SetLableText(lblNum1, _IvAnbarBOMList.CodeBOM.ToString());
                     // The current user is stamped at save time, not while reading.
-                    _IvAnbarBOMList.FK_tbl_Users = User.CodeKarbar;
+                    _IvAnbarBOMList.FK_tbl_Users = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                     // The header is inserted first, and its SN_tbl_IvAnbarBOMList is read only
                     // after that call and then copied onto every article. Moving the article
                     // insert above this point would send the articles without that link.

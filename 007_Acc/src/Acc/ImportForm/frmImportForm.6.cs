@@ -9,7 +9,6 @@ using DALC;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Anbar;
 using static CL.General;
-using DALC.Setup;
 
 namespace Acc.ImportForm
 {

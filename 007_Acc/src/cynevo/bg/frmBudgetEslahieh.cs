@@ -64,7 +64,7 @@ namespace cynevo.bg
                     GridView.Rows[NewRow].DefaultCellStyle.ForeColor = Color.Silver;
                     // Select is lazy. ToList forces it to run so every cell actually gets the
                     // tooltip.
-                    GridView.Rows[NewRow].Cells.Cast<DataGridViewCell>().Select(i => i.ToolTipText = string.Format("مبلغ اضافه هزینه : {0}-درصد اضافه هزینه : {1}%", item.Ezafe.ToStringN0(), item.Ezafe.Percent(item.AmountApproved).TostringN0())).ToList();
+                    GridView.Rows[NewRow].Cells.Cast<DataGridViewCell>().Select(i => i.ToolTipText = string.Format("مبلغ اضافه هزینه : {0}-درصد اضافه هزینه : {1}%", item.Ezafe.ToStringN0(), item.Ezafe.Percent(item.AmountApproved, 0).TostringN0())).ToList();
                 }
                 GridView.Rows[NewRow].Tag = item;
                 // HeaderCell.Tag keeps a separate copy of the article as loaded. It is the
@@ -81,7 +81,7 @@ namespace cynevo.bg
             // four sums. For example, proposals of 100 and 250 give a total of 350. An empty list
             // gives no groups and so no totals row.
             var Result = _Lst.GroupBy(i => 0);
-            List<k<int, long, long, long, long>> AmountBudget = Result.Select<IGrouping<int, CL.EntityClasses.Budget.bgBudgetArticle>, k<int, long, long, long, long>>(group => new k<int, long, long, long, long>(group.Key, ((IEnumerable<CL.EntityClasses.Budget.bgBudgetArticle>)group).Sum(f => f.AmountProposal), ((IEnumerable<CL.EntityClasses.Budget.bgBudgetArticle>)group).Sum(f => f.AmountApproved), ((IEnumerable<CL.EntityClasses.Budget.bgBudgetArticle>)group).Sum(f => f.AmountProposalEslahieh), ((IEnumerable<CL.EntityClasses.Budget.bgBudgetArticle>)group).Sum(f => f.AmountApprovedEslahieh))).ToList();
+            var AmountBudget = Result.Select(group => new { group.Key, AmountProposal = group.Sum(f => f.AmountProposal), AmountApproved = group.Sum(f => f.AmountApproved), AmountProposalEslahieh = group.Sum(f => f.AmountProposalEslahieh), AmountApprovedEslahieh = group.Sum(f => f.AmountApprovedEslahieh) }).ToList();
             if (AmountBudget.Count > 0)
             {
                 int NewRow = GridView.Rows.Add(new object[] { null, 0, "", "جمع کل :", AmountBudget[0].AmountProposal, AmountBudget[0].AmountApproved, AmountBudget[0].AmountProposalEslahieh, AmountBudget[0].AmountApprovedEslahieh });
@@ -126,7 +126,7 @@ namespace cynevo.bg
 
         private void GridView_OnCurrentCellKeyPress(TextBox sender, KeyPressEventArgs e)
         {
-           e.FilterNumbricKeyPrees();
+           KeyDownManage.FilterNumbricKeyPrees(e);
         }
 
         private void GridView_OnCurrentCellTextChange(TextBox sender, DataGridViewCellEventArgs e)
@@ -220,7 +220,7 @@ namespace cynevo.bg
                 if (ListEdited != null && ListEdited.Count() > 0)
                 {
 
-                    cynevo.controls.cynevoControl.ErorInSystem.Show(1, "عملیات ثبت با موفقیت انجام شد");
+                    cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
                     ListEdited.Select(i =>
                     {
                         i.HeaderCell.Value = "";
@@ -248,7 +248,7 @@ namespace cynevo.bg
         private void frmBudgetHazineArticle_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so the form sees F2 even while a grid cell is being edited.
-            if (e.F2Key()) { btnSave_Click(null, null); }
+            if (KeyDownManage.F2Key(e)) { btnSave_Click(null, null); }
         }
 
 

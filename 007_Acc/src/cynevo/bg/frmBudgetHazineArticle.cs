@@ -10,7 +10,7 @@ using static CL.General;
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Entities.ManageUser;
 using cynevo.Setup.Utility;
-using cynevo.controls.cynevoControl.Charts;
+using cynevo.Setup.Entities;
 using CL.EntityClasses.Budget;
 using BLL.Budget;
 using GeneralFRM.FennotroControl;
