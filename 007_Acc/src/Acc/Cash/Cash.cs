@@ -169,4 +169,16 @@ namespace Acc.Cash.Report
         BeTafkikRadif = 1,
         BeTafkikDetail = 2,
     }
+
+    /// <summary>
+    /// The group-payment kinds of a payment cash type, in the order frmCashType's list shows them
+    /// (none, bank to cash box, cash box to a list); a bank kind cannot take the last, the cash
+    /// kind not the second.
+    /// </summary>
+    public enum CashPardakhtGorohiType
+    {
+        Normal = 0,
+        NonConsideringRaftaniCheque = 1,
+        ConsideringRaftaniFish = 2,
+    }
 }

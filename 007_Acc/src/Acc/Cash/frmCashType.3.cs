@@ -141,8 +141,8 @@ namespace Acc.Cash
             {
                 ckEnableHesabVaset2.Checked = true;
                 ckEnableHesabVaset2.Enabled = false;
-                alleLor.Checked = true;
-                alleLor.Enabled = false;
+                ckControlHesabVaset2.Checked = true;
+                ckControlHesabVaset2.Enabled = false;
 
                 ckEnableMarkaz1Vaset2.Checked = false;
                 ckEnableMarkaz1Vaset2.Enabled = false;
@@ -167,7 +167,7 @@ namespace Acc.Cash
             else
             {
                 ckEnableHesabVaset2.Enabled = true;
-                alleLor.Enabled = true;
+                ckControlHesabVaset2.Enabled = true;
 
                 ckEnableMarkaz1Vaset2.Enabled = true;
                 ckControlMarkaz1Vaset2.Enabled = true;

@@ -8,11 +8,9 @@ using cynevo.DataSet;
 using cynevo.oc;
 using cynevo.resources;
 using BLL.Cash;
-using BLL.General;
 using static CL.General;
 using CrystalDecisions.Windows.Forms;
 using GeneralFRM.AminControl;
-using MBarCode = CL.General.MBarCode;
 
 #endregion
 

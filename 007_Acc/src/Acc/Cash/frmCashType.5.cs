@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Contorols;
 using System.Data.SqlTypes;
 using System.Diagnostics.CodeAnalysis;
-using DataAccessLayer.Formwork.Sql.Official;
 namespace Acc.Cash
 {
     public partial class frmCashType : GeneralFRM.AminControl.FormAmin

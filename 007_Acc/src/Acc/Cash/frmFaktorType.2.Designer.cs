@@ -528,6 +528,7 @@ namespace Acc.Cash
             this.lblSodorHavaleGroh1M2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSodorHavaleGroh1M2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tpgSodorFaktorWaranty = new System.Windows.Forms.TabPage();
+            this.groupBoxFennotro7 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin7 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbWarrantySodorFaktorKalaGanebyType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbWarrantySodorSefareshatKalaGanebyType = new GeneralFRM.AminControl.ComboBoxAmin();

@@ -672,6 +672,7 @@ namespace Acc.Cash
         private LabelAmin lblNum3ControlDuplicate;
         private ComboBoxAmin cmbNum3ControlDuplicate;
         private TabPage tpgSodorFaktorWaranty;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro7;
         private GroupBoxAmin groupBoxAmin7;
         public TextBoxFennotro txtWarrantySodorFaktorCodeNoeBarge;
         private LabelAmin lblWarrantySodorFaktorCodeNoeBarge;

@@ -102,6 +102,9 @@ namespace Acc.Cash
             this.ckLstNum2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLstNum1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpArt = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.groupBoxFennotro2 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.labelFennotro9 = new GeneralFRM.AminControl.LabelAmin();
             this.txtCountAsharArz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountAsharArz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckInsertAutoNewRowAnbarCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -849,6 +852,9 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
         private GeneralFRM.AminControl.GroupBoxAmin grpArt;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro2;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro9;
         private GeneralFRM.AminControl.GroupBoxAmin grpButton;
         private GeneralFRM.AminControl.GroupBoxAmin grpEnteghal;
         private GeneralFRM.AminControl.GroupBoxAmin grpListDataSale;
