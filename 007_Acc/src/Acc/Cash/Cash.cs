@@ -143,6 +143,18 @@ namespace Acc.Cash
         NormalFaktor = 0,
         AvalDoreFaktor = 1,
     }
+
+    /// <summary>
+    /// The group-payment kinds of a payment cash type, in the order frmCashType's list shows them
+    /// (none, bank to cash box, cash box to a list); a bank kind cannot take the last, the cash
+    /// kind not the second.
+    /// </summary>
+    public enum CashPardakhtGorohiType
+    {
+        Normal = 0,
+        NonConsideringRaftaniCheque = 1,
+        ConsideringRaftaniFish = 2,
+    }
 }
 
 namespace Acc.Cash.DasteCheq
@@ -168,17 +180,5 @@ namespace Acc.Cash.Report
         BeTafkikHesab = 0,
         BeTafkikRadif = 1,
         BeTafkikDetail = 2,
-    }
-
-    /// <summary>
-    /// The group-payment kinds of a payment cash type, in the order frmCashType's list shows them
-    /// (none, bank to cash box, cash box to a list); a bank kind cannot take the last, the cash
-    /// kind not the second.
-    /// </summary>
-    public enum CashPardakhtGorohiType
-    {
-        Normal = 0,
-        NonConsideringRaftaniCheque = 1,
-        ConsideringRaftaniFish = 2,
     }
 }

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using BLL;
 using DALC;
 using GeneralFRM.AminControl;
-using cynevo.Data;
-using DALC.Article;
 using cynevo.oc;
-using DALC.Company;
-using DALC.Article.Article;
 using cynevo.DataSet;
 using cynevo.renvivex.KharidForush.Samane;
 

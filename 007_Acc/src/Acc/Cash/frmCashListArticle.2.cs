@@ -3,7 +3,6 @@
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
-using BLL.General;
 using static CL.General;
 using static cynevo.controls.cynevoControl;
 using CL.Security;

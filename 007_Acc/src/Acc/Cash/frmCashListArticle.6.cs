@@ -16,7 +16,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using BLL.OperationStatus;
 using BLL;
 using static cynevo.Setup.Utility.cynevoUtility;
-using Acc.ControlForm.Faktor;
 using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.Cash

@@ -8,12 +8,10 @@ using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
 using CL.Security;
 using CL.EntityClasses;
-using CL.Log;
 using CL.EntityClasses.Cash;
 using Acc.ControlForm;
 using Contorols;
 using DALC.Official;
-using Accounting.Sanad;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash

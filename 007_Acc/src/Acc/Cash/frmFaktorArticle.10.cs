@@ -12,7 +12,6 @@ using cynevo.pulse;
 using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash;
-using CL.EntityClasses.General;
 using CL.EntityClasses.KharidForush;
 
 using GeneralFRM;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using GeneralFRM.Forms;
 using CL.EntityClasses;
-using CL.EntityLoaderClasses.Official;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;

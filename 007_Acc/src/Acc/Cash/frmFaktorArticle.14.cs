@@ -2,7 +2,6 @@ namespace Acc.Cash
 {
     using static cynevo.controls.cynevoControl;
     using cynevo.renvivex.KharidForush;
-    using cynevo.renvivex.KharidForush.Faktor;
     using cynevo.renvivex.KharidForush.Samane;
     using GeneralFRM.AminControl;
     using GeneralFRM.FennotroControl.PayControl;

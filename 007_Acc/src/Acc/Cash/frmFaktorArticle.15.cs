@@ -7,7 +7,6 @@ using System.Windows.Forms;
 #region AminControls
 
 using GeneralFRM.AminControl;
-using DALCOfficial.Official;
 using static CL.General;
 using JalneNia;
 using SolriVel;

@@ -13,8 +13,6 @@ using cynevo.Setup.Utility;
 using cynevo.renvivex.KharidForush.Samane;
 using BLL;
 using CL.EntityClasses;
-using DALC.Official.Controller.Kala;
-using DALC.Official.Report;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.Forms;

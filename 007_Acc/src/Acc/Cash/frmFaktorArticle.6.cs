@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using cynevo.code;
-using GeneralFRM.Faktor;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
@@ -22,7 +21,6 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Accounting;
 using DALC;
 using CL.EntityClasses.Amval;
-using BLL.Faktor;
 using cynevo.renvivex.KharidForush.Samane;
 using TypeCode = CL.General.TypeCode;
 

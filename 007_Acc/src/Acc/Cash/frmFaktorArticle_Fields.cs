@@ -16,7 +16,6 @@ using cynevo.controls.PayControl;
 using GeneralFRM.AminControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;
-using Setup;
 using cynevo.renvivex;
 using cynevo.renvivex.KharidForush.Samane;
 using CL.Security;

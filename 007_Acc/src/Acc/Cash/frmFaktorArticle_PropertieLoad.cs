@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using GeneralFRM.Forms;
-using Xwt.Utility;
 using System.Transactions;
 using cynevo.renvivex.KharidForush.Samane;
 using GeneralFRM.Forms;

@@ -18,7 +18,6 @@ using cynevo.Setup.Utility;
 using cynevo.DataSet;
 using cynevo.code;
 using static Acc.Cash.GeneralFAK;
-using cynevo.sbsanad.Sanad;
 
 
  

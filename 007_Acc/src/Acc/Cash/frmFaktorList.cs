@@ -13,7 +13,6 @@ using cynevo.pulse;
 using CL.Security;
 using BLL;
 using cynevo.Setup.Utility;
-using perCode.Acc.Setup;
 using Priroto;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;

@@ -7,7 +7,6 @@ using cynevo.code;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
-using cynevo.Setup.Forms;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BLL.Accounting;
 using BLL.Cash;
-using GeneralTools.Forms;
 using System.Drawing;
 
 namespace Acc.Cash

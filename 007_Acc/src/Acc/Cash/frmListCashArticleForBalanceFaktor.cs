@@ -3,7 +3,6 @@ using BLL.KharidForush.AvalDore;
 using System;
 using System.Collections.Generic;
 using Acc.ControlForm;
-using cynevo.Company;
 using cynevo.controls;
 using BLL;
 using CL;

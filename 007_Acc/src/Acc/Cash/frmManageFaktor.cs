@@ -4,15 +4,12 @@ using cynevo.oc;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
-using cynevo.Setup.Kala;
 using cynevo.Setup.Entities;
 using System.Resources;
 using cynevo.resources;
 using static GeneralFRM.GeneralACT;
 using static cynevo.Setup.Entities.ManageApp;
 using DALC;
-using DALC.Database;
-using Acc.Cash.BrousherSefareshPatient.Report;
 
 namespace Acc.Cash
 {

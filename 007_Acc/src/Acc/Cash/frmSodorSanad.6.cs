@@ -13,7 +13,6 @@ using BLL;
 using cynevo.DataSet;
 using DALC;
 using DALC.Freamwork;
-using DALC.Freamwork.Official;
 
 namespace Acc.Cash
 {

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.FennotroControl;
-using BLL.Acc.Cash;
 using CL;
 using static CL.General;
-using CL.Report;
 using GeneralFRM.AminControl;
 
 namespace Acc.Cash

@@ -7,7 +7,6 @@ using cynevo.code;
 using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls;
-using Priroto.Report;
 using GeneralFRM.AminControl;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
 

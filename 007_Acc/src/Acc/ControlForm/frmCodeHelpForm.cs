@@ -51,34 +51,34 @@ namespace Acc.ControlForm
             {
                 if (!string.IsNullOrEmpty(strCurrentRangCode))
                 {
-                    if (strCurrentRangCode == CL.General.CodeRangeCheck.CodeIsHasChilde.ToString())
+                    if (strCurrentRangCode == CodeRangeCheck.CodeIsHasChilde.ToString())
                     {
-                        return CL.General.CodeRangeCheck.CodeIsHasChilde;
+                        return CodeRangeCheck.CodeIsHasChilde;
                     }
-                    else if (strCurrentRangCode == CL.General.CodeRangeCheck.CodeIsInActive.ToString())
+                    else if (strCurrentRangCode == CodeRangeCheck.CodeIsInActive.ToString())
                     {
-                        return CL.General.CodeRangeCheck.CodeIsInActive;
+                        return CodeRangeCheck.CodeIsInActive;
                     }
-                    else if (strCurrentRangCode == CL.General.CodeRangeCheck.CodeIsNotParrent.ToString())
+                    else if (strCurrentRangCode == CodeRangeCheck.CodeIsNotParrent.ToString())
                     {
-                        return CL.General.CodeRangeCheck.CodeIsNotParrent;
+                        return CodeRangeCheck.CodeIsNotParrent;
                     }
-                    else if (strCurrentRangCode == CL.General.CodeRangeCheck.CodeIsNotRang.ToString())
+                    else if (strCurrentRangCode == CodeRangeCheck.CodeIsNotRang.ToString())
                     {
-                        return CL.General.CodeRangeCheck.CodeIsNotRang;
+                        return CodeRangeCheck.CodeIsNotRang;
                     }
-                    else if (strCurrentRangCode == CL.General.CodeRangeCheck.CodeIsRang.ToString())
+                    else if (strCurrentRangCode == CodeRangeCheck.CodeIsRang.ToString())
                     {
-                        return CL.General.CodeRangeCheck.CodeIsRang;
+                        return CodeRangeCheck.CodeIsRang;
                     }
                     else
                     {
-                        return CL.General.CodeRangeCheck.CodeIsNotRang;
+                        return CodeRangeCheck.CodeIsNotRang;
                     }
                 }
                 else
                 {
-                    return CL.General.CodeRangeCheck.CodeIsNotRang;
+                    return CodeRangeCheck.CodeIsNotRang;
                 }
             }
             set { strCurrentRangCode = value.ToString(); }

@@ -949,7 +949,7 @@ namespace Acc.ControlForm {
             {
                 // Only the three listed range results reject the code. Any other result is
                 // accepted.
-                switch (CynevoCheckCodeS.CheckCodeKala(strKala))
+                switch ((CodeRangeCheck)CynevoCheckCodeS.CheckCodeKala(strKala))
                 {
                     case CodeRangeCheck.Sarfasl_JozhDarad:
                         cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");

@@ -17,6 +17,7 @@ using static CL.General;
 using CL.EntityClasses.Anbar;
 using static cynevo.code.NewListShow;
 using BLL.LIB;
+using static BLL.LIB.GeneralBLL;
 using static cynevo.code.CynevoCode;
 using static cynevo.report.cynevoReport;
 using static cynevo.Setup.Entities.ManageCTL;
@@ -796,7 +797,7 @@ namespace Acc.ControlForm
             #region Visible Bottons
             // Toolbar visibility follows the user's rights. ExportReport and PrinteReport check
             // the same flags again, so the keyboard shortcuts respect the rights too.
-            if (User.IsUserExportReportSupress)
+            if (cynevo.Setup.Entities.ManageApp.User.IsUserExportReportSupress)
             {
                 toolStripSaveButton.Enabled = false;
                 toolStripSaveButton.Visible = false;
@@ -806,7 +807,7 @@ namespace Acc.ControlForm
                 toolStripSaveButton.Enabled = true;
                 toolStripSaveButton.Visible = true;
             }
-            if (User.IsUserPrintReportSupress)
+            if (cynevo.Setup.Entities.ManageApp.User.IsUserPrintReportSupress)
             {
                 toolStripPrintButton.Enabled = false;
                 toolStripPrintButton.Visible = false;
@@ -2493,7 +2494,7 @@ namespace Acc.ControlForm
 
         private void ExportReport()
         {
-            if (!User.IsUserExportReportSupress)
+            if (!cynevo.Setup.Entities.ManageApp.User.IsUserExportReportSupress)
             {
                 crystalReportViewer1.ExportReport();
             }
@@ -2501,7 +2502,7 @@ namespace Acc.ControlForm
 
         private void PrinteReport()
         {
-            if (!User.IsUserPrintReportSupress)
+            if (!cynevo.Setup.Entities.ManageApp.User.IsUserPrintReportSupress)
             {
                 crystalReportViewer1.PrintReport();
             }

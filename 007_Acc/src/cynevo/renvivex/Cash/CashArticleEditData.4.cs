@@ -13,7 +13,6 @@ using Acc.Report;
 using la = cynevo.Setup.lng.FarsiWords;
 using CL;
 using cynevo.oc;
-using cynevo.Customer;
 using cynevo.DataSet;
 
 namespace cynevo.renvivex.Cash

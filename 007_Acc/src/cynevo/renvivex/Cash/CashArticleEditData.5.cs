@@ -9,7 +9,6 @@ using CL;
 using Acc.ControlForm;
 using Contorols;
 using CL.EntityClasses;
-using cynevo.controls.General;
 using cynevo.Setup.Entities;
 
 #endregion using

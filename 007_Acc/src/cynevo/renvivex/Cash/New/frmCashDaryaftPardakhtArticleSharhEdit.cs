@@ -5,10 +5,8 @@ using cynevo.controls;
 using cynevo.controls.PayControl;
 using cynevo.oc;
 using CL;
-using CL.PayCode.Code;
 using static CL.General;
 using CL.EntityClasses;
-using BLL.General;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.Cash.New

@@ -14,10 +14,6 @@ using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using BLL;
-using cynevo.Tables;
-using cynevo.Setup.SharedSqlCode.Query;
-using cynevo.order;
-using Common.Classes.Class.User;
 using GeneralFRM.FennotroControl;
 
 

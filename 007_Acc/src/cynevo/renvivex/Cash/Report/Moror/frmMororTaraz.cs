@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
-using CL.Entities.Cash;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash.ReportTaraz;
 using CL.EntityClasses.Cash.ReportTaraz;
