@@ -155,6 +155,18 @@ namespace Acc.Cash
         NonConsideringRaftaniCheque = 1,
         ConsideringRaftaniFish = 2,
     }
+
+    /// <summary>
+    /// The level of the customer code the invoice/cash balancing matches on
+    /// (ManageApp.Cash.BalanceFaktorAndCashSathCodeMoshtariType), in the order frmManageCash lists
+    /// them: 0 the whole code, 1 the general level, 2 the first and 3 the second subsidiary level.
+    /// </summary>
+    public enum BalanceFaktorAndCash_BalanceFaktorAndCashSathCodeMoshtariType
+    {
+        Kol = 1,
+        CodeHesab = 2,
+        CodeMoshtari = 3,
+    }
 }
 
 namespace Acc.Cash.DasteCheq

@@ -6,10 +6,12 @@ using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    using Cash = cynevo.Setup.Entities.ManageApp.Cash;
-
     public partial class frmManageCash : FormAmin
     {
+        // The shared cash settings the form edits (ManageApp.Cash); inside namespace Acc.Cash the
+        // plain name Cash would otherwise be the namespace.
+        private static cynevo.Setup.Entities.SettingCash Cash => cynevo.Setup.Entities.ManageApp.Cash;
+
         /// <summary>
         /// Copies every on-screen choice into the static members of the shared Cash settings,
         /// overwriting every field on each call. It only assigns in memory and writes nothing to

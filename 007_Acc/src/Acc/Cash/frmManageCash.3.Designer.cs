@@ -23,7 +23,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh2Markaz2Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh2Markaz1Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh2Markaz1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh2Markaz1Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh2Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh2Markaz1Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh2Markaz1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh2Markaz1Daryaft.InsertVirgol = false;
@@ -42,7 +42,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh2Markaz1Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh1Markaz3Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh1Markaz3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh1Markaz3Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh1Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh1Markaz3Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh1Markaz3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz3Daryaft.InsertVirgol = false;
@@ -61,7 +61,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz3Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh1Markaz2Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh1Markaz2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh1Markaz2Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh1Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh1Markaz2Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh1Markaz2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz2Daryaft.InsertVirgol = false;
@@ -80,7 +80,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz2Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh1Markaz1Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh1Markaz1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh1Markaz1Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh1Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh1Markaz1Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh1Markaz1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz1Daryaft.InsertVirgol = false;
@@ -99,7 +99,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz1Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGrohHead4Daryaft.AllowDrop = true;
       this.txtCashListArticleGrohHead4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGrohHead4Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGrohHead4Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGrohHead4Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGrohHead4Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead4Daryaft.InsertVirgol = false;
@@ -127,7 +127,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGrohHead4Daryaft.Text = "گروه 4 :";
       this.txtCashListArticleGrohHead3Daryaft.AllowDrop = true;
       this.txtCashListArticleGrohHead3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGrohHead3Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGrohHead3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGrohHead3Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGrohHead3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead3Daryaft.InsertVirgol = false;
@@ -155,7 +155,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGrohHead3Daryaft.Text = "گروه 3 :";
       this.txtCashListArticleGrohHead2Daryaft.AllowDrop = true;
       this.txtCashListArticleGrohHead2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGrohHead2Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGrohHead2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGrohHead2Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGrohHead2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead2Daryaft.InsertVirgol = false;
@@ -183,7 +183,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGrohHead2Daryaft.Text = "گروه 2 :";
       this.txtCashListArticleGroh1Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh1Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh1Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Daryaft.InsertVirgol = false;
@@ -202,7 +202,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh2Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh2Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh2Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh2Daryaft.InsertVirgol = false;
@@ -221,7 +221,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh2Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh3Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh3Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh3Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh3Daryaft.InsertVirgol = false;
@@ -240,7 +240,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh3Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.txtCashListArticleGroh4Daryaft.AllowDrop = true;
       this.txtCashListArticleGroh4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.txtCashListArticleGroh4Daryaft.DataType = TextType.Number;
+      this.txtCashListArticleGroh4Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
       this.txtCashListArticleGroh4Daryaft.HistoryString = "ColumnsWith";
       this.txtCashListArticleGroh4Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh4Daryaft.InsertVirgol = false;

@@ -8,7 +8,7 @@ using cynevo.report;
 using RpEnt = cynevo.Entities.ReportMetaData;
 using EntitiesPardakht = cynevo.Entities.PardakhtHoghoogh;
 using PardakhtHoghoogh = cynevo.BLL.PardakhtHoghoogh;
-using static cynevo.Setup.Entities.ManageApp.Cash;
+using static CL.General;
 using GeneralFRM.AminControl;
 using Setup = cynevo.Setup;
 

@@ -109,7 +109,7 @@ namespace Acc.Sanad
                         // even. The amount uses the unrounded quantity, not the 3-place value
                         // above. Example: price 1250, part quantity 2.5, entered quantity 3 gives
                         // 9375.
-                        axartSanad.MabBestankar_Article_Sanad = Convert.ToInt64(artBOM.Gimat * artBOM.Tedad1 * txtTedad.TextDecimal);
+                        axartSanad.MabBestankar_Article_Sanad = Convert.ToInt64((decimal)artBOM.Gimat * artBOM.Tedad1 * txtTedad.TextDecimal);
                         jamMablag += axartSanad.MabBestankar_Article_Sanad;
                         
                         axartSanad.Tashkis = "-";
@@ -168,7 +168,7 @@ namespace Acc.Sanad
                     return false;
             }
 
-            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != CL.General.CodeRangeCheck.CodeIsRang)
             {
                 cynevoControl.ErorInSystem("کد کالای ساخته شده معتبر نیست");
                 txtCodeBOM.Focus();
@@ -207,7 +207,7 @@ namespace Acc.Sanad
             {
                 // Enter opens the BOM picker only when the typed code does not match a BOM of the
                 // current item.
-                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != CL.General.CodeRangeCheck.CodeIsRang)
                 {
                     this.btnCodeBOM_Click(null, null);
                 }

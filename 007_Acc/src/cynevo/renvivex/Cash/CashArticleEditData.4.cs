@@ -10,7 +10,6 @@ using Acc.Cash;
 using cynevo.controls.PayControl;
 using DALC.Warehouse;
 using Acc.Report;
-using la = cynevo.Setup.lng.FarsiWords;
 using CL;
 using cynevo.oc;
 using cynevo.DataSet;

@@ -71,9 +71,9 @@ namespace cynevo.renvivex.Cash
         #region ClearArtDetailData
         public void ClearDataRowFromScreen()
         {
-            this.txtCashType.OnCodeChange -= new cynevo.controls.Contorols.CodehaView._OnCodeChange(this.txtCashType_OnCodeChange);
+            this.txtCashType.OnCodeChange -= new global::Contorols.CodehaView._OnCodeChange(this.txtCashType_OnCodeChange);
             this.txtCashType.txtCode.ClearText();
-            this.txtCashType.OnCodeChange += new cynevo.controls.Contorols.CodehaView._OnCodeChange(this.txtCashType_OnCodeChange);
+            this.txtCashType.OnCodeChange += new global::Contorols.CodehaView._OnCodeChange(this.txtCashType_OnCodeChange);
 
             this.txtBabat.ClearText();
             this.txtBankCode.txtCode.ClearText();

@@ -334,7 +334,7 @@ namespace cynevo.renvivex.Cash
                     // point, although none of them is stored.
                     if (
                         insertUpdateCash.InsertNewCash(ax) !=
-                        Acc.Hesab.OperationStatus.CashStatus.InsertCashRecordSuccessfully)
+                        Acc.EntityClasses.InsertSanadCheck.InsertSuccessful)
                     {
                         cynevoControl.ErorInSystem("اشکال در ثبت اطلاعات ردیف جدید");
                         return;
@@ -556,22 +556,22 @@ namespace cynevo.renvivex.Cash
                 basecode.Replace("%Filter1H",
                     (basecode.Contains("%Filter1H")
                         ? CynevoCode.Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1",
-                            _CashArticle.FK_tbl_pyGadavelFilter1).GadavelCodeHesab
+                            _CashArticle.FK_tbl_pyGadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali).GadavelCodeHesab
                         : string.Empty))
                     .Replace("%Filter1M1",
                         (basecode.Contains("%Filter1M1")
                             ? CynevoCode.Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1",
-                                _CashArticle.FK_tbl_pyGadavelFilter1).GadavelCodeMarkaz1
+                                _CashArticle.FK_tbl_pyGadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz1
                             : string.Empty))
                     .Replace("%Filter1M2",
                         (basecode.Contains("%Filter1M2")
                             ? CynevoCode.Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1",
-                                _CashArticle.FK_tbl_pyGadavelFilter1).GadavelCodeMarkaz2
+                                _CashArticle.FK_tbl_pyGadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz2
                             : string.Empty))
                     .Replace("%Filter1M3",
                         (basecode.Contains("%Filter1M3")
                             ? CynevoCode.Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1",
-                                _CashArticle.FK_tbl_pyGadavelFilter1).GadavelCodeMarkaz3
+                                _CashArticle.FK_tbl_pyGadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz3
                             : string.Empty))
                     .Replace("%Filter1", _CashArticle.FK_tbl_pyGadavelFilter1.ToString())
                     .Replace("%HesabM1G1",

@@ -805,7 +805,7 @@ namespace cynevo.renvivex.Cash
         private GeneralFRM.AminControl.LabelAmin lblCodeHesabNewRow;
         private GeneralFRM.AminControl.LabelAmin lblTypeBargashty;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeBargashty;
-        private CodehaView txtCashTypeNewRow;
+        private global::Contorols.CodehaView txtCashTypeNewRow;
         private GeneralFRM.AminControl.GroupBoxAmin grpVagozariDetailCheq;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabVagozari;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Vagozari;

@@ -353,7 +353,7 @@ namespace cynevo.renvivex.Cash.New
                 // An empty number is reported here as ErorRow 2, before any cheque book lookup. A
                 // null number is not caught and reaches the lookup.
                 _dtCash.ErorRow = 2;
-                row.Cells["clmnErorCheq"].Value = resources.Eror_Stop;
+                row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Stop;
                 row.Cells["clmnErorCheq"].ToolTipText = "شماره چک به درستی وارد نشده است";
                 return false;
             }
@@ -373,24 +373,24 @@ namespace cynevo.renvivex.Cash.New
                 // register a new cheque book.
                 case -3:
                     _dtCash.ErorRow = -1;
-                    row.Cells["clmnErorCheq"].Value = resources.Eror_Warning;
+                    row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Warning;
                     row.Cells["clmnErorCheq"].ToolTipText = "اطلاعات شماره چک انتخاب شده در پنجره تعاریف دسته چک یافت نشد"
                         + Environment.NewLine + Environment.NewLine + 
                         "برای ثبت اطلاعات دسته چک جدید بر روی علامت اخطار کلیک نمایید";
                     return false;
                 case -2:
                     _dtCash.ErorRow = 11;
-                    row.Cells["clmnErorCheq"].Value = resources.Eror_Stop;
+                    row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Stop;
                     row.Cells["clmnErorCheq"].ToolTipText = "شماره چک انتخاب شده قبلا باطل شده است";
                     return false;
                 case -1:
                     _dtCash.ErorRow = 12;
-                    row.Cells["clmnErorCheq"].Value = resources.Eror_Stop;
+                    row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Stop;
                     row.Cells["clmnErorCheq"].ToolTipText = "شماره چک انتخاب شده قبلا استفاده شده است";
                     return false;
                 case 1:
                     _dtCash.ErorRow = 13;
-                    row.Cells["clmnErorCheq"].Value = resources.Eror_Stop;
+                    row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Stop;
                     row.Cells["clmnErorCheq"].ToolTipText = "شماره چک انتخاب شده باطل شده است";
                     return false;
                 case 2:
@@ -398,7 +398,7 @@ namespace cynevo.renvivex.Cash.New
                 case 4:
                 case 5:
                     _dtCash.ErorRow = 13;
-                    row.Cells["clmnErorCheq"].Value = resources.Eror_Stop;
+                    row.Cells["clmnErorCheq"].Value = cynevo.resources.ResourceAll.Eror_Stop;
                     row.Cells["clmnErorCheq"].ToolTipText = "شماره چک انتخاب شده قبلا استفاده شده است";
                     return false;
             }

@@ -11,7 +11,6 @@ using CL;
 using DALC;
 using DALC.Warehouse;
 using BLL;
-using cynevo.renvivex.amisaskhfc.Faktor;
 using DALC.Official;
 using cynevo.oc;
 
@@ -51,8 +50,8 @@ namespace cynevo.Cash.form.Faktors.cpeds
             // the new ones appended next.
             ReturnCashList.ListArticle.ForEach(i => i.IsDelete = true);
             ReturnCashList.ListArticle.AddRange(this.cashPosMablagList1.GetListArticle());
-            this.ReturnCashList.CashFormInsertMode = axCashList.EnmCashFormInsertMode.NormalMode;
-            this.ReturnCashList.CashTashkis = axCashList.EnmCashTashkis.DarNaghliBank;
+            this.ReturnCashList.CashFormInsertMode = (int)CL.General.CashFormInsertMode.Normal;
+            this.ReturnCashList.CashTashkis = (int)CL.General.CashTashkisMode.Daryaft;
             // Only lines not flagged deleted count toward the total; for example, an old 500 line
             // plus new 300 and 200 lines gives 500.
             this.ReturnCashList.Mablag = this.ReturnCashList.ListArticle.Where(i => i.IsDelete == false).Sum(r => r.Mablag);
