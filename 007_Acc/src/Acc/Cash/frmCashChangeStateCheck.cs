@@ -146,19 +146,19 @@ namespace Acc.Cash
                         // HesabMagsad from HesabVaset2, and 1 to 3 copy the matching Markaz code.
                         // The four tests compare one value against different constants, so at most
                         // one block runs, and any other value copies nothing.
-                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 0)) && (this._CashArticle.CashType.ReportCashType == TypeReportCashType.cheknouzrougharye)))
+                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 0)) && (this._CashArticle.CashType.ReportCashType == (int)CL.General.CashReportType.Cheq_ModatDar)))
                         {
                             this._CashArticle.HesabMagsad.CodeGroh = global::BLL.CynevoCheckCodeS.Hesab.ReturnCodeHesabBankDargaryanOrPardakhtani(this._CashArticle.HesabVaset2.CodeGroh);
                         }
-                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 1)) && (this._CashArticle.CashType.ReportCashType == TypeReportCashType.cheknouzrougharye)))
+                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 1)) && (this._CashArticle.CashType.ReportCashType == (int)CL.General.CashReportType.Cheq_ModatDar)))
                         {
                             this._CashArticle.Markaz1Magsad.CodeGroh = this._CashArticle.Markaz1Vaset2.CodeGroh;
                         }
-                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 2)) && (this._CashArticle.CashType.ReportCashType == TypeReportCashType.cheknouzrougharye)))
+                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 2)) && (this._CashArticle.CashType.ReportCashType == (int)CL.General.CashReportType.Cheq_ModatDar)))
                         {
                             this._CashArticle.Markaz2Magsad.CodeGroh = this._CashArticle.Markaz2Vaset2.CodeGroh;
                         }
-                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 3)) && (this._CashArticle.CashType.ReportCashType == TypeReportCashType.cheknouzrougharye)))
+                        if ((((this._ReturnTashkisMode == 1) && (global::cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 3)) && (this._CashArticle.CashType.ReportCashType == (int)CL.General.CashReportType.Cheq_ModatDar)))
                         {
                             this._CashArticle.Markaz3Magsad.CodeGroh = this._CashArticle.Markaz3Vaset2.CodeGroh;
                         }
