@@ -15,6 +15,7 @@ namespace BLL.OperationStatus
         Success = OperationSuccessful,
         SuccessFull = OperationSuccessful,
         Successfull = OperationSuccessful,
+        Done = OperationSuccessful,
         Finished = OperationSuccessful,
         NoError = OperationSuccessful,
         Successful = OperationSuccessful,

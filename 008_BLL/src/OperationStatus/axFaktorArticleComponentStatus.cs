@@ -13,5 +13,6 @@ namespace BLL.OperationStatus
         InvalidArgument = 5,
         DoneSuccess = OperationSuccessful,
         Success = OperationSuccessful,
+        SuccessOperation = OperationSuccessful,
     }
 }

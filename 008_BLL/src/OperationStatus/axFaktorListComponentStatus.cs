@@ -24,6 +24,10 @@ namespace BLL.OperationStatus
         DeleteOk = OperationSuccessful,
         IsLoadedAllData = OperationSuccessful,
         Succeed = OperationSuccessful,
+        Succesfull = OperationSuccessful,
+        SuccessOperation = OperationSuccessful,
+        Successfuly = OperationSuccessful,
         ThisIsNotError = OperationSuccessful,
+        sucsses = OperationSuccessful,
     }
 }

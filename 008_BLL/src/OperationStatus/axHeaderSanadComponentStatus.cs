@@ -17,9 +17,9 @@ namespace BLL.OperationStatus
         Succeed = OperationSuccessful,
         Success = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
-        Successful = OperationSuccessful,
-        Successfull = OperationSuccessful,
         CorrectOperation = OperationSuccessful,
         DoneOk = OperationSuccessful,
+        Successful = OperationSuccessful,
+        Successfull = OperationSuccessful,
     }
 }
