@@ -108,6 +108,19 @@ namespace cynevo.Setup.Entities
         public int ControlAsnadHesabForCashArticle { get; set; }
         public int BastanSanadMogodiKalaBeTafkik { get; set; }
         public int ReportFasliTarafHesabCode { get; set; }
+        /// <summary>The values of ReportFasliTarafHesabCode by name, as the invoice DAL reads them: 1 to 3 take the
+        /// customer from tab 1 to 3 of the head (Groh2 to Groh4), 5 to 7 the same by invoice type group.</summary>
+        [Newtonsoft.Json.JsonIgnore] public ReportFasliTarafHesabCodeValues ReportFasliTarafHesabCodeEnum => ReportFasliTarafHesabCodeValues.Values;
+        public class ReportFasliTarafHesabCodeValues
+        {
+            internal static readonly ReportFasliTarafHesabCodeValues Values = new ReportFasliTarafHesabCodeValues();
+            public int Tab1OnHead => 1;
+            public int Tab2OnHead => 2;
+            public int Tab3OnHead => 3;
+            public int Tab1OnHeadByFaktorTypeGroup => 5;
+            public int Tab2OnHeadByFaktorTypeGroup => 6;
+            public int Tab3OnHeadByFaktorTypeGroup => 7;
+        }
         public int ReportFasliTarafBankCode { get; set; }
         public int ReportFasliTarafCashCode { get; set; }
         public bool UseMarakezInReport { get; set; }

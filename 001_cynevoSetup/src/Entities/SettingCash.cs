@@ -182,6 +182,14 @@ namespace cynevo.Setup.Entities
         public int SodorSanadDaryaftTarafBestankarType { get; set; }
         public int SodorSanadPardakhtTarafBedehkarType { get; set; }
         public int BalanceFaktorAndCashSathCodeMoshtariType { get; set; }
+        /// <summary>The values of BalanceFaktorAndCashSathCodeMoshtariType by name: 0 (NoSath) matches the customer
+        /// code exactly, any other value as a prefix.</summary>
+        [Newtonsoft.Json.JsonIgnore] public BalanceFaktorAndCashSathCodeMoshtariTypeValues BalanceFaktorAndCashSathCodeMoshtariTypeEnum => BalanceFaktorAndCashSathCodeMoshtariTypeValues.Values;
+        public class BalanceFaktorAndCashSathCodeMoshtariTypeValues
+        {
+            internal static readonly BalanceFaktorAndCashSathCodeMoshtariTypeValues Values = new BalanceFaktorAndCashSathCodeMoshtariTypeValues();
+            public int NoSath => 0;
+        }
         public int StateListCashLockForSodorSanad { get; set; }
         public string FK_tbl_CodeHesabFilteredForShowBalanceFaktor { get; set; }
         #endregion       

@@ -473,9 +473,6 @@ namespace DALC.Anbar
                 case ShartCheckMode.ShartModeStateDALC.OnlyTa:
                     
                     break;
-                case ShartCheckMode.ShartModeStateDALC.Both:
-                    
-                    break;
                 case ShartCheckMode.ShartModeStateDALC.AzTa:
                     
                     break;

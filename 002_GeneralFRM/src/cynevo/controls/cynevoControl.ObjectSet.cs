@@ -103,6 +103,8 @@ namespace cynevo.controls
                         progressBar.Maximum = Math.Max(0, maximum);
                     });
                 }
+                /// <summary>The form most callers use: the maximum first, then the bar.</summary>
+                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar) => SetMaximumValueProgressBar(progressBar, maximum);
                 /// <summary>One step forward, never past the maximum.</summary>
                 public static void SetCurrentValueProgressBar(ProgressBar progressBar)
                 {

@@ -2,26 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
-using Acc.Services;
 using cynevo.code;
 using cynevo.Setup.Entities;
-using cynevo.controls.Report;
 using Acc.Anbar.Report;
-using Acc.Anbar.Report.Tolid;
 using CL.EntityClasses.Anbar;
 using GeneralFRM;
-using cynevo.DALC.Anbar;
-using cynevo.code.Anbar;
 using cynevo.Setup.Utility;
 using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using Acc.Report;
-using Acc.DataSet.General;
 using TypeCode = CL.General.TypeCode;
 using DateRangState = CL.General.DateRangState;
 using FormMode = CL.General.FormMode;
 using RoleManage = cynevo.controls.cynevoControl.RoleManage;
 using FormOptionSet = cynevo.controls.cynevoControl.FormOptionSet;
+using UserLogShowAmaliatListFormType = CL.General.UserLogShowAmaliatListFormType;
 
 namespace Acc.Anbar {
     public partial class frmAnbarList : GeneralFRM.AminControl.FormAmin {

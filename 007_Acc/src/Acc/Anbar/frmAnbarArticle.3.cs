@@ -12,7 +12,6 @@ using TTMS64;
 using CL.EntityClasses.KharidForush;
 using BLL;
 using BLL.Anbar;
-using GeneralFRM.AminControl.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar
@@ -545,6 +544,37 @@ namespace Acc.Anbar
             FetchRoleKarbar();
 
             CheckForCheckRedOnlyForm();
+        }
+
+        /// <summary>
+        /// A saved document that a voucher, an invoice or a dispatch depends on, or that is locked (itself or its
+        /// counterpart), opens read-only: DeleteWareHouse.CheckAnbarChildForm names the first such dependent.
+        /// </summary>
+        private void CheckForCheckRedOnlyForm()
+        {
+            if (ReturnAnbarListInsUpd.SN_tbl_IvAnbarList > 0
+                && DALC.Warehouse.Validation.DeleteWareHouse.CheckAnbarChildForm(ReturnAnbarListInsUpd.SN_tbl_IvAnbarList) != CL.General.FormDataCheckParentDataStatus.NoneForm)
+            {
+                FetchFormToReadOnly();
+            }
+        }
+
+        /// <summary>
+        /// The flag is set first (the grid handlers and the save path read it); the rows and the head fields are
+        /// locked, and the buttons that change the document no longer pass their role check.
+        /// </summary>
+        private void FetchFormToReadOnly()
+        {
+            FormIsReadOnly = true;
+            GridView.EditMode = DataGridViewEditMode.EditProgrammatically;
+            GridView.AllowUserToAddRows = false;
+            GridView.AllowUserToDeleteRows = false;
+            txtSharh.ReadOnly = true;
+            txtTozihat.ReadOnly = true;
+            btnSave.CheckRoleClick = false;
+            btnDelete.CheckRoleClick = false;
+            btnCutRows.CheckRoleClick = false;
+            btnPasteRows.CheckRoleClick = false;
         }
 
         private void FetchRoleKarbar()

@@ -13,8 +13,6 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using CL;
 using static CL.General;
-using CL.General.Misc;
-using CL.General.Tools;
 using DALC;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;

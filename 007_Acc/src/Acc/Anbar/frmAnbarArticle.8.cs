@@ -12,7 +12,6 @@ using cynevo.renvivex.Anbar;
 using cynevo.renvivex.ControlAcc;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Anbar.Query;
 using static CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;

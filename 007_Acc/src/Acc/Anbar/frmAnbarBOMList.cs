@@ -428,7 +428,7 @@ namespace Acc.Anbar
             {
                 if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is IvAnbarBOMList)
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.AnbarBOM, (GridView.CurrentRow.Tag as IvAnbarBOMList).FK_tbl_axKalahaBOM.Code_Kala, (GridView.CurrentRow.Tag as IvAnbarBOMList).CodeBOM);
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.AnbarBOM, (GridView.CurrentRow.Tag as IvAnbarBOMList).FK_tbl_axKalahaBOM.Code_Kala, (GridView.CurrentRow.Tag as IvAnbarBOMList).CodeBOM);
                 }
             }
         }

@@ -22,6 +22,7 @@ using Forms = System.Windows.Forms;
 using BLL.Tolid.BOM.Sefaresh;
 using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.FennotroControl;
+using UserLogShowAmaliatListFormType = CL.General.UserLogShowAmaliatListFormType;
 
 namespace Acc.Anbar
 {

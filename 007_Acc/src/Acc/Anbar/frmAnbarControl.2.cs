@@ -19,7 +19,6 @@ using CL.EntityClasses;
 using DALC.Warehouse;
 using Acc.ControlForm;
 using Acc.Anbar.ControlAnbar;
-using Acc.General;
 
 namespace Acc.Anbar
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using DALC.Officail.Anbar;
 using DALC;
 
 namespace Acc.Anbar

@@ -8,7 +8,6 @@ using GeneralFRM.AminControl;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using BLL.General;
 using BLL.Anbar;
 using cynevo.controls;
 using Contorols;

@@ -12,7 +12,6 @@ using BLL.Anbar;
 using Acc.KharidForush;
 using System.Collections.Generic;
 using cynevo.code;
-using CL.EntityClasses.Sanad;
 using static cynevo.code.CynevoCode;
 using BLL.Setting;
 using static CL.General;
@@ -20,7 +19,6 @@ using BLL.LIB;
 using static GeneralFRM.GeneralACT;
 using Acc.Sanad;
 using cynevo.Setup.Entities;
-using cynevo.communication.Application.Anbar;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Anbar

@@ -6,7 +6,6 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using static CL.General;
 using cynevo.code;
-using BLL.General;
 
 namespace Acc.Anbar
 {

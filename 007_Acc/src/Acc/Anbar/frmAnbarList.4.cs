@@ -99,7 +99,7 @@ namespace Acc.Anbar
         private void ToolStripMenuItemSendCargo_Click(object sender, EventArgs e)
         {
             List<IvAnbarListForShow> list = (from DataGridViewRow i in this.GridView.SelectedRows select i.Tag as IvAnbarListForShow).ToList();
-            var frm = new cynevo.renvivex.Anbar.SendCargo.frmAnbarListSendCargo(list);
+            var frm = new cynevo.renvivex.Anbar.SendCargo.frmAnbarArticleSendCargo(list);
             // The dispatch screen opens under the same MDI parent as this list.
             frm.MdiParent = MdiParent;
             frm.Show();

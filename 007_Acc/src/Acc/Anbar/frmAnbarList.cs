@@ -9,7 +9,6 @@ using DALC.Warehouse;
 using Priroto;
 using GeneralFRM.AminControl;
 using Environment = System.Environment;
-using Model = Acc.Anbar.Model;
 
 namespace Acc.Anbar {
 	public partial class frmAnbarList:FormAmin {

@@ -6,7 +6,6 @@ using CheckBox = GeneralFRM.FennotroControl.CheckBoxFennotro;
 using cynevo.controls;
 using cynevo.code;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.General;
 using BLL.Anbar;
 using CL;
 using cynevo.Setup.Entities;

@@ -5,7 +5,6 @@ using GeneralFRM.AminControl;
 using BLL;
 using CL;
 
-using DALC.General;
 
 
 using DALC.Official;

@@ -8,7 +8,6 @@ using BLL.LIB;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using CL;
-using CL.EntityClasses.User;
 using BLL.User;
 
 namespace Acc.Anbar

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneralFRM.AminControl;
-using BLL.WareHouse.General.AnbarTypes;
 using CL.EntityClasses.Anbar;
 using CL;
 using System.Data.Linq;

@@ -385,7 +385,7 @@ namespace Acc.Anbar
                 // together with the form type derived from CurrentFormTypeCode.
                 if (this.txtCodeAnbarType.TextInt > 0)
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.AnbarType, this.txtCodeAnbarType.TextInt, CL.General.AnbarFormType(CurrentFormTypeCode));
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.AnbarType, this.txtCodeAnbarType.TextInt, CL.General.AnbarFormType(CurrentFormTypeCode));
                 }
             }
         }

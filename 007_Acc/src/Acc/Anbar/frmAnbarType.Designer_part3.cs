@@ -6,7 +6,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using Acc;
-using GeneralTools.General;
 using cynevo.DataSet;
 using cynevo.controls;
 using System.Drawing;

@@ -620,7 +620,7 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.LabelAmin lblInfoMoghabel;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseForGimatSourceResidKala;
         private System.Windows.Forms.TabPage tpgNumsSetting;
-        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin6;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro6;
         /// <summary>
         /// Num2 and Num3 each get their own duplicate-control combo, so the two rules can be set
         /// apart.
@@ -629,8 +629,8 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.ComboBoxAmin cmbNum2ControlDuplicate;
         private GeneralFRM.AminControl.LabelAmin lblNum3ControlDuplicate;
         private GeneralFRM.AminControl.ComboBoxAmin cmbNum3ControlDuplicate;
-        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin5;
-        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro5;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.AminControl.LabelAmin lblControlCodeKalaDublicateType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbControlCodeKalaDublicateType;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnSelectCodeHesabLinked;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.Data;
 using CL;
 using static CL.General;
 using Priroto;

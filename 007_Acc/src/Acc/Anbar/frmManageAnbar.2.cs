@@ -8,6 +8,7 @@ using Priroto;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT;
 using Setup = cynevo.Setup;
+using UserLogShowAmaliatListFormType = CL.General.UserLogShowAmaliatListFormType;
 
 namespace Acc.Anbar {
     public partial class frmManageAnbar : GeneralFRM.AminControl.FormAmin {

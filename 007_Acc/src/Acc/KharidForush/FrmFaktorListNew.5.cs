@@ -16,7 +16,6 @@ using FaktorType = CL.General.FaktorType;
 using cynevo.code;
 using static cynevo.code.CynevoCode;
 using cynevo.Setup.Entities;
-using Code.General;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.KharidForush

@@ -304,7 +304,7 @@ namespace Acc.KharidForush
                 {
                     if (GridViewListFaktor.CurrentRow != null && GridViewListFaktor.CurrentRow.Tag != null && GridViewListFaktor.CurrentRow.Tag is CL.EntityClasses.axFaktorListForShow)
                     {
-                        GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.Faktor, (GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead);
+                        GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.Faktor, (GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead);
                     }
                 }
                 else if (cynevoControl.KeyDownManage.InsertKey(e))

@@ -20,7 +20,6 @@ using static CL.General;
 using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using Acc.ControlForm;
-using cynevo.Error.Customer;
 using cynevo.renvivex.KharidForush;
 using static cynevo.report.cynevoReport;
 using CrystalDecisions.CrystalReports.Engine;

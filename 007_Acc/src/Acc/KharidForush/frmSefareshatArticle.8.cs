@@ -11,13 +11,11 @@ using static CL.General;
 using CL.EntityClasses;
 using cynevo.code;
 using CrystalDecisions.Windows.Forms;
-using GeneralFRM.FormType;
 using DALC;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.mivinor;
 using CrystalDecisions.Shared;
 using CL.Security;
-using cynevo.mivinor.Setup;
 using cynevo.pulse;
 namespace Acc.KharidForush
 {

@@ -10,7 +10,6 @@ using BLL;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using CL.EntityClasses.ManageApp;
 
 
 namespace Acc.KharidForush

@@ -6,7 +6,6 @@ using cynevo.controls;
 using cynevo.pulse;
 using CL;
 using static CL.General;
-using CL.General.Inventory;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
-using Acc.General;
 using System.Drawing.Imaging;
 using DALC.Accounting;
 using DALC;
 using static CL.General;
-using cynevo.Accounting.Entity.List;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush

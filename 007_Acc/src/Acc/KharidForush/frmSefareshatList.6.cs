@@ -19,6 +19,7 @@ using Acc.Anbar;
 using BLL.OperationStatus;
 using Acc.ImportForm;
 using GeneralFRM.AminControl;
+using UserLogShowAmaliatListFormType = CL.General.UserLogShowAmaliatListFormType;
 
 namespace Acc.KharidForush
 {

@@ -10,7 +10,6 @@ using BLL.LIB;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Entities;
 using static CL.General;
-using CL.Table;
 
 
 namespace Anbar.Forms

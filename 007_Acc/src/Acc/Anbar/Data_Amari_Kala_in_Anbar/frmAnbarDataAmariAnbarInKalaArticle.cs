@@ -11,7 +11,6 @@ using CL.EntityClasses;
 using static CL.General;
 using CodeRangeCheck = CL.General.CodeRangeCheck;
 using BLL.Anbar;
-using CL.EntityClasses.Setup;
 using cynevo.DataSet;
 using GeneralFRM.Forms;
 using cynevo.code;

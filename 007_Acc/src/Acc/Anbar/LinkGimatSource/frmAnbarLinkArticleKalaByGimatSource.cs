@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using BLL.LIB;
-using BLL.General;
 using CL;
 using cynevo.controls;
 using cynevo.code;

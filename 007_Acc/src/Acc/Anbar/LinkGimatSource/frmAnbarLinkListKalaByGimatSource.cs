@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 using BLL.Anbar;
-using BLL.General;
 using GeneralFRM.AminControl;
 using BLL.LIB;
 using static CL.General;

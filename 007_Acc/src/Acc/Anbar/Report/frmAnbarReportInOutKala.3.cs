@@ -9,7 +9,6 @@ using CrystalDecisions.CrystalReports.Engine;
 
 using static CL.General;
 using BLL.Accounting;
-using BLL.Setup;
 
 namespace Acc.Anbar.Report
 {

@@ -11,7 +11,6 @@ using cynevo.Setup.Entities;
 using cynevo.Setup;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Report;
 using BLL.Anbar;
 using static CL.General;
 using GeneralFRM.AminControl;

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
 using static CL.General;
-using BLL.General;
 using BLL.Anbar;
 using static cynevo.controls.cynevoControl;
 using cynevo.oc;
-using CL.Anbar;
 using CL.EntityClasses;
-using Acc.Settings;
 using GeneralFRM.AminControl;
 using static cynevo.code.NewListShow;
 

@@ -1,7 +1,6 @@
 namespace Acc.Anbar.Report
 {
     using cynevo;
-    using BLL.Official.Anbar;
     using GeneralFRM;
     using GeneralFRM.AminControl;
     using Official;

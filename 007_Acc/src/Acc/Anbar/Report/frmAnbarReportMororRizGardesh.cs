@@ -5,11 +5,9 @@ using cynevo.resources;
 using static cynevo.report.cynevoReport;
 using static cynevo.controls.cynevoControl;
 
-using CL.Tables;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.User;
 using cynevo.DataSet;
 using Acc.ControlForm;
 using GeneralFRM.AminControl;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.resources;
 using GeneralFRM.AminControl;
-using CL.General.Variable;
 using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 using NumbersTools = cynevo.Setup.Utility.cynevoUtility.NumbersTools;

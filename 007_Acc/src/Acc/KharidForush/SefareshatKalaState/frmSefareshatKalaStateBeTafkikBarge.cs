@@ -13,7 +13,6 @@ using GeneralFRM.AminControl;
 using TTMS32;
 using cynevo.Setup.Entities;
 using BLL.KharidForush;
-using CL.Khazen.Asnad;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.SefareshatKalaState

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using CL.EntityClasses;
-using CL.EntityClasses.General;
 using BLL;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;

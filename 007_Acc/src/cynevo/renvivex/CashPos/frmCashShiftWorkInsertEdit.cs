@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using cynevo.code;
 using static CL.General;
 using GeneralFRM.FennotroControl;
-using cynevo.renvivex.Forms;
 using cynevo.controls;
 using DALC.UsersDB;
 using BLL.LIB;

@@ -396,7 +396,7 @@ namespace syviRo.Faktors.cpeds
             {
                 if (dgvList.CurrentRow != null && dgvList.CurrentRow.Tag != null && dgvList.CurrentRow.Tag  is CL.EntityClasses.axFaktorList)
                 {
-                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.FaktorAsli , (dgvList.CurrentRow.Tag as CL.EntityClasses.axFaktorList).ID);
+                    GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.FaktorAsli , (dgvList.CurrentRow.Tag as CL.EntityClasses.axFaktorList).ID);
                 }
             }
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Acc.ControlForm;
-using Acc.ControlForm.General;
 using cynevo.DataSet;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageUser;

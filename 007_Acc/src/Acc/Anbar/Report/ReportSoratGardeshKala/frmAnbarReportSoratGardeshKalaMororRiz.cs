@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.cynevoUtility.Convertor;
 using static cynevo.controls.cynevoControl;
 using cynevo.DataSet;
 using GeneralFRM.AminControl;
@@ -15,7 +14,6 @@ using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
 using static CL.General;
 using cynevoTools = cynevo.Setup.Utility.cynevoUtility.cynevoInnerTools;
 using Priroto;
-using CL.General.DataUtility.ReportDirecters;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 

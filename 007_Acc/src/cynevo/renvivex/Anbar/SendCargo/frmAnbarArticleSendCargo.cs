@@ -1,8 +1,5 @@
-using cynevo.Company.CardexAccount.Forms.Code;
-using cynevo.Setup.Entities.General;
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.cynevoUtility.WindowsForm;
 using cynevo.renvivex.Properties;
 using CL;
 using CL.EntityClasses;
@@ -10,8 +7,6 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.SendCargo;
 using static CL.General;
 using CL.Security;
-using Priroto.Cynevo.Soft.SolriVel;
-using DALC.Code;
 using DALC.Official;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;

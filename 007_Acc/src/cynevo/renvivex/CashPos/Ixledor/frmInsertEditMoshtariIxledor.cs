@@ -581,19 +581,19 @@ namespace cynevo.renvivex.CashPos.Ixledor
         /// <summary>
         /// Types not listed fall back to the courier log.
         /// </summary>
-        private GeneralFRM.Forms.UserLogShowAmaliatListFormType ReturnCurrentCode()
+        private CL.General.UserLogShowAmaliatListFormType ReturnCurrentCode()
         {
             switch (CurrentFormTypeCode)
             {
-                case General.TypeCode.Ixledor_Moshtari: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Ixledor_Moshtari_UserLogShowAmaliat;
-                case General.TypeCode.Ixledor_Bazaryab: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Ixledor_Bazaryab_UserLogShowAmaliat;
-                case General.TypeCode.Ixledor_Deliveryman: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Ixledor_Deliveryman_UserLogShowAmaliat;
-                case General.TypeCode.Ixledor_MahalehMoshtariTahvodMeliFakes: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Ixledor_MahalehMoshtariTahvodMeliFakes_UserLogShowAmaliat;
-                case General.TypeCode.Config_Moshtari: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Config_Moshtari_UserLogShowAmaliat;
-                case General.TypeCode.Config_Bazaryab: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Config_Bazaryab_UserLogShowAmaliat;
-                case General.TypeCode.Config_Deliveryman: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Config_Deliveryman_UserLogShowAmaliat;
-                case General.TypeCode.Config_MahalehMoshtariTahvodMeliFakes: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Config_MahalehMoshtariTahvodMeliFakes_UserLogShowAmaliat;
-                default: return GeneralFRM.Forms.UserLogShowAmaliatListFormType.Ixledor_Deliveryman_UserLogShowAmaliat;
+                case General.TypeCode.Ixledor_Moshtari: return CL.General.UserLogShowAmaliatListFormType.Ixledor_Moshtari_UserLogShowAmaliat;
+                case General.TypeCode.Ixledor_Bazaryab: return CL.General.UserLogShowAmaliatListFormType.Ixledor_Bazaryab_UserLogShowAmaliat;
+                case General.TypeCode.Ixledor_Deliveryman: return CL.General.UserLogShowAmaliatListFormType.Ixledor_Deliveryman_UserLogShowAmaliat;
+                case General.TypeCode.Ixledor_MahalehMoshtariTahvodMeliFakes: return CL.General.UserLogShowAmaliatListFormType.Ixledor_MahalehMoshtariTahvodMeliFakes_UserLogShowAmaliat;
+                case General.TypeCode.Config_Moshtari: return CL.General.UserLogShowAmaliatListFormType.Config_Moshtari_UserLogShowAmaliat;
+                case General.TypeCode.Config_Bazaryab: return CL.General.UserLogShowAmaliatListFormType.Config_Bazaryab_UserLogShowAmaliat;
+                case General.TypeCode.Config_Deliveryman: return CL.General.UserLogShowAmaliatListFormType.Config_Deliveryman_UserLogShowAmaliat;
+                case General.TypeCode.Config_MahalehMoshtariTahvodMeliFakes: return CL.General.UserLogShowAmaliatListFormType.Config_MahalehMoshtariTahvodMeliFakes_UserLogShowAmaliat;
+                default: return CL.General.UserLogShowAmaliatListFormType.Ixledor_Deliveryman_UserLogShowAmaliat;
             }
         }
 

@@ -8,7 +8,6 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses.KharidForush.DataSaleMoshtari;
 using static CL.General;
 using GeneralFRM.FennotroControl;
-using cynevo.Setup.Entities.ManageApp.MCodeHesab;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
