@@ -16,11 +16,30 @@ namespace GeneralFRM.FennotroControl
         Amval,
         Guaranty,
         Warranty,
-        // The names the forms' designers use: a warehouse grid keeps its columns in the warehouse settings, an
-        // invoice or order grid in the invoice settings; a grid whose columns are kept nowhere names None.
-        AnbarList = Anbar, IvAnbarList = Anbar, Article = Anbar,
-        TableName = Faktor, TableNameSanadSabtFaktor = Faktor, TableName_Kharid_Forosh1 = Faktor,
-        Other = None, CustomText = None
+        Article,
+        BundleDataGridName,
+        CustomText,
+        IvSarfaslConstSannad,
+        Other,
+        TableName,
+        Accounting = Hesabdari,
+        HeaderSanad = Hesabdari,
+        HesabdariSanadHead = Hesabdari,
+        tblSanadSatr = Hesabdari,
+        Factors = Faktor,
+        FaktorList = Faktor,
+        TableNameSanadSabtFaktor = Faktor,
+        TableName_Kharid_Forosh1 = Faktor,
+        tbl_axFaktorHead = Faktor,
+        tbl_RegisterFaktorHead = Faktor,
+        NameSefareshForush = Faktor,
+        CashArticle = Cash,
+        NameCash = Cash,
+        AnbarList = Anbar,
+        IvAnbarList = Anbar,
+        AmvalCartDaraei = Amval,
+        AmvalMoveAsset = Amval,
+        warGarantyCartData = Guaranty
     } 
     #endregion 
 }
