@@ -9,6 +9,11 @@ namespace CL {
     /// elsewhere, so renumbering a member changes the meaning of saved data.
     /// </summary>
     public class General {
+        /// <summary>The values of a PayControl's ValueCheck (a byte), by name as the order form's designer writes
+        /// them (with a Cyrillic Es): Not (0) checks nothing.</summary>
+        public static class ValueСheck {
+            public const byte Not = 0;
+        }
         public enum ImagePicturBoxState {
             Insert=0,
             Load=1,

@@ -112,6 +112,7 @@ namespace cynevo.controls
             public static bool CtrlShiftP(KeyEventArgs e) { return Is(e.KeyData, Keys.P, Keys.Control | Keys.Shift); }
             public static bool CtrlShiftV(KeyEventArgs e) { return Is(e.KeyData, Keys.V, Keys.Control | Keys.Shift); }
             public static bool CtrlShiftAltG(KeyEventArgs e) { return Is(e.KeyData, Keys.G, Keys.Control | Keys.Alt | Keys.Shift); }
+            public static bool CtrlShiftAltB(KeyEventArgs e) { return Is(e.KeyData, Keys.B, Keys.Control | Keys.Alt | Keys.Shift); }
             public static bool CtrlShiftAltN(KeyEventArgs e) { return Is(e.KeyData, Keys.N, Keys.Control | Keys.Alt | Keys.Shift); }
             public static bool CtrlAltShiftI(KeyEventArgs e) { return Is(e.KeyData, Keys.I, Keys.Control | Keys.Alt | Keys.Shift); }
             public static bool AltD(KeyEventArgs e) { return Is(e.KeyData, Keys.D, Keys.Alt); }

@@ -553,7 +553,7 @@ namespace Acc.Anbar
         private void CheckForCheckRedOnlyForm()
         {
             if (ReturnAnbarListInsUpd.SN_tbl_IvAnbarList > 0
-                && DALC.Warehouse.Validation.DeleteWareHouse.CheckAnbarChildForm(ReturnAnbarListInsUpd.SN_tbl_IvAnbarList) != CL.General.FormDataCheckParentDataStatus.NoneForm)
+                && DALC.Warehouse.Validation.BeforeDelete.CheckAnbarChildForm(ReturnAnbarListInsUpd.SN_tbl_IvAnbarList) != CL.General.FormDataCheckParentDataStatus.NoneForm)
             {
                 FetchFormToReadOnly();
             }

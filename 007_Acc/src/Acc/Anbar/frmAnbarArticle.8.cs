@@ -617,7 +617,7 @@ namespace Acc.Anbar
             // _ReturnMaxSerialAdded is shared by every row of the form, so automatic serial
             // numbering carries on from the last number handed out. It is refreshed only after an
             // editable dialog closes with OK.
-            var frmSerialKala = new GeneralFRM.Forms.frmSerialInOutManage(ReturnTagRow, _ReturnAnbarListInsUpd, _ReturnAnbarType.SerialKalaAutoNumber, _ReturnMaxSerialAdded);
+            var frmSerialKala = new GeneralFRM.Forms.frmSerialInOutManage(ReturnTagRow, ReturnAnbarListInsUpd, _ReturnAnbarType.SerialKalaAutoNumber, _ReturnMaxSerialAdded);
 
             frmSerialKala.FormIsReadOnly = FormIsReadOnly;
             frmSerialKala.Font = this.Font;
@@ -684,7 +684,7 @@ namespace Acc.Anbar
                 // date belongs to.
                 returnTagRow.ToList().ForEach(art => art.DateExpireKalaList.ForEach(expDate => expDate.FK_tbl_axKalaha = art.FK_tbl_axKalaha.Code_Kala));
                 var expDateAnbarList = returnTagRow.SelectMany(art => art.DateExpireKalaList).ToList();
-                var formSerial = new frmInsertKalaByBarCodeReader(GridView,_ReturnAnbarListInsUpd,expDateAnbarList) { Font = this.Font };
+                var formSerial = new frmInsertKalaByBarCodeReader(GridView,ReturnAnbarListInsUpd,expDateAnbarList) { Font = this.Font };
                 formSerial.SetFormCenterWith();
                 formSerial.Top = 100;
                 formSerial.ShowDialog(this);
@@ -711,7 +711,7 @@ namespace Acc.Anbar
             if (this.FormIsReadOnly == false)
             {
                 // Check Date
-                if (_ReturnAnbarListInsUpd.Date1 == DefaultValues.DateDefaultValue)
+                if (ReturnAnbarListInsUpd.Date1 == DefaultValues.DateDefaultValue)
                 {
                     cynevoControl.ErorInSystem("تاریخ برگه به درستی وارد نشده است");
                     return;
@@ -727,7 +727,7 @@ namespace Acc.Anbar
                     biz.LoadSerialKala(ReturnTagRow, ReturnTagRow.SerialKalaList);
                 }
 
-                var formSerial = new frmInsertDataBySerialKala(this._ReturnAnbarListInsUpd, this.codehaAnbar.txtCode.TextInt, this.ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, GridView) { Font = this.Font };
+                var formSerial = new frmInsertDataBySerialKala(this.ReturnAnbarListInsUpd, this.codehaAnbar.txtCode.TextInt, this.ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, GridView) { Font = this.Font };
                 formSerial.SetFormCenterWith();
                 formSerial.Top = 100;
                 formSerial.ShowDialog(this);

@@ -18,6 +18,8 @@ using OperationStatus = BLL.OperationStatus;
 
 namespace Acc.KharidForush
 {
+    // EntityClasses here are the CL ones (Acc.EntityClasses would otherwise hide them).
+    using EntityClasses = CL.EntityClasses;
     public partial class frmSefareshatArticle : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>

@@ -137,13 +137,13 @@ namespace Acc.Anbar.ControlAnbar
         /// </summary>
         public bool CheckDate()
         {
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAz.ReturnDateStr, true) != cynevo.Setup.Utility.cynevoUtility.DateConvertor.HamozmaniErrType.Normal)
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAz.ReturnDateStr, true) != CL.General.DateRangState.DateToRang)
             {
                 cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                 dateViewAz.Focus();
                 return false;
             }
-            else if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTa.ReturnDateStr, true) != cynevo.Setup.Utility.cynevoUtility.DateConvertor.HamozmaniErrType.Normal)
+            else if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTa.ReturnDateStr, true) != CL.General.DateRangState.DateToRang)
             {
                 cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                 dateViewTa.Focus();

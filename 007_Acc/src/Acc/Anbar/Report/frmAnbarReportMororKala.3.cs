@@ -32,7 +32,7 @@ namespace Acc.Anbar.Report
         /// Sets column visibility and headers for one of three layouts. Any other mode value
         /// changes only _repMode and leaves the grid as it was.
         /// </summary>
-        private void SetColumnGrid(Acc.ReportMororAnbarColumnsGridMode repMode)
+        private void SetColumnGrid(ReportMororAnbarColumnsGridMode repMode)
         {
             // The mode is stored before the columns change, so other code reading _repMode sees
             // the layout that is being applied.
@@ -41,7 +41,7 @@ namespace Acc.Anbar.Report
             {
                 // The free layout hides every identifying column and shows only totals. It always
                 // hides the second quantity, whatever ckTedad2Show says.
-                case Acc.ReportMororAnbarColumnsGridMode.FreeMode:
+                case ReportMororAnbarColumnsGridMode.FreeMode:
                     clmnDate.Visible = false;
                     clmnNum.Visible = false;
                     clmnNum2.Visible = false;
@@ -75,7 +75,7 @@ namespace Acc.Anbar.Report
                     clmnSaye2.Visible = false;
                     clmnSayer3.Visible = false;
                     break;
-                case Acc.ReportMororAnbarColumnsGridMode.GardeshMode:
+                case ReportMororAnbarColumnsGridMode.GardeshMode:
                     clmnDate.Visible = true;
                     clmnNum.Visible = true;
 
@@ -168,7 +168,7 @@ namespace Acc.Anbar.Report
                     break;
                 // The balance layout shows code and name with in, out and balance totals. Amount
                 // columns follow ckMablagColumn, and second-quantity columns follow ckTedad2Show.
-                case Acc.ReportMororAnbarColumnsGridMode.TarazMode:
+                case ReportMororAnbarColumnsGridMode.TarazMode:
                     clmnDate.Visible = false;
                     clmnNum.Visible = false;
                     clmnNum2.Visible = false;

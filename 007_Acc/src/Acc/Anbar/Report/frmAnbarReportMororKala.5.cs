@@ -6,7 +6,6 @@ using cynevo.DataSet;
 using static cynevo.Setup.Utility.cynevoUtility;
 using DALC.Freamwork;
 using TypeCode = CL.General.TypeCode;
-using DataGridViewAmin = GeneralFRM.AminControl.DataGridViewAmin;
 using DataGridViewButtonCell = System.Windows.Forms.DataGridViewButtonCell;
 using DataGridViewCellEventArgs = System.Windows.Forms.DataGridViewCellEventArgs;
 using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;

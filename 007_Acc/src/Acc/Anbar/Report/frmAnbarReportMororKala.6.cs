@@ -58,7 +58,7 @@ namespace Acc.Anbar.Report
         /// </summary>
         private void frmAnbarReportMororKala_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.EnterKey())
+            if (KeyDownManage.EnterKey(e))
             {
                 if (!sanadShart1.Focused)
                 {
@@ -66,15 +66,15 @@ namespace Acc.Anbar.Report
                 }
                
             }
-            else if (e.ESCKey()) 
+            else if (KeyDownManage.ESCKey(e)) 
             {
                 btnUndo_Click(null, null);
             }
-            else if (e.F9Key())
+            else if (KeyDownManage.F9Key(e))
             {
                 btnPrinte_Click(null, null);
             }
-            else if (e.CtrlShiftAltB())
+            else if (KeyDownManage.CtrlShiftAltB(e))
             {
                 ShowReportBOMMavadFromMogodi();
             }

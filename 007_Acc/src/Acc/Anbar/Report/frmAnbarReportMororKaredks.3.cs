@@ -24,7 +24,7 @@ namespace Acc.Anbar.Report
         {
             // Numbers only the rows that are shown, starting at 1. The totals row uses 0.
             int rowNumber = 1;
-            foreach (IvDataSet.AnbarReportKardeksRow row in base.ReturnDataSet.AnbarReportKardeks)
+            foreach (IvDataSet.AnbarReportKardeksRow row in this.ReturnDataSet.AnbarReportKardeks)
             {
                 if (this.IsAddThisRowToScreen(row))
                 {

@@ -9,7 +9,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
 using GeneralFRM.AminControl;
 
-using ErrorCode = GeneralFRM.ErrorClass.ErrorCode;
 
 #endregion
 

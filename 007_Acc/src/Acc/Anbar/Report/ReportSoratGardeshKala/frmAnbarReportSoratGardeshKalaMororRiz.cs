@@ -12,7 +12,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
 using static CL.General;
-using cynevoTools = cynevo.Setup.Utility.cynevoUtility.cynevoInnerTools;
 using Priroto;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
