@@ -466,7 +466,8 @@ namespace CL {
             SefareshKharid=3,
             SefareshForush=4,
             Warranty=5,
-            SefareshTolid=6
+            SefareshTolid=6,
+            Kharid = Voroud, Forush = Khorog
         }
 
         public enum StateDataFormType {

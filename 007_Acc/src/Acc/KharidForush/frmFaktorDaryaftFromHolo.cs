@@ -9,6 +9,7 @@ using DALC;
 using BLL;
 using CL.EntityClasses;
 using static CL.General;
+using FaktorTashkisType = CL.General.FaktorType;
 
 namespace Acc.KharidForush
 {

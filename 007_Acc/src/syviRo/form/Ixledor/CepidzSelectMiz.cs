@@ -10,6 +10,8 @@ using cynevo.Setup.Utility;
 
 namespace syviRo.form.Ixledor
 {
+    // Control is the WinForms one here (the namespace syviRo.Control would otherwise hide it).
+    using Control = System.Windows.Forms.Control;
     public partial class CepidzSelectMiz : UserControl
     {
         /// <summary>
