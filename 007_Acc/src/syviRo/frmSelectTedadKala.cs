@@ -28,7 +28,7 @@ namespace syviRo
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
             ClientSize = new System.Drawing.Size(260, 90);
-            Controls.AddRange(new Control[] { lblTedad, txtTedad, btnOk, btnCancel });
+            Controls.AddRange(new System.Windows.Forms.Control[] { lblTedad, txtTedad, btnOk, btnCancel });
             AcceptButton = btnOk;
             CancelButton = btnCancel;
             btnOk.Click += btnOk_Click;

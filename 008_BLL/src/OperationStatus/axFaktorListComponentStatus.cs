@@ -21,5 +21,8 @@ namespace BLL.OperationStatus
         Successful = OperationSuccessful,
         Successfull = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        Succesfull = OperationSuccessful,
+        Successfuly = OperationSuccessful,
+        sucsses = OperationSuccessful,
     }
 }

@@ -16,5 +16,6 @@ namespace BLL.OperationStatus
         OK = OperationSuccessful,
         Ok = OperationSuccessful,
         SelectOK = OperationSuccessful,
+        OperationWasSuccessful = OperationSuccessful,
     }
 }

@@ -13,5 +13,8 @@ namespace BLL.OperationStatus
         InvalidArgument = 5,
         ExecutedOK = OperationSuccessful,
         Ok = OperationSuccessful,
+        Succesfull = OperationSuccessful,
+        Succesfuly = OperationSuccessful,
+        Success = OperationSuccessful,
     }
 }

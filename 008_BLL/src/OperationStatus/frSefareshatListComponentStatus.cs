@@ -20,5 +20,6 @@ namespace BLL.OperationStatus
         Succeed = OperationSuccessful,
         Success = OperationSuccessful,
         SuccessfulOperation = OperationSuccessful,
+        Succesfuly = OperationSuccessful,
     }
 }

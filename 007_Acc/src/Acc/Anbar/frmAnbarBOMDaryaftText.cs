@@ -204,7 +204,7 @@ namespace Acc.Anbar
         {
             IvAnbarBOMListComponent ivBOMList = new IvAnbarBOMListComponent();
             // Each head is stamped with the current user's code just before it is saved.
-            head.FK_tbl_Users = User.CodeKarbar;
+            head.FK_tbl_Users = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             if (ivBOMList.InsertBOMList(head) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال ثبت کالای ساخته شده " + head.FK_tbl_axKalahaBOM.Code_Kala);

@@ -87,7 +87,7 @@ namespace Acc.Anbar
                     textWriter.Close();
                     // The file is opened only after Close, so the viewer sees the fully written
                     // document.
-                    Report.ShowFileInBrowser (saveFileDialog1.FileName);
+                    cynevo.report.cynevoReport.Report.ShowFileInBrowser (saveFileDialog1.FileName);
                     
                     this.Close();
                 }

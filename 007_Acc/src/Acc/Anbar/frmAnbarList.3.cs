@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Acc.Anbar.ControlAnbar;
 using CL.EntityClasses.Anbar;
+using CL.EntityClasses;
 using BLL.Anbar;
 using static CL.General;
 using cynevo.code;

@@ -113,7 +113,7 @@ namespace Acc.Anbar {
             // If Save fails, those values stay in memory while the form stays open and the error
             // is shown. The change is logged only after a successful save.
             if (BLL.Setting.SettingApplicationComponent.Save()) {
-                BLL.User.axUserLogComponent.InsertUserLogOnManages(UserLogShowAmaliatListFormType.Anbar);
+                BLL.User.axUserLogComponent.InsertUserLogOnManages((int)UserLogShowAmaliatListFormType.Anbar);
                 Close();
             } else {
                 cynevoControl.ErorInSystem();

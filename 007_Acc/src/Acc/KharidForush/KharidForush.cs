@@ -1,5 +1,22 @@
 namespace Acc.KharidForush
 {
+    /// <summary>
+    /// The index of the warehouse list's "link to orders" filter (cmbLinkBySefareshatState: all documents, those
+    /// linked to an order, those without), as the order list sets it when it opens the list to pick documents.
+    /// </summary>
+    public enum LinkBySefareshatState
+    {
+        LinkActive = 1,
+    }
+
+    /// <summary>
+    /// How long (seconds, cynevoControl.ErorInSystem(float, string)) the order list shows that a filter date was saved.
+    /// </summary>
+    public enum ConfirmState
+    {
+        AccessConfirm = 1,
+    }
+
     public enum CahngeFaktorTypeMode
     {
         Faktor = 0,

@@ -1023,7 +1023,7 @@ namespace Acc.KharidForush
         private void FetchHeadFromString(axFaktorList head, string[] strSplit, int iNewNumFaktor)
         {
             // The current user is stamped on each invoice, whatever the file holds.
-            head.Karbar = User.CodeKarbar;
+            head.Karbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             // The number is the one already parsed for grouping, so the header and the grouping
             // always agree.
             head.Num1 = iNewNumFaktor;

@@ -537,7 +537,7 @@ namespace Acc.KharidForush
             FetchFilter(par);
 
             BLL.axFaktorListComponent axFaktorList = new BLL.axFaktorListComponent();
-            int rowcount = axFaktorList.GetRowsCount(par);
+            axFaktorList.GetRowsCount(par);
             // The pager recounts its pages from the filter just built. This must come after
             // FetchFilter, or the count follows an unfilled filter.
             this.selectPageForGridView1.SetCountPageFromRow(par);

@@ -210,7 +210,7 @@ namespace Anbar.Forms
             this.cmbGimatGozari.SelectIndexDefaultSelect = 0;
             this.cmbGimatGozari.Size = new System.Drawing.Size(141, 21);
             this.cmbGimatGozari.TabIndex = 1;
-            this.cmbGimatGozari.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbGimatGozari_OnOnEditItemBySpaceKey);
+            this.cmbGimatGozari.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpaceKey(this.cmbGimatGozari_OnOnEditItemBySpaceKey);
             // 
             // labelAmin1
             // 

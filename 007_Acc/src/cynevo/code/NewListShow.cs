@@ -574,7 +574,7 @@ namespace cynevo.code
         /// <param name="dtFaktorDate"></param>
         /// <param name="iCodeAnbar"></param>
         /// <param name="iSN_Form"></param>
-        public static void ListGimatKala(Form frm, TextBox txt, string CodeKala, string strCodeG1, string strCodeG2, string strCodeG3, string strCodeG4, DateTime dtFaktorDate, int iCodeAnbar, int iSN_Form)
+        public static void ListGimatKala(Form frm, TextBox txt, string CodeKala, string strCodeG1, string strCodeG2, string strCodeG3, string strCodeG4, DateTime dtFaktorDate, int iCodeAnbar, int iSN_Form = 0)
         {
             axKalaha myKala = CynevoCode.ReturnKala(CodeKala);
             // An item with an empty NameKala_Fa is treated as not found, and no dialog opens. The

@@ -75,7 +75,7 @@ namespace Acc.KharidForush.Report
             clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             // The decimal places come from Anbar.CountAsharVahed1. If it is 3, 1234.5 shows as
             // "1,234.500".
-            clmnTedadMande.DefaultCellStyle.Format = "N" + Anbar.CountAsharVahed1;            
+            clmnTedadMande.DefaultCellStyle.Format = "N" + cynevo.Setup.Entities.ManageApp.Anbar.CountAsharVahed1;            
             // This must stay after the fields are set, because the query reads the item code and
             // date from them.
             FetchMogodiKalaInForm();
