@@ -13,6 +13,7 @@ namespace BLL.OperationStatus
         InvalidArgument = 5,
         ExecutedOK = OperationSuccessful,
         Ok = OperationSuccessful,
+        Complete = OperationSuccessful,
         Succesfull = OperationSuccessful,
         Succesfuly = OperationSuccessful,
         Success = OperationSuccessful,
