@@ -9,6 +9,11 @@ namespace CL {
     /// elsewhere, so renumbering a member changes the meaning of saved data.
     /// </summary>
     public partial class General {
+        /// <summary>The values of a PayControl's ValueCheck (a byte), by name as the order form's designer writes
+        /// them (with a Cyrillic Es): Not (0) checks nothing.</summary>
+        public static class ValueСheck {
+            public const byte Not = 0;
+        }
         public enum ImagePicturBoxState {
             Insert=0,
             Load=1,
@@ -822,7 +827,8 @@ namespace CL {
             // The names MoshtariProperties' credit check uses: a sale leaves goods (Khorog), a sale
             // return brings them back in (Voroud).
             General_Sale=Khorog,
-            General_Back_Sale=Voroud
+            General_Back_Sale=Voroud,
+            Kharid = Voroud, Forush = Khorog
         }
 
         public enum StateDataFormType {
