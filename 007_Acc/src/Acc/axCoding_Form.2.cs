@@ -17,7 +17,6 @@ using Acc.User;
 
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.ManageApp;
 using cynevo.code;
 
 namespace Acc

@@ -487,7 +487,7 @@ namespace Acc
                 {
                     GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(
                         this,
-                        GeneralFRM.Forms.UserLogShowAmaliatListFormType.CodingTafsili,
+                        CL.General.UserLogShowAmaliatListFormType.CodingTafsili,
                         txtCodeHesab.Text);
                 }
             }

@@ -256,7 +256,7 @@ namespace Acc
             {
                 // The user activity log opens only for a non-empty code.
                 if (this.txtCodeKala.Text != "")
-                    InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.UserLogShowAmaliatForKalaHa, this.txtCodeKala.Text);
+                    InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.UserLogShowAmaliatForKalaHa, this.txtCodeKala.Text);
             }
             else if (KeyDownManage.F12AltKey(e))
             {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BLL.General;
 using Priroto;
 using GeneralFRM;
 using GeneralFRM.AminControl;

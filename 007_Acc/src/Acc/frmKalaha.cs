@@ -20,7 +20,6 @@ using System.Data.SqlClient;
 using static BLL.LIB.GeneralBLL;
 using BLL.LIB;
 using DALC.LIB;
-using BLL.LIB.Forms;
 using DALC.Official;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Properties;

@@ -158,7 +158,7 @@ namespace Acc
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
             {
                 // Ctrl+F12 shows the user log list filtered to this settings form type.
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.فرم_تنظیمات);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.فرم_تنظیمات);
             }
         }
 

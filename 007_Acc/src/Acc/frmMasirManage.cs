@@ -222,7 +222,7 @@ namespace Acc
             else if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
                 btnOk_Click(sender, e);
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.FormManages);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.FormManages);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using static CL.General;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl.NewList.Code;
 using BLL;
 using static cynevo.code.CynevoCode;
 using TypeCode = CL.General.TypeCode;

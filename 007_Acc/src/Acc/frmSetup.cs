@@ -238,7 +238,7 @@ namespace Acc
             else if (cynevoControl.KeyDownManage.F12ControlKey(e))
             {
                 // Control+F12 shows the user-action log for this form.
-                InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmSetup);
+                InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.frmSetup);
             }
         }
 
@@ -323,7 +323,7 @@ namespace Acc
             // and the form stays open, with every value above already assigned.
             if (SettingApplicationComponent.Save())
             {
-                axUserLogComponent.InsertUserLogOnManages((int)GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmSetup);
+                axUserLogComponent.InsertUserLogOnManages((int)CL.General.UserLogShowAmaliatListFormType.frmSetup);
                 this.Close();
             }
             else

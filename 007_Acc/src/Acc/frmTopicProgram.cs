@@ -112,7 +112,7 @@ namespace Acc
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
             {
                 // Show UserLog Show Amaliat
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.RenvivexSetting);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.RenvivexSetting);
             }
 
         }

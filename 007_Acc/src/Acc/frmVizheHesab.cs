@@ -36,7 +36,7 @@ namespace Acc
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
             {
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.VizheHesab);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.VizheHesab);
             }
         }
 
@@ -79,7 +79,7 @@ namespace Acc
                 if (BLL.Setting.SettingApplicationComponent.Save())
                 {
                     // The change is logged only after a successful save.
-                    BLL.User.axUserLogComponent.InsertUserLogOnManages((int)GeneralFRM.Forms.UserLogShowAmaliatListFormType.VizheHesab);
+                    BLL.User.axUserLogComponent.InsertUserLogOnManages((int)CL.General.UserLogShowAmaliatListFormType.VizheHesab);
                     Close();
                 }
                 else

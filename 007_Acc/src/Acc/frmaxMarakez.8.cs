@@ -7,7 +7,6 @@ using static CL.General;
 using CL;
 using cynevo.controls.PayControl;
 using BLL;
-using BLL.General;
 
 
 namespace Acc

@@ -13,7 +13,6 @@ using cynevo.DataSet;
 using cynevo.code;
 using DALC;
 using GeneralFRM.Forms;
-using DataTable = Priroto.Framework.Data.DataTable;
 using static GeneralFRM.GeneralACT;
 using System.Data.SqlClient;
 

@@ -15011,6 +15011,8 @@ namespace cynevo.DataSet {
             
             private System.Data.DataColumn columnCodeMo4;
             
+            private System.Data.DataColumn columnCodeKala;
+            
             internal sp_tbl_axTarazKolDataTable() : 
                     base("sp_tbl_axTarazKol") {
                 this.InitClass();
@@ -15194,6 +15196,12 @@ namespace cynevo.DataSet {
                 }
             }
             
+            internal System.Data.DataColumn CodeKalaColumn {
+                get {
+                    return this.columnCodeKala;
+                }
+            }
+            
             public sp_tbl_axTarazKolRow this[int index] {
                 get {
                     return ((sp_tbl_axTarazKolRow)(this.Rows[index]));
@@ -15237,7 +15245,8 @@ namespace cynevo.DataSet {
                         string CodeMo1, 
                         string CodeMo2, 
                         string CodeMo3, 
-                        string CodeMo4) {
+                        string CodeMo4, 
+                        string CodeKala) {
                 sp_tbl_axTarazKolRow rowsp_tbl_axTarazKolRow = ((sp_tbl_axTarazKolRow)(this.NewRow()));
                 rowsp_tbl_axTarazKolRow.ItemArray = new object[] {
                         GardeshAvalBed,
@@ -15264,7 +15273,8 @@ namespace cynevo.DataSet {
                         CodeMo1,
                         CodeMo2,
                         CodeMo3,
-                        CodeMo4};
+                        CodeMo4,
+                        CodeKala};
                 this.Rows.Add(rowsp_tbl_axTarazKolRow);
                 return rowsp_tbl_axTarazKolRow;
             }
@@ -15313,6 +15323,7 @@ namespace cynevo.DataSet {
                 this.columnCodeMo2 = this.Columns["CodeMo2"];
                 this.columnCodeMo3 = this.Columns["CodeMo3"];
                 this.columnCodeMo4 = this.Columns["CodeMo4"];
+                this.columnCodeKala = this.Columns["CodeKala"];
             }
             
             private void InitClass() {
@@ -15366,6 +15377,8 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnCodeMo3);
                 this.columnCodeMo4 = new System.Data.DataColumn("CodeMo4", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMo4);
+                this.columnCodeKala = new System.Data.DataColumn("CodeKala", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.columnCodeKala);
             }
             
             public sp_tbl_axTarazKolRow Newsp_tbl_axTarazKolRow() {
@@ -15773,6 +15786,20 @@ namespace cynevo.DataSet {
                 }
             }
             
+            public string CodeKala {
+                get {
+                    try {
+                        return ((string)(this[this.tablesp_tbl_axTarazKol.CodeKalaColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.tablesp_tbl_axTarazKol.CodeKalaColumn] = value;
+                }
+            }
+            
             public bool IsGardeshAvalBedNull() {
                 return this.IsNull(this.tablesp_tbl_axTarazKol.GardeshAvalBedColumn);
             }
@@ -15971,6 +15998,14 @@ namespace cynevo.DataSet {
             
             public void SetCodeMo4Null() {
                 this[this.tablesp_tbl_axTarazKol.CodeMo4Column] = System.Convert.DBNull;
+            }
+            
+            public bool IsCodeKalaNull() {
+                return this.IsNull(this.tablesp_tbl_axTarazKol.CodeKalaColumn);
+            }
+            
+            public void SetCodeKalaNull() {
+                this[this.tablesp_tbl_axTarazKol.CodeKalaColumn] = System.Convert.DBNull;
             }
         }
         
@@ -19603,7 +19638,7 @@ namespace cynevo.DataSet {
                 this.Rows.Add(row);
             }
             
-            public RasCheqFormReportRow AddRasCheqFormReportRow(long DateMabda, string DateMabdaStr, System.DateTime DateRas, string DateRasStr, int TedadRuz, long MablagRas, long MablagBahre, string CodeHesab, string Hesab_Name, System.DateTime Date_Cheq, string Date_CheqStr, long Mablag_Bedehkar, long Mablag_Bestankar, string Num_Cheq, string Sharh) {
+            public RasCheqFormReportRow AddRasCheqFormReportRow(System.DateTime DateMabda, string DateMabdaStr, System.DateTime DateRas, string DateRasStr, int TedadRuz, long MablagRas, long MablagBahre, string CodeHesab, string Hesab_Name, System.DateTime Date_Cheq, string Date_CheqStr, long Mablag_Bedehkar, long Mablag_Bestankar, string Num_Cheq, string Sharh) {
                 RasCheqFormReportRow rowRasCheqFormReportRow = ((RasCheqFormReportRow)(this.NewRow()));
                 rowRasCheqFormReportRow.ItemArray = new object[] {
                         DateMabda,
@@ -19662,7 +19697,7 @@ namespace cynevo.DataSet {
             }
             
             private void InitClass() {
-                this.columnDateMabda = new System.Data.DataColumn("DateMabda", typeof(long), null, System.Data.MappingType.Element);
+                this.columnDateMabda = new System.Data.DataColumn("DateMabda", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnDateMabda);
                 this.columnDateMabdaStr = new System.Data.DataColumn("DateMabdaStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnDateMabdaStr);
@@ -19749,10 +19784,10 @@ namespace cynevo.DataSet {
                 this.tableRasCheqFormReport = ((RasCheqFormReportDataTable)(this.Table));
             }
             
-            public long DateMabda {
+            public System.DateTime DateMabda {
                 get {
                     try {
-                        return ((long)(this[this.tableRasCheqFormReport.DateMabdaColumn]));
+                        return ((System.DateTime)(this[this.tableRasCheqFormReport.DateMabdaColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);

@@ -183,7 +183,7 @@ namespace Acc.Report
             if (SanadShart.CurrentSanadShartNewTypeFilter == SanadShartNewTypeFilter.SelectedDataBase)
             {
                 axGardeshMultiDataBaseComponent GardeshMulti = new axGardeshMultiDataBaseComponent();
-                if (GardeshMulti.LoadReportGardesh(AccDS, ArtFilter) != RecordStatuse.Successful)
+                if (GardeshMulti.LoadReportGardesh(AccDS, ArtFilter) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     return;
@@ -191,7 +191,7 @@ namespace Acc.Report
             }
             else if (ckRizRadifFaktorhaGardesh.Checked)
             {
-                if (Gardesh.LoadArticlesSanadFaktorRizGardesh(ArtFilter, AccDS) != RecordStatuse.Successful)
+                if (Gardesh.LoadArticlesSanadFaktorRizGardesh(ArtFilter, AccDS) != BLL.OperationStatus.axGardeshComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     return;
@@ -199,7 +199,7 @@ namespace Acc.Report
             }
             else
             {
-                if (Gardesh.LoadArticlesSanad(ArtFilter, AccDS) != RecordStatuse.Successful)
+                if (Gardesh.LoadArticlesSanad(ArtFilter, AccDS) != BLL.OperationStatus.axGardeshComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     return;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using static CL.General;
-using CL.General.EnumType;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using cynevo.controls;

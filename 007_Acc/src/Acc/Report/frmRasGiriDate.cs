@@ -10,7 +10,6 @@ using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
 using static CL.General;
-using CL.DataAccessLayer.Official;
 using cynevo.code;
 using GeneralFRM.AminControl;
 
@@ -51,7 +50,7 @@ namespace Acc.Report
 
         private void btnDateRas_Click(object sender, EventArgs e)
         {
-            code.NewListShow.SetDate(this, txtDateMabda);
+            NewListShow.SetDate(this, txtDateMabda);
         }
 
         #endregion

@@ -15,7 +15,6 @@ using static BLL.CynevoCheckCodeS;
 using GeneralFRM;
 using cynevo.DataSet;
 using System.Data.SqlClient;
-using Acc.Forms;
 using cynevo.Setup;
 using TypeCode = CL.General.TypeCode;
 

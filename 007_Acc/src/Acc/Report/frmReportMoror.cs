@@ -5,7 +5,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using static CL.General;
-using CL.Reports.Tables;
 using GeneralFRM.FennotroControl;
 using Setup = cynevo.Setup;
 using TypeCode = CL.General.TypeCode;

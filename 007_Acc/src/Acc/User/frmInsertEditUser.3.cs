@@ -13,7 +13,6 @@ using cynevo.controls;
 using BLL;
 using static CL.General;
 using CL.Security;
-using GF = cynevo.Setup.Utility.cynevoUtility.GeneralTools;
 
 namespace Acc.User
 {

@@ -6,7 +6,6 @@ using static CL.General;
 using CL.EntityClasses;
 using cynevo.code;
 using CL.EntityClasses.Anbar;
-using CL.Anbar;
 using System.Drawing;
 using BLL;
 using GeneralFRM;

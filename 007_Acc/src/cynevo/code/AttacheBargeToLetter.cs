@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Utility;
-using cynevo.Setup.Entities.Utility.cynevoUtility;
 using static cynevo.Setup.Utility.cynevoUtility;
 
-using cynevo.NaghshemehanTools.MessagingTools.Email;
 
 using cynevo.pulse;
 
@@ -16,15 +13,11 @@ using cynevo.DataSet;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.Sanad;
 using CL.EntityClasses.Warranty;
 
 using BLL;
 using BLL.LIB;
 using BLL.Cash;
-using BLL.Acc.Anbar;
-using BLL.Acc.Faktor;
-using BLL.Acc.Sanad;
 using BLL.Official;
 using BLL.Warranty;
 

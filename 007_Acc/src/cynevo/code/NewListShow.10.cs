@@ -1,11 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.CynevoCode;
 using CL;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Faktor;
 using GeneralFRM.Forms;
 using StaticData = CL.General;
 

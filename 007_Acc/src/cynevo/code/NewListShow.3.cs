@@ -14,7 +14,6 @@ using CL.EntityClasses;
 using Acc.ControlForm;
 using Acc.Amval;
 using CL.EntityClasses.Amval;
-using cynevo.renvivex.Indicators.Amval;
 using TypeCode = CL.General.TypeCode;
 
 

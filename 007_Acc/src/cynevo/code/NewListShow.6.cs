@@ -17,16 +17,13 @@ using Acc.Cash;
 using cynevo.controls;
 using cynevo.pulse;
 using System.Collections.Generic;
-using Acc.ControlForm.Anbar;
 using Acc.Anbar;
 using cynevo.Cash.form.Faktors.cpeds;
 using static GeneralFRM.GeneralACT;
-using CL.General.Ware;
 using SolriVel;
 using cynevo.renvivex.ScaleBascol;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.Forms;
-using cynevo.Setup.Services;
 using OperationStatus = BLL.OperationStatus;
 
 namespace cynevo.code

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.pulse;
-using CL.Security.AppRoles.Main.Finance.Taraz;
 using static CL.Security.AppRoles;
 using cynevo.renvivex.CodeForm;
-using CL.Security.AppRoles.Main.Factor;
-using CL.Security.AppRoles.Main.Finance;
 using static CL.Security.AppRoles.Main.Anbar;
-using CL.Security.AppRoles.Main.Anbar.Shopping;
 using static CL.Security.AppRoles.Main.Anbar.FormType;
 using CL.EntityClasses.Anbar;
 

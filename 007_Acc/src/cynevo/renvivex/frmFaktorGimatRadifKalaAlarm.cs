@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Database;
 
 namespace cynevo.renvivex
 {

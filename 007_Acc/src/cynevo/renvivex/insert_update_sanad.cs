@@ -1,7 +1,6 @@
 using System;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Sanad;
 namespace cynevo.renvivex
 {
    public class InsertUpdateSanad

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using static CL.General;
-using CL.Acc.General;
 using CL.EntityClasses;
 using BLL;
 using BLL.OperationStatus;

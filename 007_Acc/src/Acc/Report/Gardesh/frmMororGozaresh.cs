@@ -10,7 +10,6 @@ using static cynevo.code.NewListShow;
 using GeneralFRM.FennotroControl;
 using BLL;
 using CL.EntityClasses;
-using CL.General.Validator;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using cynevo.DataSet;

@@ -104,8 +104,8 @@ namespace Acc.Report.Taraz
                     CheckChangeHesabKolTaraz(iData);
                     CheckChangeHesabMo1Taraz(iData);
                     CheckChangeHesabMo2Taraz(iData);
-                    CheckChangeHesabMo3Taraz(iData);
-                    CheckChangeHesabMo4Taraz(iData);
+                    CheckChangeHesabMo3(iData);
+                    CheckChangeHesabMo4(iData);
                     CheckChangeHesabMarkaz1Taraz(iData);
                     CheckChangeHesabMarkaz2Taraz(iData);
                     CheckChangeHesabMarkaz3Taraz(iData);

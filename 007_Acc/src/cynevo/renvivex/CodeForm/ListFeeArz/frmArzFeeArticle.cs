@@ -1,7 +1,6 @@
 using cynevo.code;
 using cynevo.controls;
 using cynevo.Setup.Utility;
-using GeneralFRM._Tools.General;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using CL;
-using GeneralFRM.Language;
 using CL.EntityClasses;
 using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Accounting.axArzFee.Entities;

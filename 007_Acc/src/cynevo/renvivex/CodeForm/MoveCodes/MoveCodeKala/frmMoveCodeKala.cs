@@ -8,11 +8,10 @@ using TTMS64;
 using CrystalDecisions;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports;
-using cynevo.SKHHC.BLL.General;
 
 namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
 {
-    public  partial class frmMoveCodeKala : cynevo.renvivex.GeneralFRM.AminControl.FormAmin
+    public  partial class frmMoveCodeKala : global::GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Holds the last inspection result and stays null until an inspection returns data.
