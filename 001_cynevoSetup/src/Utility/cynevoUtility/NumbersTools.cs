@@ -175,6 +175,12 @@ namespace cynevo.Setup.Utility
                 return InsertComma(value);
             }
 
+            /// <summary>The TextChanged handlers' form: the sender is the box being typed in.</summary>
+            public static void InsertComma(object sender)
+            {
+                InsertComma(sender as TextBox);
+            }
+
             /// <summary>
             /// Puts the separators into the text of the box while the user types, keeping the
             /// caret the same number of digits from the end.

@@ -244,6 +244,14 @@ namespace cynevo.controls
                     return;
                 FilterNumbricKeyPrees(e);
             }
+            /// <summary>As FilterNumbricKeyPrees(e, allowed), and with allowDecimal a decimal point passes too.</summary>
+            public static void FilterNumbricKeyPrees(KeyPressEventArgs e, char allowed, bool allowDecimal)
+            {
+                NormalizeDigit(e);
+                if (e.KeyChar == allowed)
+                    return;
+                FilterNumbricKeyPrees(e, allowDecimal);
+            }
             /// <summary>For an amount box: digits, and one decimal point while the box has none.</summary>
             public static void FilterNumbricKeyPrees(KeyPressEventArgs e, object sender)
             {

@@ -410,7 +410,7 @@ namespace Acc.Report
             {
                 // On a failed load the error is shown and nothing is printed, even if some rows
                 // were already filled.
-                if (comp.LoadArticlesSanadFaktorRizGardesh(arf, aD) != OperationStatus.OperationSuccessful)
+                if (comp.LoadArticlesSanadFaktorRizGardesh(arf, aD) != OperationStatus.axGardeshComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     return;
@@ -418,7 +418,7 @@ namespace Acc.Report
             }
             else
             {
-                if (comp.LoadArticlesSanad(arf, aD) != OperationStatus.OperationSuccessful)
+                if (comp.LoadArticlesSanad(arf, aD) != OperationStatus.axGardeshComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     return;

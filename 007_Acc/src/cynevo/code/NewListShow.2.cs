@@ -19,7 +19,7 @@ namespace cynevo.code
     {
         public static void SetDate(Form frm, TextBox txt)
         {
-            AminControl.frmTaghvim frmTghvim = new AminControl.frmTaghvim();
+            global::GeneralFRM.FennotroControl.frmTaghvim frmTghvim = new global::GeneralFRM.FennotroControl.frmTaghvim();
             frmTghvim.Font = frm.Font;
             #region Start & Finish
             // The calendar's height is used as the horizontal offset. When the result is zero or
@@ -97,7 +97,7 @@ namespace cynevo.code
         /// </summary>
         public static void SetDate(Form frm, MaskedTextBox txt)
         {
-            AminControl.frmTaghvim frmTghvim = new AminControl.frmTaghvim();
+            global::GeneralFRM.FennotroControl.frmTaghvim frmTghvim = new global::GeneralFRM.FennotroControl.frmTaghvim();
             frmTghvim.Font = frm.Font;
             #region Start & Finish
             int left = frm.Left + txt.Left - (frmTghvim.Height - 30);
@@ -141,7 +141,7 @@ namespace cynevo.code
             // when FilterNumbricKeyPrees itself marks the key handled.
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -166,7 +166,7 @@ namespace cynevo.code
         /// The tree dialogs are judged by ReturnCode, not DialogResult. An empty code leaves the
         /// field as it was. Only the account tree receives FK_tbl_IvAnbarType.
         /// </summary>
-        public static void ListDerakhtiOpen(Form frm, TextBox txt, TypeCode typ, bool _IsSelect, List<string> codeList, int FK_tbl_IvAnbarType)
+        public static void ListDerakhtiOpen(Form frm, TextBox txt, TypeCode typ, bool _IsSelect, List<string> codeList, int FK_tbl_IvAnbarType = 0)
         {
             if (typ == TypeCode.Hesab)
             {
@@ -492,7 +492,7 @@ namespace cynevo.code
         {
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -532,7 +532,7 @@ namespace cynevo.code
         {
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -548,7 +548,7 @@ namespace cynevo.code
         {
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -630,7 +630,7 @@ namespace cynevo.code
 
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -648,7 +648,7 @@ namespace cynevo.code
         {
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')
@@ -667,7 +667,7 @@ namespace cynevo.code
         {
             if (!e.Handled)
             {
-                e.FilterNumbricKeyPrees();
+                cynevo.controls.cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
                 if (e.Handled)
                 {
                     if (e.KeyChar != ' ')

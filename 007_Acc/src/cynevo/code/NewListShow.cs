@@ -747,7 +747,7 @@ namespace cynevo.code
         /// <param name="txt"></param>
         public static void SetDateMiladi(Form frm, System.Windows.Forms.TextBox txt)
         {
-            AminControl.frmTaghvim frDate = new AminControl.frmTaghvim(true);
+            global::GeneralFRM.FennotroControl.frmTaghvim frDate = new global::GeneralFRM.FennotroControl.frmTaghvim(true);
             frDate.Font = frm.Font;
 
             // Left is the form's left plus the box's left, minus the calendar's height less 30. It
@@ -815,7 +815,7 @@ namespace cynevo.code
         /// </summary>
         public static void SetDateMiladi(Form frm, System.Windows.Forms.MaskedTextBox txt)
         {
-            AminControl.frmTaghvim frDate = new AminControl.frmTaghvim(true);
+            global::GeneralFRM.FennotroControl.frmTaghvim frDate = new global::GeneralFRM.FennotroControl.frmTaghvim(true);
             frDate.Font = frm.Font;
 
             int mLeft = frm.Left + txt.Left - (frDate.Height - 30);

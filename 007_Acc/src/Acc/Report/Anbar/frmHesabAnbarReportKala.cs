@@ -246,7 +246,7 @@ namespace Acc.Report.Anbar
                         FetchColumnsVisible(axClmn);
                         // The review form gets the same filter and form type used to load acData,
                         // and its header is filled from that filter.
-                        Object.Hesabdari.frmMororReportAnbarHesabdari ax = new frmMororReportAnbarHesabdari(acData, axFil, _CurrentHesabAnbarReportFormType, axClmn);
+                        frmMororReportAnbarHesabdari ax = new frmMororReportAnbarHesabdari(acData, axFil, _CurrentHesabAnbarReportFormType, axClmn);
                         ax.MdiParent = MdiParent;
                         ax.reportShartHeader1.FetchShartReport(axFil);
                         ax.Show();

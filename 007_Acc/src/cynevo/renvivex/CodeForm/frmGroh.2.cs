@@ -234,7 +234,7 @@ namespace cynevo.renvivex.CodeForm
                 {
                     // Code1 is only a starting value, because the switch below sets t on every
                     // path.
-                    var t = UserLogShowAmaliatListFormType.Code1;
+                    var t = CL.General.UserLogShowAmaliatListFormType.Code1;
 
                     // Each group type picks its own log list. GrohType.Groh1 and any unlisted type
                     // fall to Code1. This follows the same order as
@@ -243,29 +243,29 @@ namespace cynevo.renvivex.CodeForm
                     switch (this.CurrentGrohType)
                     {
                         case CL.General.GrohType.Groh1:
-                            t = UserLogShowAmaliatListFormType.Code2;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code2;
                             break;
                         case CL.General.GrohType.Groh2:
-                            t = UserLogShowAmaliatListFormType.Code3;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code3;
 
                             break;
                         case CL.General.GrohType.Groh3:
-                            t = UserLogShowAmaliatListFormType.Code4;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code4;
                             break;
                         case CL.General.GrohType.Groh4:
-                            t = UserLogShowAmaliatListFormType.Code5;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code5;
                             break;
                         case CL.General.GrohType.Groh5:
-                            t = UserLogShowAmaliatListFormType.Code6;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code6;
                             break;
                         case CL.General.GrohType.Groh6:
-                            t = UserLogShowAmaliatListFormType.Code7;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code7;
                             break;
                         case CL.General.GrohType.Groh7:
-                            t = UserLogShowAmaliatListFormType.Code8;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code8;
                             break;
                         default:
-                            t = UserLogShowAmaliatListFormType.Code1;
+                            t = CL.General.UserLogShowAmaliatListFormType.Code1;
                             break;
                     }
                     // The log is filtered by the code text as typed.

@@ -84,10 +84,10 @@ namespace cynevo.renvivex.CodeForm
         public TextBoxFennotro txtGimat9;
         public TextBoxFennotro txtGimat2;
         private TableLayoutPanel tableLayoutPanel1;
-        internal CodehaView txtCodeMarkaz1;
-        internal CodehaView txtCodeMarkaz3;
-        internal CodehaView txtCodeMarkaz2;
-        internal CodehaView txtCodeHesab;
+        internal Contorols.CodehaView txtCodeMarkaz1;
+        internal Contorols.CodehaView txtCodeMarkaz3;
+        internal Contorols.CodehaView txtCodeMarkaz2;
+        internal Contorols.CodehaView txtCodeHesab;
         private PayLabelAndTextBox txtAdress4New;
         private PayLabelAndTextBox txtAdress3New;
         private PayLabelAndTextBox txtAdress2New;
@@ -133,7 +133,7 @@ namespace cynevo.renvivex.CodeForm
         private LabelAmin lblEtebarMoshtari2;
         private LabelAmin lblEtebarMoshtari1;
         private ButtonFennotro btnInsertMarksAdrress;
-        private CodehaView txtSectorAddress;
+        private Contorols.CodehaView txtSectorAddress;
         private GroupBoxAmin groupBoxFennotro2;
         private GroupBoxAmin groupBoxFennotro1;
         private System.ComponentModel.IContainer components = null;
