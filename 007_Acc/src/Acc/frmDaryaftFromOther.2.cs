@@ -39,7 +39,7 @@ namespace Acc
                     // The article count is stored as read from the header. It is not compared with
                     // the number of articles matched below.
                     axHdrSan.Tedad_Article = NumbersTools.ConvertString2Int(NumbersTools.ReturnSubstringFromString(asndSer, 167, 6, false));
-                    axHdrSan.User_Insert_Sanad = User.NameKarbar;
+                    axHdrSan.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
                     List<axArticleSanad> lstArtSanad = new List<axArticleSanad>();
                     // Every header scans the whole article list, so the work grows with headers
                     // times articles. An article belongs to the header whose serial (header offset
@@ -142,7 +142,7 @@ namespace Acc
                     axHdrSan.Sharh_Sanad = StringIranSystemConvert(NumbersTools.ReturnSubstringFromString(asndSer, 47, 90, true));
                     axHdrSan.Mablag_Sanad = NumbersTools.ConvertString2Long(NumbersTools.ReturnSubstringFromString(asndSer, 137, 15, false));
                     axHdrSan.Tedad_Article = NumbersTools.ConvertString2Int(NumbersTools.ReturnSubstringFromString(asndSer, 167, 6, false));
-                    axHdrSan.User_Insert_Sanad = User.NameKarbar;
+                    axHdrSan.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
                     if (ckGahteiSanad.Checked)
                         axHdrSan.IsGhateiSanad = true;
                     List<axArticleSanad> lstArtSanad = new List<axArticleSanad>();

@@ -522,7 +522,7 @@ namespace Acc
 						}
 						if (axHeaderSanad.Num_Sanad == 0)
 						{
-							axHeaderSanad.User_Insert_Sanad = User.NameKarbar;
+							axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
 							axHeaderSanad.Num_Sanad = num;
 							if (((CheckBox)ckConvertMiladi2ShamsiTextFile).Checked)
 							{
@@ -555,7 +555,7 @@ namespace Acc
 						}
 						list.Add(axHeaderSanad);
 						axHeaderSanad = new axHeaderSanad();
-						axHeaderSanad.User_Insert_Sanad = User.NameKarbar;
+						axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
 						axHeaderSanad.Num_Sanad = num;
 						if (((CheckBox)ckConvertMiladi2ShamsiTextFile).Checked)
 						{

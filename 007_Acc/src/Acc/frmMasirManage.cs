@@ -286,17 +286,17 @@ namespace Acc
         /// </summary>
         private void lblBackupMasirFull_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Report.ShowFileInBrowser(this.lblBackupMasirFull.Text);
+            cynevo.report.cynevoReport.Report.ShowFileInBrowser(this.lblBackupMasirFull.Text);
         }
 
         private void lblTempMasirFull_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Report.ShowFileInBrowser(this.lblTempMasirFull.Text);
+            cynevo.report.cynevoReport.Report.ShowFileInBrowser(this.lblTempMasirFull.Text);
         }
 
         private void lblReportMasirFull_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Report.ShowFileInBrowser(this.lblReportMasirFull.Text);
+            cynevo.report.cynevoReport.Report.ShowFileInBrowser(this.lblReportMasirFull.Text);
         }
 
         protected override void Dispose(bool disposing)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CL;
 using static CL.General;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc
 {

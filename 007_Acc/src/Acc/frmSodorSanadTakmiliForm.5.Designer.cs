@@ -1,6 +1,7 @@
 using CL;
 using static CL.General;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc
 {

@@ -46,7 +46,7 @@ namespace Acc
             txtSharhParametr1.TextString = data.SharhParametr1;
             txtSharhParametr2.TextString = data.SharhParametr2;
             txtSharhParametr3.TextString = data.SharhParametr3;
-            velmeRia.TextString = data.SharhParametr4;
+            txtSharhParametr4.TextString = data.SharhParametr4;
             txtSharhParametr5.TextString = data.SharhParametr5;
 
             txtSharhParametr6.TextString = data.SharhParametr6;

@@ -555,7 +555,7 @@ namespace Acc
             this.grpEtebaMoshtari.TabStop = false;
             ((Control)this.txtEtebarMoshtari2).AllowDrop = true;
             ((Control)this.txtEtebarMoshtari2).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtEtebarMoshtari2.DataType = TextType.Number;
+            this.txtEtebarMoshtari2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEtebarMoshtari2.HistoryString = (string)null;
             this.txtEtebarMoshtari2.InsertVirgol = true;
             ((Control)this.txtEtebarMoshtari2).Location = new Point(14, 45);
@@ -566,7 +566,7 @@ namespace Acc
             ((Control)this.txtEtebarMoshtari2).TabIndex = 3;
             ((Control)this.txtEtebarMoshtari1).AllowDrop = true;
             ((Control)this.txtEtebarMoshtari1).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtEtebarMoshtari1.DataType = TextType.Number;
+            this.txtEtebarMoshtari1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEtebarMoshtari1.HistoryString = (string)null;
             this.txtEtebarMoshtari1.InsertVirgol = true;
             ((Control)this.txtEtebarMoshtari1).Location = new Point(14, 19);

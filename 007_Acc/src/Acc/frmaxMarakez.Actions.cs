@@ -47,7 +47,7 @@ namespace Acc
                 SharhParametr1 = txtSharhParametr1.TextString,
                 SharhParametr2 = txtSharhParametr2.TextString,
                 SharhParametr3 = txtSharhParametr3.TextString,
-                SharhParametr4 = velmeRia.TextString,
+                SharhParametr4 = txtSharhParametr4.TextString,
                 SharhParametr5 = txtSharhParametr5.TextString,
                 SharhParametr6 = txtSharhParametr6.TextString,
                 SharhParametr7 = txtSharhParametr7.TextString,

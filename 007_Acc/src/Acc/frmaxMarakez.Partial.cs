@@ -590,8 +590,23 @@ namespace Acc
             axMarakez objh = FetchScreenToaxMarkaz();
             // The code is blanked so a paste carries the centre's data but not its code.
             objax.Code = "";
-            CopyPastMarkaz = new ad<axMarakezParametrs, axMarakez>(objax, objh);
+            CopyPastMarkaz = new Tuple<axMarakezParametrs, axMarakez>(objax, objh);
 
+        }
+
+        /// <summary>
+        /// Puts the copied centre's data and parameters on the screen, under the code now in the
+        /// code box; nothing happens before a copy.
+        /// </summary>
+        private void btnPast_Click(object sender, EventArgs e)
+        {
+            var copy = CopyPastMarkaz as Tuple<axMarakezParametrs, axMarakez>;
+            if (copy == null)
+                return;
+            string code = txtCodeMarkaz.Text;
+            FetchMarkazToForm(copy.Item2);
+            FetchParameters(copy.Item1);
+            txtCodeMarkaz.Text = code;
         }
     }
 }
