@@ -166,7 +166,7 @@ namespace Acc
             }
             axLinkMarkazComponent LinkMarkaz = new axLinkMarkazComponent();
             LinkMarkaz.DeleteLinkHesabBeMarkaz1(_axLinkMarkaz1);
-            if (LinkMarkaz.InsertLinkMarkaz1(ListLinkMarkazs) != OperationStatus.axLinkMarkazComponentStatus.Succes)
+            if (LinkMarkaz.InsertLinkMarkaz1(ListLinkMarkazs) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در برقراری ارتباط بین حساب و " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used);
             }
@@ -186,7 +186,7 @@ namespace Acc
             }
             axLinkMarkazComponent LinkMarkaz = new axLinkMarkazComponent();
             LinkMarkaz.DeleteLinkHesabBeMarkaz2(_axLinkMarkaz1);
-            if (LinkMarkaz.InsertLinkMarkaz2(ListLinkMarkazs) != OperationStatus.axLinkMarkazComponentStatus.Succes)
+            if (LinkMarkaz.InsertLinkMarkaz2(ListLinkMarkazs) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در برقراری ارتباط بین حساب و " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used);
             }
@@ -206,7 +206,7 @@ namespace Acc
             }
             axLinkMarkazComponent LinkMarkaz = new axLinkMarkazComponent();
             LinkMarkaz.DeleteLinkHesabBeMarkaz3(_axLinkMarkaz1);
-            if (LinkMarkaz.InsertLinkMarkaz3(ListLinkMarkazs) != OperationStatus.axLinkMarkazComponentStatus.Succes)
+            if (LinkMarkaz.InsertLinkMarkaz3(ListLinkMarkazs) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در برقراری ارتباط بین حساب و " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used);
             }

@@ -198,7 +198,7 @@ namespace Acc
         /// </summary>
         private void btnManageCredit_Click(object sender, System.EventArgs e)
         {
-            ControlForm.HesabAndMarkazCredit.frmHesabAndMarkazCreditManage frm = new ControlForm.HesabAndMarkazCredit.frmHesabAndMarkazCreditManage();
+            ControlForm.frmHesabAndMarkazCredit frm = new ControlForm.frmHesabAndMarkazCredit();
             // Makes the new window a child of this form's MDI parent. If this form has no MDI
             // parent, the value is null and the window opens as a normal top-level form.
             frm.MdiParent = MdiParent;

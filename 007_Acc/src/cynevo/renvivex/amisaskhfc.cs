@@ -64,7 +64,7 @@ namespace cynevo.renvivex
 
                 // This reset runs only when a year was actually chosen, before the progress form
                 // switches the database.
-                Official.AttacheBargeToLetter.ResetAllList();
+                cynevo.code.NewListShow.Official.AttacheBargeToLetter.ResetAllList();
                 GeneralFRM.Forms.frmSelectYearProgressShow frmShow = new GeneralFRM.Forms.frmSelectYearProgressShow(frm.ReturnDataBaseWork );
                 frmShow.Font = ManageObject.MainForm.Font;
                 frmShow.ShowDialog(ManageObject.MainForm);
