@@ -7,6 +7,39 @@ namespace CL.EntityClasses
     /// </summary>
     public class axReportFilterNew : BaseReportFilter
     {
+        /// <summary>
+        /// The letter-list filters, as the index of the filter combos: 0 means no filter.
+        /// </summary>
+        public enum FilterByAttachedFileTypeOutboxLetter
+        {
+            WithAttached = 1,
+            WithoutAttached = 2
+        }
+        public enum FilterByViewedType
+        {
+            UNRead = 1,
+            Read = 2
+        }
+        /// <summary>
+        /// No deadline, a deadline not yet passed, a passed deadline.
+        /// </summary>
+        public enum FilterByExpiredType
+        {
+            GeneralExpireList = 1,
+            ToExpireList = 2,
+            CrashExpireList = 3
+        }
+        /// <summary>
+        /// Not replied, replied, replied within the deadline, replied after it.
+        /// </summary>
+        public enum FilterByReplyType
+        {
+            NoReplied = 1,
+            Replied = 2,
+            ToReplyList = 3,
+            CrashList = 4
+        }
+
         public int CodeKalaStateType { get; set; }
 
         public string SharhReportForExportHtml1 { get; set; }

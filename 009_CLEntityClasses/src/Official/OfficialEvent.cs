@@ -14,6 +14,42 @@ namespace CL.EntityClasses.Official
     /// </summary>
     public class EventsFilter : BaseSearchParameter, ICompanyFilter
     {
+        /// <summary>
+        /// The values of FollowPersonelType, StateEvent and MohlatPeigiriState: the index of the matching
+        /// combo of the event list. FollowPersonelType -1 and MohlatPeigiriState 0 mean no filter.
+        /// </summary>
+        public enum enumFollowPersonelType
+        {
+            Personel = 0,
+            FollowPersonel = 1,
+            Creator = 2,
+            CreatorAndPersonel = 3
+        }
+        /// <summary>
+        /// Open, done, all, cancelled; any other value keeps the events that are not cancelled.
+        /// </summary>
+        public enum enumStateEvent
+        {
+            Terminated = 0,
+            EndedWithLetter = 1,
+            All = 2,
+            EndedWithoutLetter = 3
+        }
+        /// <summary>
+        /// No deadline, a deadline, time left, deadline passed, passed by less than two days, by less than
+        /// a week, by more than a week.
+        /// </summary>
+        public enum enumMohlatPeigiriState
+        {
+            H = 1,
+            Fardashteh = 2,
+            FardaBayad = 3,
+            DarMohlat = 4,
+            AzNoBayadBogzarad = 5,
+            DarLahzeheBogozarad = 6,
+            OverMohlatPeigiri = 7
+        }
+
         public int? CurrentID { get; set; }
         /// <summary>
         /// The date bounds are strings, not DateTime. Their format is whatever the consumer of this
