@@ -1,0 +1,155 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
+using GeneralFRM.Forms;
+using GeneralFRM.Forms.DGVPrint;
+using PrintDataGrid;
+using Xunit;
+
+namespace Acc.Tests
+{
+    public class GeneralFrmTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void ArticleGridWritesAmountsWithCommasLeavesZeroEmptyAndReadsThemBack()
+        {
+            using (var form = new Form())
+            {
+                var grid = new GridViewFennotro { AllowUserToAddRows = false };
+                var kala = new DataGridViewTextBoxColumn { Name = "clmnCodeKala" };
+                var mablag = new DataGridViewTextBoxColumn { Name = "clmnMablag" };
+                grid.Columns.AddRange(kala, mablag);
+                form.Controls.Add(grid);
+                grid.Rows.Add(2);
+
+                grid.SetValueCell(0, kala, "1001", false);
+                grid.SetValueCell(0, mablag, 2500000L, true);
+                Assert.Equal("1001", grid.ReturnCodeKalaFromGridRow(0));
+                Assert.Equal("2,500,000", grid.ReturnCellValue(0, mablag));
+
+                grid.SetValueCell(grid.Rows[1], mablag, 0, true);
+                Assert.Equal("", grid.ReturnCellValue(1, mablag));
+                grid.SetValueCell(grid.Rows[1], mablag, 0, false, true);
+                Assert.Equal("0", grid.ReturnCellValue(1, mablag));
+            }
+        }
+
+        [Fact]
+        public void ColumnChooserHidesAndShowsTheGridsColumns()
+        {
+            var grid = new GridViewFennotro();
+            grid.Columns.Add("clmnSharh", "شرح");
+            grid.Columns.Add("clmnMablag", "مبلغ");
+            using (var frm = new frmGridViewShowAndHideColumns(grid))
+            {
+                frm.Show();
+                var list = Find<CheckedListBox>(frm, "chkColumns");
+                Assert.Equal(new[] { "شرح", "مبلغ" }, list.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.True(list.GetItemChecked(1));
+
+                list.SetItemChecked(1, false);
+                Assert.False(grid.Columns["clmnMablag"].Visible);
+                list.SetItemChecked(1, true);
+                Assert.True(grid.Columns["clmnMablag"].Visible);
+            }
+        }
+
+        [Fact]
+        public void CalendarLaysTheMonthFromSaturdayAndTakesTheClickedDay()
+        {
+            using (var frm = new frmTaghvim())
+            {
+                // 1402/12/29 is 19 March 2024; the next month, Farvardin 1403, begins on a Wednesday.
+                frm.ReturnDateSelect = new DateTime(2024, 3, 19);
+                frm.Show();
+                Assert.Equal("1402/12/29", frm.ReturnDateShamsi());
+
+                Find<Button>(frm, "btnNextMonth").PerformClick();
+                Assert.Equal("1403/01/29", frm.ReturnDateShamsi());
+                var firstDay = Find<Button>(frm, "btnDay4");
+                Assert.Equal("1", firstDay.Text);
+                Assert.False(Find<Button>(frm, "btnDay3").Enabled);
+
+                firstDay.PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal("1403/01/01", frm.ReturnDateShamsi());
+                Assert.Equal(new DateTime(2024, 3, 20), frm.ReturnDateSelect);
+            }
+        }
+
+        /// <summary>Runs the document's pages on a bitmap (no printer here) and counts them.</summary>
+        private static int PrintedPages(PrintDocument document)
+        {
+            var type = typeof(PrintDocument);
+            type.GetMethod("OnBeginPrint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(document, new object[] { new PrintEventArgs() });
+            var onPrintPage = type.GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var page = new Bitmap(827, 1169))
+            using (var graphics = Graphics.FromImage(page))
+            {
+                int pages = 0;
+                PrintPageEventArgs e;
+                do
+                {
+                    e = new PrintPageEventArgs(graphics, new Rectangle(50, 50, 727, 1069), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                    onPrintPage.Invoke(document, new object[] { e });
+                    pages++;
+                } while (e.HasMorePages && pages < 100);
+                return pages;
+            }
+        }
+
+        [Fact]
+        public void PrintOfAGridRunsOverAsManyPagesAsItsRowsNeed()
+        {
+            using (var form = new Form { Text = "لیست" })
+            {
+                var grid = new GridViewFennotro { AllowUserToAddRows = false };
+                grid.Columns.Add("clmnCode", "کد");
+                grid.Columns.Add("clmnName", "نام");
+                form.Controls.Add(grid);
+                form.Show();
+                int pagesOfOneRow = 0, pagesOfAll = 0;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (open is PrinteOptions options)
+                            options.DialogResult = DialogResult.OK;
+                        else if (open is frmPrintOptionsPreView preview)
+                        {
+                            var document = preview.Controls.OfType<PrintPreviewControl>().Single().Document;
+                            if (grid.Rows.Count == 1)
+                                pagesOfOneRow = PrintedPages(document);
+                            else
+                                pagesOfAll = PrintedPages(document);
+                            preview.Close();
+                        }
+                        else if (open != form)
+                            open.Close();
+                    }
+                };
+                timer.Start();
+                grid.Rows.Add(1, "ردیف");
+                new PrintDGV().Print_DataGridView(grid);
+                for (int i = 2; i <= 150; i++)
+                    grid.Rows.Add(i, "ردیف " + i);
+                new PrintDGV().Print_DataGridView(grid);
+                timer.Stop();
+
+                Assert.Equal(1, pagesOfOneRow);
+                Assert.True(pagesOfAll > 1, "150 rows on one page");
+            }
+        }
+    }
+}
