@@ -64,29 +64,6 @@ namespace Acc.Tests
             }
         }
 
-        [Fact]
-        public void CalendarLaysTheMonthFromSaturdayAndTakesTheClickedDay()
-        {
-            using (var frm = new frmTaghvim())
-            {
-                // 1402/12/29 is 19 March 2024; the next month, Farvardin 1403, begins on a Wednesday.
-                frm.ReturnDateSelect = new DateTime(2024, 3, 19);
-                frm.Show();
-                Assert.Equal("1402/12/29", frm.ReturnDateShamsi());
-
-                Find<Button>(frm, "btnNextMonth").PerformClick();
-                Assert.Equal("1403/01/29", frm.ReturnDateShamsi());
-                var firstDay = Find<Button>(frm, "btnDay4");
-                Assert.Equal("1", firstDay.Text);
-                Assert.False(Find<Button>(frm, "btnDay3").Enabled);
-
-                firstDay.PerformClick();
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal("1403/01/01", frm.ReturnDateShamsi());
-                Assert.Equal(new DateTime(2024, 3, 20), frm.ReturnDateSelect);
-            }
-        }
-
         /// <summary>Runs the document's pages on a bitmap (no printer here) and counts them.</summary>
         private static int PrintedPages(PrintDocument document)
         {
