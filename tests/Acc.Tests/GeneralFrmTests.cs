@@ -128,5 +128,34 @@ namespace Acc.Tests
                 Assert.True(pagesOfAll > 1, "150 rows on one page");
             }
         }
+
+        private class TypedBox : TextBoxFennotro
+        {
+            public bool Type(char c)
+            {
+                var e = new KeyPressEventArgs(c);
+                OnKeyPress(e);
+                return e.Handled;
+            }
+        }
+
+        [Fact]
+        public void NumberBoxOnAFormTakesDigitsRefusesLettersAndNeverShowsZero()
+        {
+            using (var form = new FormAmin())
+            {
+                var box = new TypedBox { DataType = TextType.Number };
+                form.Controls.Add(box);
+                form.Show();
+                Assert.False(box.Type('7'));
+                Assert.True(box.Type('a'));
+                Assert.True(box.Type('\r'));
+
+                box.SetTextInt(1250);
+                Assert.Equal(1250, box.TextInt);
+                box.SetTextInt(0);
+                Assert.Equal("", box.Text);
+            }
+        }
     }
 }
