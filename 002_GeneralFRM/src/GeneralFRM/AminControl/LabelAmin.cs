@@ -183,5 +183,11 @@ namespace GeneralFRM.AminControl
             this.components = new System.ComponentModel.Container();
 
         }
+
+        /// <summary>Shows the text from any thread (cynevoControl.ObjectSet.LabelSet).</summary>
+        public void SetLabelText(string text)
+        {
+            cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(this, text);
+        }
     }
 }

@@ -303,5 +303,11 @@ namespace GeneralFRM.FennotroControl
 
             base.OnMouseUp(e);
         }
+
+        /// <summary>Enables or disables the button from any thread (cynevoControl.ObjectSet.ButtonSet).</summary>
+        public void SetButtonEnable(bool enable)
+        {
+            cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(this, enable);
+        }
     }
 }
