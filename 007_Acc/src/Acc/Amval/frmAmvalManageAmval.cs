@@ -234,7 +234,7 @@ namespace Acc.Amval
             }
             else if (cynevoControl.KeyDownManage.F12ControlKey(e))
             {
-                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.ManageAmval);
+                GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.ManageAmval);
             }
         }
 

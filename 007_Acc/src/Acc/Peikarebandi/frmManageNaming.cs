@@ -97,7 +97,7 @@ namespace Acc.Peikarebandi
             {
                 // Control+F12 opens the user log view for the EditEnvironment form type instead of
                 // moving focus.
-                InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.EditEnvironment);
+                InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.EditEnvironment);
             }
         }
         #endregion Methods(private)

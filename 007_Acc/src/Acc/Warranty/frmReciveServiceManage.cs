@@ -187,7 +187,7 @@ namespace Acc.Warranty
                 // passed to the F12 log viewer in the KeyDown handler, so changing one without the
                 // other separates the records written from the records shown.
                 BLL.User.axUserLogComponent.InsertUserLogOnManages(
-                    (int) GeneralFRM.Forms.UserLogShowAmaliatListFormType.UserLogReceiveServiceManage);
+                    (int) CL.General.UserLogShowAmaliatListFormType.UserLogReceiveServiceManage);
                 // Closing only on success keeps the dialog open after a failed save.
                 Close();
             }
@@ -210,7 +210,7 @@ namespace Acc.Warranty
             else if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e)) btnOk_Click(sender, e);
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
                 GeneralFRM.GeneralACT.InOutKarbarLog.ShowUserLogShowAmaliat(this,
-                                                                            GeneralFRM.Forms.
+                                                                            CL.General.
                                                                                 UserLogShowAmaliatListFormType.
                                                                                 UserLogReceiveServiceManage);
         }
