@@ -208,7 +208,11 @@ namespace CL {
             ParentCodeIsNull=CodeIsNotParent,
             ParentNotFound=CodeIsNotParent,
             NotLast=CodeIsNotParent,
-            LenTooLong=3
+            LenTooLong=3,
+            // DALC.CheckCoding's names: on a level with its parents, a missing parent, no level.
+            RangParentSahiah=CodeIsRang,
+            Marghoos=CodeIsNotParent,
+            RangDigar=CodeIsNotRange
         }
 
         public enum ControlSanadFormMode {
