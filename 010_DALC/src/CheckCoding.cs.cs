@@ -25,7 +25,8 @@ namespace DALC
             axCodeKala,
             Markaz1 = axCodeMarkaz1,
             Markaz2 = axCodeMarkaz2,
-            Markaz3 = axCodeMarkaz3
+            Markaz3 = axCodeMarkaz3,
+            CheckParent = axCodeKala
         }
 
         //Return Code Status

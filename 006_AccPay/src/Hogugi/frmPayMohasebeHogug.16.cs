@@ -12,11 +12,9 @@ using CL.EntityClasses.Pay;
 using static cynevo.Setup.Entities.ManageCTL;
 using static CL.General;
 using static cynevo.Setup.Utility.cynevoUtility;
-using CL.DataBase;
 using System.Diagnostics;
 using BLL.Pay;
 using static cynevo.report.cynevoReport;
-using cynevo.Setup.Entities.ManageApp.Pay;
 using System.Reflection;
 
 
@@ -519,7 +517,7 @@ namespace Acc.Pay.Hogugi
             {
                 // Ctrl+F1 opens the import layout description for the selected type from the
                 // report folder.
-                Report.ShowFileInBrowser(Paths.GetReportMasirFull() + "\\" + (sender as pyInsertUpdateTypeImportFileKarkard).NameFileForm);
+                cynevo.report.cynevoReport.Report.ShowFileInBrowser(Paths.GetReportMasirFull() + "\\" + (sender as pyInsertUpdateTypeImportFileKarkard).NameFileForm);
             }
         }
 

@@ -16,5 +16,9 @@ namespace BLL.OperationStatus
         SuccessFull = OperationSuccessful,
         Successfull = OperationSuccessful,
         Done = OperationSuccessful,
+        Finished = OperationSuccessful,
+        NoError = OperationSuccessful,
+        Successful = OperationSuccessful,
+        UpdateRecordSuccessfully = OperationSuccessful,
     }
 }

@@ -23,6 +23,8 @@ namespace BLL.OperationStatus
         KeyViolation = 6,
         ConcurrencyViolation = 7,
         NoError = OperationSuccessful,
+        Ok = OperationSuccessful,
+        Succes = OperationSuccessful,
         Success = OperationSuccessful,
     }
 }

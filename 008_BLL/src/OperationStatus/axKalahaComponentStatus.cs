@@ -19,5 +19,6 @@ namespace BLL.OperationStatus
         Successfull = OperationSuccessful,
         UndefinedError = UnhandledError,
         NoError = OperationSuccessful,
+        OK = OperationSuccessful,
     }
 }

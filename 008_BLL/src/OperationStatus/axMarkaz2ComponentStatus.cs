@@ -25,5 +25,6 @@ namespace BLL.OperationStatus
         KeyViolation = 6,
         ConcurrencyViolation = 7,
         NoError = OperationSuccessful,
+        Successfull = OperationSuccessful,
     }
 }

@@ -24,5 +24,6 @@ namespace BLL.OperationStatus
         KeyViolation = 6,
         ConcurrencyViolation = 7,
         NoError = OperationSuccessful,
+        Successfull = OperationSuccessful,
     }
 }

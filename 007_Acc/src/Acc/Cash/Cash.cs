@@ -143,6 +143,30 @@ namespace Acc.Cash
         NormalFaktor = 0,
         AvalDoreFaktor = 1,
     }
+
+    /// <summary>
+    /// The group-payment kinds of a payment cash type, in the order frmCashType's list shows them
+    /// (none, bank to cash box, cash box to a list); a bank kind cannot take the last, the cash
+    /// kind not the second.
+    /// </summary>
+    public enum CashPardakhtGorohiType
+    {
+        Normal = 0,
+        NonConsideringRaftaniCheque = 1,
+        ConsideringRaftaniFish = 2,
+    }
+
+    /// <summary>
+    /// The level of the customer code the invoice/cash balancing matches on
+    /// (ManageApp.Cash.BalanceFaktorAndCashSathCodeMoshtariType), in the order frmManageCash lists
+    /// them: 0 the whole code, 1 the general level, 2 the first and 3 the second subsidiary level.
+    /// </summary>
+    public enum BalanceFaktorAndCash_BalanceFaktorAndCashSathCodeMoshtariType
+    {
+        Kol = 1,
+        CodeHesab = 2,
+        CodeMoshtari = 3,
+    }
 }
 
 namespace Acc.Cash.DasteCheq
