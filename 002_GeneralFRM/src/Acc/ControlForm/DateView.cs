@@ -212,8 +212,8 @@ namespace Acc.ControlForm
         {
             if (!ReadOnly)
             {
-                GeneralFRM.AminControl.frmTaghvim objfrmTaghvim;
-                objfrmTaghvim = new GeneralFRM.AminControl.frmTaghvim(_Miladi);
+                GeneralFRM.FennotroControl.frmTaghvim objfrmTaghvim;
+                objfrmTaghvim = new GeneralFRM.FennotroControl.frmTaghvim(_Miladi);
                 objfrmTaghvim.Font = this.FindForm().Font;
 
                 // اگر تاریخ پيش فرض باشد تاریخ روز "امروز" را به فیلد اصلی فرستاده و تاریخ پيش فرض را انتخاب

@@ -19,7 +19,7 @@ namespace cynevo.code
     {
         public static void SetDate(Form frm, TextBox txt)
         {
-            global::GeneralFRM.AminControl.frmTaghvim frmTghvim = new global::GeneralFRM.AminControl.frmTaghvim();
+            global::GeneralFRM.FennotroControl.frmTaghvim frmTghvim = new global::GeneralFRM.FennotroControl.frmTaghvim();
             frmTghvim.Font = frm.Font;
             #region Start & Finish
             // The calendar's height is used as the horizontal offset. When the result is zero or
@@ -97,7 +97,7 @@ namespace cynevo.code
         /// </summary>
         public static void SetDate(Form frm, MaskedTextBox txt)
         {
-            global::GeneralFRM.AminControl.frmTaghvim frmTghvim = new global::GeneralFRM.AminControl.frmTaghvim();
+            global::GeneralFRM.FennotroControl.frmTaghvim frmTghvim = new global::GeneralFRM.FennotroControl.frmTaghvim();
             frmTghvim.Font = frm.Font;
             #region Start & Finish
             int left = frm.Left + txt.Left - (frmTghvim.Height - 30);
