@@ -19,28 +19,6 @@ namespace Acc.Pay.Control
     /// </summary>
     public class frmPayListCode : Form
     {
-        enum ListKind { None, DaftarBime, DaftarMaliat, Gharardad, Shogli, DisketBank }
-
-        /// <summary>The TypeCode names each caller passes, by the table they list.</summary>
-        static readonly Dictionary<CL.General.TypeCode, ListKind> Kinds = BuildKinds();
-
-        static Dictionary<CL.General.TypeCode, ListKind> BuildKinds()
-        {
-            var names = new (string, ListKind)[] {
-                ("DaftarBime", ListKind.DaftarBime), ("payDaftarBime", ListKind.DaftarBime), ("TyppayDaftarBime", ListKind.DaftarBime), ("ZarayebHogugi_CodeDaftarBime_Shart", ListKind.DaftarBime),
-                ("pyDaftarMaliat", ListKind.DaftarMaliat), ("payDaftarMaliat", ListKind.DaftarMaliat), ("ZarayebHogugi_CodeDaftarMaliat_Shart", ListKind.DaftarMaliat),
-                ("PayZaraiebHogugi", ListKind.Gharardad), ("Pay_Zaraieb_Hoquqi", ListKind.Gharardad), ("NoedEgharardadHogugi", ListKind.Gharardad), ("XajmGharardad", ListKind.Gharardad), ("Extra", ListKind.Gharardad), ("ZarayebHogugi_CodeGharadad_Shart", ListKind.Gharardad),
-                ("Shogli", ListKind.Shogli), ("PyInsertEditFormDisketBank", ListKind.DisketBank) };
-            var d = new Dictionary<CL.General.TypeCode, ListKind>();
-            foreach (var (name, kind) in names)
-                if (Enum.IsDefined(typeof(CL.General.TypeCode), name))
-                {
-                    var t = (CL.General.TypeCode)Enum.Parse(typeof(CL.General.TypeCode), name);
-                    if (!d.ContainsKey(t)) d[t] = kind;
-                }
-            return d;
-        }
-
         public TextBox txtFilter = new TextBox { Dock = DockStyle.Top };
         readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
         readonly Button btnOk = new Button { Text = "تایید", Dock = DockStyle.Right };
@@ -101,32 +79,30 @@ namespace Acc.Pay.Control
 
         ComponentStatus LoadCodes()
         {
-            ListKind kind;
-            Kinds.TryGetValue(typeCode, out kind);
             ComponentStatus st = ComponentStatus.OperationSuccessful;
-            switch (kind)
+            switch (typeCode)
             {
-                case ListKind.DaftarBime:
+                case CL.General.TypeCode.PayDaftarBime:
                     var bime = new List<pyDaftarBime>();
                     st = new pyDaftarBimeComponent().LoadDaftarBime(bime, new pyDaftarBime { DateAsar = dateAsar });
                     all.AddRange(bime.Select(x => Pair(x.CodeDaftarBime.ToString(), x.NameDaftarBime)));
                     break;
-                case ListKind.DaftarMaliat:
+                case CL.General.TypeCode.PayDaftarMaliat:
                     var maliat = new List<pyDaftarMaliat>();
                     st = new pyDaftarMaliatComponent().LoadDaftarMaliat(maliat, new pyDaftarMaliat());
                     all.AddRange(maliat.Select(x => Pair(x.CodeDaftarMaliat.ToString(), x.NameDaftarMaliat)));
                     break;
-                case ListKind.Gharardad:
+                case CL.General.TypeCode.PayGharardadType:
                     var zar = new List<pyZaraiebHogugi>();
                     st = new pyZaraiebHogugiComponent().LoadZarayebForList(zar, new pyZaraiebHogugi { DateAsar = dateAsar });
                     all.AddRange(zar.Select(x => Pair(x.CodeGharadad.ToString(), x.NameGharadad)));
                     break;
-                case ListKind.Shogli:
+                case CL.General.TypeCode.PayCodeShogli:
                     var shogli = new List<pyCodeShogliList>();
                     st = new pyCodeShogliListComponent().LoadCodeShogli(shogli, new pyCodeShogliList { NameShogli = "" });
                     all.AddRange(shogli.Select(x => Pair(x.CodeShogli, x.NameShogli)));
                     break;
-                case ListKind.DisketBank:
+                case CL.General.TypeCode.PayDisketBankType:
                     var disket = new List<pyInsertEditFormDisketBank>();
                     st = new pyInsertEditFormDisketBankComponent().LoadInsertEditFormDisketBank(disket, new pyInsertEditFormDisketBank());
                     all.AddRange(disket.Select(x => Pair(x.CodeDisket.ToString(), x.NameDisket)));
