@@ -45,6 +45,24 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void PersonnelListSortsCodesAsNumbersOrAsTextAsTheSettingSays()
+        {
+            SettingPay saved = ManageApp.Pay;
+            try
+            {
+                var db = new pyPersonelComponentDB();
+                ManageApp.Pay = new SettingPay { SortCodePersoneliType = 1 };
+                Assert.Equal(" ORDER BY Convert(bigint,CodePersonel) ", Call(db, "GetOrderListPersons"));
+                ManageApp.Pay = new SettingPay { SortCodePersoneliType = 0 };
+                Assert.Equal(" ORDER BY CodePersonel ", Call(db, "GetOrderListPersons"));
+            }
+            finally
+            {
+                ManageApp.Pay = saved;
+            }
+        }
+
+        [Fact]
         public void TaxListCountsTheBoughtBackBonusAsTheSettingSays()
         {
             SettingPay saved = ManageApp.Pay;
