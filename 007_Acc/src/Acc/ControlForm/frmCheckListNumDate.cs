@@ -8,7 +8,6 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 
 using cynevo.controls;
-using cynevo.code.CynevoCode.GeneralCode;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using GeneralFRM.FennotroControl;
