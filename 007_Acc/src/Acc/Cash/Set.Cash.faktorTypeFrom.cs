@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 
-using Report; using Act.SuppliesAndProduction;
 using CL;
 using CL.EntityClasses;
 using DALC;
 using DALC.Official;
-using DSX = CL.EntityClasses.DataSetEntities;
 using GeneralFRM.AminControl;
 
 

@@ -349,19 +349,19 @@ namespace Acc.Cash
                 axCashArticle ar = ReturnTagRow(row);
                 if (ar.ErorRow == 1)
                 {
-                    amisamessageBox.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + "شماره فیش به درستی وارد نشده است"));
+                    cynevo.controls.cynevoControl.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + "شماره فیش به درستی وارد نشده است"));
                     dgvList.CurrentCell = row.Cells[clmnNum.Name];
                     return false;
                 }
                 else if (ar.ErorRow == 2)
                 {
-                    amisamessageBox.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + "تاریخ به درستی وارد نشده است"));
+                    cynevo.controls.cynevoControl.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + "تاریخ به درستی وارد نشده است"));
                     dgvList.CurrentCell = row.Cells[clmnDate.Name];
                     return false;
                 }
                 else if (ar.ErorRow == 3)
                 {
-                    amisamessageBox.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + " مبلغ به درستی وارد نشده است"));
+                    cynevo.controls.cynevoControl.ErorInSystem("اشکال در ردیف " + ((row.Index + 1).ToString() + "\r\n" + " مبلغ به درستی وارد نشده است"));
                     dgvList.CurrentCell = row.Cells[clmnMablag.Name];
                     return false;
                 }

@@ -73,7 +73,7 @@ namespace Acc.Cash
                     // The separate bounce form is used only for receipts, and only when
                     // HasCashTypeForUse holds. Every other case goes through the shared
                     // state-change form with Bargashty.
-                    if (ReturnTashkisMode() == CashTashkisMode.Daryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
+                    if (ReturnTashkisMode() == (int)CashTashkisMode.Daryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
                     {
                         cynevo.renvivex.Cash.frmCashBargashtCheq frm = new cynevo.renvivex.Cash.frmCashBargashtCheq(cashArt) { Font = this.Font };
                         frm.ShowDialog(this);

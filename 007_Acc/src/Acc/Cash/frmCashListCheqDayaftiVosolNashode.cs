@@ -195,7 +195,7 @@ namespace Acc.Cash
         private void frmCashListCheqDayaftiVosolNashode_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so F2 confirms from any control on the form.
-            if (e.F2Key())
+            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
             {
                 this.btnOk_Click(null, null);
             }

@@ -77,7 +77,7 @@ namespace Acc.Cash
             {
                 txtMablagTasvieh.ReadOnly = true;
                 btnTasvieh.CheckRoleClick = false;
-                cynevo.controls.cynevoControl.ErorInSystem(ERORR_INFO.GET_INFO_FOR_USER, "امکان تسویه برای ردیف انتخاب شده وجود ندارد");
+                cynevo.controls.cynevoControl.ErorInSystem(1, "امکان تسویه برای ردیف انتخاب شده وجود ندارد");
             }
         }
 

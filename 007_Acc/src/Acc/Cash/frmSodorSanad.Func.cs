@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using static GeneralFRM.GeneralACT;
 using BLL;
-using ProgressBarDialog = cynevo.ProgressBarDialog;
 using DALC;
 using cynevo.code;
 
