@@ -565,7 +565,7 @@ namespace Acc.Cash
                 {
 
 
-                    Acc.ControlForm.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
+                    Acc.Cash.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
                     frm.FetchPrintFormBank(BankType);
                     frm.ShowDialog(this);
 
@@ -620,7 +620,7 @@ namespace Acc.Cash
             if (GridViewCashArticle.CurrentRow != null && GridViewCashArticle.CurrentRow.Tag != null)
             {
                 CL.EntityClasses.axCashArticle cashArt = cynevo.code.CynevoCode.Cash.ReturnCashArticle(Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
-                Acc.ControlForm.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
+                Acc.Cash.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
                 // Only payment and receipt modes fill the layout list. Any other mode opens the
                 // dialog with none loaded.
                 switch (CurrentTashkisMode)

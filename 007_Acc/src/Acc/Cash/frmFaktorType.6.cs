@@ -218,14 +218,14 @@ namespace Acc.Cash
         {
             if (_CurrentFaktorType == CL.General.FaktorType.Khorog)
             {
-                Acc.Cash.frmSodorSanadTakmiliForm frm = new frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorYK);
+                Acc.frmSodorSanadTakmiliForm frm = new Acc.frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorYK);
                 frm.code.txtCode.Text = txtTypeFaktor.Text;
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
             }
             else if (_CurrentFaktorType == CL.General.FaktorType.Voroud)
             {
-                Acc.Cash.frmSodorSanadTakmiliForm frm = new frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorFK);
+                Acc.frmSodorSanadTakmiliForm frm = new Acc.frmSodorSanadTakmiliForm(CL.General.TypeCode.SelectTypeFaktorFK);
                 frm.code.txtCode.Text = txtTypeFaktor.Text;
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
