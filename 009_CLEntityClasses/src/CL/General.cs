@@ -8,7 +8,12 @@ namespace CL {
     /// Shared enums, default values and helpers. Several enums are stored or passed as plain ints
     /// elsewhere, so renumbering a member changes the meaning of saved data.
     /// </summary>
-    public class General {
+    public partial class General {
+        /// <summary>The values of a PayControl's ValueCheck (a byte), by name as the order form's designer writes
+        /// them (with a Cyrillic Es): Not (0) checks nothing.</summary>
+        public static class ValueСheck {
+            public const byte Not = 0;
+        }
         public enum ImagePicturBoxState {
             Insert=0,
             Load=1,
@@ -818,7 +823,12 @@ namespace CL {
             SefareshKharid=3,
             SefareshForush=4,
             Warranty=5,
-            SefareshTolid=6
+            SefareshTolid=6,
+            // The names MoshtariProperties' credit check uses: a sale leaves goods (Khorog), a sale
+            // return brings them back in (Voroud).
+            General_Sale=Khorog,
+            General_Back_Sale=Voroud,
+            Kharid = Voroud, Forush = Khorog
         }
 
         public enum StateDataFormType {

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Acc.Anbar.ControlAnbar;
 using CL.EntityClasses.Anbar;
+using CL.EntityClasses;
 using BLL.Anbar;
 using static CL.General;
 using cynevo.code;
-using BLL.General;
 
 namespace Acc.Anbar
 {
