@@ -54,6 +54,7 @@ namespace cynevo.renvivex
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
             AddPayrollItems();
+            AddAccountingItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -65,6 +66,9 @@ namespace cynevo.renvivex
 
         /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
         partial void AddPayrollItems();
+
+        /// <summary>The vouchers and cash menus (frmMainMenu.Accounting.cs).</summary>
+        partial void AddAccountingItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
