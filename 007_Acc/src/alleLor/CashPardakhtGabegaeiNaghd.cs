@@ -521,11 +521,11 @@ namespace alleLor
             _SharhFilter1Rows = _sharh;
         }
 
-        private void dgvList_OnCurrentCellChangeByEnter(Events.CurrentCellByEnterGoCellEventArgs e)
+        private void dgvList_OnCurrentCellChangeByEnter(cynevo.controls.Events.CurrentCellByEnterGoCellEventArgs e)
         {
             // This only applies when Enter wraps right onto a later row. If the filter code of the
             // row being left fails, its editor opens and Handled cancels the move.
-            if (e.NewRowIndex > e.CurrentRowIndex && e.Direction == Events.DirectionCellChangeByEnter.ToRight)
+            if (e.NewRowIndex > e.CurrentRowIndex && e.Direction == cynevo.controls.Events.DirectionCellChangeByEnter.ToRight)
             {
                 if (_SharhFilter1Rows != "" && !DaryaftPardakht.CheckFilter1(ReturnTagRow(dgvList.Rows[e.CurrentRowIndex])))
                 {

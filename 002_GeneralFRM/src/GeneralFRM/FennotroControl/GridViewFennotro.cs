@@ -605,7 +605,7 @@ namespace GeneralFRM.FennotroControl
             cpy.PasteSelectionFromDataBase();
         }
 
-        private void FetchColor()
+        public void FetchColor()
         {
 
             // A stored colour of -1 means no user choice. In that case odd rows fall back to white

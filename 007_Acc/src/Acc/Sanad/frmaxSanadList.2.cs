@@ -86,7 +86,7 @@ namespace Acc.Sanad
             }
             // Rows are cleared on the UI thread before the new count is shown.
             ClearAllRows();
-            base.SetCountRowsGridView( axSanadList.Count );
+            SetCountRowsGridView( axSanadList.Count );
 
             // The grid is filled on a thread-pool thread, so LoadAllSanad returns before the rows
             // appear. Only the Invoke calls run on the UI thread.

@@ -15,5 +15,6 @@ namespace cynevo.controls.Events
         RightKey = Right,
         Rightnext = Right,
         TabAndEnter = Right,
+        ToRight = Right,
     }
 }

@@ -67,7 +67,7 @@ namespace cynevo.renvivex.Cash
             this.cmbValue.Size = new System.Drawing.Size(155, 21);
             this.cmbValue.TabIndex = 1;
             this.cmbValue.ValueMember = "CodeBank";
-            this.cmbValue.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbValue_OnOnEditItemBySpaceKey);
+            this.cmbValue.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpaceKey(this.cmbValue_OnOnEditItemBySpaceKey);
             this.cmbValue.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbValue_OnCtrlF4KeyDown);
             this.cmbValue.OnShowDataByList += new GeneralFRM.AminControl.ComboBoxAmin._OnShowDataByList(this.cmbValue_OnShowDataByList);
             this.cmbValue.DropDown += new System.EventHandler(this.cmbValue_DropDown);
