@@ -38,6 +38,7 @@ namespace cynevo.renvivex
             formItems.Add((CashRoles.ListPardakht.MoshahedeListPardakht, mnuCash, "لیست پرداختها", () => new frmCashList { CurrentTashkisMode = CashTashkisMode.Pardakht }));
             formItems.Add((CashRoles.ListDaryaft.MoshahedeListCheckhayeDaryafti, mnuCash, "لیست چکهای دریافتی", () => new frmCashListArticle(CashTashkisMode.Daryaft)));
             formItems.Add((CashRoles.ListPardakht.MoshahedeListCheckhayePardakht, mnuCash, "لیست چکهای پرداختی", () => new frmCashListArticle(CashTashkisMode.Pardakht)));
+            formItems.Add((CashRoles.BlockMogodiBank.MoshahedeBlockMogodiBank, mnuCash, "مبالغ مسدود شده بانکها", () => new Acc.Cash.BlockMogodiBank.frmBlockMogodiBankList()));
             formItems.Add((CashRoles.DasteCheq.MoshahedeDasteCheq, mnuCash, "دسته چک", () => new Acc.Cash.DasteCheq.frmInsertDasteCheq()));
             formItems.Add((TaarifRoles.TarifAnvaeDaryaft.MoshahedeTarifAnvaeDaryaft, mnuCash, "تعریف انواع دریافت", () => new frmCashType(CashTashkisMode.Daryaft)));
             formItems.Add((TaarifRoles.TarifAnvaePardakht.MoshahedeTarifAnvaePardakht, mnuCash, "تعریف انواع پرداخت", () => new frmCashType(CashTashkisMode.Pardakht)));
