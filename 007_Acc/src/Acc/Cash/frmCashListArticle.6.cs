@@ -297,7 +297,7 @@ namespace Acc.Cash
         /// </summary>
         private void ShowListSanadHesabMarhale(int ID,int iMarhale)
         {
-            Acc.Sanad.frmaxSanadList frm = new Acc.Sanad.frmaxSanadList(SanadListMode.SearchByCashPerform);
+            Acc.Sanad.frmaxSanadList frm = new Acc.Sanad.frmaxSanadList(2);
             frm.MdiParent = MdiParent;
             frm.FK_tbl_axLinkCashArticleByHeaderSanad = new CL.EntityClasses.axLinkCashArticleByHeaderSanad();
             frm.FK_tbl_axLinkCashArticleByHeaderSanad.FK_tbl_axCashArticle = ID;

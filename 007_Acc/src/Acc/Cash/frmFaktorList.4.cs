@@ -60,7 +60,7 @@ namespace Acc.Cash
                         // issued or its header ID is 0.
                         if (axFak.IsSodorSanad && axFak.HeaderSanad.ID != 0)
                         {
-                            Sanad.frmaxSanadList frm = new Sanad.frmaxSanadList(AccountMultiMode.MultiAcc);
+                            Acc.Sanad.frmaxSanadList frm = new Acc.Sanad.frmaxSanadList(2);
                             frm.MdiParent = this.MdiParent;
                             frm.FK_tbl_axFaktorList = axFak.HeaderSanad.ID;
                             frm.LoadAllSanad();
