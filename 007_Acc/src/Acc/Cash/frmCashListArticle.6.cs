@@ -73,7 +73,7 @@ namespace Acc.Cash
                     // The separate bounce form is used only for receipts, and only when
                     // HasCashTypeForUse holds. Every other case goes through the shared
                     // state-change form with Bargashty.
-                    if (ReturnTashkisMode() == CashTashkisMode.Daryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
+                    if (ReturnTashkisMode() == (int)CashTashkisMode.Daryaft && axCashDaryaftBargashtyTypeComponent.HasCashTypeForUse())
                     {
                         cynevo.renvivex.Cash.frmCashBargashtCheq frm = new cynevo.renvivex.Cash.frmCashBargashtCheq(cashArt) { Font = this.Font };
                         frm.ShowDialog(this);
@@ -297,7 +297,7 @@ namespace Acc.Cash
         /// </summary>
         private void ShowListSanadHesabMarhale(int ID,int iMarhale)
         {
-            Acc.Sanad.frmaxSanadList frm = new Acc.Sanad.frmaxSanadList(SanadListMode.SearchByCashPerform);
+            Acc.Sanad.frmaxSanadList frm = new Acc.Sanad.frmaxSanadList(2);
             frm.MdiParent = MdiParent;
             frm.FK_tbl_axLinkCashArticleByHeaderSanad = new CL.EntityClasses.axLinkCashArticleByHeaderSanad();
             frm.FK_tbl_axLinkCashArticleByHeaderSanad.FK_tbl_axCashArticle = ID;
@@ -565,7 +565,7 @@ namespace Acc.Cash
                 {
 
 
-                    Acc.ControlForm.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
+                    Acc.Cash.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
                     frm.FetchPrintFormBank(BankType);
                     frm.ShowDialog(this);
 
@@ -620,7 +620,7 @@ namespace Acc.Cash
             if (GridViewCashArticle.CurrentRow != null && GridViewCashArticle.CurrentRow.Tag != null)
             {
                 CL.EntityClasses.axCashArticle cashArt = cynevo.code.CynevoCode.Cash.ReturnCashArticle(Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
-                Acc.ControlForm.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
+                Acc.Cash.frmFaktorPrintSelect frm = new frmFaktorPrintSelect() { Font = this.Font };
                 // Only payment and receipt modes fill the layout list. Any other mode opens the
                 // dialog with none loaded.
                 switch (CurrentTashkisMode)
