@@ -50,16 +50,16 @@ namespace Acc.Tests
                 ManageApp.Anbar.HeadNumFaktors = true;
                 ManageApp.Anbar.TypeJointblFaktorBytblFaktor = 0; // "1-first number"
                 Assert.Contains("SELECT TOP 1 tbl_axFaktorHead.Num1", CallPrivate(db, "sqlStringLoadNumberFaktors"));
-                Assert.Contains("LEFT  JOIN tbl_axLinkFaktorByAnbarList", CallPrivate(db, "sqlStringLeftJoinFaktorList"));
+                Assert.Equal(" ", CallPrivate(db, "sqlStringLeftJoinFaktorList"));
                 Assert.Contains("'' AS str_Num_Faktors", CallPrivate(db, "sqlStringLoadstrNumberFaktors"));
 
                 ManageApp.Anbar.TypeJointblFaktorBytblFaktor = 1; // "2-in one line"
                 Assert.Contains("STRING_AGG( tbl_axFaktorHead.Num1,'_')", CallPrivate(db, "sqlStringLoadstrNumberFaktors"));
                 Assert.Contains("0 AS Num_Faktors", CallPrivate(db, "sqlStringLoadNumberFaktors"));
-                Assert.Equal(" ", CallPrivate(db, "sqlStringLeftJoinFaktorList"));
 
-                ManageApp.Anbar.TypeJointblFaktorBytblFaktor = 2; // "3-all numbers"
+                ManageApp.Anbar.TypeJointblFaktorBytblFaktor = 2; // "3-all numbers": one row per linked invoice
                 Assert.Contains("tbl_axFaktorHead.Num1 AS Num_Faktors", CallPrivate(db, "sqlStringLoadNumberFaktors"));
+                Assert.Contains("LEFT  JOIN tbl_axLinkFaktorByAnbarList", CallPrivate(db, "sqlStringLeftJoinFaktorList"));
 
                 ManageApp.Anbar.HeadNumFaktors = false;
                 Assert.Contains("0 AS Num_Faktors", CallPrivate(db, "sqlStringLoadNumberFaktors"));

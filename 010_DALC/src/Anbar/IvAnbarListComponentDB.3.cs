@@ -381,14 +381,15 @@ namespace DALC.Anbar
         }
 
         /// <summary>
-        /// Adds the invoice link joins only in DaryaftForush mode. These joins produce one row per
+        /// Adds the invoice link joins in every mode except DaryaftForush, as the order joins do: the
+        /// "all numbers" mode reads tbl_axFaktorHead.Num1 directly. These joins produce one row per
         /// linked invoice.
         /// </summary>
         private string sqlStringLeftJoinFaktorList()
         {
             if (ManageApp.Anbar.HeadNumFaktors)
             {
-                if (ManageApp.Anbar.TypeJointblFaktorBytblFaktor == CL.Entities.Enums.JoinFaktorblFaktorKind.DaryaftForush)
+                if (ManageApp.Anbar.TypeJointblFaktorBytblFaktor != CL.Entities.Enums.JoinFaktorblFaktorKind.DaryaftForush)
                 {
                     return
                         " LEFT  JOIN tbl_axLinkFaktorByAnbarList " +
