@@ -54,6 +54,7 @@ namespace cynevo.renvivex
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
             AddPayrollItems();
+            AddWarehouseSalesItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -65,6 +66,9 @@ namespace cynevo.renvivex
 
         /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
         partial void AddPayrollItems();
+
+        /// <summary>The warehouse, production and purchase/sales menus (frmMainMenu.Anbar.cs), while their forms are in the build.</summary>
+        partial void AddWarehouseSalesItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
