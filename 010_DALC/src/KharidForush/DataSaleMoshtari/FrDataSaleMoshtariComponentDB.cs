@@ -754,6 +754,59 @@ namespace DALC.KharidForush.DataSaleMoshtari
             return new List<frDataSaleMoshtariShowList>();
         }
 
+        /// <summary>
+        /// The rows the printed list of customer sale forms shows: one per item line of each form the filter finds
+        /// (the same conditions as the list, and the picked forms when Ids is given), with its form's head, in the
+        /// list's order and then by item code. A failure is logged and gives an empty list.
+        /// </summary>
+        public List<FrDataSaleMoshtariPrintList> PrintList(FrDataSaleMoshtariFilter filter)
+        {
+            try
+            {
+                var sql = ReturnCTEDataMoshtari() +
+                          " SELECT l.SN_tbl_frDataSaleMoshtariLine \n" +
+                          "       ,l.FK_tbl_frDataSaleMoshtari \n" +
+                          "       ,l.CodeKala \n" +
+                          "       ,h.SN_tbl_frDataSaleMoshtari \n" +
+                          "       ,h.Num1 \n" +
+                          "       ,h.Date1 \n" +
+                          "       ,h.Date1Str \n" +
+                          "       ,h.CodeMoshtari \n" +
+                          "       ,h.Sharh \n" +
+                          "       ,h.Tozihat \n" +
+                          "       ,h.FK_tbl_pyGadavelParametr1 \n" +
+                          "       ,h.FK_tbl_pyGadavelParametr2 \n" +
+                          "       ,h.IsOkFormState \n" +
+                          "       ,h.DateTimeInsert \n" +
+                          "       ,h.FK_tbl_axFaktorHead \n" +
+                          "       ,h.FK_tbl_frSefareshatList \n" +
+                          "   FROM tbl_frDataSaleMoshtariLine l \n" +
+                          "   INNER JOIN tbl_frDataSaleMoshtari h ON h.SN_tbl_frDataSaleMoshtari = l.FK_tbl_frDataSaleMoshtari \n" +
+                          "   INNER JOIN tbl_frDataSaleMoshtariGroupKala as g ON g.SN_tbl_frDataSaleMoshtariGroupKala = h.FK_tbl_frDataSaleMoshtariGroupKala \n" +
+                          ReturnLeftJoinMoshtariData() +
+                          " Where IsCancel = 0  \n" +
+                          ReturnShart((IFilterReportMoshtari)filter) +
+                          ReturnShart((IFilterReportDate)filter) +
+                          ReturnShart((IFilterReportGadavelID1)filter) +
+                          ReturnShart((IFilterReportGadavelID2)filter) +
+                          ReturnShart((IFilterReportGadavelID3)filter) +
+                          ReturnShart((IFilterReportState1)filter) +
+                          ReturnShart((IFilterReportState2)filter) +
+                          ReturnShart((IFilterListId)filter) +
+                          ReturnShart((IFilterReportDataSaleMoshtariGroupKala)filter) +
+                          " ORDER BY h.Date1, h.CodeMoshtari, g.Code, l.CodeKala ";
+                using (var con = GeneralDAL.Connection)
+                {
+                    return con.Query<FrDataSaleMoshtariPrintList>(sql, filter).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariPrintList> PrintList(FrDataSaleMoshtariFilter filter)");
+                return new List<FrDataSaleMoshtariPrintList>();
+            }
+        }
+
         public frDataSaleMoshtari Load(int iD, int groupId)
         {
             try
