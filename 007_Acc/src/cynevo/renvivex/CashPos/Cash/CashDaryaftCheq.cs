@@ -12,7 +12,6 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.resources;
 using cynevo.renvivex.Properties;
-using static CL.General.CynevoConst;
 using static CL.General;
 using cynevo.controls.Events;
 
