@@ -95,6 +95,11 @@ namespace cynevo.controls
             /// <summary>The progress bars of the long jobs: the job sets the maximum, then steps one a record.</summary>
             public static class ProgressBarSet
             {
+                /// <summary>The form the callers write: the maximum first, then the bar.</summary>
+                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar)
+                {
+                    SetMaximumValueProgressBar(progressBar, maximum);
+                }
                 public static void SetMaximumValueProgressBar(ProgressBar progressBar, int maximum)
                 {
                     OnUiThread(progressBar, () =>
