@@ -349,8 +349,8 @@ namespace Acc.KharidForush
                         i != null && i.Tag != null && i.Tag is CL.EntityClasses.axFaktorListForShow &&
                         _LstIDType.Contains((i.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorType))
                         .Select(i => (i.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead).ToList();
-                cynevo.renvivex.KharidForush.frmSodorResidTolidFaktor frmSodorResidTolidFaktor =
-                    new cynevo.renvivex.KharidForush.frmSodorResidTolidFaktor(_LstIDFaktorHead);
+                cynevo.renvivex.Amounts.frmSodorResidTolidFaktor frmSodorResidTolidFaktor =
+                    new cynevo.renvivex.Amounts.frmSodorResidTolidFaktor(_LstIDFaktorHead);
                 frmSodorResidTolidFaktor.Font = this.Font;
                 frmSodorResidTolidFaktor.ShowDialog(this);
                 // The list is refreshed after the modal form closes, so newly issued receipts show

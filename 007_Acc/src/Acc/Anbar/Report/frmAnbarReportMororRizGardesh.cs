@@ -163,41 +163,41 @@ namespace Acc.Anbar.Report
 
             // Value types are set here, not in the designer. Counts, amounts and prices are
             // double; codes are int.
-            clmnTedad1InKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnTedad1MandeKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnTedad1OutKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
+            clmnTedad1InKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1MandeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1OutKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnTedad2InKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnTedad2MandeKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnTedad2OutKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
+            clmnTedad2InKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2MandeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2OutKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnMablagInKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnMablagMandeKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnMablagOutKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
+            clmnMablagInKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMandeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagOutKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnQimatKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
-            clmnQimatArz.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Double;
+            clmnQimatKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnQimatArz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh1.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh2.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh3.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh4.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh5.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh6.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh7.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeGroh8.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeHesabRadif.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeMarkaz1Radif.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeMarkaz2Radif.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnCodeMarkaz3Radif.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Int;
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Date;
+            clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeGroh8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeHesabRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeMarkaz1Radif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeMarkaz2Radif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnCodeMarkaz3Radif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Number;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Number;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Number;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAmin.ColumnType.Number;
+            clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Amounts show as whole numbers with group separators.
             clmnMablagInKala.DefaultCellStyle.Format = "N0";
