@@ -286,7 +286,7 @@ namespace cynevo.renvivex.Anbar
 
                 // Automatic numbering runs per voucher, just before that voucher's insert.
                 if (Hesabdari.Check_AutoNumSanad == true) {
-                    Sanad.ReturnLastNumAtfSanad(item);
+                    GeneralFRM.GeneralACT.Sanad.ReturnLastNumAtfSanad(item);
                 }
 
                 InsertSanadStatus sanState = sanDalc.InsertNewSanad(item);
@@ -306,7 +306,7 @@ namespace cynevo.renvivex.Anbar
             }
             // Runs once after the whole batch.
             InsertUpdateSanad FormSanad = new InsertUpdateSanad();
-            FormSanad.RefreshNumSanad(MainForm.GetIntance());
+            FormSanad.RefreshNumSanad(MainForm);
         }
 
 

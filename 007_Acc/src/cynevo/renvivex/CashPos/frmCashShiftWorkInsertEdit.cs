@@ -144,7 +144,7 @@ namespace cynevo.renvivex.CashPos
                 else
                 {
                     //user اینجا برای این است که نتیجه عملیات را بر روی فرم نمایش بدهیم
-                    cynevoControl.ErorInSystem(BLL.cynevoLanguage.ErorInSystem.SmartMassageType.UserMessage, "عملیات با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "عملیات با موفقیت انجام شد");
 
                     // Focus returns to the code box so the next shift can be chosen.
                     txtCode.Focus();
@@ -408,7 +408,7 @@ namespace cynevo.renvivex.CashPos
                 cmbLockStateFish.Enabled = false;
                 btnDelete.Enabled = false;
 
-                cynevoControl.ErorInSystem(BLL.cynevoLanguage.ErorInSystem.SmartMassageType.UserMessage, "شیفت انتخاب شده برای دفتر مرکزی ارسال شده است" + Environment.NewLine + "امکان تغییر یا حذف وجود ندارد");
+                cynevoControl.ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "شیفت انتخاب شده برای دفتر مرکزی ارسال شده است" + Environment.NewLine + "امکان تغییر یا حذف وجود ندارد");
 
             }
 
@@ -420,7 +420,7 @@ namespace cynevo.renvivex.CashPos
                 cmbLockStateFish.Enabled = false;
                 btnDelete.Enabled = true;
 
-                cynevoControl.ErorInSystem(BLL.cynevoLanguage.ErorInSystem.SmartMassageType.UserMessage, "شیفت انتخاب شده از اطلاعات شعب دریافت شده است" + Environment.NewLine + "امکان تغییر وجود ندارد");
+                cynevoControl.ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "شیفت انتخاب شده از اطلاعات شعب دریافت شده است" + Environment.NewLine + "امکان تغییر وجود ندارد");
 
             }
 

@@ -230,7 +230,7 @@ namespace cynevo.renvivex.KharidForush
                     // All updates and header recalculations are sent as one batch. The form closes
                     // only when the call reports no error.
                     if (BLL.Anbar.IvAnbarUpdateDataMogodiAndMablagComponent.UpdateData(updateQuery) == GeneralBLL.ComponentStatus.OperationSuccessful) {
-                        ErorInSystem(MessageBoxAmin.MessageTypeeAmin.Emtiaz, "عملیات بروز رسانی قیمت با موفقیت انجام شد");
+                        ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "عملیات بروز رسانی قیمت با موفقیت انجام شد");
                         this.Close(); 
                     } else {
                          ErorInSystem("اشکال در انجام عملیات");
