@@ -55,6 +55,7 @@ namespace cynevo.renvivex
             menuMain.Items.Add(mnuSubEtelatPaie);
             AddPayrollItems();
             AddAccountingItems();
+            AddWarehouseSalesItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -69,6 +70,8 @@ namespace cynevo.renvivex
 
         /// <summary>The vouchers and cash menus (frmMainMenu.Accounting.cs).</summary>
         partial void AddAccountingItems();
+        /// <summary>The warehouse, production and purchase/sales menus (frmMainMenu.Anbar.cs), while their forms are in the build.</summary>
+        partial void AddWarehouseSalesItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
