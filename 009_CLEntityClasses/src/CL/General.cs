@@ -8,7 +8,12 @@ namespace CL {
     /// Shared enums, default values and helpers. Several enums are stored or passed as plain ints
     /// elsewhere, so renumbering a member changes the meaning of saved data.
     /// </summary>
-    public class General {
+    public partial class General {
+        /// <summary>The values of a PayControl's ValueCheck (a byte), by name as the order form's designer writes
+        /// them (with a Cyrillic Es): Not (0) checks nothing.</summary>
+        public static class ValueСheck {
+            public const byte Not = 0;
+        }
         public enum ImagePicturBoxState {
             Insert=0,
             Load=1,
@@ -117,6 +122,16 @@ namespace CL {
         /// <summary>
         /// DateToRang is 0, so a default-initialised variable of this type reads as in range.
         /// </summary>
+        /// <summary>
+        /// A row's check result on the voucher grid, as the row icon shows it: none, stop (2),
+        /// information (3).
+        /// </summary>
+        public enum MessageBoxIconCynevo {
+            ErrorNoneCynevo=0,
+            ErrorCriticalCynevo=2,
+            ErrorInformationCynevo=3
+        }
+
         public enum DateRangState {
             DateToRang=0,
             DateNotToRang=1,
@@ -808,7 +823,12 @@ namespace CL {
             SefareshKharid=3,
             SefareshForush=4,
             Warranty=5,
-            SefareshTolid=6
+            SefareshTolid=6,
+            // The names MoshtariProperties' credit check uses: a sale leaves goods (Khorog), a sale
+            // return brings them back in (Voroud).
+            General_Sale=Khorog,
+            General_Back_Sale=Voroud,
+            Kharid = Voroud, Forush = Khorog
         }
 
         public enum StateDataFormType {
@@ -2213,6 +2233,10 @@ namespace CL {
             public static DateTime DateDefaultValueNew {
                 get { return new DateTime(1,1,1); }
             }
+            // The voucher mode and type an imported voucher takes: mode 1 (temporary, as
+            // InsertUpdateVoucher defaults it), type 0 (none yet; the save makes it 3, daily).
+            public enum EnumModeSanad { Sanad = 1 }
+            public enum EnumTypeSanad { Undefined = 0 }
             public static string TextDateStringDefaultValue {
                 // A placeholder for a masked text box with the first two digits of the year filled
                 // in. Its spacing has to match the mask for empty-date checks to succeed.
