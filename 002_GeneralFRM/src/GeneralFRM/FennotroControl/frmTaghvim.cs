@@ -66,6 +66,12 @@ namespace GeneralFRM.FennotroControl
             return DateConvertor.ReturnDate(_ReturnDateSelect);
         }
 
+        /// <summary>The chosen day in the Gregorian calendar, yyyy/MM/dd (the date boxes in Gregorian mode).</summary>
+        public string ReturnDateMiladiText()
+        {
+            return _ReturnDateSelect.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         private void ShowMonth(int year, int month)
         {
             _Year = year;

@@ -108,11 +108,6 @@ namespace cynevo.controls
                         progressBar.Maximum = Math.Max(0, maximum);
                     });
                 }
-                /// <summary>The callers' order: the maximum first.</summary>
-                public static void SetMaximumValueProgressBar(int maximum, ProgressBar progressBar)
-                {
-                    SetMaximumValueProgressBar(progressBar, maximum);
-                }
                 /// <summary>One step forward, never past the maximum.</summary>
                 public static void SetCurrentValueProgressBar(ProgressBar progressBar)
                 {
