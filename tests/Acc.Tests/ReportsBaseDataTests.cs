@@ -1,4 +1,9 @@
+using System.Collections.Generic;
 using CL.EntityClasses;
+using CL.Security;
+using cynevo.pulse;
+using cynevo.Setup.Entities;
+using DALC.User;
 using Xunit;
 
 namespace Acc.Tests
@@ -36,6 +41,31 @@ namespace Acc.Tests
             Assert.Equal(3, sub.ReportLevel);
             Assert.Equal("1", sub.StringFilter1);
             Assert.Equal(2, sub.NumberFilter1);
+        }
+
+        [Fact]
+        public void AUsersRightsAreTheRolesLoadedForHimAndNoneWithoutThem()
+        {
+            // The forms and pickers ask CynevoPulse.User.IsInRole; for any user but the
+            // administrator (code 0) the answer is the role list loaded at login.
+            KarbarClass user = ManageApp.User;
+            List<string> roles = UserStaticsInDALC.ReturnListRoleKarbar;
+            try
+            {
+                ManageApp.SetUserOnAppLight(5, "x");
+                UserStaticsInDALC.ReturnListRoleKarbar = new List<string> { AppRoles.Main.EtelatPaye.CodeHesab.NemodarDerakhtiHesab };
+                Assert.True(CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.CodeHesab.NemodarDerakhtiHesab));
+                Assert.False(CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.Kalaha.NemodarDerakhtiKala));
+
+                UserStaticsInDALC.ReturnListRoleKarbar = new List<string>();
+                Assert.False(CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.CodeHesab.NemodarDerakhtiHesab));
+            }
+            finally
+            {
+                UserStaticsInDALC.ReturnListRoleKarbar = roles;
+                if (user != null)
+                    ManageApp.SetUserOnAppLight(user.CodeKarbar, user.Pasword);
+            }
         }
     }
 }
