@@ -198,7 +198,7 @@ namespace Acc
             if ((BLL.Setting.SettingCTLComponent.Save() == GeneralBLL.ComponentStatus.OperationSuccessful) &&
                (BLL.Setting.SettingUserComponent.Save() == GeneralBLL.ComponentStatus.OperationSuccessful))
             {
-                BLL.User.axUserLogComponent.InsertUserLogOnManages(BLL.User.axUserLogComponent.UserLogManageConstants.ManagePaths);
+                BLL.User.axUserLogComponent.InsertUserLogOnManages((int)CL.General.UserLogShowAmaliatListFormType.ManageMasir);
                 Close();
             }
             else
