@@ -76,9 +76,10 @@ namespace Acc.Report.Taraz
 
         /// <summary>
         /// Fills the grid from ReturnDataSet; the filter, columns and data set must be set first.
-        /// The cost-centre modes list their own tier; every other mode lists accounts. The
-        /// financial statements (SoratAmalkard, Taraznameh) put the inventory row first and tag
-        /// each account row with its account code, which ShowSubReport opens for them.
+        /// The cost-centre modes list their own tier; every other mode lists accounts (the item
+        /// trial balance carries the item code's levels in the same columns). The financial
+        /// statements (SoratAmalkard, Taraznameh) put the inventory row first; they and the item
+        /// trial balance tag each row with its code, which ShowSubReport opens for them.
         /// </summary>
         public void FetchMororReport()
         {
@@ -99,7 +100,7 @@ namespace Acc.Report.Taraz
                 if (_CurrentMororTarazReportType != MororTarazReportType.Taraz)
                     InsertRowMogodiKala();
                 FetchMororTarazHesabReport();
-                if (_CurrentMororTarazReportType != MororTarazReportType.Taraz)
+                if (_CurrentMororTarazReportType != MororTarazReportType.Taraz || _CurrentReportMode == CL.General.ReportMode.TarazKala)
                     foreach (DataGridViewRow row in GridViewList.Rows)
                         if (row.Tag is CodesShowOnTreeView)
                             row.Tag = ((CodesShowOnTreeView)row.Tag).Code;
