@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CL.EntityClasses.General;
 using static DALC.LIB.GeneralDAL;
 using DALC.UsersDB;
 using CL.EntityClasses.Official;
@@ -156,7 +155,7 @@ namespace cynevo.oc.Control
 
             OfficialInternalLetter objOfficialInternalLetterForPersoneSignature = new OfficialInternalLetter();
 
-            objOfficialInternalLetterForPersoneSignature.LetterType = (int)CLEnum.LetterInternal.CC;
+            objOfficialInternalLetterForPersoneSignature.LetterType = (int)OfficialLetterType.CC;
 
             objOfficialInternalLetterForPersoneSignature.CodeCompanies = ReturnEntityOfficialInternalLetter.CodeCompanies;
             objOfficialInternalLetterForPersoneSignature.NameCompanies = ReturnEntityOfficialInternalLetter.NameCompanies;
@@ -164,8 +163,8 @@ namespace cynevo.oc.Control
             // IsAccessToSignatureThisLetter accepts this CC type, and
             // LoadOnlySignatureForThisLetter resolves it by Id. If it changes here, those methods
             // stop recognising the letter.
-            objOfficialInternalLetterForPersoneSignature.CCType = (int)CLEnum.LetterInternalCCType.CcPersonelForActionOnSignature;
-            objOfficialInternalLetterForPersoneSignature.TypeWaitForSignature = (int)CLEnum.LetterInternalCCTypeWaitForSignature.WaitForAction;
+            objOfficialInternalLetterForPersoneSignature.CCType = (int)OfficialCCType.CcPersonelForActionOnSignature;
+            objOfficialInternalLetterForPersoneSignature.TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction;
 
             //شماره جاری اینباکس ارسال کننده
             objOfficialInternalLetterForPersoneSignature.FK_tbl_OfficialInternalLetterSender = offSender.SN_tbl_OfficialInternalLetter;
@@ -208,20 +207,20 @@ namespace cynevo.oc.Control
             // in step with IsSignatureThisLetter.
             int iCode = 0;
             //اگر نامه داخلی بود و از نوع پاسخ داشت باید فرد سیگنچرر مربوط به نامه استخراج شود
-            if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.NamehDakheli
+            if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.NamehDakheli
                 && _ReturnOfficialLetterForShowList.FK_tbl_OfficialInternalLetterSignatureForThis != 0)
             {
                 iCode = _ReturnOfficialLetterForShowList.FK_tbl_OfficialInternalLetterSignatureForThis;
             }
             // اگر نامه داخلی بود و از نوع پاسخ به دستور کردن بود سیگنیچر آید
-            else if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.CC
-                && _ReturnOfficialLetterForShowList.CCType == (int)CLEnum.LetterInternalCCType.CcPersonelForActionOnSignature)
+            else if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.CC
+                && _ReturnOfficialLetterForShowList.CCType == (int)OfficialCCType.CcPersonelForActionOnSignature)
             {
                 iCode = _ReturnOfficialLetterForShowList.Id;
             }
             // در نامه داخلی ، رونوشت دستور و اقدام برای امضا کننده در صورتی که به عنوان مسئول امضا باشد می تواند تایید کند
-            else if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.CC
-                 && _ReturnOfficialLetterForShowList.CCType == (int)CLEnum.LetterInternalCCType.CcPersonelForSignature)
+            else if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.CC
+                 && _ReturnOfficialLetterForShowList.CCType == (int)OfficialCCType.CcPersonelForSignature)
             {
                 iCode = _ReturnOfficialLetterForShowList.Id;
             }
@@ -257,9 +256,9 @@ namespace cynevo.oc.Control
             // logged-in user. CcPersonelForSignature is not accepted here, unlike in
             // LoadOnlySignatureForThisLetter and IsSignatureThisLetter.
             if (//اگر نامه داخلی بود و از نوع پاسخ به دستور کردن بود سیگنیچر آید
-               (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.CC
+               (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.CC
                // نوع رونوشتی که باید آن انجام شود رونوشت دستور و اقدام بودد
-               && _ReturnOfficialLetterForShowList.CCType == (int)CLEnum.LetterInternalCCType.CcPersonelForActionOnSignature) &&
+               && _ReturnOfficialLetterForShowList.CCType == (int)OfficialCCType.CcPersonelForActionOnSignature) &&
                //فردی که ذخیره شده برای این نامه است
                //باید همان فردی باشد که در حال حاضر دسترسی دارد تا بتواند حرف های امضا کننده را بشنود
                (_ReturnOfficialLetterForShowList.FK_tbl_OfficialPersonel == cynevo.Setup.Entities.ManageApp.User.CodeKarbar))
@@ -282,20 +281,20 @@ namespace cynevo.oc.Control
             // 0 returns false without a query.
             int iCode = 0;
             //اگر نامه داخلی بود و از نوع پاسخ داشت باید فرد سیگنچرر مربوط به نامه استخراج شود
-            if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.NamehDakheli
+            if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.NamehDakheli
                 && _ReturnOfficialLetterForShowList.FK_tbl_OfficialInternalLetterSignatureForThis != 0)
             {
                 iCode = _ReturnOfficialLetterForShowList.FK_tbl_OfficialInternalLetterSignatureForThis;
             }
             // اگر نامه داخلی بود و از نوع پاسخ به دستور کردن بود سیگنیچر آید
-            else if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.CC
-                && _ReturnOfficialLetterForShowList.CCType == (int)CLEnum.LetterInternalCCType.CcPersonelForActionOnSignature)
+            else if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.CC
+                && _ReturnOfficialLetterForShowList.CCType == (int)OfficialCCType.CcPersonelForActionOnSignature)
             {
                 iCode = _ReturnOfficialLetterForShowList.Id;
             }
             // در نامه داخلی ، رونوشت دستور و اقدام برای امضا کننده در صورتی که به عنوان مسئول امضا باشد می تواند تایید کند
-            else if (_ReturnOfficialLetterForShowList.LetterType == (int)CLEnum.LetterInternal.CC
-                 && _ReturnOfficialLetterForShowList.CCType == (int)CLEnum.LetterInternalCCType.CcPersonelForSignature)
+            else if (_ReturnOfficialLetterForShowList.LetterType == (int)OfficialLetterType.CC
+                 && _ReturnOfficialLetterForShowList.CCType == (int)OfficialCCType.CcPersonelForSignature)
             {
                 iCode = _ReturnOfficialLetterForShowList.Id;
             }
@@ -309,7 +308,7 @@ namespace cynevo.oc.Control
                 if (clLoadaList.IsSignatureThisLetter(offSenderLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // اگر امکان پاسخ برای آن بود
-                    if (offSenderLetter.TypeWaitForSignature == (int)default(CLEnum.LetterInternalCCTypeWaitForSignature))
+                    if (offSenderLetter.TypeWaitForSignature == (int)default(OfficialWaitForSignatureType))
                     {
                         return true;
                     }

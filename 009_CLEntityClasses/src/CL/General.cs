@@ -538,7 +538,9 @@ namespace CL {
             Sefareshat=SefareshatHead,
             Cash=CashHead,
             Letter=OfficialLetter,
-            OfficialEmail=OfficialEmails
+            OfficialEmail=OfficialEmails,
+            // The orders attached to a letter (NewListShow.Official.SendLetterData.SaveToDataBaseAttachedFinancialForms).
+            SefareshPardakht=SefareshatHead
         }
 
         public enum HistoyType {

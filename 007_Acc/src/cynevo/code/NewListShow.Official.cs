@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using cynevo.oc;
 using cynevo.mivinor;
-using CL.EntityClasses.General;
 using CL.EntityClasses.Official;
 using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Utility.Official;
-using Priroto.General;
-using cynevo.Setup.Utility.cynevoUtility.thread;
 using System.Windows.Forms;
 using static DALC.User.UserStaticsInDALC;
 using cynevo.controls;
@@ -136,7 +132,7 @@ namespace cynevo.code
                                                                                        {
                                                                                            FinancialFormsTypeMain =
                                                                                                (int)
-                                                                                               FinancialFormsType.
+                                                                                               OfficialAttachedFormType.
                                                                                                    SefareshPardakht,
                                                                                            FK_tbl_FinancialForms = id,
                                                                                            FK_tbl_axData = DALC.User.

@@ -114,7 +114,7 @@ namespace Acc.Offical.Control
             InitializeComponent();
             // Matches the reset in btnDelete_Click, so a new or cleared control always carries
             // this letter type.
-            _ReturnOfficialInternalLetter.LetterType = (int)CL.Enum.OfficialLetterInternalType.Other;
+            _ReturnOfficialInternalLetter.LetterType = (int)CL.EntityClasses.Official.OfficialLetterType.Other;
         }
         /// <summary>
         /// Loads a letter into the control. The text is set before the mode, and TextChanged writes
@@ -252,7 +252,7 @@ namespace Acc.Offical.Control
         private void btnDelete_Click(object sender, EventArgs e)
         {
             _ReturnOfficialInternalLetter = new OfficialInternalLetter();
-            _ReturnOfficialInternalLetter.LetterType = (int)CL.Enum.OfficialLetterInternalType.Other;
+            _ReturnOfficialInternalLetter.LetterType = (int)CL.EntityClasses.Official.OfficialLetterType.Other;
             txtNameCompanies.Text = "";
 
             CurrentSelectCompaniesLetterFormType = SelectCompaniesLetterFormType.SelectOrEnterNameCompanies;
