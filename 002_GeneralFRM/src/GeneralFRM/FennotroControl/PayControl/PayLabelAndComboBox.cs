@@ -36,6 +36,8 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentGadavelControlDataBase; }
             set { _CurrentGadavelControlDataBase = value; }
         }
+        /// <summary>The button, if any, that shows which database (CurrentGadavelControlDataBase) the list comes from; the payroll designers set it.</summary>
+        public Button GadavelControlButtonShowDataBase { get; set; }
         public bool ReadOnlyMode
         {
             get { return cmbValue.ReadOnlyMode; }
@@ -385,7 +387,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // control is ignored.
             if (Control1ShowHide != null && Control1ShowHide is PaySelectTypePardakhtMaliat)
             {
-                ((Control1ShowHide as PaySelectTypePardakhtMaliat).SetPropertyByMain(cmbValue.SelectedIndex));
+                (Control1ShowHide as PaySelectTypePardakhtMaliat).SetPropertyByMain(cmbValue.SelectedIndex);
             }
         }
         /// <summary>

@@ -10,10 +10,8 @@ using Acc.Cash;
 using cynevo.controls.PayControl;
 using DALC.Warehouse;
 using Acc.Report;
-using la = cynevo.Setup.lng.FarsiWords;
 using CL;
 using cynevo.oc;
-using cynevo.Customer;
 using cynevo.DataSet;
 
 namespace cynevo.renvivex.Cash
