@@ -18,6 +18,7 @@ using cynevo.pulse;
 using TextRuler.AdvancedTextEditorControl;
 using BLL.LIB;
 using cynevo.renvivex.Properties;
+using GeneralFRM.FennotroControl.Offical;
 
 namespace Acc.Offical
 {

@@ -12,6 +12,7 @@ using cynevo.renvivex.Properties;
 using System.Collections.Generic;
 using System.Linq;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.FennotroControl.Offical;
 
 namespace Acc.Offical
 {

@@ -94,7 +94,7 @@ namespace Acc.Offical.CRM
                 _ReturnOfficialAppointment.DecisionMeeting = txtDecisionMeeting.TextEditor.Rtf;
                 _ReturnOfficialAppointment.DecisionMeetingText = txtDecisionMeeting.TextEditor.Text;
                 // Records the current user as the one completing the appointment.
-                _ReturnOfficialAppointment.FK_tbl_OfficialPersonelComplete = User.CodeKarbar;
+                _ReturnOfficialAppointment.FK_tbl_OfficialPersonelComplete = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 _ReturnOfficialAppointment.AttachedFileCount = attacheFileNew1.ReturnAppointmentAttachedFile(_ReturnOfficialAppointment.SN_tbl_OfficialAppointment).Count;
 
                 OfficialAppointmentComponent _OfficialAppointmentComponent = new OfficialAppointmentComponent();

@@ -20,6 +20,7 @@ using BLL;
 using BLL.LIB;
 using Acc.Offical.Control;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.FennotroControl.Offical;
 
 namespace Acc.Offical.CRM
 {

@@ -140,8 +140,8 @@ namespace Acc.Offical.CRM.Event
         {
             // Only the assignee or the creator may record the outcome; anyone else sees the error
             // and nothing opens.
-            if (offEvent.FK_tbl_OfficialPersonelEvent == User.CodeKarbar
-                || offEvent.FK_tbl_OfficialCreatorEvent == User.CodeKarbar)
+            if (offEvent.FK_tbl_OfficialPersonelEvent == cynevo.Setup.Entities.ManageApp.User.CodeKarbar
+                || offEvent.FK_tbl_OfficialCreatorEvent == cynevo.Setup.Entities.ManageApp.User.CodeKarbar)
                 return true;
 
             cynevoControl.ErorInSystem("شما مجاز به اعلام نتیجه برای فعالیت انتخاب شده نمی باشید");
@@ -189,8 +189,8 @@ namespace Acc.Offical.CRM.Event
         {
             // Uses the same rule as the outcome permission: only the assignee or the creator may
             // hand the event over.
-            if (offEvent.FK_tbl_OfficialPersonelEvent == User.CodeKarbar
-                || offEvent.FK_tbl_OfficialCreatorEvent == User.CodeKarbar)
+            if (offEvent.FK_tbl_OfficialPersonelEvent == cynevo.Setup.Entities.ManageApp.User.CodeKarbar
+                || offEvent.FK_tbl_OfficialCreatorEvent == cynevo.Setup.Entities.ManageApp.User.CodeKarbar)
                 return true;
 
             cynevoControl.ErorInSystem("شما مجاز به تغییر مسئول پیگیری فعالیت انتخاب شده نمی باشید");
@@ -311,11 +311,11 @@ namespace Acc.Offical.CRM.Event
             officialEvent1.CommentEvent = "";
             officialEvent1.CommentEventText = "";
             officialEvent1.DateEndEvent = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
-            officialEvent1.FK_tbl_GadavelFilter1Event = ((long)(0));
-            officialEvent1.FK_tbl_GadavelFilter2Event = ((long)(0));
-            officialEvent1.FK_tbl_OfficialCreatorEvent = ((long)(0));
-            officialEvent1.FK_tbl_OfficialLetterEnd = ((long)(0));
-            officialEvent1.FK_tbl_OfficialPersonelEvent = ((long)(0));
+            officialEvent1.FK_tbl_GadavelFilter1Event = 0;
+            officialEvent1.FK_tbl_GadavelFilter2Event = 0;
+            officialEvent1.FK_tbl_OfficialCreatorEvent = 0;
+            officialEvent1.FK_tbl_OfficialLetterEnd = 0;
+            officialEvent1.FK_tbl_OfficialPersonelEvent = 0;
             officialEvent1.IsCanceledEvent = false;
             officialEvent1.NameCompaniesEvent = "";
             officialEvent1.NameFK_tbl_GadavelFilter1Event = "";
@@ -334,7 +334,7 @@ namespace Acc.Offical.CRM.Event
             officialEvent1.RepeatAllWednesday = false;
             officialEvent1.RepeatDate = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
             officialEvent1.ResultsEventText = "";
-            officialEvent1.SN_tbl_OfficialEvent = ((long)(0));
+            officialEvent1.SN_tbl_OfficialEvent = 0;
             officialEvent1.TimeCreateEvent = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
             officialEvent1.TimeEndEvent = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
             officialEvent1.TimeStartEvent = new System.DateTime(1800, 1, 1, 0, 0, 0, 0);
