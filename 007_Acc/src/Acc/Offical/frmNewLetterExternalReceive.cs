@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using CL;
-using CL.General.Personels;
 using cynevo.controls;
 using cynevo.oc.Hashtag;
 using static CL.General;

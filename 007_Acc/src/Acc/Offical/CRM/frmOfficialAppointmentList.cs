@@ -15,7 +15,6 @@ using CL.EntityClasses.Official;
 using CL.EntityClasses;
 using CL.Security;
 using BLL.Official;
-using CL.Official;
 using BLL;
 using BLL.LIB;
 using Acc.Offical.Control;

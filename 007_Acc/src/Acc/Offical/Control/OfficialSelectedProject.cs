@@ -6,7 +6,6 @@ using BLL;
 using BLL.LIB;
 using static CL.General;
 using CL.EntityClasses;
-using Acc.General;
 using static cynevo.code.CynevoCode;
 using cynevo.resources;
 using cynevo.code;

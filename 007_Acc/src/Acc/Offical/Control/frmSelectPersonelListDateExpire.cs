@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using cynevo.code;
-using Warehouse.Control;
 using CL.EntityClasses.Official;
 using GeneralFRM.FennotroControl;
 
