@@ -54,6 +54,7 @@ namespace cynevo.renvivex
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
             AddPayrollItems();
+            AddOfficialItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -65,6 +66,9 @@ namespace cynevo.renvivex
 
         /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
         partial void AddPayrollItems();
+
+        /// <summary>The office and CRM menu (frmMainMenu.Official.cs), while 007's office forms are in the build.</summary>
+        partial void AddOfficialItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
