@@ -16,7 +16,6 @@ using cynevo.controls;
 using static cynevo.Setup.Entities.ManageObject;
 using CL.EntityClasses.Official;
 using static cynevo.Setup.Entities.ManageCTL;
-using cynevo.Setup.Entities.ManageObject.Official;
 using cynevo.Setup.Utility;
 using cynevo.Setup;
 using cynevo.renvivex;
