@@ -132,7 +132,7 @@ namespace cynevo.code
                                                                                        {
                                                                                            FinancialFormsTypeMain =
                                                                                                (int)
-                                                                                               FinancialFormsType.
+                                                                                               OfficialAttachedFormType.
                                                                                                    SefareshPardakht,
                                                                                            FK_tbl_FinancialForms = id,
                                                                                            FK_tbl_axData = DALC.User.

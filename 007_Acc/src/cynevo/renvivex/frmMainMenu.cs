@@ -56,6 +56,7 @@ namespace cynevo.renvivex
             AddPayrollItems();
             AddAccountingItems();
             AddWarehouseSalesItems();
+            AddOfficialItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -72,6 +73,8 @@ namespace cynevo.renvivex
         partial void AddAccountingItems();
         /// <summary>The warehouse, production and purchase/sales menus (frmMainMenu.Anbar.cs), while their forms are in the build.</summary>
         partial void AddWarehouseSalesItems();
+        /// <summary>The office and CRM menu (frmMainMenu.Official.cs), while 007's office forms are in the build.</summary>
+        partial void AddOfficialItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {

@@ -15,11 +15,11 @@ using CL.EntityClasses.Official;
 using CL.EntityClasses;
 using CL.Security;
 using BLL.Official;
-using CL.Official;
 using BLL;
 using BLL.LIB;
 using Acc.Offical.Control;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.FennotroControl.Offical;
 
 namespace Acc.Offical.CRM
 {
