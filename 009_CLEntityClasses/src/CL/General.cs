@@ -208,6 +208,9 @@ namespace CL {
             ParentCodeIsNull=CodeIsNotParent,
             ParentNotFound=CodeIsNotParent,
             NotLast=CodeIsNotParent,
+            RangParentSahiah=CodeIsRang,
+            Marghoos=CodeIsNotParent,
+            RangDigar=CodeIsNotRange,
             LenTooLong=3
         }
 
@@ -2001,6 +2004,9 @@ namespace CL {
             EslahFarsude = NerkhMohasebeChange,
             AfzayeshArzeshDaraei = Increase,
             KahsheshArzeshDaraei = Decrease,
+            TypeMohasebe_Chenge = Increase,
+            TypeMohasebe_ChengeGoingon = Decrease,
+            ChangeNerkh_Mohasebe_Or_TypeMohasebe = NerkhMohasebeChange,
             AmvalCartDaraeiNakl = 8,
             AccountingValuation = 10
         }

@@ -64,8 +64,8 @@ namespace Acc.Amval
             // Inputs and buttons stay disabled for the whole run and are re-enabled even when
             // loading did not return ZeroStatus.
             GridViewSet.SetEnabled(grpMain, false);
-            btnOk.SetButtonEnable(false);
-            btnDeleteMohasebe.SetButtonEnable(false);
+            ButtonSet.SetButtonEnable(btnOk, false);
+            ButtonSet.SetButtonEnable(btnDeleteMohasebe, false);
             List<CL.EntityClasses.Amval.AmAmvalCartDaraei> amCartList = new List<CL.EntityClasses.Amval.AmAmvalCartDaraei>();
             BLL.Amval.AmAmvalCartDaraeiComponent amCom = new BLL.Amval.AmAmvalCartDaraeiComponent();
 
@@ -87,8 +87,8 @@ namespace Acc.Amval
             }
 
             GridViewSet.SetEnabled(grpMain, true);
-            btnOk.SetButtonEnable(true);
-            btnDeleteMohasebe.SetButtonEnable(true);
+            ButtonSet.SetButtonEnable(btnOk, true);
+            ButtonSet.SetButtonEnable(btnDeleteMohasebe, true);
             ProgressBarSet.ResetValueProgressBar(prbSanad);
             LabelSet.SetLabelText(lblInform, "");
         }
@@ -708,8 +708,8 @@ namespace Acc.Amval
         void StartDeleteMohasebeEstehlak()
         {
             GridViewSet.SetEnabled(grpMain, false);
-            btnOk.SetButtonEnable(false);
-            btnDeleteMohasebe.SetButtonEnable(false);
+            ButtonSet.SetButtonEnable(btnOk, false);
+            ButtonSet.SetButtonEnable(btnDeleteMohasebe, false);
 
             BLL.Amval.AmAmvalHistoryDaraeiComponent amCom = new BLL.Amval.AmAmvalHistoryDaraeiComponent();
             // Removes both the history and the in-period operations list for the filter.
@@ -719,8 +719,8 @@ namespace Acc.Amval
             amListCom.DeletAllTeyDoreAmvalListAmaliat(axFil);
 
             GridViewSet.SetEnabled(grpMain, true);
-            btnOk.SetButtonEnable(true);
-            btnDeleteMohasebe.SetButtonEnable(true);
+            ButtonSet.SetButtonEnable(btnOk, true);
+            ButtonSet.SetButtonEnable(btnDeleteMohasebe, true);
             ProgressBarSet.ResetValueProgressBar(prbSanad);
             LabelSet.SetLabelText(lblInform, "");
 

@@ -69,7 +69,7 @@ namespace DALC.React.Markaz2
                         // returns no row.
                         if (da["ParentId"] != DBNull.Value)
                         {
-                            getByCodeResult.Data.ParentId = (int?) da["ParentId"];
+                            getByCodeResult.Data.ParentId = (int) da["ParentId"];
                         }
                         getByCodeResult.Data.ChildCount = (int)da["ChildCount"];
                         getByCodeResult.Result = null;

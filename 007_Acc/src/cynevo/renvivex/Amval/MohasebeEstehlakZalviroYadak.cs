@@ -10,7 +10,7 @@ using static CL.General;
 
 using System.Windows.Forms;
 
-using CL;using cynevo.mixedClasses;
+using CL;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 namespace cynevo.renvivex.Amval
@@ -70,13 +70,13 @@ namespace cynevo.renvivex.Amval
             var amBLL = new AmAmvalHistoryDaraeiComponent();
             var CartEstehlakList = amBLL.LoadListDateMohasebeShode(amDara.CodeCartGaranti);
 
-            var typeTashkis = this._thisDaraei.Any(i => i.Tashkis == (int)AmTashkisRecode.TypeMohasebe_Chenge || i.Tashkis == (int)AmTashkisRecode.TypeMohasebe_ChengeGoingon);
+            var typeTashkis = this._thisDaraei.Any(i => i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_Chenge || i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_ChengeGoingon);
 
             // The asset's end date is its in-service date plus NerkhMohasebe whole years. For
             // example, in service 2020-03-01 with a rate of 5 ends on 2025-03-01.
             this.dtEndEstehlakDaraei = amDara.DateBahreBardari.AddYears(Convert.ToInt32(amDara.NerkhMohasebe));
-            var BarkenariDaraei = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmTashkisRecode.Barkenari);
-            var ForushDaraei = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmTashkisRecode.Forush);
+            var BarkenariDaraei = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.Barkenari);
+            var ForushDaraei = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.Forush);
 
             // Days from the start to the asset's end date. This is negative when the start is
             // already past the end.
@@ -114,8 +114,8 @@ namespace cynevo.renvivex.Amval
                         long minusMablagChengeType = 0;
                         if (typeTashkis)
                         {
-                            addMablagChengeType = this._thisDaraei.Where(i => i.DateStateChange == amHis.DateEstehlak && i.Tashkis == (int)AmTashkisRecode.TypeMohasebe_Chenge).Sum(i => i.MablagStateChange);
-                            minusMablagChengeType = this._thisDaraei.Where(i => i.DateStateChange == amHis.DateEstehlak && i.Tashkis == (int)AmTashkisRecode.TypeMohasebe_ChengeGoingon).Sum(i => i.MablagStateChange);
+                            addMablagChengeType = this._thisDaraei.Where(i => i.DateStateChange == amHis.DateEstehlak && i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_Chenge).Sum(i => i.MablagStateChange);
+                            minusMablagChengeType = this._thisDaraei.Where(i => i.DateStateChange == amHis.DateEstehlak && i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_ChengeGoingon).Sum(i => i.MablagStateChange);
                         }
                         // This must run before the day's adjustments. A rate change resets the
                         // remaining value, and the adjustments are then added on top.
@@ -206,7 +206,7 @@ namespace cynevo.renvivex.Amval
 		/// </summary>
 		private void FetchChangeTypeOrNerkhMohasebe(AmAmvalCartDaraei amDara, AmAmvalHistoryDaraei amHis)
 		{
-			AmAmvalCartDaraeiStateChenge amAV = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmTashkisRecode.ChangeNerkh_Mohasebe_Or_TypeMohasebe && i.DateStateChange.Date == amHis.DateEstehlak.Date);
+			AmAmvalCartDaraeiStateChenge amAV = this._thisDaraei.FirstOrDefault(i => i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.ChangeNerkh_Mohasebe_Or_TypeMohasebe && i.DateStateChange.Date == amHis.DateEstehlak.Date);
 			if (amAV != null)
 			{
 				if (amAV.NerkhMohasebeChange != amDara.NerkhMohasebe || amAV.TypeMohasebeChange != amDara.TypeMohasebe)

@@ -233,7 +233,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtFK_tbl_axMarkaz1 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz2 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz3 = new Contorols.Code();
-            this.txtDateBahreBardari = new cynevo.Acc.ControlForm.DateView();
+            this.txtDateBahreBardari = new Acc.ControlForm.DateView();
             this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -247,7 +247,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.cmbTypeMohasebe = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFK_tbl_axKalaha = new Contorols.Code();
-            this.txtDateKharid = new cynevo.Acc.ControlForm.DateView();
+            this.txtDateKharid = new Acc.ControlForm.DateView();
             this.object_62e3f690_9930_4412_8af7_67173ec448d0 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using CL;
 using BLL;
-using cynevoAssetCode;
+using static cynevo.renvivex.Amval.MoveAsset.cynevoAssetCode;
 using OperationStatus = BLL.OperationStatus;
 
 
