@@ -14,7 +14,7 @@ namespace DALC
     /// than throwing, and logs any exception it catches. Results are written back into the objects
     /// the caller passes in.
     /// </summary>
-    public class axBankComponentDB
+    public partial class axBankComponentDB
     {
         /// <summary>
         /// Inserts one bank through sp_tbl_axBankIns. The ten PrintForm and ten PrintFormName

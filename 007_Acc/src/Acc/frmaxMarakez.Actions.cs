@@ -13,7 +13,6 @@ using cynevo.DataSet;
 using cynevo.code;
 using DALC;
 using GeneralFRM.Forms;
-using DataTable = Priroto.Framework.Data.DataTable;
 using static GeneralFRM.GeneralACT;
 using System.Data.SqlClient;
 
@@ -48,7 +47,7 @@ namespace Acc
                 SharhParametr1 = txtSharhParametr1.TextString,
                 SharhParametr2 = txtSharhParametr2.TextString,
                 SharhParametr3 = txtSharhParametr3.TextString,
-                SharhParametr4 = velmeRia.TextString,
+                SharhParametr4 = txtSharhParametr4.TextString,
                 SharhParametr5 = txtSharhParametr5.TextString,
                 SharhParametr6 = txtSharhParametr6.TextString,
                 SharhParametr7 = txtSharhParametr7.TextString,

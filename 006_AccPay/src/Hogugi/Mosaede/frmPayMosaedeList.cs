@@ -14,6 +14,7 @@ using BLL.Pay;
 using CL.EntityClasses;
 using Acc.Pay.Report;
 using BLL.LIB;
+using static BLL.LIB.GeneralBLL;
 using static cynevo.Setup.Entities.ManageApp;
 using Acc.EntityClasses;
 using BLL;
@@ -251,7 +252,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             pyCashlist.Date1str = pyMosList.Date1Str;
             // A group payment is one slip with one article per employee.
             pyCashlist.IsPardakhtGorohi = true;
-            pyCashlist.Karbar = User.CodeKarbar;
+            pyCashlist.Karbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             pyCashlist.Mablag = pyMosList.MablagKol;
             pyCashlist.Sharh = pyMosList.Sharh;
             pyCashlist.TedadArticle = pyMosList.Tedad1Nafarat;
@@ -307,8 +308,8 @@ namespace Acc.Pay.Hogugi.Mosaede
                 // The link uses the ID that InsertNewCash leaves on pyCashlist, so it must be
                 // created after the insert.
                 p1.FK_tbl_axCashList = pyCashlist.ID;
-                pyLinkMosaedeDarkhastByCashListComponent c1 = new pyLinkMosaedeDarkhastByCashListComponent();
-                c1.InsertLinkMosaedeDarkhastByCashList(p1);
+                pyLinkMosaedeDarkhastByCashListComponent c2 = new pyLinkMosaedeDarkhastByCashListComponent();
+                c2.InsertLinkMosaedeDarkhastByCashList(p1);
                 // Opens the new slip so the user can review or edit it.
                 EditSandFaktor.EditCashList(this, pyCashlist.ID);
             }
