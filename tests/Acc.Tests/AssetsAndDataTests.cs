@@ -37,5 +37,17 @@ namespace Acc.Tests
             Assert.False(gap.RangKol);
             Assert.False(gap.RangMo1);
         }
+        /// <summary>
+        /// CynevoCheckCodeS: an account code the chart of accounts can't confirm (here no server
+        /// answers) is never reported valid, for the account check and the bank-code check built on
+        /// it; a description template without the tag looks nothing up.
+        /// </summary>
+        [Fact]
+        public void AccountCodeChecksRefuseWhatTheyCannotConfirm()
+        {
+            Assert.Equal(CL.General.CodeRangeCheck.CodeIsNotRang, BLL.CynevoCheckCodeS.CheckCodeHesab("1101"));
+            Assert.False(BLL.CynevoCheckCodeS.CheckVizheCodeBank("1101"));
+            Assert.Equal("", BLL.CynevoCheckCodeS.Hesab.ReturnHesabName("خرید دارایی", "{نگد}", "1101"));
+        }
     }
 }

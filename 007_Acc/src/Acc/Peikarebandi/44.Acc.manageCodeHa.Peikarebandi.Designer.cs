@@ -1,4 +1,3 @@
-using CL.General.GeneralClass;
 using GeneralFRM.AminControl;
 using BLL;
 using System.Collections.Generic;
