@@ -10,7 +10,7 @@ using DALC.LIB;
 
 namespace DALC
 {
-    public class axJariComponentDB
+    public partial class axJariComponentDB
     {
 
 

@@ -2027,8 +2027,20 @@ namespace CL {
             EslahFarsude = NerkhMohasebeChange,
             AfzayeshArzeshDaraei = Increase,
             KahsheshArzeshDaraei = Decrease,
+            TypeMohasebe_Chenge = Increase,
+            TypeMohasebe_ChengeGoingon = Decrease,
+            ChangeNerkh_Mohasebe_Or_TypeMohasebe = NerkhMohasebeChange,
             AmvalCartDaraeiNakl = 8,
             AccountingValuation = 10
+        }
+        /// <summary>
+        /// The filter's OnlyVorodKhorogShart: 0 both directions, 1 only incoming (receipts,
+        /// purchase orders), 2 only outgoing (remittances, sales orders).
+        /// </summary>
+        public enum enumVorodKhorogShart {
+            Hame = 0,
+            Vorood = 1,
+            Khoroj = 2
         }
         public enum AsnadModatDarType {
             AsnadDaryaftani=0,

@@ -279,7 +279,7 @@ namespace Acc.Amval
         /// </summary>
         private bool CheckParaMetrs()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeCardAmval(txtCodeDaraei.txtCode.TextInt) != CL.General.CodeCheck.Aval)
+            if (BLL.CynevoCheckCodeS.CheckCodeCardAmval(txtCodeDaraei.txtCode.TextInt) != CL.General.CodeRangeCheck.CodeIsRang)
             {
                 cynevoControl.ErorInSystem("کد کارت اموال معتبر نیست");
                 txtCodeDaraei.Focus();
