@@ -82,7 +82,7 @@ namespace cynevo.code
                             // Inbox copies are written only when this sent item comes back with a
                             // nonzero SN. The hashtags and companies further down are inserted
                             // either way.
-                            OfficialInternalLetter _OfficialInternalLetter = SaveSentItem(_ReturnOfficialLetter, ProbabilityReading.Low, 7);
+                            OfficialInternalLetter _OfficialInternalLetter = SaveSentItem(_ReturnOfficialLetter, (int)OfficialLetterType.Sent, 7);
 
                             if (_OfficialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
                             {
@@ -94,7 +94,7 @@ namespace cynevo.code
                                 // recipients added.
                                 foreach (OfficialInternalLetter _OfficialInternalLetterItem in _Lst)
                                 {
-                                    _SelectedPersonels.AddNewItem(ReturnReciverLetter(ProbabilityReading.Low, _OfficialInternalLetterItem.FK_tbl_OfficialPersonel));
+                                    _SelectedPersonels.AddNewItem(ReturnReciverLetter((int)OfficialLetterType.Sent, _OfficialInternalLetterItem.FK_tbl_OfficialPersonel));
                                 }
 
                                 _SelectedPersonels.SaveInboxItem(_ReturnOfficialLetter, _OfficialInternalLetter,
@@ -182,7 +182,7 @@ namespace cynevo.code
 
                             // Inbox copies depend on a nonzero SN here; the hashtag and company
                             // inserts below do not.
-                            OfficialInternalLetter _OfficialInternalLetter = SaveSentItem(_ReturnOfficialLetter, ProbabilityReading.Low, 7);
+                            OfficialInternalLetter _OfficialInternalLetter = SaveSentItem(_ReturnOfficialLetter, (int)OfficialLetterType.Sent, 7);
 
                             if (_OfficialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
                             {
@@ -190,7 +190,7 @@ namespace cynevo.code
 
                                 foreach (OfficialInternalLetter _OfficialInternalLetterItem in _Lst)
                                 {
-                                    _SelectedPersonels.AddNewItem(ReturnReciverLetter(ProbabilityReading.Low, _OfficialInternalLetterItem.FK_tbl_OfficialPersonel));
+                                    _SelectedPersonels.AddNewItem(ReturnReciverLetter((int)OfficialLetterType.Sent, _OfficialInternalLetterItem.FK_tbl_OfficialPersonel));
                                 }
 
                                 _SelectedPersonels.SaveInboxItem(_ReturnOfficialLetter, _OfficialInternalLetter,
