@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using BLL.Official;
-using CL.EntityClasses.User;
 using BLL.User;
 
 namespace cynevo.oc.PotentialCustomerAddress

@@ -779,7 +779,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.cmbContactAddressType.SelectIndexDefaultSelect = 0;
             this.cmbContactAddressType.Size = new System.Drawing.Size(164, 21);
             this.cmbContactAddressType.TabIndex = 1;
-            this.cmbContactAddressType.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbContactAddressType_OnOnEditItemBySpaceKey);
+            this.cmbContactAddressType.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpaceKey(this.cmbContactAddressType_OnOnEditItemBySpaceKey);
             this.cmbContactAddressType.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbContactAddressType_OnCtrlF4KeyDown);
             this.cmbContactAddressType.OnCtrlF1KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF1KeyDown(this.cmbContactAddressType_OnCtrlF1KeyDown);
             // 
