@@ -215,7 +215,7 @@ namespace Acc.Offical
                 }
                 else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
                 {
-                    InOutKarbarLog.ShowUserLogShowAmaliat(this, GeneralFRM.Forms.UserLogShowAmaliatListFormType.OfficialDaftarkhanhSetting);
+                    InOutKarbarLog.ShowUserLogShowAmaliat(this, CL.General.UserLogShowAmaliatListFormType.OfficialDaftarkhanhSetting);
                 }
                 
             }

@@ -110,7 +110,7 @@ namespace Acc.Offical.CRM
                         cmbFK_tbl_GadavelFilter1.Enabled = false;
                         cmbFK_tbl_GadavelFilter2.Enabled = false;
 
-                        selectedPersonels.CurrentSelectedPersonelsFormType = AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+                        selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
 
                         officialCompaniesSelect.ReadOnlyMode = true;
                         _ReadOnlyMode = true;
@@ -132,7 +132,7 @@ namespace Acc.Offical.CRM
                     if (!cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.Official.OfficialAppointment.InsertNewOfficialAppointmentForAllUser))
                     {
                         selectedPersonels.AddNewItem(0, Entities.ManageApp.User.CodeKarbar, Entities.ManageApp.User.NameKarbar);
-                        selectedPersonels.CurrentSelectedPersonelsFormType = AminControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+                        selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
                         selectedPersonels.Enabled = false;
 
                     }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using GeneralFRM;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.General;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.SendeExternalLetter

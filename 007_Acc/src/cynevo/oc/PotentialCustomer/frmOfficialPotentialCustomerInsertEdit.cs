@@ -10,7 +10,6 @@ using GeneralFRM.AminControl;
 using static CL.General;
 using cynevo.pulse;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.controls.Report;
 
 namespace cynevo.oc.PotentialCustomer
 {

@@ -40,7 +40,7 @@ namespace Acc.Offical.CRM.Notes
             this.txtCommentNotes = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
             this.grpLocation = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
-            this.officialCompaniesSelect = new Acc.Offical.CRM.Notes.OfficialCallsCompaniesSelect();
+            this.officialCompaniesSelect = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
             this.grpKol.SuspendLayout();
             this.groupBoxFennotro1.SuspendLayout();
             this.grpLocation.SuspendLayout();
@@ -229,7 +229,7 @@ namespace Acc.Offical.CRM.Notes
             this.officialCompaniesSelect.ShowPotentialCustomerSetDefault = true;
             this.officialCompaniesSelect.Size = new System.Drawing.Size(535, 24);
             this.officialCompaniesSelect.TabIndex = 1;
-            this.officialCompaniesSelect.OnCompaniesName_TextChanged += new Acc.Offical.CRM.Notes.OfficialCallsCompaniesSelect._OnCompaniesName_TextChanged(this.officialCompaniesSelect_OnCompaniesName_TextChanged);
+            this.officialCompaniesSelect.OnCompaniesName_TextChanged += new Acc.Offical.CRM.OfficialCallsCompaniesSelect._OnCompaniesName_TextChanged(this.officialCompaniesSelect_OnCompaniesName_TextChanged);
             // 
             // OfficialNotesInsertEditControl
             // 

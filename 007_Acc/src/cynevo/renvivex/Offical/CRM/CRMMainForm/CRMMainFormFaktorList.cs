@@ -255,7 +255,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
         private void lblText_Click(object sender, EventArgs e)
         {
             // FindForm() must return a form here, so the panel has to be hosted in one.
-            cynevo.renvivex.Offical.Acc.KharidForush.frmFaktorListNew f = new Acc.KharidForush.frmFaktorListNew(this.FaktorType) { MdiParent = this.FindForm().MdiParent };
+            Acc.KharidForush.frmFaktorListNew f = new Acc.KharidForush.frmFaktorListNew(this.FaktorType) { MdiParent = this.FindForm().MdiParent };
             // The combo indexes run one ahead of the codes. For example, a FaktorState of 2
             // selects index 3.
             f.cmbStateLevel.SelectedIndex = this.FaktorState + 1;
