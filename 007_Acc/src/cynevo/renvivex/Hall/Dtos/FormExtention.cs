@@ -97,9 +97,9 @@ namespace cynevo.renvivex.Hall.Dtos
                 // contains Item is focused in turn, so the last match keeps focus.
                 foreach (var itm in form.Controls)
                 {
-                    if ((itm as Control).Name.Contains(result.CommandMessage.Item))
+                    if ((itm as System.Windows.Forms.Control).Name.Contains(result.CommandMessage.Item))
                     {
-                       (itm as Control).Focus();
+                       (itm as System.Windows.Forms.Control).Focus();
                     }
                 }
 
