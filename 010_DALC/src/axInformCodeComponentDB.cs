@@ -12,7 +12,7 @@ namespace DALC
     /// Parameter names come from axInformCode.FieldsParametr, so they must match the procedure's
     /// declared parameter names.
     /// </summary>
-    public class axInformCodeComponentDB
+    public partial class axInformCodeComponentDB
     {
 
         /// <summary>

@@ -7,7 +7,6 @@ using cynevo.Setup;
 using GeneralFRM.AminControl;
 using DALC;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Setup;
 
 namespace Acc.Peikarebandi
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.Setup.Entities.ManageApp;
-using BLL.Company;
 using BLL.Setting;
 using BLL.User;
 using GeneralFRM.AminControl;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.Security;
 using GeneralFRM.AminControl;
-using CL.BLL.Utility;
 using static CL.General;
 using System.IO;
 using cynevo.Setup.Entities;
@@ -88,7 +87,7 @@ namespace Acc.Amval.Report
                 {
                     // A failed row is reported and left unmarked. In a multi-row print the loop
                     // goes on with the next row.
-                    ex.ErorInSystem();
+                    ErorInSystem(ex);
                 }
             }
         }

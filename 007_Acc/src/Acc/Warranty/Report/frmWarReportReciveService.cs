@@ -4,7 +4,6 @@ using Acc.ControlForm;
 using cynevo.oc;
 using cynevo.resources;
 using cynevo.DataSet;
-using BLL.General;
 using BLL.Warranty;
 using CL;
 using CL.EntityClasses;
