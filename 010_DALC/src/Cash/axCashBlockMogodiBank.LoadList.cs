@@ -144,13 +144,13 @@ namespace DALC.Cash
             switch (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode)
             {
                 case 1:
-                    return " ,(SELECT TOP 1 NameMarkaz1_Fa FROM tbl_axMarkaz1 Where " + CL.EntityClasses.axMarkaz1.Field.Code_Markaz1 + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
+                    return " ,(SELECT TOP 1 NameMarkaz1_Fa FROM tbl_axMarkaz1 Where " + CL.EntityClasses.axMarakez.FieldsMar1.CodeMarkaz + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
                 case 2:
-                    return " ,(SELECT TOP 1 NameMarkaz2_Fa FROM tbl_axMarkaz2 Where " + CL.EntityClasses.axMarkaz2.Field.Code_Markaz2 + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
+                    return " ,(SELECT TOP 1 NameMarkaz2_Fa FROM tbl_axMarkaz2 Where " + CL.EntityClasses.axMarakez.FieldsMar2.CodeMarkaz + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
                 case 3:
-                    return " ,(SELECT TOP 1 NameMarkaz3_Fa FROM tbl_axMarkaz3 Where " + CL.EntityClasses.axMarkaz3.Field.Code_Markaz3 + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
+                    return " ,(SELECT TOP 1 NameMarkaz3_Fa FROM tbl_axMarkaz3 Where " + CL.EntityClasses.axMarakez.FieldsMar3.CodeMarkaz + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
                 default:
-                    return " ,(SELECT TOP 1 NameCode_Fa FROM tbl_axCoding Where " + CL.EntityClasses.axCoding.Field.Code_Hesabdari + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
+                    return " ,(SELECT TOP 1 NameCode_Fa FROM tbl_axCoding Where " + CL.EntityClasses.axCoding.Fields.CodeHesab + " = tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + ") as " + axCashBlockMogodiBank.Field.FK_tbl_axBankName + " ";
             }	
         }
     }
