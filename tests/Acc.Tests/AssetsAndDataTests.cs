@@ -49,5 +49,21 @@ namespace Acc.Tests
             Assert.False(BLL.CynevoCheckCodeS.CheckVizheCodeBank("1101"));
             Assert.Equal("", BLL.CynevoCheckCodeS.Hesab.ReturnHesabName("خرید دارایی", "{نگد}", "1101"));
         }
+        /// <summary>
+        /// The fixed-asset import (018) knows a sheet's header in either letter form (Persian keheh
+        /// and yeh, or the Arabic kaf and yeh) as the same asset field; an unknown header is no field.
+        /// </summary>
+        [Theory]
+        [InlineData("شماره کارت", "CodeAsset")]
+        [InlineData("شماره كارت", "CodeAsset")]
+        [InlineData("گروه دارایی", "FK_tbl_axCodingGrohDaraei")]
+        [InlineData("گروه دارايي", "FK_tbl_axCodingGrohDaraei")]
+        [InlineData("كد كالا", "FK_tbl_axKalaha")]
+        public void AssetSheetHeaderMapsToItsField(string header, string field)
+        {
+            var columns = new cynevo.renvivex.Amval.ImportAssetsFromExcelClass.ColumnAssets().ColumnsAsstes;
+            Assert.Equal(field, System.Linq.Enumerable.Single(columns, c => c.TextColumn == header).NameDataColumn);
+            Assert.DoesNotContain(columns, c => c.TextColumn == "ستون ناشناخته");
+        }
     }
 }
