@@ -223,10 +223,11 @@ namespace CL {
             ParentCodeIsNull=CodeIsNotParent,
             ParentNotFound=CodeIsNotParent,
             NotLast=CodeIsNotParent,
+            LenTooLong=3,
+            // DALC.CheckCoding's names: on a level with its parents, a missing parent, no level.
             RangParentSahiah=CodeIsRang,
             Marghoos=CodeIsNotParent,
-            RangDigar=CodeIsNotRange,
-            LenTooLong=3
+            RangDigar=CodeIsNotRange
         }
 
         public enum ControlSanadFormMode {
@@ -908,7 +909,9 @@ namespace CL {
             Sefareshat=SefareshatHead,
             Cash=CashHead,
             Letter=OfficialLetter,
-            OfficialEmail=OfficialEmails
+            OfficialEmail=OfficialEmails,
+            // The orders attached to a letter (NewListShow.Official.SendLetterData.SaveToDataBaseAttachedFinancialForms).
+            SefareshPardakht=SefareshatHead
         }
 
         public enum HistoyType {

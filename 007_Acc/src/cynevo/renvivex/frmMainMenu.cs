@@ -54,6 +54,9 @@ namespace cynevo.renvivex
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
             AddPayrollItems();
+            AddAccountingItems();
+            AddWarehouseSalesItems();
+            AddOfficialItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -65,6 +68,13 @@ namespace cynevo.renvivex
 
         /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
         partial void AddPayrollItems();
+
+        /// <summary>The vouchers and cash menus (frmMainMenu.Accounting.cs).</summary>
+        partial void AddAccountingItems();
+        /// <summary>The warehouse, production and purchase/sales menus (frmMainMenu.Anbar.cs), while their forms are in the build.</summary>
+        partial void AddWarehouseSalesItems();
+        /// <summary>The office and CRM menu (frmMainMenu.Official.cs), while 007's office forms are in the build.</summary>
+        partial void AddOfficialItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {

@@ -5,10 +5,9 @@ using System.Windows.Forms;
 using Acc.Offical.Control;
 using cynevo.controls;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageApp.GeneralTable;
+using GeneralFRM.FennotroControl.Offical;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Official;
-using BLL.Official.Setup;
 using CL.EntityClasses.Official;
 using static CL.General;
 using TextRuler.AdvancedTextEditorControl;
@@ -94,7 +93,7 @@ namespace Acc.Offical.CRM
                 _ReturnOfficialAppointment.DecisionMeeting = txtDecisionMeeting.TextEditor.Rtf;
                 _ReturnOfficialAppointment.DecisionMeetingText = txtDecisionMeeting.TextEditor.Text;
                 // Records the current user as the one completing the appointment.
-                _ReturnOfficialAppointment.FK_tbl_OfficialPersonelComplete = User.CodeKarbar;
+                _ReturnOfficialAppointment.FK_tbl_OfficialPersonelComplete = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 _ReturnOfficialAppointment.AttachedFileCount = attacheFileNew1.ReturnAppointmentAttachedFile(_ReturnOfficialAppointment.SN_tbl_OfficialAppointment).Count;
 
                 OfficialAppointmentComponent _OfficialAppointmentComponent = new OfficialAppointmentComponent();
