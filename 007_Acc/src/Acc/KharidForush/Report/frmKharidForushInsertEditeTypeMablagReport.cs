@@ -71,7 +71,7 @@ namespace Acc.KharidForush.Report
                 if (_FrInsertEditeTypeMablagReportMablag.InsertTypeMablagReport(_FrInsertEditeTypeMablagReport) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     txtCodeTypeMablag.Focus();
-                    cynevoControl.ErorInSystem(BLL.LIB.GeneralBLL.CynevoRetrunMessage.MESAGE_COMPONENT_SUCCESS, "عملیات با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "عملیات با موفقیت انجام شد");
                 }
                 else
                 {
@@ -141,7 +141,7 @@ namespace Acc.KharidForush.Report
                     // Only the detail fields are cleared. The code stays in its textbox, so F2
                     // right after this would save that code again with empty fields.
                     ClearScreen();
-                    cynevoControl.ErorInSystem(BLL.LIB.GeneralBLL.CynevoRetrunMessage.MESAGE_COMPONENT_SUCCESS, "عملیات حذف با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(cynevo.controls.cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                 }
                 else
                 {

@@ -59,8 +59,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             clmnEror.DefaultCellStyle.NullValue = null;
             clmnCodeKala.Width = ListColumns.CodeKalaWidth;
 
-            clmnTedad.Width = Anbar.AnbarArtTedad1Width;
-            clmnTedadOk.Width = Anbar.AnbarArtTedad1Width;
+            clmnTedad.Width = cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width;
+            clmnTedadOk.Width = cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width;
 
             clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             clmnTedadOk.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
