@@ -223,7 +223,11 @@ namespace CL {
             ParentCodeIsNull=CodeIsNotParent,
             ParentNotFound=CodeIsNotParent,
             NotLast=CodeIsNotParent,
-            LenTooLong=3
+            LenTooLong=3,
+            // DALC.CheckCoding's names: on a level with its parents, a missing parent, no level.
+            RangParentSahiah=CodeIsRang,
+            Marghoos=CodeIsNotParent,
+            RangDigar=CodeIsNotRange
         }
 
         public enum ControlSanadFormMode {
@@ -905,7 +909,9 @@ namespace CL {
             Sefareshat=SefareshatHead,
             Cash=CashHead,
             Letter=OfficialLetter,
-            OfficialEmail=OfficialEmails
+            OfficialEmail=OfficialEmails,
+            // The orders attached to a letter (NewListShow.Official.SendLetterData.SaveToDataBaseAttachedFinancialForms).
+            SefareshPardakht=SefareshatHead
         }
 
         public enum HistoyType {
@@ -2021,8 +2027,20 @@ namespace CL {
             EslahFarsude = NerkhMohasebeChange,
             AfzayeshArzeshDaraei = Increase,
             KahsheshArzeshDaraei = Decrease,
+            TypeMohasebe_Chenge = Increase,
+            TypeMohasebe_ChengeGoingon = Decrease,
+            ChangeNerkh_Mohasebe_Or_TypeMohasebe = NerkhMohasebeChange,
             AmvalCartDaraeiNakl = 8,
             AccountingValuation = 10
+        }
+        /// <summary>
+        /// The filter's OnlyVorodKhorogShart: 0 both directions, 1 only incoming (receipts,
+        /// purchase orders), 2 only outgoing (remittances, sales orders).
+        /// </summary>
+        public enum enumVorodKhorogShart {
+            Hame = 0,
+            Vorood = 1,
+            Khoroj = 2
         }
         public enum AsnadModatDarType {
             AsnadDaryaftani=0,

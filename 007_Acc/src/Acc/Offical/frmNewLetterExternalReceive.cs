@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using CL;
-using CL.General.Personels;
 using cynevo.controls;
 using cynevo.oc.Hashtag;
 using static CL.General;
@@ -18,6 +17,7 @@ using cynevo.pulse;
 using TextRuler.AdvancedTextEditorControl;
 using BLL.LIB;
 using cynevo.renvivex.Properties;
+using GeneralFRM.FennotroControl.Offical;
 
 namespace Acc.Offical
 {

@@ -1,4 +1,5 @@
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Peikarebandi
 {
