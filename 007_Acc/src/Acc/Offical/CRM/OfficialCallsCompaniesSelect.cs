@@ -304,35 +304,35 @@ namespace Acc.Offical.CRM
                     cynevo.code.NewListShow.ListDerakhtiOpen(this.FindForm(), txtCode, CL.General.TypeCode.ThirdActuallyCode);
                     break;
                 case CL.General.TypeCode.FirstActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 1);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 1, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SecondActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 2);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 2, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.ThirdActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 3);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 3, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.FourthActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 4);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 4, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.FifthActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 5);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 5, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SixthActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 6);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 6, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SeventhActuallyNameCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 7);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 7, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.EighthActuallyCode:
-                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 8);
+                    cynevo.code.NewListShow.ListGrohOpen(this.FindForm(), txtCode, 8, true, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.PotentialCode:
@@ -365,35 +365,35 @@ namespace Acc.Offical.CRM
                     cynevo.code.NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ThirdActuallyCode);
                     break;
                 case CL.General.TypeCode.FirstActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 1);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 1, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SecondActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 2);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 2, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.ThirdActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 3);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 3, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.FourthActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 4);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 4, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.FifthActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 5);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 5, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SixthActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 6);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 6, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.SeventhActuallyNameCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 7);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 7, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.EighthActuallyCode:
-                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 8);
+                    cynevo.code.NewListShow.ListNameGrohOpen(this.FindForm(), txtCode, 8, true, false, false, false, false, false);
                     break;
 
                 case CL.General.TypeCode.PotentialCode:
@@ -751,7 +751,7 @@ namespace Acc.Offical.CRM
             switch (ReturnTypeCode())
             {
                 case CL.General.TypeCode.ActuallyCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -760,7 +760,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.FirstActuallyCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -769,7 +769,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.SecondActuallyCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -778,7 +778,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.ThirdActuallyCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -786,7 +786,7 @@ namespace Acc.Offical.CRM
                     }
                     break;
                 case CL.General.TypeCode.FirstActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh1(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh1(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -795,7 +795,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.SecondActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh2(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh2(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -804,7 +804,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.ThirdActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh3(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh3(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -813,7 +813,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.FourthActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh4(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh4(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -822,7 +822,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.FifthActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh5(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh5(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -831,7 +831,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.SixthActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -840,7 +840,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.SeventhActuallyNameCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
@@ -849,7 +849,7 @@ namespace Acc.Offical.CRM
                     break;
 
                 case CL.General.TypeCode.EighthActuallyCode:
-                    if (BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) != BLL.CynevoCheckCodeS.CodeStatus.CanInsert)
+                    if (BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         if (_ShowEror) cynevoControl.ErorInSystem(this.FindForm(), "کد انتخاب شده معتبر نیست");
                         txtCode.Focus(); txtCode.SelectAll();
