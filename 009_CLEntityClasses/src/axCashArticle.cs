@@ -402,8 +402,17 @@ namespace CL.EntityClasses
         /// ID maps to SN_tbl_axCashArticle, Bank and CashType map to their FK_tbl_ columns, and the
         /// Groh entries map to the Hesab columns.
         /// </summary>
+        /// <summary>
+        /// The table that holds the cash lines.
+        /// </summary>
+        public static string TableName { get { return "tbl_axCashArticle"; } }
+
         public class Fields
         {
+            /// <summary>
+            /// The column GrohMagsad names, under the name the cheque-return reset uses.
+            /// </summary>
+            public static string FK_tbl_HesabMagsad { get { return GrohMagsad; } }
             public static string ID
             {
                 get { return "SN_tbl_axCashArticle"; }

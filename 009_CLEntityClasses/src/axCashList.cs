@@ -228,6 +228,11 @@ namespace CL.EntityClasses
         /// </summary>
         public class Fields
         {
+            /// <summary>
+            /// The columns Tashkis and Date1str under the names the cash-line queries use.
+            /// </summary>
+            public static string CashTashkis { get { return Tashkis; } }
+            public static string Date1Str { get { return Date1str; } }
             public static string CashFormInsertMode
             {
                 get

@@ -525,6 +525,15 @@ namespace CL.EntityClasses
         /// Database column names for each property. A name here can differ from its property name,
         /// and writes must use the name returned, not the property name.
         /// </summary>
+        /// <summary>
+        /// The column names under the name the cash-line queries use; CashType is the code column the
+        /// cash lines point at (Code_Type).
+        /// </summary>
+        public class Fields : Fildes
+        {
+            public static string CashType { get { return Code_Type; } }
+        }
+
         public class Fildes
         {
 

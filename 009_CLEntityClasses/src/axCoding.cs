@@ -1140,8 +1140,20 @@ namespace CL.EntityClasses
         /// to SN_tbl_axCoding, CodeHesab to Code_Hesabdari, NameHesab_Fa to NameCode_Fa. A column
         /// rename must be made here, and in Parametrs where a matching entry exists.
         /// </summary>
+        /// <summary>
+        /// The code column under the name the cash block queries use.
+        /// </summary>
+        public class Field
+        {
+            public static string Code_Hesabdari { get { return Fields.CodeHesab; } }
+        }
+
         public class Fields
         {
+            /// <summary>
+            /// The Persian name column, the same as NameHesab_Fa.
+            /// </summary>
+            public static string NameCode_Fa { get { return NameHesab_Fa; } }
             public static string ID { get { return "SN_tbl_axCoding"; } }
             public static string CodeMabnaHesab { get { return "Code_Mabna_Hesab"; } }
             public static string CodeTafziliShenavar { get { return "CodeTafziliShenavar"; } }

@@ -226,8 +226,17 @@ namespace CL.EntityClasses
         }
 
         // متدهای استاندارد پاسخگویی به پرسش و تقاضا برای دسترسی عمومی به مشخصات کلاس
+        /// <summary>
+        /// The table that holds the voucher headers.
+        /// </summary>
+        public static string TableName { get { return "tbl_axHeaderSanad"; } }
+
         public class Fields
         {
+            /// <summary>
+            /// The serial column, the same as ID.
+            /// </summary>
+            public static string SN { get { return ID; } }
             /// <summary>
             /// The key property maps to the serial column of the header table, not to a column
             /// called ID.

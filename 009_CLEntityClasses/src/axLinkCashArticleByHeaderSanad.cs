@@ -60,6 +60,14 @@ namespace CL.EntityClasses
 		}
 
 		//-------------------------------------------------
+		/// <summary>
+		/// The link table, and its column names under the name the cash-line queries use.
+		/// </summary>
+		public static string TableName { get { return "tbl_axLinkCashArticleByHeaderSanad"; } }
+		public class Fields : Field
+		{
+		}
+
 		public class Field
 		{
 			public static string SN_tbl_axLinkCashArticleByHeaderSanad

@@ -21,6 +21,10 @@ namespace CL.EntityClasses
         public class Fields
         {                           
             /// <summary>
+            /// The serial column, the same as ID.
+            /// </summary>
+            public static string SN_tbl_frSefareshatList { get { return ID; } }
+            /// <summary>
             /// The key column is named SN_tbl_frSefareshatList, not ID. Code that builds a query
             /// from the property name ID would point at a column that is not listed here.
             /// </summary>

@@ -751,13 +751,13 @@ namespace DALC
             switch (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode)
             {
                 case 1:
-                    return " ,tbl_axCashArticle." + axCashArticle.Fields.GrohMabda + " as " + axFasliMoshtari.Fields.CodeMoshtari;
+                    return " ,tbl_axCashArticle." + axCashArticle.Fields.FK_tbl_axGrohMabdaMarkaz1 + " as " + axFasliMoshtari.Fields.CodeMoshtari;
                 case 2:
-                    return " ,tbl_axCashArticle." + axCashArticle.Fields.GrohMabda2 + " as " + axFasliMoshtari.Fields.CodeMoshtari;
+                    return " ,tbl_axCashArticle." + axCashArticle.Fields.FK_tbl_axGrohMabdaMarkaz2 + " as " + axFasliMoshtari.Fields.CodeMoshtari;
                 case 3:
-                    return " ,tbl_axCashArticle." + axCashArticle.Fields.GrohMabda3 + " as " + axFasliMoshtari.Fields.CodeMoshtari;
+                    return " ,tbl_axCashArticle." + axCashArticle.Fields.FK_tbl_axGrohMabdaMarkaz3 + " as " + axFasliMoshtari.Fields.CodeMoshtari;
                 default :
-                    return " ,tbl_axCashArticle." + axCashArticle.Fields.HesabMabda + " as " + axFasliMoshtari.Fields.CodeMoshtari;
+                    return " ,tbl_axCashArticle." + axCashArticle.Fields.GrohMabda + " as " + axFasliMoshtari.Fields.CodeMoshtari;
             }
         }
 
@@ -766,11 +766,11 @@ namespace DALC
             switch (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode)
             {
                 case 1:
-                    return " ,tbl_axMarkaz1."+axMarkaz1.Fields.NameMarkaz1_Fa+" as NameMoshtari ";
+                    return " ,tbl_axMarkaz1."+axMarakez.FieldsMar1.NameMarkaz_Fa+" as NameMoshtari ";
                 case 2:
-                    return " ,tbl_axMarkaz2." + axMarkaz2.Fields.NameMarkaz2_Fa + " as NameMoshtari ";
+                    return " ,tbl_axMarkaz2." + axMarakez.FieldsMar2.NameMarkaz_Fa + " as NameMoshtari ";
                 case 3:
-                    return " ,tbl_axMarkaz3." + axMarkaz3.Fields.NameMarkaz3_Fa + " as NameMoshtari ";
+                    return " ,tbl_axMarkaz3." + axMarakez.FieldsMar3.NameMarkaz_Fa + " as NameMoshtari ";
                 default :
                     return " ,tbl_axCoding." + axCoding.Fields.NameCode_Fa + " as NameMoshtari ";
             }
