@@ -79,16 +79,16 @@ namespace DALC
                         " SET " +
                         "	IsDelete = 1 " +
                         " WHERE " +
-                        "	SN_tbl_frSefareshatList = @" + frSefareshatList.Fields.SN_tbl_frSefareshatList +
+                        "	SN_tbl_frSefareshatList = @" + frSefareshatList.Fields.ID +
                         " Update " +
                         "	tbl_frSefareshatArticle " +
                         " SET " +
                         "	IsDelete = 1 " +
                         " WHERE " +
-                        "	FK_tbl_frSefareshatList  = @" + frSefareshatList.Fields.SN_tbl_frSefareshatList + " " +
-                        " DELETE FROM tbl_axLinkSefareshatByAnbarList WHERE FK_tbl_frSefareshatList = @" + frSefareshatList.Fields.SN_tbl_frSefareshatList + " " +
-                        " DELETE FROM tbl_axLinkSefareshatByFaktorList WHERE FK_tbl_frSefareshatList = @" + frSefareshatList.Fields.SN_tbl_frSefareshatList + " " +
-                        " INSERT INTO tbl_axUserLogSefareshatList(FK_tbl_axUserLog, FK_tbl_frSefareshatList, AmaliatType) VALUES (@FK_tbl_axUserLog, @" + frSefareshatList.Fields.SN_tbl_frSefareshatList + ", 2) ");
+                        "	FK_tbl_frSefareshatList  = @" + frSefareshatList.Fields.ID + " " +
+                        " DELETE FROM tbl_axLinkSefareshatByAnbarList WHERE FK_tbl_frSefareshatList = @" + frSefareshatList.Fields.ID + " " +
+                        " DELETE FROM tbl_axLinkSefareshatByFaktorList WHERE FK_tbl_frSefareshatList = @" + frSefareshatList.Fields.ID + " " +
+                        " INSERT INTO tbl_axUserLogSefareshatList(FK_tbl_axUserLog, FK_tbl_frSefareshatList, AmaliatType) VALUES (@FK_tbl_axUserLog, @" + frSefareshatList.Fields.ID + ", 2) ");
                 SqlCommand cmdDelete = new SqlCommand(queryDeleteTbl_frSefareshatList.ToString());
                 cmdDelete.CommandType = CommandType.Text;
 
