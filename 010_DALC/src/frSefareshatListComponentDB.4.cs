@@ -193,5 +193,19 @@ namespace DALC
                 return GeneralDAL.OperationStatus.CanNotAccessDB;
             }
         }
+
+        /// <summary>
+        /// The order's user name column for the list queries, as axCashListComponentDB reads it
+        /// (orders have no setting to leave it out); sqlStringLeftJoinNameKarbar joins its table.
+        /// </summary>
+        private string sqlStringLoadNameKarbar()
+        {
+            return GeneralDAL.ReturnNameFieldNameKarbar("", "") + " , ";
+        }
+
+        private string sqlStringLeftJoinNameKarbar()
+        {
+            return GeneralDAL.ReturnLeftJoinKarbarName("tbl_frSefareshatList.Karbar");
+        }
     }
 }
