@@ -163,7 +163,7 @@ namespace DALC
                         + LIB.GeneralDAL.LoadKarbarJoinForStatus.LoadSefareshatTypeByKarbarJoinForReport("tbl_axFaktorType.SN_tbl_axFaktorType")
                         + sqlStringLeftJoinNameKarbar()
                     + " 	WHERE        "
-                    + SqlStringShartDate(axFil)
+                    + SqlStringReturnShartAzDate1(axFil) + SqlStringReturnShartTaDate1(axFil)
                     + SqlStringShartStateForm(axFil)
                     + SqlStringShartTashkis(axFil)
                     + " 		tbl_frSefareshatList.IsDelete = 0  "
@@ -401,11 +401,11 @@ namespace DALC
                     + "	WHERE        "
                     + GeneralDAL.CreateStringShartIn.ShartListAttachedFormIDToLetter(axFakFilter, "tbl_frSefareshatList.SN_tbl_frSefareshatList", "", "AND")
                     + SqlStringShartFaktorType(axFakFilter)
-                    + SqlStringShartDate(axFakFilter)
-                    + SqlStringShartGroh1(axFakFilter)
-                    + SqlStringShartGroh2(axFakFilter)
-                    + SqlStringShartGroh3(axFakFilter)
-                    + SqlStringShartGroh4(axFakFilter)
+                    + SqlStringReturnShartAzDate1(axFakFilter) + SqlStringReturnShartTaDate1(axFakFilter)
+                    + SqlStringReturnShartAzGroh1(axFakFilter) + SqlStringReturnShartTaGroh1(axFakFilter)
+                    + SqlStringReturnShartAzGroh2(axFakFilter) + SqlStringReturnShartTaGroh2(axFakFilter)
+                    + SqlStringReturnShartAzGroh3(axFakFilter) + SqlStringReturnShartTaGroh3(axFakFilter)
+                    + SqlStringReturnShartAzGroh4(axFakFilter) + SqlStringReturnShartTaGroh4(axFakFilter)
                     + SqlStringShartAnbarHead(axFakFilter)
                     + SqlStringShartAnbarRadif(axFakFilter)
                     + SqlStringShartKalaRadif(axFakFilter)
