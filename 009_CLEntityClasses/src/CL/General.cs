@@ -884,6 +884,15 @@ namespace CL {
         }
 
         /// <summary>
+        /// ArchiveCategoriesType of an archive folder: Internal (0) folders belong to one user (FK_tbl_OfficialPersonel
+        /// = CodeKarbar), External (1) folders are the secretariat's shared ones (FK_tbl_OfficialPersonel = 0).
+        /// </summary>
+        public enum ArchiveCategories {
+            Internal = 0,
+            External = 1
+        }
+
+        /// <summary>
         /// The form heads take 1 to 7 and the office items 20 to 26. None is 27, not 0, so a zeroed
         /// field is not None.
         /// </summary>

@@ -297,7 +297,7 @@ namespace cynevo.code
                 public static void LinkNoteByLetter(int _IdLeter, int _IdNote)
                 {
                     OfficialMainAttachesFinancialForms Attaches = new OfficialMainAttachesFinancialForms();
-                    Attaches.FinancialFormsTypeMain = (int)FinancialFormsTypes.Note;
+                    Attaches.FinancialFormsTypeMain = (int)OfficialAttachedFormType.OfficialNote;
                     Attaches.FK_tbl_axData = 0;
                     Attaches.FK_tbl_FinancialForms = _IdNote;
                     Attaches.FK_tbl_OfficialMain = _IdLeter;

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using static DALC.User.UserStaticsInDALC;
 using cynevo.controls;
 using cynevo.pulse;
+using GeneralFRM.FennotroControl.Offical;
 namespace cynevo.code
 {
     public partial class NewListShow

@@ -1012,7 +1012,7 @@ namespace Acc.Offical.CRM
         private GeneralFRM.AminControl.LabelAmin lblFK_tbl_OfficialPersonelCreator;
         private GeneralFRM.AminControl.LabelAmin lblSalMali;
         private GeneralFRM.AminControl.LabelAmin lblTimeCreatePotentialCustomer;
-        private Acc.Offical.OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
+        internal Acc.Offical.OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
         private cynevo.oc.PotentialCustomer.OfficialPotentialCustomerData officialPotentialCustomerData1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
@@ -1056,7 +1056,7 @@ namespace Acc.Offical.CRM
         private System.Windows.Forms.TabPage tpgReciveService;
         private System.Windows.Forms.TabPage tpgSMS;
         private System.Windows.Forms.TabPage tpgSefareshForush;
-        private Contorols.Code txtCodeActuallyCustomer;
+        internal Contorols.Code txtCodeActuallyCustomer;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFK_tbl_OfficialPersonelCreator;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTimeCreatePotentialCustomer;
     }
