@@ -367,6 +367,10 @@ namespace CL {
             AttacheFileForCalaha=CodeKala
         }
 
+        public enum OrderTypeReportItems {
+            OrderOfficialLetterListItem
+        }
+
         /// <summary>
         /// The numbering runs without gaps from 0 to 79 across all subsystem groups. New members
         /// should take the next free number rather than slot into a group, or later values shift.
