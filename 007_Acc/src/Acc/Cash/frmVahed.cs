@@ -1,144 +1,38 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using BLL;
 using CL.EntityClasses;
-using cynevo.controls;
 
 namespace Acc.Cash
 {
     /// <summary>
     /// The units of measure (tbl_axVahed): the list, adding or renaming a unit, deleting one, and picking one.
-    /// The caller puts its code into txtCode before it opens the window and reads txtCode back when
-    /// it closes (NewListShow.EditCodes: a non-empty code replaces the caller's).
     /// </summary>
-    public class frmVahed : GeneralFRM.AminControl.FormAmin
+    public class frmVahed : frmCodeNameEdit
     {
-        public TextBox txtCode = new TextBox { Width = 80 };
-        private readonly TextBox txtName = new TextBox { Width = 220 };
-        private readonly DataGridView GridViewList = new DataGridView
+        public frmVahed() : base("واحدها") { }
+
+        protected override List<KeyValuePair<int, string>> LoadCodes()
         {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            MultiSelect = false,
-            RowHeadersVisible = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
-
-        public frmVahed()
-        {
-            Text = "واحدها";
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            ClientSize = new System.Drawing.Size(420, 360);
-            GridViewList.Columns.Add("clmnCode", "کد");
-            GridViewList.Columns.Add("clmnName", "نام");
-
-            Button btnSave = new Button { Text = "ثبت", AutoSize = true };
-            Button btnDelete = new Button { Text = "حذف", AutoSize = true };
-            Button btnOk = new Button { Text = "انتخاب", AutoSize = true };
-            Button btnCancel = new Button { Text = "انصراف", AutoSize = true };
-            btnSave.Click += (s, e) => SaveCode();
-            btnDelete.Click += (s, e) => DeleteCode();
-            btnOk.Click += (s, e) => SelectRow();
-            btnCancel.Click += (s, e) => Close();
-            GridViewList.CellDoubleClick += (s, e) => { if (e.RowIndex > -1) SelectRow(); };
-            GridViewList.SelectionChanged += (s, e) => ShowRow();
-            KeyDown += (s, e) =>
-            {
-                if (cynevoControl.KeyDownManage.F2Key(e)) SaveCode();
-                else if (e.KeyCode == Keys.Escape) Close();
-            };
-
-            FlowLayoutPanel pnlEdit = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
-            pnlEdit.Controls.AddRange(new Control[] { new Label { Text = "کد :", AutoSize = true }, txtCode, new Label { Text = "نام :", AutoSize = true }, txtName });
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            pnlButtons.Controls.AddRange(new Control[] { btnOk, btnSave, btnDelete, btnCancel });
-            Controls.Add(GridViewList);
-            Controls.Add(pnlEdit);
-            Controls.Add(pnlButtons);
-            AcceptButton = btnOk;
-            Load += (s, e) => LoadList();
-        }
-
-        /// <summary>Fills the list and puts the caller's code on its row, when it has one.</summary>
-        private void LoadList()
-        {
-            string code = txtCode.Text.Trim();
-            GridViewList.Rows.Clear();
             List<axVahed> list = new List<axVahed>();
             if (new axVahedComponent().LoadAllVahed(list) != BLL.OperationStatus.axVahedComponentStatus.OperationSuccessful)
-            {
-                cynevoControl.ErorInSystem();
-                return;
-            }
-            foreach (axVahed item in list)
-            {
-                int i = GridViewList.Rows.Add(item.CodeVahed, item.NameVahed);
-                if (item.CodeVahed.ToString() == code)
-                    GridViewList.CurrentCell = GridViewList.Rows[i].Cells[0];
-            }
-            txtCode.Text = code;
+                return null;
+            return list.ConvertAll(item => new KeyValuePair<int, string>(item.CodeVahed, item.NameVahed));
         }
 
-        private void ShowRow()
+        protected override bool SaveCode(int code, string name)
         {
-            if (GridViewList.CurrentRow == null)
-                return;
-            txtCode.Text = Convert.ToString(GridViewList.CurrentRow.Cells[0].Value);
-            txtName.Text = Convert.ToString(GridViewList.CurrentRow.Cells[1].Value);
-        }
-
-        private void SelectRow()
-        {
-            if (GridViewList.CurrentRow != null)
-                txtCode.Text = Convert.ToString(GridViewList.CurrentRow.Cells[0].Value);
-            Close();
-        }
-
-        /// <summary>Adds the code, or renames it when it is there already.</summary>
-        private void SaveCode()
-        {
-            int code = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(txtCode.Text.Trim());
-            if (code <= 0 || txtName.Text.Trim() == "")
-            {
-                cynevoControl.ErorInSystem("کد و نام را وارد کنید");
-                return;
-            }
             axVahed item = new axVahed();
             item.CodeVahed = code;
-            // An existing code keeps its other fields; only its name changes.
             new axVahedComponent().LoadVahed(item);
-            item.NameVahed = txtName.Text.Trim();
-            if (new axVahedComponent().InsertVahed(item) != BLL.OperationStatus.axVahedComponentStatus.OperationSuccessful)
-            {
-                cynevoControl.ErorInSystem();
-                return;
-            }
-            LoadList();
+            item.NameVahed = name;
+            return new axVahedComponent().InsertVahed(item) == BLL.OperationStatus.axVahedComponentStatus.OperationSuccessful;
         }
 
-        private void DeleteCode()
+        protected override bool DeleteCode(int code)
         {
-            int code = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(txtCode.Text.Trim());
-            if (code <= 0)
-                return;
-            if (MessageBox.Show(this, "کد " + code + " حذف شود؟", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
             axVahed item = new axVahed();
             item.CodeVahed = code;
-            if (new axVahedComponent().DeleteVahed(item) != BLL.OperationStatus.axVahedComponentStatus.OperationSuccessful)
-            {
-                cynevoControl.ErorInSystem();
-                return;
-            }
-            txtCode.Text = "";
-            txtName.Text = "";
-            LoadList();
+            return new axVahedComponent().DeleteVahed(item) == BLL.OperationStatus.axVahedComponentStatus.OperationSuccessful;
         }
     }
 }
