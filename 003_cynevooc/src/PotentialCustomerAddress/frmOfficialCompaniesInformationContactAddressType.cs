@@ -1,77 +1,26 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 using BLL.Official;
 using CL.EntityClasses.Official;
-using cynevo.controls;
+using static BLL.LIB.GeneralBLL;
 
 namespace cynevo.oc.PotentialCustomerAddress
 {
     /// <summary>
-    /// The kinds (انواع نشانی) the contact fields of a potential customer choose from: the stored kinds
-    /// (OfficialCompaniesInformationContactAddressTypeComponent), a new one by name (New gives the next code, Insert stores it), the selected one
-    /// renamed (Insert stores it under its code) or deleted. The caller reloads its list afterwards.
+    /// The address kinds of a potential customer's contact fields, stored by OfficialCompaniesInformationContactAddressTypeComponent.
     /// </summary>
-    public class frmOfficialCompaniesInformationContactAddressType : GeneralFRM.AminControl.FormAmin
+    public class frmOfficialCompaniesInformationContactAddressType : frmContactKindEdit<OfficialCompaniesInformationContactAddressType>
     {
-        private readonly ListBox lstTypes = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, DisplayMember = "NameInformationContactAddressType" };
-        private readonly TextBox txtName = new TextBox { Dock = DockStyle.Top };
-        private readonly FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
-        private readonly Button btnNew = new Button { Text = "جدید" };
-        private readonly Button btnSave = new Button { Text = "ثبت" };
-        private readonly Button btnDelete = new Button { Text = "حذف" };
+        public frmOfficialCompaniesInformationContactAddressType() : base("انواع نشانی", "NameInformationContactAddressType") { }
 
-        public frmOfficialCompaniesInformationContactAddressType()
-        {
-            Text = "انواع نشانی";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new System.Drawing.Size(320, 360);
-            pnlButtons.Controls.AddRange(new System.Windows.Forms.Control[] { btnNew, btnSave, btnDelete });
-            Controls.Add(lstTypes);
-            Controls.Add(txtName);
-            Controls.Add(pnlButtons);
-            lstTypes.SelectedIndexChanged += (s, e) => txtName.Text = (lstTypes.SelectedItem as OfficialCompaniesInformationContactAddressType)?.NameInformationContactAddressType ?? "";
-            btnNew.Click += (s, e) => { lstTypes.ClearSelected(); txtName.Text = ""; txtName.Focus(); };
-            btnSave.Click += btnSave_Click;
-            btnDelete.Click += btnDelete_Click;
-            Load += (s, e) => LoadAllItem();
-        }
-
-        private void LoadAllItem()
-        {
-            lstTypes.Items.Clear();
-            var list = new List<OfficialCompaniesInformationContactAddressType>();
-            if (new OfficialCompaniesInformationContactAddressTypeComponent().Load(list, new OfficialCompaniesInformationContactAddressType()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
-                foreach (OfficialCompaniesInformationContactAddressType item in list)
-                    lstTypes.Items.Add(item);
-        }
-
-        private void btnSave_Click(object sender, System.EventArgs e)
-        {
-            if (txtName.Text.Trim() == "")
-            {
-                cynevoControl.ErorInSystem(this, "نام وارد نشده است");
-                return;
-            }
-            var component = new OfficialCompaniesInformationContactAddressTypeComponent();
-            OfficialCompaniesInformationContactAddressType item = lstTypes.SelectedItem as OfficialCompaniesInformationContactAddressType;
-            if (item == null)
-            {
-                item = new OfficialCompaniesInformationContactAddressType();
-                if (component.New(item) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
-            }
-            item.NameInformationContactAddressType = txtName.Text.Trim();
-            if (component.Insert(item) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
-            LoadAllItem();
-        }
-
-        private void btnDelete_Click(object sender, System.EventArgs e)
-        {
-            if (!(lstTypes.SelectedItem is OfficialCompaniesInformationContactAddressType item)) return;
-            if (cynevoControl.MessageBoxSelf.DeleteCode(this) != DialogResult.Yes) return;
-            if (new OfficialCompaniesInformationContactAddressTypeComponent().Delete(item) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
-            LoadAllItem();
-        }
+        protected override bool LoadKinds(List<OfficialCompaniesInformationContactAddressType> list) =>
+            new OfficialCompaniesInformationContactAddressTypeComponent().Load(list, new OfficialCompaniesInformationContactAddressType()) == ComponentStatus.OperationSuccessful;
+        protected override bool NewKind(OfficialCompaniesInformationContactAddressType item) =>
+            new OfficialCompaniesInformationContactAddressTypeComponent().New(item) == ComponentStatus.OperationSuccessful;
+        protected override bool InsertKind(OfficialCompaniesInformationContactAddressType item) =>
+            new OfficialCompaniesInformationContactAddressTypeComponent().Insert(item) == ComponentStatus.OperationSuccessful;
+        protected override bool DeleteKind(OfficialCompaniesInformationContactAddressType item) =>
+            new OfficialCompaniesInformationContactAddressTypeComponent().Delete(item) == ComponentStatus.OperationSuccessful;
+        protected override string GetName(OfficialCompaniesInformationContactAddressType item) => item.NameInformationContactAddressType;
+        protected override void SetName(OfficialCompaniesInformationContactAddressType item, string name) => item.NameInformationContactAddressType = name;
     }
 }
