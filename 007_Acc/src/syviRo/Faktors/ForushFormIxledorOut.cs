@@ -1,0 +1,21 @@
+using CL.EntityClasses;
+
+namespace syviRo.Faktors
+{
+    /// <summary>
+    /// The restaurant sale form for invoice types of cash mode 4, as NewListShow opens it: the
+    /// shop sale form frmForushForm1 for that invoice type, or with a saved invoice and its linked
+    /// cash record on it.
+    /// </summary>
+    public class ForushFormIxledorOut : frmForushForm1
+    {
+        public ForushFormIxledorOut(int _CodeFaktorType) : base(_CodeFaktorType)
+        {
+        }
+
+        public ForushFormIxledorOut(axFaktorList _Faktor, axCashList _Cash) : base(_Faktor.FK_tbl_axFaktorType.CodeFaktorType)
+        {
+            ShowSavedFaktor(_Faktor, _Cash);
+        }
+    }
+}
