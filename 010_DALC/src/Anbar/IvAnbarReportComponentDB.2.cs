@@ -456,6 +456,7 @@ namespace DALC.Anbar
                 SqlCommand cmd = new SqlCommand(ReturnSqlStringSerialKala(axFil));
                 cmd.CommandTimeout = CTLDataBaseProperties.TimeOut;
                 cmd.CommandType = CommandType.Text;
+                AddParametersReport(cmd, axFil);
                 // The using block disposes the connection, which also closes it, even when a fill
                 // error skips the explicit Close below.
                 using (SqlConnection conOSURARD = GeneralDAL.Connection)
