@@ -327,7 +327,7 @@ namespace Acc.Offical.CRM
 
                     OfficialEventComponent Fact = new OfficialEventComponent();
                     Fact.Load(this.dgvListEvent.CurrentRow.Tag as CL.EntityClasses.Official.OfficialEvent);
-                    code.NewListShow.Official.InsertNewEvent(MdiParent, dgvListEvent.Rows[e.RowIndex].Tag as OfficialEvent);
+                    cynevo.code.NewListShow.Official.InsertNewEvent(MdiParent, dgvListEvent.Rows[e.RowIndex].Tag as OfficialEvent);
 
                 }
             }
@@ -358,7 +358,7 @@ namespace Acc.Offical.CRM
             if (e.RowIndex > -1)
                 if (this.dgvListNotes.Rows[e.RowIndex] != null && this.dgvListNotes.Rows[e.RowIndex].Tag != null && this.dgvListNotes.Rows[e.RowIndex].Tag is OfficialNotes)
                 {
-                    code.NewListShow.Official.InsertNewNote(MdiParent, dgvListNotes.Rows[e.RowIndex].Tag as OfficialNotes);
+                    cynevo.code.NewListShow.Official.InsertNewNote(MdiParent, dgvListNotes.Rows[e.RowIndex].Tag as OfficialNotes);
                 }
         }
         #endregion
@@ -413,7 +413,7 @@ namespace Acc.Offical.CRM
                 {
                     if (this.dgvListAppointment.CurrentRow.Tag as OfficialAppointment != null)
                     {
-                        code.NewListShow.Official.InsertNewAppointment(MdiParent, this.dgvListAppointment.CurrentRow.Tag as OfficialAppointment);
+                        cynevo.code.NewListShow.Official.InsertNewAppointment(MdiParent, this.dgvListAppointment.CurrentRow.Tag as OfficialAppointment);
                     }
                 }
             #endregion

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using BLL.PersonelBLL.Official;
 using CL;
 using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using DataTable.Buy.Order;
 using GeneralFRM.FennotroControl;
-using DataTable.Base.Setup;
 using cynevo.oc.PotentialCustomer;
 using GeneralFRM.AminControl;
 
@@ -253,7 +250,7 @@ namespace Acc.Offical.CRM
             this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
             this.txtCodeActuallyCustomer = new Contorols.Code();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.officialCallsCompaniesSelect1 = new Acc.Offical.OfficialCallsCompaniesSelect();
+            this.officialCallsCompaniesSelect1 = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblSalMali = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbSalMali = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -1012,7 +1009,7 @@ namespace Acc.Offical.CRM
         private GeneralFRM.AminControl.LabelAmin lblFK_tbl_OfficialPersonelCreator;
         private GeneralFRM.AminControl.LabelAmin lblSalMali;
         private GeneralFRM.AminControl.LabelAmin lblTimeCreatePotentialCustomer;
-        internal Acc.Offical.OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
+        internal Acc.Offical.CRM.OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
         private cynevo.oc.PotentialCustomer.OfficialPotentialCustomerData officialPotentialCustomerData1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo2;

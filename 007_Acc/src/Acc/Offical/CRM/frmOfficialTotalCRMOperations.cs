@@ -7,7 +7,6 @@ using cynevo.DataSet;
 using BLL.LIB;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Report;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using static CL.General;
@@ -27,7 +26,7 @@ namespace Acc.Offical.CRM
             // Set before the early return so up/down navigation targets this grid even when it
             // stays empty.
             GridForManageUpDown = dgvListNotes;
-            dgvListNotes.ClearRows();
+            dgvListNotes.ClearRows(true);
 
             if (officialCallsCompaniesSelect1.txtCode.Text == "")
                 return;
@@ -75,7 +74,7 @@ namespace Acc.Offical.CRM
         private void LoadAllEvents()
         {
             GridForManageUpDown = dgvListEvent;
-            dgvListEvent.ClearRows();
+            dgvListEvent.ClearRows(true);
             // Only the company code gates the event list; an actual-customer code on its own loads
             // nothing.
             if (officialCallsCompaniesSelect1.txtCode.Text == "")
@@ -94,7 +93,7 @@ namespace Acc.Offical.CRM
 
             if (component.LoadForGrid(LstReturn, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                dgvListEvent.ClearRows();
+                dgvListEvent.ClearRows(true);
                 int iOptionID = dgvListEvent.GetFormOptionID(this);
 
                 foreach (OfficialEvent _Event in LstReturn)
@@ -264,7 +263,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvReciveService;
-            dgvReciveService.ClearRows();
+            dgvReciveService.ClearRows(true);
             
             // Either code is enough for service receptions. The cursor has to be reset on this
             // early return as well as at the end, or it would stay as the wait cursor.
@@ -321,7 +320,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvPardakht;
-            dgvPardakht.ClearRows();
+            dgvPardakht.ClearRows(true);
 
             // Payments, receipts and the invoice grids need the actual-customer code; the company
             // code is not passed to them.
@@ -369,7 +368,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvDaryaft;
-            dgvDaryaft.ClearRows();
+            dgvDaryaft.ClearRows(true);
 
             if (txtCodeActuallyCustomer.txtCode.Text == "")
             {
@@ -413,7 +412,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvSefareshForush;
-            dgvSefareshForush.ClearRows();
+            dgvSefareshForush.ClearRows(true);
 
             // Orders, like service receptions, load when either code is set and pass both.
             if (officialCallsCompaniesSelect1.txtCode.Text == "" && txtCodeActuallyCustomer.txtCode.Text == "")
@@ -466,7 +465,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvForush;
-            dgvForush.ClearRows();
+            dgvForush.ClearRows(true);
 
             if (txtCodeActuallyCustomer.txtCode.Text == "")
             {
@@ -517,7 +516,7 @@ namespace Acc.Offical.CRM
             Cursor = Cursors.WaitCursor;
 
             GridForManageUpDown = dgvKharid;
-            dgvKharid.ClearRows();
+            dgvKharid.ClearRows(true);
 
             if (txtCodeActuallyCustomer.txtCode.Text == "")
             {
@@ -570,7 +569,7 @@ namespace Acc.Offical.CRM
         private void LoadAllExternalLetters()
         {
             GridForManageUpDown = dgvListExternalLetters;
-            dgvListExternalLetters.ClearRows();
+            dgvListExternalLetters.ClearRows(true);
 
             CL.EntityClasses.axReportFilterNew filter = new CL.EntityClasses.axReportFilterNew();
             List<OfficialLetterForShowList> lstOfficialLetter = new List<OfficialLetterForShowList>();
@@ -603,7 +602,7 @@ namespace Acc.Offical.CRM
                 // Hidden while filling so the grid is not redrawn for every added row. It stays
                 // visible and empty if the load does not return Ok.
                 dgvListExternalLetters.Visible = false;
-                dgvListExternalLetters.ClearRows();
+                dgvListExternalLetters.ClearRows(true);
 
 
                 int iOptionID = dgvListEvent.GetFormOptionID(this);
