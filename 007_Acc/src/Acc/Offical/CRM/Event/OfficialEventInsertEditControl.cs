@@ -74,7 +74,7 @@ namespace Acc.Offical.CRM.Event
                 officialSelectHashtag1.LoadHashtagItems(_ReturnOfficialEvent);
                 attacheFileNew1.LoadAttachedFileThisLetter(_ReturnOfficialEvent);
                 showLetterAttacheFormsMali1.LoadAttachedFileTisLetter(_ReturnOfficialEvent);
-                FetchEndEventData();
+                ShowEndEventData();
                 SetReadOnly();
 
                 if (_ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent == ManageApp.User.CodeKarbar
@@ -125,7 +125,11 @@ namespace Acc.Offical.CRM.Event
 
             OfficialEventComponent _Component = new OfficialEventComponent();
             _Component.Load(_ReturnOfficialEvent);
+            ShowEndEventData();
+        }
 
+        private void ShowEndEventData()
+        {
             if (_ReturnOfficialEvent.FK_tbl_OfficialLetterEnd != 0)
             {
                 grpEnd.Visible = true;
