@@ -53,6 +53,7 @@ namespace cynevo.renvivex
             mnuSystem.DropDownItems.Add(Item("خروج", null, Close));
             menuMain.Items.Add(mnuSystem);
             menuMain.Items.Add(mnuSubEtelatPaie);
+            AddBaseDataItems();
             AddPayrollItems();
             AddAccountingItems();
             AddWarehouseSalesItems();
@@ -65,6 +66,9 @@ namespace cynevo.renvivex
             menuFormOpenCloseManage.SetMainForm(this);
             FormClosing += (s, e) => e.Cancel = e.CloseReason == CloseReason.UserClosing && !amisaskhfc.CloseApp();
         }
+
+        /// <summary>The base data menu (frmMainMenu.BaseData.cs), while the code windows are in the build.</summary>
+        partial void AddBaseDataItems();
 
         /// <summary>The payroll menu (frmMainMenu.Pay.cs), while 006 is in the build.</summary>
         partial void AddPayrollItems();
