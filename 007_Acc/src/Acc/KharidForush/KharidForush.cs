@@ -91,6 +91,25 @@ namespace Acc.KharidForush
         ForWorkFormSefaresh = 0,
         ForSelectSefaresh = 1,
     }
+
+    /// <summary>
+    /// The user-log action code (AmaliatType) that GeneralACT.CreatLink writes with a link made from
+    /// an order (frmSefareshatSodorFaktor), the codes the other link writers pass as numbers: 11 for the
+    /// invoice, 13 and 14 for the warehouse document by its Tashkis (insert_update_sanad: Tashkis 2 gives 14).
+    /// </summary>
+    public enum LinkType
+    {
+        Faktor = 11,
+        AnbarTak = 13,
+        AnbarCheck = 14,
+    }
+
+    /// <summary>The warehouse document's Tashkis that frmSefareshatSodorFaktor tells apart: 1, else 2.</summary>
+    public enum FaktorTashkis
+    {
+        Tak = 1,
+        Check = 2,
+    }
 }
 
 namespace Acc.KharidForush.DataSaleGorup

@@ -120,7 +120,7 @@ namespace Acc.KharidForush
             // class are passed as well.
             if (!GeneralFRM.GeneralACT.StateDataForm.CheckRole(ReturnSefareshatListUpdate.TashkisSefaresh == 3 ? StateDataFormType.SefareshatIn : StateDataFormType.SefareshatOut, StateDataFormRole.Print, ReturnSefareshatListUpdate.FK_tbl_axFaktorType.CodeFaktorType, ReturnSefareshatListUpdate.FK_tbl_StateDataFormClass))
             {
-                cynevoControl.ErorInSystem(ErorType.NotAccess, GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
+                cynevoControl.ErorInSystem(GeneralFRM.GeneralACT.StateDataForm.ReturnStringEror);
                 return;
             }
             switch (CurrentPrintFormByCrystalOrThermal)

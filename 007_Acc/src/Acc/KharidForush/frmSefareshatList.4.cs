@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using static CL.General;
-using CLThelpers = CL.General.Helpers;
 using CL.EntityClasses;
 using static cynevo.Setup.Entities.ManageApp;
 using FormListGrid = cynevo.controls.cynevoControl.FormListGrid;

@@ -13,7 +13,6 @@ using static GeneralFRM.GeneralACT.FormDataCheckParentData;
 using cynevo.code;
 using GeneralFRM.Forms;
 using static GeneralFRM.GeneralACT.StateDataForm;
-using static GeneralFRM.GeneralACT.StateDataForm.SetAccessRoleShomare;
 using static Acc.Cash.GeneralFAK;
 using Acc.Anbar;
 using BLL.OperationStatus;
@@ -42,9 +41,9 @@ namespace Acc.KharidForush
             {
                 switch (CurrentFaktorType)
                 {
-                    case CL.General.FaktorType.SefareshForush: { return (int)CL.General.GFVars.TCodeFormType.SefareshForush; }
-                    case CL.General.FaktorType.SefareshKharid: { return (int)CL.General.GFVars.TCodeFormType.SefareshKharid; }
-                    case CL.General.FaktorType.SefareshTolid: { return (int)CL.General.GFVars.TCodeFormType.SefareshSakht; }
+                    case CL.General.FaktorType.SefareshForush: { return (int)CL.General.FaktorType.SefareshForush; }
+                    case CL.General.FaktorType.SefareshKharid: { return (int)CL.General.FaktorType.SefareshKharid; }
+                    case CL.General.FaktorType.SefareshTolid: { return (int)CL.General.FaktorType.SefareshTolid; }
 
                     default: { return 0; }
                 }
@@ -764,7 +763,7 @@ namespace Acc.KharidForush
                 {
                     // Success is reported per row, with its number and date, so a multi-row
                     // approval shows one message for each row saved.
-                    cynevoControl.ErorInSystem((int)cynevoControl.TypeMessageBox.InformationMessage, "سفارش " + (row.Tag as CL.EntityClasses.frSefareshatList).Num1.ToString() + " مورخ " + (row.Tag as CL.EntityClasses.frSefareshatList).Date1str + Environment.NewLine + " عملیات انجام شد ");
+                    cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "سفارش " + (row.Tag as CL.EntityClasses.frSefareshatList).Num1.ToString() + " مورخ " + (row.Tag as CL.EntityClasses.frSefareshatList).Date1str + Environment.NewLine + " عملیات انجام شد ");
                     return true;
                 }
                 else

@@ -99,7 +99,7 @@ namespace Acc.KharidForush
             this.ToolStripMenuItemSodorBargeHavaleAnbar = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemSodorBargeResidAnbar = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.ToolStripMenuItemSodorBargeSefaresh1 = new GeneralFRM.FennotroControl.ToolStripMenuItemColumnSelectFennotro(this.components);
+            this.ToolStripMenuItemSodorBargeSefaresh1 = new GeneralFRM.AminControl.ToolStripMenuItemColumnSelectAmin(this.components);
             this.btnEditListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cmbStateType = new GeneralFRM.AminControl.ComboBoxAmin();
