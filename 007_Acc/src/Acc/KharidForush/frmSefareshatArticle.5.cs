@@ -12,6 +12,7 @@ using cynevo.code;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using CL;
+using static CL.General;
 using BLL;
 
 namespace Acc.KharidForush

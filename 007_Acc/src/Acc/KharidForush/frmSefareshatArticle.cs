@@ -21,7 +21,7 @@ namespace Acc.KharidForush
         /// <summary>
         /// Fixed to ArticleSefaresh. txtSh1_KeyDown passes it when asking for a number.
         /// </summary>
-        private int ReturnTypeFaktor { get{  return (int)ReturnFaktorType.ArticleSefaresh; } }
+        private int ReturnTypeFaktor { get{  return (int)CurrentFaktorType; } }
 
         public bool FormIsReadOnly { get; set; }
 
