@@ -13,6 +13,7 @@ using static GeneralFRM.GeneralACT;
 using static CL.General;
 using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.resources;
+using MessageBoxEx = cynevo.controls.cynevoControl;
 
 namespace Acc
 {

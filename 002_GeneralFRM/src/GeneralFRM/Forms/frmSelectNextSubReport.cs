@@ -44,6 +44,23 @@ namespace GeneralFRM.Forms
                 lstReport.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// The print templates a warehouse form type names (PrintMasir1 to PrintMasir10), in that
+        /// order; an empty name adds nothing.
+        /// </summary>
+        public frmSelectNextSubReport(CL.EntityClasses.Anbar.IvAnbarType anbarType) : this(anbarType.PrintMasir1)
+        {
+            foreach (string masir in new[] { anbarType.PrintMasir2, anbarType.PrintMasir3, anbarType.PrintMasir4, anbarType.PrintMasir5,
+                anbarType.PrintMasir6, anbarType.PrintMasir7, anbarType.PrintMasir8, anbarType.PrintMasir9, anbarType.PrintMasir10 })
+            {
+                if (!string.IsNullOrEmpty(masir))
+                    foreach (ReportItem item in cynevoReport.FileFolder.LoadRepotCrystal(masir, false))
+                        lstReport.Items.Add(item);
+            }
+            if (lstReport.SelectedIndex < 0 && lstReport.Items.Count > 0)
+                lstReport.SelectedIndex = 0;
+        }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             if (!(lstReport.SelectedItem is ReportItem item))

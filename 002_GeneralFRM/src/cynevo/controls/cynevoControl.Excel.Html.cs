@@ -41,6 +41,12 @@ namespace cynevo.controls
                 using (var frm = new frmAttachFileToDataBase(formType, id))
                     frm.ShowDialog(owner);
             }
+            /// <summary>The files attached to a code (an item), which the form keys by its code.</summary>
+            public static void ShowAttachedFile(Form owner, CL.General.AttachFileToDataBaseFormType formType, string code)
+            {
+                using (var frm = new frmAttachFileToDataBase(formType, code))
+                    frm.ShowDialog(owner);
+            }
         }
     }
 }

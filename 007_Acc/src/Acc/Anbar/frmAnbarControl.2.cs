@@ -736,7 +736,7 @@ namespace Acc.Anbar
             lblNumSanad.SetLabelText("");
             lblRadifArtickle.SetLabelText("");
 
-            prbFetch.SetCurrentValueProgressBar(0);
+            ProgressBarSet.SetCurrentValueProgressBar(prbFetch, 0);
 
             // The counter's Value is set through Invoke so that it changes on the control's own UI
             // thread.
