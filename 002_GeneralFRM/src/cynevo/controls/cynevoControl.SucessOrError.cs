@@ -3,12 +3,12 @@ namespace cynevo.controls
     public static partial class cynevoControl
     {
         /// <summary>
-        /// The outcome a finished operation reports. Callers pass it as ErorInSystem((int)value,
-        /// text), the self-closing notice, so the value is the seconds the notice stays.
+        /// The outcome a notice reports (axCoding_Form): its number is the seconds the notice stays, as the
+        /// other success notices pass it (ErorInSystem(1, "عملیات با موفقیت انجام شد")).
         /// </summary>
         public enum SucessOrError
         {
-            SucessCompleted = 2
+            SucessCompleted = 1
         }
     }
 }
