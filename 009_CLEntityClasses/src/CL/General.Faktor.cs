@@ -31,5 +31,15 @@ namespace CL {
             acAlarmCheckCredit = 1,
             acForceCheckCredit = 2
         }
+
+        /// <summary>
+        /// The first date setting of an invoice type (axFaktorType.FaktorDate1Type), in the order of
+        /// frmFaktorType's combo box: 0 the user types the date, 1 today's date that may be changed,
+        /// 2 today's date, locked.
+        /// </summary>
+        public enum axFaktorTypeFaktorDateType {
+            InitFalseChangableView = 1,
+            InitTrueView = 2
+        }
     }
 }

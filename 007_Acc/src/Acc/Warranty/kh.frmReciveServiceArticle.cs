@@ -12,13 +12,10 @@ using CL.EntityClasses;
 
 using gCL=CL.General;
 using eCL=CL.EntityClasses;
-using BLL=BLL.Clearance;
-using cynevo.Setup.Entities.ManageCTL.Clearance;
 using CL.EntityClasses.Official;
 using cynevo.Setup.Entities;
 using CL;
 using cynevo.Setup.Utility;
-using eGeneralWebSite=CL.EntityClasses.GeneralWebSite;
 using System.Data.SqlClient;
 using CL.EntityClasses.Warranty;
 using BLL.Warranty;

@@ -128,23 +128,23 @@ namespace Acc.Amval.Report
                            AmvalTypeMohasebe = cmbTypeMohasebe.SelectedIndex,
                        };
             // Each code control adds its own condition to the same filter object.
-            this.txtGrohDaraei.FetchShart(fil);
-            this.txtCodeKala.FetchShart(fil);
-            this.txtCodeHesab.FetchShart(fil);
-            this.txtCodeMarkaz1.FetchShart(fil);
-            this.txtCodeMarkaz2.FetchShart(fil);
-            this.txtCodeMarkaz3.FetchShart(fil);
-            this.txtGroh5.FetchShart(fil);
-            this.txtGroh6.FetchShart(fil);
-            this.txtGroh7.FetchShart(fil);
-            this.txtGroh8.FetchShart(fil);
+            this.txtGrohDaraei.FetchShart((IFilterReportAssetGoruhDaraeiShart)fil);
+            this.txtCodeKala.FetchShart((IFilterReportKala)fil);
+            this.txtCodeHesab.FetchShart((IFilterReportHesab)fil);
+            this.txtCodeMarkaz1.FetchShart((IFilterReportMarkaz1)fil);
+            this.txtCodeMarkaz2.FetchShart((IFilterReportMarkaz2)fil);
+            this.txtCodeMarkaz3.FetchShart((IFilterReportMarkaz3)fil);
+            this.txtGroh5.FetchShart((IFilterReportGroh5)fil);
+            this.txtGroh6.FetchShart((IFilterReportGroh6)fil);
+            this.txtGroh7.FetchShart((IFilterReportGroh7)fil);
+            this.txtGroh8.FetchShart((IFilterReportGroh8)fil);
             //====================================================================محل استقرار
-            this.txtCodeAssetBuldingMove.FetchShart(fil);
-            this.txtCodeAssetFloorMove.FetchShart(fil);
-            this.txtCodeAssetRoomMove.FetchShart(fil);
-            this.txtCodeAssetMarkaz1Move.FetchShart(fil);
-            this.txtCodeAssetMarkaz2Move.FetchShart(fil);
-            this.txtCodeAssetMarkaz3Move.FetchShart(fil);
+            this.txtCodeAssetBuldingMove.FetchShart((IFilterReportAssetBuild)fil);
+            this.txtCodeAssetFloorMove.FetchShart((IFilterReportAssetFloor)fil);
+            this.txtCodeAssetRoomMove.FetchShart((IFilterReportAssetRoom)fil);
+            this.txtCodeAssetMarkaz1Move.FetchShart((IFilterReportAssetMarkaz1)fil);
+            this.txtCodeAssetMarkaz2Move.FetchShart((IFilterReportAssetMarkaz2)fil);
+            this.txtCodeAssetMarkaz3Move.FetchShart((IFilterReportAssetMarkaz3)fil);
 
             // The report items come from cmbFileName, whose file pattern is set in the
             // constructor. That pattern is what limits the choices to this report kind.

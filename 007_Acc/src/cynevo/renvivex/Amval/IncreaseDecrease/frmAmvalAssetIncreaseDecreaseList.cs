@@ -91,7 +91,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
                     break;
             }
             List<AssetIncreaseDecreaseShowList> list = componentAssetIncreaseDecrease.load(filter);
-            dgvList.ClearRows();
+            dgvList.ClearRows(true);
             foreach (AssetIncreaseDecreaseShowList item in list)
             {
                 // The values must stay in the same order as the grid's columns in the designer,

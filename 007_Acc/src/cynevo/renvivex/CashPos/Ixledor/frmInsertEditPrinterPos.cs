@@ -221,7 +221,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
 
         private void txtCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            cynevo.code.NewListShow.ListNameOpen(e, this, txtCode, TypeCode.tbl_CashPrinterPos, Sanad.Trans);
+            cynevo.code.NewListShow.ListNameOpen(e, this, txtCode, TypeCode.tbl_CashPrinterPos);
         }
 
         private void frmInsertEditPrinterPos_Load(object sender, EventArgs e)

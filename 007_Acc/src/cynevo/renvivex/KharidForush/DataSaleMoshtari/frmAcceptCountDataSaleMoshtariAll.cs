@@ -102,7 +102,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
                     ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number,
                     ReadOnly = item.IsOkFormState == 1,
                     FormatColumnCynevo = format,
-                }).Tag = item;
+                }); clmn.Tag = item;
 
                 // Confirmed sheets are read-only and shown in red.
                 if (item.IsOkFormState == 1)

@@ -224,11 +224,11 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
                 filter.SN_tbl_frDataSaleMoshtariGroupKala = SN_tbl_frDataSaleMoshtariGroupKala;
             }
 
-            this.cmbParametr1.SetFilter(filter);
-            this.cmbParametr2.SetFilter(filter);
-            this.cmbCodeParametr1.SetFilter(filter);
-            this.cmbIsOkFormState.SetFilter(filter);
-            this.cmbIsOkCountState.SetFilter(filter);
+            this.cmbParametr1.SetFilter((IFilterReportGadavelID1)filter);
+            this.cmbParametr2.SetFilter((IFilterReportGadavelID2)filter);
+            this.cmbCodeParametr1.SetFilter((IFilterReportGadavelID3)filter);
+            this.cmbIsOkFormState.SetFilter((IFilterReportState1)filter);
+            this.cmbIsOkCountState.SetFilter((IFilterReportState2)filter);
 
             // Ids carries the current selection into every form opened with this filter.
             // Duplicates and rows without a positive ID are dropped.
@@ -477,7 +477,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // With more than one row selected, only the selection is issued. With one row or none
             // selected, every row in the grid is issued.
             var ids = (from DataGridViewRow r in (dgvList.SelectedRows.Count > 1
-                                                 ? dgvList.SelectedRows
+                                                 ? (System.Collections.ICollection)dgvList.SelectedRows
                                                  : dgvList.Rows)
                        where (this.dgvList.CurrentRowTagData(r) as frDataSaleMoshtariShowList) != null
                        && (this.dgvList.CurrentRowTagData(r) as frDataSaleMoshtariShowList).SN_tbl_frDataSaleMoshtari > 0
@@ -916,7 +916,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
         {
 
             var selecteblock = from DataGridViewRow row in ((dgvList.SelectedRows.Count > 1
-                                                            ? dgvList.SelectedRows
+                                                            ? (System.Collections.ICollection)dgvList.SelectedRows
                                                             : dgvList.Rows))
                                where (this.dgvList.CurrentRowTagData(row) as frDataSaleMoshtariShowList) != null
                                && (this.dgvList.CurrentRowTagData(row) as frDataSaleMoshtariShowList).SN_tbl_frDataSaleMoshtari > 0

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BLL.Hall;
+using CL.EntityClasses.Hall.Menus.Dtos;
+using cynevo.renvivex.Hall.Dtos;
+
+namespace cynevo.renvivex.Hall
+{
+    /// <summary>
+    /// The menu picker of MenuIdAndNameAndCode: every menu (hlMenuComponent.GetAll), narrowed by
+    /// what is typed into the search box (a part of the name or the start of the code), put on
+    /// the code the caller hands in CodeMenu. Enter or a double click picks the line's code into
+    /// CodeMenu; Escape closes with CodeMenu empty, so the caller keeps its code.
+    /// </summary>
+    public partial class frmListMenu : GeneralFRM.AminControl.FormAmin
+    {
+        private List<hlMenuForShow> _Menus = new List<hlMenuForShow>();
+        private string _FindCode = "";
+
+        public string CodeMenu { get; set; }
+
+        public frmListMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void frmListMenu_Load(object sender, EventArgs e)
+        {
+            _FindCode = (CodeMenu ?? "").Trim();
+            CodeMenu = "";
+            this.SafeAction(() =>
+            {
+                _Menus = new hlMenuComponent().GetAll() ?? new List<hlMenuForShow>();
+                ShowRows();
+            });
+        }
+
+        private void ShowRows()
+        {
+            string find = txtSearch.Text.Trim();
+            dgv.Rows.Clear();
+            foreach (var menu in _Menus)
+            {
+                string code = menu.CodeMenu ?? "";
+                if (find != "" && !(menu.NameMenu ?? "").Contains(find) && !code.StartsWith(find))
+                    continue;
+                int i = dgv.Rows.Add(code, menu.NameMenu);
+                if (code == _FindCode)
+                    dgv.CurrentCell = dgv.Rows[i].Cells[clCode.Index];
+            }
+        }
+
+        private void SelectRow()
+        {
+            if (dgv.CurrentRow != null)
+                CodeMenu = Convert.ToString(dgv.CurrentRow.Cells[clCode.Index].Value);
+            Close();
+        }
+
+        private void txtSearch_TextChanged(object sender, EventArgs e)
+        {
+            ShowRows();
+        }
+
+        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex > -1)
+                SelectRow();
+        }
+
+        private void frmListMenu_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) { SelectRow(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Escape) Close();
+            else if (e.KeyCode == Keys.Down && txtSearch.Focused) dgv.Focus();
+        }
+    }
+}
