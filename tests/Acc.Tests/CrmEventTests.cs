@@ -12,7 +12,7 @@ namespace Acc.Tests
     /// <summary>
     /// The CRM rules the event form, the outcome dialog and the total CRM operations form rest on,
     /// without a server: an event's state after its outcome, its weekly repeat, and the SQL the
-    /// total CRM lists write for a party over the chosen fiscal years.
+    /// total CRM lists write for a party over the chosen fiscal years, and the e-mail list's filter.
     /// </summary>
     public class CrmEventTests
     {
@@ -103,6 +103,19 @@ namespace Acc.Tests
             one.AzOfficialLetterForShowList.TypeCompanies = 0;
             sql = (string)CallPrivate(db, "ReturnShartMoshtari", one);
             Assert.Contains("CodeCompanies = 'A200' AND TypeCompanies = 0", sql);
+        }
+
+        [Fact]
+        public void EmailListShowsMailsNotYetAttachedOrAttachedToALetter()
+        {
+            var db = new DALC.Official.OfficialEmailsComponentDB();
+            // The list's second choice (flag 1): mails linked to a letter as attached forms of
+            // kind 21; its first (flag 0): the rest.
+            string attached = (string)CallPrivate(db, "ReturnShartLetterType", new OfficialEmails { AttachmentsCount = 1 });
+            string notAttached = (string)CallPrivate(db, "ReturnShartLetterType", new OfficialEmails { AttachmentsCount = 0 });
+            Assert.Contains("SN_tbl_OfficialEmails IN ( SELECT FK_tbl_FinancialForms", attached);
+            Assert.Contains("SN_tbl_OfficialEmails NOT IN ( SELECT FK_tbl_FinancialForms", notAttached);
+            Assert.Contains("FinancialFormsTypeMain = 21", notAttached);
         }
     }
 }
