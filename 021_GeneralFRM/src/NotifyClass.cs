@@ -61,7 +61,7 @@ namespace GeneralFRM
                     filterStates = new NotifyMessageFilter()
                     {
                         DateForm = ManageObject.DateTimeServerFinaly.ToPersianDate(),
-                        Tashkis = CL.General.TashkisFaktor.NotTaeidShodeTaMarhaleBayganyForush,
+                        Tashkis = CL.EntityClasses.TashkisFaktor.NotTaeidShodeTaMarhaleBayganyForush,
                         CodeKarbar = ManageApp.User.CodeKarbar,
 
                         ShowAlarmStateFaktorOutM1 = CynevoPulse.User.IsInRole(StateFaktorForush.ShowAlarmStateFaktorOutM1),

@@ -23,7 +23,7 @@ namespace Acc.Cash
         /// Copies the on-screen search options into the list filter. Code boxes are passed as raw
         /// text, so an empty box sends an empty code.
         /// </summary>
-        private void FetchFilter(KharidForush.FaktorListForShowFilter filter)
+        private void FetchFilter(CL.EntityClasses.KharidForush.FaktorListForShowFilter filter)
         {
             #region Sort
             filter.Sort1 = cmbSort1.SelectedIndex;

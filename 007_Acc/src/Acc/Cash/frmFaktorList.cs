@@ -487,7 +487,7 @@ namespace Acc.Cash
             axFaktorListComponent axFaktorListComponent = new axFaktorListComponent();
             // FetchList adds no rows itself. It builds the filter, counts the matching rows and
             // lets the pager set its page count from that filter.
-            int nCount = axFaktorListComponent.GetRowsCount(faktorListForShowFilter);
+            axFaktorListComponent.GetRowsCount(faktorListForShowFilter);
             selectPageForGridView1.SetCountPageFromRow(faktorListForShowFilter);
             clmnSharh.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             // N0 shows whole numbers with the current culture's group separator and rounds any

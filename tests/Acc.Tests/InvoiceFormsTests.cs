@@ -1,0 +1,74 @@
+using System.Drawing;
+using System.Reflection;
+using CL.EntityClasses;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The invoice forms: the sides and currency shares of the voucher lines an invoice makes
+    /// (frmSodorSanad), and the thermal label a layout file describes (frmSelectReportXmlType).
+    /// </summary>
+    public class InvoiceFormsTests
+    {
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        [Fact]
+        public void VoucherFromInvoicePutsSurchargesAndDiscountsOnOppositeSidesAndSharesTheCurrency()
+        {
+            using (var form = new Acc.Cash.frmSodorSanad(false))
+            {
+                var purchase = new axFaktorList { TashkisFaktor = 1 };
+                var sale = new axFaktorList { TashkisFaktor = 2 };
+                // Customer and surcharge lines (mode 1) credit a purchase and debit a sale; discount lines (mode 2) the reverse.
+                Assert.Equal("-", Call(form, "ReturnTashkisMode1", purchase));
+                Assert.Equal("+", Call(form, "ReturnTashkisMode1", sale));
+                Assert.Equal("+", Call(form, "ReturnTashkisMode2", purchase));
+                Assert.Equal("-", Call(form, "ReturnTashkisMode2", sale));
+                Assert.Equal("", Call(form, "ReturnTashkisMode1", new axFaktorList { TashkisFaktor = 5 }));
+                // A discount of 50 out of 200 on an invoice worth 10 in currency is 2.5 in currency; no currency, none.
+                Assert.Equal(2.5, Call(form, "ReturnTakhfifArzNesbat", 200L, 50L, 10d));
+                Assert.Equal(0d, Call(form, "ReturnTakhfifArzNesbat", 200L, 50L, 0d));
+            }
+        }
+
+        [Fact]
+        public void LabelLayoutPrintsItsFieldsAtTheirPlacesInEachLabelColumn()
+        {
+            var rep = new axInsertUpdateReportBarCodeSerialPrinte
+            {
+                CodeKalaFontName = "DejaVu Sans", CodeKalaFontSize = 14, CodeKalaX = 2, CodeKalaY = 2,
+                NameKalaFontName = "DejaVu Sans", NameKalaFontSize = 0, NameKalaX = 2, NameKalaY = 40, NameKalaW = 90, NameKalaH = 20,
+                Column2X = 100,
+            };
+            var kala = new axKalaha { Code_Kala = "8888", NameKala_Fa = "WWWW" };
+            using (var form = new GeneralFRM.Forms.frmSelectReportXmlType())
+            using (var bmp = new Bitmap(200, 80))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                var columns = (System.Collections.Generic.List<float>)typeof(GeneralFRM.Forms.frmSelectReportXmlType)
+                    .GetMethod("ColumnsX", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { rep.Column2X, rep.Column3X });
+                foreach (float x in columns)
+                    Call(form, "DrawBarCodeLabel", g, x, rep, kala);
+                // The code is drawn in the first label and again in the second, 100 to the right;
+                // the name has no font size, so its box stays blank.
+                Assert.True(Dark(bmp, 0, 0, 60, 30));
+                Assert.True(Dark(bmp, 100, 0, 160, 30));
+                Assert.False(Dark(bmp, 0, 38, 99, 60));
+            }
+        }
+
+        static bool Dark(Bitmap bmp, int x0, int y0, int x1, int y1)
+        {
+            for (int x = x0; x < x1; x++)
+                for (int y = y0; y < y1; y++)
+                    if (bmp.GetPixel(x, y).GetBrightness() < 0.5f)
+                        return true;
+            return false;
+        }
+    }
+}
