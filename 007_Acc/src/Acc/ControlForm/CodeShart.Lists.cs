@@ -66,21 +66,35 @@ namespace Acc.ControlForm
         /// <summary>Copies the condition into the report filter's fields of the code kind.</summary>
         public void FetchFilter(axReportFilterNew axFil)
         {
-            switch (_CurrentFormType)
+            FetchFilter(axFil, _CurrentFormType);
+        }
+
+        /// <summary>
+        /// The same under the kind the caller names, whatever the box shows (frmReportTarazForush):
+        /// the account levels KolHesab, MoeinHesab, TafziliHesab1/2 are the account and centres 1..2's
+        /// fields, the customer (PersonMoshtari) group 1's, as the sales balance report reads them.
+        /// </summary>
+        public void FetchFilter(axReportFilterNew axFil, TypeCode kind)
+        {
+            switch (kind)
             {
                 case TypeCode.Hesab:
+                case TypeCode.KolHesab:
                     if (HasSelectedCodes) axFil.ListCodeHesabForFilterIn = ListSelectedCode;
                     else { axFil.AzCodeHesab.CodeHesab = AzCode; axFil.TaCodeHesab.CodeHesab = TaCode; }
                     break;
                 case TypeCode.Markaz1:
+                case TypeCode.MoeinHesab:
                     if (HasSelectedCodes) axFil.ListCodeMarkaz1ForFilterIn = ListSelectedCode;
                     else { axFil.AzCodeMarkaz1.CodeMarakez = AzCode; axFil.TaCodeMarkaz1.CodeMarakez = TaCode; }
                     break;
                 case TypeCode.Markaz2:
+                case TypeCode.TafziliHesab1:
                     if (HasSelectedCodes) axFil.ListCodeMarkaz2ForFilterIn = ListSelectedCode;
                     else { axFil.AzCodeMarkaz2.CodeMarakez = AzCode; axFil.TaCodeMarkaz2.CodeMarakez = TaCode; }
                     break;
                 case TypeCode.Markaz3:
+                case TypeCode.TafziliHesab2:
                     if (HasSelectedCodes) axFil.ListCodeMarkaz3ForFilterIn = ListSelectedCode;
                     else { axFil.AzCodeMarkaz3.CodeMarakez = AzCode; axFil.TaCodeMarkaz3.CodeMarakez = TaCode; }
                     break;
@@ -89,6 +103,7 @@ namespace Acc.ControlForm
                     else { axFil.AzCodeKala.Code_Kala = AzCode; axFil.TaCodeKala.Code_Kala = TaCode; }
                     break;
                 case TypeCode.Groh1:
+                case TypeCode.PersonMoshtari:
                     if (HasSelectedCodes) axFil.ListCodeGroh1ForFilterIn = ListSelectedCode;
                     else { axFil.AzCodeGroh1.CodeGroh = AzCode; axFil.TaCodeGroh1.CodeGroh = TaCode; }
                     break;
