@@ -1,12 +1,16 @@
 using System;
 using System.Windows.Forms;
+using BLL.Accounting;
 using CL.EntityClasses.Accounting.axArzFee.Entities;
-using cynevo.controls;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CodeForm.ListFeeArz
 {
-    /// <summary>Picks one currency and its rate from a currency-rate list.</summary>
+    /// <summary>
+    /// Picks one currency and its rate from a rate sheet (axArzFeeComponent.GetAllArticlesByHeadId):
+    /// Enter or a double click closes with OK and the line in ReturnSelected; Escape closes
+    /// without one.
+    /// </summary>
     public partial class frmArzFeeArticleSelectList : FormAmin
     {
         private readonly axArzFeeHead _Head;
@@ -21,36 +25,29 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
         private void frmArzFeeArticleSelectList_Load(object sender, EventArgs e)
         {
-            if (_Head?.Articles == null)
+            Text = Text + " - " + _Head.Datestr + " " + _Head.Sharh;
+            foreach (axArzFeeArticle article in new axArzFeeComponent().GetAllArticlesByHeadId(_Head.SN_tbl_axArzFeeHead))
+                dgv.Rows[dgv.Rows.Add(article.NameArz, article.Fee.ToString("N0"))].Tag = article;
+        }
+
+        private void SelectRow()
+        {
+            if (dgv.CurrentRow == null)
                 return;
-            foreach (axArzFeeArticle article in _Head.Articles)
-            {
-                int i = GridViewList.Rows.Add(article.NameArz, article.Fee.ToString("N0"));
-                GridViewList.Rows[i].Tag = article;
-            }
+            ReturnSelected = (axArzFeeArticle)dgv.CurrentRow.Tag;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex > -1)
+                SelectRow();
         }
 
         private void frmArzFeeArticleSelectList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
-                btnOk_Click(null, null);
-        }
-
-        private void GridViewList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-                btnOk_Click(null, null);
-        }
-
-        /// <summary>OK closes the list with the current row as ReturnSelected; with no row it stays open.</summary>
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (GridViewList.CurrentRow?.Tag is axArzFeeArticle selected)
-            {
-                ReturnSelected = selected;
-                DialogResult = DialogResult.OK;
-                Close();
-            }
+            if (e.KeyCode == Keys.Enter) { SelectRow(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Escape) Close();
         }
     }
 }

@@ -2,12 +2,15 @@ using System;
 using System.Windows.Forms;
 using BLL.Accounting;
 using CL.EntityClasses.Accounting.axArzFee.Entities;
-using cynevo.controls;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CodeForm.ListFeeArz
 {
-    /// <summary>Picks one currency-rate list (tbl_axArzFeeHead), newest first.</summary>
+    /// <summary>
+    /// Picks a currency-rate sheet (axArzFeeComponent.GetAllArzFeeForSelectList) for a new price
+    /// list made by currency: Enter or a double click closes with OK and the sheet in
+    /// ReturnSelected; Escape closes without one.
+    /// </summary>
     public partial class frmArzFeeSelectList : FormAmin
     {
         public axArzFeeHead ReturnSelected { get; private set; }
@@ -20,33 +23,27 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         private void frmArzFeeSelectList_Load(object sender, EventArgs e)
         {
             foreach (axArzFeeHead head in new axArzFeeComponent().GetAllArzFeeForSelectList())
-            {
-                int i = GridViewList.Rows.Add(head.Datestr, head.Sharh);
-                GridViewList.Rows[i].Tag = head;
-            }
+                dgv.Rows[dgv.Rows.Add(head.Datestr, head.Sharh)].Tag = head;
+        }
+
+        private void SelectRow()
+        {
+            if (dgv.CurrentRow == null)
+                return;
+            ReturnSelected = (axArzFeeHead)dgv.CurrentRow.Tag;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex > -1)
+                SelectRow();
         }
 
         private void frmArzFeeSelectList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
-                btnOk_Click(null, null);
-        }
-
-        private void GridViewList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-                btnOk_Click(null, null);
-        }
-
-        /// <summary>OK closes the list with the current row as ReturnSelected; with no row it stays open.</summary>
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (GridViewList.CurrentRow?.Tag is axArzFeeHead selected)
-            {
-                ReturnSelected = selected;
-                DialogResult = DialogResult.OK;
-                Close();
-            }
+            if (e.KeyCode == Keys.Enter) { SelectRow(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Escape) Close();
         }
     }
 }
