@@ -97,5 +97,34 @@ namespace Acc.Tests
                 Assert.Contains("tbl_IvAnbarArticle.Mablag AS Mablag", period);
             });
         }
+
+        [Fact]
+        public void TurnoverReportTakesEachColumnFromItsFormTypesAndKeepsTheOpeningBeforeTheStartDate()
+        {
+            var filter = new axReportFilterNew();
+            filter.AzAnbarList.Date1 = new DateTime(2026, 3, 21);
+            filter.TaAnbarList.Date1 = new DateTime(2026, 6, 21);
+            var items = new List<CL.EntityClasses.Anbar.ReportSoratGardeshKala.IvAnbarReportSoratGardeshKalaItems>
+            {
+                new CL.EntityClasses.Anbar.ReportSoratGardeshKala.IvAnbarReportSoratGardeshKalaItems { ColumnType = 0, MainSystem = 1, CodeBarge = 5 },
+                new CL.EntityClasses.Anbar.ReportSoratGardeshKala.IvAnbarReportSoratGardeshKalaItems { ColumnType = 3, MainSystem = 0, CodeBarge = 2, Takhfif1 = true },
+            };
+            var report = new CL.EntityClasses.Anbar.ReportSoratGardeshKala.IvAnbarReportSoratGardeshKala { TakhfifatFroushType = 1 };
+            Type db = typeof(DALC.Anbar.ReportSoratGardeshKala.IvAnbarReportSoratGardeshKalaComponentDB);
+            string sql = (string)db.GetMethod("ReturnSqlStringReport", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { filter, report, items });
+
+            Assert.Contains("(VALUES (@ColumnType0, @MainSystem0, @CodeBarge0,", sql);
+            Assert.Contains("(@ColumnType1, @MainSystem1, @CodeBarge1,", sql);
+            Assert.Contains("(Case When tblItems.ColumnType IN (0, 1, 4, 6, 9) then 1 else 2 end)", sql);
+            Assert.Contains("AND (tblItems.ColumnType = 0 OR tbl_IvAnbarList.Date1 >= @AzDate1)", sql);
+            Assert.Contains("AND tbl_axFaktorHead.Date1 <= @TaDate1", sql);
+            Assert.Contains("Sum(Case When tblRiz.ColumnType = 3 then tblRiz.Takhfif else 0 end) AS TakhfifatForushMablag", sql);
+            Assert.Contains("Sum(Case When tblRiz.ColumnType = 3 then (tblRiz.Mablag + tblRiz.Avarez) else 0 end) AS ForushMablag", sql);
+
+            report.TakhfifatFroushType = 0;
+            sql = (string)db.GetMethod("ReturnSqlStringReport", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { filter, report, items });
+            Assert.Contains("0 AS TakhfifatForushMablag", sql);
+            Assert.Contains("(tblRiz.Mablag + tblRiz.Avarez - tblRiz.Takhfif) else 0 end) AS ForushMablag", sql);
+        }
     }
 }
