@@ -94,5 +94,17 @@ namespace CL {
             InitFalseChangableView = 1,
             InitTrueView = 2
         }
+
+        /// <summary>
+        /// The warehouse list reports (cancelled and regular, cancelled, regular documents):
+        /// frmAnbarList.rl() hands the value on as the list's Tashkis filter, where 1, 2 and 3 stand
+        /// for receipts, issues and production receipts; these reports span every kind, so they
+        /// add no Tashkis condition.
+        /// </summary>
+        public enum AnbarReport {
+            List_AnbarEbtalAdiReport = 0,
+            List_AnbarEbtalReport = 0,
+            List_AnbarAdiReport = 0
+        }
     }
 }
