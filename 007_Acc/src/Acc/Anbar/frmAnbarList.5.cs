@@ -2459,7 +2459,7 @@ namespace Acc.Anbar
         /// tab order and not editable by F4, while codeGroh5, codeGroh6 and codehaViewAnbar2 allow
         /// F4.
         /// </summary>
-        private Contorols.CodehaView codehaViewAnbar;
+        public Contorols.CodehaView codehaViewAnbar;
         /// <summary>
         /// EditMode is EditProgrammatically, so a click never ticks the checkbox columns; their
         /// values change only from code. Users cannot add or delete rows here, and clipboard copy

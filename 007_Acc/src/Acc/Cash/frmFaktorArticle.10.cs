@@ -174,7 +174,7 @@ namespace Acc.Cash
             BLL.axFaktorListComponent.FetchTickPrintSanad(ReturnFaktorListUpdate);
 
             // Runs after the tick so the edit lock can act on the now-printed invoice.
-            CheckRoleEditeAfterPrintFaktor();
+            CheckRoleEditeAfterPrintFaktorRoli();
 
             type.DefaultPrintNumber = frm.ReturnDefaultNumberPrint;
 

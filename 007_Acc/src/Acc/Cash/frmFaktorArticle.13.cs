@@ -233,7 +233,7 @@ namespace Acc.Cash
         }
         private void btnCashPosMablagListDeatail_Click(object sender, EventArgs e)
         {
-            cynevo.renvivex.CashPos.CashPosMablagListShow frm = new cynevo.renvivex.CashPos.CashPosMablagListShow(ReturnFaktorListUpdate);
+            syviRo.Faktors.cpeds.frmCashPosMablagList frm = new syviRo.Faktors.cpeds.frmCashPosMablagList(ReturnFaktorListUpdate, FormIsReadOnly);
             frm.Font = this.Font;
             frm.ShowDialog(this);
         }

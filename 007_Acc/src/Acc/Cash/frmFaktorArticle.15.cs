@@ -504,7 +504,7 @@ namespace Acc.Cash
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
             this.cmbPardakhTypeNew.NameField = "KharidForushTypePardakht";
             this.cmbPardakhTypeNew.ReadOnlyMode = false;
-            this.cmbPardakhTypeNew.ReturnSelectedItem = CL.General.ReturnSelectedItem.Value;
+            this.cmbPardakhTypeNew.ReturnSelectedItem = 0;
             this.cmbPardakhTypeNew.SaveOption = false;
             this.cmbPardakhTypeNew.Size = new System.Drawing.Size(180, 26);
             this.cmbPardakhTypeNew.SizeLabel = 75F;

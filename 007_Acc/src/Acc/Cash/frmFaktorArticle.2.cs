@@ -301,7 +301,7 @@ namespace Acc.Cash
             switch (CurrentColumnSelectName)
             {
                 case ColumnSelectName.CodeKala:
-                    var Frm = new Acc.ControlForm.frmKalaListShowByCustomStock(txt.Text, txtDate.ReturnDate, txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text, ReturnFaktorListUpdate.ID);
+                    var Frm = new Acc.ControlForm.frmKalaListShowByCustomStock(txt.Text, txtDate.ReturnDate, txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text, ReturnFaktorListUpdate.ID, 0);
                     Frm.Font = this.Font;
                     if (Frm.ShowDialog(this) == DialogResult.OK)
                     {

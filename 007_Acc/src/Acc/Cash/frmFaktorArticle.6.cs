@@ -572,7 +572,7 @@ namespace Acc.Cash
                                                              , TypeCode.Anbar);
 
           
-            IvAnbarType objAnbarType = cynevo.code.CynevoCode.AnbarType.ReturnAnbarType(CodeAnbarTypeResidTolid,CynevoCode.AnbarType.modAnbarType.ActionType);
+            IvAnbarType objAnbarType = cynevo.code.CynevoCode.AnbarType.ReturnAnbarType(CodeAnbarTypeResidTolid,TypeCode.AnbarType);
 
             // The warehouse type must point to a production type, otherwise no receipt can be
             // issued.

@@ -12,7 +12,6 @@ using cynevo.renvivex.KharidForush.Samane;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
-using GeneralFRM.GeneralACT.About;
 using CL;
 using static CL.General;
 using CL.EntityClasses;
