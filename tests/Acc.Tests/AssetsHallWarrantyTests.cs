@@ -41,7 +41,7 @@ namespace Acc.Tests
         /// put to use starts on that day, the opening value of the year replaces the purchase price,
         /// earlier depreciation is taken off the value, and a zero rate writes nothing.
         /// </summary>
-        [Fact(Skip = "MohasebeEstehlakZalviroYadak is out of the build until the MoveAsset forms it names in a using come in (they wait on Contorols.CodehaView, i.e. NewListShow); passes with it in")]
+        [Fact]
         public void DepreciationSpreadsTheValueOverTheUsefulLifeByDay()
         {
             var inService = new DateTime(2020, 1, 1);
