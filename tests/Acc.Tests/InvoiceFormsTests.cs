@@ -70,5 +70,21 @@ namespace Acc.Tests
                         return true;
             return false;
         }
+
+        /// <summary>
+        /// An invoice row's sale price follows the invoice type's price mode: modes 1-5 take sale
+        /// prices 1-5, modes 10-14 sale prices 6-10, and the modes with no price (6-9) give 0.
+        /// </summary>
+        [Fact]
+        public void InvoiceRowPriceFollowsTheInvoiceTypesPriceMode()
+        {
+            var item = new axKalaha { MablagFrosh1 = 100, MablagFrosh5 = 500, MablagFrosh6 = 600, MablagFrosh10 = 1000 };
+            double Price(int mode) => cynevo.code.NewListShow.ReturnGimatKala(new axFaktorType { MohasebeGimat = mode }, item);
+            Assert.Equal(100, Price(1));
+            Assert.Equal(500, Price(5));
+            Assert.Equal(600, Price(10));
+            Assert.Equal(1000, Price(14));
+            Assert.Equal(0, Price(7));
+        }
     }
 }
