@@ -35,6 +35,8 @@ namespace cynevo.renvivex
 
         public frmMainMenu()
         {
+            // GeneralSetup.ReturnNumberWidth measures the grids' code and number columns on the named main form.
+            Name = "frmMainMenu";
             IsMdiContainer = true;
             WindowState = FormWindowState.Maximized;
             Text = ManageApp.Titles.OnvanProgram;
