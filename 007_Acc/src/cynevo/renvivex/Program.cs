@@ -17,6 +17,7 @@ namespace cynevo.renvivex
         [STAThread]
         static void Main()
         {
+            MonoGridColumnWidth.Apply();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -60,6 +60,8 @@ namespace cynevo.renvivex
             AddAccountingItems();
             AddWarehouseSalesItems();
             AddOfficialItems();
+            AddAssetsItems();
+            AddAdminItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -81,6 +83,10 @@ namespace cynevo.renvivex
         partial void AddWarehouseSalesItems();
         /// <summary>The office and CRM menu (frmMainMenu.Official.cs), while 007's office forms are in the build.</summary>
         partial void AddOfficialItems();
+        /// <summary>The fixed assets, warranty, hall and delivery menus (frmMainMenu.Assets.cs).</summary>
+        partial void AddAssetsItems();
+        /// <summary>The settings, backup, data and fiscal year forms of the system menu (frmMainMenu.Admin.cs).</summary>
+        partial void AddAdminItems();
 
         private ToolStripMenuItem Item(string text, string role, Action click)
         {
