@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Entities;
@@ -9,13 +12,47 @@ namespace Acc.Tests
 {
     /// <summary>
     /// Payroll rules the data layer writes into its SQL: which staff a salary calculation takes,
-    /// and how the tax list (the source of the tax disk file) counts a bought-back bonus.
+    /// and how the tax list (the source of the tax disk file) counts a bought-back bonus; the
+    /// decree review report's totals.
     /// </summary>
     public class PayrollTests
     {
         static string Call(object target, string method, params object[] args)
         {
             return (string)target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>
+        /// The decree review report (frmPayReportHokmMoror, from the decree list's review option):
+        /// a totals row summing the staff rows, and an amount column that sums to nothing hidden.
+        /// </summary>
+        [Fact]
+        public void DecreeReviewTotalsTheStaffAndHidesEmptyAmountColumns()
+        {
+            var ds = new cynevo.DataSet.PayDataSet();
+            foreach (int amount in new[] { 100, 250 })
+            {
+                var row = ds.tbl_pyPersonel.Newtbl_pyPersonelRow();
+                foreach (System.Data.DataColumn c in ds.tbl_pyPersonel.Columns)
+                    if (row.IsNull(c))
+                        row[c] = c.DataType == typeof(string) ? "" : c.DataType == typeof(DateTime) ? DateTime.Today : Convert.ChangeType(0, c.DataType);
+                row.HokmHogug_MablagRadif1 = amount;
+                ds.tbl_pyPersonel.Addtbl_pyPersonelRow(row);
+            }
+            using (var frm = new Acc.Pay.Report.frmPayReportHokmMoror(ds, new axReportFilterNew()))
+            {
+                var grid = (DataGridView)Field(frm, "GridViewList");
+                var radif1 = (DataGridViewColumn)Field(frm, "clmnMablagHokmHogugRadif1");
+                DataGridViewRow total = grid.Rows.Cast<DataGridViewRow>().Single(r => "جمع :".Equals(r.Cells[2].Value));
+                Assert.Equal(350L, Convert.ToInt64(total.Cells[radif1.Index].Value));
+                Assert.True(radif1.Visible);
+                Assert.False(((DataGridViewColumn)Field(frm, "clmnMablagHokmHogugRadif2")).Visible);
+            }
         }
 
         [Fact]

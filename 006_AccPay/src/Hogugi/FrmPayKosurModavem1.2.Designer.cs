@@ -65,7 +65,7 @@ namespace Acc.Pay.Hogugi
 			this.txtNumGest8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagKol1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -76,8 +76,8 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagKol8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagGestMahane1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -145,10 +145,10 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagGestMahane12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro10 = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.labelFennotro11 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin10 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin11 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagPardakhtShode11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro12 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin12 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagPardakhtShode12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -167,10 +167,10 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagKol13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro13 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin13 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagKol11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro14 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelAmin14 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtNumGest12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);

@@ -351,9 +351,9 @@ namespace Acc.Pay.Hogugi
             this.tpgZarori.Controls.Add(this.txtMablagMande10);
             this.tpgZarori.Controls.Add(this.txtMablagGestMahane1);
             this.tpgZarori.Controls.Add(this.labelFennotro5);
-            this.tpgZarori.Controls.Add(this.labelFennotro1);
+            this.tpgZarori.Controls.Add(this.labelAmin1);
             this.tpgZarori.Controls.Add(this.txtMablagPardakhtShode1);
-            this.tpgZarori.Controls.Add(this.labelFennotro2);
+            this.tpgZarori.Controls.Add(this.labelAmin2);
             this.tpgZarori.Controls.Add(this.txtMablagPardakhtShode2);
             this.tpgZarori.Controls.Add(this.txtMablagKol10);
             this.tpgZarori.Controls.Add(this.txtMablagPardakhtShode3);
@@ -375,7 +375,7 @@ namespace Acc.Pay.Hogugi
             this.tpgZarori.Controls.Add(this.labelFennotro4);
             this.tpgZarori.Controls.Add(this.txtMablagKol1);
             this.tpgZarori.Controls.Add(this.txtNumGest1);
-            this.tpgZarori.Controls.Add(this.labelFennotro3);
+            this.tpgZarori.Controls.Add(this.labelAmin3);
             this.tpgZarori.Controls.Add(this.txtNumGest2);
             this.tpgZarori.Controls.Add(this.txtNumGest10);
             this.tpgZarori.Controls.Add(this.txtNumGest3);
@@ -437,10 +437,10 @@ namespace Acc.Pay.Hogugi
             this.tpg2.Controls.Add(this.txtMablagGestMahane12);
             this.tpg2.Controls.Add(this.txtMablagMande20);
             this.tpg2.Controls.Add(this.txtMablagGestMahane11);
-            this.tpg2.Controls.Add(this.labelFennotro10);
-            this.tpg2.Controls.Add(this.labelFennotro11);
+            this.tpg2.Controls.Add(this.labelAmin10);
+            this.tpg2.Controls.Add(this.labelAmin11);
             this.tpg2.Controls.Add(this.txtMablagPardakhtShode11);
-            this.tpg2.Controls.Add(this.labelFennotro12);
+            this.tpg2.Controls.Add(this.labelAmin12);
             this.tpg2.Controls.Add(this.txtMablagPardakhtShode12);
             this.tpg2.Controls.Add(this.txtMablagKol20);
             this.tpg2.Controls.Add(this.txtMablagPardakhtShode13);
@@ -459,10 +459,10 @@ namespace Acc.Pay.Hogugi
             this.tpg2.Controls.Add(this.txtMablagKol13);
             this.tpg2.Controls.Add(this.txtMablagPardakhtShode20);
             this.tpg2.Controls.Add(this.txtMablagKol12);
-            this.tpg2.Controls.Add(this.labelFennotro13);
+            this.tpg2.Controls.Add(this.labelAmin13);
             this.tpg2.Controls.Add(this.txtMablagKol11);
             this.tpg2.Controls.Add(this.txtNumGest11);
-            this.tpg2.Controls.Add(this.labelFennotro14);
+            this.tpg2.Controls.Add(this.labelAmin14);
             this.tpg2.Controls.Add(this.txtNumGest12);
             this.tpg2.Controls.Add(this.txtNumGest20);
             this.tpg2.Controls.Add(this.txtNumGest13);

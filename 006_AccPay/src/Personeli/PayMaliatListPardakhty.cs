@@ -57,13 +57,15 @@ namespace Acc.Pay.Personeli
             Button btnLoad = new Button { Text = "نمایش", Width = 120 };
             Button btnSave = new Button { Text = "ذخیره (F2)", Width = 120 };
             Button btnDelete = new Button { Text = "حذف (F8)", Width = 120 };
+            Button btnDisket = new Button { Text = "تهیه فایل مالیات", Width = 120 };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { btnLoad, btnSave, btnDelete });
+            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { btnLoad, btnSave, btnDelete, btnDisket });
             Controls.Add(table);
             Controls.Add(buttons);
             btnLoad.Click += (s, e) => LoadMonth();
             btnSave.Click += (s, e) => Save();
             btnDelete.Click += (s, e) => Delete();
+            btnDisket.Click += (s, e) => CreateDisket();
             KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.F2) Save();
@@ -131,6 +133,20 @@ namespace Acc.Pay.Personeli
         static DateTime DateOf(string persian)
         {
             return persian.Length == 0 ? new DateTime(1800, 1, 1) : DateConvertor.ReturnDate(persian);
+        }
+
+        /// <summary>
+        /// The month's electronic tax files of the office: the 1395 layout (frmPayCreateDisketMaliatNew95)
+        /// from 1395 on, the earlier layout (frmPayCreateDisketMaliat, payslips) before it.
+        /// </summary>
+        void CreateDisket()
+        {
+            pyMaliatListPardakhty p = Key();
+            Form frm = numSal.Value >= 1395
+                ? (Form)new Report.frmPayCreateDisketMaliatNew95(p.FK_tbl_pyDaftarMaliat, p.DateAsar)
+                : new Report.frmPayCreateDisketMaliat(p.FK_tbl_pyDaftarMaliat, p.DateAsar, false);
+            frm.MdiParent = MdiParent;
+            frm.Show();
         }
 
         void Delete()

@@ -23,7 +23,8 @@ namespace cynevo.renvivex
             ToolStripMenuItem mnuPayGoruhi = new ToolStripMenuItem("عملیات گروهی");
             ToolStripMenuItem mnuPayReport = new ToolStripMenuItem("گزارشات");
             ToolStripMenuItem mnuPaySanad = new ToolStripMenuItem("صدور سند و برگه");
-            mnuPay.DropDownItems.AddRange(new ToolStripItem[] { mnuPayPaye, mnuPayPersoneli, mnuPayHogugi, mnuPayGoruhi, mnuPayReport, mnuPaySanad });
+            ToolStripMenuItem mnuPayPeikarebandi = new ToolStripMenuItem("پیکربندی");
+            mnuPay.DropDownItems.AddRange(new ToolStripItem[] { mnuPayPaye, mnuPayPersoneli, mnuPayHogugi, mnuPayGoruhi, mnuPayReport, mnuPaySanad, mnuPayPeikarebandi });
             menuMain.Items.Add(mnuPay);
 
             formItems.Add((PayRoles.EtelatPaye.DafaterBime.MoshahedDafaterBime, mnuPayPaye, "دفاتر بیمه", () => new frmPayDafaterBime()));
@@ -38,6 +39,7 @@ namespace cynevo.renvivex
             formItems.Add((PayRoles.Personeli.MoshakhasatFamily.MoshahedeMoshakhasatFamily, mnuPayPersoneli, "مشخصات خانواده", () => new frmPayFamily()));
             formItems.Add((PayRoles.Personeli.EtelatShogli.MoshahedeEtelatShogli, mnuPayPersoneli, "اطلاعات شغلی", () => new frmPayShogli()));
             formItems.Add((PayRoles.Personeli.ImportDataPay, mnuPayPersoneli, "ورود اطلاعات از فایل", () => new frmPayImportData()));
+            formItems.Add((PayRoles.Personeli.MoarefiPersonel.MoshahedeMoarefiPersonel, mnuPayPersoneli, "انتقال بین دفاتر بیمه", () => new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList()));
 
             formItems.Add((PayRoles.Hogugi.HokmHogug.MoshahedeHokmHogug, mnuPayHogugi, "حکم حقوقی", () => new frmPayHokm()));
             formItems.Add((PayRoles.Hogugi.KarkardMahiane.MoshahedeKarkardMahiane, mnuPayHogugi, "کارکرد ماهیانه", () => new frmPayKarkard()));
@@ -74,6 +76,8 @@ namespace cynevo.renvivex
             formItems.Add((PayRoles.Report.SodorSanadZakhireReport, mnuPaySanad, "صدور سند ذخیره پرسنل", () => new frmPaySodorSanadHesab(PaySodorSanadHesabType.SodorSanadZakhirePersonel)));
             formItems.Add((PayRoles.Report.SodorSanadBazkharidReport, mnuPaySanad, "صدور سند بازخرید پرسنل", () => new frmPaySodorSanadHesab(PaySodorSanadHesabType.SodorSanadBazKharidPersonel)));
             formItems.Add((PayRoles.Report.SodorBargeCashReport, mnuPaySanad, "صدور برگه پرداخت", () => new frmPaySodorSanadHesab(PaySodorSanadHesabType.SodorCashBarge)));
+
+            formItems.Add((CL.Security.AppRoles.Main.PeykareBandi.PeikareBandiHogug.MoshahedePeikareBandiPay, mnuPayPeikarebandi, "پیکربندی حقوق و دستمزد", () => new frmPayManageHogug()));
         }
     }
 }
