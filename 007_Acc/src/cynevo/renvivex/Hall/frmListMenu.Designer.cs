@@ -97,6 +97,6 @@ namespace cynevo.renvivex.Hall
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.DataGridView dgv;
         private System.Windows.Forms.DataGridViewTextBoxColumn clCode;
-        private System.Windows.Forms.DataGridViewTextBoxColumn clName;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn clName;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BLL.Hall;
 using CL.EntityClasses.Hall.Menus.Dtos;
@@ -11,11 +12,12 @@ namespace cynevo.renvivex.Hall
     /// The menu picker of MenuIdAndNameAndCode: every menu (hlMenuComponent.GetAll), narrowed by
     /// what is typed into the search box (a part of the name or the start of the code), put on
     /// the code the caller hands in CodeMenu. Enter or a double click picks the line's code into
-    /// CodeMenu; Escape closes with CodeMenu empty, so the caller keeps its code.
+    /// CodeMenu; Escape closes with CodeMenu empty, so the caller keeps its code. frmListSalon is
+    /// the same picker over the salons.
     /// </summary>
     public partial class frmListMenu : GeneralFRM.AminControl.FormAmin
     {
-        private List<hlMenuForShow> _Menus = new List<hlMenuForShow>();
+        private List<(string Code, string Name)> _Rows = new List<(string Code, string Name)>();
         private string _FindCode = "";
 
         public string CodeMenu { get; set; }
@@ -31,21 +33,26 @@ namespace cynevo.renvivex.Hall
             CodeMenu = "";
             this.SafeAction(() =>
             {
-                _Menus = new hlMenuComponent().GetAll() ?? new List<hlMenuForShow>();
+                _Rows = ReadRows().ToList();
                 ShowRows();
             });
+        }
+
+        /// <summary>The lines to pick from: code and name.</summary>
+        protected virtual IEnumerable<(string Code, string Name)> ReadRows()
+        {
+            return (new hlMenuComponent().GetAll() ?? new List<hlMenuForShow>()).Select(m => (m.CodeMenu ?? "", m.NameMenu));
         }
 
         private void ShowRows()
         {
             string find = txtSearch.Text.Trim();
             dgv.Rows.Clear();
-            foreach (var menu in _Menus)
+            foreach (var (code, name) in _Rows)
             {
-                string code = menu.CodeMenu ?? "";
-                if (find != "" && !(menu.NameMenu ?? "").Contains(find) && !code.StartsWith(find))
+                if (find != "" && !(name ?? "").Contains(find) && !code.StartsWith(find))
                     continue;
-                int i = dgv.Rows.Add(code, menu.NameMenu);
+                int i = dgv.Rows.Add(code, name);
                 if (code == _FindCode)
                     dgv.CurrentCell = dgv.Rows[i].Cells[clCode.Index];
             }

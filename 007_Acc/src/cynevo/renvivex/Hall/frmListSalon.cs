@@ -1,80 +1,33 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
+using System.Linq;
 using BLL.Hall;
 using CL.EntityClasses.Hall.Salons.Entities;
-using cynevo.renvivex.Hall.Dtos;
 
 namespace cynevo.renvivex.Hall
 {
     /// <summary>
-    /// The salon picker of SalonIdAndCodeAndName: every salon (hlSalonComponent.GetAll), narrowed
-    /// by what is typed into the search box (a part of the name or the start of the code), put on
-    /// the code the caller hands in Code. Enter or a double click picks the line's code into Code;
-    /// Escape closes with Code 0, so the caller keeps its code.
+    /// The salon picker of SalonIdAndCodeAndName: frmListMenu's picker over every salon
+    /// (hlSalonComponent.GetAll), on the code the caller hands in Code. A pick puts the line's code
+    /// into Code; Escape closes with Code 0, so the caller keeps its code.
     /// </summary>
-    public partial class frmListSalon : GeneralFRM.AminControl.FormAmin
+    public class frmListSalon : frmListMenu
     {
-        private List<hlSalon> _Salons = new List<hlSalon>();
-        private int _FindCode;
-
-        public int Code { get; set; }
-
         public frmListSalon()
         {
-            InitializeComponent();
+            Name = "frmListSalon";
+            Text = "لیست سالن ها";
+            clName.HeaderText = "نام سالن";
         }
 
-        private void frmListSalon_Load(object sender, EventArgs e)
+        public int Code
         {
-            _FindCode = Code;
-            Code = 0;
-            this.SafeAction(() =>
-            {
-                _Salons = new hlSalonComponent().GetAll() ?? new List<hlSalon>();
-                ShowRows();
-            });
+            get { return int.TryParse(CodeMenu, out int code) ? code : 0; }
+            set { CodeMenu = value.ToString(); }
         }
 
-        private void ShowRows()
+        protected override IEnumerable<(string Code, string Name)> ReadRows()
         {
-            string find = txtSearch.Text.Trim();
-            dgv.Rows.Clear();
-            foreach (var salon in _Salons)
-            {
-                string code = salon.Code.ToString();
-                if (find != "" && !(salon.Name ?? "").Contains(find) && !code.StartsWith(find))
-                    continue;
-                int i = dgv.Rows.Add(code, salon.Name);
-                dgv.Rows[i].Tag = salon;
-                if (salon.Code == _FindCode)
-                    dgv.CurrentCell = dgv.Rows[i].Cells[clCode.Index];
-            }
-        }
-
-        private void SelectRow()
-        {
-            if (dgv.CurrentRow != null)
-                Code = ((hlSalon)dgv.CurrentRow.Tag).Code;
-            Close();
-        }
-
-        private void txtSearch_TextChanged(object sender, EventArgs e)
-        {
-            ShowRows();
-        }
-
-        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex > -1)
-                SelectRow();
-        }
-
-        private void frmListSalon_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) { SelectRow(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Escape) Close();
-            else if (e.KeyCode == Keys.Down && txtSearch.Focused) dgv.Focus();
+            return (new hlSalonComponent().GetAll() ?? new List<hlSalon>()).Select(s => (s.Code.ToString(), s.Name));
         }
     }
 }
