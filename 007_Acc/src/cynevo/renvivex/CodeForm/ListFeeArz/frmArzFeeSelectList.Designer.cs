@@ -84,8 +84,8 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dgv;
-        private System.Windows.Forms.DataGridViewTextBoxColumn clmnDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn clmnSharh;
+        protected System.Windows.Forms.DataGridView dgv;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn clmnDate;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn clmnSharh;
     }
 }

@@ -9,11 +9,15 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
     /// <summary>
     /// Picks a currency-rate sheet (axArzFeeComponent.GetAllArzFeeForSelectList) for a new price
     /// list made by currency: Enter or a double click closes with OK and the sheet in
-    /// ReturnSelected; Escape closes without one.
+    /// ReturnSelected; Escape closes without one. frmArzFeeArticleSelectList is the same picker over
+    /// the lines of one sheet.
     /// </summary>
     public partial class frmArzFeeSelectList : FormAmin
     {
-        public axArzFeeHead ReturnSelected { get; private set; }
+        public axArzFeeHead ReturnSelected => SelectedTag as axArzFeeHead;
+
+        /// <summary>The picked line's Tag.</summary>
+        protected object SelectedTag { get; private set; }
 
         public frmArzFeeSelectList()
         {
@@ -21,6 +25,12 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         }
 
         private void frmArzFeeSelectList_Load(object sender, EventArgs e)
+        {
+            FillRows();
+        }
+
+        /// <summary>The lines to pick from, each with its entity in the row's Tag.</summary>
+        protected virtual void FillRows()
         {
             foreach (axArzFeeHead head in new axArzFeeComponent().GetAllArzFeeForSelectList())
                 dgv.Rows[dgv.Rows.Add(head.Datestr, head.Sharh)].Tag = head;
@@ -30,7 +40,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         {
             if (dgv.CurrentRow == null)
                 return;
-            ReturnSelected = (axArzFeeHead)dgv.CurrentRow.Tag;
+            SelectedTag = dgv.CurrentRow.Tag;
             DialogResult = DialogResult.OK;
         }
 
