@@ -14,7 +14,7 @@ namespace Acc.Pay.Personeli
     /// pyFishHogugComponent.LoadMaliatDataDaftar it works through). Pick the office and the month:
     /// a stored record is shown, else the head count and amounts are taken from the month's
     /// payslips. The payment (cheque or cash, bank, amounts, treasury date) is entered and saved
-    /// with F2; F8 deletes the record of the month.
+    /// with F2; F8 deletes the record of the month; the tax file button opens the month's electronic tax files.
     /// </summary>
     public class PayMaliatListPardakhty : Form
     {
