@@ -39,6 +39,7 @@ namespace cynevo.renvivex
             formItems.Add((PayRoles.Personeli.MoshakhasatFamily.MoshahedeMoshakhasatFamily, mnuPayPersoneli, "مشخصات خانواده", () => new frmPayFamily()));
             formItems.Add((PayRoles.Personeli.EtelatShogli.MoshahedeEtelatShogli, mnuPayPersoneli, "اطلاعات شغلی", () => new frmPayShogli()));
             formItems.Add((PayRoles.Personeli.ImportDataPay, mnuPayPersoneli, "ورود اطلاعات از فایل", () => new frmPayImportData()));
+            formItems.Add((PayRoles.Personeli.ExportDataPay, mnuPayPersoneli, "ارسال اطلاعات به فایل", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.ExportToXmlFile)));
             formItems.Add((PayRoles.Personeli.MoarefiPersonel.MoshahedeMoarefiPersonel, mnuPayPersoneli, "انتقال بین دفاتر بیمه", () => new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList()));
 
             formItems.Add((PayRoles.Hogugi.HokmHogug.MoshahedeHokmHogug, mnuPayHogugi, "حکم حقوقی", () => new frmPayHokm()));
@@ -55,6 +56,7 @@ namespace cynevo.renvivex
 
             formItems.Add((PayRoles.Hogugi.GoruhiData.GoruhiDataKarkard, mnuPayGoruhi, "کارکرد گروهی", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.KarkardGoruhi)));
             formItems.Add((PayRoles.Hogugi.GoruhiData.GoruhiDataMazaiaMahane, mnuPayGoruhi, "مزایای گروهی", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.MazaiaGoruhi)));
+            formItems.Add((PayRoles.Hogugi.KosorMoredi.MoshahedeKosorMoredi, mnuPayGoruhi, "کسورات گروهی", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.kosoratGoruhi)));
             formItems.Add((PayRoles.Hogugi.GoruhiData.GoruhiDataKarkardEnteghalOldMah, mnuPayGoruhi, "انتقال از ماه قبل", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.EnteghalAzMahGhabl)));
             formItems.Add((PayRoles.Hogugi.GoruhiData.GoruhiDataAfzayeshHogug, mnuPayGoruhi, "افزایش حقوق گروهی", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.AfzaieshHokmHogug)));
             formItems.Add((PayRoles.Hogugi.GoruhiData.GoruhiDataImportFileKarkard, mnuPayGoruhi, "ورود کارکرد از فایل حضور و غیاب", () => new frmPayMohasebeHogug(PayMohasebeHogugFormType.ImportKarkardHozrGiab)));
