@@ -1,3 +1,4 @@
+using System.Reflection;
 using Xunit;
 using static CL.General;
 
@@ -6,7 +7,9 @@ namespace Acc.Tests
     /// <summary>
     /// The caller-ID modem link (022): it opens the modem's serial port only when the signed-in
     /// user's link is switched on with an internal line. No settings can be read here (no server),
-    /// so the user has none: the link says it is not configured and opens no port.
+    /// so the user has none: the link says it is not configured and opens no port. The number of a
+    /// "NMBR = " line loses the line's outside-call prefix before the caller is looked up (the
+    /// receive handler itself starts with kernel32's Beep, which Mono lacks).
     /// </summary>
     public class CallerIdTests
     {
@@ -18,6 +21,19 @@ namespace Acc.Tests
                 Assert.Equal(zenlaZaConnectType.NotConfig, link.ConnectToFaxModem());
                 Assert.Null(link.LogModemCom);
             }
+        }
+
+        [Theory]
+        [InlineData("902188776655", "02188776655")]
+        [InlineData("00212345678", "0212345678")]
+        [InlineData("00912345678", "0912345678")]
+        [InlineData("00940123456", "0940123456")]
+        [InlineData("00941123456", "00941123456")]
+        [InlineData("02188776655", "02188776655")]
+        public void CallerNumberLosesTheOutsideLinePrefix(string line, string number)
+        {
+            var link = new zenlaZa.LinkByModemCallerId();
+            Assert.Equal(number, link.GetType().GetMethod("ReturnCallNumber", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { line }));
         }
     }
 }
