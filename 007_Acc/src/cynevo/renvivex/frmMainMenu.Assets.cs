@@ -4,8 +4,6 @@ using Acc.Amval;
 using Acc.Amval.Report;
 using Acc.Warranty;
 using Acc.Warranty.Report;
-using Acc.Peikarebandi;
-using Acc.Emkanat;
 using cynevo.am;
 using cynevo.renvivex.Amval.IncreaseDecrease;
 using cynevo.renvivex.Amval.MoveAsset;
@@ -16,12 +14,12 @@ using Roles = CL.Security.AppRoles.Main;
 namespace cynevo.renvivex
 {
     /// <summary>
-    /// The fixed assets, warranty and hall menus, and the settings and tools of Peikarebandi and Emkanat: their
-    /// top-level forms as the role tree AppRoles.Main (Amval, FormHa.Groh, Warranty, PeykareBandi, Emkanat) names
-    /// them. The asset card, barcode labels and check, Excel and text import, state changes and the voucher of
-    /// the chosen cards open from the asset card list; the service request, warranty card and contract forms open
-    /// from their lists. The hall forms check no role and AppRoles names none for them: only the admin, who holds
-    /// every role, sees that menu.
+    /// The fixed assets, warranty and hall menus: their top-level forms as the role tree AppRoles.Main (Amval,
+    /// FormHa.Groh, Warranty, PeykareBandi) names them. The asset card, barcode labels and check, Excel and text
+    /// import, state changes and the voucher of the chosen cards open from the asset card list; the service
+    /// request, warranty card and contract forms open from their lists. The hall forms check no role and AppRoles
+    /// names none for them: only the admin, who holds every role, sees that menu. The Peikarebandi and Emkanat
+    /// forms (codes, naming, moving codes) stand in the administration menu (frmMainMenu.Admin.cs).
     /// </summary>
     public partial class frmMainMenu
     {
@@ -31,14 +29,10 @@ namespace cynevo.renvivex
             ToolStripMenuItem mnuAmvalReport = new ToolStripMenuItem("گزارشات اموال");
             ToolStripMenuItem mnuWarranty = new ToolStripMenuItem("خدمات پس از فروش") { Name = "mnuWarranty" };
             ToolStripMenuItem mnuHall = new ToolStripMenuItem("تالار") { Name = "mnuHall" };
-            ToolStripMenuItem mnuPeikarebandi = new ToolStripMenuItem("پیکربندی") { Name = "mnuPeikarebandi" };
-            ToolStripMenuItem mnuEmkanat = new ToolStripMenuItem("امکانات") { Name = "mnuEmkanat" };
             mnuAmval.DropDownItems.Add(mnuAmvalReport);
             menuMain.Items.Add(mnuAmval);
             menuMain.Items.Add(mnuWarranty);
             menuMain.Items.Add(mnuHall);
-            menuMain.Items.Add(mnuPeikarebandi);
-            menuMain.Items.Add(mnuEmkanat);
 
             formItems.Add((Roles.Amval.AmvalListKharidDaraeiMoshahede, mnuAmval, "کارت دارایی ها", () => new frmAmvalCartDaraeiList()));
             formItems.Add((Roles.Amval.AmvalListKharidDaraeiMoshahede, mnuAmval, "محاسبه استهلاک", () => new frmAmvalMohasebeEstehlak()));
@@ -64,11 +58,6 @@ namespace cynevo.renvivex
             formItems.Add((null, mnuHall, "قراردادها", () => new frmListContract()));
             formItems.Add((null, mnuHall, "منوها", () => new frmMenu()));
             formItems.Add((null, mnuHall, "بازدیدکنندگان", () => new frmVisitor()));
-
-            formItems.Add((Roles.PeykareBandi.PeikareBandiCodeHa.MoshahedePeikareBandiCodeHa, mnuPeikarebandi, "پیکربندی کدها", () => new frmManageCodeHa()));
-            formItems.Add((Roles.PeykareBandi.PeikareBandiNaming.MoshahedePeikareBandiNaming, mnuPeikarebandi, "نامگذاری", () => new frmManageNaming()));
-
-            formItems.Add((Roles.Emkanat.EnteghalCode.EnteghalCodeHesab, mnuEmkanat, "انتقال کدها", () => new frmEnteghalCodHa()));
         }
     }
 }
