@@ -7,8 +7,9 @@ using Xunit;
 namespace Acc.Tests
 {
     /// <summary>
-    /// The asset barcode check (frmAmvalCartDaraeiControlByBarCode) and the warranty card's dates
-    /// (frmGarantyCartData): the rules these forms keep without SQL Server.
+    /// The asset barcode check (frmAmvalCartDaraeiControlByBarCode), the warranty card's dates
+    /// (frmGarantyCartData) and the service request types (frmFaktorType): the rules these forms keep
+    /// without SQL Server.
     /// </summary>
     public class AssetsWarrantyFormsTests
     {
@@ -68,6 +69,24 @@ namespace Acc.Tests
                 term.SetTextInt(1);
                 Assert.Equal("1404/07/11", end.Text);
             }
+        }
+
+        /// <summary>
+        /// The service request types are the warranty kind (5) of the invoice types: they number under their own
+        /// prefix 5 and show the work request layout; production orders (6) keep prefix 6 and their own layout.
+        /// </summary>
+        [Fact]
+        public void ServiceRequestTypesAreTheWarrantyKindOfInvoiceTypes()
+        {
+            foreach (var (kind, prefix, title) in new[] {
+                (CL.General.FaktorType.Warranty, "5", "فرم تعریف انواع درخواست کار"),
+                (CL.General.FaktorType.SefareshTolid, "6", "فرم تعریف انواع سفارش تولید") })
+                using (var form = new Acc.Cash.frmFaktorType(kind))
+                {
+                    Assert.Equal(prefix + "FaktorType_AutoNum2", Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbNum2AutoBySystem").NameField);
+                    form.GetType().GetMethod("FetchNameForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    Assert.Equal(title, form.Text);
+                }
         }
     }
 }

@@ -53,13 +53,13 @@ namespace Acc.Cash
                     cmbNum3AutoBySystem.NameField = "4" + cmbNum3AutoBySystem.NameField;
                     cmbNumFormCashAutoBySystem.NameField = "4" + cmbNumFormCashAutoBySystem.NameField;
                     break;
-                case CL.General.FaktorType.AllForm:
+                case CL.General.FaktorType.Warranty:
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "5" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "5" + cmbNum3AutoBySystem.NameField;
                     cmbNumFormCashAutoBySystem.NameField = "5" + cmbNumFormCashAutoBySystem.NameField;
                     break;
-                case CL.General.FaktorType.Warranty:
+                case CL.General.FaktorType.SefareshTolid:
                     //Define Title Num 2 3 FormCashoutStock
                     cmbNum2AutoBySystem.NameField = "6" + cmbNum2AutoBySystem.NameField;
                     cmbNum3AutoBySystem.NameField = "6" + cmbNum3AutoBySystem.NameField;
@@ -160,7 +160,7 @@ namespace Acc.Cash
                 // Work requests drop the accounting, charges, discounts, description, parameters,
                 // stock and retail tabs. They also hide every stock-issue field, but keep groups 5
                 // to 8 enabled.
-                case CL.General.FaktorType.AllForm:
+                case CL.General.FaktorType.Warranty:
                     Titlee = "فرم تعریف انواع درخواست کار";
                     tbcPeikarebandi.TabPages.Remove(tpgReport);
                     tbcSodorSanad.TabPages.Remove(tpgSefareshat);
@@ -276,7 +276,7 @@ namespace Acc.Cash
                     break;
                 // Production orders hide all pricing, currency and accounting-document controls.
                 // They also drop the discount, charges and report tabs from tbcPeikarebandi.
-                case CL.General.FaktorType.Warranty:
+                case CL.General.FaktorType.SefareshTolid:
                     Titlee = "فرم تعریف انواع سفارش تولید";
                     tbcSodorSanad.TabPages.Remove(tpgSanadHesab);
                     tbcSodorSanad.TabPages.Remove(tpgAvarez);

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Acc.Amval;
 using Acc.Amval.Report;
+using Acc.Cash;
 using Acc.Warranty;
 using Acc.Warranty.Report;
 using cynevo.am;
@@ -9,6 +10,7 @@ using cynevo.renvivex.Amval.IncreaseDecrease;
 using cynevo.renvivex.Amval.MoveAsset;
 using cynevo.renvivex.Hall;
 using AssetIncreaseDecreaseType = CL.General.AssetIncreaseDecreaseType;
+using FaktorType = CL.General.FaktorType;
 using Roles = CL.Security.AppRoles.Main;
 
 namespace cynevo.renvivex
@@ -52,6 +54,7 @@ namespace cynevo.renvivex
 
             formItems.Add((Roles.Warranty.Sanad.DarkhastKar.MoshahedListWarDarkhastKar, mnuWarranty, "درخواست های خدمات", () => new frmReciveServiceList()));
             formItems.Add((Roles.Warranty.Sanad.CartGaranty.MoshahedListCartGaranty, mnuWarranty, "کارت های گارانتی", () => new frmGarantyCartList()));
+            formItems.Add((Roles.Warranty.Sanad.DarkhastKarType.MoshahedDarkhastKarType, mnuWarranty, "انواع درخواست کار", () => new frmFaktorType(FaktorType.Warranty)));
             formItems.Add((Roles.Warranty.Report.ReportWarrantyReciveService, mnuWarranty, "گزارش درخواست های خدمات", () => new frmWarReportReciveService()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiReciveServiceManage.MoshahedePeikareBandiReciveServiceManage, mnuWarranty, "پیکربندی درخواست خدمات", () => new frmReciveServiceManage()));
 
