@@ -470,6 +470,7 @@ namespace cynevo.renvivex.Control {
             // 
             // notifyIconAcc
             // 
+            this.notifyIconAcc.ContextMenuStrip = this.contextMenuStripNofityAcc;
             this.notifyIconAcc.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIconAcc.Icon")));
             this.notifyIconAcc.Text = "سیستم جامع مالی امین";
             // 
