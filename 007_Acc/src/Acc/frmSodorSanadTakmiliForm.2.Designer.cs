@@ -47,12 +47,12 @@ namespace Acc
             this.ckMogodiKalaBetafkikKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckGimatTamamShodeBetafkikKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.tpgHavale = new System.Windows.Forms.TabPage();
-            this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.textBoxFennotro3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.textBoxFennotro2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.textBoxFennotro1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.textBoxAmin3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.textBoxAmin2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.textBoxAmin1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckSodorHavaleDate2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblSodorHavaleNum3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSodorHavaleNum3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -800,11 +800,5 @@ namespace Acc
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
-        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
-        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro1;
-        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro2;
-        private GeneralFRM.FennotroControl.TextBoxFennotro textBoxFennotro3;
     }
 }
