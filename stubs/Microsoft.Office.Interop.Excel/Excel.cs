@@ -216,12 +216,14 @@ namespace Microsoft.Office.Interop.Excel
         {
             foreach (KeyValuePair<string, Range> pair in _Ranges)
             {
-                IXLRange target = sheet.Range(pair.Key);
+                // A whole column ("B:B") takes the style as a column's, not cell by cell down the sheet.
+                bool columns = !System.Linq.Enumerable.Any(pair.Key, char.IsDigit);
+                IXLStyle target = columns ? sheet.Columns(pair.Key).Style : sheet.Range(pair.Key).Style;
                 if (pair.Value.NumberFormat != null)
-                    target.Style.NumberFormat.Format = (string)pair.Value.NumberFormat;
+                    target.NumberFormat.Format = (string)pair.Value.NumberFormat;
                 if (pair.Value.Font.Bold is bool && (bool)pair.Value.Font.Bold)
-                    target.Style.Font.Bold = true;
-                if (pair.Value.ColumnWidth != null && !System.Linq.Enumerable.Any(pair.Key, char.IsDigit))
+                    target.Font.Bold = true;
+                if (pair.Value.ColumnWidth != null && columns)
                     foreach (IXLColumn column in sheet.Columns(pair.Key))
                         column.Width = System.Convert.ToDouble(pair.Value.ColumnWidth);
             }
