@@ -22,6 +22,11 @@ namespace Acc.Cash
         /// <summary>Receipt or payment documents; the caller sets it before showing the form.</summary>
         public CashTashkisMode CurrentTashkisMode { get; set; }
 
+        public frmCashSodorSanad()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>The vouchers each stage builds, saved together by btnOk_Click.</summary>
         private List<axHeaderSanad> _lstHeadSanad = new List<axHeaderSanad>();
 

@@ -224,10 +224,10 @@ namespace Acc.Cash
             this.grpEnteghal.PerformLayout();
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
-            this.groupBoxAmin2.ResumeLayout(false);
-            this.groupBoxAmin2.PerformLayout();
-            this.groupBoxAmin1.ResumeLayout(false);
-            this.groupBoxAmin1.PerformLayout();
+            this.groupBoxFennotro2.ResumeLayout(false);
+            this.groupBoxFennotro2.PerformLayout();
+            this.groupBoxFennotro1.ResumeLayout(false);
+            this.groupBoxFennotro1.PerformLayout();
             this.grpPrint.ResumeLayout(false);
             this.grpPrint.PerformLayout();
             this.grpClmn.ResumeLayout(false);

@@ -198,6 +198,13 @@ namespace cynevo.renvivex
                     foreach (var item in cart)
                         Add(item, item.CodeCartGaranti.ToString(), item.NameCartGaranti);
                     return true;
+                case TypeCode.Budget:
+                    List<CL.EntityClasses.Budget.bgBudgetType> budget = new List<CL.EntityClasses.Budget.bgBudgetType>();
+                    if (new BLL.Budget.bgBudgetTypeComponent().LoadList(budget, new CL.EntityClasses.Budget.bgBudgetType()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                        return false;
+                    foreach (var item in budget)
+                        Add(item, item.CodeBudgetType.ToString(), item.NameBudgetType);
+                    return true;
                 case TypeCode.Personel:
                     List<CL.EntityClasses.Pay.pyPersonel> personel = new List<CL.EntityClasses.Pay.pyPersonel>();
                     if (new BLL.Pay.pyPersonelComponent().LoadAllPersonForShowList(personel, new CL.EntityClasses.Pay.pyPersonel()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
