@@ -8,11 +8,6 @@ namespace Acc.Cash
 {
     public partial class frmManageFaktor : GeneralFRM.AminControl.FormAmin
     {
-        public frmManageFaktor()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Moves the controls back into the invoice settings and saves them, as frmManageCash does:
         /// the window closes and the change is logged only when the save succeeded.
