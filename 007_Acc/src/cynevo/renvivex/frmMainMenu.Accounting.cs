@@ -61,6 +61,9 @@ namespace cynevo.renvivex
             AddAccountingReportItems();
             AddCashReportItems();
             AddBudgetItems();
+
+            // The list of the user's new messages (Acc/ControlForm) checks no role: it stands in the system menu.
+            mnuSystem.DropDownItems.Insert(mnuSystem.DropDownItems.Count - 2, Item("لیست پیامهای جدید", null, () => OpenForm(() => new Acc.ControlForm.frmShowAlarmList())));
         }
 
         /// <summary>
