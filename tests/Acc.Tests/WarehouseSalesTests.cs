@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
@@ -119,6 +120,42 @@ namespace Acc.Tests
             finally
             {
                 (ManageApp.Cash.BalanceFaktorAndCashSathCodeMoshtariType, ManageApp.System.ReportFasliTarafHesabCode) = before;
+            }
+        }
+
+        [Fact]
+        public void QuarterlyFileRowsTakeTheChosenInvoicesAmountColumnDescriptionAndCustomerTab()
+        {
+            var db = new axKharidForushMakeFileReportFasliComponentDB();
+            var before = ManageApp.System.ReportFasliTarafHesabCode;
+            try
+            {
+                // Chosen invoices, duty column 3, a typed description, one row per customer.
+                ManageApp.System.ReportFasliTarafHesabCode = 2;
+                var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
+                { Ids = new List<int> { 5, 7 }, MablagType = 3, SharhType = 0, KalaKhadamatName = "O'Neil", GroupMoshtari = true, KalaType = 2 };
+                string sql = CallPrivate(db, "ReturnSpRepoertForushResult", filter);
+                Assert.Contains("SN_tbl_axFaktorHead IN ( 5, 7 )", sql);
+                Assert.Contains("sum(GhabelPardakht - Avarez3) AS Price", sql);
+                Assert.Contains("sum(isnull(( Avarez3 ),0)) as MaliatArzeshAfzoodeh", sql);
+                Assert.Contains("N'O''Neil'  as KalaKhadamatName", sql);
+                Assert.Contains("Group By  tbl_axFaktorHead.FK_tbl_axGroh3 , TypeFatktor, t.TabagheBandi", sql);
+                Assert.Contains("LEFT JOIN tbl_axMarkaz2 AS MoshtariData", sql);
+                Assert.Contains(" 2 as KalaType,", sql);
+                Assert.DoesNotContain("Avarez2 > 0", sql);
+
+                // Opened from the menu (no invoices): every invoice with a duty 2, one row per invoice.
+                filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter { MablagType = 2, SharhType = 1 };
+                sql = CallPrivate(db, "ReturnSpRepoertKharidResult", filter);
+                Assert.DoesNotContain("SN_tbl_axFaktorHead IN", sql);
+                Assert.Contains(" Avarez2 > 0 AND \n IsDelete = 0", sql);
+                Assert.Contains("(GhabelPardakht - Avarez2) AS Price", sql);
+                Assert.Contains("Substring(tbl_axFaktorHead.Sharh, 1, 100)", sql);
+                Assert.DoesNotContain("Group By", sql);
+            }
+            finally
+            {
+                ManageApp.System.ReportFasliTarafHesabCode = before;
             }
         }
     }
