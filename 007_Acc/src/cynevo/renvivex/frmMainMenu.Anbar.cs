@@ -11,9 +11,11 @@ using Roles = CL.Security.AppRoles.Main;
 namespace cynevo.renvivex
 {
     /// <summary>
-    /// The warehouse, production and purchase/sales menus (007 Anbar and KharidForush): their top-level forms as the
-    /// role tree AppRoles.Main (Anbar, Tolid, FormHa.KharidFrosh, FormHa.Sefareshat) names them. The documents, the
-    /// vouchers from them, the kardex and reports open from these lists and from the menus here.
+    /// The warehouse, production, purchase/sales and shop menus (007 Anbar, KharidForush, CashPos and syviRo): their
+    /// top-level forms as the role tree AppRoles.Main (Anbar, Tolid, FormHa.KharidFrosh, FormHa.Sefareshat) names them.
+    /// The documents, the vouchers from them, the kardex and reports open from these lists and from the menus here.
+    /// The role tree has no shop entries: the cash sale takes the sales invoice roles, its settings the invoice
+    /// settings role (as frmManageCashPos checks it).
     /// </summary>
     public partial class frmMainMenu
     {
@@ -22,9 +24,9 @@ namespace cynevo.renvivex
             ToolStripMenuItem mnuAnbar = new ToolStripMenuItem("انبار") { Name = "mnuAnbar" };
             ToolStripMenuItem mnuTolid = new ToolStripMenuItem("تولید") { Name = "mnuTolid" };
             ToolStripMenuItem mnuKharidForush = new ToolStripMenuItem("خرید و فروش") { Name = "mnuKharidForush" };
+            ToolStripMenuItem mnuForushgah = new ToolStripMenuItem("فروشگاه") { Name = "mnuForushgah" };
             menuMain.Items.Add(mnuAnbar);
             menuMain.Items.Add(mnuTolid);
-            ToolStripMenuItem mnuForushgah = new ToolStripMenuItem("فروشگاه") { Name = "mnuForushgah" };
             menuMain.Items.Add(mnuKharidForush);
             menuMain.Items.Add(mnuForushgah);
 
