@@ -489,7 +489,7 @@ namespace Acc.Warranty
                 if (axLinkFor.FK_tbl_frSefareshatList > 0)
                 {
                     Acc.KharidForush.frmSefareshatList if_1 = new Acc.KharidForush.frmSefareshatList(CL.General.TypeCode.SefaresheFrush, Acc.KharidForush.FormSelectMode.ForWorkFormSefaresh);
-                    if_1.CurrentFaktorType = FaktorType.SefareshKharid;
+                    if_1.CurrentFaktorType = FaktorType.SefareshForush;
                     if_1.ReturnIdReciveServiceHeadForList = ReturnWarResciveServiceHeadUpdate.ID;
                     if_1.MdiParent = MdiParent;
                     if_1.Show();
@@ -506,7 +506,7 @@ namespace Acc.Warranty
                             {
                                 Acc.KharidForush.frmSefareshatArticle if_1 = new Acc.KharidForush.frmSefareshatArticle();
 
-                                if_1.CurrentFaktorType = FaktorType.SefareshKharid;
+                                if_1.CurrentFaktorType = FaktorType.SefareshForush;
                                 if_1.CurrentFormMode = FormMode.InsertMode;
                                 if_1.ReturnFormNum = iCodeSef;
 
@@ -620,7 +620,7 @@ namespace Acc.Warranty
                             int iCodeFak = ReturnReplacedCode(ReturnFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorCodeNoeBarge, CL.General.TypeCode.FrushArticle);
                             if (CheckCode.CheckFormType(iCodeFak, CL.General.TypeCode.FrushArticle))
                             {
-                                Acc.Cash.frmFaktorArticle if_1 = new frmFaktorArticle(FaktorType.Warranty, FormMode.InsertMode, iCodeFak);
+                                Acc.Cash.frmFaktorArticle if_1 = new frmFaktorArticle(FaktorType.Khorog, FormMode.InsertMode, iCodeFak);
                                 if_1.ReturnReciveServiceHead = ReturnWarResciveServiceHeadUpdate.ID;
                                 // Here the group flags come from the new invoice form's own faktor
                                 // type rather than from a lookup by code.
