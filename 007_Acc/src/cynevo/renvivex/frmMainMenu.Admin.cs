@@ -29,6 +29,7 @@ namespace cynevo.renvivex
             ToolStripMenuItem mnuEmkanat = TopMenu("mnuEmkanat", "امکانات");
 
             formItems.Add((Roles.PeykareBandi.PeikareBandiSystem.MoshahedePeikareBandiSystem, mnuPeikarebandi, "پیکره بندی سیستم", () => new frmSetup()));
+            formItems.Add((Roles.PeykareBandi.PeikareBandiOnvan.MoshahedePeikareBandiOnvan, mnuPeikarebandi, "پیکره بندی عنوان ها", () => new frmTopicProgram()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiAsnad.MoshahedePeikareBandiAsnad, mnuPeikarebandi, "پیکره بندی سند", () => new frmManageSanad()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiGozareshat.MoshahedePeikareBandiGozareshat, mnuPeikarebandi, "پیکره بندی گزارشات", () => new frmManageReport()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiMasir.MoshahedePeikareBandiMasir, mnuPeikarebandi, "پیکره بندی مسیر", () => new frmMasirManage()));
