@@ -62,6 +62,7 @@ namespace cynevo.renvivex
             AddOfficialItems();
             AddAssetsItems();
             AddAdminItems();
+            AddRoleItems();
 
             statusStripAmin.Items.Add(tlsShift);
             Controls.Add(menuFormOpenCloseManage);
@@ -103,23 +104,28 @@ namespace cynevo.renvivex
         }
 
         /// <summary>
-        /// The menu is built again for each user: the items whose role the user holds.
+        /// Each user sees the items whose role they hold. The items stand in their menus from the start
+        /// (roleItems), hidden until a user logs in, so submenus that share a menu with them keep their place.
         /// </summary>
         public override void ManageApp_OnUserChange(object sender, EventArgs e)
         {
             foreach (ToolStripItem item in mnuSystem.DropDownItems)
                 if (item.Tag is string role)
                     item.Visible = CynevoPulse.User.IsInRole(role);
-            mnuSubEtelatPaie.DropDownItems.Clear();
-            foreach (var f in formItems)
-                f.Menu.DropDownItems.Clear();
+            foreach (ToolStripMenuItem item in roleItems)
+                item.Visible = CynevoPulse.User.IsInRole((string)item.Tag);
+        }
+
+        private readonly List<ToolStripMenuItem> roleItems = new List<ToolStripMenuItem>();
+
+        private void AddRoleItems()
+        {
             foreach (var f in formItems)
             {
-                if (!CynevoPulse.User.IsInRole(f.Role))
-                    continue;
-                ToolStripMenuItem item = new ToolStripMenuItem(f.Text);
+                ToolStripMenuItem item = new ToolStripMenuItem(f.Text) { Tag = f.Role, Visible = false };
                 item.Click += (s, a) => OpenForm(f.Create);
                 f.Menu.DropDownItems.Add(item);
+                roleItems.Add(item);
             }
         }
 
