@@ -17,7 +17,7 @@ namespace cynevo.renvivex
         [STAThread]
         static void Main()
         {
-            MonoGridColumnWidth.Apply();
+            MonoDataGridView.Apply();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+using HarmonyLib;
+
+namespace cynevo.renvivex
+{
+    /// <summary>
+    /// Runs only under Mono, which this program is tried on; on .NET Framework it does nothing. Two places
+    /// where Mono's DataGridView does otherwise than .NET Framework's, which the forms rely on:
+    /// - the forms set a column's Width from a width setting where 0 means a column the user hides; .NET
+    ///   Framework raises a width below MinimumWidth to MinimumWidth, Mono's setter throws;
+    /// - the invoice and order forms remove columns on Load; .NET Framework keeps the grid's new-row,
+    ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column.
+    /// </summary>
+    public static class MonoDataGridView
+    {
+        private static bool applied;
+
+        public static void Apply()
+        {
+            if (applied || Type.GetType("Mono.Runtime") == null)
+                return;
+            applied = true;
+            Harmony harmony = new Harmony("cynevo.renvivex.MonoDataGridView");
+            harmony.Patch(AccessTools.PropertySetter(typeof(DataGridViewColumn), nameof(DataGridViewColumn.Width)),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RaiseToMinimum)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridView), "PrepareEditingRow"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepNewRow)));
+        }
+
+        private static void RaiseToMinimum(DataGridViewColumn __instance, ref int value)
+        {
+            if (value < __instance.MinimumWidth)
+                value = __instance.MinimumWidth;
+        }
+
+        // Mono has already taken the removed column's cell out of every row, the new-row among them.
+        private static void KeepNewRow(DataGridView __instance, ref bool column_changed, DataGridViewRow ___editing_row)
+        {
+            if (column_changed && ___editing_row != null && ___editing_row.Cells.Count == __instance.ColumnCount)
+                column_changed = false;
+        }
+    }
+}
