@@ -15,34 +15,21 @@ namespace Acc.Cash
     /// XmlManage.ImportFaktor; ACC / Sefareshats / Sefaresh, read by InsertSefareshatFromXml; lines
     /// under ARTICLES / Article), then marks each one sent.
     /// </summary>
-    public partial class frmErsalFaktorAndSefaresh : GeneralFRM.AminControl.FormAmin
+    public class frmErsalFaktorAndSefaresh : Acc.Sanad.frmErsalXml
     {
         private readonly ErsalFaktorAndSefareshFormMode _FormMode;
         private readonly List<int> _IDList;
 
         public frmErsalFaktorAndSefaresh(ErsalFaktorAndSefareshFormMode _FormMode, List<int> _IDList)
         {
-            InitializeComponent();
             this._FormMode = _FormMode;
             this._IDList = _IDList;
+            Name = "frmErsalFaktorAndSefaresh";
             Text = _FormMode == ErsalFaktorAndSefareshFormMode.Sefareshat ? "ارسال سفارشات" : "ارسال فاکتورها";
         }
 
-        private void btnFileName_Click(object sender, EventArgs e)
+        protected override void Ersal()
         {
-            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
-                txtFileName.Text = saveFileDialog.FileName;
-        }
-
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrEmpty(txtFileName.Text))
-            {
-                cynevo.controls.cynevoControl.ErorInSystem("فایل مقصد انتخاب نشده است");
-                btnFileName.Focus();
-                return;
-            }
-
             axReportFilterNew axFil = new axReportFilterNew();
             axFil.ListIDForFilterIn = _IDList;
             int count;
@@ -56,7 +43,7 @@ namespace Acc.Cash
                     cynevo.controls.cynevoControl.ErorInSystem();
                     return;
                 }
-                using (XmlWriter xw = XmlWriter.Create(txtFileName.Text, settings))
+                using (XmlWriter xw = XmlWriter.Create(FileName, settings))
                 {
                     xw.WriteStartElement("ACC");
                     xw.WriteStartElement("Sefareshats");
@@ -82,7 +69,7 @@ namespace Acc.Cash
                     cynevo.controls.cynevoControl.ErorInSystem();
                     return;
                 }
-                using (XmlWriter xw = XmlWriter.Create(txtFileName.Text, settings))
+                using (XmlWriter xw = XmlWriter.Create(FileName, settings))
                 {
                     xw.WriteStartElement("ACC");
                     xw.WriteStartElement("Faktors");
@@ -99,21 +86,7 @@ namespace Acc.Cash
                     com.FetchTickErsalFaktor(fak);
                 count = lst.Count;
             }
-            lblInform.Text = "تعداد " + count.ToString() + " برگه ارسال شد";
-            cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
-        }
-
-        private void StartProgress(int count)
-        {
-            prbErsal.Maximum = Math.Max(count, 1);
-            prbErsal.Value = 0;
-        }
-
-        private void StepProgress(string text)
-        {
-            prbErsal.Value++;
-            lblInform.Text = text;
-            lblInform.Refresh();
+            EndProgress("تعداد " + count.ToString() + " برگه ارسال شد");
         }
 
         private static void WriteFaktor(XmlWriter xw, axFaktorList fak)
@@ -238,11 +211,6 @@ namespace Acc.Cash
             }
             xw.WriteEndElement();
             xw.WriteEndElement();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
         }
     }
 }

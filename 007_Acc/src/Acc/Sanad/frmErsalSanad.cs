@@ -15,31 +15,19 @@ namespace Acc.Sanad
     /// reads back (ACC / Sanads / Sanad: Date, NumAtf, Peivast, Sharh, Articles / Article: Radif,
     /// Hesab, Kala, Markaz1-3, Sharh, Tashkis "+" for debit or "-" for credit, Mablag).
     /// </summary>
-    public partial class frmErsalSanad : GeneralFRM.AminControl.FormAmin
+    public class frmErsalSanad : frmErsalXml
     {
         private readonly List<int> _IDList;
 
         public frmErsalSanad(List<int> _IDList)
         {
-            InitializeComponent();
             this._IDList = _IDList;
+            Name = "frmErsalSanad";
+            Text = "ارسال اسناد حسابداری";
         }
 
-        private void btnFileName_Click(object sender, EventArgs e)
+        protected override void Ersal()
         {
-            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
-                txtFileName.Text = saveFileDialog.FileName;
-        }
-
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrEmpty(txtFileName.Text))
-            {
-                cynevo.controls.cynevoControl.ErorInSystem("فایل مقصد انتخاب نشده است");
-                btnFileName.Focus();
-                return;
-            }
-
             axHeaderSanadComponent headCom = new axHeaderSanadComponent();
             List<axHeaderSanad> lstSanad = new List<axHeaderSanad>();
             if (_IDList == null || _IDList.Count == 0)
@@ -66,18 +54,15 @@ namespace Acc.Sanad
             }
 
             axArticleSanadComponent artCom = new axArticleSanadComponent();
-            prbSanad.Maximum = Math.Max(lstSanad.Count, 1);
-            prbSanad.Value = 0;
+            StartProgress(lstSanad.Count);
             XmlWriterSettings settings = new XmlWriterSettings { Indent = true, Encoding = Encoding.UTF8 };
-            using (XmlWriter xw = XmlWriter.Create(txtFileName.Text, settings))
+            using (XmlWriter xw = XmlWriter.Create(FileName, settings))
             {
                 xw.WriteStartElement("ACC");
                 xw.WriteStartElement("Sanads");
                 foreach (axHeaderSanad head in lstSanad)
                 {
-                    prbSanad.Value++;
-                    lblInform.Text = "سند " + head.Num_Sanad.ToString();
-                    lblInform.Refresh();
+                    StepProgress("سند " + head.Num_Sanad.ToString());
                     artCom.LoadArticlesSanad(head);
                     xw.WriteStartElement("Sanad");
                     xw.WriteElementString("Date", DateConvertor.ReturnDate(head.Date_Sanad));
@@ -109,13 +94,7 @@ namespace Acc.Sanad
                 xw.WriteEndElement();
                 xw.WriteEndElement();
             }
-            lblInform.Text = "تعداد " + lstSanad.Count.ToString() + " سند ارسال شد";
-            cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
+            EndProgress("تعداد " + lstSanad.Count.ToString() + " سند ارسال شد");
         }
     }
 }

@@ -1,6 +1,6 @@
-namespace Acc.Cash
+namespace Acc.Sanad
 {
-    partial class frmErsalFaktorAndSefaresh
+    partial class frmErsalXml
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -83,7 +83,7 @@ namespace Acc.Cash
             this.saveFileDialog.DefaultExt = "xml";
             this.saveFileDialog.Filter = "XML (*.xml)|*.xml";
             // 
-            // frmErsalFaktorAndSefaresh
+            // frmErsalXml
             // 
             this.ClientSize = new System.Drawing.Size(510, 133);
             this.Controls.Add(this.lblFileName);
@@ -94,10 +94,10 @@ namespace Acc.Cash
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "frmErsalFaktorAndSefaresh";
+            this.Name = "frmErsalXml";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "ارسال فاکتورها و سفارشات";
+            this.Text = "ارسال اطلاعات";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
