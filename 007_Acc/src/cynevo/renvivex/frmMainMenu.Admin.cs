@@ -1,6 +1,8 @@
 using System.Windows.Forms;
 using Acc;
 using Acc.Cash;
+using Acc.Emkanat;
+using Acc.Peikarebandi;
 using Roles = CL.Security.AppRoles.Main;
 
 namespace cynevo.renvivex
@@ -14,25 +16,18 @@ namespace cynevo.renvivex
     {
         partial void AddAdminItems()
         {
-            // The settings and tools menus may stand already (frmMainMenu.Assets.cs puts the code and naming
-            // settings and moving codes there): one menu per role group, whichever part makes it first.
-            ToolStripMenuItem TopMenu(string name, string text)
-            {
-                if (menuMain.Items[name] is ToolStripMenuItem menu)
-                    return menu;
-                menu = new ToolStripMenuItem(text) { Name = name };
-                menuMain.Items.Add(menu);
-                return menu;
-            }
-            ToolStripMenuItem mnuPeikarebandi = TopMenu("mnuPeikarebandi", "پیکربندی");
-            ToolStripMenuItem mnuPoshtibani = TopMenu("mnuPoshtibani", "پشتیبانی");
-            ToolStripMenuItem mnuEmkanat = TopMenu("mnuEmkanat", "امکانات");
+            ToolStripMenuItem mnuPeikarebandi = new ToolStripMenuItem("پیکربندی") { Name = "mnuPeikarebandi" };
+            ToolStripMenuItem mnuPoshtibani = new ToolStripMenuItem("پشتیبانی") { Name = "mnuPoshtibani" };
+            ToolStripMenuItem mnuEmkanat = new ToolStripMenuItem("امکانات") { Name = "mnuEmkanat" };
+            menuMain.Items.AddRange(new ToolStripItem[] { mnuPeikarebandi, mnuPoshtibani, mnuEmkanat });
 
             formItems.Add((Roles.PeykareBandi.PeikareBandiSystem.MoshahedePeikareBandiSystem, mnuPeikarebandi, "پیکره بندی سیستم", () => new frmSetup()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiOnvan.MoshahedePeikareBandiOnvan, mnuPeikarebandi, "پیکره بندی عنوان ها", () => new frmTopicProgram()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiAsnad.MoshahedePeikareBandiAsnad, mnuPeikarebandi, "پیکره بندی سند", () => new frmManageSanad()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiGozareshat.MoshahedePeikareBandiGozareshat, mnuPeikarebandi, "پیکره بندی گزارشات", () => new frmManageReport()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiMasir.MoshahedePeikareBandiMasir, mnuPeikarebandi, "پیکره بندی مسیر", () => new frmMasirManage()));
+            formItems.Add((Roles.PeykareBandi.PeikareBandiNaming.MoshahedePeikareBandiNaming, mnuPeikarebandi, "پیکره بندی نامها", () => new frmManageNaming()));
+            formItems.Add((Roles.PeykareBandi.PeikareBandiCodeHa.MoshahedePeikareBandiCodeHa, mnuPeikarebandi, "پیکره بندی کدها", () => new frmManageCodeHa()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiFaktor.MoshahedePeikareBandiFaktor, mnuPeikarebandi, "پیکره بندی فاکتور", () => new frmManageFaktor()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiDaryaftPardakht.MoshahedePeikareBandiDaryaftPardakht, mnuPeikarebandi, "پیکره بندی دریافت و پرداخت", () => new frmManageCash()));
 
@@ -43,6 +38,7 @@ namespace cynevo.renvivex
             formItems.Add((Roles.Poshtibani.ZakhireSaziFormha.ZakhireSaziFormhaKharegi, mnuPoshtibani, "ذخیره سازی فرمها در مسیر", () => new frmBackup { CurrentBackupMode = BackupMode.CreateBackupForm, CurrentBackupType = BackupType.BackupMasir }));
             formItems.Add((Roles.Poshtibani.BazkhaniFormha, mnuPoshtibani, "بازخوانی فرمها", () => new frmBackup { CurrentBackupMode = BackupMode.RestoreBackupForm }));
 
+            formItems.Add((Roles.Emkanat.EnteghalCode.EnteghalCodeHesab, mnuEmkanat, "انتقال کدها", () => new frmEnteghalCodHa()));
             formItems.Add((Roles.Emkanat.DaryaftEtelatAzSystemHayeDigar, mnuEmkanat, "دریافت اطلاعات از سیستم دیگر", () => new frmDaryaftFromOther()));
             formItems.Add((Roles.Emkanat.HazfEtelatSystem, mnuEmkanat, "حذف اطلاعات سیستم", () => new frmDeleteData()));
         }
