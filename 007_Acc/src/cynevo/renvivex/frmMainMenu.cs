@@ -122,8 +122,8 @@ namespace cynevo.renvivex
         {
             foreach (var f in formItems)
             {
-                ToolStripMenuItem item = new ToolStripMenuItem(f.Text) { Tag = f.Role, Visible = false };
-                item.Click += (s, a) => OpenForm(f.Create);
+                ToolStripMenuItem item = Item(f.Text, f.Role, () => OpenForm(f.Create));
+                item.Visible = false;
                 f.Menu.DropDownItems.Add(item);
                 roleItems.Add(item);
             }
