@@ -61,5 +61,18 @@ namespace Acc.Tests
                 Assert.Equal(BackupMode.RestoreBackup, form.CurrentBackupMode);
             }
         }
+
+        /// <summary>
+        /// The text imports (from another system, warehouse, assets) turn Iran System text, stored in the order
+        /// it is shown, into Unicode in reading order: a left-to-right run keeps its order, and each byte maps
+        /// to its letter (lam-alef to two).
+        /// </summary>
+        [Fact]
+        public void IranSystemTextBecomesUnicodeInReadingOrder()
+        {
+            Assert.Equal("Code 12 A", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(" Code 12 A "));
+            Assert.Equal("\u0644\u0627", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((char)0xF2));
+            Assert.Equal("\u0633", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((char)0xA8));
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace cynevo.Setup.Utility
                 throw new System.Exception("The function 'irSysStrToUnicodeStrLen' failed!");
             unicodeBytes = new byte[(returnValue + 1) * 2];
 
-            returnValue = irSysStrToUnicodeStr(irSysBytes, unicodeBytes, 0);
+            returnValue = irSysStrToUnicodeStr(irSysBytes, unicodeBytes, irSysBytes.Length);
             if (returnValue == IrSysToUnicode.ErrorOccured)
                 throw new System.Exception("The function 'irSysStrToUnicodeStr' failed!");
 
