@@ -67,19 +67,19 @@ static int is_space(unsigned char c)
     return c == ' ' || c == 0xFF;
 }
 
-static int loaded;
 static unsigned short delimiter;
 
+/* The table above is fixed, so loading and unloading it keep nothing: each converter loads it when it is
+ * made and unloads it when it is finalized, while others may still be converting. The callers pass no
+ * table of their own. */
 int loadUnicodeCharsBuffer(void *bufferPtr)
 {
-    (void)bufferPtr; /* the callers pass no table of their own: the one above serves */
-    loaded = 1;
+    (void)bufferPtr;
     return 0;
 }
 
 int unloadUnicodeCharsBuffer(void)
 {
-    loaded = 0;
     return 0;
 }
 
@@ -161,14 +161,14 @@ static int convert(const unsigned char *text, int n, unsigned short *out)
 
 int irSysStrToUnicodeStrLen(const unsigned char *irSysString, int MaxLength)
 {
-    if (!loaded || irSysString == NULL)
+    if (irSysString == NULL)
         return ERROR_OCCURED;
     return convert(irSysString, text_length(irSysString, MaxLength), NULL);
 }
 
 int irSysStrToUnicodeStr(const unsigned char *irSysString, unsigned short *unicodeString, int MaxLength)
 {
-    if (!loaded || irSysString == NULL || unicodeString == NULL)
+    if (irSysString == NULL || unicodeString == NULL)
         return ERROR_OCCURED;
     int count = convert(irSysString, text_length(irSysString, MaxLength), unicodeString);
     unicodeString[count] = 0;
@@ -177,7 +177,7 @@ int irSysStrToUnicodeStr(const unsigned char *irSysString, unsigned short *unico
 
 int irSysCharToUnicodeChar(unsigned char irSysChar, unsigned short *unicodeString)
 {
-    if (!loaded || unicodeString == NULL)
+    if (unicodeString == NULL)
         return ERROR_OCCURED;
     int count = convert(&irSysChar, 1, unicodeString);
     unicodeString[count] = 0;
