@@ -94,13 +94,26 @@ static int has_delimiter(void)
     return delimiter != 0 && delimiter != 1;
 }
 
-/* The text's length: up to MaxLength bytes, or up to its NUL when MaxLength is 0 or less. */
+/* The text's length: up to MaxLength bytes, or to a NUL before them. */
 static int text_length(const unsigned char *text, int maxLength)
 {
     int n = 0;
-    while ((maxLength <= 0 || n < maxLength) && text[n] != 0)
+    while (n < maxLength && text[n] != 0)
         n++;
     return n;
+}
+
+static unsigned short unicode_of(unsigned char c)
+{
+    return c < 0x80 ? c : table[c - 0x80];
+}
+
+/* Writes c at out[count] (when out is not NULL); returns the count after it. */
+static int put(unsigned short *out, int count, unsigned short c)
+{
+    if (out)
+        out[count] = c;
+    return count + 1;
 }
 
 /* Writes the Unicode of the shown text text[0..n) in reading order into out (when not NULL), and
@@ -122,38 +135,15 @@ static int convert(const unsigned char *text, int n, unsigned short *out)
             while (is_space(text[start]))
                 start++;
             for (int k = start; k <= i; k++)
-            {
-                if (out)
-                    out[count] = text[k] < 0x80 ? text[k] : table[text[k] - 0x80];
-                count++;
-            }
+                count = put(out, count, unicode_of(text[k]));
             i = start - 1;
             continue;
         }
-        if (c < 0x80)
-        {
-            if (out)
-                out[count] = c;
-            count++;
-        }
-        else
-        {
-            if (out)
-                out[count] = table[c - 0x80];
-            count++;
-            if (c == 0xF2)
-            {
-                if (out)
-                    out[count] = 0x0627;
-                count++;
-            }
-            if (has_delimiter() && is_unjoined_form(c) && i > 0 && is_letter(text[i - 1]))
-            {
-                if (out)
-                    out[count] = delimiter;
-                count++;
-            }
-        }
+        count = put(out, count, unicode_of(c));
+        if (c == 0xF2)
+            count = put(out, count, 0x0627);
+        if (has_delimiter() && is_unjoined_form(c) && i > 0 && is_letter(text[i - 1]))
+            count = put(out, count, delimiter);
         i--;
     }
     return count;
