@@ -1,0 +1,28 @@
+// SQL Server stand-in (not SQL Server): the engine's entry. It owns the PostgreSQL cluster and hands
+// each TDS connection a Session.
+using System;
+
+namespace SqlServerStandIn.Engine
+{
+    public sealed partial class Server
+    {
+        public Settings Settings { get; }
+
+        public Server(Settings settings) { Settings = settings; }
+
+        /// <summary>Makes the PostgreSQL cluster the first time, starts it, and loads runtime.sql and catalog.sql.</summary>
+        public void Start() { throw new NotImplementedException(); }
+
+        /// <summary>True when the login and password are the ones the settings hold.</summary>
+        public bool CheckLogin(string login, string password)
+        {
+            return string.Equals(login, Settings.Login, StringComparison.OrdinalIgnoreCase) && password == Settings.Password;
+        }
+
+        /// <summary>
+        /// A session for one TDS connection, in the given database ("" or null: master). Throws
+        /// TsqlException 4060 when the database does not exist.
+        /// </summary>
+        public Session OpenSession(string database, string login) { throw new NotImplementedException(); }
+    }
+}

@@ -1,0 +1,20 @@
+// SQL Server stand-in (not SQL Server): `dotnet SqlServer.dll` starts PostgreSQL (making its cluster
+// the first time) and listens for TDS on localhost.
+using System;
+using System.IO;
+using SqlServerStandIn.Engine;
+
+namespace SqlServerStandIn
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var settings = Settings.Load(Path.Combine(AppContext.BaseDirectory, "SqlServer.json"));
+            var server = new Server(settings);
+            server.Start();
+            new Tds.TdsListener(server).Run();
+            return 0;
+        }
+    }
+}
