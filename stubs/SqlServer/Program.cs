@@ -13,7 +13,7 @@ namespace SqlServerStandIn
             var settings = Settings.Load(Path.Combine(AppContext.BaseDirectory, "SqlServer.json"));
             var server = new Server(settings);
             server.Start();
-            new Tds.TdsListener(server).Run();
+            new Tds.TdsListener(server, settings.Port).Run();
             return 0;
         }
     }

@@ -93,6 +93,39 @@ namespace SqlServerStandIn.Engine
         void TransactionEnded(long descriptor, bool committed);
     }
 
+    /// <summary>What the TDS front end needs of the engine (Server implements it).</summary>
+    public interface IBackend
+    {
+        /// <summary>True when the login and password are the ones the stand-in's settings hold.</summary>
+        bool CheckLogin(string login, string password);
+        /// <summary>
+        /// A session for one TDS connection, in the given database ("" or null: master). Throws
+        /// TsqlException 4060 when the database does not exist.
+        /// </summary>
+        ISession OpenSession(string database, string login);
+    }
+
+    /// <summary>One client connection (Session implements it).</summary>
+    public interface ISession : IDisposable
+    {
+        /// <summary>The current database, as the client named it.</summary>
+        string Database { get; }
+        /// <summary>The open transaction's descriptor, 0 when none is open.</summary>
+        long TransactionDescriptor { get; }
+        /// <summary>Runs a SQL batch (the text of a SQLBatch packet). Errors go to the sink; the call returns normally.</summary>
+        void ExecuteBatch(string sql, IResultSink sink);
+        /// <summary>
+        /// Runs an RPC request: sp_executesql (first parameter the statement, second the parameter
+        /// list, the rest the values), a system procedure, or a stored procedure by name. Ends with
+        /// ReturnStatus and the output parameters' ReturnValue calls. Errors go to the sink.
+        /// </summary>
+        void ExecuteRpc(string procedureName, IList<RpcParameter> parameters, IResultSink sink);
+        /// <summary>The transaction manager requests (TDS packet type 0x0E).</summary>
+        void BeginTransaction(IResultSink sink);
+        void CommitTransaction(IResultSink sink);
+        void RollbackTransaction(IResultSink sink);
+    }
+
     /// <summary>An error that ends a request and reaches the client as an ERROR token.</summary>
     public sealed class TsqlException : Exception
     {

@@ -4,7 +4,7 @@ using System;
 
 namespace SqlServerStandIn.Engine
 {
-    public sealed partial class Server
+    public sealed partial class Server : IBackend
     {
         public Settings Settings { get; }
 
@@ -13,16 +13,11 @@ namespace SqlServerStandIn.Engine
         /// <summary>Makes the PostgreSQL cluster the first time, starts it, and loads runtime.sql and catalog.sql.</summary>
         public void Start() { throw new NotImplementedException(); }
 
-        /// <summary>True when the login and password are the ones the settings hold.</summary>
         public bool CheckLogin(string login, string password)
         {
             return string.Equals(login, Settings.Login, StringComparison.OrdinalIgnoreCase) && password == Settings.Password;
         }
 
-        /// <summary>
-        /// A session for one TDS connection, in the given database ("" or null: master). Throws
-        /// TsqlException 4060 when the database does not exist.
-        /// </summary>
-        public Session OpenSession(string database, string login) { throw new NotImplementedException(); }
+        public ISession OpenSession(string database, string login) { throw new NotImplementedException(); }
     }
 }

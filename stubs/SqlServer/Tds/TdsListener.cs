@@ -6,10 +6,11 @@ namespace SqlServerStandIn.Tds
 {
     public sealed partial class TdsListener
     {
-        private readonly Server _server;
-        public TdsListener(Server server) { _server = server; }
+        private readonly IBackend _server;
+        private readonly int _port;
+        public TdsListener(IBackend server, int port) { _server = server; _port = port; }
 
-        /// <summary>Listens on 127.0.0.1:Settings.Port until the process ends, one thread per connection.</summary>
+        /// <summary>Listens on 127.0.0.1:port until the process ends, one thread per connection.</summary>
         public void Run() { throw new NotImplementedException(); }
     }
 }
