@@ -199,14 +199,12 @@ namespace DALC
         }
 
         /// <summary>
-        /// Drops every stored procedure of the database named DataBaseName.
+        /// Runs axDt.SQLQuery, which the callers make of the database's USE line and the StoreDel
+        /// script: it drops the stored procedures that the schema script then makes again.
         /// </summary>
         public GeneralDAL.OperationStatus RemoveAllSTOREDPROCEDURE(axDataBase axDt)
         {
-            return Execute(
-                " DECLARE @sql nvarchar(max) = N'USE ' + QUOTENAME(@Name) + N'; DECLARE @drop nvarchar(max) = N''''; " +
-                " SELECT @drop = @drop + N''DROP PROCEDURE '' + QUOTENAME(SCHEMA_NAME(schema_id)) + N''.'' + QUOTENAME(name) + N''; '' FROM sys.procedures; EXEC (@drop);'; EXEC (@sql); ",
-                new { Name = axDt.DataBaseName }, GeneralDAL.ConnectionCTL, "public GeneralDAL.OperationStatus RemoveAllSTOREDPROCEDURE(axDataBase axDt)", true);
+            return FetchTableDataBase(axDt);
         }
 
         /// <summary>
