@@ -1,6 +1,12 @@
--- Fiscal-year database, area 3: warehouse, items, production and bills of materials, purchase and sales
--- invoices and orders, price and discount lists, point of sale, branches.
--- Tables are made only when missing; procedures and functions are re-created on every run.
+-- Fiscal-year database, area 3: warehouse, items, production and bills of materials, purchase and
+-- sales invoices and orders, price and discount lists, point of sale, branches.
+-- Run batch by batch at its GO lines on a new and on an existing database: each table is made only
+-- when missing; the procedures are dropped beforehand by the StoreDel script and re-created here;
+-- the function drops and re-creates itself.
+
+-- =============================================================================================
+-- Tables
+-- =============================================================================================
 
 IF OBJECT_ID(N'dbo.tbl_IvAnbar', N'U') IS NULL
 CREATE TABLE dbo.tbl_IvAnbar (
@@ -742,7 +748,7 @@ GO
 IF OBJECT_ID(N'dbo.tbl_axBranchSended_ReceivedLog', N'U') IS NULL
 CREATE TABLE dbo.tbl_axBranchSended_ReceivedLog (
     SN_tbl_axBranchSended_ReceivedLog int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axBranchSended_ReceivedLog PRIMARY KEY,
-    LogTime datetime NULL,
+    LogTime datetime NULL CONSTRAINT DF_tbl_axBranchSended_ReceivedLog_LogTime DEFAULT (GETDATE()),
     TypeLog int NULL CONSTRAINT DF_tbl_axBranchSended_ReceivedLog_TypeLog DEFAULT (0),
     FK_tbl_axBranch int NULL CONSTRAINT DF_tbl_axBranchSended_ReceivedLog_FK_tbl_axBranch DEFAULT (0),
     Subject nvarchar(500) NULL,
@@ -1530,7 +1536,7 @@ CREATE TABLE dbo.tbl_axUserLogFaktorHeader (
     FK_tbl_axUserLog int NULL CONSTRAINT DF_tbl_axUserLogFaktorHeader_FK_tbl_axUserLog DEFAULT (0),
     FK_tbl_axFaktorHead int NULL CONSTRAINT DF_tbl_axUserLogFaktorHeader_FK_tbl_axFaktorHead DEFAULT (0),
     AmaliatType int NULL CONSTRAINT DF_tbl_axUserLogFaktorHeader_AmaliatType DEFAULT (0),
-    DateTimeAmaliat datetime NULL
+    DateTimeAmaliat datetime NULL CONSTRAINT DF_tbl_axUserLogFaktorHeader_DateTimeAmaliat DEFAULT (GETDATE())
 )
 GO
 
@@ -1540,7 +1546,7 @@ CREATE TABLE dbo.tbl_axUserLogIvAnbarHeader (
     FK_tbl_axUserLog int NULL CONSTRAINT DF_tbl_axUserLogIvAnbarHeader_FK_tbl_axUserLog DEFAULT (0),
     FK_tbl_IvAnbarHead int NULL CONSTRAINT DF_tbl_axUserLogIvAnbarHeader_FK_tbl_IvAnbarHead DEFAULT (0),
     AmaliatType int NULL CONSTRAINT DF_tbl_axUserLogIvAnbarHeader_AmaliatType DEFAULT (0),
-    DateTimeAmaliat datetime NULL
+    DateTimeAmaliat datetime NULL CONSTRAINT DF_tbl_axUserLogIvAnbarHeader_DateTimeAmaliat DEFAULT (GETDATE())
 )
 GO
 
@@ -1745,7 +1751,7 @@ CREATE TABLE dbo.tbl_frReceivedFaktorHeader (
     FK_tbl_axFaktorHead int NULL CONSTRAINT DF_tbl_frReceivedFaktorHeader_FK_tbl_axFaktorHead DEFAULT (0),
     Received_ID uniqueidentifier NULL,
     FK_tbl_axBranch int NULL CONSTRAINT DF_tbl_frReceivedFaktorHeader_FK_tbl_axBranch DEFAULT (0),
-    DeleteTime nvarchar(500) NULL
+    DeleteTime datetime NULL
 )
 GO
 
@@ -1955,7 +1961,7 @@ CREATE TABLE dbo.tbl_frSendedFaktorHeader (
     ID int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_frSendedFaktorHeader PRIMARY KEY,
     FK_tbl_axFaktorHead int NULL CONSTRAINT DF_tbl_frSendedFaktorHeader_FK_tbl_axFaktorHead DEFAULT (0),
     Received_ID uniqueidentifier NULL,
-    DeleteTime nvarchar(500) NULL
+    DeleteTime datetime NULL
 )
 GO
 
@@ -1964,7 +1970,1897 @@ CREATE TABLE dbo.tbl_frSended_ReceivedFaktorHeaderLog (
     SN_tbl_frSended_ReceivedFaktorHeaderLog int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_frSended_ReceivedFaktorHeaderLog PRIMARY KEY,
     Received_ID uniqueidentifier NULL,
     TypeLog int NULL CONSTRAINT DF_tbl_frSended_ReceivedFaktorHeaderLog_TypeLog DEFAULT (0),
-    LogTime datetime NULL,
+    LogTime datetime NULL CONSTRAINT DF_tbl_frSended_ReceivedFaktorHeaderLog_LogTime DEFAULT (GETDATE()),
     FK_tbl_axBranch int NULL CONSTRAINT DF_tbl_frSended_ReceivedFaktorHeaderLog_FK_tbl_axBranch DEFAULT (0)
 )
+GO
+
+-- =============================================================================================
+-- Stored procedures
+-- =============================================================================================
+
+-- ---------------------------------------------------------------------------------------------
+-- Saves: a key sent as 0 inserts a row and returns its key, a key of an existing row updates it;
+-- numbers sent as 0 are given the next free number.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleIns
+    @MohasebeGimat int = NULL,
+    @FK_tbl_IvAnbar int = NULL,
+    @Tashkis int = NULL,
+    @Date1 datetime = NULL,
+    @SN_tbl_IvAnbarArticle int = NULL OUTPUT,
+    @FK_tbl_IvAnbarList int = NULL,
+    @FK_tbl_IvAnbarArticleGimatSource int = NULL,
+    @FK_tbl_IvAnbarArticleTolidSource int = NULL,
+    @Radif int = NULL,
+    @FK_tbl_axKalaha nvarchar(20) = NULL,
+    @FK_tbl_axHesab nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz1 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz2 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz3 nvarchar(20) = NULL,
+    @FK_tbl_IvAnbarBOM int = NULL,
+    @Sharh nvarchar(250) = NULL,
+    @NumCabinet nvarchar(50) = NULL,
+    @AzSerial nvarchar(20) = NULL,
+    @TaSerial nvarchar(20) = NULL,
+    @Num nvarchar(50) = NULL,
+    @SizeKala nvarchar(50) = NULL,
+    @Tedad1 float = NULL,
+    @Tedad2 float = NULL,
+    @Tedad3 float = NULL,
+    @GimatArz float = NULL,
+    @Gimat float = NULL,
+    @Mablag bigint = NULL,
+    @DarsadTakhfif1 float = NULL,
+    @MablagTakhfif1 bigint = NULL,
+    @MablagTakhfif2 bigint = NULL,
+    @MablagTakhfif3 bigint = NULL,
+    @DarsadAvarez1 float = NULL,
+    @MablagAvarez1 bigint = NULL,
+    @MablagAvarez2 bigint = NULL,
+    @MablagAvarez3 bigint = NULL,
+    @MablagMande bigint = NULL,
+    @IsDeleteArticle bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_IvAnbarArticle, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle)
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList,
+            FK_tbl_IvAnbarArticleGimatSource = @FK_tbl_IvAnbarArticleGimatSource,
+            FK_tbl_IvAnbarArticleTolidSource = @FK_tbl_IvAnbarArticleTolidSource,
+            Radif = @Radif,
+            FK_tbl_axKalaha = @FK_tbl_axKalaha,
+            FK_tbl_axHesab = @FK_tbl_axHesab,
+            FK_tbl_axMarkaz1 = @FK_tbl_axMarkaz1,
+            FK_tbl_axMarkaz2 = @FK_tbl_axMarkaz2,
+            FK_tbl_axMarkaz3 = @FK_tbl_axMarkaz3,
+            FK_tbl_IvAnbarBOM = @FK_tbl_IvAnbarBOM,
+            Sharh = @Sharh,
+            NumCabinet = @NumCabinet,
+            AzSerial = @AzSerial,
+            TaSerial = @TaSerial,
+            Num = @Num,
+            SizeKala = @SizeKala,
+            Tedad1 = @Tedad1,
+            Tedad2 = @Tedad2,
+            Tedad3 = @Tedad3,
+            GimatArz = @GimatArz,
+            Gimat = @Gimat,
+            Mablag = @Mablag,
+            DarsadTakhfif1 = @DarsadTakhfif1,
+            MablagTakhfif1 = @MablagTakhfif1,
+            MablagTakhfif2 = @MablagTakhfif2,
+            MablagTakhfif3 = @MablagTakhfif3,
+            DarsadAvarez1 = @DarsadAvarez1,
+            MablagAvarez1 = @MablagAvarez1,
+            MablagAvarez2 = @MablagAvarez2,
+            MablagAvarez3 = @MablagAvarez3,
+            MablagMande = @MablagMande,
+            IsDeleteArticle = @IsDeleteArticle
+        WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarArticle (FK_tbl_IvAnbarList, FK_tbl_IvAnbarArticleGimatSource, FK_tbl_IvAnbarArticleTolidSource, Radif, FK_tbl_axKalaha, FK_tbl_axHesab, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, FK_tbl_IvAnbarBOM, Sharh, NumCabinet, AzSerial, TaSerial, Num, SizeKala, Tedad1, Tedad2, Tedad3, GimatArz, Gimat, Mablag, DarsadTakhfif1, MablagTakhfif1, MablagTakhfif2, MablagTakhfif3, DarsadAvarez1, MablagAvarez1, MablagAvarez2, MablagAvarez3, MablagMande, IsDeleteArticle)
+        VALUES (@FK_tbl_IvAnbarList, @FK_tbl_IvAnbarArticleGimatSource, @FK_tbl_IvAnbarArticleTolidSource, @Radif, @FK_tbl_axKalaha, @FK_tbl_axHesab, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @FK_tbl_IvAnbarBOM, @Sharh, @NumCabinet, @AzSerial, @TaSerial, @Num, @SizeKala, @Tedad1, @Tedad2, @Tedad3, @GimatArz, @Gimat, @Mablag, @DarsadTakhfif1, @MablagTakhfif1, @MablagTakhfif2, @MablagTakhfif3, @DarsadAvarez1, @MablagAvarez1, @MablagAvarez2, @MablagAvarez3, @MablagMande, @IsDeleteArticle);
+        SET @SN_tbl_IvAnbarArticle = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMArticleIns
+    @FK_tbl_IvAnbarBOMList int = NULL,
+    @FK_tbl_axKalahaGhate nvarchar(20) = NULL,
+    @Tedad1 decimal(18,4) = NULL,
+    @Tedad2 decimal(18,4) = NULL,
+    @Tedad3 decimal(18,4) = NULL,
+    @Gimat float = NULL,
+    @Tozihat nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_IvAnbarBOMArticle (FK_tbl_IvAnbarBOMList, FK_tbl_axKalahaGhate, Tedad1, Tedad2, Tedad3, Gimat, Tozihat)
+    VALUES (@FK_tbl_IvAnbarBOMList, @FK_tbl_axKalahaGhate, @Tedad1, @Tedad2, @Tedad3, @Gimat, @Tozihat);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListIns
+    @SN_tbl_IvAnbarBOMList int = NULL OUTPUT,
+    @FK_tbl_axKalahaBOM nvarchar(20) = NULL,
+    @CodeBOM int = NULL,
+    @SharhBOM nvarchar(150) = NULL,
+    @DateBOM datetime = NULL,
+    @DateBOMStr nvarchar(50) = NULL,
+    @Parametr1 nvarchar(25) = NULL,
+    @Parametr2 nvarchar(25) = NULL,
+    @OrderId int = NULL,
+    @FK_tbl_Users int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@CodeBOM, 0) = 0
+        SET @CodeBOM = ISNULL((SELECT MAX(CodeBOM) FROM dbo.tbl_IvAnbarBOMList WHERE FK_tbl_axKalahaBOM = @FK_tbl_axKalahaBOM), 0) + 1;
+    IF ISNULL(@SN_tbl_IvAnbarBOMList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList)
+        UPDATE dbo.tbl_IvAnbarBOMList SET
+            FK_tbl_axKalahaBOM = @FK_tbl_axKalahaBOM,
+            CodeBOM = @CodeBOM,
+            SharhBOM = @SharhBOM,
+            DateBOM = @DateBOM,
+            DateBOMStr = @DateBOMStr,
+            Parametr1 = @Parametr1,
+            Parametr2 = @Parametr2,
+            FK_tbl_Users = @FK_tbl_Users
+        WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users)
+        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users);
+        SET @SN_tbl_IvAnbarBOMList = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarShomareshArticleIns
+    @SN_tbl_IvAnbarShomareshArticle int = NULL OUTPUT,
+    @FK_tbl_IvAnbarShomareshList int = NULL,
+    @Radif int = NULL,
+    @FK_tbl_axKalaha nvarchar(20) = NULL,
+    @Shomaresh1 float = NULL,
+    @Shomaresh2 float = NULL,
+    @Shomaresh3 float = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_IvAnbarShomareshArticle, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarShomareshArticle WHERE SN_tbl_IvAnbarShomareshArticle = @SN_tbl_IvAnbarShomareshArticle)
+        UPDATE dbo.tbl_IvAnbarShomareshArticle SET
+            FK_tbl_IvAnbarShomareshList = @FK_tbl_IvAnbarShomareshList,
+            Radif = @Radif,
+            FK_tbl_axKalaha = @FK_tbl_axKalaha,
+            Shomaresh1 = @Shomaresh1,
+            Shomaresh2 = @Shomaresh2,
+            Shomaresh3 = @Shomaresh3
+        WHERE SN_tbl_IvAnbarShomareshArticle = @SN_tbl_IvAnbarShomareshArticle;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarShomareshArticle (FK_tbl_IvAnbarShomareshList, Radif, FK_tbl_axKalaha, Shomaresh1, Shomaresh2, Shomaresh3)
+        VALUES (@FK_tbl_IvAnbarShomareshList, @Radif, @FK_tbl_axKalaha, @Shomaresh1, @Shomaresh2, @Shomaresh3);
+        SET @SN_tbl_IvAnbarShomareshArticle = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarShomareshListIns
+    @SN_tbl_IvAnbarShomareshList int = NULL OUTPUT,
+    @Num1 int = NULL OUTPUT,
+    @FK_tbl_IvAnbar int = NULL,
+    @Date1 datetime = NULL,
+    @Date1Str varchar(10) = NULL,
+    @Sharh nvarchar(150) = NULL,
+    @TedadArticle int = NULL,
+    @TypeShomaresh int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@Num1, 0) = 0
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_IvAnbarShomareshList WHERE FK_tbl_IvAnbar = @FK_tbl_IvAnbar), 0) + 1;
+    IF ISNULL(@SN_tbl_IvAnbarShomareshList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarShomareshList WHERE SN_tbl_IvAnbarShomareshList = @SN_tbl_IvAnbarShomareshList)
+        UPDATE dbo.tbl_IvAnbarShomareshList SET
+            Num1 = @Num1,
+            FK_tbl_IvAnbar = @FK_tbl_IvAnbar,
+            Date1 = @Date1,
+            Date1Str = @Date1Str,
+            Sharh = @Sharh,
+            TedadArticle = @TedadArticle,
+            TypeShomaresh = @TypeShomaresh
+        WHERE SN_tbl_IvAnbarShomareshList = @SN_tbl_IvAnbarShomareshList;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarShomareshList (Num1, FK_tbl_IvAnbar, Date1, Date1Str, Sharh, TedadArticle, TypeShomaresh)
+        VALUES (@Num1, @FK_tbl_IvAnbar, @Date1, @Date1Str, @Sharh, @TedadArticle, @TypeShomaresh);
+        SET @SN_tbl_IvAnbarShomareshList = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarTolidArticleIns
+    @SN_tbl_IvAnbarTolidArticle int = NULL,
+    @FK_tbl_IvAnbarTolidList int = NULL,
+    @FK_tbl_axKalahaGhate varchar(20) = NULL,
+    @Tedad1 float = NULL,
+    @Tedad2 float = NULL,
+    @Zarib float = NULL,
+    @Gimat float = NULL,
+    @Mablag bigint = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_IvAnbarTolidArticle (FK_tbl_IvAnbarTolidList, FK_tbl_axKalahaGhate, Tedad1, Tedad2, Zarib, Gimat, Mablag)
+    VALUES (@FK_tbl_IvAnbarTolidList, @FK_tbl_axKalahaGhate, @Tedad1, @Tedad2, @Zarib, @Gimat, @Mablag);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarTolidListIns
+    @SN_tbl_IvAnbarTolidList int = NULL OUTPUT,
+    @Date1 datetime = NULL,
+    @Date1Str varchar(10) = NULL,
+    @Sharh nvarchar(300) = NULL,
+    @FK_tbl_axKalahaCode varchar(20) = NULL,
+    @FK_tbl_IvAnbarMabda int = NULL,
+    @FK_tbl_IvAnbarMagsad int = NULL,
+    @Tedad1Kol float = NULL,
+    @MablagKol bigint = NULL,
+    @Gimat float = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_IvAnbarTolidList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @SN_tbl_IvAnbarTolidList)
+        UPDATE dbo.tbl_IvAnbarTolidList SET
+            Date1 = @Date1,
+            Date1Str = @Date1Str,
+            Sharh = @Sharh,
+            FK_tbl_axKalahaCode = @FK_tbl_axKalahaCode,
+            FK_tbl_IvAnbarMabda = @FK_tbl_IvAnbarMabda,
+            FK_tbl_IvAnbarMagsad = @FK_tbl_IvAnbarMagsad,
+            Tedad1Kol = @Tedad1Kol,
+            MablagKol = @MablagKol,
+            Gimat = @Gimat
+        WHERE SN_tbl_IvAnbarTolidList = @SN_tbl_IvAnbarTolidList;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarTolidList (Date1, Date1Str, Sharh, FK_tbl_axKalahaCode, FK_tbl_IvAnbarMabda, FK_tbl_IvAnbarMagsad, Tedad1Kol, MablagKol, Gimat)
+        VALUES (@Date1, @Date1Str, @Sharh, @FK_tbl_axKalahaCode, @FK_tbl_IvAnbarMabda, @FK_tbl_IvAnbarMagsad, @Tedad1Kol, @MablagKol, @Gimat);
+        SET @SN_tbl_IvAnbarTolidList = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaParametrsIns
+    @FK_tbl_axKalaha varchar(20) = NULL,
+    @SharhParametr1Kalaha nvarchar(100) = NULL,
+    @SharhParametr2Kalaha nvarchar(100) = NULL,
+    @SharhParametr3Kalaha nvarchar(100) = NULL,
+    @SharhParametr4Kalaha nvarchar(100) = NULL,
+    @SharhParametr5Kalaha nvarchar(100) = NULL,
+    @SharhParametr6Kalaha nvarchar(100) = NULL,
+    @SharhParametr7Kalaha nvarchar(100) = NULL,
+    @SharhParametr8Kalaha nvarchar(100) = NULL,
+    @SharhParametr9Kalaha nvarchar(100) = NULL,
+    @SharhParametr10Kalaha nvarchar(100) = NULL,
+    @SharhParametr11Kalaha nvarchar(50) = NULL,
+    @SharhParametr12Kalaha nvarchar(50) = NULL,
+    @SharhParametr13Kalaha nvarchar(50) = NULL,
+    @SharhParametr14Kalaha nvarchar(50) = NULL,
+    @SharhParametr15Kalaha nvarchar(50) = NULL,
+    @SharhParametr16Kalaha nvarchar(50) = NULL,
+    @SharhParametr17Kalaha nvarchar(50) = NULL,
+    @SharhParametr18Kalaha nvarchar(50) = NULL,
+    @SharhParametr19Kalaha nvarchar(50) = NULL,
+    @SharhParametr20Kalaha nvarchar(50) = NULL,
+    @MablagParametr1Kalaha bigint = NULL,
+    @MablagParametr2Kalaha bigint = NULL,
+    @MablagParametr3Kalaha bigint = NULL,
+    @MablagParametr4Kalaha bigint = NULL,
+    @MablagParametr5Kalaha bigint = NULL,
+    @ContentParametr1Kalaha float = NULL,
+    @ContentParametr2Kalaha float = NULL,
+    @ContentParametr3Kalaha float = NULL,
+    @ContentParametr4Kalaha float = NULL,
+    @ContentParametr5Kalaha float = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axKalahaParametrs WHERE FK_tbl_axKalaha = @FK_tbl_axKalaha;
+    INSERT INTO dbo.tbl_axKalahaParametrs (FK_tbl_axKalaha, SharhParametr1Kalaha, SharhParametr2Kalaha, SharhParametr3Kalaha, SharhParametr4Kalaha, SharhParametr5Kalaha, SharhParametr6Kalaha, SharhParametr7Kalaha, SharhParametr8Kalaha, SharhParametr9Kalaha, SharhParametr10Kalaha, SharhParametr11Kalaha, SharhParametr12Kalaha, SharhParametr13Kalaha, SharhParametr14Kalaha, SharhParametr15Kalaha, SharhParametr16Kalaha, SharhParametr17Kalaha, SharhParametr18Kalaha, SharhParametr19Kalaha, SharhParametr20Kalaha, MablagParametr1Kalaha, MablagParametr2Kalaha, MablagParametr3Kalaha, MablagParametr4Kalaha, MablagParametr5Kalaha, ContentParametr1Kalaha, ContentParametr2Kalaha, ContentParametr3Kalaha, ContentParametr4Kalaha, ContentParametr5Kalaha)
+    VALUES (@FK_tbl_axKalaha, @SharhParametr1Kalaha, @SharhParametr2Kalaha, @SharhParametr3Kalaha, @SharhParametr4Kalaha, @SharhParametr5Kalaha, @SharhParametr6Kalaha, @SharhParametr7Kalaha, @SharhParametr8Kalaha, @SharhParametr9Kalaha, @SharhParametr10Kalaha, @SharhParametr11Kalaha, @SharhParametr12Kalaha, @SharhParametr13Kalaha, @SharhParametr14Kalaha, @SharhParametr15Kalaha, @SharhParametr16Kalaha, @SharhParametr17Kalaha, @SharhParametr18Kalaha, @SharhParametr19Kalaha, @SharhParametr20Kalaha, @MablagParametr1Kalaha, @MablagParametr2Kalaha, @MablagParametr3Kalaha, @MablagParametr4Kalaha, @MablagParametr5Kalaha, @ContentParametr1Kalaha, @ContentParametr2Kalaha, @ContentParametr3Kalaha, @ContentParametr4Kalaha, @ContentParametr5Kalaha);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeControlCreditCustomerByQueryIns
+    @FK_tbl_axFaktorType int = NULL,
+    @Tashkis int = NULL,
+    @IsControlCreditCustomer1 bit = NULL,
+    @QueryControlCreditCustomer1 varchar(max) = NULL,
+    @MessageControlCreditCustomer1 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axFaktorTypeControlCreditCustomerByQuery WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND Tashkis = @Tashkis;
+    INSERT INTO dbo.tbl_axFaktorTypeControlCreditCustomerByQuery (FK_tbl_axFaktorType, Tashkis, IsControlCreditCustomer1, QueryControlCreditCustomer1, MessageControlCreditCustomer1)
+    VALUES (@FK_tbl_axFaktorType, @Tashkis, @IsControlCreditCustomer1, @QueryControlCreditCustomer1, @MessageControlCreditCustomer1);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeMogodiKalaShowTypeIns
+    @FK_tbl_axFaktorType int = NULL,
+    @Tashkis int = NULL,
+    @MogodiKalaShowType int = NULL,
+    @FK_tbl_IvAnbarGhateMogodi int = NULL,
+    @FK_tbl_IvAnbarMahsolMogodi int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axFaktorTypeMogodiKalaShowType WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND Tashkis = @Tashkis;
+    INSERT INTO dbo.tbl_axFaktorTypeMogodiKalaShowType (FK_tbl_axFaktorType, Tashkis, MogodiKalaShowType, FK_tbl_IvAnbarGhateMogodi, FK_tbl_IvAnbarMahsolMogodi)
+    VALUES (@FK_tbl_axFaktorType, @Tashkis, @MogodiKalaShowType, @FK_tbl_IvAnbarGhateMogodi, @FK_tbl_IvAnbarMahsolMogodi);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeMohasebeByQueryIns
+    @FK_tbl_axFaktorType int = NULL,
+    @Tashkis int = NULL,
+    @IsMohasebeMablagParametr1 bit = NULL,
+    @IsMohasebeMablagParametr2 bit = NULL,
+    @IsMohasebeMablagParametr3 bit = NULL,
+    @IsMohasebeMablagParametr4 bit = NULL,
+    @IsMohasebeMablagParametr5 bit = NULL,
+    @QueryMohasebeMablagParametr1 varchar(max) = NULL,
+    @QueryMohasebeMablagParametr2 varchar(max) = NULL,
+    @QueryMohasebeMablagParametr3 varchar(max) = NULL,
+    @QueryMohasebeMablagParametr4 varchar(max) = NULL,
+    @QueryMohasebeMablagParametr5 varchar(max) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axFaktorTypeMohasebeByQuery WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND Tashkis = @Tashkis;
+    INSERT INTO dbo.tbl_axFaktorTypeMohasebeByQuery (FK_tbl_axFaktorType, Tashkis, IsMohasebeMablagParametr1, IsMohasebeMablagParametr2, IsMohasebeMablagParametr3, IsMohasebeMablagParametr4, IsMohasebeMablagParametr5, QueryMohasebeMablagParametr1, QueryMohasebeMablagParametr2, QueryMohasebeMablagParametr3, QueryMohasebeMablagParametr4, QueryMohasebeMablagParametr5)
+    VALUES (@FK_tbl_axFaktorType, @Tashkis, @IsMohasebeMablagParametr1, @IsMohasebeMablagParametr2, @IsMohasebeMablagParametr3, @IsMohasebeMablagParametr4, @IsMohasebeMablagParametr5, @QueryMohasebeMablagParametr1, @QueryMohasebeMablagParametr2, @QueryMohasebeMablagParametr3, @QueryMohasebeMablagParametr4, @QueryMohasebeMablagParametr5);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_frCommentFormsIns
+    @SN_tbl_frCommentForms int = NULL OUTPUT,
+    @CommentForm nvarchar(max) = NULL,
+    @CommentFormText nvarchar(max) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_frCommentForms, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_frCommentForms WHERE SN_tbl_frCommentForms = @SN_tbl_frCommentForms)
+        UPDATE dbo.tbl_frCommentForms SET
+            CommentForm = @CommentForm,
+            CommentFormText = @CommentFormText
+        WHERE SN_tbl_frCommentForms = @SN_tbl_frCommentForms;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_frCommentForms (CommentForm, CommentFormText)
+        VALUES (@CommentForm, @CommentFormText);
+        SET @SN_tbl_frCommentForms = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_frFaktorListGimatKalaArticleIns
+    @SN_tbl_frFaktorListGimatKalaArticle int = NULL OUTPUT,
+    @FK_tbl_frFaktorListGimatKalaHead int = NULL,
+    @FK_tbl_axKalaha varchar(20) = NULL,
+    @Gimat float = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_frFaktorListGimatKalaArticle, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_frFaktorListGimatKalaArticle WHERE SN_tbl_frFaktorListGimatKalaArticle = @SN_tbl_frFaktorListGimatKalaArticle)
+        UPDATE dbo.tbl_frFaktorListGimatKalaArticle SET
+            FK_tbl_frFaktorListGimatKalaHead = @FK_tbl_frFaktorListGimatKalaHead,
+            FK_tbl_axKalaha = @FK_tbl_axKalaha,
+            Gimat = @Gimat
+        WHERE SN_tbl_frFaktorListGimatKalaArticle = @SN_tbl_frFaktorListGimatKalaArticle;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_frFaktorListGimatKalaArticle (FK_tbl_frFaktorListGimatKalaHead, FK_tbl_axKalaha, Gimat)
+        VALUES (@FK_tbl_frFaktorListGimatKalaHead, @FK_tbl_axKalaha, @Gimat);
+        SET @SN_tbl_frFaktorListGimatKalaArticle = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_frFaktorListTakhfifKalaArticleIns
+    @SN_tbl_frFaktorListTakhfifKalaArticle int = NULL OUTPUT,
+    @FK_tbl_frFaktorListTakhfifKalaHead int = NULL,
+    @FK_tbl_axKalaha varchar(20) = NULL,
+    @Takhfif float = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_frFaktorListTakhfifKalaArticle, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_frFaktorListTakhfifKalaArticle WHERE SN_tbl_frFaktorListTakhfifKalaArticle = @SN_tbl_frFaktorListTakhfifKalaArticle)
+        UPDATE dbo.tbl_frFaktorListTakhfifKalaArticle SET
+            FK_tbl_frFaktorListTakhfifKalaHead = @FK_tbl_frFaktorListTakhfifKalaHead,
+            FK_tbl_axKalaha = @FK_tbl_axKalaha,
+            Takhfif = @Takhfif
+        WHERE SN_tbl_frFaktorListTakhfifKalaArticle = @SN_tbl_frFaktorListTakhfifKalaArticle;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_frFaktorListTakhfifKalaArticle (FK_tbl_frFaktorListTakhfifKalaHead, FK_tbl_axKalaha, Takhfif)
+        VALUES (@FK_tbl_frFaktorListTakhfifKalaHead, @FK_tbl_axKalaha, @Takhfif);
+        SET @SN_tbl_frFaktorListTakhfifKalaArticle = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_frFaktorListGimatKalaHeadIns
+    @SN_tbl_frFaktorListGimatKalaHead int = NULL OUTPUT,
+    @FK_tbl_axArzFeeHead int = NULL,
+    @Num1 int = NULL OUTPUT,
+    @FK_tbl_FaktorListGimatKala int = NULL,
+    @DateStart datetime = NULL,
+    @DateStartStr varchar(10) = NULL,
+    @DateExpire datetime = NULL,
+    @DateExpireStr varchar(10) = NULL,
+    @SharhList nvarchar(50) = NULL,
+    @TedadArticle int = NULL,
+    @FK_tbl_Users int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@Num1, 0) = 0
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_frFaktorListGimatKalaHead WHERE FK_tbl_FaktorListGimatKala = @FK_tbl_FaktorListGimatKala), 0) + 1;
+    IF ISNULL(@SN_tbl_frFaktorListGimatKalaHead, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_frFaktorListGimatKalaHead WHERE SN_tbl_frFaktorListGimatKalaHead = @SN_tbl_frFaktorListGimatKalaHead)
+        UPDATE dbo.tbl_frFaktorListGimatKalaHead SET
+            FK_tbl_axArzFeeHead = @FK_tbl_axArzFeeHead,
+            Num1 = @Num1,
+            FK_tbl_FaktorListGimatKala = @FK_tbl_FaktorListGimatKala,
+            DateStart = @DateStart,
+            DateStartStr = @DateStartStr,
+            DateExpire = @DateExpire,
+            DateExpireStr = @DateExpireStr,
+            SharhList = @SharhList,
+            TedadArticle = @TedadArticle,
+            FK_tbl_Users = @FK_tbl_Users
+        WHERE SN_tbl_frFaktorListGimatKalaHead = @SN_tbl_frFaktorListGimatKalaHead;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_frFaktorListGimatKalaHead (FK_tbl_axArzFeeHead, Num1, FK_tbl_FaktorListGimatKala, DateStart, DateStartStr, DateExpire, DateExpireStr, SharhList, TedadArticle, FK_tbl_Users)
+        VALUES (@FK_tbl_axArzFeeHead, @Num1, @FK_tbl_FaktorListGimatKala, @DateStart, @DateStartStr, @DateExpire, @DateExpireStr, @SharhList, @TedadArticle, @FK_tbl_Users);
+        SET @SN_tbl_frFaktorListGimatKalaHead = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_frFaktorListTakhfifKalaHeadIns
+    @SN_tbl_frFaktorListTakhfifKalaHead int = NULL OUTPUT,
+    @Num1 int = NULL OUTPUT,
+    @FK_tbl_FaktorListTakhfifKala int = NULL,
+    @DateStart datetime = NULL,
+    @DateStartStr varchar(10) = NULL,
+    @DateExpire datetime = NULL,
+    @DateExpireStr varchar(10) = NULL,
+    @SharhList nvarchar(50) = NULL,
+    @TedadArticle int = NULL,
+    @FK_tbl_Users int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@Num1, 0) = 0
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_frFaktorListTakhfifKalaHead WHERE FK_tbl_FaktorListTakhfifKala = @FK_tbl_FaktorListTakhfifKala), 0) + 1;
+    IF ISNULL(@SN_tbl_frFaktorListTakhfifKalaHead, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_frFaktorListTakhfifKalaHead WHERE SN_tbl_frFaktorListTakhfifKalaHead = @SN_tbl_frFaktorListTakhfifKalaHead)
+        UPDATE dbo.tbl_frFaktorListTakhfifKalaHead SET
+            Num1 = @Num1,
+            FK_tbl_FaktorListTakhfifKala = @FK_tbl_FaktorListTakhfifKala,
+            DateStart = @DateStart,
+            DateStartStr = @DateStartStr,
+            DateExpire = @DateExpire,
+            DateExpireStr = @DateExpireStr,
+            SharhList = @SharhList,
+            TedadArticle = @TedadArticle,
+            FK_tbl_Users = @FK_tbl_Users
+        WHERE SN_tbl_frFaktorListTakhfifKalaHead = @SN_tbl_frFaktorListTakhfifKalaHead;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_frFaktorListTakhfifKalaHead (Num1, FK_tbl_FaktorListTakhfifKala, DateStart, DateStartStr, DateExpire, DateExpireStr, SharhList, TedadArticle, FK_tbl_Users)
+        VALUES (@Num1, @FK_tbl_FaktorListTakhfifKala, @DateStart, @DateStartStr, @DateExpire, @DateExpireStr, @SharhList, @TedadArticle, @FK_tbl_Users);
+        SET @SN_tbl_frFaktorListTakhfifKalaHead = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_OfficialPostsIns
+    @CodePosts int = NULL,
+    @NamePosts nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_OfficialPosts WHERE CodePosts = @CodePosts;
+    INSERT INTO dbo.tbl_OfficialPosts (CodePosts, NamePosts)
+    VALUES (@CodePosts, @NamePosts);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarIns
+    @CodeAnbar int = NULL,
+    @NameAnbar nvarchar(50) = NULL,
+    @NahveGimatGozari int = NULL,
+    @FK_tbl_axKalahaEnd nvarchar(20) = NULL,
+    @FK_tbl_axKalahaStart nvarchar(20) = NULL,
+    @Num2JoinByOtherAnbar int = NULL,
+    @Num3JoinByOtherAnbar int = NULL,
+    @ControlNum2BargeAnbar bit = NULL,
+    @ControlNum3BargeAnbar bit = NULL,
+    @StateTedad1MogodiManfiCodeAnbar int = NULL,
+    @FK_tbl_axCoding nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1 nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2 nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3 nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_IvAnbar WHERE CodeAnbar = @CodeAnbar;
+    INSERT INTO dbo.tbl_IvAnbar (CodeAnbar, NameAnbar, NahveGimatGozari, FK_tbl_axKalahaEnd, FK_tbl_axKalahaStart, Num2JoinByOtherAnbar, Num3JoinByOtherAnbar, ControlNum2BargeAnbar, ControlNum3BargeAnbar, StateTedad1MogodiManfiCodeAnbar, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3)
+    VALUES (@CodeAnbar, @NameAnbar, @NahveGimatGozari, @FK_tbl_axKalahaEnd, @FK_tbl_axKalahaStart, @Num2JoinByOtherAnbar, @Num3JoinByOtherAnbar, @ControlNum2BargeAnbar, @ControlNum3BargeAnbar, @StateTedad1MogodiManfiCodeAnbar, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListIns
+    @SN_tbl_IvAnbarList int = NULL OUTPUT,
+    @Num1 int = NULL OUTPUT,
+    @Num2 int = NULL OUTPUT,
+    @Num3 int = NULL OUTPUT,
+    @Date1 datetime = NULL,
+    @Date1str nvarchar(10) = NULL,
+    @Date2 datetime = NULL,
+    @Date2str nvarchar(10) = NULL,
+    @Control bit = NULL,
+    @Sharh nvarchar(250) = NULL,
+    @Tozihat nvarchar(250) = NULL,
+    @FK_tbl_axGroh1 varchar(20) = NULL,
+    @FK_tbl_axGroh2 varchar(20) = NULL,
+    @FK_tbl_axGroh3 varchar(20) = NULL,
+    @FK_tbl_axGroh4 varchar(20) = NULL,
+    @FK_tbl_axGroh5 varchar(20) = NULL,
+    @FK_tbl_axGroh6 varchar(20) = NULL,
+    @FK_tbl_axGroh7 varchar(20) = NULL,
+    @FK_tbl_axGroh8 varchar(20) = NULL,
+    @FK_tbl_IvAnbar int = NULL,
+    @FK_tbl_IvAnbarMoghabel int = NULL,
+    @Tedad1Jam float = NULL,
+    @Tedad2Jam float = NULL,
+    @Tedad3Jam float = NULL,
+    @TedadArticle int = NULL,
+    @DarsadAvarez float = NULL,
+    @DarsadTakhfif float = NULL,
+    @Takhfif1 bigint = NULL,
+    @Takhfif2 bigint = NULL,
+    @Takhfif3 bigint = NULL,
+    @Avarez1 bigint = NULL,
+    @Avarez2 bigint = NULL,
+    @Avarez3 bigint = NULL,
+    @MablagJam bigint = NULL,
+    @MandeJam bigint = NULL,
+    @MablagArz float = NULL,
+    @FK_tbl_IvAnbarTypeID int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @Tashkis int = NULL,
+    @Moghabel bit = NULL,
+    @IsDeleteHead bit = NULL,
+    @FK_tbl_Users int = NULL,
+    @Mablag1Parametr bigint = NULL,
+    @Mablag2Parametr bigint = NULL,
+    @Mablag3Parametr bigint = NULL,
+    @Mablag4Parametr bigint = NULL,
+    @Mablag5Parametr bigint = NULL,
+    @UserNameInsert nvarchar(50) = NULL,
+    @FK_tbl_AnbarListMoghabel int = NULL,
+    @FK_tbl_axFaktorList int = NULL,
+    @FK_tbl_axArz int = NULL,
+    @FK_tbl_frCommentForms int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@Num1, 0) = 0
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_IvAnbarList WHERE Tashkis = @Tashkis AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND FK_tbl_IvAnbar = @FK_tbl_IvAnbar), 0) + 1;
+    IF ISNULL(@SN_tbl_IvAnbarList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList)
+        UPDATE dbo.tbl_IvAnbarList SET
+            Num1 = @Num1,
+            Num2 = @Num2,
+            Num3 = @Num3,
+            Date1 = @Date1,
+            Date1str = @Date1str,
+            Date2 = @Date2,
+            Date2str = @Date2str,
+            Control = @Control,
+            Sharh = @Sharh,
+            Tozihat = @Tozihat,
+            FK_tbl_axGroh1 = @FK_tbl_axGroh1,
+            FK_tbl_axGroh2 = @FK_tbl_axGroh2,
+            FK_tbl_axGroh3 = @FK_tbl_axGroh3,
+            FK_tbl_axGroh4 = @FK_tbl_axGroh4,
+            FK_tbl_axGroh5 = @FK_tbl_axGroh5,
+            FK_tbl_axGroh6 = @FK_tbl_axGroh6,
+            FK_tbl_axGroh7 = @FK_tbl_axGroh7,
+            FK_tbl_axGroh8 = @FK_tbl_axGroh8,
+            FK_tbl_IvAnbar = @FK_tbl_IvAnbar,
+            FK_tbl_IvAnbarMoghabel = @FK_tbl_IvAnbarMoghabel,
+            Tedad1Jam = @Tedad1Jam,
+            Tedad2Jam = @Tedad2Jam,
+            Tedad3Jam = @Tedad3Jam,
+            TedadArticle = @TedadArticle,
+            DarsadAvarez = @DarsadAvarez,
+            DarsadTakhfif = @DarsadTakhfif,
+            Takhfif1 = @Takhfif1,
+            Takhfif2 = @Takhfif2,
+            Takhfif3 = @Takhfif3,
+            Avarez1 = @Avarez1,
+            Avarez2 = @Avarez2,
+            Avarez3 = @Avarez3,
+            MablagJam = @MablagJam,
+            MandeJam = @MandeJam,
+            MablagArz = @MablagArz,
+            FK_tbl_IvAnbarTypeID = @FK_tbl_IvAnbarTypeID,
+            FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType,
+            Tashkis = @Tashkis,
+            Moghabel = @Moghabel,
+            IsDeleteHead = @IsDeleteHead,
+            FK_tbl_Users = @FK_tbl_Users,
+            Mablag1Parametr = @Mablag1Parametr,
+            Mablag2Parametr = @Mablag2Parametr,
+            Mablag3Parametr = @Mablag3Parametr,
+            Mablag4Parametr = @Mablag4Parametr,
+            Mablag5Parametr = @Mablag5Parametr,
+            UserNameInsert = @UserNameInsert,
+            FK_tbl_AnbarListMoghabel = @FK_tbl_AnbarListMoghabel,
+            FK_tbl_axFaktorList = @FK_tbl_axFaktorList,
+            FK_tbl_axArz = @FK_tbl_axArz,
+            FK_tbl_frCommentForms = @FK_tbl_frCommentForms
+        WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarList (Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat, FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4, FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8, FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel, Tedad1Jam, Tedad2Jam, Tedad3Jam, TedadArticle, DarsadAvarez, DarsadTakhfif, Takhfif1, Takhfif2, Takhfif3, Avarez1, Avarez2, Avarez3, MablagJam, MandeJam, MablagArz, FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType, Tashkis, Moghabel, IsDeleteHead, FK_tbl_Users, Mablag1Parametr, Mablag2Parametr, Mablag3Parametr, Mablag4Parametr, Mablag5Parametr, UserNameInsert, FK_tbl_AnbarListMoghabel, FK_tbl_axFaktorList, FK_tbl_axArz, FK_tbl_frCommentForms)
+        VALUES (@Num1, @Num2, @Num3, @Date1, @Date1str, @Date2, @Date2str, @Control, @Sharh, @Tozihat, @FK_tbl_axGroh1, @FK_tbl_axGroh2, @FK_tbl_axGroh3, @FK_tbl_axGroh4, @FK_tbl_axGroh5, @FK_tbl_axGroh6, @FK_tbl_axGroh7, @FK_tbl_axGroh8, @FK_tbl_IvAnbar, @FK_tbl_IvAnbarMoghabel, @Tedad1Jam, @Tedad2Jam, @Tedad3Jam, @TedadArticle, @DarsadAvarez, @DarsadTakhfif, @Takhfif1, @Takhfif2, @Takhfif3, @Avarez1, @Avarez2, @Avarez3, @MablagJam, @MandeJam, @MablagArz, @FK_tbl_IvAnbarTypeID, @FK_tbl_IvAnbarType, @Tashkis, @Moghabel, @IsDeleteHead, @FK_tbl_Users, @Mablag1Parametr, @Mablag2Parametr, @Mablag3Parametr, @Mablag4Parametr, @Mablag5Parametr, @UserNameInsert, @FK_tbl_AnbarListMoghabel, @FK_tbl_axFaktorList, @FK_tbl_axArz, @FK_tbl_frCommentForms);
+        SET @SN_tbl_IvAnbarList = SCOPE_IDENTITY();
+    END
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogIvAnbarHeader (FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 1);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadIns
+    @SN_tbl_axFaktorHead int = NULL OUTPUT,
+    @FK_tbl_axBranch int = NULL,
+    @Num1 int = NULL OUTPUT,
+    @Num2 int = NULL OUTPUT,
+    @Num3 int = NULL OUTPUT,
+    @NumFormCashShiftWork int = NULL OUTPUT,
+    @FK_tbl_axFaktorTypeID int = NULL OUTPUT,
+    @DarsadTakhfif float = NULL,
+    @DarsadAvarez float = NULL,
+    @Avarez1 bigint = NULL,
+    @Avarez2 bigint = NULL,
+    @Avarez3 bigint = NULL,
+    @Date1 datetime = NULL,
+    @Date1str nvarchar(10) = NULL,
+    @Date2 datetime = NULL,
+    @Date2str nvarchar(10) = NULL,
+    @FK_tbl_axFaktorType int = NULL,
+    @GhabelPardakht bigint = NULL,
+    @JamMablagArz float = NULL,
+    @FK_tbl_IvAnbarHeader int = NULL,
+    @FK_tbl_axGroh1 nvarchar(50) = NULL,
+    @FK_tbl_axGroh2 nvarchar(50) = NULL,
+    @FK_tbl_axGroh3 nvarchar(50) = NULL,
+    @FK_tbl_axGroh4 nvarchar(50) = NULL,
+    @FK_tbl_axGroh5 varchar(20) = NULL,
+    @FK_tbl_axGroh6 varchar(20) = NULL,
+    @FK_tbl_axGroh7 varchar(20) = NULL,
+    @FK_tbl_axGroh8 varchar(20) = NULL,
+    @JamAghlam bigint = NULL,
+    @Karbar int = NULL,
+    @Sharh nvarchar(250) = NULL,
+    @Takhfif1 bigint = NULL,
+    @Takhfif2 bigint = NULL,
+    @Takhfif3 bigint = NULL,
+    @Takhfif4 bigint = NULL,
+    @Tedad1Jam float = NULL,
+    @Tedad2Jam float = NULL,
+    @TedadArticle int = NULL,
+    @Tozihat nvarchar(250) = NULL,
+    @TypeFatktor int = NULL,
+    @JamMablag bigint = NULL,
+    @JamGimat bigint = NULL,
+    @JamPardakhtShode bigint = NULL,
+    @JamMande bigint = NULL,
+    @AmountReceivedCash bigint = NULL,
+    @AmountReceivedPos bigint = NULL,
+    @IsErsal bit = NULL,
+    @IsSodorSanad bit = NULL,
+    @IsDelete bit = NULL,
+    @ControlFaktor bit = NULL,
+    @ParametrsMablag1 bigint = NULL,
+    @ParametrsMablag2 bigint = NULL,
+    @ParametrsMablag3 bigint = NULL,
+    @ParametrsMablag4 bigint = NULL,
+    @ParametrsMablag5 bigint = NULL,
+    @ParametrsDate1 datetime = NULL,
+    @ParametrsDate1str varchar(10) = NULL,
+    @ParametrsDate2 datetime = NULL,
+    @ParametrsDate2str varchar(10) = NULL,
+    @ParametrsDate3 datetime = NULL,
+    @ParametrsDate3str varchar(10) = NULL,
+    @ParametrsDate4 datetime = NULL,
+    @ParametrsDate4str varchar(10) = NULL,
+    @ParametrsDate5 datetime = NULL,
+    @ParametrsDate5str varchar(10) = NULL,
+    @ParametrsSelection1 bit = NULL,
+    @FK_tbl_warReciveServiceHead int = NULL,
+    @PardakhType int = NULL,
+    @FK_tbl_frCommentForms int = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @Avarez3ShareType int = NULL,
+    @Takhfif3ShareType int = NULL,
+    @FK_tbl_frCashShiftWork int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@Num1, 0) = 0
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_axFaktorHead WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType), 0) + 1;
+    IF ISNULL(@NumFormCashShiftWork, 0) = 0 AND ISNULL(@FK_tbl_frCashShiftWork, 0) <> 0
+        SET @NumFormCashShiftWork = ISNULL((SELECT MAX(NumFormCashShiftWork) FROM dbo.tbl_axFaktorHead WHERE FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork), 0) + 1;
+    IF ISNULL(@FK_tbl_axFaktorTypeID, 0) = 0
+        SET @FK_tbl_axFaktorTypeID = ISNULL((SELECT TOP 1 SN_tbl_axFaktorType FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFatktor AND CodeFaktorType = @FK_tbl_axFaktorType), 0);
+    IF ISNULL(@SN_tbl_axFaktorHead, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead)
+        UPDATE dbo.tbl_axFaktorHead SET
+            FK_tbl_axBranch = @FK_tbl_axBranch,
+            Num1 = @Num1,
+            Num2 = @Num2,
+            Num3 = @Num3,
+            NumFormCashShiftWork = @NumFormCashShiftWork,
+            FK_tbl_axFaktorTypeID = @FK_tbl_axFaktorTypeID,
+            DarsadTakhfif = @DarsadTakhfif,
+            DarsadAvarez = @DarsadAvarez,
+            Avarez1 = @Avarez1,
+            Avarez2 = @Avarez2,
+            Avarez3 = @Avarez3,
+            Date1 = @Date1,
+            Date1str = @Date1str,
+            Date2 = @Date2,
+            Date2str = @Date2str,
+            FK_tbl_axFaktorType = @FK_tbl_axFaktorType,
+            GhabelPardakht = @GhabelPardakht,
+            JamMablagArz = @JamMablagArz,
+            FK_tbl_IvAnbarHeader = @FK_tbl_IvAnbarHeader,
+            FK_tbl_axGroh1 = @FK_tbl_axGroh1,
+            FK_tbl_axGroh2 = @FK_tbl_axGroh2,
+            FK_tbl_axGroh3 = @FK_tbl_axGroh3,
+            FK_tbl_axGroh4 = @FK_tbl_axGroh4,
+            FK_tbl_axGroh5 = @FK_tbl_axGroh5,
+            FK_tbl_axGroh6 = @FK_tbl_axGroh6,
+            FK_tbl_axGroh7 = @FK_tbl_axGroh7,
+            FK_tbl_axGroh8 = @FK_tbl_axGroh8,
+            JamAghlam = @JamAghlam,
+            Karbar = @Karbar,
+            Sharh = @Sharh,
+            Takhfif1 = @Takhfif1,
+            Takhfif2 = @Takhfif2,
+            Takhfif3 = @Takhfif3,
+            Takhfif4 = @Takhfif4,
+            Tedad1Jam = @Tedad1Jam,
+            Tedad2Jam = @Tedad2Jam,
+            TedadArticle = @TedadArticle,
+            Tozihat = @Tozihat,
+            TypeFatktor = @TypeFatktor,
+            JamMablag = @JamMablag,
+            JamGimat = @JamGimat,
+            JamPardakhtShode = @JamPardakhtShode,
+            JamMande = @JamMande,
+            AmountReceivedCash = @AmountReceivedCash,
+            AmountReceivedPos = @AmountReceivedPos,
+            IsErsal = @IsErsal,
+            IsSodorSanad = @IsSodorSanad,
+            IsDelete = @IsDelete,
+            ControlFaktor = @ControlFaktor,
+            ParametrsMablag1 = @ParametrsMablag1,
+            ParametrsMablag2 = @ParametrsMablag2,
+            ParametrsMablag3 = @ParametrsMablag3,
+            ParametrsMablag4 = @ParametrsMablag4,
+            ParametrsMablag5 = @ParametrsMablag5,
+            ParametrsDate1 = @ParametrsDate1,
+            ParametrsDate1str = @ParametrsDate1str,
+            ParametrsDate2 = @ParametrsDate2,
+            ParametrsDate2str = @ParametrsDate2str,
+            ParametrsDate3 = @ParametrsDate3,
+            ParametrsDate3str = @ParametrsDate3str,
+            ParametrsDate4 = @ParametrsDate4,
+            ParametrsDate4str = @ParametrsDate4str,
+            ParametrsDate5 = @ParametrsDate5,
+            ParametrsDate5str = @ParametrsDate5str,
+            ParametrsSelection1 = @ParametrsSelection1,
+            FK_tbl_warReciveServiceHead = @FK_tbl_warReciveServiceHead,
+            PardakhType = @PardakhType,
+            FK_tbl_frCommentForms = @FK_tbl_frCommentForms,
+            Avarez3ShareType = @Avarez3ShareType,
+            Takhfif3ShareType = @Takhfif3ShareType,
+            FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork
+        WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axFaktorHead (FK_tbl_axBranch, Num1, Num2, Num3, NumFormCashShiftWork, FK_tbl_axFaktorTypeID, DarsadTakhfif, DarsadAvarez, Avarez1, Avarez2, Avarez3, Date1, Date1str, Date2, Date2str, FK_tbl_axFaktorType, GhabelPardakht, JamMablagArz, FK_tbl_IvAnbarHeader, FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4, FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8, JamAghlam, Karbar, Sharh, Takhfif1, Takhfif2, Takhfif3, Takhfif4, Tedad1Jam, Tedad2Jam, TedadArticle, Tozihat, TypeFatktor, JamMablag, JamGimat, JamPardakhtShode, JamMande, AmountReceivedCash, AmountReceivedPos, IsErsal, IsSodorSanad, IsDelete, ControlFaktor, ParametrsMablag1, ParametrsMablag2, ParametrsMablag3, ParametrsMablag4, ParametrsMablag5, ParametrsDate1, ParametrsDate1str, ParametrsDate2, ParametrsDate2str, ParametrsDate3, ParametrsDate3str, ParametrsDate4, ParametrsDate4str, ParametrsDate5, ParametrsDate5str, ParametrsSelection1, FK_tbl_warReciveServiceHead, PardakhType, FK_tbl_frCommentForms, Avarez3ShareType, Takhfif3ShareType, FK_tbl_frCashShiftWork)
+        VALUES (@FK_tbl_axBranch, @Num1, @Num2, @Num3, @NumFormCashShiftWork, @FK_tbl_axFaktorTypeID, @DarsadTakhfif, @DarsadAvarez, @Avarez1, @Avarez2, @Avarez3, @Date1, @Date1str, @Date2, @Date2str, @FK_tbl_axFaktorType, @GhabelPardakht, @JamMablagArz, @FK_tbl_IvAnbarHeader, @FK_tbl_axGroh1, @FK_tbl_axGroh2, @FK_tbl_axGroh3, @FK_tbl_axGroh4, @FK_tbl_axGroh5, @FK_tbl_axGroh6, @FK_tbl_axGroh7, @FK_tbl_axGroh8, @JamAghlam, @Karbar, @Sharh, @Takhfif1, @Takhfif2, @Takhfif3, @Takhfif4, @Tedad1Jam, @Tedad2Jam, @TedadArticle, @Tozihat, @TypeFatktor, @JamMablag, @JamGimat, @JamPardakhtShode, @JamMande, @AmountReceivedCash, @AmountReceivedPos, @IsErsal, @IsSodorSanad, @IsDelete, @ControlFaktor, @ParametrsMablag1, @ParametrsMablag2, @ParametrsMablag3, @ParametrsMablag4, @ParametrsMablag5, @ParametrsDate1, @ParametrsDate1str, @ParametrsDate2, @ParametrsDate2str, @ParametrsDate3, @ParametrsDate3str, @ParametrsDate4, @ParametrsDate4str, @ParametrsDate5, @ParametrsDate5str, @ParametrsSelection1, @FK_tbl_warReciveServiceHead, @PardakhType, @FK_tbl_frCommentForms, @Avarez3ShareType, @Takhfif3ShareType, @FK_tbl_frCashShiftWork);
+        SET @SN_tbl_axFaktorHead = SCOPE_IDENTITY();
+    END
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogFaktorHeader (FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 1);
+END
+GO
+-- ---------------------------------------------------------------------------------------------
+-- Warehouse documents and their lines
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleLst
+    @FK_tbl_IvAnbarList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT tbl_IvAnbarArticle.*, p.Parameter1Column, p.Parameter2Column, p.Parameter3Column, p.Parameter4Column, p.Parameter5Column
+    FROM dbo.tbl_IvAnbarArticle
+    LEFT JOIN dbo.tbl_IvAnbarArticleParameters p ON p.FK_tbl_IvAnbarArticle = tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle
+    WHERE tbl_IvAnbarArticle.FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList AND tbl_IvAnbarArticle.IsDeleteArticle = 0
+    ORDER BY tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleSql
+    @SN_tbl_IvAnbarArticle int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT tbl_IvAnbarArticle.*, p.Parameter1Column, p.Parameter2Column, p.Parameter3Column, p.Parameter4Column, p.Parameter5Column
+    FROM dbo.tbl_IvAnbarArticle
+    LEFT JOIN dbo.tbl_IvAnbarArticleParameters p ON p.FK_tbl_IvAnbarArticle = tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle
+    WHERE tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+END
+GO
+
+-- The line's running balance in its warehouse: the latest earlier line of the same item (by date,
+-- then receipts before issues, then document and line order) gives the quantity, value and average
+-- price before it; a receipt adds its quantity and amount, an issue takes the average price as its
+-- system price and removes its quantity at that price.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleUpdateThisRadifMogodiKalaAndGimat
+    @SN_tbl_IvAnbarArticle int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @FK_tbl_IvAnbarList int, @FK_tbl_IvAnbar int, @Date1 datetime, @Tashkis int, @Kala nvarchar(20);
+    DECLARE @Tedad1 float, @Mablag bigint, @Gimat float;
+    DECLARE @PrevTedad float, @PrevMablag bigint, @PrevGimat float;
+
+    SELECT @FK_tbl_IvAnbarList = a.FK_tbl_IvAnbarList, @FK_tbl_IvAnbar = l.FK_tbl_IvAnbar, @Date1 = l.Date1, @Tashkis = l.Tashkis,
+           @Kala = a.FK_tbl_axKalaha, @Tedad1 = ISNULL(a.Tedad1, 0), @Mablag = ISNULL(a.Mablag, 0), @Gimat = ISNULL(a.Gimat, 0)
+    FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+    WHERE a.SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+
+    IF @FK_tbl_IvAnbarList IS NULL RETURN 0;
+
+    SELECT TOP (1) @PrevTedad = ISNULL(a.SumTedad1Mandeh, 0), @PrevMablag = ISNULL(a.SumMablagMandeh, 0), @PrevGimat = ISNULL(a.SumGimatMiangin, 0)
+    FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+    WHERE a.FK_tbl_axKalaha = @Kala AND l.FK_tbl_IvAnbar = @FK_tbl_IvAnbar AND a.IsDeleteArticle = 0 AND ISNULL(l.IsDeleteHead, 0) = 0
+      AND a.SN_tbl_IvAnbarArticle <> @SN_tbl_IvAnbarArticle
+      AND (l.Date1 < @Date1
+           OR (l.Date1 = @Date1 AND l.Tashkis < @Tashkis)
+           OR (l.Date1 = @Date1 AND l.Tashkis = @Tashkis AND l.SN_tbl_IvAnbarList < @FK_tbl_IvAnbarList)
+           OR (l.SN_tbl_IvAnbarList = @FK_tbl_IvAnbarList AND a.SN_tbl_IvAnbarArticle < @SN_tbl_IvAnbarArticle))
+    ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC;
+
+    SET @PrevTedad = ISNULL(@PrevTedad, 0);
+    SET @PrevMablag = ISNULL(@PrevMablag, 0);
+    SET @PrevGimat = ISNULL(@PrevGimat, 0);
+
+    IF @Tashkis = 2
+    BEGIN
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            GimatSystem = @PrevGimat,
+            SumTedad1Mandeh = @PrevTedad - @Tedad1,
+            SumMablagMandeh = @PrevMablag - CONVERT(bigint, ROUND(@Tedad1 * @PrevGimat, 0)),
+            SumGimatMiangin = @PrevGimat
+        WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    END
+    ELSE
+    BEGIN
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            GimatSystem = @Gimat,
+            SumTedad1Mandeh = @PrevTedad + @Tedad1,
+            SumMablagMandeh = @PrevMablag + @Mablag,
+            SumGimatMiangin = (CASE WHEN @PrevTedad + @Tedad1 <> 0 THEN (@PrevMablag + @Mablag) / (@PrevTedad + @Tedad1) ELSE @Gimat END)
+        WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    END
+END
+GO
+
+-- The same running balance for one line whose data the caller sends; an issue priced by the system
+-- (MohasebeGimat <> 0) takes the average price, which comes back in @GimatSystem.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleUpdateThisRadifMogodiKalaAndGimatNew
+    @SN_tbl_IvAnbarArticle int = NULL,
+    @FK_tbl_IvAnbarArticleMoghabel int = NULL,
+    @FK_tbl_IvAnbarArticleGimatSource int = NULL,
+    @SN_tbl_IvAnbarList int = NULL,
+    @FK_tbl_IvAnbar int = NULL,
+    @Date1 datetime = NULL,
+    @Tashkis int = NULL,
+    @MohasebeGimat int = NULL,
+    @FK_tbl_axKalaha varchar(20) = NULL,
+    @CodeState varchar(20) = NULL,
+    @Tedad1 float = NULL,
+    @Gimat float = NULL,
+    @Mablag bigint = NULL,
+    @GimatSystem float = NULL OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @PrevTedad float, @PrevMablag bigint, @PrevGimat float;
+    SET @Tedad1 = ISNULL(@Tedad1, 0);
+    SET @Gimat = ISNULL(@Gimat, 0);
+    SET @Mablag = ISNULL(@Mablag, 0);
+
+    SELECT TOP (1) @PrevTedad = ISNULL(a.SumTedad1Mandeh, 0), @PrevMablag = ISNULL(a.SumMablagMandeh, 0), @PrevGimat = ISNULL(a.SumGimatMiangin, 0)
+    FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+    WHERE a.FK_tbl_axKalaha = @FK_tbl_axKalaha AND l.FK_tbl_IvAnbar = @FK_tbl_IvAnbar AND a.IsDeleteArticle = 0 AND ISNULL(l.IsDeleteHead, 0) = 0
+      AND a.SN_tbl_IvAnbarArticle <> @SN_tbl_IvAnbarArticle
+      AND (l.Date1 < @Date1
+           OR (l.Date1 = @Date1 AND l.Tashkis < @Tashkis)
+           OR (l.Date1 = @Date1 AND l.Tashkis = @Tashkis AND l.SN_tbl_IvAnbarList < @SN_tbl_IvAnbarList)
+           OR (l.SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.SN_tbl_IvAnbarArticle < @SN_tbl_IvAnbarArticle))
+    ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC;
+
+    SET @PrevTedad = ISNULL(@PrevTedad, 0);
+    SET @PrevMablag = ISNULL(@PrevMablag, 0);
+    SET @PrevGimat = ISNULL(@PrevGimat, 0);
+
+    IF ISNULL(@FK_tbl_IvAnbarArticleGimatSource, 0) <> 0
+        SET @PrevGimat = ISNULL((SELECT Gimat FROM dbo.tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @FK_tbl_IvAnbarArticleGimatSource), @PrevGimat);
+
+    IF @Tashkis = 2
+    BEGIN
+        SET @GimatSystem = @PrevGimat;
+        IF ISNULL(@MohasebeGimat, 0) <> 0
+        BEGIN
+            SET @Gimat = @PrevGimat;
+            SET @Mablag = CONVERT(bigint, ROUND(@Tedad1 * @PrevGimat, 0));
+        END
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            Gimat = @Gimat,
+            Mablag = @Mablag,
+            GimatSystem = @GimatSystem,
+            SumTedad1Mandeh = @PrevTedad - @Tedad1,
+            SumMablagMandeh = @PrevMablag - @Mablag,
+            SumGimatMiangin = @PrevGimat
+        WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    END
+    ELSE
+    BEGIN
+        SET @GimatSystem = @Gimat;
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            GimatSystem = @GimatSystem,
+            SumTedad1Mandeh = @PrevTedad + @Tedad1,
+            SumMablagMandeh = @PrevMablag + @Mablag,
+            SumGimatMiangin = (CASE WHEN @PrevTedad + @Tedad1 <> 0 THEN (@PrevMablag + @Mablag) / (@PrevTedad + @Tedad1) ELSE @Gimat END)
+        WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    END
+END
+GO
+
+-- The system price of a line: stored on the line, and an issue line (or a counterpart line of a
+-- transfer) is priced with it; the resulting price and amount come back to the caller.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleGimatSystemIns
+    @FK_tbl_IvAnbar int = NULL,
+    @Date1 datetime = NULL,
+    @SN_tbl_IvAnbarArticle int = NULL,
+    @FK_tbl_IvAnbarArticleMoghabel int = NULL,
+    @FK_tbl_axKalaha nvarchar(20) = NULL,
+    @GimatSystem float = NULL,
+    @Gimat float = NULL OUTPUT,
+    @Mablag bigint = NULL OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET @GimatSystem = ISNULL(@GimatSystem, 0);
+    UPDATE dbo.tbl_IvAnbarArticle SET
+        GimatSystem = @GimatSystem,
+        Gimat = @GimatSystem,
+        Mablag = CONVERT(bigint, ROUND(ISNULL(Tedad1, 0) * @GimatSystem, 0))
+    WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+
+    IF ISNULL(@FK_tbl_IvAnbarArticleMoghabel, 0) <> 0
+        UPDATE dbo.tbl_IvAnbarArticle SET
+            GimatSystem = @GimatSystem,
+            Gimat = @GimatSystem,
+            Mablag = CONVERT(bigint, ROUND(ISNULL(Tedad1, 0) * @GimatSystem, 0))
+        WHERE SN_tbl_IvAnbarArticle = @FK_tbl_IvAnbarArticleMoghabel;
+
+    SELECT @Gimat = ISNULL(Gimat, 0), @Mablag = ISNULL(Mablag, 0)
+    FROM dbo.tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    SET @Gimat = ISNULL(@Gimat, 0);
+    SET @Mablag = ISNULL(@Mablag, 0);
+END
+GO
+
+-- The counterpart line of a transfer: a copy of the source line on the counterpart document.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleSanadGabegaeiIns
+    @FK_tbl_IvAnbarArticleMoghabel int = NULL,
+    @SN_tbl_IvAnbarArticle int = NULL OUTPUT,
+    @FK_tbl_IvAnbarList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@SN_tbl_IvAnbarArticle, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle)
+    BEGIN
+        UPDATE t SET
+            FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList, Radif = s.Radif, FK_tbl_axKalaha = s.FK_tbl_axKalaha, FK_tbl_IvAnbarBOM = s.FK_tbl_IvAnbarBOM,
+            FK_tbl_axHesab = s.FK_tbl_axHesab, FK_tbl_axMarkaz1 = s.FK_tbl_axMarkaz1, FK_tbl_axMarkaz2 = s.FK_tbl_axMarkaz2, FK_tbl_axMarkaz3 = s.FK_tbl_axMarkaz3,
+            Sharh = s.Sharh, NumCabinet = s.NumCabinet, AzSerial = s.AzSerial, TaSerial = s.TaSerial, Num = s.Num, SizeKala = s.SizeKala,
+            Tedad1 = s.Tedad1, Tedad2 = s.Tedad2, Tedad3 = s.Tedad3, GimatArz = s.GimatArz, MablagArzRadif = s.MablagArzRadif,
+            Gimat = s.Gimat, GimatSystem = s.GimatSystem, Mablag = s.Mablag, MablagMande = s.MablagMande,
+            IsDeleteArticle = s.IsDeleteArticle, FK_tbl_IvAnbarArticleMoghabel = s.SN_tbl_IvAnbarArticle
+        FROM dbo.tbl_IvAnbarArticle t INNER JOIN dbo.tbl_IvAnbarArticle s ON s.SN_tbl_IvAnbarArticle = @FK_tbl_IvAnbarArticleMoghabel
+        WHERE t.SN_tbl_IvAnbarArticle = @SN_tbl_IvAnbarArticle;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_IvAnbarArticle (FK_tbl_IvAnbarList, Radif, FK_tbl_axKalaha, FK_tbl_IvAnbarBOM, FK_tbl_axHesab, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3,
+            Sharh, NumCabinet, AzSerial, TaSerial, Num, SizeKala, Tedad1, Tedad2, Tedad3, GimatArz, MablagArzRadif, Gimat, GimatSystem, Mablag, MablagMande,
+            IsDeleteArticle, FK_tbl_IvAnbarArticleMoghabel, FK_tbl_IvAnbarArticleTolid, FK_tbl_IvAnbarArticleBargashtTolid, FK_tbl_IvAnbarArticleGimatSource, FK_tbl_IvAnbarArticleTolidSource)
+        SELECT @FK_tbl_IvAnbarList, Radif, FK_tbl_axKalaha, FK_tbl_IvAnbarBOM, FK_tbl_axHesab, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3,
+            Sharh, NumCabinet, AzSerial, TaSerial, Num, SizeKala, Tedad1, Tedad2, Tedad3, GimatArz, MablagArzRadif, Gimat, GimatSystem, Mablag, MablagMande,
+            IsDeleteArticle, SN_tbl_IvAnbarArticle, 0, 0, 0, 0
+        FROM dbo.tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @FK_tbl_IvAnbarArticleMoghabel;
+        SET @SN_tbl_IvAnbarArticle = SCOPE_IDENTITY();
+    END
+    UPDATE dbo.tbl_IvAnbarArticle SET FK_tbl_IvAnbarArticleMoghabel = @SN_tbl_IvAnbarArticle
+    WHERE SN_tbl_IvAnbarArticle = @FK_tbl_IvAnbarArticleMoghabel;
+END
+GO
+
+-- Header totals from the live lines.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarFetchAllJamHeaderAfterSave
+    @SN_tbl_IvAnbarList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_IvAnbarList SET
+        TedadArticle = ISNULL((SELECT COUNT(*) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        Tedad1Jam = ISNULL((SELECT SUM(a.Tedad1) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        Tedad2Jam = ISNULL((SELECT SUM(a.Tedad2) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        Tedad3Jam = ISNULL((SELECT SUM(a.Tedad3) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        MablagJam = ISNULL((SELECT SUM(a.Mablag) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        MandeJam = ISNULL((SELECT SUM(a.MablagMande) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0),
+        MablagArz = ISNULL((SELECT SUM(a.MablagArzRadif) FROM dbo.tbl_IvAnbarArticle a WHERE a.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0), 0)
+    WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+END
+GO
+
+-- Production lines on the counterpart document whose main line is gone are removed.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarFetchAllRowTolidWithOutMainAfterSave
+    @SN_tbl_IvAnbarList int = NULL,
+    @FK_tbl_AnbarListMoghabel int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE a SET IsDeleteArticle = 1
+    FROM dbo.tbl_IvAnbarArticle a
+    WHERE a.FK_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel AND a.IsDeleteArticle = 0 AND ISNULL(a.FK_tbl_IvAnbarArticleTolid, 0) <> 0
+      AND NOT EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarArticle m
+                      WHERE m.SN_tbl_IvAnbarArticle = a.FK_tbl_IvAnbarArticleTolid AND m.IsDeleteArticle = 0 AND m.FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListSql
+    @SN_tbl_IvAnbarList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT tbl_IvAnbarList.*
+    FROM dbo.tbl_IvAnbarList
+    WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListLastNumber
+    @FK_tbl_IvAnbarType int = NULL,
+    @Tashkis int = NULL,
+    @FK_tbl_IvAnbar int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(MAX(Num1), 0) AS Num1
+    FROM dbo.tbl_IvAnbarList
+    WHERE FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis AND FK_tbl_IvAnbar = @FK_tbl_IvAnbar;
+END
+GO
+
+-- A document is deleted by its flags; its lines go with it and the user's action is logged.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListDel
+    @SN_tbl_IvAnbarList int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_IvAnbarArticle SET IsDeleteArticle = 1 WHERE FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    UPDATE dbo.tbl_IvAnbarList SET IsDeleteHead = 1 WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    DELETE FROM dbo.tbl_axLinkFaktorByAnbarList WHERE FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    DELETE FROM dbo.tbl_axLinkSefareshatByAnbarList WHERE FK_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogIvAnbarHeader (FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 3);
+END
+GO
+
+-- The counterpart document of a transfer: a copy of the source header in the counterpart
+-- warehouse, with the direction reversed and the document type given; the edited groups and texts
+-- replace the copied ones when they are sent.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListSanadGabegaeiIns
+    @FK_tbl_AnbarListMoghabel int = NULL,
+    @SN_tbl_IvAnbarList int = NULL OUTPUT,
+    @FK_tbl_IvAnbarTypeID int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @FK_tbl_axGroh1Edited varchar(20) = NULL,
+    @FK_tbl_axGroh2Edited varchar(20) = NULL,
+    @FK_tbl_axGroh3Edited varchar(20) = NULL,
+    @FK_tbl_axGroh4Edited varchar(20) = NULL,
+    @SharhEdited nvarchar(520) = NULL,
+    @TozihatEdited nvarchar(520) = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Tashkis int, @FK_tbl_IvAnbar int, @Num1 int;
+    SELECT @Tashkis = (CASE WHEN Tashkis = 1 THEN 2 ELSE 1 END), @FK_tbl_IvAnbar = FK_tbl_IvAnbarMoghabel
+    FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+
+    IF ISNULL(@SN_tbl_IvAnbarList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList)
+    BEGIN
+        UPDATE t SET
+            Date1 = s.Date1, Date1str = s.Date1str, Date2 = s.Date2, Date2str = s.Date2str,
+            Sharh = ISNULL(@SharhEdited, s.Sharh), Tozihat = ISNULL(@TozihatEdited, s.Tozihat),
+            FK_tbl_axGroh1 = ISNULL(@FK_tbl_axGroh1Edited, s.FK_tbl_axGroh1), FK_tbl_axGroh2 = ISNULL(@FK_tbl_axGroh2Edited, s.FK_tbl_axGroh2),
+            FK_tbl_axGroh3 = ISNULL(@FK_tbl_axGroh3Edited, s.FK_tbl_axGroh3), FK_tbl_axGroh4 = ISNULL(@FK_tbl_axGroh4Edited, s.FK_tbl_axGroh4),
+            FK_tbl_IvAnbar = s.FK_tbl_IvAnbarMoghabel, FK_tbl_IvAnbarMoghabel = s.FK_tbl_IvAnbar,
+            FK_tbl_IvAnbarTypeID = @FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType, Tashkis = @Tashkis,
+            Moghabel = 1, FK_tbl_AnbarListMoghabel = s.SN_tbl_IvAnbarList, IsDeleteHead = s.IsDeleteHead
+        FROM dbo.tbl_IvAnbarList t INNER JOIN dbo.tbl_IvAnbarList s ON s.SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel
+        WHERE t.SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    END
+    ELSE
+    BEGIN
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_IvAnbarList WHERE Tashkis = @Tashkis AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND FK_tbl_IvAnbar = @FK_tbl_IvAnbar), 0) + 1;
+        INSERT INTO dbo.tbl_IvAnbarList (Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat,
+            FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4, FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel, FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType, Tashkis, Moghabel, IsDeleteHead,
+            FK_tbl_Users, UserNameInsert, FK_tbl_AnbarListMoghabel, FK_tbl_axArz)
+        SELECT @Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, ISNULL(@SharhEdited, Sharh), ISNULL(@TozihatEdited, Tozihat),
+            ISNULL(@FK_tbl_axGroh1Edited, FK_tbl_axGroh1), ISNULL(@FK_tbl_axGroh2Edited, FK_tbl_axGroh2), ISNULL(@FK_tbl_axGroh3Edited, FK_tbl_axGroh3), ISNULL(@FK_tbl_axGroh4Edited, FK_tbl_axGroh4),
+            FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            FK_tbl_IvAnbarMoghabel, FK_tbl_IvAnbar, @FK_tbl_IvAnbarTypeID, @FK_tbl_IvAnbarType, @Tashkis, 1, 0,
+            FK_tbl_Users, UserNameInsert, SN_tbl_IvAnbarList, FK_tbl_axArz
+        FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+        SET @SN_tbl_IvAnbarList = SCOPE_IDENTITY();
+    END
+    UPDATE dbo.tbl_IvAnbarList SET FK_tbl_AnbarListMoghabel = @SN_tbl_IvAnbarList, Moghabel = 1 WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogIvAnbarHeader (FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 1);
+END
+GO
+-- The counterpart document of a production document: a copy of the source header with the direction
+-- reversed and the document type given, in the counterpart warehouse when the source names one,
+-- else in the same warehouse.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListSanadTolidIns
+    @FK_tbl_AnbarListMoghabel int = NULL,
+    @SN_tbl_IvAnbarList int = NULL OUTPUT,
+    @FK_tbl_IvAnbarTypeID int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Tashkis int, @FK_tbl_IvAnbar int, @Num1 int;
+    SELECT @Tashkis = (CASE WHEN Tashkis = 1 THEN 2 ELSE 1 END), @FK_tbl_IvAnbar = (CASE WHEN ISNULL(FK_tbl_IvAnbarMoghabel, 0) <> 0 THEN FK_tbl_IvAnbarMoghabel ELSE FK_tbl_IvAnbar END)
+    FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+
+    IF ISNULL(@SN_tbl_IvAnbarList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList)
+    BEGIN
+        UPDATE t SET
+            Date1 = s.Date1, Date1str = s.Date1str, Date2 = s.Date2, Date2str = s.Date2str,
+            Sharh = s.Sharh, Tozihat = s.Tozihat,
+            FK_tbl_axGroh1 = s.FK_tbl_axGroh1, FK_tbl_axGroh2 = s.FK_tbl_axGroh2,
+            FK_tbl_axGroh3 = s.FK_tbl_axGroh3, FK_tbl_axGroh4 = s.FK_tbl_axGroh4,
+            FK_tbl_IvAnbar = @FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel = s.FK_tbl_IvAnbar,
+            FK_tbl_IvAnbarTypeID = @FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType, Tashkis = @Tashkis,
+            Moghabel = 1, FK_tbl_AnbarListMoghabel = s.SN_tbl_IvAnbarList, IsDeleteHead = s.IsDeleteHead
+        FROM dbo.tbl_IvAnbarList t INNER JOIN dbo.tbl_IvAnbarList s ON s.SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel
+        WHERE t.SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    END
+    ELSE
+    BEGIN
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_IvAnbarList WHERE Tashkis = @Tashkis AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND FK_tbl_IvAnbar = @FK_tbl_IvAnbar), 0) + 1;
+        INSERT INTO dbo.tbl_IvAnbarList (Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat,
+            FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4, FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel, FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType, Tashkis, Moghabel, IsDeleteHead,
+            FK_tbl_Users, UserNameInsert, FK_tbl_AnbarListMoghabel, FK_tbl_axArz)
+        SELECT @Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat,
+            FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4,
+            FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            @FK_tbl_IvAnbar, FK_tbl_IvAnbar, @FK_tbl_IvAnbarTypeID, @FK_tbl_IvAnbarType, @Tashkis, 1, 0,
+            FK_tbl_Users, UserNameInsert, SN_tbl_IvAnbarList, FK_tbl_axArz
+        FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+        SET @SN_tbl_IvAnbarList = SCOPE_IDENTITY();
+    END
+    UPDATE dbo.tbl_IvAnbarList SET FK_tbl_AnbarListMoghabel = @SN_tbl_IvAnbarList, Moghabel = 1 WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogIvAnbarHeader (FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 1);
+END
+GO
+
+-- The counterpart document of a return from production document: a copy of the source header with the direction
+-- reversed and the document type given, in the counterpart warehouse when the source names one,
+-- else in the same warehouse.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarListSanadBargashtTolidIns
+    @FK_tbl_AnbarListMoghabel int = NULL,
+    @SN_tbl_IvAnbarList int = NULL OUTPUT,
+    @FK_tbl_IvAnbarTypeID int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Tashkis int, @FK_tbl_IvAnbar int, @Num1 int;
+    SELECT @Tashkis = (CASE WHEN Tashkis = 1 THEN 2 ELSE 1 END), @FK_tbl_IvAnbar = (CASE WHEN ISNULL(FK_tbl_IvAnbarMoghabel, 0) <> 0 THEN FK_tbl_IvAnbarMoghabel ELSE FK_tbl_IvAnbar END)
+    FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+
+    IF ISNULL(@SN_tbl_IvAnbarList, 0) <> 0 AND EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList)
+    BEGIN
+        UPDATE t SET
+            Date1 = s.Date1, Date1str = s.Date1str, Date2 = s.Date2, Date2str = s.Date2str,
+            Sharh = s.Sharh, Tozihat = s.Tozihat,
+            FK_tbl_axGroh1 = s.FK_tbl_axGroh1, FK_tbl_axGroh2 = s.FK_tbl_axGroh2,
+            FK_tbl_axGroh3 = s.FK_tbl_axGroh3, FK_tbl_axGroh4 = s.FK_tbl_axGroh4,
+            FK_tbl_IvAnbar = @FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel = s.FK_tbl_IvAnbar,
+            FK_tbl_IvAnbarTypeID = @FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType, Tashkis = @Tashkis,
+            Moghabel = 1, FK_tbl_AnbarListMoghabel = s.SN_tbl_IvAnbarList, IsDeleteHead = s.IsDeleteHead
+        FROM dbo.tbl_IvAnbarList t INNER JOIN dbo.tbl_IvAnbarList s ON s.SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel
+        WHERE t.SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList;
+    END
+    ELSE
+    BEGIN
+        SET @Num1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_IvAnbarList WHERE Tashkis = @Tashkis AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND FK_tbl_IvAnbar = @FK_tbl_IvAnbar), 0) + 1;
+        INSERT INTO dbo.tbl_IvAnbarList (Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat,
+            FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4, FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            FK_tbl_IvAnbar, FK_tbl_IvAnbarMoghabel, FK_tbl_IvAnbarTypeID, FK_tbl_IvAnbarType, Tashkis, Moghabel, IsDeleteHead,
+            FK_tbl_Users, UserNameInsert, FK_tbl_AnbarListMoghabel, FK_tbl_axArz)
+        SELECT @Num1, Num2, Num3, Date1, Date1str, Date2, Date2str, Control, Sharh, Tozihat,
+            FK_tbl_axGroh1, FK_tbl_axGroh2, FK_tbl_axGroh3, FK_tbl_axGroh4,
+            FK_tbl_axGroh5, FK_tbl_axGroh6, FK_tbl_axGroh7, FK_tbl_axGroh8,
+            @FK_tbl_IvAnbar, FK_tbl_IvAnbar, @FK_tbl_IvAnbarTypeID, @FK_tbl_IvAnbarType, @Tashkis, 1, 0,
+            FK_tbl_Users, UserNameInsert, SN_tbl_IvAnbarList, FK_tbl_axArz
+        FROM dbo.tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+        SET @SN_tbl_IvAnbarList = SCOPE_IDENTITY();
+    END
+    UPDATE dbo.tbl_IvAnbarList SET FK_tbl_AnbarListMoghabel = @SN_tbl_IvAnbarList, Moghabel = 1 WHERE SN_tbl_IvAnbarList = @FK_tbl_AnbarListMoghabel;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogIvAnbarHeader (FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 1);
+END
+GO
+-- ---------------------------------------------------------------------------------------------
+-- Warehouses, stock counts, bills of materials and production
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarNewCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(MAX(CodeAnbar), 0) + 1 AS CodeAnbar FROM dbo.tbl_IvAnbar;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarDel
+    @CodeAnbar int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_IvLinkAnbarByAnbarType WHERE FK_tbl_IvAnbar = @CodeAnbar;
+    DELETE FROM dbo.tbl_IvAnbar WHERE CodeAnbar = @CodeAnbar;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarFaktorToAnbarTypeSql
+    @FK_tbl_axFaktorType int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_IvAnbarFaktorToAnbarType WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType;
+END
+GO
+
+-- The components of a bill of materials (with the item names), or the lines of a production
+-- order when its key is sent instead.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMArticleLst
+    @FK_tbl_IvAnbarBOMList int = NULL,
+    @FK_tbl_IvAnbarTolidList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @FK_tbl_IvAnbarTolidList IS NOT NULL
+        SELECT t.*, k.NameKala_Fa
+        FROM dbo.tbl_IvAnbarTolidArticle t LEFT JOIN dbo.tbl_axKalaha k ON k.Code_Kala = t.FK_tbl_axKalahaGhate
+        WHERE t.FK_tbl_IvAnbarTolidList = @FK_tbl_IvAnbarTolidList
+        ORDER BY t.SN_tbl_IvAnbarTolidArticle;
+    ELSE
+        SELECT b.*, k.NameKala_Fa
+        FROM dbo.tbl_IvAnbarBOMArticle b LEFT JOIN dbo.tbl_axKalaha k ON k.Code_Kala = b.FK_tbl_axKalahaGhate
+        WHERE b.FK_tbl_IvAnbarBOMList = @FK_tbl_IvAnbarBOMList
+        ORDER BY b.SN_tbl_IvAnbarBOMArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMArticleDel
+    @FK_tbl_IvAnbarBOMList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @FK_tbl_IvAnbarBOMList;
+END
+GO
+
+-- @State is 1 when the item already has a bill of materials with this code, else 0.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListCheck
+    @State int = NULL OUTPUT,
+    @FK_tbl_axKalahaBOM nvarchar(20) = NULL,
+    @CodeBOM int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_IvAnbarBOMList WHERE FK_tbl_axKalahaBOM = @FK_tbl_axKalahaBOM AND CodeBOM = @CodeBOM)
+        SET @State = 1;
+    ELSE
+        SET @State = 0;
+END
+GO
+
+-- Called with (@SN_tbl_IvAnbarBOMList, @FK_tbl_axUserLog) by the BOM form and with (@Id,
+-- @CurrentUserId) by the production order screens.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListDel
+    @SN_tbl_IvAnbarBOMList int = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @Id int = NULL,
+    @CurrentUserId int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @SN_tbl_IvAnbarBOMList IS NULL SET @SN_tbl_IvAnbarBOMList = @Id;
+    DELETE FROM dbo.tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
+    DELETE FROM dbo.tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListNewCode
+    @FK_tbl_axKalahaBOM nvarchar(20) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(MAX(CodeBOM), 0) + 1 AS CodeBOM FROM dbo.tbl_IvAnbarBOMList WHERE FK_tbl_axKalahaBOM = @FK_tbl_axKalahaBOM;
+END
+GO
+
+-- The cost of a bill of materials from its components (one step).
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListSarbar
+    @SN_tbl_IvAnbarBOMList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT @SN_tbl_IvAnbarBOMList AS SN_tbl_IvAnbarBOMList,
+           CONVERT(bigint, ROUND(ISNULL(SUM(CONVERT(float, Tedad1) * ISNULL(Gimat, 0)), 0), 0)) AS Mablag,
+           1 AS step
+    FROM dbo.tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
+END
+GO
+
+-- The latest production order, with the names of its item and warehouses.
+CREATE PROCEDURE dbo.sp_tbl_IvAnbarBOMListSql
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) t.SN_tbl_IvAnbarTolidList, t.Date1, t.Date1Str, t.Sharh, t.FK_tbl_axKalahaCode,
+           ISNULL((SELECT TOP 1 NameKala_Fa FROM dbo.tbl_axKalaha WHERE Code_Kala = t.FK_tbl_axKalahaCode), t.FK_tbl_axKalahaName) AS FK_tbl_axKalahaName,
+           t.FK_tbl_IvAnbarMabda, t.FK_tbl_IvAnbarMagsad, t.Tedad1Kol, t.MablagKol, t.Gimat, t.FK_tbl_IvAnbarList,
+           ISNULL((SELECT TOP 1 NameAnbar FROM dbo.tbl_IvAnbar WHERE CodeAnbar = t.FK_tbl_IvAnbarMabda), t.FK_tbl_IvAnbarMabdaName) AS FK_tbl_IvAnbarMabdaName,
+           ISNULL((SELECT TOP 1 NameAnbar FROM dbo.tbl_IvAnbar WHERE CodeAnbar = t.FK_tbl_IvAnbarMagsad), t.FK_tbl_IvAnbarMagsadName) AS FK_tbl_IvAnbarMagsadName
+    FROM dbo.tbl_IvAnbarTolidList t
+    ORDER BY t.SN_tbl_IvAnbarTolidList DESC;
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Invoices
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadSql
+    @SN_tbl_axFaktorHead int = NULL,
+    @FK_tbl_warReciveServiceHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT h.*,
+           ISNULL(h.Takhfif1, 0) + ISNULL(h.Takhfif2, 0) + ISNULL(h.Takhfif3, 0) + ISNULL(h.Takhfif4, 0) AS Takhfif,
+           ISNULL(h.Avarez1, 0) + ISNULL(h.Avarez2, 0) + ISNULL(h.Avarez3, 0) AS Avarez,
+           ISNULL((SELECT TOP 1 s.Num_Sanad FROM dbo.tbl_axHeaderSanad s WHERE s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad), 0) AS Num_Sanad,
+           ISNULL((SELECT TOP 1 k.FK_tbl_IvAnbarList FROM dbo.tbl_axLinkFaktorByAnbarList k WHERE k.FK_tbl_axFaktorList = h.SN_tbl_axFaktorHead ORDER BY k.SN_tbl_axLinkFaktorByAnbarList DESC), ISNULL(h.FK_tbl_IvAnbarHeader, 0)) AS FK_tbl_IvAnbarList
+    FROM dbo.tbl_axFaktorHead h
+    WHERE (@SN_tbl_axFaktorHead IS NOT NULL AND h.SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead)
+       OR (@SN_tbl_axFaktorHead IS NULL AND h.FK_tbl_warReciveServiceHead = @FK_tbl_warReciveServiceHead AND ISNULL(h.IsDelete, 0) = 0);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorArticleLst
+    @FK_tbl_axFaktorList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.*, p.Parameter1Column, p.Parameter2Column, p.Parameter3Column, p.Parameter4Column, p.Parameter5Column,
+           p.Parameter6Column, p.Parameter7Column, p.Parameter8Column, p.Parameter9Column, p.Parameter10Column
+    FROM dbo.tbl_axFaktorArticle a
+    LEFT JOIN dbo.tbl_axFaktorArticleParameters p ON p.FK_tbl_axFaktorArticle = a.SN_tbl_axFaktorArticle
+    WHERE a.FK_tbl_axFaktorList = @FK_tbl_axFaktorList AND ISNULL(a.IsDelete, 0) = 0
+    ORDER BY a.Radif, a.SN_tbl_axFaktorArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorArticleLstForErsal
+    @FK_tbl_axFaktorList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.*, p.Parameter1Column, p.Parameter2Column, p.Parameter3Column, p.Parameter4Column, p.Parameter5Column,
+           p.Parameter6Column, p.Parameter7Column, p.Parameter8Column, p.Parameter9Column, p.Parameter10Column
+    FROM dbo.tbl_axFaktorArticle a
+    LEFT JOIN dbo.tbl_axFaktorArticleParameters p ON p.FK_tbl_axFaktorArticle = a.SN_tbl_axFaktorArticle
+    WHERE a.FK_tbl_axFaktorList = @FK_tbl_axFaktorList AND ISNULL(a.IsDelete, 0) = 0 AND ISNULL(a.IsCanceledFaktorArticle, 0) = 0
+    ORDER BY a.Radif, a.SN_tbl_axFaktorArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorFirstDate1
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Date1, Date1str FROM dbo.tbl_axFaktorHead WHERE ISNULL(IsDelete, 0) = 0 ORDER BY Date1 ASC, SN_tbl_axFaktorHead ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorLastDate1
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Date1, Date1str FROM dbo.tbl_axFaktorHead WHERE ISNULL(IsDelete, 0) = 0 ORDER BY Date1 DESC, SN_tbl_axFaktorHead DESC;
+END
+GO
+
+-- An invoice is deleted by its flags; its lines and links go with it and the action is logged.
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadDel
+    @SN_tbl_axFaktorHead int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axFaktorArticle SET IsDelete = 1 WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead;
+    UPDATE dbo.tbl_axFaktorHead SET IsDelete = 1 WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    DELETE FROM dbo.tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead;
+    DELETE FROM dbo.tbl_axLinkSefareshatByFaktorList WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogFaktorHeader (FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 3);
+END
+GO
+
+-- Header counts, quantities and line totals from the live lines; the remainder follows the
+-- payable and paid amounts.
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadFetchAllJamHeaderAfterSave
+    @SN_tbl_axFaktorHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axFaktorHead SET
+        TedadArticle = ISNULL((SELECT COUNT(*) FROM dbo.tbl_axFaktorArticle a WHERE a.FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND ISNULL(a.IsDelete, 0) = 0), 0),
+        Tedad1Jam = ISNULL((SELECT SUM(a.Tedad1) FROM dbo.tbl_axFaktorArticle a WHERE a.FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND ISNULL(a.IsDelete, 0) = 0), 0),
+        Tedad2Jam = ISNULL((SELECT SUM(a.Tedad2) FROM dbo.tbl_axFaktorArticle a WHERE a.FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND ISNULL(a.IsDelete, 0) = 0), 0),
+        JamMablag = ISNULL((SELECT SUM(a.Mablag) FROM dbo.tbl_axFaktorArticle a WHERE a.FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND ISNULL(a.IsDelete, 0) = 0), 0),
+        JamAghlam = ISNULL((SELECT SUM(a.MablagBaghimande) FROM dbo.tbl_axFaktorArticle a WHERE a.FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND ISNULL(a.IsDelete, 0) = 0), 0),
+        JamMande = ISNULL(GhabelPardakht, 0) - ISNULL(JamPardakhtShode, 0)
+    WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadFetchTickErsalFaktor
+    @SN_tbl_axFaktorHead int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axFaktorHead SET IsErsal = 1 WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogFaktorHeader (FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 4);
+END
+GO
+
+-- The warehouse document issued for an invoice (0 clears it).
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadFetchTickSodorHavale
+    @SN_tbl_axFaktorHead int = NULL,
+    @FK_tbl_IvAnbarList int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axFaktorHead SET FK_tbl_IvAnbarHeader = ISNULL(@FK_tbl_IvAnbarList, 0) WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    IF ISNULL(@FK_tbl_IvAnbarList, 0) <> 0
+       AND NOT EXISTS (SELECT 1 FROM dbo.tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList)
+        INSERT INTO dbo.tbl_axLinkFaktorByAnbarList (FK_tbl_IvAnbarList, FK_tbl_axFaktorList) VALUES (@FK_tbl_IvAnbarList, @SN_tbl_axFaktorHead);
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogFaktorHeader (FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 6);
+END
+GO
+
+-- The accounting voucher issued for an invoice (0 clears it).
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadFetchTickSodorSanad
+    @SN_tbl_axFaktorHead int = NULL,
+    @FK_tbl_axHeaderSanad int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axFaktorHead SET
+        FK_tbl_axHeaderSanad = ISNULL(@FK_tbl_axHeaderSanad, 0),
+        IsSodorSanad = (CASE WHEN ISNULL(@FK_tbl_axHeaderSanad, 0) <> 0 THEN 1 ELSE 0 END)
+    WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    IF ISNULL(@FK_tbl_axUserLog, 0) <> 0
+        INSERT INTO dbo.tbl_axUserLogFaktorHeader (FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 5);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLastNum1
+    @TypeFatktor int = NULL,
+    @FK_tbl_axFaktorType int = NULL,
+    @LastNum1 int = NULL OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET @LastNum1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_axFaktorHead WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND ISNULL(IsDelete, 0) = 0), 0);
+END
+GO
+
+-- The next and previous invoice of the same kind and type (by number), or of the same kind
+-- only in the NoCodeTypeFaktor variants.
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLoadNextFaktor
+    @SN_tbl_axFaktorHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @TypeFatktor int, @FK_tbl_axFaktorType int, @Num1 int;
+    SELECT @TypeFatktor = TypeFatktor, @FK_tbl_axFaktorType = FK_tbl_axFaktorType, @Num1 = Num1 FROM dbo.tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    SELECT TOP (1) SN_tbl_axFaktorHead AS NextFaktorID
+    FROM dbo.tbl_axFaktorHead
+    WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND ISNULL(IsDelete, 0) = 0
+      AND (Num1 > @Num1 OR (Num1 = @Num1 AND SN_tbl_axFaktorHead > @SN_tbl_axFaktorHead))
+    ORDER BY Num1 ASC, SN_tbl_axFaktorHead ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLoadPreviousFaktor
+    @SN_tbl_axFaktorHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @TypeFatktor int, @FK_tbl_axFaktorType int, @Num1 int;
+    SELECT @TypeFatktor = TypeFatktor, @FK_tbl_axFaktorType = FK_tbl_axFaktorType, @Num1 = Num1 FROM dbo.tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    SELECT TOP (1) SN_tbl_axFaktorHead AS PreviousFaktorID
+    FROM dbo.tbl_axFaktorHead
+    WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND ISNULL(IsDelete, 0) = 0
+      AND (Num1 < @Num1 OR (Num1 = @Num1 AND SN_tbl_axFaktorHead < @SN_tbl_axFaktorHead))
+    ORDER BY Num1 DESC, SN_tbl_axFaktorHead DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLoadNextFaktorNoCodeTypeFaktor
+    @SN_tbl_axFaktorHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @TypeFatktor int;
+    SELECT @TypeFatktor = TypeFatktor FROM dbo.tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    SELECT TOP (1) SN_tbl_axFaktorHead AS NextFaktorID
+    FROM dbo.tbl_axFaktorHead
+    WHERE TypeFatktor = @TypeFatktor AND ISNULL(IsDelete, 0) = 0 AND SN_tbl_axFaktorHead > @SN_tbl_axFaktorHead
+    ORDER BY SN_tbl_axFaktorHead ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLoadPreviousFaktorNoCodeTypeFaktor
+    @SN_tbl_axFaktorHead int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @TypeFatktor int;
+    SELECT @TypeFatktor = TypeFatktor FROM dbo.tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    SELECT TOP (1) SN_tbl_axFaktorHead AS PreviousFaktorID
+    FROM dbo.tbl_axFaktorHead
+    WHERE TypeFatktor = @TypeFatktor AND ISNULL(IsDelete, 0) = 0 AND SN_tbl_axFaktorHead < @SN_tbl_axFaktorHead
+    ORDER BY SN_tbl_axFaktorHead DESC;
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Invoice and order types
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeLst
+    @TypeFaktorType int = NULL,
+    @NameType nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axFaktorType
+    WHERE TypeFaktorType = @TypeFaktorType
+      AND (ISNULL(@NameType, N'') = N'' OR NameType LIKE N'%' + @NameType + N'%' OR CONVERT(nvarchar(20), CodeFaktorType) LIKE @NameType + N'%')
+    ORDER BY CodeFaktorType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeSql
+    @TypeFaktorType int = NULL,
+    @CodeFaktorType int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType AND CodeFaktorType = @CodeFaktorType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeDelAll
+    @TypeFaktorType int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axFaktorTypeControlCreditCustomerByQuery WHERE FK_tbl_axFaktorType IN (SELECT SN_tbl_axFaktorType FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType);
+    DELETE FROM dbo.tbl_axFaktorTypeMohasebeByQuery WHERE FK_tbl_axFaktorType IN (SELECT SN_tbl_axFaktorType FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType);
+    DELETE FROM dbo.tbl_axFaktorTypeMogodiKalaShowType WHERE FK_tbl_axFaktorType IN (SELECT SN_tbl_axFaktorType FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType);
+    DELETE FROM dbo.tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType;
+END
+GO
+
+-- The invoice type used for opening stock (classification 1).
+CREATE PROCEDURE dbo.sp_tbl_frFaktorTypeMogodiAvalDoreCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) * FROM dbo.tbl_axFaktorType WHERE TabagheBandi = 1 ORDER BY CodeFaktorType;
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Items
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaSql
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axKalaha WHERE Code_Kala = @Code_Kala;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaLstChild
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code_Kala, NameKala_Fa FROM dbo.tbl_axKalaha
+    WHERE Code_Kala LIKE @Code_Kala + N'%' AND Code_Kala <> @Code_Kala
+    ORDER BY Code_Kala;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaLstForPrint
+    @AzCode nvarchar(50) = NULL,
+    @TaCode nvarchar(50) = NULL,
+    @LenCode nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axKalaha
+    WHERE (ISNULL(@AzCode, N'') = N'' OR Code_Kala >= @AzCode)
+      AND (ISNULL(@TaCode, N'') = N'' OR Code_Kala <= @TaCode)
+      AND (ISNULL(@LenCode, N'') = N'' OR @LenCode = N'0' OR LEN(Code_Kala) = CONVERT(int, @LenCode))
+    ORDER BY Code_Kala;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaCheckCodeExist
+    @Code_Kala nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountCode FROM dbo.tbl_axKalaha WHERE Code_Kala = @Code_Kala;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaCheckCodeHasChild
+    @Code_Kala nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axKalaha WHERE Code_Kala LIKE @Code_Kala + N'%' AND Code_Kala <> @Code_Kala;
+END
+GO
+
+-- Whether the item (CodeIsGardesh) or any item under it (ChildCodeIsGardesh) has movements in
+-- warehouse documents, invoices or orders.
+CREATE PROCEDURE dbo.sp_tbl_axKalahaCheckCodeHasGardesh
+    @Code_Kala nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Code int, @Child int;
+    SET @Code = (SELECT COUNT(*) FROM dbo.tbl_IvAnbarArticle WHERE FK_tbl_axKalaha = @Code_Kala)
+              + (SELECT COUNT(*) FROM dbo.tbl_axFaktorArticle WHERE FK_tbl_axKalaha = @Code_Kala)
+              + (SELECT COUNT(*) FROM dbo.tbl_frSefareshatArticle WHERE FK_tbl_axKalaha = @Code_Kala);
+    SET @Child = (SELECT COUNT(*) FROM dbo.tbl_IvAnbarArticle WHERE FK_tbl_axKalaha LIKE @Code_Kala + N'%' AND FK_tbl_axKalaha <> @Code_Kala)
+               + (SELECT COUNT(*) FROM dbo.tbl_axFaktorArticle WHERE FK_tbl_axKalaha LIKE @Code_Kala + N'%' AND FK_tbl_axKalaha <> @Code_Kala)
+               + (SELECT COUNT(*) FROM dbo.tbl_frSefareshatArticle WHERE FK_tbl_axKalaha LIKE @Code_Kala + N'%' AND FK_tbl_axKalaha <> @Code_Kala);
+    SELECT @Code AS CodeIsGardesh, @Child AS ChildCodeIsGardesh;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaDelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axKalahaParametrs;
+    DELETE FROM dbo.tbl_axKalahaPicture;
+    DELETE FROM dbo.tbl_axKalaha;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoFirstCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha ORDER BY Code_Kala ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoLastCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha ORDER BY Code_Kala DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoNextCode
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha WHERE Code_Kala > @Code_Kala ORDER BY Code_Kala ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoBackCode
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha WHERE Code_Kala < @Code_Kala ORDER BY Code_Kala DESC;
+END
+GO
+
+-- Within the coding level of the current code: the codes of the same length.
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoNextCodeSath
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha WHERE LEN(Code_Kala) = LEN(@Code_Kala) AND Code_Kala > @Code_Kala ORDER BY Code_Kala ASC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoBackCodeSath
+    @Code_Kala nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP (1) Code_Kala FROM dbo.tbl_axKalaha WHERE LEN(Code_Kala) = LEN(@Code_Kala) AND Code_Kala < @Code_Kala ORDER BY Code_Kala DESC;
+END
+GO
+
+-- A new code on the level of the current code: the level is the one whose length (the Sath
+-- values are the code lengths of levels 1 to 9) equals the code's; the new code is the parent
+-- part followed by the next free number of that level under the same parent.
+CREATE PROCEDURE dbo.sp_tbl_axKalahaGotoNewCode
+    @Code_Kala varchar(20) = NULL,
+    @Sath1 int = NULL, @Sath2 int = NULL, @Sath3 int = NULL, @Sath4 int = NULL, @Sath5 int = NULL,
+    @Sath6 int = NULL, @Sath7 int = NULL, @Sath8 int = NULL, @Sath9 int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Len int, @PrevLen int, @Parent nvarchar(50), @Last nvarchar(50), @Next bigint;
+    SET @Len = LEN(ISNULL(@Code_Kala, ''));
+    IF @Len = 0 RETURN 0;
+    SET @PrevLen = 0;
+    IF ISNULL(@Sath1, 0) < @Len AND ISNULL(@Sath1, 0) > @PrevLen SET @PrevLen = @Sath1;
+    IF ISNULL(@Sath2, 0) < @Len AND ISNULL(@Sath2, 0) > @PrevLen SET @PrevLen = @Sath2;
+    IF ISNULL(@Sath3, 0) < @Len AND ISNULL(@Sath3, 0) > @PrevLen SET @PrevLen = @Sath3;
+    IF ISNULL(@Sath4, 0) < @Len AND ISNULL(@Sath4, 0) > @PrevLen SET @PrevLen = @Sath4;
+    IF ISNULL(@Sath5, 0) < @Len AND ISNULL(@Sath5, 0) > @PrevLen SET @PrevLen = @Sath5;
+    IF ISNULL(@Sath6, 0) < @Len AND ISNULL(@Sath6, 0) > @PrevLen SET @PrevLen = @Sath6;
+    IF ISNULL(@Sath7, 0) < @Len AND ISNULL(@Sath7, 0) > @PrevLen SET @PrevLen = @Sath7;
+    IF ISNULL(@Sath8, 0) < @Len AND ISNULL(@Sath8, 0) > @PrevLen SET @PrevLen = @Sath8;
+    IF ISNULL(@Sath9, 0) < @Len AND ISNULL(@Sath9, 0) > @PrevLen SET @PrevLen = @Sath9;
+    SET @Parent = LEFT(@Code_Kala, @PrevLen);
+    SET @Last = (SELECT MAX(Code_Kala) FROM dbo.tbl_axKalaha WHERE LEN(Code_Kala) = @Len AND LEFT(Code_Kala, @PrevLen) = @Parent);
+    IF @Last IS NULL SET @Last = @Code_Kala;
+    SET @Next = CONVERT(bigint, SUBSTRING(@Last, @PrevLen + 1, @Len - @PrevLen)) + 1;
+    SELECT @Parent + RIGHT(REPLICATE(N'0', @Len - @PrevLen) + CONVERT(nvarchar(20), @Next), @Len - @PrevLen) AS Code_Kala;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axKalahaInsertPicture
+    @FK_tbl_Kalaha varchar(20) = NULL,
+    @ImageKala varbinary(max) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axKalahaPicture WHERE FK_tbl_Kalaha = @FK_tbl_Kalaha;
+    INSERT INTO dbo.tbl_axKalahaPicture (FK_tbl_Kalaha, ImageKala) VALUES (@FK_tbl_Kalaha, @ImageKala);
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Orders
+-- ---------------------------------------------------------------------------------------------
+
+CREATE PROCEDURE dbo.sp_tbl_frSefareshatArticleLst
+    @FK_tbl_frSefareshatList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.*, p.Parameter1Column, p.Parameter2Column, p.Parameter3Column, p.Parameter4Column, p.Parameter5Column,
+           p.Parameter6Column, p.Parameter7Column, p.Parameter8Column, p.Parameter9Column, p.Parameter10Column
+    FROM dbo.tbl_frSefareshatArticle a
+    LEFT JOIN dbo.tbl_frSefareshatArticleParameters p ON p.FK_tbl_frSefareshatArticle = a.SN_tbl_frSefareshatArticle
+    WHERE a.FK_tbl_frSefareshatList = @FK_tbl_frSefareshatList AND ISNULL(a.IsDelete, 0) = 0
+    ORDER BY a.Radif, a.SN_tbl_frSefareshatArticle;
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- The price of an item for a warehouse issue: the average price after the latest earlier line of
+-- the item in the warehouse up to the date (the same ordering as the program's price lookups:
+-- date, then direction, then document and line, latest first), leaving out the line itself;
+-- @ArzType 0 gives the price in rials, any other value the price in currency.
+-- ---------------------------------------------------------------------------------------------
+IF OBJECT_ID(N'dbo.ReturnGimatKalaForHavaleAnbar', N'FN') IS NOT NULL DROP FUNCTION dbo.ReturnGimatKalaForHavaleAnbar
+GO
+CREATE FUNCTION dbo.ReturnGimatKalaForHavaleAnbar (@FK_tbl_IvAnbar int, @Date1 datetime, @SN_tbl_IvAnbarArticle int, @FK_tbl_axKalaha nvarchar(20), @ArzType int)
+RETURNS float
+AS
+BEGIN
+    RETURN ISNULL((SELECT TOP (1) (CASE WHEN ISNULL(@ArzType, 0) = 0 THEN a.SumGimatMiangin ELSE a.SumGimatArzMiangin END)
+                   FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+                   WHERE a.FK_tbl_axKalaha = @FK_tbl_axKalaha AND l.FK_tbl_IvAnbar = @FK_tbl_IvAnbar
+                     AND a.IsDeleteArticle = 0 AND ISNULL(l.IsDeleteHead, 0) = 0
+                     AND l.Date1 <= @Date1 AND a.SN_tbl_IvAnbarArticle <> ISNULL(@SN_tbl_IvAnbarArticle, 0)
+                   ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC), 0)
+END
 GO
