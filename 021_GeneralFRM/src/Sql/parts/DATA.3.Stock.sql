@@ -226,7 +226,10 @@ CREATE TABLE dbo.tbl_IvAnbarFaktorToAnbarType (
     FK_tbl_axFaktorTypeSefareshToSefareshM1 nvarchar(30) NULL,
     FK_tbl_IvAnbarM2 nvarchar(500) NULL,
     FK_tbl_IvAnbarMoghabelM2 nvarchar(500) NULL,
-    FK_tbl_IvAnbarTypeM2 nvarchar(500) NULL
+    FK_tbl_IvAnbarTypeM2 nvarchar(500) NULL,
+    FK_tbl_IvAnbar int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_FK_tbl_IvAnbar DEFAULT (0),
+    FK_tbl_IvAnbarMoghabel int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_FK_tbl_IvAnbarMoghabel DEFAULT (0),
+    FK_tbl_IvAnbarType int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_FK_tbl_IvAnbarType DEFAULT (0)
 )
 GO
 
@@ -909,7 +912,8 @@ CREATE TABLE dbo.tbl_axFaktorHead (
     JamMablagArz float NULL CONSTRAINT DF_tbl_axFaktorHead_JamMablagArz DEFAULT (0),
     IsPrintedFaktor bit NULL CONSTRAINT DF_tbl_axFaktorHead_IsPrintedFaktor DEFAULT (0),
     Avarez3ShareType int NULL CONSTRAINT DF_tbl_axFaktorHead_Avarez3ShareType DEFAULT (0),
-    Takhfif3ShareType int NULL CONSTRAINT DF_tbl_axFaktorHead_Takhfif3ShareType DEFAULT (0)
+    Takhfif3ShareType int NULL CONSTRAINT DF_tbl_axFaktorHead_Takhfif3ShareType DEFAULT (0),
+    FK_tbl_IvAnbarList int NULL CONSTRAINT DF_tbl_axFaktorHead_FK_tbl_IvAnbarList DEFAULT (0)
 )
 GO
 
@@ -3395,8 +3399,7 @@ BEGIN
     SELECT h.*,
            ISNULL(h.Takhfif1, 0) + ISNULL(h.Takhfif2, 0) + ISNULL(h.Takhfif3, 0) + ISNULL(h.Takhfif4, 0) AS Takhfif,
            ISNULL(h.Avarez1, 0) + ISNULL(h.Avarez2, 0) + ISNULL(h.Avarez3, 0) AS Avarez,
-           ISNULL((SELECT TOP 1 s.Num_Sanad FROM dbo.tbl_axHeaderSanad s WHERE s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad), 0) AS Num_Sanad,
-           ISNULL((SELECT TOP 1 k.FK_tbl_IvAnbarList FROM dbo.tbl_axLinkFaktorByAnbarList k WHERE k.FK_tbl_axFaktorList = h.SN_tbl_axFaktorHead ORDER BY k.SN_tbl_axLinkFaktorByAnbarList DESC), ISNULL(h.FK_tbl_IvAnbarHeader, 0)) AS FK_tbl_IvAnbarList
+           ISNULL((SELECT TOP 1 s.Num_Sanad FROM dbo.tbl_axHeaderSanad s WHERE s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad), 0) AS Num_Sanad
     FROM dbo.tbl_axFaktorHead h
     WHERE (@SN_tbl_axFaktorHead IS NOT NULL AND h.SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead)
        OR (@SN_tbl_axFaktorHead IS NULL AND h.FK_tbl_warReciveServiceHead = @FK_tbl_warReciveServiceHead AND ISNULL(h.IsDelete, 0) = 0);
@@ -3501,7 +3504,8 @@ CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadFetchTickSodorHavale
 AS
 BEGIN
     SET NOCOUNT ON;
-    UPDATE dbo.tbl_axFaktorHead SET FK_tbl_IvAnbarHeader = ISNULL(@FK_tbl_IvAnbarList, 0) WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
+    UPDATE dbo.tbl_axFaktorHead SET FK_tbl_IvAnbarHeader = ISNULL(@FK_tbl_IvAnbarList, 0), FK_tbl_IvAnbarList = ISNULL(@FK_tbl_IvAnbarList, 0)
+    WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead;
     IF ISNULL(@FK_tbl_IvAnbarList, 0) <> 0
        AND NOT EXISTS (SELECT 1 FROM dbo.tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead AND FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList)
         INSERT INTO dbo.tbl_axLinkFaktorByAnbarList (FK_tbl_IvAnbarList, FK_tbl_axFaktorList) VALUES (@FK_tbl_IvAnbarList, @SN_tbl_axFaktorHead);
