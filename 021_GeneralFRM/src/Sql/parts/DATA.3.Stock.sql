@@ -711,8 +711,7 @@ CREATE TABLE dbo.tbl_StateDataFormClass (
     DateAction3 datetime NULL,
     DateAction3Str nvarchar(20) NULL,
     DateAction4 datetime NULL,
-    DateAction4Str nvarchar(20) NULL,
-    State int NULL CONSTRAINT DF_tbl_StateDataFormClass_State DEFAULT (0)
+    DateAction4Str nvarchar(20) NULL
 )
 GO
 
@@ -1281,7 +1280,7 @@ CREATE TABLE dbo.tbl_axKalaha (
     BarCode_KalaVahed2 nvarchar(20) NULL,
     Code_Garanti nvarchar(50) NULL,
     Vahed2 int NULL CONSTRAINT DF_tbl_axKalaha_Vahed2 DEFAULT (0),
-    TedadDarBaste2New bigint NULL CONSTRAINT DF_tbl_axKalaha_TedadDarBaste2New DEFAULT (0),
+    TedadDarBaste2New float NULL CONSTRAINT DF_tbl_axKalaha_TedadDarBaste2New DEFAULT (0),
     MohasebeVahedFromOtherVahedType int NULL CONSTRAINT DF_tbl_axKalaha_MohasebeVahedFromOtherVahedType DEFAULT (0),
     MablagFromVahed int NULL CONSTRAINT DF_tbl_axKalaha_MablagFromVahed DEFAULT (0),
     MablagKharid1 bigint NULL CONSTRAINT DF_tbl_axKalaha_MablagKharid1 DEFAULT (0),
