@@ -2886,8 +2886,9 @@ BEGIN
 END
 GO
 
--- The same running balance for one line whose data the caller sends; an issue priced by the system
--- (MohasebeGimat <> 0) takes the average price, which comes back in @GimatSystem.
+-- The same running balance for one line whose data the caller sends. An issue whose document type
+-- takes no price from the item's price levels (MohasebeGimat 0; 1 to 9 name a level) is priced at
+-- the average price; the system price comes back in @GimatSystem.
 CREATE PROCEDURE dbo.sp_tbl_IvAnbarArticleUpdateThisRadifMogodiKalaAndGimatNew
     @SN_tbl_IvAnbarArticle int = NULL,
     @FK_tbl_IvAnbarArticleMoghabel int = NULL,
@@ -2931,7 +2932,7 @@ BEGIN
     IF @Tashkis = 2
     BEGIN
         SET @GimatSystem = @PrevGimat;
-        IF ISNULL(@MohasebeGimat, 0) <> 0
+        IF ISNULL(@MohasebeGimat, 0) = 0
         BEGIN
             SET @Gimat = @PrevGimat;
             SET @Mablag = CONVERT(bigint, ROUND(@Tedad1 * @PrevGimat, 0));
@@ -3389,6 +3390,8 @@ GO
 -- Invoices
 -- ---------------------------------------------------------------------------------------------
 
+-- One live invoice header by its key, or the live invoices of a service reception, with the
+-- discount and charge totals and the voucher number.
 CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadSql
     @SN_tbl_axFaktorHead int = NULL,
     @FK_tbl_warReciveServiceHead int = NULL
@@ -3396,12 +3399,13 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT h.*,
-           ISNULL(h.Takhfif1, 0) + ISNULL(h.Takhfif2, 0) + ISNULL(h.Takhfif3, 0) + ISNULL(h.Takhfif4, 0) AS Takhfif,
+           ISNULL(h.Takhfif1, 0) + ISNULL(h.Takhfif2, 0) + ISNULL(h.Takhfif3, 0) AS Takhfif,
            ISNULL(h.Avarez1, 0) + ISNULL(h.Avarez2, 0) + ISNULL(h.Avarez3, 0) AS Avarez,
            ISNULL((SELECT TOP 1 s.Num_Sanad FROM dbo.tbl_axHeaderSanad s WHERE s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad), 0) AS Num_Sanad
     FROM dbo.tbl_axFaktorHead h
-    WHERE (@SN_tbl_axFaktorHead IS NOT NULL AND h.SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead)
-       OR (@SN_tbl_axFaktorHead IS NULL AND h.FK_tbl_warReciveServiceHead = @FK_tbl_warReciveServiceHead AND ISNULL(h.IsDelete, 0) = 0);
+    WHERE ISNULL(h.IsDelete, 0) = 0
+      AND ((@SN_tbl_axFaktorHead IS NOT NULL AND h.SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead)
+           OR (@SN_tbl_axFaktorHead IS NULL AND h.FK_tbl_warReciveServiceHead = @FK_tbl_warReciveServiceHead));
 END
 GO
 
@@ -3605,6 +3609,7 @@ GO
 -- Invoice and order types
 -- ---------------------------------------------------------------------------------------------
 
+-- All types of one kind (all types when no kind is sent), filtered by name or code when a name is sent.
 CREATE PROCEDURE dbo.sp_tbl_axFaktorTypeLst
     @TypeFaktorType int = NULL,
     @NameType nvarchar(50) = NULL
@@ -3612,7 +3617,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT * FROM dbo.tbl_axFaktorType
-    WHERE TypeFaktorType = @TypeFaktorType
+    WHERE (@TypeFaktorType IS NULL OR TypeFaktorType = @TypeFaktorType)
       AND (ISNULL(@NameType, N'') = N'' OR NameType LIKE N'%' + @NameType + N'%' OR CONVERT(nvarchar(20), CodeFaktorType) LIKE @NameType + N'%')
     ORDER BY CodeFaktorType;
 END
