@@ -647,7 +647,7 @@ CREATE TABLE dbo.tbl_IvAnbarType (
     ControlCodeKalaDublicateType int NULL CONSTRAINT DF_tbl_IvAnbarType_ControlCodeKalaDublicateType DEFAULT (0),
     ResidTolidWithoutBOMControlType int NULL CONSTRAINT DF_tbl_IvAnbarType_ResidTolidWithoutBOMControlType DEFAULT (0),
     SodorSanadCodeArzType int NULL CONSTRAINT DF_tbl_IvAnbarType_SodorSanadCodeArzType DEFAULT (0),
-    ColumnsParametrics nvarchar(500) NULL
+    ColumnsParametrics nvarchar(max) NULL
 )
 GO
 
@@ -1219,7 +1219,7 @@ CREATE TABLE dbo.tbl_axFaktorTypeControlCreditCustomerByQuery (
     FK_tbl_axFaktorType int NULL CONSTRAINT DF_tbl_axFaktorTypeControlCreditCustomerByQuery_FK_tbl_axFaktorType DEFAULT (0),
     Tashkis int NULL CONSTRAINT DF_tbl_axFaktorTypeControlCreditCustomerByQuery_Tashkis DEFAULT (0),
     IsControlCreditCustomer1 bit NULL CONSTRAINT DF_tbl_axFaktorTypeControlCreditCustomerByQuery_IsControlCreditCustomer1 DEFAULT (0),
-    QueryControlCreditCustomer1 nvarchar(500) NULL,
+    QueryControlCreditCustomer1 nvarchar(max) NULL,
     MessageControlCreditCustomer1 nvarchar(200) NULL
 )
 GO
@@ -1254,11 +1254,11 @@ CREATE TABLE dbo.tbl_axFaktorTypeMohasebeByQuery (
     IsMohasebeMablagParametr3 bit NULL CONSTRAINT DF_tbl_axFaktorTypeMohasebeByQuery_IsMohasebeMablagParametr3 DEFAULT (0),
     IsMohasebeMablagParametr4 bit NULL CONSTRAINT DF_tbl_axFaktorTypeMohasebeByQuery_IsMohasebeMablagParametr4 DEFAULT (0),
     IsMohasebeMablagParametr5 bit NULL CONSTRAINT DF_tbl_axFaktorTypeMohasebeByQuery_IsMohasebeMablagParametr5 DEFAULT (0),
-    QueryMohasebeMablagParametr1 nvarchar(500) NULL,
-    QueryMohasebeMablagParametr2 nvarchar(500) NULL,
-    QueryMohasebeMablagParametr3 nvarchar(500) NULL,
-    QueryMohasebeMablagParametr4 nvarchar(500) NULL,
-    QueryMohasebeMablagParametr5 nvarchar(500) NULL
+    QueryMohasebeMablagParametr1 nvarchar(max) NULL,
+    QueryMohasebeMablagParametr2 nvarchar(max) NULL,
+    QueryMohasebeMablagParametr3 nvarchar(max) NULL,
+    QueryMohasebeMablagParametr4 nvarchar(max) NULL,
+    QueryMohasebeMablagParametr5 nvarchar(max) NULL
 )
 GO
 
@@ -1313,7 +1313,7 @@ CREATE TABLE dbo.tbl_axKalaha (
     Esteghrar1 nvarchar(100) NULL,
     Esteghrar2 nvarchar(100) NULL,
     Esteghrar3 nvarchar(100) NULL,
-    Fani nvarchar(500) NULL,
+    Fani nvarchar(max) NULL,
     TechnicalInfo1 nvarchar(50) NULL,
     TechnicalInfo2 nvarchar(50) NULL,
     TechnicalInfo3 nvarchar(50) NULL,
@@ -1396,8 +1396,8 @@ CREATE TABLE dbo.tbl_axKalahaListShowByCustomStockManage (
     TypeStock int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_TypeStock DEFAULT (0),
     ColorStock int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_ColorStock DEFAULT (0),
     FK_tbl_IvAnbarStock int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_FK_tbl_IvAnbarStock DEFAULT (0),
-    QueryStock nvarchar(500) NULL,
-    QueryStockText nvarchar(500) NULL,
+    QueryStock nvarchar(max) NULL,
+    QueryStockText nvarchar(max) NULL,
     NumSort int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_NumSort DEFAULT (0),
     CountAshar int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_CountAshar DEFAULT (0),
     SizeColumn int NULL CONSTRAINT DF_tbl_axKalahaListShowByCustomStockManage_SizeColumn DEFAULT (0)
@@ -1565,8 +1565,8 @@ GO
 IF OBJECT_ID(N'dbo.tbl_frCommentForms', N'U') IS NULL
 CREATE TABLE dbo.tbl_frCommentForms (
     SN_tbl_frCommentForms int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_frCommentForms PRIMARY KEY,
-    CommentForm nvarchar(500) NULL,
-    CommentFormText nvarchar(500) NULL
+    CommentForm nvarchar(max) NULL,
+    CommentFormText nvarchar(max) NULL
 )
 GO
 
