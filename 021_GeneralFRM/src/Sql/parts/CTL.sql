@@ -1,0 +1,380 @@
+-- The control database: fiscal years, users and rights, the program's settings, version and the
+-- per-user data that the code reaches through its CTL connection (GeneralDAL.ConnectionCTL).
+
+-- The version row (axYearComponentDB.SetVersionDataBase writes it, axSetupComponentDB reads it).
+IF OBJECT_ID(N'dbo.tbl_Version', N'U') IS NULL
+CREATE TABLE dbo.tbl_Version (
+    SN_tbl_Version int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_Version PRIMARY KEY,
+    Version nvarchar(50) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM dbo.tbl_Version)
+INSERT INTO dbo.tbl_Version (Version) VALUES (N'')
+GO
+
+-- The fiscal years: one row per year database (axYearComponentDB, YearsDB, UsersComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axData', N'U') IS NULL
+CREATE TABLE dbo.tbl_axData (
+    SN_tbl_Data int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axData PRIMARY KEY,
+    SalMali int NOT NULL CONSTRAINT DF_tbl_axData_SalMali DEFAULT (0),
+    NameData nvarchar(128) NULL,
+    NameSalMali nvarchar(200) NULL
+)
+GO
+
+-- The users (UsersComponentDB, UserDB); IsActive = 0 is an active user, CodeKarbar 0 the administrator.
+IF OBJECT_ID(N'dbo.tbl_axKarbar', N'U') IS NULL
+CREATE TABLE dbo.tbl_axKarbar (
+    SN_tbl_axKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axKarbar PRIMARY KEY,
+    CodeKarbar int NOT NULL CONSTRAINT DF_tbl_axKarbar_CodeKarbar DEFAULT (0),
+    NameKarbar nvarchar(250) NULL,
+    WebIdentity varchar(40) NULL,
+    WebSystemSelect nvarchar(max) NULL,
+    Pasword nvarchar(250) NULL,
+    Code_Peyman nvarchar(50) NULL,
+    IsActive bit NOT NULL CONSTRAINT DF_tbl_axKarbar_IsActive DEFAULT (0),
+    IsLogin bit NOT NULL CONSTRAINT DF_tbl_axKarbar_IsLogin DEFAULT (0),
+    DateStart datetime NULL,
+    DateEnd datetime NULL,
+    SalStart datetime NULL,
+    SalEnd datetime NULL,
+    FK_tbl_axData int NULL,
+    CRMMainFormShowType int NOT NULL CONSTRAINT DF_tbl_axKarbar_CRMMainFormShowType DEFAULT (0),
+    MainSystemSelect int NOT NULL CONSTRAINT DF_tbl_axKarbar_MainSystemSelect DEFAULT (0),
+    AccessThisSystemSelect int NOT NULL CONSTRAINT DF_tbl_axKarbar_AccessThisSystemSelect DEFAULT (0)
+)
+GO
+
+-- The rights: one row per role string of a user (FK_tbl_axKarbar is tbl_axKarbar.SN_tbl_axKarbar).
+IF OBJECT_ID(N'dbo.tbl_Roles', N'U') IS NULL
+CREATE TABLE dbo.tbl_Roles (
+    SN_tbl_Roles int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_Roles PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_Roles_FK_tbl_axKarbar DEFAULT (0),
+    Role nvarchar(100) NULL
+)
+GO
+
+-- The fiscal years a user may open (axCodeStatusKarbarComponentDB, YearsDB).
+IF OBJECT_ID(N'dbo.tbl_axDataStatusKarbar', N'U') IS NULL
+CREATE TABLE dbo.tbl_axDataStatusKarbar (
+    SN_tbl_axDataStatusKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axDataStatusKarbar PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axDataStatusKarbar_FK_tbl_axKarbar DEFAULT (0),
+    FK_tbl_axData int NOT NULL CONSTRAINT DF_tbl_axDataStatusKarbar_FK_tbl_axData DEFAULT (0)
+)
+GO
+
+-- The older fiscal-year table (axYearComponentDB.InsertNewYear(axYear, axBackup)).
+IF OBJECT_ID(N'dbo.tbl_axYears', N'U') IS NULL
+CREATE TABLE dbo.tbl_axYears (
+    SN_tbl_axYears int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axYears PRIMARY KEY,
+    Year int NOT NULL CONSTRAINT DF_tbl_axYears_Year DEFAULT (0),
+    DefaultYear bit NOT NULL CONSTRAINT DF_tbl_axYears_DefaultYear DEFAULT (0)
+)
+GO
+
+-- Company-wide settings, one serialized snapshot per save (SettingCTLComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axSettingCTL', N'U') IS NULL
+CREATE TABLE dbo.tbl_axSettingCTL (
+    SN_tbl_axSettingCTL int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axSettingCTL PRIMARY KEY,
+    SettingOfficial nvarchar(max) NULL,
+    SettingPaths nvarchar(max) NULL
+)
+GO
+
+-- Per-user settings, one serialized snapshot per save; columns named after the ISetting classes
+-- (SettingUserComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axSettingUser', N'U') IS NULL
+CREATE TABLE dbo.tbl_axSettingUser (
+    SN_tbl_axSettingUser int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axSettingUser PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axSettingUser_FK_tbl_axKarbar DEFAULT (0),
+    SettingUserDisplay nvarchar(max) NULL,
+    SettingUserPaths nvarchar(max) NULL,
+    SettingUserSizeObject nvarchar(max) NULL
+)
+GO
+
+-- The per-user recent entries of the CTL (axHistoryComponentDB: HistoryInsertCTL and the lists).
+IF OBJECT_ID(N'dbo.tbl_History', N'U') IS NULL
+CREATE TABLE dbo.tbl_History (
+    SN_tbl_History int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_History PRIMARY KEY,
+    History nvarchar(200) NULL,
+    History_Type nvarchar(150) NULL,
+    UserCode int NOT NULL CONSTRAINT DF_tbl_History_UserCode DEFAULT (0),
+    DateMd datetime NULL CONSTRAINT DF_tbl_History_DateMd DEFAULT (GETDATE())
+)
+GO
+
+-- The per-user macros (texts) of the CTL (axHistoryComponentDB: MacroInsertCTL, the lists).
+IF OBJECT_ID(N'dbo.tbl_Macro', N'U') IS NULL
+CREATE TABLE dbo.tbl_Macro (
+    SN_tbl_Macro int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_Macro PRIMARY KEY,
+    Macro nvarchar(200) NULL,
+    Macro_Type nvarchar(150) NULL,
+    UserCode int NOT NULL CONSTRAINT DF_tbl_Macro_UserCode DEFAULT (0)
+)
+GO
+
+-- The menu shortcut keys of a user (axKarbarShortcutKeysComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axKarbarShortcutKeys', N'U') IS NULL
+CREATE TABLE dbo.tbl_axKarbarShortcutKeys (
+    SN_tbl_axKarbarShortcutKeys int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axKarbarShortcutKeys PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axKarbarShortcutKeys_FK_tbl_axKarbar DEFAULT (0),
+    ShortcutKeysMenu int NOT NULL CONSTRAINT DF_tbl_axKarbarShortcutKeys_ShortcutKeysMenu DEFAULT (0),
+    TextMenu nvarchar(150) NULL,
+    MethodMenu varchar(100) NULL,
+    ShortcutKeysMenuString varchar(50) NULL
+)
+GO
+
+-- A user's form options and form settings, by name (axFormOptionComponentDB, axFormSettingComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axFormOption', N'U') IS NULL
+CREATE TABLE dbo.tbl_axFormOption (
+    SN_tbl_FormOption int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axFormOption PRIMARY KEY,
+    NameOption varchar(100) NULL,
+    ValueOption varchar(30) NULL,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axFormOption_FK_tbl_axKarbar DEFAULT (0)
+)
+GO
+IF OBJECT_ID(N'dbo.tbl_axFormSetting', N'U') IS NULL
+CREATE TABLE dbo.tbl_axFormSetting (
+    SN_tbl_axFormSetting int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axFormSetting PRIMARY KEY,
+    NameSetting varchar(150) NULL,
+    ValueSetting varchar(30) NULL,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axFormSetting_FK_tbl_axKarbar DEFAULT (0)
+)
+GO
+
+-- Saved control positions and named value checks (axControlLocationComponentDB, axControlValueCheckComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axControlLocation', N'U') IS NULL
+CREATE TABLE dbo.tbl_axControlLocation (
+    SN_tbl_axControlLocation int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axControlLocation PRIMARY KEY,
+    FormName nvarchar(200) NOT NULL CONSTRAINT DF_tbl_axControlLocation_FormName DEFAULT (N''),
+    ControlName nvarchar(200) NOT NULL CONSTRAINT DF_tbl_axControlLocation_ControlName DEFAULT (N''),
+    ControlX int NOT NULL CONSTRAINT DF_tbl_axControlLocation_ControlX DEFAULT (0),
+    ControlY int NOT NULL CONSTRAINT DF_tbl_axControlLocation_ControlY DEFAULT (0)
+)
+GO
+IF OBJECT_ID(N'dbo.tbl_axControlValueCheck', N'U') IS NULL
+CREATE TABLE dbo.tbl_axControlValueCheck (
+    SN_tbl_axControlValueCheck int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axControlValueCheck PRIMARY KEY,
+    NameControlValueCheck nvarchar(200) NULL,
+    TypeControlValueCheck tinyint NOT NULL CONSTRAINT DF_tbl_axControlValueCheck_TypeControlValueCheck DEFAULT (0)
+)
+GO
+
+-- The other languages and their captions (LanguageComponentDB); language 0 is the program's own.
+IF OBJECT_ID(N'dbo.tbl_axLanguage', N'U') IS NULL
+CREATE TABLE dbo.tbl_axLanguage (
+    SN_tbl_axLanguage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axLanguage PRIMARY KEY,
+    NameLanguage nvarchar(100) NULL,
+    IsRightToLeft bit NOT NULL CONSTRAINT DF_tbl_axLanguage_IsRightToLeft DEFAULT (0)
+)
+GO
+IF OBJECT_ID(N'dbo.tbl_axDictionary', N'U') IS NULL
+CREATE TABLE dbo.tbl_axDictionary (
+    SN_tbl_axDictionary int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axDictionary PRIMARY KEY,
+    FK_tbl_axLanguage int NOT NULL CONSTRAINT DF_tbl_axDictionary_FK_tbl_axLanguage DEFAULT (0),
+    KeyForm nvarchar(200) NULL,
+    KeyItem nvarchar(200) NULL,
+    KeyValue nvarchar(max) NULL
+)
+GO
+
+-- The column order of the filter lists (axTableOrderColumnIndexComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axTableOrderColumnIndex', N'U') IS NULL
+CREATE TABLE dbo.tbl_axTableOrderColumnIndex (
+    SN_tbl_axTableOrderColumnIndex int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axTableOrderColumnIndex PRIMARY KEY,
+    NameFilter nvarchar(100) NULL,
+    NewIndex tinyint NOT NULL CONSTRAINT DF_tbl_axTableOrderColumnIndex_NewIndex DEFAULT (0)
+)
+GO
+
+-- A user's named grid layouts (TempGridComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axTempGrid', N'U') IS NULL
+CREATE TABLE dbo.tbl_axTempGrid (
+    ID int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axTempGrid PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axTempGrid_FK_tbl_axKarbar DEFAULT (0),
+    Name nvarchar(200) NULL,
+    SerializeData nvarchar(max) NULL
+)
+GO
+
+-- The saved comment texts of the forms (axHistoryCommentFormsComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axHistoryCommentForms', N'U') IS NULL
+CREATE TABLE dbo.tbl_axHistoryCommentForms (
+    SN_tbl_axHistoryCommentForms int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axHistoryCommentForms PRIMARY KEY,
+    CodeHistoryCommentForms int NOT NULL CONSTRAINT DF_tbl_axHistoryCommentForms_CodeHistoryCommentForms DEFAULT (0),
+    HistoryCommentForm nvarchar(max) NULL,
+    HistoryCommentFormOnvan nvarchar(max) NULL,
+    HistoryCommentFormsType nvarchar(50) NULL
+)
+GO
+
+-- The reserved lock-data rows (LockStatusNewListFileDataComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axKarbarLockData', N'U') IS NULL
+CREATE TABLE dbo.tbl_axKarbarLockData (
+    SN_tbl_axKarbarLockData int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axKarbarLockData PRIMARY KEY,
+    GuidID uniqueidentifier NULL,
+    Num int NOT NULL CONSTRAINT DF_tbl_axKarbarLockData_Num DEFAULT (0),
+    SerialNumber nvarchar(100) NULL,
+    GuidData uniqueidentifier NULL,
+    DateTimeCI datetime NULL,
+    DateTimeCU datetime NULL,
+    CountCU int NOT NULL CONSTRAINT DF_tbl_axKarbarLockData_CountCU DEFAULT (0),
+    DataTimeS datetime NULL,
+    Data nvarchar(max) NOT NULL CONSTRAINT DF_tbl_axKarbarLockData_Data DEFAULT (N''),
+    Decription nvarchar(max) NULL
+)
+GO
+
+-- The server clock (axSetupComponentDB.ReturnDataBaseDateTimeNow).
+CREATE PROCEDURE dbo.sp_tbl_DateTimeServer
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT GETDATE() AS DateTimeServer;
+END
+GO
+
+-- Adds one role of a user (UsersComponentDB.InsertRole).
+CREATE PROCEDURE dbo.sp_tbl_RoleIns
+    @FK_tbl_axKarbar int, @Role nvarchar(100)
+AS
+BEGIN
+    INSERT INTO dbo.tbl_Roles (FK_tbl_axKarbar, Role) VALUES (@FK_tbl_axKarbar, @Role);
+END
+GO
+
+-- Removes every role of a user (UsersComponentDB.DeleteAllRoels).
+CREATE PROCEDURE dbo.sp_tbl_RolesDel
+    @FK_tbl_axKarbar int
+AS
+BEGIN
+    DELETE FROM dbo.tbl_Roles WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar;
+END
+GO
+
+-- Sets the administrator's password and main system: the row with CodeKarbar 0, made when missing
+-- (UsersComponentDB.InsertAdmin, UserStaticsInDALC.SetPaswordAdmin).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarInsAdmin
+    @Pasword nvarchar(250), @MainSystemSelect int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axKarbar WHERE CodeKarbar = 0)
+        UPDATE dbo.tbl_axKarbar SET Pasword = @Pasword, MainSystemSelect = @MainSystemSelect WHERE CodeKarbar = 0;
+    ELSE
+        INSERT INTO dbo.tbl_axKarbar (CodeKarbar, NameKarbar, Pasword, IsActive, MainSystemSelect)
+        VALUES (0, N'کاربر ارشد', @Pasword, 0, @MainSystemSelect);
+END
+GO
+
+-- Saves a user by its code: updates the user with that code, else adds it; the user's key comes
+-- back in @SN_tbl_axKarbar (UsersComponentDB.InsertNewUser, the users form's save).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarInsUser
+    @SN_tbl_axKarbar int OUTPUT, @CodeKarbar int, @NameKarbar nvarchar(250), @WebIdentity varchar(40),
+    @IsActive bit, @Pasword nvarchar(250), @MainSystemSelect int, @AccessThisSystemSelect int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axKarbar WHERE CodeKarbar = @CodeKarbar)
+    BEGIN
+        UPDATE dbo.tbl_axKarbar
+        SET NameKarbar = @NameKarbar, WebIdentity = @WebIdentity, IsActive = @IsActive, Pasword = @Pasword,
+            MainSystemSelect = @MainSystemSelect, AccessThisSystemSelect = @AccessThisSystemSelect
+        WHERE CodeKarbar = @CodeKarbar;
+        SELECT @SN_tbl_axKarbar = MIN(SN_tbl_axKarbar) FROM dbo.tbl_axKarbar WHERE CodeKarbar = @CodeKarbar;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axKarbar (CodeKarbar, NameKarbar, WebIdentity, IsActive, Pasword, MainSystemSelect, AccessThisSystemSelect)
+        VALUES (@CodeKarbar, @NameKarbar, @WebIdentity, @IsActive, @Pasword, @MainSystemSelect, @AccessThisSystemSelect);
+        SET @SN_tbl_axKarbar = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- The fiscal year a user opens by default (UsersComponentDB.FetchDataBaseDefault).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarDefaultYear
+    @CodeKarbar int, @FK_tbl_axData int
+AS
+BEGIN
+    UPDATE dbo.tbl_axKarbar SET FK_tbl_axData = @FK_tbl_axData WHERE CodeKarbar = @CodeKarbar;
+END
+GO
+
+-- The main system a user works in, by the user's key (UsersComponentDB.UpdateMainSystemUser).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarUpdUserMainSystem
+    @SN_tbl_axKarbar int, @MainSystemSelect int
+AS
+BEGIN
+    UPDATE dbo.tbl_axKarbar SET MainSystemSelect = @MainSystemSelect WHERE SN_tbl_axKarbar = @SN_tbl_axKarbar;
+END
+GO
+
+-- A new snapshot of the company-wide settings (SettingCTLComponentDB.Save).
+CREATE PROCEDURE dbo.sp_tbl_axSettingCTLIns
+    @SettingOfficial nvarchar(max), @SettingPaths nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axSettingCTL (SettingOfficial, SettingPaths) VALUES (@SettingOfficial, @SettingPaths);
+END
+GO
+
+-- A new snapshot of a user's settings (SettingUserComponentDB.Save).
+CREATE PROCEDURE dbo.sp_tbl_axSettingUserIns
+    @FK_tbl_axKarbar int, @Display nvarchar(max), @Paths nvarchar(max), @SizeCodeBox nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axSettingUser (FK_tbl_axKarbar, SettingUserDisplay, SettingUserPaths, SettingUserSizeObject)
+    VALUES (@FK_tbl_axKarbar, @Display, @Paths, @SizeCodeBox);
+END
+GO
+
+-- Saves a user's shortcut for a menu method: replaces the row of that user and method, else adds one
+-- (axKarbarShortcutKeysComponentDB.Insert).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysIns
+    @FK_tbl_axKarbar int, @ShortcutKeysMenu int, @TextMenu nvarchar(150), @MethodMenu varchar(100),
+    @ShortcutKeysMenuString varchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axKarbarShortcutKeys WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar AND MethodMenu = @MethodMenu)
+        UPDATE dbo.tbl_axKarbarShortcutKeys
+        SET ShortcutKeysMenu = @ShortcutKeysMenu, TextMenu = @TextMenu, ShortcutKeysMenuString = @ShortcutKeysMenuString
+        WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar AND MethodMenu = @MethodMenu;
+    ELSE
+        INSERT INTO dbo.tbl_axKarbarShortcutKeys (FK_tbl_axKarbar, ShortcutKeysMenu, TextMenu, MethodMenu, ShortcutKeysMenuString)
+        VALUES (@FK_tbl_axKarbar, @ShortcutKeysMenu, @TextMenu, @MethodMenu, @ShortcutKeysMenuString);
+END
+GO
+
+-- Saves a user's form option by name: updates it, else adds it (axFormOptionComponentDB.Insert).
+CREATE PROCEDURE dbo.sp_tbl_axFormOptionIns
+    @SN_tbl_FormOption int, @NameOption varchar(100), @ValueOption varchar(30), @FK_tbl_axKarbar int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axFormOption WHERE NameOption = @NameOption AND FK_tbl_axKarbar = @FK_tbl_axKarbar)
+        UPDATE dbo.tbl_axFormOption SET ValueOption = @ValueOption
+        WHERE NameOption = @NameOption AND FK_tbl_axKarbar = @FK_tbl_axKarbar;
+    ELSE
+        INSERT INTO dbo.tbl_axFormOption (NameOption, ValueOption, FK_tbl_axKarbar) VALUES (@NameOption, @ValueOption, @FK_tbl_axKarbar);
+END
+GO
+
+-- Saves a comment text of a form by code and type: updates it, else adds it
+-- (axHistoryCommentFormsComponentDB.Insert).
+CREATE PROCEDURE dbo.sp_tbl_axHistoryCommentFormsIns
+    @CodeHistoryCommentForms int, @HistoryCommentForm nvarchar(max), @HistoryCommentFormOnvan nvarchar(max),
+    @HistoryCommentFormsType varchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axHistoryCommentForms
+               WHERE CodeHistoryCommentForms = @CodeHistoryCommentForms AND HistoryCommentFormsType = @HistoryCommentFormsType)
+        UPDATE dbo.tbl_axHistoryCommentForms
+        SET HistoryCommentForm = @HistoryCommentForm, HistoryCommentFormOnvan = @HistoryCommentFormOnvan
+        WHERE CodeHistoryCommentForms = @CodeHistoryCommentForms AND HistoryCommentFormsType = @HistoryCommentFormsType;
+    ELSE
+        INSERT INTO dbo.tbl_axHistoryCommentForms (CodeHistoryCommentForms, HistoryCommentForm, HistoryCommentFormOnvan, HistoryCommentFormsType)
+        VALUES (@CodeHistoryCommentForms, @HistoryCommentForm, @HistoryCommentFormOnvan, @HistoryCommentFormsType);
+END
+GO
