@@ -378,3 +378,12 @@ BEGIN
         VALUES (@CodeHistoryCommentForms, @HistoryCommentForm, @HistoryCommentFormOnvan, @HistoryCommentFormsType);
 END
 GO
+
+-- The roles whose checks have run on this database, as the update records them
+-- (axUserLogRoleCheckedComponentDB.IsFetchThisRoleCTL and its insert, on the CTL's name).
+IF OBJECT_ID(N'dbo.tbl_axUserLogRoleChecked', N'U') IS NULL
+CREATE TABLE dbo.tbl_axUserLogRoleChecked (
+    SN_tbl_axUserLogRoleChecked int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axUserLogRoleChecked PRIMARY KEY,
+    RoleChecked nvarchar(200) NULL
+)
+GO
