@@ -387,3 +387,29 @@ CREATE TABLE dbo.tbl_axUserLogRoleChecked (
     RoleChecked nvarchar(200) NULL
 )
 GO
+
+-- The older version's office settings row, read once into the CTL settings
+-- (SettingCTLComponentDB.ImportDataOfficial).
+IF OBJECT_ID(N'dbo.tbl_OfficialManage', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialManage (
+    SN_tbl_OfficialManage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialManage PRIMARY KEY,
+    FK_tbl_Data int NOT NULL CONSTRAINT DF_tbl_OfficialManage_FK_tbl_Data DEFAULT (0),
+    CompaniesCodeType int NOT NULL CONSTRAINT DF_tbl_OfficialManage_CompaniesCodeType DEFAULT (0),
+    CompaniesOtherCodeType int NOT NULL CONSTRAINT DF_tbl_OfficialManage_CompaniesOtherCodeType DEFAULT (0),
+    ProjectCodeType int NOT NULL CONSTRAINT DF_tbl_OfficialManage_ProjectCodeType DEFAULT (0),
+    CompaniesCodeTypeName nvarchar(500) NULL,
+    CompaniesOtherCodeTypeName nvarchar(500) NULL,
+    ProjectCodeTypeName nvarchar(500) NULL,
+    FaxServerName nvarchar(500) NULL,
+    FaxFolderAdressInbox nvarchar(500) NULL,
+    FaxFolderAdressSentItems nvarchar(500) NULL,
+    FaxFileFilter nvarchar(500) NULL,
+    FaxReciveTime int NOT NULL CONSTRAINT DF_tbl_OfficialManage_FaxReciveTime DEFAULT (0),
+    DataBaseSalMaliSelectData nvarchar(500) NULL,
+    FaxNumberCompaniesFrom int NOT NULL CONSTRAINT DF_tbl_OfficialManage_FaxNumberCompaniesFrom DEFAULT (0),
+    PishShomareForErsalFax nvarchar(500) NULL,
+    TypeInsertHashtagToNewInternalLetter int NOT NULL CONSTRAINT DF_tbl_OfficialManage_TypeInsertHashtagToNewInternalLetter DEFAULT (0),
+    AppointmentSodorBargeWarReciveServiceType nvarchar(500) NULL
+)
+GO
+
