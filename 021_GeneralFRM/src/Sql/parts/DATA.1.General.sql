@@ -1132,7 +1132,7 @@ CREATE TABLE dbo.tbl_axManageFaktor (
     EnteghalBeTafkikGroh3 bit NOT NULL CONSTRAINT DF_tbl_axManageFaktor_EnteghalBeTafkikGroh3 DEFAULT (0),
     EnteghalBeTafkikGroh4 bit NOT NULL CONSTRAINT DF_tbl_axManageFaktor_EnteghalBeTafkikGroh4 DEFAULT (0),
     TypeCodeMoshtari int NOT NULL CONSTRAINT DF_tbl_axManageFaktor_TypeCodeMoshtari DEFAULT (0),
-    StateTedad1MogodiManfi ? NULL,
+    StateTedad1MogodiManfi int NOT NULL CONSTRAINT DF_tbl_axManageFaktor_StateTedad1MogodiManfi DEFAULT (0),
     CheckOtherOptionMogodiKala bit NOT NULL CONSTRAINT DF_tbl_axManageFaktor_CheckOtherOptionMogodiKala DEFAULT (0),
     LstNumBargeAnbar bit NOT NULL CONSTRAINT DF_tbl_axManageFaktor_LstNumBargeAnbar DEFAULT (0),
     FormHeaderTozihatWidth int NOT NULL CONSTRAINT DF_tbl_axManageFaktor_FormHeaderTozihatWidth DEFAULT (0),
