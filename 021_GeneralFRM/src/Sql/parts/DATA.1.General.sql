@@ -1533,3 +1533,239 @@ CREATE TABLE dbo.tbl_axSetup (
 )
 GO
 
+-- Saves a group (customers, suppliers... by GrohType) by type and code: updates the group with
+-- that code, else adds it, and logs the operation (axGrohComponentDB.GrohAdd).
+CREATE PROCEDURE dbo.sp_tbl_axGrohIns
+    @GrohType int,
+    @Code_Groh nvarchar(50),
+    @FK_tbl_axCoding nvarchar(20),
+    @FK_tbl_axMarkaz1 nvarchar(20),
+    @FK_tbl_axMarkaz2 nvarchar(20),
+    @FK_tbl_axMarkaz3 nvarchar(20),
+    @NameGroh nvarchar(max),
+    @Rabet nvarchar(50),
+    @Masol nvarchar(50),
+    @Adress1 nvarchar(200),
+    @Adress2 nvarchar(200),
+    @Adress3 nvarchar(200),
+    @Adress4 nvarchar(200),
+    @Tel1 nvarchar(50),
+    @Tel2 nvarchar(50),
+    @Tel3 nvarchar(50),
+    @Tel4 nvarchar(50),
+    @Mobile1 nvarchar(50),
+    @Mobile2 nvarchar(50),
+    @Faliat nvarchar(50),
+    @WebSait nvarchar(100),
+    @Email nvarchar(50),
+    @CodePosti nvarchar(50),
+    @TypeHame bit,
+    @TypeFrosh bit,
+    @TypeKharid bit,
+    @TypeDaryaft bit,
+    @TypePardakht bit,
+    @GimatIn int,
+    @GimatOut int,
+    @TakhfifIn int,
+    @TakhfifOut int,
+    @DateAz datetime,
+    @DateTa datetime,
+    @DateAzstr nvarchar(10),
+    @DateTastr nvarchar(10),
+    @Gimat1 bigint,
+    @Gimat2 bigint,
+    @Gimat3 bigint,
+    @Gimat4 bigint,
+    @Gimat5 bigint,
+    @Gimat6 bigint,
+    @Gimat7 bigint,
+    @Gimat8 bigint,
+    @Gimat9 bigint,
+    @Gimat10 bigint,
+    @Gimat11 bigint,
+    @Gimat12 bigint,
+    @Gimat13 bigint,
+    @Gimat14 bigint,
+    @Gimat15 bigint,
+    @Gimat16 bigint,
+    @Gimat17 bigint,
+    @Gimat18 bigint,
+    @Gimat19 bigint,
+    @Gimat20 bigint,
+    @Ostan nvarchar(20),
+    @Shahrestan nvarchar(20),
+    @Shahr nvarchar(20),
+    @SabtCode nvarchar(20),
+    @CodeEghtesadi nvarchar(20),
+    @CodeMeli nvarchar(20),
+    @FK_tbl_pyGadavelParametr1 int,
+    @FK_tbl_pyGadavelParametr2 int,
+    @FK_tbl_pyGadavelParametr3 int,
+    @FK_tbl_pyGadavelParametr4 int,
+    @MohasebeAvarez bit,
+    @CodeShahrOstan varchar(10),
+    @PishCodeShahrestan varchar(10),
+    @TypeCodeKharidForush int,
+    @MahiatCodeKharidForush int,
+    @EtebarMoshtari1 bigint,
+    @EtebarMoshtari2 bigint,
+    @FK_tbl_frSectorAddress int,
+    @FK_tbl_axUserLog int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axGroh WHERE GrohType = @GrohType AND Code_Groh = @Code_Groh)
+    BEGIN
+        UPDATE dbo.tbl_axGroh SET
+            FK_tbl_axCoding = @FK_tbl_axCoding,
+            FK_tbl_axMarkaz1 = @FK_tbl_axMarkaz1,
+            FK_tbl_axMarkaz2 = @FK_tbl_axMarkaz2,
+            FK_tbl_axMarkaz3 = @FK_tbl_axMarkaz3,
+            NameGroh = @NameGroh,
+            Rabet = @Rabet,
+            Masol = @Masol,
+            Adress1 = @Adress1,
+            Adress2 = @Adress2,
+            Adress3 = @Adress3,
+            Adress4 = @Adress4,
+            Tel1 = @Tel1,
+            Tel2 = @Tel2,
+            Tel3 = @Tel3,
+            Tel4 = @Tel4,
+            Mobile1 = @Mobile1,
+            Mobile2 = @Mobile2,
+            Faliat = @Faliat,
+            WebSait = @WebSait,
+            Email = @Email,
+            CodePosti = @CodePosti,
+            TypeHame = @TypeHame,
+            TypeFrosh = @TypeFrosh,
+            TypeKharid = @TypeKharid,
+            TypeDaryaft = @TypeDaryaft,
+            TypePardakht = @TypePardakht,
+            GimatIn = @GimatIn,
+            GimatOut = @GimatOut,
+            TakhfifIn = @TakhfifIn,
+            TakhfifOut = @TakhfifOut,
+            DateAz = @DateAz,
+            DateTa = @DateTa,
+            DateAzstr = @DateAzstr,
+            DateTastr = @DateTastr,
+            Gimat1 = @Gimat1,
+            Gimat2 = @Gimat2,
+            Gimat3 = @Gimat3,
+            Gimat4 = @Gimat4,
+            Gimat5 = @Gimat5,
+            Gimat6 = @Gimat6,
+            Gimat7 = @Gimat7,
+            Gimat8 = @Gimat8,
+            Gimat9 = @Gimat9,
+            Gimat10 = @Gimat10,
+            Gimat11 = @Gimat11,
+            Gimat12 = @Gimat12,
+            Gimat13 = @Gimat13,
+            Gimat14 = @Gimat14,
+            Gimat15 = @Gimat15,
+            Gimat16 = @Gimat16,
+            Gimat17 = @Gimat17,
+            Gimat18 = @Gimat18,
+            Gimat19 = @Gimat19,
+            Gimat20 = @Gimat20,
+            Ostan = @Ostan,
+            Shahrestan = @Shahrestan,
+            Shahr = @Shahr,
+            SabtCode = @SabtCode,
+            CodeEghtesadi = @CodeEghtesadi,
+            CodeMeli = @CodeMeli,
+            FK_tbl_pyGadavelParametr1 = @FK_tbl_pyGadavelParametr1,
+            FK_tbl_pyGadavelParametr2 = @FK_tbl_pyGadavelParametr2,
+            FK_tbl_pyGadavelParametr3 = @FK_tbl_pyGadavelParametr3,
+            FK_tbl_pyGadavelParametr4 = @FK_tbl_pyGadavelParametr4,
+            MohasebeAvarez = @MohasebeAvarez,
+            CodeShahrOstan = @CodeShahrOstan,
+            PishCodeShahrestan = @PishCodeShahrestan,
+            TypeCodeKharidForush = @TypeCodeKharidForush,
+            MahiatCodeKharidForush = @MahiatCodeKharidForush,
+            EtebarMoshtari1 = @EtebarMoshtari1,
+            EtebarMoshtari2 = @EtebarMoshtari2,
+            FK_tbl_frSectorAddress = @FK_tbl_frSectorAddress
+        WHERE GrohType = @GrohType AND Code_Groh = @Code_Groh;
+        INSERT INTO dbo.tbl_axUserLogCodeGroh (FK_tbl_axUserLog, FK_tbl_axGroh, GrohType, AmaliatType)
+        VALUES (@FK_tbl_axUserLog, @Code_Groh, @GrohType, 1);
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axGroh (
+            GrohType, Code_Groh, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, NameGroh, Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, TypeHame, TypeFrosh, TypeKharid, TypeDaryaft, TypePardakht, GimatIn, GimatOut, TakhfifIn, TakhfifOut, DateAz, DateTa, DateAzstr, DateTastr, Gimat1, Gimat2, Gimat3, Gimat4, Gimat5, Gimat6, Gimat7, Gimat8, Gimat9, Gimat10, Gimat11, Gimat12, Gimat13, Gimat14, Gimat15, Gimat16, Gimat17, Gimat18, Gimat19, Gimat20, Ostan, Shahrestan, Shahr, SabtCode, CodeEghtesadi, CodeMeli, FK_tbl_pyGadavelParametr1, FK_tbl_pyGadavelParametr2, FK_tbl_pyGadavelParametr3, FK_tbl_pyGadavelParametr4, MohasebeAvarez, CodeShahrOstan, PishCodeShahrestan, TypeCodeKharidForush, MahiatCodeKharidForush, EtebarMoshtari1, EtebarMoshtari2, FK_tbl_frSectorAddress)
+        VALUES (@GrohType, @Code_Groh, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @NameGroh, @Rabet, @Masol, @Adress1, @Adress2, @Adress3, @Adress4, @Tel1, @Tel2, @Tel3, @Tel4, @Mobile1, @Mobile2, @Faliat, @WebSait, @Email, @CodePosti, @TypeHame, @TypeFrosh, @TypeKharid, @TypeDaryaft, @TypePardakht, @GimatIn, @GimatOut, @TakhfifIn, @TakhfifOut, @DateAz, @DateTa, @DateAzstr, @DateTastr, @Gimat1, @Gimat2, @Gimat3, @Gimat4, @Gimat5, @Gimat6, @Gimat7, @Gimat8, @Gimat9, @Gimat10, @Gimat11, @Gimat12, @Gimat13, @Gimat14, @Gimat15, @Gimat16, @Gimat17, @Gimat18, @Gimat19, @Gimat20, @Ostan, @Shahrestan, @Shahr, @SabtCode, @CodeEghtesadi, @CodeMeli, @FK_tbl_pyGadavelParametr1, @FK_tbl_pyGadavelParametr2, @FK_tbl_pyGadavelParametr3, @FK_tbl_pyGadavelParametr4, @MohasebeAvarez, @CodeShahrOstan, @PishCodeShahrestan, @TypeCodeKharidForush, @MahiatCodeKharidForush, @EtebarMoshtari1, @EtebarMoshtari2, @FK_tbl_frSectorAddress);
+        INSERT INTO dbo.tbl_axUserLogCodeGroh (FK_tbl_axUserLog, FK_tbl_axGroh, GrohType, AmaliatType)
+        VALUES (@FK_tbl_axUserLog, @Code_Groh, @GrohType, 0);
+    END
+END
+GO
+
+-- The groups of a type, by code; a name narrows them (axGrohComponentDB: the group lists and
+-- the report DataSets' sp_tbl_axGrohSgl1.. and sp_tbl_axGrohLst1.. tables).
+CREATE PROCEDURE dbo.sp_tbl_axGrohLst
+    @GrohType int, @NameGroh nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axGroh
+    WHERE GrohType = @GrohType AND (@NameGroh IS NULL OR NameGroh LIKE N'%' + @NameGroh + N'%')
+    ORDER BY Code_Groh;
+END
+GO
+
+-- One group by type and code; either left out matches all (axGrohComponentDB.Groh1Load...).
+CREATE PROCEDURE dbo.sp_tbl_axGrohSgl
+    @GrohType int = NULL, @Code_Groh nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axGroh
+    WHERE (@GrohType IS NULL OR GrohType = @GrohType) AND (@Code_Groh IS NULL OR Code_Groh = @Code_Groh)
+    ORDER BY GrohType, Code_Groh;
+END
+GO
+
+-- Every group, the newest first (axGrohComponentDB.GrohLoadALLDESC).
+CREATE PROCEDURE dbo.sp_tbl_axGrohDESCLst
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axGroh ORDER BY SN_tbl_axGroh DESC;
+END
+GO
+
+-- Deletes a group by type and code and logs it (axGrohComponentDB.GrohDelete).
+CREATE PROCEDURE dbo.sp_tbl_axGrohDel
+    @GrohType int, @Code_Groh nvarchar(50), @FK_tbl_axUserLog int
+AS
+BEGIN
+    DELETE FROM dbo.tbl_axGroh WHERE GrohType = @GrohType AND Code_Groh = @Code_Groh;
+    INSERT INTO dbo.tbl_axUserLogCodeGroh (FK_tbl_axUserLog, FK_tbl_axGroh, GrohType, AmaliatType)
+    VALUES (@FK_tbl_axUserLog, @Code_Groh, @GrohType, 2);
+END
+GO
+
+-- Deletes every group of a type (axGrohComponentDB: the year's group copies).
+CREATE PROCEDURE dbo.sp_tbl_axGrohDelAll
+    @GrohType int
+AS
+BEGIN
+    DELETE FROM dbo.tbl_axGroh WHERE GrohType = @GrohType;
+END
+GO
+
+-- @State 1 when a group of that type already has the code, else 0 (axGrohComponentDB.CheckCodeGroh).
+CREATE PROCEDURE dbo.sp_tbl_axGrohCheckCode
+    @State int OUTPUT, @Code_Groh nvarchar(20), @GrohType int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axGroh WHERE GrohType = @GrohType AND Code_Groh = @Code_Groh)
+        SET @State = 1;
+    ELSE
+        SET @State = 0;
+END
+GO
+
