@@ -1769,3 +1769,348 @@ BEGIN
 END
 GO
 
+-- The voucher lines (axArticleSanadComponentDB and the accounting reports); the key comes back
+-- through @@IDENTITY, a deleted line keeps its row with IsDeletedArticle = 1.
+IF OBJECT_ID(N'dbo.tbl_axArticleSanad', N'U') IS NULL
+CREATE TABLE dbo.tbl_axArticleSanad (
+    SN_tbl_axArticleSanad int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axArticleSanad PRIMARY KEY,
+    FK_tbl_axHeaderSanad int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_FK_tbl_axHeaderSanad DEFAULT (0),
+    Radif_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_Radif_ArticleSanad DEFAULT (0),
+    CodeHesab_ArticleSanad nvarchar(50) NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeHesab_ArticleSanad DEFAULT (N''),
+    CodeKala_ArticleSanad nvarchar(50) NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeKala_ArticleSanad DEFAULT (N''),
+    CodeMarkaz1_ArticleSanad nvarchar(50) NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeMarkaz1_ArticleSanad DEFAULT (N''),
+    CodeMarkaz2_ArticleSanad nvarchar(50) NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeMarkaz2_ArticleSanad DEFAULT (N''),
+    CodeMarkaz3_ArticleSanad nvarchar(50) NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeMarkaz3_ArticleSanad DEFAULT (N''),
+    CodeArz_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_CodeArz_ArticleSanad DEFAULT (0),
+    Sharh_ArticleSanad nvarchar(200) NULL,
+    NumAtf_ArticleSanad nvarchar(25) NULL CONSTRAINT DF_tbl_axArticleSanad_NumAtf_ArticleSanad DEFAULT (N''),
+    DateAtf_ArticleSanad datetime NULL,
+    DateAtf_ArticleSanadstr nvarchar(10) NULL CONSTRAINT DF_tbl_axArticleSanad_DateAtf_ArticleSanadstr DEFAULT (N''),
+    Tedad1_ArticleSanad float NOT NULL CONSTRAINT DF_tbl_axArticleSanad_Tedad1_ArticleSanad DEFAULT (0),
+    Tedad2_ArticleSanad float NOT NULL CONSTRAINT DF_tbl_axArticleSanad_Tedad2_ArticleSanad DEFAULT (0),
+    Tedad1_ArticleSanadstr nvarchar(50) NULL,
+    Tedad2_ArticleSanadstr nvarchar(50) NULL,
+    MabBedehkar_ArticleSanad bigint NOT NULL CONSTRAINT DF_tbl_axArticleSanad_MabBedehkar_ArticleSanad DEFAULT (0),
+    MabBestankar_ArticleSanad bigint NOT NULL CONSTRAINT DF_tbl_axArticleSanad_MabBestankar_ArticleSanad DEFAULT (0),
+    ArzMabBedehkar float NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ArzMabBedehkar DEFAULT (0),
+    ArzMabBestankar float NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ArzMabBestankar DEFAULT (0),
+    Tashkis nvarchar(1) NULL CONSTRAINT DF_tbl_axArticleSanad_Tashkis DEFAULT (N''),
+    ArzMablagStr nvarchar(30) NULL,
+    ArzeshArz float NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ArzeshArz DEFAULT (0),
+    ArzeshArzStr varchar(30) NULL,
+    IsDeletedArticle bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsDeletedArticle DEFAULT (0),
+    FK_tbl_axFaktorHead int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_FK_tbl_axFaktorHead DEFAULT (0),
+    FK_tbl_IvAnbarList int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_FK_tbl_IvAnbarList DEFAULT (0),
+    IsFaktorSodorSanad bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsFaktorSodorSanad DEFAULT (0),
+    IsAnbarSodorSanad bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsAnbarSodorSanad DEFAULT (0),
+    ControlArticle bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ControlArticle DEFAULT (0),
+    ControlArticleType int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ControlArticleType DEFAULT (0)
+)
+GO
+
+-- The cheques recorded on an account's voucher lines (the reference number and date of the
+-- line), one row per cheque number: CountCheck is the number of lines that name it (odd while
+-- the cheque is open, even once it is settled), Mablag its amount. @DateCheck and @MablagCheck
+-- are the search text of the list, matched against the number, the date and the amount
+-- (axCheckNumDateComponentDB.ReturnAllCheck, frmCheckListNumDate).
+CREATE PROCEDURE dbo.sp_tbl_axCheckNumDateLst
+    @FK_tbl_axCoding nvarchar(20), @AsnadType int, @DateCheck nvarchar(50), @MablagCheck bigint
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.CodeHesab_ArticleSanad AS FK_tbl_axCoding,
+           a.NumAtf_ArticleSanad AS NumCheck,
+           MAX(ISNULL(a.DateAtf_ArticleSanadstr, N'')) AS DateCheck,
+           CAST(MAX(ABS(a.MabBedehkar_ArticleSanad - a.MabBestankar_ArticleSanad)) AS bigint) AS Mablag,
+           COUNT(a.SN_tbl_axArticleSanad) AS CountCheck
+    FROM dbo.tbl_axArticleSanad a
+    WHERE a.IsDeletedArticle = 0
+      AND a.CodeHesab_ArticleSanad = @FK_tbl_axCoding
+      AND ISNULL(a.NumAtf_ArticleSanad, N'') <> N''
+      AND (ISNULL(@DateCheck, N'') = N''
+           OR a.NumAtf_ArticleSanad LIKE N'%' + @DateCheck + N'%'
+           OR a.DateAtf_ArticleSanadstr LIKE N'%' + @DateCheck + N'%'
+           OR (@MablagCheck <> 0 AND ABS(a.MabBedehkar_ArticleSanad - a.MabBestankar_ArticleSanad) = @MablagCheck))
+    GROUP BY a.CodeHesab_ArticleSanad, a.NumAtf_ArticleSanad
+    ORDER BY a.NumAtf_ArticleSanad;
+END
+GO
+
+-- The date and amount of a cheque number on an account, from its newest voucher line
+-- (axCheckNumDateComponentDB.ReturnCheckProperties, the voucher form's cheque column).
+CREATE PROCEDURE dbo.sp_tbl_axCheckNumDateProperties
+    @FK_tbl_axCoding nvarchar(20), @NumCheck nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 a.NumAtf_ArticleSanad AS NumCheck,
+           ISNULL(a.DateAtf_ArticleSanadstr, N'') AS DateCheck,
+           CAST(ABS(a.MabBedehkar_ArticleSanad - a.MabBestankar_ArticleSanad) AS bigint) AS Mablag
+    FROM dbo.tbl_axArticleSanad a
+    WHERE a.IsDeletedArticle = 0 AND a.CodeHesab_ArticleSanad = @FK_tbl_axCoding AND a.NumAtf_ArticleSanad = @NumCheck
+    ORDER BY a.SN_tbl_axArticleSanad DESC;
+END
+GO
+
+-- The report rows of the account turnover kept for printing, by temporary code
+-- (axGardeshComponentDB.SaveGardeshtmpArticle, LoadAllForPrint).
+IF OBJECT_ID(N'dbo.tbl_tmpArticleSanad', N'U') IS NULL
+CREATE TABLE dbo.tbl_tmpArticleSanad (
+    SN_tbl_tmpArticleSanad int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_tmpArticleSanad PRIMARY KEY,
+    tmpCode nvarchar(50) NULL,
+    CodeArz_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_CodeArz_ArticleSanad DEFAULT (0),
+    CodeHesab_ArticleSanad nvarchar(50) NULL,
+    CodeKala_ArticleSanad nvarchar(50) NULL,
+    CodeMarkaz1_ArticleSanad nvarchar(50) NULL,
+    CodeMarkaz2_ArticleSanad nvarchar(50) NULL,
+    CodeMarkaz3_ArticleSanad nvarchar(50) NULL,
+    DateAtf_ArticleSanad nvarchar(50) NULL,
+    MabBedehkar_ArticleSanad bigint NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_MabBedehkar_ArticleSanad DEFAULT (0),
+    MabBestankar_ArticleSanad bigint NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_MabBestankar_ArticleSanad DEFAULT (0),
+    NumAtf_ArticleSanad nvarchar(25) NULL,
+    Radif_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Radif_ArticleSanad DEFAULT (0),
+    Sharh_ArticleSanad nvarchar(200) NULL,
+    Tedad1_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Tedad1_ArticleSanad DEFAULT (0),
+    Tedad2_ArticleSanad int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Tedad2_ArticleSanad DEFAULT (0),
+    Date_Sanad nvarchar(50) NULL,
+    Num_Atf int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Num_Atf DEFAULT (0),
+    Num_Peivast int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Num_Peivast DEFAULT (0),
+    Num_Sanad int NOT NULL CONSTRAINT DF_tbl_tmpArticleSanad_Num_Sanad DEFAULT (0)
+)
+GO
+CREATE PROCEDURE dbo.sp_tbl_tmpGardeshArticleIns
+    @CodeArz_ArticleSanad int, @CodeHesab_ArticleSanad nvarchar(50), @tmpCode nvarchar(50),
+    @CodeKala_ArticleSanad nvarchar(50), @CodeMarkaz1_ArticleSanad nvarchar(50), @CodeMarkaz2_ArticleSanad nvarchar(50),
+    @CodeMarkaz3_ArticleSanad nvarchar(50), @DateAtf_ArticleSanad nvarchar(50), @MabBedehkar_ArticleSanad bigint,
+    @MabBestankar_ArticleSanad bigint, @NumAtf_ArticleSanad nvarchar(25), @Radif_ArticleSanad int,
+    @Sharh_ArticleSanad nvarchar(200), @Tedad1_ArticleSanad int, @Tedad2_ArticleSanad int, @Date_Sanad nvarchar(50),
+    @Num_Atf int, @Num_Peivast int, @Num_Sanad int
+AS
+BEGIN
+    INSERT INTO dbo.tbl_tmpArticleSanad
+        (tmpCode, CodeArz_ArticleSanad, CodeHesab_ArticleSanad, CodeKala_ArticleSanad, CodeMarkaz1_ArticleSanad,
+         CodeMarkaz2_ArticleSanad, CodeMarkaz3_ArticleSanad, DateAtf_ArticleSanad, MabBedehkar_ArticleSanad,
+         MabBestankar_ArticleSanad, NumAtf_ArticleSanad, Radif_ArticleSanad, Sharh_ArticleSanad, Tedad1_ArticleSanad,
+         Tedad2_ArticleSanad, Date_Sanad, Num_Atf, Num_Peivast, Num_Sanad)
+    VALUES
+        (@tmpCode, @CodeArz_ArticleSanad, @CodeHesab_ArticleSanad, @CodeKala_ArticleSanad, @CodeMarkaz1_ArticleSanad,
+         @CodeMarkaz2_ArticleSanad, @CodeMarkaz3_ArticleSanad, @DateAtf_ArticleSanad, @MabBedehkar_ArticleSanad,
+         @MabBestankar_ArticleSanad, @NumAtf_ArticleSanad, @Radif_ArticleSanad, @Sharh_ArticleSanad, @Tedad1_ArticleSanad,
+         @Tedad2_ArticleSanad, @Date_Sanad, @Num_Atf, @Num_Peivast, @Num_Sanad);
+END
+GO
+
+-- The current accounts (bank accounts) by code (axJariComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axJari', N'U') IS NULL
+CREATE TABLE dbo.tbl_axJari (
+    SN_tbl_axJari int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axJari PRIMARY KEY,
+    Code_Jari int NOT NULL CONSTRAINT DF_tbl_axJari_Code_Jari DEFAULT (0),
+    NameJari nvarchar(50) NULL,
+    Shobe nvarchar(50) NULL,
+    CodeBank int NOT NULL CONSTRAINT DF_tbl_axJari_CodeBank DEFAULT (0),
+    CodeHesab nvarchar(20) NULL,
+    Markaz1 nvarchar(20) NULL,
+    Markaz2 nvarchar(20) NULL,
+    Markaz3 nvarchar(20) NULL,
+    IsJariArz bit NOT NULL CONSTRAINT DF_tbl_axJari_IsJariArz DEFAULT (0)
+)
+GO
+-- Saves an account by code: updates it, else adds it; the key comes back in @SN_tbl_axJari.
+CREATE PROCEDURE dbo.sp_tbl_axJariIns
+    @SN_tbl_axJari int OUTPUT, @Code_Jari int, @CodeBank int, @CodeHesab nvarchar(20), @Markaz1 nvarchar(20),
+    @Markaz2 nvarchar(20), @Markaz3 nvarchar(20), @IsJariArz bit, @NameJari nvarchar(50), @Shobe nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axJari WHERE Code_Jari = @Code_Jari)
+    BEGIN
+        UPDATE dbo.tbl_axJari
+        SET CodeBank = @CodeBank, CodeHesab = @CodeHesab, Markaz1 = @Markaz1, Markaz2 = @Markaz2, Markaz3 = @Markaz3,
+            IsJariArz = @IsJariArz, NameJari = @NameJari, Shobe = @Shobe
+        WHERE Code_Jari = @Code_Jari;
+        SELECT @SN_tbl_axJari = MIN(SN_tbl_axJari) FROM dbo.tbl_axJari WHERE Code_Jari = @Code_Jari;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axJari (Code_Jari, CodeBank, CodeHesab, Markaz1, Markaz2, Markaz3, IsJariArz, NameJari, Shobe)
+        VALUES (@Code_Jari, @CodeBank, @CodeHesab, @Markaz1, @Markaz2, @Markaz3, @IsJariArz, @NameJari, @Shobe);
+        SET @SN_tbl_axJari = SCOPE_IDENTITY();
+    END
+END
+GO
+-- The accounts whose name holds the text, by code (axJariComponentDB.LoadAllJari).
+CREATE PROCEDURE dbo.sp_tbl_axJariLst
+    @NameJari nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axJari
+    WHERE @NameJari IS NULL OR NameJari LIKE N'%' + @NameJari + N'%'
+    ORDER BY Code_Jari;
+END
+GO
+-- One account by code (axJariComponentDB.LoadJari).
+CREATE PROCEDURE dbo.sp_tbl_axJariSql
+    @Code_Jari int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axJari WHERE Code_Jari = @Code_Jari;
+END
+GO
+
+-- The reports whose filter form opens first (axSelectFilterReportComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axSelectFilterReport', N'U') IS NULL
+CREATE TABLE dbo.tbl_axSelectFilterReport (
+    SN_tbl_axSelectFilterReport int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axSelectFilterReport PRIMARY KEY,
+    NameFile nvarchar(200) NULL
+)
+GO
+CREATE PROCEDURE dbo.sp_tbl_axSelectFilterReportIns
+    @NameFile nvarchar(50)
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM dbo.tbl_axSelectFilterReport WHERE NameFile = @NameFile)
+        INSERT INTO dbo.tbl_axSelectFilterReport (NameFile) VALUES (@NameFile);
+END
+GO
+
+-- The information card of a code (address, phones, prices...) by code and code type
+-- (axInformCodeComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axInformCode', N'U') IS NULL
+CREATE TABLE dbo.tbl_axInformCode (
+    SN_tbl_axInformCode int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axInformCode PRIMARY KEY,
+    CodeInform nvarchar(20) NULL,
+    CodeInformType nvarchar(20) NULL,
+    FK_tbl_axCoding nvarchar(20) NULL,
+    FK_tbl_axMarkaz1 nvarchar(20) NULL,
+    FK_tbl_axMarkaz2 nvarchar(20) NULL,
+    FK_tbl_axMarkaz3 nvarchar(20) NULL,
+    CodeEghtesadi nvarchar(50) NULL,
+    SabtCode nvarchar(50) NULL,
+    Rabet nvarchar(50) NULL,
+    Masol nvarchar(50) NULL,
+    Adress1 nvarchar(200) NULL,
+    Adress2 nvarchar(200) NULL,
+    Adress3 nvarchar(200) NULL,
+    Adress4 nvarchar(200) NULL,
+    Tel1 nvarchar(50) NULL,
+    Tel2 nvarchar(50) NULL,
+    Tel3 nvarchar(50) NULL,
+    Tel4 nvarchar(50) NULL,
+    Mobile1 nvarchar(50) NULL,
+    Mobile2 nvarchar(50) NULL,
+    Faliat nvarchar(50) NULL,
+    WebSait nvarchar(100) NULL,
+    Email nvarchar(50) NULL,
+    CodePosti nvarchar(50) NULL,
+    TypeHame bit NOT NULL CONSTRAINT DF_tbl_axInformCode_TypeHame DEFAULT (0),
+    TypeFrosh bit NOT NULL CONSTRAINT DF_tbl_axInformCode_TypeFrosh DEFAULT (0),
+    TypeKharid bit NOT NULL CONSTRAINT DF_tbl_axInformCode_TypeKharid DEFAULT (0),
+    TypeDaryaft bit NOT NULL CONSTRAINT DF_tbl_axInformCode_TypeDaryaft DEFAULT (0),
+    TypePardakht bit NOT NULL CONSTRAINT DF_tbl_axInformCode_TypePardakht DEFAULT (0),
+    GimatIn int NOT NULL CONSTRAINT DF_tbl_axInformCode_GimatIn DEFAULT (0),
+    GimatOut int NOT NULL CONSTRAINT DF_tbl_axInformCode_GimatOut DEFAULT (0),
+    TakhfifIn int NOT NULL CONSTRAINT DF_tbl_axInformCode_TakhfifIn DEFAULT (0),
+    TakhfifOut int NOT NULL CONSTRAINT DF_tbl_axInformCode_TakhfifOut DEFAULT (0),
+    DateAz datetime NULL,
+    DateTa datetime NULL,
+    DateAzstr nvarchar(10) NULL,
+    DateTastr nvarchar(10) NULL,
+    Gimat1 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat1 DEFAULT (0),
+    Gimat2 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat2 DEFAULT (0),
+    Gimat3 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat3 DEFAULT (0),
+    Gimat4 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat4 DEFAULT (0),
+    Gimat5 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat5 DEFAULT (0),
+    Gimat6 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat6 DEFAULT (0),
+    Gimat7 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat7 DEFAULT (0),
+    Gimat8 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat8 DEFAULT (0),
+    Gimat9 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat9 DEFAULT (0),
+    Gimat10 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat10 DEFAULT (0),
+    Gimat11 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat11 DEFAULT (0),
+    Gimat12 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat12 DEFAULT (0),
+    Gimat13 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat13 DEFAULT (0),
+    Gimat14 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat14 DEFAULT (0),
+    Gimat15 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat15 DEFAULT (0),
+    Gimat16 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat16 DEFAULT (0),
+    Gimat17 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat17 DEFAULT (0),
+    Gimat18 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat18 DEFAULT (0),
+    Gimat19 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat19 DEFAULT (0),
+    Gimat20 bigint NOT NULL CONSTRAINT DF_tbl_axInformCode_Gimat20 DEFAULT (0),
+    Ostan nvarchar(20) NULL,
+    Shahrestan nvarchar(20) NULL,
+    Shahr nvarchar(20) NULL,
+    CodeMeli nvarchar(20) NULL
+)
+GO
+
+-- Saves a code's card: replaces the card of that code and type, else adds it (axInformCodeComponentDB.InsertInformCode).
+CREATE PROCEDURE dbo.sp_tbl_axInformCodeIns
+    @CodeInform nvarchar(20),
+    @CodeInformType nvarchar(20),
+    @FK_tbl_axCoding nvarchar(20),
+    @FK_tbl_axMarkaz1 nvarchar(20),
+    @FK_tbl_axMarkaz2 nvarchar(20),
+    @FK_tbl_axMarkaz3 nvarchar(20),
+    @CodeEghtesadi nvarchar(50),
+    @SabtCode nvarchar(50),
+    @Rabet nvarchar(50),
+    @Masol nvarchar(50),
+    @Adress1 nvarchar(200),
+    @Adress2 nvarchar(200),
+    @Adress3 nvarchar(200),
+    @Adress4 nvarchar(200),
+    @Tel1 nvarchar(50),
+    @Tel2 nvarchar(50),
+    @Tel3 nvarchar(50),
+    @Tel4 nvarchar(50),
+    @Mobile1 nvarchar(50),
+    @Mobile2 nvarchar(50),
+    @Faliat nvarchar(50),
+    @WebSait nvarchar(100),
+    @Email nvarchar(50),
+    @CodePosti nvarchar(50),
+    @TypeHame bit,
+    @TypeFrosh bit,
+    @TypeKharid bit,
+    @TypeDaryaft bit,
+    @TypePardakht bit,
+    @GimatIn int,
+    @GimatOut int,
+    @TakhfifIn int,
+    @TakhfifOut int,
+    @DateAz datetime,
+    @DateTa datetime,
+    @DateAzstr nvarchar(10),
+    @DateTastr nvarchar(10),
+    @Gimat1 bigint,
+    @Gimat2 bigint,
+    @Gimat3 bigint,
+    @Gimat4 bigint,
+    @Gimat5 bigint,
+    @Gimat6 bigint,
+    @Gimat7 bigint,
+    @Gimat8 bigint,
+    @Gimat9 bigint,
+    @Gimat10 bigint,
+    @Gimat11 bigint,
+    @Gimat12 bigint,
+    @Gimat13 bigint,
+    @Gimat14 bigint,
+    @Gimat15 bigint,
+    @Gimat16 bigint,
+    @Gimat17 bigint,
+    @Gimat18 bigint,
+    @Gimat19 bigint,
+    @Gimat20 bigint,
+    @Ostan nvarchar(20),
+    @Shahrestan nvarchar(20),
+    @Shahr nvarchar(20),
+    @CodeMeli nvarchar(20)
+AS
+BEGIN
+    DELETE FROM dbo.tbl_axInformCode WHERE CodeInform = @CodeInform AND CodeInformType = @CodeInformType;
+    INSERT INTO dbo.tbl_axInformCode (CodeInform, CodeInformType, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, CodeEghtesadi, SabtCode, Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, TypeHame, TypeFrosh, TypeKharid, TypeDaryaft, TypePardakht, GimatIn, GimatOut, TakhfifIn, TakhfifOut, DateAz, DateTa, DateAzstr, DateTastr, Gimat1, Gimat2, Gimat3, Gimat4, Gimat5, Gimat6, Gimat7, Gimat8, Gimat9, Gimat10, Gimat11, Gimat12, Gimat13, Gimat14, Gimat15, Gimat16, Gimat17, Gimat18, Gimat19, Gimat20, Ostan, Shahrestan, Shahr, CodeMeli)
+    VALUES (@CodeInform, @CodeInformType, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @CodeEghtesadi, @SabtCode, @Rabet, @Masol, @Adress1, @Adress2, @Adress3, @Adress4, @Tel1, @Tel2, @Tel3, @Tel4, @Mobile1, @Mobile2, @Faliat, @WebSait, @Email, @CodePosti, @TypeHame, @TypeFrosh, @TypeKharid, @TypeDaryaft, @TypePardakht, @GimatIn, @GimatOut, @TakhfifIn, @TakhfifOut, @DateAz, @DateTa, @DateAzstr, @DateTastr, @Gimat1, @Gimat2, @Gimat3, @Gimat4, @Gimat5, @Gimat6, @Gimat7, @Gimat8, @Gimat9, @Gimat10, @Gimat11, @Gimat12, @Gimat13, @Gimat14, @Gimat15, @Gimat16, @Gimat17, @Gimat18, @Gimat19, @Gimat20, @Ostan, @Shahrestan, @Shahr, @CodeMeli);
+END
+GO
+
