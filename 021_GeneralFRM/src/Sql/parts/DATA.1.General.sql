@@ -2114,3 +2114,87 @@ BEGIN
 END
 GO
 
+-- The stage number each document-state role stands at (axStateDataFormRoleClassComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axStateDataFormRoleClass', N'U') IS NULL
+CREATE TABLE dbo.tbl_axStateDataFormRoleClass (
+    SN_tbl_axStateDataFormRoleClass int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axStateDataFormRoleClass PRIMARY KEY,
+    StateDataFormRole nvarchar(200) NULL,
+    NumberMarhale int NOT NULL CONSTRAINT DF_tbl_axStateDataFormRoleClass_NumberMarhale DEFAULT (0)
+)
+GO
+
+-- Saves a document's approval states (four stages: state, user, comments, date): updates the
+-- row with the key given, else adds one; the key comes back in @SN_tbl_StateDataFormClass
+-- (StateDataFormClassComponentDB.InsertStateDataForm).
+CREATE PROCEDURE dbo.sp_tbl_StateDataFormClassIns
+    @SN_tbl_StateDataFormClass int OUTPUT,
+    @Sharh1 nvarchar(250), @Sharh2 nvarchar(250), @Sharh3 nvarchar(250), @Sharh4 nvarchar(250),
+    @State1 int, @State2 int, @State3 int, @State4 int,
+    @FK_tbl_Karbar1 int, @FK_tbl_Karbar2 int, @FK_tbl_Karbar3 int, @FK_tbl_Karbar4 int,
+    @Tozihat1 nvarchar(250), @Tozihat2 nvarchar(250), @Tozihat3 nvarchar(250), @Tozihat4 nvarchar(250),
+    @DateAction1 datetime, @DateAction1Str varchar(20), @DateAction2 datetime, @DateAction2Str varchar(20),
+    @DateAction3 datetime, @DateAction3Str varchar(20), @DateAction4 datetime, @DateAction4Str varchar(20)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_StateDataFormClass WHERE SN_tbl_StateDataFormClass = @SN_tbl_StateDataFormClass)
+        UPDATE dbo.tbl_StateDataFormClass
+        SET Sharh1 = @Sharh1, Sharh2 = @Sharh2, Sharh3 = @Sharh3, Sharh4 = @Sharh4,
+            State1 = @State1, State2 = @State2, State3 = @State3, State4 = @State4,
+            FK_tbl_Karbar1 = @FK_tbl_Karbar1, FK_tbl_Karbar2 = @FK_tbl_Karbar2, FK_tbl_Karbar3 = @FK_tbl_Karbar3, FK_tbl_Karbar4 = @FK_tbl_Karbar4,
+            Tozihat1 = @Tozihat1, Tozihat2 = @Tozihat2, Tozihat3 = @Tozihat3, Tozihat4 = @Tozihat4,
+            DateAction1 = @DateAction1, DateAction1Str = @DateAction1Str, DateAction2 = @DateAction2, DateAction2Str = @DateAction2Str,
+            DateAction3 = @DateAction3, DateAction3Str = @DateAction3Str, DateAction4 = @DateAction4, DateAction4Str = @DateAction4Str
+        WHERE SN_tbl_StateDataFormClass = @SN_tbl_StateDataFormClass;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_StateDataFormClass
+            (Sharh1, Sharh2, Sharh3, Sharh4, State1, State2, State3, State4,
+             FK_tbl_Karbar1, FK_tbl_Karbar2, FK_tbl_Karbar3, FK_tbl_Karbar4, Tozihat1, Tozihat2, Tozihat3, Tozihat4,
+             DateAction1, DateAction1Str, DateAction2, DateAction2Str, DateAction3, DateAction3Str, DateAction4, DateAction4Str)
+        VALUES
+            (@Sharh1, @Sharh2, @Sharh3, @Sharh4, @State1, @State2, @State3, @State4,
+             @FK_tbl_Karbar1, @FK_tbl_Karbar2, @FK_tbl_Karbar3, @FK_tbl_Karbar4, @Tozihat1, @Tozihat2, @Tozihat3, @Tozihat4,
+             @DateAction1, @DateAction1Str, @DateAction2, @DateAction2Str, @DateAction3, @DateAction3Str, @DateAction4, @DateAction4Str);
+        SET @SN_tbl_StateDataFormClass = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- The payroll months locked against change, by date (pyLockAndUnlockDataComponentDB).
+IF OBJECT_ID(N'dbo.tbl_pyLockAndUnlockData', N'U') IS NULL
+CREATE TABLE dbo.tbl_pyLockAndUnlockData (
+    SN_tbl_pyLockAndUnlockData int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_pyLockAndUnlockData PRIMARY KEY,
+    DateLockAndUnlock datetime NOT NULL,
+    StateLockAndUnlock bit NOT NULL CONSTRAINT DF_tbl_pyLockAndUnlockData_StateLockAndUnlock DEFAULT (0)
+)
+GO
+
+-- The customers' zones: provinces and cities by code (axZoneCustomersComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axZoneCustomers', N'U') IS NULL
+CREATE TABLE dbo.tbl_axZoneCustomers (
+    SN_tbl_axZoneCustomers int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axZoneCustomers PRIMARY KEY,
+    CodeOstan varchar(10) NULL,
+    NameOstan nvarchar(50) NULL,
+    CodeShahr varchar(10) NULL,
+    NameShahr nvarchar(50) NULL
+)
+GO
+
+-- The account codes (prefixes, matched with LIKE) that hold fixed-asset groups
+-- (axVizheCodeGrohDaraeiComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axVizheCodeGrohDaraei', N'U') IS NULL
+CREATE TABLE dbo.tbl_axVizheCodeGrohDaraei (
+    SN_tbl_axVizheCodeGrohDaraei int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axVizheCodeGrohDaraei PRIMARY KEY,
+    FK_tbl_axCoding nvarchar(20) NULL
+)
+GO
+
+-- An order made from another order (axLinkSefareshatBySefareshatComponentDB).
+IF OBJECT_ID(N'dbo.tbl_axLinkSefareshatBySefareshat', N'U') IS NULL
+CREATE TABLE dbo.tbl_axLinkSefareshatBySefareshat (
+    SN_tbl_axLinkSefareshatBySefareshat int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axLinkSefareshatBySefareshat PRIMARY KEY,
+    FK_tbl_frSefareshatListBase int NOT NULL CONSTRAINT DF_tbl_axLinkSefareshatBySefareshat_FK_tbl_frSefareshatListBase DEFAULT (0),
+    FK_tbl_frSefareshatListTaget int NOT NULL CONSTRAINT DF_tbl_axLinkSefareshatBySefareshat_FK_tbl_frSefareshatListTaget DEFAULT (0)
+)
+GO
+
