@@ -2198,3 +2198,197 @@ CREATE TABLE dbo.tbl_axLinkSefareshatBySefareshat (
 )
 GO
 
+-- The code transfers (frmEnteghalCodHa, axEnteghalComponentDB): each procedure puts the "to"
+-- code (@Be...) in place of the "from" code (@Az...) in one kind of document; a pair the caller
+-- leaves out changes nothing. The row count is what the form reports.
+
+-- Voucher lines.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalArticleSanad
+    @AzCodeHesab nvarchar(30) = NULL, @BeCodeHesab nvarchar(30) = NULL, @AzCodeMarkaz1 nvarchar(30) = NULL, @BeCodeMarkaz1 nvarchar(30) = NULL, @AzCodeMarkaz2 nvarchar(30) = NULL, @BeCodeMarkaz2 nvarchar(30) = NULL, @AzCodeMarkaz3 nvarchar(30) = NULL, @BeCodeMarkaz3 nvarchar(30) = NULL, @AzCodeKala nvarchar(30) = NULL, @BeCodeKala nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeHesab IS NOT NULL AND @BeCodeHesab IS NOT NULL
+        UPDATE dbo.tbl_axArticleSanad SET CodeHesab_ArticleSanad = @BeCodeHesab WHERE CodeHesab_ArticleSanad = @AzCodeHesab;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axArticleSanad SET CodeMarkaz1_ArticleSanad = @BeCodeMarkaz1 WHERE CodeMarkaz1_ArticleSanad = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axArticleSanad SET CodeMarkaz2_ArticleSanad = @BeCodeMarkaz2 WHERE CodeMarkaz2_ArticleSanad = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axArticleSanad SET CodeMarkaz3_ArticleSanad = @BeCodeMarkaz3 WHERE CodeMarkaz3_ArticleSanad = @AzCodeMarkaz3;
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_axArticleSanad SET CodeKala_ArticleSanad = @BeCodeKala WHERE CodeKala_ArticleSanad = @AzCodeKala;
+END
+GO
+
+-- Invoice lines.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalArticleFaktor
+    @AzCodeKala nvarchar(30) = NULL, @BeCodeKala nvarchar(30) = NULL, @AzCodeMarkaz1 nvarchar(30) = NULL, @BeCodeMarkaz1 nvarchar(30) = NULL, @AzCodeMarkaz2 nvarchar(30) = NULL, @BeCodeMarkaz2 nvarchar(30) = NULL, @AzCodeMarkaz3 nvarchar(30) = NULL, @BeCodeMarkaz3 nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_axFaktorArticle SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorArticle SET FK_tbl_axMarkaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axMarkaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorArticle SET FK_tbl_axMarkaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axMarkaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorArticle SET FK_tbl_axMarkaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axMarkaz3 = @AzCodeMarkaz3;
+END
+GO
+
+-- Order lines.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalArticleSefaresat
+    @AzCodeKala nvarchar(30) = NULL, @BeCodeKala nvarchar(30) = NULL, @AzCodeMarkaz1 nvarchar(30) = NULL, @BeCodeMarkaz1 nvarchar(30) = NULL, @AzCodeMarkaz2 nvarchar(30) = NULL, @BeCodeMarkaz2 nvarchar(30) = NULL, @AzCodeMarkaz3 nvarchar(30) = NULL, @BeCodeMarkaz3 nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatArticle SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatArticle SET FK_tbl_axMarkaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axMarkaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatArticle SET FK_tbl_axMarkaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axMarkaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatArticle SET FK_tbl_axMarkaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axMarkaz3 = @AzCodeMarkaz3;
+END
+GO
+
+-- Warehouse document lines.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalArticleAnbar
+    @AzCodeKala nvarchar(30) = NULL, @BeCodeKala nvarchar(30) = NULL, @AzCodeMarkaz1 nvarchar(30) = NULL, @BeCodeMarkaz1 nvarchar(30) = NULL, @AzCodeMarkaz2 nvarchar(30) = NULL, @BeCodeMarkaz2 nvarchar(30) = NULL, @AzCodeMarkaz3 nvarchar(30) = NULL, @BeCodeMarkaz3 nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarArticle SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarArticle SET FK_tbl_axMarkaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axMarkaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarArticle SET FK_tbl_axMarkaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axMarkaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarArticle SET FK_tbl_axMarkaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axMarkaz3 = @AzCodeMarkaz3;
+END
+GO
+
+-- Bills of materials (the made item and its parts).
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalBOMAnbar
+    @AzCodeKala nvarchar(30) = NULL, @BeCodeKala nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarBOMList SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+    IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarBOMArticle SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+END
+GO
+
+-- Invoice headers: their groups 1 to 4.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalListFaktor
+    @AzCodeGroh1 nvarchar(30) = NULL, @BeCodeGroh1 nvarchar(30) = NULL, @AzCodeGroh2 nvarchar(30) = NULL, @BeCodeGroh2 nvarchar(30) = NULL, @AzCodeGroh3 nvarchar(30) = NULL, @BeCodeGroh3 nvarchar(30) = NULL, @AzCodeGroh4 nvarchar(40) = NULL, @BeCodeGroh4 nvarchar(40) = NULL
+AS
+BEGIN
+    IF @AzCodeGroh1 IS NOT NULL AND @BeCodeGroh1 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorHead SET FK_tbl_axGroh1 = @BeCodeGroh1 WHERE FK_tbl_axGroh1 = @AzCodeGroh1;
+    IF @AzCodeGroh2 IS NOT NULL AND @BeCodeGroh2 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorHead SET FK_tbl_axGroh2 = @BeCodeGroh2 WHERE FK_tbl_axGroh2 = @AzCodeGroh2;
+    IF @AzCodeGroh3 IS NOT NULL AND @BeCodeGroh3 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorHead SET FK_tbl_axGroh3 = @BeCodeGroh3 WHERE FK_tbl_axGroh3 = @AzCodeGroh3;
+    IF @AzCodeGroh4 IS NOT NULL AND @BeCodeGroh4 IS NOT NULL
+        UPDATE dbo.tbl_axFaktorHead SET FK_tbl_axGroh4 = @BeCodeGroh4 WHERE FK_tbl_axGroh4 = @AzCodeGroh4;
+END
+GO
+
+-- Order headers: their groups 1 to 4.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalListSefareshat
+    @AzCodeGroh1 nvarchar(30) = NULL, @BeCodeGroh1 nvarchar(30) = NULL, @AzCodeGroh2 nvarchar(30) = NULL, @BeCodeGroh2 nvarchar(30) = NULL, @AzCodeGroh3 nvarchar(30) = NULL, @BeCodeGroh3 nvarchar(30) = NULL, @AzCodeGroh4 nvarchar(40) = NULL, @BeCodeGroh4 nvarchar(40) = NULL
+AS
+BEGIN
+    IF @AzCodeGroh1 IS NOT NULL AND @BeCodeGroh1 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatList SET FK_tbl_axGroh1 = @BeCodeGroh1 WHERE FK_tbl_axGroh1 = @AzCodeGroh1;
+    IF @AzCodeGroh2 IS NOT NULL AND @BeCodeGroh2 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatList SET FK_tbl_axGroh2 = @BeCodeGroh2 WHERE FK_tbl_axGroh2 = @AzCodeGroh2;
+    IF @AzCodeGroh3 IS NOT NULL AND @BeCodeGroh3 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatList SET FK_tbl_axGroh3 = @BeCodeGroh3 WHERE FK_tbl_axGroh3 = @AzCodeGroh3;
+    IF @AzCodeGroh4 IS NOT NULL AND @BeCodeGroh4 IS NOT NULL
+        UPDATE dbo.tbl_frSefareshatList SET FK_tbl_axGroh4 = @BeCodeGroh4 WHERE FK_tbl_axGroh4 = @AzCodeGroh4;
+END
+GO
+
+-- Warehouse document headers: their groups 1 to 8.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalListAnbar
+    @AzCodeGroh1 nvarchar(30) = NULL, @BeCodeGroh1 nvarchar(30) = NULL, @AzCodeGroh2 nvarchar(30) = NULL, @BeCodeGroh2 nvarchar(30) = NULL, @AzCodeGroh3 nvarchar(30) = NULL, @BeCodeGroh3 nvarchar(30) = NULL, @AzCodeGroh4 nvarchar(30) = NULL, @BeCodeGroh4 nvarchar(30) = NULL, @AzCodeGroh5 nvarchar(30) = NULL, @BeCodeGroh5 nvarchar(30) = NULL, @AzCodeGroh6 nvarchar(30) = NULL, @BeCodeGroh6 nvarchar(30) = NULL, @AzCodeGroh7 nvarchar(30) = NULL, @BeCodeGroh7 nvarchar(30) = NULL, @AzCodeGroh8 nvarchar(30) = NULL, @BeCodeGroh8 nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeGroh1 IS NOT NULL AND @BeCodeGroh1 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh1 = @BeCodeGroh1 WHERE FK_tbl_axGroh1 = @AzCodeGroh1;
+    IF @AzCodeGroh2 IS NOT NULL AND @BeCodeGroh2 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh2 = @BeCodeGroh2 WHERE FK_tbl_axGroh2 = @AzCodeGroh2;
+    IF @AzCodeGroh3 IS NOT NULL AND @BeCodeGroh3 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh3 = @BeCodeGroh3 WHERE FK_tbl_axGroh3 = @AzCodeGroh3;
+    IF @AzCodeGroh4 IS NOT NULL AND @BeCodeGroh4 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh4 = @BeCodeGroh4 WHERE FK_tbl_axGroh4 = @AzCodeGroh4;
+    IF @AzCodeGroh5 IS NOT NULL AND @BeCodeGroh5 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh5 = @BeCodeGroh5 WHERE FK_tbl_axGroh5 = @AzCodeGroh5;
+    IF @AzCodeGroh6 IS NOT NULL AND @BeCodeGroh6 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh6 = @BeCodeGroh6 WHERE FK_tbl_axGroh6 = @AzCodeGroh6;
+    IF @AzCodeGroh7 IS NOT NULL AND @BeCodeGroh7 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh7 = @BeCodeGroh7 WHERE FK_tbl_axGroh7 = @AzCodeGroh7;
+    IF @AzCodeGroh8 IS NOT NULL AND @BeCodeGroh8 IS NOT NULL
+        UPDATE dbo.tbl_IvAnbarList SET FK_tbl_axGroh8 = @BeCodeGroh8 WHERE FK_tbl_axGroh8 = @AzCodeGroh8;
+END
+GO
+
+-- Cash document headers: their groups 1 to 4.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalListCash
+    @AzCodeGroh1 nvarchar(30) = NULL, @BeCodeGroh1 nvarchar(30) = NULL, @AzCodeGroh2 nvarchar(30) = NULL, @BeCodeGroh2 nvarchar(30) = NULL, @AzCodeGroh3 nvarchar(30) = NULL, @BeCodeGroh3 nvarchar(30) = NULL, @AzCodeGroh4 nvarchar(40) = NULL, @BeCodeGroh4 nvarchar(40) = NULL
+AS
+BEGIN
+    IF @AzCodeGroh1 IS NOT NULL AND @BeCodeGroh1 IS NOT NULL
+        UPDATE dbo.tbl_axCashList SET FK_tbl_axGroh1 = @BeCodeGroh1 WHERE FK_tbl_axGroh1 = @AzCodeGroh1;
+    IF @AzCodeGroh2 IS NOT NULL AND @BeCodeGroh2 IS NOT NULL
+        UPDATE dbo.tbl_axCashList SET FK_tbl_axGroh2 = @BeCodeGroh2 WHERE FK_tbl_axGroh2 = @AzCodeGroh2;
+    IF @AzCodeGroh3 IS NOT NULL AND @BeCodeGroh3 IS NOT NULL
+        UPDATE dbo.tbl_axCashList SET FK_tbl_axGroh3 = @BeCodeGroh3 WHERE FK_tbl_axGroh3 = @AzCodeGroh3;
+    IF @AzCodeGroh4 IS NOT NULL AND @BeCodeGroh4 IS NOT NULL
+        UPDATE dbo.tbl_axCashList SET FK_tbl_axGroh4 = @BeCodeGroh4 WHERE FK_tbl_axGroh4 = @AzCodeGroh4;
+END
+GO
+
+-- Cash document lines: the accounts and cost centres of each side.
+CREATE PROCEDURE dbo.sp_tbl_axEnteghalArticleCash
+    @AzCodeHesab nvarchar(30) = NULL, @BeCodeHesab nvarchar(30) = NULL, @AzCodeMarkaz1 nvarchar(30) = NULL, @BeCodeMarkaz1 nvarchar(30) = NULL, @AzCodeMarkaz2 nvarchar(30) = NULL, @BeCodeMarkaz2 nvarchar(30) = NULL, @AzCodeMarkaz3 nvarchar(30) = NULL, @BeCodeMarkaz3 nvarchar(30) = NULL
+AS
+BEGIN
+    IF @AzCodeHesab IS NOT NULL AND @BeCodeHesab IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_HesabMabda = @BeCodeHesab WHERE FK_tbl_HesabMabda = @AzCodeHesab;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMabdaMarkaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axGrohMabdaMarkaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMabdaMarkaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axGrohMabdaMarkaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMabdaMarkaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axGrohMabdaMarkaz3 = @AzCodeMarkaz3;
+    IF @AzCodeHesab IS NOT NULL AND @BeCodeHesab IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_HesabMagsad = @BeCodeHesab WHERE FK_tbl_HesabMagsad = @AzCodeHesab;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMagsadMarkaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axGrohMagsadMarkaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMagsadMarkaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axGrohMagsadMarkaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohMagsadMarkaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axGrohMagsadMarkaz3 = @AzCodeMarkaz3;
+    IF @AzCodeHesab IS NOT NULL AND @BeCodeHesab IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_HesabVaset1 = @BeCodeHesab WHERE FK_tbl_HesabVaset1 = @AzCodeHesab;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset1Markaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axGrohVaset1Markaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset1Markaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axGrohVaset1Markaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset1Markaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axGrohVaset1Markaz3 = @AzCodeMarkaz3;
+    IF @AzCodeHesab IS NOT NULL AND @BeCodeHesab IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_HesabVaset2 = @BeCodeHesab WHERE FK_tbl_HesabVaset2 = @AzCodeHesab;
+    IF @AzCodeMarkaz1 IS NOT NULL AND @BeCodeMarkaz1 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset2Markaz1 = @BeCodeMarkaz1 WHERE FK_tbl_axGrohVaset2Markaz1 = @AzCodeMarkaz1;
+    IF @AzCodeMarkaz2 IS NOT NULL AND @BeCodeMarkaz2 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset2Markaz2 = @BeCodeMarkaz2 WHERE FK_tbl_axGrohVaset2Markaz2 = @AzCodeMarkaz2;
+    IF @AzCodeMarkaz3 IS NOT NULL AND @BeCodeMarkaz3 IS NOT NULL
+        UPDATE dbo.tbl_axCashArticle SET FK_tbl_axGrohVaset2Markaz3 = @BeCodeMarkaz3 WHERE FK_tbl_axGrohVaset2Markaz3 = @AzCodeMarkaz3;
+END
+GO
+
