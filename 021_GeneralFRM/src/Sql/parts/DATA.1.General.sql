@@ -2392,3 +2392,20 @@ BEGIN
 END
 GO
 
+-- The items, by code; the name, code, barcode and technical-code texts narrow them when given
+-- (axKalahaComponentDB.CodeKalaLoadForList, LoadAllKala and the report DataSets' sp_tbl_axKalahaLst).
+CREATE PROCEDURE dbo.sp_tbl_axKalahaLst
+    @NameKala_Fa nvarchar(max) = NULL, @Code_Kala nvarchar(max) = NULL, @BarCode_Kala nvarchar(max) = NULL,
+    @Fani nvarchar(max) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axKalaha
+    WHERE (ISNULL(@NameKala_Fa, N'') = N'' OR NameKala_Fa LIKE N'%' + @NameKala_Fa + N'%')
+      AND (@Code_Kala IS NULL OR Code_Kala LIKE @Code_Kala + N'%')
+      AND (@BarCode_Kala IS NULL OR BarCode_Kala LIKE N'%' + @BarCode_Kala + N'%')
+      AND (@Fani IS NULL OR Fani LIKE N'%' + @Fani + N'%')
+    ORDER BY Code_Kala;
+END
+GO
+
