@@ -413,3 +413,87 @@ CREATE TABLE dbo.tbl_OfficialManage (
 )
 GO
 
+
+-- A user's access lists of the office part: indicators, secretariats and fax modem numbers a
+-- user may use (axCodeStatusKarbarComponentDB .7 and .8).
+IF OBJECT_ID(N'dbo.tbl_OfficialIndicatorsStatusKarbar', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialIndicatorsStatusKarbar (
+    SN_tbl_OfficialIndicatorsStatusKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialIndicatorsStatusKarbar PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialIndicatorsStatusKarbar_FK_tbl_axKarbar DEFAULT (0),
+    FK_tbl_OfficialIndicators varchar(20) NOT NULL CONSTRAINT DF_tbl_OfficialIndicatorsStatusKarbar_FK_tbl_OfficialIndicators DEFAULT ('')
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSecretriatsStatusKarbar', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSecretriatsStatusKarbar (
+    SN_tbl_OfficialSecretriatsStatusKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSecretriatsStatusKarbar PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsStatusKarbar_FK_tbl_axKarbar DEFAULT (0),
+    FK_tbl_OfficialSecretriats varchar(20) NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsStatusKarbar_FK_tbl_OfficialSecretriats DEFAULT ('')
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPersonelsLinkByFaxModemNumber', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPersonelsLinkByFaxModemNumber (
+    SN_tbl_OfficialPersonelsLinkByFaxModemNumber int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPersonelsLinkByFaxModemNumber PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByFaxModemNumber_FK_tbl_axKarbar DEFAULT (0),
+    FK_tbl_OfficialFaxAttachesModemNumber varchar(20) NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByFaxModemNumber_FK_tbl_OfficialFaxAttachesModemNumber DEFAULT ('')
+)
+GO
+
+-- The users' details as the office part shows them: title, first and last name, contact number
+-- (OfficialPersonelsInformationComponentDB; the year database's reports join it through the
+-- CTL's name).
+IF OBJECT_ID(N'dbo.tbl_OfficialPersonelsInformation', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPersonelsInformation (
+    SN_tbl_OfficialPersonelsInformation int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPersonelsInformation PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsInformation_FK_tbl_axKarbar DEFAULT (0),
+    PersonelAttribute nvarchar(30) NULL,
+    PersonelName nvarchar(30) NULL,
+    PersonelFamily nvarchar(35) NULL,
+    FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsInformation_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0)
+)
+GO
+-- Saves a user's details: replaces the row of that user (OfficialPersonelsInformationComponentDB.Insert).
+CREATE PROCEDURE dbo.sp_tbl_OfficialPersonelsInformationIns
+    @FK_tbl_axKarbar int, @PersonelAttribute nvarchar(30), @PersonelName nvarchar(30), @PersonelFamily nvarchar(35),
+    @FK_tbl_OfficialCompaniesInformationContactNumber varchar(20)
+AS
+BEGIN
+    DELETE FROM dbo.tbl_OfficialPersonelsInformation WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar;
+    INSERT INTO dbo.tbl_OfficialPersonelsInformation
+        (FK_tbl_axKarbar, PersonelAttribute, PersonelName, PersonelFamily, FK_tbl_OfficialCompaniesInformationContactNumber)
+    VALUES
+        (@FK_tbl_axKarbar, @PersonelAttribute, @PersonelName, @PersonelFamily,
+         CAST(@FK_tbl_OfficialCompaniesInformationContactNumber AS int));
+END
+GO
+
+-- The images of the office part (signatures, stamps, letter heads) and the users they belong
+-- to (OfficialCommunicationImageComponentDB; StateDataFormClassComponentDB shows a user's
+-- signature through the CTL's name).
+IF OBJECT_ID(N'dbo.tbl_OfficialCommunicationImage', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCommunicationImage (
+    SN_tbl_OfficialCommunicationImage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCommunicationImage PRIMARY KEY,
+    NameImage nvarchar(100) NULL,
+    SharhImage nvarchar(50) NULL,
+    ContentImage varbinary(max) NULL,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialCommunicationImage_FK_tbl_OfficialLetter DEFAULT (0)
+)
+GO
+IF OBJECT_ID(N'dbo.tbl_OfficialPersonelsLinkByCommunicationImage', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPersonelsLinkByCommunicationImage (
+    SN_tbl_OfficialPersonelsLinkByCommunicationImage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPersonelsLinkByCommunicationImage PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByCommunicationImage_FK_tbl_axKarbar DEFAULT (0),
+    FK_tbl_OfficialCommunicationImage int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByCommunicationImage_FK_tbl_OfficialCommunicationImage DEFAULT (0)
+)
+GO
+-- Adds an image; its key comes back in @SN_tbl_OfficialCommunicationImage
+-- (OfficialCommunicationImageComponentDB.Insert).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCommunicationImageIns
+    @SN_tbl_OfficialCommunicationImage int OUTPUT, @SharhImage nvarchar(50), @NameImage nvarchar(100), @ContentImage varbinary(max)
+AS
+BEGIN
+    INSERT INTO dbo.tbl_OfficialCommunicationImage (SharhImage, NameImage, ContentImage) VALUES (@SharhImage, @NameImage, @ContentImage);
+    SET @SN_tbl_OfficialCommunicationImage = SCOPE_IDENTITY();
+END
+GO
