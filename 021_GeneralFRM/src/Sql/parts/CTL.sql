@@ -497,3 +497,92 @@ BEGIN
     SET @SN_tbl_OfficialCommunicationImage = SCOPE_IDENTITY();
 END
 GO
+
+-- The report layouts' titles and fonts, by report path (ReportItemComponentDB; the database
+-- update puts every layout back on the program's font).
+IF OBJECT_ID(N'dbo.tbl_ReportItem', N'U') IS NULL
+CREATE TABLE dbo.tbl_ReportItem (
+    SN_tbl_ReportItem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_ReportItem PRIMARY KEY,
+    MasirReport nvarchar(400) NULL,
+    NameReport nvarchar(100) NULL,
+    ReportSubject nvarchar(100) NULL,
+    ReportComments nvarchar(100) NULL,
+    ReportFontName nvarchar(50) NULL CONSTRAINT DF_tbl_ReportItem_ReportFontName DEFAULT (N''),
+    ReportFontSize float NOT NULL CONSTRAINT DF_tbl_ReportItem_ReportFontSize DEFAULT (0)
+)
+GO
+
+-- The payroll field labels kept for every year (pyNamingComponentDB, the CTL copy of tbl_pyNaming).
+IF OBJECT_ID(N'dbo.tbl_Naming', N'U') IS NULL
+CREATE TABLE dbo.tbl_Naming (
+    SN_tbl_Naming int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_Naming PRIMARY KEY,
+    NameField nvarchar(30) NULL,
+    NameSystem nvarchar(30) NULL,
+    NameForm nvarchar(30) NULL,
+    ValueCheck tinyint NOT NULL CONSTRAINT DF_tbl_Naming_ValueCheck DEFAULT (0)
+)
+GO
+
+-- The lookup lists kept for every year (code, description, list type: pyGadavelComponentDB's CTL
+-- methods; the office part's note types, industries, lead sources...).
+IF OBJECT_ID(N'dbo.tbl_Gadavel', N'U') IS NULL
+CREATE TABLE dbo.tbl_Gadavel (
+    SN_tbl_Gadavel int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_Gadavel PRIMARY KEY,
+    CodeGadavel int NOT NULL CONSTRAINT DF_tbl_Gadavel_CodeGadavel DEFAULT (0),
+    SharhGadavel nvarchar(50) NULL,
+    GadavelType nvarchar(30) NULL
+)
+GO
+
+-- The insurance disk's last personnel rows (PyLastDisketBimeComponentDB).
+IF OBJECT_ID(N'dbo.tbl_SystemLastDisktBime', N'U') IS NULL
+CREATE TABLE dbo.tbl_SystemLastDisktBime (
+    SN_tbl_SystemLastDisktBime int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_SystemLastDisktBime PRIMARY KEY,
+    DSW_ID nvarchar(50) NULL,
+    DSW_FNAME nvarchar(100) NULL,
+    DSW_LNAME nvarchar(100) NULL,
+    DSW_DNAME nvarchar(100) NULL,
+    DSW_IDNO nvarchar(50) NULL,
+    DSW_IDPLC nvarchar(100) NULL,
+    DSW_IDATE nvarchar(20) NULL,
+    DSW_BDATE nvarchar(20) NULL,
+    DSW_SEX nvarchar(10) NULL,
+    DSW_NAT nvarchar(50) NULL,
+    DSW_OCP nvarchar(100) NULL,
+    DSW_SDATE nvarchar(20) NULL,
+    DSW_EDATE nvarchar(20) NULL,
+    DSW_JOB nvarchar(100) NULL,
+    PER_NATCOD nvarchar(20) NULL
+)
+GO
+
+-- The text conversions to the Iran System code page kept for the payroll disks
+-- (PySystemUnicodeToIranSystemComponentDB).
+IF OBJECT_ID(N'dbo.tbl_SystemUnicodeToIranSystem', N'U') IS NULL
+CREATE TABLE dbo.tbl_SystemUnicodeToIranSystem (
+    SN_tbl_SystemUnicodeToIranSystem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_SystemUnicodeToIranSystem PRIMARY KEY,
+    ValueString nvarchar(500) NULL,
+    ResultString nvarchar(500) NULL
+)
+GO
+
+-- The files attached to documents; the year database's link tables point at them
+-- (axAttachFileToDataBaseComponentDB).
+IF OBJECT_ID(N'dbo.tbl_AttachFileToDataBase', N'U') IS NULL
+CREATE TABLE dbo.tbl_AttachFileToDataBase (
+    SN_tbl_AttachFileToDataBase int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_AttachFileToDataBase PRIMARY KEY,
+    NameFile nvarchar(500) NULL,
+    Tozihat nvarchar(max) NULL,
+    ContentFile varbinary(max) NULL
+)
+GO
+
+-- The lock-data files made for a serial number (LockStatusNewListFileDataComponentDB.LoadAllDataCreate).
+IF OBJECT_ID(N'dbo.tbl_clLockSoftwareDataCreate', N'U') IS NULL
+CREATE TABLE dbo.tbl_clLockSoftwareDataCreate (
+    SN_tbl_clLockSoftwareDataCreate int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_clLockSoftwareDataCreate PRIMARY KEY,
+    SerialNumber nvarchar(100) NULL,
+    DateCreate datetime NULL,
+    FileData nvarchar(max) NULL
+)
+GO
