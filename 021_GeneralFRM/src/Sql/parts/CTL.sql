@@ -586,3 +586,791 @@ CREATE TABLE dbo.tbl_clLockSoftwareDataCreate (
     FileData nvarchar(max) NULL
 )
 GO
+
+-- The office part (letters, internal letters, calls, events, notes, SMS, fax, potential customers
+-- and their links): kept once for every year, reached only through the CTL connection
+-- (010_DALC/src/Official, 014_DALCOfficial). Columns as the code's SQL texts, its parameters, its
+-- readers and the entity classes of 009 name them.
+IF OBJECT_ID(N'dbo.tbl_OfficialAppointment', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialAppointment (
+    SN_tbl_OfficialAppointment int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialAppointment PRIMARY KEY,
+    TimeStartAppointment datetime NULL,
+    TimeEndAppointment datetime NULL,
+    TimeStartAppointmentPrimary datetime NULL,
+    TimeEndAppointmentPrimary datetime NULL,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialLetterMinutes int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialLetterMinutes DEFAULT (0),
+    TypeCompaniesAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_TypeCompaniesAppointment DEFAULT (0),
+    CodeCompaniesAppointment nvarchar(50) NULL,
+    NameCompaniesAppointment nvarchar(50) NULL,
+    TitleAppointment nvarchar(50) NULL,
+    CommentAppointment nvarchar(500) NULL,
+    DecisionMeeting nvarchar(max) NULL,
+    DecisionMeetingText nvarchar(max) NULL,
+    Amount1Appointment bigint NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_Amount1Appointment DEFAULT (0),
+    Amount2Appointment bigint NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_Amount2Appointment DEFAULT (0),
+    Description1Appointment nvarchar(50) NULL,
+    Description2Appointment nvarchar(50) NULL,
+    FK_tbl_OfficialPersonelComplete int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialPersonelComplete DEFAULT (0),
+    FK_tbl_OfficialPersonelConfirmed int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialPersonelConfirmed DEFAULT (0),
+    FK_tbl_OfficialPersonelCancel int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialPersonelCancel DEFAULT (0),
+    AttachedFileCount int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_AttachedFileCount DEFAULT (0),
+    NamePersonelComplete nvarchar(200) NULL,
+    NamePersonelConfirmed nvarchar(200) NULL,
+    NamePersonelCancel nvarchar(200) NULL,
+    FK_tbl_GadavelFilter1 int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_GadavelFilter1 DEFAULT (0),
+    FK_tbl_GadavelFilter2 int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_GadavelFilter2 DEFAULT (0),
+    CodeCompaniesEvent int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_CodeCompaniesEvent DEFAULT (0),
+    TypeCompaniesEvent int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_TypeCompaniesEvent DEFAULT (0),
+    CodeCompanies nvarchar(max) NULL,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_TypeCompanies DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialAppointmentAttaches', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialAppointmentAttaches (
+    SN_tbl_OfficialAppointmentAttaches int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialAppointmentAttaches PRIMARY KEY,
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialAppointmentAttaches_FK_tbl_OfficialAppointment DEFAULT (0),
+    NameFile nvarchar(100) NULL,
+    ContentFile varbinary(max) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialAppointmentLinkByWarReciveService', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialAppointmentLinkByWarReciveService (
+    SN_tbl_OfficialAppointmentLinkByWarReciveService int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialAppointmentLinkByWarReciveService PRIMARY KEY,
+    FK_tbl_axData int NOT NULL CONSTRAINT DF_tbl_OfficialAppointmentLinkByWarReciveService_FK_tbl_axData DEFAULT (0),
+    FK_tbl_warReciveServiceHead int NOT NULL CONSTRAINT DF_tbl_OfficialAppointmentLinkByWarReciveService_FK_tbl_warReciveServiceHead DEFAULT (0),
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialAppointmentLinkByWarReciveService_FK_tbl_OfficialAppointment DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCalls', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCalls (
+    SN_tbl_OfficialCalls int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCalls PRIMARY KEY,
+    CallInsertType int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_CallInsertType DEFAULT (0),
+    CallInsertContactNumberType int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_CallInsertContactNumberType DEFAULT (0),
+    DateCall datetime NULL,
+    DateViewCall datetime NULL,
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialPersonel DEFAULT (0),
+    FK_tbl_OfficialRegisterPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialRegisterPersonel DEFAULT (0),
+    NamePersonel nvarchar(200) NULL,
+    NameRegisterPersonel nvarchar(200) NULL,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_TypeCompanies DEFAULT (0),
+    CodeCompanies varchar(20) NULL,
+    NameCompanies nvarchar(100) NULL,
+    ContactNumberCompanies varchar(20) NULL,
+    CallType int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_CallType DEFAULT (0),
+    FK_tbl_OfficialCallsState int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialCallsState DEFAULT (0),
+    TitleCall nvarchar(500) NULL,
+    FK_tbl_OfficialCallsResultsType int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialCallsResultsType DEFAULT (0),
+    NameResultsType nvarchar(50) NULL,
+    ResultsCall nvarchar(500) NULL,
+    Sharh1Call nvarchar(100) NULL,
+    IsTransferCallInternally bit NOT NULL CONSTRAINT DF_tbl_OfficialCalls_IsTransferCallInternally DEFAULT (0),
+    InternalLineNumber int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_InternalLineNumber DEFAULT (0),
+    ExternalLineNumber int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_ExternalLineNumber DEFAULT (0),
+    CallTime datetime NULL,
+    RecivedString varchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCallsResultsType', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCallsResultsType (
+    SN_tbl_OfficialCallsResultsType int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCallsResultsType PRIMARY KEY,
+    CodeResultsType int NOT NULL CONSTRAINT DF_tbl_OfficialCallsResultsType_CodeResultsType DEFAULT (0),
+    NameResultsType nvarchar(50) NULL,
+    ResultsCallType int NOT NULL CONSTRAINT DF_tbl_OfficialCallsResultsType_ResultsCallType DEFAULT (0),
+    ResultsCallState int NOT NULL CONSTRAINT DF_tbl_OfficialCallsResultsType_ResultsCallState DEFAULT (0),
+    ResultsCallControlSharh bit NOT NULL CONSTRAINT DF_tbl_OfficialCallsResultsType_ResultsCallControlSharh DEFAULT (0),
+    ResultsCallSampleSharh nvarchar(50) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactAddress', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactAddress (
+    SN_tbl_OfficialCompaniesInformationContactAddress int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactAddress PRIMARY KEY,
+    FK_tbl_OfficialCodeCompanies varchar(20) NULL,
+    NameCompanies nvarchar(200) NULL,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactAddress_TypeCompanies DEFAULT (0),
+    FK_tbl_OfficialCompaniesInformationContactAddressType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactAddress_FK_tbl_OfficialCompaniesInformationContactAddressType DEFAULT (0),
+    Ostan nvarchar(50) NULL,
+    Shahrestan nvarchar(50) NULL,
+    Shahr nvarchar(50) NULL,
+    Address nvarchar(200) NULL,
+    CodePosti varchar(20) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactAddressType', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactAddressType (
+    SN_tbl_OfficialCompaniesInformationContactAddressType int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactAddressType PRIMARY KEY,
+    CodeInformationContactAddressType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactAddressType_CodeInformationContactAddressType DEFAULT (0),
+    NameInformationContactAddressType nvarchar(50) NULL,
+    InformationContactAddressType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactAddressType_InformationContactAddressType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactEmail', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactEmail (
+    SN_tbl_OfficialCompaniesInformationContactEmail int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactEmail PRIMARY KEY,
+    FK_tbl_OfficialCodeCompanies varchar(20) NULL,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactEmail_TypeCompanies DEFAULT (0),
+    FK_tbl_OfficialCompaniesInformationContactEmailType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactEmail_FK_tbl_OfficialCompaniesInformationContactEmailType DEFAULT (0),
+    ContactEmail varchar(20) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactEmailType', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactEmailType (
+    SN_tbl_OfficialCompaniesInformationContactEmailType int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactEmailType PRIMARY KEY,
+    CodeInformationContactEmailType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactEmailType_CodeInformationContactEmailType DEFAULT (0),
+    NameInformationContactEmailType nvarchar(50) NULL,
+    InformationContactEmailType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactEmailType_InformationContactEmailType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactNumber', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactNumber (
+    SN_tbl_OfficialCompaniesInformationContactNumber int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactNumber PRIMARY KEY,
+    FK_tbl_OfficialCodeCompanies varchar(20) NULL,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumber_TypeCompanies DEFAULT (0),
+    ContactNumber nvarchar(200) NULL,
+    FK_tbl_OfficialCompaniesInformationContactNumberType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumber_FK_tbl_OfficialCompaniesInformationContactNumberType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactNumberData', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactNumberData (
+    SN_tbl_OfficialCompaniesInformationContactNumberData int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactNumberData PRIMARY KEY,
+    FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumberData_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0),
+    CompaniesInformationContactNumberAttribute nvarchar(30) NULL,
+    CompaniesInformationContactNumberName nvarchar(30) NULL,
+    CompaniesInformationContactNumberFamily nvarchar(35) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesInformationContactNumberType', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactNumberType (
+    SN_tbl_OfficialCompaniesInformationContactNumberType int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesInformationContactNumberType PRIMARY KEY,
+    CodeInformationContactNumberType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumberType_CodeInformationContactNumberType DEFAULT (0),
+    NameInformationContactNumberType nvarchar(50) NULL,
+    InformationContactNumberType int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumberType_InformationContactNumberType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialCompaniesLink', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialCompaniesLink (
+    SN_tbl_OfficialCompaniesLink int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialCompaniesLink PRIMARY KEY,
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_TypeCompanies DEFAULT (0),
+    CodeCompanies varchar(20) NULL,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_FK_tbl_OfficialAppointment DEFAULT (0),
+    FK_tbl_OfficialCalls int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_FK_tbl_OfficialCalls DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesLink_FK_tbl_OfficialSMSList DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEmailAccount', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEmailAccount (
+    SN_tbl_OfficialEmailAccount int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEmailAccount PRIMARY KEY,
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_FK_tbl_OfficialPersonel DEFAULT (0),
+    CodeEmailAccount int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_CodeEmailAccount DEFAULT (0),
+    NameEmailAccount nvarchar(50) NULL,
+    EmailAddress nvarchar(100) NULL,
+    Password nvarchar(100) NULL,
+    AccountType int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_AccountType DEFAULT (0),
+    IncomingMailServer varchar(50) NULL,
+    OutgoingMailServer varchar(50) NULL,
+    IncomingMailServerPort int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_IncomingMailServerPort DEFAULT (0),
+    OutgoingMailServerPort int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_OutgoingMailServerPort DEFAULT (0),
+    IncomingMailServerEncryptedType int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_IncomingMailServerEncryptedType DEFAULT (0),
+    OutgoingMailServerEncryptedType int NOT NULL CONSTRAINT DF_tbl_OfficialEmailAccount_OutgoingMailServerEncryptedType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEmails', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEmails (
+    SN_tbl_OfficialEmails int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEmails PRIMARY KEY,
+    SequenceNumber_Email int NOT NULL CONSTRAINT DF_tbl_OfficialEmails_SequenceNumber_Email DEFAULT (0),
+    UID_Email varchar(50) NULL,
+    From_Email nvarchar(50) NULL,
+    FK_tbl_OfficialEmailAccount int NOT NULL CONSTRAINT DF_tbl_OfficialEmails_FK_tbl_OfficialEmailAccount DEFAULT (0),
+    DateTimeEmail datetime NULL,
+    DateTimeEmailStr varchar(10) NULL,
+    Subject nvarchar(500) NULL,
+    BodyText nvarchar(max) NULL,
+    BodyHtmlText nvarchar(max) NULL,
+    AttachmentsCount int NOT NULL CONSTRAINT DF_tbl_OfficialEmails_AttachmentsCount DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEmailsAttaches', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEmailsAttaches (
+    SN_tbl_OfficialEmailsAttaches int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEmailsAttaches PRIMARY KEY,
+    FK_tbl_OfficialEmails int NOT NULL CONSTRAINT DF_tbl_OfficialEmailsAttaches_FK_tbl_OfficialEmails DEFAULT (0),
+    NameFile nvarchar(100) NULL,
+    ContentFile varbinary(max) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEvent', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEvent (
+    SN_tbl_OfficialEvent int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEvent PRIMARY KEY,
+    FK_tbl_OfficialLetterEnd int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_OfficialLetterEnd DEFAULT (0),
+    FK_tbl_OfficialPersonelEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_OfficialPersonelEvent DEFAULT (0),
+    ColorEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_ColorEvent DEFAULT (0),
+    PriorityEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_PriorityEvent DEFAULT (0),
+    TimeCreateEvent datetime NULL,
+    TimeStartEvent datetime NULL,
+    TimeEndEvent datetime NULL,
+    TravelTimeEvent datetime NULL,
+    TypeCompaniesEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_TypeCompaniesEvent DEFAULT (0),
+    CodeCompaniesEvent varchar(20) NULL,
+    NameCompaniesEvent nvarchar(200) NULL,
+    TitleEvent nvarchar(250) NULL,
+    CommentEvent nvarchar(max) NULL,
+    CommentEventText nvarchar(max) NULL,
+    PositionLat float NOT NULL CONSTRAINT DF_tbl_OfficialEvent_PositionLat DEFAULT (0),
+    PositionLng float NOT NULL CONSTRAINT DF_tbl_OfficialEvent_PositionLng DEFAULT (0),
+    RepeatDate datetime NULL,
+    RepeatAllSaturday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllSaturday DEFAULT (0),
+    RepeatAllSunday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllSunday DEFAULT (0),
+    RepeatAllMonday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllMonday DEFAULT (0),
+    RepeatAllTuesday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllTuesday DEFAULT (0),
+    RepeatAllWednesday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllWednesday DEFAULT (0),
+    RepeatAllThursday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllThursday DEFAULT (0),
+    RepeatAllFriday bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_RepeatAllFriday DEFAULT (0),
+    FK_tbl_OfficialCreatorEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_OfficialCreatorEvent DEFAULT (0),
+    DateEndEvent datetime NULL,
+    TimeViewedPersonelEvent datetime NULL,
+    FK_tbl_GadavelFilter1Event int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_GadavelFilter1Event DEFAULT (0),
+    FK_tbl_GadavelFilter2Event int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_GadavelFilter2Event DEFAULT (0),
+    ResultsEventText nvarchar(800) NULL,
+    NameFK_tbl_GadavelFilter1Event nvarchar(200) NULL,
+    NameFK_tbl_GadavelFilter2Event nvarchar(200) NULL,
+    NameFK_tbl_OfficialPersonelEvent nvarchar(200) NULL,
+    NameFK_tbl_OfficialCreatorEvent nvarchar(200) NULL,
+    IsCanceledEvent bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_IsCanceledEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventAttaches', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventAttaches (
+    SN_tbl_OfficialEventAttaches int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventAttaches PRIMARY KEY,
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttaches_FK_tbl_OfficialEvent DEFAULT (0),
+    NameFile nvarchar(100) NULL,
+    ContentFile varbinary(max) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventAttachesFinancialForms', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventAttachesFinancialForms (
+    SN_tbl_OfficialEventAttachesFinancialForms int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventAttachesFinancialForms PRIMARY KEY,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttachesFinancialForms_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttachesFinancialForms_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_FinancialForms int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttachesFinancialForms_FK_tbl_FinancialForms DEFAULT (0),
+    FinancialFormsTypeMain int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttachesFinancialForms_FinancialFormsTypeMain DEFAULT (0),
+    FK_tbl_axData int NOT NULL CONSTRAINT DF_tbl_OfficialEventAttachesFinancialForms_FK_tbl_axData DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventLinkByAppointments', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventLinkByAppointments (
+    SN_tbl_OfficialEventLinkByAppointments int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventLinkByAppointments PRIMARY KEY,
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByAppointments_FK_tbl_OfficialAppointment DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByAppointments_FK_tbl_OfficialEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventLinkByCalls', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventLinkByCalls (
+    SN_tbl_OfficialEventLinkByCalls int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventLinkByCalls PRIMARY KEY,
+    FK_tbl_OfficialCalls int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByCalls_FK_tbl_OfficialCalls DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByCalls_FK_tbl_OfficialEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventLinkByLetters', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventLinkByLetters (
+    SN_tbl_OfficialEventLinkByLetters int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventLinkByLetters PRIMARY KEY,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByLetters_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByLetters_FK_tbl_OfficialEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventLinkByNotes', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventLinkByNotes (
+    SN_tbl_OfficialEventLinkByNotes int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventLinkByNotes PRIMARY KEY,
+    FK_tbl_OfficialNotes int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByNotes_FK_tbl_OfficialNotes DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventLinkByNotes_FK_tbl_OfficialEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventPersonelLinked', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventPersonelLinked (
+    SN_tbl_OfficialEventPersonelLinked int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventPersonelLinked PRIMARY KEY,
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialEventPersonelLinked_FK_tbl_OfficialPersonel DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventPersonelLinked_FK_tbl_OfficialEvent DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialEventSendNotificationPersonel', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialEventSendNotificationPersonel (
+    SN_tbl_OfficialEventSendNotificationPersonel int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialEventSendNotificationPersonel PRIMARY KEY,
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialEventSendNotificationPersonel_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialEventSendNotificationPersonel_FK_tbl_OfficialPersonel DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialFaxAttaches', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialFaxAttaches (
+    SN_tbl_OfficialFaxAttaches int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialFaxAttaches PRIMARY KEY,
+    NameFile nvarchar(100) NULL,
+    ContentFile varbinary(max) NULL,
+    DateStartFile datetime NULL,
+    CallerIDNumber varchar(15) NULL,
+    CountPageFile int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_CountPageFile DEFAULT (0),
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialFaxAttachesModemNumber varchar(20) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialFaxAttachesModemNumber', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialFaxAttachesModemNumber (
+    SN_tbl_OfficialFaxAttachesModemNumber int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialFaxAttachesModemNumber PRIMARY KEY,
+    CodeFaxAttachesModemNumber int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttachesModemNumber_CodeFaxAttachesModemNumber DEFAULT (0),
+    NameFaxAttachesModemNumber nvarchar(50) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialFaxSentItem', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialFaxSentItem (
+    SN_tbl_OfficialFaxSentItem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialFaxSentItem PRIMARY KEY,
+    SendNumberFax varchar(15) NULL,
+    SendDateToFax datetime NULL,
+    SendDateFromFax datetime NULL,
+    FK_tbl_OfficialLetterAttaches int NOT NULL CONSTRAINT DF_tbl_OfficialFaxSentItem_FK_tbl_OfficialLetterAttaches DEFAULT (0),
+    FK_tbl_OfficialInternalLetter int NOT NULL CONSTRAINT DF_tbl_OfficialFaxSentItem_FK_tbl_OfficialInternalLetter DEFAULT (0),
+    SendFaxStatus int NOT NULL CONSTRAINT DF_tbl_OfficialFaxSentItem_SendFaxStatus DEFAULT (0),
+    BildingCode varchar(20) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialHashtagLink', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialHashtagLink (
+    SN_tbl_OfficialHashtagLink int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialHashtagLink PRIMARY KEY,
+    ValueHashtag nvarchar(30) NULL,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialAppointment DEFAULT (0),
+    FK_tbl_OfficialCalls int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialCalls DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_OfficialPotentialCustomer nvarchar(200) NULL,
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialSMSList DEFAULT (0),
+    FK_tbl_OfficialNotes int NOT NULL CONSTRAINT DF_tbl_OfficialHashtagLink_FK_tbl_OfficialNotes DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialIndicators', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialIndicators (
+    SN_tbl_OfficialIndicators int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialIndicators PRIMARY KEY,
+    CodeIndicators int NOT NULL CONSTRAINT DF_tbl_OfficialIndicators_CodeIndicators DEFAULT (0),
+    NameIndicators nvarchar(50) NULL,
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialIndicators_FK_tbl_OfficialSecretriats DEFAULT (0),
+    TypeNewNumberLetter int NOT NULL CONSTRAINT DF_tbl_OfficialIndicators_TypeNewNumberLetter DEFAULT (0),
+    FormatNumberLetter nvarchar(30) NULL,
+    StartNumberLetterFrom int NOT NULL CONSTRAINT DF_tbl_OfficialIndicators_StartNumberLetterFrom DEFAULT (0),
+    InActiveIndicator bit NOT NULL CONSTRAINT DF_tbl_OfficialIndicators_InActiveIndicator DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialInternaArchiveCategories', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialInternaArchiveCategories (
+    SN_tbl_OfficialInternaArchiveCategories int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialInternaArchiveCategories PRIMARY KEY,
+    NamelInternaArchiveCategories nvarchar(50) NULL,
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialInternaArchiveCategories_FK_tbl_OfficialPersonel DEFAULT (0),
+    ArchiveCategoriesType int NOT NULL CONSTRAINT DF_tbl_OfficialInternaArchiveCategories_ArchiveCategoriesType DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialInternalLetter', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialInternalLetter (
+    SN_tbl_OfficialInternalLetter int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialInternalLetter PRIMARY KEY,
+    TitleLetter nvarchar(1500) NULL,
+    DateAdded datetime NULL,
+    DateExpire datetime NULL,
+    DateViewed datetime NULL,
+    DateUnRead datetime NULL,
+    DateReplied datetime NULL,
+    LetterType int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_LetterType DEFAULT (0),
+    LetterTypeSender int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_LetterTypeSender DEFAULT (0),
+    CCType int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_CCType DEFAULT (0),
+    PriorityType int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_PriorityType DEFAULT (0),
+    FK_tbl_OfficialInternalLetterSender int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialInternalLetterSender DEFAULT (0),
+    FK_tbl_OfficialInternalLetterReplyForThis int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialInternalLetterReplyForThis DEFAULT (0),
+    FK_tbl_OfficialInternalLetterSignatureForThis int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialInternalLetterSignatureForThis DEFAULT (0),
+    TypeWaitForSignature int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_TypeWaitForSignature DEFAULT (0),
+    CountReplyedThisLetter int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_CountReplyedThisLetter DEFAULT (0),
+    FK_tbl_OfficialInternalLetterForwardForThis int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialInternalLetterForwardForThis DEFAULT (0),
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialPersonel DEFAULT (0),
+    FK_tbl_OfficialInternaArchiveCategories int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_FK_tbl_OfficialInternaArchiveCategories DEFAULT (0),
+    IsDeleted bit NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_IsDeleted DEFAULT (0),
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_TypeCompanies DEFAULT (0),
+    CodeCompanies varchar(20) NULL,
+    NameCompanies nvarchar(100) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialInternalLetterFollowUp', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialInternalLetterFollowUp (
+    SN_tbl_OfficialInternalLetterFollowUp int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialInternalLetterFollowUp PRIMARY KEY,
+    FK_tbl_OfficialInternalLetter int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetterFollowUp_FK_tbl_OfficialInternalLetter DEFAULT (0),
+    TypeFolowUp int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetterFollowUp_TypeFolowUp DEFAULT (0),
+    DateStartBy datetime NULL,
+    DateDueBy datetime NULL,
+    DateComplete datetime NULL,
+    DateRemainder datetime NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialInternalLineNumberStatusPersonels', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialInternalLineNumberStatusPersonels (
+    SN_tbl_OfficialInternalLineNumberStatusPersonels int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialInternalLineNumberStatusPersonels PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLineNumberStatusPersonels_FK_tbl_axKarbar DEFAULT (0),
+    InternalLineNumber int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLineNumberStatusPersonels_InternalLineNumber DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialLetter', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialLetter (
+    SN_tbl_OfficialLetter int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialLetter PRIMARY KEY,
+    TitleLetter nvarchar(1500) NULL,
+    DateReplied datetime NULL,
+    LetterType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_LetterType DEFAULT (0),
+    CCType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_CCType DEFAULT (0),
+    PriorityType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_PriorityType DEFAULT (0),
+    FK_tbl_OfficialInternalLetterSender int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialInternalLetterSender DEFAULT (0),
+    FK_tbl_OfficialInternalLetterReplyForThis int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialInternalLetterReplyForThis DEFAULT (0),
+    FK_tbl_OfficialInternalLetterSignatureForThis int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialInternalLetterSignatureForThis DEFAULT (0),
+    FK_tbl_OfficialInternalLetterForwardForThis int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialInternalLetterForwardForThis DEFAULT (0),
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialPersonel DEFAULT (0),
+    NameSender nvarchar(200) NULL,
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialSecretriats DEFAULT (0),
+    NameSecretriats nvarchar(200) NULL,
+    FK_tbl_OfficialIndicators int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialIndicators DEFAULT (0),
+    NameIndicators nvarchar(200) NULL,
+    DateCreated datetime NULL,
+    DateCreatedStr varchar(10) NULL,
+    SubjectLetter nvarchar(500) NULL,
+    DescriptionLetter nvarchar(max) NULL,
+    LetterNumber nvarchar(20) NULL,
+    LetterNumberCounter int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_LetterNumberCounter DEFAULT (0),
+    IsDrafts bit NOT NULL CONSTRAINT DF_tbl_OfficialLetter_IsDrafts DEFAULT (0),
+    PrivateType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_PrivateType DEFAULT (0),
+    AttachedFileCount int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_AttachedFileCount DEFAULT (0),
+    DateLetterRecived datetime NULL,
+    DateLetterRecivedStr varchar(10) NULL,
+    LetterNumberRecived nvarchar(30) NULL,
+    IsDeletedLetter bit NOT NULL CONSTRAINT DF_tbl_OfficialLetter_IsDeletedLetter DEFAULT (0),
+    DescriptionLetterText nvarchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialLetterAttaches', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialLetterAttaches (
+    SN_tbl_OfficialLetterAttaches int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialLetterAttaches PRIMARY KEY,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttaches_FK_tbl_OfficialLetter DEFAULT (0),
+    NameFile nvarchar(100) NULL,
+    ContentFile varbinary(max) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialLetterAttachesFinancialForms', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialLetterAttachesFinancialForms (
+    SN_tbl_OfficialLetterAttachesFinancialForms int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialLetterAttachesFinancialForms PRIMARY KEY,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttachesFinancialForms_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttachesFinancialForms_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_FinancialForms int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttachesFinancialForms_FK_tbl_FinancialForms DEFAULT (0),
+    FinancialFormsTypeMain int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttachesFinancialForms_FinancialFormsTypeMain DEFAULT (0),
+    FK_tbl_axData int NOT NULL CONSTRAINT DF_tbl_OfficialLetterAttachesFinancialForms_FK_tbl_axData DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialLetterLinkedLetter', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialLetterLinkedLetter (
+    SN_tbl_OfficialLetterLinkedLetter int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialLetterLinkedLetter PRIMARY KEY,
+    FK_tbl_OfficialInternalLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetterLinkedLetter_FK_tbl_OfficialInternalLetter DEFAULT (0),
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetterLinkedLetter_FK_tbl_OfficialLetter DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialManageLinkByModemCallerId', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialManageLinkByModemCallerId (
+    SN_tbl_OfficialManageLinkByModemCallerId int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialManageLinkByModemCallerId PRIMARY KEY,
+    BaudRate int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_BaudRate DEFAULT (0),
+    Command1 varchar(20) NULL,
+    Command2 varchar(20) NULL,
+    DataBits int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_DataBits DEFAULT (0),
+    DtrEnable bit NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_DtrEnable DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_FK_tbl_OfficialPersonel DEFAULT (0),
+    InternalLineNumber int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_InternalLineNumber DEFAULT (0),
+    LinkByFaxModemForShowCallerId bit NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_LinkByFaxModemForShowCallerId DEFAULT (0),
+    Parity int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_Parity DEFAULT (0),
+    PortName varchar(5) NULL,
+    RtsEnable bit NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_RtsEnable DEFAULT (0),
+    StopBits int NOT NULL CONSTRAINT DF_tbl_OfficialManageLinkByModemCallerId_StopBits DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialManageNewLetterFromReport', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialManageNewLetterFromReport (
+    SN_tbl_OfficialManageNewLetterFromReport int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialManageNewLetterFromReport PRIMARY KEY,
+    RoleNameOfficialManageNewLetterFromReport varchar(50) NULL,
+    FK_tbl_OfficialPersonelForSignature int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_FK_tbl_OfficialPersonelForSignature DEFAULT (0),
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_FK_tbl_OfficialSecretriats DEFAULT (0),
+    FK_tbl_OfficialIndicators int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_FK_tbl_OfficialIndicators DEFAULT (0),
+    SubjectLetter nvarchar(50) NULL,
+    DescriptionLetter nvarchar(max) NULL,
+    DescriptionLetterText nvarchar(max) NULL,
+    AutoLetterSignature bit NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_AutoLetterSignature DEFAULT (0),
+    ReciverLetterFromFormCodeType int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_ReciverLetterFromFormCodeType DEFAULT (0),
+    ShowLetterAfterSave bit NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReport_ShowLetterAfterSave DEFAULT (0),
+    ValueHashtagList nvarchar(500) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialManageNewLetterFromReportPersonelLinked', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialManageNewLetterFromReportPersonelLinked (
+    SN_tbl_OfficialManageNewLetterFromReportPersonelLinked int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialManageNewLetterFromReportPersonelLinked PRIMARY KEY,
+    FK_tbl_OfficialManageNewLetterFromReport int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReportPersonelLinked_FK_tbl_OfficialManageNewLetterFromReport DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewLetterFromReportPersonelLinked_FK_tbl_OfficialPersonel DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialManageNewNoteFromOtherForm', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialManageNewNoteFromOtherForm (
+    SN_tbl_OfficialManageNewNoteFromOtherForm int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialManageNewNoteFromOtherForm PRIMARY KEY,
+    RoleNameOfficialManageNewNoteFromOtherForm nvarchar(50) NULL,
+    PriorityNotes int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewNoteFromOtherForm_PriorityNotes DEFAULT (0),
+    TypeNotes int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewNoteFromOtherForm_TypeNotes DEFAULT (0),
+    DirectionNotes int NOT NULL CONSTRAINT DF_tbl_OfficialManageNewNoteFromOtherForm_DirectionNotes DEFAULT (0),
+    ValueHashtagList nvarchar(500) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialNotes', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialNotes (
+    SN_tbl_OfficialNotes int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialNotes PRIMARY KEY,
+    DateNotes datetime NULL,
+    DateNotesStr varchar(10) NULL,
+    TypeCompaniesNotes int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_TypeCompaniesNotes DEFAULT (0),
+    CodeCompaniesNotes varchar(20) NULL,
+    NameCompaniesNotes nvarchar(200) NULL,
+    CommentNotes nvarchar(max) NULL,
+    CommentNotesText nvarchar(max) NULL,
+    PriorityNotes int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_PriorityNotes DEFAULT (0),
+    TypeNotes int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_TypeNotes DEFAULT (0),
+    DirectionNotes int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_DirectionNotes DEFAULT (0),
+    TimeDeletedNotes datetime NULL,
+    FK_tbl_OfficialCreatorNote int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_FK_tbl_OfficialCreatorNote DEFAULT (0),
+    NameFK_tbl_OfficialCreatorNote nvarchar(200) NULL,
+    CodeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_CodeCompanies DEFAULT (0),
+    TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_TypeCompanies DEFAULT (0),
+    FK_tbl_OfficialCodeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_FK_tbl_OfficialCodeCompanies DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialParts', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialParts (
+    SN_tbl_OfficialParts int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialParts PRIMARY KEY,
+    CodeParts int NOT NULL CONSTRAINT DF_tbl_OfficialParts_CodeParts DEFAULT (0),
+    NameParts nvarchar(50) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPartsLinkByPosts', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPartsLinkByPosts (
+    SN_tbl_OfficialPartsLinkByPosts int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPartsLinkByPosts PRIMARY KEY,
+    FK_tbl_OfficialParts int NOT NULL CONSTRAINT DF_tbl_OfficialPartsLinkByPosts_FK_tbl_OfficialParts DEFAULT (0),
+    FK_tbl_OfficialPosts int NOT NULL CONSTRAINT DF_tbl_OfficialPartsLinkByPosts_FK_tbl_OfficialPosts DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPersonelsLinkByInternalLineNumber', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPersonelsLinkByInternalLineNumber (
+    SN_tbl_OfficialPersonelsLinkByInternalLineNumber int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPersonelsLinkByInternalLineNumber PRIMARY KEY,
+    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByInternalLineNumber_FK_tbl_axKarbar DEFAULT (0),
+    InternalLineNumber int NOT NULL CONSTRAINT DF_tbl_OfficialPersonelsLinkByInternalLineNumber_InternalLineNumber DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPosts', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPosts (
+    SN_tbl_OfficialPosts int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPosts PRIMARY KEY,
+    CodePosts int NOT NULL CONSTRAINT DF_tbl_OfficialPosts_CodePosts DEFAULT (0),
+    NamePosts nvarchar(50) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPostsLinkByPersonels', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPostsLinkByPersonels (
+    SN_tbl_OfficialPostsLinkByPersonels int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPostsLinkByPersonels PRIMARY KEY,
+    FK_tbl_OfficialPosts int NOT NULL CONSTRAINT DF_tbl_OfficialPostsLinkByPersonels_FK_tbl_OfficialPosts DEFAULT (0),
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialPostsLinkByPersonels_FK_tbl_OfficialPersonel DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialPotentialCustomer', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialPotentialCustomer (
+    SN_tbl_OfficialPotentialCustomer int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialPotentialCustomer PRIMARY KEY,
+    CodePotentialCustomer varchar(20) NULL,
+    NamePotentialCustomer nvarchar(100) NULL,
+    CodeActuallyCustomer varchar(20) NULL,
+    NameActuallyCustomer nvarchar(200) NULL,
+    FK_tbl_OfficialPersonelCreator int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_FK_tbl_OfficialPersonelCreator DEFAULT (0),
+    FK_tbl_OfficialPersonelFolowUp int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_FK_tbl_OfficialPersonelFolowUp DEFAULT (0),
+    Industry int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_Industry DEFAULT (0),
+    OwnerShip int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_OwnerShip DEFAULT (0),
+    TypeCustomer int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_TypeCustomer DEFAULT (0),
+    Lead_Source int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_Lead_Source DEFAULT (0),
+    Filter1 int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_Filter1 DEFAULT (0),
+    Filter2 int NOT NULL CONSTRAINT DF_tbl_OfficialPotentialCustomer_Filter2 DEFAULT (0),
+    SabtCode nvarchar(50) NULL,
+    CodeEghtesadi nvarchar(50) NULL,
+    Code_ShenaseMelli nvarchar(50) NULL,
+    WebSite nvarchar(100) NULL,
+    Description1 nvarchar(100) NULL,
+    Description2 nvarchar(100) NULL,
+    Comment nvarchar(500) NULL,
+    TimeCreatePotentialCustomer datetime NULL,
+    DateCreatePotentialCustomer varchar(10) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialProjectLink', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialProjectLink (
+    SN_tbl_OfficialProjectLink int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialProjectLink PRIMARY KEY,
+    CodeProject varchar(20) NULL,
+    NameProject nvarchar(100) NULL,
+    FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialLetter DEFAULT (0),
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialAppointment DEFAULT (0),
+    FK_tbl_OfficialCalls int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialCalls DEFAULT (0),
+    FK_tbl_OfficialEvent int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialEvent DEFAULT (0),
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialSMSList DEFAULT (0),
+    FK_tbl_OfficialNotes int NOT NULL CONSTRAINT DF_tbl_OfficialProjectLink_FK_tbl_OfficialNotes DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSArticle', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSArticle (
+    SN_tbl_OfficialSMSArticle int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSArticle PRIMARY KEY,
+    FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0),
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_FK_tbl_OfficialSMSList DEFAULT (0),
+    MessageSMSArticle nvarchar(200) NULL,
+    ContactNumberOther nvarchar(200) NULL,
+    SMSResponceID nvarchar(200) NULL,
+    SendDateSMS nvarchar(200) NULL,
+    SendDateSMSStr varchar(20) NULL,
+    DeliverDateSMS nvarchar(200) NULL,
+    DeliverDateSMSStr varchar(20) NULL,
+    SMSStatus nvarchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSArticleResponceSystem', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSArticleResponceSystem (
+    SN_tbl_OfficialSMSArticleResponceSystem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSArticleResponceSystem PRIMARY KEY,
+    SMSResponceID nvarchar(200) NULL,
+    ResponceSystem nvarchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSList', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSList (
+    SN_tbl_OfficialSMSList int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSList PRIMARY KEY,
+    FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialPersonel DEFAULT (0),
+    FK_tbl_OfficialSMSSourceManage int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialSMSSourceManage DEFAULT (0),
+    DateSendSMS datetime NULL,
+    DateSendSMSstr varchar(20) NULL,
+    MessageSMS nvarchar(200) NULL,
+    TypeSMS int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_TypeSMS DEFAULT (0),
+    CountArticle int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_CountArticle DEFAULT (0),
+    FK_tbl_OfficialSMSTextPredefined int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialSMSTextPredefined DEFAULT (0),
+    IsSendSMS bit NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_IsSendSMS DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSListLinkByAppointment', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSListLinkByAppointment (
+    SN_tbl_OfficialSMSListLinkByAppointment int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSListLinkByAppointment PRIMARY KEY,
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListLinkByAppointment_FK_tbl_OfficialSMSList DEFAULT (0),
+    FK_tbl_OfficialAppointment int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListLinkByAppointment_FK_tbl_OfficialAppointment DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSListLinkByFaktorHead', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSListLinkByFaktorHead (
+    SN_tbl_OfficialSMSListLinkByFaktorHead int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSListLinkByFaktorHead PRIMARY KEY,
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListLinkByFaktorHead_FK_tbl_OfficialSMSList DEFAULT (0),
+    FK_tbl_axData int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListLinkByFaktorHead_FK_tbl_axData DEFAULT (0),
+    FK_tbl_axFaktorHead int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListLinkByFaktorHead_FK_tbl_axFaktorHead DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSListResponceSystem', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSListResponceSystem (
+    SN_tbl_OfficialSMSListResponceSystem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSListResponceSystem PRIMARY KEY,
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListResponceSystem_FK_tbl_OfficialSMSList DEFAULT (0),
+    ResponceSystem nvarchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSListStateResponceSystem', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSListStateResponceSystem (
+    SN_tbl_OfficialSMSListStateResponceSystem int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSListStateResponceSystem PRIMARY KEY,
+    FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSListStateResponceSystem_FK_tbl_OfficialSMSList DEFAULT (0),
+    StateResponceSystem nvarchar(200) NULL
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSSourceManage', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSSourceManage (
+    SN_tbl_OfficialSMSSourceManage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSSourceManage PRIMARY KEY,
+    CodeSMSSourceManage int NOT NULL CONSTRAINT DF_tbl_OfficialSMSSourceManage_CodeSMSSourceManage DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSMSTextPredefined', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSMSTextPredefined (
+    SN_tbl_OfficialSMSTextPredefined int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSTextPredefined PRIMARY KEY
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSecretriats', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSecretriats (
+    SN_tbl_OfficialSecretriats int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSecretriats PRIMARY KEY,
+    CodeSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriats_CodeSecretriats DEFAULT (0),
+    NameSecretriats nvarchar(50) NULL,
+    LetterNumberTypeSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriats_LetterNumberTypeSecretriats DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSecretriatsLinkByCommunicationImage', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSecretriatsLinkByCommunicationImage (
+    SN_tbl_OfficialSecretriatsLinkByCommunicationImage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSecretriatsLinkByCommunicationImage PRIMARY KEY,
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsLinkByCommunicationImage_FK_tbl_OfficialSecretriats DEFAULT (0),
+    FK_tbl_OfficialCommunicationImage int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsLinkByCommunicationImage_FK_tbl_OfficialCommunicationImage DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_OfficialSecretriatsLinkByParts', N'U') IS NULL
+CREATE TABLE dbo.tbl_OfficialSecretriatsLinkByParts (
+    SN_tbl_OfficialSecretriatsLinkByParts int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSecretriatsLinkByParts PRIMARY KEY,
+    FK_tbl_OfficialParts int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsLinkByParts_FK_tbl_OfficialParts DEFAULT (0),
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsLinkByParts_FK_tbl_OfficialSecretriats DEFAULT (0)
+)
+GO
+
