@@ -1374,3 +1374,248 @@ CREATE TABLE dbo.tbl_OfficialSecretriatsLinkByParts (
 )
 GO
 
+
+-- Saves a row of tbl_OfficialCalls: updates the row with the key given, else adds one; the key comes back in @SN_tbl_OfficialCalls (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCallsIns
+    @SN_tbl_OfficialCalls int OUTPUT,
+    @CallInsertType int,
+    @CallInsertContactNumberType int,
+    @DateCall datetime,
+    @DateViewCall datetime,
+    @FK_tbl_OfficialPersonel int,
+    @FK_tbl_OfficialRegisterPersonel int,
+    @TypeCompanies int,
+    @ContactNumberCompanies varchar(20),
+    @CodeCompanies varchar(20),
+    @NameCompanies nvarchar(100),
+    @CallType int,
+    @FK_tbl_OfficialCallsState int,
+    @TitleCall nvarchar(500),
+    @FK_tbl_OfficialCallsResultsType int,
+    @ResultsCall nvarchar(500),
+    @Sharh1Call nvarchar(100),
+    @IsTransferCallInternally bit,
+    @InternalLineNumber int,
+    @ExternalLineNumber int,
+    @CallTime datetime,
+    @RecivedString varchar(200)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialCalls WHERE SN_tbl_OfficialCalls = @SN_tbl_OfficialCalls)
+        UPDATE dbo.tbl_OfficialCalls SET CallInsertType = @CallInsertType, CallInsertContactNumberType = @CallInsertContactNumberType, DateCall = @DateCall, DateViewCall = @DateViewCall, FK_tbl_OfficialPersonel = @FK_tbl_OfficialPersonel, FK_tbl_OfficialRegisterPersonel = @FK_tbl_OfficialRegisterPersonel, TypeCompanies = @TypeCompanies, ContactNumberCompanies = @ContactNumberCompanies, CodeCompanies = @CodeCompanies, NameCompanies = @NameCompanies, CallType = @CallType, FK_tbl_OfficialCallsState = @FK_tbl_OfficialCallsState, TitleCall = @TitleCall, FK_tbl_OfficialCallsResultsType = @FK_tbl_OfficialCallsResultsType, ResultsCall = @ResultsCall, Sharh1Call = @Sharh1Call, IsTransferCallInternally = @IsTransferCallInternally, InternalLineNumber = @InternalLineNumber, ExternalLineNumber = @ExternalLineNumber, CallTime = @CallTime, RecivedString = @RecivedString WHERE SN_tbl_OfficialCalls = @SN_tbl_OfficialCalls;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialCalls (CallInsertType, CallInsertContactNumberType, DateCall, DateViewCall, FK_tbl_OfficialPersonel, FK_tbl_OfficialRegisterPersonel, TypeCompanies, ContactNumberCompanies, CodeCompanies, NameCompanies, CallType, FK_tbl_OfficialCallsState, TitleCall, FK_tbl_OfficialCallsResultsType, ResultsCall, Sharh1Call, IsTransferCallInternally, InternalLineNumber, ExternalLineNumber, CallTime, RecivedString) VALUES (@CallInsertType, @CallInsertContactNumberType, @DateCall, @DateViewCall, @FK_tbl_OfficialPersonel, @FK_tbl_OfficialRegisterPersonel, @TypeCompanies, @ContactNumberCompanies, @CodeCompanies, @NameCompanies, @CallType, @FK_tbl_OfficialCallsState, @TitleCall, @FK_tbl_OfficialCallsResultsType, @ResultsCall, @Sharh1Call, @IsTransferCallInternally, @InternalLineNumber, @ExternalLineNumber, @CallTime, @RecivedString);
+        SET @SN_tbl_OfficialCalls = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- Saves a row of tbl_OfficialCallsResultsType: updates the row with that CodeResultsType, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCallsResultsTypeIns
+    @CodeResultsType int,
+    @NameResultsType nvarchar(50),
+    @ResultsCallType int,
+    @ResultsCallState int,
+    @ResultsCallControlSharh bit,
+    @ResultsCallSampleSharh nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialCallsResultsType WHERE CodeResultsType = @CodeResultsType)
+        UPDATE dbo.tbl_OfficialCallsResultsType SET NameResultsType = @NameResultsType, ResultsCallType = @ResultsCallType, ResultsCallState = @ResultsCallState, ResultsCallControlSharh = @ResultsCallControlSharh, ResultsCallSampleSharh = @ResultsCallSampleSharh WHERE CodeResultsType = @CodeResultsType;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialCallsResultsType (CodeResultsType, NameResultsType, ResultsCallType, ResultsCallState, ResultsCallControlSharh, ResultsCallSampleSharh) VALUES (@CodeResultsType, @NameResultsType, @ResultsCallType, @ResultsCallState, @ResultsCallControlSharh, @ResultsCallSampleSharh);
+END
+GO
+
+-- Saves a row of tbl_OfficialCompaniesInformationContactAddress: updates the row with the key given, else adds one; the key comes back in @SN_tbl_OfficialCompaniesInformationContactAddress (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCompaniesInformationContactAddressIns
+    @SN_tbl_OfficialCompaniesInformationContactAddress int OUTPUT,
+    @FK_tbl_OfficialCodeCompanies varchar(20),
+    @TypeCompanies int,
+    @FK_tbl_OfficialCompaniesInformationContactAddressType int,
+    @Ostan nvarchar(50),
+    @Shahrestan nvarchar(50),
+    @Shahr nvarchar(50),
+    @Address nvarchar(200),
+    @CodePosti varchar(20)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialCompaniesInformationContactAddress WHERE SN_tbl_OfficialCompaniesInformationContactAddress = @SN_tbl_OfficialCompaniesInformationContactAddress)
+        UPDATE dbo.tbl_OfficialCompaniesInformationContactAddress SET FK_tbl_OfficialCodeCompanies = @FK_tbl_OfficialCodeCompanies, TypeCompanies = @TypeCompanies, FK_tbl_OfficialCompaniesInformationContactAddressType = @FK_tbl_OfficialCompaniesInformationContactAddressType, Ostan = @Ostan, Shahrestan = @Shahrestan, Shahr = @Shahr, Address = @Address, CodePosti = @CodePosti WHERE SN_tbl_OfficialCompaniesInformationContactAddress = @SN_tbl_OfficialCompaniesInformationContactAddress;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialCompaniesInformationContactAddress (FK_tbl_OfficialCodeCompanies, TypeCompanies, FK_tbl_OfficialCompaniesInformationContactAddressType, Ostan, Shahrestan, Shahr, Address, CodePosti) VALUES (@FK_tbl_OfficialCodeCompanies, @TypeCompanies, @FK_tbl_OfficialCompaniesInformationContactAddressType, @Ostan, @Shahrestan, @Shahr, @Address, @CodePosti);
+        SET @SN_tbl_OfficialCompaniesInformationContactAddress = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- Saves a row of tbl_OfficialCompaniesInformationContactNumberType: updates the row with that CodeInformationContactNumberType, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCompaniesInformationContactNumberTypeIns
+    @CodeInformationContactNumberType int,
+    @NameInformationContactNumberType nvarchar(50),
+    @InformationContactNumberType int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialCompaniesInformationContactNumberType WHERE CodeInformationContactNumberType = @CodeInformationContactNumberType)
+        UPDATE dbo.tbl_OfficialCompaniesInformationContactNumberType SET NameInformationContactNumberType = @NameInformationContactNumberType, InformationContactNumberType = @InformationContactNumberType WHERE CodeInformationContactNumberType = @CodeInformationContactNumberType;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialCompaniesInformationContactNumberType (CodeInformationContactNumberType, NameInformationContactNumberType, InformationContactNumberType) VALUES (@CodeInformationContactNumberType, @NameInformationContactNumberType, @InformationContactNumberType);
+END
+GO
+
+-- Saves a row of tbl_OfficialEvent: updates the row with the key given, else adds one; the key comes back in @SN_tbl_OfficialEvent (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialEventIns
+    @SN_tbl_OfficialEvent int OUTPUT,
+    @FK_tbl_OfficialPersonelEvent int,
+    @FK_tbl_OfficialCreatorEvent int,
+    @ColorEvent int,
+    @TimeStartEvent datetime,
+    @TimeEndEvent datetime,
+    @TravelTimeEvent datetime,
+    @DateEndEvent datetime,
+    @TypeCompaniesEvent int,
+    @CodeCompaniesEvent varchar(20),
+    @TitleEvent nvarchar(250),
+    @CommentEvent nvarchar(max),
+    @CommentEventText nvarchar(max),
+    @PositionLat float,
+    @PositionLng float,
+    @PriorityEvent int,
+    @RepeatDate datetime,
+    @RepeatAllSaturday bit,
+    @RepeatAllSunday bit,
+    @RepeatAllMonday bit,
+    @RepeatAllTuesday bit,
+    @RepeatAllWednesday bit,
+    @RepeatAllThursday bit,
+    @RepeatAllFriday bit,
+    @FK_tbl_GadavelFilter1Event int,
+    @FK_tbl_GadavelFilter2Event int,
+    @ResultsEventText nvarchar(800)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialEvent WHERE SN_tbl_OfficialEvent = @SN_tbl_OfficialEvent)
+        UPDATE dbo.tbl_OfficialEvent SET FK_tbl_OfficialPersonelEvent = @FK_tbl_OfficialPersonelEvent, FK_tbl_OfficialCreatorEvent = @FK_tbl_OfficialCreatorEvent, ColorEvent = @ColorEvent, TimeStartEvent = @TimeStartEvent, TimeEndEvent = @TimeEndEvent, TravelTimeEvent = @TravelTimeEvent, DateEndEvent = @DateEndEvent, TypeCompaniesEvent = @TypeCompaniesEvent, CodeCompaniesEvent = @CodeCompaniesEvent, TitleEvent = @TitleEvent, CommentEvent = @CommentEvent, CommentEventText = @CommentEventText, PositionLat = @PositionLat, PositionLng = @PositionLng, PriorityEvent = @PriorityEvent, RepeatDate = @RepeatDate, RepeatAllSaturday = @RepeatAllSaturday, RepeatAllSunday = @RepeatAllSunday, RepeatAllMonday = @RepeatAllMonday, RepeatAllTuesday = @RepeatAllTuesday, RepeatAllWednesday = @RepeatAllWednesday, RepeatAllThursday = @RepeatAllThursday, RepeatAllFriday = @RepeatAllFriday, FK_tbl_GadavelFilter1Event = @FK_tbl_GadavelFilter1Event, FK_tbl_GadavelFilter2Event = @FK_tbl_GadavelFilter2Event, ResultsEventText = @ResultsEventText WHERE SN_tbl_OfficialEvent = @SN_tbl_OfficialEvent;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialEvent (FK_tbl_OfficialPersonelEvent, FK_tbl_OfficialCreatorEvent, ColorEvent, TimeStartEvent, TimeEndEvent, TravelTimeEvent, DateEndEvent, TypeCompaniesEvent, CodeCompaniesEvent, TitleEvent, CommentEvent, CommentEventText, PositionLat, PositionLng, PriorityEvent, RepeatDate, RepeatAllSaturday, RepeatAllSunday, RepeatAllMonday, RepeatAllTuesday, RepeatAllWednesday, RepeatAllThursday, RepeatAllFriday, FK_tbl_GadavelFilter1Event, FK_tbl_GadavelFilter2Event, ResultsEventText) VALUES (@FK_tbl_OfficialPersonelEvent, @FK_tbl_OfficialCreatorEvent, @ColorEvent, @TimeStartEvent, @TimeEndEvent, @TravelTimeEvent, @DateEndEvent, @TypeCompaniesEvent, @CodeCompaniesEvent, @TitleEvent, @CommentEvent, @CommentEventText, @PositionLat, @PositionLng, @PriorityEvent, @RepeatDate, @RepeatAllSaturday, @RepeatAllSunday, @RepeatAllMonday, @RepeatAllTuesday, @RepeatAllWednesday, @RepeatAllThursday, @RepeatAllFriday, @FK_tbl_GadavelFilter1Event, @FK_tbl_GadavelFilter2Event, @ResultsEventText);
+        SET @SN_tbl_OfficialEvent = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- Saves a row of tbl_OfficialFaxAttachesModemNumber: updates the row with that CodeFaxAttachesModemNumber, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialFaxAttachesModemNumberIns
+    @CodeFaxAttachesModemNumber int,
+    @NameFaxAttachesModemNumber nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialFaxAttachesModemNumber WHERE CodeFaxAttachesModemNumber = @CodeFaxAttachesModemNumber)
+        UPDATE dbo.tbl_OfficialFaxAttachesModemNumber SET NameFaxAttachesModemNumber = @NameFaxAttachesModemNumber WHERE CodeFaxAttachesModemNumber = @CodeFaxAttachesModemNumber;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialFaxAttachesModemNumber (CodeFaxAttachesModemNumber, NameFaxAttachesModemNumber) VALUES (@CodeFaxAttachesModemNumber, @NameFaxAttachesModemNumber);
+END
+GO
+
+-- Saves a row of tbl_OfficialIndicators: updates the row with that CodeIndicators, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialIndicatorsIns
+    @CodeIndicators int,
+    @NameIndicators nvarchar(50),
+    @FK_tbl_OfficialSecretriats int,
+    @TypeNewNumberLetter int,
+    @FormatNumberLetter nvarchar(30),
+    @StartNumberLetterFrom int,
+    @InActiveIndicator bit
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialIndicators WHERE CodeIndicators = @CodeIndicators)
+        UPDATE dbo.tbl_OfficialIndicators SET NameIndicators = @NameIndicators, FK_tbl_OfficialSecretriats = @FK_tbl_OfficialSecretriats, TypeNewNumberLetter = @TypeNewNumberLetter, FormatNumberLetter = @FormatNumberLetter, StartNumberLetterFrom = @StartNumberLetterFrom, InActiveIndicator = @InActiveIndicator WHERE CodeIndicators = @CodeIndicators;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialIndicators (CodeIndicators, NameIndicators, FK_tbl_OfficialSecretriats, TypeNewNumberLetter, FormatNumberLetter, StartNumberLetterFrom, InActiveIndicator) VALUES (@CodeIndicators, @NameIndicators, @FK_tbl_OfficialSecretriats, @TypeNewNumberLetter, @FormatNumberLetter, @StartNumberLetterFrom, @InActiveIndicator);
+END
+GO
+
+-- Saves a row of tbl_OfficialInternaArchiveCategories: updates the row with the key given, else adds one; the key comes back in @SN_tbl_OfficialInternaArchiveCategories (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialInternaArchiveCategoriesIns
+    @SN_tbl_OfficialInternaArchiveCategories int OUTPUT,
+    @NamelInternaArchiveCategories nvarchar(50),
+    @FK_tbl_OfficialPersonel int,
+    @ArchiveCategoriesType int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialInternaArchiveCategories WHERE SN_tbl_OfficialInternaArchiveCategories = @SN_tbl_OfficialInternaArchiveCategories)
+        UPDATE dbo.tbl_OfficialInternaArchiveCategories SET NamelInternaArchiveCategories = @NamelInternaArchiveCategories, FK_tbl_OfficialPersonel = @FK_tbl_OfficialPersonel, ArchiveCategoriesType = @ArchiveCategoriesType WHERE SN_tbl_OfficialInternaArchiveCategories = @SN_tbl_OfficialInternaArchiveCategories;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialInternaArchiveCategories (NamelInternaArchiveCategories, FK_tbl_OfficialPersonel, ArchiveCategoriesType) VALUES (@NamelInternaArchiveCategories, @FK_tbl_OfficialPersonel, @ArchiveCategoriesType);
+        SET @SN_tbl_OfficialInternaArchiveCategories = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- Saves a row of tbl_OfficialManageNewLetterFromReport: updates the row with that RoleNameOfficialManageNewLetterFromReport, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialManageNewLetterFromReportIns
+    @SN_tbl_OfficialManageNewLetterFromReport int OUTPUT,
+    @RoleNameOfficialManageNewLetterFromReport varchar(50),
+    @FK_tbl_OfficialPersonelForSignature int,
+    @FK_tbl_OfficialSecretriats int,
+    @FK_tbl_OfficialIndicators int,
+    @SubjectLetter nvarchar(50),
+    @DescriptionLetter nvarchar(max),
+    @DescriptionLetterText nvarchar(max),
+    @AutoLetterSignature bit,
+    @ReciverLetterFromFormCodeType int,
+    @ShowLetterAfterSave bit,
+    @ValueHashtagList nvarchar(500)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialManageNewLetterFromReport WHERE RoleNameOfficialManageNewLetterFromReport = @RoleNameOfficialManageNewLetterFromReport)
+        UPDATE dbo.tbl_OfficialManageNewLetterFromReport SET FK_tbl_OfficialPersonelForSignature = @FK_tbl_OfficialPersonelForSignature, FK_tbl_OfficialSecretriats = @FK_tbl_OfficialSecretriats, FK_tbl_OfficialIndicators = @FK_tbl_OfficialIndicators, SubjectLetter = @SubjectLetter, DescriptionLetter = @DescriptionLetter, DescriptionLetterText = @DescriptionLetterText, AutoLetterSignature = @AutoLetterSignature, ReciverLetterFromFormCodeType = @ReciverLetterFromFormCodeType, ShowLetterAfterSave = @ShowLetterAfterSave, ValueHashtagList = @ValueHashtagList WHERE RoleNameOfficialManageNewLetterFromReport = @RoleNameOfficialManageNewLetterFromReport;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialManageNewLetterFromReport (RoleNameOfficialManageNewLetterFromReport, FK_tbl_OfficialPersonelForSignature, FK_tbl_OfficialSecretriats, FK_tbl_OfficialIndicators, SubjectLetter, DescriptionLetter, DescriptionLetterText, AutoLetterSignature, ReciverLetterFromFormCodeType, ShowLetterAfterSave, ValueHashtagList) VALUES (@RoleNameOfficialManageNewLetterFromReport, @FK_tbl_OfficialPersonelForSignature, @FK_tbl_OfficialSecretriats, @FK_tbl_OfficialIndicators, @SubjectLetter, @DescriptionLetter, @DescriptionLetterText, @AutoLetterSignature, @ReciverLetterFromFormCodeType, @ShowLetterAfterSave, @ValueHashtagList);
+    SELECT @SN_tbl_OfficialManageNewLetterFromReport = MIN(SN_tbl_OfficialManageNewLetterFromReport) FROM dbo.tbl_OfficialManageNewLetterFromReport WHERE RoleNameOfficialManageNewLetterFromReport = @RoleNameOfficialManageNewLetterFromReport;
+END
+GO
+
+-- Saves a row of tbl_OfficialParts: updates the row with that CodeParts, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialPartsIns
+    @CodeParts int,
+    @NameParts nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialParts WHERE CodeParts = @CodeParts)
+        UPDATE dbo.tbl_OfficialParts SET NameParts = @NameParts WHERE CodeParts = @CodeParts;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialParts (CodeParts, NameParts) VALUES (@CodeParts, @NameParts);
+END
+GO
+
+-- Saves a row of tbl_OfficialPosts: updates the row with that CodePosts, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialPostsIns
+    @CodePosts int,
+    @NamePosts nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialPosts WHERE CodePosts = @CodePosts)
+        UPDATE dbo.tbl_OfficialPosts SET NamePosts = @NamePosts WHERE CodePosts = @CodePosts;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialPosts (CodePosts, NamePosts) VALUES (@CodePosts, @NamePosts);
+END
+GO
+
+-- Saves a row of tbl_OfficialSecretriats: updates the row with that CodeSecretriats, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialSecretriatsIns
+    @CodeSecretriats int,
+    @NameSecretriats nvarchar(50),
+    @LetterNumberTypeSecretriats int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialSecretriats WHERE CodeSecretriats = @CodeSecretriats)
+        UPDATE dbo.tbl_OfficialSecretriats SET NameSecretriats = @NameSecretriats, LetterNumberTypeSecretriats = @LetterNumberTypeSecretriats WHERE CodeSecretriats = @CodeSecretriats;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialSecretriats (CodeSecretriats, NameSecretriats, LetterNumberTypeSecretriats) VALUES (@CodeSecretriats, @NameSecretriats, @LetterNumberTypeSecretriats);
+END
+GO
+
