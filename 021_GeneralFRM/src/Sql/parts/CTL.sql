@@ -746,7 +746,8 @@ CREATE TABLE dbo.tbl_OfficialCompaniesInformationContactNumberData (
     FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialCompaniesInformationContactNumberData_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0),
     CompaniesInformationContactNumberAttribute nvarchar(30) NULL,
     CompaniesInformationContactNumberName nvarchar(30) NULL,
-    CompaniesInformationContactNumberFamily nvarchar(35) NULL
+    CompaniesInformationContactNumberFamily nvarchar(35) NULL,
+    CompaniesInformationContactNumberSemat nvarchar(50) NULL
 )
 GO
 
@@ -1267,16 +1268,19 @@ GO
 IF OBJECT_ID(N'dbo.tbl_OfficialSMSArticle', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSMSArticle (
     SN_tbl_OfficialSMSArticle int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSArticle PRIMARY KEY,
-    FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0),
     FK_tbl_OfficialSMSList int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_FK_tbl_OfficialSMSList DEFAULT (0),
-    MessageSMSArticle nvarchar(200) NULL,
-    ContactNumberOther nvarchar(200) NULL,
-    SMSResponceID nvarchar(200) NULL,
-    SendDateSMS nvarchar(200) NULL,
+    MessageSMSArticle nvarchar(300) NULL,
+    SMSResponceID varchar(20) NULL,
+    FK_tbl_OfficialCompaniesInformationContactNumber int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_FK_tbl_OfficialCompaniesInformationContactNumber DEFAULT (0),
+    ContactNumberOther varchar(20) NULL,
+    SendDateSMS datetime NULL,
+    SendDateSMSstr varchar(20) NULL,
+    DeliverDateSMS datetime NULL,
+    DeliverDateSMSstr varchar(20) NULL,
+    SMSStatus int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_SMSStatus DEFAULT (0),
+    ResponceSystem varchar(max) NULL,
     SendDateSMSStr varchar(20) NULL,
-    DeliverDateSMS nvarchar(200) NULL,
-    DeliverDateSMSStr varchar(20) NULL,
-    SMSStatus nvarchar(200) NULL
+    DeliverDateSMSStr varchar(20) NULL
 )
 GO
 
@@ -1292,12 +1296,15 @@ IF OBJECT_ID(N'dbo.tbl_OfficialSMSList', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSMSList (
     SN_tbl_OfficialSMSList int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSList PRIMARY KEY,
     FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialPersonel DEFAULT (0),
-    FK_tbl_OfficialSMSSourceManage int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialSMSSourceManage DEFAULT (0),
+    NamePersonel nvarchar(200) NULL,
     DateSendSMS datetime NULL,
     DateSendSMSstr varchar(20) NULL,
-    MessageSMS nvarchar(200) NULL,
+    MessageSMS nvarchar(300) NULL,
+    FK_tbl_OfficialSMSSourceManage varchar(10) NULL,
     TypeSMS int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_TypeSMS DEFAULT (0),
     CountArticle int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_CountArticle DEFAULT (0),
+    ResponceSystem varchar(max) NULL,
+    StateResponceSystem varchar(max) NULL,
     FK_tbl_OfficialSMSTextPredefined int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialSMSTextPredefined DEFAULT (0),
     IsSendSMS bit NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_IsSendSMS DEFAULT (0)
 )
@@ -1339,13 +1346,20 @@ GO
 IF OBJECT_ID(N'dbo.tbl_OfficialSMSSourceManage', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSMSSourceManage (
     SN_tbl_OfficialSMSSourceManage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSSourceManage PRIMARY KEY,
-    CodeSMSSourceManage int NOT NULL CONSTRAINT DF_tbl_OfficialSMSSourceManage_CodeSMSSourceManage DEFAULT (0)
+    CodeSMSSourceManage int NOT NULL CONSTRAINT DF_tbl_OfficialSMSSourceManage_CodeSMSSourceManage DEFAULT (0),
+    NameSMSSourceManage nvarchar(50) NULL,
+    CompanyServiceSourceType int NOT NULL CONSTRAINT DF_tbl_OfficialSMSSourceManage_CompanyServiceSourceType DEFAULT (0),
+    UserNameSourceManage nvarchar(50) NULL,
+    PasswordSourceManage nvarchar(200) NULL,
+    LineNumberSourceManage varchar(20) NULL
 )
 GO
 
 IF OBJECT_ID(N'dbo.tbl_OfficialSMSTextPredefined', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSMSTextPredefined (
-    SN_tbl_OfficialSMSTextPredefined int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSTextPredefined PRIMARY KEY
+    SN_tbl_OfficialSMSTextPredefined int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSTextPredefined PRIMARY KEY,
+    TextPredefined nvarchar(500) NULL,
+    FormSenderSMS int NOT NULL CONSTRAINT DF_tbl_OfficialSMSTextPredefined_FormSenderSMS DEFAULT (0)
 )
 GO
 
@@ -1616,6 +1630,56 @@ BEGIN
         UPDATE dbo.tbl_OfficialSecretriats SET NameSecretriats = @NameSecretriats, LetterNumberTypeSecretriats = @LetterNumberTypeSecretriats WHERE CodeSecretriats = @CodeSecretriats;
     ELSE
         INSERT INTO dbo.tbl_OfficialSecretriats (CodeSecretriats, NameSecretriats, LetterNumberTypeSecretriats) VALUES (@CodeSecretriats, @NameSecretriats, @LetterNumberTypeSecretriats);
+END
+GO
+
+-- Saves a row of tbl_OfficialCompaniesInformationContactNumberData: updates the row with that FK_tbl_OfficialCompaniesInformationContactNumber, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialCompaniesInformationContactNumberDataIns
+    @FK_tbl_OfficialCompaniesInformationContactNumber int,
+    @CompaniesInformationContactNumberAttribute nvarchar(30),
+    @CompaniesInformationContactNumberName nvarchar(30),
+    @CompaniesInformationContactNumberFamily nvarchar(35),
+    @CompaniesInformationContactNumberSemat nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialCompaniesInformationContactNumberData WHERE FK_tbl_OfficialCompaniesInformationContactNumber = @FK_tbl_OfficialCompaniesInformationContactNumber)
+        UPDATE dbo.tbl_OfficialCompaniesInformationContactNumberData SET CompaniesInformationContactNumberAttribute = @CompaniesInformationContactNumberAttribute, CompaniesInformationContactNumberName = @CompaniesInformationContactNumberName, CompaniesInformationContactNumberFamily = @CompaniesInformationContactNumberFamily, CompaniesInformationContactNumberSemat = @CompaniesInformationContactNumberSemat WHERE FK_tbl_OfficialCompaniesInformationContactNumber = @FK_tbl_OfficialCompaniesInformationContactNumber;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialCompaniesInformationContactNumberData (FK_tbl_OfficialCompaniesInformationContactNumber, CompaniesInformationContactNumberAttribute, CompaniesInformationContactNumberName, CompaniesInformationContactNumberFamily, CompaniesInformationContactNumberSemat) VALUES (@FK_tbl_OfficialCompaniesInformationContactNumber, @CompaniesInformationContactNumberAttribute, @CompaniesInformationContactNumberName, @CompaniesInformationContactNumberFamily, @CompaniesInformationContactNumberSemat);
+END
+GO
+
+-- Saves a row of tbl_OfficialSMSTextPredefined: updates the row with the key given, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialSMSTextPredefinedIns
+    @SN_tbl_OfficialSMSTextPredefined int,
+    @TextPredefined nvarchar(500),
+    @FormSenderSMS int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialSMSTextPredefined WHERE SN_tbl_OfficialSMSTextPredefined = @SN_tbl_OfficialSMSTextPredefined)
+        UPDATE dbo.tbl_OfficialSMSTextPredefined SET TextPredefined = @TextPredefined, FormSenderSMS = @FormSenderSMS WHERE SN_tbl_OfficialSMSTextPredefined = @SN_tbl_OfficialSMSTextPredefined;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialSMSTextPredefined (TextPredefined, FormSenderSMS) VALUES (@TextPredefined, @FormSenderSMS);
+        SET @SN_tbl_OfficialSMSTextPredefined = SCOPE_IDENTITY();
+    END
+END
+GO
+
+-- Saves a row of tbl_OfficialSMSSourceManage: updates the row with that CodeSMSSourceManage, else adds one (the office part's save of it).
+CREATE PROCEDURE dbo.sp_tbl_OfficialSmsSourceManageIns
+    @CodeSMSSourceManage int,
+    @NameSMSSourceManage nvarchar(50),
+    @CompanyServiceSourceType int,
+    @UserNameSourceManage nvarchar(50),
+    @PasswordSourceManage nvarchar(200),
+    @LineNumberSourceManage varchar(20)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialSMSSourceManage WHERE CodeSMSSourceManage = @CodeSMSSourceManage)
+        UPDATE dbo.tbl_OfficialSMSSourceManage SET NameSMSSourceManage = @NameSMSSourceManage, CompanyServiceSourceType = @CompanyServiceSourceType, UserNameSourceManage = @UserNameSourceManage, PasswordSourceManage = @PasswordSourceManage, LineNumberSourceManage = @LineNumberSourceManage WHERE CodeSMSSourceManage = @CodeSMSSourceManage;
+    ELSE
+        INSERT INTO dbo.tbl_OfficialSMSSourceManage (CodeSMSSourceManage, NameSMSSourceManage, CompanyServiceSourceType, UserNameSourceManage, PasswordSourceManage, LineNumberSourceManage) VALUES (@CodeSMSSourceManage, @NameSMSSourceManage, @CompanyServiceSourceType, @UserNameSourceManage, @PasswordSourceManage, @LineNumberSourceManage);
 END
 GO
 
