@@ -1076,7 +1076,8 @@ CREATE TABLE dbo.tbl_OfficialLetter (
     DateLetterRecivedStr varchar(10) NULL,
     LetterNumberRecived nvarchar(30) NULL,
     IsDeletedLetter bit NOT NULL CONSTRAINT DF_tbl_OfficialLetter_IsDeletedLetter DEFAULT (0),
-    DescriptionLetterText nvarchar(200) NULL
+    DescriptionLetterText nvarchar(max) NULL,
+    DescriptionLetterHTML nvarchar(max) NULL
 )
 GO
 
@@ -1683,3 +1684,151 @@ BEGIN
 END
 GO
 
+-- Saves a letter: updates the letter with the key given, else adds one; the key comes back in
+-- @SN_tbl_OfficialLetter and as the one-column result. Two callers: the letter form
+-- (OfficialLetterComponentDB.Insert, the @...Letter names) and the web save
+-- (OfficialLetterSaveDB.SaveLetter: @Id, @Subject, @ContentLetter..., read with QuerySingle<int>);
+-- each leaves the other's parameters at NULL.
+CREATE PROCEDURE dbo.sp_tbl_OfficialLetterIns
+    @SN_tbl_OfficialLetter int = NULL OUTPUT, @DateCreated datetime = NULL, @DateCreatedStr varchar(10) = NULL,
+    @FK_tbl_OfficialSecretriats int = NULL, @FK_tbl_OfficialIndicators int = NULL, @SubjectLetter nvarchar(500) = NULL,
+    @DescriptionLetter nvarchar(max) = NULL, @DescriptionLetterText nvarchar(max) = NULL, @DescriptionLetterHTML nvarchar(max) = NULL,
+    @LetterNumber nvarchar(20) = NULL, @LetterNumberCounter int = NULL, @IsDrafts bit = NULL, @PrivateType int = NULL,
+    @AttachedFileCount int = NULL, @DateLetterRecived datetime = NULL, @DateLetterRecivedStr varchar(10) = NULL,
+    @LetterNumberRecived nvarchar(30) = NULL,
+    @Id int = NULL, @EmployeeId int = NULL, @DepartmentId int = NULL, @Subject nvarchar(500) = NULL,
+    @ContentLetter nvarchar(max) = NULL, @ContentLetter_RTF nvarchar(max) = NULL, @DataBlock nvarchar(max) = NULL,
+    @TopBlockMargin nvarchar(200) = NULL, @ToReferInDetail nvarchar(max) = NULL, @Signed bit = NULL,
+    @SecurityType int = NULL, @NoAttachFile int = NULL, @InputDate datetime = NULL, @PersianInputDate varchar(10) = NULL,
+    @PersianSignDate datetime = NULL, @FakeTarefeh nvarchar(200) = NULL, @LetterNo nvarchar(20) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Key int;
+    SET @Key = ISNULL(@SN_tbl_OfficialLetter, ISNULL(@Id, 0));
+    SET @SubjectLetter = ISNULL(@SubjectLetter, @Subject);
+    SET @DescriptionLetter = ISNULL(@DescriptionLetter, @ContentLetter_RTF);
+    SET @DescriptionLetterText = ISNULL(@DescriptionLetterText, @ContentLetter);
+    SET @DescriptionLetterHTML = ISNULL(@DescriptionLetterHTML, @DataBlock);
+    SET @PrivateType = ISNULL(@PrivateType, ISNULL(@SecurityType, 0));
+    SET @AttachedFileCount = ISNULL(@AttachedFileCount, ISNULL(@NoAttachFile, 0));
+    SET @DateCreated = ISNULL(@DateCreated, @InputDate);
+    SET @DateCreatedStr = ISNULL(@DateCreatedStr, @PersianInputDate);
+    SET @LetterNumber = ISNULL(@LetterNumber, ISNULL(@LetterNo, N''));
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialLetter WHERE SN_tbl_OfficialLetter = @Key)
+        UPDATE dbo.tbl_OfficialLetter
+        SET DateCreated = @DateCreated, DateCreatedStr = @DateCreatedStr,
+            FK_tbl_OfficialSecretriats = ISNULL(@FK_tbl_OfficialSecretriats, FK_tbl_OfficialSecretriats),
+            FK_tbl_OfficialIndicators = ISNULL(@FK_tbl_OfficialIndicators, FK_tbl_OfficialIndicators),
+            SubjectLetter = @SubjectLetter, DescriptionLetter = @DescriptionLetter, DescriptionLetterText = @DescriptionLetterText,
+            DescriptionLetterHTML = @DescriptionLetterHTML, LetterNumber = @LetterNumber,
+            LetterNumberCounter = ISNULL(@LetterNumberCounter, LetterNumberCounter), IsDrafts = ISNULL(@IsDrafts, IsDrafts),
+            PrivateType = @PrivateType, AttachedFileCount = @AttachedFileCount,
+            DateLetterRecived = @DateLetterRecived, DateLetterRecivedStr = @DateLetterRecivedStr, LetterNumberRecived = @LetterNumberRecived
+        WHERE SN_tbl_OfficialLetter = @Key;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialLetter
+            (DateCreated, DateCreatedStr, FK_tbl_OfficialSecretriats, FK_tbl_OfficialIndicators, SubjectLetter, DescriptionLetter,
+             DescriptionLetterText, DescriptionLetterHTML, LetterNumber, LetterNumberCounter, IsDrafts, PrivateType, AttachedFileCount,
+             DateLetterRecived, DateLetterRecivedStr, LetterNumberRecived)
+        VALUES
+            (@DateCreated, @DateCreatedStr, ISNULL(@FK_tbl_OfficialSecretriats, 0), ISNULL(@FK_tbl_OfficialIndicators, 0), @SubjectLetter,
+             @DescriptionLetter, @DescriptionLetterText, @DescriptionLetterHTML, @LetterNumber, ISNULL(@LetterNumberCounter, 0),
+             ISNULL(@IsDrafts, 0), @PrivateType, @AttachedFileCount, @DateLetterRecived, @DateLetterRecivedStr, @LetterNumberRecived);
+        SET @Key = SCOPE_IDENTITY();
+    END
+    SET @SN_tbl_OfficialLetter = @Key;
+    SELECT @Key AS SN_tbl_OfficialLetter;
+END
+GO
+
+-- Saves an internal letter (one person's copy of a letter): updates the row with the key given,
+-- else adds one; the key comes back in @SN_tbl_OfficialInternalLetter and as the one-column result.
+-- Two callers: the internal-letter form (OfficialInternalLetterComponentDB) and the web save's
+-- sender row (OfficialLetterSaveDB.SaveSender: @Id, @SenderInternalLetterId, @BaseLetterSN...).
+CREATE PROCEDURE dbo.sp_tbl_OfficialInternalLetterIns
+    @SN_tbl_OfficialInternalLetter int = NULL OUTPUT, @DateExpire datetime = NULL, @TitleLetter nvarchar(1500) = NULL,
+    @LetterType int = NULL, @LetterTypeSender int = NULL, @CCType int = NULL, @PriorityType int = NULL,
+    @FK_tbl_OfficialInternalLetterSender int = NULL, @FK_tbl_OfficialInternalLetterReplyForThis int = NULL,
+    @FK_tbl_OfficialInternalLetterForwardForThis int = NULL, @FK_tbl_OfficialInternalLetterSignatureForThis int = NULL,
+    @TypeWaitForSignature int = NULL, @FK_tbl_OfficialLetter int = NULL, @FK_tbl_OfficialPersonel int = NULL,
+    @Id int = NULL, @StatusType int = NULL, @SenderInternalLetterId int = NULL, @ReplyOfLetterId int = NULL,
+    @CorrectOfLetterId int = NULL, @ForwardOfLetterId int = NULL, @BaseLetterId int = NULL, @BaseLetterSN int = NULL,
+    @UserCodeAccessControl int = NULL, @SenderInternalLetterDepartmnetId int = NULL, @UserMembershipId nvarchar(200) = NULL,
+    @Description nvarchar(max) = NULL, @ToDraft bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Key int;
+    SET @Key = ISNULL(@SN_tbl_OfficialInternalLetter, ISNULL(@Id, 0));
+    SET @FK_tbl_OfficialInternalLetterSender = ISNULL(@FK_tbl_OfficialInternalLetterSender, ISNULL(@SenderInternalLetterId, 0));
+    SET @FK_tbl_OfficialInternalLetterReplyForThis = ISNULL(@FK_tbl_OfficialInternalLetterReplyForThis, ISNULL(@ReplyOfLetterId, 0));
+    SET @FK_tbl_OfficialInternalLetterForwardForThis = ISNULL(@FK_tbl_OfficialInternalLetterForwardForThis, ISNULL(@ForwardOfLetterId, 0));
+    SET @FK_tbl_OfficialLetter = ISNULL(@FK_tbl_OfficialLetter, ISNULL(@BaseLetterSN, ISNULL(@BaseLetterId, 0)));
+    SET @FK_tbl_OfficialPersonel = ISNULL(@FK_tbl_OfficialPersonel, ISNULL(@UserCodeAccessControl, 0));
+    IF EXISTS (SELECT 1 FROM dbo.tbl_OfficialInternalLetter WHERE SN_tbl_OfficialInternalLetter = @Key)
+        UPDATE dbo.tbl_OfficialInternalLetter
+        SET DateExpire = @DateExpire, TitleLetter = @TitleLetter, LetterType = ISNULL(@LetterType, LetterType),
+            LetterTypeSender = ISNULL(@LetterTypeSender, LetterTypeSender), CCType = ISNULL(@CCType, CCType),
+            PriorityType = ISNULL(@PriorityType, PriorityType),
+            FK_tbl_OfficialInternalLetterSender = @FK_tbl_OfficialInternalLetterSender,
+            FK_tbl_OfficialInternalLetterReplyForThis = @FK_tbl_OfficialInternalLetterReplyForThis,
+            FK_tbl_OfficialInternalLetterForwardForThis = @FK_tbl_OfficialInternalLetterForwardForThis,
+            FK_tbl_OfficialInternalLetterSignatureForThis = ISNULL(@FK_tbl_OfficialInternalLetterSignatureForThis, FK_tbl_OfficialInternalLetterSignatureForThis),
+            TypeWaitForSignature = ISNULL(@TypeWaitForSignature, TypeWaitForSignature),
+            FK_tbl_OfficialLetter = @FK_tbl_OfficialLetter, FK_tbl_OfficialPersonel = @FK_tbl_OfficialPersonel
+        WHERE SN_tbl_OfficialInternalLetter = @Key;
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_OfficialInternalLetter
+            (DateAdded, DateExpire, TitleLetter, LetterType, LetterTypeSender, CCType, PriorityType,
+             FK_tbl_OfficialInternalLetterSender, FK_tbl_OfficialInternalLetterReplyForThis, FK_tbl_OfficialInternalLetterForwardForThis,
+             FK_tbl_OfficialInternalLetterSignatureForThis, TypeWaitForSignature, FK_tbl_OfficialLetter, FK_tbl_OfficialPersonel)
+        VALUES
+            (GETDATE(), @DateExpire, @TitleLetter, ISNULL(@LetterType, 0), ISNULL(@LetterTypeSender, 0), ISNULL(@CCType, 0),
+             ISNULL(@PriorityType, 0), @FK_tbl_OfficialInternalLetterSender, @FK_tbl_OfficialInternalLetterReplyForThis,
+             @FK_tbl_OfficialInternalLetterForwardForThis, ISNULL(@FK_tbl_OfficialInternalLetterSignatureForThis, 0),
+             ISNULL(@TypeWaitForSignature, 0), @FK_tbl_OfficialLetter, @FK_tbl_OfficialPersonel);
+        SET @Key = SCOPE_IDENTITY();
+    END
+    SET @SN_tbl_OfficialInternalLetter = @Key;
+    SELECT @Key AS SN_tbl_OfficialInternalLetter;
+END
+GO
+
+-- The web save's recipients (OfficialLetterSaveDB.SaveTo, SaveCc, SaveBcc): one received internal
+-- letter per recipient (LetterType 2), CCType 0 for To, 1 for Cc and 2 for Bcc.
+CREATE PROCEDURE dbo.sp_tbl_OfficialInternalLetterToSave
+    @DateExpire datetime, @TitleLetter nvarchar(1500), @PriorityType int, @SenderInternalLetterId int,
+    @ReplyOfLetterId int, @BaseLetterId int, @UserCodeAccessControl int
+AS
+BEGIN
+    INSERT INTO dbo.tbl_OfficialInternalLetter
+        (DateAdded, DateExpire, TitleLetter, LetterType, CCType, PriorityType, FK_tbl_OfficialInternalLetterSender,
+         FK_tbl_OfficialInternalLetterReplyForThis, FK_tbl_OfficialLetter, FK_tbl_OfficialPersonel)
+    VALUES (GETDATE(), @DateExpire, @TitleLetter, 2, 0, @PriorityType, @SenderInternalLetterId, @ReplyOfLetterId, @BaseLetterId, @UserCodeAccessControl);
+END
+GO
+CREATE PROCEDURE dbo.sp_tbl_OfficialInternalLetterCcSave
+    @DateExpire datetime, @TitleLetter nvarchar(1500), @PriorityType int, @SenderInternalLetterId int,
+    @ReplyOfLetterId int, @BaseLetterId int, @UserCodeAccessControl int
+AS
+BEGIN
+    INSERT INTO dbo.tbl_OfficialInternalLetter
+        (DateAdded, DateExpire, TitleLetter, LetterType, CCType, PriorityType, FK_tbl_OfficialInternalLetterSender,
+         FK_tbl_OfficialInternalLetterReplyForThis, FK_tbl_OfficialLetter, FK_tbl_OfficialPersonel)
+    VALUES (GETDATE(), @DateExpire, @TitleLetter, 2, 1, @PriorityType, @SenderInternalLetterId, @ReplyOfLetterId, @BaseLetterId, @UserCodeAccessControl);
+END
+GO
+CREATE PROCEDURE dbo.sp_tbl_OfficialInternalLetterBCcSave
+    @DateExpire datetime, @TitleLetter nvarchar(1500), @PriorityType int, @SenderInternalLetterId int,
+    @ReplyOfLetterId int, @BaseLetterId int, @UserCodeAccessControl int
+AS
+BEGIN
+    INSERT INTO dbo.tbl_OfficialInternalLetter
+        (DateAdded, DateExpire, TitleLetter, LetterType, CCType, PriorityType, FK_tbl_OfficialInternalLetterSender,
+         FK_tbl_OfficialInternalLetterReplyForThis, FK_tbl_OfficialLetter, FK_tbl_OfficialPersonel)
+    VALUES (GETDATE(), @DateExpire, @TitleLetter, 2, 2, @PriorityType, @SenderInternalLetterId, @ReplyOfLetterId, @BaseLetterId, @UserCodeAccessControl);
+END
+GO
