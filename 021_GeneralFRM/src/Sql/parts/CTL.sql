@@ -255,7 +255,8 @@ END
 GO
 
 -- Sets the administrator's password and main system: the row with CodeKarbar 0, made when missing
--- (UsersComponentDB.InsertAdmin, UserStaticsInDALC.SetPaswordAdmin).
+-- (UsersComponentDB.InsertAdmin, UserStaticsInDALC.SetPaswordAdmin); its name is the program's
+-- (UserStaticsInDALC.GetUserAdmin, axYearComponentDB.FixNameKarbarArshad).
 CREATE PROCEDURE dbo.sp_tbl_axKarbarInsAdmin
     @Pasword nvarchar(250), @MainSystemSelect int
 AS
@@ -263,8 +264,8 @@ BEGIN
     IF EXISTS (SELECT 1 FROM dbo.tbl_axKarbar WHERE CodeKarbar = 0)
         UPDATE dbo.tbl_axKarbar SET Pasword = @Pasword, MainSystemSelect = @MainSystemSelect WHERE CodeKarbar = 0;
     ELSE
-        INSERT INTO dbo.tbl_axKarbar (CodeKarbar, NameKarbar, Pasword, IsActive, MainSystemSelect)
-        VALUES (0, N'کاربر ارشد', @Pasword, 0, @MainSystemSelect);
+        INSERT INTO dbo.tbl_axKarbar (CodeKarbar, Pasword, IsActive, MainSystemSelect)
+        VALUES (0, @Pasword, 0, @MainSystemSelect);
 END
 GO
 
