@@ -421,7 +421,7 @@ IF OBJECT_ID(N'dbo.tbl_OfficialIndicatorsStatusKarbar', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialIndicatorsStatusKarbar (
     SN_tbl_OfficialIndicatorsStatusKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialIndicatorsStatusKarbar PRIMARY KEY,
     FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialIndicatorsStatusKarbar_FK_tbl_axKarbar DEFAULT (0),
-    FK_tbl_OfficialIndicators varchar(20) NOT NULL CONSTRAINT DF_tbl_OfficialIndicatorsStatusKarbar_FK_tbl_OfficialIndicators DEFAULT ('')
+    FK_tbl_OfficialIndicators int NOT NULL CONSTRAINT DF_tbl_OfficialIndicatorsStatusKarbar_FK_tbl_OfficialIndicators DEFAULT (0)
 )
 GO
 
@@ -429,7 +429,7 @@ IF OBJECT_ID(N'dbo.tbl_OfficialSecretriatsStatusKarbar', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSecretriatsStatusKarbar (
     SN_tbl_OfficialSecretriatsStatusKarbar int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSecretriatsStatusKarbar PRIMARY KEY,
     FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsStatusKarbar_FK_tbl_axKarbar DEFAULT (0),
-    FK_tbl_OfficialSecretriats varchar(20) NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsStatusKarbar_FK_tbl_OfficialSecretriats DEFAULT ('')
+    FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialSecretriatsStatusKarbar_FK_tbl_OfficialSecretriats DEFAULT (0)
 )
 GO
 
