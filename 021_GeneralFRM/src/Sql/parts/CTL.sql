@@ -584,7 +584,8 @@ CREATE TABLE dbo.tbl_clLockSoftwareDataCreate (
     SN_tbl_clLockSoftwareDataCreate int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_clLockSoftwareDataCreate PRIMARY KEY,
     SerialNumber nvarchar(100) NULL,
     DateCreate datetime NULL,
-    FileData nvarchar(max) NULL
+    FileData nvarchar(max) NULL,
+    Data nvarchar(max) NOT NULL CONSTRAINT DF_tbl_clLockSoftwareDataCreate_Data DEFAULT (N'')
 )
 GO
 

@@ -1804,7 +1804,8 @@ CREATE TABLE dbo.tbl_axArticleSanad (
     IsFaktorSodorSanad bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsFaktorSodorSanad DEFAULT (0),
     IsAnbarSodorSanad bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsAnbarSodorSanad DEFAULT (0),
     ControlArticle bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ControlArticle DEFAULT (0),
-    ControlArticleType int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ControlArticleType DEFAULT (0)
+    ControlArticleType int NOT NULL CONSTRAINT DF_tbl_axArticleSanad_ControlArticleType DEFAULT (0),
+    IsGhateiSanad bit NOT NULL CONSTRAINT DF_tbl_axArticleSanad_IsGhateiSanad DEFAULT (0)
 )
 GO
 
