@@ -617,9 +617,6 @@ CREATE TABLE dbo.tbl_OfficialAppointment (
     FK_tbl_OfficialPersonelConfirmed int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialPersonelConfirmed DEFAULT (0),
     FK_tbl_OfficialPersonelCancel int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_OfficialPersonelCancel DEFAULT (0),
     AttachedFileCount int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_AttachedFileCount DEFAULT (0),
-    NamePersonelComplete nvarchar(200) NULL,
-    NamePersonelConfirmed nvarchar(200) NULL,
-    NamePersonelCancel nvarchar(200) NULL,
     FK_tbl_GadavelFilter1 int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_GadavelFilter1 DEFAULT (0),
     FK_tbl_GadavelFilter2 int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_FK_tbl_GadavelFilter2 DEFAULT (0),
     CodeCompaniesEvent int NOT NULL CONSTRAINT DF_tbl_OfficialAppointment_CodeCompaniesEvent DEFAULT (0),
@@ -656,8 +653,6 @@ CREATE TABLE dbo.tbl_OfficialCalls (
     DateViewCall datetime NULL,
     FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialPersonel DEFAULT (0),
     FK_tbl_OfficialRegisterPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialRegisterPersonel DEFAULT (0),
-    NamePersonel nvarchar(200) NULL,
-    NameRegisterPersonel nvarchar(200) NULL,
     TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_TypeCompanies DEFAULT (0),
     CodeCompanies varchar(20) NULL,
     NameCompanies nvarchar(100) NULL,
@@ -851,10 +846,6 @@ CREATE TABLE dbo.tbl_OfficialEvent (
     FK_tbl_GadavelFilter1Event int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_GadavelFilter1Event DEFAULT (0),
     FK_tbl_GadavelFilter2Event int NOT NULL CONSTRAINT DF_tbl_OfficialEvent_FK_tbl_GadavelFilter2Event DEFAULT (0),
     ResultsEventText nvarchar(800) NULL,
-    NameFK_tbl_GadavelFilter1Event nvarchar(200) NULL,
-    NameFK_tbl_GadavelFilter2Event nvarchar(200) NULL,
-    NameFK_tbl_OfficialPersonelEvent nvarchar(200) NULL,
-    NameFK_tbl_OfficialCreatorEvent nvarchar(200) NULL,
     IsCanceledEvent bit NOT NULL CONSTRAINT DF_tbl_OfficialEvent_IsCanceledEvent DEFAULT (0)
 )
 GO
@@ -1005,7 +996,6 @@ CREATE TABLE dbo.tbl_OfficialInternalLetter (
     DateExpire datetime NULL,
     DateViewed datetime NULL,
     DateUnRead datetime NULL,
-    DateReplied datetime NULL,
     LetterType int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_LetterType DEFAULT (0),
     LetterTypeSender int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_LetterTypeSender DEFAULT (0),
     CCType int NOT NULL CONSTRAINT DF_tbl_OfficialInternalLetter_CCType DEFAULT (0),
@@ -1050,7 +1040,6 @@ IF OBJECT_ID(N'dbo.tbl_OfficialLetter', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialLetter (
     SN_tbl_OfficialLetter int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialLetter PRIMARY KEY,
     TitleLetter nvarchar(1500) NULL,
-    DateReplied datetime NULL,
     LetterType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_LetterType DEFAULT (0),
     CCType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_CCType DEFAULT (0),
     PriorityType int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_PriorityType DEFAULT (0),
@@ -1060,7 +1049,6 @@ CREATE TABLE dbo.tbl_OfficialLetter (
     FK_tbl_OfficialInternalLetterForwardForThis int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialInternalLetterForwardForThis DEFAULT (0),
     FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialLetter DEFAULT (0),
     FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialPersonel DEFAULT (0),
-    NameSender nvarchar(200) NULL,
     FK_tbl_OfficialSecretriats int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialSecretriats DEFAULT (0),
     NameSecretriats nvarchar(200) NULL,
     FK_tbl_OfficialIndicators int NOT NULL CONSTRAINT DF_tbl_OfficialLetter_FK_tbl_OfficialIndicators DEFAULT (0),
@@ -1180,7 +1168,6 @@ CREATE TABLE dbo.tbl_OfficialNotes (
     DirectionNotes int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_DirectionNotes DEFAULT (0),
     TimeDeletedNotes datetime NULL,
     FK_tbl_OfficialCreatorNote int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_FK_tbl_OfficialCreatorNote DEFAULT (0),
-    NameFK_tbl_OfficialCreatorNote nvarchar(200) NULL,
     CodeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_CodeCompanies DEFAULT (0),
     TypeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_TypeCompanies DEFAULT (0),
     FK_tbl_OfficialCodeCompanies int NOT NULL CONSTRAINT DF_tbl_OfficialNotes_FK_tbl_OfficialCodeCompanies DEFAULT (0)
@@ -1299,7 +1286,6 @@ IF OBJECT_ID(N'dbo.tbl_OfficialSMSList', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialSMSList (
     SN_tbl_OfficialSMSList int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialSMSList PRIMARY KEY,
     FK_tbl_OfficialPersonel int NOT NULL CONSTRAINT DF_tbl_OfficialSMSList_FK_tbl_OfficialPersonel DEFAULT (0),
-    NamePersonel nvarchar(200) NULL,
     DateSendSMS datetime NULL,
     DateSendSMSstr varchar(20) NULL,
     MessageSMS nvarchar(300) NULL,
