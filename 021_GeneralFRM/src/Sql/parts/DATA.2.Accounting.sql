@@ -1,5 +1,8 @@
 -- Fiscal-year database: accounting (chart of accounts, cost centres, vouchers), cash and cheques, banks,
--- currencies and budget. Tables are made only when missing; procedures are re-created on every run.
+-- currencies and budget. Tables are made only when missing; the function and procedures are made again
+-- on every run.
+
+-- ============================================================ tables
 
 IF OBJECT_ID(N'dbo.tbl_IvAnbarReportSoratGardeshKala', N'U') IS NULL
 CREATE TABLE dbo.tbl_IvAnbarReportSoratGardeshKala (
@@ -548,26 +551,26 @@ CREATE TABLE dbo.tbl_axCashType (
     M5SharhSanad nvarchar(500) NULL,
     M5NumAtfSanadHesab nvarchar(100) NULL,
     NumCheqOrFishDoesNotControl bit NULL CONSTRAINT DF_tbl_axCashType_NumCheqOrFishDoesNotControl DEFAULT (0),
-    FK_tbl_axGrohMabda int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axGrohMabda DEFAULT (0),
-    FK_tbl_axGrohVaset1 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axGrohVaset1 DEFAULT (0),
-    FK_tbl_axGrohVaset2 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axGrohVaset2 DEFAULT (0),
-    FK_tbl_axGrohMaghsad int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axGrohMaghsad DEFAULT (0),
-    FK_tbl_axCodingHesabMabda int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axCodingHesabMabda DEFAULT (0),
-    FK_tbl_axCodingHesabVaset1 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axCodingHesabVaset1 DEFAULT (0),
-    FK_tbl_axCodingHesabVaset2 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axCodingHesabVaset2 DEFAULT (0),
-    FK_tbl_axCodingHesabMagsad int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axCodingHesabMagsad DEFAULT (0),
-    FK_tbl_axMarkaz1HesabMabda int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz1HesabMabda DEFAULT (0),
-    FK_tbl_axMarkaz1HesabVaset1 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz1HesabVaset1 DEFAULT (0),
-    FK_tbl_axMarkaz1HesabVaset2 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz1HesabVaset2 DEFAULT (0),
-    FK_tbl_axMarkaz1HesabMagsad int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz1HesabMagsad DEFAULT (0),
-    FK_tbl_axMarkaz2HesabMabda int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz2HesabMabda DEFAULT (0),
-    FK_tbl_axMarkaz2HesabVaset1 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz2HesabVaset1 DEFAULT (0),
-    FK_tbl_axMarkaz2HesabVaset2 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz2HesabVaset2 DEFAULT (0),
-    FK_tbl_axMarkaz2HesabMagsad int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz2HesabMagsad DEFAULT (0),
-    FK_tbl_axMarkaz3HesabMabda int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz3HesabMabda DEFAULT (0),
-    FK_tbl_axMarkaz3HesabVaset1 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz3HesabVaset1 DEFAULT (0),
-    FK_tbl_axMarkaz3HesabVaset2 int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz3HesabVaset2 DEFAULT (0),
-    FK_tbl_axMarkaz3HesabMagsad int NULL CONSTRAINT DF_tbl_axCashType_FK_tbl_axMarkaz3HesabMagsad DEFAULT (0)
+    FK_tbl_axGrohMabda nvarchar(50) NULL,
+    FK_tbl_axGrohVaset1 nvarchar(50) NULL,
+    FK_tbl_axGrohVaset2 nvarchar(50) NULL,
+    FK_tbl_axGrohMaghsad nvarchar(50) NULL,
+    FK_tbl_axCodingHesabMabda nvarchar(50) NULL,
+    FK_tbl_axCodingHesabVaset1 nvarchar(50) NULL,
+    FK_tbl_axCodingHesabVaset2 nvarchar(50) NULL,
+    FK_tbl_axCodingHesabMagsad nvarchar(50) NULL,
+    FK_tbl_axMarkaz1HesabMabda nvarchar(50) NULL,
+    FK_tbl_axMarkaz1HesabVaset1 nvarchar(50) NULL,
+    FK_tbl_axMarkaz1HesabVaset2 nvarchar(50) NULL,
+    FK_tbl_axMarkaz1HesabMagsad nvarchar(50) NULL,
+    FK_tbl_axMarkaz2HesabMabda nvarchar(50) NULL,
+    FK_tbl_axMarkaz2HesabVaset1 nvarchar(50) NULL,
+    FK_tbl_axMarkaz2HesabVaset2 nvarchar(50) NULL,
+    FK_tbl_axMarkaz2HesabMagsad nvarchar(50) NULL,
+    FK_tbl_axMarkaz3HesabMabda nvarchar(50) NULL,
+    FK_tbl_axMarkaz3HesabVaset1 nvarchar(50) NULL,
+    FK_tbl_axMarkaz3HesabVaset2 nvarchar(50) NULL,
+    FK_tbl_axMarkaz3HesabMagsad nvarchar(50) NULL
 )
 GO
 
@@ -938,7 +941,48 @@ GO
 
 IF OBJECT_ID(N'dbo.tbl_axMarkaz1Parametrs', N'U') IS NULL
 CREATE TABLE dbo.tbl_axMarkaz1Parametrs (
-    SN_tbl_axMarkaz1Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz1Parametrs PRIMARY KEY
+    SN_tbl_axMarkaz1Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz1Parametrs PRIMARY KEY,
+    FK_tbl_axMarkaz1 nvarchar(50) NULL,
+    SharhParametr1 nvarchar(500) NULL,
+    SharhParametr2 nvarchar(500) NULL,
+    SharhParametr3 nvarchar(500) NULL,
+    SharhParametr4 nvarchar(500) NULL,
+    SharhParametr5 nvarchar(500) NULL,
+    SharhParametr6 nvarchar(500) NULL,
+    SharhParametr7 nvarchar(500) NULL,
+    SharhParametr8 nvarchar(500) NULL,
+    SharhParametr9 nvarchar(500) NULL,
+    SharhParametr10 nvarchar(500) NULL,
+    SharhParametr11 nvarchar(500) NULL,
+    SharhParametr12 nvarchar(500) NULL,
+    SharhParametr13 nvarchar(500) NULL,
+    SharhParametr14 nvarchar(500) NULL,
+    SharhParametr15 nvarchar(500) NULL,
+    SharhParametr16 nvarchar(500) NULL,
+    SharhParametr17 nvarchar(500) NULL,
+    SharhParametr18 nvarchar(500) NULL,
+    SharhParametr19 nvarchar(500) NULL,
+    SharhParametr20 nvarchar(500) NULL,
+    FilterParametr1 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr1 DEFAULT (0),
+    FilterParametr2 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr2 DEFAULT (0),
+    FilterParametr3 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr3 DEFAULT (0),
+    FilterParametr4 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr4 DEFAULT (0),
+    FilterParametr5 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr5 DEFAULT (0),
+    FilterParametr6 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr6 DEFAULT (0),
+    FilterParametr7 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr7 DEFAULT (0),
+    FilterParametr8 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr8 DEFAULT (0),
+    FilterParametr9 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr9 DEFAULT (0),
+    FilterParametr10 int NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_FilterParametr10 DEFAULT (0),
+    MablagParametr1 bigint NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_MablagParametr1 DEFAULT (0),
+    MablagParametr2 bigint NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_MablagParametr2 DEFAULT (0),
+    MablagParametr3 bigint NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_MablagParametr3 DEFAULT (0),
+    MablagParametr4 bigint NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_MablagParametr4 DEFAULT (0),
+    MablagParametr5 bigint NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_MablagParametr5 DEFAULT (0),
+    ContentParametr1 float NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_ContentParametr1 DEFAULT (0),
+    ContentParametr2 float NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_ContentParametr2 DEFAULT (0),
+    ContentParametr3 float NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_ContentParametr3 DEFAULT (0),
+    ContentParametr4 float NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_ContentParametr4 DEFAULT (0),
+    ContentParametr5 float NULL CONSTRAINT DF_tbl_axMarkaz1Parametrs_ContentParametr5 DEFAULT (0)
 )
 GO
 
@@ -1011,7 +1055,48 @@ GO
 
 IF OBJECT_ID(N'dbo.tbl_axMarkaz2Parametrs', N'U') IS NULL
 CREATE TABLE dbo.tbl_axMarkaz2Parametrs (
-    SN_tbl_axMarkaz2Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz2Parametrs PRIMARY KEY
+    SN_tbl_axMarkaz2Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz2Parametrs PRIMARY KEY,
+    FK_tbl_axMarkaz2 nvarchar(50) NULL,
+    SharhParametr1 nvarchar(500) NULL,
+    SharhParametr2 nvarchar(500) NULL,
+    SharhParametr3 nvarchar(500) NULL,
+    SharhParametr4 nvarchar(500) NULL,
+    SharhParametr5 nvarchar(500) NULL,
+    SharhParametr6 nvarchar(500) NULL,
+    SharhParametr7 nvarchar(500) NULL,
+    SharhParametr8 nvarchar(500) NULL,
+    SharhParametr9 nvarchar(500) NULL,
+    SharhParametr10 nvarchar(500) NULL,
+    SharhParametr11 nvarchar(500) NULL,
+    SharhParametr12 nvarchar(500) NULL,
+    SharhParametr13 nvarchar(500) NULL,
+    SharhParametr14 nvarchar(500) NULL,
+    SharhParametr15 nvarchar(500) NULL,
+    SharhParametr16 nvarchar(500) NULL,
+    SharhParametr17 nvarchar(500) NULL,
+    SharhParametr18 nvarchar(500) NULL,
+    SharhParametr19 nvarchar(500) NULL,
+    SharhParametr20 nvarchar(500) NULL,
+    FilterParametr1 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr1 DEFAULT (0),
+    FilterParametr2 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr2 DEFAULT (0),
+    FilterParametr3 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr3 DEFAULT (0),
+    FilterParametr4 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr4 DEFAULT (0),
+    FilterParametr5 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr5 DEFAULT (0),
+    FilterParametr6 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr6 DEFAULT (0),
+    FilterParametr7 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr7 DEFAULT (0),
+    FilterParametr8 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr8 DEFAULT (0),
+    FilterParametr9 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr9 DEFAULT (0),
+    FilterParametr10 int NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_FilterParametr10 DEFAULT (0),
+    MablagParametr1 bigint NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_MablagParametr1 DEFAULT (0),
+    MablagParametr2 bigint NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_MablagParametr2 DEFAULT (0),
+    MablagParametr3 bigint NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_MablagParametr3 DEFAULT (0),
+    MablagParametr4 bigint NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_MablagParametr4 DEFAULT (0),
+    MablagParametr5 bigint NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_MablagParametr5 DEFAULT (0),
+    ContentParametr1 float NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_ContentParametr1 DEFAULT (0),
+    ContentParametr2 float NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_ContentParametr2 DEFAULT (0),
+    ContentParametr3 float NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_ContentParametr3 DEFAULT (0),
+    ContentParametr4 float NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_ContentParametr4 DEFAULT (0),
+    ContentParametr5 float NULL CONSTRAINT DF_tbl_axMarkaz2Parametrs_ContentParametr5 DEFAULT (0)
 )
 GO
 
@@ -1084,7 +1169,48 @@ GO
 
 IF OBJECT_ID(N'dbo.tbl_axMarkaz3Parametrs', N'U') IS NULL
 CREATE TABLE dbo.tbl_axMarkaz3Parametrs (
-    SN_tbl_axMarkaz3Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz3Parametrs PRIMARY KEY
+    SN_tbl_axMarkaz3Parametrs int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axMarkaz3Parametrs PRIMARY KEY,
+    FK_tbl_axMarkaz3 nvarchar(50) NULL,
+    SharhParametr1 nvarchar(500) NULL,
+    SharhParametr2 nvarchar(500) NULL,
+    SharhParametr3 nvarchar(500) NULL,
+    SharhParametr4 nvarchar(500) NULL,
+    SharhParametr5 nvarchar(500) NULL,
+    SharhParametr6 nvarchar(500) NULL,
+    SharhParametr7 nvarchar(500) NULL,
+    SharhParametr8 nvarchar(500) NULL,
+    SharhParametr9 nvarchar(500) NULL,
+    SharhParametr10 nvarchar(500) NULL,
+    SharhParametr11 nvarchar(500) NULL,
+    SharhParametr12 nvarchar(500) NULL,
+    SharhParametr13 nvarchar(500) NULL,
+    SharhParametr14 nvarchar(500) NULL,
+    SharhParametr15 nvarchar(500) NULL,
+    SharhParametr16 nvarchar(500) NULL,
+    SharhParametr17 nvarchar(500) NULL,
+    SharhParametr18 nvarchar(500) NULL,
+    SharhParametr19 nvarchar(500) NULL,
+    SharhParametr20 nvarchar(500) NULL,
+    FilterParametr1 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr1 DEFAULT (0),
+    FilterParametr2 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr2 DEFAULT (0),
+    FilterParametr3 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr3 DEFAULT (0),
+    FilterParametr4 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr4 DEFAULT (0),
+    FilterParametr5 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr5 DEFAULT (0),
+    FilterParametr6 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr6 DEFAULT (0),
+    FilterParametr7 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr7 DEFAULT (0),
+    FilterParametr8 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr8 DEFAULT (0),
+    FilterParametr9 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr9 DEFAULT (0),
+    FilterParametr10 int NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_FilterParametr10 DEFAULT (0),
+    MablagParametr1 bigint NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_MablagParametr1 DEFAULT (0),
+    MablagParametr2 bigint NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_MablagParametr2 DEFAULT (0),
+    MablagParametr3 bigint NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_MablagParametr3 DEFAULT (0),
+    MablagParametr4 bigint NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_MablagParametr4 DEFAULT (0),
+    MablagParametr5 bigint NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_MablagParametr5 DEFAULT (0),
+    ContentParametr1 float NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_ContentParametr1 DEFAULT (0),
+    ContentParametr2 float NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_ContentParametr2 DEFAULT (0),
+    ContentParametr3 float NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_ContentParametr3 DEFAULT (0),
+    ContentParametr4 float NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_ContentParametr4 DEFAULT (0),
+    ContentParametr5 float NULL CONSTRAINT DF_tbl_axMarkaz3Parametrs_ContentParametr5 DEFAULT (0)
 )
 GO
 
@@ -1353,16 +1479,16 @@ CREATE TABLE dbo.tbl_pyInsertEditFormDisketBank (
     CodeDisket int NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_CodeDisket DEFAULT (0),
     NameDisket nvarchar(100) NULL,
     NameTable int NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_NameTable DEFAULT (0),
-    TypeDisket nvarchar(100) NULL,
-    TypeShomareHesab nvarchar(100) NULL,
-    FieldMablagDisket nvarchar(100) NULL,
-    ShomareHesabDisket nvarchar(100) NULL,
-    DisketTypeData nvarchar(100) NULL,
-    Sharh1Disket nvarchar(500) NULL,
-    Sharh2Disket nvarchar(500) NULL,
-    MasirFile nvarchar(100) NULL,
-    NotLoadZeroMablag nvarchar(100) NULL,
-    NotLoadFreeShomareHesab nvarchar(100) NULL
+    TypeDisket int NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_TypeDisket DEFAULT (0),
+    TypeShomareHesab int NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_TypeShomareHesab DEFAULT (0),
+    FieldMablagDisket nvarchar(max) NULL,
+    ShomareHesabDisket nvarchar(50) NULL,
+    DisketTypeData nvarchar(50) NULL,
+    Sharh1Disket nvarchar(50) NULL,
+    Sharh2Disket nvarchar(50) NULL,
+    MasirFile nvarchar(50) NULL,
+    NotLoadZeroMablag bit NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_NotLoadZeroMablag DEFAULT (0),
+    NotLoadFreeShomareHesab bit NULL CONSTRAINT DF_tbl_pyInsertEditFormDisketBank_NotLoadFreeShomareHesab DEFAULT (0)
 )
 GO
 
@@ -1521,39 +1647,39 @@ IF OBJECT_ID(N'dbo.tbl_pySodorFormHogugPardakhtiToCashManage', N'U') IS NULL
 CREATE TABLE dbo.tbl_pySodorFormHogugPardakhtiToCashManage (
     SN_tbl_pySodorFormHogugPardakhtiToCashManage int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_pySodorFormHogugPardakhtiToCashManage PRIMARY KEY,
     FK_tbl_axCashTypeGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCashTypeGoruhi DEFAULT (0),
-    FK_tbl_axCodingMabdaGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingMabdaGoruhi DEFAULT (0),
-    FK_tbl_axCodingVaset1Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingVaset1Goruhi DEFAULT (0),
-    FK_tbl_axCodingVaset2Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingVaset2Goruhi DEFAULT (0),
-    FK_tbl_axCodingMagsadGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingMagsadGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz1MabdaGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1MabdaGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz1Vaset1Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1Vaset1Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz1Vaset2Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1Vaset2Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz1MagsadGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1MagsadGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz2MabdaGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2MabdaGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz2Vaset1Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2Vaset1Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz2Vaset2Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2Vaset2Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz2MagsadGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2MagsadGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz3MabdaGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3MabdaGoruhi DEFAULT (0),
-    FK_tbl_axMarkaz3Vaset1Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3Vaset1Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz3Vaset2Goruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3Vaset2Goruhi DEFAULT (0),
-    FK_tbl_axMarkaz3MagsadGoruhi int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3MagsadGoruhi DEFAULT (0),
+    FK_tbl_axCodingMabdaGoruhi nvarchar(50) NULL,
+    FK_tbl_axCodingVaset1Goruhi nvarchar(50) NULL,
+    FK_tbl_axCodingVaset2Goruhi nvarchar(50) NULL,
+    FK_tbl_axCodingMagsadGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz1MabdaGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz1Vaset1Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz1Vaset2Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz1MagsadGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz2MabdaGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz2Vaset1Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz2Vaset2Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz2MagsadGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz3MabdaGoruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz3Vaset1Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz3Vaset2Goruhi nvarchar(50) NULL,
+    FK_tbl_axMarkaz3MagsadGoruhi nvarchar(50) NULL,
     FK_tbl_axCashTypePersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCashTypePersonel DEFAULT (0),
-    FK_tbl_axCodingMabdaPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingMabdaPersonel DEFAULT (0),
-    FK_tbl_axCodingVaset1Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingVaset1Personel DEFAULT (0),
-    FK_tbl_axCodingVaset2Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingVaset2Personel DEFAULT (0),
-    FK_tbl_axCodingMagsadPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axCodingMagsadPersonel DEFAULT (0),
-    FK_tbl_axMarkaz1MabdaPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1MabdaPersonel DEFAULT (0),
-    FK_tbl_axMarkaz1Vaset1Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1Vaset1Personel DEFAULT (0),
-    FK_tbl_axMarkaz1Vaset2Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1Vaset2Personel DEFAULT (0),
-    FK_tbl_axMarkaz1MagsadPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz1MagsadPersonel DEFAULT (0),
-    FK_tbl_axMarkaz2MabdaPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2MabdaPersonel DEFAULT (0),
-    FK_tbl_axMarkaz2Vaset1Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2Vaset1Personel DEFAULT (0),
-    FK_tbl_axMarkaz2Vaset2Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2Vaset2Personel DEFAULT (0),
-    FK_tbl_axMarkaz2MagsadPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz2MagsadPersonel DEFAULT (0),
-    FK_tbl_axMarkaz3MabdaPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3MabdaPersonel DEFAULT (0),
-    FK_tbl_axMarkaz3Vaset1Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3Vaset1Personel DEFAULT (0),
-    FK_tbl_axMarkaz3Vaset2Personel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3Vaset2Personel DEFAULT (0),
-    FK_tbl_axMarkaz3MagsadPersonel int NULL CONSTRAINT DF_tbl_pySodorFormHogugPardakhtiToCashManage_FK_tbl_axMarkaz3MagsadPersonel DEFAULT (0)
+    FK_tbl_axCodingMabdaPersonel nvarchar(50) NULL,
+    FK_tbl_axCodingVaset1Personel nvarchar(50) NULL,
+    FK_tbl_axCodingVaset2Personel nvarchar(50) NULL,
+    FK_tbl_axCodingMagsadPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz1MabdaPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz1Vaset1Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz1Vaset2Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz1MagsadPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz2MabdaPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz2Vaset1Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz2Vaset2Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz2MagsadPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz3MabdaPersonel nvarchar(50) NULL,
+    FK_tbl_axMarkaz3Vaset1Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz3Vaset2Personel nvarchar(50) NULL,
+    FK_tbl_axMarkaz3MagsadPersonel nvarchar(50) NULL
 )
 GO
 
@@ -1582,6 +1708,2493 @@ GO
 
 IF OBJECT_ID(N'dbo.tbl_tmpPrintSanad', N'U') IS NULL
 CREATE TABLE dbo.tbl_tmpPrintSanad (
-    SN_tbl_tmpPrintSanad int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_tmpPrintSanad PRIMARY KEY
+    SN_tbl_tmpPrintSanad int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_tmpPrintSanad PRIMARY KEY,
+    tmpCode nvarchar(50) NULL,
+    CodeArz int NULL CONSTRAINT DF_tbl_tmpPrintSanad_CodeArz DEFAULT (0),
+    NameArz nvarchar(250) NULL,
+    CodeHesab nvarchar(50) NULL,
+    CodeKol nvarchar(50) NULL,
+    CodeMo1 nvarchar(50) NULL,
+    CodeMo2 nvarchar(50) NULL,
+    CodeMo3 nvarchar(50) NULL,
+    CodeMo4 nvarchar(50) NULL,
+    NameKol nvarchar(250) NULL,
+    NameMo1 nvarchar(250) NULL,
+    NameMo2 nvarchar(250) NULL,
+    NameMo3 nvarchar(250) NULL,
+    NameMo4 nvarchar(250) NULL,
+    NameHesab nvarchar(250) NULL,
+    CodeMarkaz1 nvarchar(50) NULL,
+    NameMarkaz1 nvarchar(250) NULL,
+    CodeMarkaz2 nvarchar(50) NULL,
+    NameMarkaz2 nvarchar(250) NULL,
+    CodeMarkaz3 nvarchar(50) NULL,
+    NameMarkaz3 nvarchar(250) NULL,
+    CodeKala nvarchar(50) NULL,
+    NameKala nvarchar(250) NULL,
+    DateAtf nvarchar(10) NULL,
+    NumAtf int NULL CONSTRAINT DF_tbl_tmpPrintSanad_NumAtf DEFAULT (0),
+    MabGoz bigint NULL CONSTRAINT DF_tbl_tmpPrintSanad_MabGoz DEFAULT (0),
+    MabBedehkar bigint NULL CONSTRAINT DF_tbl_tmpPrintSanad_MabBedehkar DEFAULT (0),
+    MabBestankar bigint NULL CONSTRAINT DF_tbl_tmpPrintSanad_MabBestankar DEFAULT (0),
+    MabSort bigint NULL CONSTRAINT DF_tbl_tmpPrintSanad_MabSort DEFAULT (0),
+    Radif int NULL CONSTRAINT DF_tbl_tmpPrintSanad_Radif DEFAULT (0),
+    Sharh nvarchar(250) NULL,
+    Tashkis nvarchar(10) NULL,
+    Tedad1 int NULL CONSTRAINT DF_tbl_tmpPrintSanad_Tedad1 DEFAULT (0),
+    Tedad2 int NULL CONSTRAINT DF_tbl_tmpPrintSanad_Tedad2 DEFAULT (0)
 )
+GO
+
+IF OBJECT_ID(N'dbo.tbl_axSodorSanadTakmili', N'U') IS NULL
+CREATE TABLE dbo.tbl_axSodorSanadTakmili (
+    SN_tbl_axSodorSanadTakmili int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axSodorSanadTakmili PRIMARY KEY,
+    FK_tbl_axFaktorType int NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_FK_tbl_axFaktorType DEFAULT (0),
+    FK_tbl_IvAnbarType int NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_FK_tbl_IvAnbarType DEFAULT (0),
+    FK_tbl_axArz int NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_FK_tbl_axArz DEFAULT (0),
+    Tashkis int NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_Tashkis DEFAULT (0),
+    GimatType int NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_GimatType DEFAULT (0),
+    GimatTamaShodeBeTafkikKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_GimatTamaShodeBeTafkikKala DEFAULT (0),
+    MogodiKalaBeTafkikKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_MogodiKalaBeTafkikKala DEFAULT (0),
+    CodeKalaInGimatTamamShodeKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_CodeKalaInGimatTamamShodeKala DEFAULT (0),
+    CodeKalaInMogodiKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_CodeKalaInMogodiKala DEFAULT (0),
+    TedadInGimatTamamShodeKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_TedadInGimatTamamShodeKala DEFAULT (0),
+    TedadInMogodiKala bit NULL CONSTRAINT DF_tbl_axSodorSanadTakmili_TedadInMogodiKala DEFAULT (0),
+    CodeHesabGimatTamamShode nvarchar(20) NULL,
+    CodeHesabMogodiKala nvarchar(20) NULL,
+    CodeMarkaz1GimatTamamShode nvarchar(20) NULL,
+    CodeMarkaz1MogodiKala nvarchar(20) NULL,
+    CodeMarkaz2GimatTamamShode nvarchar(20) NULL,
+    CodeMarkaz2MogodiKala nvarchar(20) NULL,
+    CodeMarkaz3GimatTamamShode nvarchar(20) NULL,
+    CodeMarkaz3MogodiKala nvarchar(20) NULL,
+    SharhGimatTamamShode nvarchar(250) NULL,
+    SharhMogodiKala nvarchar(250) NULL,
+    Parametr1CodeHesabBedehkar nvarchar(20) NULL,
+    Parametr2CodeHesabBedehkar nvarchar(20) NULL,
+    Parametr3CodeHesabBedehkar nvarchar(20) NULL,
+    Parametr4CodeHesabBedehkar nvarchar(20) NULL,
+    Parametr5CodeHesabBedehkar nvarchar(20) NULL,
+    Parametr1CodeHesabBestankar nvarchar(20) NULL,
+    Parametr2CodeHesabBestankar nvarchar(20) NULL,
+    Parametr3CodeHesabBestankar nvarchar(20) NULL,
+    Parametr4CodeHesabBestankar nvarchar(20) NULL,
+    Parametr5CodeHesabBestankar nvarchar(20) NULL,
+    Parametr1CodeMarkaz1Bedehkar nvarchar(20) NULL,
+    Parametr2CodeMarkaz1Bedehkar nvarchar(20) NULL,
+    Parametr3CodeMarkaz1Bedehkar nvarchar(20) NULL,
+    Parametr4CodeMarkaz1Bedehkar nvarchar(20) NULL,
+    Parametr5CodeMarkaz1Bedehkar nvarchar(20) NULL,
+    Parametr1CodeMarkaz1Bestankar nvarchar(20) NULL,
+    Parametr2CodeMarkaz1Bestankar nvarchar(20) NULL,
+    Parametr3CodeMarkaz1Bestankar nvarchar(20) NULL,
+    Parametr4CodeMarkaz1Bestankar nvarchar(20) NULL,
+    Parametr5CodeMarkaz1Bestankar nvarchar(20) NULL,
+    Parametr1CodeMarkaz2Bedehkar nvarchar(20) NULL,
+    Parametr2CodeMarkaz2Bedehkar nvarchar(20) NULL,
+    Parametr3CodeMarkaz2Bedehkar nvarchar(20) NULL,
+    Parametr4CodeMarkaz2Bedehkar nvarchar(20) NULL,
+    Parametr5CodeMarkaz2Bedehkar nvarchar(20) NULL,
+    Parametr1CodeMarkaz2Bestankar nvarchar(20) NULL,
+    Parametr2CodeMarkaz2Bestankar nvarchar(20) NULL,
+    Parametr3CodeMarkaz2Bestankar nvarchar(20) NULL,
+    Parametr4CodeMarkaz2Bestankar nvarchar(20) NULL,
+    Parametr5CodeMarkaz2Bestankar nvarchar(20) NULL,
+    Parametr1CodeMarkaz3Bedehkar nvarchar(20) NULL,
+    Parametr2CodeMarkaz3Bedehkar nvarchar(20) NULL,
+    Parametr3CodeMarkaz3Bedehkar nvarchar(20) NULL,
+    Parametr4CodeMarkaz3Bedehkar nvarchar(20) NULL,
+    Parametr5CodeMarkaz3Bedehkar nvarchar(20) NULL,
+    Parametr1CodeMarkaz3Bestankar nvarchar(20) NULL,
+    Parametr2CodeMarkaz3Bestankar nvarchar(20) NULL,
+    Parametr3CodeMarkaz3Bestankar nvarchar(20) NULL,
+    Parametr4CodeMarkaz3Bestankar nvarchar(20) NULL,
+    Parametr5CodeMarkaz3Bestankar nvarchar(20) NULL,
+    Parametr1SharhBedehkar nvarchar(250) NULL,
+    Parametr2SharhBedehkar nvarchar(250) NULL,
+    Parametr3SharhBedehkar nvarchar(250) NULL,
+    Parametr4SharhBedehkar nvarchar(250) NULL,
+    Parametr5SharhBedehkar nvarchar(250) NULL,
+    Parametr1SharhBestankar nvarchar(250) NULL,
+    Parametr2SharhBestankar nvarchar(250) NULL,
+    Parametr3SharhBestankar nvarchar(250) NULL,
+    Parametr4SharhBestankar nvarchar(250) NULL,
+    Parametr5SharhBestankar nvarchar(250) NULL
+)
+GO
+
+-- ============================================================ functions
+
+-- State of a cheque serial: -2 cancelled in its book, -1 marked used in its book, -3 on no
+-- payment line and in no book, 0 a free serial of a book; else from the latest payment line
+-- that carries it: 1 voided, 2 returned, 3 not yet cashed, 4 cashed.
+IF OBJECT_ID(N'dbo.CashReturnStateSerialDasteCheq', N'FN') IS NOT NULL DROP FUNCTION dbo.CashReturnStateSerialDasteCheq
+GO
+CREATE FUNCTION dbo.CashReturnStateSerialDasteCheq (@SerialCurrentCheq nvarchar(50))
+RETURNS int
+AS
+BEGIN
+    DECLARE @return int;
+    IF ISNULL((SELECT TOP 1 IsCanceledCurrentSerialCheq FROM dbo.tbl_axCashDasteCheq WHERE SerialCurrentCheq = @SerialCurrentCheq), 0) = 1
+        SET @return = -2;
+    ELSE IF ISNULL((SELECT TOP 1 IsUsedCurrentSerialCheq FROM dbo.tbl_axCashDasteCheq WHERE SerialCurrentCheq = @SerialCurrentCheq), 0) = 1
+        SET @return = -1;
+    ELSE IF NOT EXISTS (SELECT 1 FROM dbo.tbl_axCashArticle a INNER JOIN dbo.tbl_axCashList l ON a.FK_tbl_axCashList = l.SN_tbl_axCashList
+                        WHERE a.IsDelete = 0 AND l.Tashkis = 0 AND a.NumChec = @SerialCurrentCheq)
+    BEGIN
+        IF NOT EXISTS (SELECT 1 FROM dbo.tbl_axCashDasteCheq WHERE SerialCurrentCheq = @SerialCurrentCheq)
+            SET @return = -3;
+        ELSE
+            SET @return = 0;
+    END
+    ELSE IF ISNULL((SELECT TOP 1 a.EbtalCheq FROM dbo.tbl_axCashArticle a INNER JOIN dbo.tbl_axCashList l ON a.FK_tbl_axCashList = l.SN_tbl_axCashList
+                    WHERE a.IsDelete = 0 AND l.Tashkis = 0 AND a.NumChec = @SerialCurrentCheq ORDER BY l.Date1 DESC), 0) = 1
+        SET @return = 1;
+    ELSE IF ISNULL((SELECT TOP 1 a.DateBargashtstr FROM dbo.tbl_axCashArticle a INNER JOIN dbo.tbl_axCashList l ON a.FK_tbl_axCashList = l.SN_tbl_axCashList
+                    WHERE a.IsDelete = 0 AND a.EbtalCheq = 0 AND l.Tashkis = 0 AND a.NumChec = @SerialCurrentCheq ORDER BY l.Date1 DESC), N'') <> N''
+        SET @return = 2;
+    ELSE IF ISNULL((SELECT TOP 1 a.DateVosolstr FROM dbo.tbl_axCashArticle a INNER JOIN dbo.tbl_axCashList l ON a.FK_tbl_axCashList = l.SN_tbl_axCashList
+                    WHERE a.IsDelete = 0 AND a.EbtalCheq = 0 AND l.Tashkis = 0 AND a.NumChec = @SerialCurrentCheq ORDER BY l.Date1 DESC), N'') = N''
+        SET @return = 3;
+    ELSE
+        SET @return = 4;
+    RETURN @return;
+END
+GO
+
+-- ============================================================ procedures
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadDel
+    @SN_tbl_axArticleSanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- A deleted line stays in the table marked IsDeletedArticle, as the deleted-voucher lists read it.
+    UPDATE dbo.tbl_axArticleSanad SET IsDeletedArticle = 1 WHERE SN_tbl_axArticleSanad = @SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadDelAllArtOneSanad
+    @FK_tbl_axHeaderSanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @FK_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadFetchControl
+    @SN_tbl_axArticleSanad int = NULL,
+    @ControlArticle bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axArticleSanad SET ControlArticle = @ControlArticle WHERE SN_tbl_axArticleSanad = @SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadForControlJamBedBes
+    @SN_tbl_axHeaderSanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(ISNULL(SUM(MabBedehkar_ArticleSanad), 0) AS bigint) AS Mab_Bedehkar,
+           CAST(ISNULL(SUM(MabBestankar_ArticleSanad), 0) AS bigint) AS Mab_Bestankar
+    FROM dbo.tbl_axArticleSanad
+    WHERE FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND IsDeletedArticle = 0;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadSharhAsnadModatDar
+    @CodeHesab_ArticleSanad nvarchar(50) = NULL,
+    @NumAtf_ArticleSanad nvarchar(50) = NULL,
+    @DateAtf_ArticleSanad datetime = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 Sharh_ArticleSanad
+    FROM dbo.tbl_axArticleSanad
+    WHERE IsDeletedArticle = 0
+      AND CodeHesab_ArticleSanad = @CodeHesab_ArticleSanad
+      AND ISNULL(NumAtf_ArticleSanad, N'') = ISNULL(@NumAtf_ArticleSanad, N'')
+      AND (@DateAtf_ArticleSanad IS NULL OR DateAtf_ArticleSanad = @DateAtf_ArticleSanad)
+    ORDER BY SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadSql
+    @SN_tbl_axArticleSanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axArticleSanad WHERE SN_tbl_axArticleSanad = @SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadUpd
+    @SN_tbl_axArticleSanad int = NULL,
+    @CodeArz_ArticleSanad int = NULL,
+    @CodeHesab_ArticleSanad nvarchar(50) = NULL,
+    @CodeKala_ArticleSanad nvarchar(50) = NULL,
+    @CodeMarkaz1_ArticleSanad nvarchar(50) = NULL,
+    @CodeMarkaz2_ArticleSanad nvarchar(50) = NULL,
+    @CodeMarkaz3_ArticleSanad nvarchar(50) = NULL,
+    @DateAtf_ArticleSanad datetime = NULL,
+    @DateAtf_ArticleSanadstr nvarchar(10) = NULL,
+    @FK_tbl_axHeaderSanad int = NULL,
+    @NumAtf_ArticleSanad nvarchar(25) = NULL,
+    @Radif_ArticleSanad int = NULL,
+    @Sharh_ArticleSanad nvarchar(200) = NULL,
+    @Tedad1_ArticleSanad float = NULL,
+    @Tedad2_ArticleSanad float = NULL,
+    @Tedad1_ArticleSanadstr nvarchar(50) = NULL,
+    @Tedad2_ArticleSanadstr nvarchar(50) = NULL,
+    @MabBedehkar_ArticleSanad bigint = NULL,
+    @MabBestankar_ArticleSanad bigint = NULL,
+    @ArzMabBedehkar float = NULL,
+    @ArzMabBestankar float = NULL,
+    @Tashkis nvarchar(1) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axArticleSanad SET
+            CodeArz_ArticleSanad = @CodeArz_ArticleSanad,
+            CodeHesab_ArticleSanad = @CodeHesab_ArticleSanad,
+            CodeKala_ArticleSanad = @CodeKala_ArticleSanad,
+            CodeMarkaz1_ArticleSanad = @CodeMarkaz1_ArticleSanad,
+            CodeMarkaz2_ArticleSanad = @CodeMarkaz2_ArticleSanad,
+            CodeMarkaz3_ArticleSanad = @CodeMarkaz3_ArticleSanad,
+            DateAtf_ArticleSanad = @DateAtf_ArticleSanad,
+            DateAtf_ArticleSanadstr = @DateAtf_ArticleSanadstr,
+            FK_tbl_axHeaderSanad = @FK_tbl_axHeaderSanad,
+            NumAtf_ArticleSanad = @NumAtf_ArticleSanad,
+            Radif_ArticleSanad = @Radif_ArticleSanad,
+            Sharh_ArticleSanad = @Sharh_ArticleSanad,
+            Tedad1_ArticleSanad = @Tedad1_ArticleSanad,
+            Tedad2_ArticleSanad = @Tedad2_ArticleSanad,
+            Tedad1_ArticleSanadstr = @Tedad1_ArticleSanadstr,
+            Tedad2_ArticleSanadstr = @Tedad2_ArticleSanadstr,
+            MabBedehkar_ArticleSanad = @MabBedehkar_ArticleSanad,
+            MabBestankar_ArticleSanad = @MabBestankar_ArticleSanad,
+            ArzMabBedehkar = @ArzMabBedehkar,
+            ArzMabBestankar = @ArzMabBestankar,
+            Tashkis = @Tashkis
+    WHERE SN_tbl_axArticleSanad = @SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArticleSanadlst
+    @FK_tbl_axHeaderSanad int = NULL,
+    @Check_AutoRefreshArticle bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axArticleSanad
+    WHERE FK_tbl_axHeaderSanad = @FK_tbl_axHeaderSanad AND IsDeletedArticle = 0
+    ORDER BY Radif_ArticleSanad, SN_tbl_axArticleSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArzCheckArz
+    @State int = NULL OUTPUT,
+    @CodeArz int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- 1 when a currency with this code exists.
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axArz WHERE CodeArz = @CodeArz)
+        SET @State = 1;
+    ELSE
+        SET @State = 0;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArzDel
+    @CodeArz int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axArz WHERE CodeArz = @CodeArz;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArzDelAll
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axArz;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArzIns
+    @CodeArz int = NULL,
+    @NameArz nvarchar(200) = NULL,
+    @IsRial bit = NULL,
+    @ArzeshArz bigint = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axArz WHERE CodeArz = @CodeArz)
+        UPDATE dbo.tbl_axArz SET NameArz = @NameArz, IsRial = ISNULL(@IsRial, 0), ArzeshArz = ISNULL(@ArzeshArz, 0)
+        WHERE CodeArz = @CodeArz;
+    ELSE
+        INSERT INTO dbo.tbl_axArz (CodeArz, NameArz, IsRial, ArzeshArz)
+        VALUES (@CodeArz, @NameArz, ISNULL(@IsRial, 0), ISNULL(@ArzeshArz, 0));
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axArzSql
+    @CodeArz int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axArz WHERE CodeArz = @CodeArz;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axBankDelAll
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axBank;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axBankIns
+    @SN_tbl_axBank int = NULL OUTPUT,
+    @Code_Bank int = NULL,
+    @NameBank nvarchar(50) = NULL,
+    @PrintMasir1 nvarchar(150) = NULL,
+    @PrintMasir2 nvarchar(150) = NULL,
+    @PrintMasir3 nvarchar(150) = NULL,
+    @PrintMasir4 nvarchar(150) = NULL,
+    @PrintMasir5 nvarchar(150) = NULL,
+    @PrintMasir6 nvarchar(150) = NULL,
+    @PrintMasir7 nvarchar(150) = NULL,
+    @PrintMasir8 nvarchar(150) = NULL,
+    @PrintMasir9 nvarchar(150) = NULL,
+    @PrintMasir10 nvarchar(150) = NULL,
+    @PrintName1 nvarchar(150) = NULL,
+    @PrintName2 nvarchar(150) = NULL,
+    @PrintName3 nvarchar(150) = NULL,
+    @PrintName4 nvarchar(150) = NULL,
+    @PrintName5 nvarchar(150) = NULL,
+    @PrintName6 nvarchar(150) = NULL,
+    @PrintName7 nvarchar(150) = NULL,
+    @PrintName8 nvarchar(150) = NULL,
+    @PrintName9 nvarchar(150) = NULL,
+    @PrintName10 nvarchar(150) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axBank WHERE Code_Bank = @Code_Bank)
+    BEGIN
+        UPDATE dbo.tbl_axBank SET
+            NameBank = @NameBank,
+            PrintMasir1 = @PrintMasir1,
+            PrintMasir2 = @PrintMasir2,
+            PrintMasir3 = @PrintMasir3,
+            PrintMasir4 = @PrintMasir4,
+            PrintMasir5 = @PrintMasir5,
+            PrintMasir6 = @PrintMasir6,
+            PrintMasir7 = @PrintMasir7,
+            PrintMasir8 = @PrintMasir8,
+            PrintMasir9 = @PrintMasir9,
+            PrintMasir10 = @PrintMasir10,
+            PrintName1 = @PrintName1,
+            PrintName2 = @PrintName2,
+            PrintName3 = @PrintName3,
+            PrintName4 = @PrintName4,
+            PrintName5 = @PrintName5,
+            PrintName6 = @PrintName6,
+            PrintName7 = @PrintName7,
+            PrintName8 = @PrintName8,
+            PrintName9 = @PrintName9,
+            PrintName10 = @PrintName10
+        WHERE Code_Bank = @Code_Bank;
+        SELECT @SN_tbl_axBank = SN_tbl_axBank FROM dbo.tbl_axBank WHERE Code_Bank = @Code_Bank;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axBank (Code_Bank, NameBank, PrintMasir1, PrintMasir2, PrintMasir3, PrintMasir4, PrintMasir5, PrintMasir6, PrintMasir7, PrintMasir8, PrintMasir9, PrintMasir10, PrintName1, PrintName2, PrintName3, PrintName4, PrintName5, PrintName6, PrintName7, PrintName8, PrintName9, PrintName10)
+        VALUES (@Code_Bank, @NameBank, @PrintMasir1, @PrintMasir2, @PrintMasir3, @PrintMasir4, @PrintMasir5, @PrintMasir6, @PrintMasir7, @PrintMasir8, @PrintMasir9, @PrintMasir10, @PrintName1, @PrintName2, @PrintName3, @PrintName4, @PrintName5, @PrintName6, @PrintName7, @PrintName8, @PrintName9, @PrintName10);
+        SET @SN_tbl_axBank = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axBankLst
+    @NameBank nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axBank
+    WHERE @NameBank IS NULL OR @NameBank = N'' OR NameBank LIKE N'%' + @NameBank + N'%'
+    ORDER BY Code_Bank;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axBankSql
+    @Code_Bank int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axBank WHERE Code_Bank = @Code_Bank;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashArticleLinkDaryaftAndPardakhtIns
+    @SN_tbl_axCashArticleLinkDaryaftAndPardakht int = NULL OUTPUT,
+    @FK_tbl_axCashArticleDaryaft int = NULL,
+    @FK_tbl_axCashArticlePardakht int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axCashArticleLinkDaryaftAndPardakht (FK_tbl_axCashArticleDaryaft, FK_tbl_axCashArticlePardakht)
+    VALUES (@FK_tbl_axCashArticleDaryaft, @FK_tbl_axCashArticlePardakht);
+    SET @SN_tbl_axCashArticleLinkDaryaftAndPardakht = SCOPE_IDENTITY();
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashArticleLst
+    @FK_tbl_axCashList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashArticle
+    WHERE FK_tbl_axCashList = @FK_tbl_axCashList AND IsDelete = 0
+    ORDER BY Radif, SN_tbl_axCashArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashArticleSql
+    @SN_tbl_axCashArticle int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashArticle WHERE SN_tbl_axCashArticle = @SN_tbl_axCashArticle;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashDaryaftBargashtyTypeDel
+    @CodeDaryaftBargashtyType int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axCashDaryaftBargashtyType WHERE CodeDaryaftBargashtyType = @CodeDaryaftBargashtyType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashDaryaftBargashtyTypeIns
+    @SN_tbl_axCashDaryaftBargashtyType int = NULL,
+    @CodeDaryaftBargashtyType int = NULL,
+    @NameDaryaftBargashtyType nvarchar(50) = NULL,
+    @TypeDaryaftBargashtyType tinyint = NULL,
+    @FK_tbl_CodeHesabBargashty varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz1Bargashty varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz2Bargashty varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz3Bargashty varchar(20) = NULL,
+    @FK_tbl_CodeHesabVagozari varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz1Vagozari varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz2Vagozari varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz3Vagozari varchar(20) = NULL,
+    @FK_tbl_CashTypeNewRow int = NULL,
+    @FK_tbl_CodeHesabNewRow varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz1NewRow varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz2NewRow varchar(20) = NULL,
+    @FK_tbl_CodeMarkaz3NewRow varchar(20) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axCashDaryaftBargashtyType WHERE CodeDaryaftBargashtyType = @CodeDaryaftBargashtyType)
+        UPDATE dbo.tbl_axCashDaryaftBargashtyType SET
+            NameDaryaftBargashtyType = @NameDaryaftBargashtyType,
+            TypeDaryaftBargashtyType = @TypeDaryaftBargashtyType,
+            FK_tbl_CodeHesabBargashty = @FK_tbl_CodeHesabBargashty,
+            FK_tbl_CodeMarkaz1Bargashty = @FK_tbl_CodeMarkaz1Bargashty,
+            FK_tbl_CodeMarkaz2Bargashty = @FK_tbl_CodeMarkaz2Bargashty,
+            FK_tbl_CodeMarkaz3Bargashty = @FK_tbl_CodeMarkaz3Bargashty,
+            FK_tbl_CodeHesabVagozari = @FK_tbl_CodeHesabVagozari,
+            FK_tbl_CodeMarkaz1Vagozari = @FK_tbl_CodeMarkaz1Vagozari,
+            FK_tbl_CodeMarkaz2Vagozari = @FK_tbl_CodeMarkaz2Vagozari,
+            FK_tbl_CodeMarkaz3Vagozari = @FK_tbl_CodeMarkaz3Vagozari,
+            FK_tbl_CashTypeNewRow = @FK_tbl_CashTypeNewRow,
+            FK_tbl_CodeHesabNewRow = @FK_tbl_CodeHesabNewRow,
+            FK_tbl_CodeMarkaz1NewRow = @FK_tbl_CodeMarkaz1NewRow,
+            FK_tbl_CodeMarkaz2NewRow = @FK_tbl_CodeMarkaz2NewRow,
+            FK_tbl_CodeMarkaz3NewRow = @FK_tbl_CodeMarkaz3NewRow
+        WHERE CodeDaryaftBargashtyType = @CodeDaryaftBargashtyType;
+    ELSE
+        INSERT INTO dbo.tbl_axCashDaryaftBargashtyType (CodeDaryaftBargashtyType, NameDaryaftBargashtyType, TypeDaryaftBargashtyType, FK_tbl_CodeHesabBargashty, FK_tbl_CodeMarkaz1Bargashty, FK_tbl_CodeMarkaz2Bargashty, FK_tbl_CodeMarkaz3Bargashty, FK_tbl_CodeHesabVagozari, FK_tbl_CodeMarkaz1Vagozari, FK_tbl_CodeMarkaz2Vagozari, FK_tbl_CodeMarkaz3Vagozari, FK_tbl_CashTypeNewRow, FK_tbl_CodeHesabNewRow, FK_tbl_CodeMarkaz1NewRow, FK_tbl_CodeMarkaz2NewRow, FK_tbl_CodeMarkaz3NewRow)
+        VALUES (@CodeDaryaftBargashtyType, @NameDaryaftBargashtyType, @TypeDaryaftBargashtyType, @FK_tbl_CodeHesabBargashty, @FK_tbl_CodeMarkaz1Bargashty, @FK_tbl_CodeMarkaz2Bargashty, @FK_tbl_CodeMarkaz3Bargashty, @FK_tbl_CodeHesabVagozari, @FK_tbl_CodeMarkaz1Vagozari, @FK_tbl_CodeMarkaz2Vagozari, @FK_tbl_CodeMarkaz3Vagozari, @FK_tbl_CashTypeNewRow, @FK_tbl_CodeHesabNewRow, @FK_tbl_CodeMarkaz1NewRow, @FK_tbl_CodeMarkaz2NewRow, @FK_tbl_CodeMarkaz3NewRow);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashDaryaftBargashtyTypeNewCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(MAX(CodeDaryaftBargashtyType), 0) AS CodeDaryaftBargashtyType FROM dbo.tbl_axCashDaryaftBargashtyType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashDaryaftBargashtyTypeSql
+    @CodeDaryaftBargashtyType int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashDaryaftBargashtyType WHERE CodeDaryaftBargashtyType = @CodeDaryaftBargashtyType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashHeadDelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axLinkCashArticleByHeaderSanad;
+    DELETE FROM dbo.tbl_axCashArticleLinkDaryaftAndPardakht;
+    DELETE FROM dbo.tbl_axCashArticle;
+    DELETE FROM dbo.tbl_axCashList;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashHeadLstReport
+    @AzDateForm datetime = NULL,
+    @TaDateForm datetime = NULL,
+    @AzGrp1 nvarchar(18) = NULL,
+    @TaGrp1 nvarchar(18) = NULL,
+    @AzGrp2 nvarchar(18) = NULL,
+    @TaGrp2 nvarchar(18) = NULL,
+    @AzGrp3 nvarchar(18) = NULL,
+    @TaGrp3 nvarchar(18) = NULL,
+    @AzGrp4 nvarchar(18) = NULL,
+    @TaGrp4 nvarchar(18) = NULL,
+    @Tashkis int = NULL,
+    @AzMablag bigint = NULL,
+    @TaMablag bigint = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashList
+    WHERE IsDelete = 0
+      AND (@Tashkis IS NULL OR Tashkis = @Tashkis)
+      AND (@AzDateForm IS NULL OR Date1 >= @AzDateForm)
+      AND (@TaDateForm IS NULL OR Date1 <= @TaDateForm)
+      AND (@AzGrp1 IS NULL OR @AzGrp1 = N'' OR FK_tbl_axGroh1 >= @AzGrp1)
+      AND (@TaGrp1 IS NULL OR @TaGrp1 = N'' OR FK_tbl_axGroh1 <= @TaGrp1)
+      AND (@AzGrp2 IS NULL OR @AzGrp2 = N'' OR FK_tbl_axGroh2 >= @AzGrp2)
+      AND (@TaGrp2 IS NULL OR @TaGrp2 = N'' OR FK_tbl_axGroh2 <= @TaGrp2)
+      AND (@AzGrp3 IS NULL OR @AzGrp3 = N'' OR FK_tbl_axGroh3 >= @AzGrp3)
+      AND (@TaGrp3 IS NULL OR @TaGrp3 = N'' OR FK_tbl_axGroh3 <= @TaGrp3)
+      AND (@AzGrp4 IS NULL OR @AzGrp4 = N'' OR FK_tbl_axGroh4 >= @AzGrp4)
+      AND (@TaGrp4 IS NULL OR @TaGrp4 = N'' OR FK_tbl_axGroh4 <= @TaGrp4)
+      AND (@AzMablag IS NULL OR @AzMablag = 0 OR Mablag >= @AzMablag)
+      AND (@TaMablag IS NULL OR @TaMablag = 0 OR Mablag <= @TaMablag)
+    ORDER BY Date1, Num1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashHeadNum1Cheack
+    @Num1 int = NULL,
+    @Tashkis int = NULL,
+    @NumExist bit = NULL OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axCashList WHERE Num1 = @Num1 AND Tashkis = @Tashkis AND IsDelete = 0)
+        SET @NumExist = 1;
+    ELSE
+        SET @NumExist = 0;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashHeadSql
+    @SN_tbl_axCashList int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashList WHERE SN_tbl_axCashList = @SN_tbl_axCashList;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashTypeDelAll
+    @CashTashkis int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axCashType WHERE @CashTashkis IS NULL OR CashTashkis = @CashTashkis;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashTypeLst
+    @CashTashkis int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashType
+    WHERE @CashTashkis IS NULL OR CashTashkis = @CashTashkis
+    ORDER BY Code_CashType;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axCashTypeSql
+    @Code_CashType int = NULL,
+    @CashTashkis int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axCashType
+    WHERE Code_CashType = @Code_CashType AND (@CashTashkis IS NULL OR CashTashkis = @CashTashkis);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadIns
+    @SN_tbl_axHeaderSanad int = NULL OUTPUT,
+    @Date_Sanad datetime = NULL,
+    @Date_Sanadstr nvarchar(10) = NULL,
+    @Mablag_Sanad bigint = NULL,
+    @Mode_Sanad int = NULL,
+    @Num_Atf int = NULL,
+    @Num_Peivast int = NULL,
+    @Num_Sanad int = NULL,
+    @Sharh_Sanad nvarchar(200) = NULL,
+    @Tedad_ArticleSanad int = NULL,
+    @Type_Sanad int = NULL,
+    @User_InsertSanad nvarchar(50) = NULL,
+    @Date_InsertSanad datetime = NULL,
+    @Date_InsertSanadstr nvarchar(10) = NULL,
+    @Date_OkSanad datetime = NULL,
+    @Date_OkSanadstr nvarchar(10) = NULL,
+    @Date_DeleteSanad datetime = NULL,
+    @Date_DeleteSanadstr nvarchar(10) = NULL,
+    @User_OkSanad nvarchar(50) = NULL,
+    @User_DeleteSanad nvarchar(50) = NULL,
+    @IsDeletedSanad bit = NULL,
+    @SystemOwner int = NULL,
+    @IsGhateiSanad bit = NULL,
+    @FK_tbl_axKarbar int = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @Check_AutoNumSanad bit = NULL,
+    @Check_PeivastForNum3 bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- With automatic numbering (or no number given) the voucher takes the next number; a
+    -- missing reference number takes the next one too. With Check_PeivastForNum3 the
+    -- attachment number follows the voucher number when none is given.
+    IF ISNULL(@Check_AutoNumSanad, 0) = 1 OR ISNULL(@Num_Sanad, 0) = 0
+        SET @Num_Sanad = ISNULL((SELECT MAX(Num_Sanad) FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0), 0) + 1;
+    IF ISNULL(@Num_Atf, 0) = 0
+        SET @Num_Atf = ISNULL((SELECT MAX(Num_Atf) FROM dbo.tbl_axHeaderSanad), 0) + 1;
+    IF ISNULL(@Check_PeivastForNum3, 0) = 1 AND ISNULL(@Num_Peivast, 0) = 0
+        SET @Num_Peivast = @Num_Sanad;
+    SET @IsDeletedSanad = ISNULL(@IsDeletedSanad, 0);
+    SET @IsGhateiSanad = ISNULL(@IsGhateiSanad, 0);
+    INSERT INTO dbo.tbl_axHeaderSanad (Date_Sanad, Date_Sanadstr, Mablag_Sanad, Mode_Sanad, Num_Atf, Num_Peivast, Num_Sanad, Sharh_Sanad, Tedad_ArticleSanad, Type_Sanad, User_InsertSanad, Date_InsertSanad, Date_InsertSanadstr, Date_OkSanad, Date_OkSanadstr, Date_DeleteSanad, Date_DeleteSanadstr, User_OkSanad, User_DeleteSanad, IsDeletedSanad, SystemOwner, IsGhateiSanad, FK_tbl_axKarbar)
+        VALUES (@Date_Sanad, @Date_Sanadstr, @Mablag_Sanad, @Mode_Sanad, @Num_Atf, @Num_Peivast, @Num_Sanad, @Sharh_Sanad, @Tedad_ArticleSanad, @Type_Sanad, @User_InsertSanad, @Date_InsertSanad, @Date_InsertSanadstr, @Date_OkSanad, @Date_OkSanadstr, @Date_DeleteSanad, @Date_DeleteSanadstr, @User_OkSanad, @User_DeleteSanad, @IsDeletedSanad, @SystemOwner, @IsGhateiSanad, @FK_tbl_axKarbar);
+    SET @SN_tbl_axHeaderSanad = SCOPE_IDENTITY();
+    IF @FK_tbl_axUserLog IS NOT NULL
+        INSERT INTO dbo.tbl_axUserLogSanadHeader (FK_tbl_axUserLog, FK_tbl_axHeaderSanad, AmaliatType)
+        VALUES (@FK_tbl_axUserLog, @SN_tbl_axHeaderSanad, 0);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadUpd
+    @SN_tbl_axHeaderSanad int = NULL,
+    @Date_Sanad datetime = NULL,
+    @Date_Sanadstr nvarchar(10) = NULL,
+    @Mablag_Sanad bigint = NULL,
+    @Mode_Sanad int = NULL,
+    @Num_Atf int = NULL,
+    @Num_Peivast int = NULL,
+    @Num_Sanad int = NULL,
+    @Sharh_Sanad nvarchar(200) = NULL,
+    @Tedad_ArticleSanad int = NULL,
+    @Type_Sanad int = NULL,
+    @User_InsertSanad nvarchar(50) = NULL,
+    @Date_InsertSanad datetime = NULL,
+    @Date_InsertSanadstr nvarchar(10) = NULL,
+    @Date_OkSanad datetime = NULL,
+    @Date_OkSanadstr nvarchar(10) = NULL,
+    @Date_DeleteSanad datetime = NULL,
+    @Date_DeleteSanadstr nvarchar(10) = NULL,
+    @User_OkSanad nvarchar(50) = NULL,
+    @User_DeleteSanad nvarchar(50) = NULL,
+    @IsDeletedSanad bit = NULL,
+    @SystemOwner int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axHeaderSanad SET
+            Date_Sanad = @Date_Sanad,
+            Date_Sanadstr = @Date_Sanadstr,
+            Mablag_Sanad = @Mablag_Sanad,
+            Mode_Sanad = @Mode_Sanad,
+            Num_Atf = @Num_Atf,
+            Num_Peivast = @Num_Peivast,
+            Num_Sanad = @Num_Sanad,
+            Sharh_Sanad = @Sharh_Sanad,
+            Tedad_ArticleSanad = @Tedad_ArticleSanad,
+            Type_Sanad = @Type_Sanad,
+            User_InsertSanad = @User_InsertSanad,
+            Date_InsertSanad = @Date_InsertSanad,
+            Date_InsertSanadstr = @Date_InsertSanadstr,
+            Date_OkSanad = @Date_OkSanad,
+            Date_OkSanadstr = @Date_OkSanadstr,
+            Date_DeleteSanad = @Date_DeleteSanad,
+            Date_DeleteSanadstr = @Date_DeleteSanadstr,
+            User_OkSanad = @User_OkSanad,
+            User_DeleteSanad = @User_DeleteSanad,
+            IsDeletedSanad = @IsDeletedSanad,
+            SystemOwner = @SystemOwner
+    WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadDel
+    @SN_tbl_axHeaderSanad int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- A deleted voucher and its lines stay in the tables, marked deleted.
+    UPDATE dbo.tbl_axHeaderSanad SET IsDeletedSanad = 1, Date_DeleteSanad = GETDATE()
+    WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    UPDATE dbo.tbl_axArticleSanad SET IsDeletedArticle = 1 WHERE FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    IF @FK_tbl_axUserLog IS NOT NULL
+        INSERT INTO dbo.tbl_axUserLogSanadHeader (FK_tbl_axUserLog, FK_tbl_axHeaderSanad, AmaliatType)
+        VALUES (@FK_tbl_axUserLog, @SN_tbl_axHeaderSanad, 2);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadDelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axLinkCashArticleByHeaderSanad;
+    DELETE FROM dbo.tbl_axArticleSanad;
+    DELETE FROM dbo.tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadDelALLGhatei
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axLinkCashArticleByHeaderSanad
+    WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad WHERE IsGhateiSanad = 1);
+    DELETE FROM dbo.tbl_axArticleSanad
+    WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad WHERE IsGhateiSanad = 1);
+    DELETE FROM dbo.tbl_axHeaderSanad WHERE IsGhateiSanad = 1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadDelALLMovaghat
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axLinkCashArticleByHeaderSanad
+    WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad WHERE ISNULL(IsGhateiSanad, 0) = 0);
+    DELETE FROM dbo.tbl_axArticleSanad
+    WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad WHERE ISNULL(IsGhateiSanad, 0) = 0);
+    DELETE FROM dbo.tbl_axHeaderSanad WHERE ISNULL(IsGhateiSanad, 0) = 0;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadDelAfterEdgham
+    @AzNumSan int = NULL,
+    @TaNumSan int = NULL,
+    @AzNumAtf int = NULL,
+    @TaNumAtf int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- After merging, the vouchers in the given number ranges (a missing bound is open) are removed.
+    CREATE TABLE #del (SN_tbl_axHeaderSanad int NOT NULL);
+    INSERT INTO #del (SN_tbl_axHeaderSanad)
+    SELECT SN_tbl_axHeaderSanad
+    FROM dbo.tbl_axHeaderSanad
+    WHERE (@AzNumSan IS NULL OR Num_Sanad >= @AzNumSan)
+      AND (@TaNumSan IS NULL OR Num_Sanad <= @TaNumSan)
+      AND (@AzNumAtf IS NULL OR Num_Atf >= @AzNumAtf)
+      AND (@TaNumAtf IS NULL OR Num_Atf <= @TaNumAtf);
+    DELETE FROM dbo.tbl_axLinkCashArticleByHeaderSanad WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM #del);
+    DELETE FROM dbo.tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM #del);
+    DELETE FROM dbo.tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad IN (SELECT SN_tbl_axHeaderSanad FROM #del);
+    DROP TABLE #del;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadEkhtetamie
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- The closing voucher of the year (type 8), the latest one if there are several.
+    SELECT TOP 1 * FROM dbo.tbl_axHeaderSanad
+    WHERE Type_Sanad = 8 AND IsDeletedSanad = 0
+    ORDER BY Num_Sanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadMogodiKala
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- The stock-closing voucher (type 4), the latest one if there are several.
+    SELECT TOP 1 * FROM dbo.tbl_axHeaderSanad
+    WHERE Type_Sanad = 4 AND IsDeletedSanad = 0
+    ORDER BY Num_Sanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadFetchConfig
+    @SN_tbl_axHeaderSanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- Brings the header's totals and line count in line with its lines.
+    UPDATE dbo.tbl_axHeaderSanad SET
+            Mab_Bedehkar = ISNULL((SELECT SUM(MabBedehkar_ArticleSanad) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0), 0),
+            Mab_Bestankar = ISNULL((SELECT SUM(MabBestankar_ArticleSanad) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0), 0),
+            Mablag_Sanad = ISNULL((SELECT SUM(MabBedehkar_ArticleSanad) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0), 0),
+            Arz_Bedehkar = ISNULL((SELECT SUM(ArzMabBedehkar) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0), 0),
+            Arz_Bestankar = ISNULL((SELECT SUM(ArzMabBestankar) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0), 0),
+            Tedad_ArticleSanad = (SELECT COUNT(*) FROM dbo.tbl_axArticleSanad a
+                                   WHERE a.FK_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad AND a.IsDeletedArticle = 0)
+    WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadFirstSql
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 * FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0 ORDER BY Num_Sanad, SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadLastSql
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 * FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0 ORDER BY Num_Sanad DESC, SN_tbl_axHeaderSanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadGhatei
+    @SN_tbl_axHeaderSanad int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- Makes the voucher final.
+    UPDATE dbo.tbl_axHeaderSanad SET IsGhateiSanad = 1 WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadRestoreGhatei
+    @SN_tbl_axHeaderSanad int = NULL,
+    @Mode_Sanad int = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- Turns a final voucher back into a draft in the given mode.
+    UPDATE dbo.tbl_axHeaderSanad SET IsGhateiSanad = 0, Mode_Sanad = ISNULL(@Mode_Sanad, Mode_Sanad)
+    WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadLstForRestoreGhatei
+    @AzDate datetime = NULL,
+    @TaDate datetime = NULL,
+    @AzNum int = NULL,
+    @TaNum int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axHeaderSanad
+    WHERE IsGhateiSanad = 1 AND IsDeletedSanad = 0
+      AND (@AzDate IS NULL OR Date_Sanad >= @AzDate)
+      AND (@TaDate IS NULL OR Date_Sanad <= @TaDate)
+      AND (@AzNum IS NULL OR Num_Sanad >= @AzNum)
+      AND (@TaNum IS NULL OR Num_Sanad <= @TaNum)
+    ORDER BY Num_Sanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadMoveSanadUp
+    @SN_tbl_axHeaderSanad int = NULL,
+    @Num_Sanad int = NULL
+AS
+BEGIN
+    -- Swaps the voucher's number with the previous voucher of the same date; two rows change.
+    DECLARE @Date datetime;
+    DECLARE @OtherSN int;
+    DECLARE @OtherNum int;
+    SELECT @Date = Date_Sanad FROM dbo.tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    SELECT TOP 1 @OtherSN = SN_tbl_axHeaderSanad, @OtherNum = Num_Sanad
+    FROM dbo.tbl_axHeaderSanad
+    WHERE Date_Sanad = @Date AND IsDeletedSanad = 0 AND Num_Sanad < @Num_Sanad
+    ORDER BY Num_Sanad DESC;
+    IF @OtherSN IS NOT NULL
+    BEGIN
+        UPDATE dbo.tbl_axHeaderSanad SET Num_Sanad = @Num_Sanad WHERE SN_tbl_axHeaderSanad = @OtherSN;
+        UPDATE dbo.tbl_axHeaderSanad SET Num_Sanad = @OtherNum WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadMoveSanadDown
+    @SN_tbl_axHeaderSanad int = NULL,
+    @Num_Sanad int = NULL
+AS
+BEGIN
+    -- Swaps the voucher's number with the next voucher of the same date; two rows change.
+    DECLARE @Date datetime;
+    DECLARE @OtherSN int;
+    DECLARE @OtherNum int;
+    SELECT @Date = Date_Sanad FROM dbo.tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    SELECT TOP 1 @OtherSN = SN_tbl_axHeaderSanad, @OtherNum = Num_Sanad
+    FROM dbo.tbl_axHeaderSanad
+    WHERE Date_Sanad = @Date AND IsDeletedSanad = 0 AND Num_Sanad > @Num_Sanad
+    ORDER BY Num_Sanad ;
+    IF @OtherSN IS NOT NULL
+    BEGIN
+        UPDATE dbo.tbl_axHeaderSanad SET Num_Sanad = @Num_Sanad WHERE SN_tbl_axHeaderSanad = @OtherSN;
+        UPDATE dbo.tbl_axHeaderSanad SET Num_Sanad = @OtherNum WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadRefreshNumSanadIns
+    @SN_tbl_axHeaderSanad int = NULL,
+    @Num_Sanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axHeaderSanad SET Num_Sanad = @Num_Sanad WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadBackSanad
+    @Num int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Num_Sanad < @Num ORDER BY Num_Sanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadNextSanad
+    @Num int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 SN_tbl_axHeaderSanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Num_Sanad > @Num ORDER BY Num_Sanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadFirstDateSanadFromNum
+    @Num int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 Date_Sanad, Num_Atf, Num_Peivast, Num_Sanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Num_Sanad >= @Num ORDER BY Num_Sanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLastDateSanadFromNum
+    @Num int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 Date_Sanad, Num_Atf, Num_Peivast, Num_Sanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Num_Sanad <= @Num ORDER BY Num_Sanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadFirstNumSanadFromDate
+    @Date datetime = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 Date_Sanad, Num_Atf, Num_Peivast, Num_Sanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Date_Sanad >= @Date ORDER BY Date_Sanad, Num_Sanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLastNumSanadFromDate
+    @Date datetime = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 Date_Sanad, Num_Atf, Num_Peivast, Num_Sanad FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Date_Sanad <= @Date ORDER BY Date_Sanad DESC, Num_Sanad DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLastNumAtf
+    @LastNum int = NULL OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET @LastNum = ISNULL((SELECT MAX(Num_Atf) FROM dbo.tbl_axHeaderSanad), 0);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLoadCountSanadGhatei
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountSanad FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0 AND IsGhateiSanad = 1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLoadCountSanadMovaghat
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountSanad FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0 AND ISNULL(IsGhateiSanad, 0) = 0;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLoadCountSandOnDate
+    @Date_Sanad datetime = NULL,
+    @Num_Sanad int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- Vouchers of the date: all of them, those numbered before and those numbered after the given one.
+    SELECT COUNT(*) AS CountSanad,
+           SUM(CASE WHEN Num_Sanad < @Num_Sanad THEN 1 ELSE 0 END) AS DownSanad,
+           SUM(CASE WHEN Num_Sanad > @Num_Sanad THEN 1 ELSE 0 END) AS UpSanad
+    FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0 AND Date_Sanad = @Date_Sanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarakez1CodeHesabCheck
+    @Code_Markaz1 varchar(20) = NULL,
+    @Sath1 int = NULL,
+    @Sath2 int = NULL,
+    @Sath3 int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
+    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    DECLARE @Len int;
+    SET @Len = LEN(ISNULL(@Code_Markaz1, ''));
+    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 LIKE @Code_Markaz1 + '%' AND Code_Markaz1 <> @Code_Markaz1) THEN 1 ELSE 0 END AS bit) AS CodeIsParent;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1CheckCodeExist
+    @Code_Markaz1 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountCode FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = @Code_Markaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1CheckCodeHasChild
+    @Code_Markaz1 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 LIKE @Code_Markaz1 + N'%' AND Code_Markaz1 <> @Code_Markaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1CheckNameDouble
+    @Code_Markaz1 nvarchar(200) = NULL,
+    @NameMarkaz1_Fa nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz1 WHERE NameMarkaz1_Fa = @NameMarkaz1_Fa AND Code_Markaz1 <> ISNULL(@Code_Markaz1, N'');
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1DESCLst
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz1 ORDER BY Code_Markaz1 DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1Del
+    @Code_Markaz1 nvarchar(50) = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz1Parametrs WHERE FK_tbl_axMarkaz1 = @Code_Markaz1;
+    DELETE FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = @Code_Markaz1;
+    UPDATE t SET IsParentCodeMarkaz1 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 c
+                                       WHERE c.Code_Markaz1 LIKE t.Code_Markaz1 + N'%' AND c.Code_Markaz1 <> t.Code_Markaz1) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz1 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1DelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz1Parametrs;
+    DELETE FROM dbo.tbl_axMarkaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1Ins
+    @SN_tbl_axMarkaz1 int = NULL OUTPUT,
+    @Code_Markaz1 varchar(50) = NULL,
+    @NameMarkaz1_Fa nvarchar(100) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(200) = NULL,
+    @Adress2 nvarchar(200) = NULL,
+    @Adress3 nvarchar(200) = NULL,
+    @Adress4 nvarchar(200) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(100) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL,
+    @CodeEghtesadi nvarchar(20) = NULL,
+    @SabtCode nvarchar(20) = NULL,
+    @Ostan nvarchar(20) = NULL,
+    @Shahrestan nvarchar(20) = NULL,
+    @Shahr nvarchar(20) = NULL,
+    @CodeMeli nvarchar(20) = NULL,
+    @GimatIn int = NULL,
+    @GimatOut int = NULL,
+    @TakhfifIn int = NULL,
+    @TakhfifOut int = NULL,
+    @DateAzstr nvarchar(10) = NULL,
+    @DateTastr nvarchar(10) = NULL,
+    @DateAz datetime = NULL,
+    @DateTa datetime = NULL,
+    @SharhArticleSanad nvarchar(2000) = NULL,
+    @FK_tbl_axCoding nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz1 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz2 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz3 nvarchar(20) = NULL,
+    @SayerCodeLinkHesab1 varchar(20) = NULL,
+    @SayerCodeLinkHesab2 varchar(20) = NULL,
+    @MohasebeAvarez bit = NULL,
+    @CodeShahrOstan varchar(10) = NULL,
+    @PishCodeShahrestan varchar(10) = NULL,
+    @TypeCodeKharidForush int = NULL,
+    @MahiatCodeKharidForush int = NULL,
+    @FK_tbl_pyGadavelParametr1 int = NULL,
+    @FK_tbl_pyGadavelParametr2 int = NULL,
+    @FK_tbl_pyGadavelParametr3 int = NULL,
+    @FK_tbl_pyGadavelParametr4 int = NULL,
+    @EtebarMoshtari1 bigint = NULL,
+    @EtebarMoshtari2 bigint = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @FK_tbl_FaktorListGimatKala int = NULL,
+    @FK_tbl_FaktorListTakhfifKala int = NULL,
+    @FK_tbl_axMarkaz1HesabBankPoshtiban varchar(20) = NULL,
+    @FK_tbl_frSectorAddress int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axMarkaz1 (Code_Markaz1, NameMarkaz1_Fa, Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, CodeEghtesadi, SabtCode, Ostan, Shahrestan, Shahr, CodeMeli, GimatIn, GimatOut, TakhfifIn, TakhfifOut, DateAzstr, DateTastr, DateAz, DateTa, SharhArticleSanad, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, SayerCodeLinkHesab1, SayerCodeLinkHesab2, MohasebeAvarez, CodeShahrOstan, PishCodeShahrestan, TypeCodeKharidForush, MahiatCodeKharidForush, FK_tbl_pyGadavelParametr1, FK_tbl_pyGadavelParametr2, FK_tbl_pyGadavelParametr3, FK_tbl_pyGadavelParametr4, EtebarMoshtari1, EtebarMoshtari2, FK_tbl_FaktorListGimatKala, FK_tbl_FaktorListTakhfifKala, FK_tbl_axMarkaz1HesabBankPoshtiban, FK_tbl_frSectorAddress)
+        VALUES (@Code_Markaz1, @NameMarkaz1_Fa, @Rabet, @Masol, @Adress1, @Adress2, @Adress3, @Adress4, @Tel1, @Tel2, @Tel3, @Tel4, @Mobile1, @Mobile2, @Faliat, @WebSait, @Email, @CodePosti, @CodeEghtesadi, @SabtCode, @Ostan, @Shahrestan, @Shahr, @CodeMeli, @GimatIn, @GimatOut, @TakhfifIn, @TakhfifOut, @DateAzstr, @DateTastr, @DateAz, @DateTa, @SharhArticleSanad, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @SayerCodeLinkHesab1, @SayerCodeLinkHesab2, @MohasebeAvarez, @CodeShahrOstan, @PishCodeShahrestan, @TypeCodeKharidForush, @MahiatCodeKharidForush, @FK_tbl_pyGadavelParametr1, @FK_tbl_pyGadavelParametr2, @FK_tbl_pyGadavelParametr3, @FK_tbl_pyGadavelParametr4, @EtebarMoshtari1, @EtebarMoshtari2, @FK_tbl_FaktorListGimatKala, @FK_tbl_FaktorListTakhfifKala, @FK_tbl_axMarkaz1HesabBankPoshtiban, @FK_tbl_frSectorAddress);
+    SET @SN_tbl_axMarkaz1 = SCOPE_IDENTITY();
+    UPDATE t SET IsParentCodeMarkaz1 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 c
+                                       WHERE c.Code_Markaz1 LIKE t.Code_Markaz1 + N'%' AND c.Code_Markaz1 <> t.Code_Markaz1) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz1 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1Lst
+    @NameMarkaz1_Fa nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz1
+    WHERE @NameMarkaz1_Fa IS NULL OR @NameMarkaz1_Fa = N'' OR NameMarkaz1_Fa LIKE N'%' + @NameMarkaz1_Fa + N'%'
+    ORDER BY Code_Markaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1Sgl
+    @Code_Markaz1 nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = @Code_Markaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1Upd
+    @Code_Markaz1 nvarchar(50) = NULL,
+    @NameMarkaz1_Fa nvarchar(max) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(200) = NULL,
+    @Adress2 nvarchar(200) = NULL,
+    @Adress3 nvarchar(200) = NULL,
+    @Adress4 nvarchar(200) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(100) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axMarkaz1 SET
+            NameMarkaz1_Fa = @NameMarkaz1_Fa,
+            Rabet = @Rabet,
+            Masol = @Masol,
+            Adress1 = @Adress1,
+            Adress2 = @Adress2,
+            Adress3 = @Adress3,
+            Adress4 = @Adress4,
+            Tel1 = @Tel1,
+            Tel2 = @Tel2,
+            Tel3 = @Tel3,
+            Tel4 = @Tel4,
+            Mobile1 = @Mobile1,
+            Mobile2 = @Mobile2,
+            Faliat = @Faliat,
+            WebSait = @WebSait,
+            Email = @Email,
+            CodePosti = @CodePosti
+    WHERE Code_Markaz1 = @Code_Markaz1;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1ParametrsSql
+    @Code nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 SN_tbl_axMarkaz1Parametrs AS ID, FK_tbl_axMarkaz1 AS Code,
+           SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5
+    FROM dbo.tbl_axMarkaz1Parametrs WHERE FK_tbl_axMarkaz1 = @Code;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz1ParametrsIns
+    @ID int = NULL,
+    @Code nvarchar(50) = NULL,
+    @SharhParametr1 nvarchar(500) = NULL,
+    @SharhParametr2 nvarchar(500) = NULL,
+    @SharhParametr3 nvarchar(500) = NULL,
+    @SharhParametr4 nvarchar(500) = NULL,
+    @SharhParametr5 nvarchar(500) = NULL,
+    @SharhParametr6 nvarchar(500) = NULL,
+    @SharhParametr7 nvarchar(500) = NULL,
+    @SharhParametr8 nvarchar(500) = NULL,
+    @SharhParametr9 nvarchar(500) = NULL,
+    @SharhParametr10 nvarchar(500) = NULL,
+    @SharhParametr11 nvarchar(500) = NULL,
+    @SharhParametr12 nvarchar(500) = NULL,
+    @SharhParametr13 nvarchar(500) = NULL,
+    @SharhParametr14 nvarchar(500) = NULL,
+    @SharhParametr15 nvarchar(500) = NULL,
+    @SharhParametr16 nvarchar(500) = NULL,
+    @SharhParametr17 nvarchar(500) = NULL,
+    @SharhParametr18 nvarchar(500) = NULL,
+    @SharhParametr19 nvarchar(500) = NULL,
+    @SharhParametr20 nvarchar(500) = NULL,
+    @FilterParametr1 int = NULL,
+    @FilterParametr2 int = NULL,
+    @FilterParametr3 int = NULL,
+    @FilterParametr4 int = NULL,
+    @FilterParametr5 int = NULL,
+    @FilterParametr6 int = NULL,
+    @FilterParametr7 int = NULL,
+    @FilterParametr8 int = NULL,
+    @FilterParametr9 int = NULL,
+    @FilterParametr10 int = NULL,
+    @MablagParametr1 bigint = NULL,
+    @MablagParametr2 bigint = NULL,
+    @MablagParametr3 bigint = NULL,
+    @MablagParametr4 bigint = NULL,
+    @MablagParametr5 bigint = NULL,
+    @ContentParametr1 float = NULL,
+    @ContentParametr2 float = NULL,
+    @ContentParametr3 float = NULL,
+    @ContentParametr4 float = NULL,
+    @ContentParametr5 float = NULL
+AS
+BEGIN
+    -- Row counts stay on: the caller counts the saved rows.
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1Parametrs WHERE FK_tbl_axMarkaz1 = @Code)
+        UPDATE dbo.tbl_axMarkaz1Parametrs SET
+            SharhParametr1 = @SharhParametr1,
+            SharhParametr2 = @SharhParametr2,
+            SharhParametr3 = @SharhParametr3,
+            SharhParametr4 = @SharhParametr4,
+            SharhParametr5 = @SharhParametr5,
+            SharhParametr6 = @SharhParametr6,
+            SharhParametr7 = @SharhParametr7,
+            SharhParametr8 = @SharhParametr8,
+            SharhParametr9 = @SharhParametr9,
+            SharhParametr10 = @SharhParametr10,
+            SharhParametr11 = @SharhParametr11,
+            SharhParametr12 = @SharhParametr12,
+            SharhParametr13 = @SharhParametr13,
+            SharhParametr14 = @SharhParametr14,
+            SharhParametr15 = @SharhParametr15,
+            SharhParametr16 = @SharhParametr16,
+            SharhParametr17 = @SharhParametr17,
+            SharhParametr18 = @SharhParametr18,
+            SharhParametr19 = @SharhParametr19,
+            SharhParametr20 = @SharhParametr20,
+            FilterParametr1 = @FilterParametr1,
+            FilterParametr2 = @FilterParametr2,
+            FilterParametr3 = @FilterParametr3,
+            FilterParametr4 = @FilterParametr4,
+            FilterParametr5 = @FilterParametr5,
+            FilterParametr6 = @FilterParametr6,
+            FilterParametr7 = @FilterParametr7,
+            FilterParametr8 = @FilterParametr8,
+            FilterParametr9 = @FilterParametr9,
+            FilterParametr10 = @FilterParametr10,
+            MablagParametr1 = @MablagParametr1,
+            MablagParametr2 = @MablagParametr2,
+            MablagParametr3 = @MablagParametr3,
+            MablagParametr4 = @MablagParametr4,
+            MablagParametr5 = @MablagParametr5,
+            ContentParametr1 = @ContentParametr1,
+            ContentParametr2 = @ContentParametr2,
+            ContentParametr3 = @ContentParametr3,
+            ContentParametr4 = @ContentParametr4,
+            ContentParametr5 = @ContentParametr5
+        WHERE FK_tbl_axMarkaz1 = @Code;
+    ELSE
+        INSERT INTO dbo.tbl_axMarkaz1Parametrs (FK_tbl_axMarkaz1, SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5)
+        VALUES (@Code, @SharhParametr1, @SharhParametr2, @SharhParametr3, @SharhParametr4, @SharhParametr5, @SharhParametr6, @SharhParametr7, @SharhParametr8, @SharhParametr9, @SharhParametr10, @SharhParametr11, @SharhParametr12, @SharhParametr13, @SharhParametr14, @SharhParametr15, @SharhParametr16, @SharhParametr17, @SharhParametr18, @SharhParametr19, @SharhParametr20, @FilterParametr1, @FilterParametr2, @FilterParametr3, @FilterParametr4, @FilterParametr5, @FilterParametr6, @FilterParametr7, @FilterParametr8, @FilterParametr9, @FilterParametr10, @MablagParametr1, @MablagParametr2, @MablagParametr3, @MablagParametr4, @MablagParametr5, @ContentParametr1, @ContentParametr2, @ContentParametr3, @ContentParametr4, @ContentParametr5);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarakez2CodeHesabCheck
+    @Code_Markaz2 varchar(20) = NULL,
+    @Sath1 int = NULL,
+    @Sath2 int = NULL,
+    @Sath3 int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
+    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    DECLARE @Len int;
+    SET @Len = LEN(ISNULL(@Code_Markaz2, ''));
+    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 LIKE @Code_Markaz2 + '%' AND Code_Markaz2 <> @Code_Markaz2) THEN 1 ELSE 0 END AS bit) AS CodeIsParent;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2CheckCodeExist
+    @Code_Markaz2 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountCode FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = @Code_Markaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2CheckCodeHasChild
+    @Code_Markaz2 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 LIKE @Code_Markaz2 + N'%' AND Code_Markaz2 <> @Code_Markaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2CheckNameDouble
+    @Code_Markaz2 nvarchar(200) = NULL,
+    @NameMarkaz2_Fa nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz2 WHERE NameMarkaz2_Fa = @NameMarkaz2_Fa AND Code_Markaz2 <> ISNULL(@Code_Markaz2, N'');
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2DESCLst
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz2 ORDER BY Code_Markaz2 DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2Del
+    @Code_Markaz2 nvarchar(50) = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz2Parametrs WHERE FK_tbl_axMarkaz2 = @Code_Markaz2;
+    DELETE FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = @Code_Markaz2;
+    UPDATE t SET IsParentCodeMarkaz2 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 c
+                                       WHERE c.Code_Markaz2 LIKE t.Code_Markaz2 + N'%' AND c.Code_Markaz2 <> t.Code_Markaz2) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz2 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2DelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz2Parametrs;
+    DELETE FROM dbo.tbl_axMarkaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2Ins
+    @SN_tbl_axMarkaz2 int = NULL OUTPUT,
+    @Code_Markaz2 varchar(50) = NULL,
+    @NameMarkaz2_Fa nvarchar(100) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(200) = NULL,
+    @Adress2 nvarchar(200) = NULL,
+    @Adress3 nvarchar(200) = NULL,
+    @Adress4 nvarchar(200) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(200) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL,
+    @CodeEghtesadi nvarchar(20) = NULL,
+    @SabtCode nvarchar(20) = NULL,
+    @Ostan nvarchar(20) = NULL,
+    @Shahrestan nvarchar(20) = NULL,
+    @Shahr nvarchar(20) = NULL,
+    @CodeMeli nvarchar(20) = NULL,
+    @GimatIn int = NULL,
+    @GimatOut int = NULL,
+    @TakhfifIn int = NULL,
+    @TakhfifOut int = NULL,
+    @DateAzstr nvarchar(10) = NULL,
+    @DateTastr nvarchar(10) = NULL,
+    @DateAz datetime = NULL,
+    @DateTa datetime = NULL,
+    @SharhArticleSanad nvarchar(2000) = NULL,
+    @FK_tbl_axCoding nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz1 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz2 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz3 nvarchar(20) = NULL,
+    @SayerCodeLinkHesab1 varchar(20) = NULL,
+    @SayerCodeLinkHesab2 varchar(20) = NULL,
+    @MohasebeAvarez bit = NULL,
+    @CodeShahrOstan varchar(10) = NULL,
+    @PishCodeShahrestan varchar(10) = NULL,
+    @TypeCodeKharidForush int = NULL,
+    @MahiatCodeKharidForush int = NULL,
+    @FK_tbl_pyGadavelParametr1 int = NULL,
+    @FK_tbl_pyGadavelParametr2 int = NULL,
+    @FK_tbl_pyGadavelParametr3 int = NULL,
+    @FK_tbl_pyGadavelParametr4 int = NULL,
+    @EtebarMoshtari1 bigint = NULL,
+    @EtebarMoshtari2 bigint = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @FK_tbl_FaktorListGimatKala int = NULL,
+    @FK_tbl_FaktorListTakhfifKala int = NULL,
+    @FK_tbl_axMarkaz2HesabBankPoshtiban varchar(20) = NULL,
+    @FK_tbl_frSectorAddress int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axMarkaz2 (Code_Markaz2, NameMarkaz2_Fa, Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, CodeEghtesadi, SabtCode, Ostan, Shahrestan, Shahr, CodeMeli, GimatIn, GimatOut, TakhfifIn, TakhfifOut, DateAzstr, DateTastr, DateAz, DateTa, SharhArticleSanad, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, SayerCodeLinkHesab1, SayerCodeLinkHesab2, MohasebeAvarez, CodeShahrOstan, PishCodeShahrestan, TypeCodeKharidForush, MahiatCodeKharidForush, FK_tbl_pyGadavelParametr1, FK_tbl_pyGadavelParametr2, FK_tbl_pyGadavelParametr3, FK_tbl_pyGadavelParametr4, EtebarMoshtari1, EtebarMoshtari2, FK_tbl_FaktorListGimatKala, FK_tbl_FaktorListTakhfifKala, FK_tbl_axMarkaz2HesabBankPoshtiban, FK_tbl_frSectorAddress)
+        VALUES (@Code_Markaz2, @NameMarkaz2_Fa, @Rabet, @Masol, @Adress1, @Adress2, @Adress3, @Adress4, @Tel1, @Tel2, @Tel3, @Tel4, @Mobile1, @Mobile2, @Faliat, @WebSait, @Email, @CodePosti, @CodeEghtesadi, @SabtCode, @Ostan, @Shahrestan, @Shahr, @CodeMeli, @GimatIn, @GimatOut, @TakhfifIn, @TakhfifOut, @DateAzstr, @DateTastr, @DateAz, @DateTa, @SharhArticleSanad, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @SayerCodeLinkHesab1, @SayerCodeLinkHesab2, @MohasebeAvarez, @CodeShahrOstan, @PishCodeShahrestan, @TypeCodeKharidForush, @MahiatCodeKharidForush, @FK_tbl_pyGadavelParametr1, @FK_tbl_pyGadavelParametr2, @FK_tbl_pyGadavelParametr3, @FK_tbl_pyGadavelParametr4, @EtebarMoshtari1, @EtebarMoshtari2, @FK_tbl_FaktorListGimatKala, @FK_tbl_FaktorListTakhfifKala, @FK_tbl_axMarkaz2HesabBankPoshtiban, @FK_tbl_frSectorAddress);
+    SET @SN_tbl_axMarkaz2 = SCOPE_IDENTITY();
+    UPDATE t SET IsParentCodeMarkaz2 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 c
+                                       WHERE c.Code_Markaz2 LIKE t.Code_Markaz2 + N'%' AND c.Code_Markaz2 <> t.Code_Markaz2) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz2 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2Lst
+    @NameMarkaz2_Fa nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz2
+    WHERE @NameMarkaz2_Fa IS NULL OR @NameMarkaz2_Fa = N'' OR NameMarkaz2_Fa LIKE N'%' + @NameMarkaz2_Fa + N'%'
+    ORDER BY Code_Markaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2Sgl
+    @Code_Markaz2 nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = @Code_Markaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2Upd
+    @Code_Markaz2 nvarchar(50) = NULL,
+    @NameMarkaz2_Fa nvarchar(max) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(200) = NULL,
+    @Adress2 nvarchar(200) = NULL,
+    @Adress3 nvarchar(200) = NULL,
+    @Adress4 nvarchar(200) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(100) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axMarkaz2 SET
+            NameMarkaz2_Fa = @NameMarkaz2_Fa,
+            Rabet = @Rabet,
+            Masol = @Masol,
+            Adress1 = @Adress1,
+            Adress2 = @Adress2,
+            Adress3 = @Adress3,
+            Adress4 = @Adress4,
+            Tel1 = @Tel1,
+            Tel2 = @Tel2,
+            Tel3 = @Tel3,
+            Tel4 = @Tel4,
+            Mobile1 = @Mobile1,
+            Mobile2 = @Mobile2,
+            Faliat = @Faliat,
+            WebSait = @WebSait,
+            Email = @Email,
+            CodePosti = @CodePosti
+    WHERE Code_Markaz2 = @Code_Markaz2;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2ParametrsSql
+    @Code nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 SN_tbl_axMarkaz2Parametrs AS ID, FK_tbl_axMarkaz2 AS Code,
+           SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5
+    FROM dbo.tbl_axMarkaz2Parametrs WHERE FK_tbl_axMarkaz2 = @Code;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz2ParametrsIns
+    @ID int = NULL,
+    @Code nvarchar(50) = NULL,
+    @SharhParametr1 nvarchar(500) = NULL,
+    @SharhParametr2 nvarchar(500) = NULL,
+    @SharhParametr3 nvarchar(500) = NULL,
+    @SharhParametr4 nvarchar(500) = NULL,
+    @SharhParametr5 nvarchar(500) = NULL,
+    @SharhParametr6 nvarchar(500) = NULL,
+    @SharhParametr7 nvarchar(500) = NULL,
+    @SharhParametr8 nvarchar(500) = NULL,
+    @SharhParametr9 nvarchar(500) = NULL,
+    @SharhParametr10 nvarchar(500) = NULL,
+    @SharhParametr11 nvarchar(500) = NULL,
+    @SharhParametr12 nvarchar(500) = NULL,
+    @SharhParametr13 nvarchar(500) = NULL,
+    @SharhParametr14 nvarchar(500) = NULL,
+    @SharhParametr15 nvarchar(500) = NULL,
+    @SharhParametr16 nvarchar(500) = NULL,
+    @SharhParametr17 nvarchar(500) = NULL,
+    @SharhParametr18 nvarchar(500) = NULL,
+    @SharhParametr19 nvarchar(500) = NULL,
+    @SharhParametr20 nvarchar(500) = NULL,
+    @FilterParametr1 int = NULL,
+    @FilterParametr2 int = NULL,
+    @FilterParametr3 int = NULL,
+    @FilterParametr4 int = NULL,
+    @FilterParametr5 int = NULL,
+    @FilterParametr6 int = NULL,
+    @FilterParametr7 int = NULL,
+    @FilterParametr8 int = NULL,
+    @FilterParametr9 int = NULL,
+    @FilterParametr10 int = NULL,
+    @MablagParametr1 bigint = NULL,
+    @MablagParametr2 bigint = NULL,
+    @MablagParametr3 bigint = NULL,
+    @MablagParametr4 bigint = NULL,
+    @MablagParametr5 bigint = NULL,
+    @ContentParametr1 float = NULL,
+    @ContentParametr2 float = NULL,
+    @ContentParametr3 float = NULL,
+    @ContentParametr4 float = NULL,
+    @ContentParametr5 float = NULL
+AS
+BEGIN
+    -- Row counts stay on: the caller counts the saved rows.
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2Parametrs WHERE FK_tbl_axMarkaz2 = @Code)
+        UPDATE dbo.tbl_axMarkaz2Parametrs SET
+            SharhParametr1 = @SharhParametr1,
+            SharhParametr2 = @SharhParametr2,
+            SharhParametr3 = @SharhParametr3,
+            SharhParametr4 = @SharhParametr4,
+            SharhParametr5 = @SharhParametr5,
+            SharhParametr6 = @SharhParametr6,
+            SharhParametr7 = @SharhParametr7,
+            SharhParametr8 = @SharhParametr8,
+            SharhParametr9 = @SharhParametr9,
+            SharhParametr10 = @SharhParametr10,
+            SharhParametr11 = @SharhParametr11,
+            SharhParametr12 = @SharhParametr12,
+            SharhParametr13 = @SharhParametr13,
+            SharhParametr14 = @SharhParametr14,
+            SharhParametr15 = @SharhParametr15,
+            SharhParametr16 = @SharhParametr16,
+            SharhParametr17 = @SharhParametr17,
+            SharhParametr18 = @SharhParametr18,
+            SharhParametr19 = @SharhParametr19,
+            SharhParametr20 = @SharhParametr20,
+            FilterParametr1 = @FilterParametr1,
+            FilterParametr2 = @FilterParametr2,
+            FilterParametr3 = @FilterParametr3,
+            FilterParametr4 = @FilterParametr4,
+            FilterParametr5 = @FilterParametr5,
+            FilterParametr6 = @FilterParametr6,
+            FilterParametr7 = @FilterParametr7,
+            FilterParametr8 = @FilterParametr8,
+            FilterParametr9 = @FilterParametr9,
+            FilterParametr10 = @FilterParametr10,
+            MablagParametr1 = @MablagParametr1,
+            MablagParametr2 = @MablagParametr2,
+            MablagParametr3 = @MablagParametr3,
+            MablagParametr4 = @MablagParametr4,
+            MablagParametr5 = @MablagParametr5,
+            ContentParametr1 = @ContentParametr1,
+            ContentParametr2 = @ContentParametr2,
+            ContentParametr3 = @ContentParametr3,
+            ContentParametr4 = @ContentParametr4,
+            ContentParametr5 = @ContentParametr5
+        WHERE FK_tbl_axMarkaz2 = @Code;
+    ELSE
+        INSERT INTO dbo.tbl_axMarkaz2Parametrs (FK_tbl_axMarkaz2, SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5)
+        VALUES (@Code, @SharhParametr1, @SharhParametr2, @SharhParametr3, @SharhParametr4, @SharhParametr5, @SharhParametr6, @SharhParametr7, @SharhParametr8, @SharhParametr9, @SharhParametr10, @SharhParametr11, @SharhParametr12, @SharhParametr13, @SharhParametr14, @SharhParametr15, @SharhParametr16, @SharhParametr17, @SharhParametr18, @SharhParametr19, @SharhParametr20, @FilterParametr1, @FilterParametr2, @FilterParametr3, @FilterParametr4, @FilterParametr5, @FilterParametr6, @FilterParametr7, @FilterParametr8, @FilterParametr9, @FilterParametr10, @MablagParametr1, @MablagParametr2, @MablagParametr3, @MablagParametr4, @MablagParametr5, @ContentParametr1, @ContentParametr2, @ContentParametr3, @ContentParametr4, @ContentParametr5);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarakez3CodeHesabCheck
+    @Code_Markaz3 varchar(20) = NULL,
+    @Sath1 int = NULL,
+    @Sath2 int = NULL,
+    @Sath3 int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
+    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    DECLARE @Len int;
+    SET @Len = LEN(ISNULL(@Code_Markaz3, ''));
+    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
+           CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 LIKE @Code_Markaz3 + '%' AND Code_Markaz3 <> @Code_Markaz3) THEN 1 ELSE 0 END AS bit) AS CodeIsParent;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3CheckCodeExist
+    @Code_Markaz3 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountCode FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = @Code_Markaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3CheckCodeHasChild
+    @Code_Markaz3 nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 LIKE @Code_Markaz3 + N'%' AND Code_Markaz3 <> @Code_Markaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3CheckNameDouble
+    @Code_Markaz3 nvarchar(200) = NULL,
+    @NameMarkaz3_Fa nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) AS CountChild FROM dbo.tbl_axMarkaz3 WHERE NameMarkaz3_Fa = @NameMarkaz3_Fa AND Code_Markaz3 <> ISNULL(@Code_Markaz3, N'');
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3DESCLst
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz3 ORDER BY Code_Markaz3 DESC;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3Del
+    @Code_Markaz3 nvarchar(50) = NULL,
+    @FK_tbl_axUserLog int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz3Parametrs WHERE FK_tbl_axMarkaz3 = @Code_Markaz3;
+    DELETE FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = @Code_Markaz3;
+    UPDATE t SET IsParentCodeMarkaz3 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 c
+                                       WHERE c.Code_Markaz3 LIKE t.Code_Markaz3 + N'%' AND c.Code_Markaz3 <> t.Code_Markaz3) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz3 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3DelALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axMarkaz3Parametrs;
+    DELETE FROM dbo.tbl_axMarkaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3Ins
+    @SN_tbl_axMarkaz3 int = NULL OUTPUT,
+    @Code_Markaz3 varchar(50) = NULL,
+    @NameMarkaz3_Fa nvarchar(100) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(300) = NULL,
+    @Adress2 nvarchar(300) = NULL,
+    @Adress3 nvarchar(300) = NULL,
+    @Adress4 nvarchar(300) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(300) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL,
+    @CodeEghtesadi nvarchar(20) = NULL,
+    @SabtCode nvarchar(20) = NULL,
+    @Ostan nvarchar(20) = NULL,
+    @Shahrestan nvarchar(20) = NULL,
+    @Shahr nvarchar(20) = NULL,
+    @CodeMeli nvarchar(20) = NULL,
+    @GimatIn int = NULL,
+    @GimatOut int = NULL,
+    @TakhfifIn int = NULL,
+    @TakhfifOut int = NULL,
+    @DateAzstr nvarchar(10) = NULL,
+    @DateTastr nvarchar(10) = NULL,
+    @DateAz datetime = NULL,
+    @DateTa datetime = NULL,
+    @SharhArticleSanad nvarchar(2000) = NULL,
+    @FK_tbl_axCoding nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz1 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz2 nvarchar(20) = NULL,
+    @FK_tbl_axMarkaz3 nvarchar(20) = NULL,
+    @SayerCodeLinkHesab1 varchar(20) = NULL,
+    @SayerCodeLinkHesab2 varchar(20) = NULL,
+    @MohasebeAvarez bit = NULL,
+    @CodeShahrOstan varchar(10) = NULL,
+    @PishCodeShahrestan varchar(10) = NULL,
+    @TypeCodeKharidForush int = NULL,
+    @MahiatCodeKharidForush int = NULL,
+    @FK_tbl_pyGadavelParametr1 int = NULL,
+    @FK_tbl_pyGadavelParametr2 int = NULL,
+    @FK_tbl_pyGadavelParametr3 int = NULL,
+    @FK_tbl_pyGadavelParametr4 int = NULL,
+    @EtebarMoshtari1 bigint = NULL,
+    @EtebarMoshtari2 bigint = NULL,
+    @FK_tbl_axUserLog int = NULL,
+    @FK_tbl_FaktorListGimatKala int = NULL,
+    @FK_tbl_FaktorListTakhfifKala int = NULL,
+    @FK_tbl_axMarkaz3HesabBankPoshtiban varchar(20) = NULL,
+    @FK_tbl_frSectorAddress int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_axMarkaz3 (Code_Markaz3, NameMarkaz3_Fa, Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, CodeEghtesadi, SabtCode, Ostan, Shahrestan, Shahr, CodeMeli, GimatIn, GimatOut, TakhfifIn, TakhfifOut, DateAzstr, DateTastr, DateAz, DateTa, SharhArticleSanad, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2, FK_tbl_axMarkaz3, SayerCodeLinkHesab1, SayerCodeLinkHesab2, MohasebeAvarez, CodeShahrOstan, PishCodeShahrestan, TypeCodeKharidForush, MahiatCodeKharidForush, FK_tbl_pyGadavelParametr1, FK_tbl_pyGadavelParametr2, FK_tbl_pyGadavelParametr3, FK_tbl_pyGadavelParametr4, EtebarMoshtari1, EtebarMoshtari2, FK_tbl_FaktorListGimatKala, FK_tbl_FaktorListTakhfifKala, FK_tbl_axMarkaz3HesabBankPoshtiban, FK_tbl_frSectorAddress)
+        VALUES (@Code_Markaz3, @NameMarkaz3_Fa, @Rabet, @Masol, @Adress1, @Adress2, @Adress3, @Adress4, @Tel1, @Tel2, @Tel3, @Tel4, @Mobile1, @Mobile2, @Faliat, @WebSait, @Email, @CodePosti, @CodeEghtesadi, @SabtCode, @Ostan, @Shahrestan, @Shahr, @CodeMeli, @GimatIn, @GimatOut, @TakhfifIn, @TakhfifOut, @DateAzstr, @DateTastr, @DateAz, @DateTa, @SharhArticleSanad, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2, @FK_tbl_axMarkaz3, @SayerCodeLinkHesab1, @SayerCodeLinkHesab2, @MohasebeAvarez, @CodeShahrOstan, @PishCodeShahrestan, @TypeCodeKharidForush, @MahiatCodeKharidForush, @FK_tbl_pyGadavelParametr1, @FK_tbl_pyGadavelParametr2, @FK_tbl_pyGadavelParametr3, @FK_tbl_pyGadavelParametr4, @EtebarMoshtari1, @EtebarMoshtari2, @FK_tbl_FaktorListGimatKala, @FK_tbl_FaktorListTakhfifKala, @FK_tbl_axMarkaz3HesabBankPoshtiban, @FK_tbl_frSectorAddress);
+    SET @SN_tbl_axMarkaz3 = SCOPE_IDENTITY();
+    UPDATE t SET IsParentCodeMarkaz3 = CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 c
+                                       WHERE c.Code_Markaz3 LIKE t.Code_Markaz3 + N'%' AND c.Code_Markaz3 <> t.Code_Markaz3) THEN 1 ELSE 0 END
+    FROM dbo.tbl_axMarkaz3 t;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3Lst
+    @NameMarkaz3_Fa nvarchar(300) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz3
+    WHERE @NameMarkaz3_Fa IS NULL OR @NameMarkaz3_Fa = N'' OR NameMarkaz3_Fa LIKE N'%' + @NameMarkaz3_Fa + N'%'
+    ORDER BY Code_Markaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3Sgl
+    @Code_Markaz3 nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = @Code_Markaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3Upd
+    @Code_Markaz3 nvarchar(50) = NULL,
+    @NameMarkaz3_Fa nvarchar(max) = NULL,
+    @Rabet nvarchar(50) = NULL,
+    @Masol nvarchar(50) = NULL,
+    @Adress1 nvarchar(200) = NULL,
+    @Adress2 nvarchar(200) = NULL,
+    @Adress3 nvarchar(200) = NULL,
+    @Adress4 nvarchar(200) = NULL,
+    @Tel1 nvarchar(50) = NULL,
+    @Tel2 nvarchar(50) = NULL,
+    @Tel3 nvarchar(50) = NULL,
+    @Tel4 nvarchar(50) = NULL,
+    @Mobile1 nvarchar(50) = NULL,
+    @Mobile2 nvarchar(50) = NULL,
+    @Faliat nvarchar(50) = NULL,
+    @WebSait nvarchar(100) = NULL,
+    @Email nvarchar(50) = NULL,
+    @CodePosti nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.tbl_axMarkaz3 SET
+            NameMarkaz3_Fa = @NameMarkaz3_Fa,
+            Rabet = @Rabet,
+            Masol = @Masol,
+            Adress1 = @Adress1,
+            Adress2 = @Adress2,
+            Adress3 = @Adress3,
+            Adress4 = @Adress4,
+            Tel1 = @Tel1,
+            Tel2 = @Tel2,
+            Tel3 = @Tel3,
+            Tel4 = @Tel4,
+            Mobile1 = @Mobile1,
+            Mobile2 = @Mobile2,
+            Faliat = @Faliat,
+            WebSait = @WebSait,
+            Email = @Email,
+            CodePosti = @CodePosti
+    WHERE Code_Markaz3 = @Code_Markaz3;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3ParametrsSql
+    @Code nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 SN_tbl_axMarkaz3Parametrs AS ID, FK_tbl_axMarkaz3 AS Code,
+           SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5
+    FROM dbo.tbl_axMarkaz3Parametrs WHERE FK_tbl_axMarkaz3 = @Code;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axMarkaz3ParametrsIns
+    @ID int = NULL,
+    @Code nvarchar(50) = NULL,
+    @SharhParametr1 nvarchar(500) = NULL,
+    @SharhParametr2 nvarchar(500) = NULL,
+    @SharhParametr3 nvarchar(500) = NULL,
+    @SharhParametr4 nvarchar(500) = NULL,
+    @SharhParametr5 nvarchar(500) = NULL,
+    @SharhParametr6 nvarchar(500) = NULL,
+    @SharhParametr7 nvarchar(500) = NULL,
+    @SharhParametr8 nvarchar(500) = NULL,
+    @SharhParametr9 nvarchar(500) = NULL,
+    @SharhParametr10 nvarchar(500) = NULL,
+    @SharhParametr11 nvarchar(500) = NULL,
+    @SharhParametr12 nvarchar(500) = NULL,
+    @SharhParametr13 nvarchar(500) = NULL,
+    @SharhParametr14 nvarchar(500) = NULL,
+    @SharhParametr15 nvarchar(500) = NULL,
+    @SharhParametr16 nvarchar(500) = NULL,
+    @SharhParametr17 nvarchar(500) = NULL,
+    @SharhParametr18 nvarchar(500) = NULL,
+    @SharhParametr19 nvarchar(500) = NULL,
+    @SharhParametr20 nvarchar(500) = NULL,
+    @FilterParametr1 int = NULL,
+    @FilterParametr2 int = NULL,
+    @FilterParametr3 int = NULL,
+    @FilterParametr4 int = NULL,
+    @FilterParametr5 int = NULL,
+    @FilterParametr6 int = NULL,
+    @FilterParametr7 int = NULL,
+    @FilterParametr8 int = NULL,
+    @FilterParametr9 int = NULL,
+    @FilterParametr10 int = NULL,
+    @MablagParametr1 bigint = NULL,
+    @MablagParametr2 bigint = NULL,
+    @MablagParametr3 bigint = NULL,
+    @MablagParametr4 bigint = NULL,
+    @MablagParametr5 bigint = NULL,
+    @ContentParametr1 float = NULL,
+    @ContentParametr2 float = NULL,
+    @ContentParametr3 float = NULL,
+    @ContentParametr4 float = NULL,
+    @ContentParametr5 float = NULL
+AS
+BEGIN
+    -- Row counts stay on: the caller counts the saved rows.
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3Parametrs WHERE FK_tbl_axMarkaz3 = @Code)
+        UPDATE dbo.tbl_axMarkaz3Parametrs SET
+            SharhParametr1 = @SharhParametr1,
+            SharhParametr2 = @SharhParametr2,
+            SharhParametr3 = @SharhParametr3,
+            SharhParametr4 = @SharhParametr4,
+            SharhParametr5 = @SharhParametr5,
+            SharhParametr6 = @SharhParametr6,
+            SharhParametr7 = @SharhParametr7,
+            SharhParametr8 = @SharhParametr8,
+            SharhParametr9 = @SharhParametr9,
+            SharhParametr10 = @SharhParametr10,
+            SharhParametr11 = @SharhParametr11,
+            SharhParametr12 = @SharhParametr12,
+            SharhParametr13 = @SharhParametr13,
+            SharhParametr14 = @SharhParametr14,
+            SharhParametr15 = @SharhParametr15,
+            SharhParametr16 = @SharhParametr16,
+            SharhParametr17 = @SharhParametr17,
+            SharhParametr18 = @SharhParametr18,
+            SharhParametr19 = @SharhParametr19,
+            SharhParametr20 = @SharhParametr20,
+            FilterParametr1 = @FilterParametr1,
+            FilterParametr2 = @FilterParametr2,
+            FilterParametr3 = @FilterParametr3,
+            FilterParametr4 = @FilterParametr4,
+            FilterParametr5 = @FilterParametr5,
+            FilterParametr6 = @FilterParametr6,
+            FilterParametr7 = @FilterParametr7,
+            FilterParametr8 = @FilterParametr8,
+            FilterParametr9 = @FilterParametr9,
+            FilterParametr10 = @FilterParametr10,
+            MablagParametr1 = @MablagParametr1,
+            MablagParametr2 = @MablagParametr2,
+            MablagParametr3 = @MablagParametr3,
+            MablagParametr4 = @MablagParametr4,
+            MablagParametr5 = @MablagParametr5,
+            ContentParametr1 = @ContentParametr1,
+            ContentParametr2 = @ContentParametr2,
+            ContentParametr3 = @ContentParametr3,
+            ContentParametr4 = @ContentParametr4,
+            ContentParametr5 = @ContentParametr5
+        WHERE FK_tbl_axMarkaz3 = @Code;
+    ELSE
+        INSERT INTO dbo.tbl_axMarkaz3Parametrs (FK_tbl_axMarkaz3, SharhParametr1, SharhParametr2, SharhParametr3, SharhParametr4, SharhParametr5, SharhParametr6, SharhParametr7, SharhParametr8, SharhParametr9, SharhParametr10, SharhParametr11, SharhParametr12, SharhParametr13, SharhParametr14, SharhParametr15, SharhParametr16, SharhParametr17, SharhParametr18, SharhParametr19, SharhParametr20, FilterParametr1, FilterParametr2, FilterParametr3, FilterParametr4, FilterParametr5, FilterParametr6, FilterParametr7, FilterParametr8, FilterParametr9, FilterParametr10, MablagParametr1, MablagParametr2, MablagParametr3, MablagParametr4, MablagParametr5, ContentParametr1, ContentParametr2, ContentParametr3, ContentParametr4, ContentParametr5)
+        VALUES (@Code, @SharhParametr1, @SharhParametr2, @SharhParametr3, @SharhParametr4, @SharhParametr5, @SharhParametr6, @SharhParametr7, @SharhParametr8, @SharhParametr9, @SharhParametr10, @SharhParametr11, @SharhParametr12, @SharhParametr13, @SharhParametr14, @SharhParametr15, @SharhParametr16, @SharhParametr17, @SharhParametr18, @SharhParametr19, @SharhParametr20, @FilterParametr1, @FilterParametr2, @FilterParametr3, @FilterParametr4, @FilterParametr5, @FilterParametr6, @FilterParametr7, @FilterParametr8, @FilterParametr9, @FilterParametr10, @MablagParametr1, @MablagParametr2, @MablagParametr3, @MablagParametr4, @MablagParametr5, @ContentParametr1, @ContentParametr2, @ContentParametr3, @ContentParametr4, @ContentParametr5);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axPrintListSanad
+    @AzNumSan int = NULL,
+    @TaNumSan int = NULL,
+    @AzNumAtf int = NULL,
+    @TaNumAtf int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM dbo.tbl_axHeaderSanad
+    WHERE IsDeletedSanad = 0
+      AND (@AzNumSan IS NULL OR Num_Sanad >= @AzNumSan)
+      AND (@TaNumSan IS NULL OR Num_Sanad <= @TaNumSan)
+      AND (@AzNumAtf IS NULL OR Num_Atf >= @AzNumAtf)
+      AND (@TaNumAtf IS NULL OR Num_Atf <= @TaNumAtf)
+    ORDER BY Num_Sanad, SN_tbl_axHeaderSanad;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSodorSanadTakmiliDel
+    @FK_tbl_axFaktorType int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @Tashkis int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM dbo.tbl_axSodorSanadTakmili WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSodorSanadTakmiliSql
+    @FK_tbl_axFaktorType int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @Tashkis int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 * FROM dbo.tbl_axSodorSanadTakmili WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis;
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_axSodorSanadTakmiliIns
+    @SN_tbl_axSodorSanadTakmili int = NULL OUTPUT,
+    @FK_tbl_axFaktorType int = NULL,
+    @FK_tbl_IvAnbarType int = NULL,
+    @FK_tbl_axArz int = NULL,
+    @Tashkis int = NULL,
+    @GimatType int = NULL,
+    @GimatTamaShodeBeTafkikKala bit = NULL,
+    @MogodiKalaBeTafkikKala bit = NULL,
+    @CodeKalaInGimatTamamShodeKala bit = NULL,
+    @CodeKalaInMogodiKala bit = NULL,
+    @TedadInGimatTamamShodeKala bit = NULL,
+    @TedadInMogodiKala bit = NULL,
+    @CodeHesabGimatTamamShode nvarchar(20) = NULL,
+    @CodeHesabMogodiKala nvarchar(20) = NULL,
+    @CodeMarkaz1GimatTamamShode nvarchar(20) = NULL,
+    @CodeMarkaz1MogodiKala nvarchar(20) = NULL,
+    @CodeMarkaz2GimatTamamShode nvarchar(20) = NULL,
+    @CodeMarkaz2MogodiKala nvarchar(20) = NULL,
+    @CodeMarkaz3GimatTamamShode nvarchar(20) = NULL,
+    @CodeMarkaz3MogodiKala nvarchar(20) = NULL,
+    @SharhGimatTamamShode nvarchar(250) = NULL,
+    @SharhMogodiKala nvarchar(250) = NULL,
+    @Parametr1CodeHesabBedehkar nvarchar(20) = NULL,
+    @Parametr2CodeHesabBedehkar nvarchar(20) = NULL,
+    @Parametr3CodeHesabBedehkar nvarchar(20) = NULL,
+    @Parametr4CodeHesabBedehkar nvarchar(20) = NULL,
+    @Parametr5CodeHesabBedehkar nvarchar(20) = NULL,
+    @Parametr1CodeHesabBestankar nvarchar(20) = NULL,
+    @Parametr2CodeHesabBestankar nvarchar(20) = NULL,
+    @Parametr3CodeHesabBestankar nvarchar(20) = NULL,
+    @Parametr4CodeHesabBestankar nvarchar(20) = NULL,
+    @Parametr5CodeHesabBestankar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz1Bedehkar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz1Bedehkar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz1Bedehkar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz1Bedehkar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz1Bedehkar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz1Bestankar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz1Bestankar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz1Bestankar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz1Bestankar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz1Bestankar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz2Bedehkar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz2Bedehkar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz2Bedehkar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz2Bedehkar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz2Bedehkar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz2Bestankar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz2Bestankar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz2Bestankar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz2Bestankar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz2Bestankar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz3Bedehkar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz3Bedehkar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz3Bedehkar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz3Bedehkar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz3Bedehkar nvarchar(20) = NULL,
+    @Parametr1CodeMarkaz3Bestankar nvarchar(20) = NULL,
+    @Parametr2CodeMarkaz3Bestankar nvarchar(20) = NULL,
+    @Parametr3CodeMarkaz3Bestankar nvarchar(20) = NULL,
+    @Parametr4CodeMarkaz3Bestankar nvarchar(20) = NULL,
+    @Parametr5CodeMarkaz3Bestankar nvarchar(20) = NULL,
+    @Parametr1SharhBedehkar nvarchar(250) = NULL,
+    @Parametr2SharhBedehkar nvarchar(250) = NULL,
+    @Parametr3SharhBedehkar nvarchar(250) = NULL,
+    @Parametr4SharhBedehkar nvarchar(250) = NULL,
+    @Parametr5SharhBedehkar nvarchar(250) = NULL,
+    @Parametr1SharhBestankar nvarchar(250) = NULL,
+    @Parametr2SharhBestankar nvarchar(250) = NULL,
+    @Parametr3SharhBestankar nvarchar(250) = NULL,
+    @Parametr4SharhBestankar nvarchar(250) = NULL,
+    @Parametr5SharhBestankar nvarchar(250) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_axSodorSanadTakmili WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis)
+    BEGIN
+        UPDATE dbo.tbl_axSodorSanadTakmili SET
+            FK_tbl_axArz = @FK_tbl_axArz,
+            GimatType = @GimatType,
+            GimatTamaShodeBeTafkikKala = @GimatTamaShodeBeTafkikKala,
+            MogodiKalaBeTafkikKala = @MogodiKalaBeTafkikKala,
+            CodeKalaInGimatTamamShodeKala = @CodeKalaInGimatTamamShodeKala,
+            CodeKalaInMogodiKala = @CodeKalaInMogodiKala,
+            TedadInGimatTamamShodeKala = @TedadInGimatTamamShodeKala,
+            TedadInMogodiKala = @TedadInMogodiKala,
+            CodeHesabGimatTamamShode = @CodeHesabGimatTamamShode,
+            CodeHesabMogodiKala = @CodeHesabMogodiKala,
+            CodeMarkaz1GimatTamamShode = @CodeMarkaz1GimatTamamShode,
+            CodeMarkaz1MogodiKala = @CodeMarkaz1MogodiKala,
+            CodeMarkaz2GimatTamamShode = @CodeMarkaz2GimatTamamShode,
+            CodeMarkaz2MogodiKala = @CodeMarkaz2MogodiKala,
+            CodeMarkaz3GimatTamamShode = @CodeMarkaz3GimatTamamShode,
+            CodeMarkaz3MogodiKala = @CodeMarkaz3MogodiKala,
+            SharhGimatTamamShode = @SharhGimatTamamShode,
+            SharhMogodiKala = @SharhMogodiKala,
+            Parametr1CodeHesabBedehkar = @Parametr1CodeHesabBedehkar,
+            Parametr2CodeHesabBedehkar = @Parametr2CodeHesabBedehkar,
+            Parametr3CodeHesabBedehkar = @Parametr3CodeHesabBedehkar,
+            Parametr4CodeHesabBedehkar = @Parametr4CodeHesabBedehkar,
+            Parametr5CodeHesabBedehkar = @Parametr5CodeHesabBedehkar,
+            Parametr1CodeHesabBestankar = @Parametr1CodeHesabBestankar,
+            Parametr2CodeHesabBestankar = @Parametr2CodeHesabBestankar,
+            Parametr3CodeHesabBestankar = @Parametr3CodeHesabBestankar,
+            Parametr4CodeHesabBestankar = @Parametr4CodeHesabBestankar,
+            Parametr5CodeHesabBestankar = @Parametr5CodeHesabBestankar,
+            Parametr1CodeMarkaz1Bedehkar = @Parametr1CodeMarkaz1Bedehkar,
+            Parametr2CodeMarkaz1Bedehkar = @Parametr2CodeMarkaz1Bedehkar,
+            Parametr3CodeMarkaz1Bedehkar = @Parametr3CodeMarkaz1Bedehkar,
+            Parametr4CodeMarkaz1Bedehkar = @Parametr4CodeMarkaz1Bedehkar,
+            Parametr5CodeMarkaz1Bedehkar = @Parametr5CodeMarkaz1Bedehkar,
+            Parametr1CodeMarkaz1Bestankar = @Parametr1CodeMarkaz1Bestankar,
+            Parametr2CodeMarkaz1Bestankar = @Parametr2CodeMarkaz1Bestankar,
+            Parametr3CodeMarkaz1Bestankar = @Parametr3CodeMarkaz1Bestankar,
+            Parametr4CodeMarkaz1Bestankar = @Parametr4CodeMarkaz1Bestankar,
+            Parametr5CodeMarkaz1Bestankar = @Parametr5CodeMarkaz1Bestankar,
+            Parametr1CodeMarkaz2Bedehkar = @Parametr1CodeMarkaz2Bedehkar,
+            Parametr2CodeMarkaz2Bedehkar = @Parametr2CodeMarkaz2Bedehkar,
+            Parametr3CodeMarkaz2Bedehkar = @Parametr3CodeMarkaz2Bedehkar,
+            Parametr4CodeMarkaz2Bedehkar = @Parametr4CodeMarkaz2Bedehkar,
+            Parametr5CodeMarkaz2Bedehkar = @Parametr5CodeMarkaz2Bedehkar,
+            Parametr1CodeMarkaz2Bestankar = @Parametr1CodeMarkaz2Bestankar,
+            Parametr2CodeMarkaz2Bestankar = @Parametr2CodeMarkaz2Bestankar,
+            Parametr3CodeMarkaz2Bestankar = @Parametr3CodeMarkaz2Bestankar,
+            Parametr4CodeMarkaz2Bestankar = @Parametr4CodeMarkaz2Bestankar,
+            Parametr5CodeMarkaz2Bestankar = @Parametr5CodeMarkaz2Bestankar,
+            Parametr1CodeMarkaz3Bedehkar = @Parametr1CodeMarkaz3Bedehkar,
+            Parametr2CodeMarkaz3Bedehkar = @Parametr2CodeMarkaz3Bedehkar,
+            Parametr3CodeMarkaz3Bedehkar = @Parametr3CodeMarkaz3Bedehkar,
+            Parametr4CodeMarkaz3Bedehkar = @Parametr4CodeMarkaz3Bedehkar,
+            Parametr5CodeMarkaz3Bedehkar = @Parametr5CodeMarkaz3Bedehkar,
+            Parametr1CodeMarkaz3Bestankar = @Parametr1CodeMarkaz3Bestankar,
+            Parametr2CodeMarkaz3Bestankar = @Parametr2CodeMarkaz3Bestankar,
+            Parametr3CodeMarkaz3Bestankar = @Parametr3CodeMarkaz3Bestankar,
+            Parametr4CodeMarkaz3Bestankar = @Parametr4CodeMarkaz3Bestankar,
+            Parametr5CodeMarkaz3Bestankar = @Parametr5CodeMarkaz3Bestankar,
+            Parametr1SharhBedehkar = @Parametr1SharhBedehkar,
+            Parametr2SharhBedehkar = @Parametr2SharhBedehkar,
+            Parametr3SharhBedehkar = @Parametr3SharhBedehkar,
+            Parametr4SharhBedehkar = @Parametr4SharhBedehkar,
+            Parametr5SharhBedehkar = @Parametr5SharhBedehkar,
+            Parametr1SharhBestankar = @Parametr1SharhBestankar,
+            Parametr2SharhBestankar = @Parametr2SharhBestankar,
+            Parametr3SharhBestankar = @Parametr3SharhBestankar,
+            Parametr4SharhBestankar = @Parametr4SharhBestankar,
+            Parametr5SharhBestankar = @Parametr5SharhBestankar
+        WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis;
+        SELECT @SN_tbl_axSodorSanadTakmili = SN_tbl_axSodorSanadTakmili FROM dbo.tbl_axSodorSanadTakmili WHERE FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND FK_tbl_IvAnbarType = @FK_tbl_IvAnbarType AND Tashkis = @Tashkis;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_axSodorSanadTakmili (FK_tbl_axFaktorType, FK_tbl_IvAnbarType, FK_tbl_axArz, Tashkis, GimatType, GimatTamaShodeBeTafkikKala, MogodiKalaBeTafkikKala, CodeKalaInGimatTamamShodeKala, CodeKalaInMogodiKala, TedadInGimatTamamShodeKala, TedadInMogodiKala, CodeHesabGimatTamamShode, CodeHesabMogodiKala, CodeMarkaz1GimatTamamShode, CodeMarkaz1MogodiKala, CodeMarkaz2GimatTamamShode, CodeMarkaz2MogodiKala, CodeMarkaz3GimatTamamShode, CodeMarkaz3MogodiKala, SharhGimatTamamShode, SharhMogodiKala, Parametr1CodeHesabBedehkar, Parametr2CodeHesabBedehkar, Parametr3CodeHesabBedehkar, Parametr4CodeHesabBedehkar, Parametr5CodeHesabBedehkar, Parametr1CodeHesabBestankar, Parametr2CodeHesabBestankar, Parametr3CodeHesabBestankar, Parametr4CodeHesabBestankar, Parametr5CodeHesabBestankar, Parametr1CodeMarkaz1Bedehkar, Parametr2CodeMarkaz1Bedehkar, Parametr3CodeMarkaz1Bedehkar, Parametr4CodeMarkaz1Bedehkar, Parametr5CodeMarkaz1Bedehkar, Parametr1CodeMarkaz1Bestankar, Parametr2CodeMarkaz1Bestankar, Parametr3CodeMarkaz1Bestankar, Parametr4CodeMarkaz1Bestankar, Parametr5CodeMarkaz1Bestankar, Parametr1CodeMarkaz2Bedehkar, Parametr2CodeMarkaz2Bedehkar, Parametr3CodeMarkaz2Bedehkar, Parametr4CodeMarkaz2Bedehkar, Parametr5CodeMarkaz2Bedehkar, Parametr1CodeMarkaz2Bestankar, Parametr2CodeMarkaz2Bestankar, Parametr3CodeMarkaz2Bestankar, Parametr4CodeMarkaz2Bestankar, Parametr5CodeMarkaz2Bestankar, Parametr1CodeMarkaz3Bedehkar, Parametr2CodeMarkaz3Bedehkar, Parametr3CodeMarkaz3Bedehkar, Parametr4CodeMarkaz3Bedehkar, Parametr5CodeMarkaz3Bedehkar, Parametr1CodeMarkaz3Bestankar, Parametr2CodeMarkaz3Bestankar, Parametr3CodeMarkaz3Bestankar, Parametr4CodeMarkaz3Bestankar, Parametr5CodeMarkaz3Bestankar, Parametr1SharhBedehkar, Parametr2SharhBedehkar, Parametr3SharhBedehkar, Parametr4SharhBedehkar, Parametr5SharhBedehkar, Parametr1SharhBestankar, Parametr2SharhBestankar, Parametr3SharhBestankar, Parametr4SharhBestankar, Parametr5SharhBestankar)
+        VALUES (@FK_tbl_axFaktorType, @FK_tbl_IvAnbarType, @FK_tbl_axArz, @Tashkis, @GimatType, @GimatTamaShodeBeTafkikKala, @MogodiKalaBeTafkikKala, @CodeKalaInGimatTamamShodeKala, @CodeKalaInMogodiKala, @TedadInGimatTamamShodeKala, @TedadInMogodiKala, @CodeHesabGimatTamamShode, @CodeHesabMogodiKala, @CodeMarkaz1GimatTamamShode, @CodeMarkaz1MogodiKala, @CodeMarkaz2GimatTamamShode, @CodeMarkaz2MogodiKala, @CodeMarkaz3GimatTamamShode, @CodeMarkaz3MogodiKala, @SharhGimatTamamShode, @SharhMogodiKala, @Parametr1CodeHesabBedehkar, @Parametr2CodeHesabBedehkar, @Parametr3CodeHesabBedehkar, @Parametr4CodeHesabBedehkar, @Parametr5CodeHesabBedehkar, @Parametr1CodeHesabBestankar, @Parametr2CodeHesabBestankar, @Parametr3CodeHesabBestankar, @Parametr4CodeHesabBestankar, @Parametr5CodeHesabBestankar, @Parametr1CodeMarkaz1Bedehkar, @Parametr2CodeMarkaz1Bedehkar, @Parametr3CodeMarkaz1Bedehkar, @Parametr4CodeMarkaz1Bedehkar, @Parametr5CodeMarkaz1Bedehkar, @Parametr1CodeMarkaz1Bestankar, @Parametr2CodeMarkaz1Bestankar, @Parametr3CodeMarkaz1Bestankar, @Parametr4CodeMarkaz1Bestankar, @Parametr5CodeMarkaz1Bestankar, @Parametr1CodeMarkaz2Bedehkar, @Parametr2CodeMarkaz2Bedehkar, @Parametr3CodeMarkaz2Bedehkar, @Parametr4CodeMarkaz2Bedehkar, @Parametr5CodeMarkaz2Bedehkar, @Parametr1CodeMarkaz2Bestankar, @Parametr2CodeMarkaz2Bestankar, @Parametr3CodeMarkaz2Bestankar, @Parametr4CodeMarkaz2Bestankar, @Parametr5CodeMarkaz2Bestankar, @Parametr1CodeMarkaz3Bedehkar, @Parametr2CodeMarkaz3Bedehkar, @Parametr3CodeMarkaz3Bedehkar, @Parametr4CodeMarkaz3Bedehkar, @Parametr5CodeMarkaz3Bedehkar, @Parametr1CodeMarkaz3Bestankar, @Parametr2CodeMarkaz3Bestankar, @Parametr3CodeMarkaz3Bestankar, @Parametr4CodeMarkaz3Bestankar, @Parametr5CodeMarkaz3Bestankar, @Parametr1SharhBedehkar, @Parametr2SharhBedehkar, @Parametr3SharhBedehkar, @Parametr4SharhBedehkar, @Parametr5SharhBedehkar, @Parametr1SharhBestankar, @Parametr2SharhBestankar, @Parametr3SharhBestankar, @Parametr4SharhBestankar, @Parametr5SharhBestankar);
+        SET @SN_tbl_axSodorSanadTakmili = SCOPE_IDENTITY();
+    END
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_pyInsertEditFormDisketBankIns
+    @CodeDisket int = NULL,
+    @NameDisket nvarchar(50) = NULL,
+    @TypeDisket int = NULL,
+    @TypeShomareHesab int = NULL,
+    @FieldMablagDisket varchar(max) = NULL,
+    @ShomareHesabDisket nvarchar(50) = NULL,
+    @DisketTypeData nvarchar(50) = NULL,
+    @Sharh1Disket nvarchar(50) = NULL,
+    @Sharh2Disket nvarchar(50) = NULL,
+    @NameTable int = NULL,
+    @MasirFile nvarchar(50) = NULL,
+    @NotLoadZeroMablag bit = NULL,
+    @NotLoadFreeShomareHesab bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF EXISTS (SELECT 1 FROM dbo.tbl_pyInsertEditFormDisketBank WHERE CodeDisket = @CodeDisket)
+        UPDATE dbo.tbl_pyInsertEditFormDisketBank SET
+            NameDisket = @NameDisket,
+            TypeDisket = @TypeDisket,
+            TypeShomareHesab = @TypeShomareHesab,
+            FieldMablagDisket = @FieldMablagDisket,
+            ShomareHesabDisket = @ShomareHesabDisket,
+            DisketTypeData = @DisketTypeData,
+            Sharh1Disket = @Sharh1Disket,
+            Sharh2Disket = @Sharh2Disket,
+            NameTable = @NameTable,
+            MasirFile = @MasirFile,
+            NotLoadZeroMablag = @NotLoadZeroMablag,
+            NotLoadFreeShomareHesab = @NotLoadFreeShomareHesab
+        WHERE CodeDisket = @CodeDisket;
+    ELSE
+        INSERT INTO dbo.tbl_pyInsertEditFormDisketBank (CodeDisket, NameDisket, TypeDisket, TypeShomareHesab, FieldMablagDisket, ShomareHesabDisket, DisketTypeData, Sharh1Disket, Sharh2Disket, NameTable, MasirFile, NotLoadZeroMablag, NotLoadFreeShomareHesab)
+        VALUES (@CodeDisket, @NameDisket, @TypeDisket, @TypeShomareHesab, @FieldMablagDisket, @ShomareHesabDisket, @DisketTypeData, @Sharh1Disket, @Sharh2Disket, @NameTable, @MasirFile, @NotLoadZeroMablag, @NotLoadFreeShomareHesab);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_pyManageSodorSanadBazkharidPersonelIns
+    @IsSodorSanadZakhireBon bit = NULL,
+    @IsSodorSanadZakhireEidi bit = NULL,
+    @IsSodorSanadZakhireSanavat bit = NULL,
+    @IsSodorSanadZakhireMorkhasi bit = NULL,
+    @IsSodorSanadBazKharidBon bit = NULL,
+    @IsSodorSanadBazKharidEidi bit = NULL,
+    @IsSodorSanadBazKharidSanavat bit = NULL,
+    @IsSodorSanadBazKharidMorkhasi bit = NULL,
+    @HesabZakhireBonBed varchar(50) = NULL,
+    @HesabZakhireBonBes varchar(50) = NULL,
+    @HesabZakhireEidiBed varchar(50) = NULL,
+    @HesabZakhireEidiBes varchar(50) = NULL,
+    @HesabZakhireSanavatBed varchar(50) = NULL,
+    @HesabZakhireSanavatBes varchar(50) = NULL,
+    @HesabZakhireMorkhasiBed varchar(50) = NULL,
+    @HesabZakhireMorkhasiBes varchar(50) = NULL,
+    @Markaz1ZakhireBonBed varchar(50) = NULL,
+    @Markaz1ZakhireBonBes varchar(50) = NULL,
+    @Markaz1ZakhireEidiBed varchar(50) = NULL,
+    @Markaz1ZakhireEidiBes varchar(50) = NULL,
+    @Markaz1ZakhireSanavatBed varchar(50) = NULL,
+    @Markaz1ZakhireSanavatBes varchar(50) = NULL,
+    @Markaz1ZakhireMorkhasiBed varchar(50) = NULL,
+    @Markaz1ZakhireMorkhasiBes varchar(50) = NULL,
+    @Markaz2ZakhireBonBed varchar(50) = NULL,
+    @Markaz2ZakhireBonBes varchar(50) = NULL,
+    @Markaz2ZakhireEidiBed varchar(50) = NULL,
+    @Markaz2ZakhireEidiBes varchar(50) = NULL,
+    @Markaz2ZakhireSanavatBed varchar(50) = NULL,
+    @Markaz2ZakhireSanavatBes varchar(50) = NULL,
+    @Markaz2ZakhireMorkhasiBed varchar(50) = NULL,
+    @Markaz2ZakhireMorkhasiBes varchar(50) = NULL,
+    @Markaz3ZakhireBonBed varchar(50) = NULL,
+    @Markaz3ZakhireBonBes varchar(50) = NULL,
+    @Markaz3ZakhireEidiBed varchar(50) = NULL,
+    @Markaz3ZakhireEidiBes varchar(50) = NULL,
+    @Markaz3ZakhireSanavatBed varchar(50) = NULL,
+    @Markaz3ZakhireSanavatBes varchar(50) = NULL,
+    @Markaz3ZakhireMorkhasiBed varchar(50) = NULL,
+    @Markaz3ZakhireMorkhasiBes varchar(50) = NULL,
+    @SharhZakhireBonBed nvarchar(50) = NULL,
+    @SharhZakhireBonBes nvarchar(50) = NULL,
+    @SharhZakhireEidiBed nvarchar(50) = NULL,
+    @SharhZakhireEidiBes nvarchar(50) = NULL,
+    @SharhZakhireSanavatBed nvarchar(50) = NULL,
+    @SharhZakhireSanavatBes nvarchar(50) = NULL,
+    @SharhZakhireMorkhasiBed nvarchar(50) = NULL,
+    @SharhZakhireMorkhasiBes nvarchar(50) = NULL,
+    @HesabBazKharidBonBed varchar(50) = NULL,
+    @HesabBazKharidBonBes varchar(50) = NULL,
+    @HesabBazKharidEidiBed varchar(50) = NULL,
+    @HesabBazKharidEidiBes varchar(50) = NULL,
+    @HesabBazKharidMaliatEidiBed varchar(50) = NULL,
+    @HesabBazKharidMaliatEidiBes varchar(50) = NULL,
+    @HesabBazKharidSanavatBed varchar(50) = NULL,
+    @HesabBazKharidSanavatBes varchar(50) = NULL,
+    @HesabBazKharidMorkhasiBed varchar(50) = NULL,
+    @HesabBazKharidMorkhasiBes varchar(50) = NULL,
+    @Markaz1BazKharidBonBed varchar(50) = NULL,
+    @Markaz1BazKharidBonBes varchar(50) = NULL,
+    @Markaz1BazKharidEidiBed varchar(50) = NULL,
+    @Markaz1BazKharidEidiBes varchar(50) = NULL,
+    @Markaz1BazKharidMaliatEidiBed varchar(50) = NULL,
+    @Markaz1BazKharidMaliatEidiBes varchar(50) = NULL,
+    @Markaz1BazKharidSanavatBed varchar(50) = NULL,
+    @Markaz1BazKharidSanavatBes varchar(50) = NULL,
+    @Markaz1BazKharidMorkhasiBed varchar(50) = NULL,
+    @Markaz1BazKharidMorkhasiBes varchar(50) = NULL,
+    @Markaz2BazKharidBonBed varchar(50) = NULL,
+    @Markaz2BazKharidBonBes varchar(50) = NULL,
+    @Markaz2BazKharidEidiBed varchar(50) = NULL,
+    @Markaz2BazKharidEidiBes varchar(50) = NULL,
+    @Markaz2BazKharidMaliatEidiBed varchar(50) = NULL,
+    @Markaz2BazKharidMaliatEidiBes varchar(50) = NULL,
+    @Markaz2BazKharidSanavatBed varchar(50) = NULL,
+    @Markaz2BazKharidSanavatBes varchar(50) = NULL,
+    @Markaz2BazKharidMorkhasiBed varchar(50) = NULL,
+    @Markaz2BazKharidMorkhasiBes varchar(50) = NULL,
+    @Markaz3BazKharidBonBed varchar(50) = NULL,
+    @Markaz3BazKharidBonBes varchar(50) = NULL,
+    @Markaz3BazKharidEidiBed varchar(50) = NULL,
+    @Markaz3BazKharidEidiBes varchar(50) = NULL,
+    @Markaz3BazKharidMaliatEidiBed varchar(50) = NULL,
+    @Markaz3BazKharidMaliatEidiBes varchar(50) = NULL,
+    @Markaz3BazKharidSanavatBed varchar(50) = NULL,
+    @Markaz3BazKharidSanavatBes varchar(50) = NULL,
+    @Markaz3BazKharidMorkhasiBed varchar(50) = NULL,
+    @Markaz3BazKharidMorkhasiBes varchar(50) = NULL,
+    @SharhBazKharidBonBed nvarchar(50) = NULL,
+    @SharhBazKharidBonBes nvarchar(50) = NULL,
+    @SharhBazKharidEidiBed nvarchar(50) = NULL,
+    @SharhBazKharidEidiBes nvarchar(50) = NULL,
+    @SharhBazKharidMaliatEidiBed nvarchar(50) = NULL,
+    @SharhBazKharidMaliatEidiBes nvarchar(50) = NULL,
+    @SharhBazKharidSanavatBed nvarchar(50) = NULL,
+    @SharhBazKharidSanavatBes nvarchar(50) = NULL,
+    @SharhBazKharidMorkhasiBed nvarchar(50) = NULL,
+    @SharhBazKharidMorkhasiBes nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- A single settings row: the saved row replaces the previous one.
+    DELETE FROM dbo.tbl_pyManageSodorSanadBazkharidPersonel;
+    INSERT INTO dbo.tbl_pyManageSodorSanadBazkharidPersonel (IsSodorSanadZakhireBon, IsSodorSanadZakhireEidi, IsSodorSanadZakhireSanavat, IsSodorSanadZakhireMorkhasi, IsSodorSanadBazKharidBon, IsSodorSanadBazKharidEidi, IsSodorSanadBazKharidSanavat, IsSodorSanadBazKharidMorkhasi, HesabZakhireBonBed, HesabZakhireBonBes, HesabZakhireEidiBed, HesabZakhireEidiBes, HesabZakhireSanavatBed, HesabZakhireSanavatBes, HesabZakhireMorkhasiBed, HesabZakhireMorkhasiBes, Markaz1ZakhireBonBed, Markaz1ZakhireBonBes, Markaz1ZakhireEidiBed, Markaz1ZakhireEidiBes, Markaz1ZakhireSanavatBed, Markaz1ZakhireSanavatBes, Markaz1ZakhireMorkhasiBed, Markaz1ZakhireMorkhasiBes, Markaz2ZakhireBonBed, Markaz2ZakhireBonBes, Markaz2ZakhireEidiBed, Markaz2ZakhireEidiBes, Markaz2ZakhireSanavatBed, Markaz2ZakhireSanavatBes, Markaz2ZakhireMorkhasiBed, Markaz2ZakhireMorkhasiBes, Markaz3ZakhireBonBed, Markaz3ZakhireBonBes, Markaz3ZakhireEidiBed, Markaz3ZakhireEidiBes, Markaz3ZakhireSanavatBed, Markaz3ZakhireSanavatBes, Markaz3ZakhireMorkhasiBed, Markaz3ZakhireMorkhasiBes, SharhZakhireBonBed, SharhZakhireBonBes, SharhZakhireEidiBed, SharhZakhireEidiBes, SharhZakhireSanavatBed, SharhZakhireSanavatBes, SharhZakhireMorkhasiBed, SharhZakhireMorkhasiBes, HesabBazKharidBonBed, HesabBazKharidBonBes, HesabBazKharidEidiBed, HesabBazKharidEidiBes, HesabBazKharidMaliatEidiBed, HesabBazKharidMaliatEidiBes, HesabBazKharidSanavatBed, HesabBazKharidSanavatBes, HesabBazKharidMorkhasiBed, HesabBazKharidMorkhasiBes, Markaz1BazKharidBonBed, Markaz1BazKharidBonBes, Markaz1BazKharidEidiBed, Markaz1BazKharidEidiBes, Markaz1BazKharidMaliatEidiBed, Markaz1BazKharidMaliatEidiBes, Markaz1BazKharidSanavatBed, Markaz1BazKharidSanavatBes, Markaz1BazKharidMorkhasiBed, Markaz1BazKharidMorkhasiBes, Markaz2BazKharidBonBed, Markaz2BazKharidBonBes, Markaz2BazKharidEidiBed, Markaz2BazKharidEidiBes, Markaz2BazKharidMaliatEidiBed, Markaz2BazKharidMaliatEidiBes, Markaz2BazKharidSanavatBed, Markaz2BazKharidSanavatBes, Markaz2BazKharidMorkhasiBed, Markaz2BazKharidMorkhasiBes, Markaz3BazKharidBonBed, Markaz3BazKharidBonBes, Markaz3BazKharidEidiBed, Markaz3BazKharidEidiBes, Markaz3BazKharidMaliatEidiBed, Markaz3BazKharidMaliatEidiBes, Markaz3BazKharidSanavatBed, Markaz3BazKharidSanavatBes, Markaz3BazKharidMorkhasiBed, Markaz3BazKharidMorkhasiBes, SharhBazKharidBonBed, SharhBazKharidBonBes, SharhBazKharidEidiBed, SharhBazKharidEidiBes, SharhBazKharidMaliatEidiBed, SharhBazKharidMaliatEidiBes, SharhBazKharidSanavatBed, SharhBazKharidSanavatBes, SharhBazKharidMorkhasiBed, SharhBazKharidMorkhasiBes)
+        VALUES (@IsSodorSanadZakhireBon, @IsSodorSanadZakhireEidi, @IsSodorSanadZakhireSanavat, @IsSodorSanadZakhireMorkhasi, @IsSodorSanadBazKharidBon, @IsSodorSanadBazKharidEidi, @IsSodorSanadBazKharidSanavat, @IsSodorSanadBazKharidMorkhasi, @HesabZakhireBonBed, @HesabZakhireBonBes, @HesabZakhireEidiBed, @HesabZakhireEidiBes, @HesabZakhireSanavatBed, @HesabZakhireSanavatBes, @HesabZakhireMorkhasiBed, @HesabZakhireMorkhasiBes, @Markaz1ZakhireBonBed, @Markaz1ZakhireBonBes, @Markaz1ZakhireEidiBed, @Markaz1ZakhireEidiBes, @Markaz1ZakhireSanavatBed, @Markaz1ZakhireSanavatBes, @Markaz1ZakhireMorkhasiBed, @Markaz1ZakhireMorkhasiBes, @Markaz2ZakhireBonBed, @Markaz2ZakhireBonBes, @Markaz2ZakhireEidiBed, @Markaz2ZakhireEidiBes, @Markaz2ZakhireSanavatBed, @Markaz2ZakhireSanavatBes, @Markaz2ZakhireMorkhasiBed, @Markaz2ZakhireMorkhasiBes, @Markaz3ZakhireBonBed, @Markaz3ZakhireBonBes, @Markaz3ZakhireEidiBed, @Markaz3ZakhireEidiBes, @Markaz3ZakhireSanavatBed, @Markaz3ZakhireSanavatBes, @Markaz3ZakhireMorkhasiBed, @Markaz3ZakhireMorkhasiBes, @SharhZakhireBonBed, @SharhZakhireBonBes, @SharhZakhireEidiBed, @SharhZakhireEidiBes, @SharhZakhireSanavatBed, @SharhZakhireSanavatBes, @SharhZakhireMorkhasiBed, @SharhZakhireMorkhasiBes, @HesabBazKharidBonBed, @HesabBazKharidBonBes, @HesabBazKharidEidiBed, @HesabBazKharidEidiBes, @HesabBazKharidMaliatEidiBed, @HesabBazKharidMaliatEidiBes, @HesabBazKharidSanavatBed, @HesabBazKharidSanavatBes, @HesabBazKharidMorkhasiBed, @HesabBazKharidMorkhasiBes, @Markaz1BazKharidBonBed, @Markaz1BazKharidBonBes, @Markaz1BazKharidEidiBed, @Markaz1BazKharidEidiBes, @Markaz1BazKharidMaliatEidiBed, @Markaz1BazKharidMaliatEidiBes, @Markaz1BazKharidSanavatBed, @Markaz1BazKharidSanavatBes, @Markaz1BazKharidMorkhasiBed, @Markaz1BazKharidMorkhasiBes, @Markaz2BazKharidBonBed, @Markaz2BazKharidBonBes, @Markaz2BazKharidEidiBed, @Markaz2BazKharidEidiBes, @Markaz2BazKharidMaliatEidiBed, @Markaz2BazKharidMaliatEidiBes, @Markaz2BazKharidSanavatBed, @Markaz2BazKharidSanavatBes, @Markaz2BazKharidMorkhasiBed, @Markaz2BazKharidMorkhasiBes, @Markaz3BazKharidBonBed, @Markaz3BazKharidBonBes, @Markaz3BazKharidEidiBed, @Markaz3BazKharidEidiBes, @Markaz3BazKharidMaliatEidiBed, @Markaz3BazKharidMaliatEidiBes, @Markaz3BazKharidSanavatBed, @Markaz3BazKharidSanavatBes, @Markaz3BazKharidMorkhasiBed, @Markaz3BazKharidMorkhasiBes, @SharhBazKharidBonBed, @SharhBazKharidBonBes, @SharhBazKharidEidiBed, @SharhBazKharidEidiBes, @SharhBazKharidMaliatEidiBed, @SharhBazKharidMaliatEidiBes, @SharhBazKharidSanavatBed, @SharhBazKharidSanavatBes, @SharhBazKharidMorkhasiBed, @SharhBazKharidMorkhasiBes);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_pySodorFormHogugPardakhtiToCashManageIns
+    @FK_tbl_axCashTypeGoruhi int = NULL,
+    @FK_tbl_axCodingMabdaGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axCodingVaset1Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axCodingVaset2Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axCodingMagsadGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1MabdaGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset1Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset2Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1MagsadGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2MabdaGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset1Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset2Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2MagsadGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3MabdaGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset1Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset2Goruhi nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3MagsadGoruhi nvarchar(50) = NULL,
+    @FK_tbl_axCashTypePersonel int = NULL,
+    @FK_tbl_axCodingMabdaPersonel nvarchar(50) = NULL,
+    @FK_tbl_axCodingVaset1Personel nvarchar(50) = NULL,
+    @FK_tbl_axCodingVaset2Personel nvarchar(50) = NULL,
+    @FK_tbl_axCodingMagsadPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1MabdaPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset1Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset2Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz1MagsadPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2MabdaPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset1Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset2Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz2MagsadPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3MabdaPersonel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset1Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset2Personel nvarchar(50) = NULL,
+    @FK_tbl_axMarkaz3MagsadPersonel nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- A single settings row: the saved row replaces the previous one.
+    DELETE FROM dbo.tbl_pySodorFormHogugPardakhtiToCashManage;
+    INSERT INTO dbo.tbl_pySodorFormHogugPardakhtiToCashManage (FK_tbl_axCashTypeGoruhi, FK_tbl_axCodingMabdaGoruhi, FK_tbl_axCodingVaset1Goruhi, FK_tbl_axCodingVaset2Goruhi, FK_tbl_axCodingMagsadGoruhi, FK_tbl_axMarkaz1MabdaGoruhi, FK_tbl_axMarkaz1Vaset1Goruhi, FK_tbl_axMarkaz1Vaset2Goruhi, FK_tbl_axMarkaz1MagsadGoruhi, FK_tbl_axMarkaz2MabdaGoruhi, FK_tbl_axMarkaz2Vaset1Goruhi, FK_tbl_axMarkaz2Vaset2Goruhi, FK_tbl_axMarkaz2MagsadGoruhi, FK_tbl_axMarkaz3MabdaGoruhi, FK_tbl_axMarkaz3Vaset1Goruhi, FK_tbl_axMarkaz3Vaset2Goruhi, FK_tbl_axMarkaz3MagsadGoruhi, FK_tbl_axCashTypePersonel, FK_tbl_axCodingMabdaPersonel, FK_tbl_axCodingVaset1Personel, FK_tbl_axCodingVaset2Personel, FK_tbl_axCodingMagsadPersonel, FK_tbl_axMarkaz1MabdaPersonel, FK_tbl_axMarkaz1Vaset1Personel, FK_tbl_axMarkaz1Vaset2Personel, FK_tbl_axMarkaz1MagsadPersonel, FK_tbl_axMarkaz2MabdaPersonel, FK_tbl_axMarkaz2Vaset1Personel, FK_tbl_axMarkaz2Vaset2Personel, FK_tbl_axMarkaz2MagsadPersonel, FK_tbl_axMarkaz3MabdaPersonel, FK_tbl_axMarkaz3Vaset1Personel, FK_tbl_axMarkaz3Vaset2Personel, FK_tbl_axMarkaz3MagsadPersonel)
+        VALUES (@FK_tbl_axCashTypeGoruhi, @FK_tbl_axCodingMabdaGoruhi, @FK_tbl_axCodingVaset1Goruhi, @FK_tbl_axCodingVaset2Goruhi, @FK_tbl_axCodingMagsadGoruhi, @FK_tbl_axMarkaz1MabdaGoruhi, @FK_tbl_axMarkaz1Vaset1Goruhi, @FK_tbl_axMarkaz1Vaset2Goruhi, @FK_tbl_axMarkaz1MagsadGoruhi, @FK_tbl_axMarkaz2MabdaGoruhi, @FK_tbl_axMarkaz2Vaset1Goruhi, @FK_tbl_axMarkaz2Vaset2Goruhi, @FK_tbl_axMarkaz2MagsadGoruhi, @FK_tbl_axMarkaz3MabdaGoruhi, @FK_tbl_axMarkaz3Vaset1Goruhi, @FK_tbl_axMarkaz3Vaset2Goruhi, @FK_tbl_axMarkaz3MagsadGoruhi, @FK_tbl_axCashTypePersonel, @FK_tbl_axCodingMabdaPersonel, @FK_tbl_axCodingVaset1Personel, @FK_tbl_axCodingVaset2Personel, @FK_tbl_axCodingMagsadPersonel, @FK_tbl_axMarkaz1MabdaPersonel, @FK_tbl_axMarkaz1Vaset1Personel, @FK_tbl_axMarkaz1Vaset2Personel, @FK_tbl_axMarkaz1MagsadPersonel, @FK_tbl_axMarkaz2MabdaPersonel, @FK_tbl_axMarkaz2Vaset1Personel, @FK_tbl_axMarkaz2Vaset2Personel, @FK_tbl_axMarkaz2MagsadPersonel, @FK_tbl_axMarkaz3MabdaPersonel, @FK_tbl_axMarkaz3Vaset1Personel, @FK_tbl_axMarkaz3Vaset2Personel, @FK_tbl_axMarkaz3MagsadPersonel);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_pySodorFormMosaedeToCashManageIns
+    @FK_tbl_axCashType int = NULL,
+    @FK_tbl_axCodingMabda varchar(50) = NULL,
+    @FK_tbl_axCodingVaset1 varchar(50) = NULL,
+    @FK_tbl_axCodingVaset2 varchar(50) = NULL,
+    @FK_tbl_axCodingMagsad varchar(50) = NULL,
+    @FK_tbl_axMarkaz1Mabda varchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset1 varchar(50) = NULL,
+    @FK_tbl_axMarkaz1Vaset2 varchar(50) = NULL,
+    @FK_tbl_axMarkaz1Magsad varchar(50) = NULL,
+    @FK_tbl_axMarkaz2Mabda varchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset1 varchar(50) = NULL,
+    @FK_tbl_axMarkaz2Vaset2 varchar(50) = NULL,
+    @FK_tbl_axMarkaz2Magsad varchar(50) = NULL,
+    @FK_tbl_axMarkaz3Mabda varchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset1 varchar(50) = NULL,
+    @FK_tbl_axMarkaz3Vaset2 varchar(50) = NULL,
+    @FK_tbl_axMarkaz3Magsad varchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    -- One settings row per cash type.
+    DELETE FROM dbo.tbl_pySodorFormMosaedeToCashManage WHERE FK_tbl_axCashType = @FK_tbl_axCashType;
+    INSERT INTO dbo.tbl_pySodorFormMosaedeToCashManage (FK_tbl_axCashType, FK_tbl_axCodingMabda, FK_tbl_axCodingVaset1, FK_tbl_axCodingVaset2, FK_tbl_axCodingMagsad, FK_tbl_axMarkaz1Mabda, FK_tbl_axMarkaz1Vaset1, FK_tbl_axMarkaz1Vaset2, FK_tbl_axMarkaz1Magsad, FK_tbl_axMarkaz2Mabda, FK_tbl_axMarkaz2Vaset1, FK_tbl_axMarkaz2Vaset2, FK_tbl_axMarkaz2Magsad, FK_tbl_axMarkaz3Mabda, FK_tbl_axMarkaz3Vaset1, FK_tbl_axMarkaz3Vaset2, FK_tbl_axMarkaz3Magsad)
+        VALUES (@FK_tbl_axCashType, @FK_tbl_axCodingMabda, @FK_tbl_axCodingVaset1, @FK_tbl_axCodingVaset2, @FK_tbl_axCodingMagsad, @FK_tbl_axMarkaz1Mabda, @FK_tbl_axMarkaz1Vaset1, @FK_tbl_axMarkaz1Vaset2, @FK_tbl_axMarkaz1Magsad, @FK_tbl_axMarkaz2Mabda, @FK_tbl_axMarkaz2Vaset1, @FK_tbl_axMarkaz2Vaset2, @FK_tbl_axMarkaz2Magsad, @FK_tbl_axMarkaz3Mabda, @FK_tbl_axMarkaz3Vaset1, @FK_tbl_axMarkaz3Vaset2, @FK_tbl_axMarkaz3Magsad);
+END
+GO
+
+CREATE PROCEDURE dbo.sp_tbl_tmpSanadPrintIns
+    @CodeArz int = NULL,
+    @NameArz nvarchar(250) = NULL,
+    @CodeHesab nvarchar(50) = NULL,
+    @CodeKol nvarchar(50) = NULL,
+    @CodeMo1 nvarchar(50) = NULL,
+    @CodeMo2 nvarchar(50) = NULL,
+    @CodeMo3 nvarchar(50) = NULL,
+    @CodeMo4 nvarchar(50) = NULL,
+    @NameKol nvarchar(250) = NULL,
+    @NameMo1 nvarchar(250) = NULL,
+    @NameMo2 nvarchar(250) = NULL,
+    @NameMo3 nvarchar(250) = NULL,
+    @NameMo4 nvarchar(250) = NULL,
+    @NameHesab nvarchar(250) = NULL,
+    @CodeMarkaz1 nvarchar(50) = NULL,
+    @NameMarkaz1 nvarchar(250) = NULL,
+    @CodeMarkaz2 nvarchar(50) = NULL,
+    @NameMarkaz2 nvarchar(250) = NULL,
+    @CodeMarkaz3 nvarchar(50) = NULL,
+    @NameMarkaz3 nvarchar(250) = NULL,
+    @CodeKala nvarchar(50) = NULL,
+    @NameKala nvarchar(250) = NULL,
+    @DateAtf nvarchar(10) = NULL,
+    @NumAtf int = NULL,
+    @MabGoz bigint = NULL,
+    @MabBedehkar bigint = NULL,
+    @MabBestankar bigint = NULL,
+    @MabSort bigint = NULL,
+    @Radif int = NULL,
+    @Sharh nvarchar(250) = NULL,
+    @Tashkis nvarchar(10) = NULL,
+    @Tedad1 int = NULL,
+    @Tedad2 int = NULL,
+    @tmpCode nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.tbl_tmpPrintSanad (CodeArz, NameArz, CodeHesab, CodeKol, CodeMo1, CodeMo2, CodeMo3, CodeMo4, NameKol, NameMo1, NameMo2, NameMo3, NameMo4, NameHesab, CodeMarkaz1, NameMarkaz1, CodeMarkaz2, NameMarkaz2, CodeMarkaz3, NameMarkaz3, CodeKala, NameKala, DateAtf, NumAtf, MabGoz, MabBedehkar, MabBestankar, MabSort, Radif, Sharh, Tashkis, Tedad1, Tedad2, tmpCode)
+        VALUES (@CodeArz, @NameArz, @CodeHesab, @CodeKol, @CodeMo1, @CodeMo2, @CodeMo3, @CodeMo4, @NameKol, @NameMo1, @NameMo2, @NameMo3, @NameMo4, @NameHesab, @CodeMarkaz1, @NameMarkaz1, @CodeMarkaz2, @NameMarkaz2, @CodeMarkaz3, @NameMarkaz3, @CodeKala, @NameKala, @DateAtf, @NumAtf, @MabGoz, @MabBedehkar, @MabBestankar, @MabSort, @Radif, @Sharh, @Tashkis, @Tedad1, @Tedad2, @tmpCode);
+END
 GO
