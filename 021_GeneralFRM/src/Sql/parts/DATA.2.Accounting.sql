@@ -385,7 +385,9 @@ IF OBJECT_ID(N'dbo.tbl_axCashReportTarazForush', N'U') IS NULL
 CREATE TABLE dbo.tbl_axCashReportTarazForush (
     SN_tbl_axCashReportTarazForush int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axCashReportTarazForush PRIMARY KEY,
     KeyFilter varchar(50) NULL,
+    ID int NULL CONSTRAINT DF_tbl_axCashReportTarazForush_ID DEFAULT (0),
     Date1 datetime NULL,
+    MoshtariCode nvarchar(50) NULL,
     IsDelete bit NULL CONSTRAINT DF_tbl_axCashReportTarazForush_IsDelete DEFAULT (0),
     Date1str nvarchar(10) NULL,
     Num nvarchar(50) NULL,
@@ -394,11 +396,25 @@ CREATE TABLE dbo.tbl_axCashReportTarazForush (
     CodeMarkaz1 nvarchar(20) NULL,
     CodeMarkaz2 nvarchar(20) NULL,
     CodeMarkaz3 nvarchar(20) NULL,
+    MablagMandeHesabdari bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagMandeHesabdari DEFAULT (0),
+    MablagForush bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagForush DEFAULT (0),
+    MablagBargashtyForush bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagBargashtyForush DEFAULT (0),
     MablagKharid bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagKharid DEFAULT (0),
+    MablagBargashtyKharid bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagBargashtyKharid DEFAULT (0),
+    MablagPardakhtShodeFaktor bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagPardakhtShodeFaktor DEFAULT (0),
+    NameType nvarchar(50) NULL,
+    MablagDaryaftani bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagDaryaftani DEFAULT (0),
+    MablagVosolShodeDaryaftani bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagVosolShodeDaryaftani DEFAULT (0),
+    MablagVosolBargashtyDaryaftani bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagVosolBargashtyDaryaftani DEFAULT (0),
+    MablagPardakhtany bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagPardakhtany DEFAULT (0),
+    MablagVosolShodePardakhtany bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagVosolShodePardakhtany DEFAULT (0),
+    MablagVosolBargashtyPardakhtany bigint NULL CONSTRAINT DF_tbl_axCashReportTarazForush_MablagVosolBargashtyPardakhtany DEFAULT (0),
     DateChec datetime NULL,
     DateChecstr nvarchar(10) NULL,
     NumChec nvarchar(50) NULL,
-    TabagheBandi int NULL CONSTRAINT DF_tbl_axCashReportTarazForush_TabagheBandi DEFAULT (0)
+    TabagheBandi int NULL CONSTRAINT DF_tbl_axCashReportTarazForush_TabagheBandi DEFAULT (0),
+    SharhForm nvarchar(500) NULL,
+    TozihatForm nvarchar(500) NULL
 )
 GO
 
@@ -1339,7 +1355,8 @@ IF OBJECT_ID(N'dbo.tbl_frCashCallerIDReceived', N'U') IS NULL
 CREATE TABLE dbo.tbl_frCashCallerIDReceived (
     SN_tbl_frCashCallerIDReceived int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_frCashCallerIDReceived PRIMARY KEY,
     LineNumber int NULL CONSTRAINT DF_tbl_frCashCallerIDReceived_LineNumber DEFAULT (0),
-    ContactNumber nvarchar(20) NULL
+    ContactNumber nvarchar(20) NULL,
+    TimeInsert datetime NULL CONSTRAINT DF_tbl_frCashCallerIDReceived_TimeInsert DEFAULT (GETDATE())
 )
 GO
 
@@ -1355,7 +1372,8 @@ CREATE TABLE dbo.tbl_frCashPos (
     StopBits int NULL CONSTRAINT DF_tbl_frCashPos_StopBits DEFAULT (0),
     DtrEnable bit NULL CONSTRAINT DF_tbl_frCashPos_DtrEnable DEFAULT (0),
     RtsEnable bit NULL CONSTRAINT DF_tbl_frCashPos_RtsEnable DEFAULT (0),
-    Mablag bigint NULL CONSTRAINT DF_tbl_frCashPos_Mablag DEFAULT (0)
+    Mablag bigint NULL CONSTRAINT DF_tbl_frCashPos_Mablag DEFAULT (0),
+    CodeHesabBank nvarchar(20) NULL
 )
 GO
 
@@ -1404,7 +1422,11 @@ CREATE TABLE dbo.tbl_frCashShiftWork (
     MablagFishPosRecived bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_MablagFishPosRecived DEFAULT (0),
     MablagTakhfifFaktors bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_MablagTakhfifFaktors DEFAULT (0),
     MablagConflict bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_MablagConflict DEFAULT (0),
-    MabParametrsMablag5 bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_MabParametrsMablag5 DEFAULT (0)
+    MabParametrsMablag5 bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_MabParametrsMablag5 DEFAULT (0),
+    CashMablagNaghd bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_CashMablagNaghd DEFAULT (0),
+    CashMablagPos bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_CashMablagPos DEFAULT (0),
+    CashMablagCheq bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_CashMablagCheq DEFAULT (0),
+    CashMablagAqsat bigint NULL CONSTRAINT DF_tbl_frCashShiftWork_CashMablagAqsat DEFAULT (0)
 )
 GO
 
@@ -1821,6 +1843,21 @@ CREATE TABLE dbo.tbl_axSodorSanadTakmili (
     Parametr4SharhBestankar nvarchar(250) NULL,
     Parametr5SharhBestankar nvarchar(250) NULL
 )
+GO
+
+-- ============================================================ views
+
+-- The trial-balance reports read voucher lines through this view (as tbl_axArticleSanadKol): each
+-- line with its voucher's number, date and kind.
+IF OBJECT_ID(N'dbo.v_AccountingBalance', N'V') IS NOT NULL DROP VIEW dbo.v_AccountingBalance
+GO
+CREATE VIEW dbo.v_AccountingBalance
+AS
+SELECT a.*,
+       h.Num_Sanad, h.Date_Sanad, h.Date_Sanadstr, h.Num_Atf, h.Num_Peivast, h.Type_Sanad, h.Mode_Sanad,
+       h.IsGhateiSanad, h.IsDeletedSanad, h.SystemOwner, h.Filter1Sanad, h.Sharh_Sanad
+FROM dbo.tbl_axArticleSanad a
+INNER JOIN dbo.tbl_axHeaderSanad h ON a.FK_tbl_axHeaderSanad = h.SN_tbl_axHeaderSanad
 GO
 
 -- ============================================================ functions
