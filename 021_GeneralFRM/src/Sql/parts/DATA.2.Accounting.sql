@@ -357,7 +357,11 @@ CREATE TABLE dbo.tbl_axCashList (
     FK_tbl_frCashShiftWork int NULL CONSTRAINT DF_tbl_axCashList_FK_tbl_frCashShiftWork DEFAULT (0),
     CashFormInsertMode tinyint NULL CONSTRAINT DF_tbl_axCashList_CashFormInsertMode DEFAULT (0),
     IsSodorSanadArticle bit NULL CONSTRAINT DF_tbl_axCashList_IsSodorSanadArticle DEFAULT (0),
-    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0)
+    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0),
+    DateVosol datetime NULL,
+    DateVagozari datetime NULL,
+    DatePishBini datetime NULL,
+    DateBargasht datetime NULL
 )
 GO
 
@@ -2420,7 +2424,7 @@ BEGIN
     -- missing reference number takes the next one too. With Check_PeivastForNum3 the
     -- attachment number follows the voucher number when none is given.
     IF ISNULL(@Check_AutoNumSanad, 0) = 1 OR ISNULL(@Num_Sanad, 0) = 0
-        SET @Num_Sanad = ISNULL((SELECT MAX(Num_Sanad) FROM dbo.tbl_axHeaderSanad WHERE IsDeletedSanad = 0), 0) + 1;
+        SET @Num_Sanad = ISNULL((SELECT MAX(Num_Sanad) FROM dbo.tbl_axHeaderSanad), 0) + 1;
     IF ISNULL(@Num_Atf, 0) = 0
         SET @Num_Atf = ISNULL((SELECT MAX(Num_Atf) FROM dbo.tbl_axHeaderSanad), 0) + 1;
     IF ISNULL(@Check_PeivastForNum3, 0) = 1 AND ISNULL(@Num_Peivast, 0) = 0
