@@ -1864,6 +1864,45 @@ FROM dbo.tbl_axArticleSanad a
 INNER JOIN dbo.tbl_axHeaderSanad h ON a.FK_tbl_axHeaderSanad = h.SN_tbl_axHeaderSanad
 GO
 
+-- The bank analysis report reads cash lines through this view: line, form and cash-type columns
+-- under prefixed names, and the bank side of the line (the destination of a receipt, the source
+-- of a payment) as CodeHesabBank and CodeMarkaz1Bank..CodeMarkaz3Bank.
+IF OBJECT_ID(N'dbo.v_CashAnalizBank', N'V') IS NOT NULL DROP VIEW dbo.v_CashAnalizBank
+GO
+CREATE VIEW dbo.v_CashAnalizBank
+AS
+SELECT a.SN_tbl_axCashArticle AS Article_SN_tbl_axCashArticle,
+       a.DateBargasht AS Article_DateBargasht, a.DateBargashtstr AS Article_DateBargashtstr,
+       a.DateChec AS Article_DateChec, a.DateChecstr AS Article_DateChecstr,
+       a.DatePishBini AS Article_DatePishBini, a.DatePishBinistr AS Article_DatePishBinistr,
+       a.DateVagozari AS Article_DateVagozari, a.DateVagozaristr AS Article_DateVagozaristr,
+       a.DateVosol AS Article_DateVosol, a.DateVosolstr AS Article_DateVosolstr,
+       a.FK_tbl_axBank AS Article_FK_tbl_axBank,
+       b.NameBank AS Bank_Name,
+       a.FK_tbl_axCashType AS Article_FK_tbl_axCashType,
+       a.FK_tbl_axCashList AS Article_FK_tbl_axCashList,
+       a.Radif AS Article_Radif,
+       CASE WHEN l.Tashkis = 1 THEN a.Mablag ELSE CAST(0 AS bigint) END AS Article_MablagBedehkar,
+       CASE WHEN l.Tashkis = 1 THEN CAST(0 AS bigint) ELSE a.Mablag END AS Article_MablagBestenkar,
+       a.Mablag AS Article_Mablag, a.Babat AS Article_Babat, a.NumChec AS Article_NumChec,
+       a.Sharh AS Article_Sharh, a.Shobe AS Article_Shobe, a.RuzNum AS Article_RuzNum,
+       a.Keler AS Article_Keler, a.IsDelete AS Article_IsDelete,
+       l.Num1 AS List_Num1, l.Num2 AS List_Num2, l.Num3 AS List_Num3,
+       l.Date1 AS List_Date1, l.Date1str AS List_Date1str, l.DateRas AS List_DateRas, l.DateRasstr AS List_DateRasstr,
+       l.Sharh AS List_Sharh, l.Tozihat AS List_Tozihat, l.Tashkis AS List_Tashkis,
+       l.IsListAvalDore AS List_IsListAvalDore, l.IsDelete AS List_IsDelete,
+       t.NameCash AS Type_NameCash, t.IsNaghd AS Type_IsNaghd, t.CheqRuzPass AS Type_CheqRuzPass,
+       CASE WHEN l.Tashkis = 1 THEN a.FK_tbl_HesabMagsad ELSE a.FK_tbl_HesabMabda END AS CodeHesabBank,
+       CASE WHEN l.Tashkis = 1 THEN a.FK_tbl_axGrohMagsadMarkaz1 ELSE a.FK_tbl_axGrohMabdaMarkaz1 END AS CodeMarkaz1Bank,
+       CASE WHEN l.Tashkis = 1 THEN a.FK_tbl_axGrohMagsadMarkaz2 ELSE a.FK_tbl_axGrohMabdaMarkaz2 END AS CodeMarkaz2Bank,
+       CASE WHEN l.Tashkis = 1 THEN a.FK_tbl_axGrohMagsadMarkaz3 ELSE a.FK_tbl_axGrohMabdaMarkaz3 END AS CodeMarkaz3Bank,
+       CAST(CASE WHEN ISNULL(a.DateVosolstr, N'') <> N'' THEN 1 ELSE 0 END AS bit) AS IsVosolArticle
+FROM dbo.tbl_axCashArticle a
+INNER JOIN dbo.tbl_axCashList l ON a.FK_tbl_axCashList = l.SN_tbl_axCashList
+LEFT JOIN dbo.tbl_axCashType t ON t.Code_CashType = a.FK_tbl_axCashType AND t.CashTashkis = l.Tashkis
+LEFT JOIN dbo.tbl_axBank b ON b.Code_Bank = a.FK_tbl_axBank
+GO
+
 -- ============================================================ functions
 
 -- State of a cheque serial: -2 cancelled in its book, -1 marked used in its book, -3 on no
