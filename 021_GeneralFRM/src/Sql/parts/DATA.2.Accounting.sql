@@ -140,6 +140,24 @@ CREATE TABLE dbo.tbl_axArz (
 )
 GO
 
+IF OBJECT_ID(N'dbo.tbl_axArzFeeArticle', N'U') IS NULL
+CREATE TABLE dbo.tbl_axArzFeeArticle (
+    SN_tbl_axArzFeeArticle int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axArzFeeArticle PRIMARY KEY,
+    FK_tbl_axArz int NULL CONSTRAINT DF_tbl_axArzFeeArticle_FK_tbl_axArz DEFAULT (0),
+    Fee float NULL CONSTRAINT DF_tbl_axArzFeeArticle_Fee DEFAULT (0),
+    FK_tbl_axArzFeeHead int NULL CONSTRAINT DF_tbl_axArzFeeArticle_FK_tbl_axArzFeeHead DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_axArzFeeHead', N'U') IS NULL
+CREATE TABLE dbo.tbl_axArzFeeHead (
+    SN_tbl_axArzFeeHead int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axArzFeeHead PRIMARY KEY,
+    Date datetime NULL,
+    Datestr nvarchar(10) NULL,
+    Sharh nvarchar(300) NULL
+)
+GO
+
 IF OBJECT_ID(N'dbo.tbl_axBalanceFaktorAndCash', N'U') IS NULL
 CREATE TABLE dbo.tbl_axBalanceFaktorAndCash (
     SN_tbl_axBalanceFaktorAndCash int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axBalanceFaktorAndCash PRIMARY KEY,
@@ -697,6 +715,42 @@ CREATE TABLE dbo.tbl_axCoding (
     FK_tbl_FaktorListTakhfifKala int NULL CONSTRAINT DF_tbl_axCoding_FK_tbl_FaktorListTakhfifKala DEFAULT (0),
     FK_tbl_frSectorAddress int NULL CONSTRAINT DF_tbl_axCoding_FK_tbl_frSectorAddress DEFAULT (0),
     IsParentCodeHesab bit NULL CONSTRAINT DF_tbl_axCoding_IsParentCodeHesab DEFAULT (0)
+)
+GO
+
+IF OBJECT_ID(N'dbo.tbl_axFaktorHeadAvalDore', N'U') IS NULL
+CREATE TABLE dbo.tbl_axFaktorHeadAvalDore (
+    SN_tbl_axFaktorHeadAvalDore int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axFaktorHeadAvalDore PRIMARY KEY,
+    SN_tbl_axFaktorHeadOrg int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_SN_tbl_axFaktorHeadOrg DEFAULT (0),
+    Num1 int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_Num1 DEFAULT (0),
+    Num2 int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_Num2 DEFAULT (0),
+    Num3 int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_Num3 DEFAULT (0),
+    TypeFatktor int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_TypeFatktor DEFAULT (0),
+    Date1 datetime NULL,
+    Date1str nvarchar(10) NULL,
+    Date2 datetime NULL,
+    Date2str nvarchar(10) NULL,
+    Sharh nvarchar(500) NULL,
+    Tozihat nvarchar(500) NULL,
+    Tedad1Jam float NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_Tedad1Jam DEFAULT (0),
+    Tedad2Jam float NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_Tedad2Jam DEFAULT (0),
+    FK_tbl_axFaktorType int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_FK_tbl_axFaktorType DEFAULT (0),
+    FK_tbl_axFaktorTypeID int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_FK_tbl_axFaktorTypeID DEFAULT (0),
+    FK_tbl_IvAnbarHeader int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_FK_tbl_IvAnbarHeader DEFAULT (0),
+    FK_tbl_axGroh1 nvarchar(50) NULL,
+    FK_tbl_axGroh2 nvarchar(50) NULL,
+    FK_tbl_axGroh3 nvarchar(50) NULL,
+    FK_tbl_axGroh4 nvarchar(50) NULL,
+    FK_tbl_axGroh5 nvarchar(50) NULL,
+    FK_tbl_axGroh6 nvarchar(50) NULL,
+    FK_tbl_axGroh7 nvarchar(50) NULL,
+    FK_tbl_axGroh8 nvarchar(50) NULL,
+    GhabelPardakhtOrginal bigint NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_GhabelPardakhtOrginal DEFAULT (0),
+    GhabelPardakht bigint NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_GhabelPardakht DEFAULT (0),
+    JamPardakhtShode bigint NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_JamPardakhtShode DEFAULT (0),
+    JamMande bigint NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_JamMande DEFAULT (0),
+    PardakhType int NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_PardakhType DEFAULT (0),
+    IsDelete bit NULL CONSTRAINT DF_tbl_axFaktorHeadAvalDore_IsDelete DEFAULT (0)
 )
 GO
 
