@@ -69,8 +69,10 @@ namespace SetupProgram
                 {
                     BLL.LIB.GeneralBLL.PrepareConfige();
                     // Startup settings are loaded for the ledger name plus "CTL", using the server
-                    // and credentials as they are typed now.
-                    cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(txtNameServer.Text, ReturnCTLDataBaseName, txtUser.Text, txtPasword.Text, 0, "");
+                    // and credentials as they are typed now; the password goes in encrypted, as the
+                    // startup file keeps it.
+                    cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(txtNameServer.Text, ReturnCTLDataBaseName, txtUser.Text,
+                        cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(txtPasword.Text, "PASSWORD_KEY_PLACEHOLDER"), 0, "");
                     GeneralFRM.Forms.frmInsertUpdateDataBase objFrm = new GeneralFRM.Forms.frmInsertUpdateDataBase(ReturnCTLDataBaseName, cynevo.report.cynevoReport.FileFolder.ReturnVersionFile("ACC.EXE"));
                     objFrm.Font = Font;
                     if (objFrm.ShowDialog(this) == DialogResult.OK)
