@@ -55,18 +55,18 @@ namespace SqlServerStandIn.Engine
         /// CREATE/DROP INDEX, CREATE/DROP VIEW, CREATE FUNCTION (scalar), WITH ... Throws
         /// TsqlException for what it can't translate.
         /// </summary>
-        public static PgStatement Translate(TSqlStatement statement, ITranslationScope scope) { throw new NotImplementedException(); }
+        public static PgStatement Translate(TSqlStatement statement, ITranslationScope scope) { return new X(scope).Statement(statement); }
 
         /// <summary>A scalar expression as PostgreSQL text (for SET @v = ..., RETURN ..., EXEC arguments).</summary>
-        public static string Expression(ScalarExpression expression, ITranslationScope scope) { throw new NotImplementedException(); }
+        public static string Expression(ScalarExpression expression, ITranslationScope scope) { return new X(scope).Expr(expression); }
 
         /// <summary>A condition as PostgreSQL boolean text (for IF and WHILE).</summary>
-        public static string Condition(BooleanExpression condition, ITranslationScope scope) { throw new NotImplementedException(); }
+        public static string Condition(BooleanExpression condition, ITranslationScope scope) { return new X(scope).Cond(condition); }
 
         /// <summary>The SQL Server type a declaration names (DECLARE, parameters, CAST).</summary>
-        public static SqlType TypeOf(DataTypeReference type) { throw new NotImplementedException(); }
+        public static SqlType TypeOf(DataTypeReference type) { return TypeOfReference(type, 1); }
 
         /// <summary>The PostgreSQL type for a SQL Server type.</summary>
-        public static string PgType(SqlType type) { throw new NotImplementedException(); }
+        public static string PgType(SqlType type) { return PgTypeOf(type); }
     }
 }

@@ -1,0 +1,267 @@
+// SQL Server stand-in (not SQL Server): INSERT, UPDATE, DELETE and MERGE for the translator. T-SQL's
+// UPDATE/DELETE ... FROM with joins become PostgreSQL's UPDATE ... FROM / DELETE ... USING.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStandIn.Engine
+{
+    public static partial class Translator
+    {
+        sealed partial class X
+        {
+            /// <summary>True while OUTPUT columns are written: inserted.x and deleted.x are the row's x.</summary>
+            bool output;
+
+            string Returning(OutputClause o)
+            {
+                output = true;
+                try
+                {
+                    var cols = new List<string>();
+                    foreach (var e in o.SelectColumns)
+                    {
+                        if (e is SelectStarExpression) cols.Add("*");
+                        else if (e is SelectScalarExpression s)
+                        {
+                            string name = s.ColumnName?.Value ?? (s.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value;
+                            cols.Add(Expr(s.Expression) + (name != null ? " AS \"" + name.Replace("\"", "\"\"") + "\"" : ""));
+                        }
+                    }
+                    return " RETURNING " + string.Join(", ", cols);
+                }
+                finally { output = false; }
+            }
+
+            static List<string> OutputNames(OutputClause o)
+            {
+                return o.SelectColumns.Select(e => e is SelectScalarExpression s
+                    ? s.ColumnName?.Value ?? (s.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? ""
+                    : null).ToList();
+            }
+
+            string TargetTable(TableReference t, out string schema, out string table)
+            {
+                switch (t)
+                {
+                    case NamedTableReference n: return Table(n.SchemaObject, out schema, out table);
+                    case VariableTableReference v: schema = "pg_temp"; table = v.Variable.Name.ToLowerInvariant(); return Quote(v.Variable.Name);
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot change " + t.GetType().Name + ".");
+            }
+
+            PgStatement Insert(InsertStatement ins)
+            {
+                var spec = ins.InsertSpecification;
+                var r = new PgStatement();
+                string table = TargetTable(spec.Target, out string schema, out string name);
+                var sb = new StringBuilder(Ctes(ins.WithCtesAndXmlNamespaces));
+                sb.Append("INSERT INTO ").Append(table);
+                if (spec.Columns.Count > 0)
+                    sb.Append(" (").Append(string.Join(", ", spec.Columns.Select(c => Quote(c.MultiPartIdentifier.Identifiers.Last().Value)))).Append(")");
+                switch (spec.InsertSource)
+                {
+                    case ValuesInsertSource v when v.IsDefaultValues: sb.Append(" DEFAULT VALUES"); break;
+                    case ValuesInsertSource v:
+                        sb.Append(" VALUES ").Append(string.Join(", ", v.RowValues.Select(row => "(" + string.Join(", ", row.ColumnValues.Select(Expr)) + ")")));
+                        break;
+                    case SelectInsertSource s:
+                        if (spec.TopRowFilter != null) sb.Append(" SELECT * FROM (").Append(Query(s.Select, null, false)).Append(") AS \"top\" LIMIT (").Append(Expr(spec.TopRowFilter.Expression)).Append(")");
+                        else sb.Append(" ").Append(Query(s.Select, null, false));
+                        break;
+                    default:
+                        throw new TsqlException(40000, "The SQL Server stand-in cannot run INSERT ... EXEC.");
+                }
+                if (spec.OutputClause != null)
+                {
+                    sb.Append(Returning(spec.OutputClause));
+                    r.ReturnsRows = true;
+                    r.ColumnNames = OutputNames(spec.OutputClause);
+                }
+                else
+                {
+                    string identity = S.IdentityColumn(schema, name);
+                    if (identity != null)
+                    {
+                        sb.Append(" RETURNING ").Append(Quote(identity));
+                        r.ReturnsIdentity = true;
+                    }
+                }
+                r.Sql = sb.ToString();
+                return r;
+            }
+
+            PgStatement Update(UpdateStatement upd)
+            {
+                var spec = upd.UpdateSpecification;
+                var sets = new List<string>();
+                foreach (var c in spec.SetClauses)
+                {
+                    if (!(c is AssignmentSetClause a) || a.Column == null)
+                        throw new TsqlException(40000, "The SQL Server stand-in cannot set variables in UPDATE.");
+                    string col = Quote(a.Column.MultiPartIdentifier.Identifiers.Last().Value);
+                    sets.Add(col + " = " + Compound(col, a.AssignmentKind, Expr(a.NewValue)));
+                }
+                return Change("UPDATE ", " SET " + string.Join(", ", sets), " FROM ", upd.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
+            }
+
+            PgStatement Delete(DeleteStatement del)
+            {
+                var spec = del.DeleteSpecification;
+                return Change("DELETE FROM ", "", " USING ", del.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
+            }
+
+            /// <summary>UPDATE and DELETE: the target found in the FROM list, taken out of it, its joins' conditions moved to WHERE.</summary>
+            PgStatement Change(string verb, string set, string fromWord, WithCtesAndXmlNamespaces with, TableReference target, FromClause from,
+                WhereClause where, TopRowFilter top, OutputClause outputClause)
+            {
+                var r = new PgStatement();
+                var sb = new StringBuilder(Ctes(with));
+                var conds = new List<string>();
+                if (where?.SearchCondition != null) conds.Add(Cond(where.SearchCondition));
+                else if (where?.Cursor != null) throw new TsqlException(40000, "The SQL Server stand-in has no cursors.");
+                string table = TargetTable(target, out _, out _);
+                string fromText = null;
+                if (from == null)
+                    sb.Append(verb).Append(table).Append(Alias((target as NamedTableReference)?.Alias)).Append(set);
+                else
+                {
+                    string targetName = target is NamedTableReference tn ? tn.SchemaObject.BaseIdentifier.Value : ((VariableTableReference)target).Variable.Name;
+                    NamedTableReference found = null;
+                    foreach (var t in from.TableReferences) found = found ?? Find(t, targetName, true);
+                    foreach (var t in from.TableReferences) found = found ?? Find(t, targetName, false);
+                    if (found == null)
+                    {
+                        // The target is not in FROM: FROM only adds tables to the statement.
+                        sb.Append(verb).Append(table).Append(set);
+                        fromText = From(from.TableReferences);
+                    }
+                    else
+                    {
+                        string alias = found.Alias != null ? Quote(found.Alias.Value) : null;
+                        var rest = new List<string>();
+                        bool ok = true;
+                        var moved = new List<string>();
+                        foreach (var t in from.TableReferences)
+                        {
+                            string x = Without(t, found, moved, ref ok);
+                            if (x != null) rest.Add(x);
+                        }
+                        if (ok)
+                        {
+                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(alias != null ? " AS " + alias : "").Append(set);
+                            conds.InsertRange(0, moved);
+                            if (rest.Count > 0) fromText = string.Join(", ", rest);
+                        }
+                        else
+                        {
+                            // The target sits on an outer join: join the whole FROM back to the target row by row.
+                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(" AS \"$target\"").Append(set);
+                            fromText = From(from.TableReferences);
+                            conds.Insert(0, "\"$target\".ctid = " + (alias ?? Quote(found.SchemaObject.BaseIdentifier.Value)) + ".ctid");
+                        }
+                    }
+                }
+                if (fromText != null) sb.Append(fromWord).Append(fromText);
+                if (top != null)
+                {
+                    string inner = "SELECT ctid FROM " + table + (conds.Count > 0 && from == null ? " WHERE " + string.Join(" AND ", conds) : "") + " LIMIT (" + Expr(top.Expression) + ")";
+                    if (from != null) throw new TsqlException(40000, "The SQL Server stand-in cannot run UPDATE/DELETE TOP with FROM.");
+                    conds = new List<string> { "ctid IN (" + inner + ")" };
+                }
+                if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));
+                if (outputClause != null)
+                {
+                    sb.Append(Returning(outputClause));
+                    r.ReturnsRows = true;
+                    r.ColumnNames = OutputNames(outputClause);
+                }
+                r.Sql = sb.ToString();
+                return r;
+            }
+
+            /// <summary>The table reference in FROM that is the target: by alias first, then by a table name without alias.</summary>
+            static NamedTableReference Find(TableReference t, string name, bool byAlias)
+            {
+                switch (t)
+                {
+                    case NamedTableReference n:
+                        if (byAlias ? n.Alias != null && n.Alias.Value.Equals(name, StringComparison.OrdinalIgnoreCase)
+                                    : n.SchemaObject.BaseIdentifier.Value.Equals(name, StringComparison.OrdinalIgnoreCase)) return n;
+                        return null;
+                    case JoinTableReference j: return Find(j.FirstTableReference, name, byAlias) ?? Find(j.SecondTableReference, name, byAlias);
+                    case JoinParenthesisTableReference p: return Find(p.Join, name, byAlias);
+                }
+                return null;
+            }
+
+            /// <summary>A FROM item without the target (null when it was only the target); ok false when the target is not on inner joins.</summary>
+            string Without(TableReference t, NamedTableReference target, List<string> moved, ref bool ok)
+            {
+                if (t == target) return null;
+                if (Find(t, target.Alias?.Value ?? target.SchemaObject.BaseIdentifier.Value, target.Alias != null) != target) return TableRef(t);
+                switch (t)
+                {
+                    case JoinParenthesisTableReference p: return Without(p.Join, target, moved, ref ok);
+                    case QualifiedJoin j when j.QualifiedJoinType == QualifiedJoinType.Inner:
+                        {
+                            string a = Without(j.FirstTableReference, target, moved, ref ok);
+                            string b = Without(j.SecondTableReference, target, moved, ref ok);
+                            string c = Cond(j.SearchCondition);
+                            if (a == null) { moved.Add(c); return b; }
+                            if (b == null) { moved.Add(c); return a; }
+                            return a + " JOIN " + b + " ON " + c;
+                        }
+                    case UnqualifiedJoin u when u.UnqualifiedJoinType == UnqualifiedJoinType.CrossJoin:
+                        {
+                            string a = Without(u.FirstTableReference, target, moved, ref ok);
+                            string b = Without(u.SecondTableReference, target, moved, ref ok);
+                            if (a == null) return b;
+                            if (b == null) return a;
+                            return a + " CROSS JOIN " + b;
+                        }
+                }
+                ok = false;
+                return TableRef(t);
+            }
+
+            PgStatement Merge(MergeStatement m)
+            {
+                var spec = m.MergeSpecification;
+                var sb = new StringBuilder(Ctes(m.WithCtesAndXmlNamespaces));
+                sb.Append("MERGE INTO ").Append(TargetTable(spec.Target, out _, out _));
+                if (spec.TableAlias != null) sb.Append(" AS ").Append(Quote(spec.TableAlias.Value));
+                else if (spec.Target is NamedTableReference nt && nt.Alias != null) sb.Append(" AS ").Append(Quote(nt.Alias.Value));
+                sb.Append(" USING ").Append(TableRef(spec.TableReference)).Append(" ON ").Append(Cond(spec.SearchCondition));
+                foreach (var a in spec.ActionClauses)
+                {
+                    if (a.Condition == MergeCondition.NotMatchedBySource)
+                        throw new TsqlException(40000, "The SQL Server stand-in cannot run MERGE ... WHEN NOT MATCHED BY SOURCE.");
+                    sb.Append(a.Condition == MergeCondition.Matched ? " WHEN MATCHED" : " WHEN NOT MATCHED");
+                    if (a.SearchCondition != null) sb.Append(" AND ").Append(Cond(a.SearchCondition));
+                    sb.Append(" THEN ");
+                    switch (a.Action)
+                    {
+                        case UpdateMergeAction u:
+                            sb.Append("UPDATE SET ").Append(string.Join(", ", u.SetClauses.Cast<AssignmentSetClause>().Select(c =>
+                            {
+                                string col = Quote(c.Column.MultiPartIdentifier.Identifiers.Last().Value);
+                                return col + " = " + Compound(col, c.AssignmentKind, Expr(c.NewValue));
+                            })));
+                            break;
+                        case DeleteMergeAction _: sb.Append("DELETE"); break;
+                        case InsertMergeAction i:
+                            sb.Append("INSERT");
+                            if (i.Columns.Count > 0) sb.Append(" (").Append(string.Join(", ", i.Columns.Select(c => Quote(c.MultiPartIdentifier.Identifiers.Last().Value)))).Append(")");
+                            if (i.Source.IsDefaultValues) sb.Append(" DEFAULT VALUES");
+                            else sb.Append(" VALUES (").Append(string.Join(", ", i.Source.RowValues[0].ColumnValues.Select(Expr))).Append(")");
+                            break;
+                    }
+                }
+                return new PgStatement { Sql = sb.ToString() };
+            }
+        }
+    }
+}

@@ -1,0 +1,435 @@
+// SQL Server stand-in (not SQL Server): T-SQL expressions and conditions as PostgreSQL text. The T-SQL
+// functions PostgreSQL lacks are in runtime.sql (schema tsql).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStandIn.Engine
+{
+    public static partial class Translator
+    {
+        sealed partial class X
+        {
+            static string Lit(string s) { return "'" + s.Replace("'", "''") + "'"; }
+
+            public string Expr(ScalarExpression e)
+            {
+                switch (e)
+                {
+                    case null: return "NULL";
+                    case IntegerLiteral i: return i.Value;
+                    case NumericLiteral n: return n.Value.StartsWith(".") ? "0" + n.Value : n.Value;
+                    case RealLiteral r: return r.Value + "::double precision";
+                    case MoneyLiteral m: return m.Value.TrimStart('$');
+                    case StringLiteral s: return Lit(s.Value);
+                    case NullLiteral _: return "NULL";
+                    case DefaultLiteral _: return "DEFAULT";
+                    case BinaryLiteral b: return "'\\x" + (b.Value.Length > 2 ? b.Value.Substring(2) : "") + "'::bytea";
+                    case OdbcLiteral o: return Lit(o.Value);
+                    case IdentifierLiteral id: return Lit(id.Value);
+                    case VariableReference v: return S.Variable(v.Name);
+                    case GlobalVariableExpression g: return S.SessionValue(g.Name.ToUpperInvariant());
+                    case ColumnReferenceExpression c: return Column(c);
+                    case ParenthesisExpression p: return "(" + Expr(p.Expression) + ")";
+                    case UnaryExpression u:
+                        if (u.UnaryExpressionType == UnaryExpressionType.Negative) return "(-" + Expr(u.Expression) + ")";
+                        if (u.UnaryExpressionType == UnaryExpressionType.BitwiseNot) return "(~" + Expr(u.Expression) + ")";
+                        return Expr(u.Expression);
+                    case BinaryExpression b: return Binary(b);
+                    case FunctionCall f: return Func(f);
+                    case LeftFunctionCall l: return "left(" + Str(l.Parameters[0]) + ", " + Expr(l.Parameters[1]) + ")";
+                    case RightFunctionCall r: return "right(" + Str(r.Parameters[0]) + ", " + Expr(r.Parameters[1]) + ")";
+                    case CastCall c: return Cast(c.Parameter, c.DataType, null, false);
+                    case ConvertCall c: return Cast(c.Parameter, c.DataType, c.Style, false);
+                    case TryCastCall c: return Cast(c.Parameter, c.DataType, null, true);
+                    case TryConvertCall c: return Cast(c.Parameter, c.DataType, c.Style, true);
+                    case SearchedCaseExpression c:
+                        return "CASE" + string.Concat(c.WhenClauses.Select(w => " WHEN " + Cond(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
+                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
+                    case SimpleCaseExpression c:
+                        return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
+                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
+                    case CoalesceExpression c: return "COALESCE(" + string.Join(", ", c.Expressions.Select(Expr)) + ")";
+                    case NullIfExpression n: return "NULLIF(" + Expr(n.FirstExpression) + ", " + Expr(n.SecondExpression) + ")";
+                    case IIfCall i: return "CASE WHEN " + Cond(i.Predicate) + " THEN " + Expr(i.ThenExpression) + " ELSE " + Expr(i.ElseExpression) + " END";
+                    case ScalarSubquery q: return "(" + Query(q.QueryExpression, null, false) + ")";
+                    case ParameterlessCall p:
+                        switch (p.ParameterlessCallType)
+                        {
+                            case ParameterlessCallType.CurrentTimestamp: return "tsql.getdate()";
+                            case ParameterlessCallType.CurrentDate: return "CURRENT_DATE";
+                            case ParameterlessCallType.SystemUser: return "tsql.suser_sname()";
+                            default: return "'dbo'";
+                        }
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot compute " + e.GetType().Name + ".");
+            }
+
+            string Column(ColumnReferenceExpression c)
+            {
+                if (c.ColumnType == ColumnType.Wildcard)
+                    return c.MultiPartIdentifier == null ? "*" : Qualifier(c.MultiPartIdentifier.Identifiers, c.MultiPartIdentifier.Count) + ".*";
+                if (c.MultiPartIdentifier == null)
+                    throw new TsqlException(207, "Invalid column name '" + c.ColumnType + "'.");
+                var ids = c.MultiPartIdentifier.Identifiers;
+                string col = Quote(ids[ids.Count - 1].Value);
+                if (ids.Count == 1) return col;
+                if (output && ids.Count == 2 && (ids[0].Value.Equals("inserted", StringComparison.OrdinalIgnoreCase) || ids[0].Value.Equals("deleted", StringComparison.OrdinalIgnoreCase)))
+                    return col;
+                return Qualifier(ids, ids.Count - 1) + "." + col;
+            }
+
+            /// <summary>A value T-SQL would take as a string: literals stay, the rest is cast to text.</summary>
+            string Str(ScalarExpression e)
+            {
+                if (e is StringLiteral || e is NullLiteral) return Expr(e);
+                return "(" + Expr(e) + ")::text";
+            }
+
+            string Binary(BinaryExpression b)
+            {
+                string l = Expr(b.FirstExpression), r = Expr(b.SecondExpression);
+                string op;
+                switch (b.BinaryExpressionType)
+                {
+                    case BinaryExpressionType.Add: op = "+"; break;
+                    case BinaryExpressionType.Subtract: op = "-"; break;
+                    case BinaryExpressionType.Multiply: op = "*"; break;
+                    case BinaryExpressionType.Divide: op = "/"; break;
+                    case BinaryExpressionType.Modulo: op = "%"; break;
+                    case BinaryExpressionType.BitwiseAnd: op = "&"; break;
+                    case BinaryExpressionType.BitwiseOr: op = "|"; break;
+                    case BinaryExpressionType.BitwiseXor: op = "#"; break;
+                    case BinaryExpressionType.LeftShift: op = "<<"; break;
+                    case BinaryExpressionType.RightShift: op = ">>"; break;
+                    default: op = "||"; break;
+                }
+                // Two string literals: PostgreSQL would not know they are text.
+                if (op == "+" && b.FirstExpression is StringLiteral && b.SecondExpression is StringLiteral) op = "||";
+                return "(" + l + " " + op + " " + r + ")";
+            }
+
+            string Compound(string target, AssignmentKind kind, string value)
+            {
+                string op;
+                switch (kind)
+                {
+                    case AssignmentKind.AddEquals: op = "+"; break;
+                    case AssignmentKind.SubtractEquals: op = "-"; break;
+                    case AssignmentKind.MultiplyEquals: op = "*"; break;
+                    case AssignmentKind.DivideEquals: op = "/"; break;
+                    case AssignmentKind.ModEquals: op = "%"; break;
+                    case AssignmentKind.BitwiseAndEquals: op = "&"; break;
+                    case AssignmentKind.BitwiseOrEquals: op = "|"; break;
+                    case AssignmentKind.BitwiseXorEquals: op = "#"; break;
+                    case AssignmentKind.ConcatEquals: op = "||"; break;
+                    default: return value;
+                }
+                return "(" + target + " " + op + " (" + value + "))";
+            }
+
+            // ---------------------------------------------------------------- conditions
+
+            public string Cond(BooleanExpression c)
+            {
+                switch (c)
+                {
+                    case BooleanParenthesisExpression p: return "(" + Cond(p.Expression) + ")";
+                    case BooleanNotExpression n: return "(NOT " + Cond(n.Expression) + ")";
+                    case BooleanBinaryExpression b:
+                        return "(" + Cond(b.FirstExpression) + (b.BinaryExpressionType == BooleanBinaryExpressionType.And ? " AND " : " OR ") + Cond(b.SecondExpression) + ")";
+                    case BooleanComparisonExpression cmp:
+                        return "(" + Expr(cmp.FirstExpression) + " " + Comparison(cmp.ComparisonType) + " " + Expr(cmp.SecondExpression) + ")";
+                    case BooleanIsNullExpression n:
+                        return "(" + Expr(n.Expression) + (n.IsNot ? " IS NOT NULL)" : " IS NULL)");
+                    case LikePredicate l: return Like(l);
+                    case InPredicate i:
+                        {
+                            string list = i.Subquery != null ? Query(i.Subquery.QueryExpression, null, false) : string.Join(", ", i.Values.Select(Expr));
+                            return "(" + Expr(i.Expression) + (i.NotDefined ? " NOT IN (" : " IN (") + list + "))";
+                        }
+                    case ExistsPredicate x: return "EXISTS (" + Query(x.Subquery.QueryExpression, null, false) + ")";
+                    case BooleanTernaryExpression t:
+                        return "(" + Expr(t.FirstExpression) + (t.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT BETWEEN " : " BETWEEN ")
+                            + Expr(t.SecondExpression) + " AND " + Expr(t.ThirdExpression) + ")";
+                    case SubqueryComparisonPredicate s:
+                        {
+                            string q = Query(s.Subquery.QueryExpression, null, false);
+                            string kind = s.SubqueryComparisonPredicateType == SubqueryComparisonPredicateType.All ? " ALL " : s.SubqueryComparisonPredicateType == SubqueryComparisonPredicateType.Any ? " ANY " : " ";
+                            return "(" + Expr(s.Expression) + " " + Comparison(s.ComparisonType) + kind + "(" + q + "))";
+                        }
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot test " + c.GetType().Name + ".");
+            }
+
+            static string Comparison(BooleanComparisonType t)
+            {
+                switch (t)
+                {
+                    case BooleanComparisonType.Equals: return "=";
+                    case BooleanComparisonType.GreaterThan: return ">";
+                    case BooleanComparisonType.LessThan: return "<";
+                    case BooleanComparisonType.GreaterThanOrEqualTo: return ">=";
+                    case BooleanComparisonType.LessThanOrEqualTo: return "<=";
+                    case BooleanComparisonType.NotLessThan: return ">=";
+                    case BooleanComparisonType.NotGreaterThan: return "<=";
+                    case BooleanComparisonType.IsDistinctFrom: return "IS DISTINCT FROM";
+                    case BooleanComparisonType.IsNotDistinctFrom: return "IS NOT DISTINCT FROM";
+                    default: return "<>";
+                }
+            }
+
+            /// <summary>
+            /// LIKE: case-insensitive as SQL Server's usual collations, with no escape character unless one is
+            /// given; a literal pattern with [...] classes becomes a regular expression.
+            /// </summary>
+            string Like(LikePredicate l)
+            {
+                string v = Str(l.FirstExpression);
+                if (l.EscapeExpression == null && l.SecondExpression is StringLiteral p && p.Value.Contains("["))
+                    return "(" + v + (l.NotDefined ? " !~* " : " ~* ") + Lit(LikeToRegex(p.Value)) + ")";
+                string esc = l.EscapeExpression != null ? Expr(l.EscapeExpression) : "''";
+                return "(" + v + (l.NotDefined ? " NOT ILIKE " : " ILIKE ") + Str(l.SecondExpression) + " ESCAPE " + esc + ")";
+            }
+
+            static string LikeToRegex(string p)
+            {
+                var sb = new StringBuilder("^");
+                for (int i = 0; i < p.Length; i++)
+                {
+                    char ch = p[i];
+                    if (ch == '%') sb.Append(".*");
+                    else if (ch == '_') sb.Append('.');
+                    else if (ch == '[')
+                    {
+                        int end = p.IndexOf(']', i + 1);
+                        if (end < 0) { sb.Append("\\["); continue; }
+                        string cls = p.Substring(i + 1, end - i - 1);
+                        if (cls.StartsWith("^")) sb.Append("[^").Append(cls.Substring(1).Replace("\\", "\\\\")).Append(']');
+                        else sb.Append('[').Append(cls.Replace("\\", "\\\\")).Append(']');
+                        i = end;
+                    }
+                    else if ("\\.^$|?*+()[]{}".IndexOf(ch) >= 0) sb.Append('\\').Append(ch);
+                    else sb.Append(ch);
+                }
+                return sb.Append('$').ToString();
+            }
+
+            // ---------------------------------------------------------------- CAST and CONVERT
+
+            static bool IsText(SqlType t)
+            {
+                switch (t.Kind)
+                {
+                    case SqlKind.NVarChar: case SqlKind.VarChar: case SqlKind.NChar: case SqlKind.Char: case SqlKind.NText: case SqlKind.Text: return true;
+                }
+                return false;
+            }
+
+            static bool IsDateKind(SqlType t)
+            {
+                return t.Kind == SqlKind.DateTime || t.Kind == SqlKind.SmallDateTime || t.Kind == SqlKind.DateTime2 || t.Kind == SqlKind.Date || t.Kind == SqlKind.Time;
+            }
+
+            string Cast(ScalarExpression value, DataTypeReference typeRef, ScalarExpression style, bool tryCast)
+            {
+                var type = TypeOfReference(typeRef, 30);
+                string pg = PgTypeOf(type);
+                string v = Expr(value);
+                if (value is NullLiteral) return "NULL::" + pg;
+                if (style != null && !(style is IntegerLiteral lit && (lit.Value == "0" || lit.Value == "100")))
+                {
+                    string st = Expr(style);
+                    if (IsText(type)) return "tsql.convert_text(" + v + ", " + st + ")::" + pg;
+                    if (IsDateKind(type)) return "tsql.convert_datetime(" + Str(value) + ", " + st + ")::" + pg;
+                }
+                if (tryCast) return "tsql.try_cast(" + Str(value) + ", NULL::" + pg + ")";
+                switch (type.Kind)
+                {
+                    case SqlKind.Int: case SqlKind.BigInt: case SqlKind.SmallInt: case SqlKind.TinyInt:
+                        if (value is IntegerLiteral) return v + "::" + pg;
+                        // T-SQL truncates toward zero where PostgreSQL rounds.
+                        return "tsql.to_" + (pg == "integer" ? "int" : pg) + "(" + v + ")";
+                    case SqlKind.Bit:
+                        if (value is StringLiteral sl) return Lit(sl.Value) + "::boolean";
+                        return "tsql.to_bit(" + v + ")";
+                }
+                if (IsText(type) && !(value is StringLiteral)) return "tsql.to_text(" + v + ")::" + pg;
+                if (value is StringLiteral) return v + "::" + pg;
+                return "(" + v + ")::" + pg;
+            }
+
+            // ---------------------------------------------------------------- functions
+
+            static readonly Dictionary<string, string> DateParts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "year", "year" }, { "yy", "year" }, { "yyyy", "year" },
+                { "quarter", "quarter" }, { "qq", "quarter" }, { "q", "quarter" },
+                { "month", "month" }, { "mm", "month" }, { "m", "month" },
+                { "dayofyear", "dayofyear" }, { "dy", "dayofyear" }, { "y", "dayofyear" },
+                { "day", "day" }, { "dd", "day" }, { "d", "day" },
+                { "week", "week" }, { "wk", "week" }, { "ww", "week" },
+                { "weekday", "weekday" }, { "dw", "weekday" }, { "w", "weekday" },
+                { "hour", "hour" }, { "hh", "hour" },
+                { "minute", "minute" }, { "mi", "minute" }, { "n", "minute" },
+                { "second", "second" }, { "ss", "second" }, { "s", "second" },
+                { "millisecond", "millisecond" }, { "ms", "millisecond" },
+                { "microsecond", "microsecond" }, { "mcs", "microsecond" },
+                { "nanosecond", "nanosecond" }, { "ns", "nanosecond" },
+            };
+
+            string DatePart(ScalarExpression e)
+            {
+                string name = e is ColumnReferenceExpression c ? c.MultiPartIdentifier.Identifiers.Last().Value : e is StringLiteral s ? s.Value : null;
+                if (name == null || !DateParts.TryGetValue(name, out string part))
+                    throw new TsqlException(155, "'" + name + "' is not a recognized datepart option.");
+                return "'" + part + "'";
+            }
+
+            /// <summary>A date argument: a string literal is read as a datetime.</summary>
+            string DateArg(ScalarExpression e)
+            {
+                if (e is StringLiteral) return Expr(e) + "::timestamp";
+                return Expr(e);
+            }
+
+            // Functions that live in runtime.sql or catalog.sql under the same name.
+            static readonly HashSet<string> TsqlFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            {
+                "charindex", "patindex", "stuff", "str", "isnumeric", "eomonth", "datalength", "format", "isdate",
+                "object_id", "object_name", "db_id", "db_name", "suser_sname", "suser_name", "user_name", "host_name", "app_name",
+                "schema_name", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
+                "is_member", "has_dbaccess", "permissions", "objectproperty", "columnproperty", "datefromparts", "square",
+                "sysdatetime", "getutcdate", "sysutcdatetime", "space", "replicate", "choose", "log", "log10",
+            };
+
+            string Func(FunctionCall f)
+            {
+                var args = f.Parameters;
+                string name = f.FunctionName.Value;
+                if (f.CallTarget != null)
+                {
+                    if (f.CallTarget is MultiPartIdentifierCallTarget t)
+                    {
+                        var ids = t.MultiPartIdentifier.Identifiers;
+                        // [db.]schema.function: the function lives in the db's schema.
+                        string prefix = ids.Count >= 2 && ids[ids.Count - 2] != null && ids[ids.Count - 2].Value != "" ? Quote(ids[ids.Count - 2].Value) + "." : "";
+                        return prefix + Quote(name) + "(" + string.Join(", ", args.Select(Expr)) + ")";
+                    }
+                    throw new TsqlException(40000, "The SQL Server stand-in cannot call " + name + " on " + f.CallTarget.GetType().Name + ".");
+                }
+                string over = f.OverClause != null ? Over(f.OverClause) : "";
+                string distinct = f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "";
+                string A(int i) => Expr(args[i]);
+                string All() => string.Join(", ", args.Select(Expr));
+                switch (name.ToUpperInvariant())
+                {
+                    case "ISNULL": return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
+                    case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
+                    case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + A(1) + ", " + A(2) + ")";
+                    case "LEFT": return "left(" + Str(args[0]) + ", " + A(1) + ")";
+                    case "RIGHT": return "right(" + Str(args[0]) + ", " + A(1) + ")";
+                    case "REPLACE": return "replace(" + Str(args[0]) + ", " + Str(args[1]) + ", " + Str(args[2]) + ")";
+                    case "LTRIM": return "ltrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
+                    case "RTRIM": return "rtrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
+                    case "TRIM": return "btrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
+                    case "UPPER": return "upper(" + Str(args[0]) + ")";
+                    case "LOWER": return "lower(" + Str(args[0]) + ")";
+                    case "REVERSE": return "reverse(" + Str(args[0]) + ")";
+                    case "CONCAT": return "concat(" + string.Join(", ", args.Select(a => "tsql.to_text(" + Expr(a) + ")")) + ")";
+                    case "CONCAT_WS": return "concat_ws(" + string.Join(", ", args.Select(a => "tsql.to_text(" + Expr(a) + ")")) + ")";
+                    case "CHAR":
+                    case "NCHAR": return "chr(" + A(0) + ")";
+                    case "ASCII":
+                    case "UNICODE": return "ascii(" + Str(args[0]) + ")";
+                    case "STRING_AGG":
+                        {
+                            string order = f.WithinGroupClause != null ? " ORDER BY " + OrderBy(f.WithinGroupClause.OrderByClause, null) : "";
+                            return "string_agg(" + Str(args[0]) + ", " + Str(args[1]) + order + ")" + over;
+                        }
+                    case "ROUND": return "tsql.round(" + All() + ")";
+                    case "ABS": return "abs(" + A(0) + ")";
+                    case "FLOOR": return "floor(" + A(0) + ")";
+                    case "CEILING": return "ceiling(" + A(0) + ")";
+                    case "POWER": return "power(" + A(0) + ", " + A(1) + ")";
+                    case "SQRT": return "sqrt(" + A(0) + ")";
+                    case "SIGN": return "sign(" + A(0) + ")";
+                    case "PI": return "pi()";
+                    case "RAND": return "random()";
+                    case "EXP": return "exp(" + A(0) + ")";
+                    case "GETDATE": return "tsql.getdate()";
+                    case "CURRENT_TIMESTAMP": return "tsql.getdate()";
+                    case "NEWID": return "gen_random_uuid()";
+                    case "SCOPE_IDENTITY": return S.SessionValue("SCOPE_IDENTITY");
+                    case "@@IDENTITY": return S.SessionValue("@@IDENTITY");
+                    case "DATEADD": return "tsql.dateadd(" + DatePart(args[0]) + ", " + A(1) + ", " + DateArg(args[2]) + ")";
+                    case "DATEDIFF":
+                    case "DATEDIFF_BIG": return "tsql.datediff(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp, (" + A(2) + ")::timestamp)";
+                    case "DATEPART": return "tsql.datepart(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp)";
+                    case "DATENAME": return "tsql.datename(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp)";
+                    case "YEAR": return "tsql.datepart('year', (" + A(0) + ")::timestamp)";
+                    case "MONTH": return "tsql.datepart('month', (" + A(0) + ")::timestamp)";
+                    case "DAY": return "tsql.datepart('day', (" + A(0) + ")::timestamp)";
+                    case "COUNT":
+                        return "(count(" + distinct + All() + ")" + over + ")::integer";
+                    case "COUNT_BIG": return "count(" + distinct + All() + ")" + over;
+                    case "SUM": return "tsql.sum(" + distinct + A(0) + ")" + over;
+                    case "AVG": return "tsql.avg(" + distinct + A(0) + ")" + over;
+                    case "MIN": return "min(" + distinct + A(0) + ")" + over;
+                    case "MAX": return "max(" + distinct + A(0) + ")" + over;
+                    case "STDEV": return "stddev_samp(" + distinct + A(0) + ")" + over;
+                    case "STDEVP": return "stddev_pop(" + distinct + A(0) + ")" + over;
+                    case "VAR": return "var_samp(" + distinct + A(0) + ")" + over;
+                    case "VARP": return "var_pop(" + distinct + A(0) + ")" + over;
+                    case "ROW_NUMBER": return "row_number()" + over;
+                    case "RANK": return "rank()" + over;
+                    case "DENSE_RANK": return "dense_rank()" + over;
+                    case "NTILE": return "(ntile(" + A(0) + ")" + over + ")::bigint";
+                    case "LAG": return "lag(" + All() + ")" + over;
+                    case "LEAD": return "lead(" + All() + ")" + over;
+                    case "FIRST_VALUE": return "first_value(" + A(0) + ")" + over;
+                    case "LAST_VALUE": return "last_value(" + A(0) + ")" + over;
+                    case "GROUPING": return "GROUPING(" + All() + ")";
+                }
+                string lower = name.ToLowerInvariant();
+                if (TsqlFunctions.Contains(lower)) return "tsql." + lower + "(" + All() + ")" + over;
+                return lower + "(" + All() + ")" + over;
+            }
+
+            string Over(OverClause o)
+            {
+                var parts = new List<string>();
+                if (o.Partitions.Count > 0) parts.Add("PARTITION BY " + string.Join(", ", o.Partitions.Select(Expr)));
+                if (o.OrderByClause != null) parts.Add("ORDER BY " + OrderBy(o.OrderByClause, null));
+                if (o.WindowFrameClause != null)
+                {
+                    var w = o.WindowFrameClause;
+                    string kind = w.WindowFrameType == WindowFrameType.Rows ? "ROWS" : "RANGE";
+                    parts.Add(w.Bottom == null ? kind + " " + Delimiter(w.Top) : kind + " BETWEEN " + Delimiter(w.Top) + " AND " + Delimiter(w.Bottom));
+                }
+                return " OVER (" + string.Join(" ", parts) + ")";
+            }
+
+            string Delimiter(WindowDelimiter d)
+            {
+                switch (d.WindowDelimiterType)
+                {
+                    case WindowDelimiterType.UnboundedPreceding: return "UNBOUNDED PRECEDING";
+                    case WindowDelimiterType.UnboundedFollowing: return "UNBOUNDED FOLLOWING";
+                    case WindowDelimiterType.CurrentRow: return "CURRENT ROW";
+                    case WindowDelimiterType.ValuePreceding: return Expr(d.OffsetValue) + " PRECEDING";
+                    default: return Expr(d.OffsetValue) + " FOLLOWING";
+                }
+            }
+
+            /// <summary>A user function's name: [db.][schema.]name -> "db"."name" or "name".</summary>
+            string FunctionName(SchemaObjectName n)
+            {
+                if (n.DatabaseIdentifier != null && n.DatabaseIdentifier.Value != "") return Quote(n.DatabaseIdentifier.Value) + "." + Quote(n.BaseIdentifier.Value);
+                return Quote(n.BaseIdentifier.Value);
+            }
+        }
+    }
+}

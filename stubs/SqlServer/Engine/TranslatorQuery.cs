@@ -1,0 +1,382 @@
+// SQL Server stand-in (not SQL Server): names, the statement switch and SELECT for the translator.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStandIn.Engine
+{
+    public static partial class Translator
+    {
+        /// <summary>A name as PostgreSQL gets it: lower case, double-quoted.</summary>
+        public static string Quote(string name)
+        {
+            return "\"" + name.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
+        }
+
+        /// <summary>The top level select list: the names as spelled, for the result and for ORDER BY.</summary>
+        sealed class TopNames
+        {
+            public List<string> Names = new List<string>();
+            public Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        }
+
+        sealed partial class X
+        {
+            readonly ITranslationScope S;
+            public X(ITranslationScope scope) { S = scope; }
+
+            string DbSchema => (S.CurrentDatabase ?? "master").ToLowerInvariant();
+
+            static readonly HashSet<string> OldSystemTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "sysdatabases", "sysobjects", "syscolumns", "sysindexes", "systypes", "sysprocesses", "syscomments", "sysusers", "sysfiles", "sysforeignkeys", "sysreferences", "sysconstraints", "syslogins" };
+
+            /// <summary>A table's PostgreSQL name, and its schema (lower case; "pg_temp" for #t) and name (lower case).</summary>
+            public string Table(SchemaObjectName name, out string schema, out string table)
+            {
+                string b = name.BaseIdentifier.Value;
+                string sch = name.SchemaIdentifier?.Value;
+                string db = name.DatabaseIdentifier?.Value;
+                table = b.ToLowerInvariant();
+                if (b.StartsWith("#") || b.StartsWith("@"))
+                {
+                    schema = "pg_temp";
+                    return Quote(b);
+                }
+                if (sch != null && sch.Equals("sys", StringComparison.OrdinalIgnoreCase)
+                    || (sch == null || sch.Equals("dbo", StringComparison.OrdinalIgnoreCase)) && OldSystemTables.Contains(b))
+                {
+                    schema = "sys";
+                    return "\"sys\"." + Quote(b);
+                }
+                if (sch != null && sch.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase))
+                {
+                    schema = "tsql_information_schema";
+                    return "\"tsql_information_schema\"." + Quote(b);
+                }
+                if (db != null && !db.Equals("tempdb", StringComparison.OrdinalIgnoreCase))
+                {
+                    schema = db.ToLowerInvariant();
+                    return Quote(db) + "." + Quote(b);
+                }
+                schema = DbSchema;
+                return Quote(b);
+            }
+
+            public string Table(SchemaObjectName name) { return Table(name, out _, out _); }
+
+            public PgStatement Statement(TSqlStatement st)
+            {
+                switch (st)
+                {
+                    case SelectStatement sel: return Select(sel);
+                    case InsertStatement ins: return Insert(ins);
+                    case UpdateStatement upd: return Update(upd);
+                    case DeleteStatement del: return Delete(del);
+                    case MergeStatement mrg: return Merge(mrg);
+                    case TruncateTableStatement tr:
+                        return new PgStatement { Sql = "TRUNCATE TABLE " + Table(tr.TableName) + " RESTART IDENTITY" };
+                    case CreateTableStatement ct: return CreateTable(ct);
+                    case AlterTableAddTableElementStatement a: return AlterAdd(a);
+                    case AlterTableAlterColumnStatement a: return AlterColumn(a);
+                    case AlterTableDropTableElementStatement a: return AlterDrop(a);
+                    case AlterTableConstraintModificationStatement _: return Nothing();
+                    case DropTableStatement d: return DropObjects("TABLE", d.Objects, d.IsIfExists);
+                    case DropViewStatement d: return DropObjects("VIEW", d.Objects, d.IsIfExists);
+                    case DropFunctionStatement d: return DropObjects("FUNCTION", d.Objects, d.IsIfExists);
+                    case CreateIndexStatement ci: return CreateIndex(ci);
+                    case DropIndexStatement di: return DropIndex(di);
+                    case ViewStatementBody v: return View(v);
+                    case FunctionStatementBody f: return Function(f);
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot run this statement: " + st.GetType().Name + ".");
+            }
+
+            static PgStatement Nothing() { return new PgStatement { Sql = "DO $$BEGIN END$$" }; }
+
+            PgStatement DropObjects(string kind, IList<SchemaObjectName> names, bool ifExists)
+            {
+                return new PgStatement { Sql = "DROP " + kind + (ifExists ? " IF EXISTS " : " ") + string.Join(", ", names.Select(n => Table(n))) };
+            }
+
+            // ---------------------------------------------------------------- SELECT
+
+            PgStatement Select(SelectStatement sel)
+            {
+                var r = new PgStatement();
+                var top = new TopNames();
+                var sb = new StringBuilder();
+                sb.Append(Ctes(sel.WithCtesAndXmlNamespaces));
+                bool assign = FirstSpec(sel.QueryExpression)?.SelectElements.Any(e => e is SelectSetVariable) == true;
+                if (sel.Into != null)
+                {
+                    string text = Query(sel.QueryExpression, top, false);
+                    string into = Table(sel.Into, out string schema, out _);
+                    r.Sql = "CREATE " + (schema == "pg_temp" ? "TEMP " : "") + "TABLE " + into + " AS " + sb + text;
+                    r.Spellings[sel.Into.BaseIdentifier.Value.ToLowerInvariant()] = sel.Into.BaseIdentifier.Value;
+                    foreach (var n in top.Names)
+                        if (!string.IsNullOrEmpty(n)) r.Spellings[n.ToLowerInvariant()] = n;
+                    return r;
+                }
+                if (assign)
+                {
+                    var spec = FirstSpec(sel.QueryExpression);
+                    r.AssignTargets = new List<string>();
+                    foreach (var e in spec.SelectElements)
+                    {
+                        if (!(e is SelectSetVariable v))
+                            throw new TsqlException(141, "A SELECT statement that assigns a value to a variable must not be combined with data-retrieval operations.");
+                        r.AssignTargets.Add(v.Variable.Name);
+                    }
+                    r.Sql = sb + Query(sel.QueryExpression, null, false);
+                    return r;
+                }
+                r.Sql = sb + Query(sel.QueryExpression, top, true);
+                r.ReturnsRows = true;
+                r.ColumnNames = top.Names;
+                return r;
+            }
+
+            static QuerySpecification FirstSpec(QueryExpression q)
+            {
+                while (true)
+                {
+                    switch (q)
+                    {
+                        case QuerySpecification s: return s;
+                        case QueryParenthesisExpression p: q = p.QueryExpression; break;
+                        case BinaryQueryExpression b: q = b.FirstQueryExpression; break;
+                        default: return null;
+                    }
+                }
+            }
+
+            string Ctes(WithCtesAndXmlNamespaces with)
+            {
+                if (with == null || with.CommonTableExpressions.Count == 0) return "";
+                var parts = new List<string>();
+                foreach (var c in with.CommonTableExpressions)
+                {
+                    string cols = c.Columns.Count > 0 ? " (" + string.Join(", ", c.Columns.Select(i => Quote(i.Value))) + ")" : "";
+                    parts.Add(Quote(c.ExpressionName.Value) + cols + " AS (" + Query(c.QueryExpression, null, false) + ")");
+                }
+                return "WITH RECURSIVE " + string.Join(", ", parts) + " ";
+            }
+
+            /// <summary>
+            /// A query. top: the top level's names to fill (null inside); spelled: give the top level's columns
+            /// their names as written (so PostgreSQL's result carries them).
+            /// </summary>
+            public string Query(QueryExpression q, TopNames top, bool spelled)
+            {
+                string text;
+                switch (q)
+                {
+                    case QuerySpecification s:
+                        text = Spec(s, top, spelled);
+                        break;
+                    case QueryParenthesisExpression p:
+                        text = "(" + Query(p.QueryExpression, top, spelled) + ")";
+                        break;
+                    case BinaryQueryExpression b:
+                        {
+                            string op = b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? "UNION"
+                                : b.BinaryQueryExpressionType == BinaryQueryExpressionType.Except ? "EXCEPT" : "INTERSECT";
+                            text = Member(b.FirstQueryExpression, top, spelled) + " " + op + (b.All ? " ALL " : " ")
+                                + Member(b.SecondQueryExpression, null, false);
+                            break;
+                        }
+                    default:
+                        throw new TsqlException(40000, "The SQL Server stand-in cannot run this query: " + q.GetType().Name + ".");
+                }
+                if (!(q is QuerySpecification))
+                    text += OrderAndOffset(q.OrderByClause, q.OffsetClause, null, top);
+                return text;
+            }
+
+            string Member(QueryExpression q, TopNames top, bool spelled)
+            {
+                string text = Query(q, top, spelled);
+                if (q is QuerySpecification s && (s.TopRowFilter != null || s.OrderByClause != null || s.OffsetClause != null))
+                    return "(" + text + ")";
+                return text;
+            }
+
+            string Spec(QuerySpecification s, TopNames top, bool spelled)
+            {
+                var sb = new StringBuilder("SELECT ");
+                if (s.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
+                var cols = new List<string>();
+                foreach (var e in s.SelectElements)
+                {
+                    switch (e)
+                    {
+                        case SelectStarExpression star:
+                            cols.Add(star.Qualifier == null ? "*" : Qualifier(star.Qualifier.Identifiers, star.Qualifier.Count) + ".*");
+                            top?.Names.Add(null);
+                            break;
+                        case SelectScalarExpression se:
+                            {
+                                string name = se.ColumnName?.Value;
+                                if (name == null && se.Expression is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
+                                    name = cr.MultiPartIdentifier.Identifiers.Last().Value;
+                                string x = Expr(se.Expression);
+                                if (name != null)
+                                {
+                                    if (spelled) x += " AS \"" + name.Replace("\"", "\"\"") + "\"";
+                                    else if (se.ColumnName != null || !(se.Expression is ColumnReferenceExpression)) x += " AS " + Quote(name);
+                                    if (top != null) top.Aliases[name] = name;
+                                }
+                                cols.Add(x);
+                                top?.Names.Add(name ?? "");
+                                break;
+                            }
+                        case SelectSetVariable sv:
+                            {
+                                string x = Expr(sv.Expression);
+                                if (sv.AssignmentKind != AssignmentKind.Equals)
+                                    x = Compound(S.Variable(sv.Variable.Name), sv.AssignmentKind, x);
+                                cols.Add(x + " AS \"$c" + (cols.Count + 1) + "\"");
+                                break;
+                            }
+                    }
+                }
+                sb.Append(string.Join(", ", cols));
+                if (s.FromClause != null) sb.Append(" FROM ").Append(From(s.FromClause.TableReferences));
+                if (s.WhereClause != null) sb.Append(" WHERE ").Append(Cond(s.WhereClause.SearchCondition));
+                if (s.GroupByClause != null)
+                {
+                    var g = s.GroupByClause.GroupingSpecifications.Select(Grouping).ToList();
+                    string list = string.Join(", ", g);
+                    if (s.GroupByClause.GroupByOption == GroupByOption.Rollup) list = "ROLLUP (" + list + ")";
+                    else if (s.GroupByClause.GroupByOption == GroupByOption.Cube) list = "CUBE (" + list + ")";
+                    sb.Append(" GROUP BY ").Append(list);
+                }
+                if (s.HavingClause != null) sb.Append(" HAVING ").Append(Cond(s.HavingClause.SearchCondition));
+                sb.Append(OrderAndOffset(s.OrderByClause, s.OffsetClause, s.TopRowFilter, top));
+                return sb.ToString();
+            }
+
+            string Grouping(GroupingSpecification g)
+            {
+                switch (g)
+                {
+                    case ExpressionGroupingSpecification e: return Expr(e.Expression);
+                    case RollupGroupingSpecification r: return "ROLLUP (" + string.Join(", ", r.Arguments.Select(Grouping)) + ")";
+                    case CubeGroupingSpecification c: return "CUBE (" + string.Join(", ", c.Arguments.Select(Grouping)) + ")";
+                    case CompositeGroupingSpecification c: return "(" + string.Join(", ", c.Items.Select(Grouping)) + ")";
+                    case GrandTotalGroupingSpecification _: return "()";
+                    case GroupingSetsGroupingSpecification s: return "GROUPING SETS (" + string.Join(", ", s.Sets.Select(Grouping)) + ")";
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot group by " + g.GetType().Name + ".");
+            }
+
+            string OrderAndOffset(OrderByClause order, OffsetClause offset, TopRowFilter topFilter, TopNames top)
+            {
+                var sb = new StringBuilder();
+                if (order != null) sb.Append(" ORDER BY ").Append(OrderBy(order, top));
+                if (offset != null)
+                {
+                    sb.Append(" OFFSET (").Append(Expr(offset.OffsetExpression)).Append(") ROWS");
+                    if (offset.FetchExpression != null) sb.Append(" FETCH NEXT (").Append(Expr(offset.FetchExpression)).Append(") ROWS ONLY");
+                }
+                if (topFilter != null)
+                {
+                    string n = Expr(topFilter.Expression);
+                    if (topFilter.Percent)
+                    {
+                        if (n != "100" && n != "(100)")
+                            throw new TsqlException(40000, "The SQL Server stand-in cannot run TOP ... PERCENT.");
+                    }
+                    else if (topFilter.WithTies) sb.Append(" FETCH FIRST (").Append(n).Append(") ROWS WITH TIES");
+                    else sb.Append(" LIMIT (").Append(n).Append(")");
+                }
+                return sb.ToString();
+            }
+
+            string OrderBy(OrderByClause order, TopNames top)
+            {
+                var items = new List<string>();
+                foreach (var e in order.OrderByElements)
+                {
+                    string x;
+                    if (top != null && e.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier?.Count == 1
+                        && top.Aliases.TryGetValue(cr.MultiPartIdentifier.Identifiers[0].Value, out string spelled))
+                        x = "\"" + spelled.Replace("\"", "\"\"") + "\"";
+                    else x = Expr(e.Expression);
+                    if (e.SortOrder == SortOrder.Descending) x += " DESC";
+                    // SQL Server sorts NULL first ascending and last descending.
+                    x += e.SortOrder == SortOrder.Descending ? " NULLS LAST" : " NULLS FIRST";
+                    items.Add(x);
+                }
+                return string.Join(", ", items);
+            }
+
+            // ---------------------------------------------------------------- FROM
+
+            string From(IList<TableReference> refs)
+            {
+                return string.Join(", ", refs.Select(TableRef));
+            }
+
+            string Alias(Identifier alias) { return alias == null ? "" : " AS " + Quote(alias.Value); }
+
+            string TableRef(TableReference t)
+            {
+                switch (t)
+                {
+                    case NamedTableReference n:
+                        return Table(n.SchemaObject) + Alias(n.Alias);
+                    case QueryDerivedTable d:
+                        return "(" + Query(d.QueryExpression, null, false) + ")" + Alias(d.Alias) + ColumnList(d.Columns);
+                    case QualifiedJoin j:
+                        {
+                            string kind = j.QualifiedJoinType == QualifiedJoinType.Inner ? "JOIN"
+                                : j.QualifiedJoinType == QualifiedJoinType.LeftOuter ? "LEFT JOIN"
+                                : j.QualifiedJoinType == QualifiedJoinType.RightOuter ? "RIGHT JOIN" : "FULL JOIN";
+                            return TableRef(j.FirstTableReference) + " " + kind + " " + TableRef(j.SecondTableReference) + " ON " + Cond(j.SearchCondition);
+                        }
+                    case UnqualifiedJoin u:
+                        switch (u.UnqualifiedJoinType)
+                        {
+                            case UnqualifiedJoinType.CrossJoin: return TableRef(u.FirstTableReference) + " CROSS JOIN " + TableRef(u.SecondTableReference);
+                            case UnqualifiedJoinType.CrossApply: return TableRef(u.FirstTableReference) + " CROSS JOIN LATERAL " + TableRef(u.SecondTableReference);
+                            default: return TableRef(u.FirstTableReference) + " LEFT JOIN LATERAL " + TableRef(u.SecondTableReference) + " ON true";
+                        }
+                    case JoinParenthesisTableReference p:
+                        return "(" + TableRef(p.Join) + ")";
+                    case SchemaObjectFunctionTableReference f:
+                        return FunctionName(f.SchemaObject) + "(" + string.Join(", ", f.Parameters.Select(Expr)) + ")" + Alias(f.Alias) + ColumnList(f.Columns);
+                    case VariableTableReference v:
+                        return Quote(v.Variable.Name) + Alias(v.Alias);
+                    case InlineDerivedTable i:
+                        return "(VALUES " + string.Join(", ", i.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(Expr)) + ")")) + ")"
+                            + (i.Alias == null ? " AS \"values\"" : Alias(i.Alias)) + ColumnList(i.Columns);
+                    case GlobalFunctionTableReference g when g.Name.Value.Equals("STRING_SPLIT", StringComparison.OrdinalIgnoreCase):
+                        return "string_to_table(" + Str(g.Parameters[0]) + ", " + Str(g.Parameters[1]) + ")" + (g.Alias == null ? " AS \"string_split\"" : Alias(g.Alias)) + "(\"value\")";
+                }
+                throw new TsqlException(40000, "The SQL Server stand-in cannot read from " + t.GetType().Name + ".");
+            }
+
+            string ColumnList(IList<Identifier> cols)
+            {
+                return cols == null || cols.Count == 0 ? "" : " (" + string.Join(", ", cols.Select(c => Quote(c.Value))) + ")";
+            }
+
+            /// <summary>The first count identifiers of a multi-part name as a PostgreSQL qualifier (dbo dropped).</summary>
+            string Qualifier(IList<Identifier> ids, int count)
+            {
+                // [db.][schema.]table
+                if (count == 1) return Quote(ids[0].Value);
+                string table = ids[count - 1].Value, schema = ids[count - 2].Value;
+                if (table.StartsWith("#")) return Quote(table);
+                if (schema.Equals("sys", StringComparison.OrdinalIgnoreCase)) return "\"sys\"." + Quote(table);
+                if (schema.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)) return "\"tsql_information_schema\"." + Quote(table);
+                if (count >= 3 && ids[count - 3] != null && !ids[count - 3].Value.Equals("tempdb", StringComparison.OrdinalIgnoreCase))
+                    return Quote(ids[count - 3].Value) + "." + Quote(table);
+                return Quote(table);
+            }
+        }
+    }
+}
