@@ -227,8 +227,10 @@ namespace SqlServerStandIn.Tds
                         var utc = DateTime.MinValue.AddDays(Date(b, timeLength)).AddTicks(Time(b, timeLength, info.Scale));
                         return utc.AddMinutes(BitConverter.ToInt16(b, b.Length - 2));
                     }
-                case 0xE7: case 0xEF: case 0x63: case 0xF1:
+                case 0xE7: case 0xEF: case 0x63:
                     return Encoding.Unicode.GetString(b);
+                case 0xF1:
+                    return Encoding.Unicode.GetString(b).TrimStart('\uFEFF');
                 case 0xA7: case 0xAF: case 0x23: case 0x27: case 0x2F:
                     return TdsCollation.Encoding(info.Collation).GetString(b);
                 default:
