@@ -162,14 +162,15 @@ namespace SqlServerStandIn.Tds
             int ordinal = _returnValues++;
             if (RpcParameters != null)
             {
-                // SqlClient matches output values by exact name, and keeps the type the value comes in.
+                // SqlClient matches output values by exact name, and keeps the type the value comes in:
+                // a value of another kind than the client's parameter takes the client's kind.
                 for (int i = 0; i < RpcParameters.Count; i++)
                 {
                     if (string.Equals(RpcParameters[i].Name, name, StringComparison.OrdinalIgnoreCase))
                     {
                         ordinal = i;
                         name = RpcParameters[i].Name;
-                        type = RpcParameters[i].Type;
+                        if (type == null || type.Kind != RpcParameters[i].Type.Kind) type = RpcParameters[i].Type;
                         break;
                     }
                 }
