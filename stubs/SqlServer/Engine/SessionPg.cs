@@ -363,7 +363,7 @@ namespace SqlServerStandIn.Engine
         }
 
         /// <summary>PostgreSQL's error as the SQL Server error the program expects.</summary>
-        static TsqlException Map(PostgresException e)
+        TsqlException Map(PostgresException e)
         {
             string message = e.MessageText;
             Match m;
@@ -373,14 +373,14 @@ namespace SqlServerStandIn.Engine
                     string key = e.ConstraintName ?? "";
                     m = Regex.Match(e.Detail ?? "", @"\)=\((.*)\) already exists");
                     return new TsqlException(2627, "Violation of " + (key.EndsWith("_pkey") || key.StartsWith("pk", StringComparison.OrdinalIgnoreCase) ? "PRIMARY KEY" : "UNIQUE KEY")
-                        + " constraint '" + key + "'. Cannot insert duplicate key in object 'dbo." + (e.TableName ?? "") + "'."
+                        + " constraint '" + key + "'. Cannot insert duplicate key in object 'dbo." + Spelled(e.TableName) + "'."
                         + (m.Success ? " The duplicate key value is (" + m.Groups[1].Value + ")." : ""), 14);
                 case "23502":
-                    return new TsqlException(515, "Cannot insert the value NULL into column '" + e.ColumnName + "', table '" + e.SchemaName + ".dbo." + e.TableName
+                    return new TsqlException(515, "Cannot insert the value NULL into column '" + e.ColumnName + "', table '" + Database + ".dbo." + Spelled(e.TableName)
                         + "'; column does not allow nulls. INSERT fails.");
                 case "23503":
                     return new TsqlException(547, "The statement conflicted with the FOREIGN KEY constraint \"" + e.ConstraintName + "\". The conflict occurred in table \"dbo."
-                        + e.TableName + "\".");
+                        + Spelled(e.TableName) + "\".");
                 case "42P01":
                     m = Regex.Match(message, "\"([^\"]*)\"");
                     return new TsqlException(208, "Invalid object name '" + (m.Success ? m.Groups[1].Value : message) + "'.");
@@ -407,6 +407,12 @@ namespace SqlServerStandIn.Engine
                 default:
                     return new TsqlException(50000, message);
             }
+        }
+
+        string Spelled(string name)
+        {
+            if (name == null) return "";
+            return server.Spellings.TryGetValue(name, out string spelled) ? spelled : name;
         }
 
         // --- identity
@@ -474,6 +480,7 @@ namespace SqlServerStandIn.Engine
             if (name != null && savepoints.Contains(name, StringComparer.OrdinalIgnoreCase) && tranCount > 0)
             {
                 RawUnmapped("ROLLBACK TO SAVEPOINT " + QuoteName(name.ToLowerInvariant()));
+                if (caught != null) PublishCaught();
                 return;
             }
             if (tranCount == 0)
@@ -488,6 +495,7 @@ namespace SqlServerStandIn.Engine
             savepoints.Clear();
             TransactionDescriptor = 0;
             RawUnmapped("ROLLBACK");
+            if (caught != null) PublishCaught();
             sink?.TransactionEnded(descriptor, false);
         }
 

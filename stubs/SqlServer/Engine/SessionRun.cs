@@ -229,6 +229,7 @@ namespace SqlServerStandIn.Engine
                 caught = e;
                 caughtLine = e.Data["line"] is int l ? l : 0;
                 caughtProc = e.Data["proc"] as string;
+                PublishCaught();
                 try
                 {
                     return RunList(s.CatchStatements.Statements, sink);
@@ -238,8 +239,19 @@ namespace SqlServerStandIn.Engine
                     caught = outer;
                     caughtLine = outerLine;
                     caughtProc = outerProc;
+                    PublishCaught();
                 }
             }
+        }
+
+        /// <summary>ERROR_MESSAGE() and the others read the caught error from these settings (catalog.sql).</summary>
+        void PublishCaught()
+        {
+            Query("SELECT set_config('tsql.error_message', $1, false), set_config('tsql.error_number', $2, false), "
+                + "set_config('tsql.error_severity', $3, false), set_config('tsql.error_state', $4, false), "
+                + "set_config('tsql.error_line', $5, false), set_config('tsql.error_procedure', $6, false)",
+                caught?.Message ?? "", caught?.Number.ToString() ?? "", caught?.Severity.ToString() ?? "",
+                caught?.State.ToString() ?? "", caught == null ? "" : caughtLine.ToString(), caught == null ? "" : caughtProc ?? "");
         }
 
         static string NameOf(IdentifierOrValueExpression name)
@@ -273,12 +285,12 @@ namespace SqlServerStandIn.Engine
         {
             string name = body.VariableName.Value;
             if (Lookup(name) != null) return;
-            string table = "#tv" + spid + "_" + name.TrimStart('@');
-            Raw("DROP TABLE IF EXISTS pg_temp." + QuoteName(table.ToLowerInvariant()));
-            TSqlScript script = Parse("CREATE TABLE [" + table + "] (" + TextOf(body.Definition) + ")");
+            string table = name.ToLowerInvariant();
+            Raw("DROP TABLE IF EXISTS pg_temp." + QuoteName(table));
+            TSqlScript script = Parse("CREATE TABLE [" + name + "] (" + TextOf(body.Definition) + ")");
             var scope = new Scope(this);
             RunPg(Translator.Translate(script.Batches[0].Statements[0], scope), scope, null);
-            frame.Variables[name] = new Variable { Name = name, Type = new SqlType(SqlKind.Int), Table = table.ToLowerInvariant() };
+            frame.Variables[name] = new Variable { Name = name, Type = new SqlType(SqlKind.Int), Table = table };
         }
 
         void DropTableVariables(Frame f)
@@ -497,7 +509,7 @@ namespace SqlServerStandIn.Engine
             {
                 DropTableVariables(frame);
                 frame = outer;
-                if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, null);
+                if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, sink);
             }
         }
 
@@ -524,7 +536,7 @@ namespace SqlServerStandIn.Engine
             {
                 DropTableVariables(inner);
                 frame = outer;
-                if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, null);
+                if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, sink);
             }
         }
 
@@ -605,6 +617,7 @@ namespace SqlServerStandIn.Engine
                 var inner = new Frame { InProc = true, ProcName = spelledName };
                 Bind(inner, body.Parameters, args, spelledName);
                 Frame outer = frame;
+                bool outerNoCount = noCount, outerXactAbort = xactAbort;
                 frame = inner;
                 try
                 {
@@ -615,6 +628,8 @@ namespace SqlServerStandIn.Engine
                 {
                     DropTableVariables(inner);
                     frame = outer;
+                    noCount = outerNoCount;
+                    xactAbort = outerXactAbort;
                 }
                 return inner.ReturnStatus;
             }

@@ -325,3 +325,43 @@ SELECT tsql.db_name(), 'dbo', tsql.spelled(f.proname)::varchar(128), tsql.db_nam
        'FUNCTION'::varchar(20), NULL::varchar(4000), d.created, d.created
 FROM pg_proc f JOIN pg_namespace ns ON ns.oid = f.pronamespace LEFT JOIN tsql.databases d ON d.schema = ns.nspname
 WHERE ns.nspname = current_schema();
+
+-- ERROR_MESSAGE() and the others inside a CATCH block: the session sets tsql.error_* when it enters one.
+CREATE OR REPLACE FUNCTION tsql.error_message() RETURNS varchar(4000) LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_message', true), '')::varchar(4000) $$;
+CREATE OR REPLACE FUNCTION tsql.error_number() RETURNS integer LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_number', true), '')::integer $$;
+CREATE OR REPLACE FUNCTION tsql.error_severity() RETURNS integer LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_severity', true), '')::integer $$;
+CREATE OR REPLACE FUNCTION tsql.error_state() RETURNS integer LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_state', true), '')::integer $$;
+CREATE OR REPLACE FUNCTION tsql.error_line() RETURNS integer LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_line', true), '')::integer $$;
+CREATE OR REPLACE FUNCTION tsql.error_procedure() RETURNS varchar(128) LANGUAGE sql STABLE AS
+$$ SELECT nullif(current_setting('tsql.error_procedure', true), '')::varchar(128) $$;
+
+CREATE OR REPLACE FUNCTION tsql.suser_name() RETURNS varchar(128) LANGUAGE sql STABLE AS $$ SELECT tsql.suser_sname() $$;
+CREATE OR REPLACE FUNCTION tsql.user_name() RETURNS varchar(128) LANGUAGE sql STABLE AS $$ SELECT 'dbo'::varchar(128) $$;
+CREATE OR REPLACE FUNCTION tsql.host_name() RETURNS varchar(128) LANGUAGE sql STABLE AS
+$$ SELECT coalesce(nullif(current_setting('tsql.host_name', true), ''), 'localhost')::varchar(128) $$;
+CREATE OR REPLACE FUNCTION tsql.app_name() RETURNS varchar(128) LANGUAGE sql STABLE AS
+$$ SELECT coalesce(current_setting('tsql.app_name', true), '')::varchar(128) $$;
+
+-- COL_LENGTH('t', 'c'): bytes, as sys.columns.max_length; null when there is no such column.
+CREATE OR REPLACE FUNCTION tsql.col_length(tab text, col text) RETURNS smallint LANGUAGE sql STABLE AS $$
+    SELECT tsql.max_length(a.atttypid, a.atttypmod) FROM pg_attribute a
+    WHERE a.attrelid = tsql.object_id($1)::oid AND a.attname = lower($2) AND a.attnum > 0 AND NOT a.attisdropped
+$$;
+
+-- IDENT_CURRENT('t'): the last identity value the table's sequence gave.
+CREATE OR REPLACE FUNCTION tsql.ident_current(tab text) RETURNS numeric(38, 0) LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    seq text;
+    r numeric(38, 0);
+BEGIN
+    SELECT pg_get_serial_sequence(c.oid::regclass::text, a.attname) INTO seq FROM pg_class c JOIN pg_attribute a ON a.attrelid = c.oid
+    WHERE c.oid = tsql.object_id(tab)::oid AND a.attidentity <> '' AND a.attnum > 0;
+    IF seq IS NULL THEN RETURN NULL; END IF;
+    EXECUTE 'SELECT last_value FROM ' || seq INTO r;
+    RETURN r;
+END $$;
