@@ -282,7 +282,7 @@ namespace SqlServerStandIn.Engine
 
             string DatePart(ScalarExpression e)
             {
-                string name = e is ColumnReferenceExpression c ? c.MultiPartIdentifier.Identifiers.Last().Value : e is StringLiteral s ? s.Value : null;
+                string name = e is IdentifierLiteral il ? il.Value : e is ColumnReferenceExpression c ? c.MultiPartIdentifier.Identifiers.Last().Value : e is StringLiteral s ? s.Value : null;
                 if (name == null || !DateParts.TryGetValue(name, out string part))
                     throw new TsqlException(155, "'" + name + "' is not a recognized datepart option.");
                 return "'" + part + "'";
@@ -326,7 +326,10 @@ namespace SqlServerStandIn.Engine
                 string All() => string.Join(", ", args.Select(Expr));
                 switch (name.ToUpperInvariant())
                 {
-                    case "ISNULL": return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
+                    case "ISNULL":
+                        // ISNULL(x, ''): '' is the empty value of x's type (0 for numbers).
+                        if (args[1] is StringLiteral blank && blank.Value == "") return "tsql.isnull_blank(" + A(0) + ")";
+                        return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
                     case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
                     case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + A(1) + ", " + A(2) + ")";
                     case "LEFT": return "left(" + Str(args[0]) + ", " + A(1) + ")";

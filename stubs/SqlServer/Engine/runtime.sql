@@ -62,6 +62,16 @@ END $$;
 CREATE OR REPLACE FUNCTION tsql.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2::boolean)';
 
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT coalesce($1, '')$$;
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(bigint) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(smallint) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0::smallint)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, false)';
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$SELECT coalesce($1, '1900-01-01')$$;
+CREATE OR REPLACE FUNCTION tsql.isnull_blank(date) RETURNS date LANGUAGE sql IMMUTABLE AS $$SELECT coalesce($1, '1900-01-01')$$;
+
 CREATE OR REPLACE FUNCTION tsql.to_text(text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 CREATE OR REPLACE FUNCTION tsql.to_text(boolean) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer::text';
 CREATE OR REPLACE FUNCTION tsql.to_text(anyelement) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::text';
@@ -274,7 +284,7 @@ CREATE OR REPLACE FUNCTION tsql.datalength(anyelement) RETURNS integer LANGUAGE 
 -- ------------------------------------------------------------------ numbers
 
 CREATE OR REPLACE FUNCTION tsql.round(numeric, integer, integer DEFAULT 0) RETURNS numeric LANGUAGE sql IMMUTABLE AS
-  'SELECT CASE WHEN coalesce($3, 0) = 0 THEN round($1, $2) ELSE trunc($1, $2) END';
+  'SELECT trunc(CASE WHEN coalesce($3, 0) = 0 THEN round($1, $2) ELSE trunc($1, $2) END, scale($1))';
 CREATE OR REPLACE FUNCTION tsql.round(double precision, integer, integer DEFAULT 0) RETURNS double precision LANGUAGE sql IMMUTABLE AS
   'SELECT (CASE WHEN coalesce($3, 0) = 0 THEN round($1::numeric, $2) ELSE trunc($1::numeric, $2) END)::double precision';
 CREATE OR REPLACE FUNCTION tsql.round(integer, integer, integer DEFAULT 0) RETURNS integer LANGUAGE sql IMMUTABLE AS
