@@ -54,7 +54,9 @@ namespace SqlServerStandIn.Engine
                     case CoalesceExpression c: return "COALESCE(" + string.Join(", ", c.Expressions.Select(Expr)) + ")";
                     case NullIfExpression n: return "NULLIF(" + Expr(n.FirstExpression) + ", " + Expr(n.SecondExpression) + ")";
                     case IIfCall i: return "CASE WHEN " + Cond(i.Predicate) + " THEN " + Expr(i.ThenExpression) + " ELSE " + Expr(i.ElseExpression) + " END";
-                    case ScalarSubquery q: return "(" + Query(q.QueryExpression, null, false) + ")";
+                    case ScalarSubquery q:
+                        if (q.QueryExpression.ForClause is JsonForClause json) return "(" + Json(q.QueryExpression, json) + ")";
+                        return "(" + Query(q.QueryExpression, null, false) + ")";
                     case ParameterlessCall p:
                         switch (p.ParameterlessCallType)
                         {
@@ -288,11 +290,30 @@ namespace SqlServerStandIn.Engine
                 return "'" + part + "'";
             }
 
-            /// <summary>A date argument: a string literal is read as a datetime.</summary>
+            /// <summary>A date argument: a string literal is read as a datetime, a number as days since 1900-01-01.</summary>
             string DateArg(ScalarExpression e)
             {
                 if (e is StringLiteral) return Expr(e) + "::timestamp";
+                if (e is IntegerLiteral || e is UnaryExpression u && u.Expression is IntegerLiteral)
+                    return "(timestamp '1900-01-01' + (" + Expr(e) + ") * interval '1 day')";
                 return Expr(e);
+            }
+
+            /// <summary>A date argument of DATEDIFF/DATEPART, as timestamp.</summary>
+            string Stamp(ScalarExpression e)
+            {
+                if (e is IntegerLiteral || e is UnaryExpression u && u.Expression is IntegerLiteral || e is StringLiteral) return DateArg(e);
+                return "(" + Expr(e) + ")::timestamp";
+            }
+
+            /// <summary>SELECT ... FOR JSON AUTO/PATH: the rows as a JSON array of objects, NULL when there are none.</summary>
+            string Json(QueryExpression q, JsonForClause json)
+            {
+                bool nulls = json.Options.Any(o => o.OptionKind == JsonForClauseOptions.IncludeNullValues);
+                bool single = json.Options.Any(o => o.OptionKind == JsonForClauseOptions.WithoutArrayWrapper);
+                string row = nulls ? "row_to_json(\"$j\")::text" : "json_strip_nulls(row_to_json(\"$j\"))::text";
+                string agg = single ? "min(" + row + ")" : "'[' || string_agg(" + row + ", ',') || ']'";
+                return "SELECT " + agg + " FROM (" + Query(q, new TopNames(), true) + ") AS \"$j\"";
             }
 
             // Functions that live in runtime.sql or catalog.sql under the same name.
@@ -329,6 +350,8 @@ namespace SqlServerStandIn.Engine
                     case "ISNULL":
                         // ISNULL(x, ''): '' is the empty value of x's type (0 for numbers).
                         if (args[1] is StringLiteral blank && blank.Value == "") return "tsql.isnull_blank(" + A(0) + ")";
+                        if (args[1] is IntegerLiteral || args[1] is UnaryExpression u && u.UnaryExpressionType == UnaryExpressionType.Negative && u.Expression is IntegerLiteral)
+                            return "tsql.isnull(" + A(0) + ", '" + A(1).Replace("(", "").Replace(")", "") + "')";
                         return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
                     case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
                     case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + A(1) + ", " + A(2) + ")";
@@ -369,12 +392,12 @@ namespace SqlServerStandIn.Engine
                     case "@@IDENTITY": return S.SessionValue("@@IDENTITY");
                     case "DATEADD": return "tsql.dateadd(" + DatePart(args[0]) + ", " + A(1) + ", " + DateArg(args[2]) + ")";
                     case "DATEDIFF":
-                    case "DATEDIFF_BIG": return "tsql.datediff(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp, (" + A(2) + ")::timestamp)";
-                    case "DATEPART": return "tsql.datepart(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp)";
-                    case "DATENAME": return "tsql.datename(" + DatePart(args[0]) + ", (" + A(1) + ")::timestamp)";
-                    case "YEAR": return "tsql.datepart('year', (" + A(0) + ")::timestamp)";
-                    case "MONTH": return "tsql.datepart('month', (" + A(0) + ")::timestamp)";
-                    case "DAY": return "tsql.datepart('day', (" + A(0) + ")::timestamp)";
+                    case "DATEDIFF_BIG": return "tsql.datediff(" + DatePart(args[0]) + ", " + Stamp(args[1]) + ", " + Stamp(args[2]) + ")";
+                    case "DATEPART": return "tsql.datepart(" + DatePart(args[0]) + ", " + Stamp(args[1]) + ")";
+                    case "DATENAME": return "tsql.datename(" + DatePart(args[0]) + ", " + Stamp(args[1]) + ")";
+                    case "YEAR": return "tsql.datepart('year', " + Stamp(args[0]) + ")";
+                    case "MONTH": return "tsql.datepart('month', " + Stamp(args[0]) + ")";
+                    case "DAY": return "tsql.datepart('day', " + Stamp(args[0]) + ")";
                     case "COUNT":
                         return "(count(" + distinct + All() + ")" + over + ")::integer";
                     case "COUNT_BIG": return "count(" + distinct + All() + ")" + over;

@@ -132,6 +132,15 @@ namespace SqlServerStandIn.Engine
                     r.Sql = sb + Query(sel.QueryExpression, null, false);
                     return r;
                 }
+                if (sel.QueryExpression.ForClause is JsonForClause json)
+                {
+                    r.Sql = sb + Json(sel.QueryExpression, json);
+                    r.ReturnsRows = true;
+                    r.ColumnNames = new List<string> { "JSON_F52E2B61-18A1-11d1-B105-00805F49916B" };
+                    return r;
+                }
+                if (sel.QueryExpression.ForClause != null && !(sel.QueryExpression.ForClause is BrowseForClause))
+                    throw new TsqlException(40000, "The SQL Server stand-in cannot run SELECT ... FOR XML.");
                 r.Sql = sb + Query(sel.QueryExpression, top, true);
                 r.ReturnsRows = true;
                 r.ColumnNames = top.Names;

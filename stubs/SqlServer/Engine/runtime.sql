@@ -34,6 +34,28 @@ CREATE OR REPLACE FUNCTION tsql.num_text_add(numeric, text) RETURNS numeric LANG
 CREATE OR REPLACE FUNCTION tsql.ts_add_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 + $2 * interval ''1 day''';
 CREATE OR REPLACE FUNCTION tsql.ts_sub_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 - $2 * interval ''1 day''';
 
+-- A string compared with a number is read as the number, as T-SQL converts it.
+DO $$
+DECLARE t text[]; op text[];
+BEGIN
+  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num']] LOOP
+    FOREACH op SLICE 1 IN ARRAY ARRAY[['=', 'eq'], ['<>', 'ne'], ['<', 'lt'], ['>', 'gt'], ['<=', 'le'], ['>=', 'ge']] LOOP
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.text_%s_%s(text, %s) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], format('SELECT btrim($1)::%s %s $2', t[1], op[1]));
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_text_%s(%s, text) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], format('SELECT $1 %s btrim($2)::%s', op[1], t[1]));
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = 'text'::regtype AND oprright = t[1]::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = text, RIGHTARG = %s, FUNCTION = tsql.text_%s_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = t[1]::regtype AND oprright = 'text'::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = %s, RIGHTARG = text, FUNCTION = tsql.%s_text_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
 DO $$
 DECLARE o text[];
 BEGIN
@@ -60,7 +82,11 @@ END $$;
 -- ------------------------------------------------------------------ conversions
 
 CREATE OR REPLACE FUNCTION tsql.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
-CREATE OR REPLACE FUNCTION tsql.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2::boolean)';
+DROP FUNCTION IF EXISTS tsql.isnull(boolean, integer);
+DROP FUNCTION IF EXISTS tsql.isnull(text, integer);
+DROP FUNCTION IF EXISTS tsql.isnull(text, numeric);
+-- ISNULL(x, 0): the translator passes a whole number as a string literal, so it takes x's type
+-- (0 for a number, '0' for a string, false for a bit).
 
 CREATE OR REPLACE FUNCTION tsql.isnull_blank(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT coalesce($1, '')$$;
 CREATE OR REPLACE FUNCTION tsql.isnull_blank(integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
@@ -176,6 +202,8 @@ SELECT CASE $1
   WHEN 'millisecond' THEN $3 + make_interval(secs => trunc($2) / 1000.0)
   ELSE $3 + make_interval(days => trunc($2)::integer) END
 $$;
+CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
+  $$SELECT tsql.dateadd($1, $2, timestamp '1900-01-01' + $3 * interval '1 day')$$;
 CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, date) RETURNS date LANGUAGE sql IMMUTABLE AS 'SELECT tsql.dateadd($1, $2, $3::timestamp)::date';
 
 CREATE OR REPLACE FUNCTION tsql.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
