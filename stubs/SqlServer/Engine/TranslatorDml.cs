@@ -96,25 +96,30 @@ namespace SqlServerStandIn.Engine
             PgStatement Update(UpdateStatement upd)
             {
                 var spec = upd.UpdateSpecification;
-                var sets = new List<string>();
                 foreach (var c in spec.SetClauses)
-                {
                     if (!(c is AssignmentSetClause a) || a.Column == null)
                         throw new TsqlException(40000, "The SQL Server stand-in cannot set variables in UPDATE.");
-                    string col = Quote(a.Column.MultiPartIdentifier.Identifiers.Last().Value);
-                    sets.Add(col + " = " + Compound(col, a.AssignmentKind, Expr(a.NewValue)));
-                }
-                return Change("UPDATE ", " SET " + string.Join(", ", sets), " FROM ", upd.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
+                return Change("UPDATE ", spec.SetClauses.Cast<AssignmentSetClause>().ToList(), " FROM ", upd.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
             }
 
             PgStatement Delete(DeleteStatement del)
             {
                 var spec = del.DeleteSpecification;
-                return Change("DELETE FROM ", "", " USING ", del.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
+                return Change("DELETE FROM ", null, " USING ", del.WithCtesAndXmlNamespaces, spec.Target, spec.FromClause, spec.WhereClause, spec.TopRowFilter, spec.OutputClause);
+            }
+
+            string Sets(List<AssignmentSetClause> sets, string qualifier)
+            {
+                if (sets == null) return "";
+                return " SET " + string.Join(", ", sets.Select(a =>
+                {
+                    string col = Quote(a.Column.MultiPartIdentifier.Identifiers.Last().Value);
+                    return col + " = " + Compound((qualifier != null ? qualifier + "." : "") + col, a.AssignmentKind, Expr(a.NewValue));
+                }));
             }
 
             /// <summary>UPDATE and DELETE: the target found in the FROM list, taken out of it, its joins' conditions moved to WHERE.</summary>
-            PgStatement Change(string verb, string set, string fromWord, WithCtesAndXmlNamespaces with, TableReference target, FromClause from,
+            PgStatement Change(string verb, List<AssignmentSetClause> sets, string fromWord, WithCtesAndXmlNamespaces with, TableReference target, FromClause from,
                 WhereClause where, TopRowFilter top, OutputClause outputClause)
             {
                 var r = new PgStatement();
@@ -125,7 +130,7 @@ namespace SqlServerStandIn.Engine
                 string table = TargetTable(target, out _, out _);
                 string fromText = null;
                 if (from == null)
-                    sb.Append(verb).Append(table).Append(Alias((target as NamedTableReference)?.Alias)).Append(set);
+                    sb.Append(verb).Append(table).Append(Alias((target as NamedTableReference)?.Alias)).Append(Sets(sets, null));
                 else
                 {
                     string targetName = target is NamedTableReference tn ? tn.SchemaObject.BaseIdentifier.Value : ((VariableTableReference)target).Variable.Name;
@@ -135,7 +140,7 @@ namespace SqlServerStandIn.Engine
                     if (found == null)
                     {
                         // The target is not in FROM: FROM only adds tables to the statement.
-                        sb.Append(verb).Append(table).Append(set);
+                        sb.Append(verb).Append(table).Append(Sets(sets, null));
                         fromText = From(from.TableReferences);
                     }
                     else
@@ -151,24 +156,37 @@ namespace SqlServerStandIn.Engine
                         }
                         if (ok)
                         {
-                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(alias != null ? " AS " + alias : "").Append(set);
+                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(alias != null ? " AS " + alias : "").Append(Sets(sets, null));
                             conds.InsertRange(0, moved);
                             if (rest.Count > 0) fromText = string.Join(", ", rest);
                         }
                         else
                         {
-                            // The target sits on an outer join: join the whole FROM back to the target row by row.
-                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(" AS \"$target\"").Append(set);
-                            fromText = From(from.TableReferences);
-                            conds.Insert(0, "\"$target\".ctid = " + (alias ?? Quote(found.SchemaObject.BaseIdentifier.Value)) + ".ctid");
+                            // The target sits on an outer join or an APPLY: the new values are worked out over the whole
+                            // FROM, as T-SQL does, and the rows found again by ctid.
+                            string me = alias ?? Quote(found.SchemaObject.BaseIdentifier.Value);
+                            var cols = new List<string> { me + ".ctid AS \"$ctid\"" };
+                            var assign = new List<string>();
+                            if (sets != null)
+                                for (int i = 0; i < sets.Count; i++)
+                                {
+                                    string col = Quote(sets[i].Column.MultiPartIdentifier.Identifiers.Last().Value);
+                                    cols.Add(Compound(me + "." + col, sets[i].AssignmentKind, Expr(sets[i].NewValue)) + " AS \"$v" + i + "\"");
+                                    assign.Add(col + " = \"$src\".\"$v" + i + "\"");
+                                }
+                            sb.Append(verb).Append(Table(found.SchemaObject)).Append(" AS \"$target\"");
+                            if (assign.Count > 0) sb.Append(" SET ").Append(string.Join(", ", assign));
+                            fromText = "(SELECT " + string.Join(", ", cols) + " FROM " + From(from.TableReferences)
+                                + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "") + ") AS \"$src\"";
+                            conds = new List<string> { "\"$target\".ctid = \"$src\".\"$ctid\"" };
                         }
                     }
                 }
                 if (fromText != null) sb.Append(fromWord).Append(fromText);
                 if (top != null)
                 {
-                    string inner = "SELECT ctid FROM " + table + (conds.Count > 0 && from == null ? " WHERE " + string.Join(" AND ", conds) : "") + " LIMIT (" + Expr(top.Expression) + ")";
                     if (from != null) throw new TsqlException(40000, "The SQL Server stand-in cannot run UPDATE/DELETE TOP with FROM.");
+                    string inner = "SELECT ctid FROM " + table + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "") + " LIMIT (" + Expr(top.Expression) + ")";
                     conds = new List<string> { "ctid IN (" + inner + ")" };
                 }
                 if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));
@@ -245,11 +263,7 @@ namespace SqlServerStandIn.Engine
                     switch (a.Action)
                     {
                         case UpdateMergeAction u:
-                            sb.Append("UPDATE SET ").Append(string.Join(", ", u.SetClauses.Cast<AssignmentSetClause>().Select(c =>
-                            {
-                                string col = Quote(c.Column.MultiPartIdentifier.Identifiers.Last().Value);
-                                return col + " = " + Compound(col, c.AssignmentKind, Expr(c.NewValue));
-                            })));
+                            sb.Append("UPDATE").Append(Sets(u.SetClauses.Cast<AssignmentSetClause>().ToList(), null));
                             break;
                         case DeleteMergeAction _: sb.Append("DELETE"); break;
                         case InsertMergeAction i:
