@@ -33,7 +33,7 @@ namespace SqlServerStandIn.Engine
         /// <summary>Where the database files (the stand-in's own backups, named as SQL Server names its files) live.</summary>
         internal string DataFolder
         {
-            get { return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(Settings.PostgresDataFolder).TrimEnd('/')), "data"); }
+            get { return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(Settings.PostgresDataFolder).TrimEnd('/')), "databases"); }
         }
 
         /// <summary>Makes the PostgreSQL cluster the first time, starts it, and loads runtime.sql and catalog.sql.</summary>

@@ -111,6 +111,7 @@ namespace SqlServerStandIn.Engine
                 case "sp_changedbowner":
                     Query("UPDATE tsql.databases SET owner = $1 WHERE schema = $2", Text(Arg(args, "@loginame", 0)), Schema);
                     return 0;
+                case "sp_fulltext_database":
                 case "sp_addextendedproperty":
                 case "sp_updateextendedproperty":
                 case "sp_dropextendedproperty":

@@ -365,3 +365,6 @@ BEGIN
     EXECUTE 'SELECT last_value FROM ' || seq INTO r;
     RETURN r;
 END $$;
+
+-- No full-text search here.
+CREATE OR REPLACE FUNCTION tsql.fulltextserviceproperty(property text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$ SELECT 0 $$;
