@@ -89,7 +89,7 @@ namespace SqlServerStandIn.Engine
                     sink.ReturnStatus(status);
                 }
                 foreach (var a in args)
-                    if (a.IsOutput) sink.ReturnValue(a.Name, a.Type, a.OutValue ?? DBNull.Value);
+                    if (a.IsOutput) sink.ReturnValue(a.Name, a.Type, Output(a));
             }
             catch (TsqlException e)
             {
@@ -99,6 +99,13 @@ namespace SqlServerStandIn.Engine
             {
                 DropTableVariables(frame);
             }
+        }
+
+        /// <summary>An output parameter's value as the type the client gave the parameter.</summary>
+        static object Output(Argument a)
+        {
+            try { return Coerce(a.OutValue ?? DBNull.Value, a.Type); }
+            catch (Exception) { return a.OutValue ?? DBNull.Value; }
         }
 
         public void BeginTransaction(IResultSink sink) { Guard(sink, () => Begin(sink)); }

@@ -211,8 +211,27 @@ namespace SqlServerStandIn.Engine
                     var scope = new Scope(this);
                     PgStatement pg = Translator.Translate(statement, scope);
                     RunPg(pg, scope, sink);
+                    SaveColumnSpellings(statement);
                     return Flow.Next;
             }
+        }
+
+        /// <summary>
+        /// The columns a CREATE TABLE or ALTER TABLE ADD spelled, keyed "table.column": the same column
+        /// name can be spelled differently in two tables, and INFORMATION_SCHEMA gives each its own.
+        /// </summary>
+        void SaveColumnSpellings(TSqlStatement statement)
+        {
+            SchemaObjectName table;
+            TableDefinition definition;
+            if (statement is CreateTableStatement ct) { table = ct.SchemaObjectName; definition = ct.Definition; }
+            else if (statement is AlterTableAddTableElementStatement at) { table = at.SchemaObjectName; definition = at.Definition; }
+            else return;
+            if (definition == null || table.BaseIdentifier.Value.StartsWith("#")) return;
+            var spellings = new Dictionary<string, string>();
+            foreach (ColumnDefinition c in definition.ColumnDefinitions)
+                spellings[(table.BaseIdentifier.Value + "." + c.ColumnIdentifier.Value).ToLowerInvariant()] = c.ColumnIdentifier.Value;
+            SaveSpellings(spellings);
         }
 
         Flow TryCatch(TryCatchStatement s, IResultSink sink)

@@ -51,6 +51,10 @@ ON CONFLICT DO NOTHING;
 CREATE OR REPLACE FUNCTION tsql.spelled(name text) RETURNS text LANGUAGE sql STABLE AS
 $$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = lower($1)), $1) $$;
 
+-- A column's spelling in its table, else the column name's spelling anywhere.
+CREATE OR REPLACE FUNCTION tsql.spelled(tab text, col text) RETURNS text LANGUAGE sql STABLE AS
+$$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = lower($1) || '.' || lower($2)), tsql.spelled($2)) $$;
+
 -- The current database's row.
 CREATE OR REPLACE FUNCTION tsql.db_id(name text DEFAULT NULL) RETURNS integer LANGUAGE sql STABLE AS
 $$ SELECT d.id FROM tsql.databases d WHERE CASE WHEN $1 IS NULL THEN d.schema = current_schema() ELSE d.schema = lower($1) END $$;
@@ -207,7 +211,7 @@ SELECT o.name, o.object_id, o.principal_id, o.schema_id, o.parent_object_id, o.t
 FROM sys.objects o WHERE o.type = 'P ';
 
 CREATE OR REPLACE VIEW sys.columns AS
-SELECT a.attrelid::integer AS object_id, tsql.spelled(a.attname)::varchar(128) AS name, a.attnum::integer AS column_id,
+SELECT a.attrelid::integer AS object_id, tsql.spelled(c.relname, a.attname)::varchar(128) AS name, a.attnum::integer AS column_id,
        tsql.type_id(a.atttypid)::smallint AS system_type_id, tsql.type_id(a.atttypid) AS user_type_id,
        tsql.max_length(a.atttypid, a.atttypmod) AS max_length,
        tsql.num_precision(a.atttypid, a.atttypmod) AS precision, tsql.num_scale(a.atttypid, a.atttypmod) AS scale,
@@ -296,7 +300,7 @@ WHERE ns.nspname = current_schema() AND c.relkind IN ('r', 'p', 'v');
 
 CREATE OR REPLACE VIEW tsql_information_schema.columns AS
 SELECT tsql.db_name()::varchar(128) AS table_catalog, 'dbo'::varchar(128) AS table_schema,
-       tsql.spelled(c.relname)::varchar(128) AS table_name, tsql.spelled(a.attname)::varchar(128) AS column_name,
+       tsql.spelled(c.relname)::varchar(128) AS table_name, tsql.spelled(c.relname, a.attname)::varchar(128) AS column_name,
        a.attnum::integer AS ordinal_position,
        ('(' || pg_get_expr(df.adbin, df.adrelid) || ')')::varchar(4000) AS column_default,
        (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::varchar(3) AS is_nullable,
