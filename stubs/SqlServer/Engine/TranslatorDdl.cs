@@ -253,6 +253,20 @@ namespace SqlServerStandIn.Engine
                 }
                 string name = FunctionName(f.Name);
                 string head = "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", pars) + ")";
+                r.Sql = FunctionBody(f, fs, x, r, head);
+                // T-SQL has one function of a name: others of that name go, and one whose result or
+                // parameter names changed is made anew.
+                string schema = f.Name.DatabaseIdentifier != null && f.Name.DatabaseIdentifier.Value != "" ? Lit(f.Name.DatabaseIdentifier.Value.ToLowerInvariant()) : "current_schema()";
+                string signature = "quote_ident(" + schema + ") || " + Lit("." + Quote(f.Name.BaseIdentifier.Value) + "(" + string.Join(", ", f.Parameters.Select(p => fs.Types[p.VariableName.Value])) + ")");
+                r.Sql = "DO $tsqlf$DECLARE f oid; BEGIN FOR f IN SELECT p.oid FROM pg_proc p WHERE p.proname = " + Lit(f.Name.BaseIdentifier.Value.ToLowerInvariant())
+                    + " AND p.pronamespace = " + schema + "::regnamespace AND p.oid IS DISTINCT FROM to_regprocedure(" + signature + ") LOOP EXECUTE 'DROP FUNCTION ' || f::regprocedure; END LOOP; "
+                    + "BEGIN " + r.Sql + "; EXCEPTION WHEN invalid_function_definition OR duplicate_function OR wrong_object_type THEN EXECUTE 'DROP FUNCTION ' || to_regprocedure(" + signature + "); "
+                    + r.Sql + "; END; END$tsqlf$";
+                return r;
+            }
+
+            string FunctionBody(FunctionStatementBody f, FunctionScope fs, X x, PgStatement r, string head)
+            {
                 switch (f.ReturnType)
                 {
                     case ScalarFunctionReturnType s:
@@ -261,15 +275,13 @@ namespace SqlServerStandIn.Engine
                             var stmts = Flatten(f.StatementList.Statements);
                             if (stmts.Count == 1 && stmts[0] is ReturnStatement rs)
                             {
-                                r.Sql = head + " RETURNS " + ret + " LANGUAGE sql AS $tsql$SELECT (" + x.Expr(rs.Expression) + ")::" + ret + "$tsql$";
-                                return r;
+                                return head + " RETURNS " + ret + " LANGUAGE sql AS $tsql$SELECT (" + x.Expr(rs.Expression) + ")::" + ret + "$tsql$";
                             }
                             var decls = new List<string>();
                             var body = new StringBuilder();
                             x.Body(f.StatementList.Statements, fs, decls, body);
-                            r.Sql = head + " RETURNS " + ret + " LANGUAGE plpgsql AS $tsql$" + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
+                            return head + " RETURNS " + ret + " LANGUAGE plpgsql AS $tsql$" + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
                                 + "BEGIN " + body + "END$tsql$";
-                            return r;
                         }
                     case SelectFunctionReturnType t:
                         {
@@ -277,11 +289,10 @@ namespace SqlServerStandIn.Engine
                             string query = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
                             fs.Nulls = true;
                             string probe = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
-                            r.Sql = "DO $tsql$DECLARE cols text; BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
+                            return "DO $tsql$DECLARE cols text; BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
                                 + "SELECT string_agg(quote_ident(attname) || ' ' || format_type(atttypid, atttypmod), ', ' ORDER BY attnum) INTO cols "
                                 + "FROM pg_attribute WHERE attrelid = 'pg_temp.\"$tvf\"'::regclass AND attnum > 0; DROP VIEW pg_temp.\"$tvf\"; "
                                 + "EXECUTE " + Lit(head) + " || ' RETURNS TABLE (' || cols || ') LANGUAGE sql AS ' || quote_literal(" + Lit(query) + "); END$tsql$";
-                            return r;
                         }
                 }
                 throw new TsqlException(40000, "The SQL Server stand-in cannot make multi-statement table functions.");

@@ -84,7 +84,7 @@ namespace SqlServerStandIn.Engine
                     case AlterTableConstraintModificationStatement _: return Nothing();
                     case DropTableStatement d: return DropObjects("TABLE", d.Objects, d.IsIfExists);
                     case DropViewStatement d: return DropObjects("VIEW", d.Objects, d.IsIfExists);
-                    case DropFunctionStatement d: return DropObjects("FUNCTION", d.Objects, d.IsIfExists);
+                    case DropFunctionStatement d: return DropFunctions(d);
                     case CreateIndexStatement ci: return CreateIndex(ci);
                     case DropIndexStatement di: return DropIndex(di);
                     case ViewStatementBody v: return View(v);
@@ -94,6 +94,22 @@ namespace SqlServerStandIn.Engine
             }
 
             static PgStatement Nothing() { return new PgStatement { Sql = "DO $$BEGIN END$$" }; }
+
+            /// <summary>DROP FUNCTION: every function of the name (T-SQL has one), 4121-like error when none and no IF EXISTS.</summary>
+            PgStatement DropFunctions(DropFunctionStatement d)
+            {
+                var sb = new StringBuilder("DO $tsql$DECLARE f oid; n integer := 0; BEGIN ");
+                foreach (var o in d.Objects)
+                {
+                    string schema = o.DatabaseIdentifier != null && o.DatabaseIdentifier.Value != "" ? Lit(o.DatabaseIdentifier.Value.ToLowerInvariant()) : "current_schema()";
+                    sb.Append("n := 0; FOR f IN SELECT p.oid FROM pg_proc p WHERE p.proname = ").Append(Lit(o.BaseIdentifier.Value.ToLowerInvariant()))
+                      .Append(" AND p.pronamespace = ").Append(schema).Append("::regnamespace LOOP EXECUTE 'DROP FUNCTION ' || f::regprocedure; n := n + 1; END LOOP; ");
+                    if (!d.IsIfExists)
+                        sb.Append("IF n = 0 THEN RAISE EXCEPTION USING ERRCODE = '42883', MESSAGE = ")
+                          .Append(Lit("Cannot drop the function '" + o.BaseIdentifier.Value + "', because it does not exist or you do not have permission.")).Append("; END IF; ");
+                }
+                return new PgStatement { Sql = sb.Append("END$tsql$").ToString() };
+            }
 
             PgStatement DropObjects(string kind, IList<SchemaObjectName> names, bool ifExists)
             {
