@@ -159,7 +159,8 @@ namespace SqlServerStandIn.Engine
                     throw new TsqlException(40000, "The SQL Server stand-in cannot run SELECT ... FOR XML.");
                 r.Sql = sb + Query(sel.QueryExpression, top, true);
                 r.ReturnsRows = true;
-                r.ColumnNames = top.Names;
+                // A * stands for columns not known here: PostgreSQL's names (the aliases as spelled) serve then.
+                r.ColumnNames = top.Names.Contains(null) ? null : top.Names;
                 return r;
             }
 
@@ -253,6 +254,7 @@ namespace SqlServerStandIn.Engine
                                     else if (se.ColumnName != null || !(se.Expression is ColumnReferenceExpression)) x += " AS " + Quote(name);
                                     if (top != null) top.Aliases[name] = name;
                                 }
+                                else if (spelled) x += " AS \"?column?\"";
                                 cols.Add(x);
                                 top?.Names.Add(name ?? "");
                                 break;
