@@ -324,6 +324,8 @@ namespace SqlServerStandIn.Engine
                 "schema_name", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
                 "is_member", "has_dbaccess", "permissions", "objectproperty", "columnproperty", "datefromparts", "square",
                 "sysdatetime", "getutcdate", "sysutcdatetime", "space", "replicate", "choose", "log", "log10",
+                "quotename", "fulltextserviceproperty", "error_line", "error_message", "error_number", "error_procedure", "error_severity",
+                "error_state", "type_id", "type_name",
             };
 
             string Func(FunctionCall f)

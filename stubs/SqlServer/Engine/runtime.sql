@@ -34,16 +34,17 @@ CREATE OR REPLACE FUNCTION tsql.num_text_add(numeric, text) RETURNS numeric LANG
 CREATE OR REPLACE FUNCTION tsql.ts_add_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 + $2 * interval ''1 day''';
 CREATE OR REPLACE FUNCTION tsql.ts_sub_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 - $2 * interval ''1 day''';
 
--- A string compared with a number is read as the number, as T-SQL converts it.
+-- A string compared with or reckoned with a number is read as the number, as T-SQL converts it.
 DO $$
 DECLARE t text[]; op text[];
 BEGIN
   FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num']] LOOP
-    FOREACH op SLICE 1 IN ARRAY ARRAY[['=', 'eq'], ['<>', 'ne'], ['<', 'lt'], ['>', 'gt'], ['<=', 'le'], ['>=', 'ge']] LOOP
-      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.text_%s_%s(text, %s) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS %L',
-        t[2], op[2], t[1], format('SELECT btrim($1)::%s %s $2', t[1], op[1]));
-      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_text_%s(%s, text) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS %L',
-        t[2], op[2], t[1], format('SELECT $1 %s btrim($2)::%s', op[1], t[1]));
+    FOREACH op SLICE 1 IN ARRAY ARRAY[['=', 'eq', 'boolean'], ['<>', 'ne', 'boolean'], ['<', 'lt', 'boolean'], ['>', 'gt', 'boolean'],
+                                      ['<=', 'le', 'boolean'], ['>=', 'ge', 'boolean'], ['-', 'sub', t[1]], ['*', 'mul', t[1]], ['/', 'div', t[1]]] LOOP
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.text_%s_%s(text, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], op[3], format('SELECT btrim($1)::%s %s $2', t[1], op[1]));
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_text_%s(%s, text) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], op[3], format('SELECT $1 %s btrim($2)::%s', op[1], t[1]));
       IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
                      AND oprleft = 'text'::regtype AND oprright = t[1]::regtype) THEN
         EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = text, RIGHTARG = %s, FUNCTION = tsql.text_%s_%s)', op[1], t[1], t[2], op[2]);
@@ -302,6 +303,14 @@ SELECT CASE WHEN $1 ~ '^\s*[-+]?\$?\s*([0-9][0-9,]*\.?[0-9]*|\.[0-9]+)([eEdD][-+
 $$;
 CREATE OR REPLACE FUNCTION tsql.isnumeric(numeric) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 IS NULL THEN 0 ELSE 1 END';
 
+CREATE OR REPLACE FUNCTION tsql.quotename(text, text DEFAULT '[') RETURNS text LANGUAGE sql IMMUTABLE AS $$
+SELECT CASE WHEN length($1) > 128 THEN NULL
+  WHEN $2 = '"' THEN '"' || replace($1, '"', '""') || '"'
+  WHEN $2 = '''' THEN '''' || replace($1, '''', '''''') || ''''
+  ELSE '[' || replace($1, ']', ']]') || ']' END
+$$;
+-- No full-text search here.
+CREATE OR REPLACE FUNCTION tsql.fulltextserviceproperty(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT 0';
 CREATE OR REPLACE FUNCTION tsql.space(integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat('' '', $1)';
 CREATE OR REPLACE FUNCTION tsql.replicate(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat($1, $2)';
 
