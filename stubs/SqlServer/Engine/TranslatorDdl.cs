@@ -261,8 +261,22 @@ namespace SqlServerStandIn.Engine
                 r.Sql = "DO $tsqlf$DECLARE f oid; BEGIN FOR f IN SELECT p.oid FROM pg_proc p WHERE p.proname = " + Lit(f.Name.BaseIdentifier.Value.ToLowerInvariant())
                     + " AND p.pronamespace = " + schema + "::regnamespace AND p.oid IS DISTINCT FROM to_regprocedure(" + signature + ") LOOP EXECUTE 'DROP FUNCTION ' || f::regprocedure; END LOOP; "
                     + "BEGIN " + r.Sql + "; EXCEPTION WHEN invalid_function_definition OR duplicate_function OR wrong_object_type THEN EXECUTE 'DROP FUNCTION ' || to_regprocedure(" + signature + "); "
-                    + r.Sql + "; END; END$tsqlf$";
+                    + r.Sql + "; END; " + AnyArguments(f, fs, name) + "END$tsqlf$";
                 return r;
+            }
+
+            /// <summary>
+            /// A scalar function whose parameters are all strings also takes numbers and dates, which T-SQL
+            /// converts: a second function of the name takes any values and passes them on as text.
+            /// </summary>
+            string AnyArguments(FunctionStatementBody f, FunctionScope fs, string name)
+            {
+                if (!(f.ReturnType is ScalarFunctionReturnType s) || f.Parameters.Count == 0
+                    || !f.Parameters.All(p => IsText(TypeOfReference(p.DataType, 1)))) return "";
+                string ret = PgTypeOf(TypeOfReference(s.DataType, 1));
+                var args = f.Parameters.Select((p, i) => "$" + (i + 1) + "::" + fs.Types[p.VariableName.Value]);
+                return "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", f.Parameters.Select(p => "anycompatible")) + ") RETURNS " + ret
+                    + " LANGUAGE sql AS $tsqlw$SELECT " + name + "(" + string.Join(", ", args) + ")$tsqlw$; ";
             }
 
             string FunctionBody(FunctionStatementBody f, FunctionScope fs, X x, PgStatement r, string head)
