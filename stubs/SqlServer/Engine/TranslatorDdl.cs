@@ -308,8 +308,25 @@ namespace SqlServerStandIn.Engine
                                 + "FROM pg_attribute WHERE attrelid = 'pg_temp.\"$tvf\"'::regclass AND attnum > 0; DROP VIEW pg_temp.\"$tvf\"; "
                                 + "EXECUTE " + Lit(head) + " || ' RETURNS TABLE (' || cols || ') LANGUAGE sql AS ' || quote_literal(" + Lit(query) + "); END$tsql$";
                         }
+                    case TableValuedFunctionReturnType tv:
+                        {
+                            // RETURNS @t TABLE (...): the rows gather in the temporary table "@t" and go out at RETURN.
+                            var body0 = tv.DeclareTableVariableBody;
+                            string table = Quote(body0.VariableName.Value);
+                            x.tableResult = table;
+                            var cols = new PgStatement();
+                            string columns = x.TableElements(body0.Definition, cols, false);
+                            string outs = string.Join(", ", body0.Definition.ColumnDefinitions.Select(c => Quote(c.ColumnIdentifier.Value) + " " + PgTypeOf(TypeOfReference(c.DataType, 1))));
+                            var decls = new List<string>();
+                            var body = new StringBuilder();
+                            x.Body(f.StatementList.Statements, fs, decls, body);
+                            return head + " RETURNS TABLE (" + outs + ") LANGUAGE plpgsql AS $tsql$#variable_conflict use_column\n"
+                                + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
+                                + "BEGIN CREATE TEMP TABLE IF NOT EXISTS " + table + " (" + columns + "); DELETE FROM " + table + "; " + body
+                                + "RETURN QUERY SELECT * FROM " + table + "; END$tsql$";
+                        }
                 }
-                throw new TsqlException(40000, "The SQL Server stand-in cannot make multi-statement table functions.");
+                throw new TsqlException(40000, "The SQL Server stand-in cannot make this function.");
             }
 
             static List<TSqlStatement> Flatten(IList<TSqlStatement> list)
@@ -322,6 +339,9 @@ namespace SqlServerStandIn.Engine
                 }
                 return all;
             }
+
+            /// <summary>In a table function's body: the table its rows gather in.</summary>
+            string tableResult;
 
             /// <summary>A T-SQL function body as PL/pgSQL statements; its DECLAREs go to decls.</summary>
             void Body(IList<TSqlStatement> list, FunctionScope fs, List<string> decls, StringBuilder sb)
@@ -362,7 +382,10 @@ namespace SqlServerStandIn.Engine
                         return;
                     case BreakStatement _: sb.Append("EXIT; "); return;
                     case ContinueStatement _: sb.Append("CONTINUE; "); return;
-                    case ReturnStatement r: sb.Append("RETURN ").Append(r.Expression != null ? Expr(r.Expression) : "NULL").Append("; "); return;
+                    case ReturnStatement r:
+                        if (tableResult != null) sb.Append("RETURN QUERY SELECT * FROM ").Append(tableResult).Append("; RETURN; ");
+                        else sb.Append("RETURN ").Append(r.Expression != null ? Expr(r.Expression) : "NULL").Append("; ");
+                        return;
                     case SelectStatement sel when FirstSpec(sel.QueryExpression)?.SelectElements.Any(e => e is SelectSetVariable) == true:
                         {
                             // SELECT @a = x ...: the last row wins and no row leaves the variables as they were.

@@ -328,6 +328,7 @@ CREATE OR REPLACE FUNCTION tsql.round(integer, integer, integer DEFAULT 0) RETUR
   'SELECT (CASE WHEN coalesce($3, 0) = 0 THEN round($1::numeric, $2) ELSE trunc($1::numeric, $2) END)::integer';
 CREATE OR REPLACE FUNCTION tsql.round(bigint, integer, integer DEFAULT 0) RETURNS bigint LANGUAGE sql IMMUTABLE AS
   'SELECT (CASE WHEN coalesce($3, 0) = 0 THEN round($1::numeric, $2) ELSE trunc($1::numeric, $2) END)::bigint';
+CREATE OR REPLACE FUNCTION tsql.choose(integer, VARIADIC anycompatiblearray) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT $2[$1]';
 CREATE OR REPLACE FUNCTION tsql.square(double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT $1 * $1';
 CREATE OR REPLACE FUNCTION tsql.log(double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT ln($1)';
 CREATE OR REPLACE FUNCTION tsql.log(double precision, double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT ln($1) / ln($2)';
