@@ -253,6 +253,34 @@ namespace SqlServerStandIn.Engine
                 }
                 string name = FunctionName(f.Name);
                 string head = "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", pars) + ")";
+                r.Sql = FunctionBody(f, fs, x, r, head);
+                // T-SQL has one function of a name: others of that name go, and one whose result or
+                // parameter names changed is made anew.
+                string schema = f.Name.DatabaseIdentifier != null && f.Name.DatabaseIdentifier.Value != "" ? Lit(f.Name.DatabaseIdentifier.Value.ToLowerInvariant()) : "current_schema()";
+                string signature = "quote_ident(" + schema + ") || " + Lit("." + Quote(f.Name.BaseIdentifier.Value) + "(" + string.Join(", ", f.Parameters.Select(p => fs.Types[p.VariableName.Value])) + ")");
+                r.Sql = "DO $tsqlf$DECLARE f oid; BEGIN FOR f IN SELECT p.oid FROM pg_proc p WHERE p.proname = " + Lit(f.Name.BaseIdentifier.Value.ToLowerInvariant())
+                    + " AND p.pronamespace = " + schema + "::regnamespace AND p.oid IS DISTINCT FROM to_regprocedure(" + signature + ") LOOP EXECUTE 'DROP FUNCTION ' || f::regprocedure; END LOOP; "
+                    + "BEGIN " + r.Sql + "; EXCEPTION WHEN invalid_function_definition OR duplicate_function OR wrong_object_type THEN EXECUTE 'DROP FUNCTION ' || to_regprocedure(" + signature + "); "
+                    + r.Sql + "; END; " + AnyArguments(f, fs, name) + "END$tsqlf$";
+                return r;
+            }
+
+            /// <summary>
+            /// A scalar function whose parameters are all strings also takes numbers and dates, which T-SQL
+            /// converts: a second function of the name takes any values and passes them on as text.
+            /// </summary>
+            string AnyArguments(FunctionStatementBody f, FunctionScope fs, string name)
+            {
+                if (!(f.ReturnType is ScalarFunctionReturnType s) || f.Parameters.Count == 0
+                    || !f.Parameters.All(p => IsText(TypeOfReference(p.DataType, 1)))) return "";
+                string ret = PgTypeOf(TypeOfReference(s.DataType, 1));
+                var args = f.Parameters.Select((p, i) => "$" + (i + 1) + "::" + fs.Types[p.VariableName.Value]);
+                return "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", f.Parameters.Select(p => "anycompatible")) + ") RETURNS " + ret
+                    + " LANGUAGE sql AS $tsqlw$SELECT " + name + "(" + string.Join(", ", args) + ")$tsqlw$; ";
+            }
+
+            string FunctionBody(FunctionStatementBody f, FunctionScope fs, X x, PgStatement r, string head)
+            {
                 switch (f.ReturnType)
                 {
                     case ScalarFunctionReturnType s:
@@ -261,15 +289,13 @@ namespace SqlServerStandIn.Engine
                             var stmts = Flatten(f.StatementList.Statements);
                             if (stmts.Count == 1 && stmts[0] is ReturnStatement rs)
                             {
-                                r.Sql = head + " RETURNS " + ret + " LANGUAGE sql AS $tsql$SELECT (" + x.Expr(rs.Expression) + ")::" + ret + "$tsql$";
-                                return r;
+                                return head + " RETURNS " + ret + " LANGUAGE sql AS $tsql$SELECT (" + x.Expr(rs.Expression) + ")::" + ret + "$tsql$";
                             }
                             var decls = new List<string>();
                             var body = new StringBuilder();
                             x.Body(f.StatementList.Statements, fs, decls, body);
-                            r.Sql = head + " RETURNS " + ret + " LANGUAGE plpgsql AS $tsql$" + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
+                            return head + " RETURNS " + ret + " LANGUAGE plpgsql AS $tsql$" + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
                                 + "BEGIN " + body + "END$tsql$";
-                            return r;
                         }
                     case SelectFunctionReturnType t:
                         {
@@ -277,14 +303,30 @@ namespace SqlServerStandIn.Engine
                             string query = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
                             fs.Nulls = true;
                             string probe = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
-                            r.Sql = "DO $tsql$DECLARE cols text; BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
+                            return "DO $tsql$DECLARE cols text; BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
                                 + "SELECT string_agg(quote_ident(attname) || ' ' || format_type(atttypid, atttypmod), ', ' ORDER BY attnum) INTO cols "
                                 + "FROM pg_attribute WHERE attrelid = 'pg_temp.\"$tvf\"'::regclass AND attnum > 0; DROP VIEW pg_temp.\"$tvf\"; "
                                 + "EXECUTE " + Lit(head) + " || ' RETURNS TABLE (' || cols || ') LANGUAGE sql AS ' || quote_literal(" + Lit(query) + "); END$tsql$";
-                            return r;
+                        }
+                    case TableValuedFunctionReturnType tv:
+                        {
+                            // RETURNS @t TABLE (...): the rows gather in the temporary table "@t" and go out at RETURN.
+                            var body0 = tv.DeclareTableVariableBody;
+                            string table = Quote(body0.VariableName.Value);
+                            x.tableResult = table;
+                            var cols = new PgStatement();
+                            string columns = x.TableElements(body0.Definition, cols, false);
+                            string outs = string.Join(", ", body0.Definition.ColumnDefinitions.Select(c => Quote(c.ColumnIdentifier.Value) + " " + PgTypeOf(TypeOfReference(c.DataType, 1))));
+                            var decls = new List<string>();
+                            var body = new StringBuilder();
+                            x.Body(f.StatementList.Statements, fs, decls, body);
+                            return head + " RETURNS TABLE (" + outs + ") LANGUAGE plpgsql AS $tsql$#variable_conflict use_column\n"
+                                + (decls.Count > 0 ? "DECLARE " + string.Concat(decls.Select(d => d + "; ")) : "")
+                                + "BEGIN CREATE TEMP TABLE IF NOT EXISTS " + table + " (" + columns + "); DELETE FROM " + table + "; " + body
+                                + "RETURN QUERY SELECT * FROM " + table + "; END$tsql$";
                         }
                 }
-                throw new TsqlException(40000, "The SQL Server stand-in cannot make multi-statement table functions.");
+                throw new TsqlException(40000, "The SQL Server stand-in cannot make this function.");
             }
 
             static List<TSqlStatement> Flatten(IList<TSqlStatement> list)
@@ -297,6 +339,9 @@ namespace SqlServerStandIn.Engine
                 }
                 return all;
             }
+
+            /// <summary>In a table function's body: the table its rows gather in.</summary>
+            string tableResult;
 
             /// <summary>A T-SQL function body as PL/pgSQL statements; its DECLAREs go to decls.</summary>
             void Body(IList<TSqlStatement> list, FunctionScope fs, List<string> decls, StringBuilder sb)
@@ -337,7 +382,10 @@ namespace SqlServerStandIn.Engine
                         return;
                     case BreakStatement _: sb.Append("EXIT; "); return;
                     case ContinueStatement _: sb.Append("CONTINUE; "); return;
-                    case ReturnStatement r: sb.Append("RETURN ").Append(r.Expression != null ? Expr(r.Expression) : "NULL").Append("; "); return;
+                    case ReturnStatement r:
+                        if (tableResult != null) sb.Append("RETURN QUERY SELECT * FROM ").Append(tableResult).Append("; RETURN; ");
+                        else sb.Append("RETURN ").Append(r.Expression != null ? Expr(r.Expression) : "NULL").Append("; ");
+                        return;
                     case SelectStatement sel when FirstSpec(sel.QueryExpression)?.SelectElements.Any(e => e is SelectSetVariable) == true:
                         {
                             // SELECT @a = x ...: the last row wins and no row leaves the variables as they were.
