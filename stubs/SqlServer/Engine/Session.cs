@@ -58,6 +58,10 @@ namespace SqlServerStandIn.Engine
             {
                 Report(e, sink);
             }
+            catch (Exception e)
+            {
+                sink.Error(50000, 1, 16, e.Message, "", 1);
+            }
             finally
             {
                 DropTableVariables(frame);
@@ -94,6 +98,10 @@ namespace SqlServerStandIn.Engine
             catch (TsqlException e)
             {
                 Report(e, sink);
+            }
+            catch (Exception e)
+            {
+                sink.Error(50000, 1, 16, e.Message, "", 1);
             }
             finally
             {

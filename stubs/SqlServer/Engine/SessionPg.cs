@@ -376,7 +376,7 @@ namespace SqlServerStandIn.Engine
                         + " constraint '" + key + "'. Cannot insert duplicate key in object 'dbo." + Spelled(e.TableName) + "'."
                         + (m.Success ? " The duplicate key value is (" + m.Groups[1].Value + ")." : ""), 14);
                 case "23502":
-                    return new TsqlException(515, "Cannot insert the value NULL into column '" + e.ColumnName + "', table '" + Database + ".dbo." + Spelled(e.TableName)
+                    return new TsqlException(515, "Cannot insert the value NULL into column '" + Spelled(e.TableName + "." + e.ColumnName, e.ColumnName) + "', table '" + Database + ".dbo." + Spelled(e.TableName)
                         + "'; column does not allow nulls. INSERT fails.");
                 case "23503":
                     return new TsqlException(547, "The statement conflicted with the FOREIGN KEY constraint \"" + e.ConstraintName + "\". The conflict occurred in table \"dbo."
@@ -409,10 +409,11 @@ namespace SqlServerStandIn.Engine
             }
         }
 
-        string Spelled(string name)
+        string Spelled(string name, string otherwise = null)
         {
             if (name == null) return "";
-            return server.Spellings.TryGetValue(name, out string spelled) ? spelled : name;
+            if (server.Spellings.TryGetValue(name, out string spelled)) return spelled;
+            return otherwise != null ? Spelled(otherwise) : name;
         }
 
         // --- identity

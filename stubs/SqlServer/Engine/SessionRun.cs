@@ -88,7 +88,14 @@ namespace SqlServerStandIn.Engine
         {
             try
             {
-                return RunStatement(statement, sink);
+                try
+                {
+                    return RunStatement(statement, sink);
+                }
+                catch (Exception e) when (!(e is TsqlException))
+                {
+                    throw new TsqlException(50000, e.Message);
+                }
             }
             catch (TsqlException e)
             {
