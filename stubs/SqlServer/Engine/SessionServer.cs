@@ -282,6 +282,7 @@ namespace SqlServerStandIn.Engine
                 }
             }
             string existing = DatabaseSpelling(name);
+            bool current = existing != null && existing.ToLowerInvariant() == Schema;
             if (existing != null)
             {
                 if (!replace && !existing.Equals(header.Name, StringComparison.OrdinalIgnoreCase))
@@ -292,6 +293,7 @@ namespace SqlServerStandIn.Engine
                 DropDatabase(existing, false);
             }
             RestoreFile(existing ?? name, path, data ?? Path.Combine(server.DataFolder, name + ".mdf"), log ?? Path.Combine(server.DataFolder, name + "_log.ldf"));
+            if (current) SetDatabase(existing, null);
         }
 
         BackupHeader ReadHeader(string path)
@@ -340,7 +342,6 @@ namespace SqlServerStandIn.Engine
             foreach (string[] p in header.Procedures ?? new List<string[]>())
                 Query("INSERT INTO tsql.procedures (schema, name, spelled, definition) VALUES ($1, $2, $3, $4) ON CONFLICT (schema, name) DO NOTHING",
                     schema, p[0].ToLowerInvariant(), p[0], p[1]);
-            if (Schema == schema) SetDatabase(name, null);
         }
 
         bool SchemaExists(string schema)
