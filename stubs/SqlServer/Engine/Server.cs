@@ -19,6 +19,9 @@ namespace SqlServerStandIn.Engine
         /// <summary>How the tables and columns were spelled (tsql.spellings), lower case to as written.</summary>
         internal readonly ConcurrentDictionary<string, string> Spellings = new ConcurrentDictionary<string, string>();
 
+        /// <summary>Table names by OID, for the spellings of a result's columns.</summary>
+        internal readonly ConcurrentDictionary<uint, string> TableNames = new ConcurrentDictionary<uint, string>();
+
         int lastSpid = 50;
 
         internal string ConnectionString(string database)

@@ -241,8 +241,11 @@ namespace SqlServerStandIn.Engine
                 Pg(() =>
                 {
                     using (var cmd = Command(st.Sql, scope))
-                    using (var reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
-                        sink.ResultSet(Columns(reader, st, new List<object[]>()));
+                    {
+                        System.Collections.ObjectModel.ReadOnlyCollection<Npgsql.Schema.NpgsqlDbColumn> schema;
+                        using (var reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly)) schema = reader.GetColumnSchema();
+                        sink.ResultSet(Columns(schema, st, new List<object[]>()));
+                    }
                     return 0;
                 });
                 sink.Done(noCount ? (long?)null : 0, frame.InProc);
@@ -267,7 +270,9 @@ namespace SqlServerStandIn.Engine
                     }
                     if (toClient && sink != null)
                     {
-                        List<ResultColumn> columns = Columns(reader, st, rows);
+                        var schema = reader.GetColumnSchema();
+                        reader.Close();
+                        List<ResultColumn> columns = Columns(schema, st, rows);
                         sink.ResultSet(columns);
                         foreach (object[] row in rows) sink.Row(Fit(row, columns));
                     }
@@ -305,9 +310,9 @@ namespace SqlServerStandIn.Engine
             }
         }
 
-        List<ResultColumn> Columns(NpgsqlDataReader reader, PgStatement st, List<object[]> rows)
+        /// <summary>The result's columns; call it with no reader open (a table seen for the first time is looked up).</summary>
+        List<ResultColumn> Columns(IReadOnlyList<Npgsql.Schema.NpgsqlDbColumn> schema, PgStatement st, List<object[]> rows)
         {
-            var schema = reader.GetColumnSchema();
             var columns = new List<ResultColumn>();
             for (int i = 0; i < schema.Count; i++)
             {
@@ -316,12 +321,26 @@ namespace SqlServerStandIn.Engine
                 if (name == null)
                 {
                     name = c.ColumnName ?? "";
+                    string spelled;
                     if (name == "?column?") name = "";
-                    else if (server.Spellings.TryGetValue(name, out string spelled)) name = spelled;
+                    else if (c.TableOID != 0 && server.Spellings.TryGetValue(TableName(c.TableOID) + "." + name, out spelled)) name = spelled;
+                    else if (server.Spellings.TryGetValue(name, out spelled)) name = spelled;
                 }
                 columns.Add(new ResultColumn { Name = name, Type = ResultType(c, rows, i), Nullable = c.AllowDBNull != false });
             }
             return columns;
+        }
+
+        /// <summary>A table's name (lower case) by its OID, for the spellings of its columns.</summary>
+        string TableName(uint oid)
+        {
+            if (server.TableNames.TryGetValue(oid, out string name)) return name;
+            using (var cmd = new NpgsqlCommand("SELECT relname::text FROM pg_class WHERE oid = $1", conn))
+            {
+                cmd.Parameters.Add(new NpgsqlParameter { NpgsqlDbType = NpgsqlDbType.Oid, Value = oid });
+                name = cmd.ExecuteScalar() as string ?? "";
+            }
+            return server.TableNames[oid] = name;
         }
 
         static SqlType ResultType(Npgsql.Schema.NpgsqlDbColumn c, List<object[]> rows, int index)
