@@ -23,6 +23,13 @@ CREATE OR REPLACE FUNCTION tsql.int_bool_ge(integer, boolean) RETURNS boolean LA
 CREATE OR REPLACE FUNCTION tsql.bool_and(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 AND $2';
 CREATE OR REPLACE FUNCTION tsql.bool_or(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 OR $2';
 CREATE OR REPLACE FUNCTION tsql.bool_xor(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 <> $2';
+CREATE OR REPLACE FUNCTION tsql.bool_not(boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT NOT $1';
+DO $$
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '~' AND oprnamespace = 'tsql'::regnamespace AND oprright = 'boolean'::regtype) THEN
+    CREATE OPERATOR tsql.~ (RIGHTARG = boolean, FUNCTION = tsql.bool_not);
+  END IF;
+END $$;
 
 -- String +, and + between a string and a number (T-SQL converts the string to the number).
 CREATE OR REPLACE FUNCTION tsql.text_add(text, text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 || $2';
@@ -206,6 +213,7 @@ SELECT CASE $1
 $$;
 CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
   $$SELECT tsql.dateadd($1, $2, timestamp '1900-01-01' + $3 * interval '1 day')$$;
+CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, text) RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT tsql.dateadd($1, $2, btrim($3)::timestamp)';
 CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, date) RETURNS date LANGUAGE sql IMMUTABLE AS 'SELECT tsql.dateadd($1, $2, $3::timestamp)::date';
 
 CREATE OR REPLACE FUNCTION tsql.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
