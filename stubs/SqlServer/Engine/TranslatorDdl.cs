@@ -303,10 +303,18 @@ namespace SqlServerStandIn.Engine
                             string query = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
                             fs.Nulls = true;
                             string probe = x.Ctes(t.SelectStatement.WithCtesAndXmlNamespaces) + x.Query(t.SelectStatement.QueryExpression, null, false);
-                            return "DO $tsql$DECLARE cols text; BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
+                            // Before its tables exist the columns are text (T-SQL compares and reckons text with numbers and dates).
+                            var spec = FirstSpec(t.SelectStatement.QueryExpression);
+                            var names = spec.SelectElements.Select(e => e is SelectScalarExpression se ? se.ColumnName?.Value
+                                ?? (se.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value : null).ToList();
+                            string fallback = names.Any(n => n == null) ? "RAISE;"
+                                : "cols := " + Lit(string.Join(", ", names.Select(n => Quote(n) + " text"))) + "; body := "
+                                  + Lit("SELECT " + string.Join(", ", names.Select(n => "\"$q\"." + Quote(n) + "::text")) + " FROM (" + query + ") AS \"$q\"") + ";";
+                            return "DO $tsql$DECLARE cols text; body text := " + Lit(query) + "; BEGIN BEGIN DROP VIEW IF EXISTS pg_temp.\"$tvf\"; CREATE TEMP VIEW \"$tvf\" AS " + probe + "; "
                                 + "SELECT string_agg(quote_ident(attname) || ' ' || format_type(atttypid, atttypmod), ', ' ORDER BY attnum) INTO cols "
                                 + "FROM pg_attribute WHERE attrelid = 'pg_temp.\"$tvf\"'::regclass AND attnum > 0; DROP VIEW pg_temp.\"$tvf\"; "
-                                + "EXECUTE " + Lit(head) + " || ' RETURNS TABLE (' || cols || ') LANGUAGE sql AS ' || quote_literal(" + Lit(query) + "); END$tsql$";
+                                + "EXCEPTION WHEN undefined_table OR undefined_column OR undefined_function THEN " + fallback + " END; "
+                                + "EXECUTE " + Lit(head) + " || ' RETURNS TABLE (' || cols || ') LANGUAGE sql AS ' || quote_literal(body); END$tsql$";
                         }
                     case TableValuedFunctionReturnType tv:
                         {
