@@ -201,7 +201,6 @@ namespace SqlServerStandIn.Engine
                 var r = new PgStatement();
                 Spell(r, v.SchemaObjectName.BaseIdentifier);
                 var top = new TopNames();
-                persist = true;
                 string query = Ctes(v.SelectStatement.WithCtesAndXmlNamespaces) + Query(v.SelectStatement.QueryExpression, top, false);
                 foreach (var n in top.Names) if (!string.IsNullOrEmpty(n)) r.Spellings[n.ToLowerInvariant()] = n;
                 foreach (var c in v.Columns) Spell(r, c);
@@ -244,7 +243,7 @@ namespace SqlServerStandIn.Engine
                 var r = new PgStatement();
                 Spell(r, f.Name.BaseIdentifier);
                 var fs = new FunctionScope(S);
-                var x = new X(fs) { persist = true };
+                var x = new X(fs);
                 var pars = new List<string>();
                 foreach (var p in f.Parameters)
                 {

@@ -122,19 +122,8 @@ namespace SqlServerStandIn.Engine
             PgStatement Change(string verb, List<AssignmentSetClause> sets, string fromWord, WithCtesAndXmlNamespaces with, TableReference target, FromClause from,
                 WhereClause where, TopRowFilter top, OutputClause outputClause)
             {
-                var scope = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-                string ctes = Ctes(with);
-                if (from != null) foreach (var t in from.TableReferences) Derived(t, scope);
-                scopes.Add(scope);
-                try { return ChangeText(verb, sets, fromWord, ctes, target, from, where, top, outputClause); }
-                finally { scopes.RemoveAt(scopes.Count - 1); }
-            }
-
-            PgStatement ChangeText(string verb, List<AssignmentSetClause> sets, string fromWord, string ctes, TableReference target, FromClause from,
-                WhereClause where, TopRowFilter top, OutputClause outputClause)
-            {
                 var r = new PgStatement();
-                var sb = new StringBuilder(ctes);
+                var sb = new StringBuilder(Ctes(with));
                 var conds = new List<string>();
                 if (where?.SearchCondition != null) conds.Add(Cond(where.SearchCondition));
                 else if (where?.Cursor != null) throw new TsqlException(40000, "The SQL Server stand-in has no cursors.");
@@ -260,9 +249,6 @@ namespace SqlServerStandIn.Engine
             {
                 var spec = m.MergeSpecification;
                 var sb = new StringBuilder(Ctes(m.WithCtesAndXmlNamespaces));
-                var scope = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-                Derived(spec.TableReference, scope);
-                scopes.Add(scope);
                 sb.Append("MERGE INTO ").Append(TargetTable(spec.Target, out _, out _));
                 if (spec.TableAlias != null) sb.Append(" AS ").Append(Quote(spec.TableAlias.Value));
                 else if (spec.Target is NamedTableReference nt && nt.Alias != null) sb.Append(" AS ").Append(Quote(nt.Alias.Value));
@@ -288,7 +274,6 @@ namespace SqlServerStandIn.Engine
                             break;
                     }
                 }
-                scopes.RemoveAt(scopes.Count - 1);
                 return new PgStatement { Sql = sb.ToString() };
             }
         }

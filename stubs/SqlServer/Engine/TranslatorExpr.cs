@@ -76,7 +76,6 @@ namespace SqlServerStandIn.Engine
                 if (c.MultiPartIdentifier == null)
                     throw new TsqlException(207, "Invalid column name '" + c.ColumnType + "'.");
                 var ids = c.MultiPartIdentifier.Identifiers;
-                if (!output && (ids.Count == 1 || ids.Count == 2) && DerivedColumn(ids) is string derived) return derived;
                 string col = Quote(ids[ids.Count - 1].Value);
                 if (ids.Count == 1) return col;
                 if (output && ids.Count == 2 && (ids[0].Value.Equals("inserted", StringComparison.OrdinalIgnoreCase) || ids[0].Value.Equals("deleted", StringComparison.OrdinalIgnoreCase)))

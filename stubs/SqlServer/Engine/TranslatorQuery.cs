@@ -123,7 +123,6 @@ namespace SqlServerStandIn.Engine
                 var r = new PgStatement();
                 var top = new TopNames();
                 var sb = new StringBuilder();
-                persist = sel.Into != null;
                 sb.Append(Ctes(sel.WithCtesAndXmlNamespaces));
                 bool assign = FirstSpec(sel.QueryExpression)?.SelectElements.Any(e => e is SelectSetVariable) == true;
                 if (sel.Into != null)
@@ -184,9 +183,10 @@ namespace SqlServerStandIn.Engine
                 if (with == null || with.CommonTableExpressions.Count == 0) return "";
                 var parts = new List<string>();
                 foreach (var c in with.CommonTableExpressions)
-                    cteNames[c.ExpressionName.Value] = Known(c.QueryExpression, c.Columns);
-                foreach (var c in with.CommonTableExpressions)
-                    parts.Add(Quote(c.ExpressionName.Value) + SpelledList(c.Columns) + " AS (" + Query(c.QueryExpression, new TopNames(), c.Columns.Count == 0 && !persist) + ")");
+                {
+                    string cols = c.Columns.Count > 0 ? " (" + string.Join(", ", c.Columns.Select(i => Quote(i.Value))) + ")" : "";
+                    parts.Add(Quote(c.ExpressionName.Value) + cols + " AS (" + Query(c.QueryExpression, null, false) + ")");
+                }
                 return "WITH RECURSIVE " + string.Join(", ", parts) + " ";
             }
 
@@ -230,98 +230,6 @@ namespace SqlServerStandIn.Engine
             }
 
             string Spec(QuerySpecification s, TopNames top, bool spelled)
-            {
-                var scope = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-                if (s.FromClause != null) foreach (var t in s.FromClause.TableReferences) Derived(t, scope);
-                scopes.Add(scope);
-                try { return SpecText(s, top, spelled); }
-                finally { scopes.RemoveAt(scopes.Count - 1); }
-            }
-
-            // Derived tables and CTEs name their columns as the query spells them (so SELECT * over them gives
-            // those names); references to them are written the same way.
-
-            /// <summary>Per query level: the derived tables and CTEs in its FROM, by alias, with their known columns.</summary>
-            readonly List<Dictionary<string, Dictionary<string, string>>> scopes = new List<Dictionary<string, Dictionary<string, string>>>();
-            readonly Dictionary<string, Dictionary<string, string>> cteNames = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-
-            /// <summary>The columns a derived query names (its * columns are PostgreSQL's own names).</summary>
-            static Dictionary<string, string> Known(QueryExpression q, IList<Identifier> columns)
-            {
-                var names = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                if (columns != null && columns.Count > 0)
-                {
-                    foreach (var c in columns) if (!names.ContainsKey(c.Value)) names[c.Value] = c.Value;
-                    return names;
-                }
-                var spec = FirstSpec(q);
-                if (spec == null) return names;
-                foreach (var e in spec.SelectElements)
-                {
-                    if (!(e is SelectScalarExpression se)) continue;
-                    string n = se.ColumnName?.Value;
-                    if (n == null && se.Expression is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
-                        n = cr.MultiPartIdentifier.Identifiers.Last().Value;
-                    if (n != null && !names.ContainsKey(n)) names[n] = n;
-                }
-                return names;
-            }
-
-            /// <summary>
-            /// True for what outlives the statement (a view, SELECT INTO, a table function): its columns, * ones
-            /// too, are lower case as other statements name them, so derived tables keep lower-case names.
-            /// </summary>
-            bool persist;
-
-            void Derived(TableReference t, Dictionary<string, Dictionary<string, string>> scope)
-            {
-                if (persist) return;
-                switch (t)
-                {
-                    case QueryDerivedTable d when d.Alias != null:
-                        scope[d.Alias.Value] = Known(d.QueryExpression, d.Columns);
-                        break;
-                    case NamedTableReference n when n.SchemaObject.SchemaIdentifier == null && n.SchemaObject.DatabaseIdentifier == null
-                                                    && cteNames.TryGetValue(n.SchemaObject.BaseIdentifier.Value, out var cte):
-                        scope[n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value] = cte;
-                        break;
-                    case JoinTableReference j: Derived(j.FirstTableReference, scope); Derived(j.SecondTableReference, scope); break;
-                    case JoinParenthesisTableReference p: Derived(p.Join, scope); break;
-                }
-            }
-
-            /// <summary>A column of a derived table or CTE as spelled, or null.</summary>
-            string DerivedColumn(IList<Identifier> ids)
-            {
-                if (scopes.Count == 0) return null;
-                string col = ids[ids.Count - 1].Value;
-                if (ids.Count == 2)
-                {
-                    for (int i = scopes.Count - 1; i >= 0; i--)
-                        if (scopes[i].TryGetValue(ids[0].Value, out var known))
-                            return known.TryGetValue(col, out string sp) ? Quote(ids[0].Value) + "." + Spelled(sp) : null;
-                    return null;
-                }
-                if (ids.Count != 1) return null;
-                string found = null;
-                foreach (var known in scopes[scopes.Count - 1].Values)
-                    if (known.TryGetValue(col, out string sp))
-                    {
-                        if (found != null) return null;
-                        found = Spelled(sp);
-                    }
-                return found;
-            }
-
-            static string Spelled(string name) { return "\"" + name.Replace("\"", "\"\"") + "\""; }
-
-            string SpelledList(IList<Identifier> cols)
-            {
-                if (persist) return ColumnList(cols);
-                return cols == null || cols.Count == 0 ? "" : " (" + string.Join(", ", cols.Select(c => Spelled(c.Value))) + ")";
-            }
-
-            string SpecText(QuerySpecification s, TopNames top, bool spelled)
             {
                 var sb = new StringBuilder("SELECT ");
                 if (s.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
@@ -448,7 +356,7 @@ namespace SqlServerStandIn.Engine
                     case NamedTableReference n:
                         return Table(n.SchemaObject) + Alias(n.Alias);
                     case QueryDerivedTable d:
-                        return "(" + Query(d.QueryExpression, new TopNames(), d.Columns.Count == 0 && !persist) + ")" + Alias(d.Alias) + SpelledList(d.Columns);
+                        return "(" + Query(d.QueryExpression, null, false) + ")" + Alias(d.Alias) + ColumnList(d.Columns);
                     case QualifiedJoin j:
                         {
                             string kind = j.QualifiedJoinType == QualifiedJoinType.Inner ? "JOIN"
