@@ -22,6 +22,23 @@ namespace SqlServerStandIn.Engine
             public Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         }
 
+        /// <summary>
+        /// The column names that derived tables and CTEs give (lower case in PostgreSQL) as spelled, for a
+        /// SELECT * over them: the session names result columns by the spellings.
+        /// </summary>
+        sealed class AliasSpellings : TSqlFragmentVisitor
+        {
+            readonly Dictionary<string, string> spellings;
+            public AliasSpellings(Dictionary<string, string> spellings) { this.spellings = spellings; }
+            void Add(string name)
+            {
+                if (name != null && name != name.ToLowerInvariant()) spellings[name.ToLowerInvariant()] = name;
+            }
+            public override void Visit(SelectScalarExpression node) { Add(node.ColumnName?.Value); }
+            public override void Visit(CommonTableExpression node) { foreach (var c in node.Columns) Add(c.Value); }
+            public override void Visit(QueryDerivedTable node) { foreach (var c in node.Columns) Add(c.Value); }
+        }
+
         sealed partial class X
         {
             readonly ITranslationScope S;
@@ -161,6 +178,7 @@ namespace SqlServerStandIn.Engine
                 r.ReturnsRows = true;
                 // A * stands for columns not known here: PostgreSQL's names (the aliases as spelled) serve then.
                 r.ColumnNames = top.Names.Contains(null) ? null : top.Names;
+                if (r.ColumnNames == null) sel.Accept(new AliasSpellings(r.Spellings));
                 return r;
             }
 
