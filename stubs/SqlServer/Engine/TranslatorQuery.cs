@@ -263,13 +263,15 @@ namespace SqlServerStandIn.Engine
                         case SelectScalarExpression se:
                             {
                                 string name = se.ColumnName?.Value;
-                                if (name == null && se.Expression is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
+                                var bare = se.Expression;
+                                while (bare is ParenthesisExpression pe) bare = pe.Expression;
+                                if (name == null && bare is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
                                     name = cr.MultiPartIdentifier.Identifiers.Last().Value;
                                 string x = Expr(se.Expression);
                                 if (name != null)
                                 {
                                     if (spelled) x += " AS \"" + name.Replace("\"", "\"\"") + "\"";
-                                    else if (se.ColumnName != null || !(se.Expression is ColumnReferenceExpression)) x += " AS " + Quote(name);
+                                    else if (se.ColumnName != null || !(bare is ColumnReferenceExpression)) x += " AS " + Quote(name);
                                     if (top != null) top.Aliases[name] = name;
                                 }
                                 else if (spelled) x += " AS \"?column?\"";
