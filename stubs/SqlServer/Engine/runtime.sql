@@ -8,6 +8,21 @@ UPDATE pg_cast SET castcontext = 'a'
  WHERE (castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype)
     OR (castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype);
 
+-- A string stored into a number, date, bit or uniqueidentifier column (or variable) is converted, as
+-- T-SQL does; these casts act in assignments only, so operators and functions resolve as before.
+DO $$
+DECLARE s text; t text;
+BEGIN
+  FOREACH s IN ARRAY ARRAY['text', 'character varying', 'character'] LOOP
+    FOREACH t IN ARRAY ARRAY['timestamp without time zone', 'date', 'time without time zone', 'integer', 'bigint', 'smallint',
+                             'numeric', 'double precision', 'real', 'boolean', 'uuid'] LOOP
+      IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = s::regtype AND casttarget = t::regtype) THEN
+        EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', s, t);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
 CREATE OR REPLACE FUNCTION tsql.bool_int_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer = $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_ne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer <> $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_lt(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer < $2';
