@@ -8,6 +8,21 @@ UPDATE pg_cast SET castcontext = 'a'
  WHERE (castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype)
     OR (castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype);
 
+-- A string stored into a number, date, bit or uniqueidentifier column (or variable) is converted, as
+-- T-SQL does; these casts act in assignments only, so operators and functions resolve as before.
+DO $$
+DECLARE s text; t text;
+BEGIN
+  FOREACH s IN ARRAY ARRAY['text', 'character varying', 'character'] LOOP
+    FOREACH t IN ARRAY ARRAY['timestamp without time zone', 'date', 'time without time zone', 'integer', 'bigint', 'smallint',
+                             'numeric', 'double precision', 'real', 'boolean', 'uuid'] LOOP
+      IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = s::regtype AND casttarget = t::regtype) THEN
+        EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', s, t);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
 CREATE OR REPLACE FUNCTION tsql.bool_int_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer = $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_ne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer <> $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_lt(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer < $2';
@@ -23,6 +38,13 @@ CREATE OR REPLACE FUNCTION tsql.int_bool_ge(integer, boolean) RETURNS boolean LA
 CREATE OR REPLACE FUNCTION tsql.bool_and(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 AND $2';
 CREATE OR REPLACE FUNCTION tsql.bool_or(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 OR $2';
 CREATE OR REPLACE FUNCTION tsql.bool_xor(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 <> $2';
+CREATE OR REPLACE FUNCTION tsql.bool_not(boolean) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT NOT $1';
+DO $$
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '~' AND oprnamespace = 'tsql'::regnamespace AND oprright = 'boolean'::regtype) THEN
+    CREATE OPERATOR tsql.~ (RIGHTARG = boolean, FUNCTION = tsql.bool_not);
+  END IF;
+END $$;
 
 -- String +, and + between a string and a number (T-SQL converts the string to the number).
 CREATE OR REPLACE FUNCTION tsql.text_add(text, text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 || $2';
@@ -34,13 +56,14 @@ CREATE OR REPLACE FUNCTION tsql.num_text_add(numeric, text) RETURNS numeric LANG
 CREATE OR REPLACE FUNCTION tsql.ts_add_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 + $2 * interval ''1 day''';
 CREATE OR REPLACE FUNCTION tsql.ts_sub_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 - $2 * interval ''1 day''';
 
--- A string compared with or reckoned with a number is read as the number, as T-SQL converts it.
+-- A string compared with or reckoned with a number (or compared with a date) is read as one, as T-SQL converts it.
 DO $$
 DECLARE t text[]; op text[];
 BEGIN
-  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num']] LOOP
+  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['timestamp', 'ts'], ['date', 'date']] LOOP
     FOREACH op SLICE 1 IN ARRAY ARRAY[['=', 'eq', 'boolean'], ['<>', 'ne', 'boolean'], ['<', 'lt', 'boolean'], ['>', 'gt', 'boolean'],
                                       ['<=', 'le', 'boolean'], ['>=', 'ge', 'boolean'], ['-', 'sub', t[1]], ['*', 'mul', t[1]], ['/', 'div', t[1]]] LOOP
+      CONTINUE WHEN t[1] IN ('timestamp', 'date') AND op[3] <> 'boolean';
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.text_%s_%s(text, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
         t[2], op[2], t[1], op[3], format('SELECT btrim($1)::%s %s $2', t[1], op[1]));
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_text_%s(%s, text) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
@@ -205,6 +228,7 @@ SELECT CASE $1
 $$;
 CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
   $$SELECT tsql.dateadd($1, $2, timestamp '1900-01-01' + $3 * interval '1 day')$$;
+CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, text) RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT tsql.dateadd($1, $2, btrim($3)::timestamp)';
 CREATE OR REPLACE FUNCTION tsql.dateadd(text, numeric, date) RETURNS date LANGUAGE sql IMMUTABLE AS 'SELECT tsql.dateadd($1, $2, $3::timestamp)::date';
 
 CREATE OR REPLACE FUNCTION tsql.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
@@ -313,6 +337,50 @@ $$;
 CREATE OR REPLACE FUNCTION tsql.fulltextserviceproperty(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT 0';
 CREATE OR REPLACE FUNCTION tsql.space(integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat('' '', $1)';
 CREATE OR REPLACE FUNCTION tsql.replicate(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat($1, $2)';
+
+-- FORMAT(value, format[, culture]): the .NET standard number formats (N, F, D) and patterns of # 0 , .,
+-- and the date patterns (yyyy MM dd HH mm ss fff tt); the culture is not used.
+CREATE OR REPLACE FUNCTION tsql.format(numeric, text, text DEFAULT NULL) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE m text[]; d integer; p text;
+BEGIN
+  IF $1 IS NULL OR $2 IS NULL THEN RETURN NULL; END IF;
+  m := regexp_match($2, '^([NnFfDdCc])(\d*)$');
+  IF m IS NOT NULL THEN
+    d := CASE WHEN m[2] = '' THEN CASE WHEN upper(m[1]) = 'D' THEN 0 ELSE 2 END ELSE m[2]::integer END;
+    IF upper(m[1]) = 'D' THEN RETURN CASE WHEN $1 < 0 THEN '-' ELSE '' END || lpad(trunc(abs($1))::text, d, '0'); END IF;
+    p := CASE WHEN upper(m[1]) IN ('N', 'C') THEN 'FM999,999,999,999,999,999,990' ELSE 'FM999999999999999999990' END
+         || CASE WHEN d > 0 THEN '.' || repeat('0', d) ELSE '' END;
+    RETURN to_char(round($1, d), p);
+  END IF;
+  d := coalesce(length(substring($2 from '\.([0#]+)')), 0);
+  p := CASE WHEN strpos($2, ',') > 0 THEN 'FM999,999,999,999,999,999,99' ELSE 'FM999999999999999999999' END
+       || CASE WHEN strpos(split_part($2, '.', 1), '0') > 0 THEN '0' ELSE '9' END
+       || CASE WHEN d > 0 THEN '.' || repeat('0', d) ELSE '' END;
+  RETURN rtrim(to_char(round($1, d), p), '.');
+END $$;
+CREATE OR REPLACE FUNCTION tsql.format(double precision, text, text DEFAULT NULL) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT tsql.format($1::numeric, $2)';
+CREATE OR REPLACE FUNCTION tsql.format(timestamp, text, text DEFAULT NULL) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE i integer := 1; tok text; p text := ''; pg text;
+  tokens text[] := ARRAY['yyyy', 'yy', 'MMMM', 'MMM', 'MM', 'M', 'dddd', 'ddd', 'dd', 'd', 'HH', 'H', 'hh', 'h', 'mm', 'm', 'ss', 's', 'fff', 'ff', 'f', 'tt'];
+  pgs text[] := ARRAY['YYYY', 'YY', 'FMMonth', 'Mon', 'MM', 'FMMM', 'FMDay', 'Dy', 'DD', 'FMDD', 'HH24', 'FMHH24', 'HH12', 'FMHH12', 'MI', 'FMMI', 'SS', 'FMSS', 'MS', 'FF2', 'FF1', 'AM'];
+BEGIN
+  IF $1 IS NULL OR $2 IS NULL THEN RETURN NULL; END IF;
+  WHILE i <= length($2) LOOP
+    pg := NULL;
+    FOR k IN 1 .. array_length(tokens, 1) LOOP
+      IF substr($2, i, length(tokens[k])) = tokens[k] THEN pg := pgs[k]; tok := tokens[k]; EXIT; END IF;
+    END LOOP;
+    IF pg IS NULL THEN
+      p := p || '"' || replace(substr($2, i, 1), '"', '\"') || '"';
+      i := i + 1;
+    ELSE
+      p := p || pg;
+      i := i + length(tok);
+    END IF;
+  END LOOP;
+  RETURN to_char($1, p);
+END $$;
+CREATE OR REPLACE FUNCTION tsql.format(date, text, text DEFAULT NULL) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT tsql.format($1::timestamp, $2)';
 
 CREATE OR REPLACE FUNCTION tsql.datalength(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT 2 * length($1)';
 CREATE OR REPLACE FUNCTION tsql.datalength(bytea) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length($1)';
