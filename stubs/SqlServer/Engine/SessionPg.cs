@@ -420,11 +420,34 @@ namespace SqlServerStandIn.Engine
                 case "22003":
                     return new TsqlException(8115, "Arithmetic overflow error converting expression to data type. " + message);
                 case "22P02": case "22007": case "22008":
-                    return new TsqlException(245, "Conversion failed: " + message);
+                    m = Regex.Match(message, "type ([a-z ]+): \"(.*)\"$");
+                    if (m.Success && !m.Groups[1].Value.StartsWith("date") && !m.Groups[1].Value.StartsWith("time"))
+                        return new TsqlException(245, "Conversion failed when converting the nvarchar value '" + m.Groups[2].Value + "' to data type " + SqlTypeName(m.Groups[1].Value) + ".");
+                    return new TsqlException(241, "Conversion failed when converting date and/or time from character string.");
+                case "21000":
+                    return new TsqlException(512, "Subquery returned more than 1 value. This is not permitted when the subquery follows =, !=, <, <= , >, >= or when the subquery is used as an expression.");
+                case "23514":
+                    return new TsqlException(547, "The statement conflicted with the CHECK constraint \"" + e.ConstraintName + "\". The conflict occurred in table \"dbo."
+                        + Spelled(e.TableName) + "\".");
                 case "40P01":
                     return new TsqlException(1205, "Transaction was deadlocked on lock resources with another process and has been chosen as the deadlock victim. Rerun the transaction.", 13);
                 default:
                     return new TsqlException(50000, message);
+            }
+        }
+
+        static string SqlTypeName(string pgType)
+        {
+            switch (pgType)
+            {
+                case "integer": return "int";
+                case "smallint": return "smallint";
+                case "bigint": return "bigint";
+                case "numeric": return "numeric";
+                case "double precision": return "float";
+                case "boolean": return "bit";
+                case "uuid": return "uniqueidentifier";
+                default: return pgType;
             }
         }
 
