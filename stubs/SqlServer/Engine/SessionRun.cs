@@ -27,6 +27,8 @@ namespace SqlServerStandIn.Engine
         public string ProcName = "";
         public bool InProc;
         public int ReturnStatus;
+        /// <summary>Temp tables (#t) made in a procedure or dynamic statement: dropped when it ends, as SQL Server does.</summary>
+        public readonly List<string> TempTables = new List<string>();
     }
 
     /// <summary>An argument of a procedure call (EXEC or RPC).</summary>
@@ -219,6 +221,7 @@ namespace SqlServerStandIn.Engine
                     PgStatement pg = Translator.Translate(statement, scope);
                     RunPg(pg, scope, sink);
                     SaveColumnSpellings(statement);
+                    NoteTempTable(statement);
                     return Flow.Next;
             }
         }
@@ -319,11 +322,20 @@ namespace SqlServerStandIn.Engine
             frame.Variables[name] = new Variable { Name = name, Type = new SqlType(SqlKind.Int), Table = table };
         }
 
+        void NoteTempTable(TSqlStatement statement)
+        {
+            if (!frame.InProc) return;
+            SchemaObjectName name = statement is CreateTableStatement ct ? ct.SchemaObjectName
+                : statement is SelectStatement sel ? sel.Into : null;
+            if (name != null && name.BaseIdentifier.Value.StartsWith("#")) frame.TempTables.Add(name.BaseIdentifier.Value.ToLowerInvariant());
+        }
+
+        /// <summary>Drops what a frame made for itself: its table variables and, in a procedure, its temp tables.</summary>
         void DropTableVariables(Frame f)
         {
-            foreach (Variable v in f.Variables.Values)
-                if (v.Table != null)
-                    try { Raw("DROP TABLE IF EXISTS pg_temp." + QuoteName(v.Table)); } catch (Exception) { }
+            var tables = f.Variables.Values.Where(v => v.Table != null).Select(v => v.Table).Concat(f.TempTables);
+            foreach (string table in tables)
+                try { Raw("DROP TABLE IF EXISTS pg_temp." + QuoteName(table)); } catch (Exception) { }
         }
 
         void SetVariable(SetVariableStatement s)
@@ -526,6 +538,7 @@ namespace SqlServerStandIn.Engine
         {
             Frame outer = frame;
             string database = Database;
+            bool outerNoCount = noCount, outerXactAbort = xactAbort;
             frame = new Frame { InProc = outer.InProc, ProcName = outer.ProcName };
             try
             {
@@ -535,6 +548,8 @@ namespace SqlServerStandIn.Engine
             {
                 DropTableVariables(frame);
                 frame = outer;
+                noCount = outerNoCount;
+                xactAbort = outerXactAbort;
                 if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, sink);
             }
         }
@@ -552,6 +567,7 @@ namespace SqlServerStandIn.Engine
             Bind(inner, parameters, args, "sp_executesql");
             Frame outer = frame;
             string database = Database;
+            bool outerNoCount = noCount, outerXactAbort = xactAbort;
             frame = inner;
             try
             {
@@ -562,6 +578,8 @@ namespace SqlServerStandIn.Engine
             {
                 DropTableVariables(inner);
                 frame = outer;
+                noCount = outerNoCount;
+                xactAbort = outerXactAbort;
                 if (Database != database && DatabaseSpelling(database) != null) SetDatabase(database, sink);
             }
         }
