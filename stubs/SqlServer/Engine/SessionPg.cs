@@ -112,9 +112,9 @@ namespace SqlServerStandIn.Engine
                 case SqlKind.Bit:
                     if (value is string s) return s.Trim() == "1" || s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase);
                     return Convert.ToBoolean(value, inv);
-                case SqlKind.TinyInt: case SqlKind.SmallInt: return Convert.ToInt16(value, inv);
-                case SqlKind.Int: return Convert.ToInt32(value is bool b ? (b ? 1 : 0) : value, inv);
-                case SqlKind.BigInt: return Convert.ToInt64(value is bool b2 ? (b2 ? 1 : 0) : value, inv);
+                case SqlKind.TinyInt: case SqlKind.SmallInt: return Convert.ToInt16(Whole(value), inv);
+                case SqlKind.Int: return Convert.ToInt32(Whole(value), inv);
+                case SqlKind.BigInt: return Convert.ToInt64(Whole(value), inv);
                 case SqlKind.Decimal: case SqlKind.Money: return Convert.ToDecimal(value, inv);
                 case SqlKind.Float: return Convert.ToDouble(value, inv);
                 case SqlKind.Real: return Convert.ToSingle(value, inv);
@@ -136,6 +136,20 @@ namespace SqlServerStandIn.Engine
                     if (value is bool bb) return bb ? "1" : "0";
                     if (value is byte[]) return Convert.ToBase64String((byte[])value);
                     return Convert.ToString(value, inv);
+            }
+        }
+
+        /// <summary>T-SQL's integer conversion: fractions are cut off, bits are 0 or 1.</summary>
+        static object Whole(object value)
+        {
+            switch (value)
+            {
+                case bool b: return b ? 1 : 0;
+                case decimal d: return decimal.Truncate(d);
+                case double f: return Math.Truncate(f);
+                case float r: return Math.Truncate(r);
+                case string s: return s.Trim();
+                default: return value;
             }
         }
 

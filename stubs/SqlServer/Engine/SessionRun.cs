@@ -16,6 +16,8 @@ namespace SqlServerStandIn.Engine
         public string Name;
         public SqlType Type;
         public object Value = DBNull.Value;
+        /// <summary>The type as declared, for T-SQL's conversion on assignment.</summary>
+        public DataTypeReference DataType;
         /// <summary>A table variable: the temp table that holds it.</summary>
         public string Table;
     }
@@ -303,10 +305,10 @@ namespace SqlServerStandIn.Engine
                 Variable v = Lookup(name);
                 if (v == null)
                 {
-                    v = new Variable { Name = name, Type = Translator.TypeOf(d.DataType) };
+                    v = new Variable { Name = name, Type = Translator.TypeOf(d.DataType), DataType = d.DataType };
                     frame.Variables[name] = v;
                 }
-                if (d.Value != null) v.Value = Eval(d.Value, v.Type);
+                if (d.Value != null) v.Value = Assign(d.Value, v);
             }
         }
 
@@ -345,7 +347,7 @@ namespace SqlServerStandIn.Engine
             ScalarExpression e = s.Expression;
             if (s.AssignmentKind != AssignmentKind.Equals)
                 e = new BinaryExpression { FirstExpression = s.Variable, SecondExpression = e, BinaryExpressionType = Compound(s.AssignmentKind) };
-            v.Value = Eval(e, v.Type);
+            v.Value = Assign(e, v);
             rowCount = 1;
         }
 
@@ -362,6 +364,15 @@ namespace SqlServerStandIn.Engine
                 case AssignmentKind.BitwiseOrEquals: return BinaryExpressionType.BitwiseOr;
                 default: return BinaryExpressionType.BitwiseXor;
             }
+        }
+
+        /// <summary>A value for a variable, converted to its declared type as T-SQL converts (CAST).</summary>
+        object Assign(ScalarExpression e, Variable v)
+        {
+            if (v.DataType == null || e is NullLiteral) return Eval(e, v.Type);
+            var scope = new Scope(this);
+            string x = Translator.Expression(new CastCall { Parameter = e, DataType = v.DataType }, scope);
+            return Coerce(Scalar("SELECT " + x, scope), v.Type);
         }
 
         /// <summary>A scalar expression's value, cast to a type when one is given.</summary>
@@ -610,12 +621,12 @@ namespace SqlServerStandIn.Engine
                 foreach (ProcedureParameter p in parameters)
                 {
                     string name = p.VariableName.Value;
-                    var v = new Variable { Name = name, Type = Translator.TypeOf(p.DataType) };
+                    var v = new Variable { Name = name, Type = Translator.TypeOf(p.DataType), DataType = p.DataType };
                     target.Variables[name] = v;
                     if (given.TryGetValue(name, out Argument a) && !a.UseDefault)
                         v.Value = Coerce(a.Value, v.Type);
                     else if (p.Value != null)
-                        v.Value = Eval(p.Value, v.Type);
+                        v.Value = Assign(p.Value, v);
                     else if (!(a != null && a.UseDefault && p.Modifier == ParameterModifier.Output))
                         throw new TsqlException(201, "Procedure or function '" + procName + "' expects parameter '" + name + "', which was not supplied.");
                 }
