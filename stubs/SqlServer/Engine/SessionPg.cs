@@ -174,6 +174,11 @@ namespace SqlServerStandIn.Engine
                 if (guarded) RawUnmapped("RELEASE SAVEPOINT tsql_statement");
                 return result;
             }
+            catch (PostgresException e) when (e.SqlState.StartsWith("57P"))
+            {
+                // KILL (or a server shutdown) ended this session's connection: a fatal error, so the client drops it.
+                throw new TsqlException(596, "Cannot continue the execution because the session is in the kill state.", 21);
+            }
             catch (PostgresException e)
             {
                 if (guarded) RawUnmapped("ROLLBACK TO SAVEPOINT tsql_statement; RELEASE SAVEPOINT tsql_statement");
@@ -181,6 +186,8 @@ namespace SqlServerStandIn.Engine
             }
             catch (NpgsqlException e)
             {
+                if (conn.FullState.HasFlag(ConnectionState.Broken) || conn.State == ConnectionState.Closed)
+                    throw new TsqlException(596, "Cannot continue the execution because the session is in the kill state.", 21);
                 throw new TsqlException(50000, e.Message);
             }
         }

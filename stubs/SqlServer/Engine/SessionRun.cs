@@ -207,8 +207,10 @@ namespace SqlServerStandIn.Engine
                 case DropDatabaseStatement s:
                     foreach (Identifier db in s.Databases) DropDatabase(db.Value, s.IsIfExists);
                     return Flow.Next;
+                case KillStatement s:
+                    Kill(s);
+                    return Flow.Next;
                 case AlterDatabaseStatement _:
-                case KillStatement _:
                 case CheckpointStatement _:
                 case DbccStatement _:
                     return Flow.Next;

@@ -27,7 +27,9 @@ namespace SqlServerStandIn.Engine
         void SetDatabase(string spelled, IResultSink sink)
         {
             string schema = spelled.ToLowerInvariant();
-            Raw("SET search_path = " + QuoteName(schema) + ", tsql, public");
+            string application = ("tsql " + spid + " " + schema).Replace("'", "''");
+            if (application.Length > 63) application = application.Substring(0, 63);
+            Raw("SET search_path = " + QuoteName(schema) + ", tsql, public; SET application_name = '" + application + "'");
             string old = Database;
             Database = spelled;
             Schema = schema;
@@ -39,6 +41,15 @@ namespace SqlServerStandIn.Engine
             string spelled = DatabaseSpelling(name)
                 ?? throw new TsqlException(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
             SetDatabase(spelled, sink);
+        }
+
+        /// <summary>KILL spid: ends that session's PostgreSQL connection.</summary>
+        void Kill(KillStatement s)
+        {
+            int target = Convert.ToInt32(Eval(s.Parameter, new SqlType(SqlKind.Int)));
+            if (target == spid) throw new TsqlException(6104, "Cannot use KILL to kill your own process.");
+            int n = Query("SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE application_name LIKE $1", "tsql " + target + " %").Count;
+            if (n == 0) throw new TsqlException(6106, "Process ID " + target + " is not an active process ID.");
         }
 
         // --- procedures

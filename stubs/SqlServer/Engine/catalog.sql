@@ -386,3 +386,13 @@ CREATE OR REPLACE FUNCTION tsql.type_name(id integer) RETURNS varchar(128) LANGU
 $$ SELECT min(t.name)::varchar(128) FROM sys.types t WHERE t.user_type_id = $1 $$;
 CREATE OR REPLACE FUNCTION tsql.type_id(name text) RETURNS integer LANGUAGE sql STABLE AS
 $$ SELECT min(t.user_type_id) FROM sys.types t WHERE t.name = lower($1) $$;
+
+-- The sessions: each one names itself "tsql <spid> <database schema>" in application_name.
+CREATE OR REPLACE VIEW sys.sysprocesses AS
+SELECT split_part(a.application_name, ' ', 2)::smallint AS spid, coalesce(d.id, 0)::smallint AS dbid,
+       a.usename::varchar(128) AS loginame, coalesce(a.client_hostname, '')::varchar(128) AS hostname,
+       ''::varchar(128) AS program_name, (CASE a.state WHEN 'active' THEN 'runnable' ELSE 'sleeping' END)::varchar(30) AS status,
+       'AWAITING COMMAND'::varchar(32) AS cmd, a.backend_start::timestamp(3) AS login_time,
+       coalesce(a.query_start, a.backend_start)::timestamp(3) AS last_batch
+FROM pg_stat_activity a LEFT JOIN tsql.databases d ON d.schema = regexp_replace(a.application_name, '^tsql [0-9]+ ', '')
+WHERE a.application_name ~ '^tsql [0-9]+ ';
