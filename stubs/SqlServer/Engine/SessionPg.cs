@@ -55,7 +55,7 @@ namespace SqlServerStandIn.Engine
             type = new SqlType(SqlKind.Int);
             switch (name)
             {
-                case "SCOPE_IDENTITY": type = new SqlType(SqlKind.Decimal, 0, 38, 0); value = scopeIdentity; break;
+                case "SCOPE_IDENTITY": type = new SqlType(SqlKind.Decimal, 0, 38, 0); value = frame.ScopeIdentity; break;
                 case "@@IDENTITY": type = new SqlType(SqlKind.Decimal, 0, 38, 0); value = lastIdentity; break;
                 case "@@ROWCOUNT": value = (int)rowCount; break;
                 case "@@TRANCOUNT": value = tranCount; break;
@@ -184,10 +184,12 @@ namespace SqlServerStandIn.Engine
                 if (guarded) RawUnmapped("ROLLBACK TO SAVEPOINT tsql_statement; RELEASE SAVEPOINT tsql_statement");
                 throw Map(e);
             }
-            catch (NpgsqlException e)
+            catch (Exception e)
             {
                 if (conn.FullState.HasFlag(ConnectionState.Broken) || conn.State == ConnectionState.Closed)
                     throw new TsqlException(596, "Cannot continue the execution because the session is in the kill state.", 21);
+                if (guarded) RawUnmapped("ROLLBACK TO SAVEPOINT tsql_statement; RELEASE SAVEPOINT tsql_statement");
+                if (e is TsqlException) throw;
                 throw new TsqlException(50000, e.Message);
             }
         }
@@ -309,7 +311,7 @@ namespace SqlServerStandIn.Engine
                     else if (st.ReturnsIdentity && rows.Count > 0)
                     {
                         object id = rows[rows.Count - 1][0];
-                        if (!(id is DBNull)) scopeIdentity = lastIdentity = Convert.ToDecimal(id);
+                        if (!(id is DBNull)) frame.ScopeIdentity = lastIdentity = Convert.ToDecimal(id);
                     }
                     return rows.Count;
                 }

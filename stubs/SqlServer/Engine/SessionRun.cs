@@ -29,6 +29,8 @@ namespace SqlServerStandIn.Engine
         public string ProcName = "";
         public bool InProc;
         public int ReturnStatus;
+        /// <summary>SCOPE_IDENTITY(): the last identity an INSERT of this scope made.</summary>
+        public object ScopeIdentity = DBNull.Value;
         /// <summary>Temp tables (#t) made in a procedure or dynamic statement: dropped when it ends, as SQL Server does.</summary>
         public readonly List<string> TempTables = new List<string>();
     }
@@ -62,7 +64,7 @@ namespace SqlServerStandIn.Engine
         bool noCount, fmtOnly, xactAbort;
         int tranCount;
         readonly List<string> savepoints = new List<string>();
-        object scopeIdentity = DBNull.Value, lastIdentity = DBNull.Value;
+        object lastIdentity = DBNull.Value;
         long rowCount;
         int lastError;
         /// <summary>The error a CATCH block is handling (ERROR_MESSAGE() and the others), null outside one.</summary>
