@@ -425,10 +425,11 @@ namespace SqlServerStandIn.Engine
                         + Spelled(e.TableName) + "\".");
                 case "42P01":
                     m = Regex.Match(message, "\"([^\"]*)\"");
-                    return new TsqlException(208, "Invalid object name '" + (m.Success ? m.Groups[1].Value : message) + "'.");
+                    return new TsqlException(208, "Invalid object name '" + (m.Success ? Spelled(m.Groups[1].Value) : message) + "'.");
                 case "42703":
-                    m = Regex.Match(message, "column \"?(?:[^\".]*\\.)?([^\" ]*)\"? does not exist");
-                    return new TsqlException(207, "Invalid column name '" + (m.Success ? m.Groups[1].Value : message) + "'.");
+                    m = Regex.Match(message, "column \"([^\"]+)\"");
+                    if (!m.Success) m = Regex.Match(message, "column (?:\\S+\\.)?(\\S+) does not exist");
+                    return new TsqlException(207, "Invalid column name '" + (m.Success ? Spelled(m.Groups[1].Value) : message) + "'.");
                 case "22012":
                     return new TsqlException(8134, "Divide by zero error encountered.");
                 case "22001":
