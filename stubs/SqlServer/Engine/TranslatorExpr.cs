@@ -39,8 +39,8 @@ namespace SqlServerStandIn.Engine
                         return Expr(u.Expression);
                     case BinaryExpression b: return Binary(b);
                     case FunctionCall f: return Func(f);
-                    case LeftFunctionCall l: return "left(" + Str(l.Parameters[0]) + ", " + Expr(l.Parameters[1]) + ")";
-                    case RightFunctionCall r: return "right(" + Str(r.Parameters[0]) + ", " + Expr(r.Parameters[1]) + ")";
+                    case LeftFunctionCall l: return "left(" + Str(l.Parameters[0]) + ", " + Int(l.Parameters[1]) + ")";
+                    case RightFunctionCall r: return "right(" + Str(r.Parameters[0]) + ", " + Int(r.Parameters[1]) + ")";
                     case CastCall c: return Cast(c.Parameter, c.DataType, null, false);
                     case ConvertCall c: return Cast(c.Parameter, c.DataType, c.Style, false);
                     case TryCastCall c: return Cast(c.Parameter, c.DataType, null, true);
@@ -81,6 +81,13 @@ namespace SqlServerStandIn.Engine
                 if (output && ids.Count == 2 && (ids[0].Value.Equals("inserted", StringComparison.OrdinalIgnoreCase) || ids[0].Value.Equals("deleted", StringComparison.OrdinalIgnoreCase)))
                     return col;
                 return Qualifier(ids, ids.Count - 1) + "." + col;
+            }
+
+            /// <summary>A count or position: T-SQL converts a string or decimal to int.</summary>
+            string Int(ScalarExpression e)
+            {
+                if (e is IntegerLiteral) return Expr(e);
+                return "(" + Expr(e) + ")::integer";
             }
 
             /// <summary>A value T-SQL would take as a string: literals stay, the rest is cast to text.</summary>
@@ -356,9 +363,14 @@ namespace SqlServerStandIn.Engine
                             return "tsql.isnull(" + A(0) + ", '" + A(1).Replace("(", "").Replace(")", "") + "')";
                         return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
                     case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
-                    case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + A(1) + ", " + A(2) + ")";
-                    case "LEFT": return "left(" + Str(args[0]) + ", " + A(1) + ")";
-                    case "RIGHT": return "right(" + Str(args[0]) + ", " + A(1) + ")";
+                    case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ")";
+                    case "LEFT": return "left(" + Str(args[0]) + ", " + Int(args[1]) + ")";
+                    case "RIGHT": return "right(" + Str(args[0]) + ", " + Int(args[1]) + ")";
+                    case "CHARINDEX": return "tsql.charindex(" + Str(args[0]) + ", " + Str(args[1]) + (args.Count > 2 ? ", " + Int(args[2]) : "") + ")";
+                    case "STUFF": return "tsql.stuff(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ", " + Str(args[3]) + ")";
+                    case "REPLICATE": return "repeat(" + Str(args[0]) + ", " + Int(args[1]) + ")";
+                    case "SPACE": return "repeat(' ', " + Int(args[0]) + ")";
+                    case "PATINDEX": return "tsql.patindex(" + Str(args[0]) + ", " + Str(args[1]) + ")";
                     case "REPLACE": return "replace(" + Str(args[0]) + ", " + Str(args[1]) + ", " + Str(args[2]) + ")";
                     case "LTRIM": return "ltrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
                     case "RTRIM": return "rtrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";

@@ -56,14 +56,15 @@ CREATE OR REPLACE FUNCTION tsql.num_text_add(numeric, text) RETURNS numeric LANG
 CREATE OR REPLACE FUNCTION tsql.ts_add_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 + $2 * interval ''1 day''';
 CREATE OR REPLACE FUNCTION tsql.ts_sub_days(timestamp, numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 - $2 * interval ''1 day''';
 
--- A string compared with or reckoned with a number (or compared with a date) is read as one, as T-SQL converts it.
+-- A string compared with or reckoned with a number (or compared with a date or uniqueidentifier) is read as
+-- one, as T-SQL converts it.
 DO $$
 DECLARE t text[]; op text[];
 BEGIN
-  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['timestamp', 'ts'], ['date', 'date']] LOOP
+  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['timestamp', 'ts'], ['date', 'date'], ['uuid', 'uuid']] LOOP
     FOREACH op SLICE 1 IN ARRAY ARRAY[['=', 'eq', 'boolean'], ['<>', 'ne', 'boolean'], ['<', 'lt', 'boolean'], ['>', 'gt', 'boolean'],
                                       ['<=', 'le', 'boolean'], ['>=', 'ge', 'boolean'], ['-', 'sub', t[1]], ['*', 'mul', t[1]], ['/', 'div', t[1]]] LOOP
-      CONTINUE WHEN t[1] IN ('timestamp', 'date') AND op[3] <> 'boolean';
+      CONTINUE WHEN t[1] IN ('timestamp', 'date', 'uuid') AND op[3] <> 'boolean';
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.text_%s_%s(text, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
         t[2], op[2], t[1], op[3], format('SELECT btrim($1)::%s %s $2', t[1], op[1]));
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_text_%s(%s, text) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
