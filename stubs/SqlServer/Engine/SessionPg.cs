@@ -438,6 +438,10 @@ namespace SqlServerStandIn.Engine
                     m = Regex.Match(message, "function ([^(]*)\\(");
                     if (m.Success) return new TsqlException(195, "'" + m.Groups[1].Value + "' is not a recognized built-in function name.");
                     return new TsqlException(50000, message);
+                case "42701":
+                    m = Regex.Match(message, "\"([^\"]*)\"");
+                    return new TsqlException(2705, "Column names in each table must be unique. Column name '" + (m.Success ? Spelled(m.Groups[1].Value) : message)
+                        + "' is specified more than once.");
                 case "42P07":
                     m = Regex.Match(message, "\"([^\"]*)\"");
                     return new TsqlException(2714, "There is already an object named '" + (m.Success ? m.Groups[1].Value : message) + "' in the database.");
