@@ -388,6 +388,14 @@ namespace SqlServerStandIn.Engine
                         BodyStatement(w.Statement, fs, decls, sb);
                         sb.Append("END LOOP; ");
                         return;
+                    case DeclareTableVariableStatement t:
+                        {
+                            var r0 = new PgStatement();
+                            string table = Quote(t.Body.VariableName.Value);
+                            sb.Append("CREATE TEMP TABLE IF NOT EXISTS ").Append(table).Append(" (").Append(TableElements(t.Body.Definition, r0, false))
+                              .Append("); DELETE FROM ").Append(table).Append("; ");
+                            return;
+                        }
                     case BreakStatement _: sb.Append("EXIT; "); return;
                     case ContinueStatement _: sb.Append("CONTINUE; "); return;
                     case ReturnStatement r:
