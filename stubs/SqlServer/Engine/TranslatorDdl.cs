@@ -266,16 +266,16 @@ namespace SqlServerStandIn.Engine
             }
 
             /// <summary>
-            /// A scalar function whose parameters are all strings also takes numbers and dates, which T-SQL
-            /// converts: a second function of the name takes any values and passes them on as text.
+            /// A scalar function's string parameters also take numbers and dates, which T-SQL converts: a second
+            /// function of the name takes any values there and passes them on as text.
             /// </summary>
             string AnyArguments(FunctionStatementBody f, FunctionScope fs, string name)
             {
-                if (!(f.ReturnType is ScalarFunctionReturnType s) || f.Parameters.Count == 0
-                    || !f.Parameters.All(p => IsText(TypeOfReference(p.DataType, 1)))) return "";
+                if (!(f.ReturnType is ScalarFunctionReturnType s) || !f.Parameters.Any(p => IsText(TypeOfReference(p.DataType, 1)))) return "";
                 string ret = PgTypeOf(TypeOfReference(s.DataType, 1));
                 var args = f.Parameters.Select((p, i) => "$" + (i + 1) + "::" + fs.Types[p.VariableName.Value]);
-                return "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", f.Parameters.Select(p => "anycompatible")) + ") RETURNS " + ret
+                var types = f.Parameters.Select(p => IsText(TypeOfReference(p.DataType, 1)) ? "anycompatible" : fs.Types[p.VariableName.Value]);
+                return "CREATE OR REPLACE FUNCTION " + name + "(" + string.Join(", ", types) + ") RETURNS " + ret
                     + " LANGUAGE sql AS $tsqlw$SELECT " + name + "(" + string.Join(", ", args) + ")$tsqlw$; ";
             }
 
