@@ -68,7 +68,7 @@ namespace SqlServerStandIn.Engine
                         sb.Append(" VALUES ").Append(string.Join(", ", v.RowValues.Select(row => "(" + string.Join(", ", row.ColumnValues.Select(Expr)) + ")")));
                         break;
                     case SelectInsertSource s:
-                        if (spec.TopRowFilter != null) sb.Append(" SELECT * FROM (").Append(Query(s.Select, null, false)).Append(") AS \"top\" LIMIT (").Append(Expr(spec.TopRowFilter.Expression)).Append(")");
+                        if (spec.TopRowFilter != null) sb.Append(" SELECT * FROM (").Append(Query(s.Select, null, false)).Append(") AS \"top\" LIMIT ").Append(Count(spec.TopRowFilter.Expression));
                         else sb.Append(" ").Append(Query(s.Select, null, false));
                         break;
                     default:
@@ -186,7 +186,7 @@ namespace SqlServerStandIn.Engine
                 if (top != null)
                 {
                     if (from != null) throw new TsqlException(40000, "The SQL Server stand-in cannot run UPDATE/DELETE TOP with FROM.");
-                    string inner = "SELECT ctid FROM " + table + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "") + " LIMIT (" + Expr(top.Expression) + ")";
+                    string inner = "SELECT ctid FROM " + table + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "") + " LIMIT " + Count(top.Expression);
                     conds = new List<string> { "ctid IN (" + inner + ")" };
                 }
                 if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));

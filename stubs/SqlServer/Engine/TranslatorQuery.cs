@@ -325,8 +325,8 @@ namespace SqlServerStandIn.Engine
                 if (order != null) sb.Append(" ORDER BY ").Append(OrderBy(order, top));
                 if (offset != null)
                 {
-                    sb.Append(" OFFSET (").Append(Expr(offset.OffsetExpression)).Append(") ROWS");
-                    if (offset.FetchExpression != null) sb.Append(" FETCH NEXT (").Append(Expr(offset.FetchExpression)).Append(") ROWS ONLY");
+                    sb.Append(" OFFSET ").Append(Count(offset.OffsetExpression)).Append(" ROWS");
+                    if (offset.FetchExpression != null) sb.Append(" FETCH NEXT ").Append(Count(offset.FetchExpression)).Append(" ROWS ONLY");
                 }
                 if (topFilter != null)
                 {
@@ -336,10 +336,17 @@ namespace SqlServerStandIn.Engine
                         if (n != "100" && n != "(100)")
                             throw new TsqlException(40000, "The SQL Server stand-in cannot run TOP ... PERCENT.");
                     }
-                    else if (topFilter.WithTies) sb.Append(" FETCH FIRST (").Append(n).Append(") ROWS WITH TIES");
-                    else sb.Append(" LIMIT (").Append(n).Append(")");
+                    else if (topFilter.WithTies) sb.Append(" FETCH FIRST ").Append(Count(topFilter.Expression)).Append(" ROWS WITH TIES");
+                    else sb.Append(" LIMIT ").Append(Count(topFilter.Expression));
                 }
                 return sb.ToString();
+            }
+
+            /// <summary>A row count (TOP, OFFSET, FETCH), which T-SQL also takes from a string or decimal.</summary>
+            string Count(ScalarExpression e)
+            {
+                while (e is ParenthesisExpression p) e = p.Expression;
+                return e is IntegerLiteral ? Expr(e) : "((" + Expr(e) + ")::bigint)";
             }
 
             string OrderBy(OrderByClause order, TopNames top)
