@@ -10,14 +10,6 @@ namespace SqlServerStandIn.Engine
 {
     public static partial class Translator
     {
-        /// <summary>DECLARE @t TABLE (...): the temporary table "@t" that holds it.</summary>
-        public static string TableVariable(DeclareTableVariableBody body, ITranslationScope scope)
-        {
-            var x = new X(scope);
-            var r = new PgStatement();
-            return "CREATE TEMP TABLE " + Quote(body.VariableName.Value) + " (" + x.TableElements(body.Definition, r, false) + ")";
-        }
-
         sealed partial class X
         {
             static void Spell(PgStatement r, Identifier id)
