@@ -3725,3 +3725,26 @@ BEGIN
     SELECT CAST(SCOPE_IDENTITY() AS int) AS SN_tbl_pyMoveBetweenDafaterBime;
 END
 GO
+
+-- Views the loan (continuing deduction) calculations read: one row per request. For type 1 loans
+-- Tashkis is the request kind (0 new loan, 1 increase, 2 decrease, 3 new instalment amount), so the
+-- loan total is SUM(MablagAfzayesh) - SUM(MablagKahesh).
+IF OBJECT_ID(N'dbo.v_PayKosurModavem1InsertEdit', N'V') IS NOT NULL DROP VIEW dbo.v_PayKosurModavem1InsertEdit
+GO
+CREATE VIEW dbo.v_PayKosurModavem1InsertEdit
+AS
+SELECT SN_tbl_pyKosurModavem1InsertEdit, FK_tbl_pyPersonel, NumDarkhast, Tashkis, VamNum, Sharh,
+    DateStart, DateStartStr, MablagGest, TedadGest, DateAsar, DateAsarStr,
+    (CASE WHEN Tashkis IN (0, 1) THEN ISNULL(MablagKosur, 0) ELSE 0 END) AS MablagAfzayesh,
+    (CASE WHEN Tashkis = 2 THEN ISNULL(MablagKosur, 0) ELSE 0 END) AS MablagKahesh
+FROM dbo.tbl_pyKosurModavem1InsertEdit
+GO
+
+IF OBJECT_ID(N'dbo.v_PayKosurModavem2InsertEdit', N'V') IS NOT NULL DROP VIEW dbo.v_PayKosurModavem2InsertEdit
+GO
+CREATE VIEW dbo.v_PayKosurModavem2InsertEdit
+AS
+SELECT SN_tbl_pyKosurModavem2InsertEdit, FK_tbl_pyPersonel, NumDarkhast, Tashkis, VamNum, Sharh,
+    DateStart, DateStartStr, MablagGest, DateAsar, DateAsarStr
+FROM dbo.tbl_pyKosurModavem2InsertEdit
+GO
