@@ -3720,9 +3720,25 @@ CREATE PROCEDURE dbo.sp_tbl_pyMoveBetweenDafaterBimeIns
 AS
 BEGIN
     SET NOCOUNT ON;
-    INSERT INTO dbo.tbl_pyMoveBetweenDafaterBime (DateMove, FK_tbl_pyPersonel, FK_tbl_pyDaftarBimeOrigin, FK_tbl_pyDaftarBimeDestination, DateMoveStr, Description, IsDeleted)
-    VALUES (@DateMove, @FK_tbl_pyPersonel, @FK_tbl_pyDaftarBimeOrigin, @FK_tbl_pyDaftarBimeDestination, @DateMoveStr, @Description, 0);
-    SELECT CAST(SCOPE_IDENTITY() AS int) AS SN_tbl_pyMoveBetweenDafaterBime;
+    IF @SN_tbl_pyMoveBetweenDafaterBime > 0 AND EXISTS (SELECT 1 FROM dbo.tbl_pyMoveBetweenDafaterBime WHERE SN_tbl_pyMoveBetweenDafaterBime = @SN_tbl_pyMoveBetweenDafaterBime)
+    BEGIN
+        UPDATE dbo.tbl_pyMoveBetweenDafaterBime SET
+            DateMove = @DateMove,
+            FK_tbl_pyPersonel = @FK_tbl_pyPersonel,
+            FK_tbl_pyDaftarBimeOrigin = @FK_tbl_pyDaftarBimeOrigin,
+            FK_tbl_pyDaftarBimeDestination = @FK_tbl_pyDaftarBimeDestination,
+            DateMoveStr = @DateMoveStr,
+            Description = @Description
+        WHERE SN_tbl_pyMoveBetweenDafaterBime = @SN_tbl_pyMoveBetweenDafaterBime;
+    END
+    ELSE
+    BEGIN
+        INSERT INTO dbo.tbl_pyMoveBetweenDafaterBime (DateMove, FK_tbl_pyPersonel, FK_tbl_pyDaftarBimeOrigin, FK_tbl_pyDaftarBimeDestination, DateMoveStr, Description, IsDeleted)
+        VALUES (@DateMove, @FK_tbl_pyPersonel, @FK_tbl_pyDaftarBimeOrigin, @FK_tbl_pyDaftarBimeDestination, @DateMoveStr, @Description, 0);
+        SET @SN_tbl_pyMoveBetweenDafaterBime = SCOPE_IDENTITY();
+    END
+    -- The caller reads one int back (Dapper QuerySingle<int>).
+    SELECT @SN_tbl_pyMoveBetweenDafaterBime AS SN_tbl_pyMoveBetweenDafaterBime;
 END
 GO
 
