@@ -190,12 +190,13 @@ namespace DALC
         }
 
         /// <summary>
-        /// Creates the empty database named DataBaseName on the CTL's server.
+        /// Creates the empty database named DataBaseName on the CTL's server, through a connection
+        /// to the server itself: when the CTL database is the one being made, it does not exist yet.
         /// </summary>
         public GeneralDAL.OperationStatus CreatDataBase(axDataBase axdtBase)
         {
             return Execute(" DECLARE @sql nvarchar(max) = N'CREATE DATABASE ' + QUOTENAME(@Name); EXEC (@sql); ",
-                new { Name = axdtBase.DataBaseName }, GeneralDAL.ConnectionCTL, "public GeneralDAL.OperationStatus CreatDataBase(axDataBase axdtBase)", true);
+                new { Name = axdtBase.DataBaseName }, GeneralDAL.ConnectionToServerForCheck, "public GeneralDAL.OperationStatus CreatDataBase(axDataBase axdtBase)", true);
         }
 
         /// <summary>
