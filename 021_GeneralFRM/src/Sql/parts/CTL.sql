@@ -1268,9 +1268,7 @@ CREATE TABLE dbo.tbl_OfficialSMSArticle (
     DeliverDateSMS datetime NULL,
     DeliverDateSMSstr varchar(20) NULL,
     SMSStatus int NOT NULL CONSTRAINT DF_tbl_OfficialSMSArticle_SMSStatus DEFAULT (0),
-    ResponceSystem varchar(max) NULL,
-    SendDateSMSStr varchar(20) NULL,
-    DeliverDateSMSStr varchar(20) NULL
+    ResponceSystem varchar(max) NULL
 )
 GO
 

@@ -1344,17 +1344,6 @@ CREATE TABLE dbo.tbl_axVizheCodeCashs (
 )
 GO
 
-IF OBJECT_ID(N'dbo.tbl_axsetup', N'U') IS NULL
-CREATE TABLE dbo.tbl_axsetup (
-    SN_tbl_axSetup int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axsetup PRIMARY KEY,
-    coding_code_hesab nvarchar(100) NULL,
-    coding_code_Markaz1 nvarchar(100) NULL,
-    coding_code_Markaz2 nvarchar(100) NULL,
-    coding_code_Markaz3 nvarchar(100) NULL,
-    coding_code_Kala nvarchar(100) NULL
-)
-GO
-
 IF OBJECT_ID(N'dbo.tbl_bgBudgetArticle', N'U') IS NULL
 CREATE TABLE dbo.tbl_bgBudgetArticle (
     SN_tbl_bgBudgetArticle int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_bgBudgetArticle PRIMARY KEY,
