@@ -1902,7 +1902,7 @@ CREATE VIEW dbo.v_AccountingBalance
 AS
 SELECT a.*,
        h.Num_Sanad, h.Date_Sanad, h.Date_Sanadstr, h.Num_Atf, h.Num_Peivast, h.Type_Sanad, h.Mode_Sanad,
-       h.IsGhateiSanad, h.IsDeletedSanad, h.SystemOwner, h.Filter1Sanad, h.Sharh_Sanad
+       h.IsDeletedSanad, h.SystemOwner, h.Filter1Sanad, h.Sharh_Sanad
 FROM dbo.tbl_axArticleSanad a
 INNER JOIN dbo.tbl_axHeaderSanad h ON a.FK_tbl_axHeaderSanad = h.SN_tbl_axHeaderSanad
 GO
