@@ -34,9 +34,9 @@ namespace GeneralFRM.Forms
         InsertCtl,
         UpdateCtl,
         UpdateCtlBySqlTools,
-        /// <summary>SqlTools: update without asking.</summary>
-        ShowIsSilentMode,
-        /// <summary>SqlTools: update without asking, the database name fixed.</summary>
-        ShowIsSilentModeAndDataBaseNameCannotBeChanged,
+        /// <summary>SqlTools' name for its update of the CTL database without asking.</summary>
+        ShowIsSilentMode = UpdateCtlBySqlTools,
+        /// <summary>SqlTools' name for its update of a fiscal-year database without asking.</summary>
+        ShowIsSilentModeAndDataBaseNameCannotBeChanged = UpdateDataBySqlTools,
     }
 }
