@@ -380,7 +380,7 @@ GO
 IF OBJECT_ID(N'dbo.tbl_OfficialFaxAttachesModemNumber', N'U') IS NULL
 CREATE TABLE dbo.tbl_OfficialFaxAttachesModemNumber (
     SN_tbl_OfficialFaxAttachesModemNumber int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_OfficialFaxAttachesModemNumber PRIMARY KEY,
-    CodeFaxAttachesModemNumber int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttachesModemNumber_CodeFaxAttachesModemNumber DEFAULT (0),
+    CodeFaxAttachesModemNumber varchar(20) NULL CONSTRAINT DF_tbl_OfficialFaxAttachesModemNumber_CodeFaxAttachesModemNumber DEFAULT (''),
     NameFaxAttachesModemNumber nvarchar(50) NULL CONSTRAINT DF_tbl_OfficialFaxAttachesModemNumber_NameFaxAttachesModemNumber DEFAULT (N'')
 )
 GO

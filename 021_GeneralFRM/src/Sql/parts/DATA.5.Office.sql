@@ -112,7 +112,8 @@ CREATE TABLE dbo.tbl_AmAmvalHistoryDaraei (
     SN_tbl_AmAmvalHistoryDaraei int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_AmAmvalHistoryDaraei PRIMARY KEY,
     FK_tbl_AmAmvalCartGaranti int NOT NULL CONSTRAINT DF_tbl_AmAmvalHistoryDaraei_FK_tbl_AmAmvalCartGaranti DEFAULT (0),
     DateEstehlak datetime NOT NULL CONSTRAINT DF_tbl_AmAmvalHistoryDaraei_DateEstehlak DEFAULT ('18000101'),
-    MablagEstehlak float NOT NULL CONSTRAINT DF_tbl_AmAmvalHistoryDaraei_MablagEstehlak DEFAULT (0)
+    MablagEstehlak float NOT NULL CONSTRAINT DF_tbl_AmAmvalHistoryDaraei_MablagEstehlak DEFAULT (0),
+    FK_tbl_axHeaderSanad int NOT NULL CONSTRAINT DF_tbl_AmAmvalHistoryDaraei_FK_tbl_axHeaderSanad DEFAULT (0)
 )
 GO
 
