@@ -603,6 +603,94 @@ BEGIN
 END
 GO
 
+IF OBJECT_ID(N'dbo.AmvalReturnGimatTamamShodeDaraeiAvalDore', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnGimatTamamShodeDaraeiAvalDore
+GO
+-- The cost of an asset card before a date (the start of the reported period): as
+-- dbo.AmvalReturnGimatTamamShodeDaraei, counting only the rows and documents before the date.
+CREATE FUNCTION dbo.AmvalReturnGimatTamamShodeDaraeiAvalDore (@CodeCartGaranti int, @Date datetime)
+RETURNS bigint
+AS
+BEGIN
+    RETURN (
+        ISNULL((SELECT TOP 1 l.MablagGimatTamamShodeListAmaliat FROM dbo.tbl_AmAmvalCartDaraeiListAmaliat l
+                WHERE l.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND l.DateListAmaliat < @Date
+                ORDER BY l.DateListAmaliat DESC, l.SN_tbl_AmAmvalCartDaraeiListAmaliat DESC),
+               ISNULL((SELECT TOP 1 CASE WHEN c.MablagGimatTamamShodeEbtedaieDore <> 0 THEN c.MablagGimatTamamShodeEbtedaieDore ELSE c.MablagKharid END
+                       FROM dbo.tbl_AmAmvalCartGaranti c WHERE c.CodeCartGaranti = @CodeCartGaranti), 0))
+        + ISNULL((SELECT SUM(CASE WHEN h.Tashkis = 2 THEN -d.Mablag ELSE d.Mablag END)
+                  FROM dbo.tbl_AmAssetIncreaseDecreaseLine d
+                  INNER JOIN dbo.tbl_AmAssetIncreaseDecrease h ON h.SN_tbl_AmAssetIncreaseDecrease = d.FK_tbl_AmAssetIncreaseDecrease
+                  WHERE d.CodeDaraei = @CodeCartGaranti AND h.Tashkis IN (1, 2) AND h.Date1 < @Date), 0)
+    )
+END
+GO
+
+IF OBJECT_ID(N'dbo.AmvalReturnGimatTamamShodeDaraeiTeyDore', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnGimatTamamShodeDaraeiTeyDore
+GO
+-- The cost of an asset card at a date (the end of the reported period), counting the rows and
+-- documents up to the date.
+CREATE FUNCTION dbo.AmvalReturnGimatTamamShodeDaraeiTeyDore (@CodeCartGaranti int, @Date datetime)
+RETURNS bigint
+AS
+BEGIN
+    RETURN (
+        ISNULL((SELECT TOP 1 l.MablagGimatTamamShodeListAmaliat FROM dbo.tbl_AmAmvalCartDaraeiListAmaliat l
+                WHERE l.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND l.DateListAmaliat <= @Date
+                ORDER BY l.DateListAmaliat DESC, l.SN_tbl_AmAmvalCartDaraeiListAmaliat DESC),
+               ISNULL((SELECT TOP 1 CASE WHEN c.MablagGimatTamamShodeEbtedaieDore <> 0 THEN c.MablagGimatTamamShodeEbtedaieDore ELSE c.MablagKharid END
+                       FROM dbo.tbl_AmAmvalCartGaranti c WHERE c.CodeCartGaranti = @CodeCartGaranti), 0))
+        + ISNULL((SELECT SUM(CASE WHEN h.Tashkis = 2 THEN -d.Mablag ELSE d.Mablag END)
+                  FROM dbo.tbl_AmAssetIncreaseDecreaseLine d
+                  INNER JOIN dbo.tbl_AmAssetIncreaseDecrease h ON h.SN_tbl_AmAssetIncreaseDecrease = d.FK_tbl_AmAssetIncreaseDecrease
+                  WHERE d.CodeDaraei = @CodeCartGaranti AND h.Tashkis IN (1, 2) AND h.Date1 <= @Date), 0)
+    )
+END
+GO
+
+IF OBJECT_ID(N'dbo.AmvalReturnMablagKaheshEstehlakAzForushDaraei', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnMablagKaheshEstehlakAzForushDaraei
+GO
+-- The accumulated depreciation taken off an asset card sold (state change Tashkis 3) up to a
+-- date (NULL: any date): the depreciation before the period plus the depreciation rows up to the
+-- change; 0 when the card has no such change.
+CREATE FUNCTION dbo.AmvalReturnMablagKaheshEstehlakAzForushDaraei (@CodeCartGaranti int, @Date datetime)
+RETURNS bigint
+AS
+BEGIN
+    RETURN (CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_AmAmvalCartDaraeiStateChenge s
+                              WHERE s.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND s.Tashkis = 3
+                                AND (@Date IS NULL OR s.DateStateChange <= @Date))
+            THEN ISNULL((SELECT TOP 1 c.MablagEstehlakGhabl FROM dbo.tbl_AmAmvalCartGaranti c WHERE c.CodeCartGaranti = @CodeCartGaranti), 0)
+                 + CONVERT(bigint, ROUND(ISNULL((SELECT SUM(h.MablagEstehlak) FROM dbo.tbl_AmAmvalHistoryDaraei h
+                                                 WHERE h.FK_tbl_AmAmvalCartGaranti = @CodeCartGaranti
+                                                   AND h.DateEstehlak <= (SELECT MAX(s.DateStateChange) FROM dbo.tbl_AmAmvalCartDaraeiStateChenge s
+                                                                          WHERE s.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND s.Tashkis = 3
+                                                                            AND (@Date IS NULL OR s.DateStateChange <= @Date))), 0), 0))
+            ELSE 0 END)
+END
+GO
+
+IF OBJECT_ID(N'dbo.AmvalReturnMablagKaheshEstehlakAzBarkenariDaraei', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnMablagKaheshEstehlakAzBarkenariDaraei
+GO
+-- The accumulated depreciation taken off an asset card disposed of (state change Tashkis 4) up to a
+-- date (NULL: any date): the depreciation before the period plus the depreciation rows up to the
+-- change; 0 when the card has no such change.
+CREATE FUNCTION dbo.AmvalReturnMablagKaheshEstehlakAzBarkenariDaraei (@CodeCartGaranti int, @Date datetime)
+RETURNS bigint
+AS
+BEGIN
+    RETURN (CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_AmAmvalCartDaraeiStateChenge s
+                              WHERE s.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND s.Tashkis = 4
+                                AND (@Date IS NULL OR s.DateStateChange <= @Date))
+            THEN ISNULL((SELECT TOP 1 c.MablagEstehlakGhabl FROM dbo.tbl_AmAmvalCartGaranti c WHERE c.CodeCartGaranti = @CodeCartGaranti), 0)
+                 + CONVERT(bigint, ROUND(ISNULL((SELECT SUM(h.MablagEstehlak) FROM dbo.tbl_AmAmvalHistoryDaraei h
+                                                 WHERE h.FK_tbl_AmAmvalCartGaranti = @CodeCartGaranti
+                                                   AND h.DateEstehlak <= (SELECT MAX(s.DateStateChange) FROM dbo.tbl_AmAmvalCartDaraeiStateChenge s
+                                                                          WHERE s.FK_tbl_AmAmvalCartDaraei = @CodeCartGaranti AND s.Tashkis = 4
+                                                                            AND (@Date IS NULL OR s.DateStateChange <= @Date))), 0), 0))
+            ELSE 0 END)
+END
+GO
+
 CREATE PROCEDURE dbo.sp_tbl_AmAmvalCartDaraeiListAmaliatIns
     @FK_tbl_AmAmvalCartDaraei int, @DateListAmaliat datetime, @DateListAmaliatStr nvarchar(50),
     @MablagListAmaliat bigint, @MablagGimatTamamShodeListAmaliat bigint, @MablagEstehlakAnbashteListAmaliat bigint,
