@@ -953,7 +953,7 @@ BEGIN
     END
     SET @SN_tbl_OfficialLetter = @Key;
     IF @Id IS NOT NULL
-        SELECT @Key;
+        SELECT @Key AS Id;
 END
 GO
 
@@ -1004,7 +1004,7 @@ BEGIN
     END
     SET @SN_tbl_OfficialInternalLetter = @Key;
     IF @Id IS NOT NULL
-        SELECT @Key;
+        SELECT @Key AS Id;
 END
 GO
 

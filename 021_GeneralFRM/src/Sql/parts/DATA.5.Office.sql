@@ -815,7 +815,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     IF ISNULL(@Num1, 0) = 0
-        SELECT @Num1 = ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_AmAmvalMoveAsset;
+        SET @Num1 = (SELECT ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_AmAmvalMoveAsset);
     IF ISNULL(@SN_tbl_AmAmvalMoveAsset, 0) > 0 AND EXISTS (SELECT 1 FROM dbo.tbl_AmAmvalMoveAsset WHERE SN_tbl_AmAmvalMoveAsset = @SN_tbl_AmAmvalMoveAsset)
         UPDATE dbo.tbl_AmAmvalMoveAsset SET FK_tbl_AmAmvalCartDaraei = @FK_tbl_AmAmvalCartDaraei, CodeAssetBulding = @CodeAssetBulding,
             CodeAssetFloor = @CodeAssetFloor, CodeAssetPerson = @CodeAssetPerson, CodeAssetMarkaz2 = @CodeAssetMarkaz2,
@@ -844,7 +844,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     IF ISNULL(@Num1, 0) = 0
-        SELECT @Num1 = ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_AmAssetIncreaseDecrease;
+        SET @Num1 = (SELECT ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_AmAssetIncreaseDecrease);
     IF ISNULL(@SN_tbl_AmAssetIncreaseDecrease, 0) > 0 AND EXISTS (SELECT 1 FROM dbo.tbl_AmAssetIncreaseDecrease WHERE SN_tbl_AmAssetIncreaseDecrease = @SN_tbl_AmAssetIncreaseDecrease)
         UPDATE dbo.tbl_AmAssetIncreaseDecrease SET Num1 = @Num1, Date1 = @Date1, Date1Str = @Date1Str, Description = @Description,
             CountArticle = @CountArticle, SumMablag = @SumMablag, Tashkis = @Tashkis, CodeHesab = @CodeHesab,
@@ -858,7 +858,7 @@ BEGIN
             @CodeHesab, @CodeMarkaz1, @CodeMarkaz2, @CodeMarkaz3);
         SET @SN_tbl_AmAssetIncreaseDecrease = SCOPE_IDENTITY();
     END
-    SELECT @SN_tbl_AmAssetIncreaseDecrease;
+    SELECT @SN_tbl_AmAssetIncreaseDecrease AS SN_tbl_AmAssetIncreaseDecrease;
 END
 GO
 
@@ -878,7 +878,7 @@ BEGIN
         VALUES (@FK_tbl_AmAssetIncreaseDecrease, @CodeDaraei, @LineDescription, @Mablag, @RowNumber);
         SET @SN_tbl_AmAssetIncreaseDecreaseLine = SCOPE_IDENTITY();
     END
-    SELECT @SN_tbl_AmAssetIncreaseDecreaseLine;
+    SELECT @SN_tbl_AmAssetIncreaseDecreaseLine AS SN_tbl_AmAssetIncreaseDecreaseLine;
 END
 GO
 
@@ -978,8 +978,8 @@ CREATE PROCEDURE dbo.sp_tbl_warReciveServiceHeadLastNum1
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT @LastNum1 = ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_warReciveServiceHead
-    WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType;
+    SET @LastNum1 = (SELECT ISNULL(MAX(Num1), 0) + 1 FROM dbo.tbl_warReciveServiceHead
+                     WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType);
 END
 GO
 
