@@ -1,4 +1,4 @@
-// SQL Server stand-in (not SQL Server): `dotnet SqlServer.dll` starts PostgreSQL (making its cluster
+// SQL Server stand-in (not SQL Server): `dotnet SqlServer.dll [settings.json]` starts PostgreSQL (making its cluster
 // the first time) and listens for TDS on localhost.
 using System;
 using System.IO;
@@ -10,7 +10,8 @@ namespace SqlServerStandIn
     {
         public static int Main(string[] args)
         {
-            var settings = Settings.Load(Path.Combine(AppContext.BaseDirectory, "SqlServer.json"));
+            // The settings file: the first argument, else SqlServer.json beside the program.
+            var settings = Settings.Load(args.Length > 0 ? args[0] : Path.Combine(AppContext.BaseDirectory, "SqlServer.json"));
             var server = new Server(settings);
             server.Start();
             new Tds.TdsListener(server, settings.Port).Run();

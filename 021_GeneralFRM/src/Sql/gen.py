@@ -65,8 +65,10 @@ def generate(kind):
                                Query='ALTER TABLE dbo.%s ADD %s %s' % (table, column, definition)))
     procs = re.findall(r'^\s*CREATE\s+PROC(?:EDURE)?\s+([\w\.\[\]]+)', sql, re.I | re.M)
     drop = ''.join("IF OBJECT_ID(N'dbo.%s', N'P') IS NOT NULL DROP PROCEDURE dbo.%s\nGO\n" % (name(p), name(p)) for p in procs)
-    open(os.path.join(HERE, 'SQL%sFields.sql' % kind), 'w', encoding='utf-8').write(json.dumps(fields, ensure_ascii=False, indent=0))
-    open(os.path.join(HERE, 'SQL%sPrimaryKey.sql' % kind), 'w', encoding='utf-8').write(json.dumps(keys, ensure_ascii=False, indent=0))
+    for suffix, items in (('Fields', fields), ('PrimaryKey', keys)):
+        # One entry a line, in the script's order.
+        text = '[\n' + ',\n'.join(json.dumps(i, ensure_ascii=False) for i in items) + '\n]\n'
+        open(os.path.join(HERE, 'SQL%s%s.sql' % (kind, suffix)), 'w', encoding='utf-8').write(text)
     open(os.path.join(HERE, 'SQL%sStoreDel.sql' % kind), 'w', encoding='utf-8').write(drop)
     print(kind, len(fields), 'columns', len(keys), 'key columns', len(procs), 'procedures')
 

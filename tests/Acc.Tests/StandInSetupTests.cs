@@ -1,0 +1,49 @@
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using CL.User;
+using Dapper;
+using GeneralFRM.Forms;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The setup wizard's ledger on the SQL Server stand-in (the fixture makes it as the wizard does),
+    /// and the database update that SqlTools runs on it.
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInSetupTests
+    {
+        readonly StandInFixture _fixture;
+        public StandInSetupTests(StandInFixture fixture) { _fixture = fixture; }
+
+        [Fact]
+        public void TheSetupWizardMakesTheControlDatabaseAndTheFirstYear()
+        {
+            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single();
+            Assert.Equal(StandInFixture.Year, year.SalMali);
+            Assert.StartsWith(StandInFixture.Ledger.ToUpper() + "_", year.NameDataBase);
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
+                Assert.True(conn.ExecuteScalar<int>("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES") > 100);
+        }
+
+        [Fact]
+        public void TheUpdatePutsBackAColumnThatWasDropped()
+        {
+            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single();
+            const string count = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'tbl_IvAnbar' AND COLUMN_NAME = 'NameAnbar'";
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
+            {
+                conn.Execute("ALTER TABLE tbl_IvAnbar DROP COLUMN NameAnbar");
+                Assert.Equal(0, conn.ExecuteScalar<int>(count));
+            }
+            // As SqlTools' update of a year: the year made the active one, then the form in its silent mode.
+            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
+            Assert.Equal(DialogResult.OK, StandInFixture.Show(new frmInsertUpdateDataBase(year, FormInsertUpdateDataBaseMode.ShowIsSilentModeAndDataBaseNameCannotBeChanged, "1.0.0.0")));
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
+                Assert.Equal(1, conn.ExecuteScalar<int>(count));
+        }
+    }
+}
