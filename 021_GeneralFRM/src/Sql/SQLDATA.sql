@@ -4914,6 +4914,22 @@ CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadIns
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A voucher that exists already (the voucher form saves an edited voucher through this
+    -- procedure with its ID) is written over: its numbers stay unless new ones are given.
+    IF ISNULL(@SN_tbl_axHeaderSanad, 0) > 0 AND EXISTS (SELECT * FROM dbo.tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad)
+    BEGIN
+        UPDATE dbo.tbl_axHeaderSanad SET Date_Sanad = @Date_Sanad, Date_Sanadstr = @Date_Sanadstr, Mablag_Sanad = @Mablag_Sanad,
+            Mode_Sanad = @Mode_Sanad, Num_Atf = CASE WHEN ISNULL(@Num_Atf, 0) = 0 THEN Num_Atf ELSE @Num_Atf END,
+            Num_Peivast = CASE WHEN ISNULL(@Num_Peivast, 0) = 0 THEN Num_Peivast ELSE @Num_Peivast END,
+            Num_Sanad = CASE WHEN ISNULL(@Num_Sanad, 0) = 0 THEN Num_Sanad ELSE @Num_Sanad END,
+            Sharh_Sanad = @Sharh_Sanad, Tedad_ArticleSanad = @Tedad_ArticleSanad, Type_Sanad = @Type_Sanad,
+            IsDeletedSanad = ISNULL(@IsDeletedSanad, 0), SystemOwner = @SystemOwner, IsGhateiSanad = ISNULL(@IsGhateiSanad, 0)
+        WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+        IF @FK_tbl_axUserLog IS NOT NULL
+            INSERT INTO dbo.tbl_axUserLogSanadHeader (FK_tbl_axUserLog, FK_tbl_axHeaderSanad, AmaliatType)
+            VALUES (@FK_tbl_axUserLog, @SN_tbl_axHeaderSanad, 1);
+        RETURN;
+    END
     -- With automatic numbering (or no number given) the voucher takes the next number; a
     -- missing reference number takes the next one too. With Check_PeivastForNum3 the
     -- attachment number follows the voucher number when none is given.
