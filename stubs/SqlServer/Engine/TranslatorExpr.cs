@@ -14,7 +14,23 @@ namespace SqlServerStandIn.Engine
         {
             static string Lit(string s) { return "'" + s.Replace("'", "''") + "'"; }
 
+            // The GROUP BY expressions of the grouped query whose select list is being translated, and
+            // how deep in its scalar subqueries the translation is: PostgreSQL lets a subquery name only
+            // the plain grouped columns of the query around it, where SQL Server takes any grouped
+            // expression (SELECT (SELECT name FROM t2 WHERE code = LEFT(t.code, 2)) ... GROUP BY
+            // LEFT(t.code, 2)); such an expression is handed over as the outer query's MIN of it.
+            HashSet<string> _groupExprs;
+            int _groupDepth;
+
             public string Expr(ScalarExpression e)
+            {
+                string x = ExprCore(e);
+                if (_groupDepth > 0 && _groupExprs != null && !(e is ColumnReferenceExpression) && _groupExprs.Contains(x))
+                    return "min(" + x + ")";
+                return x;
+            }
+
+            string ExprCore(ScalarExpression e)
             {
                 switch (e)
                 {
@@ -56,7 +72,9 @@ namespace SqlServerStandIn.Engine
                     case IIfCall i: return "CASE WHEN " + Cond(i.Predicate) + " THEN " + Expr(i.ThenExpression) + " ELSE " + Expr(i.ElseExpression) + " END";
                     case ScalarSubquery q:
                         if (q.QueryExpression.ForClause is JsonForClause json) return "(" + Json(q.QueryExpression, json) + ")";
-                        return "(" + Query(q.QueryExpression, null, false) + ")";
+                        _groupDepth++;
+                        try { return "(" + Query(q.QueryExpression, null, false) + ")"; }
+                        finally { _groupDepth--; }
                     case ParameterlessCall p:
                         switch (p.ParameterlessCallType)
                         {

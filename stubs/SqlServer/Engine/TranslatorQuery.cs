@@ -252,6 +252,14 @@ namespace SqlServerStandIn.Engine
                 var sb = new StringBuilder("SELECT ");
                 if (s.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
                 var cols = new List<string>();
+                var outerGroups = _groupExprs;
+                int outerDepth = _groupDepth;
+                if (s.GroupByClause != null)
+                {
+                    _groupDepth = 0;
+                    _groupExprs = new HashSet<string>(s.GroupByClause.GroupingSpecifications.OfType<ExpressionGroupingSpecification>()
+                        .Where(g => !(g.Expression is ColumnReferenceExpression)).Select(g => Expr(g.Expression)));
+                }
                 foreach (var e in s.SelectElements)
                 {
                     switch (e)
@@ -289,6 +297,8 @@ namespace SqlServerStandIn.Engine
                             }
                     }
                 }
+                _groupExprs = outerGroups;
+                _groupDepth = outerDepth;
                 sb.Append(string.Join(", ", cols));
                 if (s.FromClause != null) sb.Append(" FROM ").Append(From(s.FromClause.TableReferences));
                 if (s.WhereClause != null) sb.Append(" WHERE ").Append(Cond(s.WhereClause.SearchCondition));
