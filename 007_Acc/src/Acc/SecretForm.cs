@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using GeneralFRM.AminControl;
 
 namespace Acc
 {
@@ -7,33 +8,26 @@ namespace Acc
     /// key). The licence data stays hidden: each value is shown masked, one '*' a character, so
     /// the window tells only that the details are there and how long they are.
     /// </summary>
-    public class SecretForm : Form
+    public partial class SecretForm : FormAmin
     {
         public SecretForm(string date, string name, int num, uint counter)
         {
-            Text = "قفل";
-            RightToLeft = RightToLeft.Yes;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MinimizeBox = false;
-            MaximizeBox = false;
-            ShowInTaskbar = false;
-            KeyPreview = true;
-            ClientSize = new System.Drawing.Size(300, 130);
-
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 4 };
-            AddRow(tbl, "تاریخ :", date);
-            AddRow(tbl, "نام :", name);
-            AddRow(tbl, "شماره :", num.ToString());
-            AddRow(tbl, "شمارنده :", counter.ToString());
-            Controls.Add(tbl);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape || e.KeyCode == Keys.Enter) Close(); };
+            InitializeComponent();
+            lblDateValue.Text = Masked(date);
+            lblNameValue.Text = Masked(name);
+            lblNumValue.Text = Masked(num.ToString());
+            lblCounterValue.Text = Masked(counter.ToString());
         }
 
-        private static void AddRow(TableLayoutPanel tbl, string caption, string value)
+        private static string Masked(string value)
         {
-            tbl.Controls.Add(new Label { Text = caption, AutoSize = true });
-            tbl.Controls.Add(new Label { Text = new string('*', (value ?? "").Length), AutoSize = true });
+            return new string('*', (value ?? "").Length);
+        }
+
+        private void SecretForm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape || e.KeyCode == Keys.Enter)
+                Close();
         }
     }
 }

@@ -1,9 +1,9 @@
 using System;
-using System.Windows.Forms;
 using CL.User;
 using cynevo.controls;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -11,22 +11,14 @@ namespace GeneralFRM.Forms
     /// Switches the program to the fiscal year chosen in frmSelectYear (amisaskhfc.SelectYear),
     /// showing the loading steps the data layer reports while it runs; closes when done.
     /// </summary>
-    public class frmSelectYearProgressShow : Form
+    public partial class frmSelectYearProgressShow : FormAmin
     {
         private readonly DataBaseWork dataBaseWork;
-        private readonly Label lblMessage = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
 
         public frmSelectYearProgressShow(DataBaseWork dataBaseWork)
         {
+            InitializeComponent();
             this.dataBaseWork = dataBaseWork;
-            Text = "انتخاب دوره مالی";
-            RightToLeft = RightToLeft.Yes;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            ControlBox = ShowInTaskbar = false;
-            ClientSize = new System.Drawing.Size(360, 80);
-            Controls.Add(lblMessage);
-            Shown += frmSelectYearProgressShow_Shown;
         }
 
         private void frmSelectYearProgressShow_Shown(object sender, EventArgs e)
