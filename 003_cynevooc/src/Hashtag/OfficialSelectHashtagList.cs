@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.Official;
 using CL.EntityClasses.Official;
+using GeneralFRM.AminControl;
 
 namespace cynevo.oc.Hashtag
 {
@@ -10,26 +12,32 @@ namespace cynevo.oc.Hashtag
     /// The list of the hashtags used so far (OfficialHashtagLinkComponent.LoadAll), each once, in
     /// order; the one chosen (double click or OK) comes back in ReturnValueHashtag.
     /// </summary>
-    public class OfficialSelectHashtagList : Form
+    public partial class OfficialSelectHashtagList : FormAmin
     {
-        private readonly ListBox lstHashtags = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-        private readonly Button btnOk = new Button { Text = "تایید", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-
         public string ReturnValueHashtag { get; private set; } = "";
 
         public OfficialSelectHashtagList()
         {
-            Text = "برچسب ها";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new System.Drawing.Size(280, 400);
-            Controls.Add(lstHashtags);
-            Controls.Add(btnOk);
-            AcceptButton = btnOk;
-            lstHashtags.DoubleClick += (s, e) => { if (lstHashtags.SelectedItem != null) { DialogResult = DialogResult.OK; } };
-            FormClosing += (s, e) => { if (DialogResult == DialogResult.OK) ReturnValueHashtag = lstHashtags.SelectedItem as string ?? ""; };
-            Load += (s, e) => LoadHashtags();
+            InitializeComponent();
+        }
+
+        private void OfficialSelectHashtagList_Load(object sender, EventArgs e)
+        {
+            LoadHashtags();
+        }
+
+        private void lstHashtags_DoubleClick(object sender, EventArgs e)
+        {
+            if (lstHashtags.SelectedItem != null)
+            {
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        private void OfficialSelectHashtagList_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK)
+                ReturnValueHashtag = lstHashtags.SelectedItem as string ?? "";
         }
 
         private void LoadHashtags()

@@ -14,7 +14,7 @@ namespace DALC.FormDALC
     /// the backup (over ReturnSqlConnection when one is handed over) or the restore through the
     /// component's own CreateBackup / RestoreBackup. CompleteStage tells whether that finished.
     /// </summary>
-    public class frmBackupDataBase : Form
+    public partial class frmBackupDataBase : GeneralFRM.AminControl.FormAmin
     {
         private readonly axBackup _axBackup;
         private readonly BackupDataBaseFormType _FormType;
@@ -24,34 +24,15 @@ namespace DALC.FormDALC
 
         public frmBackupDataBase(Font fnt, axBackup axBak, BackupDataBaseFormType formType)
         {
+            InitializeComponent();
             _axBackup = axBak;
             _FormType = formType;
             if (fnt != null) Font = fnt;
             Text = formType == BackupDataBaseFormType.BackupDataBase ? "پشتیبان گیری" : "بازیابی پشتیبان";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterScreen;
-            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            ClientSize = new Size(420, 130);
             string folder = axBak.BackupSystem == 0 ? axBak.MabdaFolderName : axBak.MasirServerBackup;
-            Label lbl = new Label
-            {
-                Dock = DockStyle.Fill,
-                TextAlign = ContentAlignment.MiddleCenter,
-                Text = (formType == BackupDataBaseFormType.BackupDataBase ? "پشتیبان از " : "بازیابی در ")
-                       + (string.IsNullOrEmpty(axBak.MabdaDataBaseName) ? GeneralDAL.Connection.Database : axBak.MabdaDataBaseName)
-                       + Environment.NewLine + Path.Combine(folder ?? "", axBak.MabdaFileName ?? "")
-            };
-            FlowLayoutPanel pnl = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            Button btnOk = new Button { Text = "تایید" };
-            Button btnCancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel };
-            btnOk.Click += btnOk_Click;
-            pnl.Controls.AddRange(new Control[] { btnOk, btnCancel });
-            Controls.Add(lbl);
-            Controls.Add(pnl);
-            AcceptButton = btnOk;
-            CancelButton = btnCancel;
+            lblBackup.Text = (formType == BackupDataBaseFormType.BackupDataBase ? "پشتیبان از " : "بازیابی در ")
+                             + (string.IsNullOrEmpty(axBak.MabdaDataBaseName) ? GeneralDAL.Connection.Database : axBak.MabdaDataBaseName)
+                             + Environment.NewLine + Path.Combine(folder ?? "", axBak.MabdaFileName ?? "");
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.report;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -12,32 +13,13 @@ namespace GeneralFRM.Forms
     /// ("PrintSanad*.rpt"...): the report items stored for it (cynevoReport.FileFolder.LoadRepotCrystal),
     /// by name. OK hands back the chosen item in ReturnReportItem; with none listed, OK is refused.
     /// </summary>
-    public class frmSelectNextSubReport : Form
+    public partial class frmSelectNextSubReport : FormAmin
     {
-        private readonly ListBox lstReport = new ListBox { Dock = DockStyle.Fill, DisplayMember = "NameReport", IntegralHeight = false };
-
         public ReportItem ReturnReportItem { get; private set; } = new ReportItem();
 
         public frmSelectNextSubReport(string strFileNameReport)
         {
-            Text = "انتخاب گزارش";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            ClientSize = new System.Drawing.Size(360, 260);
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            Button btnOk = new Button { Text = "تایید" };
-            Button btnCancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel };
-            btnOk.Click += btnOk_Click;
-            lstReport.DoubleClick += btnOk_Click;
-            pnlButtons.Controls.AddRange(new Control[] { btnOk, btnCancel });
-            Controls.Add(lstReport);
-            Controls.Add(pnlButtons);
-            AcceptButton = btnOk;
-            CancelButton = btnCancel;
-
+            InitializeComponent();
             foreach (ReportItem item in cynevoReport.FileFolder.LoadRepotCrystal(strFileNameReport, false))
                 lstReport.Items.Add(item);
             if (lstReport.Items.Count > 0)

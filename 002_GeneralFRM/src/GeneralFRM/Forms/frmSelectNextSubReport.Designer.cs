@@ -1,0 +1,94 @@
+namespace GeneralFRM.Forms
+{
+    partial class frmSelectNextSubReport
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lstReport = new System.Windows.Forms.ListBox();
+            this.pnlButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.pnlButtons.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lstReport
+            // 
+            this.lstReport.DisplayMember = "NameReport";
+            this.lstReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lstReport.IntegralHeight = false;
+            this.lstReport.Location = new System.Drawing.Point(0, 0);
+            this.lstReport.Name = "lstReport";
+            this.lstReport.Size = new System.Drawing.Size(360, 224);
+            this.lstReport.TabIndex = 0;
+            this.lstReport.DoubleClick += new System.EventHandler(this.btnOk_Click);
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Controls.Add(this.btnOk);
+            this.pnlButtons.Controls.Add(this.btnCancel);
+            this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlButtons.Location = new System.Drawing.Point(0, 224);
+            this.pnlButtons.Name = "pnlButtons";
+            this.pnlButtons.Size = new System.Drawing.Size(360, 36);
+            this.pnlButtons.TabIndex = 1;
+            // 
+            // btnOk
+            // 
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(75, 23);
+            this.btnOk.TabIndex = 0;
+            this.btnOk.Text = "تایید";
+            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "انصراف";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            // 
+            // frmSelectNextSubReport
+            // 
+            this.AcceptButton = this.btnOk;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(360, 260);
+            this.Controls.Add(this.lstReport);
+            this.Controls.Add(this.pnlButtons);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmSelectNextSubReport";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "انتخاب گزارش";
+            this.pnlButtons.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ListBox lstReport;
+        private System.Windows.Forms.FlowLayoutPanel pnlButtons;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+    }
+}
