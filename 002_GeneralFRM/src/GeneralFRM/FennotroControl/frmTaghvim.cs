@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using GeneralFRM.AminControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.FennotroControl
@@ -12,11 +13,9 @@ namespace GeneralFRM.FennotroControl
     /// yyyy/MM/dd in the Persian calendar. With miladi, the month's days also show their
     /// Gregorian day.
     /// </summary>
-    public class frmTaghvim : Form
+    public partial class frmTaghvim : FormAmin
     {
         private readonly bool _Miladi;
-        private readonly Label lblMonth = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
-        private readonly TableLayoutPanel tblDays = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 7, RowCount = 7 };
         private DateTime _ReturnDateSelect = DateTime.Now;
         private int _Year, _Month;
 
@@ -30,34 +29,25 @@ namespace GeneralFRM.FennotroControl
 
         public frmTaghvim(bool _Miladi)
         {
+            InitializeComponent();
             this._Miladi = _Miladi;
-            Text = "تقویم";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            StartPosition = FormStartPosition.CenterParent;
-            ShowInTaskbar = false;
-            KeyPreview = true;
-            ClientSize = new Size(300, 230);
-            Button btnBack = new Button { Text = ">", Dock = DockStyle.Right, Width = 30 };
-            Button btnNext = new Button { Text = "<", Dock = DockStyle.Left, Width = 30 };
-            btnBack.Click += (s, e) => ShowMonth(_Month == 1 ? _Year - 1 : _Year, _Month == 1 ? 12 : _Month - 1);
-            btnNext.Click += (s, e) => ShowMonth(_Month == 12 ? _Year + 1 : _Year, _Month == 12 ? 1 : _Month + 1);
-            Panel pnlHead = new Panel { Dock = DockStyle.Top, Height = 28 };
-            pnlHead.Controls.AddRange(new Control[] { lblMonth, btnBack, btnNext });
-            for (int i = 0; i < 7; i++)
-            {
-                tblDays.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / 7));
-                tblDays.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / 7));
-            }
-            Controls.Add(tblDays);
-            Controls.Add(pnlHead);
-            KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Enter) Choose(_ReturnDateSelect);
-                else if (e.KeyCode == Keys.Escape) { DialogResult = DialogResult.Cancel; Close(); }
-            };
             ShowMonth(DateConvertor.GetYaerShamsi(_ReturnDateSelect), DateConvertor.GetMonthShamsi(_ReturnDateSelect));
+        }
+
+        private void btnBack_Click(object sender, EventArgs e)
+        {
+            ShowMonth(_Month == 1 ? _Year - 1 : _Year, _Month == 1 ? 12 : _Month - 1);
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            ShowMonth(_Month == 12 ? _Year + 1 : _Year, _Month == 12 ? 1 : _Month + 1);
+        }
+
+        private void frmTaghvim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) Choose(_ReturnDateSelect);
+            else if (e.KeyCode == Keys.Escape) { DialogResult = DialogResult.Cancel; Close(); }
         }
 
         /// <summary>The chosen day in the Persian calendar, yyyy/MM/dd.</summary>
@@ -72,6 +62,10 @@ namespace GeneralFRM.FennotroControl
             return _ReturnDateSelect.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// The month's page: the day names, then one button a day (built here, as the month has
+        /// them), the chosen day marked.
+        /// </summary>
         private void ShowMonth(int year, int month)
         {
             _Year = year;

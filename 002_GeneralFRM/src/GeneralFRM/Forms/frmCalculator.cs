@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -10,13 +11,8 @@ namespace GeneralFRM.Forms
     /// cynevoControl.CalculatorManage): the user types an expression of + - * / and brackets;
     /// Enter shows the result, a second Enter (or OK) closes the dialog with it.
     /// </summary>
-    public class frmCalculator : Form
+    public partial class frmCalculator : FormAmin
     {
-        public TextBox txtExpression;
-        public Label lblResult;
-        private Button btnOk;
-        private Button btnCancel;
-
         /// <summary>The value of the expression after OK.</summary>
         public double Result { get; private set; }
 
@@ -26,26 +22,14 @@ namespace GeneralFRM.Forms
 
         public frmCalculator(string expression)
         {
-            Text = "ماشین حساب";
-            RightToLeft = RightToLeft.Yes;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(300, 110);
-            KeyPreview = true;
-
-            txtExpression = new TextBox { Name = "txtExpression", Location = new Point(10, 10), Width = 280, RightToLeft = RightToLeft.No, TextAlign = HorizontalAlignment.Left };
-            lblResult = new Label { Name = "lblResult", Location = new Point(10, 40), Size = new Size(280, 20), RightToLeft = RightToLeft.No, TextAlign = ContentAlignment.MiddleLeft };
-            btnOk = new Button { Name = "btnOk", Text = "تایید", Location = new Point(10, 72), DialogResult = DialogResult.None };
-            btnCancel = new Button { Name = "btnCancel", Text = "انصراف", Location = new Point(95, 72), DialogResult = DialogResult.Cancel };
-            btnOk.Click += (s, e) => Accept();
-            Controls.AddRange(new Control[] { txtExpression, lblResult, btnOk, btnCancel });
-            CancelButton = btnCancel;
-
+            InitializeComponent();
             txtExpression.Text = expression;
             txtExpression.SelectionStart = expression.Length;
-            txtExpression.TextChanged += (s, e) => ShowResult();
-            txtExpression.KeyDown += txtExpression_KeyDown;
+            ShowResult();
+        }
+
+        private void txtExpression_TextChanged(object sender, EventArgs e)
+        {
             ShowResult();
         }
 
@@ -56,6 +40,11 @@ namespace GeneralFRM.Forms
                 e.Handled = e.SuppressKeyPress = true;
                 Accept();
             }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Accept();
         }
 
         private void ShowResult()
