@@ -13,27 +13,33 @@ namespace Acc.Pay.Paye
     /// TypeQueryOfMohasebeHogug): pick the step, edit its text, save; an empty text deletes the
     /// step's query, so the calculation skips it.
     /// </summary>
-    public class frmPayMohasebeHogugQuery : Form
+    public partial class frmPayMohasebeHogugQuery : GeneralFRM.AminControl.FormAmin
     {
-        readonly ComboBox cmbType = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
-        readonly TextBox txtQuery = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, RightToLeft = RightToLeft.No };
-
         public frmPayMohasebeHogugQuery()
         {
-            Text = "فرمول های محاسبه حقوق";
-            RightToLeft = RightToLeft.Yes;
-            Width = 640; Height = 460;
-            KeyPreview = true;
+            InitializeComponent();
             foreach (TypeQueryOfMohasebeHogug t in Enum.GetValues(typeof(TypeQueryOfMohasebeHogug)))
                 cmbType.Items.Add(t);
-            Button btnSave = new Button { Text = "ذخیره (F2)", Dock = DockStyle.Bottom };
-            Controls.Add(txtQuery);
-            Controls.Add(cmbType);
-            Controls.Add(btnSave);
-            cmbType.SelectedIndexChanged += (s, e) => LoadQuery();
-            btnSave.Click += (s, e) => SaveQuery();
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => cmbType.SelectedIndex = 0;
+        }
+
+        private void frmPayMohasebeHogugQuery_Load(object sender, EventArgs e)
+        {
+            cmbType.SelectedIndex = 0;
+        }
+
+        private void frmPayMohasebeHogugQuery_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadQuery();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            SaveQuery();
         }
 
         pyMohasebeHogugByQuery Current()

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Acc.Pay.Report
@@ -7,33 +8,21 @@ namespace Acc.Pay.Report
     /// the text opens with the current message; OK returns the edited text in ReturnMessageMonth,
     /// cancel leaves the caller's message as it was.
     /// </summary>
-    public class frmPayReportFishMessageMonth : Form
+    public partial class frmPayReportFishMessageMonth : GeneralFRM.AminControl.FormAmin
     {
-        readonly TextBox txtMessage = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
-
         public string ReturnMessageMonth { get; private set; }
 
         public frmPayReportFishMessageMonth(string _MessageMonth)
         {
+            InitializeComponent();
             ReturnMessageMonth = _MessageMonth ?? "";
             txtMessage.Text = ReturnMessageMonth;
-            Text = "پیام ماه فیش حقوقی";
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            Width = 420; Height = 240;
-            Button btnOk = new Button { Text = "تایید", Dock = DockStyle.Right };
-            Button btnCancel = new Button { Text = "انصراف", Dock = DockStyle.Left, DialogResult = DialogResult.Cancel };
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
-            buttons.Controls.Add(btnOk);
-            buttons.Controls.Add(btnCancel);
-            Controls.Add(txtMessage);
-            Controls.Add(buttons);
-            CancelButton = btnCancel;
-            btnOk.Click += (s, e) =>
-            {
-                ReturnMessageMonth = txtMessage.Text;
-                DialogResult = DialogResult.OK;
-            };
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            ReturnMessageMonth = txtMessage.Text;
+            DialogResult = DialogResult.OK;
         }
     }
 }

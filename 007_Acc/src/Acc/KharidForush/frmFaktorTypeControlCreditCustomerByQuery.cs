@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using CL.EntityClasses;
+using GeneralFRM.AminControl;
 using static BLL.LIB.GeneralBLL;
 
 namespace Acc.KharidForush
@@ -12,34 +13,37 @@ namespace Acc.KharidForush
     /// axFaktorTypeControlCreditCustomerByQuery): the check's flag, its query and the message shown
     /// when it fails; save writes them, delete removes the type's row.
     /// </summary>
-    public class frmFaktorTypeControlCreditCustomerByQuery : Form
+    public partial class frmFaktorTypeControlCreditCustomerByQuery : FormAmin
     {
         readonly int iCodeFaktorType;
         readonly int iTashkis;
-        readonly CheckBox ckControl = new CheckBox { Text = "کنترل اعتبار مشتری", Dock = DockStyle.Top };
-        readonly TextBox txtMessage = new TextBox { Dock = DockStyle.Top, MaxLength = 200 };
-        readonly TextBox txtQuery = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, RightToLeft = RightToLeft.No };
 
         public frmFaktorTypeControlCreditCustomerByQuery(CL.General.TypeCode _TypeCode, int _iCodeFaktorType)
         {
+            InitializeComponent();
             iCodeFaktorType = _iCodeFaktorType;
             // The invoice type's Tashkis, as the check reads it back (axFaktorType.Tashkis).
             iTashkis = (int)(_TypeCode == CL.General.TypeCode.SelectTypeFaktorYK ? CL.General.FaktorType.Khorog : _TypeCode == CL.General.TypeCode.SelectTypeFaktorFK ? CL.General.FaktorType.Voroud : CL.General.FaktorType.AllForm);
-            Text = "کنترل اعتبار مشتری با کوئری";
-            RightToLeft = RightToLeft.Yes;
-            Width = 640; Height = 460;
-            KeyPreview = true;
-            Button btnOk = new Button { Text = "ذخیره (F2)", Dock = DockStyle.Bottom };
-            Button btnDelete = new Button { Text = "حذف (F8)", Dock = DockStyle.Bottom };
-            Controls.Add(txtQuery);
-            Controls.Add(txtMessage);
-            Controls.Add(ckControl);
-            Controls.Add(btnOk);
-            Controls.Add(btnDelete);
-            btnOk.Click += (s, e) => SaveQuery();
-            btnDelete.Click += (s, e) => DeleteQuery();
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.F8) DeleteQuery(); else if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => LoadQuery();
+        }
+
+        private void frmFaktorTypeControlCreditCustomerByQuery_Load(object sender, EventArgs e)
+        {
+            LoadQuery();
+        }
+
+        private void frmFaktorTypeControlCreditCustomerByQuery_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.F8) DeleteQuery(); else if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            SaveQuery();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            DeleteQuery();
         }
 
         axFaktorTypeControlCreditCustomerByQuery Current()

@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using CL.EntityClasses;
+using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 using static BLL.LIB.GeneralBLL;
 
 namespace Acc.KharidForush
@@ -12,39 +14,41 @@ namespace Acc.KharidForush
     /// axFaktorTypeMohasebeByQuery's five flag/query pairs): each pair is a check box and its
     /// query text; save writes them, delete removes the type's row.
     /// </summary>
-    public class frmFaktorTypeMohasebeByQuery : Form
+    public partial class frmFaktorTypeMohasebeByQuery : FormAmin
     {
         readonly int iCodeFaktorType;
         readonly int iTashkis;
-        readonly CheckBox[] ck = new CheckBox[5];
-        readonly TextBox[] txt = new TextBox[5];
+        readonly CheckBoxFennotro[] ck;
+        readonly TextBoxFennotro[] txt;
 
         public frmFaktorTypeMohasebeByQuery(CL.General.TypeCode _TypeCode, int _iCodeFaktorType)
         {
+            InitializeComponent();
+            ck = new[] { ckParametr1, ckParametr2, ckParametr3, ckParametr4, ckParametr5 };
+            txt = new[] { txtParametr1, txtParametr2, txtParametr3, txtParametr4, txtParametr5 };
             iCodeFaktorType = _iCodeFaktorType;
             // The invoice type's Tashkis, as the calculation reads it back (axFaktorList.TashkisFaktor).
             iTashkis = (int)(_TypeCode == CL.General.TypeCode.SelectTypeFaktorFK ? CL.General.FaktorType.Voroud : CL.General.FaktorType.Khorog);
-            Text = "محاسبه مبلغ با کوئری";
-            RightToLeft = RightToLeft.Yes;
-            Width = 640; Height = 560;
-            KeyPreview = true;
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1, RowCount = 10 };
-            for (int i = 0; i < 5; i++)
-            {
-                ck[i] = new CheckBox { Text = "پارامتر " + (i + 1), Dock = DockStyle.Fill };
-                txt[i] = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, RightToLeft = RightToLeft.No, Height = 70 };
-                tbl.Controls.Add(ck[i]);
-                tbl.Controls.Add(txt[i]);
-            }
-            Button btnOk = new Button { Text = "ذخیره (F2)", Dock = DockStyle.Bottom };
-            Button btnDelete = new Button { Text = "حذف (F8)", Dock = DockStyle.Bottom };
-            Controls.Add(tbl);
-            Controls.Add(btnOk);
-            Controls.Add(btnDelete);
-            btnOk.Click += (s, e) => SaveQuery();
-            btnDelete.Click += (s, e) => DeleteQuery();
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.F8) DeleteQuery(); else if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => LoadQuery();
+        }
+
+        private void frmFaktorTypeMohasebeByQuery_Load(object sender, EventArgs e)
+        {
+            LoadQuery();
+        }
+
+        private void frmFaktorTypeMohasebeByQuery_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2) SaveQuery(); else if (e.KeyCode == Keys.F8) DeleteQuery(); else if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            SaveQuery();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            DeleteQuery();
         }
 
         axFaktorTypeMohasebeByQuery Current()
