@@ -12,9 +12,8 @@ namespace Acc.Pay.Control
     /// frmPayHokm's list button): OK, Enter or a double click picks a decree; the caller reloads
     /// the decree of CurrentPersonel at ReturnDateAsarHokm.
     /// </summary>
-    public class frmPayHokmChangeList : Form
+    public partial class frmPayHokmChangeList : GeneralFRM.AminControl.FormAmin
     {
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, ReadOnly = true, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         readonly List<pyHokm> hokms = new List<pyHokm>();
         readonly DateTime dateAsar;
 
@@ -24,45 +23,47 @@ namespace Acc.Pay.Control
 
         public frmPayHokmChangeList(pyPersonel _CurrentPersonel, DateTime _DateAsar)
         {
+            InitializeComponent();
             CurrentPersonel = _CurrentPersonel;
             dateAsar = _DateAsar;
             ReturnDateAsarHokm = _DateAsar;
             Text = "لیست احکام " + _CurrentPersonel.CodePersonel + " " + _CurrentPersonel.NamePersonel + " " + _CurrentPersonel.FamilyPersonel;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            Width = 460; Height = 400;
-            grid.Columns.Add("colDate", "تاریخ اجرا");
-            grid.Columns.Add("colSharh", "شرح");
-            Button btnOk = new Button { Text = "تایید", Dock = DockStyle.Bottom };
-            Controls.Add(grid);
-            Controls.Add(btnOk);
-            btnOk.Click += (s, e) => Pick();
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Pick(); };
-            KeyDown += (s, e) =>
+        }
+
+        private void frmPayHokmChangeList_Load(object sender, EventArgs e)
+        {
+            if (new pyHokmComponent().LoadListHokm(hokms, new pyHokm { FK_tbl_pyPersonel = CurrentPersonel.CodePersonel }) != ComponentStatus.OperationSuccessful)
+                cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
+            foreach (pyHokm h in hokms)
             {
-                if (e.KeyCode == Keys.Enter) { e.Handled = true; Pick(); }
-                else if (e.KeyCode == Keys.Escape) DialogResult = DialogResult.Cancel;
-            };
-            Load += (s, e) =>
-            {
-                if (new pyHokmComponent().LoadListHokm(hokms, new pyHokm { FK_tbl_pyPersonel = CurrentPersonel.CodePersonel }) != ComponentStatus.OperationSuccessful)
-                    cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                foreach (pyHokm h in hokms)
-                {
-                    int i = grid.Rows.Add(h.DateAsarStr, h.SharhHokm);
-                    grid.Rows[i].Tag = h;
-                    if (h.DateAsar <= dateAsar)
-                        grid.CurrentCell = grid.Rows[i].Cells[0];
-                }
-            };
+                int i = GridList.Rows.Add(h.DateAsarStr, h.SharhHokm);
+                GridList.Rows[i].Tag = h;
+                if (h.DateAsar <= dateAsar)
+                    GridList.CurrentCell = GridList.Rows[i].Cells[0];
+            }
+        }
+
+        private void frmPayHokmChangeList_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) { e.Handled = true; Pick(); }
+            else if (e.KeyCode == Keys.Escape) DialogResult = DialogResult.Cancel;
+        }
+
+        private void GridList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) Pick();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Pick();
         }
 
         void Pick()
         {
-            if (grid.CurrentRow == null)
+            if (GridList.CurrentRow == null)
                 return;
-            ReturnDateAsarHokm = ((pyHokm)grid.CurrentRow.Tag).DateAsar;
+            ReturnDateAsarHokm = ((pyHokm)GridList.CurrentRow.Tag).DateAsar;
             DialogResult = DialogResult.OK;
         }
     }

@@ -17,12 +17,8 @@ namespace Acc.Pay.Control
     /// double click returns the code in ReturnSelectedCode; with group selection OK writes the
     /// ticked codes into the caller's ListSelectedCode.
     /// </summary>
-    public class frmPayListCode : Form
+    public partial class frmPayListCode : GeneralFRM.AminControl.FormAmin
     {
-        public TextBox txtFilter = new TextBox { Dock = DockStyle.Top };
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
-        readonly Button btnOk = new Button { Text = "تایید", Dock = DockStyle.Right };
-        readonly Button btnCancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel, Dock = DockStyle.Left };
         readonly CL.General.TypeCode typeCode;
         readonly DateTime dateAsar;
         readonly bool isSelectGoruhi;
@@ -36,32 +32,38 @@ namespace Acc.Pay.Control
 
         public frmPayListCode(CL.General.TypeCode _TypeCode, DateTime _DateAsar, bool _IsSelectGoruhi)
         {
+            InitializeComponent();
             typeCode = _TypeCode;
             dateAsar = _DateAsar;
             isSelectGoruhi = _IsSelectGoruhi;
-            Text = "لیست کدها";
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            Width = 460; Height = 460;
-            CancelButton = btnCancel;
-            if (isSelectGoruhi)
-                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "colSelect", HeaderText = "", Width = 30 });
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colCode", HeaderText = "کد", ReadOnly = true });
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colName", HeaderText = "شرح", ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
-            buttons.Controls.Add(btnOk);
-            buttons.Controls.Add(btnCancel);
-            Controls.Add(grid);
-            Controls.Add(txtFilter);
-            Controls.Add(buttons);
-            txtFilter.TextChanged += (s, e) => Fill();
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && !isSelectGoruhi) Pick(); };
-            grid.CellValueChanged += (s, e) => { if (isSelectGoruhi && e.RowIndex >= 0 && e.ColumnIndex == 0) Tick(grid.Rows[e.RowIndex]); };
-            grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            btnOk.Click += (s, e) => Pick();
-            KeyDown += FrmKeyDown;
-            Load += FrmLoad;
+            // The tick column is for group selection only.
+            if (!isSelectGoruhi)
+                GridList.Columns.Remove(colSelect);
+        }
+
+        private void txtFilter_TextChanged(object sender, EventArgs e)
+        {
+            Fill();
+        }
+
+        private void GridList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && !isSelectGoruhi) Pick();
+        }
+
+        private void GridList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (isSelectGoruhi && e.RowIndex >= 0 && e.ColumnIndex == 0) Tick(GridList.Rows[e.RowIndex]);
+        }
+
+        private void GridList_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (GridList.IsCurrentCellDirty) GridList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Pick();
         }
 
         void FrmLoad(object sender, EventArgs e)
@@ -71,9 +73,9 @@ namespace Acc.Pay.Control
             if (LoadCodes() != ComponentStatus.OperationSuccessful)
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
             Fill();
-            foreach (DataGridViewRow r in grid.Rows)
+            foreach (DataGridViewRow r in GridList.Rows)
                 if ((string)r.Cells["colCode"].Value == ReturnSelectedCode)
-                    grid.CurrentCell = r.Cells["colCode"];
+                    GridList.CurrentCell = r.Cells["colCode"];
             txtFilter.Focus();
         }
 
@@ -119,13 +121,13 @@ namespace Acc.Pay.Control
         void Fill()
         {
             string f = txtFilter.Text.Trim();
-            grid.Rows.Clear();
+            GridList.Rows.Clear();
             foreach (var p in all.Where(p => f.Length == 0 || p.Key.Contains(f) || p.Value.Contains(f)))
             {
                 if (isSelectGoruhi)
-                    grid.Rows.Add(ticked.Contains(p.Key), p.Key, p.Value);
+                    GridList.Rows.Add(ticked.Contains(p.Key), p.Key, p.Value);
                 else
-                    grid.Rows.Add(p.Key, p.Value);
+                    GridList.Rows.Add(p.Key, p.Value);
             }
         }
 
@@ -152,9 +154,9 @@ namespace Acc.Pay.Control
             }
             else
             {
-                if (grid.CurrentRow == null)
+                if (GridList.CurrentRow == null)
                     return;
-                ReturnSelectedCode = (string)grid.CurrentRow.Cells["colCode"].Value;
+                ReturnSelectedCode = (string)GridList.CurrentRow.Cells["colCode"].Value;
             }
             DialogResult = DialogResult.OK;
         }
@@ -166,9 +168,9 @@ namespace Acc.Pay.Control
                 e.Handled = true;
                 Pick();
             }
-            else if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && txtFilter.Focused && grid.Rows.Count > 0)
+            else if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && txtFilter.Focused && GridList.Rows.Count > 0)
             {
-                grid.Focus();
+                GridList.Focus();
             }
         }
     }

@@ -16,12 +16,8 @@ namespace Acc.Pay.Control
     /// in ReturnCodePersonel. With group selection each row has a tick; OK writes the ticked codes
     /// into the caller's own ListSelectedCode list, replacing what it held.
     /// </summary>
-    public class frmPayPersonelList : Form
+    public partial class frmPayPersonelList : GeneralFRM.AminControl.FormAmin
     {
-        public TextBox txtName = new TextBox { Dock = DockStyle.Top };
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
-        readonly Button btnOk = new Button { Text = "تایید", DialogResult = DialogResult.None, Dock = DockStyle.Right };
-        readonly Button btnCancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel, Dock = DockStyle.Left };
         readonly DateTime dateAsar;
         readonly bool isSelectGoruhi;
         readonly List<pyPersonel> all = new List<pyPersonel>();
@@ -34,32 +30,37 @@ namespace Acc.Pay.Control
 
         public frmPayPersonelList(DateTime _DateAsar, bool _IsSelectGoruhi)
         {
+            InitializeComponent();
             dateAsar = _DateAsar;
             isSelectGoruhi = _IsSelectGoruhi;
-            Text = "لیست پرسنل";
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            Width = 520; Height = 480;
-            CancelButton = btnCancel;
-            if (isSelectGoruhi)
-                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "colSelect", HeaderText = "", Width = 30 });
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colCode", HeaderText = "کد پرسنلی", ReadOnly = true });
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colName", HeaderText = "نام", ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colFamily", HeaderText = "نام خانوادگی", ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
-            buttons.Controls.Add(btnOk);
-            buttons.Controls.Add(btnCancel);
-            Controls.Add(grid);
-            Controls.Add(txtName);
-            Controls.Add(buttons);
-            txtName.TextChanged += (s, e) => Fill();
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && !isSelectGoruhi) Pick(); };
-            grid.CellValueChanged += (s, e) => { if (isSelectGoruhi && e.RowIndex >= 0 && e.ColumnIndex == 0) Tick(grid.Rows[e.RowIndex]); };
-            grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            btnOk.Click += (s, e) => Pick();
-            KeyDown += FrmKeyDown;
-            Load += FrmLoad;
+            // The tick column is for group selection only.
+            if (!isSelectGoruhi)
+                GridList.Columns.Remove(colSelect);
+        }
+
+        private void txtName_TextChanged(object sender, EventArgs e)
+        {
+            Fill();
+        }
+
+        private void GridList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && !isSelectGoruhi) Pick();
+        }
+
+        private void GridList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (isSelectGoruhi && e.RowIndex >= 0 && e.ColumnIndex == 0) Tick(GridList.Rows[e.RowIndex]);
+        }
+
+        private void GridList_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (GridList.IsCurrentCellDirty) GridList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Pick();
         }
 
         void FrmLoad(object sender, EventArgs e)
@@ -69,22 +70,22 @@ namespace Acc.Pay.Control
             if (new pyPersonelComponent().LoadAllPersonForShowList(all, new pyPersonel { DateAsar = dateAsar }) != ComponentStatus.OperationSuccessful)
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
             Fill();
-            foreach (DataGridViewRow r in grid.Rows)
+            foreach (DataGridViewRow r in GridList.Rows)
                 if ((string)r.Cells["colCode"].Value == ReturnCodePersonel)
-                    grid.CurrentCell = r.Cells["colCode"];
+                    GridList.CurrentCell = r.Cells["colCode"];
             txtName.Focus();
         }
 
         void Fill()
         {
             string f = txtName.Text.Trim();
-            grid.Rows.Clear();
+            GridList.Rows.Clear();
             foreach (pyPersonel p in all.Where(p => f.Length == 0 || (p.CodePersonel ?? "").Contains(f) || (p.NamePersonel ?? "").Contains(f) || (p.FamilyPersonel ?? "").Contains(f)))
             {
                 if (isSelectGoruhi)
-                    grid.Rows.Add(ticked.Contains(p.CodePersonel), p.CodePersonel, p.NamePersonel, p.FamilyPersonel);
+                    GridList.Rows.Add(ticked.Contains(p.CodePersonel), p.CodePersonel, p.NamePersonel, p.FamilyPersonel);
                 else
-                    grid.Rows.Add(p.CodePersonel, p.NamePersonel, p.FamilyPersonel);
+                    GridList.Rows.Add(p.CodePersonel, p.NamePersonel, p.FamilyPersonel);
             }
         }
 
@@ -106,9 +107,9 @@ namespace Acc.Pay.Control
             }
             else
             {
-                if (grid.CurrentRow == null)
+                if (GridList.CurrentRow == null)
                     return;
-                ReturnCodePersonel = (string)grid.CurrentRow.Cells["colCode"].Value;
+                ReturnCodePersonel = (string)GridList.CurrentRow.Cells["colCode"].Value;
             }
             DialogResult = DialogResult.OK;
         }
@@ -120,9 +121,9 @@ namespace Acc.Pay.Control
                 e.Handled = true;
                 Pick();
             }
-            else if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && txtName.Focused && grid.Rows.Count > 0)
+            else if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && txtName.Focused && GridList.Rows.Count > 0)
             {
-                grid.Focus();
+                GridList.Focus();
             }
         }
     }
