@@ -42,7 +42,6 @@ namespace Acc.Pay.Control
             this.GridList.AllowUserToAddRows = false;
             this.GridList.AllowUserToDeleteRows = false;
             this.GridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colSelect,
             this.colCode,
             this.colName});
             this.GridList.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -43,7 +43,6 @@ namespace Acc.Pay.Control
             this.GridList.AllowUserToAddRows = false;
             this.GridList.AllowUserToDeleteRows = false;
             this.GridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colSelect,
             this.colCode,
             this.colName,
             this.colFamily});

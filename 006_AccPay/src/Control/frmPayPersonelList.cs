@@ -33,9 +33,9 @@ namespace Acc.Pay.Control
             InitializeComponent();
             dateAsar = _DateAsar;
             isSelectGoruhi = _IsSelectGoruhi;
-            // The tick column is for group selection only.
-            if (!isSelectGoruhi)
-                GridList.Columns.Remove(colSelect);
+            // The tick column is for group selection only; it comes first.
+            if (isSelectGoruhi)
+                GridList.Columns.Insert(0, colSelect);
         }
 
         private void txtName_TextChanged(object sender, EventArgs e)

@@ -16,68 +16,52 @@ namespace Acc.Pay.Personeli
     /// payslips. The payment (cheque or cash, bank, amounts, treasury date) is entered and saved
     /// with F2; F8 deletes the record of the month; the tax file button opens the month's electronic tax files.
     /// </summary>
-    public class PayMaliatListPardakhty : Form
+    public partial class PayMaliatListPardakhty : GeneralFRM.AminControl.FormAmin
     {
-        readonly NumericUpDown numDaftar = new NumericUpDown { Maximum = 99999 };
-        readonly NumericUpDown numSal = new NumericUpDown { Minimum = 1300, Maximum = 1500 };
-        readonly NumericUpDown numMah = new NumericUpDown { Minimum = 1, Maximum = 12 };
-        readonly ComboBox cmbTypePardakht = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         readonly Dictionary<string, TextBox> fields = new Dictionary<string, TextBox>();
-        readonly TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
 
-        static readonly (string Name, string Text)[] FieldTexts = {
-            ("TedadNafarat", "تعداد نفرات"), ("FieldRadif4", "جمع حقوق و مزایا"), ("FieldRadif5", "جمع درآمد مشمول"), ("FieldRadif6", "جمع مالیات"),
-            ("FieldRadif7", "ردیف 7"), ("FieldRadif8", "ردیف 8"), ("FieldRadif9", "ردیف 9"), ("BedehiMaliatiMahGozashte", "بدهی مالیاتی ماه گذشته"),
-            ("DateSabtDaftarStr", "تاریخ ثبت در دفتر"), ("NumCheq", "شماره چک"), ("DateCheqStr", "تاریخ چک"), ("CodeBank", "کد بانک"),
-            ("ShobeBank", "شعبه"), ("ShomareHesab", "شماره حساب"), ("MablagPardakhty", "مبلغ پرداختی"),
-            ("DatePardakhtKhazaneStr", "تاریخ پرداخت به خزانه"), ("MablagPardakhtyKhazane", "مبلغ پرداختی به خزانه") };
+        /// <summary>The record's fields shown in the boxes named txt + field.</summary>
+        static readonly string[] FieldNames = {
+            "TedadNafarat", "FieldRadif4", "FieldRadif5", "FieldRadif6", "FieldRadif7", "FieldRadif8", "FieldRadif9", "BedehiMaliatiMahGozashte",
+            "DateSabtDaftarStr", "NumCheq", "DateCheqStr", "CodeBank", "ShobeBank", "ShomareHesab", "MablagPardakhty",
+            "DatePardakhtKhazaneStr", "MablagPardakhtyKhazane" };
 
         public PayMaliatListPardakhty()
         {
-            Text = "لیست پرداخت مالیات";
-            RightToLeft = RightToLeft.Yes;
-            Width = 520; Height = 680;
-            KeyPreview = true;
+            InitializeComponent();
+            foreach (string name in FieldNames)
+                fields[name] = (TextBox)tblFields.Controls["txt" + name];
             DateTime now = DateTime.Now;
             numSal.Value = DateConvertor.GetYaerShamsi(now);
             numMah.Value = DateConvertor.GetMonthShamsi(now);
-            cmbTypePardakht.Items.AddRange(new object[] { "نقدی", "چک" });
             cmbTypePardakht.SelectedIndex = 0;
-            AddRow("کد حوزه مالیاتی", numDaftar);
-            AddRow("سال", numSal);
-            AddRow("ماه", numMah);
-            foreach (var f in FieldTexts)
-            {
-                if (f.Name == "NumCheq")
-                    AddRow("نوع پرداخت", cmbTypePardakht);
-                TextBox txt = new TextBox { Width = 200 };
-                fields[f.Name] = txt;
-                AddRow(f.Text, txt);
-            }
-            Button btnLoad = new Button { Text = "نمایش", Width = 120 };
-            Button btnSave = new Button { Text = "ذخیره (F2)", Width = 120 };
-            Button btnDelete = new Button { Text = "حذف (F8)", Width = 120 };
-            Button btnDisket = new Button { Text = "تهیه فایل مالیات", Width = 120 };
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
-            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { btnLoad, btnSave, btnDelete, btnDisket });
-            Controls.Add(table);
-            Controls.Add(buttons);
-            btnLoad.Click += (s, e) => LoadMonth();
-            btnSave.Click += (s, e) => Save();
-            btnDelete.Click += (s, e) => Delete();
-            btnDisket.Click += (s, e) => CreateDisket();
-            KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.F2) Save();
-                else if (e.KeyCode == Keys.F8) Delete();
-                else if (e.KeyCode == Keys.Escape) Close();
-            };
         }
 
-        void AddRow(string text, System.Windows.Forms.Control c)
+        private void PayMaliatListPardakhty_KeyDown(object sender, KeyEventArgs e)
         {
-            table.Controls.Add(new Label { Text = text, AutoSize = true, Anchor = AnchorStyles.Right });
-            table.Controls.Add(c);
+            if (e.KeyCode == Keys.F2) Save();
+            else if (e.KeyCode == Keys.F8) Delete();
+            else if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            LoadMonth();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Save();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            Delete();
+        }
+
+        private void btnDisket_Click(object sender, EventArgs e)
+        {
+            CreateDisket();
         }
 
         pyMaliatListPardakhty Key()
@@ -98,8 +82,8 @@ namespace Acc.Pay.Personeli
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                 return;
             }
-            foreach (var f in FieldTexts)
-                fields[f.Name].Text = Convert.ToString(typeof(pyMaliatListPardakhty).GetProperty(f.Name).GetValue(p));
+            foreach (string name in FieldNames)
+                fields[name].Text = Convert.ToString(typeof(pyMaliatListPardakhty).GetProperty(name).GetValue(p));
             cmbTypePardakht.SelectedIndex = p.TypePardakht == 1 ? 1 : 0;
         }
 
@@ -108,10 +92,10 @@ namespace Acc.Pay.Personeli
             pyMaliatListPardakhty p = Key();
             try
             {
-                foreach (var f in FieldTexts)
+                foreach (string name in FieldNames)
                 {
-                    var prop = typeof(pyMaliatListPardakhty).GetProperty(f.Name);
-                    string text = fields[f.Name].Text.Trim();
+                    var prop = typeof(pyMaliatListPardakhty).GetProperty(name);
+                    string text = fields[name].Text.Trim();
                     prop.SetValue(p, prop.PropertyType == typeof(string) ? (object)text : Convert.ChangeType(text.Length == 0 ? "0" : text.Replace(",", ""), prop.PropertyType));
                 }
                 p.DateSabtDaftar = DateOf(p.DateSabtDaftarStr);

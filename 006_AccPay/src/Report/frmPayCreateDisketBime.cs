@@ -21,39 +21,37 @@ namespace Acc.Pay.Report
     /// DSKWOR00.DBF (dBase III) in the chosen folder, the Persian text turned to Iran System
     /// through ConvertUnicode2IranSystemLast as the program does elsewhere.
     /// </summary>
-    public class frmPayCreateDisketBime : Form
+    public partial class frmPayCreateDisketBime : GeneralFRM.AminControl.FormAmin
     {
         readonly int codeDaftarBime, sal, mah;
         readonly bool hideAfghan;
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
-        readonly TextBox txtFolder = new TextBox { Width = 300 };
-        readonly TextBox txtListNo = new TextBox { Width = 80, Text = "01" };
-        readonly TextBox txtSharh = new TextBox { Width = 300 };
         List<PyDisketBime> rows = new List<PyDisketBime>();
         pyDaftarBime daftar = new pyDaftarBime();
 
         public frmPayCreateDisketBime(int _CodeDaftarBime, int _Sal, int _Mah, bool _HidePeopleOfAfghan)
         {
+            InitializeComponent();
             codeDaftarBime = _CodeDaftarBime;
             sal = _Sal;
             mah = _Mah;
             hideAfghan = _HidePeopleOfAfghan;
             Text = "دیسکت بیمه " + _Sal + "/" + _Mah.ToString("00") + " - دفتر " + _CodeDaftarBime;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 560;
-            KeyPreview = true;
             txtFolder.Text = Environment.CurrentDirectory;
-            Button btnCreate = new Button { Text = "ایجاد دیسکت (F2)", Width = 140 };
-            FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 64 };
-            top.Controls.AddRange(new System.Windows.Forms.Control[] {
-                new Label { Text = "مسیر فایل ها :", AutoSize = true }, txtFolder,
-                new Label { Text = "شماره لیست :", AutoSize = true }, txtListNo,
-                new Label { Text = "شرح لیست :", AutoSize = true }, txtSharh, btnCreate });
-            Controls.Add(grid);
-            Controls.Add(top);
-            btnCreate.Click += (s, e) => Create();
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.F2) Create(); else if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => LoadList();
+        }
+
+        private void frmPayCreateDisketBime_Load(object sender, EventArgs e)
+        {
+            LoadList();
+        }
+
+        private void frmPayCreateDisketBime_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2) Create(); else if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            Create();
         }
 
         DateTime FirstDay { get { return DateConvertor.ReturnFirstDayOfMonth(sal, mah); } }
@@ -77,7 +75,7 @@ namespace Acc.Pay.Report
                 return;
             }
             rows = hideAfghan ? list.Where(r => !(r.Omumi_NameMeliat ?? "").Contains("افغان")).ToList() : list;
-            grid.DataSource = rows;
+            GridList.DataSource = rows;
         }
 
         /// <summary>The month's head line: the workshop, the month, the list and the totals of its staff lines.</summary>
