@@ -63,16 +63,26 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// The text imports (from another system, warehouse, assets) turn Iran System text, stored in the order
-        /// it is shown, into Unicode in reading order: a left-to-right run keeps its order, and each byte maps
-        /// to its letter (lam-alef to two).
+        /// The wrapper the text imports (from another system, warehouse, assets) call, IrSyToUni, trims what it
+        /// is given and hands back the converter's text without the NULs the converter's fixed buffers end in;
+        /// what it cannot convert (null) comes back empty instead of throwing. The letters themselves are the
+        /// converter's (IrSysToUnicode, the native library).
         /// </summary>
         [Fact]
-        public void IranSystemTextBecomesUnicodeInReadingOrder()
+        public void IranSystemWrapperTrimsAndDropsTheConvertersPadding()
         {
-            Assert.Equal("Code 12 A", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(" Code 12 A "));
-            Assert.Equal("\u0644\u0627", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((char)0xF2));
-            Assert.Equal("\u0633", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((char)0xA8));
+            var converter = new cynevo.Setup.Utility.IrSysToUnicode();
+            string raw = converter.StringConvert("Code 12 A");
+            Assert.Contains("\0", raw);
+            Assert.Equal(raw.Replace("\0", ""), GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni("  Code 12 A  "));
+
+            string rawChar = converter.CharacterConvert((char)0xF2);
+            Assert.Contains("\0", rawChar);
+            string wrapped = GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((char)0xF2);
+            Assert.Equal(rawChar.Replace("\0", ""), wrapped);
+            Assert.NotEqual("", wrapped);
+
+            Assert.Equal("", GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni((string)null));
         }
     }
 }

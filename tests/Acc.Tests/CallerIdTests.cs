@@ -23,13 +23,15 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>
+        /// One row a branch: the "9" line prefix, "0021", the last of "00901" to "00940", and the first
+        /// number past them, which is kept as it came.
+        /// </summary>
         [Theory]
         [InlineData("902188776655", "02188776655")]
         [InlineData("00212345678", "0212345678")]
-        [InlineData("00912345678", "0912345678")]
         [InlineData("00940123456", "0940123456")]
         [InlineData("00941123456", "00941123456")]
-        [InlineData("02188776655", "02188776655")]
         public void CallerNumberLosesTheOutsideLinePrefix(string line, string number)
         {
             var link = new zenlaZa.LinkByModemCallerId();

@@ -144,10 +144,16 @@ namespace Acc.Tests
             Assert.Equal(3L, SqlCommandParameters.GetSqlParameter(P("HeadId", 3L, MySqlDBType.Long), 0).Value);
         }
 
+        /// <summary>
+        /// The command timeout is the larger of the configured one (30 seconds, the setting's default: no
+        /// config file sets it) and the caller's own.
+        /// </summary>
         [Fact]
-        public void ConfiguredTimeoutNeverShortensTheCallersDefault()
+        public void CommandTimeoutIsTheLargerOfTheConfiguredAndTheCallers()
         {
             Assert.Equal(250, SqlCommandTimeOut.GetCommandTimeout(250));
+            Assert.Equal(30, SqlCommandTimeOut.GetCommandTimeout(10));
+            Assert.Equal(30, SqlCommandTimeOut.GetCommandTimeout());
         }
 
         [Fact]

@@ -1,16 +1,14 @@
 using System;
 using System.IO;
-using cynevo.pulse;
 using cynevo.Setup.Entities;
 using Xunit;
-using static CL.General;
 
 namespace Acc.Tests
 {
     /// <summary>
     /// The rules of the start that hold without a server: no startup file, or a file whose server
-    /// does not answer, leaves the program unconnected (the start then opens the setup wizard); the
-    /// licence check refuses, with the key's status as the message, and the start stops there.
+    /// does not answer, leaves the program unconnected (the start then opens the setup wizard). The
+    /// start's licence check is LicenceTests'.
     /// </summary>
     public class StartTests
     {
@@ -42,25 +40,6 @@ namespace Acc.Tests
             {
                 Environment.CurrentDirectory = old;
                 Directory.Delete(dir, true);
-            }
-        }
-
-        [Fact]
-        public void TheLicenceCheckRefusesAndSaysWhy()
-        {
-            uint old = CTLDataBaseProperties.Lock;
-            try
-            {
-                CTLDataBaseProperties.Lock = 32;
-                Assert.False(CynevoPulse.FetchListAll());
-                Assert.Equal(KeyStatus.KeyNotExistInSystem.ToString(), ManageObject.MessageSystem);
-
-                CTLDataBaseProperties.Lock = 0;
-                Assert.Throws<UnauthorizedAccessException>(() => CynevoPulse.FetchListAll());
-            }
-            finally
-            {
-                CTLDataBaseProperties.Lock = old;
             }
         }
     }
