@@ -32,8 +32,8 @@ namespace cynevo.Setup
             {
                 // Resets the attributes to Archive first, which clears a read-only flag that would
                 // otherwise make the writer fail.
-                SetAtribFile(ManageApp.StartupFilePath);
-                var myWriter = new System.Xml.XmlTextWriter(ManageApp.StartupFilePath, System.Text.Encoding.Unicode);
+                SetAtribFile(StartupFileToWrite);
+                var myWriter = new System.Xml.XmlTextWriter(StartupFileToWrite, System.Text.Encoding.Unicode);
                 myWriter.Formatting = System.Xml.Formatting.Indented;
                 myWriter.WriteStartDocument();
                 myWriter.WriteComment("Please Don't Change This File And Close This File Without Save");
@@ -155,6 +155,15 @@ namespace cynevo.Setup
         }
 
         /// <summary>
+        /// The startup file to write: after LoadWithoutFileStartup (the setup wizard) no path is set,
+        /// and the settings go to the file the start reads by default.
+        /// </summary>
+        static string StartupFileToWrite
+        {
+            get { return ManageApp.StartupFilePath == "" ? "startup.xml" : ManageApp.StartupFilePath; }
+        }
+
+        /// <summary>
         /// Sets the flag in memory and on disk together, and a missing Conection node throws and
         /// gets logged instead.
         /// </summary>
@@ -163,10 +172,10 @@ namespace cynevo.Setup
             try
             {
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(ManageApp.StartupFilePath);
+                xmlDoc.Load(StartupFileToWrite);
                 CTLDataBaseProperties.IsConnected = true;
                 xmlDoc.SelectSingleNode("/Apps/ACC/Conection").InnerText = true.ToString();
-                xmlDoc.Save(ManageApp.StartupFilePath);
+                xmlDoc.Save(StartupFileToWrite);
             }
             catch (Exception ex)
             {

@@ -21,7 +21,7 @@ namespace Acc.Tests
         public const string Ledger = "TestAcc";
         public const int Year = 1405;
         public readonly string Server;
-        readonly string _folder;
+        public readonly string Folder;
         readonly Process _process;
 
         public StandInFixture()
@@ -30,11 +30,11 @@ namespace Acc.Tests
             cynevo.renvivex.MonoDataGridView.Apply();
             int port = FreePort();
             Server = "127.0.0.1," + port;
-            _folder = Path.Combine(Path.GetTempPath(), "acc-standin-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_folder);
-            string settings = Path.Combine(_folder, "SqlServer.json");
+            Folder = Path.Combine(Path.GetTempPath(), "acc-standin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            string settings = Path.Combine(Folder, "SqlServer.json");
             File.WriteAllText(settings, "{ \"Port\": " + port + ", \"Login\": \"" + Login + "\", \"Password\": \"" + Password +
-                "\", \"PostgresPort\": " + FreePort() + ", \"PostgresDataFolder\": \"" + Path.Combine(_folder, "pg") + "\" }");
+                "\", \"PostgresPort\": " + FreePort() + ", \"PostgresDataFolder\": \"" + Path.Combine(Folder, "pg") + "\" }");
             string dll = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"));
             _process = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" \"" + settings + "\"")
             {
@@ -88,7 +88,9 @@ namespace Acc.Tests
         void CreateLedger()
         {
             string version = cynevo.report.cynevoReport.FileFolder.ReturnVersionFile("ACC.EXE");
-            ManageApp.SetStartupFilePath(Path.Combine(_folder, "startup.xml"));
+            // The wizard writes startup.xml in the working directory: the fixture's own folder.
+            string oldDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Folder;
             BLL.LIB.GeneralBLL.PrepareConfige();
             cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(Server, Ledger + "CTL", Login,
                 cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(Password, "PASSWORD_KEY_PLACEHOLDER"), 0, "");
@@ -97,6 +99,7 @@ namespace Acc.Tests
             cynevo.Setup.GeneralSetup.InsertStartupXmlFile();
             cynevo.Setup.GeneralSetup.SaveConectionIsTrue();
             Assert.Equal(DialogResult.OK, Show(new GeneralFRM.Forms.frmInsertUpdateDataBase(Ledger, Year, version)));
+            Environment.CurrentDirectory = oldDirectory;
         }
 
         /// <summary>
@@ -129,8 +132,8 @@ namespace Acc.Tests
             try { if (!_process.HasExited) _process.Kill(); } catch (InvalidOperationException) { }
             _process.WaitForExit(10000);
             Process.Start(new ProcessStartInfo("runuser", "-u postgres -- /usr/lib/postgresql/15/bin/pg_ctl -D \"" +
-                Path.Combine(_folder, "pg") + "\" stop -m immediate") { UseShellExecute = false })?.WaitForExit(20000);
-            try { Directory.Delete(_folder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+                Path.Combine(Folder, "pg") + "\" stop -m immediate") { UseShellExecute = false })?.WaitForExit(20000);
+            try { Directory.Delete(Folder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
     }
 

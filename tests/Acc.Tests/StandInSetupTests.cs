@@ -22,6 +22,11 @@ namespace Acc.Tests
         [Fact]
         public void TheSetupWizardMakesTheControlDatabaseAndTheFirstYear()
         {
+            // The startup file that the start reads: the server and the CTL database, the connection marked working.
+            string startup = System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml"));
+            Assert.Contains("<NameServer>" + _fixture.Server + "</NameServer>", startup);
+            Assert.Contains("<NameCTL>" + StandInFixture.Ledger + "CTL</NameCTL>", startup);
+            Assert.Contains("<Conection>True</Conection>", startup);
             DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single();
             Assert.Equal(StandInFixture.Year, year.SalMali);
             Assert.StartsWith(StandInFixture.Ledger.ToUpper() + "_", year.NameDataBase);
