@@ -21,6 +21,7 @@ namespace SqlServerStandIn.Engine
 
         /// <summary>Table names by OID, for the spellings of a result's columns.</summary>
         internal readonly ConcurrentDictionary<uint, string> TableNames = new ConcurrentDictionary<uint, string>();
+        internal readonly ConcurrentDictionary<(uint, short), bool> TinyIntColumns = new ConcurrentDictionary<(uint, short), bool>();
 
         int lastSpid = 50;
 

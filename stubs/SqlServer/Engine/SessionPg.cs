@@ -349,9 +349,27 @@ namespace SqlServerStandIn.Engine
                     else if (c.TableOID != 0 && server.Spellings.TryGetValue(TableName(c.TableOID) + "." + name, out spelled)) name = spelled;
                     else if (server.Spellings.TryGetValue(name, out spelled)) name = spelled;
                 }
-                columns.Add(new ResultColumn { Name = name, Type = ResultType(c, rows, i), Nullable = c.AllowDBNull != false });
+                SqlType type = c.TypeOID == 21 && c.TableOID != 0 && TinyInt(c.TableOID, c.ColumnAttributeNumber ?? 0) ? new SqlType(SqlKind.TinyInt) : ResultType(c, rows, i);
+                columns.Add(new ResultColumn { Name = name, Type = type, Nullable = c.AllowDBNull != false });
             }
             return columns;
+        }
+
+        /// <summary>
+        /// Whether a table's column is a tinyint (the domain tsql.tinyint over smallint): PostgreSQL names
+        /// its base type in a result, and the program reads such a column with GetByte.
+        /// </summary>
+        bool TinyInt(uint table, short column)
+        {
+            var key = (table, column);
+            if (server.TinyIntColumns.TryGetValue(key, out bool tiny)) return tiny;
+            using (var cmd = new NpgsqlCommand("SELECT count(*) FROM pg_attribute WHERE attrelid = $1 AND attnum = $2 AND atttypid = 'tsql.tinyint'::regtype", conn))
+            {
+                cmd.Parameters.Add(new NpgsqlParameter { NpgsqlDbType = NpgsqlDbType.Oid, Value = table });
+                cmd.Parameters.Add(new NpgsqlParameter { NpgsqlDbType = NpgsqlDbType.Smallint, Value = column });
+                tiny = Convert.ToInt64(cmd.ExecuteScalar()) > 0;
+            }
+            return server.TinyIntColumns[key] = tiny;
         }
 
         /// <summary>A table's name (lower case) by its OID, for the spellings of its columns.</summary>

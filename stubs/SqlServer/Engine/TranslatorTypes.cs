@@ -64,7 +64,7 @@ namespace SqlServerStandIn.Engine
             switch (type.Kind)
             {
                 case SqlKind.Bit: return "boolean";
-                case SqlKind.TinyInt: return "smallint";
+                case SqlKind.TinyInt: return "tsql.tinyint";
                 case SqlKind.SmallInt: return "smallint";
                 case SqlKind.Int: return "integer";
                 case SqlKind.BigInt: return "bigint";

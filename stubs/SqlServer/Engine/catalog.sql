@@ -132,21 +132,21 @@ $$;
 
 -- The SQL Server type of a PostgreSQL column type.
 CREATE OR REPLACE FUNCTION tsql.pg_type_name(typ oid) RETURNS varchar(128) LANGUAGE sql IMMUTABLE AS $$
-    SELECT (CASE typ
+    SELECT (CASE WHEN typ = 'tsql.tinyint'::regtype THEN 'tinyint' ELSE CASE typ
         WHEN 16 THEN 'bit' WHEN 21 THEN 'smallint' WHEN 23 THEN 'int' WHEN 20 THEN 'bigint'
         WHEN 1700 THEN 'decimal' WHEN 701 THEN 'float' WHEN 700 THEN 'real'
         WHEN 1043 THEN 'nvarchar' WHEN 25 THEN 'nvarchar' WHEN 1042 THEN 'nchar'
         WHEN 1114 THEN 'datetime' WHEN 1184 THEN 'datetimeoffset' WHEN 1082 THEN 'date' WHEN 1083 THEN 'time'
-        WHEN 2950 THEN 'uniqueidentifier' WHEN 17 THEN 'varbinary' ELSE 'sql_variant' END)::varchar(128)
+        WHEN 2950 THEN 'uniqueidentifier' WHEN 17 THEN 'varbinary' ELSE 'sql_variant' END END)::varchar(128)
 $$;
 
 CREATE OR REPLACE FUNCTION tsql.pg_type_id(typ oid) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
-    SELECT CASE typ
+    SELECT CASE WHEN typ = 'tsql.tinyint'::regtype THEN 48 ELSE CASE typ
         WHEN 16 THEN 104 WHEN 21 THEN 52 WHEN 23 THEN 56 WHEN 20 THEN 127
         WHEN 1700 THEN 106 WHEN 701 THEN 62 WHEN 700 THEN 59
         WHEN 1043 THEN 231 WHEN 25 THEN 231 WHEN 1042 THEN 239
         WHEN 1114 THEN 61 WHEN 1184 THEN 43 WHEN 1082 THEN 40 WHEN 1083 THEN 41
-        WHEN 2950 THEN 36 WHEN 17 THEN 165 ELSE 98 END
+        WHEN 2950 THEN 36 WHEN 17 THEN 165 ELSE 98 END END
 $$;
 
 -- Characters of a character column (-1 for max), null for the others.
@@ -157,18 +157,18 @@ $$;
 
 -- sys.columns.max_length: bytes.
 CREATE OR REPLACE FUNCTION tsql.max_length(typ oid, typmod integer) RETURNS smallint LANGUAGE sql IMMUTABLE AS $$
-    SELECT (CASE typ
+    SELECT (CASE WHEN typ = 'tsql.tinyint'::regtype THEN 1 ELSE CASE typ
         WHEN 16 THEN 1 WHEN 21 THEN 2 WHEN 23 THEN 4 WHEN 20 THEN 8 WHEN 1700 THEN 17 WHEN 701 THEN 8 WHEN 700 THEN 4
         WHEN 1114 THEN 8 WHEN 1082 THEN 3 WHEN 1083 THEN 5 WHEN 2950 THEN 16
         WHEN 1043 THEN CASE WHEN typmod > 4 THEN 2 * (typmod - 4) ELSE -1 END
         WHEN 1042 THEN CASE WHEN typmod > 4 THEN 2 * (typmod - 4) ELSE -1 END
-        ELSE -1 END)::smallint
+        ELSE -1 END END)::smallint
 $$;
 
 CREATE OR REPLACE FUNCTION tsql.num_precision(typ oid, typmod integer) RETURNS smallint LANGUAGE sql IMMUTABLE AS $$
-    SELECT (CASE typ WHEN 16 THEN 1 WHEN 21 THEN 5 WHEN 23 THEN 10 WHEN 20 THEN 19 WHEN 701 THEN 53 WHEN 700 THEN 24
+    SELECT (CASE WHEN typ = 'tsql.tinyint'::regtype THEN 3 ELSE CASE typ WHEN 16 THEN 1 WHEN 21 THEN 5 WHEN 23 THEN 10 WHEN 20 THEN 19 WHEN 701 THEN 53 WHEN 700 THEN 24
         WHEN 1700 THEN CASE WHEN typmod > 4 THEN ((typmod - 4) >> 16) & 65535 ELSE 38 END
-        WHEN 1114 THEN 23 ELSE 0 END)::smallint
+        WHEN 1114 THEN 23 ELSE 0 END END)::smallint
 $$;
 
 CREATE OR REPLACE FUNCTION tsql.num_scale(typ oid, typmod integer) RETURNS smallint LANGUAGE sql IMMUTABLE AS $$

@@ -3,6 +3,14 @@
 
 CREATE SCHEMA IF NOT EXISTS tsql;
 
+-- tinyint is a smallint that results hand over as tinyint (the session looks the domain up by column).
+DO $$
+BEGIN
+  IF to_regtype('tsql.tinyint') IS NULL THEN
+    CREATE DOMAIN tsql.tinyint AS smallint;
+  END IF;
+END $$;
+
 -- bit is boolean: 1 and 0 go into it and compare with it as SQL Server's bit does.
 UPDATE pg_cast SET castcontext = 'a'
  WHERE (castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype)
