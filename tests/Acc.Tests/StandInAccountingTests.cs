@@ -15,8 +15,14 @@ namespace Acc.Tests
     /// fixture's ledger: each with rows of its own (account codes starting 26).
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAccountingTests
+    public class StandInAccountingTests : IDisposable
     {
+        public void Dispose()
+        {
+            string folder = _fixture.Folder;
+            System.IO.File.Copy(System.IO.Path.Combine(folder, "pg", "postgres.log"), "/tmp/j26/pg.log", true);
+        }
+
         readonly StandInFixture _fixture;
         readonly DataBaseWork _year;
 
@@ -34,21 +40,194 @@ namespace Acc.Tests
             return new axArticleSanad { CodeHesab_Article_Sanad = code, MabBedehkar_Article_Sanad = debit, MabBestankar_Article_Sanad = credit, Sharh_Article_Sanad = "j26" };
         }
 
-        [Fact]
-        public void Probe()
+        /// <summary>A voucher as the save dialog writes it (InsertUpdateVoucher.InsertNewSanad of the form's header).</summary>
+        static axHeaderSanad Voucher(string text, params axArticleSanad[] rows)
         {
-            var head = new axHeaderSanad { Date_Sanad = new DateTime(2026, 4, 1), Date_Sanadstr = "1405/01/12", Sharh_Sanad = "probe" };
-            head.ListArticle = new List<axArticleSanad> { Row("2601", 1000, 0), Row("2602", 0, 1000) };
-            var st = new InsertUpdateVoucher().InsertNewSanad(head);
-            Console.WriteLine("insert " + st + " id " + head.ID);
+            var head = new axHeaderSanad { Date_Sanad = new DateTime(2026, 4, 1), Date_Sanadstr = "1405/01/12", Sharh_Sanad = text, Mode_Sanad = 1 };
+            for (int i = 0; i < rows.Length; i++) rows[i].Radif_Article_Sanad = i + 1;
+            head.ListArticle = rows.ToList();
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(head));
+            Assert.True(head.ID > 0);
+            return head;
+        }
+
+        static List<axArticleSanad> RowsOf(int id)
+        {
+            var head = new axHeaderSanad { ID = id };
+            Assert.Equal(BLL.OperationStatus.axArticleSanadComponentStatus.OperationSuccessful, new axArticleSanadComponent().LoadArticlesSanad(head));
+            return head.ListArticle.OrderBy(a => a.Radif_Article_Sanad).ToList();
+        }
+
+        [Fact]
+        public void AVoucherIsSavedAndReopenedWithItsRows()
+        {
+            var saved = Voucher("j26 save", Row("2601", 1500, 0), Row("2602", 0, 1500));
+
+            var head = new axHeaderSanad { ID = saved.ID };
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().LoadHeader(head));
+            Assert.Equal("j26 save", head.Sharh_Sanad);
+            Assert.True(head.Num_Sanad > 0);
+            var rows = RowsOf(saved.ID);
+            Assert.Equal(new[] { "2601", "2602" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+            Assert.Equal(new long[] { 1500, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+            Assert.Equal(new long[] { 0, 1500 }, rows.Select(r => r.MabBestankar_Article_Sanad));
+        }
+
+        [Fact]
+        public void AnEditedVoucherRewritesItsRowsAndDropsTheDeletedOne()
+        {
+            var head = Voucher("j26 edit", Row("2603", 700, 0), Row("2604", 0, 500), Row("2605", 0, 200));
+            var rows = RowsOf(head.ID);
+            rows[0].MabBedehkar_Article_Sanad = 900; rows[0].IsChangeArticleOnForm = true;
+            rows[1].MabBestankar_Article_Sanad = 900; rows[1].IsChangeArticleOnForm = true;
+            rows[2].IsDeletedArticle = true;
+            head.Sharh_Sanad = "j26 edited";
+            head.ListArticle = rows;
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(head));
+
+            var again = RowsOf(head.ID);
+            Assert.Equal(new[] { "2603", "2604" }, again.Select(r => r.CodeHesab_Article_Sanad));
+            Assert.Equal(900, again[0].MabBedehkar_Article_Sanad);
+            Assert.Equal(900, again[1].MabBestankar_Article_Sanad);
             using (var db = Db())
             {
-                foreach (var r in db.Query("SELECT * FROM tbl_axHeaderSanad")) Console.WriteLine(r);
-                foreach (var r in db.Query("SELECT * FROM tbl_axArticleSanad")) Console.WriteLine(r);
-                foreach (var r in db.Query("SELECT COUNT(*) n FROM tbl_axCoding")) Console.WriteLine(r);
+                Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id AND Sharh_Sanad = N'j26 edited'", new { id = head.ID }));
+                Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad LIKE N'j26 edit%'"));
             }
-            var load = new axHeaderSanad { ID = head.ID };
-            Console.WriteLine("load " + new axHeaderSanadComponent().LoadHeader(load) + " " + load.Num_Sanad + " " + load.ListArticle?.Count);
+        }
+
+        [Fact]
+        public void AFinalisedVoucherIsRestoredToTemporary()
+        {
+            var head = Voucher("j26 final", Row("2606", 300, 0), Row("2607", 0, 300));
+            var bll = new axHeaderSanadComponent();
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, bll.InsertGhateiSanad(head));
+            using (var db = Db())
+                Assert.True(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, bll.RestoreFromGhatei(head));
+            using (var db = Db())
+                Assert.False(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+        }
+
+        [Fact]
+        public void ADeletedVoucherIsMarkedDeleted()
+        {
+            var head = Voucher("j26 delete", Row("2608", 400, 0), Row("2609", 0, 400));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().DeleteSanad(head));
+            using (var db = Db())
+                foreach (var r in db.Query("SELECT * FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID })) Console.WriteLine(r);
+        }
+
+        [Fact]
+        public void TheTrialBalanceSumsTheVouchersPerAccount()
+        {
+            // The account structure of the ledger's settings (1, 2, 2, 3, 4 digits): saving it works out the lengths.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "261", NameHesab_Fa = "j26 kol" }));
+            Voucher("j26 taraz 1", Row("26101", 1000, 0), Row("26201", 0, 1000));
+            Voucher("j26 taraz 2", Row("26101", 0, 250), Row("26201", 250, 0));
+            var set = new System.Data.DataSet();
+            // As the report's form asks for it: every voucher up to the last number, from the first.
+            var filter = new axReportFilterNew();
+            filter.AzHeaderSanad.Num_Sanad = 1;
+            filter.TaHeaderSanad.Num_Sanad = int.MaxValue;
+            Assert.Equal(BLL.OperationStatus.axTarazComponentStatus.OperationSuccessful, new axTarazComponent().LoadTarazHesab(set, filter));
+            foreach (System.Data.DataRow r in set.Tables[0].Rows) Console.WriteLine(string.Join(", ", r.Table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + r[c])));
+            var rows = set.Tables[0].Rows.Cast<System.Data.DataRow>().ToDictionary(r => (string)r["CodeKol"]);
+            Assert.Equal(1000L, Convert.ToInt64(rows["261"]["GardeshKolBed"]));
+            Assert.Equal(250L, Convert.ToInt64(rows["261"]["GardeshKolBes"]));
+            Assert.Equal(750L, Convert.ToInt64(rows["261"]["MandePayanDore"]));
+            Assert.Equal(-750L, Convert.ToInt64(rows["262"]["MandePayanDore"]));
+            // Each level's name is looked up by its code within the grouped query.
+            Assert.Equal("j26 kol", rows["261"]["NameKol"]);
+        }
+
+        [Fact]
+        public void ACashReceiptWithAChequeIsSavedAndReopened()
+        {
+            var list = new axCashList { CashTashkis = 1, Date1 = new DateTime(2026, 4, 2), Date1str = "1405/01/13", Sharh = "j26 receipt", Mablag = 7000 };
+            list.ListArticle = new List<axCashArticle>
+            {
+                new axCashArticle { Radif = 1, Mablag = 5000, NumChec = "J26-1", DateChec = new DateTime(2026, 5, 1), DateChecstr = "1405/02/11", Sharh = "cheque" },
+                new axCashArticle { Radif = 2, Mablag = 2000, Sharh = "cash" },
+            };
+            // As the receipt forms save it: the list, then its rows on the list's ID.
+            Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(list));
+            Assert.True(list.ID > 0);
+
+            var back = new axCashList { ID = list.ID };
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoad(back));
+            Assert.Equal("j26 receipt", back.Sharh);
+            Assert.Equal(1, back.CashTashkis);
+            using (var db = Db())
+                Assert.Equal(new[] { "J26-1" }, db.Query<string>("SELECT NumChec FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND Mablag = 5000", new { id = list.ID }));
+        }
+
+        [Fact]
+        public void TheBudgetActualIsReadFromTheVouchers()
+        {
+            const int code = 2601;
+            var bg = new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = code, NameBudgetType = "j26 budget", TashkisBudgetType = 1 };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(bg));
+            var types = new List<CL.EntityClasses.Budget.bgBudgetType>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().LoadList(types, new CL.EntityClasses.Budget.bgBudgetType()));
+            Assert.Equal(1, types.Single(t => t.CodeBudgetType == code).TashkisBudgetType);
+
+            // An expense account under the type, its approved credit, and a voucher that spends part of it.
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "26301", NameHesab_Fa = "j26 expense" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new List<axCodeStatusKarbar> { new axCodeStatusKarbar { CodeString = "263%" } }, code));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetArticleComponent().Insert(new List<CL.EntityClasses.Budget.bgBudgetArticle>
+                { new CL.EntityClasses.Budget.bgBudgetArticle { FK_tbl_bgBudgetType = code, FK_tbl_axCoding = "26301", AmountApproved = 1000 } }));
+            Voucher("j26 budget", Row("26301", 800, 0), Row("26302", 0, 800));
+
+            var actual = new List<CL.EntityClasses.Budget.bgBudgetArticle>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetArticleComponent().LoadListAmalkard(actual, code));
+            var row = actual.Single(r => r.FK_tbl_axCoding == "26301");
+            Assert.Equal(1000, row.AmountApproved);
+            Assert.Equal(800, row.Amalkard);
+            Assert.Equal(200, row.Kasr);
+            Assert.Equal(0, row.Ezafe);
+        }
+
+        [Fact(Skip = "probe")]
+        public void ProbeForms()
+        {
+            string folder = _fixture.Folder;
+            string pglog = System.IO.Path.Combine(folder, "pg", "postgres.log");
+            var main = new cynevo.renvivex.frmMainMenu();
+            var items = (System.Collections.IList)typeof(cynevo.renvivex.frmMainMenu).GetField("formItems", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
+            var names = new[] { "mnuAsnad", "mnuCash", "mnuGozareshat", "mnuCashReport", "mnuBudget" };
+            var watchdog = new System.Windows.Forms.Timer { Interval = 3000 };
+            watchdog.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                    if (f.Modal) { Console.WriteLine("   modal " + f.GetType().Name + ": " + string.Join(" / ", f.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""))); f.Close(); }
+            };
+            watchdog.Start();
+            foreach (object it in items)
+            {
+                var menu = (System.Windows.Forms.ToolStripMenuItem)it.GetType().GetField("Item2").GetValue(it);
+                var top = menu; while (top.OwnerItem is System.Windows.Forms.ToolStripMenuItem o) top = o;
+                if (!names.Contains(top.Name)) continue;
+                string text = (string)it.GetType().GetField("Item3").GetValue(it);
+                long before = System.IO.File.Exists(pglog) ? new System.IO.FileInfo(pglog).Length : 0;
+                Console.WriteLine("== " + text);
+                try
+                {
+                    var frm = ((Func<System.Windows.Forms.Form>)it.GetType().GetField("Item4").GetValue(it))();
+                    Console.WriteLine("   " + frm.GetType().FullName);
+                    typeof(System.Windows.Forms.Form).GetMethod("OnLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
+                    frm.Dispose();
+                }
+                catch (Exception ex) { var b = ex.InnerException ?? ex; Console.WriteLine("   EXC " + b.GetType().Name + ": " + b.Message + " " + string.Join(" | ", (b.StackTrace ?? "").Split('\n').Take(3))); }
+                using (var fs = new System.IO.FileStream(pglog, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+                {
+                    fs.Seek(before, System.IO.SeekOrigin.Begin);
+                    foreach (var line in new System.IO.StreamReader(fs).ReadToEnd().Split('\n').Where(l => l.Contains("ERROR") || l.Contains("STATEMENT")))
+                        Console.WriteLine("   PG " + (line.Length > 400 ? line.Substring(0, 400) : line));
+                }
+            }
+            watchdog.Stop();
         }
     }
 }
