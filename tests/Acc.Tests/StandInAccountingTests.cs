@@ -15,14 +15,8 @@ namespace Acc.Tests
     /// fixture's ledger: each with rows of its own (account codes starting 26).
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAccountingTests : IDisposable
+    public class StandInAccountingTests
     {
-        public void Dispose()
-        {
-            string folder = _fixture.Folder;
-            System.IO.File.Copy(System.IO.Path.Combine(folder, "pg", "postgres.log"), "/tmp/j26/pg.log", true);
-        }
-
         readonly StandInFixture _fixture;
         readonly DataBaseWork _year;
 
@@ -112,10 +106,17 @@ namespace Acc.Tests
         [Fact]
         public void ADeletedVoucherIsMarkedDeleted()
         {
-            var head = Voucher("j26 delete", Row("2608", 400, 0), Row("2609", 0, 400));
+            var head = Voucher("j26 delete", Row("26801", 400, 0), Row("26901", 0, 400));
             Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().DeleteSanad(head));
             using (var db = Db())
-                foreach (var r in db.Query("SELECT * FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID })) Console.WriteLine(r);
+                Assert.True(db.ExecuteScalar<bool>("SELECT IsDeletedSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+            // The trial balance no longer counts it.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            var set = new System.Data.DataSet();
+            var filter = new axReportFilterNew();
+            filter.TaHeaderSanad.Num_Sanad = int.MaxValue;
+            Assert.Equal(BLL.OperationStatus.axTarazComponentStatus.OperationSuccessful, new axTarazComponent().LoadTarazHesab(set, filter));
+            Assert.DoesNotContain(set.Tables[0].Rows.Cast<System.Data.DataRow>(), r => (string)r["CodeKol"] == "268");
         }
 
         [Fact]
@@ -132,7 +133,6 @@ namespace Acc.Tests
             filter.AzHeaderSanad.Num_Sanad = 1;
             filter.TaHeaderSanad.Num_Sanad = int.MaxValue;
             Assert.Equal(BLL.OperationStatus.axTarazComponentStatus.OperationSuccessful, new axTarazComponent().LoadTarazHesab(set, filter));
-            foreach (System.Data.DataRow r in set.Tables[0].Rows) Console.WriteLine(string.Join(", ", r.Table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + r[c])));
             var rows = set.Tables[0].Rows.Cast<System.Data.DataRow>().ToDictionary(r => (string)r["CodeKol"]);
             Assert.Equal(1000L, Convert.ToInt64(rows["261"]["GardeshKolBed"]));
             Assert.Equal(250L, Convert.ToInt64(rows["261"]["GardeshKolBes"]));
@@ -189,45 +189,58 @@ namespace Acc.Tests
             Assert.Equal(0, row.Ezafe);
         }
 
-        [Fact(Skip = "probe")]
-        public void ProbeForms()
+        static T Field<T>(object form, string name)
         {
-            string folder = _fixture.Folder;
-            string pglog = System.IO.Path.Combine(folder, "pg", "postgres.log");
-            var main = new cynevo.renvivex.frmMainMenu();
-            var items = (System.Collections.IList)typeof(cynevo.renvivex.frmMainMenu).GetField("formItems", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
-            var names = new[] { "mnuAsnad", "mnuCash", "mnuGozareshat", "mnuCashReport", "mnuBudget" };
-            var watchdog = new System.Windows.Forms.Timer { Interval = 3000 };
-            watchdog.Tick += (s, e) =>
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs a button's handler as its click does, and returns the messages it showed: the message
+        /// boxes (closed with OK) and the notices that close themselves.
+        /// </summary>
+        static List<string> Click(System.Windows.Forms.Form form, string handler)
+        {
+            var messages = new List<string>();
+            var seen = new HashSet<System.Windows.Forms.Form>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
-                    if (f.Modal) { Console.WriteLine("   modal " + f.GetType().Name + ": " + string.Join(" / ", f.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""))); f.Close(); }
-            };
-            watchdog.Start();
-            foreach (object it in items)
-            {
-                var menu = (System.Windows.Forms.ToolStripMenuItem)it.GetType().GetField("Item2").GetValue(it);
-                var top = menu; while (top.OwnerItem is System.Windows.Forms.ToolStripMenuItem o) top = o;
-                if (!names.Contains(top.Name)) continue;
-                string text = (string)it.GetType().GetField("Item3").GetValue(it);
-                long before = System.IO.File.Exists(pglog) ? new System.IO.FileInfo(pglog).Length : 0;
-                Console.WriteLine("== " + text);
-                try
+                timer.Tick += (s, e) =>
                 {
-                    var frm = ((Func<System.Windows.Forms.Form>)it.GetType().GetField("Item4").GetValue(it))();
-                    Console.WriteLine("   " + frm.GetType().FullName);
-                    typeof(System.Windows.Forms.Form).GetMethod("OnLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
-                    frm.Dispose();
-                }
-                catch (Exception ex) { var b = ex.InnerException ?? ex; Console.WriteLine("   EXC " + b.GetType().Name + ": " + b.Message + " " + string.Join(" | ", (b.StackTrace ?? "").Split('\n').Take(3))); }
-                using (var fs = new System.IO.FileStream(pglog, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
-                {
-                    fs.Seek(before, System.IO.SeekOrigin.Begin);
-                    foreach (var line in new System.IO.StreamReader(fs).ReadToEnd().Split('\n').Where(l => l.Contains("ERROR") || l.Contains("STATEMENT")))
-                        Console.WriteLine("   PG " + (line.Length > 400 ? line.Substring(0, 400) : line));
-                }
+                    foreach (var open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (open != form && open.GetType().Name == "MessageBoxForm")
+                        {
+                            messages.Add(Field<string>(open, "msgbox_text"));
+                            open.Close();
+                        }
+                        else if (open != form && open.GetType() == typeof(System.Windows.Forms.Form) && seen.Add(open))
+                            messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
+                };
+                timer.Start();
+                form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
             }
-            watchdog.Stop();
+            return messages;
+        }
+
+        [Fact]
+        public void TheBudgetTypeFormRefusesAnEmptyCodeThenSavesAndReopensTheType()
+        {
+            using (var form = new cynevo.bg.frmInsertEditBudgetType())
+            {
+                Assert.Equal(new[] { "کد وارد نشده است" }, Click(form, "btnOk_Click"));
+                Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2602";
+                Field<System.Windows.Forms.TextBox>(form, "txtName").Text = "j26 form budget";
+                Field<System.Windows.Forms.ComboBox>(form, "cmbTashkis").SelectedIndex = 1;
+                Assert.Equal(new[] { "عملیات با موفقیت انجام شد" }, Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+                Assert.Equal(1, db.ExecuteScalar<int>("SELECT TashkisBudgetType FROM tbl_bgBudgetType WHERE CodeBudgetType = 2602 AND NameBudgetType = N'j26 form budget'"));
+            // Typing the code again in a new form brings the type back.
+            using (var form = new cynevo.bg.frmInsertEditBudgetType())
+            {
+                Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2602";
+                Assert.Equal("j26 form budget", Field<System.Windows.Forms.TextBox>(form, "txtName").Text);
+                Assert.Equal(1, Field<System.Windows.Forms.ComboBox>(form, "cmbTashkis").SelectedIndex);
+            }
         }
     }
 }
