@@ -137,7 +137,43 @@ namespace SqlServerStandIn.Engine
                     NamedTableReference found = null;
                     foreach (var t in from.TableReferences) found = found ?? Find(t, targetName, true);
                     foreach (var t in from.TableReferences) found = found ?? Find(t, targetName, false);
-                    if (found == null)
+                    QueryDerivedTable derived = null;
+                    if (found == null && target is NamedTableReference dn && dn.SchemaObject.SchemaIdentifier == null)
+                        foreach (var t in from.TableReferences) derived = derived ?? FindDerived(t, targetName);
+                    if (derived != null)
+                    {
+                        // The target is a derived table over one table (UPDATE d SET ... FROM (SELECT ... FROM t ...) AS d):
+                        // the table's rows are changed, found again by ctid, which the derived table carries out.
+                        var q = derived.QueryExpression as QuerySpecification;
+                        var baseTable = q?.FromClause?.TableReferences.Count == 1 ? q.FromClause.TableReferences[0] as NamedTableReference : null;
+                        if (baseTable == null || q.GroupByClause != null || q.UniqueRowFilter == UniqueRowFilter.Distinct || derived.Columns.Count > 0)
+                            throw new TsqlException(40000, "The SQL Server stand-in can change a derived table only when it selects from one table.");
+                        var ctid = new ColumnReferenceExpression { MultiPartIdentifier = new MultiPartIdentifier() };
+                        ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = baseTable.Alias?.Value ?? baseTable.SchemaObject.BaseIdentifier.Value });
+                        ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = "ctid" });
+                        q.SelectElements.Add(new SelectScalarExpression { Expression = ctid, ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } } });
+                        string me = Quote(derived.Alias.Value);
+                        var cols = new List<string> { me + ".\"$ctid\" AS \"$ctid\"" };
+                        var assign = new List<string>();
+                        if (sets != null)
+                            for (int i = 0; i < sets.Count; i++)
+                            {
+                                string name = sets[i].Column.MultiPartIdentifier.Identifiers.Last().Value;
+                                var column = q.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(e =>
+                                    (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
+                                        .Equals(name, StringComparison.OrdinalIgnoreCase))?.Expression as ColumnReferenceExpression;
+                                if (column == null)
+                                    throw new TsqlException(40000, "The SQL Server stand-in cannot set the derived table's column " + name + ".");
+                                cols.Add(Compound(me + "." + Quote(name), sets[i].AssignmentKind, Expr(sets[i].NewValue)) + " AS \"$v" + i + "\"");
+                                assign.Add(Quote(column.MultiPartIdentifier.Identifiers.Last().Value) + " = \"$src\".\"$v" + i + "\"");
+                            }
+                        sb.Append(verb).Append(Table(baseTable.SchemaObject)).Append(" AS \"$target\"");
+                        if (assign.Count > 0) sb.Append(" SET ").Append(string.Join(", ", assign));
+                        fromText = "(SELECT " + string.Join(", ", cols) + " FROM " + From(from.TableReferences)
+                            + (conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "") + ") AS \"$src\"";
+                        conds = new List<string> { "\"$target\".ctid = \"$src\".\"$ctid\"" };
+                    }
+                    else if (found == null)
                     {
                         // The target is not in FROM: FROM only adds tables to the statement.
                         sb.Append(verb).Append(table).Append(Sets(sets, null));
@@ -211,6 +247,18 @@ namespace SqlServerStandIn.Engine
                         return null;
                     case JoinTableReference j: return Find(j.FirstTableReference, name, byAlias) ?? Find(j.SecondTableReference, name, byAlias);
                     case JoinParenthesisTableReference p: return Find(p.Join, name, byAlias);
+                }
+                return null;
+            }
+
+            /// <summary>The derived table in FROM with that alias.</summary>
+            static QueryDerivedTable FindDerived(TableReference t, string name)
+            {
+                switch (t)
+                {
+                    case QueryDerivedTable d: return d.Alias != null && d.Alias.Value.Equals(name, StringComparison.OrdinalIgnoreCase) ? d : null;
+                    case JoinTableReference j: return FindDerived(j.FirstTableReference, name) ?? FindDerived(j.SecondTableReference, name);
+                    case JoinParenthesisTableReference p: return FindDerived(p.Join, name);
                 }
                 return null;
             }
