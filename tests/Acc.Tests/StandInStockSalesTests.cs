@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using BLL;
+using BLL.Anbar;
+using CL.EntityClasses;
+using CL.EntityClasses.Anbar;
+using CL.User;
+using cynevo.Setup.Entities;
+using Dapper;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The warehouse, production, purchase and sales and point-of-sale jobs on the SQL Server stand-in,
+    /// on the fixture's ledger, through the code the forms call; each test makes its own rows (codes 27xx).
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInStockSalesTests
+    {
+        readonly DataBaseWork _year;
+
+        public StandInStockSalesTests(StandInFixture fixture)
+        {
+            // As the login does for a ledger with no administrator password: the administrator, then the year.
+            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(_year));
+        }
+
+        SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
+
+        static readonly object _baseLock = new object();
+        static bool _baseMade;
+
+        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702, as the base-data forms save them.</summary>
+        void MakeBaseData()
+        {
+            lock (_baseLock)
+            {
+                if (_baseMade) return;
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 27, NameAnbar = "انبار 27" }));
+                var types = new IvAnbarTypeComponent();
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    types.InsertAnbarType(new IvAnbarType { Tashkis = 1, CodeAnbarType = 271, NameType = "رسید 271" }));
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 272, NameType = "حواله 272" }));
+                var kala = new axKalahaComponent();
+                foreach (var code in new[] { "2701", "2702" })
+                    Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                        kala.InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "کالا " + code }));
+                _baseMade = true;
+            }
+        }
+
+        static IvAnbarList NewDocument(int tashkis, int type, params (string kala, double tedad, double gimat)[] rows)
+        {
+            var list = new IvAnbarList
+            {
+                Tashkis = tashkis,
+                Date1 = DateTime.Today,
+                FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 },
+                FK_tbl_IvAnbarType = new IvAnbarType { CodeAnbarType = type, Tashkis = tashkis },
+                ListAnbarArticle = new List<IvAnbarArticle>(),
+            };
+            int radif = 1;
+            foreach (var r in rows)
+                list.ListAnbarArticle.Add(new IvAnbarArticle
+                {
+                    Radif = radif++,
+                    FK_tbl_axKalaha = new axKalaha { Code_Kala = r.kala },
+                    Tedad1 = r.tedad,
+                    Gimat = r.gimat,
+                    Mablag = (long)(r.tedad * r.gimat),
+                    MablagMande = (long)(r.tedad * r.gimat),
+                    HasChange = true,
+                });
+            return list;
+        }
+
+        [Fact]
+        public void AReceiptIsSavedReopenedEditedAndDeleted()
+        {
+            MakeBaseData();
+            var doc = NewDocument(1, 271, ("2701", 5, 1000), ("2702", 2, 2500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(doc, false));
+            Assert.NotEqual(0, doc.SN_tbl_IvAnbarList);
+            Assert.NotEqual(0, doc.Num1);
+
+            // Reopened as frmAnbarArticle loads it, a line edited and saved again.
+            var again = new IvAnbarList { SN_tbl_IvAnbarList = doc.SN_tbl_IvAnbarList };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarListComponent().LoadIvAnbarList(again));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarArticleComponent().LoadIvAnbarArticle(again));
+            Assert.Equal(new[] { "2701", "2702" }, again.ListAnbarArticle.Select(a => a.FK_tbl_axKalaha.Code_Kala).ToArray());
+            Assert.Equal(27, again.FK_tbl_IvAnbar.CodeAnbar);
+            again.ListAnbarArticle[0].Tedad1 = 7;
+            again.ListAnbarArticle[0].Mablag = 7000;
+            again.ListAnbarArticle[0].HasChange = true;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(again, false));
+            using (var conn = Db())
+            {
+                Assert.Equal(new[] { 7.0, 2.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id ORDER BY Radif", new { id = doc.SN_tbl_IvAnbarList }).ToArray());
+                Assert.Equal(9.0, conn.ExecuteScalar<double>("SELECT Tedad1Jam FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = doc.SN_tbl_IvAnbarList }));
+            }
+
+            // Listed as frmAnbarList fetches its page, then deleted as its delete button does (the rows stay, marked deleted).
+            Assert.Contains(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
+            Assert.Equal("", new DALC.Warehouse.Validation.BeforeDelete().Validate(doc.SN_tbl_IvAnbarList));
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsDeleteHead FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = doc.SN_tbl_IvAnbarList }));
+            Assert.DoesNotContain(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
+        }
+
+        static List<IvAnbarListForShow> ListWarehouse27()
+        {
+            var filter = new axReportFilterNew { RowNumberAz = 1, RowNumberTa = 1000 };
+            filter.ListCodeAnbarForFilterIn = new List<string> { "27" };
+            var rows = new List<IvAnbarListForShow>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarListComponent().LoadIvAnbarList(rows, filter));
+            return rows;
+        }
+
+        static double Stock(string kala)
+        {
+            var mogodi = new IvAnbarMogodiKala();
+            mogodi.FK_tbl_IvAnbarList.FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 };
+            mogodi.FK_tbl_IvAnbarList.Date1 = DateTime.Today.AddDays(1);
+            mogodi.FK_tbl_IvAnbarArticle.FK_tbl_axKalaha = new axKalaha { Code_Kala = kala };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, IvAnbarMogodiKalaComponent.FetchMogodiTedad1KalaAnbar(mogodi));
+            return mogodi.Tedad1Mogodi;
+        }
+
+        [Fact]
+        public void AnIssueLowersTheStockTheSaveDialogChecks()
+        {
+            MakeBaseData();
+            double before = Stock("2702");
+            var receipt = NewDocument(1, 271, ("2702", 10, 300));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 4, 300));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            Assert.Equal(before + 6, Stock("2702"));
+        }
+
+        [Fact]
+        public void ASalesInvoiceIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = 2701, NameFaktorType = "فروش 2701" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
+            head.Groh1.CodeGroh = "2701";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 2.0, 1500.0, 1), ("2702", 1.0, 4000.0, 2) })
+            {
+                var line = new axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            head.JamAghlam = 7000;
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            Assert.NotEqual(0, head.ID);
+
+            var again = new axFaktorList { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().FaktorListLoad(again));
+            Assert.Equal(2701, again.FK_tbl_axFaktorType.CodeFaktorType);
+            var lines = new List<axFaktorArticle>();
+            Assert.Equal(BLL.OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful, new axFaktorArticleComponent().FaktorListLoad(lines, again));
+            Assert.Equal(new[] { "2701", "2702" }, lines.Select(l => l.Kala.Code_Kala).ToArray());
+            using (var conn = Db())
+                Assert.Equal(7000L, conn.ExecuteScalar<long>("SELECT JamAghlam FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = head.ID }));
+
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().DeleteFaktor(again));
+        }
+    }
+}
