@@ -174,5 +174,91 @@ namespace Acc.Tests
 
             Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().DeleteFaktor(again));
         }
+
+        /// <summary>Runs the action, closing each dialog it opens (the code's messages) and returning their texts.</summary>
+        static List<string> Messages(System.Action act)
+        {
+            var texts = new List<string>();
+            var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (before.Contains(open)) continue;
+                    // Mono's message box keeps its text in a field; a notice form in a label.
+                    texts.AddRange(open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open) as string).Where(t => !string.IsNullOrEmpty(t)));
+                    texts.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        static void Click(System.Windows.Forms.Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+        }
+
+        [Fact]
+        public void TheTablesFormSavesATableAndAsksForItsName()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditMizIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2791");
+                name.Text = "میز 2791";
+                Messages(() => Click(form, "btnOk_Click"));
+                using (var conn = Db())
+                    Assert.Equal("میز 2791", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 5 AND Code_Groh = '2791'"));
+
+                // Reopened by its code, then saved without a name: the form's own message, nothing saved.
+                Messages(() => { code.Text = ""; code.Text = "2791"; });
+                Assert.Equal("میز 2791", name.Text);
+                Messages(() => code.Text = "2792");
+                name.Text = "";
+                Assert.Contains("نام میز وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+                using (var conn = Db())
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axGroh WHERE GrohType = 5 AND Code_Groh = '2792'"));
+            }
+        }
+
+        [Fact]
+        public void ABillOfMaterialsIsSavedReloadedAndItsPartsReplaced()
+        {
+            MakeBaseData();
+            var bom = new IvAnbarBOMList { CodeBOM = 2701, SharhBOM = "فرمول 2701", DateBOM = DateTime.Today, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            var part = new IvAnbarBOMArticle { Tedad1 = 3 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+            Assert.NotEqual(0, bom.SN_tbl_IvAnbarBOMList);
+
+            // Reopened as the form loads it, by the product and the formula's code.
+            var again = new IvAnbarBOMList { CodeBOM = 2701 };
+            again.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().LoadIvBOMList(again));
+            Assert.Equal(bom.SN_tbl_IvAnbarBOMList, again.SN_tbl_IvAnbarBOMList);
+            Assert.Equal("فرمول 2701", again.SharhBOM);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMArticleComponent().LoadBOMArticle(again));
+            Assert.Equal(3m, again.LIstAnbarBOMArticle.Single().Tedad1);
+
+            again.LIstAnbarBOMArticle.Single().Tedad1 = 4;
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(again).Save());
+            using (var conn = Db())
+                Assert.Equal(new[] { 4.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @id", new { id = bom.SN_tbl_IvAnbarBOMList }).ToArray());
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().DeleteIvBOMList(bom.SN_tbl_IvAnbarBOMList));
+        }
     }
 }

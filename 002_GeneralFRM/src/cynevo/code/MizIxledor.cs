@@ -20,30 +20,31 @@ namespace cynevo.code
             }
 
             /// <summary>
-            /// Any level outside 1 to 8 falls back to Sath1.
+            /// The tables form's type of the level (the types frmInsertEditMizIxledor switches on); any
+            /// level outside 1 to 8 falls back to the first.
             /// </summary>
             public static TypeCode ReturnTypeMiz()
             {
                 switch (ReportTarafMizCode())
                 {
                     case 1:
-                        return TypeCode.Sath1;
+                        return TypeCode.Miz_Ixledor_1;
                     case 2:
-                        return TypeCode.Sath2;
+                        return TypeCode.Miz_Ixledor_2;
                     case 3:
-                        return TypeCode.Sath3;
+                        return TypeCode.Miz_Ixledor_3;
                     case 4:
-                        return TypeCode.Sath4;
+                        return TypeCode.Miz_Ixledor_4;
                     case 5:
-                        return TypeCode.Sath5;
+                        return TypeCode.Miz_Ixledor_5;
                     case 6:
-                        return TypeCode.Sath6;
+                        return TypeCode.Miz_Ixledor_6;
                     case 7:
-                        return TypeCode.Sath7;
+                        return TypeCode.Miz_Ixledor_7;
                     case 8:
-                        return TypeCode.Sath8;
+                        return TypeCode.Miz_Ixledor_8;
                     default:
-                        return TypeCode.Sath1;
+                        return TypeCode.Miz_Ixledor_1;
 
                 }
 

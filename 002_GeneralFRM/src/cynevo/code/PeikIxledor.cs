@@ -20,31 +20,31 @@ namespace cynevo.code
             }
 
             /// <summary>
-            /// Maps the courier group level to its TypeCode; any value outside 1 to 8 falls back to
-            /// Sath1.
+            /// Maps the courier group level to the drivers form's type of that level (the types
+            /// frmInsertEditPeikIxledor switches on); any value outside 1 to 8 falls back to the first.
             /// </summary>
             public static TypeCode ReturnTypePeik()
             {
                 switch (ReportTarafPeikCode())
                 {
                     case 1:
-                        return TypeCode.Sath1;
+                        return TypeCode.PeikCollection;
                     case 2:
-                        return TypeCode.Sath2;
+                        return TypeCode.PeikDestroyerFeed;
                     case 3:
-                        return TypeCode.Sath3;
+                        return TypeCode.PeikFeed;
                     case 4:
-                        return TypeCode.Sath4;
+                        return TypeCode.Breeder;
                     case 5:
-                        return TypeCode.Sath5;
+                        return TypeCode.TrailerDriverGreenhouse;
                     case 6:
-                        return TypeCode.Sath6;
+                        return TypeCode.PeikIndoor;
                     case 7:
-                        return TypeCode.Sath7;
+                        return TypeCode.PeikPlaceFeed;
                     case 8:
-                        return TypeCode.Sath8;
+                        return TypeCode.PeikPlace;
                     default:
-                        return TypeCode.Sath1;
+                        return TypeCode.PeikCollection;
                         
                 }
 
