@@ -260,5 +260,49 @@ namespace Acc.Tests
                 Assert.Equal(new[] { 4.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @id", new { id = bom.SN_tbl_IvAnbarBOMList }).ToArray());
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().DeleteIvBOMList(bom.SN_tbl_IvAnbarBOMList));
         }
+
+        [Fact]
+        public void TheKardexShowsAnItemsMovementsOfTheWarehouse()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 8, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2701", 3, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+
+            // As frmAnbarReportKardeks (KardeksKala) fills its filter: the item, the warehouse, the dates.
+            var filter = new axReportFilterNew { LoadMablag = true };
+            filter.AzCodeKala.Code_Kala = filter.TaCodeKala.Code_Kala = "2701";
+            filter.ListCodeAnbarForFilterIn = new List<string> { "27" };
+            filter.AzAnbarList.Date1 = DateTime.Today.AddDays(-1);
+            filter.TaAnbarList.Date1 = DateTime.Today;
+            var ds = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarReportComponent().LoadReportKardeksKala(ds, filter));
+            var rows = ds.AnbarReportKardeks.Cast<cynevo.DataSet.IvDataSet.AnbarReportKardeksRow>().ToList();
+            Assert.All(rows, r => Assert.Equal("2701", r.FK_tbl_axKalaha));
+            Assert.Contains(rows, r => r.Tedad1InTeyDore >= 8);
+        }
+
+        [Fact]
+        public void ALockedDocumentCannotBeDeleted()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 1, 100));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // The list's lock button opens the lock form with the chosen documents; it locks them as it loads.
+            var chosen = new List<IvAnbarListForShow> { new IvAnbarListForShow { SN_tbl_IvAnbarList = receipt.SN_tbl_IvAnbarList } };
+            var messages = Messages(() =>
+            {
+                var form = new Acc.Anbar.LockAndUnLock.frmAnbarLockAndUnLock(Acc.Anbar.LockAndUnLock.AnbarLockAndUnLockFormState.LockForm, chosen);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.Dispose();
+            });
+            Assert.Contains(messages, m => m.Contains("قفل کردن اطلاعات برای 1 برگه انبار"));
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsLocked FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList }));
+            Assert.Contains("قفل شده است. امکان حذف وجود ندارد", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
+        }
     }
 }
