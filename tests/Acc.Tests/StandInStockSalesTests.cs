@@ -304,5 +304,34 @@ namespace Acc.Tests
                 Assert.True(conn.ExecuteScalar<bool>("SELECT IsLocked FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList }));
             Assert.Contains("قفل شده است. امکان حذف وجود ندارد", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
         }
+
+        [Fact]
+        public void ASalesOrderIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2704, NameFaktorType = "سفارش 2704" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            order.FK_tbl_axGroh1.CodeGroh = "2704";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 5.0, 1200.0, 1), ("2702", 2.0, 900.0, 2) })
+            {
+                var line = new frSefareshatArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.FK_tbl_axKalaha.Code_Kala = kala;
+                order.FK_tbl_frSefareshatArticle.Add(line);
+            }
+            order.JamAghlam = 7800;
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            Assert.NotEqual(0, order.ID);
+
+            var again = new frSefareshatList { ID = order.ID };
+            Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().SefareshatListLoad(again));
+            Assert.Equal(2704, again.FK_tbl_axFaktorType.CodeFaktorType);
+            Assert.Equal("2704", again.FK_tbl_axGroh1.CodeGroh);
+            var lines = new List<frSefareshatArticle>();
+            Assert.Equal(BLL.OperationStatus.frSefareshatArticleComponentStatus.OperationSuccessful, new frSefareshatArticleComponent().SefareshArticleLoad(lines, again));
+            Assert.Equal(new[] { 5.0, 2.0 }, lines.OrderBy(l => l.Radif).Select(l => l.Tedad1).ToArray());
+
+            Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
+        }
     }
 }

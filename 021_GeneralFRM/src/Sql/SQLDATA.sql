@@ -8541,7 +8541,7 @@ CREATE TABLE dbo.tbl_frSefareshatArticle (
     SizeKala nvarchar(50) NULL,
     Mablag bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_Mablag DEFAULT (0),
     MablagBaghimande bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_MablagBaghimande DEFAULT (0),
-    DarsadAvarez float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarez DEFAULT (0),
+    DarsadAvarez bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarez DEFAULT (0),
     IsDelete bit NULL CONSTRAINT DF_tbl_frSefareshatArticle_IsDelete DEFAULT (0),
     BarCodeKala nvarchar(25) NULL,
     SerialKala nvarchar(50) NULL,
@@ -8565,7 +8565,7 @@ CREATE TABLE dbo.tbl_frSefareshatArticle (
     DarsadAvarezSodorFaktor bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarezSodorFaktor DEFAULT (0),
     DarsadAvarezclmn float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarezclmn DEFAULT (0),
     DarsadTakhfifclmn float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfifclmn DEFAULT (0),
-    DarsadTakhfif float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif DEFAULT (0),
+    DarsadTakhfif bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif DEFAULT (0),
     DarsadTakhfif4 float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif4 DEFAULT (0),
     MablagTakhfif4 bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_MablagTakhfif4 DEFAULT (0)
 )
@@ -8682,7 +8682,7 @@ CREATE TABLE dbo.tbl_frSefareshatList (
     ParametrsDateSefareshat5str nvarchar(10) NULL,
     IsPrintedSefaresh bit NULL CONSTRAINT DF_tbl_frSefareshatList_IsPrintedSefaresh DEFAULT (0),
     IsDeclined bit NULL CONSTRAINT DF_tbl_frSefareshatList_IsDeclined DEFAULT (0),
-    ParametrsSefaresh int NULL CONSTRAINT DF_tbl_frSefareshatList_ParametrsSefaresh DEFAULT (0)
+    ParametrsSefaresh nvarchar(max) NULL
 )
 GO
 
