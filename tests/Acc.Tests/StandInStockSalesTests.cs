@@ -145,11 +145,9 @@ namespace Acc.Tests
             Assert.Equal(before + 6, Stock("2702"));
         }
 
-        [Fact]
-        public void ASalesInvoiceIsSavedReloadedAndDeleted()
+        static axFaktorList SaveSalesInvoice(int typeCode)
         {
-            MakeBaseData();
-            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = 2701, NameFaktorType = "فروش 2701" };
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode };
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
             var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
             head.Groh1.CodeGroh = "2701";
@@ -160,8 +158,17 @@ namespace Acc.Tests
                 head.FaktorArticle.Add(line);
             }
             head.JamAghlam = 7000;
+            head.JamTedad1 = 3;
             Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
             Assert.NotEqual(0, head.ID);
+            return head;
+        }
+
+        [Fact]
+        public void ASalesInvoiceIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            var head = SaveSalesInvoice(2701);
 
             var again = new axFaktorList { ID = head.ID };
             Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().FaktorListLoad(again));
@@ -332,6 +339,34 @@ namespace Acc.Tests
             Assert.Equal(new[] { 5.0, 2.0 }, lines.OrderBy(l => l.Radif).Select(l => l.Tedad1).ToArray());
 
             Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
+        }
+
+        [Fact]
+        public void ASalesInvoiceIssuesItsWarehouseDocument()
+        {
+            MakeBaseData();
+            var head = SaveSalesInvoice(2705);
+            // The invoice type's warehouse settings (frmAnbarLinkAnbarByAnbarType): issue at once, into warehouse 27 with issue type 272.
+            var type = head.FK_tbl_axFaktorType;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleAutomaticType = 1;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType = "272";
+            // As frmFaktorArticle does after the invoice is saved.
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }
+                .SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+            {
+                int anbarId = conn.ExecuteScalar<int>("SELECT FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID });
+                Assert.NotEqual(0, anbarId);
+                Assert.Equal(2, conn.ExecuteScalar<int>("SELECT Tashkis FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @anbarId", new { anbarId }));
+                Assert.Equal(new[] { ("2701", 2.0), ("2702", 1.0) },
+                    conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @anbarId ORDER BY Radif", new { anbarId }).ToArray());
+            }
+            // The invoice now has its warehouse document: a second run issues none.
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }
+                .SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID }));
         }
     }
 }
