@@ -368,5 +368,37 @@ namespace Acc.Tests
             using (var conn = Db())
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID }));
         }
+
+        [Fact]
+        public void AStockCountGivesTheShortageAndTheSurplusToIssueAndReceive()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 28, NameAnbar = "انبار 28" }));
+            var receipt = NewDocument(1, 271, ("2702", 10, 300), ("2701", 1, 1000));
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 28;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // Saved as frmAnbarShomareshArticle saves it: 2702 counted 6 then 7 (10 in stock), 2701 counted 2 (1 in stock).
+            var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 28 }, Date1 = DateTime.Today, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            var a = new IvAnbarShomareshArticle { Radif = 1, Shomaresh1 = 6, Shomaresh2 = 7 };
+            a.FK_tbl_axKalaha.Code_Kala = "2702";
+            var b = new IvAnbarShomareshArticle { Radif = 2, Shomaresh1 = 2, Shomaresh2 = 2 };
+            b.FK_tbl_axKalaha.Code_Kala = "2701";
+            count.FK_tbl_IvAnbarShomareshArtivleList.AddRange(new[] { a, b });
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
+            foreach (var art in count.FK_tbl_IvAnbarShomareshArtivleList)
+                art.FK_tbl_IvAnbarShomareshList.SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshArticleComponent().InsertIvAnbarShomareshArticle(count.FK_tbl_IvAnbarShomareshArtivleList));
+
+            // frmAnbarShomareshInsertSanadKasrEzafe: the rows of the issue (shortage) and of the receipt (surplus).
+            var report = new IvAnbarShomareshReportComponent();
+            var forIssue = new IvAnbarShomareshList { SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, report.LoadIvAnbarShomareshListReportOnlyEzafeAnbar(forIssue));
+            Assert.Equal(new[] { ("2702", 3.0) }, forIssue.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
+            var forReceipt = new IvAnbarShomareshList { SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, report.LoadIvAnbarShomareshListReportOnlyKasrAnbar(forReceipt));
+            Assert.Equal(new[] { ("2701", 1.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
+        }
     }
 }
