@@ -400,5 +400,36 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, report.LoadIvAnbarShomareshListReportOnlyKasrAnbar(forReceipt));
             Assert.Equal(new[] { ("2701", 1.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
         }
+
+        [Fact]
+        public void APriceListGivesTheItemsPriceOnTheInvoiceDate()
+        {
+            MakeBaseData();
+            var list = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKala { CodeListGimat = 27, NameListGimat = "لیست 27" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListGimatKalaComponent().InsertFaktorListGimatKala(list));
+
+            // Saved as frmFaktorListGimatKalaArticle saves it: the head, then its rows replaced.
+            var head = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaHead
+            {
+                DateStart = DateTime.Today.AddDays(-1),
+                DateExpire = DateTime.Today.AddDays(30),
+                SharhList = "قیمت 27",
+                ListFaktorListGimatKalaArticle = new List<CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaArticle>(),
+            };
+            head.FK_tbl_FaktorListGimatKala.CodeListGimat = 27;
+            var line = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaArticle { Gimat = 1700 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            head.ListFaktorListGimatKalaArticle.Add(line);
+            head.TedadArticle = 1;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListGimatKalaHeadComponent().InsertFaktorListGimatKalaHead(head));
+            var articles = new BLL.KharidForush.frFaktorListGimatKalaArticleComponent();
+            articles.DeleteFaktorListGimatKalaArticle(head);
+            line.FK_tbl_frFaktorListGimatKalaHead = head.SN_tbl_frFaktorListGimatKalaHead;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, articles.InsertFaktorListGimatKalaArticle(head.ListFaktorListGimatKalaArticle));
+
+            // The invoice form's price look-up for the customer's list.
+            Assert.Equal(1700, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today.AddDays(60)));
+        }
     }
 }
