@@ -24,6 +24,14 @@ namespace Acc.Tests
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
+            // The fiscal year's dates, as the ledger's settings load them (SettingBasicSystem.LoadData);
+            // the fresh ledger has no settings row yet.
+            var system = new cynevo.Setup.Entities.SettingBasicSystem
+            {
+                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
+                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
+            };
+            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
         }
 
         static T Field<T>(object target, string name)
@@ -129,5 +137,160 @@ namespace Acc.Tests
                 Assert.Equal(new[] { (901, "دفتر یک ویرایش") }, rows);
             }
         }
-    }
+    
+        static T Box<T>(object form, string name) where T : class
+        {
+            return Field<T>(form, name);
+        }
+
+        static GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox Text(object form, string name)
+        {
+            return Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, name);
+        }
+
+        static readonly DateTime Farvardin1405 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1);
+
+        /// <summary>The form's month box set to Farvardin 1405, without raising its change.</summary>
+        static void Month(Form form, string name)
+        {
+            Run(form, () => Field<GeneralFRM.FennotroControl.PayControl.PaySalMahActive>(form, name).SetDate(Farvardin1405, false));
+        }
+
+        /// <summary>A contract type, an insurance office and a tax office of the code, from Farvardin 1405, saved through their forms.</summary>
+        static void BaseData(int code)
+        {
+            foreach (var (form, codeBox, nameBox) in new (Form, string, string)[] {
+                (new Acc.Pay.Paye.frmPayZaraiebHogugi(), "txtCodeGharadadType", "txtNameGharadadType"),
+                (new Acc.Pay.Paye.frmPayDafaterBime(), "txtCodeDaftarBime", "txtNameDaftarBime"),
+                (new Acc.Pay.Paye.frmPayDafaterMaliat(), "txtCodeDaftarMaliat", "txtNameDaftarMaliat") })
+                using (form)
+                {
+                    Month(form, "paySalMahActive1");
+                    Assert.Empty(Run(form, () =>
+                    {
+                        Text(form, codeBox).TextString = code.ToString();
+                        Text(form, nameBox).TextString = "نام " + code;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                        Click(form, "btnOk_Click");
+                    }));
+                }
+        }
+
+        /// <summary>
+        /// An entry of each of the personnel's three filter tables (Person_Filter1-3, in the control
+        /// database), through the tables' editor that the filter boxes open; the box reloaded then
+        /// set to it.
+        /// </summary>
+        static void Filters(Form personel)
+        {
+            for (int i = 1; i <= 3; i++)
+            {
+                using (var editor = new GeneralFRM.FennotroControl.PayControl.frmPayGadavel("Person_Filter" + i, CL.General.GadavelControlDataBase.DataBaseCtl))
+                    Assert.Empty(Run(editor, () =>
+                    {
+                        editor.txtCode.Text = "9";
+                        Field<TextBox>(editor, "txtSharh").Text = "گروه " + i;
+                        Click(editor, "btnOk_Click");
+                    }));
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(personel, "cmbFilter" + i).LoadAllItem();
+            }
+        }
+
+        static void SelectFilters(Form personel)
+        {
+            for (int i = 1; i <= 3; i++)
+            {
+                var box = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(personel, "cmbFilter" + i);
+                box.cmbValue.SelectedItem = box.cmbValue.Items.Cast<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.CodeGadavel == 9);
+            }
+        }
+
+        // ------------------------------------------------------------------ contract types
+
+        /// <summary>
+        /// The salary coefficients (ضرایب حقوقی) of a contract type: saved, reopened and edited;
+        /// a contract type without a name is refused.
+        /// </summary>
+        [Fact]
+        public void ContractTypeCoefficientsAreSavedAndReopened()
+        {
+            using (var form = new Acc.Pay.Paye.frmPayZaraiebHogugi())
+            {
+                Month(form, "paySalMahActive1");
+                var code = Text(form, "txtCodeGharadadType");
+                var name = Text(form, "txtNameGharadadType");
+                var hours = Text(form, "txtSaatDarMahEzafeKari");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                var info = Box<Control>(form, "lblInfo");
+
+                Run(form, () => { code.TextString = "921"; name.TextString = "رسمی"; hours.TextString = "176"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); });
+                Assert.Equal("عملیات با موفقیت انجام شد", info.Text);
+
+                Run(form, () => { code.TextString = ""; code.TextString = "921"; });
+                Assert.Equal("رسمی", name.TextString);
+                Assert.Equal(176, hours.TextInt);
+                Run(form, () => { hours.TextString = "190"; Click(form, "btnOk_Click"); });
+
+                var refused = Run(form, () => { code.TextString = "922"; name.TextString = ""; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); });
+                Assert.Single(refused);
+                Assert.EndsWith("معتبر نیست ", refused[0]);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { (921, 190) }, conn.Query<(int, int)>("SELECT CodeGharadad, SaatDarMahEzafeKari FROM tbl_pyZaraiebHogugi WHERE CodeGharadad IN (921, 922)").ToArray());
+        }
+
+        // ------------------------------------------------------------------ personnel
+
+        /// <summary>
+        /// Personnel (معرفی پرسنل): two entered with their contract type and offices, reopened and
+        /// edited, one deleted; an unknown insurance office is refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void PersonnelAreEnteredEditedAndDeleted()
+        {
+            BaseData(931);
+            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            {
+                Month(form, "paySalMahActive");
+                Filters(form);
+                var code = Text(form, "txtCodePersonel");
+                var name = Text(form, "txtName");
+                var family = Text(form, "txtFamily");
+                var contract = Text(form, "txtCodeGharadadType");
+                var bime = Text(form, "txtCodeDaftarBime");
+                var maliat = Text(form, "txtCodeDaftarMaliat");
+                var start = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateStart");
+                var end = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                var info = Box<Control>(form, "lblInfo");
+                Action<string, string, string> enter = (c, n, f) =>
+                {
+                    code.TextString = c; name.TextString = n; family.TextString = f;
+                    contract.TextString = "931"; bime.TextString = "931"; maliat.TextString = "931";
+                    start.Text = "1405/01/01"; end.Text = "1405/12/29"; dateAsar.ReturnDateAsarStr = "1405/01";
+                    SelectFilters(form);
+                };
+                foreach (var (c, n, f) in new[] { ("93101", "علی", "کریمی"), ("93102", "مریم", "احمدی") })
+                {
+                    Assert.Empty(Run(form, () => { enter(c, n, f); Click(form, "btnOk_Click"); }));
+                    Assert.Equal("عملیات با موفقیت انجام شد", info.Text);
+                }
+
+                Run(form, () => { code.TextString = ""; code.TextString = "93101"; });
+                Assert.Equal("علی", name.TextString);
+                Assert.Equal("کریمی", family.TextString);
+                Assert.Equal(931, bime.TextInt);
+                Assert.Empty(Run(form, () => { family.TextString = "کریمی نژاد"; Click(form, "btnOk_Click"); }));
+
+                var refused = Run(form, () => { enter("93103", "رضا", "رضایی"); bime.TextString = "939"; Click(form, "btnOk_Click"); });
+                Assert.Equal(new[] { bime.lblSharh.Text + " معتبر نمی باشد" }, refused);
+
+                Run(form, () => { code.TextString = "93102"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal("", name.TextString);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("93101", "کریمی نژاد") }, conn.Query<(string, string)>(
+                    "SELECT CodePersonel, FamilyPersonel FROM tbl_pyPersonel WHERE CodePersonel LIKE '931%' ORDER BY CodePersonel").ToArray());
+        }
+}
 }
