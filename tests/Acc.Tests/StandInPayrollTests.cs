@@ -205,6 +205,34 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A person's fields on the personnel form, from Farvardin 1405, with the base data of the code.</summary>
+        static void EnterPersonnel(Form form, string code, string name, string family, int baseData)
+        {
+            Text(form, "txtCodePersonel").TextString = code;
+            Text(form, "txtName").TextString = name;
+            Text(form, "txtFamily").TextString = family;
+            Text(form, "txtCodeGharadadType").TextString = baseData.ToString();
+            Text(form, "txtCodeDaftarBime").TextString = baseData.ToString();
+            Text(form, "txtCodeDaftarMaliat").TextString = baseData.ToString();
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateStart").Text = "1405/01/01";
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd").Text = "1405/12/29";
+            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+            SelectFilters(form);
+        }
+
+        /// <summary>The base data of the code and the persons (code, name), saved through the forms.</summary>
+        static void Personnel(int baseData, params (string, string)[] persons)
+        {
+            BaseData(baseData);
+            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            {
+                Month(form, "paySalMahActive");
+                Filters(form);
+                foreach (var (code, name) in persons)
+                    Assert.Empty(Run(form, () => { EnterPersonnel(form, code, name, "آزمون", baseData); Click(form, "btnOk_Click"); }));
+            }
+        }
+
         // ------------------------------------------------------------------ contract types
 
         /// <summary>
@@ -256,23 +284,11 @@ namespace Acc.Tests
                 var code = Text(form, "txtCodePersonel");
                 var name = Text(form, "txtName");
                 var family = Text(form, "txtFamily");
-                var contract = Text(form, "txtCodeGharadadType");
                 var bime = Text(form, "txtCodeDaftarBime");
-                var maliat = Text(form, "txtCodeDaftarMaliat");
-                var start = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateStart");
-                var end = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd");
-                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
                 var info = Box<Control>(form, "lblInfo");
-                Action<string, string, string> enter = (c, n, f) =>
-                {
-                    code.TextString = c; name.TextString = n; family.TextString = f;
-                    contract.TextString = "931"; bime.TextString = "931"; maliat.TextString = "931";
-                    start.Text = "1405/01/01"; end.Text = "1405/12/29"; dateAsar.ReturnDateAsarStr = "1405/01";
-                    SelectFilters(form);
-                };
                 foreach (var (c, n, f) in new[] { ("93101", "علی", "کریمی"), ("93102", "مریم", "احمدی") })
                 {
-                    Assert.Empty(Run(form, () => { enter(c, n, f); Click(form, "btnOk_Click"); }));
+                    Assert.Empty(Run(form, () => { EnterPersonnel(form, c, n, f, 931); Click(form, "btnOk_Click"); }));
                     Assert.Equal("عملیات با موفقیت انجام شد", info.Text);
                 }
 
@@ -282,7 +298,7 @@ namespace Acc.Tests
                 Assert.Equal(931, bime.TextInt);
                 Assert.Empty(Run(form, () => { family.TextString = "کریمی نژاد"; Click(form, "btnOk_Click"); }));
 
-                var refused = Run(form, () => { enter("93103", "رضا", "رضایی"); bime.TextString = "939"; Click(form, "btnOk_Click"); });
+                var refused = Run(form, () => { EnterPersonnel(form, "93103", "رضا", "رضایی", 931); bime.TextString = "939"; Click(form, "btnOk_Click"); });
                 Assert.Equal(new[] { bime.lblSharh.Text + " معتبر نمی باشد" }, refused);
 
                 Run(form, () => { code.TextString = "93102"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
@@ -292,5 +308,48 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("93101", "کریمی نژاد") }, conn.Query<(string, string)>(
                     "SELECT CodePersonel, FamilyPersonel FROM tbl_pyPersonel WHERE CodePersonel LIKE '931%' ORDER BY CodePersonel").ToArray());
         }
-}
+
+        // ------------------------------------------------------------------ decrees
+
+        /// <summary>
+        /// Decrees (حکم حقوقی): two persons' decrees saved, one reopened and edited, one deleted;
+        /// a decree for an unknown person is refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void DecreesAreSavedReopenedAndDeleted()
+        {
+            Personnel(941, ("94101", "سارا"), ("94102", "حسن"));
+            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            {
+                Month(form, "paySalMahActive1");
+                var person = form.payPersonelHeader1.txtCodePersonel;
+                var radif1 = Text(form, "txtMablagHokmHogugRadif1");
+                var radif2 = Text(form, "txtMablagHokmHogugRadif2");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                foreach (var (c, salary) in new[] { ("94101", 100000000L), ("94102", 80000000L) })
+                    Assert.Empty(Run(form, () =>
+                    {
+                        person.TextString = c;
+                        radif1.SetTextLong(salary);
+                        radif2.SetTextLong(5000000);
+                        dateAsar.ReturnDateAsarStr = "1405/01";
+                        Click(form, "btnOk_Click");
+                    }));
+
+                Run(form, () => { person.TextString = ""; person.TextString = "94101"; });
+                Assert.Equal(100000000L, radif1.TextLong);
+                Assert.Equal("1405/01", dateAsar.ReturnDateAsarStr);
+                Assert.Empty(Run(form, () => { radif1.SetTextLong(120000000); Click(form, "btnOk_Click"); }));
+
+                var refused = Run(form, () => { person.TextString = "94199"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); });
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" }, refused);
+
+                Run(form, () => { person.TextString = "94102"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal(0L, radif1.TextLong);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94101", 120000000L, 5000000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2 FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '941%'").ToArray());
+        }
+    }
 }
