@@ -351,5 +351,40 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("94101", 120000000L, 5000000L) }, conn.Query<(string, long, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2 FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '941%'").ToArray());
         }
+    
+        // ------------------------------------------------------------------ work time
+
+        /// <summary>
+        /// Monthly work time (کارکرد ماهیانه): two persons' days and overtime saved, one reopened
+        /// and edited, one deleted; more days than Farvardin's 31 refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void WorkTimeIsSavedReopenedAndDeleted()
+        {
+            Personnel(951, ("95101", "نادر"), ("95102", "لیلا"));
+            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            {
+                Month(form, "paySalMahActive1");
+                var person = form.payPersonelHeader1.txtCodePersonel;
+                var days = Text(form, "txtKarkardMahRuzane");
+                var overtime = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin>(form, "txtEzafeKariSaati1");
+                foreach (var (c, d) in new[] { ("95101", 31.0), ("95102", 25.0) })
+                    Assert.Empty(Run(form, () => { person.TextString = c; days.SetTextDouble(d); overtime.SetTextDouble(10); Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = ""; person.TextString = "95102"; });
+                Assert.Equal(25.0, days.TextDouble);
+                Assert.Equal(10.0, overtime.TextDouble);
+                Assert.Empty(Run(form, () => { days.SetTextDouble(28); Click(form, "btnOk_Click"); }));
+
+                var refused = Run(form, () => { days.SetTextDouble(32); Click(form, "btnOk_Click"); });
+                Assert.Equal(new[] { "تعداد روز کارکرد از تعداد روز ماه بیشتر است" }, refused);
+
+                Run(form, () => { person.TextString = "95101"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal(0.0, days.TextDouble);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("95102", 28.0, 10.0) }, conn.Query<(string, double, double)>(
+                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '951%'").ToArray());
+        }
     }
 }
