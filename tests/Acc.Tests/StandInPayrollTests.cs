@@ -233,6 +233,67 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>Each person's decree (first row: the base salary) from Farvardin 1405, saved through the decree form.</summary>
+        static void Decrees(params (string, long)[] decrees)
+        {
+            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            {
+                Month(form, "paySalMahActive1");
+                foreach (var (code, salary) in decrees)
+                    Assert.Empty(Run(form, () =>
+                    {
+                        form.payPersonelHeader1.txtCodePersonel.TextString = code;
+                        Text(form, "txtMablagHokmHogugRadif1").SetTextLong(salary);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+        }
+
+        /// <summary>Each person's days worked in Farvardin 1405, saved through the work time form.</summary>
+        static void WorkTime(params (string, double)[] days)
+        {
+            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            {
+                Month(form, "paySalMahActive1");
+                foreach (var (code, d) in days)
+                    Assert.Empty(Run(form, () =>
+                    {
+                        form.payPersonelHeader1.txtCodePersonel.TextString = code;
+                        Text(form, "txtKarkardMahRuzane").SetTextDouble(d);
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+        }
+
+        /// <summary>
+        /// The salary calculation form (محاسبه حقوق) for Farvardin 1405 and the personnel codes from-to:
+        /// its button, then the form's own report line once the calculation's thread has written it.
+        /// </summary>
+        static string Calculate(string from, string to, string button = "btnOk_Click")
+        {
+            using (var form = new Acc.Pay.Hogugi.frmPayMohasebeHogug(Acc.Pay.Hogugi.PayMohasebeHogugFormType.MohasebeHogug))
+            {
+                var inform = Box<Label>(form, "lblInform");
+                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    shart.txtAzCodePersonel.Text = from;
+                    shart.txtTaCodePersonel.Text = to;
+                    inform.Text = "";
+                    Click(form, button);
+                    var until = DateTime.Now.AddSeconds(60);
+                    while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                }, DialogResult.Yes));
+                return inform.Text;
+            }
+        }
+
         // ------------------------------------------------------------------ contract types
 
         /// <summary>
@@ -385,6 +446,30 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(new[] { ("95102", 28.0, 10.0) }, conn.Query<(string, double, double)>(
                     "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '951%'").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ salary calculation
+
+        /// <summary>
+        /// The month's salary calculation (محاسبه حقوق) for two persons: each one's pay slip carries
+        /// the decree's base salary prorated by the days worked (the contract type's default: the
+        /// monthly amount / 30 x days); the calculation's delete removes the slips again.
+        /// </summary>
+        [Fact]
+        public void TheSalaryCalculationPaysTheDecreeForTheDaysWorked()
+        {
+            Personnel(961, ("96101", "پرویز"), ("96102", "نسرین"));
+            Decrees(("96101", 90000000L), ("96102", 60000000L));
+            WorkTime(("96101", 30), ("96102", 15));
+
+            Assert.Equal("عملیات محاسبه حقوق برای 2 نفر با موفقیت انجام شد", Calculate("96101", "96102"));
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("96101", 90000000L), ("96102", 30000000L) }, conn.Query<(string, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '961%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+            Assert.Equal("عملیات حذف محاسبه حقوق برای 2 نفر با موفقیت انجام شد", Calculate("96101", "96102", "btnDelete_Click"));
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '961%'"));
         }
     }
 }
