@@ -1048,8 +1048,8 @@ namespace DALC.Official
 
         /// <summary>
         /// Deletes one call by key. Zero affected rows, which means the key was not found, returns
-        /// InvalidArgument. Unlike the other methods, this one uses GeneralDAL.Connection instead
-        /// of GeneralDAL.ConnectionCTL.
+        /// InvalidArgument. Like the other methods it uses GeneralDAL.ConnectionCTL, the database
+        /// that holds the calls.
         /// </summary>
         public OperationStatus DeleteOfficialCalls(OfficialCalls OfficialCallsDel)
         {	
@@ -1067,7 +1067,7 @@ namespace DALC.Official
                 parameter.Value = OfficialCallsDel.SN_tbl_OfficialCalls;
                 sqlCmd.Parameters.Add(parameter);
 
-                using(SqlConnection sqlCon = GeneralDAL.Connection)
+                using(SqlConnection sqlCon = GeneralDAL.ConnectionCTL)
                 {
                     try
                     {
