@@ -1066,7 +1066,7 @@ namespace DALC.Official
 
     /// <summary>
     /// This proposes the next code as the largest stored code plus one. Example: a maximum of
-    /// "1041" gives "1042". An empty table gives "". A code that is not numeric makes
+    /// "1041" gives "1042". An empty table gives "1" (the form refuses an empty code). A code that is not numeric makes
     /// Convert.ToInt64 throw, which is reported as InvalidArgument. The proposed code is not
     /// reserved. Insert treats an existing code as an update.
     /// </summary>
@@ -1095,7 +1095,7 @@ namespace DALC.Official
                 }
                 else
                 {
-                  OfficialPotentialCustomerNew.CodePotentialCustomer = "";
+                  OfficialPotentialCustomerNew.CodePotentialCustomer = "1";
                 }
               }
             }
