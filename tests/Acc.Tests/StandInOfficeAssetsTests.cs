@@ -173,5 +173,120 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, posts.Load(list, new OfficialPosts()));
             Assert.Contains(list, p => p.CodePosts == 9102 && p.NamePosts == "منشی ۹۲");
         }
+
+        // ---- warranty
+
+        [Fact]
+        public void WarrantyCardsAreSavedListedAndDeleted()
+        {
+            var cards = new BLL.warGarantyCartDataComponent();
+            var a = new CL.EntityClasses.warGarantyCartData { SerilaKala = "SN9101", NumGaranty = "G9101", ModatZemanat = 12, NumFaktor = 9101, Sharh = "گارانتی ۹۱", DateGarantyStart = new DateTime(2026, 3, 21), DateGarantyStartstr = "1405/01/01", DateGarantyEnd = new DateTime(2027, 3, 20), DateGarantyEndstr = "1405/12/29", DateFaktor = new DateTime(2026, 3, 21), DateFaktorstr = "1405/01/01" };
+            var b = new CL.EntityClasses.warGarantyCartData { SerilaKala = "SN9102", NumGaranty = "G9102", ModatZemanat = 6, NumFaktor = 9102, Sharh = "گارانتی ۹۲", DateGarantyStart = new DateTime(2026, 3, 21), DateGarantyStartstr = "1405/01/01", DateGarantyEnd = new DateTime(2026, 9, 21), DateGarantyEndstr = "1405/06/30", DateFaktor = new DateTime(2026, 3, 21), DateFaktorstr = "1405/01/01" };
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.InsertwarGaranty(a));
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.InsertwarGaranty(b));
+            var list = new List<CL.EntityClasses.warGarantyCartData>();
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.LoadWarGaranty(list));
+            var saved = list.Single(c => c.SerilaKala == "SN9102");
+            Assert.Equal("G9102", saved.NumGaranty);
+            Assert.Equal(6, saved.ModatZemanat);
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.DeleteWarGaranty(saved));
+            list.Clear();
+            cards.LoadWarGaranty(list);
+            Assert.DoesNotContain(list, c => c.SerilaKala == "SN9102");
+            Assert.Contains(list, c => c.SerilaKala == "SN9101");
+        }
+
+        // ---- office letters
+
+        [Fact]
+        public void AnInternalLetterReachesTheSendersSentBoxAndTheReceiversInbox()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                "نامه ۹۱۰۱", "متن نامه ۹۱۰۱", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            Assert.True(id > 0);
+            var search = new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB();
+            List<OfficialLetterForShowList> Box(CL.General.KartablInternalLetterType type) =>
+                search.LoadOfficialInternalLetterAllItem(new OfficialInternalLetterFilter { LetterType = type, UserCode = admin, CurrentPage = 1, ItemsPerPage = 100 });
+            Assert.Contains(Box(CL.General.KartablInternalLetterType.Inbox), l => l.SubjectLetter == "نامه ۹۱۰۱");
+            Assert.Contains(Box(CL.General.KartablInternalLetterType.Sent), l => l.SubjectLetter == "نامه ۹۱۰۱");
+            var letter = new OfficialLetter { SN_tbl_OfficialLetter = id };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialLetter(letter));
+            Assert.Equal("متن نامه ۹۱۰۱", letter.DescriptionLetterText);
+        }
+
+        // ---- CRM
+
+        [Fact]
+        public void CallsAreSavedReopenedAndDeleted()
+        {
+            var calls = new OfficialCallsComponent();
+            var call = new OfficialCalls { DateCall = DateTime.Now, CallTime = DateTime.Now, TypeCompanies = 1, CodeCompanies = "9101", NameCompanies = "شرکت ۹۱", ContactNumberCompanies = "0219101", CallType = 1, TitleCall = "تماس ۹۱", ResultsCall = "پیگیری", FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialRegisterPersonel = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.InsertOfficialCalls(call));
+            Assert.True(call.SN_tbl_OfficialCalls > 0);
+            var loaded = new OfficialCalls { SN_tbl_OfficialCalls = call.SN_tbl_OfficialCalls };
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.LoadOfficialCalls(loaded));
+            Assert.Equal("تماس ۹۱", loaded.TitleCall);
+            Assert.Equal("0219101", loaded.ContactNumberCompanies);
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.DeleteOfficialCalls(loaded));
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialCalls WHERE SN_tbl_OfficialCalls = @id", new { id = call.SN_tbl_OfficialCalls }));
+        }
+
+        [Fact]
+        public void AppointmentsAreSavedReopenedAndCancelled()
+        {
+            var appointments = new OfficialAppointmentComponent();
+            var meeting = new OfficialAppointment { TimeStartAppointment = new DateTime(2026, 12, 20, 10, 0, 0), TimeEndAppointment = new DateTime(2026, 12, 20, 11, 0, 0), TypeCompaniesAppointment = 1, CodeCompaniesAppointment = "9101", NameCompaniesAppointment = "شرکت ۹۱", TitleAppointment = "جلسه ۹۱", CommentAppointment = "دستور جلسه" };
+            meeting.TimeStartAppointmentPrimary = meeting.TimeStartAppointment;
+            meeting.TimeEndAppointmentPrimary = meeting.TimeEndAppointment;
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Insert(meeting));
+            Assert.True(meeting.SN_tbl_OfficialAppointment > 0);
+            var loaded = new OfficialAppointment { SN_tbl_OfficialAppointment = meeting.SN_tbl_OfficialAppointment };
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Load(loaded));
+            Assert.Equal("جلسه ۹۱", loaded.TitleAppointment);
+            Assert.Equal(meeting.TimeStartAppointment, loaded.TimeStartAppointment);
+            loaded.FK_tbl_OfficialPersonelCancel = ManageApp.User.CodeKarbar;
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.CancelThisAppointment(loaded));
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Delete(loaded));
+        }
+
+        [Fact]
+        public void EventsAreSavedReopenedAndDeleted()
+        {
+            var events = new OfficialEventComponent();
+            var ev = new OfficialEvent { TitleEvent = "رویداد ۹۱", CommentEvent = "شرح", CommentEventText = "شرح", TypeCompaniesEvent = 1, CodeCompaniesEvent = "9101", NameCompaniesEvent = "شرکت ۹۱", TimeCreateEvent = DateTime.Now, TimeStartEvent = new DateTime(2026, 12, 21, 9, 0, 0), TimeEndEvent = new DateTime(2026, 12, 21, 10, 0, 0), FK_tbl_OfficialPersonelEvent = ManageApp.User.CodeKarbar, FK_tbl_OfficialCreatorEvent = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Insert(ev));
+            Assert.True(ev.SN_tbl_OfficialEvent > 0);
+            var loaded = new OfficialEvent { SN_tbl_OfficialEvent = ev.SN_tbl_OfficialEvent };
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Load(loaded));
+            Assert.Equal("رویداد ۹۱", loaded.TitleEvent);
+            var list = new List<OfficialEvent>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.LoadForGrid(list, new EventsFilter { UserCode = ManageApp.User.CodeKarbar, CodeCompany = "9101", TypeCompany = 1, CurrentPage = 1, ItemsPerPage = 100 }));
+            Assert.Contains(list, e => e.SN_tbl_OfficialEvent == ev.SN_tbl_OfficialEvent);
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Delete(loaded));
+        }
+
+        [Fact]
+        public void APotentialCustomerGetsANewCodeAndItsNameCountsAsADuplicate()
+        {
+            var customers = new OfficialPotentialCustomerComponent();
+            var customer = new OfficialPotentialCustomer();
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialPotentialCustomerComponent.New(customer));
+            Assert.NotEqual("", customer.CodePotentialCustomer);
+            customer.NamePotentialCustomer = "مشتری بالقوه ۹۱";
+            customer.FK_tbl_OfficialPersonelCreator = ManageApp.User.CodeKarbar;
+            customer.TimeCreatePotentialCustomer = DateTime.Now;
+            customer.DateCreatePotentialCustomer = "1405/09/24";
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Insert(customer));
+            var loaded = new OfficialPotentialCustomer { CodePotentialCustomer = customer.CodePotentialCustomer };
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Load(loaded));
+            Assert.Equal("مشتری بالقوه ۹۱", loaded.NamePotentialCustomer);
+            // The form's duplicate check: the same name (spaces aside) under another code.
+            var other = new OfficialPotentialCustomer { CodePotentialCustomer = "x", NamePotentialCustomer = "مشتری  بالقوه۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.CheckDublicationName(other));
+            Assert.True(other.FK_tbl_OfficialPersonelCreator > 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
+        }
     }
 }
