@@ -128,6 +128,51 @@ namespace Acc.Tests
             Assert.True(all.Count >= 2);
         }
 
+        static CL.EntityClasses.Hall.Contracts.Entities.hlContract Contract(int type, int entrance, int salon, string last, double from, double to) =>
+            new CL.EntityClasses.Hall.Contracts.Entities.hlContract
+            {
+                FK_tbl_hlContractType = type, FK_tbl_hlEntrance = entrance, FK_tbl_hlMenu = 9101, FirstName = "علی", LastName = last,
+                CountOfGuest = 120, StartTimeOfCeremony = from, EndTimeOfCeremony = to, DateOfCeremony = new DateTime(2026, 6, 1),
+                DateOfCeremonystr = "1405/03/11", DatetimeOfContract = DateTime.Today, DatetimeOfContractstr = "1405/09/24", Amount = 5000000,
+                ContractSalons = { new CL.EntityClasses.Hall.Contracts.Entities.hlContractSalon { FK_tbl_hlSalon = salon } },
+            };
+
+        [Fact]
+        public void HallContractsAreSavedListedCheckedForOverlapAndDeleted()
+        {
+            Assert.True(new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9101, Name = "عروسی", CeremonyType = 1 }).IsSuccess);
+            Assert.True(new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9101, Name = "ورودی ۹۱", Amount = 100000 }).IsSuccess);
+            Assert.True(new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9101, Name = "سالن ۹۱", Color = "Red" }).IsSuccess);
+            int type = new hlContractTypeComponent().GetByCode("9101").SN_tbl_hlContractType;
+            int entrance = new hlEntranceComponent().GetByCode(9101).SN_tbl_hlEntrance;
+            int salon = new hlSalonComponent().GetByCode(9101).SN_tbl_hlSalon;
+            Assert.True(type > 0 && entrance > 0 && salon > 0, type + " " + entrance + " " + salon);
+
+            var contracts = new hlContractComponent();
+            var first = Contract(type, entrance, salon, "رضایی", 18, 20);
+            Assert.Equal(new string[0], contracts.Save(first).Messages);
+            var second = Contract(type, entrance, salon, "کریمی", 21, 23);
+            Assert.Equal(new string[0], new hlContractComponent().Save(second).Messages);
+
+            // The same salon on the same day at a time that touches the first one is refused.
+            var clash = new hlContractComponent().Save(Contract(type, entrance, salon, "احمدی", 19, 21));
+            Assert.Equal(new[] { " در این تاریخ و ساعت برای این سالن مراسم دیگری در نظر گرفته شده است " }, clash.Messages);
+            var unnamed = new hlContractComponent().Save(Contract(type, entrance, salon, "", 8, 9));
+            Assert.Equal(new[] { "لطفا نام یا نام خانوادگی را وارد کنید " }, unnamed.Messages);
+
+            // The save leaves the key unset on the contract: the list finds it.
+            var listed = new hlContractComponent().GetAll();
+            int firstId = listed.Single(c => c.LastName == "رضایی").SN_tbl_hlContract, secondId = listed.Single(c => c.LastName == "کریمی").SN_tbl_hlContract;
+            var shown = new hlContractComponent().GetByIdForShow(firstId);
+            Assert.Equal("رضایی", shown.LastName);
+            Assert.Contains(shown.Salons, s => s.SN_tbl_hlSalon == salon);
+            // Each contract takes the next number.
+            Assert.Equal(shown.Num1 + 1, listed.Single(c => c.SN_tbl_hlContract == secondId).Num1);
+
+            Assert.True(new hlContractComponent().Delete(secondId).IsSuccess);
+            Assert.DoesNotContain(new hlContractComponent().GetAll(), c => c.SN_tbl_hlContract == secondId);
+        }
+
         // ---- CRM
 
         [Fact]
