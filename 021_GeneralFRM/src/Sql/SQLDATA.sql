@@ -14954,6 +14954,38 @@ CREATE TABLE dbo.tbl_wrOrderWorkFlowPredicateLine (
 )
 GO
 
+-- ---------- Fixed assets: views ----------
+-- The asset moves with their card (FK_tbl_AmAmvalCartDaraei is the card's SN_tbl_AmAmvalCartGaranti,
+-- as frmAmvalAssetMoveArticle saves it) and the names of the places: building, floor and room are
+-- tbl_axGroh rows of types 6, 7 and 8, the person a cost centre 1, then cost centres 2 and 3
+-- (AmAmvalMoveAssetComponentDB.LoadList filters on the codes, the list and print read the names).
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+GO
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetList
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetList
+AS
+SELECT m.SN_tbl_AmAmvalMoveAsset, m.FK_tbl_AmAmvalCartDaraei, m.Num1 AS Num1MoveAsset, m.Date1 AS Date1MoveAssetDate,
+    m.Date1Str AS Date1MoveAsset, m.NumDarkhast AS NumDarkhastMoveAsset, m.Sharh AS SharhMoveAsset, m.Tozihat AS TozihatMoveAsset,
+    m.CodeAssetBulding, m.CodeAssetFloor, m.CodeAssetRoom, m.CodeAssetPerson, m.CodeAssetMarkaz2, m.CodeAssetMarkaz3,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 6 AND g.Code_Groh = m.CodeAssetBulding), N'') AS NameBuldingMoveAsset,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 7 AND g.Code_Groh = m.CodeAssetFloor), N'') AS NameFloorMoveAsset,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 8 AND g.Code_Groh = m.CodeAssetRoom), N'') AS NameRoomMoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz1_Fa FROM dbo.tbl_axMarkaz1 k WHERE k.Code_Markaz1 = m.CodeAssetPerson), N'') AS NamePersonMoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz2_Fa FROM dbo.tbl_axMarkaz2 k WHERE k.Code_Markaz2 = m.CodeAssetMarkaz2), N'') AS NameMarkaz2MoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz3_Fa FROM dbo.tbl_axMarkaz3 k WHERE k.Code_Markaz3 = m.CodeAssetMarkaz3), N'') AS NameMarkaz3MoveAsset,
+    c.CodeCartGaranti, c.NameCartGaranti AS NameDaraei, c.FK_tbl_axCodingGrohDaraei,
+    ISNULL((SELECT TOP 1 h.NameCode_Fa FROM dbo.tbl_axCoding h WHERE h.Code_Hesabdari = c.FK_tbl_axCodingGrohDaraei), N'') AS NameGoruhDaraei,
+    c.NumPelak, c.TypeMohasebe, c.NerkhMohasebe, c.DateBahreBardariStr AS DateBahreBardari, c.MahalEsteghrar,
+    c.SayerMoshakhasat1, c.SayerMoshakhasat2, c.SayerMoshakhasat3
+FROM dbo.tbl_AmAmvalMoveAsset m
+JOIN dbo.tbl_AmAmvalCartGaranti c ON c.SN_tbl_AmAmvalCartGaranti = m.FK_tbl_AmAmvalCartDaraei
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+AS
+SELECT * FROM dbo.v_tbl_AmAmvalMoveAssetList
+GO
+
 -- ---------- Fixed assets: functions and procedures ----------
 IF OBJECT_ID(N'dbo.AmvalReturnGimatTamamShodeDaraei', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnGimatTamamShodeDaraei
 GO
@@ -15280,7 +15312,7 @@ BEGIN
         c.FK_tbl_axCodingGrohDaraei AS grohDaraei, c.NumPelak AS numPelak, ISNULL(lm.CodeAssetFloor, N'') AS Floor,
         ISNULL(lm.CodeAssetBulding, N'') AS Bulding, ISNULL(lm.CodeAssetRoom, N'') AS Room
     FROM dbo.tbl_AmAmvalCartGaranti c
-    LEFT JOIN lastMove lm ON lm.FK_tbl_AmAmvalCartDaraei = c.CodeCartGaranti AND lm.rn = 1
+    LEFT JOIN lastMove lm ON lm.FK_tbl_AmAmvalCartDaraei = c.SN_tbl_AmAmvalCartGaranti AND lm.rn = 1
     WHERE (@AzCodeDaraei <= 0 OR c.CodeCartGaranti >= @AzCodeDaraei)
       AND (@TaCodeDaraei <= 0 OR c.CodeCartGaranti <= @TaCodeDaraei)
       AND (@AmvalTypeMohasebe <= 0 OR c.TypeMohasebe = @AmvalTypeMohasebe)
