@@ -116,6 +116,50 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9103"));
         }
 
+        [Fact]
+        public void AnAssetMovedOnItsFormIsListedWithTheMove()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9104, "رایانه", 2000000)));
+            using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9104))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtSharh")).TextString = "به اتاق مدیر";
+                ((dynamic)Field(form, "txtNumDarkhast")).TextString = "D9104";
+                ((dynamic)Field(form, "txtDate")).ReturnDateStr = "1405/02/01";
+                Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+            }
+            var moves = AmAmvalMoveAssetComponent.LoadList(new AmAmvalMoveAssetFilter { CodeCartGaranti = 9104 });
+            var move = Assert.Single(moves, m => m.CodeCartGaranti == 9104);
+            Assert.Equal("به اتاق مدیر", move.SharhMoveAsset);
+            Assert.Equal("D9104", move.NumDarkhastMoveAsset);
+            Assert.True(AmAmvalMoveAssetComponent.Delete(move.SN_tbl_AmAmvalMoveAsset));
+            Assert.DoesNotContain(AmAmvalMoveAssetComponent.LoadList(new AmAmvalMoveAssetFilter { CodeCartGaranti = 9104 }), m => m.CodeCartGaranti == 9104);
+        }
+
+        [Fact]
+        public void AnIncreaseInValueIsSavedWithItsLinesListedAndDeleted()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9105, "خودرو", 9000000)));
+            var increases = new AssetIncreaseDecreaseComponent();
+            var increase = new AssetIncreaseDecrease { Date1 = new DateTime(2026, 4, 21), Date1Str = "1405/02/01", Description = "افزایش ۹۱۰۵", TashkisEnum = CL.General.AssetIncreaseDecreaseType.Increase };
+            increase.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 1, CodeDaraei = 9105, Mablag = 1500, LineDescription = "تعمیر اساسی" });
+            increase.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 2, CodeDaraei = 9105, Mablag = 2000 });
+            increase.SumMablag = 3500;
+            increase.CountArticle = 2;
+            // The insert counts the rows it wrote (the header and two lines) and keys the document.
+            Assert.Equal(3, increases.Insert(increase));
+            int id = increase.SN_tbl_AmAssetIncreaseDecrease;
+            Assert.True(id > 0);
+            var loaded = increases.load(id);
+            Assert.Equal("افزایش ۹۱۰۵", loaded.Description);
+            Assert.Equal(new long[] { 1500, 2000 }, increases.LoadLines(loaded).OrderBy(l => l.RowNumber).Select(l => l.Mablag));
+            var listed = increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase });
+            Assert.Contains(listed, l => l.SN_tbl_AmAssetIncreaseDecrease == id && l.CountArticle == 2);
+            Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Decrease }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
+            Assert.True(increases.Delete(id));
+            Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
+        }
+
         // ---- hall
 
         [Fact]
