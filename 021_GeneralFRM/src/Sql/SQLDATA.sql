@@ -4358,6 +4358,530 @@ LEFT JOIN dbo.tbl_axCashType t ON t.Code_CashType = a.FK_tbl_axCashType AND t.Ca
 LEFT JOIN dbo.tbl_axBank b ON b.Code_Bank = a.FK_tbl_axBank
 GO
 
+-- An account for the invoice print layout (frFaktorPrintComponentDB, NewListShow), by Code_Hesabdari.
+IF OBJECT_ID(N'dbo.v_tbl_axHesabPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axHesabPrint
+GO
+CREATE VIEW dbo.v_tbl_axHesabPrint
+AS
+SELECT c.*
+FROM dbo.tbl_axCoding c
+GO
+
+-- Cost centre level 1 for the invoice print layout: its columns under M1_, and Code_Markaz1 that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axMarkaz1Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axMarkaz1Print
+GO
+CREATE VIEW dbo.v_tbl_axMarkaz1Print
+AS
+SELECT m.SN_tbl_axMarkaz1 AS M1_SN_tbl_axMarkaz1, m.Code_Mabna_Markaz1 AS M1_Code_Mabna_Markaz1,
+       m.Code_Markaz1 AS M1_Code_Markaz1, m.NameMarkaz1_Fa AS M1_NameMarkaz1_Fa,
+       m.NameMarkaz1_En AS M1_NameMarkaz1_En, m.IsParentCodeMarkaz1 AS M1_IsParentCodeMarkaz1,
+       m.Rabet AS M1_Rabet, m.Masol AS M1_Masol, m.Adress1 AS M1_Adress1, m.Adress2 AS M1_Adress2,
+       m.Adress3 AS M1_Adress3, m.Adress4 AS M1_Adress4, m.Tel1 AS M1_Tel1, m.Tel2 AS M1_Tel2,
+       m.Tel3 AS M1_Tel3, m.Tel4 AS M1_Tel4, m.Mobile1 AS M1_Mobile1, m.Mobile2 AS M1_Mobile2,
+       m.Faliat AS M1_Faliat, m.WebSait AS M1_WebSait, m.Email AS M1_Email, m.CodePosti AS M1_CodePosti,
+       m.Ostan AS M1_Ostan, m.Shahr AS M1_Shahr, m.Shahrestan AS M1_Shahrestan, m.SabtCode AS M1_SabtCode,
+       m.CodeEghtesadi AS M1_CodeEghtesadi, m.CodeMeli AS M1_CodeMeli,
+       m.FK_tbl_axCoding AS M1_FK_tbl_axCoding, m.FK_tbl_axMarkaz1 AS M1_FK_tbl_axMarkaz1,
+       m.FK_tbl_axMarkaz2 AS M1_FK_tbl_axMarkaz2, m.FK_tbl_axMarkaz3 AS M1_FK_tbl_axMarkaz3,
+       m.GimatIn AS M1_GimatIn, m.GimatOut AS M1_GimatOut, m.TakhfifIn AS M1_TakhfifIn,
+       m.TakhfifOut AS M1_TakhfifOut, m.DateAzstr AS M1_DateAzstr, m.DateTastr AS M1_DateTastr,
+       m.DateAz AS M1_DateAz, m.DateTa AS M1_DateTa, m.SharhArticleSanad AS M1_SharhArticleSanad,
+       m.MohasebeAvarez AS M1_MohasebeAvarez, m.CodeShahrOstan AS M1_CodeShahrOstan,
+       m.PishCodeShahrestan AS M1_PishCodeShahrestan, m.TypeCodeKharidForush AS M1_TypeCodeKharidForush,
+       m.MahiatCodeKharidForush AS M1_MahiatCodeKharidForush,
+       m.FK_tbl_pyGadavelParametr1 AS M1_FK_tbl_pyGadavelParametr1,
+       m.FK_tbl_pyGadavelParametr2 AS M1_FK_tbl_pyGadavelParametr2,
+       m.FK_tbl_pyGadavelParametr3 AS M1_FK_tbl_pyGadavelParametr3,
+       m.FK_tbl_pyGadavelParametr4 AS M1_FK_tbl_pyGadavelParametr4, m.EtebarMoshtari1 AS M1_EtebarMoshtari1,
+       m.EtebarMoshtari2 AS M1_EtebarMoshtari2, m.FK_tbl_FaktorListGimatKala AS M1_FK_tbl_FaktorListGimatKala,
+       m.FK_tbl_FaktorListTakhfifKala AS M1_FK_tbl_FaktorListTakhfifKala,
+       m.FK_tbl_axMarkaz1HesabBankPoshtiban AS M1_FK_tbl_axMarkaz1HesabBankPoshtiban,
+       m.FK_tbl_frSectorAddress AS M1_FK_tbl_frSectorAddress, m.Code_Markaz1
+FROM dbo.tbl_axMarkaz1 m
+GO
+
+-- Cost centre level 2 for the invoice print layout: its columns under M2_, and Code_Markaz2 that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axMarkaz2Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axMarkaz2Print
+GO
+CREATE VIEW dbo.v_tbl_axMarkaz2Print
+AS
+SELECT m.SN_tbl_axMarkaz2 AS M2_SN_tbl_axMarkaz2, m.Code_Mabna_Markaz2 AS M2_Code_Mabna_Markaz2,
+       m.Code_Markaz2 AS M2_Code_Markaz2, m.NameMarkaz2_Fa AS M2_NameMarkaz2_Fa,
+       m.NameMarkaz2_En AS M2_NameMarkaz2_En, m.IsParentCodeMarkaz2 AS M2_IsParentCodeMarkaz2,
+       m.Rabet AS M2_Rabet, m.Masol AS M2_Masol, m.Adress1 AS M2_Adress1, m.Adress2 AS M2_Adress2,
+       m.Adress3 AS M2_Adress3, m.Adress4 AS M2_Adress4, m.Tel1 AS M2_Tel1, m.Tel2 AS M2_Tel2,
+       m.Tel3 AS M2_Tel3, m.Tel4 AS M2_Tel4, m.Mobile1 AS M2_Mobile1, m.Mobile2 AS M2_Mobile2,
+       m.Faliat AS M2_Faliat, m.WebSait AS M2_WebSait, m.Email AS M2_Email, m.CodePosti AS M2_CodePosti,
+       m.Ostan AS M2_Ostan, m.Shahr AS M2_Shahr, m.Shahrestan AS M2_Shahrestan, m.SabtCode AS M2_SabtCode,
+       m.CodeEghtesadi AS M2_CodeEghtesadi, m.CodeMeli AS M2_CodeMeli,
+       m.FK_tbl_axCoding AS M2_FK_tbl_axCoding, m.FK_tbl_axMarkaz2 AS M2_FK_tbl_axMarkaz2,
+       m.FK_tbl_axMarkaz3 AS M2_FK_tbl_axMarkaz3, m.GimatIn AS M2_GimatIn, m.GimatOut AS M2_GimatOut,
+       m.TakhfifIn AS M2_TakhfifIn, m.TakhfifOut AS M2_TakhfifOut, m.DateAzstr AS M2_DateAzstr,
+       m.DateTastr AS M2_DateTastr, m.DateAz AS M2_DateAz, m.DateTa AS M2_DateTa,
+       m.SharhArticleSanad AS M2_SharhArticleSanad, m.MohasebeAvarez AS M2_MohasebeAvarez,
+       m.CodeShahrOstan AS M2_CodeShahrOstan, m.PishCodeShahrestan AS M2_PishCodeShahrestan,
+       m.TypeCodeKharidForush AS M2_TypeCodeKharidForush,
+       m.MahiatCodeKharidForush AS M2_MahiatCodeKharidForush,
+       m.FK_tbl_pyGadavelParametr1 AS M2_FK_tbl_pyGadavelParametr1,
+       m.FK_tbl_pyGadavelParametr2 AS M2_FK_tbl_pyGadavelParametr2,
+       m.FK_tbl_pyGadavelParametr3 AS M2_FK_tbl_pyGadavelParametr3,
+       m.FK_tbl_pyGadavelParametr4 AS M2_FK_tbl_pyGadavelParametr4, m.EtebarMoshtari1 AS M2_EtebarMoshtari1,
+       m.EtebarMoshtari2 AS M2_EtebarMoshtari2, m.FK_tbl_FaktorListGimatKala AS M2_FK_tbl_FaktorListGimatKala,
+       m.FK_tbl_FaktorListTakhfifKala AS M2_FK_tbl_FaktorListTakhfifKala,
+       m.FK_tbl_axMarkaz2HesabBankPoshtiban AS M2_FK_tbl_axMarkaz2HesabBankPoshtiban,
+       m.FK_tbl_frSectorAddress AS M2_FK_tbl_frSectorAddress, m.Code_Markaz2
+FROM dbo.tbl_axMarkaz2 m
+GO
+
+-- Cost centre level 3 for the invoice print layout: its columns under M3_, and Code_Markaz3 that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axMarkaz3Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axMarkaz3Print
+GO
+CREATE VIEW dbo.v_tbl_axMarkaz3Print
+AS
+SELECT m.SN_tbl_axMarkaz3 AS M3_SN_tbl_axMarkaz3, m.Code_Mabna_Markaz3 AS M3_Code_Mabna_Markaz3,
+       m.Code_Markaz3 AS M3_Code_Markaz3, m.NameMarkaz3_Fa AS M3_NameMarkaz3_Fa,
+       m.NameMarkaz3_En AS M3_NameMarkaz3_En, m.IsParentCodeMarkaz3 AS M3_IsParentCodeMarkaz3,
+       m.Rabet AS M3_Rabet, m.Masol AS M3_Masol, m.Adress1 AS M3_Adress1, m.Adress2 AS M3_Adress2,
+       m.Adress3 AS M3_Adress3, m.Adress4 AS M3_Adress4, m.Tel1 AS M3_Tel1, m.Tel2 AS M3_Tel2,
+       m.Tel3 AS M3_Tel3, m.Tel4 AS M3_Tel4, m.Mobile1 AS M3_Mobile1, m.Mobile2 AS M3_Mobile2,
+       m.Faliat AS M3_Faliat, m.WebSait AS M3_WebSait, m.Email AS M3_Email, m.CodePosti AS M3_CodePosti,
+       m.Ostan AS M3_Ostan, m.Shahr AS M3_Shahr, m.Shahrestan AS M3_Shahrestan, m.SabtCode AS M3_SabtCode,
+       m.CodeEghtesadi AS M3_CodeEghtesadi, m.CodeMeli AS M3_CodeMeli,
+       m.FK_tbl_axCoding AS M3_FK_tbl_axCoding, m.FK_tbl_axMarkaz3 AS M3_FK_tbl_axMarkaz3,
+       m.FK_tbl_axMarkaz2 AS M3_FK_tbl_axMarkaz2, m.GimatIn AS M3_GimatIn, m.GimatOut AS M3_GimatOut,
+       m.TakhfifIn AS M3_TakhfifIn, m.TakhfifOut AS M3_TakhfifOut, m.DateAzstr AS M3_DateAzstr,
+       m.DateTastr AS M3_DateTastr, m.DateAz AS M3_DateAz, m.DateTa AS M3_DateTa,
+       m.SharhArticleSanad AS M3_SharhArticleSanad, m.MohasebeAvarez AS M3_MohasebeAvarez,
+       m.CodeShahrOstan AS M3_CodeShahrOstan, m.PishCodeShahrestan AS M3_PishCodeShahrestan,
+       m.TypeCodeKharidForush AS M3_TypeCodeKharidForush,
+       m.MahiatCodeKharidForush AS M3_MahiatCodeKharidForush,
+       m.FK_tbl_pyGadavelParametr1 AS M3_FK_tbl_pyGadavelParametr1,
+       m.FK_tbl_pyGadavelParametr2 AS M3_FK_tbl_pyGadavelParametr2,
+       m.FK_tbl_pyGadavelParametr3 AS M3_FK_tbl_pyGadavelParametr3,
+       m.FK_tbl_pyGadavelParametr4 AS M3_FK_tbl_pyGadavelParametr4, m.EtebarMoshtari1 AS M3_EtebarMoshtari1,
+       m.EtebarMoshtari2 AS M3_EtebarMoshtari2, m.FK_tbl_FaktorListGimatKala AS M3_FK_tbl_FaktorListGimatKala,
+       m.FK_tbl_FaktorListTakhfifKala AS M3_FK_tbl_FaktorListTakhfifKala,
+       m.FK_tbl_axMarkaz3HesabBankPoshtiban AS M3_FK_tbl_axMarkaz3HesabBankPoshtiban,
+       m.FK_tbl_frSectorAddress AS M3_FK_tbl_frSectorAddress, m.Code_Markaz3
+FROM dbo.tbl_axMarkaz3 m
+GO
+
+-- The groups of kind 1 (tbl_axGroh, GrohType = 1) for the invoice print layout: columns under G1_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh1Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh1Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh1Print
+AS
+SELECT g.SN_tbl_axGroh AS G1_SN_tbl_axGroh, g.GrohType AS G1_GrohType,
+       g.FK_tbl_axCoding AS G1_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G1_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G1_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G1_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G1_Code_Groh, g.NameGroh AS G1_NameGroh, g.NameGroh_En AS G1_NameGroh_En,
+       g.Rabet AS G1_Rabet, g.Masol AS G1_Masol, g.Adress1 AS G1_Adress1, g.Adress2 AS G1_Adress2,
+       g.Adress3 AS G1_Adress3, g.Adress4 AS G1_Adress4, g.Tel1 AS G1_Tel1, g.Tel2 AS G1_Tel2,
+       g.Tel3 AS G1_Tel3, g.Tel4 AS G1_Tel4, g.Mobile1 AS G1_Mobile1, g.Mobile2 AS G1_Mobile2,
+       g.Faliat AS G1_Faliat, g.WebSait AS G1_WebSait, g.Email AS G1_Email, g.CodePosti AS G1_CodePosti,
+       g.TypeHame AS G1_TypeHame, g.TypeFrosh AS G1_TypeFrosh, g.TypeKharid AS G1_TypeKharid,
+       g.TypeDaryaft AS G1_TypeDaryaft, g.TypePardakht AS G1_TypePardakht, g.GimatIn AS G1_GimatIn,
+       g.GimatOut AS G1_GimatOut, g.TakhfifIn AS G1_TakhfifIn, g.TakhfifOut AS G1_TakhfifOut,
+       g.DateAz AS G1_DateAz, g.DateTa AS G1_DateTa, g.DateAzstr AS G1_DateAzstr, g.DateTastr AS G1_DateTastr,
+       g.Ostan AS G1_Ostan, g.Shahr AS G1_Shahr, g.Shahrestan AS G1_Shahrestan, g.SabtCode AS G1_SabtCode,
+       g.CodeEghtesadi AS G1_CodeEghtesadi, g.CodeMeli AS G1_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G1_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G1_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G1_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G1_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G1_MohasebeAvarez,
+       g.CodeShahrOstan AS G1_CodeShahrOstan, g.PishCodeShahrestan AS G1_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G1_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G1_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G1_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G1_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G1_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 1
+GO
+
+-- The groups of kind 2 (tbl_axGroh, GrohType = 2) for the invoice print layout: columns under G2_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh2Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh2Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh2Print
+AS
+SELECT g.SN_tbl_axGroh AS G2_SN_tbl_axGroh, g.GrohType AS G2_GrohType,
+       g.FK_tbl_axCoding AS G2_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G2_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G2_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G2_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G2_Code_Groh, g.NameGroh AS G2_NameGroh, g.NameGroh_En AS G2_NameGroh_En,
+       g.Rabet AS G2_Rabet, g.Masol AS G2_Masol, g.Adress1 AS G2_Adress1, g.Adress2 AS G2_Adress2,
+       g.Adress3 AS G2_Adress3, g.Adress4 AS G2_Adress4, g.Tel1 AS G2_Tel1, g.Tel2 AS G2_Tel2,
+       g.Tel3 AS G2_Tel3, g.Tel4 AS G2_Tel4, g.Mobile1 AS G2_Mobile1, g.Mobile2 AS G2_Mobile2,
+       g.Faliat AS G2_Faliat, g.WebSait AS G2_WebSait, g.Email AS G2_Email, g.CodePosti AS G2_CodePosti,
+       g.TypeHame AS G2_TypeHame, g.TypeFrosh AS G2_TypeFrosh, g.TypeKharid AS G2_TypeKharid,
+       g.TypeDaryaft AS G2_TypeDaryaft, g.TypePardakht AS G2_TypePardakht, g.GimatIn AS G2_GimatIn,
+       g.GimatOut AS G2_GimatOut, g.TakhfifIn AS G2_TakhfifIn, g.TakhfifOut AS G2_TakhfifOut,
+       g.DateAz AS G2_DateAz, g.DateTa AS G2_DateTa, g.DateAzstr AS G2_DateAzstr, g.DateTastr AS G2_DateTastr,
+       g.Ostan AS G2_Ostan, g.Shahr AS G2_Shahr, g.Shahrestan AS G2_Shahrestan, g.SabtCode AS G2_SabtCode,
+       g.CodeEghtesadi AS G2_CodeEghtesadi, g.CodeMeli AS G2_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G2_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G2_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G2_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G2_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G2_MohasebeAvarez,
+       g.CodeShahrOstan AS G2_CodeShahrOstan, g.PishCodeShahrestan AS G2_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G2_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G2_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G2_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G2_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G2_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 2
+GO
+
+-- The groups of kind 3 (tbl_axGroh, GrohType = 3) for the invoice print layout: columns under G3_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh3Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh3Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh3Print
+AS
+SELECT g.SN_tbl_axGroh AS G3_SN_tbl_axGroh, g.GrohType AS G3_GrohType,
+       g.FK_tbl_axCoding AS G3_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G3_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G3_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G3_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G3_Code_Groh, g.NameGroh AS G3_NameGroh, g.NameGroh_En AS G3_NameGroh_En,
+       g.Rabet AS G3_Rabet, g.Masol AS G3_Masol, g.Adress1 AS G3_Adress1, g.Adress2 AS G3_Adress2,
+       g.Adress3 AS G3_Adress3, g.Adress4 AS G3_Adress4, g.Tel1 AS G3_Tel1, g.Tel2 AS G3_Tel2,
+       g.Tel3 AS G3_Tel3, g.Tel4 AS G3_Tel4, g.Mobile1 AS G3_Mobile1, g.Mobile2 AS G3_Mobile2,
+       g.Faliat AS G3_Faliat, g.WebSait AS G3_WebSait, g.Email AS G3_Email, g.CodePosti AS G3_CodePosti,
+       g.TypeHame AS G3_TypeHame, g.TypeFrosh AS G3_TypeFrosh, g.TypeKharid AS G3_TypeKharid,
+       g.TypeDaryaft AS G3_TypeDaryaft, g.TypePardakht AS G3_TypePardakht, g.GimatIn AS G3_GimatIn,
+       g.GimatOut AS G3_GimatOut, g.TakhfifIn AS G3_TakhfifIn, g.TakhfifOut AS G3_TakhfifOut,
+       g.DateAz AS G3_DateAz, g.DateTa AS G3_DateTa, g.DateAzstr AS G3_DateAzstr, g.DateTastr AS G3_DateTastr,
+       g.Ostan AS G3_Ostan, g.Shahr AS G3_Shahr, g.Shahrestan AS G3_Shahrestan, g.SabtCode AS G3_SabtCode,
+       g.CodeEghtesadi AS G3_CodeEghtesadi, g.CodeMeli AS G3_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G3_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G3_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G3_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G3_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G3_MohasebeAvarez,
+       g.CodeShahrOstan AS G3_CodeShahrOstan, g.PishCodeShahrestan AS G3_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G3_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G3_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G3_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G3_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G3_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 3
+GO
+
+-- The groups of kind 4 (tbl_axGroh, GrohType = 4) for the invoice print layout: columns under G4_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh4Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh4Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh4Print
+AS
+SELECT g.SN_tbl_axGroh AS G4_SN_tbl_axGroh, g.GrohType AS G4_GrohType,
+       g.FK_tbl_axCoding AS G4_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G4_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G4_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G4_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G4_Code_Groh, g.NameGroh AS G4_NameGroh, g.NameGroh_En AS G4_NameGroh_En,
+       g.Rabet AS G4_Rabet, g.Masol AS G4_Masol, g.Adress1 AS G4_Adress1, g.Adress2 AS G4_Adress2,
+       g.Adress3 AS G4_Adress3, g.Adress4 AS G4_Adress4, g.Tel1 AS G4_Tel1, g.Tel2 AS G4_Tel2,
+       g.Tel3 AS G4_Tel3, g.Tel4 AS G4_Tel4, g.Mobile1 AS G4_Mobile1, g.Mobile2 AS G4_Mobile2,
+       g.Faliat AS G4_Faliat, g.WebSait AS G4_WebSait, g.Email AS G4_Email, g.CodePosti AS G4_CodePosti,
+       g.TypeHame AS G4_TypeHame, g.TypeFrosh AS G4_TypeFrosh, g.TypeKharid AS G4_TypeKharid,
+       g.TypeDaryaft AS G4_TypeDaryaft, g.TypePardakht AS G4_TypePardakht, g.GimatIn AS G4_GimatIn,
+       g.GimatOut AS G4_GimatOut, g.TakhfifIn AS G4_TakhfifIn, g.TakhfifOut AS G4_TakhfifOut,
+       g.DateAz AS G4_DateAz, g.DateTa AS G4_DateTa, g.DateAzstr AS G4_DateAzstr, g.DateTastr AS G4_DateTastr,
+       g.Ostan AS G4_Ostan, g.Shahr AS G4_Shahr, g.Shahrestan AS G4_Shahrestan, g.SabtCode AS G4_SabtCode,
+       g.CodeEghtesadi AS G4_CodeEghtesadi, g.CodeMeli AS G4_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G4_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G4_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G4_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G4_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G4_MohasebeAvarez,
+       g.CodeShahrOstan AS G4_CodeShahrOstan, g.PishCodeShahrestan AS G4_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G4_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G4_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G4_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G4_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G4_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 4
+GO
+
+-- The groups of kind 5 (tbl_axGroh, GrohType = 5) for the invoice print layout: columns under G5_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh5Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh5Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh5Print
+AS
+SELECT g.SN_tbl_axGroh AS G5_SN_tbl_axGroh, g.GrohType AS G5_GrohType,
+       g.FK_tbl_axCoding AS G5_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G5_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G5_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G5_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G5_Code_Groh, g.NameGroh AS G5_NameGroh, g.NameGroh_En AS G5_NameGroh_En,
+       g.Rabet AS G5_Rabet, g.Masol AS G5_Masol, g.Adress1 AS G5_Adress1, g.Adress2 AS G5_Adress2,
+       g.Adress3 AS G5_Adress3, g.Adress4 AS G5_Adress4, g.Tel1 AS G5_Tel1, g.Tel2 AS G5_Tel2,
+       g.Tel3 AS G5_Tel3, g.Tel4 AS G5_Tel4, g.Mobile1 AS G5_Mobile1, g.Mobile2 AS G5_Mobile2,
+       g.Faliat AS G5_Faliat, g.WebSait AS G5_WebSait, g.Email AS G5_Email, g.CodePosti AS G5_CodePosti,
+       g.TypeHame AS G5_TypeHame, g.TypeFrosh AS G5_TypeFrosh, g.TypeKharid AS G5_TypeKharid,
+       g.TypeDaryaft AS G5_TypeDaryaft, g.TypePardakht AS G5_TypePardakht, g.GimatIn AS G5_GimatIn,
+       g.GimatOut AS G5_GimatOut, g.TakhfifIn AS G5_TakhfifIn, g.TakhfifOut AS G5_TakhfifOut,
+       g.DateAz AS G5_DateAz, g.DateTa AS G5_DateTa, g.DateAzstr AS G5_DateAzstr, g.DateTastr AS G5_DateTastr,
+       g.Ostan AS G5_Ostan, g.Shahr AS G5_Shahr, g.Shahrestan AS G5_Shahrestan, g.SabtCode AS G5_SabtCode,
+       g.CodeEghtesadi AS G5_CodeEghtesadi, g.CodeMeli AS G5_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G5_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G5_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G5_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G5_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G5_MohasebeAvarez,
+       g.CodeShahrOstan AS G5_CodeShahrOstan, g.PishCodeShahrestan AS G5_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G5_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G5_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G5_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G5_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G5_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 5
+GO
+
+-- The groups of kind 6 (tbl_axGroh, GrohType = 6) for the invoice print layout: columns under G6_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh6Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh6Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh6Print
+AS
+SELECT g.SN_tbl_axGroh AS G6_SN_tbl_axGroh, g.GrohType AS G6_GrohType,
+       g.FK_tbl_axCoding AS G6_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G6_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G6_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G6_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G6_Code_Groh, g.NameGroh AS G6_NameGroh, g.NameGroh_En AS G6_NameGroh_En,
+       g.Rabet AS G6_Rabet, g.Masol AS G6_Masol, g.Adress1 AS G6_Adress1, g.Adress2 AS G6_Adress2,
+       g.Adress3 AS G6_Adress3, g.Adress4 AS G6_Adress4, g.Tel1 AS G6_Tel1, g.Tel2 AS G6_Tel2,
+       g.Tel3 AS G6_Tel3, g.Tel4 AS G6_Tel4, g.Mobile1 AS G6_Mobile1, g.Mobile2 AS G6_Mobile2,
+       g.Faliat AS G6_Faliat, g.WebSait AS G6_WebSait, g.Email AS G6_Email, g.CodePosti AS G6_CodePosti,
+       g.TypeHame AS G6_TypeHame, g.TypeFrosh AS G6_TypeFrosh, g.TypeKharid AS G6_TypeKharid,
+       g.TypeDaryaft AS G6_TypeDaryaft, g.TypePardakht AS G6_TypePardakht, g.GimatIn AS G6_GimatIn,
+       g.GimatOut AS G6_GimatOut, g.TakhfifIn AS G6_TakhfifIn, g.TakhfifOut AS G6_TakhfifOut,
+       g.DateAz AS G6_DateAz, g.DateTa AS G6_DateTa, g.DateAzstr AS G6_DateAzstr, g.DateTastr AS G6_DateTastr,
+       g.Ostan AS G6_Ostan, g.Shahr AS G6_Shahr, g.Shahrestan AS G6_Shahrestan, g.SabtCode AS G6_SabtCode,
+       g.CodeEghtesadi AS G6_CodeEghtesadi, g.CodeMeli AS G6_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G6_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G6_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G6_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G6_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G6_MohasebeAvarez,
+       g.CodeShahrOstan AS G6_CodeShahrOstan, g.PishCodeShahrestan AS G6_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G6_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G6_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G6_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G6_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G6_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 6
+GO
+
+-- The groups of kind 7 (tbl_axGroh, GrohType = 7) for the invoice print layout: columns under G7_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh7Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh7Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh7Print
+AS
+SELECT g.SN_tbl_axGroh AS G7_SN_tbl_axGroh, g.GrohType AS G7_GrohType,
+       g.FK_tbl_axCoding AS G7_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G7_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G7_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G7_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G7_Code_Groh, g.NameGroh AS G7_NameGroh, g.NameGroh_En AS G7_NameGroh_En,
+       g.Rabet AS G7_Rabet, g.Masol AS G7_Masol, g.Adress1 AS G7_Adress1, g.Adress2 AS G7_Adress2,
+       g.Adress3 AS G7_Adress3, g.Adress4 AS G7_Adress4, g.Tel1 AS G7_Tel1, g.Tel2 AS G7_Tel2,
+       g.Tel3 AS G7_Tel3, g.Tel4 AS G7_Tel4, g.Mobile1 AS G7_Mobile1, g.Mobile2 AS G7_Mobile2,
+       g.Faliat AS G7_Faliat, g.WebSait AS G7_WebSait, g.Email AS G7_Email, g.CodePosti AS G7_CodePosti,
+       g.TypeHame AS G7_TypeHame, g.TypeFrosh AS G7_TypeFrosh, g.TypeKharid AS G7_TypeKharid,
+       g.TypeDaryaft AS G7_TypeDaryaft, g.TypePardakht AS G7_TypePardakht, g.GimatIn AS G7_GimatIn,
+       g.GimatOut AS G7_GimatOut, g.TakhfifIn AS G7_TakhfifIn, g.TakhfifOut AS G7_TakhfifOut,
+       g.DateAz AS G7_DateAz, g.DateTa AS G7_DateTa, g.DateAzstr AS G7_DateAzstr, g.DateTastr AS G7_DateTastr,
+       g.Ostan AS G7_Ostan, g.Shahr AS G7_Shahr, g.Shahrestan AS G7_Shahrestan, g.SabtCode AS G7_SabtCode,
+       g.CodeEghtesadi AS G7_CodeEghtesadi, g.CodeMeli AS G7_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G7_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G7_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G7_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G7_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G7_MohasebeAvarez,
+       g.CodeShahrOstan AS G7_CodeShahrOstan, g.PishCodeShahrestan AS G7_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G7_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G7_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G7_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G7_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G7_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 7
+GO
+
+-- The groups of kind 8 (tbl_axGroh, GrohType = 8) for the invoice print layout: columns under G8_, and Code_Groh that the print selects by.
+IF OBJECT_ID(N'dbo.v_tbl_axGroh8Print', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axGroh8Print
+GO
+CREATE VIEW dbo.v_tbl_axGroh8Print
+AS
+SELECT g.SN_tbl_axGroh AS G8_SN_tbl_axGroh, g.GrohType AS G8_GrohType,
+       g.FK_tbl_axCoding AS G8_FK_tbl_axCoding, g.FK_tbl_axMarkaz1 AS G8_FK_tbl_axMarkaz1,
+       g.FK_tbl_axMarkaz2 AS G8_FK_tbl_axMarkaz2, g.FK_tbl_axMarkaz3 AS G8_FK_tbl_axMarkaz3,
+       g.Code_Groh AS G8_Code_Groh, g.NameGroh AS G8_NameGroh, g.NameGroh_En AS G8_NameGroh_En,
+       g.Rabet AS G8_Rabet, g.Masol AS G8_Masol, g.Adress1 AS G8_Adress1, g.Adress2 AS G8_Adress2,
+       g.Adress3 AS G8_Adress3, g.Adress4 AS G8_Adress4, g.Tel1 AS G8_Tel1, g.Tel2 AS G8_Tel2,
+       g.Tel3 AS G8_Tel3, g.Tel4 AS G8_Tel4, g.Mobile1 AS G8_Mobile1, g.Mobile2 AS G8_Mobile2,
+       g.Faliat AS G8_Faliat, g.WebSait AS G8_WebSait, g.Email AS G8_Email, g.CodePosti AS G8_CodePosti,
+       g.TypeHame AS G8_TypeHame, g.TypeFrosh AS G8_TypeFrosh, g.TypeKharid AS G8_TypeKharid,
+       g.TypeDaryaft AS G8_TypeDaryaft, g.TypePardakht AS G8_TypePardakht, g.GimatIn AS G8_GimatIn,
+       g.GimatOut AS G8_GimatOut, g.TakhfifIn AS G8_TakhfifIn, g.TakhfifOut AS G8_TakhfifOut,
+       g.DateAz AS G8_DateAz, g.DateTa AS G8_DateTa, g.DateAzstr AS G8_DateAzstr, g.DateTastr AS G8_DateTastr,
+       g.Ostan AS G8_Ostan, g.Shahr AS G8_Shahr, g.Shahrestan AS G8_Shahrestan, g.SabtCode AS G8_SabtCode,
+       g.CodeEghtesadi AS G8_CodeEghtesadi, g.CodeMeli AS G8_CodeMeli,
+       g.FK_tbl_pyGadavelParametr1 AS G8_FK_tbl_pyGadavelParametr1,
+       g.FK_tbl_pyGadavelParametr2 AS G8_FK_tbl_pyGadavelParametr2,
+       g.FK_tbl_pyGadavelParametr3 AS G8_FK_tbl_pyGadavelParametr3,
+       g.FK_tbl_pyGadavelParametr4 AS G8_FK_tbl_pyGadavelParametr4, g.MohasebeAvarez AS G8_MohasebeAvarez,
+       g.CodeShahrOstan AS G8_CodeShahrOstan, g.PishCodeShahrestan AS G8_PishCodeShahrestan,
+       g.TypeCodeKharidForush AS G8_TypeCodeKharidForush,
+       g.MahiatCodeKharidForush AS G8_MahiatCodeKharidForush, g.EtebarMoshtari1 AS G8_EtebarMoshtari1,
+       g.EtebarMoshtari2 AS G8_EtebarMoshtari2, g.FK_tbl_frSectorAddress AS G8_FK_tbl_frSectorAddress,
+       g.Code_Groh
+FROM dbo.tbl_axGroh g
+WHERE g.GrohType = 8
+GO
+
+-- The special accounting report (Accounting.ReportVizhe.FetchData): each voucher line under l_ with its voucher under h_.
+IF OBJECT_ID(N'dbo.v_tbl_axAccountVizhehReport', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axAccountVizhehReport
+GO
+CREATE VIEW dbo.v_tbl_axAccountVizhehReport
+AS
+SELECT l.SN_tbl_axArticleSanad AS l_SN_tbl_axArticleSanad, l.FK_tbl_axHeaderSanad AS l_FK_tbl_axHeaderSanad,
+       l.ControlArticle AS l_ControlArticle, l.ControlArticleType AS l_ControlArticleType,
+       l.Radif_ArticleSanad AS l_Radif_ArticleSanad, l.CodeHesab_ArticleSanad AS l_CodeHesab_ArticleSanad,
+       l.CodeKala_ArticleSanad AS l_CodeKala_ArticleSanad,
+       l.CodeMarkaz1_ArticleSanad AS l_CodeMarkaz1_ArticleSanad,
+       l.CodeMarkaz2_ArticleSanad AS l_CodeMarkaz2_ArticleSanad,
+       l.CodeMarkaz3_ArticleSanad AS l_CodeMarkaz3_ArticleSanad,
+       l.CodeArz_ArticleSanad AS l_CodeArz_ArticleSanad, l.Sharh_ArticleSanad AS l_Sharh_ArticleSanad,
+       l.NumAtf_ArticleSanad AS l_NumAtf_ArticleSanad, l.DateAtf_ArticleSanad AS l_DateAtf_ArticleSanad,
+       l.DateAtf_ArticleSanadstr AS l_DateAtf_ArticleSanadstr, l.Tedad1_ArticleSanad AS l_Tedad1_ArticleSanad,
+       l.Tedad2_ArticleSanad AS l_Tedad2_ArticleSanad, l.Tedad1_ArticleSanadstr AS l_Tedad1_ArticleSanadstr,
+       l.Tedad2_ArticleSanadstr AS l_Tedad2_ArticleSanadstr,
+       l.MabBedehkar_ArticleSanad AS l_MabBedehkar_ArticleSanad,
+       l.MabBestankar_ArticleSanad AS l_MabBestankar_ArticleSanad, l.ArzMabBedehkar AS l_ArzMabBedehkar,
+       l.ArzMabBestankar AS l_ArzMabBestankar, l.Tashkis AS l_Tashkis,
+       l.IsDeletedArticle AS l_IsDeletedArticle, l.ArzMablagStr AS l_ArzMablagStr, l.ArzeshArz AS l_ArzeshArz,
+       l.ArzeshArzStr AS l_ArzeshArzStr, l.FK_tbl_axFaktorHead AS l_FK_tbl_axFaktorHead,
+       l.FK_tbl_IvAnbarList AS l_FK_tbl_IvAnbarList, l.IsFaktorSodorSanad AS l_IsFaktorSodorSanad,
+       l.IsAnbarSodorSanad AS l_IsAnbarSodorSanad, CAST(0 AS int) AS l_FK_tbl_frCashPos,
+       h.SN_tbl_axHeaderSanad AS h_SN_tbl_axHeaderSanad, h.Num_Sanad AS h_Num_Sanad, h.Num_Atf AS h_Num_Atf,
+       h.Num_Peivast AS h_Num_Peivast, h.Date_Sanad AS h_Date_Sanad, h.Date_Sanadstr AS h_Date_Sanadstr,
+       h.Sharh_Sanad AS h_Sharh_Sanad, h.Mablag_Sanad AS h_Mablag_Sanad, h.Mab_Bedehkar AS h_Mab_Bedehkar,
+       h.Mab_Bestankar AS h_Mab_Bestankar, h.Arz_Bedehkar AS h_Arz_Bedehkar,
+       h.Arz_Bestankar AS h_Arz_Bestankar, h.Tedad_ArticleSanad AS h_Tedad_ArticleSanad,
+       h.Type_Sanad AS h_Type_Sanad, h.Mode_Sanad AS h_Mode_Sanad, h.SystemOwner AS h_SystemOwner,
+       h.User_InsertSanad AS h_User_InsertSanad, h.User_OkSanad AS h_User_OkSanad,
+       h.User_DeleteSanad AS h_User_DeleteSanad, h.Date_InsertSanad AS h_Date_InsertSanad,
+       h.Date_OkSanad AS h_Date_OkSanad, h.Date_DeleteSanad AS h_Date_DeleteSanad,
+       h.Date_InsertSanadstr AS h_Date_InsertSanadstr, h.Date_OkSanadstr AS h_Date_OkSanadstr,
+       h.Date_DeleteSanadstr AS h_Date_DeleteSanadstr, h.IsDeletedSanad AS h_IsDeletedSanad,
+       h.IsGhateiSanad AS h_IsGhateiSanad, h.FK_tbl_StateDataFormClass AS h_FK_tbl_StateDataFormClass,
+       h.FK_tbl_axKarbar AS h_FK_tbl_axKarbar, h.IsErsalSanad AS h_IsErsalSanad,
+       h.Filter1Sanad AS h_Filter1Sanad
+FROM dbo.tbl_axArticleSanad l
+INNER JOIN dbo.tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = l.FK_tbl_axHeaderSanad
+GO
+
+-- The cash lines list (CashRowsShowListComponentDB): each line under L_, its form under H_ and its cash type under CT_.
+IF OBJECT_ID(N'dbo.v_tbl_axCashArticleAndList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axCashArticleAndList
+GO
+CREATE VIEW dbo.v_tbl_axCashArticleAndList
+AS
+SELECT l.SN_tbl_axCashArticle AS L_SN_tbl_axCashArticle, l.FK_tbl_axCashList AS L_FK_tbl_axCashList,
+       l.FK_tbl_axCashType AS L_FK_tbl_axCashType, l.FK_tbl_axBank AS L_FK_tbl_axBank,
+       l.FK_tbl_HesabMabda AS L_FK_tbl_HesabMabda, l.FK_tbl_axGrohMabdaMarkaz1 AS L_FK_tbl_axGrohMabdaMarkaz1,
+       l.FK_tbl_axGrohMabdaMarkaz2 AS L_FK_tbl_axGrohMabdaMarkaz2,
+       l.FK_tbl_axGrohMabdaMarkaz3 AS L_FK_tbl_axGrohMabdaMarkaz3,
+       l.FK_tbl_HesabVaset1 AS L_FK_tbl_HesabVaset1,
+       l.FK_tbl_axGrohVaset1Markaz1 AS L_FK_tbl_axGrohVaset1Markaz1,
+       l.FK_tbl_axGrohVaset1Markaz2 AS L_FK_tbl_axGrohVaset1Markaz2,
+       l.FK_tbl_axGrohVaset1Markaz3 AS L_FK_tbl_axGrohVaset1Markaz3,
+       l.FK_tbl_HesabVaset2 AS L_FK_tbl_HesabVaset2,
+       l.FK_tbl_axGrohVaset2Markaz1 AS L_FK_tbl_axGrohVaset2Markaz1,
+       l.FK_tbl_axGrohVaset2Markaz2 AS L_FK_tbl_axGrohVaset2Markaz2,
+       l.FK_tbl_axGrohVaset2Markaz3 AS L_FK_tbl_axGrohVaset2Markaz3,
+       l.FK_tbl_HesabMagsad AS L_FK_tbl_HesabMagsad,
+       l.FK_tbl_axGrohMagsadMarkaz1 AS L_FK_tbl_axGrohMagsadMarkaz1,
+       l.FK_tbl_axGrohMagsadMarkaz2 AS L_FK_tbl_axGrohMagsadMarkaz2,
+       l.FK_tbl_axGrohMagsadMarkaz3 AS L_FK_tbl_axGrohMagsadMarkaz3, l.Radif AS L_Radif,
+       l.DateBargasht AS L_DateBargasht, l.DateBargashtstr AS L_DateBargashtstr,
+       l.FK_tbl_axCashDaryaftBargashtyType AS L_FK_tbl_axCashDaryaftBargashtyType, l.DateChec AS L_DateChec,
+       l.DateChecstr AS L_DateChecstr, l.DatePishBini AS L_DatePishBini,
+       l.DatePishBinistr AS L_DatePishBinistr, l.DateVagozari AS L_DateVagozari,
+       l.DateVagozaristr AS L_DateVagozaristr, l.DateVosol AS L_DateVosol, l.DateVosolstr AS L_DateVosolstr,
+       l.Mablag AS L_Mablag, l.MablagGestAslVam AS L_MablagGestAslVam,
+       l.MablagGestBahreVam AS L_MablagGestBahreVam, l.MablagGestGarimeVam AS L_MablagGestGarimeVam,
+       l.MablagBahre AS L_MablagBahre, l.Babat AS L_Babat, l.NumChec AS L_NumChec, l.Sharh AS L_Sharh,
+       l.Sharh3 AS L_Sharh3, l.Sharh4 AS L_Sharh4, l.Shobe AS L_Shobe, l.AccountNumber AS L_AccountNumber,
+       l.RuzNum AS L_RuzNum, l.Keler AS L_Keler, l.IsDelete AS L_IsDelete,
+       l.FK_tbl_StateDataFormClass AS L_FK_tbl_StateDataFormClass, l.EbtalCheq AS L_EbtalCheq,
+       l.FK_tbl_pyFishHogug AS L_FK_tbl_pyFishHogug, l.FK_tbl_axArz AS L_FK_tbl_axArz,
+       l.ArzMablag AS L_ArzMablag, l.SanadM1 AS L_SanadM1, l.SanadM2 AS L_SanadM2, l.SanadM3 AS L_SanadM3,
+       l.SandBarghashti AS L_SandBarghashti, l.NotSodorSanadM1 AS L_NotSodorSanadM1,
+       l.NotSodorSanadM2 AS L_NotSodorSanadM2, l.NotSodorSanadM3 AS L_NotSodorSanadM3,
+       l.NotSodorSanadM4 AS L_NotSodorSanadM4, l.FK_tbl_pyGadavelFilter1 AS L_FK_tbl_pyGadavelFilter1,
+       l.FK_tbl_pyGadavelFilter2 AS L_FK_tbl_pyGadavelFilter2,
+       l.ControlCashArticleType AS L_ControlCashArticleType,
+       l.FK_tbl_axCashArticle_NewRowData AS L_FK_tbl_axCashArticle_NewRowData,
+       h.SN_tbl_axCashList AS H_SN_tbl_axCashList, h.FK_tbl_axFaktorHead AS H_FK_tbl_axFaktorHead,
+       h.Num1 AS H_Num1, h.Num2 AS H_Num2, h.Num3 AS H_Num3, h.TedadArticle AS H_TedadArticle,
+       h.Karbar AS H_Karbar, h.Date1 AS H_Date1, h.DateRas AS H_DateRas, h.Sharh AS H_Sharh,
+       h.Tozihat AS H_Tozihat, h.Date1str AS H_Date1str, h.DateRasstr AS H_DateRasstr, h.IsErsal AS H_IsErsal,
+       h.TedadRuz AS H_TedadRuz, h.Nerkh AS H_Nerkh, h.Tashkis AS H_Tashkis, h.Mablag AS H_Mablag,
+       h.MablagBahre AS H_MablagBahre, h.IsListAvalDore AS H_IsListAvalDore,
+       h.IsPardakhtGorohi AS H_IsPardakhtGorohi, h.IsLockedThisForm AS H_IsLockedThisForm,
+       h.CashFormInsertMode AS H_CashFormInsertMode, ct.SN_tbl_axCashType AS CT_SN_tbl_axCashType,
+       ct.Code_CashType AS CT_Code_CashType, ct.NameCash AS CT_NameCash, ct.NameCash2 AS CT_NameCash2,
+       ct.CashTashkis AS CT_CashTashkis, ct.ReportCashType AS CT_ReportCashType,
+       ct.FK_tbl_axArzCashType AS CT_FK_tbl_axArzCashType,
+       ct.MalagArzTypeForSelect AS CT_MalagArzTypeForSelect,
+       ct.HesabDarGaryanForEnteghal AS CT_HesabDarGaryanForEnteghal
+FROM dbo.tbl_axCashArticle l
+INNER JOIN dbo.tbl_axCashList h ON h.SN_tbl_axCashList = l.FK_tbl_axCashList
+LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType
+GO
+
+-- The paged cash lines list (CashRowsShowListComponentDB.MainQuery): as v_tbl_axCashArticleAndList, line L_, form H_, cash type CT_.
+IF OBJECT_ID(N'dbo.v_tbl_axCashArticle', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axCashArticle
+GO
+CREATE VIEW dbo.v_tbl_axCashArticle
+AS
+SELECT l.SN_tbl_axCashArticle AS L_SN_tbl_axCashArticle, l.FK_tbl_axCashList AS L_FK_tbl_axCashList,
+       l.FK_tbl_axCashType AS L_FK_tbl_axCashType, l.FK_tbl_axBank AS L_FK_tbl_axBank,
+       l.FK_tbl_HesabMabda AS L_FK_tbl_HesabMabda, l.FK_tbl_axGrohMabdaMarkaz1 AS L_FK_tbl_axGrohMabdaMarkaz1,
+       l.FK_tbl_axGrohMabdaMarkaz2 AS L_FK_tbl_axGrohMabdaMarkaz2,
+       l.FK_tbl_axGrohMabdaMarkaz3 AS L_FK_tbl_axGrohMabdaMarkaz3,
+       l.FK_tbl_HesabVaset1 AS L_FK_tbl_HesabVaset1,
+       l.FK_tbl_axGrohVaset1Markaz1 AS L_FK_tbl_axGrohVaset1Markaz1,
+       l.FK_tbl_axGrohVaset1Markaz2 AS L_FK_tbl_axGrohVaset1Markaz2,
+       l.FK_tbl_axGrohVaset1Markaz3 AS L_FK_tbl_axGrohVaset1Markaz3,
+       l.FK_tbl_HesabVaset2 AS L_FK_tbl_HesabVaset2,
+       l.FK_tbl_axGrohVaset2Markaz1 AS L_FK_tbl_axGrohVaset2Markaz1,
+       l.FK_tbl_axGrohVaset2Markaz2 AS L_FK_tbl_axGrohVaset2Markaz2,
+       l.FK_tbl_axGrohVaset2Markaz3 AS L_FK_tbl_axGrohVaset2Markaz3,
+       l.FK_tbl_HesabMagsad AS L_FK_tbl_HesabMagsad,
+       l.FK_tbl_axGrohMagsadMarkaz1 AS L_FK_tbl_axGrohMagsadMarkaz1,
+       l.FK_tbl_axGrohMagsadMarkaz2 AS L_FK_tbl_axGrohMagsadMarkaz2,
+       l.FK_tbl_axGrohMagsadMarkaz3 AS L_FK_tbl_axGrohMagsadMarkaz3, l.Radif AS L_Radif,
+       l.DateBargasht AS L_DateBargasht, l.DateBargashtstr AS L_DateBargashtstr,
+       l.FK_tbl_axCashDaryaftBargashtyType AS L_FK_tbl_axCashDaryaftBargashtyType, l.DateChec AS L_DateChec,
+       l.DateChecstr AS L_DateChecstr, l.DatePishBini AS L_DatePishBini,
+       l.DatePishBinistr AS L_DatePishBinistr, l.DateVagozari AS L_DateVagozari,
+       l.DateVagozaristr AS L_DateVagozaristr, l.DateVosol AS L_DateVosol, l.DateVosolstr AS L_DateVosolstr,
+       l.Mablag AS L_Mablag, l.MablagGestAslVam AS L_MablagGestAslVam,
+       l.MablagGestBahreVam AS L_MablagGestBahreVam, l.MablagGestGarimeVam AS L_MablagGestGarimeVam,
+       l.MablagBahre AS L_MablagBahre, l.Babat AS L_Babat, l.NumChec AS L_NumChec, l.Sharh AS L_Sharh,
+       l.Sharh3 AS L_Sharh3, l.Sharh4 AS L_Sharh4, l.Shobe AS L_Shobe, l.AccountNumber AS L_AccountNumber,
+       l.RuzNum AS L_RuzNum, l.Keler AS L_Keler, l.IsDelete AS L_IsDelete,
+       l.FK_tbl_StateDataFormClass AS L_FK_tbl_StateDataFormClass, l.EbtalCheq AS L_EbtalCheq,
+       l.FK_tbl_pyFishHogug AS L_FK_tbl_pyFishHogug, l.FK_tbl_axArz AS L_FK_tbl_axArz,
+       l.ArzMablag AS L_ArzMablag, l.SanadM1 AS L_SanadM1, l.SanadM2 AS L_SanadM2, l.SanadM3 AS L_SanadM3,
+       l.SandBarghashti AS L_SandBarghashti, l.NotSodorSanadM1 AS L_NotSodorSanadM1,
+       l.NotSodorSanadM2 AS L_NotSodorSanadM2, l.NotSodorSanadM3 AS L_NotSodorSanadM3,
+       l.NotSodorSanadM4 AS L_NotSodorSanadM4, l.FK_tbl_pyGadavelFilter1 AS L_FK_tbl_pyGadavelFilter1,
+       l.FK_tbl_pyGadavelFilter2 AS L_FK_tbl_pyGadavelFilter2,
+       l.ControlCashArticleType AS L_ControlCashArticleType,
+       l.FK_tbl_axCashArticle_NewRowData AS L_FK_tbl_axCashArticle_NewRowData,
+       h.SN_tbl_axCashList AS H_SN_tbl_axCashList, h.FK_tbl_axFaktorHead AS H_FK_tbl_axFaktorHead,
+       h.Num1 AS H_Num1, h.Num2 AS H_Num2, h.Num3 AS H_Num3, h.TedadArticle AS H_TedadArticle,
+       h.Karbar AS H_Karbar, h.Date1 AS H_Date1, h.DateRas AS H_DateRas, h.Sharh AS H_Sharh,
+       h.Tozihat AS H_Tozihat, h.Date1str AS H_Date1str, h.DateRasstr AS H_DateRasstr, h.IsErsal AS H_IsErsal,
+       h.TedadRuz AS H_TedadRuz, h.Nerkh AS H_Nerkh, h.Tashkis AS H_Tashkis, h.Mablag AS H_Mablag,
+       h.MablagBahre AS H_MablagBahre, h.IsListAvalDore AS H_IsListAvalDore,
+       h.IsPardakhtGorohi AS H_IsPardakhtGorohi, h.IsLockedThisForm AS H_IsLockedThisForm,
+       h.CashFormInsertMode AS H_CashFormInsertMode, ct.SN_tbl_axCashType AS CT_SN_tbl_axCashType,
+       ct.Code_CashType AS CT_Code_CashType, ct.NameCash AS CT_NameCash, ct.NameCash2 AS CT_NameCash2,
+       ct.CashTashkis AS CT_CashTashkis, ct.ReportCashType AS CT_ReportCashType,
+       ct.FK_tbl_axArzCashType AS CT_FK_tbl_axArzCashType,
+       ct.MalagArzTypeForSelect AS CT_MalagArzTypeForSelect,
+       ct.HesabDarGaryanForEnteghal AS CT_HesabDarGaryanForEnteghal
+FROM dbo.tbl_axCashArticle l
+INNER JOIN dbo.tbl_axCashList h ON h.SN_tbl_axCashList = l.FK_tbl_axCashList
+LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType
+GO
+
 -- ============================================================ functions
 
 -- State of a cheque serial: -2 cancelled in its book, -1 marked used in its book, -3 on no
@@ -10607,6 +11131,519 @@ BEGIN
                    ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC), 0)
 END
 GO
+-- ---------- Views the reports and prints read (their columns follow the code's SQL and the entity
+-- classes the rows are read into; the print layouts' prefixes name the table a column comes from).
+
+-- The stock movement of each warehouse line (the BOM stock and item stock reports): the item, the
+-- warehouse and the document date, the quantity in (receipts, Tashkis 1) and out (issues, Tashkis 2),
+-- and the item's state.
+IF OBJECT_ID(N'dbo.v_AnbarRizGardeshByKala', N'V') IS NOT NULL DROP VIEW dbo.v_AnbarRizGardeshByKala
+GO
+CREATE VIEW dbo.v_AnbarRizGardeshByKala
+AS
+SELECT a.SN_tbl_IvAnbarArticle, a.FK_tbl_IvAnbarList, a.FK_tbl_axKalaha, l.FK_tbl_IvAnbar, l.Date1, l.Date1str, l.Tashkis,
+       CASE WHEN l.Tashkis = 1 THEN a.Tedad1 ELSE 0 END AS Tedad1In, CASE WHEN l.Tashkis = 2 THEN a.Tedad1 ELSE 0 END AS Tedad1Out,
+       CASE WHEN l.Tashkis = 1 THEN a.Mablag ELSE 0 END AS MablagIn, CASE WHEN l.Tashkis = 2 THEN a.Mablag ELSE 0 END AS MablagOut,
+       a.IsDeleteArticle, l.IsDeleteHead, ISNULL(k.CodeState, 0) AS CodeState
+FROM dbo.tbl_IvAnbarArticle a
+INNER JOIN dbo.tbl_IvAnbarList l ON l.SN_tbl_IvAnbarList = a.FK_tbl_IvAnbarList
+LEFT JOIN dbo.tbl_axKalaha k ON k.Code_Kala = a.FK_tbl_axKalaha
+GO
+
+-- The voucher lines that carry an item (axAnbarComponentDB, axHesabAnbarReportComponentDB, the item
+-- stock report): the line and its voucher, and the line's quantities and amount split by the kind of
+-- the invoice it came from (TypeFatktor 1 purchase, 2 sale, 3 purchase return, 4 sale return).
+IF OBJECT_ID(N'dbo.v_HesabRizGardeshByKala', N'V') IS NOT NULL DROP VIEW dbo.v_HesabRizGardeshByKala
+GO
+CREATE VIEW dbo.v_HesabRizGardeshByKala
+AS
+SELECT a.SN_tbl_axArticleSanad, a.FK_tbl_axHeaderSanad, a.ControlArticle, a.CodeHesab_ArticleSanad, a.CodeKala_ArticleSanad,
+       a.CodeMarkaz1_ArticleSanad, a.CodeMarkaz2_ArticleSanad, a.CodeMarkaz3_ArticleSanad, a.CodeArz_ArticleSanad,
+       a.Sharh_ArticleSanad, a.NumAtf_ArticleSanad, a.DateAtf_ArticleSanad, a.DateAtf_ArticleSanadstr, a.Tedad1_ArticleSanad,
+       a.Tedad2_ArticleSanad, a.MabBedehkar_ArticleSanad, a.MabBestankar_ArticleSanad, a.ArzMabBedehkar, a.ArzMabBestankar,
+       a.Tashkis, a.IsDeletedArticle, a.FK_tbl_axFaktorHead, h.Num_Sanad, h.Num_Atf, h.Num_Peivast, h.Date_Sanad, h.Date_Sanadstr,
+       h.Sharh_Sanad, h.Type_Sanad, h.Mode_Sanad, h.SystemOwner, h.IsDeletedSanad,
+       CASE WHEN f.TypeFatktor = 1 THEN a.Tedad1_ArticleSanad ELSE 0 END AS Tedad1Kharid,
+       CASE WHEN f.TypeFatktor = 1 THEN a.Tedad2_ArticleSanad ELSE 0 END AS Tedad2Kharid,
+       CASE WHEN f.TypeFatktor = 1 THEN a.MabBedehkar_ArticleSanad + a.MabBestankar_ArticleSanad ELSE 0 END AS MablagKharid,
+       CASE WHEN f.TypeFatktor = 3 THEN a.Tedad1_ArticleSanad ELSE 0 END AS Tedad1BargashtKharid,
+       CASE WHEN f.TypeFatktor = 3 THEN a.Tedad2_ArticleSanad ELSE 0 END AS Tedad2BargashtKharid,
+       CASE WHEN f.TypeFatktor = 3 THEN a.MabBedehkar_ArticleSanad + a.MabBestankar_ArticleSanad ELSE 0 END AS MablagBargashtKharid,
+       CASE WHEN f.TypeFatktor = 2 THEN a.Tedad1_ArticleSanad ELSE 0 END AS Tedad1Forush,
+       CASE WHEN f.TypeFatktor = 2 THEN a.Tedad2_ArticleSanad ELSE 0 END AS Tedad2Forush,
+       CASE WHEN f.TypeFatktor = 2 THEN a.MabBedehkar_ArticleSanad + a.MabBestankar_ArticleSanad ELSE 0 END AS MablagForush,
+       CASE WHEN f.TypeFatktor = 4 THEN a.Tedad1_ArticleSanad ELSE 0 END AS Tedad1BargashtForush,
+       CASE WHEN f.TypeFatktor = 4 THEN a.Tedad2_ArticleSanad ELSE 0 END AS Tedad2BargashtForush,
+       CASE WHEN f.TypeFatktor = 4 THEN a.MabBedehkar_ArticleSanad + a.MabBestankar_ArticleSanad ELSE 0 END AS MablagBargashtForush
+FROM dbo.tbl_axArticleSanad a
+INNER JOIN dbo.tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad
+LEFT JOIN dbo.tbl_axFaktorHead f ON f.SN_tbl_axFaktorHead = a.FK_tbl_axFaktorHead
+WHERE a.CodeKala_ArticleSanad <> N'' AND a.IsDeletedArticle = 0
+GO
+
+-- The production receipt lines (IvAnbarReportTolidAndMasrafComponentDB): the lines received against
+-- a bill of materials (FK_tbl_IvAnbarBOM), with their document and its type's name.
+IF OBJECT_ID(N'dbo.v_LinesResidTolid', N'V') IS NOT NULL DROP VIEW dbo.v_LinesResidTolid
+GO
+CREATE VIEW dbo.v_LinesResidTolid
+AS
+SELECT a.SN_tbl_IvAnbarArticle, l.SN_tbl_IvAnbarList, l.Date1, l.Date1str, l.FK_tbl_IvAnbar, a.FK_tbl_axKalaha, a.FK_tbl_IvAnbarBOM,
+       a.Tedad1, a.Tedad2, a.Mablag, t.NameType
+FROM dbo.tbl_IvAnbarArticle a
+INNER JOIN dbo.tbl_IvAnbarList l ON l.SN_tbl_IvAnbarList = a.FK_tbl_IvAnbarList
+LEFT JOIN dbo.tbl_IvAnbarType t ON t.CodeAnbarType = l.FK_tbl_IvAnbarType AND t.Tashkis = l.Tashkis
+WHERE a.FK_tbl_IvAnbarBOM <> 0 AND a.IsDeleteArticle = 0 AND l.IsDeleteHead = 0
+GO
+
+-- The issue lines that fed a production (IvAnbarReportTolidAndMasrafComponentDB): lines whose
+-- FK_tbl_IvAnbarArticleTolid names the receipt line they went into, with the item produced
+-- (FK_tbl_axKalahaTolid), their document and its type's name.
+IF OBJECT_ID(N'dbo.v_LinesHavaleTolid', N'V') IS NOT NULL DROP VIEW dbo.v_LinesHavaleTolid
+GO
+CREATE VIEW dbo.v_LinesHavaleTolid
+AS
+SELECT a.SN_tbl_IvAnbarArticle, l.SN_tbl_IvAnbarList, l.Date1, l.Date1str, l.FK_tbl_IvAnbar, a.FK_tbl_axKalaha,
+       r.FK_tbl_axKalaha AS FK_tbl_axKalahaTolid, r.FK_tbl_IvAnbarBOM, a.FK_tbl_IvAnbarArticleTolid, a.Tedad1, a.Tedad2, a.Mablag,
+       t.NameType
+FROM dbo.tbl_IvAnbarArticle a
+INNER JOIN dbo.tbl_IvAnbarList l ON l.SN_tbl_IvAnbarList = a.FK_tbl_IvAnbarList
+INNER JOIN dbo.tbl_IvAnbarArticle r ON r.SN_tbl_IvAnbarArticle = a.FK_tbl_IvAnbarArticleTolid
+LEFT JOIN dbo.tbl_IvAnbarType t ON t.CodeAnbarType = l.FK_tbl_IvAnbarType AND t.Tashkis = l.Tashkis
+WHERE a.FK_tbl_IvAnbarArticleTolid <> 0 AND a.IsDeleteArticle = 0 AND l.IsDeleteHead = 0
+GO
+
+-- The production and consumption report (IvAnbarReportTolidComponentDB.ReturnSqlStringReportTolidAndMasraf):
+-- each production receipt line (Resid_) with each issue line that went into it (Havale_); Step 1.
+IF OBJECT_ID(N'dbo.v_LineTolidData', N'V') IS NOT NULL DROP VIEW dbo.v_LineTolidData
+GO
+CREATE VIEW dbo.v_LineTolidData
+AS
+SELECT 1 AS Step, r.SN_tbl_IvAnbarArticle AS Resid_SN_tbl_IvAnbarArticle, r.FK_tbl_axKalaha AS Resid_Code,
+       r.Tedad1 AS Resid_Tedad1, r.Mablag AS Resid_Mablag, h.SN_tbl_IvAnbarArticle AS Havale_SN_tbl_IvAnbarArticle,
+       h.FK_tbl_axKalaha AS Havale_Code, h.Tedad1 AS Havale_Tedad1, h.Mablag AS Havale_Mablag
+FROM dbo.tbl_IvAnbarArticle h
+INNER JOIN dbo.tbl_IvAnbarArticle r ON r.SN_tbl_IvAnbarArticle = h.FK_tbl_IvAnbarArticleTolid
+WHERE h.IsDeleteArticle = 0 AND r.IsDeleteArticle = 0
+GO
+
+-- An item for the print layouts (frFaktorPrintComponentDB, NewListShow, TreeViewKalaDB): its columns under K_, its two units under V1_ and V2_, and Code_Kala.
+IF OBJECT_ID(N'dbo.v_tbl_axKalahaPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axKalahaPrint
+GO
+CREATE VIEW dbo.v_tbl_axKalahaPrint
+AS
+SELECT k.SN_tbl_axKalaha AS K_SN_tbl_axKalaha, k.Code_Kala AS K_Code_Kala, k.NameKala_Fa AS K_NameKala_Fa,
+       k.NameKala_En AS K_NameKala_En, k.IsParentCodeKala AS K_IsParentCodeKala,
+       k.InActiveDate AS K_InActiveDate, k.Tedad2 AS K_Tedad2, k.CodeNotKalaCode AS K_CodeNotKalaCode,
+       k.Code_HesabDari AS K_Code_HesabDari, k.BarCode_Kala AS K_BarCode_Kala,
+       k.BarCode_KalaVahed2 AS K_BarCode_KalaVahed2, k.Code_Garanti AS K_Code_Garanti, k.Vahed1 AS K_Vahed1,
+       k.Vahed2 AS K_Vahed2, CAST(0 AS bigint) AS K_TedadDarBaste1, CAST(0 AS bigint) AS K_TedadDarBaste2,
+       k.MohasebeVahedFromOtherVahedType AS K_MohasebeVahedFromOtherVahedType,
+       k.MablagFromVahed AS K_MablagFromVahed, k.MablagKharid1 AS K_MablagKharid1,
+       k.MablagKharid2 AS K_MablagKharid2, k.MablagKharid3 AS K_MablagKharid3,
+       k.MablagFrosh1 AS K_MablagFrosh1, k.MablagFrosh2 AS K_MablagFrosh2, k.MablagFrosh3 AS K_MablagFrosh3,
+       k.MablagFrosh4 AS K_MablagFrosh4, k.MablagFrosh5 AS K_MablagFrosh5, k.MablagFrosh6 AS K_MablagFrosh6,
+       k.MablagFrosh7 AS K_MablagFrosh7, k.MablagFrosh8 AS K_MablagFrosh8, k.MablagFrosh9 AS K_MablagFrosh9,
+       k.MablagFrosh10 AS K_MablagFrosh10, k.SodDarsad AS K_SodDarsad, k.AvarezDarsad AS K_AvarezDarsad,
+       k.Takhfif1Darsad AS K_Takhfif1Darsad, k.Takhfif2Darsad AS K_Takhfif2Darsad,
+       k.Takhfif3Darsad AS K_Takhfif3Darsad, k.TagdidSefaresh AS K_TagdidSefaresh,
+       k.SaghfMogodi AS K_SaghfMogodi, k.NoghteBohrani AS K_NoghteBohrani, k.ShomareTartib AS K_ShomareTartib,
+       k.Sayer1 AS K_Sayer1, k.Sayer2 AS K_Sayer2, k.Sayer3 AS K_Sayer3, k.Esteghrar1 AS K_Esteghrar1,
+       k.Esteghrar2 AS K_Esteghrar2, k.Esteghrar3 AS K_Esteghrar3, k.Fani AS K_Fani,
+       k.DarsadFroush1 AS K_DarsadFroush1, k.DarsadFroush2 AS K_DarsadFroush2,
+       k.DarsadFroush3 AS K_DarsadFroush3, k.DarsadFroush4 AS K_DarsadFroush4,
+       k.DarsadFroush5 AS K_DarsadFroush5, k.MablagFrosh61 AS K_MablagFrosh61,
+       k.MablagFrosh62 AS K_MablagFrosh62, k.SerialKala AS K_SerialKala,
+       k.MakeBarCodeSerialKala AS K_MakeBarCodeSerialKala,
+       k.InsertLastSerialPrinted AS K_InsertLastSerialPrinted, k.CodeState AS K_CodeState,
+       k.MohasebeSizeInTedad AS K_MohasebeSizeInTedad, k.MohasebeSizeType AS K_MohasebeSizeType,
+       k.SizeKala AS K_SizeKala, k.LenSerialKala AS K_LenSerialKala, k.ModatZaman AS K_ModatZaman,
+       k.NoMohasebeAvarezDarsadi AS K_NoMohasebeAvarezDarsadi, k.Code_HesabDari2 AS K_Code_HesabDari2,
+       k.Code_HesabDari3 AS K_Code_HesabDari3, k.Code_HesabDari4 AS K_Code_HesabDari4,
+       k.Code_HesabDari5 AS K_Code_HesabDari5, k.TedadDarBaste1New AS K_TedadDarBaste1New,
+       k.TedadDarBaste2New AS K_TedadDarBaste2New, k.Date1Kharid AS K_Date1Kharid,
+       k.Date1KharidStr AS K_Date1KharidStr, k.Date2Kharid AS K_Date2Kharid,
+       k.Date2KharidStr AS K_Date2KharidStr, k.Date3Kharid AS K_Date3Kharid,
+       k.Date3KharidStr AS K_Date3KharidStr, k.Date1Forush AS K_Date1Forush,
+       k.Date1ForushStr AS K_Date1ForushStr, k.Date2Forush AS K_Date2Forush,
+       k.Date2ForushStr AS K_Date2ForushStr, k.Date3Forush AS K_Date3Forush,
+       k.Date3ForushStr AS K_Date3ForushStr, k.Date4Forush AS K_Date4Forush,
+       k.Date4ForushStr AS K_Date4ForushStr, k.Date5Forush AS K_Date5Forush,
+       k.Date5ForushStr AS K_Date5ForushStr, k.Date6Forush AS K_Date6Forush,
+       k.Date6ForushStr AS K_Date6ForushStr, k.Date7Forush AS K_Date7Forush,
+       k.Date7ForushStr AS K_Date7ForushStr, k.Date8Forush AS K_Date8Forush,
+       k.Date8ForushStr AS K_Date8ForushStr, k.Date9Forush AS K_Date9Forush,
+       k.Date9ForushStr AS K_Date9ForushStr, k.Date10Forush AS K_Date10Forush,
+       k.Date10ForushStr AS K_Date10ForushStr, k.CodeTozinBascol AS K_CodeTozinBascol,
+       k.EnterVahedsKalaInFormsDataType AS K_EnterVahedsKalaInFormsDataType,
+       v1.SN_tbl_axVahed AS V1_SN_tbl_axVahed, v1.CodeVahed AS V1_CodeVahed,
+       v1.UnitTypeVahed AS V1_UnitTypeVahed, v1.NameVahed AS V1_NameVahed,
+       v2.SN_tbl_axVahed AS V2_SN_tbl_axVahed, v2.CodeVahed AS V2_CodeVahed,
+       v2.UnitTypeVahed AS V2_UnitTypeVahed, v2.NameVahed AS V2_NameVahed, k.Code_Kala
+FROM dbo.tbl_axKalaha k
+LEFT JOIN dbo.tbl_axVahed v1 ON v1.CodeVahed = k.Vahed1
+LEFT JOIN dbo.tbl_axVahed v2 ON v2.CodeVahed = k.Vahed2
+GO
+
+-- An invoice head for the print layout (frFaktorPrintComponentDB.LoadPrintFaktorHead), by SN_tbl_axFaktorHead; the account balances the layout shows beside it are 0 here.
+IF OBJECT_ID(N'dbo.v_tbl_axFaktorHeadPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axFaktorHeadPrint
+GO
+CREATE VIEW dbo.v_tbl_axFaktorHeadPrint
+AS
+SELECT h.SN_tbl_axFaktorHead, h.FK_tbl_axBranch, h.Karbar, h.Num1, h.Num2, h.Num3, h.TedadArticle,
+       h.TypeFatktor, h.Avarez1, h.Avarez2, h.Avarez3, h.Takhfif1, h.Takhfif2, h.Takhfif3, h.Takhfif4,
+       h.GhabelPardakht, h.JamAghlam, h.Date1, h.Date1str, h.Date2, h.Date2str, h.Sharh, h.Tozihat,
+       h.DarsadTakhfif, h.DarsadAvarez, h.Tedad1Jam, h.Tedad2Jam, h.FK_tbl_axFaktorType,
+       h.FK_tbl_axFaktorTypeID, h.FK_tbl_IvAnbarHeader, h.FK_tbl_axGroh1, h.FK_tbl_axGroh2, h.FK_tbl_axGroh3,
+       h.FK_tbl_axGroh4, h.FK_tbl_axGroh5, h.FK_tbl_axGroh6, h.FK_tbl_axGroh7, h.FK_tbl_axGroh8, h.JamMablag,
+       h.JamGimat, h.JamPardakhtShode, h.JamMande, h.AmountReceivedCash, h.AmountReceivedPos,
+       h.FK_tbl_axHeaderSanad, h.IsErsal, h.IsSodorSanad, h.IsDelete, h.ControlFaktor, h.ParametrsMablag1,
+       h.ParametrsMablag2, h.ParametrsMablag3, h.ParametrsMablag4, h.ParametrsMablag5, h.ParametrsSelection1,
+       h.ParametrsDate1, h.ParametrsDate1str, h.ParametrsDate2, h.ParametrsDate2str, h.ParametrsDate3,
+       h.ParametrsDate3str, h.ParametrsDate4, h.ParametrsDate4str, h.ParametrsDate5, h.ParametrsDate5str,
+       h.FK_tbl_StateDataFormClass, h.JamMablagArz, h.FK_tbl_IvAnbarList, h.FK_tbl_warReciveServiceHead,
+       h.PardakhType, h.TabagheBandiFaktor, h.IsPrintedFaktor, h.FK_tbl_frCommentForms,
+       h.IsCanceledFaktorHead, h.Avarez3ShareType, h.Takhfif3ShareType, h.IsLockFaktor,
+       h.FK_tbl_frCashShiftWork, h.NumFormCashShiftWork, CAST(0 AS bigint) AS MablagMandeHesabBestankar,
+       CAST(0 AS bigint) AS MablagMandeHesabBedehkar, CAST(0 AS bigint) AS MablagMandeHesabKharid,
+       CAST(0 AS bigint) AS MablagMandeHesabBargashtKharid, CAST(0 AS bigint) AS MablagMandeHesabFrosh,
+       CAST(0 AS bigint) AS MablagMandeHesabBargashtFrosh, CAST(0 AS bigint) AS MablagMandeHesabCashDaryaft,
+       CAST(0 AS bigint) AS MablagMandeHesabCashPardakht, CAST(0 AS bigint) AS MablagMandeHesabMande
+FROM dbo.tbl_axFaktorHead h
+GO
+
+-- An invoice's lines for the print layout, by FK_tbl_axFaktorList.
+IF OBJECT_ID(N'dbo.v_tbl_axFaktorArticlePrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axFaktorArticlePrint
+GO
+CREATE VIEW dbo.v_tbl_axFaktorArticlePrint
+AS
+SELECT a.SN_tbl_axFaktorArticle, a.FK_tbl_axFaktorList, a.Radif, a.Gimat, a.Tedad1, a.Tedad2,
+       a.FK_tbl_IvAnbarArticle, a.FK_tbl_axKalaha, a.FK_tbl_axCoding, a.FK_tbl_axMarkaz1, a.FK_tbl_axMarkaz2,
+       a.FK_tbl_axMarkaz3, a.Sharh, a.BarCodeKala, a.SerialKala, a.NumCabinet, a.NumKala, a.Mablag,
+       a.MablagBaghimande, a.MablagTakhfif2, a.MablagTakhfif3, a.DarsadAvarez, a.IsDelete, a.GimatArz,
+       a.MablagAvarez2, a.MablagAvarez3, a.DarsadAvarezclmn, a.SizeKala, a.FK_tbl_frSefareshatList,
+       a.SerialKalaTa, a.IsCanceledFaktorArticle, a.DarsadTakhfifclmn, a.DarsadTakhfif, a.DarsadTakhfif4,
+       a.MablagTakhfif4
+FROM dbo.tbl_axFaktorArticle a
+GO
+
+-- An order head for the print layout, by SN_tbl_frSefareshatList.
+IF OBJECT_ID(N'dbo.v_tbl_frSefareshatHeadPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_frSefareshatHeadPrint
+GO
+CREATE VIEW dbo.v_tbl_frSefareshatHeadPrint
+AS
+SELECT s.SN_tbl_frSefareshatList, s.Karbar, s.Num1, s.Num2, s.Num3, s.TypeFaktor, s.TedadArticle, s.Avarez1,
+       s.Avarez2, s.Avarez3, s.Takhfif1, s.Takhfif2, s.Takhfif3, s.Takhfif4, s.GhabelPardakht, s.JamAghlam,
+       s.Date1str, s.Date2str, s.Sharh, s.Tozihat, s.DarsadTakhfif, s.DarsadAvarez, s.Tedad1Jam, s.Tedad2Jam,
+       s.Date1, s.Date2, s.FK_tbl_axFaktorType, s.FK_tbl_IvAnbarHeader, s.FK_tbl_OfficialPotentialCustomer,
+       s.FK_tbl_axGroh1, s.FK_tbl_axGroh2, s.FK_tbl_axGroh3, s.FK_tbl_axGroh4, s.JamMablag, s.JamGimat,
+       s.JamPardakhtShode, s.JamMande, s.FK_tbl_axFaktorHead, s.IsErsal, s.EditForFaktor, s.IsSodorFaktor,
+       s.IsDelete, s.ControlSefaresh, s.TedadArticleSodorFaktor, s.Avarez1SodorFaktor, s.Avarez2SodorFaktor,
+       s.Avarez3SodorFaktor, s.Takhfif1SodorFaktor, s.Takhfif2SodorFaktor, s.Takhfif3SodorFaktor,
+       s.GhabelPardakhtSodorFaktor, s.JamAghlamSodorFaktor, s.DarsadTakhfifSodorFaktor,
+       s.DarsadAvarezSodorFaktor, s.Tedad1JamSodorFaktor, s.Tedad2JamSodorFaktor, s.JamMablagSodorFaktor,
+       s.JamGimatSodorFaktor, s.JamPardakhtShodeSodorFaktor, s.JamMandeSodorFaktor,
+       s.FK_tbl_StateDataFormClass, s.PardakhType, s.FK_tbl_frCommentForms, s.ParametrsMablagSefareshat1,
+       s.ParametrsMablagSefareshat2, s.ParametrsMablagSefareshat3, s.ParametrsMablagSefareshat4,
+       s.ParametrsMablagSefareshat5, s.ParametrsDateSefareshat1, s.ParametrsDateSefareshat1str,
+       s.ParametrsDateSefareshat2, s.ParametrsDateSefareshat2str, s.ParametrsDateSefareshat3,
+       s.ParametrsDateSefareshat3str, s.ParametrsDateSefareshat4, s.ParametrsDateSefareshat4str,
+       s.ParametrsDateSefareshat5, s.ParametrsDateSefareshat5str, s.IsPrintedSefaresh,
+       CAST(0 AS bigint) AS MablagMandeHesabBestankar, CAST(0 AS bigint) AS MablagMandeHesabBedehkar,
+       CAST(0 AS bigint) AS MablagMandeHesabKharid, CAST(0 AS bigint) AS MablagMandeHesabBargashtKharid,
+       CAST(0 AS bigint) AS MablagMandeHesabFrosh, CAST(0 AS bigint) AS MablagMandeHesabBargashtFrosh,
+       CAST(0 AS bigint) AS MablagMandeHesabCashDaryaft, CAST(0 AS bigint) AS MablagMandeHesabCashPardakht,
+       CAST(0 AS bigint) AS MablagMandeHesabMande, s.ParametrsSefaresh,
+       CAST(N'' AS nvarchar(50)) AS ParametrsStringSefareshat1,
+       CAST(N'' AS nvarchar(50)) AS ParametrsStringSefareshat2,
+       CAST(N'' AS nvarchar(50)) AS ParametrsStringSefareshat3,
+       CAST(N'' AS nvarchar(50)) AS ParametrsStringSefareshat4,
+       CAST(N'' AS nvarchar(50)) AS ParametrsStringSefareshat5
+FROM dbo.tbl_frSefareshatList s
+GO
+
+-- The special sales report (KharidForush.ReportView.FetchData): each invoice line under L_ with its invoice under H_.
+IF OBJECT_ID(N'dbo.v_tbl_axFaktorVizhehReport', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axFaktorVizhehReport
+GO
+CREATE VIEW dbo.v_tbl_axFaktorVizhehReport
+AS
+SELECT l.SN_tbl_axFaktorArticle AS L_SN_tbl_axFaktorArticle, l.FK_tbl_axFaktorList AS L_FK_tbl_axFaktorList,
+       l.Radif AS L_Radif, l.Gimat AS L_Gimat, l.Tedad1 AS L_Tedad1, l.Tedad2 AS L_Tedad2,
+       l.FK_tbl_IvAnbarArticle AS L_FK_tbl_IvAnbarArticle, l.FK_tbl_axKalaha AS L_FK_tbl_axKalaha,
+       l.FK_tbl_axCoding AS L_FK_tbl_axCoding, l.FK_tbl_axMarkaz1 AS L_FK_tbl_axMarkaz1,
+       l.FK_tbl_axMarkaz2 AS L_FK_tbl_axMarkaz2, l.FK_tbl_axMarkaz3 AS L_FK_tbl_axMarkaz3, l.Sharh AS L_Sharh,
+       l.BarCodeKala AS L_BarCodeKala, l.SerialKala AS L_SerialKala, l.NumCabinet AS L_NumCabinet,
+       l.NumKala AS L_NumKala, l.Mablag AS L_Mablag, l.MablagBaghimande AS L_MablagBaghimande,
+       l.MablagTakhfif2 AS L_MablagTakhfif2, l.MablagTakhfif3 AS L_MablagTakhfif3,
+       l.DarsadAvarez AS L_DarsadAvarez, l.IsDelete AS L_IsDelete, l.GimatArz AS L_GimatArz,
+       l.MablagAvarez2 AS L_MablagAvarez2, l.MablagAvarez3 AS L_MablagAvarez3,
+       l.DarsadAvarezclmn AS L_DarsadAvarezclmn, l.SizeKala AS L_SizeKala,
+       l.FK_tbl_frSefareshatList AS L_FK_tbl_frSefareshatList, l.SerialKalaTa AS L_SerialKalaTa,
+       l.IsCanceledFaktorArticle AS L_IsCanceledFaktorArticle, l.DarsadTakhfifclmn AS L_DarsadTakhfifclmn,
+       l.DarsadTakhfif AS L_DarsadTakhfif, l.DarsadTakhfif4 AS L_DarsadTakhfif4,
+       l.MablagTakhfif4 AS L_MablagTakhfif4, h.SN_tbl_axFaktorHead AS H_SN_tbl_axFaktorHead,
+       h.FK_tbl_axBranch AS H_FK_tbl_axBranch, h.Karbar AS H_Karbar, h.Num1 AS H_Num1, h.Num2 AS H_Num2,
+       h.Num3 AS H_Num3, h.TedadArticle AS H_TedadArticle, h.TypeFatktor AS H_TypeFatktor,
+       h.Avarez1 AS H_Avarez1, h.Avarez2 AS H_Avarez2, h.Avarez3 AS H_Avarez3, h.Takhfif1 AS H_Takhfif1,
+       h.Takhfif2 AS H_Takhfif2, h.Takhfif3 AS H_Takhfif3, h.Takhfif4 AS H_Takhfif4,
+       h.GhabelPardakht AS H_GhabelPardakht, h.JamAghlam AS H_JamAghlam, h.Date1 AS H_Date1,
+       h.Date1str AS H_Date1str, h.Date2 AS H_Date2, h.Date2str AS H_Date2str, h.Sharh AS H_Sharh,
+       h.Tozihat AS H_Tozihat, h.DarsadTakhfif AS H_DarsadTakhfif, h.DarsadAvarez AS H_DarsadAvarez,
+       h.Tedad1Jam AS H_Tedad1Jam, h.Tedad2Jam AS H_Tedad2Jam, h.FK_tbl_axFaktorType AS H_FK_tbl_axFaktorType,
+       h.FK_tbl_axFaktorTypeID AS H_FK_tbl_axFaktorTypeID, h.FK_tbl_IvAnbarHeader AS H_FK_tbl_IvAnbarHeader,
+       h.FK_tbl_axGroh1 AS H_FK_tbl_axGroh1, h.FK_tbl_axGroh2 AS H_FK_tbl_axGroh2,
+       h.FK_tbl_axGroh3 AS H_FK_tbl_axGroh3, h.FK_tbl_axGroh4 AS H_FK_tbl_axGroh4,
+       h.FK_tbl_axGroh5 AS H_FK_tbl_axGroh5, h.FK_tbl_axGroh6 AS H_FK_tbl_axGroh6,
+       h.FK_tbl_axGroh7 AS H_FK_tbl_axGroh7, h.FK_tbl_axGroh8 AS H_FK_tbl_axGroh8, h.JamMablag AS H_JamMablag,
+       h.JamGimat AS H_JamGimat, h.JamPardakhtShode AS H_JamPardakhtShode, h.JamMande AS H_JamMande,
+       h.AmountReceivedCash AS H_AmountReceivedCash, h.AmountReceivedPos AS H_AmountReceivedPos,
+       h.FK_tbl_axHeaderSanad AS H_FK_tbl_axHeaderSanad, h.IsErsal AS H_IsErsal,
+       h.IsSodorSanad AS H_IsSodorSanad, h.IsDelete AS H_IsDelete, h.ControlFaktor AS H_ControlFaktor,
+       h.ParametrsMablag1 AS H_ParametrsMablag1, h.ParametrsMablag2 AS H_ParametrsMablag2,
+       h.ParametrsMablag3 AS H_ParametrsMablag3, h.ParametrsMablag4 AS H_ParametrsMablag4,
+       h.ParametrsMablag5 AS H_ParametrsMablag5, h.ParametrsSelection1 AS H_ParametrsSelection1,
+       h.ParametrsDate1 AS H_ParametrsDate1, h.ParametrsDate1str AS H_ParametrsDate1str,
+       h.ParametrsDate2 AS H_ParametrsDate2, h.ParametrsDate2str AS H_ParametrsDate2str,
+       h.ParametrsDate3 AS H_ParametrsDate3, h.ParametrsDate3str AS H_ParametrsDate3str,
+       h.ParametrsDate4 AS H_ParametrsDate4, h.ParametrsDate4str AS H_ParametrsDate4str,
+       h.ParametrsDate5 AS H_ParametrsDate5, h.ParametrsDate5str AS H_ParametrsDate5str,
+       h.FK_tbl_StateDataFormClass AS H_FK_tbl_StateDataFormClass, h.JamMablagArz AS H_JamMablagArz,
+       h.FK_tbl_IvAnbarList AS H_FK_tbl_IvAnbarList,
+       h.FK_tbl_warReciveServiceHead AS H_FK_tbl_warReciveServiceHead, h.PardakhType AS H_PardakhType,
+       h.TabagheBandiFaktor AS H_TabagheBandiFaktor, h.IsPrintedFaktor AS H_IsPrintedFaktor,
+       h.FK_tbl_frCommentForms AS H_FK_tbl_frCommentForms, h.IsCanceledFaktorHead AS H_IsCanceledFaktorHead,
+       h.Avarez3ShareType AS H_Avarez3ShareType, h.Takhfif3ShareType AS H_Takhfif3ShareType,
+       h.IsLockFaktor AS H_IsLockFaktor, h.FK_tbl_frCashShiftWork AS H_FK_tbl_frCashShiftWork,
+       h.NumFormCashShiftWork AS H_NumFormCashShiftWork
+FROM dbo.tbl_axFaktorArticle l
+INNER JOIN dbo.tbl_axFaktorHead h ON h.SN_tbl_axFaktorHead = l.FK_tbl_axFaktorList
+GO
+
+-- A warehouse document for its print (IvAnbarListComponentDB.PrintReport): the head under HeadAnbar_, each line under ArticleAnbar_.
+IF OBJECT_ID(N'dbo.v_tbl_IvAnbarListPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_IvAnbarListPrint
+GO
+CREATE VIEW dbo.v_tbl_IvAnbarListPrint
+AS
+SELECT h.SN_tbl_IvAnbarList AS HeadAnbar_SN_tbl_IvAnbarList, h.Num1 AS HeadAnbar_Num1,
+       h.Num2 AS HeadAnbar_Num2, h.Num3 AS HeadAnbar_Num3, h.Date1 AS HeadAnbar_Date1,
+       h.Date1str AS HeadAnbar_Date1str, h.Date2 AS HeadAnbar_Date2, h.Date2str AS HeadAnbar_Date2str,
+       h.Control AS HeadAnbar_Control, h.Sharh AS HeadAnbar_Sharh, h.Tozihat AS HeadAnbar_Tozihat,
+       h.FK_tbl_axGroh1 AS HeadAnbar_FK_tbl_axGroh1, h.FK_tbl_axGroh2 AS HeadAnbar_FK_tbl_axGroh2,
+       h.FK_tbl_axGroh3 AS HeadAnbar_FK_tbl_axGroh3, h.FK_tbl_axGroh4 AS HeadAnbar_FK_tbl_axGroh4,
+       h.FK_tbl_axGroh5 AS HeadAnbar_FK_tbl_axGroh5, h.FK_tbl_axGroh6 AS HeadAnbar_FK_tbl_axGroh6,
+       h.FK_tbl_axGroh7 AS HeadAnbar_FK_tbl_axGroh7, h.FK_tbl_axGroh8 AS HeadAnbar_FK_tbl_axGroh8,
+       h.FK_tbl_IvAnbar AS HeadAnbar_FK_tbl_IvAnbar,
+       h.FK_tbl_IvAnbarMoghabel AS HeadAnbar_FK_tbl_IvAnbarMoghabel, h.Tedad1Jam AS HeadAnbar_Tedad1Jam,
+       h.Tedad2Jam AS HeadAnbar_Tedad2Jam, h.Tedad3Jam AS HeadAnbar_Tedad3Jam,
+       h.TedadArticle AS HeadAnbar_TedadArticle, h.DarsadAvarez AS HeadAnbar_DarsadAvarez,
+       h.DarsadTakhfif AS HeadAnbar_DarsadTakhfif, h.Takhfif1 AS HeadAnbar_Takhfif1,
+       h.Takhfif2 AS HeadAnbar_Takhfif2, h.Takhfif3 AS HeadAnbar_Takhfif3, h.Avarez1 AS HeadAnbar_Avarez1,
+       h.Avarez2 AS HeadAnbar_Avarez2, h.Avarez3 AS HeadAnbar_Avarez3, h.MablagJam AS HeadAnbar_MablagJam,
+       h.MandeJam AS HeadAnbar_MandeJam, h.MablagArz AS HeadAnbar_MablagArz,
+       h.FK_tbl_IvAnbarTypeID AS HeadAnbar_FK_tbl_IvAnbarTypeID,
+       h.FK_tbl_IvAnbarType AS HeadAnbar_FK_tbl_IvAnbarType, h.Tashkis AS HeadAnbar_Tashkis,
+       h.SodorSanad AS HeadAnbar_SodorSanad, h.FK_tbl_axHeaderSanad AS HeadAnbar_FK_tbl_axHeaderSanad,
+       h.Ersal AS HeadAnbar_Ersal, h.Moghabel AS HeadAnbar_Moghabel, h.IsDeleteHead AS HeadAnbar_IsDeleteHead,
+       h.FK_tbl_Users AS HeadAnbar_FK_tbl_Users, h.Mablag1Parametr AS HeadAnbar_Mablag1Parametr,
+       h.Mablag2Parametr AS HeadAnbar_Mablag2Parametr, h.Mablag3Parametr AS HeadAnbar_Mablag3Parametr,
+       h.Mablag4Parametr AS HeadAnbar_Mablag4Parametr, h.Mablag5Parametr AS HeadAnbar_Mablag5Parametr,
+       h.UserNameInsert AS HeadAnbar_UserNameInsert,
+       h.FK_tbl_AnbarListMoghabel AS HeadAnbar_FK_tbl_AnbarListMoghabel,
+       h.FK_tbl_axFaktorList AS HeadAnbar_FK_tbl_axFaktorList,
+       h.FK_tbl_axSefareshList AS HeadAnbar_FK_tbl_axSefareshList,
+       h.ChangeGimatArticle AS HeadAnbar_ChangeGimatArticle,
+       h.IsGhaeteiSanadAnbar AS HeadAnbar_IsGhaeteiSanadAnbar, h.IsPrinted AS HeadAnbar_IsPrinted,
+       h.IsEbtal AS HeadAnbar_IsEbtal, h.IsLocked AS HeadAnbar_IsLocked,
+       h.FK_tbl_axArz AS HeadAnbar_FK_tbl_axArz,
+       h.FK_tbl_StateDataFormClass AS HeadAnbar_FK_tbl_StateDataFormClass,
+       h.FK_tbl_frCommentForms AS HeadAnbar_FK_tbl_frCommentForms,
+       h.Filter1AnbarList AS HeadAnbar_Filter1AnbarList,
+       a.SN_tbl_IvAnbarArticle AS ArticleAnbar_SN_tbl_IvAnbarArticle,
+       a.FK_tbl_IvAnbarList AS ArticleAnbar_FK_tbl_IvAnbarList, a.Radif AS ArticleAnbar_Radif,
+       a.FK_tbl_axKalaha AS ArticleAnbar_FK_tbl_axKalaha,
+       a.FK_tbl_IvAnbarBOM AS ArticleAnbar_FK_tbl_IvAnbarBOM, a.FK_tbl_axHesab AS ArticleAnbar_FK_tbl_axHesab,
+       a.FK_tbl_axMarkaz1 AS ArticleAnbar_FK_tbl_axMarkaz1,
+       a.FK_tbl_axMarkaz2 AS ArticleAnbar_FK_tbl_axMarkaz2,
+       a.FK_tbl_axMarkaz3 AS ArticleAnbar_FK_tbl_axMarkaz3, a.Sharh AS ArticleAnbar_Sharh,
+       a.NumCabinet AS ArticleAnbar_NumCabinet, a.AzSerial AS ArticleAnbar_AzSerial,
+       a.TaSerial AS ArticleAnbar_TaSerial, a.Num AS ArticleAnbar_Num, a.SizeKala AS ArticleAnbar_SizeKala,
+       a.Tedad1 AS ArticleAnbar_Tedad1, a.Tedad2 AS ArticleAnbar_Tedad2, a.Tedad3 AS ArticleAnbar_Tedad3,
+       a.GimatArz AS ArticleAnbar_GimatArz, a.MablagArzRadif AS ArticleAnbar_MablagArzRadif,
+       a.Gimat AS ArticleAnbar_Gimat, a.GimatSystem AS ArticleAnbar_GimatSystem,
+       a.Mablag AS ArticleAnbar_Mablag, a.DarsadTakhfif1 AS ArticleAnbar_DarsadTakhfif1,
+       a.MablagTakhfif1 AS ArticleAnbar_MablagTakhfif1, a.MablagTakhfif2 AS ArticleAnbar_MablagTakhfif2,
+       a.MablagTakhfif3 AS ArticleAnbar_MablagTakhfif3, a.DarsadAvarez1 AS ArticleAnbar_DarsadAvarez1,
+       a.MablagAvarez1 AS ArticleAnbar_MablagAvarez1, a.MablagAvarez2 AS ArticleAnbar_MablagAvarez2,
+       a.MablagAvarez3 AS ArticleAnbar_MablagAvarez3, a.MablagMande AS ArticleAnbar_MablagMande,
+       a.IsDeleteArticle AS ArticleAnbar_IsDeleteArticle,
+       a.FK_tbl_IvAnbarArticleMoghabel AS ArticleAnbar_FK_tbl_IvAnbarArticleMoghabel,
+       a.FK_tbl_IvAnbarArticleTolid AS ArticleAnbar_FK_tbl_IvAnbarArticleTolid,
+       a.FK_tbl_IvAnbarArticleBargashtTolid AS ArticleAnbar_FK_tbl_IvAnbarArticleBargashtTolid,
+       a.FK_tbl_IvAnbarArticleGimatSource AS ArticleAnbar_FK_tbl_IvAnbarArticleGimatSource,
+       a.FK_tbl_IvAnbarArticleTolidSource AS ArticleAnbar_FK_tbl_IvAnbarArticleTolidSource,
+       a.Row_NumberOrder AS ArticleAnbar_Row_NumberOrder, a.SumTedad1Mandeh AS ArticleAnbar_SumTedad1Mandeh,
+       a.SumGimatMiangin AS ArticleAnbar_SumGimatMiangin, a.SumMablagMandeh AS ArticleAnbar_SumMablagMandeh,
+       a.FK_tbl_IvAnbarArticle_TempOldRow AS ArticleAnbar_FK_tbl_IvAnbarArticle_TempOldRow,
+       a.SumMablagArzMandeh AS ArticleAnbar_SumMablagArzMandeh,
+       a.FK_tbl_IvAnbar_TempHead AS ArticleAnbar_FK_tbl_IvAnbar_TempHead,
+       a.SumMablagSystem AS ArticleAnbar_SumMablagSystem,
+       a.SumGimatArzMiangin AS ArticleAnbar_SumGimatArzMiangin,
+       a.SumMablagArzSystem AS ArticleAnbar_SumMablagArzSystem
+FROM dbo.tbl_IvAnbarList h
+LEFT JOIN dbo.tbl_IvAnbarArticle a ON a.FK_tbl_IvAnbarList = h.SN_tbl_IvAnbarList AND a.IsDeleteArticle = 0
+GO
+
+-- A bill of materials for its print (IvAnbarBOMListComponentDB): the head under HeadBOM_, each part under ArticleBOM_.
+IF OBJECT_ID(N'dbo.v_tbl_IvAnbarBOMListPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_IvAnbarBOMListPrint
+GO
+CREATE VIEW dbo.v_tbl_IvAnbarBOMListPrint
+AS
+SELECT h.SN_tbl_IvAnbarBOMList AS HeadBOM_SN_tbl_IvAnbarBOMList,
+       h.FK_tbl_axKalahaBOM AS HeadBOM_FK_tbl_axKalahaBOM, h.CodeBOM AS HeadBOM_CodeBOM,
+       h.SharhBOM AS HeadBOM_SharhBOM, h.DateBOM AS HeadBOM_DateBOM, h.DateBOMStr AS HeadBOM_DateBOMStr,
+       h.JamTedad1 AS HeadBOM_JamTedad1, h.JamMablag AS HeadBOM_JamMablag, h.Parametr1 AS HeadBOM_Parametr1,
+       h.Parametr2 AS HeadBOM_Parametr2, h.IsErsalBom AS HeadBOM_IsErsalBom,
+       h.FK_tbl_Users AS HeadBOM_FK_tbl_Users, h.NameKarbar AS HeadBOM_NameKarbar,
+       h.IsLockBom AS HeadBOM_IsLockBom, a.SN_tbl_IvAnbarBOMArticle AS ArticleBOM_SN_tbl_IvAnbarBOMArticle,
+       a.FK_tbl_IvAnbarBOMList AS ArticleBOM_FK_tbl_IvAnbarBOMList,
+       a.FK_tbl_axKalahaGhate AS ArticleBOM_FK_tbl_axKalahaGhate, a.Tedad1 AS ArticleBOM_Tedad1,
+       a.Tedad2 AS ArticleBOM_Tedad2, a.Tedad3 AS ArticleBOM_Tedad3, a.Gimat AS ArticleBOM_Gimat,
+       a.Tozihat AS ArticleBOM_Tozihat
+FROM dbo.tbl_IvAnbarBOMList h
+LEFT JOIN dbo.tbl_IvAnbarBOMArticle a ON a.FK_tbl_IvAnbarBOMList = h.SN_tbl_IvAnbarBOMList
+GO
+
+-- The production report (IvAnbarReportTolidComponentDB.LoadReportTolidAnbarNew): each issue line that fed a production (Avalie_) with the production receipt line (Tolid_, through FK_tbl_IvAnbarArticleTolid) and both documents (IvAnbarListAvalie_, IvAnbarListTolid_).
+IF OBJECT_ID(N'dbo.v_tbl_IvAnbarArticleTolidPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_IvAnbarArticleTolidPrint
+GO
+CREATE VIEW dbo.v_tbl_IvAnbarArticleTolidPrint
+AS
+SELECT av.SN_tbl_IvAnbarArticle AS Avalie_SN_IvAnbarArticle, av.FK_tbl_IvAnbarList AS Avalie_FK_IvAnbarList,
+       av.Radif AS Avalie_Radif, av.FK_tbl_axKalaha AS Avalie_FK_axKalaha,
+       av.FK_tbl_axHesab AS Avalie_FK_axHesab, av.FK_tbl_axMarkaz1 AS Avalie_FK_axMarkaz1,
+       av.FK_tbl_axMarkaz2 AS Avalie_FK_axMarkaz2, av.FK_tbl_axMarkaz3 AS Avalie_FK_axMarkaz3,
+       av.Sharh AS Avalie_Sharh, av.NumCabinet AS Avalie_NumCabinet, av.AzSerial AS Avalie_AzSerial,
+       av.TaSerial AS Avalie_TaSerial, av.Num AS Avalie_Num, av.SizeKala AS Avalie_SizeKala,
+       av.Tedad1 AS Avalie_Tedad1, av.Tedad2 AS Avalie_Tedad2, av.Tedad3 AS Avalie_Tedad3,
+       av.GimatArz AS Avalie_GimatArz, av.MablagArzRadif AS Avalie_MablagArzRadif, av.Gimat AS Avalie_Gimat,
+       av.Mablag AS Avalie_Mablag, av.DarsadTakhfif1 AS Avalie_DarsadTakhfif1,
+       av.MablagTakhfif1 AS Avalie_MablagTakhfif1, av.MablagTakhfif2 AS Avalie_MablagTakhfif2,
+       av.MablagTakhfif3 AS Avalie_MablagTakhfif3, av.DarsadAvarez1 AS Avalie_DarsadAvarez1,
+       av.MablagAvarez1 AS Avalie_MablagAvarez1, av.MablagAvarez2 AS Avalie_MablagAvarez2,
+       av.MablagAvarez3 AS Avalie_MablagAvarez3, av.MablagMande AS Avalie_MablagMande,
+       av.IsDeleteArticle AS Avalie_IsDeleteArticle,
+       av.FK_tbl_IvAnbarArticleMoghabel AS Avalie_FK_IvAnbarArticleMoghabel,
+       av.FK_tbl_IvAnbarArticleTolid AS Avalie_FK_IvAnbarArticleTolid,
+       av.SumTedad1Mandeh AS Avalie_SumTedad1Mandeh, av.SumGimatMiangin AS Avalie_SumGimatMiangin,
+       t.SN_tbl_IvAnbarArticle AS Tolid_SN_IvAnbarArticle, t.FK_tbl_IvAnbarList AS Tolid_FK_IvAnbarList,
+       t.Radif AS Tolid_Radif, t.FK_tbl_axKalaha AS Tolid_FK_axKalaha, t.FK_tbl_axHesab AS Tolid_FK_axHesab,
+       t.FK_tbl_axMarkaz1 AS Tolid_FK_axMarkaz1, t.FK_tbl_axMarkaz2 AS Tolid_FK_axMarkaz2,
+       t.FK_tbl_axMarkaz3 AS Tolid_FK_axMarkaz3, t.FK_tbl_IvAnbarBOM AS Tolid_FK_IvAnbarBOM,
+       t.Sharh AS Tolid_Sharh, t.NumCabinet AS Tolid_NumCabinet, t.AzSerial AS Tolid_AzSerial,
+       t.TaSerial AS Tolid_TaSerial, t.Num AS Tolid_Num, t.SizeKala AS Tolid_SizeKala,
+       t.Tedad1 AS Tolid_Tedad1, t.Tedad2 AS Tolid_Tedad2, t.Tedad3 AS Tolid_Tedad3,
+       t.GimatArz AS Tolid_GimatArz, t.MablagArzRadif AS Tolid_MablagArzRadif, t.Gimat AS Tolid_Gimat,
+       t.Mablag AS Tolid_Mablag, t.DarsadTakhfif1 AS Tolid_DarsadTakhfif1,
+       t.MablagTakhfif1 AS Tolid_MablagTakhfif1, t.MablagTakhfif2 AS Tolid_MablagTakhfif2,
+       t.MablagTakhfif3 AS Tolid_MablagTakhfif3, t.DarsadAvarez1 AS Tolid_DarsadAvarez1,
+       t.MablagAvarez1 AS Tolid_MablagAvarez1, t.MablagAvarez2 AS Tolid_MablagAvarez2,
+       t.MablagAvarez3 AS Tolid_MablagAvarez3, t.MablagMande AS Tolid_MablagMande,
+       t.IsDeleteArticle AS Tolid_IsDeleteArticle,
+       t.FK_tbl_IvAnbarArticleMoghabel AS Tolid_FK_IvAnbarArticleMoghabel,
+       t.FK_tbl_IvAnbarArticleTolid AS Tolid_FK_IvAnbarArticleTolid,
+       t.SumTedad1Mandeh AS Tolid_SumTedad1Mandeh, t.SumGimatMiangin AS Tolid_SumGimatMiangin,
+       la.SN_tbl_IvAnbarList AS IvAnbarListAvalie_SN_IvAnbarList, la.Num1 AS IvAnbarListAvalie_Num1,
+       la.Num2 AS IvAnbarListAvalie_Num2, la.Num3 AS IvAnbarListAvalie_Num3,
+       la.Date1 AS IvAnbarListAvalie_Date1, la.Date1str AS IvAnbarListAvalie_Date1str,
+       la.Date2 AS IvAnbarListAvalie_Date2, la.Date2str AS IvAnbarListAvalie_Date2str,
+       la.Control AS IvAnbarListAvalie_Control, la.Sharh AS IvAnbarListAvalie_Sharh,
+       la.Tozihat AS IvAnbarListAvalie_Tozihat, la.FK_tbl_axGroh1 AS IvAnbarListAvalie_FK_axGroh1,
+       la.FK_tbl_axGroh2 AS IvAnbarListAvalie_FK_axGroh2, la.FK_tbl_axGroh3 AS IvAnbarListAvalie_FK_axGroh3,
+       la.FK_tbl_axGroh4 AS IvAnbarListAvalie_FK_axGroh4, la.FK_tbl_axGroh5 AS IvAnbarListAvalie_FK_axGroh5,
+       la.FK_tbl_axGroh6 AS IvAnbarListAvalie_FK_axGroh6, la.FK_tbl_axGroh7 AS IvAnbarListAvalie_FK_axGroh7,
+       la.FK_tbl_axGroh8 AS IvAnbarListAvalie_FK_axGroh8, la.FK_tbl_IvAnbar AS IvAnbarListAvalie_FK_IvAnbar,
+       la.FK_tbl_IvAnbarMoghabel AS IvAnbarListAvalie_FK_IvAnbarMoghabel,
+       la.Tedad1Jam AS IvAnbarListAvalie_Tedad1Jam, la.Tedad2Jam AS IvAnbarListAvalie_Tedad2Jam,
+       la.Tedad3Jam AS IvAnbarListAvalie_Tedad3Jam, la.TedadArticle AS IvAnbarListAvalie_TedadArticle,
+       la.DarsadAvarez AS IvAnbarListAvalie_DarsadAvarez, la.DarsadTakhfif AS IvAnbarListAvalie_DarsadTakhfif,
+       la.Takhfif1 AS IvAnbarListAvalie_Takhfif1, la.Takhfif2 AS IvAnbarListAvalie_Takhfif2,
+       la.Takhfif3 AS IvAnbarListAvalie_Takhfif3, la.Avarez1 AS IvAnbarListAvalie_Avarez1,
+       la.Avarez2 AS IvAnbarListAvalie_Avarez2, la.Avarez3 AS IvAnbarListAvalie_Avarez3,
+       la.MablagJam AS IvAnbarListAvalie_MablagJam, la.MandeJam AS IvAnbarListAvalie_MandeJam,
+       la.FK_tbl_IvAnbarType AS IvAnbarListAvalie_FK_IvAnbarType, la.Tashkis AS IvAnbarListAvalie_Tashkis,
+       la.SodorSanad AS IvAnbarListAvalie_SodorSanad,
+       la.FK_tbl_axHeaderSanad AS IvAnbarListAvalie_FK_axHeaderSanad, la.Ersal AS IvAnbarListAvalie_Ersal,
+       la.Moghabel AS IvAnbarListAvalie_Moghabel, la.IsDeleteHead AS IvAnbarListAvalie_IsDeleteHead,
+       la.FK_tbl_Users AS IvAnbarListAvalie_FK_Users, la.Mablag1Parametr AS IvAnbarListAvalie_Mablag1Parametr,
+       la.Mablag2Parametr AS IvAnbarListAvalie_Mablag2Parametr,
+       la.Mablag3Parametr AS IvAnbarListAvalie_Mablag3Parametr,
+       la.Mablag4Parametr AS IvAnbarListAvalie_Mablag4Parametr,
+       la.Mablag5Parametr AS IvAnbarListAvalie_Mablag5Parametr,
+       la.FK_tbl_AnbarListMoghabel AS IvAnbarListAvalie_FK_AnbarListMoghabel,
+       la.FK_tbl_StateDataFormClass AS IvAnbarListAvalie_FK_StateDataFormClass,
+       la.FK_tbl_axFaktorList AS IvAnbarListAvalie_FK_axFaktorList,
+       la.MablagArz AS IvAnbarListAvalie_MablagArz,
+       la.IsGhaeteiSanadAnbar AS IvAnbarListAvalie_IsGhaeteiSanadAnbar,
+       la.IsPrinted AS IvAnbarListAvalie_IsPrinted, la.IsLocked AS IvAnbarListAvalie_IsLocked,
+       la.FK_tbl_axArz AS IvAnbarListAvalie_FK_axArz, la.IsEbtal AS IvAnbarListAvalie_IsEbtal,
+       lt.SN_tbl_IvAnbarList AS IvAnbarListTolid_SN_IvAnbarList, lt.Num1 AS IvAnbarListTolid_Num1,
+       lt.Num2 AS IvAnbarListTolid_Num2, lt.Num3 AS IvAnbarListTolid_Num3,
+       lt.Tedad1Jam AS IvAnbarListTolid_Tedad1Jam, lt.Tedad2Jam AS IvAnbarListTolid_Tedad2Jam,
+       lt.Tedad3Jam AS IvAnbarListTolid_Tedad3Jam, lt.TedadArticle AS IvAnbarListTolid_TedadArticle,
+       lt.MablagJam AS IvAnbarListTolid_MablagJam, lt.MandeJam AS IvAnbarListTolid_MandeJam,
+       lt.FK_tbl_IvAnbarType AS IvAnbarListTolid_FK_IvAnbarType, lt.Tashkis AS IvAnbarListTolid_Tashkis,
+       lt.SodorSanad AS IvAnbarListTolid_SodorSanad,
+       lt.FK_tbl_axHeaderSanad AS IvAnbarListTolid_FK_axHeaderSanad, lt.Ersal AS IvAnbarListTolid_Ersal,
+       lt.Moghabel AS IvAnbarListTolid_Moghabel, lt.IsDeleteHead AS IvAnbarListTolid_IsDeleteHead,
+       lt.FK_tbl_AnbarListMoghabel AS IvAnbarListTolid_FK_AnbarListMoghabel,
+       lt.FK_tbl_StateDataFormClass AS IvAnbarListTolid_FK_StateDataFormClass,
+       lt.FK_tbl_axFaktorList AS IvAnbarListTolid_FK_axFaktorList, lt.MablagArz AS IvAnbarListTolid_MablagArz,
+       lt.IsGhaeteiSanadAnbar AS IvAnbarListTolid_IsGhaeteiSanadAnbar,
+       lt.IsPrinted AS IvAnbarListTolid_IsPrinted, lt.IsLocked AS IvAnbarListTolid_IsLocked,
+       lt.FK_tbl_axArz AS IvAnbarListTolid_FK_axArz, lt.IsEbtal AS IvAnbarListTolid_IsEbtal
+FROM dbo.tbl_IvAnbarArticle av
+INNER JOIN dbo.tbl_IvAnbarList la ON la.SN_tbl_IvAnbarList = av.FK_tbl_IvAnbarList
+INNER JOIN dbo.tbl_IvAnbarArticle t ON t.SN_tbl_IvAnbarArticle = av.FK_tbl_IvAnbarArticleTolid
+INNER JOIN dbo.tbl_IvAnbarList lt ON lt.SN_tbl_IvAnbarList = t.FK_tbl_IvAnbarList
+GO
+
+-- The expiry-date report (IvAnbarReportDateExpireKalaComponentDB): each expiry row under DE_ with its warehouse line's item as DE_FK_tbl_axKalaha.
+IF OBJECT_ID(N'dbo.v_tbl_IvAnbarDateExpireKala', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_IvAnbarDateExpireKala
+GO
+CREATE VIEW dbo.v_tbl_IvAnbarDateExpireKala
+AS
+SELECT d.SN_tbl_IvAnbarDateExpireKala AS DE_SN_tbl_IvAnbarDateExpireKala,
+       d.DateExpireKala AS DE_DateExpireKala, d.DateExpireKalaStr AS DE_DateExpireKalaStr,
+       d.FK_tbl_IvAnbarArticle AS DE_FK_tbl_IvAnbarArticle, d.Tedad1 AS DE_Tedad1,
+       d.Tedad1Mandeh AS DE_Tedad1Mandeh, d.Tozihat AS DE_Tozihat, a.FK_tbl_axKalaha AS DE_FK_tbl_axKalaha,
+       a.FK_tbl_IvAnbarList AS DE_FK_tbl_IvAnbarList
+FROM dbo.tbl_IvAnbarDateExpireKala d
+LEFT JOIN dbo.tbl_IvAnbarArticle a ON a.SN_tbl_IvAnbarArticle = d.FK_tbl_IvAnbarArticle
+GO
+
+-- A cash shift's closing (frCashShiftWorkComponentDB), by CodeCashShiftWork.
+IF OBJECT_ID(N'dbo.v_tbl_frCashShiftWorkClose', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_frCashShiftWorkClose
+GO
+CREATE VIEW dbo.v_tbl_frCashShiftWorkClose
+AS
+SELECT s.SN_tbl_frCashShiftWork, s.CodeCashShiftWork, s.NameCashShiftWork, s.FK_tbl_Personel,
+       s.FK_tbl_axBranch, s.DateTimeStartShift, s.DateTimeEndShift, s.DateTimeStartShiftStr,
+       s.DateTimeEndShiftStr, s.MablagMogodiCash, s.LockStateFish, s.KolFaktorTedad, s.KolFaktorMablag,
+       s.CancelFaktorTedad, s.CancelFaktorMablag, s.EditedFaktorTedad, s.MablagPardakhtBeBank,
+       s.MablagPardakhtHazine, s.MablagMandeInCash, s.MablagRentFaktors, s.MablagRentDeliveryManFaktors,
+       s.MablagFaktorTasvieNashode, s.MablagFishPosRecived, s.MablagTakhfifFaktors, s.MablagConflict,
+       s.MabParametrsMablag5, s.CashMablagNaghd, s.CashMablagPos, s.CashMablagCheq, s.CashMablagAqsat
+FROM dbo.tbl_frCashShiftWork s
+GO
+
+-- A cash shift's card-reader rows (frCashShiftWorkComponentDB), by FK_tbl_frCashShiftWork.
+IF OBJECT_ID(N'dbo.v_tbl_axCashShiftWorkClosePosDeatail', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_axCashShiftWorkClosePosDeatail
+GO
+CREATE VIEW dbo.v_tbl_axCashShiftWorkClosePosDeatail
+AS
+SELECT p.*
+FROM dbo.tbl_frCashShiftWorkCashPosData p
+GO
+
 -- Payroll (area 4): personnel, decrees, work time, parameters, pay slips, deductions, loans,
 -- tax and insurance tables of a fiscal-year database, and the procedures the payroll code calls.
 -- Each table is made only when missing; each procedure is re-created by every run.
@@ -15563,4 +16600,34 @@ BEGIN
     LEFT JOIN dbo.tbl_axMarkaz3 m3 ON m3.Code_Markaz3 = w.FK_tbl_axMarakez3
     WHERE w.SerialKala = @SerialKala;
 END
+GO
+
+-- The asset moves (AmAmvalMoveAssetComponentDB): each move of an asset with the asset card's code,
+-- name, plate, group and depreciation data; the place codes (building, floor, room, person) stand as
+-- their own names, the cost centres' names come from tbl_axMarkaz2 and tbl_axMarkaz3. The list reads
+-- v_tbl_AmAmvalMoveAssetList of each year database, the print v_tbl_AmAmvalMoveAssetPrint.
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetList
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetList
+AS
+SELECT m.SN_tbl_AmAmvalMoveAsset, m.FK_tbl_AmAmvalCartDaraei, m.Num1 AS Num1MoveAsset, m.Date1Str AS Date1MoveAsset, m.Date1,
+       m.NumDarkhast AS NumDarkhastMoveAsset, m.Sharh AS SharhMoveAsset, m.Tozihat AS TozihatMoveAsset,
+       m.CodeAssetBulding, m.CodeAssetFloor, m.CodeAssetRoom, m.CodeAssetPerson, m.CodeAssetMarkaz2, m.CodeAssetMarkaz3,
+       m.CodeAssetBulding AS NameBuldingMoveAsset, m.CodeAssetFloor AS NameFloorMoveAsset, m.CodeAssetRoom AS NameRoomMoveAsset,
+       m.CodeAssetPerson AS NamePersonMoveAsset, m2.NameMarkaz2_Fa AS NameMarkaz2MoveAsset, m3.NameMarkaz3_Fa AS NameMarkaz3MoveAsset,
+       g.CodeCartGaranti, g.NameCartGaranti AS NameDaraei, g.FK_tbl_axCodingGrohDaraei, c.NameCode_Fa AS NameGoruhDaraei, g.NumPelak,
+       g.TypeMohasebe, g.NerkhMohasebe, g.DateBahreBardariStr AS DateBahreBardari, g.MahalEsteghrar, g.SayerMoshakhasat1,
+       g.SayerMoshakhasat2, g.SayerMoshakhasat3
+FROM dbo.tbl_AmAmvalMoveAsset m
+LEFT JOIN dbo.tbl_AmAmvalCartGaranti g ON g.CodeCartGaranti = m.FK_tbl_AmAmvalCartDaraei
+LEFT JOIN dbo.tbl_axCoding c ON c.Code_Hesabdari = g.FK_tbl_axCodingGrohDaraei
+LEFT JOIN dbo.tbl_axMarkaz2 m2 ON m2.Code_Markaz2 = m.CodeAssetMarkaz2
+LEFT JOIN dbo.tbl_axMarkaz3 m3 ON m3.Code_Markaz3 = m.CodeAssetMarkaz3
+GO
+
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+AS
+SELECT * FROM dbo.v_tbl_AmAmvalMoveAssetList
 GO
