@@ -16650,32 +16650,3 @@ BEGIN
 END
 GO
 
--- The asset moves (AmAmvalMoveAssetComponentDB): each move of an asset with the asset card's code,
--- name, plate, group and depreciation data; the place codes (building, floor, room, person) stand as
--- their own names, the cost centres' names come from tbl_axMarkaz2 and tbl_axMarkaz3. The list reads
--- v_tbl_AmAmvalMoveAssetList of each year database, the print v_tbl_AmAmvalMoveAssetPrint.
-IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetList
-GO
-CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetList
-AS
-SELECT m.SN_tbl_AmAmvalMoveAsset, m.FK_tbl_AmAmvalCartDaraei, m.Num1 AS Num1MoveAsset, m.Date1Str AS Date1MoveAsset, m.Date1,
-       m.NumDarkhast AS NumDarkhastMoveAsset, m.Sharh AS SharhMoveAsset, m.Tozihat AS TozihatMoveAsset,
-       m.CodeAssetBulding, m.CodeAssetFloor, m.CodeAssetRoom, m.CodeAssetPerson, m.CodeAssetMarkaz2, m.CodeAssetMarkaz3,
-       m.CodeAssetBulding AS NameBuldingMoveAsset, m.CodeAssetFloor AS NameFloorMoveAsset, m.CodeAssetRoom AS NameRoomMoveAsset,
-       m.CodeAssetPerson AS NamePersonMoveAsset, m2.NameMarkaz2_Fa AS NameMarkaz2MoveAsset, m3.NameMarkaz3_Fa AS NameMarkaz3MoveAsset,
-       g.CodeCartGaranti, g.NameCartGaranti AS NameDaraei, g.FK_tbl_axCodingGrohDaraei, c.NameCode_Fa AS NameGoruhDaraei, g.NumPelak,
-       g.TypeMohasebe, g.NerkhMohasebe, g.DateBahreBardariStr AS DateBahreBardari, g.MahalEsteghrar, g.SayerMoshakhasat1,
-       g.SayerMoshakhasat2, g.SayerMoshakhasat3
-FROM dbo.tbl_AmAmvalMoveAsset m
-LEFT JOIN dbo.tbl_AmAmvalCartGaranti g ON g.CodeCartGaranti = m.FK_tbl_AmAmvalCartDaraei
-LEFT JOIN dbo.tbl_axCoding c ON c.Code_Hesabdari = g.FK_tbl_axCodingGrohDaraei
-LEFT JOIN dbo.tbl_axMarkaz2 m2 ON m2.Code_Markaz2 = m.CodeAssetMarkaz2
-LEFT JOIN dbo.tbl_axMarkaz3 m3 ON m3.Code_Markaz3 = m.CodeAssetMarkaz3
-GO
-
-IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
-GO
-CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
-AS
-SELECT * FROM dbo.v_tbl_AmAmvalMoveAssetList
-GO
