@@ -189,6 +189,28 @@ namespace Acc.Tests
             Assert.Equal(0, row.Ezafe);
         }
 
+        [Fact]
+        public void TheJournalListsTheVoucherPerAccountAtTheChosenLevel()
+        {
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            var head = Voucher("j26 journal", Row("27101", 640, 0), Row("27102", 60, 0), Row("27201", 0, 700));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().LoadHeader(head));
+            // As the journal form asks for it: this voucher's number at both ends, no reference-number
+            // bounds (the form's empty boxes), the general level, no merging.
+            var filter = new axReportFilterNew { ReportLevel = 0, NumberFilter1 = 0 };
+            filter.AzHeaderSanad.Num_Sanad = head.Num_Sanad;
+            filter.TaHeaderSanad.Num_Sanad = head.Num_Sanad;
+            filter.AzHeaderSanad.Num_Atf = int.MinValue;
+            filter.TaHeaderSanad.Num_Atf = int.MaxValue;
+            var set = new System.Data.DataSet();
+            Assert.Equal(BLL.OperationStatus.axDaftarRoznameComponentStatus.OperationSuccessful, new axDaftarRoznameComponent().LoadArticlesSanad(filter, set));
+            var rows = set.Tables["sp_tbl_axDaftarRozname"].Rows.Cast<System.Data.DataRow>().ToDictionary(r => (string)r["CodeKol"]);
+            Assert.Equal(new[] { "271", "272" }, rows.Keys.OrderBy(k => k));
+            Assert.Equal(700L, Convert.ToInt64(rows["271"]["MablagBedehkar"]));
+            Assert.Equal(700L, Convert.ToInt64(rows["272"]["MablagBestankar"]));
+            Assert.All(rows.Values, r => Assert.Equal("j26 journal", r["Sharh_Sanad"]));
+        }
+
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
