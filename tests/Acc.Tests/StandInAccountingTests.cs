@@ -211,6 +211,23 @@ namespace Acc.Tests
             Assert.All(rows.Values, r => Assert.Equal("j26 journal", r["Sharh_Sanad"]));
         }
 
+        [Fact]
+        public void RenumberingOrdersTheOpenVouchersByDate()
+        {
+            var late = Voucher("j26 renumber late", Row("2611", 10, 0), Row("2612", 0, 10));
+            var early = new axHeaderSanad { Date_Sanad = new DateTime(2026, 3, 22), Date_Sanadstr = "1405/01/02", Sharh_Sanad = "j26 renumber early", Mode_Sanad = 1,
+                ListArticle = new List<axArticleSanad> { Row("2611", 20, 0), Row("2612", 0, 20) } };
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(early));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().RefreshNumSanadNew(new axHeaderSanad()));
+            using (var db = Db())
+            {
+                var numbers = db.Query<int>("SELECT Num_Sanad FROM tbl_axHeaderSanad WHERE IsDeletedSanad = 0 AND IsGhateiSanad = 0 ORDER BY Date_Sanad, SN_tbl_axHeaderSanad").ToList();
+                Assert.Equal(Enumerable.Range(1, numbers.Count), numbers);
+                Assert.True(db.ExecuteScalar<int>("SELECT Num_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = early.ID })
+                    < db.ExecuteScalar<int>("SELECT Num_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = late.ID }));
+            }
+        }
+
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
