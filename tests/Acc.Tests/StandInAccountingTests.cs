@@ -143,7 +143,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void ACashReceiptWithAChequeIsSavedAndReopened()
+        public void ACashReceiptWithAChequeIsSavedReopenedAndDeleted()
         {
             var list = new axCashList { CashTashkis = 1, Date1 = new DateTime(2026, 4, 2), Date1str = "1405/01/13", Sharh = "j26 receipt", Mablag = 7000 };
             list.ListArticle = new List<axCashArticle>
@@ -161,6 +161,12 @@ namespace Acc.Tests
             Assert.Equal(1, back.CashTashkis);
             using (var db = Db())
                 Assert.Equal(new[] { "J26-1" }, db.Query<string>("SELECT NumChec FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND Mablag = 5000", new { id = list.ID }));
+
+            // Deleted from its list: the document stays, marked deleted.
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().DeleteCash(back));
+            var gone = new axCashList { ID = list.ID };
+            new axCashListComponent().CashListLoad(gone);
+            Assert.True(gone.IsDelete);
         }
 
         [Fact]
