@@ -26,14 +26,21 @@ namespace cynevo.Setup
         /// Rewrites the whole startup file from the current CTLDataBaseProperties values and
         /// returns false if any step throws.
         /// </summary>
+        /// <summary>
+        /// The file the setup writes: the startup path, or after LoadWithoutFileStartup (which empties
+        /// it, as the setup wizard's first step does) the default startup.xml the program starts from.
+        /// </summary>
+        private static string StartupFileToWrite =>
+            string.IsNullOrEmpty(ManageApp.StartupFilePath) ? "startup.xml" : ManageApp.StartupFilePath;
+
         public static bool InsertStartupXmlFile()
         {
             try
             {
                 // Resets the attributes to Archive first, which clears a read-only flag that would
                 // otherwise make the writer fail.
-                SetAtribFile(ManageApp.StartupFilePath);
-                var myWriter = new System.Xml.XmlTextWriter(ManageApp.StartupFilePath, System.Text.Encoding.Unicode);
+                SetAtribFile(StartupFileToWrite);
+                var myWriter = new System.Xml.XmlTextWriter(StartupFileToWrite, System.Text.Encoding.Unicode);
                 myWriter.Formatting = System.Xml.Formatting.Indented;
                 myWriter.WriteStartDocument();
                 myWriter.WriteComment("Please Don't Change This File And Close This File Without Save");
@@ -163,10 +170,10 @@ namespace cynevo.Setup
             try
             {
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(ManageApp.StartupFilePath);
+                xmlDoc.Load(StartupFileToWrite);
                 CTLDataBaseProperties.IsConnected = true;
                 xmlDoc.SelectSingleNode("/Apps/ACC/Conection").InnerText = true.ToString();
-                xmlDoc.Save(ManageApp.StartupFilePath);
+                xmlDoc.Save(StartupFileToWrite);
             }
             catch (Exception ex)
             {
