@@ -99,6 +99,36 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSetupsStartupFileStartsTheProgramUpToTheLicence()
+        {
+            string text = System.IO.File.ReadAllText(_fixture.StartupFile);
+            Assert.Contains("<NameCTL>" + StandInFixture.Ledger + "CTL<", text);
+            Assert.Contains("<Conection>True<", text);
+            // As Acc's start: the file, the connection, then the licence, which refuses without a key.
+            ManageApp.SetStartupFilePath(_fixture.StartupFile);
+            BLL.LIB.GeneralBLL.PrepareConfige();
+            Assert.True(CTLDataBaseProperties.IsConnected);
+            Assert.Equal(_fixture.Server, CTLDataBaseProperties.ServerName);
+            Assert.False(CynevoPulse.FetchListAll());
+        }
+
+        [Fact]
+        public void TheSetupWizardRefusesAnEmptyYear()
+        {
+            using (var frm = new SetupProgram.frmMainForm())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtNameServer")).Text = _fixture.Server;
+                ((Control)Field(frm, "txtNameDaftar")).Text = "EmptyYear";
+                ((Control)Field(frm, "txtNewYear")).Text = "";
+                List<string> messages = Answering(() => Click(frm, "btnNext_Click"));
+                Assert.Contains(messages, m => m.Contains("سال مالی به درستی وارد نشده است"));
+                Assert.True(frm.Visible);
+            }
+            Assert.DoesNotContain(axYearComponent.LoadYearsForSqlTools(), y => y.NameDataBase.StartsWith("EMPTYYEAR"));
+        }
+
+        [Fact]
         public void TheFirstLoginTakesTheAdministratorAndAsksForTheYear()
         {
             Main();

@@ -21,6 +21,8 @@ namespace Acc.Tests
         public const string Ledger = "TestAcc";
         public const int Year = 1405;
         public readonly string Server;
+        /// <summary>The startup file the ledger's setup wrote.</summary>
+        public string StartupFile => Path.Combine(_folder, "startup.xml");
         readonly string _folder;
         readonly Process _process;
 
@@ -92,6 +94,9 @@ namespace Acc.Tests
             BLL.LIB.GeneralBLL.PrepareConfige();
             cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(Server, Ledger + "CTL", Login,
                 cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(Password, "PASSWORD_KEY_PLACEHOLDER"), 0, "");
+            // After LoadWithoutFileStartup, which empties the path: the startup file goes to the
+            // fixture's folder rather than the one the program starts from.
+            ManageApp.SetStartupFilePath(Path.Combine(_folder, "startup.xml"));
             Assert.Equal(DialogResult.OK, Show(new GeneralFRM.Forms.frmInsertUpdateDataBase(Ledger + "CTL", version)));
             CTLDataBaseProperties.Lock = 32;
             cynevo.Setup.GeneralSetup.InsertStartupXmlFile();
