@@ -95,6 +95,16 @@ namespace BLL
             }
             return result;
         }
+        /// <summary>
+        /// The restore by query, as CreateBackupNew is the backup by query: the data layer's dialog
+        /// runs RESTORE DATABASE on the file.
+        /// </summary>
+        public axBackupComponentStatus RestoreBackupNew(System.Drawing.Font fnt, CL.axBackup axBak)
+        {
+            return new DALC.axBackupComponentDB().RestoreBackupNew(fnt, axBak) == DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful
+                ? axBackupComponentStatus.OperationSuccessful : axBackupComponentStatus.UnhandledError;
+        }
+
         public axBackupComponentStatus RestoreBackup(CL.axBackup axBak)
         {
             axBackupComponentStatus result = axBackupComponentStatus.OperationSuccessful;

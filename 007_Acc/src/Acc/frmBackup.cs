@@ -436,7 +436,11 @@ namespace Acc
             // If the file is missing, the method returns without restoring or showing any message.
             if(File.Exists(myBackup.MabdaFolderName + @"\" + myBackup.MabdaFileName) == true)
             {
-                myBLL.RestoreBackup(myBackup);
+                // The same setting as CreatBackup chooses the restore by query.
+                if (ManageCTL.Paths.GetBackupAndRestoreByQuery())
+                    myBLL.RestoreBackupNew(this.Font, myBackup);
+                else
+                    myBLL.RestoreBackup(myBackup);
             }
         }
 

@@ -1,18 +1,20 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using CL;
 using DALC.LIB;
+using cynevo.Setup.Utility;
 
 namespace DALC.FormDALC
 {
     /// <summary>
     /// The backup and restore dialog of axBackupComponentDB (CreateBackupNew, RestoreBackupNew):
     /// it names the database and the file the axBackup carries and, on the user's go-ahead, runs
-    /// the backup (over ReturnSqlConnection when one is handed over) or the restore through the
-    /// component's own CreateBackup / RestoreBackup. CompleteStage tells whether that finished.
+    /// the backup or the restore as a query, BACKUP / RESTORE DATABASE on the server's file (over
+    /// ReturnSqlConnection when one is handed over). CompleteStage tells whether that finished.
     /// </summary>
     public class frmBackupDataBase : Form
     {
@@ -57,12 +59,38 @@ namespace DALC.FormDALC
         private void btnOk_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            var component = new axBackupComponentDB();
-            GeneralDAL.OperationStatus st = _FormType == BackupDataBaseFormType.BackupDataBase
-                ? (ReturnSqlConnection == null ? component.CreateBackup(_axBackup) : component.CreateBackup(_axBackup, ReturnSqlConnection))
-                : component.RestoreBackup(_axBackup);
+            string database = string.IsNullOrEmpty(_axBackup.MabdaDataBaseName) ? GeneralDAL.Connection.Database : _axBackup.MabdaDataBaseName;
+            string folder = _axBackup.BackupSystem == 0 ? _axBackup.MabdaFolderName : _axBackup.MasirServerBackup;
+            string sql = _FormType == BackupDataBaseFormType.BackupDataBase
+                ? "BACKUP DATABASE @database TO DISK = @file WITH INIT"
+                : "RESTORE DATABASE @database FROM DISK = @file WITH REPLACE";
+            SqlConnection conn = ReturnSqlConnection ?? GeneralDAL.ConnectionToServerForCheck;
+            try
+            {
+                if (_FormType != BackupDataBaseFormType.BackupDataBase)
+                    SqlConnection.ClearAllPools();
+                if (conn.State != ConnectionState.Open)
+                    conn.Open();
+                using (SqlCommand cmd = new SqlCommand(sql, conn))
+                {
+                    cmd.CommandTimeout = 0;
+                    cmd.Parameters.AddWithValue("@database", database);
+                    cmd.Parameters.AddWithValue("@file", Path.Combine(folder ?? "", _axBackup.MabdaFileName ?? ""));
+                    cmd.ExecuteNonQuery();
+                }
+                CompleteStage = true;
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "frmBackupDataBase: " + sql);
+                CompleteStage = false;
+            }
+            finally
+            {
+                if (ReturnSqlConnection == null)
+                    conn.Dispose();
+            }
             Cursor = Cursors.Default;
-            CompleteStage = st == GeneralDAL.OperationStatus.OperationSuccessful;
             DialogResult = CompleteStage ? DialogResult.OK : DialogResult.Abort;
             Close();
         }
