@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Acc;
 using Acc.Cash;
 using Acc.User;
 using BLL;
@@ -214,6 +215,44 @@ namespace Acc.Tests
                 ((Control)Field(frm, "txtPasword")).Text = "x";
                 List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
                 Assert.Contains(messages, m => m.Contains("کد کاربر معتبر نیست"));
+            }
+        }
+
+        [Fact]
+        public void ABackupByQueryIsMadeAndRestored()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-backup-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            var okBackup = new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") };
+            try
+            {
+                using (var frm = new frmBackup { CurrentBackupMode = BackupMode.CreateBackup, CurrentBackupType = BackupType.BackupMasir })
+                {
+                    frm.Show();
+                    ((Control)Field(frm, "txtMasir")).Text = folder;
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
+                }
+                string file = System.IO.Directory.GetFiles(folder).Single();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("INSERT INTO tbl_axVahed (CodeVahed, NameVahed) VALUES (2590, N'after the backup')");
+                using (var frm = new frmBackup { CurrentBackupMode = BackupMode.RestoreBackup })
+                {
+                    frm.Show();
+                    ((Control)Field(frm, "txtMasir")).Text = folder;
+                    ((Control)Field(frm, "txtFileName")).Text = System.IO.Path.GetFileName(file);
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
+                }
+                AsAdministrator();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axVahed WHERE CodeVahed = 2590"));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+                // The restore's safety backup, in the program's folder.
+                foreach (string safety in System.IO.Directory.GetFiles(ManageCTL.Paths.GetApplicationMasir(), "BackupBeForeRestoreBackup-*"))
+                    System.IO.File.Delete(safety);
             }
         }
 
