@@ -118,14 +118,15 @@ namespace SqlTools
                 DataGridViewCell cell = GridDeleteDataBase.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 if (GridDeleteDataBase.Columns[e.ColumnIndex].Name == "clmnDeleteDataBase")
                 {
-                    DataRow tempRow = (DataRow)GridDeleteDataBase.Rows[e.RowIndex].Tag;
-                    String strDataBaseName = tempRow["database_name"].ToString();
-
                     Boolean i = Convert.ToBoolean(cell.Value);
                     // Checking a row asks again for that single database. Any answer but Yes sets
-                    // the cell back to false, so a row stays checked only after a Yes.
+                    // the cell back to false, so a row stays checked only after a Yes. The row's
+                    // Tag is read only then: Mono raises this event from Rows.Add, before
+                    // LoadAllDataBase sets the Tag.
                     if (i)
                     {
+                        DataRow tempRow = (DataRow)GridDeleteDataBase.Rows[e.RowIndex].Tag;
+                        String strDataBaseName = tempRow["database_name"].ToString();
                         if (MessageBox.Show(this, "آیا میخواهید دیتابیس " + strDataBaseName + "حذف شود", "اخطار", MessageBoxButtons.YesNo) != DialogResult.Yes)
                         {
                             // Setting the value raises this event again, but with false, so no
