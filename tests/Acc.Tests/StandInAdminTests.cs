@@ -256,6 +256,68 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void SqlToolsTestsTheConnectionAndDeletesADatabase()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("CREATE DATABASE J25_ToDelete");
+            using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+            {
+                tools.Show();
+                Click(tools, "btnTestConnection_Click");
+                Assert.Equal("Connection Successful....", ((Control)Field(tools, "txtMessageTest")).Text);
+                Click(tools, "tabPageRemoveDaftar_Enter");
+                var grid = (DataGridView)Field(tools, "GridDeleteDataBase");
+                Func<IEnumerable<string>> names = () => grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value));
+                Assert.Contains("J25_ToDelete", names());
+                // Ticking asks once for the database, the button once for all: both answered Yes.
+                Answering(() => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "J25_ToDelete").Cells["clmnDeleteDataBase"].Value = true);
+                Assert.Equal(2, Answering(() => Click(tools, "btnDeleteDataBase_Click")).Count + 1);
+                Assert.DoesNotContain("J25_ToDelete", names());
+                Assert.Contains(Year().NameDataBase, names());
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_ToDelete'"));
+        }
+
+        [Fact]
+        public void SqlToolsBacksUpTheListedDatabasesUnattended()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-sqltools-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string startup = System.IO.File.ReadAllText(_fixture.StartupFile);
+            try
+            {
+                // The backup tab's settings saved to the startup file: by query, to the folder, the year listed.
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    ((CheckBox)Field(tools, "ckBackupAndRestoreByQuery")).Checked = true;
+                    ((Control)Field(tools, "txtMasirBackupServer")).Text = folder;
+                    Click(tools, "tpgBackup_Enter");
+                    var grid = (DataGridView)Field(tools, "gridBackup");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == Year().NameDataBase).Cells[0].Value = true;
+                    Click(tools, "btnBackupSaveChange_Click");
+                }
+                Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(_fixture.StartupFile));
+                // As "SqlTools /Backup": the listed databases backed up, then the window closes itself.
+                Answering(() => new SqlTools.SqlTools { Args = new[] { "/Backup" } }.ShowDialog(),
+                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                string file = System.IO.Directory.GetFiles(folder).Single();
+                Assert.StartsWith("axBackup_-_" + Year().NameDataBase, System.IO.Path.GetFileName(file));
+                Assert.StartsWith("-- SQL Server stand-in backup", System.IO.File.ReadAllText(file));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(_fixture.StartupFile, startup, System.Text.Encoding.Unicode);
+                CTLDataBaseProperties.ListDataBaseForBackup.Clear();
+                BLL.LIB.GeneralBLL.PrepareConfige();
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
         static IEnumerable<TreeView> Trees(Control c)
         {
             foreach (Control x in c.Controls)
