@@ -26,13 +26,6 @@ namespace cynevo.Setup
         /// Rewrites the whole startup file from the current CTLDataBaseProperties values and
         /// returns false if any step throws.
         /// </summary>
-        /// <summary>
-        /// The file the setup writes: the startup path, or after LoadWithoutFileStartup (which empties
-        /// it, as the setup wizard's first step does) the default startup.xml the program starts from.
-        /// </summary>
-        private static string StartupFileToWrite =>
-            string.IsNullOrEmpty(ManageApp.StartupFilePath) ? "startup.xml" : ManageApp.StartupFilePath;
-
         public static bool InsertStartupXmlFile()
         {
             try
@@ -159,6 +152,15 @@ namespace cynevo.Setup
             {
                 Logger.Log(Logger.LogLayer.PRL, ex, "private static void SetAtribFile(string p)");
             }
+        }
+
+        /// <summary>
+        /// The startup file to write: after LoadWithoutFileStartup (the setup wizard) no path is set,
+        /// and the settings go to the file the start reads by default.
+        /// </summary>
+        static string StartupFileToWrite
+        {
+            get { return ManageApp.StartupFilePath == "" ? "startup.xml" : ManageApp.StartupFilePath; }
         }
 
         /// <summary>

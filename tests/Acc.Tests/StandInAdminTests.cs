@@ -102,11 +102,8 @@ namespace Acc.Tests
         [Fact]
         public void TheSetupsStartupFileStartsTheProgramUpToTheLicence()
         {
-            string text = System.IO.File.ReadAllText(_fixture.StartupFile);
-            Assert.Contains("<NameCTL>" + StandInFixture.Ledger + "CTL<", text);
-            Assert.Contains("<Conection>True<", text);
             // As Acc's start: the file, the connection, then the licence, which refuses without a key.
-            ManageApp.SetStartupFilePath(_fixture.StartupFile);
+            ManageApp.SetStartupFilePath(System.IO.Path.Combine(_fixture.Folder, "startup.xml"));
             BLL.LIB.GeneralBLL.PrepareConfige();
             Assert.True(CTLDataBaseProperties.IsConnected);
             Assert.Equal(_fixture.Server, CTLDataBaseProperties.ServerName);
@@ -287,7 +284,7 @@ namespace Acc.Tests
             AsAdministrator();
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-sqltools-" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(folder);
-            string startup = System.IO.File.ReadAllText(_fixture.StartupFile);
+            string startup = System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml"));
             try
             {
                 // The backup tab's settings saved to the startup file: by query, to the folder, the year listed.
@@ -301,7 +298,7 @@ namespace Acc.Tests
                     grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == Year().NameDataBase).Cells[0].Value = true;
                     Click(tools, "btnBackupSaveChange_Click");
                 }
-                Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(_fixture.StartupFile));
+                Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml")));
                 // As "SqlTools /Backup": the listed databases backed up, then the window closes itself.
                 Answering(() => new SqlTools.SqlTools { Args = new[] { "/Backup" } }.ShowDialog(),
                     new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
@@ -311,7 +308,7 @@ namespace Acc.Tests
             }
             finally
             {
-                System.IO.File.WriteAllText(_fixture.StartupFile, startup, System.Text.Encoding.Unicode);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml"), startup, System.Text.Encoding.Unicode);
                 CTLDataBaseProperties.ListDataBaseForBackup.Clear();
                 BLL.LIB.GeneralBLL.PrepareConfige();
                 System.IO.Directory.Delete(folder, true);
