@@ -315,6 +315,77 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void CurrenciesAreSavedEditedDeletedAndPickedWithF12()
+        {
+            AsAdministrator();
+            using (var frm = new Acc.ControlForm.frmArz())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeArz");
+                var name = (Control)Field(frm, "txtNameArz");
+                var value = (Control)Field(frm, "txtArzesh");
+                Action<string, string, string> save = (c, n, v) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    value.Text = v;
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                };
+                save("2525", "دلار آزمون", "500000");
+                save("2526", "یورو آزمون", "600000");
+                save("2525", "دلار آمریکا آزمون", "510000");
+                code.Text = "2526";
+                Click(frm, "btnDelete_Click");
+                save("2527", "", "1");
+                Assert.Equal("اطلاعات وارده معتبر نیست !", ((ErrorProvider)Field(frm, "error")).GetError((Control)Field(frm, "btnOk")));
+                // F12's list: the codes of the table, the one picked handed back to the form.
+                code.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnShowList_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2525").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2525", listed);
+                Assert.DoesNotContain("2526", listed);
+                Assert.Equal("2525", code.Text);
+                Assert.Equal("دلار آمریکا آزمون", name.Text);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(510000L, conn.ExecuteScalar<long>("SELECT ArzeshArz FROM tbl_axArz WHERE CodeArz = 2525"));
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axArz WHERE CodeArz IN (2526, 2527)"));
+            }
+        }
+
+        [Fact]
+        public void TheCompanyTitlesAreSaved()
+        {
+            AsAdministrator();
+            string old = ManageApp.Titles.OnvanFirst;
+            try
+            {
+                var frm = new frmTopicProgram();
+                frm.Show();
+                ((Control)Field(frm, "txtOnvan1Co")).Text = "شرکت آزمون 25";
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                Assert.True(frm.IsDisposed);
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    Assert.Contains("شرکت آزمون 25", conn.ExecuteScalar<string>("SELECT TOP 1 SettingTitles FROM tbl_axSettingsTitles ORDER BY SN_tbl_axSettingsTitles DESC"));
+            }
+            finally
+            {
+                ManageApp.Titles.OnvanFirst = old;
+                BLL.Setting.SettingApplicationComponent.SaveSettingTitles();
+            }
+        }
+
         static IEnumerable<TreeView> Trees(Control c)
         {
             foreach (Control x in c.Controls)
