@@ -23,6 +23,20 @@ BEGIN
   END LOOP;
 END $$;
 
+-- A bit stored into another number column (or variable) is 1 or 0, as T-SQL converts it.
+DO $$
+DECLARE t text; f text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['bigint', 'smallint', 'numeric', 'double precision', 'real'] LOOP
+    IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'boolean'::regtype AND casttarget = t::regtype) THEN
+      f := 'bool_to_' || replace(t, ' ', '_');
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%I(boolean) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+                     f, t, 'SELECT CASE WHEN $1 THEN 1 ELSE 0 END::' || t);
+      EXECUTE format('CREATE CAST (boolean AS %s) WITH FUNCTION tsql.%I(boolean) AS ASSIGNMENT', t, f);
+    END IF;
+  END LOOP;
+END $$;
+
 CREATE OR REPLACE FUNCTION tsql.bool_int_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer = $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_ne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer <> $2';
 CREATE OR REPLACE FUNCTION tsql.bool_int_lt(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::integer < $2';
