@@ -76,7 +76,8 @@ namespace DALC
 
         /// <summary>
         /// Adds the account with its code, names and the checks that a voucher row of it needs
-        /// (centres, item, number, date, information, quantities); its new key is set on ID.
+        /// (centres, item, number, date, information, quantities), or updates them when the code is
+        /// in the chart already (the card saves both through here); its key is set on ID.
         /// </summary>
         public GeneralDAL.OperationStatus CodeHesabAdd(axCoding axcForAdd)
         {
@@ -84,10 +85,21 @@ namespace DALC
             {
                 using (SqlConnection conn = GeneralDAL.Connection)
                 {
+                    // The card's save: a code already in the chart is updated, a new one added.
                     SqlCommand cmd = new SqlCommand(
+                        " IF EXISTS (SELECT 1 FROM tbl_axCoding WHERE Code_Hesabdari = @Code_Hesabdari) " +
+                        " BEGIN " +
+                        " UPDATE tbl_axCoding SET NameCode_Fa = @NameCode_Fa, NameCode_EN = @NameCode_EN, Check_Markaz1 = @Check_Markaz1, Check_Markaz2 = @Check_Markaz2, Check_Markaz3 = @Check_Markaz3, " +
+                        " Check_Kala = @Check_Kala, Check_Shomare = @Check_Shomare, Check_Date = @Check_Date, Check_Information = @Check_Information, Check_Mahiat = @Check_Mahiat, " +
+                        " Check_NoeHesab = @Check_NoeHesab, Tedad1 = @Tedad1, Tedad2 = @Tedad2 WHERE Code_Hesabdari = @Code_Hesabdari; " +
+                        " SELECT MIN(SN_tbl_axCoding) FROM tbl_axCoding WHERE Code_Hesabdari = @Code_Hesabdari " +
+                        " END " +
+                        " ELSE " +
+                        " BEGIN " +
                         " INSERT INTO tbl_axCoding (Code_Hesabdari, NameCode_Fa, NameCode_EN, Check_Markaz1, Check_Markaz2, Check_Markaz3, Check_Kala, Check_Shomare, Check_Date, Check_Information, Check_Mahiat, Check_NoeHesab, Tedad1, Tedad2) " +
                         " VALUES (@Code_Hesabdari, @NameCode_Fa, @NameCode_EN, @Check_Markaz1, @Check_Markaz2, @Check_Markaz3, @Check_Kala, @Check_Shomare, @Check_Date, @Check_Information, @Check_Mahiat, @Check_NoeHesab, @Tedad1, @Tedad2); " +
-                        " SELECT CAST(SCOPE_IDENTITY() AS int) ", conn);
+                        " SELECT CAST(SCOPE_IDENTITY() AS int) " +
+                        " END ", conn);
                     cmd.Parameters.Add(axCoding.Parametrs.CodeHesab, SqlDbType.NVarChar, 200).Value = axcForAdd.CodeHesab;
                     cmd.Parameters.Add(axCoding.Parametrs.NameHesab_Fa, SqlDbType.NVarChar, 500).Value = axcForAdd.NameHesab_Fa ?? "";
                     cmd.Parameters.Add(axCoding.Parametrs.NameHesab_EN, SqlDbType.NVarChar, 500).Value = axcForAdd.NameHesab_En ?? "";

@@ -386,6 +386,41 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheChartOfAccountsTakesCodesByItsLevels()
+        {
+            AsAdministrator();
+            using (var frm = new axCoding_Form())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeHesab");
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameHesabNew");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                // The default coding 12234: a group of one digit, then two, two, three and four more.
+                Assert.DoesNotContain(save("8", "گروه آزمون 25"), m => m.Contains("معتبر"));
+                save("801", "کل آزمون 25");
+                save("80101", "معین آزمون 25");
+                save("80102", "معین دوم 25");
+                save("80102", "معین دوم ویرایش شده");
+                Assert.Contains(save("8011", "طول نادرست"), m => m.Contains("کد حساب معتبر نیست"));
+                Assert.Contains(save("50901", "بی سرفصل"), m => m.Contains("کد حساب سرفصل بالاتر ندارد"));
+                Assert.Contains(save("802", ""), m => m.Contains("اطلاعات وارده ناقص است"));
+                code.Text = "80101";
+                name.Text = "معین آزمون 25";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Hesabdari, NameCode_Fa FROM tbl_axCoding WHERE Code_Hesabdari LIKE '8%' OR Code_Hesabdari LIKE '5%' ORDER BY Code_Hesabdari").ToList();
+                Assert.Equal(new[] { ("8", "گروه آزمون 25"), ("801", "کل آزمون 25"), ("80102", "معین دوم ویرایش شده") }, rows);
+            }
+        }
+
         static IEnumerable<TreeView> Trees(Control c)
         {
             foreach (Control x in c.Controls)
