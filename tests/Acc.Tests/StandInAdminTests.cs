@@ -421,6 +421,22 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheUserLogListsTheLogins()
+        {
+            AsAdministrator();
+            KarbarClass user = CynevoPulse.User.GetUserAdmin();
+            ManageApp.SetUserOnApp(user);
+            using (var frm = new frmUserLogShowList())
+            {
+                frm.Show();
+                var grid = (DataGridView)Field(frm, "dgvList");
+                // The session's own row: its number, this computer's name.
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == ManageApp.UserLog.SN_tbl_axUserLog);
+                Assert.Equal(Environment.MachineName, Convert.ToString(row.Cells[2].Value));
+            }
+        }
+
         static IEnumerable<TreeView> Trees(Control c)
         {
             foreach (Control x in c.Controls)
