@@ -437,6 +437,36 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void CostCentresTakeCodesByTheirLevels()
+        {
+            AsAdministrator();
+            using (var frm = new frmaxMarakez(frmaxMarakez.MarkazType.Markaz1))
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeMarkaz");
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameMarkazNew");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                // The default coding 123: one digit, then two and three more.
+                Assert.DoesNotContain(save("7", "مرکز آزمون 25"), m => m.Contains("معتبر"));
+                save("701", "واحد آزمون 25");
+                save("701001", "بخش آزمون 25");
+                Assert.Contains(save("7011", "طول نادرست"), m => m.Contains("معتبر نیست"));
+                Assert.Contains(save("509001", "بی سرفصل"), m => m.Contains("سر فصل بالا تر ندارد"));
+                Assert.Contains(save("702", ""), m => m.Contains("نام مرکز وارد شده معتبر نیست"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Markaz1, NameMarkaz1_Fa FROM tbl_axMarkaz1 WHERE Code_Markaz1 LIKE '7%' OR Code_Markaz1 LIKE '5%' ORDER BY Code_Markaz1").ToList();
+                Assert.Equal(new[] { ("7", "مرکز آزمون 25"), ("701", "واحد آزمون 25"), ("701001", "بخش آزمون 25") }, rows);
+            }
+        }
+
         static IEnumerable<TreeView> Trees(Control c)
         {
             foreach (Control x in c.Controls)
