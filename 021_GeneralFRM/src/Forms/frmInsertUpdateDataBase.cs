@@ -98,11 +98,14 @@ namespace GeneralFRM.Forms
         /// This is the normal way out of the form. _ClosedForm is set on the UI thread just before
         /// Close so that FormClosing lets the close through.
         /// </summary>
-        void CloseThis()
+        void CloseThis(DialogResult result = DialogResult.Cancel)
         {
+            // The result is set on the UI thread before the close: set afterwards from the work
+            // thread, it raced the closing dialog, which could return Cancel after a success.
             this.Invoke(new MethodInvoker(() =>
             {
                 _ClosedForm = true;
+                DialogResult = result;
                 this.Close();
             }));
         }
@@ -241,8 +244,7 @@ namespace GeneralFRM.Forms
             {
                 if (FetchToCtlNewDataBase())
                 {
-                    CloseThis();
-                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    CloseThis(System.Windows.Forms.DialogResult.OK);
                 }
                 else
                 {
@@ -258,8 +260,7 @@ namespace GeneralFRM.Forms
         {
             if (CreateUpdateCTLDataBase())
             {
-                CloseThis();
-                DialogResult = System.Windows.Forms.DialogResult.OK;
+                CloseThis(System.Windows.Forms.DialogResult.OK);
             }
             else
             {
@@ -632,8 +633,7 @@ namespace GeneralFRM.Forms
             if((CurrentFormInsertUpdateDataBaseMode == FormInsertUpdateDataBaseMode.UpdateDataBySqlTools)&&
                     (ckDelete.Checked && ckInsert.Checked && ckUpdate.Checked && ckReplaceData.Checked))
             {
-                CloseThis();
-                DialogResult = System.Windows.Forms.DialogResult.OK;
+                CloseThis(System.Windows.Forms.DialogResult.OK);
             }
             else
             {
@@ -780,8 +780,7 @@ namespace GeneralFRM.Forms
             if ((CurrentFormInsertUpdateDataBaseMode == FormInsertUpdateDataBaseMode.UpdateCtlBySqlTools) &&
                 (ckDelete.Checked && ckInsert.Checked && ckUpdate.Checked))
             {
-                CloseThis();
-                DialogResult = System.Windows.Forms.DialogResult.OK;
+                CloseThis(System.Windows.Forms.DialogResult.OK);
             }
         }
         private bool InsertNewFieldsDATA(axDataBase axDt)

@@ -59,12 +59,14 @@ INSERT INTO tsql.spellings (lower, spelled) VALUES
     ('last_altered', 'LAST_ALTERED')
 ON CONFLICT DO NOTHING;
 
+-- The names come from pg_catalog in the "C" collation; the key is compared in the database's own, or the
+-- index on it goes unused and each look-up reads the whole table.
 CREATE OR REPLACE FUNCTION tsql.spelled(name text) RETURNS text LANGUAGE sql STABLE AS
-$$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = lower($1)), $1) $$;
+$$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = (lower($1) COLLATE "default")), $1) $$;
 
 -- A column's spelling in its table, else the column name's spelling anywhere.
 CREATE OR REPLACE FUNCTION tsql.spelled(tab text, col text) RETURNS text LANGUAGE sql STABLE AS
-$$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = lower($1) || '.' || lower($2)), tsql.spelled($2)) $$;
+$$ SELECT coalesce((SELECT s.spelled FROM tsql.spellings s WHERE s.lower = ((lower($1) || '.' || lower($2)) COLLATE "default")), tsql.spelled($2)) $$;
 
 -- The current database's row.
 CREATE OR REPLACE FUNCTION tsql.db_id(name text DEFAULT NULL) RETURNS integer LANGUAGE sql STABLE AS
