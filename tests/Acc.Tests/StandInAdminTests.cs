@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Acc;
 using Acc.Cash;
 using Acc.User;
 using BLL;
@@ -99,6 +100,33 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSetupsStartupFileStartsTheProgramUpToTheLicence()
+        {
+            // As Acc's start: the file, the connection, then the licence, which refuses without a key.
+            ManageApp.SetStartupFilePath(System.IO.Path.Combine(_fixture.Folder, "startup.xml"));
+            BLL.LIB.GeneralBLL.PrepareConfige();
+            Assert.True(CTLDataBaseProperties.IsConnected);
+            Assert.Equal(_fixture.Server, CTLDataBaseProperties.ServerName);
+            Assert.False(CynevoPulse.FetchListAll());
+        }
+
+        [Fact]
+        public void TheSetupWizardRefusesAnEmptyYear()
+        {
+            using (var frm = new SetupProgram.frmMainForm())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtNameServer")).Text = _fixture.Server;
+                ((Control)Field(frm, "txtNameDaftar")).Text = "EmptyYear";
+                ((Control)Field(frm, "txtNewYear")).Text = "";
+                List<string> messages = Answering(() => Click(frm, "btnNext_Click"));
+                Assert.Contains(messages, m => m.Contains("سال مالی به درستی وارد نشده است"));
+                Assert.True(frm.Visible);
+            }
+            Assert.DoesNotContain(axYearComponent.LoadYearsForSqlTools(), y => y.NameDataBase.StartsWith("EMPTYYEAR"));
+        }
+
+        [Fact]
         public void TheFirstLoginTakesTheAdministratorAndAsksForTheYear()
         {
             Main();
@@ -184,6 +212,228 @@ namespace Acc.Tests
                 ((Control)Field(frm, "txtPasword")).Text = "x";
                 List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
                 Assert.Contains(messages, m => m.Contains("کد کاربر معتبر نیست"));
+            }
+        }
+
+        [Fact]
+        public void ABackupByQueryIsMadeAndRestored()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-backup-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            var okBackup = new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") };
+            try
+            {
+                using (var frm = new frmBackup { CurrentBackupMode = BackupMode.CreateBackup, CurrentBackupType = BackupType.BackupMasir })
+                {
+                    frm.Show();
+                    ((Control)Field(frm, "txtMasir")).Text = folder;
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
+                }
+                string file = System.IO.Directory.GetFiles(folder).Single();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("INSERT INTO tbl_axVahed (CodeVahed, NameVahed) VALUES (2590, N'after the backup')");
+                using (var frm = new frmBackup { CurrentBackupMode = BackupMode.RestoreBackup })
+                {
+                    frm.Show();
+                    ((Control)Field(frm, "txtMasir")).Text = folder;
+                    ((Control)Field(frm, "txtFileName")).Text = System.IO.Path.GetFileName(file);
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
+                }
+                AsAdministrator();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axVahed WHERE CodeVahed = 2590"));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+                // The restore's safety backup, in the program's folder.
+                foreach (string safety in System.IO.Directory.GetFiles(ManageCTL.Paths.GetApplicationMasir(), "BackupBeForeRestoreBackup-*"))
+                    System.IO.File.Delete(safety);
+            }
+        }
+
+        [Fact]
+        public void SqlToolsTestsTheConnectionAndDeletesADatabase()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("CREATE DATABASE J25_ToDelete");
+            using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+            {
+                tools.Show();
+                Click(tools, "btnTestConnection_Click");
+                Assert.Equal("Connection Successful....", ((Control)Field(tools, "txtMessageTest")).Text);
+                Click(tools, "tabPageRemoveDaftar_Enter");
+                var grid = (DataGridView)Field(tools, "GridDeleteDataBase");
+                Func<IEnumerable<string>> names = () => grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value));
+                Assert.Contains("J25_ToDelete", names());
+                // Ticking asks once for the database, the button once for all: both answered Yes.
+                Answering(() => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "J25_ToDelete").Cells["clmnDeleteDataBase"].Value = true);
+                Assert.Equal(2, Answering(() => Click(tools, "btnDeleteDataBase_Click")).Count + 1);
+                Assert.DoesNotContain("J25_ToDelete", names());
+                Assert.Contains(Year().NameDataBase, names());
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_ToDelete'"));
+        }
+
+        [Fact]
+        public void SqlToolsBacksUpTheListedDatabasesUnattended()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-sqltools-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string startup = System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml"));
+            try
+            {
+                // The backup tab's settings saved to the startup file: by query, to the folder, the year listed.
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    ((CheckBox)Field(tools, "ckBackupAndRestoreByQuery")).Checked = true;
+                    ((Control)Field(tools, "txtMasirBackupServer")).Text = folder;
+                    Click(tools, "tpgBackup_Enter");
+                    var grid = (DataGridView)Field(tools, "gridBackup");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == Year().NameDataBase).Cells[0].Value = true;
+                    Click(tools, "btnBackupSaveChange_Click");
+                }
+                Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml")));
+                // As "SqlTools /Backup": the listed databases backed up, then the window closes itself.
+                Answering(() => new SqlTools.SqlTools { Args = new[] { "/Backup" } }.ShowDialog(),
+                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                string file = System.IO.Directory.GetFiles(folder).Single();
+                Assert.StartsWith("axBackup_-_" + Year().NameDataBase, System.IO.Path.GetFileName(file));
+                Assert.StartsWith("-- SQL Server stand-in backup", System.IO.File.ReadAllText(file));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml"), startup, System.Text.Encoding.Unicode);
+                CTLDataBaseProperties.ListDataBaseForBackup.Clear();
+                BLL.LIB.GeneralBLL.PrepareConfige();
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void CurrenciesAreSavedEditedDeletedAndPickedWithF12()
+        {
+            AsAdministrator();
+            using (var frm = new Acc.ControlForm.frmArz())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeArz");
+                var name = (Control)Field(frm, "txtNameArz");
+                var value = (Control)Field(frm, "txtArzesh");
+                Action<string, string, string> save = (c, n, v) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    value.Text = v;
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                };
+                save("2525", "دلار آزمون", "500000");
+                save("2526", "یورو آزمون", "600000");
+                save("2525", "دلار آمریکا آزمون", "510000");
+                code.Text = "2526";
+                Click(frm, "btnDelete_Click");
+                save("2527", "", "1");
+                Assert.Equal("اطلاعات وارده معتبر نیست !", ((ErrorProvider)Field(frm, "error")).GetError((Control)Field(frm, "btnOk")));
+                // F12's list: the codes of the table, the one picked handed back to the form.
+                code.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnShowList_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2525").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2525", listed);
+                Assert.DoesNotContain("2526", listed);
+                Assert.Equal("2525", code.Text);
+                Assert.Equal("دلار آمریکا آزمون", name.Text);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(510000L, conn.ExecuteScalar<long>("SELECT ArzeshArz FROM tbl_axArz WHERE CodeArz = 2525"));
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axArz WHERE CodeArz IN (2526, 2527)"));
+            }
+        }
+
+        [Fact]
+        public void TheCompanyTitlesAreSaved()
+        {
+            AsAdministrator();
+            string old = ManageApp.Titles.OnvanFirst;
+            try
+            {
+                var frm = new frmTopicProgram();
+                frm.Show();
+                ((Control)Field(frm, "txtOnvan1Co")).Text = "شرکت آزمون 25";
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                Assert.True(frm.IsDisposed);
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    Assert.Contains("شرکت آزمون 25", conn.ExecuteScalar<string>("SELECT TOP 1 SettingTitles FROM tbl_axSettingsTitles ORDER BY SN_tbl_axSettingsTitles DESC"));
+            }
+            finally
+            {
+                ManageApp.Titles.OnvanFirst = old;
+                BLL.Setting.SettingApplicationComponent.SaveSettingTitles();
+            }
+        }
+
+        [Fact]
+        public void TheChartOfAccountsTakesCodesByItsLevels()
+        {
+            AsAdministrator();
+            using (var frm = new axCoding_Form())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeHesab");
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameHesabNew");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                // The default coding 12234: a group of one digit, then two, two, three and four more.
+                Assert.DoesNotContain(save("8", "گروه آزمون 25"), m => m.Contains("معتبر"));
+                save("801", "کل آزمون 25");
+                save("80101", "معین آزمون 25");
+                save("80102", "معین دوم 25");
+                save("80102", "معین دوم ویرایش شده");
+                Assert.Contains(save("8011", "طول نادرست"), m => m.Contains("کد حساب معتبر نیست"));
+                Assert.Contains(save("50901", "بی سرفصل"), m => m.Contains("کد حساب سرفصل بالاتر ندارد"));
+                Assert.Contains(save("802", ""), m => m.Contains("اطلاعات وارده ناقص است"));
+                code.Text = "80101";
+                name.Text = "معین آزمون 25";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Hesabdari, NameCode_Fa FROM tbl_axCoding WHERE Code_Hesabdari LIKE '8%' OR Code_Hesabdari LIKE '5%' ORDER BY Code_Hesabdari").ToList();
+                Assert.Equal(new[] { ("8", "گروه آزمون 25"), ("801", "کل آزمون 25"), ("80102", "معین دوم ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void TheUserLogListsTheLogins()
+        {
+            AsAdministrator();
+            KarbarClass user = CynevoPulse.User.GetUserAdmin();
+            ManageApp.SetUserOnApp(user);
+            using (var frm = new frmUserLogShowList())
+            {
+                frm.Show();
+                var grid = (DataGridView)Field(frm, "dgvList");
+                // The session's own row: its number, this computer's name.
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == ManageApp.UserLog.SN_tbl_axUserLog);
+                Assert.Equal(Environment.MachineName, Convert.ToString(row.Cells[2].Value));
             }
         }
 
