@@ -145,9 +145,9 @@ namespace Acc.Tests
             Assert.Equal(before + 6, Stock("2702"));
         }
 
-        static axFaktorList SaveSalesInvoice(int typeCode)
+        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0)
         {
-            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode };
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
             var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
             head.Groh1.CodeGroh = "2701";
@@ -159,6 +159,7 @@ namespace Acc.Tests
             }
             head.JamAghlam = 7000;
             head.JamTedad1 = 3;
+            head.FK_tbl_frCashShiftWork = shift;
             Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
             Assert.NotEqual(0, head.ID);
             return head;
@@ -430,6 +431,36 @@ namespace Acc.Tests
             // The invoice form's price look-up for the customer's list.
             Assert.Equal(1700, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today));
             Assert.Equal(0, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today.AddDays(60)));
+        }
+
+        [Fact]
+        public void AShiftIsOpenedItsCashSalesListedAndItIsDeleted()
+        {
+            MakeBaseData();
+            // As frmCashShiftWorkInsertEdit: a new number, then the shift saved and read back by its code.
+            var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
+            var next = new CL.EntityClasses.KharidForush.frCashShiftWork();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.NewCode(next));
+            int code = next.CodeCashShiftWork + 1;
+            var shift = new CL.EntityClasses.KharidForush.frCashShiftWork
+            {
+                CodeCashShiftWork = code, NameCashShiftWork = "شیفت صبح", DateTimeStartShift = DateTime.Today.AddHours(8), DateTimeEndShift = DateTime.Today.AddHours(16), MablagMogodiCash = 50000,
+            };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
+            var again = new CL.EntityClasses.KharidForush.frCashShiftWork { CodeCashShiftWork = code };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Load(again));
+            Assert.Equal("شیفت صبح", again.NameCashShiftWork);
+            Assert.Equal(50000, again.MablagMogodiCash);
+
+            // A cash sale of the shift, as the daily cash sale form saves it, in the shift's closing report.
+            var sale = SaveSalesInvoice(2706, code);
+            var ds = new System.Data.DataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.LoadReportFaktor(ds, again));
+            Assert.Equal(new[] { sale.ID }, ds.Tables["Report_CashShiftWorkCloseFaktor"].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["SN_tbl_axFaktorHead"])).ToArray());
+
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Delete(again));
+            using (var conn = Db())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_frCashShiftWork WHERE CodeCashShiftWork = @code", new { code }));
         }
     }
 }
