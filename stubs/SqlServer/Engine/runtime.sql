@@ -127,20 +127,21 @@ CREATE OR REPLACE FUNCTION tsql.to_text(text) RETURNS text LANGUAGE sql IMMUTABL
 CREATE OR REPLACE FUNCTION tsql.to_text(boolean) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer::text';
 CREATE OR REPLACE FUNCTION tsql.to_text(anyelement) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::text';
 
+-- The integer types as T-SQL converts to them: fractions truncated toward zero, blank text 0.
 CREATE OR REPLACE FUNCTION tsql.to_int(numeric) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::integer';
 CREATE OR REPLACE FUNCTION tsql.to_int(double precision) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::integer';
-CREATE OR REPLACE FUNCTION tsql.to_int(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT btrim($1)::integer';
+CREATE OR REPLACE FUNCTION tsql.to_int(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN btrim($1) = '''' THEN 0 ELSE btrim($1)::integer END';
 CREATE OR REPLACE FUNCTION tsql.to_int(boolean) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
 CREATE OR REPLACE FUNCTION tsql.to_int(integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 CREATE OR REPLACE FUNCTION tsql.to_int(bigint) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
 CREATE OR REPLACE FUNCTION tsql.to_bigint(numeric) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::bigint';
 CREATE OR REPLACE FUNCTION tsql.to_bigint(double precision) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::bigint';
-CREATE OR REPLACE FUNCTION tsql.to_bigint(text) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT btrim($1)::bigint';
+CREATE OR REPLACE FUNCTION tsql.to_bigint(text) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN btrim($1) = '''' THEN 0 ELSE btrim($1)::bigint END';
 CREATE OR REPLACE FUNCTION tsql.to_bigint(boolean) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer::bigint';
 CREATE OR REPLACE FUNCTION tsql.to_bigint(bigint) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 CREATE OR REPLACE FUNCTION tsql.to_smallint(numeric) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::smallint';
 CREATE OR REPLACE FUNCTION tsql.to_smallint(double precision) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT trunc($1)::smallint';
-CREATE OR REPLACE FUNCTION tsql.to_smallint(text) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT btrim($1)::smallint';
+CREATE OR REPLACE FUNCTION tsql.to_smallint(text) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN btrim($1) = '''' THEN 0 ELSE btrim($1)::smallint END';
 CREATE OR REPLACE FUNCTION tsql.to_smallint(boolean) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer::smallint';
 CREATE OR REPLACE FUNCTION tsql.to_smallint(bigint) RETURNS smallint LANGUAGE sql IMMUTABLE AS 'SELECT $1::smallint';
 CREATE OR REPLACE FUNCTION tsql.to_bit(boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1';
