@@ -159,6 +159,7 @@ namespace Acc.Tests
             }
             head.JamAghlam = 7000;
             head.JamTedad1 = 3;
+            head.JamGhabelPardakht = 7000;
             head.FK_tbl_frCashShiftWork = shift;
             Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
             Assert.NotEqual(0, head.ID);
@@ -461,6 +462,21 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Delete(again));
             using (var conn = Db())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_frCashShiftWork WHERE CodeCashShiftWork = @code", new { code }));
+        }
+
+        [Fact]
+        public void TheQuarterlyFileTakesTheChosenSalesInvoices()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2707);
+            // frmKharidForushReportFasli's sales rows for the chosen invoice (the file itself is written through OLE DB, which Mono lacks).
+            var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
+            { Ids = new List<int> { sale.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
+            var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
+            var row = Assert.Single(rows);
+            Assert.Equal(7000, row.Price);
+            Assert.Equal("فروش کالا", row.KalaKhadamatName);
+            Assert.Equal(2, row.KalaType);
         }
     }
 }
