@@ -16654,6 +16654,8 @@ GO
 -- name, plate, group and depreciation data; the place codes (building, floor, room, person) stand as
 -- their own names, the cost centres' names come from tbl_axMarkaz2 and tbl_axMarkaz3. The list reads
 -- v_tbl_AmAmvalMoveAssetList of each year database, the print v_tbl_AmAmvalMoveAssetPrint.
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+GO
 IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetList
 GO
 CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetList
