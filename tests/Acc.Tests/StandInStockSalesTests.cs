@@ -478,5 +478,40 @@ namespace Acc.Tests
             Assert.Equal("فروش کالا", row.KalaKhadamatName);
             Assert.Equal(2, row.KalaType);
         }
+
+        [Fact]
+        public void AWarehouseDocumentGetsItsVoucher()
+        {
+            MakeBaseData();
+            // A receipt type that issues vouchers: goods debited to 2731, the supplier credited to 2732.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 273, NameType = "رسید خرید 273", SodorSanadAnbarType = true, CodeHesabBedehkar = "2731", CodeHesabBestankar = "2732",
+            }));
+            var receipt = NewDocument(1, 273, ("2701", 4, 1000), ("2702", 1, 500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // frmAnbarSodorSanad, one voucher per document.
+            new cynevo.renvivex.Anbar.AnbarSodorSanadGeneral().SodorSanadAnbarWithLoadData(new IvAnbarList { SN_tbl_IvAnbarList = receipt.SN_tbl_IvAnbarList });
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.NotEqual(0, voucher);
+                var lines = conn.Query<(string, long, long)>("SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher", new { voucher }).ToList();
+                Assert.Equal(4500, lines.Where(l => l.Item1 == "2731").Sum(l => l.Item2));
+                Assert.Equal(4500, lines.Where(l => l.Item1 == "2732").Sum(l => l.Item3));
+            }
+            // With the setting that guards posted documents, a document with a voucher cannot be deleted.
+            var before = ManageApp.System.ControlAsnadHesabForAsnadAnbar;
+            try
+            {
+                ManageApp.System.ControlAsnadHesabForAsnadAnbar = 1;
+                Assert.Contains("دارای سند حسابداری میباشد", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
+            }
+            finally
+            {
+                ManageApp.System.ControlAsnadHesabForAsnadAnbar = before;
+            }
+        }
     }
 }
