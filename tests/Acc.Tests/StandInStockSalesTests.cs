@@ -513,5 +513,28 @@ namespace Acc.Tests
                 ManageApp.System.ControlAsnadHesabForAsnadAnbar = before;
             }
         }
+
+        [Fact]
+        public void ATransferIssueMakesItsReceiptInTheOtherWarehouse()
+        {
+            MakeBaseData();
+            // An issue type whose counterpart is the receipt type 275 (a transfer), and warehouse 29 to receive.
+            var types = new IvAnbarTypeComponent();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 1, CodeAnbarType = 275, NameType = "رسید انتقالی 275" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 274, NameType = "انتقال 274", FK_tbl_IvAnbarTypeGabegaei = 275 }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 29, NameAnbar = "انبار 29" }));
+
+            var transfer = NewDocument(2, 274, ("2701", 2, 1000), ("2702", 1, 300));
+            transfer.FK_tbl_IvAnbarMoghabel = new IvAnbar { CodeAnbar = 29 };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(transfer, false));
+            Assert.NotEqual(0, transfer.FK_tbl_AnbarListMoghabel);
+            using (var conn = Db())
+            {
+                var head = conn.QuerySingle<(int, int, int)>("SELECT Tashkis, FK_tbl_IvAnbar, FK_tbl_IvAnbarType FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = transfer.FK_tbl_AnbarListMoghabel });
+                Assert.Equal((1, 29, 275), head);
+                Assert.Equal(new[] { ("2701", 2.0), ("2702", 1.0) },
+                    conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id ORDER BY Radif", new { id = transfer.FK_tbl_AnbarListMoghabel }).ToArray());
+            }
+        }
     }
 }
