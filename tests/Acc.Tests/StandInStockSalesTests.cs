@@ -536,5 +536,25 @@ namespace Acc.Tests
                     conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id ORDER BY Radif", new { id = transfer.FK_tbl_AnbarListMoghabel }).ToArray());
             }
         }
+
+        [Fact]
+        public void TheDriversFormSavesADriverAndAsksForItsCode()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditPeikIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2793");
+                name.Text = "راننده 2793";
+                Messages(() => Click(form, "btnOk_Click"));
+                // The drivers are the groups of level 4 (PeikIxledor.ReportTarafPeikCode).
+                using (var conn = Db())
+                    Assert.Equal("راننده 2793", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 4 AND Code_Groh = '2793'"));
+
+                Messages(() => code.Text = "");
+                name.Text = "بی کد";
+                Assert.Contains("کد راننده وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+        }
     }
 }
