@@ -556,5 +556,25 @@ namespace Acc.Tests
                 Assert.Contains("کد راننده وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
             }
         }
+
+        [Fact]
+        public void AReceiptKeepsItsSerialsAndExpiryDates()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 2, 300));
+            var line = receipt.ListAnbarArticle[0];
+            // As the serial and expiry dialogs of frmAnbarArticle hand them to the save.
+            line.SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-2702-A", Tedad1 = 1 }, new axSerialKala { SerialKala = "SR-2702-B", Tedad1 = 1 } };
+            line.DateExpireKalaList = new List<IvAnbarDateExpireKala> { new IvAnbarDateExpireKala { DateExpireKala = DateTime.Today.AddDays(100), Tedad1 = 2 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            using (var conn = Db())
+            {
+                int article = conn.ExecuteScalar<int>("SELECT SN_tbl_IvAnbarArticle FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.Equal(new[] { "SR-2702-A", "SR-2702-B" }, conn.Query<string>(
+                    "SELECT s.SerialKala FROM tbl_axLinkSerialKalaByAnbarArticle l JOIN tbl_axSerialKala s ON s.SN_tbl_axSerialKala = l.FK_tbl_axSerialKala WHERE l.FK_tbl_IvAnbarArticle = @article ORDER BY s.SerialKala",
+                    new { article }).ToArray());
+                Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
+            }
+        }
     }
 }
