@@ -53,8 +53,23 @@ namespace GeneralFRM.AminControl
         [DefaultValue(-1)]
         public int SelectIndexDefaultSelect { get; set; } = -1;
 
+        private string _FileNameReport = "";
+
+        /// <summary>
+        /// The report forms set the pattern in their Load, after the box was created: the reports
+        /// are then listed when it is set.
+        /// </summary>
         [DefaultValue("")]
-        public string FileNameReport { get; set; } = "";
+        public string FileNameReport
+        {
+            get { return _FileNameReport; }
+            set
+            {
+                _FileNameReport = value ?? "";
+                if (Created && _FileNameReport != "" && !DesignMode)
+                    ListReports();
+            }
+        }
 
         [DefaultValue(false)]
         public bool CheckFreeShowListByEnterKey { get; set; } = false;
@@ -186,6 +201,14 @@ namespace GeneralFRM.AminControl
             if (!string.IsNullOrEmpty(FileNameReport) && !DesignMode)
                 LoadReportItems();
             ShowItemCaptions();
+            if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
+                SelectedIndex = SelectIndexDefaultSelect;
+            LoadSelectedItemComboBox();
+        }
+
+        private void ListReports()
+        {
+            LoadReportItems();
             if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
                 SelectedIndex = SelectIndexDefaultSelect;
             LoadSelectedItemComboBox();
