@@ -17,10 +17,19 @@ namespace Acc.Tests
     {
         readonly StandInFixture _fixture;
         readonly string _dataBase;
+        static CL.Security.KarbarClass _loggedIn;
 
         public StandInPayrollTests(StandInFixture fixture)
         {
             _fixture = fixture;
+            // As the start does after the licence: the main window, the login (a ledger without an
+            // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.
+            MainMenu();
+            if (_loggedIn == null)
+            {
+                _loggedIn = cynevo.pulse.CynevoPulse.User.GetUserAdmin();
+                cynevo.Setup.Entities.ManageApp.SetUserOnApp(_loggedIn);
+            }
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
@@ -43,6 +52,43 @@ namespace Acc.Tests
                     return (T)f.GetValue(target);
             }
             throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// The main window as the program's start builds it after the licence (Program.cs):
+        /// frmMainMenu made the current main form and shown; the year is the fixture's.
+        /// </summary>
+        static cynevo.renvivex.frmMainMenu MainMenu()
+        {
+            var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
+            if (main == null || main.IsDisposed)
+            {
+                main = new cynevo.renvivex.frmMainMenu();
+                cynevo.Setup.Entities.ManageObject.SetCurrentMainForm(main);
+                main.Show();
+                Application.DoEvents();
+            }
+            return main;
+        }
+
+        /// <summary>The form of a payroll menu entry, opened as its menu item opens it (frmMainMenu.OpenForm: an MDI child of the main window).</summary>
+        static T Open<T>(string text) where T : Form
+        {
+            var main = MainMenu();
+            foreach (var entry in (System.Collections.IEnumerable)typeof(cynevo.renvivex.frmMainMenu)
+                .GetField("formItems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main))
+            {
+                var type = entry.GetType();
+                var menu = (ToolStripMenuItem)type.GetField("Item2").GetValue(entry);
+                if ((string)type.GetField("Item3").GetValue(entry) != text || menu.OwnerItem?.Name != "mnuPay")
+                    continue;
+                var before = main.MdiChildren.ToList();
+                typeof(cynevo.renvivex.frmMainMenu).GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new[] { type.GetField("Item4").GetValue(entry) });
+                Application.DoEvents();
+                return (T)main.MdiChildren.Except(before).Single();
+            }
+            throw new ArgumentException("No payroll menu entry " + text);
         }
 
         static void Click(object form, string handler)
@@ -94,7 +140,7 @@ namespace Acc.Tests
         [Fact]
         public void InsuranceOfficesAreEnteredEditedAndDeleted()
         {
-            using (var form = new Acc.Pay.Paye.frmPayDafaterBime())
+            using (var form = Open<Acc.Pay.Paye.frmPayDafaterBime>("دفاتر بیمه"))
             {
                 var code = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtCodeDaftarBime");
                 var name = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtNameDaftarBime");
@@ -160,9 +206,9 @@ namespace Acc.Tests
         static void BaseData(int code)
         {
             foreach (var (form, codeBox, nameBox) in new (Form, string, string)[] {
-                (new Acc.Pay.Paye.frmPayZaraiebHogugi(), "txtCodeGharadadType", "txtNameGharadadType"),
-                (new Acc.Pay.Paye.frmPayDafaterBime(), "txtCodeDaftarBime", "txtNameDaftarBime"),
-                (new Acc.Pay.Paye.frmPayDafaterMaliat(), "txtCodeDaftarMaliat", "txtNameDaftarMaliat") })
+                (Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"), "txtCodeGharadadType", "txtNameGharadadType"),
+                (Open<Acc.Pay.Paye.frmPayDafaterBime>("دفاتر بیمه"), "txtCodeDaftarBime", "txtNameDaftarBime"),
+                (Open<Acc.Pay.Paye.frmPayDafaterMaliat>("حوزه های مالیاتی"), "txtCodeDaftarMaliat", "txtNameDaftarMaliat") })
                 using (form)
                 {
                     Month(form, "paySalMahActive1");
@@ -224,7 +270,7 @@ namespace Acc.Tests
         static void Personnel(int baseData, params (string, string)[] persons)
         {
             BaseData(baseData);
-            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
             {
                 Month(form, "paySalMahActive");
                 Filters(form);
@@ -236,7 +282,7 @@ namespace Acc.Tests
         /// <summary>Each person's decree (first row: the base salary) from Farvardin 1405, saved through the decree form.</summary>
         static void Decrees(params (string, long)[] decrees)
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 foreach (var (code, salary) in decrees)
@@ -253,7 +299,7 @@ namespace Acc.Tests
         /// <summary>Each person's days worked in Farvardin 1405, saved through the work time form.</summary>
         static void WorkTime(params (string, double)[] days)
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayKarkard>("کارکرد ماهیانه"))
             {
                 Month(form, "paySalMahActive1");
                 foreach (var (code, d) in days)
@@ -272,7 +318,7 @@ namespace Acc.Tests
         /// </summary>
         static string Calculate(string from, string to, string button = "btnOk_Click")
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayMohasebeHogug(Acc.Pay.Hogugi.PayMohasebeHogugFormType.MohasebeHogug))
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه حقوق"))
             {
                 var inform = Box<Label>(form, "lblInform");
                 var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
@@ -294,6 +340,44 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>
+        /// A report file of the pattern's name registered in the report list (tbl_ReportItem), as
+        /// the report folder's update (frmUpdateReportFromFrmFolder) registers the installed ones;
+        /// the Crystal stand-in reads no layout, so an empty file does.
+        /// </summary>
+        static void RegisterReport(string fileName, string name)
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-payroll-reports");
+            System.IO.Directory.CreateDirectory(folder);
+            string path = System.IO.Path.Combine(folder, fileName);
+            System.IO.File.WriteAllText(path, "");
+            var listed = new List<CL.EntityClasses.ReportItem>();
+            new BLL.ReportItemComponent().LoadReportItem(listed, fileName);
+            if (listed.Any(r => r.NameReport == name))
+                return;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                new BLL.ReportItemComponent().InsertReportItem(new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = name, ReportSubject = name }));
+        }
+
+        /// <summary>The report of that name picked in the form's report box (cmbFileName).</summary>
+        static void PickReport(Form form, string name)
+        {
+            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
+            box.SelectedItem = box.Items.Cast<CL.EntityClasses.ReportItem>().Single(r => r.NameReport == name);
+        }
+
+        /// <summary>The data a report window shown since <paramref name="before"/> was handed (the Crystal stand-in's export); the window closed.</summary>
+        static System.Data.DataSet ShownReport(List<Form> before)
+        {
+            var shown = Application.OpenForms.Cast<Form>().Where(f => f is Acc.ControlForm.frmReportShow).Except(before).Single();
+            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(shown, "crystalReportViewer1").ReportSource;
+            var data = new System.Data.DataSet();
+            using (var stream = document.ExportToStream(CrystalDecisions.Shared.ExportFormatType.CrystalReport))
+                data.ReadXml(stream, System.Data.XmlReadMode.ReadSchema);
+            shown.Close();
+            return data;
+        }
+
         // ------------------------------------------------------------------ contract types
 
         /// <summary>
@@ -303,7 +387,7 @@ namespace Acc.Tests
         [Fact]
         public void ContractTypeCoefficientsAreSavedAndReopened()
         {
-            using (var form = new Acc.Pay.Paye.frmPayZaraiebHogugi())
+            using (var form = Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 var code = Text(form, "txtCodeGharadadType");
@@ -338,7 +422,7 @@ namespace Acc.Tests
         public void PersonnelAreEnteredEditedAndDeleted()
         {
             BaseData(931);
-            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
             {
                 Month(form, "paySalMahActive");
                 Filters(form);
@@ -380,7 +464,7 @@ namespace Acc.Tests
         public void DecreesAreSavedReopenedAndDeleted()
         {
             Personnel(941, ("94101", "سارا"), ("94102", "حسن"));
-            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 var person = form.payPersonelHeader1.txtCodePersonel;
@@ -423,7 +507,7 @@ namespace Acc.Tests
         public void WorkTimeIsSavedReopenedAndDeleted()
         {
             Personnel(951, ("95101", "نادر"), ("95102", "لیلا"));
-            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayKarkard>("کارکرد ماهیانه"))
             {
                 Month(form, "paySalMahActive1");
                 var person = form.payPersonelHeader1.txtCodePersonel;
@@ -470,6 +554,47 @@ namespace Acc.Tests
             Assert.Equal("عملیات حذف محاسبه حقوق برای 2 نفر با موفقیت انجام شد", Calculate("96101", "96102", "btnDelete_Click"));
             using (var conn = Connection())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '961%'"));
+        }
+    
+        // ------------------------------------------------------------------ pay slips
+
+        /// <summary>
+        /// The pay slips report (فیش حقوقی) of the calculated month, opened from the main window's
+        /// menu: the slips of the chosen codes handed to the report window, with their figures (31
+        /// days of Farvardin pay 31/30 of the decree under the contract type's default rule); a
+        /// range with no slips ends in the form's no-data message.
+        /// </summary>
+        [Fact]
+        public void PaySlipsOfTheMonthAreReported()
+        {
+            Personnel(971, ("97101", "بهرام"), ("97102", "شیرین"));
+            Decrees(("97101", 60000000L), ("97102", 45000000L));
+            WorkTime(("97101", 31), ("97102", 20));
+            Calculate("97101", "97102");
+
+            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
+            {
+                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+                Func<string, string, List<string>> report = (from, to) => Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtTaDate").ReturnDateAsarStr = "1405/01";
+                    shart.txtAzCodePersonel.Text = from;
+                    shart.txtTaCodePersonel.Text = to;
+                    PickReport(form, "فیش حقوقی آزمون");
+                    Click(form, "btnOk_Click");
+                });
+                Assert.Empty(report("97101", "97102"));
+                var slips = Field<cynevo.DataSet.PayDataSet>(form, "_pyDt").tbl_pyFishHogug;
+                Assert.Equal(new[] { ("97101", 62000000L), ("97102", 30000000L) },
+                    slips.Select(r => (r.Fish_FK_tbl_pyPersonel, r.Fish_MablagHokmHogugRadif1)).OrderBy(r => r.Item1).ToArray());
+                var handed = ShownReport(before).Tables["tbl_pyFishHogug"];
+                Assert.Equal(2, handed.Rows.Count);
+
+                Assert.Equal(new[] { cynevo.controls.cynevoControl.NoReportDataText }, report("97191", "97199"));
+            }
         }
     }
 }
