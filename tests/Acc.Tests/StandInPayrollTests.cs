@@ -17,7 +17,6 @@ namespace Acc.Tests
     {
         readonly StandInFixture _fixture;
         readonly string _dataBase;
-        static CL.Security.KarbarClass _loggedIn;
 
         public StandInPayrollTests(StandInFixture fixture)
         {
@@ -25,11 +24,7 @@ namespace Acc.Tests
             // As the start does after the licence: the main window, the login (a ledger without an
             // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.
             MainMenu();
-            if (_loggedIn == null)
-            {
-                _loggedIn = cynevo.pulse.CynevoPulse.User.GetUserAdmin();
-                cynevo.Setup.Entities.ManageApp.SetUserOnApp(_loggedIn);
-            }
+            cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
@@ -65,6 +60,9 @@ namespace Acc.Tests
             {
                 main = new cynevo.renvivex.frmMainMenu();
                 cynevo.Setup.Entities.ManageObject.SetCurrentMainForm(main);
+            }
+            if (!main.Visible)
+            {
                 main.Show();
                 Application.DoEvents();
             }
@@ -319,25 +317,32 @@ namespace Acc.Tests
         static string Calculate(string from, string to, string button = "btnOk_Click")
         {
             using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه حقوق"))
+                return RunMonth(form, from, to, button);
+        }
+
+        /// <summary>
+        /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
+        /// clicked; waits for the run's thread to write its closing line and returns it.
+        /// </summary>
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click")
+        {
+            var inform = Box<Label>(form, "lblInform");
+            var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+            Assert.Empty(Run(form, () =>
             {
-                var inform = Box<Label>(form, "lblInform");
-                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
-                Assert.Empty(Run(form, () =>
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                shart.txtAzCodePersonel.Text = from;
+                shart.txtTaCodePersonel.Text = to;
+                inform.Text = "";
+                Click(form, button);
+                var until = DateTime.Now.AddSeconds(60);
+                while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
                 {
-                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
-                    shart.txtAzCodePersonel.Text = from;
-                    shart.txtTaCodePersonel.Text = to;
-                    inform.Text = "";
-                    Click(form, button);
-                    var until = DateTime.Now.AddSeconds(60);
-                    while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(20);
-                    }
-                }, DialogResult.Yes));
-                return inform.Text;
-            }
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+            }, DialogResult.Yes));
+            return inform.Text;
         }
 
         /// <summary>
@@ -594,6 +599,30 @@ namespace Acc.Tests
                 Assert.Equal(2, handed.Rows.Count);
 
                 Assert.Equal(new[] { cynevo.controls.cynevoControl.NoReportDataText }, report("97191", "97199"));
+            }
+        }
+    
+        // ------------------------------------------------------------------ vouchers
+
+        /// <summary>
+        /// The accounting voucher of the month's salaries (صدور سند حسابداری حقوق): one voucher for
+        /// the chosen persons' slips, its debit lines the slips' amounts, each slip linked to it.
+        /// </summary>
+        [Fact]
+        public void TheMonthsSalaryVoucherIsIssuedFromTheSlips()
+        {
+            Personnel(981, ("98101", "کاوه"), ("98102", "مینا"));
+            Decrees(("98101", 30000000L), ("98102", 24000000L));
+            WorkTime(("98101", 30), ("98102", 30));
+            Calculate("98101", "98102");
+
+            using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور سند حسابداری حقوق"))
+                Assert.Equal("عملیات صدور سند حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "98101", "98102"));
+            using (var conn = Connection())
+            {
+                var headers = conn.Query<int>("SELECT DISTINCT l.FK_tbl_axHeaderSanad FROM tbl_axLinkFishHogugByHeaderSanad l JOIN tbl_pyFishHogug f ON f.SN_tbl_pyFishHogug = l.FK_tbl_pyFishHogug WHERE f.FK_tbl_pyPersonel LIKE '981%'").ToList();
+                Assert.Single(headers);
+                Assert.Equal(54000000L, conn.ExecuteScalar<long>("SELECT SUM(MabBedehkar_ArticleSanad) FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @h", new { h = headers[0] }));
             }
         }
     }
