@@ -250,7 +250,7 @@ namespace Acc.Tests
         }
 
         /// <summary>A person's fields on the personnel form, from Farvardin 1405, with the base data of the code.</summary>
-        static void EnterPersonnel(Form form, string code, string name, string family, int baseData)
+        static void EnterPersonnel(Form form, string code, string name, string family, int baseData, bool voucher = false)
         {
             Text(form, "txtCodePersonel").TextString = code;
             Text(form, "txtName").TextString = name;
@@ -262,10 +262,17 @@ namespace Acc.Tests
             Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd").Text = "1405/12/29";
             Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
             SelectFilters(form);
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsSodorSanad").Checked = voucher;
         }
 
         /// <summary>The base data of the code and the persons (code, name), saved through the forms.</summary>
         static void Personnel(int baseData, params (string, string)[] persons)
+        {
+            Personnel(baseData, false, persons);
+        }
+
+        /// <summary>The same, the persons marked for the salary voucher (صدور سند) or not.</summary>
+        static void Personnel(int baseData, bool voucher, params (string, string)[] persons)
         {
             BaseData(baseData);
             using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
@@ -273,7 +280,7 @@ namespace Acc.Tests
                 Month(form, "paySalMahActive");
                 Filters(form);
                 foreach (var (code, name) in persons)
-                    Assert.Empty(Run(form, () => { EnterPersonnel(form, code, name, "آزمون", baseData); Click(form, "btnOk_Click"); }));
+                    Assert.Empty(Run(form, () => { EnterPersonnel(form, code, name, "آزمون", baseData, voucher); Click(form, "btnOk_Click"); }));
             }
         }
 
@@ -606,18 +613,23 @@ namespace Acc.Tests
 
         /// <summary>
         /// The accounting voucher of the month's salaries (صدور سند حسابداری حقوق): one voucher for
-        /// the chosen persons' slips, its debit lines the slips' amounts, each slip linked to it.
+        /// the chosen persons' slips, its debit lines the slips' amounts, each slip linked to it; a
+        /// person not marked for the voucher gets none.
         /// </summary>
         [Fact]
         public void TheMonthsSalaryVoucherIsIssuedFromTheSlips()
         {
-            Personnel(981, ("98101", "کاوه"), ("98102", "مینا"));
-            Decrees(("98101", 30000000L), ("98102", 24000000L));
-            WorkTime(("98101", 30), ("98102", 30));
-            Calculate("98101", "98102");
+            Personnel(981, true, ("98101", "کاوه"), ("98102", "مینا"));
+            Personnel(981, false, ("98103", "آرش"));
+            Decrees(("98101", 30000000L), ("98102", 24000000L), ("98103", 10000000L));
+            WorkTime(("98101", 30), ("98102", 30), ("98103", 30));
+            Calculate("98101", "98103");
 
             using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور سند حسابداری حقوق"))
-                Assert.Equal("عملیات صدور سند حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "98101", "98102"));
+            {
+                Assert.Equal("عملیات صدور سند حقوق برای 0 نفر با موفقیت انجام شد", RunMonth(form, "98103", "98103"));
+                Assert.Equal("عملیات صدور سند حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "98101", "98103"));
+            }
             using (var conn = Connection())
             {
                 var headers = conn.Query<int>("SELECT DISTINCT l.FK_tbl_axHeaderSanad FROM tbl_axLinkFishHogugByHeaderSanad l JOIN tbl_pyFishHogug f ON f.SN_tbl_pyFishHogug = l.FK_tbl_pyFishHogug WHERE f.FK_tbl_pyPersonel LIKE '981%'").ToList();
