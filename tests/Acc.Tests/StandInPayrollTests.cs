@@ -637,5 +637,48 @@ namespace Acc.Tests
                 Assert.Equal(54000000L, conn.ExecuteScalar<long>("SELECT SUM(MabBedehkar_ArticleSanad) FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @h", new { h = headers[0] }));
             }
         }
+    
+        // ------------------------------------------------------------------ occasional benefits and deductions
+
+        /// <summary>
+        /// The month's occasional benefits (مزایای موردی) and deductions (کسور موردی): saved for two
+        /// persons, reopened, one deduction deleted, one refused for an unknown person; the month's
+        /// calculation carries what is left onto the slips.
+        /// </summary>
+        [Fact]
+        public void OccasionalBenefitsAndDeductionsReachTheSlips()
+        {
+            Personnel(991, ("99101", "یاسر"), ("99102", "رویا"));
+            Decrees(("99101", 30000000L), ("99102", 30000000L));
+            WorkTime(("99101", 30), ("99102", 30));
+            foreach (var (menu, box, amount) in new[] { ("مزایای موردی", "txtMablagTalmenexHogugRadif1", 5000000L), ("کسور موردی", "txtMablagKosorMahaneHogugRadif1", 2000000L) })
+            {
+                var form = Open<Form>(menu);
+                using (form)
+                {
+                    Month(form, "paySalMahActive1");
+                    var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                    var value = Text(form, box);
+                    foreach (var c in new[] { "99101", "99102" })
+                        Assert.Empty(Run(form, () => { person.TextString = c; value.SetTextLong(amount); Click(form, "btnOk_Click"); }));
+
+                    Run(form, () => { person.TextString = ""; person.TextString = "99101"; });
+                    Assert.Equal(amount, value.TextLong);
+
+                    Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                        Run(form, () => { person.TextString = "99199"; value.SetTextLong(amount); Click(form, "btnOk_Click"); }));
+                    if (menu == "کسور موردی")
+                    {
+                        Run(form, () => { person.TextString = "99102"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                        Assert.Equal(0L, value.TextLong);
+                    }
+                }
+            }
+
+            Calculate("99101", "99102");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("99101", 5000000L, 2000000L), ("99102", 5000000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagTalmenexHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '991%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
     }
 }
