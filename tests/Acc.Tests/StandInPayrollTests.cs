@@ -287,6 +287,12 @@ namespace Acc.Tests
         /// <summary>Each person's decree (first row: the base salary) from Farvardin 1405, saved through the decree form.</summary>
         static void Decrees(params (string, long)[] decrees)
         {
+            Decrees(false, decrees);
+        }
+
+        /// <summary>The same, the decrees under insurance (بیمه) or not.</summary>
+        static void Decrees(bool insured, params (string, long)[] decrees)
+        {
             using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
@@ -295,6 +301,7 @@ namespace Acc.Tests
                     {
                         form.payPersonelHeader1.txtCodePersonel.TextString = code;
                         Text(form, "txtMablagHokmHogugRadif1").SetTextLong(salary);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsBime").Checked = insured;
                         Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                         Click(form, "btnOk_Click");
                     }));
@@ -679,6 +686,53 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(new[] { ("99101", 5000000L, 2000000L), ("99102", 5000000L, 0L) }, conn.Query<(string, long, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagTalmenexHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '991%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ insurance
+
+        /// <summary>
+        /// The insurance coefficients (ضرایب بیمه) of a contract type: saved, reopened; an unknown
+        /// contract type refused with the form's message. The month's calculation then takes the
+        /// worker's, employer's and unemployment shares of the insurable decree row, for a decree
+        /// under insurance only.
+        /// </summary>
+        [Fact]
+        public void InsuranceSharesAreTakenFromTheContractTypesCoefficients()
+        {
+            Personnel(932, ("93201", "فرهاد"));
+            Personnel(932, ("93202", "نگار"));
+            using (var form = Open<Form>("ضرایب بیمه"))
+            {
+                Month(form, "paySalMahActive1");
+                var code = Text(form, "txtCodeGharadadType");
+                var kargar = Text(form, "txtZaribBimeSahmKargar");
+                var rows = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                Assert.Empty(Run(form, () =>
+                {
+                    code.TextString = "932";
+                    kargar.SetTextDouble(7);
+                    Text(form, "txtZaribBimeSahmKarfarma").SetTextDouble(20);
+                    Text(form, "txtZaribBimeSahmBikari").SetTextDouble(3);
+                    Text(form, "txtZaribBimeHadeaksarMashmolBime").SetTextLong(500000000);
+                    rows.cmbValue.SelectedIndex = 2;
+                    dateAsar.ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+                Run(form, () => { code.TextString = ""; code.TextString = "932"; });
+                Assert.Equal(7.0, kargar.TextDouble);
+                Assert.Equal(2, rows.cmbValue.SelectedIndex);
+
+                Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                    Run(form, () => { code.TextString = "939"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+            }
+            Decrees(true, ("93201", 40000000L));
+            Decrees(false, ("93202", 40000000L));
+            WorkTime(("93201", 30), ("93202", 30));
+            Calculate("93201", "93202");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("93201", 2800000L, 8000000L, 1200000L), ("93202", 0L, 0L, 0L) }, conn.Query<(string, long, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, BimeSahmeKargar, BimeSahmeKarfarma, BimeSahmeBikari FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '932%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
     }
 }
