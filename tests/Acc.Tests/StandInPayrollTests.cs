@@ -734,5 +734,58 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("93201", 2800000L, 8000000L, 1200000L), ("93202", 0L, 0L, 0L) }, conn.Query<(string, long, long, long)>(
                     "SELECT FK_tbl_pyPersonel, BimeSahmeKargar, BimeSahmeKarfarma, BimeSahmeBikari FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '932%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
+    
+        // ------------------------------------------------------------------ insurance disk
+
+        /// <summary>
+        /// The insurance disk (دیسکت بیمه, from the insurance list's disk button) lists the insurance
+        /// office's staff of the month with their slips' insurance figures, the lines its DBF files
+        /// are written from; an office with no staff that month ends in the form's message. (Writing
+        /// the files needs the maker's Iran System converter, cynevo.Bime.exe, which is not here.)
+        /// </summary>
+        [Fact]
+        public void TheInsuranceDiskListsTheOfficesMonth()
+        {
+            Personnel(934, ("93401", "سهراب"));
+            using (var form = Open<Form>("ضرایب بیمه"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "934";
+                    Text(form, "txtZaribBimeSahmKargar").SetTextDouble(7);
+                    Text(form, "txtZaribBimeHadeaksarMashmolBime").SetTextLong(500000000);
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            Decrees(true, ("93401", 50000000L));
+            WorkTime(("93401", 30));
+            Calculate("93401", "93401");
+
+            Func<int, Func<Form, List<string>>, List<string>> disk = (office, work) =>
+            {
+                var main = MainMenu();
+                using (var list = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بیمه"))
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(list, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    Box<Acc.Pay.Control.PayCodeListShart>(list, "payCodeListShartDaftarBime").txtAzCode.Text = office.ToString();
+                    var before = main.MdiChildren.ToList();
+                    Run(list, () => Click(list, "btnDisket_Click"));
+                    using (var diskForm = main.MdiChildren.Except(before).Single())
+                        return work(diskForm);
+                }
+            };
+            disk(934, diskForm =>
+            {
+                var rows = Field<List<CL.EntityClasses.Pay.pyDisketBime.PyDisketBime>>(diskForm, "rows");
+                Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L) },
+                    rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).ToArray());
+                Assert.Equal(1, Box<DataGridView>(diskForm, "GridList").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                return null;
+            });
+            Assert.Equal(new[] { "تعداد نفرات 0 نفر" }, disk(939, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
+        }
     }
 }
