@@ -693,14 +693,13 @@ namespace Acc.Tests
         /// <summary>
         /// The insurance coefficients (ضرایب بیمه) of a contract type: saved, reopened; an unknown
         /// contract type refused with the form's message. The month's calculation then takes the
-        /// worker's, employer's and unemployment shares of the insurable decree row, for a decree
-        /// under insurance only.
+        /// worker's, employer's and unemployment shares of the insurable decree row, up to the
+        /// insurable ceiling, for a decree under insurance only.
         /// </summary>
         [Fact]
         public void InsuranceSharesAreTakenFromTheContractTypesCoefficients()
         {
-            Personnel(932, ("93201", "فرهاد"));
-            Personnel(932, ("93202", "نگار"));
+            Personnel(932, ("93201", "فرهاد"), ("93202", "نگار"), ("93203", "بابک"));
             using (var form = Open<Form>("ضرایب بیمه"))
             {
                 Month(form, "paySalMahActive1");
@@ -726,12 +725,13 @@ namespace Acc.Tests
                 Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
                     Run(form, () => { code.TextString = "939"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
             }
-            Decrees(true, ("93201", 40000000L));
+            Decrees(true, ("93201", 40000000L), ("93203", 600000000L));
             Decrees(false, ("93202", 40000000L));
-            WorkTime(("93201", 30), ("93202", 30));
-            Calculate("93201", "93202");
+            WorkTime(("93201", 30), ("93202", 30), ("93203", 30));
+            Calculate("93201", "93203");
+            // 93203's decree is above the insurable ceiling: the shares are of the ceiling.
             using (var conn = Connection())
-                Assert.Equal(new[] { ("93201", 2800000L, 8000000L, 1200000L), ("93202", 0L, 0L, 0L) }, conn.Query<(string, long, long, long)>(
+                Assert.Equal(new[] { ("93201", 2800000L, 8000000L, 1200000L), ("93202", 0L, 0L, 0L), ("93203", 35000000L, 100000000L, 15000000L) }, conn.Query<(string, long, long, long)>(
                     "SELECT FK_tbl_pyPersonel, BimeSahmeKargar, BimeSahmeKarfarma, BimeSahmeBikari FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '932%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
     
