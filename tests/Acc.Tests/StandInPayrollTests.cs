@@ -98,9 +98,10 @@ namespace Acc.Tests
         /// Runs the action with the form shown, answering each message box it raises with the answer
         /// given (OK for a notice); returns the messages' texts in order.
         /// </summary>
-        static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK)
+        static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
             var messages = new List<string>();
+            var handled = new List<Form>();
             var textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             using (var timer = new Timer { Interval = 100 })
@@ -112,6 +113,13 @@ namespace Acc.Tests
                         {
                             messages.Add((string)textField.GetValue(open));
                             open.DialogResult = answer;
+                        }
+                        else if (dialog != null && open.Modal && open != form && !handled.Contains(open))
+                        {
+                            // A dialog the action opened, worked by the caller, then closed.
+                            handled.Add(open);
+                            dialog(open);
+                            open.Close();
                         }
                 };
                 if (!form.Visible)
@@ -786,6 +794,57 @@ namespace Acc.Tests
                 return null;
             });
             Assert.Equal(new[] { "تعداد نفرات 0 نفر" }, disk(939, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
+        }
+    
+        // ------------------------------------------------------------------ standing deductions
+
+        /// <summary>
+        /// Standing deductions 2 (کسور مداوم 2): each person's deduction opened through the form's new
+        /// deduction dialog (its monthly instalment), this month's amount saved for two persons,
+        /// reopened, one deleted (back to the instalment), one refused for an unknown person; the
+        /// month's calculation takes them onto the slips.
+        /// </summary>
+        [Fact]
+        public void StandingDeductionsOfTheMonthReachTheSlips()
+        {
+            Personnel(936, ("93601", "ژاله"), ("93602", "بیژن"));
+            Decrees(("93601", 20000000L), ("93602", 20000000L));
+            WorkTime(("93601", 30), ("93602", 30));
+            using (var form = Open<Form>("کسور مداوم 2"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var amount = Text(form, "txtMablagInMah1");
+                foreach (var c in new[] { "93601", "93602" })
+                {
+                    Assert.Empty(Run(form, () => { person.TextString = c; Click(form, "btnNewVam_Click"); }, DialogResult.OK, dialog => Assert.Empty(Run(dialog, () =>
+                    {
+                        Text(dialog, "txtNumDarkhast").SetTextInt(1);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbDarkhastType").cmbValue.SelectedIndex = 0;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbVamType").cmbValue.SelectedIndex = 0;
+                        Text(dialog, "txtMablagGest").SetTextLong(1000000);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(dialog, "txtDateStart").Text = "1405/01/01";
+                        Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(dialog, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                        Click(dialog, "btnOk_Click");
+                    }))));
+                    Assert.Equal(1000000L, Text(form, "txtMablagGestMahane1").TextLong);
+                    Assert.Empty(Run(form, () => { amount.SetTextLong(1500000); Click(form, "btnOk_Click"); }));
+                }
+
+                Run(form, () => { person.TextString = ""; person.TextString = "93601"; });
+                Assert.Equal(1500000L, amount.TextLong);
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                    Run(form, () => { person.TextString = "93699"; amount.SetTextLong(1500000); Click(form, "btnOk_Click"); }));
+
+                // Deleting the month's amount leaves the deduction at its monthly instalment.
+                Run(form, () => { person.TextString = "93602"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal(1000000L, amount.TextLong);
+            }
+            Calculate("93601", "93602");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("93601", 1500000L), ("93602", 1000000L) }, conn.Query<(string, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorModavem2HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '936%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
     }
 }
