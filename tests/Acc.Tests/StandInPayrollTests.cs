@@ -21,6 +21,10 @@ namespace Acc.Tests
         public StandInPayrollTests(StandInFixture fixture)
         {
             _fixture = fixture;
+            // As the start does after the licence: the main window, the login (a ledger without an
+            // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.
+            MainMenu();
+            cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
@@ -45,6 +49,46 @@ namespace Acc.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>
+        /// The main window as the program's start builds it after the licence (Program.cs):
+        /// frmMainMenu made the current main form and shown; the year is the fixture's.
+        /// </summary>
+        static cynevo.renvivex.frmMainMenu MainMenu()
+        {
+            var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
+            if (main == null || main.IsDisposed)
+            {
+                main = new cynevo.renvivex.frmMainMenu();
+                cynevo.Setup.Entities.ManageObject.SetCurrentMainForm(main);
+            }
+            if (!main.Visible)
+            {
+                main.Show();
+                Application.DoEvents();
+            }
+            return main;
+        }
+
+        /// <summary>The form of a payroll menu entry, opened as its menu item opens it (frmMainMenu.OpenForm: an MDI child of the main window).</summary>
+        static T Open<T>(string text) where T : Form
+        {
+            var main = MainMenu();
+            foreach (var entry in (System.Collections.IEnumerable)typeof(cynevo.renvivex.frmMainMenu)
+                .GetField("formItems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main))
+            {
+                var type = entry.GetType();
+                var menu = (ToolStripMenuItem)type.GetField("Item2").GetValue(entry);
+                if ((string)type.GetField("Item3").GetValue(entry) != text || menu.OwnerItem?.Name != "mnuPay")
+                    continue;
+                var before = main.MdiChildren.ToList();
+                typeof(cynevo.renvivex.frmMainMenu).GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new[] { type.GetField("Item4").GetValue(entry) });
+                Application.DoEvents();
+                return (T)main.MdiChildren.Except(before).Single();
+            }
+            throw new ArgumentException("No payroll menu entry " + text);
+        }
+
         static void Click(object form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
@@ -54,9 +98,10 @@ namespace Acc.Tests
         /// Runs the action with the form shown, answering each message box it raises with the answer
         /// given (OK for a notice); returns the messages' texts in order.
         /// </summary>
-        static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK)
+        static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
             var messages = new List<string>();
+            var handled = new List<Form>();
             var textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             using (var timer = new Timer { Interval = 100 })
@@ -68,6 +113,13 @@ namespace Acc.Tests
                         {
                             messages.Add((string)textField.GetValue(open));
                             open.DialogResult = answer;
+                        }
+                        else if (dialog != null && open.Modal && open != form && !handled.Contains(open))
+                        {
+                            // A dialog the action opened, worked by the caller, then closed.
+                            handled.Add(open);
+                            dialog(open);
+                            open.Close();
                         }
                 };
                 if (!form.Visible)
@@ -94,7 +146,7 @@ namespace Acc.Tests
         [Fact]
         public void InsuranceOfficesAreEnteredEditedAndDeleted()
         {
-            using (var form = new Acc.Pay.Paye.frmPayDafaterBime())
+            using (var form = Open<Acc.Pay.Paye.frmPayDafaterBime>("دفاتر بیمه"))
             {
                 var code = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtCodeDaftarBime");
                 var name = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtNameDaftarBime");
@@ -160,9 +212,9 @@ namespace Acc.Tests
         static void BaseData(int code)
         {
             foreach (var (form, codeBox, nameBox) in new (Form, string, string)[] {
-                (new Acc.Pay.Paye.frmPayZaraiebHogugi(), "txtCodeGharadadType", "txtNameGharadadType"),
-                (new Acc.Pay.Paye.frmPayDafaterBime(), "txtCodeDaftarBime", "txtNameDaftarBime"),
-                (new Acc.Pay.Paye.frmPayDafaterMaliat(), "txtCodeDaftarMaliat", "txtNameDaftarMaliat") })
+                (Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"), "txtCodeGharadadType", "txtNameGharadadType"),
+                (Open<Acc.Pay.Paye.frmPayDafaterBime>("دفاتر بیمه"), "txtCodeDaftarBime", "txtNameDaftarBime"),
+                (Open<Acc.Pay.Paye.frmPayDafaterMaliat>("حوزه های مالیاتی"), "txtCodeDaftarMaliat", "txtNameDaftarMaliat") })
                 using (form)
                 {
                     Month(form, "paySalMahActive1");
@@ -206,7 +258,7 @@ namespace Acc.Tests
         }
 
         /// <summary>A person's fields on the personnel form, from Farvardin 1405, with the base data of the code.</summary>
-        static void EnterPersonnel(Form form, string code, string name, string family, int baseData)
+        static void EnterPersonnel(Form form, string code, string name, string family, int baseData, bool voucher = false)
         {
             Text(form, "txtCodePersonel").TextString = code;
             Text(form, "txtName").TextString = name;
@@ -218,25 +270,38 @@ namespace Acc.Tests
             Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd").Text = "1405/12/29";
             Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
             SelectFilters(form);
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsSodorSanad").Checked = voucher;
         }
 
         /// <summary>The base data of the code and the persons (code, name), saved through the forms.</summary>
         static void Personnel(int baseData, params (string, string)[] persons)
         {
+            Personnel(baseData, false, persons);
+        }
+
+        /// <summary>The same, the persons marked for the salary voucher (صدور سند) or not.</summary>
+        static void Personnel(int baseData, bool voucher, params (string, string)[] persons)
+        {
             BaseData(baseData);
-            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
             {
                 Month(form, "paySalMahActive");
                 Filters(form);
                 foreach (var (code, name) in persons)
-                    Assert.Empty(Run(form, () => { EnterPersonnel(form, code, name, "آزمون", baseData); Click(form, "btnOk_Click"); }));
+                    Assert.Empty(Run(form, () => { EnterPersonnel(form, code, name, "آزمون", baseData, voucher); Click(form, "btnOk_Click"); }));
             }
         }
 
         /// <summary>Each person's decree (first row: the base salary) from Farvardin 1405, saved through the decree form.</summary>
         static void Decrees(params (string, long)[] decrees)
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            Decrees(false, decrees);
+        }
+
+        /// <summary>The same, the decrees under insurance (بیمه) or not.</summary>
+        static void Decrees(bool insured, params (string, long)[] decrees)
+        {
+            using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 foreach (var (code, salary) in decrees)
@@ -244,6 +309,7 @@ namespace Acc.Tests
                     {
                         form.payPersonelHeader1.txtCodePersonel.TextString = code;
                         Text(form, "txtMablagHokmHogugRadif1").SetTextLong(salary);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsBime").Checked = insured;
                         Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                         Click(form, "btnOk_Click");
                     }));
@@ -253,7 +319,7 @@ namespace Acc.Tests
         /// <summary>Each person's days worked in Farvardin 1405, saved through the work time form.</summary>
         static void WorkTime(params (string, double)[] days)
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayKarkard>("کارکرد ماهیانه"))
             {
                 Month(form, "paySalMahActive1");
                 foreach (var (code, d) in days)
@@ -272,26 +338,71 @@ namespace Acc.Tests
         /// </summary>
         static string Calculate(string from, string to, string button = "btnOk_Click")
         {
-            using (var form = new Acc.Pay.Hogugi.frmPayMohasebeHogug(Acc.Pay.Hogugi.PayMohasebeHogugFormType.MohasebeHogug))
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه حقوق"))
+                return RunMonth(form, from, to, button);
+        }
+
+        /// <summary>
+        /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
+        /// clicked; waits for the run's thread to write its closing line and returns it.
+        /// </summary>
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click")
+        {
+            var inform = Box<Label>(form, "lblInform");
+            var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+            Assert.Empty(Run(form, () =>
             {
-                var inform = Box<Label>(form, "lblInform");
-                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
-                Assert.Empty(Run(form, () =>
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                shart.txtAzCodePersonel.Text = from;
+                shart.txtTaCodePersonel.Text = to;
+                inform.Text = "";
+                Click(form, button);
+                var until = DateTime.Now.AddSeconds(60);
+                while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
                 {
-                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
-                    shart.txtAzCodePersonel.Text = from;
-                    shart.txtTaCodePersonel.Text = to;
-                    inform.Text = "";
-                    Click(form, button);
-                    var until = DateTime.Now.AddSeconds(60);
-                    while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(20);
-                    }
-                }, DialogResult.Yes));
-                return inform.Text;
-            }
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+            }, DialogResult.Yes));
+            return inform.Text;
+        }
+
+        /// <summary>
+        /// A report file of the pattern's name registered in the report list (tbl_ReportItem), as
+        /// the report folder's update (frmUpdateReportFromFrmFolder) registers the installed ones;
+        /// the Crystal stand-in reads no layout, so an empty file does.
+        /// </summary>
+        static void RegisterReport(string fileName, string name)
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-payroll-reports");
+            System.IO.Directory.CreateDirectory(folder);
+            string path = System.IO.Path.Combine(folder, fileName);
+            System.IO.File.WriteAllText(path, "");
+            var listed = new List<CL.EntityClasses.ReportItem>();
+            new BLL.ReportItemComponent().LoadReportItem(listed, fileName);
+            if (listed.Any(r => r.NameReport == name))
+                return;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                new BLL.ReportItemComponent().InsertReportItem(new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = name, ReportSubject = name }));
+        }
+
+        /// <summary>The report of that name picked in the form's report box (cmbFileName).</summary>
+        static void PickReport(Form form, string name)
+        {
+            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
+            box.SelectedItem = box.Items.Cast<CL.EntityClasses.ReportItem>().Single(r => r.NameReport == name);
+        }
+
+        /// <summary>The data a report window shown since <paramref name="before"/> was handed (the Crystal stand-in's export); the window closed.</summary>
+        static System.Data.DataSet ShownReport(List<Form> before)
+        {
+            var shown = Application.OpenForms.Cast<Form>().Where(f => f is Acc.ControlForm.frmReportShow).Except(before).Single();
+            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(shown, "crystalReportViewer1").ReportSource;
+            var data = new System.Data.DataSet();
+            using (var stream = document.ExportToStream(CrystalDecisions.Shared.ExportFormatType.CrystalReport))
+                data.ReadXml(stream, System.Data.XmlReadMode.ReadSchema);
+            shown.Close();
+            return data;
         }
 
         // ------------------------------------------------------------------ contract types
@@ -303,7 +414,7 @@ namespace Acc.Tests
         [Fact]
         public void ContractTypeCoefficientsAreSavedAndReopened()
         {
-            using (var form = new Acc.Pay.Paye.frmPayZaraiebHogugi())
+            using (var form = Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 var code = Text(form, "txtCodeGharadadType");
@@ -338,7 +449,7 @@ namespace Acc.Tests
         public void PersonnelAreEnteredEditedAndDeleted()
         {
             BaseData(931);
-            using (var form = new Acc.Pay.Personeli.frmPayPersonel())
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
             {
                 Month(form, "paySalMahActive");
                 Filters(form);
@@ -380,7 +491,7 @@ namespace Acc.Tests
         public void DecreesAreSavedReopenedAndDeleted()
         {
             Personnel(941, ("94101", "سارا"), ("94102", "حسن"));
-            using (var form = new Acc.Pay.Hogugi.frmPayHokm())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
                 var person = form.payPersonelHeader1.txtCodePersonel;
@@ -423,7 +534,7 @@ namespace Acc.Tests
         public void WorkTimeIsSavedReopenedAndDeleted()
         {
             Personnel(951, ("95101", "نادر"), ("95102", "لیلا"));
-            using (var form = new Acc.Pay.Hogugi.frmPayKarkard())
+            using (var form = Open<Acc.Pay.Hogugi.frmPayKarkard>("کارکرد ماهیانه"))
             {
                 Month(form, "paySalMahActive1");
                 var person = form.payPersonelHeader1.txtCodePersonel;
@@ -470,6 +581,270 @@ namespace Acc.Tests
             Assert.Equal("عملیات حذف محاسبه حقوق برای 2 نفر با موفقیت انجام شد", Calculate("96101", "96102", "btnDelete_Click"));
             using (var conn = Connection())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '961%'"));
+        }
+    
+        // ------------------------------------------------------------------ pay slips
+
+        /// <summary>
+        /// The pay slips report (فیش حقوقی) of the calculated month, opened from the main window's
+        /// menu: the slips of the chosen codes handed to the report window, with their figures (31
+        /// days of Farvardin pay 31/30 of the decree under the contract type's default rule); a
+        /// range with no slips ends in the form's no-data message.
+        /// </summary>
+        [Fact]
+        public void PaySlipsOfTheMonthAreReported()
+        {
+            Personnel(971, ("97101", "بهرام"), ("97102", "شیرین"));
+            Decrees(("97101", 60000000L), ("97102", 45000000L));
+            WorkTime(("97101", 31), ("97102", 20));
+            Calculate("97101", "97102");
+
+            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
+            {
+                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+                Func<string, string, List<string>> report = (from, to) => Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtTaDate").ReturnDateAsarStr = "1405/01";
+                    shart.txtAzCodePersonel.Text = from;
+                    shart.txtTaCodePersonel.Text = to;
+                    PickReport(form, "فیش حقوقی آزمون");
+                    Click(form, "btnOk_Click");
+                });
+                Assert.Empty(report("97101", "97102"));
+                var slips = Field<cynevo.DataSet.PayDataSet>(form, "_pyDt").tbl_pyFishHogug;
+                Assert.Equal(new[] { ("97101", 62000000L), ("97102", 30000000L) },
+                    slips.Select(r => (r.Fish_FK_tbl_pyPersonel, r.Fish_MablagHokmHogugRadif1)).OrderBy(r => r.Item1).ToArray());
+                var handed = ShownReport(before).Tables["tbl_pyFishHogug"];
+                Assert.Equal(2, handed.Rows.Count);
+
+                Assert.Equal(new[] { cynevo.controls.cynevoControl.NoReportDataText }, report("97191", "97199"));
+            }
+        }
+    
+        // ------------------------------------------------------------------ vouchers
+
+        /// <summary>
+        /// The accounting voucher of the month's salaries (صدور سند حسابداری حقوق): one voucher for
+        /// the chosen persons' slips, its debit lines the slips' amounts, each slip linked to it; a
+        /// person not marked for the voucher gets none.
+        /// </summary>
+        [Fact]
+        public void TheMonthsSalaryVoucherIsIssuedFromTheSlips()
+        {
+            Personnel(981, true, ("98101", "کاوه"), ("98102", "مینا"));
+            Personnel(981, false, ("98103", "آرش"));
+            Decrees(("98101", 30000000L), ("98102", 24000000L), ("98103", 10000000L));
+            WorkTime(("98101", 30), ("98102", 30), ("98103", 30));
+            Calculate("98101", "98103");
+
+            using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور سند حسابداری حقوق"))
+            {
+                Assert.Equal("عملیات صدور سند حقوق برای 0 نفر با موفقیت انجام شد", RunMonth(form, "98103", "98103"));
+                Assert.Equal("عملیات صدور سند حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "98101", "98103"));
+            }
+            using (var conn = Connection())
+            {
+                var headers = conn.Query<int>("SELECT DISTINCT l.FK_tbl_axHeaderSanad FROM tbl_axLinkFishHogugByHeaderSanad l JOIN tbl_pyFishHogug f ON f.SN_tbl_pyFishHogug = l.FK_tbl_pyFishHogug WHERE f.FK_tbl_pyPersonel LIKE '981%'").ToList();
+                Assert.Single(headers);
+                Assert.Equal(54000000L, conn.ExecuteScalar<long>("SELECT SUM(MabBedehkar_ArticleSanad) FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @h", new { h = headers[0] }));
+            }
+        }
+    
+        // ------------------------------------------------------------------ occasional benefits and deductions
+
+        /// <summary>
+        /// The month's occasional benefits (مزایای موردی) and deductions (کسور موردی): saved for two
+        /// persons, reopened, one deduction deleted, one refused for an unknown person; the month's
+        /// calculation carries what is left onto the slips.
+        /// </summary>
+        [Fact]
+        public void OccasionalBenefitsAndDeductionsReachTheSlips()
+        {
+            Personnel(991, ("99101", "یاسر"), ("99102", "رویا"));
+            Decrees(("99101", 30000000L), ("99102", 30000000L));
+            WorkTime(("99101", 30), ("99102", 30));
+            foreach (var (menu, box, amount) in new[] { ("مزایای موردی", "txtMablagTalmenexHogugRadif1", 5000000L), ("کسور موردی", "txtMablagKosorMahaneHogugRadif1", 2000000L) })
+            {
+                var form = Open<Form>(menu);
+                using (form)
+                {
+                    Month(form, "paySalMahActive1");
+                    var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                    var value = Text(form, box);
+                    foreach (var c in new[] { "99101", "99102" })
+                        Assert.Empty(Run(form, () => { person.TextString = c; value.SetTextLong(amount); Click(form, "btnOk_Click"); }));
+
+                    Run(form, () => { person.TextString = ""; person.TextString = "99101"; });
+                    Assert.Equal(amount, value.TextLong);
+
+                    Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                        Run(form, () => { person.TextString = "99199"; value.SetTextLong(amount); Click(form, "btnOk_Click"); }));
+                    if (menu == "کسور موردی")
+                    {
+                        Run(form, () => { person.TextString = "99102"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                        Assert.Equal(0L, value.TextLong);
+                    }
+                }
+            }
+
+            Calculate("99101", "99102");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("99101", 5000000L, 2000000L), ("99102", 5000000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagTalmenexHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '991%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ insurance
+
+        /// <summary>
+        /// The insurance coefficients (ضرایب بیمه) of a contract type: saved, reopened; an unknown
+        /// contract type refused with the form's message. The month's calculation then takes the
+        /// worker's, employer's and unemployment shares of the insurable decree row, up to the
+        /// insurable ceiling, for a decree under insurance only.
+        /// </summary>
+        [Fact]
+        public void InsuranceSharesAreTakenFromTheContractTypesCoefficients()
+        {
+            Personnel(932, ("93201", "فرهاد"), ("93202", "نگار"), ("93203", "بابک"));
+            using (var form = Open<Form>("ضرایب بیمه"))
+            {
+                Month(form, "paySalMahActive1");
+                var code = Text(form, "txtCodeGharadadType");
+                var kargar = Text(form, "txtZaribBimeSahmKargar");
+                var rows = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                Assert.Empty(Run(form, () =>
+                {
+                    code.TextString = "932";
+                    kargar.SetTextDouble(7);
+                    Text(form, "txtZaribBimeSahmKarfarma").SetTextDouble(20);
+                    Text(form, "txtZaribBimeSahmBikari").SetTextDouble(3);
+                    Text(form, "txtZaribBimeHadeaksarMashmolBime").SetTextLong(500000000);
+                    rows.cmbValue.SelectedIndex = 2;
+                    dateAsar.ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+                Run(form, () => { code.TextString = ""; code.TextString = "932"; });
+                Assert.Equal(7.0, kargar.TextDouble);
+                Assert.Equal(2, rows.cmbValue.SelectedIndex);
+
+                Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                    Run(form, () => { code.TextString = "939"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+            }
+            Decrees(true, ("93201", 40000000L), ("93203", 600000000L));
+            Decrees(false, ("93202", 40000000L));
+            WorkTime(("93201", 30), ("93202", 30), ("93203", 30));
+            Calculate("93201", "93203");
+            // 93203's decree is above the insurable ceiling: the shares are of the ceiling.
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("93201", 2800000L, 8000000L, 1200000L), ("93202", 0L, 0L, 0L), ("93203", 35000000L, 100000000L, 15000000L) }, conn.Query<(string, long, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, BimeSahmeKargar, BimeSahmeKarfarma, BimeSahmeBikari FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '932%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ insurance disk
+
+        /// <summary>
+        /// The insurance disk (دیسکت بیمه, from the insurance list's disk button) lists the insurance
+        /// office's staff of the month with their slips' insurance figures, the lines its DBF files
+        /// are written from; an office with no staff that month ends in the form's message. (Writing
+        /// the files needs the maker's Iran System converter, cynevo.Bime.exe, which is not here.)
+        /// </summary>
+        [Fact]
+        public void TheInsuranceDiskListsTheOfficesMonth()
+        {
+            Personnel(934, ("93401", "سهراب"));
+            using (var form = Open<Form>("ضرایب بیمه"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "934";
+                    Text(form, "txtZaribBimeSahmKargar").SetTextDouble(7);
+                    Text(form, "txtZaribBimeHadeaksarMashmolBime").SetTextLong(500000000);
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            Decrees(true, ("93401", 50000000L));
+            WorkTime(("93401", 30));
+            Calculate("93401", "93401");
+
+            Func<int, Func<Form, List<string>>, List<string>> disk = (office, work) =>
+            {
+                var main = MainMenu();
+                using (var list = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بیمه"))
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(list, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    Box<Acc.Pay.Control.PayCodeListShart>(list, "payCodeListShartDaftarBime").txtAzCode.Text = office.ToString();
+                    var before = main.MdiChildren.ToList();
+                    Run(list, () => Click(list, "btnDisket_Click"));
+                    using (var diskForm = main.MdiChildren.Except(before).Single())
+                        return work(diskForm);
+                }
+            };
+            disk(934, diskForm =>
+            {
+                var rows = Field<List<CL.EntityClasses.Pay.pyDisketBime.PyDisketBime>>(diskForm, "rows");
+                Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L) },
+                    rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).ToArray());
+                Assert.Equal(1, Box<DataGridView>(diskForm, "GridList").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                return null;
+            });
+            Assert.Equal(new[] { "تعداد نفرات 0 نفر" }, disk(939, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
+        }
+    
+        // ------------------------------------------------------------------ standing deductions
+
+        /// <summary>
+        /// Standing deductions 2 (کسور مداوم 2): each person's deduction opened through the form's new
+        /// deduction dialog (its monthly instalment), this month's amount saved for two persons,
+        /// reopened, one deleted (back to the instalment), one refused for an unknown person; the
+        /// month's calculation takes them onto the slips.
+        /// </summary>
+        [Fact]
+        public void StandingDeductionsOfTheMonthReachTheSlips()
+        {
+            Personnel(936, ("93601", "ژاله"), ("93602", "بیژن"));
+            Decrees(("93601", 20000000L), ("93602", 20000000L));
+            WorkTime(("93601", 30), ("93602", 30));
+            using (var form = Open<Form>("کسور مداوم 2"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var amount = Text(form, "txtMablagInMah1");
+                foreach (var c in new[] { "93601", "93602" })
+                {
+                    Assert.Empty(Run(form, () => { person.TextString = c; Click(form, "btnNewVam_Click"); }, DialogResult.OK, dialog => Assert.Empty(Run(dialog, () =>
+                    {
+                        Text(dialog, "txtNumDarkhast").SetTextInt(1);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbDarkhastType").cmbValue.SelectedIndex = 0;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbVamType").cmbValue.SelectedIndex = 0;
+                        Text(dialog, "txtMablagGest").SetTextLong(1000000);
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(dialog, "txtDateStart").Text = "1405/01/01";
+                        Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(dialog, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                        Click(dialog, "btnOk_Click");
+                    }))));
+                    Assert.Equal(1000000L, Text(form, "txtMablagGestMahane1").TextLong);
+                    Assert.Empty(Run(form, () => { amount.SetTextLong(1500000); Click(form, "btnOk_Click"); }));
+                }
+
+                Run(form, () => { person.TextString = ""; person.TextString = "93601"; });
+                Assert.Equal(1500000L, amount.TextLong);
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                    Run(form, () => { person.TextString = "93699"; amount.SetTextLong(1500000); Click(form, "btnOk_Click"); }));
+
+                // Deleting the month's amount leaves the deduction at its monthly instalment.
+                Run(form, () => { person.TextString = "93602"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal(1000000L, amount.TextLong);
+            }
+            Calculate("93601", "93602");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("93601", 1500000L), ("93602", 1000000L) }, conn.Query<(string, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorModavem2HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '936%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
     }
 }
