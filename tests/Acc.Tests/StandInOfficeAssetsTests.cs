@@ -62,6 +62,9 @@ namespace Acc.Tests
         static object Field(object o, string name) =>
             o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        static object Method(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
@@ -158,6 +161,42 @@ namespace Acc.Tests
             Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Decrease }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
             Assert.True(increases.Delete(id));
             Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
+        }
+
+        [Fact]
+        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        {
+            var card = Card(9106, "دستگاه", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            // The year's period, as the system settings give it (SettingBasicSystem.LoadData).
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            using (var form = new Acc.Amval.frmAmvalMohasebeEstehlak())
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/01/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/01/31";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9106";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9106";
+                // btnOk_Click's steps, the calculation run here rather than on a pool thread.
+                Assert.Empty(Answering(() =>
+                {
+                    if ((bool)Method(form, "CheacShart"))
+                    {
+                        Method(form, "FetchReportFilter", Field(form, "axFil"));
+                        Method(form, "StartMohasebeEstehlak");
+                    }
+                }));
+            }
+            using (var conn = Year())
+            {
+                var rows = conn.Query<(DateTime DateEstehlak, long MablagEstehlak)>("SELECT DateEstehlak, CAST(MablagEstehlak AS bigint) AS MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9106").ToList();
+                // Straight line over ten years from the in-service day: 3,650,000 spread over the days, one row a day.
+                Assert.Equal(31, rows.Count);
+                Assert.Equal(new DateTime(2026, 3, 21), rows.Min(r => r.DateEstehlak));
+                Assert.InRange(rows.Sum(r => r.MablagEstehlak), 30000, 32000);
+            }
         }
 
         // ---- hall
