@@ -15408,7 +15408,10 @@ CREATE PROCEDURE dbo.sp_tbl_warReciveServiceHeadSql
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT h.* FROM dbo.tbl_warReciveServiceHead h WHERE h.SN_tbl_warReciveServiceHead = @SN_tbl_warReciveServiceHead;
+    -- With the number of its voucher (warReciveServiceHeadComponentDB.ReciveHeadLoad reads Num_Sanad).
+    SELECT h.*, ISNULL(s.Num_Sanad, 0) AS Num_Sanad FROM dbo.tbl_warReciveServiceHead h
+    LEFT JOIN dbo.tbl_axHeaderSanad s ON s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad
+    WHERE h.SN_tbl_warReciveServiceHead = @SN_tbl_warReciveServiceHead;
 END
 GO
 
