@@ -199,6 +199,25 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheDepreciationReportListsTheCardsOfTheRange()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9108, "چاپگر", 800000)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9109, "اسکنر", 600000)));
+            var filter = new CL.EntityClasses.axReportFilterNew();
+            filter.AzAmvalCartDaraei.DateSanadDasti = new DateTime(2026, 3, 21);
+            filter.AzAmvalCartDaraei.DateSanadDastiStr = "1405/01/01";
+            filter.TaAmvalCartDaraei.DateSanadDasti = new DateTime(2027, 3, 20);
+            filter.TaAmvalCartDaraei.DateSanadDastiStr = "1405/12/29";
+            filter.AzAmvalCartDaraei.CodeCartGaranti = 9108;
+            filter.TaAmvalCartDaraei.CodeCartGaranti = 9109;
+            var data = new System.Data.DataSet();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalReportComponent().LoadReportAmvalEstehlakDaraei(data, filter));
+            var rows = data.Tables["ReportAmvalEstehlakDaraei"].Rows.Cast<System.Data.DataRow>().ToList();
+            Assert.Equal(new[] { 9108, 9109 }, rows.Select(r => Convert.ToInt32(r["CodeCartGaranti"])));
+            Assert.Equal("چاپگر", rows[0]["NameCartGaranti"]);
+        }
+
         // ---- hall
 
         [Fact]
@@ -254,6 +273,26 @@ namespace Acc.Tests
 
             Assert.True(new hlContractComponent().Delete(secondId).IsSuccess);
             Assert.DoesNotContain(new hlContractComponent().GetAll(), c => c.SN_tbl_hlContract == secondId);
+        }
+
+        [Fact]
+        public void ASecretariatAndItsIndicatorAreOfferedForANewLetter()
+        {
+            var secretariats = new OfficialSecretriatsComponent();
+            var secretariat = new OfficialSecretriats { NameSecretriats = "دبیرخانه ۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.New(secretariat));
+            Assert.True(secretariat.CodeSecretriats > 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.Insert(secretariat));
+            var indicators = new OfficialIndicatorsComponent();
+            var indicator = new OfficialIndicators { NameIndicators = "صادره ۹۱", FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats, FormatNumberLetter = "91/", StartNumberLetterFrom = 1 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.New(indicator));
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.Insert(indicator));
+            var offered = new List<OfficialIndicators>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.LoadForSelectToNewLetter(offered, new OfficialIndicators { FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats }));
+            Assert.Contains(offered, i => i.CodeIndicators == indicator.CodeIndicators && i.NameIndicators == "صادره ۹۱");
+            var loaded = new OfficialSecretriats { CodeSecretriats = secretariat.CodeSecretriats };
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.Load(loaded));
+            Assert.Equal("دبیرخانه ۹۱", loaded.NameSecretriats);
         }
 
         // ---- CRM
@@ -322,6 +361,23 @@ namespace Acc.Tests
             cards.LoadWarGaranty(list);
             Assert.DoesNotContain(list, c => c.SerilaKala == "SN9102");
             Assert.Contains(list, c => c.SerilaKala == "SN9101");
+        }
+
+        [Fact]
+        public void AServiceRequestIsSavedReopenedAndMarkedDeleted()
+        {
+            var head = new CL.EntityClasses.warReciveServiceHead { Num1 = 9101, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "دستگاه روشن نمی شود", SerialKala = "SN9107" };
+            head.FK_tbl_axFaktorType.CodeFaktorType = 9101;
+            Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            Assert.True(head.ID > 0);
+            var requests = new BLL.warReciveServiceHeadComponent();
+            var loaded = new CL.EntityClasses.warReciveServiceHead { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.warReciveServiceHeadComponentStatus.Passed, requests.ReciveHeadLoad(loaded));
+            Assert.Equal("دستگاه روشن نمی شود", loaded.Sharh1);
+            Assert.Equal(9101, loaded.Num1);
+            Assert.Equal(BLL.OperationStatus.warReciveServiceHeadComponentStatus.Passed, requests.DeleteWarHead(loaded));
+            using (var conn = Year())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsDelete FROM tbl_warReciveServiceHead WHERE SN_tbl_warReciveServiceHead = @id", new { id = head.ID }));
         }
 
         // ---- office letters
