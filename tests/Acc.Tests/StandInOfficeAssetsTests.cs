@@ -323,7 +323,7 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Insert(b));
             var list = new List<OfficialSMSTextPredefined>();
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 }));
-            Assert.Equal(new[] { "متن ۹۱", "متن ۹۲" }, list.Select(t => t.TextPredefined).OrderBy(t => t));
+            Assert.Equal(new[] { "متن ۹۱", "متن ۹۲" }, list.Select(t => t.TextPredefined).OrderBy(t => t, StringComparer.Ordinal));
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Delete(list.First(t => t.TextPredefined == "متن ۹۲")));
             list.Clear();
             texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 });
@@ -471,6 +471,24 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.CheckDublicationName(other));
             Assert.True(other.FK_tbl_OfficialPersonelCreator > 0);
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
+        }
+
+        [Fact]
+        public void AnSmsIsRecordedWithItsHashtagsAndReopened()
+        {
+            var sms = new OfficialSMSList { FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, DateSendSMS = DateTime.Now, DateSendSMSstr = "1405/09/24", MessageSMS = "پیامک ۹۱", TypeSMS = 1, CountArticle = 0 };
+            var smsList = new OfficialSMSListComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Insert(sms));
+            Assert.True(sms.SN_tbl_OfficialSMSList > 0);
+            var tags = new OfficialHashtagLinkComponent();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, tags.Insert(new List<OfficialHashtagLink> { new OfficialHashtagLink { ValueHashtag = "#پیگیری۹۱" }, new OfficialHashtagLink { ValueHashtag = "#فروش۹۱" } }, sms));
+            var loaded = new OfficialSMSList { SN_tbl_OfficialSMSList = sms.SN_tbl_OfficialSMSList };
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Load(loaded));
+            Assert.Equal("پیامک ۹۱", loaded.MessageSMS);
+            var loadedTags = new List<OfficialHashtagLink>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, tags.Load(loadedTags, loaded));
+            Assert.Equal(new[] { "#پیگیری۹۱", "#فروش۹۱" }.OrderBy(t => t, StringComparer.Ordinal), loadedTags.Select(t => t.ValueHashtag).OrderBy(t => t, StringComparer.Ordinal));
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Delete(loaded));
         }
     }
 }
