@@ -295,6 +295,35 @@ namespace Acc.Tests
             Assert.Equal("دبیرخانه ۹۱", loaded.NameSecretriats);
         }
 
+        [Fact]
+        public void AContractIsInvoicedOnceFromTheContractList()
+        {
+            new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9102, Name = "همایش", CeremonyType = 2 });
+            new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9102, Name = "ورودی ۹۲", Amount = 50000 });
+            new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9102, Name = "سالن ۹۲", Color = "Blue" });
+            var contract = Contract(new hlContractTypeComponent().GetByCode("9102").SN_tbl_hlContractType, new hlEntranceComponent().GetByCode(9102).SN_tbl_hlEntrance,
+                new hlSalonComponent().GetByCode(9102).SN_tbl_hlSalon, "فاکتوری", 10, 12);
+            contract.DateOfCeremony = new DateTime(2026, 7, 1);
+            contract.AmountOfEntrance = 50000;
+            contract.AmountOfServiceOverMenu = 20000;
+            Assert.True(new hlContractComponent().Save(contract).IsSuccess);
+            int id = new hlContractComponent().GetAll().Single(c => c.LastName == "فاکتوری").SN_tbl_hlContract;
+
+            using (var form = new cynevo.renvivex.Hall.frmListContract())
+            {
+                form.Show();
+                var grid = (DataGridView)Field(form, "dgv");
+                string column = ((DataGridViewColumn)Field(form, "clSN_tbl_hlContract")).Name;
+                DataGridViewRow Row() => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[column].Value) == id);
+                grid.CurrentCell = Row().Cells[column];
+                Assert.Equal(new[] { " آیا از صدور فاکتور ردیف انتخابی مطمئن هستید؟ ", " صدور فاکتور با موفقیت انجام شد " }, Answering(() => Click(form, "BtnExportInvoice_Click")));
+                Assert.True(new hlContractLinkFaktorHeadComponent().IsExportInvoice(id));
+                // A second time the list refuses: the contract has its invoice.
+                grid.CurrentCell = Row().Cells[column];
+                Assert.Equal(new[] { " آیا از صدور فاکتور ردیف انتخابی مطمئن هستید؟ ", " قرارداد مورد نظر صدور فاکتور شده است " }, Answering(() => Click(form, "BtnExportInvoice_Click")));
+            }
+        }
+
         // ---- CRM
 
         [Fact]
