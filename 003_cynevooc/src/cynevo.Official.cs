@@ -137,7 +137,7 @@ namespace cynevo.oc
             _IMAP.OnChangeState += new EmailClient_OnChangeState(ImapClient_OnChangeState);
             _IMAP.OnEndLoadEmail += new EmailClient_OnEndLoadEmail(ImapClient_OnEndLoadEmail);
 
-            _IMAP.Connect(_CurrentEmailAccount.IncomingMailServer, _CurrentEmailAccount.EmailAddress, EncryptDecrypt.DecryptString(_CurrentEmailAccount.Password, "DECRYPTION_KEY_PLACEHOLDER"), _CurrentEmailAccount.IncomingMailServerPort, _CurrentEmailAccount.IncomingMailServerEncryptedType == (int)EmailEncryptedType.SSL);
+            _IMAP.Connect(_CurrentEmailAccount.IncomingMailServer, _CurrentEmailAccount.EmailAddress, EncryptDecrypt.DecryptString(_CurrentEmailAccount.Password, "ENCRYPTION_KEY_PLACEHOLDER"), _CurrentEmailAccount.IncomingMailServerPort, _CurrentEmailAccount.IncomingMailServerEncryptedType == (int)EmailEncryptedType.SSL);
             _IMAP.SetCurrentFolder("INBOX");
 
             
@@ -191,7 +191,7 @@ namespace cynevo.oc
             POP3_Wrapper _POP3 = new POP3_Wrapper(); 
             _POP3.OnChangeState += new EmailClient_OnChangeState(ImapClient_OnChangeState);
             _POP3.OnEndLoadEmail += new EmailClient_OnEndLoadEmail(ImapClient_OnEndLoadEmail);
-            _POP3.Connect(_CurrentEmailAccount.IncomingMailServer, _CurrentEmailAccount.EmailAddress, EncryptDecrypt.DecryptString(_CurrentEmailAccount.Password, "DECRYPTION_KEY_PLACEHOLDER"), _CurrentEmailAccount.IncomingMailServerPort, _CurrentEmailAccount.IncomingMailServerEncryptedType == (int)EmailEncryptedType.SSL);
+            _POP3.Connect(_CurrentEmailAccount.IncomingMailServer, _CurrentEmailAccount.EmailAddress, EncryptDecrypt.DecryptString(_CurrentEmailAccount.Password, "ENCRYPTION_KEY_PLACEHOLDER"), _CurrentEmailAccount.IncomingMailServerPort, _CurrentEmailAccount.IncomingMailServerEncryptedType == (int)EmailEncryptedType.SSL);
             _POP3.SetCurrentFolder("INBOX");
             _POP3.LoadRecentMessages(_ListUids);
 
