@@ -239,7 +239,10 @@ namespace SqlServerStandIn.Engine
                 var pars = new List<string>();
                 foreach (var p in f.Parameters)
                 {
-                    string type = PgTypeOf(TypeOfReference(p.DataType, 1));
+                    // A string parameter is text: a call's nvarchar value then matches this function exactly, not
+                    // also the one that takes any values there (AnyArguments), which PostgreSQL finds ambiguous.
+                    var pt = TypeOfReference(p.DataType, 1);
+                    string type = IsText(pt) ? "text" : PgTypeOf(pt);
                     fs.Types[p.VariableName.Value] = type;
                     pars.Add(Quote(p.VariableName.Value) + " " + type + (p.Value != null ? " DEFAULT " + Expr(p.Value) : ""));
                 }
