@@ -5438,6 +5438,22 @@ CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadIns
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A voucher that exists already (the voucher form saves an edited voucher through this
+    -- procedure with its ID) is written over: its numbers stay unless new ones are given.
+    IF ISNULL(@SN_tbl_axHeaderSanad, 0) > 0 AND EXISTS (SELECT * FROM dbo.tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad)
+    BEGIN
+        UPDATE dbo.tbl_axHeaderSanad SET Date_Sanad = @Date_Sanad, Date_Sanadstr = @Date_Sanadstr, Mablag_Sanad = @Mablag_Sanad,
+            Mode_Sanad = @Mode_Sanad, Num_Atf = CASE WHEN ISNULL(@Num_Atf, 0) = 0 THEN Num_Atf ELSE @Num_Atf END,
+            Num_Peivast = CASE WHEN ISNULL(@Num_Peivast, 0) = 0 THEN Num_Peivast ELSE @Num_Peivast END,
+            Num_Sanad = CASE WHEN ISNULL(@Num_Sanad, 0) = 0 THEN Num_Sanad ELSE @Num_Sanad END,
+            Sharh_Sanad = @Sharh_Sanad, Tedad_ArticleSanad = @Tedad_ArticleSanad, Type_Sanad = @Type_Sanad,
+            IsDeletedSanad = ISNULL(@IsDeletedSanad, 0), SystemOwner = @SystemOwner, IsGhateiSanad = ISNULL(@IsGhateiSanad, 0)
+        WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+        IF @FK_tbl_axUserLog IS NOT NULL
+            INSERT INTO dbo.tbl_axUserLogSanadHeader (FK_tbl_axUserLog, FK_tbl_axHeaderSanad, AmaliatType)
+            VALUES (@FK_tbl_axUserLog, @SN_tbl_axHeaderSanad, 1);
+        RETURN;
+    END
     -- With automatic numbering (or no number given) the voucher takes the next number; a
     -- missing reference number takes the next one too. With Check_PeivastForNum3 the
     -- attachment number follows the voucher number when none is given.
@@ -9065,7 +9081,7 @@ CREATE TABLE dbo.tbl_frSefareshatArticle (
     SizeKala nvarchar(50) NULL,
     Mablag bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_Mablag DEFAULT (0),
     MablagBaghimande bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_MablagBaghimande DEFAULT (0),
-    DarsadAvarez float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarez DEFAULT (0),
+    DarsadAvarez bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarez DEFAULT (0),
     IsDelete bit NULL CONSTRAINT DF_tbl_frSefareshatArticle_IsDelete DEFAULT (0),
     BarCodeKala nvarchar(25) NULL,
     SerialKala nvarchar(50) NULL,
@@ -9089,7 +9105,7 @@ CREATE TABLE dbo.tbl_frSefareshatArticle (
     DarsadAvarezSodorFaktor bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarezSodorFaktor DEFAULT (0),
     DarsadAvarezclmn float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadAvarezclmn DEFAULT (0),
     DarsadTakhfifclmn float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfifclmn DEFAULT (0),
-    DarsadTakhfif float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif DEFAULT (0),
+    DarsadTakhfif bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif DEFAULT (0),
     DarsadTakhfif4 float NULL CONSTRAINT DF_tbl_frSefareshatArticle_DarsadTakhfif4 DEFAULT (0),
     MablagTakhfif4 bigint NULL CONSTRAINT DF_tbl_frSefareshatArticle_MablagTakhfif4 DEFAULT (0)
 )
@@ -9206,7 +9222,7 @@ CREATE TABLE dbo.tbl_frSefareshatList (
     ParametrsDateSefareshat5str nvarchar(10) NULL,
     IsPrintedSefaresh bit NULL CONSTRAINT DF_tbl_frSefareshatList_IsPrintedSefaresh DEFAULT (0),
     IsDeclined bit NULL CONSTRAINT DF_tbl_frSefareshatList_IsDeclined DEFAULT (0),
-    ParametrsSefaresh int NULL CONSTRAINT DF_tbl_frSefareshatList_ParametrsSefaresh DEFAULT (0)
+    ParametrsSefaresh nvarchar(max) NULL
 )
 GO
 
@@ -15991,6 +16007,38 @@ CREATE TABLE dbo.tbl_wrOrderWorkFlowPredicateLine (
 )
 GO
 
+-- ---------- Fixed assets: views ----------
+-- The asset moves with their card (FK_tbl_AmAmvalCartDaraei is the card's SN_tbl_AmAmvalCartGaranti,
+-- as frmAmvalAssetMoveArticle saves it) and the names of the places: building, floor and room are
+-- tbl_axGroh rows of types 6, 7 and 8, the person a cost centre 1, then cost centres 2 and 3
+-- (AmAmvalMoveAssetComponentDB.LoadList filters on the codes, the list and print read the names).
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetPrint', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+GO
+IF OBJECT_ID(N'dbo.v_tbl_AmAmvalMoveAssetList', N'V') IS NOT NULL DROP VIEW dbo.v_tbl_AmAmvalMoveAssetList
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetList
+AS
+SELECT m.SN_tbl_AmAmvalMoveAsset, m.FK_tbl_AmAmvalCartDaraei, m.Num1 AS Num1MoveAsset, m.Date1 AS Date1MoveAssetDate,
+    m.Date1Str AS Date1MoveAsset, m.NumDarkhast AS NumDarkhastMoveAsset, m.Sharh AS SharhMoveAsset, m.Tozihat AS TozihatMoveAsset,
+    m.CodeAssetBulding, m.CodeAssetFloor, m.CodeAssetRoom, m.CodeAssetPerson, m.CodeAssetMarkaz2, m.CodeAssetMarkaz3,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 6 AND g.Code_Groh = m.CodeAssetBulding), N'') AS NameBuldingMoveAsset,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 7 AND g.Code_Groh = m.CodeAssetFloor), N'') AS NameFloorMoveAsset,
+    ISNULL((SELECT TOP 1 g.NameGroh FROM dbo.tbl_axGroh g WHERE g.GrohType = 8 AND g.Code_Groh = m.CodeAssetRoom), N'') AS NameRoomMoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz1_Fa FROM dbo.tbl_axMarkaz1 k WHERE k.Code_Markaz1 = m.CodeAssetPerson), N'') AS NamePersonMoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz2_Fa FROM dbo.tbl_axMarkaz2 k WHERE k.Code_Markaz2 = m.CodeAssetMarkaz2), N'') AS NameMarkaz2MoveAsset,
+    ISNULL((SELECT TOP 1 k.NameMarkaz3_Fa FROM dbo.tbl_axMarkaz3 k WHERE k.Code_Markaz3 = m.CodeAssetMarkaz3), N'') AS NameMarkaz3MoveAsset,
+    c.CodeCartGaranti, c.NameCartGaranti AS NameDaraei, c.FK_tbl_axCodingGrohDaraei,
+    ISNULL((SELECT TOP 1 h.NameCode_Fa FROM dbo.tbl_axCoding h WHERE h.Code_Hesabdari = c.FK_tbl_axCodingGrohDaraei), N'') AS NameGoruhDaraei,
+    c.NumPelak, c.TypeMohasebe, c.NerkhMohasebe, c.DateBahreBardariStr AS DateBahreBardari, c.MahalEsteghrar,
+    c.SayerMoshakhasat1, c.SayerMoshakhasat2, c.SayerMoshakhasat3
+FROM dbo.tbl_AmAmvalMoveAsset m
+JOIN dbo.tbl_AmAmvalCartGaranti c ON c.SN_tbl_AmAmvalCartGaranti = m.FK_tbl_AmAmvalCartDaraei
+GO
+CREATE VIEW dbo.v_tbl_AmAmvalMoveAssetPrint
+AS
+SELECT * FROM dbo.v_tbl_AmAmvalMoveAssetList
+GO
+
 -- ---------- Fixed assets: functions and procedures ----------
 IF OBJECT_ID(N'dbo.AmvalReturnGimatTamamShodeDaraei', N'FN') IS NOT NULL DROP FUNCTION dbo.AmvalReturnGimatTamamShodeDaraei
 GO
@@ -16317,7 +16365,7 @@ BEGIN
         c.FK_tbl_axCodingGrohDaraei AS grohDaraei, c.NumPelak AS numPelak, ISNULL(lm.CodeAssetFloor, N'') AS Floor,
         ISNULL(lm.CodeAssetBulding, N'') AS Bulding, ISNULL(lm.CodeAssetRoom, N'') AS Room
     FROM dbo.tbl_AmAmvalCartGaranti c
-    LEFT JOIN lastMove lm ON lm.FK_tbl_AmAmvalCartDaraei = c.CodeCartGaranti AND lm.rn = 1
+    LEFT JOIN lastMove lm ON lm.FK_tbl_AmAmvalCartDaraei = c.SN_tbl_AmAmvalCartGaranti AND lm.rn = 1
     WHERE (@AzCodeDaraei <= 0 OR c.CodeCartGaranti >= @AzCodeDaraei)
       AND (@TaCodeDaraei <= 0 OR c.CodeCartGaranti <= @TaCodeDaraei)
       AND (@AmvalTypeMohasebe <= 0 OR c.TypeMohasebe = @AmvalTypeMohasebe)

@@ -1,0 +1,381 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL.Amval;
+using BLL.Hall;
+using BLL.Official;
+using CL.EntityClasses.Amval;
+using CL.EntityClasses.Hall.Visitors.Entities;
+using CL.EntityClasses.Official;
+using cynevo.Setup.Entities;
+using Dapper;
+using Xunit;
+using static BLL.LIB.GeneralBLL;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// Fixed assets, warranty, hall, office letters and CRM on the SQL Server stand-in, on the fixture's
+    /// ledger, logged in as the administrator with its year chosen (what the start does behind the licence).
+    /// Each test makes its own rows under codes of its own (91xx).
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInOfficeAssetsTests
+    {
+        readonly StandInFixture _fixture;
+
+        public StandInOfficeAssetsTests(StandInFixture fixture)
+        {
+            _fixture = fixture;
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single()));
+        }
+
+        static System.Data.SqlClient.SqlConnection Year() => DALC.LIB.GeneralDAL.ReturnConnection(ActiveDataBaseInformation.NameDataBase);
+
+        /// <summary>
+        /// Runs the action while every message box it raises is answered (Yes to a question), and
+        /// returns their texts.
+        /// </summary>
+        static List<string> Answering(Action action, DialogResult answer = DialogResult.Yes)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal)
+                    {
+                        var field = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(field != null ? (string)field.GetValue(open) : open.Text);
+                        open.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        static object Field(object o, string name) =>
+            o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static void Click(object form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        // ---- fixed assets
+
+        static AmAmvalCartDaraei Card(int code, string name, long price) => new AmAmvalCartDaraei
+        {
+            CodeCartGaranti = code, NameCartGaranti = name, NumPelak = "P" + code, TypeMohasebe = 0, NerkhMohasebe = 5,
+            DateBahreBardari = new DateTime(2026, 3, 21), DateBahreBardariStr = "1405/01/01", MablagKharid = price,
+            DateKharid = new DateTime(2026, 3, 21), DateKharidStr = "1405/01/01", MahalEsteghrar1 = "انبار",
+        };
+
+        [Fact]
+        public void AssetCardsAreSavedReopenedEditedListedAndDeleted()
+        {
+            var logic = new AmAmvalCartDaraeiComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.InsertCartGaranti(Card(9101, "میز", 1000000)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.InsertCartGaranti(Card(9102, "صندلی", 400000)));
+
+            var edited = Card(9102, "صندلی گردان", 450000);
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.InsertCartGaranti(edited));
+            var loaded = new AmAmvalCartDaraei { CodeCartGaranti = 9102 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.LoadAmvalCartGaranti(loaded));
+            Assert.Equal("صندلی گردان", loaded.NameCartGaranti);
+            Assert.Equal(450000, loaded.MablagKharid);
+            Assert.Equal("P9102", loaded.NumPelak);
+
+            var list = new List<AmAmvalCartDaraei>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.LoadAmvalCartGaranti(list, new CL.EntityClasses.axReportFilterNew()));
+            Assert.Contains(list, c => c.CodeCartGaranti == 9101 && c.NameCartGaranti == "میز");
+
+            Assert.Equal(ComponentStatus.OperationSuccessful, logic.DeleteAmvalCartGaranti(loaded));
+            using (var conn = Year())
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9102"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9101"));
+            }
+        }
+
+        [Fact]
+        public void AnAssetCardWithoutANameIsRefusedWithTheFormsMessage()
+        {
+            using (var form = new Acc.Amval.frmAmvalCartDaraei())
+            {
+                form.Show();
+                ((Control)Field(form, "txtCodeCartGaranti")).Text = "9103";
+                ((Control)Field(form, "txtNameCartGaranti")).Text = "";
+                var texts = Answering(() => Click(form, "btnOk_Click"));
+                Assert.Equal(new[] { "نام کارت  معتبر نیست" }, texts);
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9103"));
+        }
+
+        [Fact]
+        public void AnAssetMovedOnItsFormIsListedWithTheMove()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9104, "رایانه", 2000000)));
+            using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9104))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtSharh")).TextString = "به اتاق مدیر";
+                ((dynamic)Field(form, "txtNumDarkhast")).TextString = "D9104";
+                ((dynamic)Field(form, "txtDate")).ReturnDateStr = "1405/02/01";
+                Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+            }
+            var moves = AmAmvalMoveAssetComponent.LoadList(new AmAmvalMoveAssetFilter { CodeCartGaranti = 9104 });
+            var move = Assert.Single(moves, m => m.CodeCartGaranti == 9104);
+            Assert.Equal("به اتاق مدیر", move.SharhMoveAsset);
+            Assert.Equal("D9104", move.NumDarkhastMoveAsset);
+            Assert.True(AmAmvalMoveAssetComponent.Delete(move.SN_tbl_AmAmvalMoveAsset));
+            Assert.DoesNotContain(AmAmvalMoveAssetComponent.LoadList(new AmAmvalMoveAssetFilter { CodeCartGaranti = 9104 }), m => m.CodeCartGaranti == 9104);
+        }
+
+        [Fact]
+        public void AnIncreaseInValueIsSavedWithItsLinesListedAndDeleted()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9105, "خودرو", 9000000)));
+            var increases = new AssetIncreaseDecreaseComponent();
+            var increase = new AssetIncreaseDecrease { Date1 = new DateTime(2026, 4, 21), Date1Str = "1405/02/01", Description = "افزایش ۹۱۰۵", TashkisEnum = CL.General.AssetIncreaseDecreaseType.Increase };
+            increase.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 1, CodeDaraei = 9105, Mablag = 1500, LineDescription = "تعمیر اساسی" });
+            increase.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 2, CodeDaraei = 9105, Mablag = 2000 });
+            increase.SumMablag = 3500;
+            increase.CountArticle = 2;
+            // The insert counts the rows it wrote (the header and two lines) and keys the document.
+            Assert.Equal(3, increases.Insert(increase));
+            int id = increase.SN_tbl_AmAssetIncreaseDecrease;
+            Assert.True(id > 0);
+            var loaded = increases.load(id);
+            Assert.Equal("افزایش ۹۱۰۵", loaded.Description);
+            Assert.Equal(new long[] { 1500, 2000 }, increases.LoadLines(loaded).OrderBy(l => l.RowNumber).Select(l => l.Mablag));
+            var listed = increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase });
+            Assert.Contains(listed, l => l.SN_tbl_AmAssetIncreaseDecrease == id && l.CountArticle == 2);
+            Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Decrease }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
+            Assert.True(increases.Delete(id));
+            Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
+        }
+
+        // ---- hall
+
+        [Fact]
+        public void HallVisitorsAreSavedAndListed()
+        {
+            var visitors = new hlVisitorComponent();
+            Assert.True(visitors.Save(new hlVisitor { NameGroom = "داماد ۹۱", NameBride = "عروس ۹۱", CountOfGuest = 200, DateOfReserve = new DateTime(2026, 5, 1), DateOfReservestr = "1405/02/11", Number = "9101" }).IsSuccess);
+            Assert.True(visitors.Save(new hlVisitor { NameGroom = "داماد ۹۲", NameBride = "عروس ۹۲", CountOfGuest = 150, DateOfReserve = new DateTime(2026, 5, 2), DateOfReservestr = "1405/02/12", Number = "9102" }).IsSuccess);
+            var all = visitors.GetAll();
+            Assert.True(all.Count >= 2);
+        }
+
+        static CL.EntityClasses.Hall.Contracts.Entities.hlContract Contract(int type, int entrance, int salon, string last, double from, double to) =>
+            new CL.EntityClasses.Hall.Contracts.Entities.hlContract
+            {
+                FK_tbl_hlContractType = type, FK_tbl_hlEntrance = entrance, FK_tbl_hlMenu = 9101, FirstName = "علی", LastName = last,
+                CountOfGuest = 120, StartTimeOfCeremony = from, EndTimeOfCeremony = to, DateOfCeremony = new DateTime(2026, 6, 1),
+                DateOfCeremonystr = "1405/03/11", DatetimeOfContract = DateTime.Today, DatetimeOfContractstr = "1405/09/24", Amount = 5000000,
+                ContractSalons = { new CL.EntityClasses.Hall.Contracts.Entities.hlContractSalon { FK_tbl_hlSalon = salon } },
+            };
+
+        [Fact]
+        public void HallContractsAreSavedListedCheckedForOverlapAndDeleted()
+        {
+            Assert.True(new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9101, Name = "عروسی", CeremonyType = 1 }).IsSuccess);
+            Assert.True(new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9101, Name = "ورودی ۹۱", Amount = 100000 }).IsSuccess);
+            Assert.True(new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9101, Name = "سالن ۹۱", Color = "Red" }).IsSuccess);
+            int type = new hlContractTypeComponent().GetByCode("9101").SN_tbl_hlContractType;
+            int entrance = new hlEntranceComponent().GetByCode(9101).SN_tbl_hlEntrance;
+            int salon = new hlSalonComponent().GetByCode(9101).SN_tbl_hlSalon;
+            Assert.True(type > 0 && entrance > 0 && salon > 0, type + " " + entrance + " " + salon);
+
+            var contracts = new hlContractComponent();
+            var first = Contract(type, entrance, salon, "رضایی", 18, 20);
+            Assert.Equal(new string[0], contracts.Save(first).Messages);
+            var second = Contract(type, entrance, salon, "کریمی", 21, 23);
+            Assert.Equal(new string[0], new hlContractComponent().Save(second).Messages);
+
+            // The same salon on the same day at a time that touches the first one is refused.
+            var clash = new hlContractComponent().Save(Contract(type, entrance, salon, "احمدی", 19, 21));
+            Assert.Equal(new[] { " در این تاریخ و ساعت برای این سالن مراسم دیگری در نظر گرفته شده است " }, clash.Messages);
+            var unnamed = new hlContractComponent().Save(Contract(type, entrance, salon, "", 8, 9));
+            Assert.Equal(new[] { "لطفا نام یا نام خانوادگی را وارد کنید " }, unnamed.Messages);
+
+            // The save leaves the key unset on the contract: the list finds it.
+            var listed = new hlContractComponent().GetAll();
+            int firstId = listed.Single(c => c.LastName == "رضایی").SN_tbl_hlContract, secondId = listed.Single(c => c.LastName == "کریمی").SN_tbl_hlContract;
+            var shown = new hlContractComponent().GetByIdForShow(firstId);
+            Assert.Equal("رضایی", shown.LastName);
+            Assert.Contains(shown.Salons, s => s.SN_tbl_hlSalon == salon);
+            // Each contract takes the next number.
+            Assert.Equal(shown.Num1 + 1, listed.Single(c => c.SN_tbl_hlContract == secondId).Num1);
+
+            Assert.True(new hlContractComponent().Delete(secondId).IsSuccess);
+            Assert.DoesNotContain(new hlContractComponent().GetAll(), c => c.SN_tbl_hlContract == secondId);
+        }
+
+        // ---- CRM
+
+        [Fact]
+        public void NotesAreSavedListedAndDeleted()
+        {
+            var notes = new OfficialNotesComponent();
+            var note = new OfficialNotes { DateNotes = DateTime.Today, DateNotesStr = "1405/09/24", TypeCompaniesNotes = 1, CodeCompaniesNotes = "9101", NameCompaniesNotes = "شرکت ۹۱", CommentNotes = "یادداشت ۹۱", CommentNotesText = "یادداشت ۹۱", FK_tbl_OfficialCreatorNote = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, notes.Insert(note));
+            Assert.True(note.SN_tbl_OfficialNotes > 0);
+            var loaded = new OfficialNotes { SN_tbl_OfficialNotes = note.SN_tbl_OfficialNotes };
+            Assert.Equal(ComponentStatus.OperationSuccessful, notes.Load(loaded));
+            Assert.Equal("یادداشت ۹۱", loaded.CommentNotesText);
+            var list = new List<OfficialNotes>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, notes.Load(list, new OfficialNoteFilter { CodeCompany = "9101", TypeCompany = 1 }));
+            Assert.Contains(list, n => n.SN_tbl_OfficialNotes == note.SN_tbl_OfficialNotes);
+            Assert.Equal(ComponentStatus.OperationSuccessful, notes.Delete(loaded));
+        }
+
+        [Fact]
+        public void PredefinedSmsTextsAreSavedListedAndDeleted()
+        {
+            var texts = new OfficialSMSTextPredefinedComponent();
+            var a = new OfficialSMSTextPredefined { TextPredefined = "متن ۹۱", FormSenderSMS = 91 };
+            var b = new OfficialSMSTextPredefined { TextPredefined = "متن ۹۲", FormSenderSMS = 91 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, texts.Insert(a));
+            Assert.Equal(ComponentStatus.OperationSuccessful, texts.Insert(b));
+            var list = new List<OfficialSMSTextPredefined>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 }));
+            Assert.Equal(new[] { "متن ۹۱", "متن ۹۲" }, list.Select(t => t.TextPredefined).OrderBy(t => t));
+            Assert.Equal(ComponentStatus.OperationSuccessful, texts.Delete(list.First(t => t.TextPredefined == "متن ۹۲")));
+            list.Clear();
+            texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 });
+            Assert.Equal(new[] { "متن ۹۱" }, list.Select(t => t.TextPredefined));
+        }
+
+        [Fact]
+        public void OfficePostsAreSavedAndListed()
+        {
+            var posts = new OfficialPostsComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, posts.Insert(new OfficialPosts { CodePosts = 9101, NamePosts = "مدیر ۹۱" }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, posts.Insert(new OfficialPosts { CodePosts = 9102, NamePosts = "منشی ۹۲" }));
+            var list = new List<OfficialPosts>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, posts.Load(list, new OfficialPosts()));
+            Assert.Contains(list, p => p.CodePosts == 9102 && p.NamePosts == "منشی ۹۲");
+        }
+
+        // ---- warranty
+
+        [Fact]
+        public void WarrantyCardsAreSavedListedAndDeleted()
+        {
+            var cards = new BLL.warGarantyCartDataComponent();
+            var a = new CL.EntityClasses.warGarantyCartData { SerilaKala = "SN9101", NumGaranty = "G9101", ModatZemanat = 12, NumFaktor = 9101, Sharh = "گارانتی ۹۱", DateGarantyStart = new DateTime(2026, 3, 21), DateGarantyStartstr = "1405/01/01", DateGarantyEnd = new DateTime(2027, 3, 20), DateGarantyEndstr = "1405/12/29", DateFaktor = new DateTime(2026, 3, 21), DateFaktorstr = "1405/01/01" };
+            var b = new CL.EntityClasses.warGarantyCartData { SerilaKala = "SN9102", NumGaranty = "G9102", ModatZemanat = 6, NumFaktor = 9102, Sharh = "گارانتی ۹۲", DateGarantyStart = new DateTime(2026, 3, 21), DateGarantyStartstr = "1405/01/01", DateGarantyEnd = new DateTime(2026, 9, 21), DateGarantyEndstr = "1405/06/30", DateFaktor = new DateTime(2026, 3, 21), DateFaktorstr = "1405/01/01" };
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.InsertwarGaranty(a));
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.InsertwarGaranty(b));
+            var list = new List<CL.EntityClasses.warGarantyCartData>();
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.LoadWarGaranty(list));
+            var saved = list.Single(c => c.SerilaKala == "SN9102");
+            Assert.Equal("G9102", saved.NumGaranty);
+            Assert.Equal(6, saved.ModatZemanat);
+            Assert.Equal(BLL.OperationStatus.warGarantyCartDataComponentStatus.Secussed, cards.DeleteWarGaranty(saved));
+            list.Clear();
+            cards.LoadWarGaranty(list);
+            Assert.DoesNotContain(list, c => c.SerilaKala == "SN9102");
+            Assert.Contains(list, c => c.SerilaKala == "SN9101");
+        }
+
+        // ---- office letters
+
+        [Fact]
+        public void AnInternalLetterReachesTheSendersSentBoxAndTheReceiversInbox()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                "نامه ۹۱۰۱", "متن نامه ۹۱۰۱", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            Assert.True(id > 0);
+            var search = new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB();
+            List<OfficialLetterForShowList> Box(CL.General.KartablInternalLetterType type) =>
+                search.LoadOfficialInternalLetterAllItem(new OfficialInternalLetterFilter { LetterType = type, UserCode = admin, CurrentPage = 1, ItemsPerPage = 100 });
+            Assert.Contains(Box(CL.General.KartablInternalLetterType.Inbox), l => l.SubjectLetter == "نامه ۹۱۰۱");
+            Assert.Contains(Box(CL.General.KartablInternalLetterType.Sent), l => l.SubjectLetter == "نامه ۹۱۰۱");
+            var letter = new OfficialLetter { SN_tbl_OfficialLetter = id };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialLetter(letter));
+            Assert.Equal("متن نامه ۹۱۰۱", letter.DescriptionLetterText);
+        }
+
+        // ---- CRM
+
+        [Fact]
+        public void CallsAreSavedReopenedAndDeleted()
+        {
+            var calls = new OfficialCallsComponent();
+            var call = new OfficialCalls { DateCall = DateTime.Now, CallTime = DateTime.Now, TypeCompanies = 1, CodeCompanies = "9101", NameCompanies = "شرکت ۹۱", ContactNumberCompanies = "0219101", CallType = 1, TitleCall = "تماس ۹۱", ResultsCall = "پیگیری", FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialRegisterPersonel = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.InsertOfficialCalls(call));
+            Assert.True(call.SN_tbl_OfficialCalls > 0);
+            var loaded = new OfficialCalls { SN_tbl_OfficialCalls = call.SN_tbl_OfficialCalls };
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.LoadOfficialCalls(loaded));
+            Assert.Equal("تماس ۹۱", loaded.TitleCall);
+            Assert.Equal("0219101", loaded.ContactNumberCompanies);
+            Assert.Equal(ComponentStatus.OperationSuccessful, calls.DeleteOfficialCalls(loaded));
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialCalls WHERE SN_tbl_OfficialCalls = @id", new { id = call.SN_tbl_OfficialCalls }));
+        }
+
+        [Fact]
+        public void AppointmentsAreSavedReopenedAndCancelled()
+        {
+            var appointments = new OfficialAppointmentComponent();
+            var meeting = new OfficialAppointment { TimeStartAppointment = new DateTime(2026, 12, 20, 10, 0, 0), TimeEndAppointment = new DateTime(2026, 12, 20, 11, 0, 0), TypeCompaniesAppointment = 1, CodeCompaniesAppointment = "9101", NameCompaniesAppointment = "شرکت ۹۱", TitleAppointment = "جلسه ۹۱", CommentAppointment = "دستور جلسه" };
+            meeting.TimeStartAppointmentPrimary = meeting.TimeStartAppointment;
+            meeting.TimeEndAppointmentPrimary = meeting.TimeEndAppointment;
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Insert(meeting));
+            Assert.True(meeting.SN_tbl_OfficialAppointment > 0);
+            var loaded = new OfficialAppointment { SN_tbl_OfficialAppointment = meeting.SN_tbl_OfficialAppointment };
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Load(loaded));
+            Assert.Equal("جلسه ۹۱", loaded.TitleAppointment);
+            Assert.Equal(meeting.TimeStartAppointment, loaded.TimeStartAppointment);
+            loaded.FK_tbl_OfficialPersonelCancel = ManageApp.User.CodeKarbar;
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.CancelThisAppointment(loaded));
+            Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Delete(loaded));
+        }
+
+        [Fact]
+        public void EventsAreSavedReopenedAndDeleted()
+        {
+            var events = new OfficialEventComponent();
+            var ev = new OfficialEvent { TitleEvent = "رویداد ۹۱", CommentEvent = "شرح", CommentEventText = "شرح", TypeCompaniesEvent = 1, CodeCompaniesEvent = "9101", NameCompaniesEvent = "شرکت ۹۱", TimeCreateEvent = DateTime.Now, TimeStartEvent = new DateTime(2026, 12, 21, 9, 0, 0), TimeEndEvent = new DateTime(2026, 12, 21, 10, 0, 0), FK_tbl_OfficialPersonelEvent = ManageApp.User.CodeKarbar, FK_tbl_OfficialCreatorEvent = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Insert(ev));
+            Assert.True(ev.SN_tbl_OfficialEvent > 0);
+            var loaded = new OfficialEvent { SN_tbl_OfficialEvent = ev.SN_tbl_OfficialEvent };
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Load(loaded));
+            Assert.Equal("رویداد ۹۱", loaded.TitleEvent);
+            var list = new List<OfficialEvent>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.LoadForGrid(list, new EventsFilter { UserCode = ManageApp.User.CodeKarbar, CodeCompany = "9101", TypeCompany = 1, CurrentPage = 1, ItemsPerPage = 100 }));
+            Assert.Contains(list, e => e.SN_tbl_OfficialEvent == ev.SN_tbl_OfficialEvent);
+            Assert.Equal(ComponentStatus.OperationSuccessful, events.Delete(loaded));
+        }
+
+        [Fact]
+        public void APotentialCustomerGetsANewCodeAndItsNameCountsAsADuplicate()
+        {
+            var customers = new OfficialPotentialCustomerComponent();
+            var customer = new OfficialPotentialCustomer();
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialPotentialCustomerComponent.New(customer));
+            Assert.NotEqual("", customer.CodePotentialCustomer);
+            customer.NamePotentialCustomer = "مشتری بالقوه ۹۱";
+            customer.FK_tbl_OfficialPersonelCreator = ManageApp.User.CodeKarbar;
+            customer.TimeCreatePotentialCustomer = DateTime.Now;
+            customer.DateCreatePotentialCustomer = "1405/09/24";
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Insert(customer));
+            var loaded = new OfficialPotentialCustomer { CodePotentialCustomer = customer.CodePotentialCustomer };
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Load(loaded));
+            Assert.Equal("مشتری بالقوه ۹۱", loaded.NamePotentialCustomer);
+            // The form's duplicate check: the same name (spaces aside) under another code.
+            var other = new OfficialPotentialCustomer { CodePotentialCustomer = "x", NamePotentialCustomer = "مشتری  بالقوه۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.CheckDublicationName(other));
+            Assert.True(other.FK_tbl_OfficialPersonelCreator > 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
+        }
+    }
+}

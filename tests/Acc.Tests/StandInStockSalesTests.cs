@@ -1,0 +1,435 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using BLL;
+using BLL.Anbar;
+using CL.EntityClasses;
+using CL.EntityClasses.Anbar;
+using CL.User;
+using cynevo.Setup.Entities;
+using Dapper;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The warehouse, production, purchase and sales and point-of-sale jobs on the SQL Server stand-in,
+    /// on the fixture's ledger, through the code the forms call; each test makes its own rows (codes 27xx).
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInStockSalesTests
+    {
+        readonly DataBaseWork _year;
+
+        public StandInStockSalesTests(StandInFixture fixture)
+        {
+            // As the login does for a ledger with no administrator password: the administrator, then the year.
+            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(_year));
+        }
+
+        SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
+
+        static readonly object _baseLock = new object();
+        static bool _baseMade;
+
+        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702, as the base-data forms save them.</summary>
+        void MakeBaseData()
+        {
+            lock (_baseLock)
+            {
+                if (_baseMade) return;
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 27, NameAnbar = "انبار 27" }));
+                var types = new IvAnbarTypeComponent();
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    types.InsertAnbarType(new IvAnbarType { Tashkis = 1, CodeAnbarType = 271, NameType = "رسید 271" }));
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                    types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 272, NameType = "حواله 272" }));
+                var kala = new axKalahaComponent();
+                foreach (var code in new[] { "2701", "2702" })
+                    Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                        kala.InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "کالا " + code }));
+                _baseMade = true;
+            }
+        }
+
+        static IvAnbarList NewDocument(int tashkis, int type, params (string kala, double tedad, double gimat)[] rows)
+        {
+            var list = new IvAnbarList
+            {
+                Tashkis = tashkis,
+                Date1 = DateTime.Today,
+                FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 },
+                FK_tbl_IvAnbarType = new IvAnbarType { CodeAnbarType = type, Tashkis = tashkis },
+                ListAnbarArticle = new List<IvAnbarArticle>(),
+            };
+            int radif = 1;
+            foreach (var r in rows)
+                list.ListAnbarArticle.Add(new IvAnbarArticle
+                {
+                    Radif = radif++,
+                    FK_tbl_axKalaha = new axKalaha { Code_Kala = r.kala },
+                    Tedad1 = r.tedad,
+                    Gimat = r.gimat,
+                    Mablag = (long)(r.tedad * r.gimat),
+                    MablagMande = (long)(r.tedad * r.gimat),
+                    HasChange = true,
+                });
+            return list;
+        }
+
+        [Fact]
+        public void AReceiptIsSavedReopenedEditedAndDeleted()
+        {
+            MakeBaseData();
+            var doc = NewDocument(1, 271, ("2701", 5, 1000), ("2702", 2, 2500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(doc, false));
+            Assert.NotEqual(0, doc.SN_tbl_IvAnbarList);
+            Assert.NotEqual(0, doc.Num1);
+
+            // Reopened as frmAnbarArticle loads it, a line edited and saved again.
+            var again = new IvAnbarList { SN_tbl_IvAnbarList = doc.SN_tbl_IvAnbarList };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarListComponent().LoadIvAnbarList(again));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarArticleComponent().LoadIvAnbarArticle(again));
+            Assert.Equal(new[] { "2701", "2702" }, again.ListAnbarArticle.Select(a => a.FK_tbl_axKalaha.Code_Kala).ToArray());
+            Assert.Equal(27, again.FK_tbl_IvAnbar.CodeAnbar);
+            again.ListAnbarArticle[0].Tedad1 = 7;
+            again.ListAnbarArticle[0].Mablag = 7000;
+            again.ListAnbarArticle[0].HasChange = true;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(again, false));
+            using (var conn = Db())
+            {
+                Assert.Equal(new[] { 7.0, 2.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id ORDER BY Radif", new { id = doc.SN_tbl_IvAnbarList }).ToArray());
+                Assert.Equal(9.0, conn.ExecuteScalar<double>("SELECT Tedad1Jam FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = doc.SN_tbl_IvAnbarList }));
+            }
+
+            // Listed as frmAnbarList fetches its page, then deleted as its delete button does (the rows stay, marked deleted).
+            Assert.Contains(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
+            Assert.Equal("", new DALC.Warehouse.Validation.BeforeDelete().Validate(doc.SN_tbl_IvAnbarList));
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsDeleteHead FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = doc.SN_tbl_IvAnbarList }));
+            Assert.DoesNotContain(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
+        }
+
+        static List<IvAnbarListForShow> ListWarehouse27()
+        {
+            var filter = new axReportFilterNew { RowNumberAz = 1, RowNumberTa = 1000 };
+            filter.ListCodeAnbarForFilterIn = new List<string> { "27" };
+            var rows = new List<IvAnbarListForShow>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarListComponent().LoadIvAnbarList(rows, filter));
+            return rows;
+        }
+
+        static double Stock(string kala)
+        {
+            var mogodi = new IvAnbarMogodiKala();
+            mogodi.FK_tbl_IvAnbarList.FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 };
+            mogodi.FK_tbl_IvAnbarList.Date1 = DateTime.Today.AddDays(1);
+            mogodi.FK_tbl_IvAnbarArticle.FK_tbl_axKalaha = new axKalaha { Code_Kala = kala };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, IvAnbarMogodiKalaComponent.FetchMogodiTedad1KalaAnbar(mogodi));
+            return mogodi.Tedad1Mogodi;
+        }
+
+        [Fact]
+        public void AnIssueLowersTheStockTheSaveDialogChecks()
+        {
+            MakeBaseData();
+            double before = Stock("2702");
+            var receipt = NewDocument(1, 271, ("2702", 10, 300));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 4, 300));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            Assert.Equal(before + 6, Stock("2702"));
+        }
+
+        static axFaktorList SaveSalesInvoice(int typeCode)
+        {
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
+            head.Groh1.CodeGroh = "2701";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 2.0, 1500.0, 1), ("2702", 1.0, 4000.0, 2) })
+            {
+                var line = new axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            head.JamAghlam = 7000;
+            head.JamTedad1 = 3;
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            Assert.NotEqual(0, head.ID);
+            return head;
+        }
+
+        [Fact]
+        public void ASalesInvoiceIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            var head = SaveSalesInvoice(2701);
+
+            var again = new axFaktorList { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().FaktorListLoad(again));
+            Assert.Equal(2701, again.FK_tbl_axFaktorType.CodeFaktorType);
+            var lines = new List<axFaktorArticle>();
+            Assert.Equal(BLL.OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful, new axFaktorArticleComponent().FaktorListLoad(lines, again));
+            Assert.Equal(new[] { "2701", "2702" }, lines.Select(l => l.Kala.Code_Kala).ToArray());
+            using (var conn = Db())
+                Assert.Equal(7000L, conn.ExecuteScalar<long>("SELECT JamAghlam FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = head.ID }));
+
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().DeleteFaktor(again));
+        }
+
+        /// <summary>Runs the action, closing each dialog it opens (the code's messages) and returning their texts.</summary>
+        static List<string> Messages(System.Action act)
+        {
+            var texts = new List<string>();
+            var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (before.Contains(open)) continue;
+                    // Mono's message box keeps its text in a field; a notice form in a label.
+                    texts.AddRange(open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open) as string).Where(t => !string.IsNullOrEmpty(t)));
+                    texts.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        static void Click(System.Windows.Forms.Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+        }
+
+        [Fact]
+        public void TheTablesFormSavesATableAndAsksForItsName()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditMizIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2791");
+                name.Text = "میز 2791";
+                Messages(() => Click(form, "btnOk_Click"));
+                using (var conn = Db())
+                    Assert.Equal("میز 2791", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 5 AND Code_Groh = '2791'"));
+
+                // Reopened by its code, then saved without a name: the form's own message, nothing saved.
+                Messages(() => { code.Text = ""; code.Text = "2791"; });
+                Assert.Equal("میز 2791", name.Text);
+                Messages(() => code.Text = "2792");
+                name.Text = "";
+                Assert.Contains("نام میز وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+                using (var conn = Db())
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axGroh WHERE GrohType = 5 AND Code_Groh = '2792'"));
+            }
+        }
+
+        [Fact]
+        public void ABillOfMaterialsIsSavedReloadedAndItsPartsReplaced()
+        {
+            MakeBaseData();
+            var bom = new IvAnbarBOMList { CodeBOM = 2701, SharhBOM = "فرمول 2701", DateBOM = DateTime.Today, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            var part = new IvAnbarBOMArticle { Tedad1 = 3 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+            Assert.NotEqual(0, bom.SN_tbl_IvAnbarBOMList);
+
+            // Reopened as the form loads it, by the product and the formula's code.
+            var again = new IvAnbarBOMList { CodeBOM = 2701 };
+            again.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().LoadIvBOMList(again));
+            Assert.Equal(bom.SN_tbl_IvAnbarBOMList, again.SN_tbl_IvAnbarBOMList);
+            Assert.Equal("فرمول 2701", again.SharhBOM);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMArticleComponent().LoadBOMArticle(again));
+            Assert.Equal(3m, again.LIstAnbarBOMArticle.Single().Tedad1);
+
+            again.LIstAnbarBOMArticle.Single().Tedad1 = 4;
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(again).Save());
+            using (var conn = Db())
+                Assert.Equal(new[] { 4.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @id", new { id = bom.SN_tbl_IvAnbarBOMList }).ToArray());
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().DeleteIvBOMList(bom.SN_tbl_IvAnbarBOMList));
+        }
+
+        [Fact]
+        public void TheKardexShowsAnItemsMovementsOfTheWarehouse()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 8, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2701", 3, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+
+            // As frmAnbarReportKardeks (KardeksKala) fills its filter: the item, the warehouse, the dates.
+            var filter = new axReportFilterNew { LoadMablag = true };
+            filter.AzCodeKala.Code_Kala = filter.TaCodeKala.Code_Kala = "2701";
+            filter.ListCodeAnbarForFilterIn = new List<string> { "27" };
+            filter.AzAnbarList.Date1 = DateTime.Today.AddDays(-1);
+            filter.TaAnbarList.Date1 = DateTime.Today;
+            var ds = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarReportComponent().LoadReportKardeksKala(ds, filter));
+            var rows = ds.AnbarReportKardeks.Cast<cynevo.DataSet.IvDataSet.AnbarReportKardeksRow>().ToList();
+            Assert.All(rows, r => Assert.Equal("2701", r.FK_tbl_axKalaha));
+            Assert.Contains(rows, r => r.Tedad1InTeyDore >= 8);
+        }
+
+        [Fact]
+        public void ALockedDocumentCannotBeDeleted()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 1, 100));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // The list's lock button opens the lock form with the chosen documents; it locks them as it loads.
+            var chosen = new List<IvAnbarListForShow> { new IvAnbarListForShow { SN_tbl_IvAnbarList = receipt.SN_tbl_IvAnbarList } };
+            var messages = Messages(() =>
+            {
+                var form = new Acc.Anbar.LockAndUnLock.frmAnbarLockAndUnLock(Acc.Anbar.LockAndUnLock.AnbarLockAndUnLockFormState.LockForm, chosen);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.Dispose();
+            });
+            Assert.Contains(messages, m => m.Contains("قفل کردن اطلاعات برای 1 برگه انبار"));
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsLocked FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList }));
+            Assert.Contains("قفل شده است. امکان حذف وجود ندارد", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
+        }
+
+        [Fact]
+        public void ASalesOrderIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2704, NameFaktorType = "سفارش 2704" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            order.FK_tbl_axGroh1.CodeGroh = "2704";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 5.0, 1200.0, 1), ("2702", 2.0, 900.0, 2) })
+            {
+                var line = new frSefareshatArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.FK_tbl_axKalaha.Code_Kala = kala;
+                order.FK_tbl_frSefareshatArticle.Add(line);
+            }
+            order.JamAghlam = 7800;
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            Assert.NotEqual(0, order.ID);
+
+            var again = new frSefareshatList { ID = order.ID };
+            Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().SefareshatListLoad(again));
+            Assert.Equal(2704, again.FK_tbl_axFaktorType.CodeFaktorType);
+            Assert.Equal("2704", again.FK_tbl_axGroh1.CodeGroh);
+            var lines = new List<frSefareshatArticle>();
+            Assert.Equal(BLL.OperationStatus.frSefareshatArticleComponentStatus.OperationSuccessful, new frSefareshatArticleComponent().SefareshArticleLoad(lines, again));
+            Assert.Equal(new[] { 5.0, 2.0 }, lines.OrderBy(l => l.Radif).Select(l => l.Tedad1).ToArray());
+
+            Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
+        }
+
+        [Fact]
+        public void ASalesInvoiceIssuesItsWarehouseDocument()
+        {
+            MakeBaseData();
+            var head = SaveSalesInvoice(2705);
+            // The invoice type's warehouse settings (frmAnbarLinkAnbarByAnbarType): issue at once, into warehouse 27 with issue type 272.
+            var type = head.FK_tbl_axFaktorType;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleAutomaticType = 1;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType = "272";
+            // As frmFaktorArticle does after the invoice is saved.
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }
+                .SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+            {
+                int anbarId = conn.ExecuteScalar<int>("SELECT FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID });
+                Assert.NotEqual(0, anbarId);
+                Assert.Equal(2, conn.ExecuteScalar<int>("SELECT Tashkis FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @anbarId", new { anbarId }));
+                Assert.Equal(new[] { ("2701", 2.0), ("2702", 1.0) },
+                    conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @anbarId ORDER BY Radif", new { anbarId }).ToArray());
+            }
+            // The invoice now has its warehouse document: a second run issues none.
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }
+                .SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID }));
+        }
+
+        [Fact]
+        public void AStockCountGivesTheShortageAndTheSurplusToIssueAndReceive()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 28, NameAnbar = "انبار 28" }));
+            var receipt = NewDocument(1, 271, ("2702", 10, 300), ("2701", 1, 1000));
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 28;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // Saved as frmAnbarShomareshArticle saves it: 2702 counted 6 then 7 (10 in stock), 2701 counted 2 (1 in stock).
+            var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 28 }, Date1 = DateTime.Today, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            var a = new IvAnbarShomareshArticle { Radif = 1, Shomaresh1 = 6, Shomaresh2 = 7 };
+            a.FK_tbl_axKalaha.Code_Kala = "2702";
+            var b = new IvAnbarShomareshArticle { Radif = 2, Shomaresh1 = 2, Shomaresh2 = 2 };
+            b.FK_tbl_axKalaha.Code_Kala = "2701";
+            count.FK_tbl_IvAnbarShomareshArtivleList.AddRange(new[] { a, b });
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
+            foreach (var art in count.FK_tbl_IvAnbarShomareshArtivleList)
+                art.FK_tbl_IvAnbarShomareshList.SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshArticleComponent().InsertIvAnbarShomareshArticle(count.FK_tbl_IvAnbarShomareshArtivleList));
+
+            // frmAnbarShomareshInsertSanadKasrEzafe: the rows of the issue (shortage) and of the receipt (surplus).
+            var report = new IvAnbarShomareshReportComponent();
+            var forIssue = new IvAnbarShomareshList { SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, report.LoadIvAnbarShomareshListReportOnlyEzafeAnbar(forIssue));
+            Assert.Equal(new[] { ("2702", 3.0) }, forIssue.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
+            var forReceipt = new IvAnbarShomareshList { SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, report.LoadIvAnbarShomareshListReportOnlyKasrAnbar(forReceipt));
+            Assert.Equal(new[] { ("2701", 1.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
+        }
+
+        [Fact]
+        public void APriceListGivesTheItemsPriceOnTheInvoiceDate()
+        {
+            MakeBaseData();
+            var list = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKala { CodeListGimat = 27, NameListGimat = "لیست 27" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListGimatKalaComponent().InsertFaktorListGimatKala(list));
+
+            // Saved as frmFaktorListGimatKalaArticle saves it: the head, then its rows replaced.
+            var head = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaHead
+            {
+                DateStart = DateTime.Today.AddDays(-1),
+                DateExpire = DateTime.Today.AddDays(30),
+                SharhList = "قیمت 27",
+                ListFaktorListGimatKalaArticle = new List<CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaArticle>(),
+            };
+            head.FK_tbl_FaktorListGimatKala.CodeListGimat = 27;
+            var line = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaArticle { Gimat = 1700 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            head.ListFaktorListGimatKalaArticle.Add(line);
+            head.TedadArticle = 1;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListGimatKalaHeadComponent().InsertFaktorListGimatKalaHead(head));
+            var articles = new BLL.KharidForush.frFaktorListGimatKalaArticleComponent();
+            articles.DeleteFaktorListGimatKalaArticle(head);
+            line.FK_tbl_frFaktorListGimatKalaHead = head.SN_tbl_frFaktorListGimatKalaHead;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, articles.InsertFaktorListGimatKalaArticle(head.ListFaktorListGimatKalaArticle));
+
+            // The invoice form's price look-up for the customer's list.
+            Assert.Equal(1700, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today.AddDays(60)));
+        }
+    }
+}
