@@ -123,15 +123,15 @@ namespace SqlServerStandIn.Engine
                 WhereClause where, TopRowFilter top, OutputClause outputClause)
             {
                 var r = new PgStatement();
-                var through = Through(target, with, from, out NamedTableReference baseTable, out var renamed);
+                var through = Through(target, with, out NamedTableReference cteTable, out var renamed);
                 var sb = new StringBuilder(Ctes(with));
                 var conds = new List<string>();
                 if (where?.SearchCondition != null) conds.Add(Cond(where.SearchCondition));
                 else if (where?.Cursor != null) throw new TsqlException(40000, "The SQL Server stand-in has no cursors.");
                 if (through != null)
                 {
-                    // A derived table or CTE over one table: that table's rows change, found again by the ctid its
-                    // query now also selects; the new values are worked out over the statement's FROM.
+                    // A CTE over one table: that table's rows change, found again by the ctid its query now also
+                    // selects; the new values are worked out over the statement's FROM (or the CTE).
                     string me = Quote(through);
                     var cols = new List<string> { me + ".\"$ctid\" AS \"$ctid\"" };
                     var assign = new List<string>();
@@ -143,7 +143,7 @@ namespace SqlServerStandIn.Engine
                             cols.Add(Compound(me + "." + col, sets[i].AssignmentKind, Expr(sets[i].NewValue)) + " AS \"$v" + i + "\"");
                             assign.Add(Quote(renamed.TryGetValue(name, out var own) ? own : name) + " = \"$src\".\"$v" + i + "\"");
                         }
-                    sb.Append(verb).Append(Table(baseTable.SchemaObject)).Append(" AS \"$target\"");
+                    sb.Append(verb).Append(Table(cteTable.SchemaObject)).Append(" AS \"$target\"");
                     if (assign.Count > 0) sb.Append(" SET ").Append(string.Join(", ", assign));
                     sb.Append(fromWord).Append("(SELECT ").Append(string.Join(", ", cols)).Append(" FROM ").Append(from != null ? From(from.TableReferences) : me)
                         .Append(conds.Count > 0 ? " WHERE " + string.Join(" AND ", conds) : "").Append(") AS \"$src\" WHERE \"$target\".ctid = \"$src\".\"$ctid\"");
@@ -260,25 +260,20 @@ namespace SqlServerStandIn.Engine
             }
 
             /// <summary>
-            /// The name of the derived table (an alias in FROM) or CTE that an UPDATE or DELETE changes, when its query
-            /// reads one table (baseTable); its select list then also takes that table's ctid as "$ctid". Null otherwise.
+            /// The name of the CTE that an UPDATE or DELETE changes, when its query reads one table (baseTable); its
+            /// select list then also takes that table's ctid as "$ctid". Null otherwise. renamed: the columns its
+            /// query names anew, with the table's own names.
             /// </summary>
-            static string Through(TableReference target, WithCtesAndXmlNamespaces with, FromClause from, out NamedTableReference baseTable,
-                out Dictionary<string, string> renamed)
+            static string Through(TableReference target, WithCtesAndXmlNamespaces with, out NamedTableReference baseTable, out Dictionary<string, string> renamed)
             {
                 baseTable = null;
                 renamed = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                if (!(target is NamedTableReference t) || t.SchemaObject.SchemaIdentifier != null) return null;
+                if (!(target is NamedTableReference t) || t.SchemaObject.SchemaIdentifier != null || with == null) return null;
                 string name = t.SchemaObject.BaseIdentifier.Value;
-                QueryExpression q = null;
-                if (from != null)
-                    foreach (var f in from.TableReferences) q = q ?? Derived(f, name);
-                if (q == null && with != null)
-                    q = with.CommonTableExpressions.FirstOrDefault(c => c.ExpressionName.Value.Equals(name, StringComparison.OrdinalIgnoreCase))?.QueryExpression;
+                var q = with.CommonTableExpressions.FirstOrDefault(c => c.ExpressionName.Value.Equals(name, StringComparison.OrdinalIgnoreCase))?.QueryExpression;
                 if (!(q is QuerySpecification qs) || qs.FromClause == null || qs.FromClause.TableReferences.Count != 1
                     || !(qs.FromClause.TableReferences[0] is NamedTableReference b)) return null;
                 baseTable = b;
-                // A column the query names anew is its table's column under that name.
                 foreach (var e in qs.SelectElements)
                     if (e is SelectScalarExpression se && se.ColumnName?.Value != null && se.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier != null)
                         renamed[se.ColumnName.Value] = cr.MultiPartIdentifier.Identifiers.Last().Value;
@@ -291,17 +286,6 @@ namespace SqlServerStandIn.Engine
                     ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } },
                 });
                 return name;
-            }
-
-            static QueryExpression Derived(TableReference t, string alias)
-            {
-                switch (t)
-                {
-                    case QueryDerivedTable d: return d.Alias != null && d.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) ? d.QueryExpression : null;
-                    case JoinTableReference j: return Derived(j.FirstTableReference, alias) ?? Derived(j.SecondTableReference, alias);
-                    case JoinParenthesisTableReference p: return Derived(p.Join, alias);
-                }
-                return null;
             }
 
             /// <summary>The table reference in FROM that is the target: by alias first, then by a table name without alias.</summary>
