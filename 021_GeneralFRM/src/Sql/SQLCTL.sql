@@ -887,7 +887,8 @@ CREATE TABLE dbo.tbl_OfficialFaxAttaches (
     CallerIDNumber varchar(15) NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_CallerIDNumber DEFAULT (''),
     CountPageFile int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_CountPageFile DEFAULT (0),
     FK_tbl_OfficialLetter int NOT NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_FK_tbl_OfficialLetter DEFAULT (0),
-    FK_tbl_OfficialFaxAttachesModemNumber varchar(20) NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_FK_tbl_OfficialFaxAttachesModemNumber DEFAULT ('')
+    FK_tbl_OfficialFaxAttachesModemNumber varchar(20) NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_FK_tbl_OfficialFaxAttachesModemNumber DEFAULT (''),
+    NameFile nvarchar(100) NULL CONSTRAINT DF_tbl_OfficialFaxAttaches_NameFile DEFAULT (N'')
 )
 GO
 

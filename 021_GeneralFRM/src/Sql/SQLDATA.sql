@@ -2275,9 +2275,9 @@ CREATE PROCEDURE dbo.sp_tbl_axEnteghalBOMAnbar
 AS
 BEGIN
     IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
-        UPDATE dbo.tbl_IvAnbarBOMList SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+        UPDATE dbo.tbl_IvAnbarBOMList SET FK_tbl_axKalahaBOM = @BeCodeKala WHERE FK_tbl_axKalahaBOM = @AzCodeKala;
     IF @AzCodeKala IS NOT NULL AND @BeCodeKala IS NOT NULL
-        UPDATE dbo.tbl_IvAnbarBOMArticle SET FK_tbl_axKalaha = @BeCodeKala WHERE FK_tbl_axKalaha = @AzCodeKala;
+        UPDATE dbo.tbl_IvAnbarBOMArticle SET FK_tbl_axKalahaGhate = @BeCodeKala WHERE FK_tbl_axKalahaGhate = @AzCodeKala;
 END
 GO
 
@@ -7396,7 +7396,8 @@ CREATE TABLE dbo.tbl_IvAnbarBOMList (
     IsErsalBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsErsalBom DEFAULT (0),
     FK_tbl_Users int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_Users DEFAULT (0),
     NameKarbar nvarchar(250) NULL,
-    IsLockBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsLockBom DEFAULT (0)
+    IsLockBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsLockBom DEFAULT (0),
+    OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0)
 )
 GO
 
@@ -7448,6 +7449,8 @@ CREATE TABLE dbo.tbl_IvAnbarFaktorToAnbarType (
     SodorBargeAnbarAutomaticTypeM2 int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_SodorBargeAnbarAutomaticTypeM2 DEFAULT (0),
     Date2 bit NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_Date2 DEFAULT (0),
     FetchMablagTakhfifFaktorToAnbarFormType int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_FetchMablagTakhfifFaktorToAnbarFormType DEFAULT (0),
+    NotFetchMablagTakhfifFaktorToAnbarForm bit NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_NotFetchMablagTakhfifFaktorToAnbarForm DEFAULT (0),
+    NotFetchMablagTakhfifFaktorToAnbarFormM2 bit NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_NotFetchMablagTakhfifFaktorToAnbarFormM2 DEFAULT (0),
     InsertRowFaktorOrSefareshToBargeAnbarType int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_InsertRowFaktorOrSefareshToBargeAnbarType DEFAULT (0),
     Num1TypeM2 int NULL CONSTRAINT DF_tbl_IvAnbarFaktorToAnbarType_Num1TypeM2 DEFAULT (0),
     FK_tbl_IvAnbarNewM2 nvarchar(30) NULL,
@@ -8454,6 +8457,7 @@ CREATE TABLE dbo.tbl_axFaktorType (
     NumCabinet bit NULL CONSTRAINT DF_tbl_axFaktorType_NumCabinet DEFAULT (0),
     SodorSanadTedad2Type int NULL CONSTRAINT DF_tbl_axFaktorType_SodorSanadTedad2Type DEFAULT (0),
     TypeTasvieSelectType int NULL CONSTRAINT DF_tbl_axFaktorType_TypeTasvieSelectType DEFAULT (0),
+    TypeTasvie int NULL CONSTRAINT DF_tbl_axFaktorType_TypeTasvie DEFAULT (0),
     Num2AutoBySystem int NULL CONSTRAINT DF_tbl_axFaktorType_Num2AutoBySystem DEFAULT (0),
     Num3AutoBySystem int NULL CONSTRAINT DF_tbl_axFaktorType_Num3AutoBySystem DEFAULT (0),
     NumFormCashAutoBySystem int NULL CONSTRAINT DF_tbl_axFaktorType_NumFormCashAutoBySystem DEFAULT (0),
@@ -9389,12 +9393,13 @@ BEGIN
             DateBOMStr = @DateBOMStr,
             Parametr1 = @Parametr1,
             Parametr2 = @Parametr2,
-            FK_tbl_Users = @FK_tbl_Users
+            FK_tbl_Users = @FK_tbl_Users,
+            OrderId = ISNULL(@OrderId, 0)
         WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
     ELSE
     BEGIN
-        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users)
-        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users);
+        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users, OrderId)
+        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users, ISNULL(@OrderId, 0));
         SET @SN_tbl_IvAnbarBOMList = SCOPE_IDENTITY();
     END
 END
