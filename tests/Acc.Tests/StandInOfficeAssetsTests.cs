@@ -62,6 +62,9 @@ namespace Acc.Tests
         static object Field(object o, string name) =>
             o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
+        static object Method(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+
         static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
@@ -160,6 +163,61 @@ namespace Acc.Tests
             Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
         }
 
+        [Fact]
+        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        {
+            var card = Card(9106, "دستگاه", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            // The year's period, as the system settings give it (SettingBasicSystem.LoadData).
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            using (var form = new Acc.Amval.frmAmvalMohasebeEstehlak())
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/01/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/01/31";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9106";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9106";
+                // btnOk_Click's steps, the calculation run here rather than on a pool thread.
+                Assert.Empty(Answering(() =>
+                {
+                    if ((bool)Method(form, "CheacShart"))
+                    {
+                        Method(form, "FetchReportFilter", Field(form, "axFil"));
+                        Method(form, "StartMohasebeEstehlak");
+                    }
+                }));
+            }
+            using (var conn = Year())
+            {
+                var rows = conn.Query<(DateTime DateEstehlak, long MablagEstehlak)>("SELECT DateEstehlak, CAST(MablagEstehlak AS bigint) AS MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9106").ToList();
+                // Straight line over ten years from the in-service day: 3,650,000 spread over the days, one row a day.
+                Assert.Equal(31, rows.Count);
+                Assert.Equal(new DateTime(2026, 3, 21), rows.Min(r => r.DateEstehlak));
+                Assert.InRange(rows.Sum(r => r.MablagEstehlak), 30000, 32000);
+            }
+        }
+
+        [Fact]
+        public void TheDepreciationReportListsTheCardsOfTheRange()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9108, "چاپگر", 800000)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9109, "اسکنر", 600000)));
+            var filter = new CL.EntityClasses.axReportFilterNew();
+            filter.AzAmvalCartDaraei.DateSanadDasti = new DateTime(2026, 3, 21);
+            filter.AzAmvalCartDaraei.DateSanadDastiStr = "1405/01/01";
+            filter.TaAmvalCartDaraei.DateSanadDasti = new DateTime(2027, 3, 20);
+            filter.TaAmvalCartDaraei.DateSanadDastiStr = "1405/12/29";
+            filter.AzAmvalCartDaraei.CodeCartGaranti = 9108;
+            filter.TaAmvalCartDaraei.CodeCartGaranti = 9109;
+            var data = new System.Data.DataSet();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalReportComponent().LoadReportAmvalEstehlakDaraei(data, filter));
+            var rows = data.Tables["ReportAmvalEstehlakDaraei"].Rows.Cast<System.Data.DataRow>().ToList();
+            Assert.Equal(new[] { 9108, 9109 }, rows.Select(r => Convert.ToInt32(r["CodeCartGaranti"])));
+            Assert.Equal("چاپگر", rows[0]["NameCartGaranti"]);
+        }
+
         // ---- hall
 
         [Fact]
@@ -217,6 +275,55 @@ namespace Acc.Tests
             Assert.DoesNotContain(new hlContractComponent().GetAll(), c => c.SN_tbl_hlContract == secondId);
         }
 
+        [Fact]
+        public void ASecretariatAndItsIndicatorAreOfferedForANewLetter()
+        {
+            var secretariats = new OfficialSecretriatsComponent();
+            var secretariat = new OfficialSecretriats { NameSecretriats = "دبیرخانه ۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.New(secretariat));
+            Assert.True(secretariat.CodeSecretriats > 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.Insert(secretariat));
+            var indicators = new OfficialIndicatorsComponent();
+            var indicator = new OfficialIndicators { NameIndicators = "صادره ۹۱", FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats, FormatNumberLetter = "91/", StartNumberLetterFrom = 1 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.New(indicator));
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.Insert(indicator));
+            var offered = new List<OfficialIndicators>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, indicators.LoadForSelectToNewLetter(offered, new OfficialIndicators { FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats }));
+            Assert.Contains(offered, i => i.CodeIndicators == indicator.CodeIndicators && i.NameIndicators == "صادره ۹۱");
+            var loaded = new OfficialSecretriats { CodeSecretriats = secretariat.CodeSecretriats };
+            Assert.Equal(ComponentStatus.OperationSuccessful, secretariats.Load(loaded));
+            Assert.Equal("دبیرخانه ۹۱", loaded.NameSecretriats);
+        }
+
+        [Fact]
+        public void AContractIsInvoicedOnceFromTheContractList()
+        {
+            new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9102, Name = "همایش", CeremonyType = 2 });
+            new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9102, Name = "ورودی ۹۲", Amount = 50000 });
+            new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9102, Name = "سالن ۹۲", Color = "Blue" });
+            var contract = Contract(new hlContractTypeComponent().GetByCode("9102").SN_tbl_hlContractType, new hlEntranceComponent().GetByCode(9102).SN_tbl_hlEntrance,
+                new hlSalonComponent().GetByCode(9102).SN_tbl_hlSalon, "فاکتوری", 10, 12);
+            contract.DateOfCeremony = new DateTime(2026, 7, 1);
+            contract.AmountOfEntrance = 50000;
+            contract.AmountOfServiceOverMenu = 20000;
+            Assert.True(new hlContractComponent().Save(contract).IsSuccess);
+            int id = new hlContractComponent().GetAll().Single(c => c.LastName == "فاکتوری").SN_tbl_hlContract;
+
+            using (var form = new cynevo.renvivex.Hall.frmListContract())
+            {
+                form.Show();
+                var grid = (DataGridView)Field(form, "dgv");
+                string column = ((DataGridViewColumn)Field(form, "clSN_tbl_hlContract")).Name;
+                DataGridViewRow Row() => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[column].Value) == id);
+                grid.CurrentCell = Row().Cells[column];
+                Assert.Equal(new[] { " آیا از صدور فاکتور ردیف انتخابی مطمئن هستید؟ ", " صدور فاکتور با موفقیت انجام شد " }, Answering(() => Click(form, "BtnExportInvoice_Click")));
+                Assert.True(new hlContractLinkFaktorHeadComponent().IsExportInvoice(id));
+                // A second time the list refuses: the contract has its invoice.
+                grid.CurrentCell = Row().Cells[column];
+                Assert.Equal(new[] { " آیا از صدور فاکتور ردیف انتخابی مطمئن هستید؟ ", " قرارداد مورد نظر صدور فاکتور شده است " }, Answering(() => Click(form, "BtnExportInvoice_Click")));
+            }
+        }
+
         // ---- CRM
 
         [Fact]
@@ -245,7 +352,7 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Insert(b));
             var list = new List<OfficialSMSTextPredefined>();
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 }));
-            Assert.Equal(new[] { "متن ۹۱", "متن ۹۲" }, list.Select(t => t.TextPredefined).OrderBy(t => t));
+            Assert.Equal(new[] { "متن ۹۱", "متن ۹۲" }, list.Select(t => t.TextPredefined).OrderBy(t => t, StringComparer.Ordinal));
             Assert.Equal(ComponentStatus.OperationSuccessful, texts.Delete(list.First(t => t.TextPredefined == "متن ۹۲")));
             list.Clear();
             texts.Load(list, new OfficialSMSTextPredefined { FormSenderSMS = 91 });
@@ -283,6 +390,23 @@ namespace Acc.Tests
             cards.LoadWarGaranty(list);
             Assert.DoesNotContain(list, c => c.SerilaKala == "SN9102");
             Assert.Contains(list, c => c.SerilaKala == "SN9101");
+        }
+
+        [Fact]
+        public void AServiceRequestIsSavedReopenedAndMarkedDeleted()
+        {
+            var head = new CL.EntityClasses.warReciveServiceHead { Num1 = 9101, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "دستگاه روشن نمی شود", SerialKala = "SN9107" };
+            head.FK_tbl_axFaktorType.CodeFaktorType = 9101;
+            Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            Assert.True(head.ID > 0);
+            var requests = new BLL.warReciveServiceHeadComponent();
+            var loaded = new CL.EntityClasses.warReciveServiceHead { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.warReciveServiceHeadComponentStatus.Passed, requests.ReciveHeadLoad(loaded));
+            Assert.Equal("دستگاه روشن نمی شود", loaded.Sharh1);
+            Assert.Equal(9101, loaded.Num1);
+            Assert.Equal(BLL.OperationStatus.warReciveServiceHeadComponentStatus.Passed, requests.DeleteWarHead(loaded));
+            using (var conn = Year())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsDelete FROM tbl_warReciveServiceHead WHERE SN_tbl_warReciveServiceHead = @id", new { id = head.ID }));
         }
 
         // ---- office letters
@@ -376,6 +500,24 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.CheckDublicationName(other));
             Assert.True(other.FK_tbl_OfficialPersonelCreator > 0);
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
+        }
+
+        [Fact]
+        public void AnSmsIsRecordedWithItsHashtagsAndReopened()
+        {
+            var sms = new OfficialSMSList { FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, DateSendSMS = DateTime.Now, DateSendSMSstr = "1405/09/24", MessageSMS = "پیامک ۹۱", TypeSMS = 1, CountArticle = 0 };
+            var smsList = new OfficialSMSListComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Insert(sms));
+            Assert.True(sms.SN_tbl_OfficialSMSList > 0);
+            var tags = new OfficialHashtagLinkComponent();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, tags.Insert(new List<OfficialHashtagLink> { new OfficialHashtagLink { ValueHashtag = "#پیگیری۹۱" }, new OfficialHashtagLink { ValueHashtag = "#فروش۹۱" } }, sms));
+            var loaded = new OfficialSMSList { SN_tbl_OfficialSMSList = sms.SN_tbl_OfficialSMSList };
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Load(loaded));
+            Assert.Equal("پیامک ۹۱", loaded.MessageSMS);
+            var loadedTags = new List<OfficialHashtagLink>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, tags.Load(loadedTags, loaded));
+            Assert.Equal(new[] { "#پیگیری۹۱", "#فروش۹۱" }.OrderBy(t => t, StringComparer.Ordinal), loadedTags.Select(t => t.ValueHashtag).OrderBy(t => t, StringComparer.Ordinal));
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Delete(loaded));
         }
     }
 }
