@@ -145,9 +145,9 @@ namespace Acc.Tests
             Assert.Equal(before + 6, Stock("2702"));
         }
 
-        static axFaktorList SaveSalesInvoice(int typeCode)
+        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0)
         {
-            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode };
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
             var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
             head.Groh1.CodeGroh = "2701";
@@ -159,6 +159,8 @@ namespace Acc.Tests
             }
             head.JamAghlam = 7000;
             head.JamTedad1 = 3;
+            head.JamGhabelPardakht = 7000;
+            head.FK_tbl_frCashShiftWork = shift;
             Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
             Assert.NotEqual(0, head.ID);
             return head;
@@ -430,6 +432,149 @@ namespace Acc.Tests
             // The invoice form's price look-up for the customer's list.
             Assert.Equal(1700, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today));
             Assert.Equal(0, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate("2701", 27, DateTime.Today.AddDays(60)));
+        }
+
+        [Fact]
+        public void AShiftIsOpenedItsCashSalesListedAndItIsDeleted()
+        {
+            MakeBaseData();
+            // As frmCashShiftWorkInsertEdit: a new number, then the shift saved and read back by its code.
+            var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
+            var next = new CL.EntityClasses.KharidForush.frCashShiftWork();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.NewCode(next));
+            int code = next.CodeCashShiftWork + 1;
+            var shift = new CL.EntityClasses.KharidForush.frCashShiftWork
+            {
+                CodeCashShiftWork = code, NameCashShiftWork = "شیفت صبح", DateTimeStartShift = DateTime.Today.AddHours(8), DateTimeEndShift = DateTime.Today.AddHours(16), MablagMogodiCash = 50000,
+            };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
+            var again = new CL.EntityClasses.KharidForush.frCashShiftWork { CodeCashShiftWork = code };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Load(again));
+            Assert.Equal("شیفت صبح", again.NameCashShiftWork);
+            Assert.Equal(50000, again.MablagMogodiCash);
+
+            // A cash sale of the shift, as the daily cash sale form saves it, in the shift's closing report.
+            var sale = SaveSalesInvoice(2706, code);
+            var ds = new System.Data.DataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.LoadReportFaktor(ds, again));
+            Assert.Equal(new[] { sale.ID }, ds.Tables["Report_CashShiftWorkCloseFaktor"].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["SN_tbl_axFaktorHead"])).ToArray());
+
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Delete(again));
+            using (var conn = Db())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_frCashShiftWork WHERE CodeCashShiftWork = @code", new { code }));
+        }
+
+        [Fact]
+        public void TheQuarterlyFileTakesTheChosenSalesInvoices()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2707);
+            // frmKharidForushReportFasli's sales rows for the chosen invoice (the file itself is written through OLE DB, which Mono lacks).
+            var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
+            { Ids = new List<int> { sale.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
+            var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
+            var row = Assert.Single(rows);
+            Assert.Equal(7000, row.Price);
+            Assert.Equal("فروش کالا", row.KalaKhadamatName);
+            Assert.Equal(2, row.KalaType);
+        }
+
+        [Fact]
+        public void AWarehouseDocumentGetsItsVoucher()
+        {
+            MakeBaseData();
+            // A receipt type that issues vouchers: goods debited to 2731, the supplier credited to 2732.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 273, NameType = "رسید خرید 273", SodorSanadAnbarType = true, CodeHesabBedehkar = "2731", CodeHesabBestankar = "2732",
+            }));
+            var receipt = NewDocument(1, 273, ("2701", 4, 1000), ("2702", 1, 500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            // frmAnbarSodorSanad, one voucher per document.
+            new cynevo.renvivex.Anbar.AnbarSodorSanadGeneral().SodorSanadAnbarWithLoadData(new IvAnbarList { SN_tbl_IvAnbarList = receipt.SN_tbl_IvAnbarList });
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.NotEqual(0, voucher);
+                var lines = conn.Query<(string, long, long)>("SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher", new { voucher }).ToList();
+                Assert.Equal(4500, lines.Where(l => l.Item1 == "2731").Sum(l => l.Item2));
+                Assert.Equal(4500, lines.Where(l => l.Item1 == "2732").Sum(l => l.Item3));
+            }
+            // With the setting that guards posted documents, a document with a voucher cannot be deleted.
+            var before = ManageApp.System.ControlAsnadHesabForAsnadAnbar;
+            try
+            {
+                ManageApp.System.ControlAsnadHesabForAsnadAnbar = 1;
+                Assert.Contains("دارای سند حسابداری میباشد", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
+            }
+            finally
+            {
+                ManageApp.System.ControlAsnadHesabForAsnadAnbar = before;
+            }
+        }
+
+        [Fact]
+        public void ATransferIssueMakesItsReceiptInTheOtherWarehouse()
+        {
+            MakeBaseData();
+            // An issue type whose counterpart is the receipt type 275 (a transfer), and warehouse 29 to receive.
+            var types = new IvAnbarTypeComponent();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 1, CodeAnbarType = 275, NameType = "رسید انتقالی 275" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 274, NameType = "انتقال 274", FK_tbl_IvAnbarTypeGabegaei = 275 }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 29, NameAnbar = "انبار 29" }));
+
+            var transfer = NewDocument(2, 274, ("2701", 2, 1000), ("2702", 1, 300));
+            transfer.FK_tbl_IvAnbarMoghabel = new IvAnbar { CodeAnbar = 29 };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(transfer, false));
+            Assert.NotEqual(0, transfer.FK_tbl_AnbarListMoghabel);
+            using (var conn = Db())
+            {
+                var head = conn.QuerySingle<(int, int, int)>("SELECT Tashkis, FK_tbl_IvAnbar, FK_tbl_IvAnbarType FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = transfer.FK_tbl_AnbarListMoghabel });
+                Assert.Equal((1, 29, 275), head);
+                Assert.Equal(new[] { ("2701", 2.0), ("2702", 1.0) },
+                    conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id ORDER BY Radif", new { id = transfer.FK_tbl_AnbarListMoghabel }).ToArray());
+            }
+        }
+
+        [Fact]
+        public void TheDriversFormSavesADriverAndAsksForItsCode()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditPeikIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2793");
+                name.Text = "راننده 2793";
+                Messages(() => Click(form, "btnOk_Click"));
+                // The drivers are the groups of level 4 (PeikIxledor.ReportTarafPeikCode).
+                using (var conn = Db())
+                    Assert.Equal("راننده 2793", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 4 AND Code_Groh = '2793'"));
+
+                Messages(() => code.Text = "");
+                name.Text = "بی کد";
+                Assert.Contains("کد راننده وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+        }
+
+        [Fact]
+        public void AReceiptKeepsItsSerialsAndExpiryDates()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 2, 300));
+            var line = receipt.ListAnbarArticle[0];
+            // As the serial and expiry dialogs of frmAnbarArticle hand them to the save.
+            line.SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-2702-A", Tedad1 = 1 }, new axSerialKala { SerialKala = "SR-2702-B", Tedad1 = 1 } };
+            line.DateExpireKalaList = new List<IvAnbarDateExpireKala> { new IvAnbarDateExpireKala { DateExpireKala = DateTime.Today.AddDays(100), Tedad1 = 2 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            using (var conn = Db())
+            {
+                int article = conn.ExecuteScalar<int>("SELECT SN_tbl_IvAnbarArticle FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.Equal(new[] { "SR-2702-A", "SR-2702-B" }, conn.Query<string>(
+                    "SELECT s.SerialKala FROM tbl_axLinkSerialKalaByAnbarArticle l JOIN tbl_axSerialKala s ON s.SN_tbl_axSerialKala = l.FK_tbl_axSerialKala WHERE l.FK_tbl_IvAnbarArticle = @article ORDER BY s.SerialKala",
+                    new { article }).ToArray());
+                Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
+            }
         }
     }
 }
