@@ -100,13 +100,15 @@ namespace GeneralFRM.Forms
         /// </summary>
         void CloseThis(DialogResult result = DialogResult.Cancel)
         {
-            // The result is set on the UI thread before the close: set afterwards from the work
-            // thread, it raced the closing dialog, which could return Cancel after a success.
+            // The result closes the dialog on the UI thread: set from the work thread after a
+            // Close, it raced the closing dialog, which could return Cancel after a success.
             this.Invoke(new MethodInvoker(() =>
             {
                 _ClosedForm = true;
-                DialogResult = result;
-                this.Close();
+                if (Modal)
+                    DialogResult = result;
+                else
+                    this.Close();
             }));
         }
         #endregion
