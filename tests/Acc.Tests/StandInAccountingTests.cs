@@ -23,6 +23,7 @@ namespace Acc.Tests
         public StandInAccountingTests(StandInFixture fixture)
         {
             _fixture = fixture;
+            fixture.Connect();
             _year = axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
         }

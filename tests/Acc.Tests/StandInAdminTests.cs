@@ -26,7 +26,7 @@ namespace Acc.Tests
     public class StandInAdminTests
     {
         readonly StandInFixture _fixture;
-        public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; }
+        public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }
 
         static frmMainMenu _main;
 

@@ -92,14 +92,25 @@ namespace Acc.Tests
             string oldDirectory = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Folder;
             BLL.LIB.GeneralBLL.PrepareConfige();
-            cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(Server, Ledger + "CTL", Login,
-                cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(Password, "PASSWORD_KEY_PLACEHOLDER"), 0, "");
+            Connect();
             Assert.Equal(DialogResult.OK, Show(new GeneralFRM.Forms.frmInsertUpdateDataBase(Ledger + "CTL", version)));
             CTLDataBaseProperties.Lock = 32;
             cynevo.Setup.GeneralSetup.InsertStartupXmlFile();
             cynevo.Setup.GeneralSetup.SaveConectionIsTrue();
             Assert.Equal(DialogResult.OK, Show(new GeneralFRM.Forms.frmInsertUpdateDataBase(Ledger, Year, version)));
             Environment.CurrentDirectory = oldDirectory;
+        }
+
+        /// <summary>
+        /// The connection to the fixture's server and CTL database, as the wizard sets it; each test class
+        /// starts from it, whatever a class before it (a start or a login of its own) left.
+        /// </summary>
+        public void Connect()
+        {
+            cynevo.Setup.GeneralSetup.LoadWithoutFileStartup(Server, Ledger + "CTL", Login,
+                cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(Password, "PASSWORD_KEY_PLACEHOLDER"), 0, "");
+            // Then the startup file the wizard wrote, as the start reads it (none yet while the ledger is made).
+            ManageApp.SetStartupFilePath(Path.Combine(Folder, "startup.xml"));
         }
 
         /// <summary>

@@ -28,6 +28,7 @@ namespace Acc.Tests
 
         public StandInOfficeAssetsTests(StandInFixture fixture)
         {
+            fixture.Connect();
             _fixture = fixture;
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
             Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single()));

@@ -20,6 +20,7 @@ namespace Acc.Tests
 
         public StandInPayrollTests(StandInFixture fixture)
         {
+            fixture.Connect();
             _fixture = fixture;
             // As the start does after the licence: the main window, the login (a ledger without an
             // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.

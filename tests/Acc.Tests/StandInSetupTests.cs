@@ -17,7 +17,7 @@ namespace Acc.Tests
     public class StandInSetupTests
     {
         readonly StandInFixture _fixture;
-        public StandInSetupTests(StandInFixture fixture) { _fixture = fixture; }
+        public StandInSetupTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }
 
         [Fact]
         public void TheSetupWizardMakesTheControlDatabaseAndTheFirstYear()

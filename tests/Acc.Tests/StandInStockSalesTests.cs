@@ -24,6 +24,7 @@ namespace Acc.Tests
 
         public StandInStockSalesTests(StandInFixture fixture)
         {
+            fixture.Connect();
             // As the login does for a ledger with no administrator password: the administrator, then the year.
             _year = axYearComponent.LoadYearsForSqlTools().Single();
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
