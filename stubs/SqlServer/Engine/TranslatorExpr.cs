@@ -115,6 +115,17 @@ namespace SqlServerStandIn.Engine
                 return "(" + Expr(e) + ")::text";
             }
 
+            /// <summary>
+            /// A string to search in or for (LIKE, CHARINDEX, PATINDEX, REPLACE): PostgreSQL 15 searches no text in a
+            /// case-insensitive collation (the string columns' tsql.ci), so it gets the plain one; the search
+            /// itself ignores case where T-SQL's does (ILIKE).
+            /// </summary>
+            string Plain(ScalarExpression e)
+            {
+                if (e is NullLiteral) return "NULL::text";
+                return "(" + Str(e) + ")::text COLLATE \"default\"";
+            }
+
             string Binary(BinaryExpression b)
             {
                 string l = Expr(b.FirstExpression), r = Expr(b.SecondExpression);
@@ -214,11 +225,11 @@ namespace SqlServerStandIn.Engine
             /// </summary>
             string Like(LikePredicate l)
             {
-                string v = Str(l.FirstExpression);
+                string v = Plain(l.FirstExpression);
                 if (l.EscapeExpression == null && l.SecondExpression is StringLiteral p && p.Value.Contains("["))
                     return "(" + v + (l.NotDefined ? " !~* " : " ~* ") + Lit(LikeToRegex(p.Value)) + ")";
                 string esc = l.EscapeExpression != null ? Expr(l.EscapeExpression) : "''";
-                return "(" + v + (l.NotDefined ? " NOT ILIKE " : " ILIKE ") + Str(l.SecondExpression) + " ESCAPE " + esc + ")";
+                return "(" + v + (l.NotDefined ? " NOT ILIKE " : " ILIKE ") + Plain(l.SecondExpression) + " ESCAPE " + esc + ")";
             }
 
             static string LikeToRegex(string p)
@@ -384,12 +395,13 @@ namespace SqlServerStandIn.Engine
                     case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ")";
                     case "LEFT": return "left(" + Str(args[0]) + ", " + Int(args[1]) + ")";
                     case "RIGHT": return "right(" + Str(args[0]) + ", " + Int(args[1]) + ")";
-                    case "CHARINDEX": return "tsql.charindex(" + Str(args[0]) + ", " + Str(args[1]) + (args.Count > 2 ? ", " + Int(args[2]) : "") + ")";
+                    case "CHARINDEX": return "tsql.charindex(" + Plain(args[0]) + ", " + Plain(args[1]) + (args.Count > 2 ? ", " + Int(args[2]) : "") + ")";
                     case "STUFF": return "tsql.stuff(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ", " + Str(args[3]) + ")";
                     case "REPLICATE": return "repeat(" + Str(args[0]) + ", " + Int(args[1]) + ")";
                     case "SPACE": return "repeat(' ', " + Int(args[0]) + ")";
-                    case "PATINDEX": return "tsql.patindex(" + Str(args[0]) + ", " + Str(args[1]) + ")";
-                    case "REPLACE": return "replace(" + Str(args[0]) + ", " + Str(args[1]) + ", " + Str(args[2]) + ")";
+                    case "PATINDEX": return "tsql.patindex(" + Plain(args[0]) + ", " + Plain(args[1]) + ")";
+                    // The result is compared as the database's strings are (ignoring case).
+                    case "REPLACE": return "(tsql.replace(" + Plain(args[0]) + ", " + Plain(args[1]) + ", " + Plain(args[2]) + ") COLLATE tsql.ci)";
                     case "LTRIM": return "ltrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
                     case "RTRIM": return "rtrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
                     case "TRIM": return "btrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";

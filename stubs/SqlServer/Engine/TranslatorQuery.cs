@@ -418,7 +418,7 @@ namespace SqlServerStandIn.Engine
                         return "(VALUES " + string.Join(", ", i.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(Expr)) + ")")) + ")"
                             + (i.Alias == null ? " AS \"values\"" : Alias(i.Alias)) + ColumnList(i.Columns);
                     case GlobalFunctionTableReference g when g.Name.Value.Equals("STRING_SPLIT", StringComparison.OrdinalIgnoreCase):
-                        return "string_to_table(" + Str(g.Parameters[0]) + ", " + Str(g.Parameters[1]) + ")" + (g.Alias == null ? " AS \"string_split\"" : Alias(g.Alias)) + "(\"value\")";
+                        return "string_to_table(" + Plain(g.Parameters[0]) + ", " + Plain(g.Parameters[1]) + ")" + (g.Alias == null ? " AS \"string_split\"" : Alias(g.Alias)) + "(\"value\")";
                 }
                 throw new TsqlException(40000, "The SQL Server stand-in cannot read from " + t.GetType().Name + ".");
             }

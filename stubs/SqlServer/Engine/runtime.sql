@@ -3,6 +3,11 @@
 
 CREATE SCHEMA IF NOT EXISTS tsql;
 
+-- SQL Server's usual collations ignore case: the string columns are made in this collation, so =, <>, IN,
+-- GROUP BY, DISTINCT and ORDER BY on them ignore case too (and sort as ICU's root order). PostgreSQL 15 can't
+-- search in such text (LIKE, regular expressions, strpos, replace): the translator hands those plain text.
+CREATE COLLATION IF NOT EXISTS tsql.ci (provider = icu, locale = 'und-u-ks-level2', deterministic = false);
+
 -- tinyint is a smallint that results hand over as tinyint (the session looks the domain up by column).
 DO $$
 BEGIN
@@ -216,7 +221,7 @@ CREATE OR REPLACE FUNCTION tsql.convert_text(double precision, integer) RETURNS 
 CREATE OR REPLACE FUNCTION tsql.convert_datetime(text, integer) RETURNS timestamp LANGUAGE sql STABLE AS $$
 SELECT CASE
   WHEN $1 IS NULL THEN NULL
-  WHEN btrim($1) ~ '^\d{4}-\d\d?-\d\d?' THEN btrim($1)::timestamp
+  WHEN btrim($1) COLLATE "default" ~ '^\d{4}-\d\d?-\d\d?' THEN btrim($1)::timestamp
   ELSE to_timestamp(btrim($1), CASE $2
     WHEN 1 THEN 'MM/DD/YY' WHEN 101 THEN 'MM/DD/YYYY'
     WHEN 2 THEN 'YY.MM.DD' WHEN 102 THEN 'YYYY.MM.DD'
@@ -303,11 +308,17 @@ END $$;
 
 -- ------------------------------------------------------------------ strings
 
+-- CHARINDEX and REPLACE ignore case, as under SQL Server's usual collations.
 CREATE OR REPLACE FUNCTION tsql.charindex(text, text, integer DEFAULT 1) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE WHEN $1 = '' THEN 0
-  WHEN coalesce($3, 1) <= 1 THEN strpos($2, $1)
-  WHEN strpos(substr($2, $3), $1) = 0 THEN 0
-  ELSE strpos(substr($2, $3), $1) + $3 - 1 END
+  WHEN coalesce($3, 1) <= 1 THEN strpos(lower($2), lower($1))
+  WHEN strpos(lower(substr($2, $3)), lower($1)) = 0 THEN 0
+  ELSE strpos(lower(substr($2, $3)), lower($1)) + $3 - 1 END
+$$;
+
+CREATE OR REPLACE FUNCTION tsql.replace(text, text, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+SELECT CASE WHEN $2 = '' OR lower($2) = upper($2) THEN replace($1, $2, $3)
+  ELSE regexp_replace($1, regexp_replace($2, '([.^$|?*+()\[\]{}\\])', '\\\1', 'g'), replace($3, '\', '\\'), 'gi') END
 $$;
 
 -- A LIKE pattern ([...] classes included) as a regular expression, without anchors.
@@ -347,15 +358,15 @@ SELECT CASE WHEN length(round($1::numeric, least($3, 16))::text) > $2 THEN repea
 $$;
 
 CREATE OR REPLACE FUNCTION tsql.isnumeric(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
-SELECT CASE WHEN $1 ~ '^\s*[-+]?\$?\s*([0-9][0-9,]*\.?[0-9]*|\.[0-9]+)([eEdD][-+]?[0-9]+)?\s*$' THEN 1 ELSE 0 END
+SELECT CASE WHEN $1 COLLATE "default" ~ '^\s*[-+]?\$?\s*([0-9][0-9,]*\.?[0-9]*|\.[0-9]+)([eEdD][-+]?[0-9]+)?\s*$' THEN 1 ELSE 0 END
 $$;
 CREATE OR REPLACE FUNCTION tsql.isnumeric(numeric) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 IS NULL THEN 0 ELSE 1 END';
 
 CREATE OR REPLACE FUNCTION tsql.quotename(text, text DEFAULT '[') RETURNS text LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE WHEN length($1) > 128 THEN NULL
-  WHEN $2 = '"' THEN '"' || replace($1, '"', '""') || '"'
-  WHEN $2 = '''' THEN '''' || replace($1, '''', '''''') || ''''
-  ELSE '[' || replace($1, ']', ']]') || ']' END
+  WHEN $2 = '"' THEN '"' || replace($1 COLLATE "default", '"', '""') || '"'
+  WHEN $2 = '''' THEN '''' || replace($1 COLLATE "default", '''', '''''') || ''''
+  ELSE '[' || replace($1 COLLATE "default", ']', ']]') || ']' END
 $$;
 -- No full-text search here.
 CREATE OR REPLACE FUNCTION tsql.fulltextserviceproperty(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT 0';
