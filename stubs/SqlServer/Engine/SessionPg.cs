@@ -41,6 +41,8 @@ namespace SqlServerStandIn.Engine
 
         public string IdentityColumn(string schema, string table) { return session.IdentityColumn(schema, table); }
 
+        public List<string> ResultTypes(string sql) { return session.ResultTypes(sql, Parameters); }
+
         string Add(SqlType type, object value)
         {
             Parameters.Add(Session.Parameter(type, value));
@@ -234,6 +236,26 @@ namespace SqlServerStandIn.Engine
                     return rows;
                 }
             });
+        }
+
+        internal List<string> ResultTypes(string sql, List<NpgsqlParameter> parameters)
+        {
+            try
+            {
+                return Pg(() =>
+                {
+                    using (var cmd = new NpgsqlCommand(sql, conn))
+                    {
+                        foreach (NpgsqlParameter p in parameters) cmd.Parameters.Add(p.Clone());
+                        using (var reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                            return reader.GetColumnSchema().Select(c => c.PostgresType.Name).ToList();
+                    }
+                });
+            }
+            catch (TsqlException)
+            {
+                return null;
+            }
         }
 
         static object Value(NpgsqlDataReader reader, int i)

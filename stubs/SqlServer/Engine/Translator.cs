@@ -23,6 +23,11 @@ namespace SqlServerStandIn.Engine
         string SessionValue(string name);
         /// <summary>The identity column (lower case) of a table in a schema (lower case), or null.</summary>
         string IdentityColumn(string schema, string table);
+        /// <summary>
+        /// The PostgreSQL types of a query's result columns (as pg_type names them, e.g. "integer"), found
+        /// without running it; null when PostgreSQL can't make sense of the query on its own.
+        /// </summary>
+        List<string> ResultTypes(string sql);
     }
 
     /// <summary>One PostgreSQL statement made from one T-SQL statement.</summary>

@@ -232,6 +232,7 @@ namespace SqlServerStandIn.Engine
                     throw new TsqlException(40000, "The SQL Server stand-in cannot read " + name + " in a function.");
                 }
                 public string IdentityColumn(string schema, string table) { return outer.IdentityColumn(schema, table); }
+                public List<string> ResultTypes(string sql) { return Nulls ? outer.ResultTypes(sql) : null; }
             }
 
             PgStatement Function(FunctionStatementBody f)

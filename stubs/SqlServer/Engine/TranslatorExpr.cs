@@ -62,14 +62,24 @@ namespace SqlServerStandIn.Engine
                     case TryCastCall c: return Cast(c.Parameter, c.DataType, null, true);
                     case TryConvertCall c: return Cast(c.Parameter, c.DataType, c.Style, true);
                     case SearchedCaseExpression c:
-                        return "CASE" + string.Concat(c.WhenClauses.Select(w => " WHEN " + Cond(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
-                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
+                        {
+                            var result = CaseResult(c.WhenClauses.Select(w => w.ThenExpression).Append(c.ElseExpression));
+                            return "CASE" + string.Concat(c.WhenClauses.Select(w => " WHEN " + Cond(w.WhenExpression) + " THEN " + result(w.ThenExpression)))
+                                + (c.ElseExpression != null ? " ELSE " + result(c.ElseExpression) : "") + " END";
+                        }
                     case SimpleCaseExpression c:
-                        return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
-                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
+                        {
+                            var result = CaseResult(c.WhenClauses.Select(w => w.ThenExpression).Append(c.ElseExpression));
+                            return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + result(w.ThenExpression)))
+                                + (c.ElseExpression != null ? " ELSE " + result(c.ElseExpression) : "") + " END";
+                        }
                     case CoalesceExpression c: return "COALESCE(" + string.Join(", ", c.Expressions.Select(Expr)) + ")";
                     case NullIfExpression n: return "NULLIF(" + Expr(n.FirstExpression) + ", " + Expr(n.SecondExpression) + ")";
-                    case IIfCall i: return "CASE WHEN " + Cond(i.Predicate) + " THEN " + Expr(i.ThenExpression) + " ELSE " + Expr(i.ElseExpression) + " END";
+                    case IIfCall i:
+                        {
+                            var result = CaseResult(new[] { i.ThenExpression, i.ElseExpression });
+                            return "CASE WHEN " + Cond(i.Predicate) + " THEN " + result(i.ThenExpression) + " ELSE " + result(i.ElseExpression) + " END";
+                        }
                     case ScalarSubquery q:
                         if (q.QueryExpression.ForClause is JsonForClause json) return "(" + Json(q.QueryExpression, json) + ")";
                         _groupDepth++;
@@ -85,6 +95,23 @@ namespace SqlServerStandIn.Engine
                         }
                 }
                 throw new TsqlException(40000, "The SQL Server stand-in cannot compute " + e.GetType().Name + ".");
+            }
+
+            /// <summary>
+            /// CASE's results: a string literal beside a result that is no literal takes that result's type, as
+            /// T-SQL converts it ('' is 0 for a number), where PostgreSQL would reject '' as a number or date.
+            /// </summary>
+            Func<ScalarExpression, string> CaseResult(IEnumerable<ScalarExpression> results)
+            {
+                var other = results.FirstOrDefault(e => e != null && !IsLiteral(e));
+                if (other == null || !results.Any(e => e != null && Bare(e) is StringLiteral)) return Expr;
+                string typed = null;
+                return e =>
+                {
+                    if (!(Bare(e) is StringLiteral)) return Expr(e);
+                    typed = typed ?? "(CASE WHEN false THEN " + Expr(other) + " END)";
+                    return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
+                };
             }
 
             string Column(ColumnReferenceExpression c)

@@ -223,6 +223,9 @@ namespace SqlServerStandIn.Engine
                     case QueryParenthesisExpression p:
                         text = "(" + Query(p.QueryExpression, top, spelled) + ")";
                         break;
+                    case BinaryQueryExpression b when _literalTypes == null && NeedsLiteralTypes(b):
+                        text = UnionWithLiteralTypes(b, top, spelled);
+                        break;
                     case BinaryQueryExpression b:
                         {
                             string op = b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? "UNION"
@@ -237,6 +240,89 @@ namespace SqlServerStandIn.Engine
                 if (!(q is QuerySpecification))
                     text += OrderAndOffset(q.OrderByClause, q.OffsetClause, null, top);
                 return text;
+            }
+
+            // UNION members' string literals ('' beside a number or date in another member) and the type
+            // PostgreSQL gives their column; SQL Server converts them to that type ('' is 0 or 1900-01-01),
+            // where PostgreSQL would reject '' as a number or date.
+            Dictionary<SelectScalarExpression, string> _literalTypes;
+
+            static List<QuerySpecification> Members(QueryExpression q)
+            {
+                var list = new List<QuerySpecification>();
+                void Walk(QueryExpression x)
+                {
+                    switch (x)
+                    {
+                        case QuerySpecification s: list.Add(s); break;
+                        case QueryParenthesisExpression p: Walk(p.QueryExpression); break;
+                        case BinaryQueryExpression b: Walk(b.FirstQueryExpression); Walk(b.SecondQueryExpression); break;
+                    }
+                }
+                Walk(q);
+                return list;
+            }
+
+            static ScalarExpression Bare(ScalarExpression e)
+            {
+                while (e is ParenthesisExpression p) e = p.Expression;
+                return e;
+            }
+
+            static bool IsLiteral(ScalarExpression e) { e = Bare(e); return e is StringLiteral || e is NullLiteral; }
+
+            /// <summary>A column where one member has a string literal and another something that is no literal.</summary>
+            static bool NeedsLiteralTypes(BinaryQueryExpression b)
+            {
+                var members = Members(b);
+                if (members.Any(m => m.SelectElements.Any(e => !(e is SelectScalarExpression)))) return false;
+                int n = members[0].SelectElements.Count;
+                for (int i = 0; i < n; i++)
+                {
+                    var column = members.Where(m => m.SelectElements.Count > i).Select(m => ((SelectScalarExpression)m.SelectElements[i]).Expression).ToList();
+                    if (column.Any(e => Bare(e) is StringLiteral) && column.Any(e => !IsLiteral(e))) return true;
+                }
+                return false;
+            }
+
+            string UnionWithLiteralTypes(BinaryQueryExpression b, TopNames top, bool spelled)
+            {
+                var members = Members(b);
+                var literals = new Dictionary<SelectScalarExpression, string>();
+                foreach (var m in members)
+                    foreach (SelectScalarExpression e in m.SelectElements)
+                        if (Bare(e.Expression) is StringLiteral) literals[e] = null;
+                // First with those literals as NULL, which PostgreSQL types by the other members.
+                _literalTypes = literals;
+                List<string> types;
+                try
+                {
+                    types = S.ResultTypes(Query(b, null, false));
+                    if (types == null) _literalTypes = new Dictionary<SelectScalarExpression, string>();
+                    else
+                        foreach (var m in members)
+                            for (int i = 0; i < m.SelectElements.Count && i < types.Count; i++)
+                                if (literals.ContainsKey((SelectScalarExpression)m.SelectElements[i])) literals[(SelectScalarExpression)m.SelectElements[i]] = types[i];
+                    return Query(b, top, spelled);
+                }
+                finally
+                {
+                    _literalTypes = null;
+                }
+            }
+
+            /// <summary>A UNION member's string literal as its column's type (see _literalTypes).</summary>
+            string TypedLiteral(SelectScalarExpression se)
+            {
+                if (_literalTypes == null || !_literalTypes.TryGetValue(se, out string type)) return null;
+                if (type == null) return "NULL";
+                string value = Expr(se.Expression);
+                switch (type)
+                {
+                    case "text": case "character varying": case "character": case "unknown": return value;
+                    case "tinyint": type = "smallint"; break;
+                }
+                return "tsql.literal_as(" + value + ", NULL::" + type + ")";
             }
 
             string Member(QueryExpression q, TopNames top, bool spelled)
@@ -275,7 +361,7 @@ namespace SqlServerStandIn.Engine
                                 while (bare is ParenthesisExpression pe) bare = pe.Expression;
                                 if (name == null && bare is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
                                     name = cr.MultiPartIdentifier.Identifiers.Last().Value;
-                                string x = Expr(se.Expression);
+                                string x = TypedLiteral(se) ?? Expr(se.Expression);
                                 if (name != null)
                                 {
                                     if (spelled) x += " AS \"" + name.Replace("\"", "\"\"") + "\"";

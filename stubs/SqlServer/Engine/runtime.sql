@@ -468,3 +468,29 @@ CREATE OR REPLACE AGGREGATE tsql.avg(smallint) (SFUNC = tsql.avg_accum, STYPE = 
 CREATE OR REPLACE AGGREGATE tsql.avg(bigint) (SFUNC = tsql.avg_accum, STYPE = numeric[], INITCOND = '{0,0}', FINALFUNC = tsql.avg_int8);
 CREATE OR REPLACE AGGREGATE tsql.avg(numeric) (SFUNC = tsql.avg_accum, STYPE = numeric[], INITCOND = '{0,0}', FINALFUNC = tsql.avg_num);
 CREATE OR REPLACE AGGREGATE tsql.avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], INITCOND = '{0,0,0}', FINALFUNC = float8_avg);
+
+-- A string literal that T-SQL converts to the type of the other UNION members or CASE branches (the second
+-- argument, a NULL of that type): '' is 0 for a number, 1900-01-01 for a date, false for a bit.
+CREATE OR REPLACE FUNCTION tsql.literal_as(text, anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE r alias for $0; t text := pg_typeof($2)::text;
+BEGIN
+  IF $1 IS NULL THEN RETURN NULL; END IF;
+  IF t IN ('text', 'character varying', 'character') THEN
+    r := $1;
+    RETURN r;
+  END IF;
+  IF btrim($1) = '' THEN
+    IF t IN ('integer', 'bigint', 'smallint', 'numeric', 'double precision', 'real', 'tsql.tinyint') THEN
+      EXECUTE pg_catalog.format('SELECT 0::%s', t) INTO r;
+      RETURN r;
+    ELSIF t IN ('timestamp without time zone', 'date') THEN
+      EXECUTE pg_catalog.format('SELECT %L::%s', '1900-01-01', t) INTO r;
+      RETURN r;
+    ELSIF t = 'boolean' THEN
+      EXECUTE 'SELECT false' INTO r;
+      RETURN r;
+    END IF;
+  END IF;
+  EXECUTE pg_catalog.format('SELECT %L::%s', btrim($1), t) INTO r;
+  RETURN r;
+END $$;
