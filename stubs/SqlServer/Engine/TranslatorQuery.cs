@@ -141,6 +141,7 @@ namespace SqlServerStandIn.Engine
                 var top = new TopNames();
                 var sb = new StringBuilder();
                 sb.Append(Ctes(sel.WithCtesAndXmlNamespaces));
+                _ctePrefix = sb.ToString();
                 bool assign = FirstSpec(sel.QueryExpression)?.SelectElements.Any(e => e is SelectSetVariable) == true;
                 if (sel.Into != null)
                 {
@@ -174,7 +175,10 @@ namespace SqlServerStandIn.Engine
                 }
                 if (sel.QueryExpression.ForClause != null && !(sel.QueryExpression.ForClause is BrowseForClause))
                     throw new TsqlException(40000, "The SQL Server stand-in cannot run SELECT ... FOR XML.");
-                r.Sql = sb + Query(sel.QueryExpression, top, true);
+                string main = Query(sel.QueryExpression, top, true);
+                // A UNION over CTEs may have typed literals in them: they are written again.
+                if (_typedInCtes) sb = new StringBuilder(Ctes(sel.WithCtesAndXmlNamespaces));
+                r.Sql = sb + main;
                 r.ReturnsRows = true;
                 // A * stands for columns not known here: PostgreSQL's names (the aliases as spelled) serve then.
                 r.ColumnNames = top.Names.Contains(null) ? null : top.Names;
@@ -202,6 +206,7 @@ namespace SqlServerStandIn.Engine
                 var parts = new List<string>();
                 foreach (var c in with.CommonTableExpressions)
                 {
+                    _cteDefs[c.ExpressionName.Value] = c;
                     string cols = c.Columns.Count > 0 ? " (" + string.Join(", ", c.Columns.Select(i => Quote(i.Value))) + ")" : "";
                     parts.Add(Quote(c.ExpressionName.Value) + cols + " AS (" + Query(c.QueryExpression, null, false) + ")");
                 }
@@ -218,22 +223,17 @@ namespace SqlServerStandIn.Engine
                 switch (q)
                 {
                     case QuerySpecification s:
-                        text = Spec(s, top, spelled);
+                        text = Spec(_probeInline != null && _probeInline.TryGetValue(s, out var inline) ? inline : s, top, spelled);
                         break;
                     case QueryParenthesisExpression p:
                         text = "(" + Query(p.QueryExpression, top, spelled) + ")";
                         break;
-                    case BinaryQueryExpression b when _literalTypes == null && NeedsLiteralTypes(b):
-                        text = UnionWithLiteralTypes(b, top, spelled);
+                    case BinaryQueryExpression b when _probeNull == null && !_unionTyping.Contains(b) && LiteralsToType(b) is var literals && literals.Count > 0:
+                        text = UnionWithLiteralTypes(b, literals, top, spelled);
                         break;
                     case BinaryQueryExpression b:
-                        {
-                            string op = b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? "UNION"
-                                : b.BinaryQueryExpressionType == BinaryQueryExpressionType.Except ? "EXCEPT" : "INTERSECT";
-                            text = Member(b.FirstQueryExpression, top, spelled) + " " + op + (b.All ? " ALL " : " ")
-                                + Member(b.SecondQueryExpression, null, false);
-                            break;
-                        }
+                        text = SetOperation(b, top, spelled);
+                        break;
                     default:
                         throw new TsqlException(40000, "The SQL Server stand-in cannot run this query: " + q.GetType().Name + ".");
                 }
@@ -242,26 +242,20 @@ namespace SqlServerStandIn.Engine
                 return text;
             }
 
-            // UNION members' string literals ('' beside a number or date in another member) and the type
-            // PostgreSQL gives their column; SQL Server converts them to that type ('' is 0 or 1900-01-01),
-            // where PostgreSQL would reject '' as a number or date.
-            Dictionary<SelectScalarExpression, string> _literalTypes;
-
-            static List<QuerySpecification> Members(QueryExpression q)
-            {
-                var list = new List<QuerySpecification>();
-                void Walk(QueryExpression x)
-                {
-                    switch (x)
-                    {
-                        case QuerySpecification s: list.Add(s); break;
-                        case QueryParenthesisExpression p: Walk(p.QueryExpression); break;
-                        case BinaryQueryExpression b: Walk(b.FirstQueryExpression); Walk(b.SecondQueryExpression); break;
-                    }
-                }
-                Walk(q);
-                return list;
-            }
+            // UNION members' literals and the types PostgreSQL gives their columns. SQL Server converts a string
+            // literal beside a number or date in another member to that type ('' is 0 or 1900-01-01), where
+            // PostgreSQL would reject '' as a number or date; and a member that reads a CTE (SELECT * FROM c)
+            // has c's columns, where a NULL or '' is text to PostgreSQL, which no UNION with a date takes.
+            Dictionary<SelectScalarExpression, string> _typed = new Dictionary<SelectScalarExpression, string>();
+            /// <summary>While the types are asked: the literals written as NULL, and the members read through their CTE.</summary>
+            HashSet<SelectScalarExpression> _probeNull;
+            Dictionary<QuerySpecification, QuerySpecification> _probeInline;
+            readonly Dictionary<string, CommonTableExpression> _cteDefs = new Dictionary<string, CommonTableExpression>(StringComparer.OrdinalIgnoreCase);
+            /// <summary>The statement's WITH, translated, for asking the types of its main query; set when a CTE's literal got a type.</summary>
+            string _ctePrefix;
+            bool _typedInCtes;
+            /// <summary>The UNIONs whose literals are being typed (a UNION is translated again inside its own typing).</summary>
+            readonly HashSet<BinaryQueryExpression> _unionTyping = new HashSet<BinaryQueryExpression>();
 
             static ScalarExpression Bare(ScalarExpression e)
             {
@@ -271,58 +265,113 @@ namespace SqlServerStandIn.Engine
 
             static bool IsLiteral(ScalarExpression e) { e = Bare(e); return e is StringLiteral || e is NullLiteral; }
 
-            /// <summary>A column where one member has a string literal and another something that is no literal.</summary>
-            static bool NeedsLiteralTypes(BinaryQueryExpression b)
+            /// <summary>The query of the CTE that a member reads whole (SELECT * FROM c), or null.</summary>
+            QuerySpecification CteOf(QuerySpecification m)
             {
-                var members = Members(b);
-                if (members.Any(m => m.SelectElements.Any(e => !(e is SelectScalarExpression)))) return false;
-                int n = members[0].SelectElements.Count;
-                for (int i = 0; i < n; i++)
-                {
-                    var column = members.Where(m => m.SelectElements.Count > i).Select(m => ((SelectScalarExpression)m.SelectElements[i]).Expression).ToList();
-                    if (column.Any(e => Bare(e) is StringLiteral) && column.Any(e => !IsLiteral(e))) return true;
-                }
-                return false;
+                if (m.SelectElements.Count != 1 || !(m.SelectElements[0] is SelectStarExpression star) || star.Qualifier != null
+                    || m.FromClause?.TableReferences.Count != 1 || !(m.FromClause.TableReferences[0] is NamedTableReference n)
+                    || n.SchemaObject.SchemaIdentifier != null || !_cteDefs.TryGetValue(n.SchemaObject.BaseIdentifier.Value, out var c)) return null;
+                return c.QueryExpression is QuerySpecification q && q.SelectElements.All(e => e is SelectScalarExpression) ? q : null;
             }
 
-            string UnionWithLiteralTypes(BinaryQueryExpression b, TopNames top, bool spelled)
+            /// <summary>The members of a UNION with their columns (a member that reads a CTE whole: the CTE's); null when one is not known.</summary>
+            List<(QuerySpecification member, QuerySpecification columns)> Members(QueryExpression q)
+            {
+                var list = new List<(QuerySpecification, QuerySpecification)>();
+                bool known = true;
+                void Walk(QueryExpression x)
+                {
+                    switch (x)
+                    {
+                        case QuerySpecification s:
+                            var cols = s.SelectElements.All(e => e is SelectScalarExpression) ? s : CteOf(s);
+                            if (cols == null) known = false;
+                            list.Add((s, cols));
+                            break;
+                        case QueryParenthesisExpression p: Walk(p.QueryExpression); break;
+                        case BinaryQueryExpression b: Walk(b.FirstQueryExpression); Walk(b.SecondQueryExpression); break;
+                        default: known = false; break;
+                    }
+                }
+                Walk(q);
+                return known ? list : null;
+            }
+
+            /// <summary>The literals to type: a string literal (or a CTE's NULL) in a column where another member has no literal.</summary>
+            HashSet<SelectScalarExpression> LiteralsToType(BinaryQueryExpression b)
             {
                 var members = Members(b);
-                var literals = new Dictionary<SelectScalarExpression, string>();
-                foreach (var m in members)
-                    foreach (SelectScalarExpression e in m.SelectElements)
-                        if (Bare(e.Expression) is StringLiteral) literals[e] = null;
-                // First with those literals as NULL, which PostgreSQL types by the other members.
-                _literalTypes = literals;
+                var found = new HashSet<SelectScalarExpression>();
+                if (members == null) return found;
+                int n = members.Min(m => m.columns.SelectElements.Count);
+                for (int i = 0; i < n; i++)
+                {
+                    var column = members.Select(m => (item: (SelectScalarExpression)m.columns.SelectElements[i], viaCte: m.columns != m.member)).ToList();
+                    if (!column.Any(c => !IsLiteral(c.item.Expression))) continue;
+                    foreach (var c in column)
+                        if (Bare(c.item.Expression) is StringLiteral || c.viaCte && Bare(c.item.Expression) is NullLiteral) found.Add(c.item);
+                }
+                return found;
+            }
+
+            string UnionWithLiteralTypes(BinaryQueryExpression b, HashSet<SelectScalarExpression> literals, TopNames top, bool spelled)
+            {
+                var members = Members(b);
+                void Mark(QueryExpression x)
+                {
+                    while (x is QueryParenthesisExpression p) x = p.QueryExpression;
+                    if (!(x is BinaryQueryExpression bq)) return;
+                    _unionTyping.Add(bq);
+                    Mark(bq.FirstQueryExpression);
+                    Mark(bq.SecondQueryExpression);
+                }
+                Mark(b);
+                // Asked with those literals as NULL and each CTE member as its CTE's query, so that PostgreSQL
+                // types the literals' columns by the other members.
+                _probeNull = literals;
+                _probeInline = members.Where(m => m.columns != m.member).ToDictionary(m => m.member, m => m.columns);
                 List<string> types;
                 try
                 {
-                    types = S.ResultTypes(Query(b, null, false));
-                    if (types == null) _literalTypes = new Dictionary<SelectScalarExpression, string>();
-                    else
-                        foreach (var m in members)
-                            for (int i = 0; i < m.SelectElements.Count && i < types.Count; i++)
-                                if (literals.ContainsKey((SelectScalarExpression)m.SelectElements[i])) literals[(SelectScalarExpression)m.SelectElements[i]] = types[i];
-                    return Query(b, top, spelled);
+                    types = S.ResultTypes((_ctePrefix ?? "") + SetOperation(b, null, false));
                 }
                 finally
                 {
-                    _literalTypes = null;
+                    _probeNull = null;
+                    _probeInline = null;
                 }
+                if (types != null)
+                    foreach (var m in members)
+                        for (int i = 0; i < m.columns.SelectElements.Count && i < types.Count; i++)
+                        {
+                            var item = (SelectScalarExpression)m.columns.SelectElements[i];
+                            if (!literals.Contains(item)) continue;
+                            _typed[item] = types[i];
+                            if (m.columns != m.member) _typedInCtes = true;
+                        }
+                return SetOperation(b, top, spelled);
             }
 
-            /// <summary>A UNION member's string literal as its column's type (see _literalTypes).</summary>
+            /// <summary>A literal of a UNION member as its column's type (see _typed), or null.</summary>
             string TypedLiteral(SelectScalarExpression se)
             {
-                if (_literalTypes == null || !_literalTypes.TryGetValue(se, out string type)) return null;
-                if (type == null) return "NULL";
-                string value = Expr(se.Expression);
+                if (_probeNull != null && _probeNull.Contains(se)) return "NULL";
+                if (!_typed.TryGetValue(se, out string type)) return null;
                 switch (type)
                 {
-                    case "text": case "character varying": case "character": case "unknown": return value;
+                    case "text": case "character varying": case "character": case "unknown": return null;
                     case "tinyint": type = "smallint"; break;
                 }
-                return "tsql.literal_as(" + value + ", NULL::" + type + ")";
+                if (Bare(se.Expression) is NullLiteral) return "NULL::" + type;
+                return "tsql.literal_as(" + Expr(se.Expression) + ", NULL::" + type + ")";
+            }
+
+            string SetOperation(BinaryQueryExpression b, TopNames top, bool spelled)
+            {
+                string op = b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? "UNION"
+                    : b.BinaryQueryExpressionType == BinaryQueryExpressionType.Except ? "EXCEPT" : "INTERSECT";
+                return Member(b.FirstQueryExpression, top, spelled) + " " + op + (b.All ? " ALL " : " ")
+                    + Member(b.SecondQueryExpression, null, false);
             }
 
             string Member(QueryExpression q, TopNames top, bool spelled)
