@@ -417,6 +417,9 @@ namespace SqlServerStandIn.Engine
                         if (args[1] is StringLiteral blank && blank.Value == "") return "tsql.isnull_blank(" + A(0) + ")";
                         if (args[1] is IntegerLiteral || args[1] is UnaryExpression u && u.UnaryExpressionType == UnaryExpressionType.Negative && u.Expression is IntegerLiteral)
                             return "tsql.isnull(" + A(0) + ", '" + A(1).Replace("(", "").Replace(")", "") + "')";
+                        // A value that is no literal takes the first argument's type, as T-SQL's ISNULL gives it.
+                        if (!(Bare(args[1]) is Literal) && !(Bare(args[0]) is NullLiteral))
+                            return "coalesce(" + A(0) + ", tsql.convert_as(" + A(1) + ", (CASE WHEN false THEN " + A(0) + " END)))";
                         return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
                     case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
                     case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ")";

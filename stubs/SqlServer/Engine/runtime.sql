@@ -494,3 +494,12 @@ BEGIN
   EXECUTE pg_catalog.format('SELECT %L::%s', btrim($1), t) INTO r;
   RETURN r;
 END $$;
+
+-- A value converted to the type of the second argument (a NULL of that type), as an assignment converts it:
+-- ISNULL(a, b) gives a's type.
+CREATE OR REPLACE FUNCTION tsql.convert_as(anycompatible, anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE r alias for $0;
+BEGIN
+  r := $1;
+  RETURN r;
+END $$;
