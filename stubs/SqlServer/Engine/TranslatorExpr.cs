@@ -73,7 +73,11 @@ namespace SqlServerStandIn.Engine
                             return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + result(w.ThenExpression)))
                                 + (c.ElseExpression != null ? " ELSE " + result(c.ElseExpression) : "") + " END";
                         }
-                    case CoalesceExpression c: return "COALESCE(" + string.Join(", ", c.Expressions.Select(Expr)) + ")";
+                    case CoalesceExpression c:
+                        {
+                            var value = CaseResult(c.Expressions);
+                            return "COALESCE(" + string.Join(", ", c.Expressions.Select(value)) + ")";
+                        }
                     case NullIfExpression n: return "NULLIF(" + Expr(n.FirstExpression) + ", " + Expr(n.SecondExpression) + ")";
                     case IIfCall i:
                         {
@@ -103,15 +107,29 @@ namespace SqlServerStandIn.Engine
             /// </summary>
             Func<ScalarExpression, string> CaseResult(IEnumerable<ScalarExpression> results)
             {
-                var other = results.FirstOrDefault(e => e != null && !IsLiteral(e));
-                if (other == null || !results.Any(e => e != null && Bare(e) is StringLiteral)) return Expr;
+                results = results.Where(e => e != null).ToList();
+                // A number literal makes the result a number (T-SQL's int outranks bit and strings): a bit is 1 or 0.
+                bool number = results.Any(IsNumber);
+                var other = results.FirstOrDefault(IsNumber) ?? results.FirstOrDefault(e => !IsLiteral(e));
+                if (other == null) return Expr;
                 string typed = null;
                 return e =>
                 {
-                    if (!(Bare(e) is StringLiteral)) return Expr(e);
-                    typed = typed ?? "(CASE WHEN false THEN " + Expr(other) + " END)";
-                    return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
+                    if (Bare(e) is StringLiteral)
+                    {
+                        typed = typed ?? "(CASE WHEN false THEN " + Expr(other) + " END)";
+                        return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
+                    }
+                    if (number && !IsNumber(e) && !IsLiteral(e)) return "tsql.bit_num(" + Expr(e) + ")";
+                    return Expr(e);
                 };
+            }
+
+            static bool IsNumber(ScalarExpression e)
+            {
+                e = Bare(e);
+                if (e is UnaryExpression u) e = Bare(u.Expression);
+                return e is IntegerLiteral || e is NumericLiteral || e is RealLiteral || e is MoneyLiteral;
             }
 
             string Column(ColumnReferenceExpression c)
@@ -316,6 +334,7 @@ namespace SqlServerStandIn.Engine
                     case SqlKind.Int: case SqlKind.BigInt: case SqlKind.SmallInt: case SqlKind.TinyInt:
                         if (value is IntegerLiteral) return v + "::" + pg;
                         // T-SQL truncates toward zero where PostgreSQL rounds.
+                        if (type.Kind == SqlKind.TinyInt) return "tsql.to_smallint(" + v + ")::" + pg;
                         return "tsql.to_" + (pg == "integer" ? "int" : pg) + "(" + v + ")";
                     case SqlKind.Bit:
                         if (value is StringLiteral sl) return Lit(sl.Value) + "::boolean";

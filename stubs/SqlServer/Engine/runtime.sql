@@ -471,7 +471,7 @@ CREATE OR REPLACE AGGREGATE tsql.avg(double precision) (SFUNC = float8_accum, ST
 
 -- A string literal that T-SQL converts to the type of the other UNION members or CASE branches (the second
 -- argument, a NULL of that type): '' is 0 for a number, 1900-01-01 for a date, false for a bit.
-CREATE OR REPLACE FUNCTION tsql.literal_as(text, anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
+CREATE OR REPLACE FUNCTION tsql.literal_as(text, anyelement) RETURNS anyelement LANGUAGE plpgsql STABLE AS $$
 DECLARE r alias for $0; t text := pg_typeof($2)::text;
 BEGIN
   IF $1 IS NULL THEN RETURN NULL; END IF;
@@ -503,3 +503,29 @@ BEGIN
   r := $1;
   RETURN r;
 END $$;
+
+-- A bit in arithmetic with a number is 1 or 0, as T-SQL converts it (@i + @b).
+DO $$
+DECLARE t text[]; op text[];
+BEGIN
+  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['bigint', 'big']] LOOP
+    FOREACH op SLICE 1 IN ARRAY ARRAY[['+', 'add'], ['-', 'sub'], ['*', 'mul'], ['/', 'div'], ['%', 'mod']] LOOP
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.bool_%s_%s(boolean, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], t[1], format('SELECT $1::integer %s $2', op[1]));
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_bool_%s(%s, boolean) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], t[1], format('SELECT $1 %s $2::integer', op[1]));
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = 'boolean'::regtype AND oprright = t[1]::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = boolean, RIGHTARG = %s, FUNCTION = tsql.bool_%s_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = t[1]::regtype AND oprright = 'boolean'::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = %s, RIGHTARG = boolean, FUNCTION = tsql.%s_bool_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
+-- CASE results beside a number literal: a bit is 1 or 0 (T-SQL's int outranks bit); other types stay.
+CREATE OR REPLACE FUNCTION tsql.bit_num(anyelement) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION tsql.bit_num(boolean) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
