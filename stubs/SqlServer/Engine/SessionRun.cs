@@ -197,6 +197,9 @@ namespace SqlServerStandIn.Engine
                 case ExecuteStatement s:
                     Execute(s.ExecuteSpecification, sink);
                     return Flow.Next;
+                case InsertStatement s when s.InsertSpecification.InsertSource is ExecuteInsertSource e:
+                    InsertExec(s, e.Execute, sink);
+                    return Flow.Next;
                 case ProcedureStatementBody s:
                     DefineProcedure(s, sink);
                     return Flow.Next;
@@ -546,6 +549,79 @@ namespace SqlServerStandIn.Engine
                 Variable v = Lookup(spec.Variable.Name) ?? throw new TsqlException(137, "Must declare the scalar variable \"" + spec.Variable.Name + "\".");
                 v.Value = Coerce(status, v.Type);
             }
+        }
+
+        /// <summary>
+        /// INSERT ... EXEC: the procedure's (or the dynamic batch's) result sets, all their rows, go into the
+        /// table; its messages and errors go to the client as they come.
+        /// </summary>
+        void InsertExec(InsertStatement s, ExecuteSpecification exec, IResultSink sink)
+        {
+            var rows = new RowCollector(sink);
+            Execute(exec, rows);
+            long count = 0;
+            const int chunk = 200;
+            for (int first = 0; first < rows.Rows.Count; first += chunk)
+            {
+                // The rows as VALUES of variables of this frame, named so no T-SQL name meets them.
+                var values = new ValuesInsertSource();
+                var names = new List<string>();
+                for (int r = first; r < Math.Min(first + chunk, rows.Rows.Count); r++)
+                {
+                    var row = new RowValue();
+                    for (int c = 0; c < rows.Rows[r].Length; c++)
+                    {
+                        string name = "@$insert_exec_" + r + "_" + c;
+                        SqlType type = rows.Types[r][c];
+                        frame.Variables[name] = new Variable { Name = name, Type = type, Value = Coerce(rows.Rows[r][c], type) };
+                        names.Add(name);
+                        row.ColumnValues.Add(new VariableReference { Name = name });
+                    }
+                    values.RowValues.Add(row);
+                }
+                var spec = s.InsertSpecification;
+                var insert = new InsertStatement
+                {
+                    InsertSpecification = new InsertSpecification { Target = spec.Target, InsertSource = values, InsertOption = spec.InsertOption }
+                };
+                foreach (var c in spec.Columns) insert.InsertSpecification.Columns.Add(c);
+                try
+                {
+                    var scope = new Scope(this);
+                    RunPg(Translator.Translate(insert, scope), scope, null);
+                    count += rowCount;
+                }
+                finally
+                {
+                    foreach (string name in names) frame.Variables.Remove(name);
+                }
+            }
+            rowCount = count;
+            sink.Done(noCount ? (long?)null : count, frame.InProc);
+        }
+
+        /// <summary>Takes the rows of the result sets; the rest goes on to the client's sink.</summary>
+        sealed class RowCollector : IResultSink
+        {
+            readonly IResultSink next;
+            IReadOnlyList<ResultColumn> columns;
+            public readonly List<object[]> Rows = new List<object[]>();
+            public readonly List<SqlType[]> Types = new List<SqlType[]>();
+            public RowCollector(IResultSink next) { this.next = next; }
+            public void ResultSet(IReadOnlyList<ResultColumn> columns) { this.columns = columns; }
+            public void Row(object[] values)
+            {
+                Rows.Add(values);
+                Types.Add(columns.Select(c => c.Type).ToArray());
+            }
+            public void Done(long? rowCount, bool inProc) { }
+            public void Error(int number, byte state, byte severity, string message, string procName, int line) { next.Error(number, state, severity, message, procName, line); }
+            public void Info(int number, string message) { next.Info(number, message); }
+            public void ReturnStatus(int status) { }
+            public void ReturnValue(string name, SqlType type, object value) { }
+            public void DatabaseChanged(string oldDatabase, string newDatabase) { next.DatabaseChanged(oldDatabase, newDatabase); }
+            public void TransactionBegan(long descriptor) { next.TransactionBegan(descriptor); }
+            public void TransactionEnded(long descriptor, bool committed) { next.TransactionEnded(descriptor, committed); }
         }
 
         /// <summary>EXEC('text'): its own variables; a USE inside it lasts until it ends.</summary>
