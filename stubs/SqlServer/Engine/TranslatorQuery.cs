@@ -446,6 +446,14 @@ namespace SqlServerStandIn.Engine
                     sb.Append(" GROUP BY ").Append(list);
                 }
                 if (s.HavingClause != null) sb.Append(" HAVING ").Append(Cond(s.HavingClause.SearchCondition));
+                var tf = s.TopRowFilter;
+                if (tf != null && tf.Percent && !(Bare(tf.Expression) is IntegerLiteral hundred && hundred.Value == "100"))
+                {
+                    // TOP n PERCENT: the first n percent of the rows (rounded up), counted over the same query.
+                    string rows = sb.ToString();
+                    return "SELECT * FROM (" + rows + OrderAndOffset(s.OrderByClause, s.OffsetClause, null, top) + ") AS \"$top\" LIMIT (SELECT ceil(count(*) * ("
+                        + Expr(tf.Expression) + ") / 100.0)::bigint FROM (" + rows + ") AS \"$count\")";
+                }
                 sb.Append(OrderAndOffset(s.OrderByClause, s.OffsetClause, s.TopRowFilter, top));
                 return sb.ToString();
             }
@@ -476,11 +484,7 @@ namespace SqlServerStandIn.Engine
                 if (topFilter != null)
                 {
                     string n = Expr(topFilter.Expression);
-                    if (topFilter.Percent)
-                    {
-                        if (n != "100" && n != "(100)")
-                            throw new TsqlException(40000, "The SQL Server stand-in cannot run TOP ... PERCENT.");
-                    }
+                    if (topFilter.Percent) { }
                     else if (topFilter.WithTies) sb.Append(" FETCH FIRST ").Append(Count(topFilter.Expression)).Append(" ROWS WITH TIES");
                     else sb.Append(" LIMIT ").Append(Count(topFilter.Expression));
                 }
