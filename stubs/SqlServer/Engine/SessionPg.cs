@@ -43,6 +43,8 @@ namespace SqlServerStandIn.Engine
 
         public List<string> ResultTypes(string sql) { return session.ResultTypes(sql, Parameters); }
 
+        public bool HasColumn(string schema, string table, string column) { return session.HasColumn(schema, table, column); }
+
         string Add(SqlType type, object value)
         {
             Parameters.Add(Session.Parameter(type, value));
@@ -538,6 +540,15 @@ namespace SqlServerStandIn.Engine
                 + "WHERE c.relname = $1 AND (CASE WHEN $2 THEN n.oid = pg_my_temp_schema() ELSE n.nspname = $3 END) AND a.attidentity <> '' AND a.attnum > 0",
                 table, temp, (schema ?? Schema).ToLowerInvariant());
             return rows.Count > 0 ? (string)rows[0][0] : null;
+        }
+
+        internal bool HasColumn(string schema, string table, string column)
+        {
+            bool temp = table.StartsWith("#") || schema == "pg_temp";
+            return Query(
+                "SELECT 1 FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace "
+                + "WHERE c.relname = $1 AND (CASE WHEN $2 THEN n.oid = pg_my_temp_schema() ELSE n.nspname = $3 END) AND a.attname = $4 AND a.attnum > 0 AND NOT a.attisdropped",
+                table.ToLowerInvariant(), temp, (schema ?? Schema).ToLowerInvariant(), column.ToLowerInvariant()).Count > 0;
         }
 
         /// <summary>SET IDENTITY_INSERT t OFF: the next identity value comes after the largest in the table.</summary>

@@ -28,6 +28,8 @@ namespace SqlServerStandIn.Engine
         /// without running it; null when PostgreSQL can't make sense of the query on its own.
         /// </summary>
         List<string> ResultTypes(string sql);
+        /// <summary>True when a table (schema and name lower case; "pg_temp" for #t) has that column.</summary>
+        bool HasColumn(string schema, string table, string column);
     }
 
     /// <summary>One PostgreSQL statement made from one T-SQL statement.</summary>

@@ -233,6 +233,7 @@ namespace SqlServerStandIn.Engine
                 }
                 public string IdentityColumn(string schema, string table) { return outer.IdentityColumn(schema, table); }
                 public List<string> ResultTypes(string sql) { return Nulls ? outer.ResultTypes(sql) : null; }
+                public bool HasColumn(string schema, string table, string column) { return outer.HasColumn(schema, table, column); }
             }
 
             PgStatement Function(FunctionStatementBody f)

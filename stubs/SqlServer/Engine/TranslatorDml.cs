@@ -123,7 +123,7 @@ namespace SqlServerStandIn.Engine
                 WhereClause where, TopRowFilter top, OutputClause outputClause)
             {
                 var r = new PgStatement();
-                var through = Through(target, with, out NamedTableReference cteTable, out var renamed);
+                var through = Through(target, with, sets, out NamedTableReference cteTable, out var renamed);
                 var sb = new StringBuilder(Ctes(with));
                 var conds = new List<string>();
                 if (where?.SearchCondition != null) conds.Add(Cond(where.SearchCondition));
@@ -168,9 +168,9 @@ namespace SqlServerStandIn.Engine
                         // The target is a derived table over one table (UPDATE d SET ... FROM (SELECT ... FROM t ...) AS d):
                         // the table's rows are changed, found again by ctid, which the derived table carries out.
                         var q = derived.QueryExpression as QuerySpecification;
-                        var baseTable = q?.FromClause?.TableReferences.Count == 1 ? q.FromClause.TableReferences[0] as NamedTableReference : null;
+                        var baseTable = q == null ? null : BaseTable(q, sets);
                         if (baseTable == null || q.GroupByClause != null || q.UniqueRowFilter == UniqueRowFilter.Distinct || derived.Columns.Count > 0)
-                            throw new TsqlException(40000, "The SQL Server stand-in can change a derived table only when it selects from one table.");
+                            throw new TsqlException(4405, "View or function '" + targetName + "' is not updatable because the modification affects multiple base tables.");
                         var ctid = new ColumnReferenceExpression { MultiPartIdentifier = new MultiPartIdentifier() };
                         ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = baseTable.Alias?.Value ?? baseTable.SchemaObject.BaseIdentifier.Value });
                         ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = "ctid" });
@@ -264,15 +264,14 @@ namespace SqlServerStandIn.Engine
             /// select list then also takes that table's ctid as "$ctid". Null otherwise. renamed: the columns its
             /// query names anew, with the table's own names.
             /// </summary>
-            static string Through(TableReference target, WithCtesAndXmlNamespaces with, out NamedTableReference baseTable, out Dictionary<string, string> renamed)
+            string Through(TableReference target, WithCtesAndXmlNamespaces with, List<AssignmentSetClause> sets, out NamedTableReference baseTable, out Dictionary<string, string> renamed)
             {
                 baseTable = null;
                 renamed = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 if (!(target is NamedTableReference t) || t.SchemaObject.SchemaIdentifier != null || with == null) return null;
                 string name = t.SchemaObject.BaseIdentifier.Value;
                 var q = with.CommonTableExpressions.FirstOrDefault(c => c.ExpressionName.Value.Equals(name, StringComparison.OrdinalIgnoreCase))?.QueryExpression;
-                if (!(q is QuerySpecification qs) || qs.FromClause == null || qs.FromClause.TableReferences.Count != 1
-                    || !(qs.FromClause.TableReferences[0] is NamedTableReference b)) return null;
+                if (!(q is QuerySpecification qs) || !(BaseTable(qs, sets) is NamedTableReference b)) return null;
                 baseTable = b;
                 foreach (var e in qs.SelectElements)
                     if (e is SelectScalarExpression se && se.ColumnName?.Value != null && se.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier != null)
@@ -286,6 +285,56 @@ namespace SqlServerStandIn.Engine
                     ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } },
                 });
                 return name;
+            }
+
+            /// <summary>
+            /// The one table of a derived table's (or CTE's) query whose rows an UPDATE or DELETE of it changes: the
+            /// table of its FROM when there is one, else the one that all the SET columns come from (by their
+            /// qualifier, or the table that has such a column). Null when there is none such.
+            /// </summary>
+            NamedTableReference BaseTable(QuerySpecification q, List<AssignmentSetClause> sets)
+            {
+                var refs = q.FromClause?.TableReferences;
+                if (refs == null || refs.Count == 0) return null;
+                if (refs.Count == 1 && refs[0] is NamedTableReference only) return only;
+                var tables = new List<NamedTableReference>();
+                void Walk(TableReference t)
+                {
+                    switch (t)
+                    {
+                        case NamedTableReference n: tables.Add(n); break;
+                        case JoinTableReference j: Walk(j.FirstTableReference); Walk(j.SecondTableReference); break;
+                        case JoinParenthesisTableReference p: Walk(p.Join); break;
+                    }
+                }
+                foreach (var t in refs) Walk(t);
+                if (sets == null || sets.Count == 0) return null;
+                NamedTableReference found = null;
+                foreach (var set in sets)
+                {
+                    string name = set.Column.MultiPartIdentifier.Identifiers.Last().Value;
+                    var column = q.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(e =>
+                        (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
+                            .Equals(name, StringComparison.OrdinalIgnoreCase))?.Expression as ColumnReferenceExpression;
+                    if (column?.MultiPartIdentifier == null) return null;
+                    var ids = column.MultiPartIdentifier.Identifiers;
+                    NamedTableReference owner;
+                    if (ids.Count >= 2)
+                    {
+                        string qualifier = ids[ids.Count - 2].Value;
+                        owner = tables.FirstOrDefault(t => t.Alias != null ? t.Alias.Value.Equals(qualifier, StringComparison.OrdinalIgnoreCase)
+                            : t.SchemaObject.BaseIdentifier.Value.Equals(qualifier, StringComparison.OrdinalIgnoreCase));
+                    }
+                    else
+                        owner = tables.FirstOrDefault(t =>
+                        {
+                            Table(t.SchemaObject, out string schema, out string table);
+                            return S.HasColumn(schema, table, ids[0].Value);
+                        });
+                    if (owner == null || found != null && owner != found) return null;
+                    found = owner;
+                }
+                return found;
             }
 
             /// <summary>The table reference in FROM that is the target: by alias first, then by a table name without alias.</summary>
