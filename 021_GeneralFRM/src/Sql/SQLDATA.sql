@@ -7277,7 +7277,7 @@ GO
 -- sales invoices and orders, price and discount lists, point of sale, branches.
 -- Run batch by batch at its GO lines on a new and on an existing database: each table is made only
 -- when missing; the procedures are dropped beforehand by the StoreDel script and re-created here;
--- the function drops and re-creates itself.
+-- the functions drop and re-create themselves.
 
 -- =============================================================================================
 -- Tables
@@ -11150,6 +11150,38 @@ BEGIN
                      AND a.IsDeleteArticle = 0 AND ISNULL(l.IsDeleteHead, 0) = 0
                      AND l.Date1 <= @Date1 AND a.SN_tbl_IvAnbarArticle <> ISNULL(@SN_tbl_IvAnbarArticle, 0)
                    ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC), 0)
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- The functions the orders' stock form calls by schema (OrdersMogodiDB, frmSefareshatMogodiAnbar):
+-- BASE.GetKalaName, an item's name by its code; STOCK.GetQTYMogodiKala, an item's stock in a
+-- warehouse up to a date, receipts (Tashkis 1) less issues (Tashkis 2), as the stock count's reports
+-- reckon it (IvAnbarShomareshReportComponentDB).
+-- ---------------------------------------------------------------------------------------------
+IF SCHEMA_ID(N'BASE') IS NULL EXEC (N'CREATE SCHEMA BASE')
+GO
+IF SCHEMA_ID(N'STOCK') IS NULL EXEC (N'CREATE SCHEMA STOCK')
+GO
+IF OBJECT_ID(N'BASE.GetKalaName', N'FN') IS NOT NULL DROP FUNCTION BASE.GetKalaName
+GO
+CREATE FUNCTION BASE.GetKalaName (@Code_Kala nvarchar(200))
+RETURNS nvarchar(500)
+AS
+BEGIN
+    RETURN (SELECT TOP (1) k.NameKala_Fa FROM dbo.tbl_axKalaha k WHERE k.Code_Kala = @Code_Kala)
+END
+GO
+IF OBJECT_ID(N'STOCK.GetQTYMogodiKala', N'FN') IS NOT NULL DROP FUNCTION STOCK.GetQTYMogodiKala
+GO
+CREATE FUNCTION STOCK.GetQTYMogodiKala (@FK_tbl_axKalaha nvarchar(20), @FK_tbl_IvAnbar int, @Date1 datetime)
+RETURNS float
+AS
+BEGIN
+    RETURN ISNULL((SELECT SUM(CASE WHEN l.Tashkis = 1 THEN a.Tedad1 ELSE 0 END) - SUM(CASE WHEN l.Tashkis = 2 THEN a.Tedad1 ELSE 0 END)
+                   FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+                   WHERE a.FK_tbl_axKalaha = @FK_tbl_axKalaha AND l.FK_tbl_IvAnbar = @FK_tbl_IvAnbar
+                     AND a.IsDeleteArticle = 0 AND l.Date1 <= @Date1), 0)
 END
 GO
 -- ---------- Views the reports and prints read (their columns follow the code's SQL and the entity

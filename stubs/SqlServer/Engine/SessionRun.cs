@@ -215,6 +215,9 @@ namespace SqlServerStandIn.Engine
                 case KillStatement s:
                     Kill(s);
                     return Flow.Next;
+                case CreateSchemaStatement s:
+                    // A database's objects all live in its own PostgreSQL schema, whichever T-SQL schema names them.
+                    return s.StatementList != null ? RunList(s.StatementList.Statements, sink) : Flow.Next;
                 case AlterDatabaseStatement _:
                 case CheckpointStatement _:
                 case DbccStatement _:

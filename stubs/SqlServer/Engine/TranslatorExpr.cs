@@ -403,7 +403,7 @@ namespace SqlServerStandIn.Engine
             {
                 "charindex", "patindex", "stuff", "str", "isnumeric", "eomonth", "datalength", "format", "isdate",
                 "object_id", "object_name", "db_id", "db_name", "suser_sname", "suser_name", "user_name", "host_name", "app_name",
-                "schema_name", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
+                "schema_name", "schema_id", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
                 "is_member", "has_dbaccess", "permissions", "objectproperty", "columnproperty", "datefromparts", "square",
                 "sysdatetime", "getutcdate", "sysutcdatetime", "space", "replicate", "choose", "log", "log10",
                 "quotename", "fulltextserviceproperty", "error_line", "error_message", "error_number", "error_procedure", "error_severity",

@@ -81,6 +81,11 @@ $$ SELECT coalesce(nullif(current_setting('tsql.login', true), ''), 'sa')::varch
 CREATE OR REPLACE FUNCTION tsql.suser_sname(sid bytea) RETURNS varchar(128) LANGUAGE sql STABLE AS
 $$ SELECT convert_from($1, 'UTF8')::varchar(128) $$;
 
+-- The T-SQL schemas other than these (CREATE SCHEMA) hold no objects of their own: a database's objects
+-- all live in its PostgreSQL schema, whatever T-SQL schema names them.
+CREATE OR REPLACE FUNCTION tsql.schema_id(name text DEFAULT NULL) RETURNS integer LANGUAGE sql IMMUTABLE AS
+$$ SELECT CASE lower(coalesce($1, 'dbo')) WHEN 'dbo' THEN 1 WHEN 'information_schema' THEN 3 WHEN 'sys' THEN 4 END $$;
+
 CREATE OR REPLACE FUNCTION tsql.schema_name(id integer DEFAULT NULL) RETURNS varchar(128) LANGUAGE sql IMMUTABLE AS
 $$ SELECT (CASE coalesce($1, 1) WHEN 1 THEN 'dbo' WHEN 3 THEN 'INFORMATION_SCHEMA' WHEN 4 THEN 'sys' END)::varchar(128) $$;
 
