@@ -7,7 +7,8 @@ CREATE SCHEMA IF NOT EXISTS sys;
 CREATE SCHEMA IF NOT EXISTS tsql_information_schema;
 CREATE SCHEMA IF NOT EXISTS master;
 
--- The views are made anew each time, so a change of their columns needs no migration.
+-- The views are made anew each time, so a change of their columns needs no migration. Their names compare
+-- ignoring case, as SQL Server's catalog does (the collation tsql.ci of runtime.sql).
 DO $$
 DECLARE r record;
 BEGIN
@@ -188,7 +189,7 @@ SELECT v.name::varchar(128) AS name, v.schema_id, 1 AS principal_id
 FROM (VALUES ('dbo', 1), ('INFORMATION_SCHEMA', 3), ('sys', 4)) AS v(name, schema_id);
 
 CREATE OR REPLACE VIEW sys.objects AS
-SELECT tsql.spelled(c.relname)::varchar(128) AS name, c.oid::integer AS object_id, NULL::integer AS principal_id,
+SELECT tsql.spelled(c.relname)::varchar(128) COLLATE tsql.ci AS name, c.oid::integer AS object_id, NULL::integer AS principal_id,
        1 AS schema_id, 0 AS parent_object_id,
        (CASE c.relkind WHEN 'v' THEN 'V ' ELSE 'U ' END)::char(2) AS type,
        (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::varchar(60) AS type_desc,
@@ -196,16 +197,16 @@ SELECT tsql.spelled(c.relname)::varchar(128) AS name, c.oid::integer AS object_i
 FROM pg_class c JOIN pg_namespace ns ON ns.oid = c.relnamespace LEFT JOIN tsql.databases d ON d.schema = ns.nspname
 WHERE ns.nspname = current_schema() AND c.relkind IN ('r', 'p', 'v')
 UNION ALL
-SELECT p.spelled::varchar(128), 1500000000 + p.id, NULL, 1, 0, 'P '::char(2), 'SQL_STORED_PROCEDURE'::varchar(60),
+SELECT p.spelled::varchar(128) COLLATE tsql.ci, 1500000000 + p.id, NULL, 1, 0, 'P '::char(2), 'SQL_STORED_PROCEDURE'::varchar(60),
        p.created, p.modified, false, false, false
 FROM tsql.procedures p WHERE p.schema = current_schema()
 UNION ALL
-SELECT tsql.spelled(f.proname)::varchar(128), f.oid::integer, NULL, 1, 0, 'FN'::char(2), 'SQL_SCALAR_FUNCTION'::varchar(60),
+SELECT tsql.spelled(f.proname)::varchar(128) COLLATE tsql.ci, f.oid::integer, NULL, 1, 0, 'FN'::char(2), 'SQL_SCALAR_FUNCTION'::varchar(60),
        d.created, d.created, false, false, false
 FROM pg_proc f JOIN pg_namespace ns ON ns.oid = f.pronamespace LEFT JOIN tsql.databases d ON d.schema = ns.nspname
 WHERE ns.nspname = current_schema()
 UNION ALL
-SELECT k.conname::varchar(128), k.oid::integer, NULL, 1, k.conrelid::integer,
+SELECT k.conname::varchar(128) COLLATE tsql.ci, k.oid::integer, NULL, 1, k.conrelid::integer,
        (CASE k.contype WHEN 'p' THEN 'PK' WHEN 'u' THEN 'UQ' WHEN 'f' THEN 'F ' ELSE 'C ' END)::char(2),
        (CASE k.contype WHEN 'p' THEN 'PRIMARY_KEY_CONSTRAINT' WHEN 'u' THEN 'UNIQUE_CONSTRAINT'
              WHEN 'f' THEN 'FOREIGN_KEY_CONSTRAINT' ELSE 'CHECK_CONSTRAINT' END)::varchar(60),
@@ -229,7 +230,7 @@ SELECT o.name, o.object_id, o.principal_id, o.schema_id, o.parent_object_id, o.t
 FROM sys.objects o WHERE o.type = 'P ';
 
 CREATE OR REPLACE VIEW sys.columns AS
-SELECT a.attrelid::integer AS object_id, tsql.spelled(c.relname, a.attname)::varchar(128) AS name, a.attnum::integer AS column_id,
+SELECT a.attrelid::integer AS object_id, tsql.spelled(c.relname, a.attname)::varchar(128) COLLATE tsql.ci AS name, a.attnum::integer AS column_id,
        tsql.pg_type_id(a.atttypid)::smallint AS system_type_id, tsql.pg_type_id(a.atttypid) AS user_type_id,
        tsql.max_length(a.atttypid, a.atttypmod) AS max_length,
        tsql.num_precision(a.atttypid, a.atttypmod) AS precision, tsql.num_scale(a.atttypid, a.atttypmod) AS scale,
@@ -248,7 +249,7 @@ JOIN pg_namespace ns ON ns.oid = tc.relnamespace
 WHERE ns.nspname = current_schema() AND tc.relkind IN ('r', 'p');
 
 CREATE OR REPLACE VIEW sys.indexes AS
-SELECT l.indrelid::integer AS object_id, tsql.spelled(l.relname)::varchar(128) AS name, l.index_id,
+SELECT l.indrelid::integer AS object_id, tsql.spelled(l.relname)::varchar(128) COLLATE tsql.ci AS name, l.index_id,
        (CASE WHEN l.indisprimary THEN 1 ELSE 2 END)::smallint AS type,
        (CASE WHEN l.indisprimary THEN 'CLUSTERED' ELSE 'NONCLUSTERED' END)::varchar(60) AS type_desc,
        l.indisunique AS is_unique, 1 AS data_space_id, false AS ignore_dup_key, l.indisprimary AS is_primary_key,
@@ -263,7 +264,7 @@ SELECT l.indrelid::integer AS object_id, l.index_id, k.ord::integer AS index_col
 FROM tsql.index_list l, unnest(l.indkey::int2[]) WITH ORDINALITY AS k(attnum, ord);
 
 CREATE OR REPLACE VIEW sys.key_constraints AS
-SELECT k.conname::varchar(128) AS name, k.oid::integer AS object_id, 1 AS schema_id, k.conrelid::integer AS parent_object_id,
+SELECT k.conname::varchar(128) COLLATE tsql.ci AS name, k.oid::integer AS object_id, 1 AS schema_id, k.conrelid::integer AS parent_object_id,
        (CASE k.contype WHEN 'p' THEN 'PK' ELSE 'UQ' END)::char(2) AS type,
        (CASE k.contype WHEN 'p' THEN 'PRIMARY_KEY_CONSTRAINT' ELSE 'UNIQUE_CONSTRAINT' END)::varchar(60) AS type_desc,
        (SELECT l.index_id FROM tsql.index_list l WHERE l.indexrelid = k.conindid) AS unique_index_id
@@ -285,7 +286,7 @@ FROM (VALUES ('bit', 104, 1, 1, 0), ('tinyint', 48, 1, 3, 0), ('smallint', 52, 2
 
 -- The server-wide views: every database, not only the current one.
 CREATE OR REPLACE VIEW sys.databases AS
-SELECT d.name::varchar(128) AS name, d.id AS database_id, NULL::integer AS source_database_id,
+SELECT d.name::varchar(128) COLLATE tsql.ci AS name, d.id AS database_id, NULL::integer AS source_database_id,
        convert_to(d.owner, 'UTF8') AS owner_sid, d.created AS create_date, 150::smallint AS compatibility_level,
        'Persian_100_CI_AI'::varchar(128) AS collation_name, 0::smallint AS user_access, 'MULTI_USER'::varchar(60) AS user_access_desc,
        false AS is_read_only, 0::smallint AS state, 'ONLINE'::varchar(60) AS state_desc,
@@ -295,7 +296,7 @@ FROM tsql.databases d;
 
 CREATE OR REPLACE VIEW sys.master_files AS
 SELECT d.id AS database_id, 1 AS file_id, md5('rows:' || d.schema)::uuid AS file_guid, 0::smallint AS type,
-       'ROWS'::varchar(60) AS type_desc, 1 AS data_space_id, d.name::varchar(128) AS name,
+       'ROWS'::varchar(60) AS type_desc, 1 AS data_space_id, d.name::varchar(128) COLLATE tsql.ci AS name,
        coalesce(d.data_file, d.schema || '.mdf')::varchar(260) AS physical_name, 0::smallint AS state,
        'ONLINE'::varchar(60) AS state_desc, 1024 AS size
 FROM tsql.databases d
@@ -305,20 +306,20 @@ SELECT d.id, 2, md5('log:' || d.schema)::uuid, 1::smallint, 'LOG'::varchar(60), 
 FROM tsql.databases d;
 
 CREATE OR REPLACE VIEW sys.sysdatabases AS
-SELECT d.name::varchar(128) AS name, d.id::smallint AS dbid, convert_to(d.owner, 'UTF8') AS sid, 0 AS mode, 0 AS status,
+SELECT d.name::varchar(128) COLLATE tsql.ci AS name, d.id::smallint AS dbid, convert_to(d.owner, 'UTF8') AS sid, 0 AS mode, 0 AS status,
        d.created AS crdate, 150::smallint AS cmptlevel, coalesce(d.data_file, d.schema || '.mdf')::varchar(260) AS filename
 FROM tsql.databases d;
 
 CREATE OR REPLACE VIEW tsql_information_schema.tables AS
 SELECT tsql.db_name()::varchar(128) AS table_catalog, 'dbo'::varchar(128) AS table_schema,
-       tsql.spelled(c.relname)::varchar(128) AS table_name,
+       tsql.spelled(c.relname)::varchar(128) COLLATE tsql.ci AS table_name,
        (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::varchar(10) AS table_type
 FROM pg_class c JOIN pg_namespace ns ON ns.oid = c.relnamespace
 WHERE ns.nspname = current_schema() AND c.relkind IN ('r', 'p', 'v');
 
 CREATE OR REPLACE VIEW tsql_information_schema.columns AS
 SELECT tsql.db_name()::varchar(128) AS table_catalog, 'dbo'::varchar(128) AS table_schema,
-       tsql.spelled(c.relname)::varchar(128) AS table_name, tsql.spelled(c.relname, a.attname)::varchar(128) AS column_name,
+       tsql.spelled(c.relname)::varchar(128) COLLATE tsql.ci AS table_name, tsql.spelled(c.relname, a.attname)::varchar(128) COLLATE tsql.ci AS column_name,
        a.attnum::integer AS ordinal_position,
        ('(' || pg_get_expr(df.adbin, df.adrelid) || ')')::varchar(4000) AS column_default,
        (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::varchar(3) AS is_nullable,
@@ -337,13 +338,13 @@ LEFT JOIN pg_attrdef df ON df.adrelid = a.attrelid AND df.adnum = a.attnum
 WHERE ns.nspname = current_schema() AND c.relkind IN ('r', 'p', 'v') AND a.attnum > 0 AND NOT a.attisdropped;
 
 CREATE OR REPLACE VIEW tsql_information_schema.routines AS
-SELECT tsql.db_name()::varchar(128) AS specific_catalog, 'dbo'::varchar(128) AS specific_schema, p.spelled::varchar(128) AS specific_name,
-       tsql.db_name()::varchar(128) AS routine_catalog, 'dbo'::varchar(128) AS routine_schema, p.spelled::varchar(128) AS routine_name,
+SELECT tsql.db_name()::varchar(128) AS specific_catalog, 'dbo'::varchar(128) AS specific_schema, p.spelled::varchar(128) COLLATE tsql.ci AS specific_name,
+       tsql.db_name()::varchar(128) AS routine_catalog, 'dbo'::varchar(128) AS routine_schema, p.spelled::varchar(128) COLLATE tsql.ci AS routine_name,
        'PROCEDURE'::varchar(20) AS routine_type, p.definition::varchar(4000) AS routine_definition,
        p.created, p.modified AS last_altered
 FROM tsql.procedures p WHERE p.schema = current_schema()
 UNION ALL
-SELECT tsql.db_name(), 'dbo', tsql.spelled(f.proname)::varchar(128), tsql.db_name(), 'dbo', tsql.spelled(f.proname)::varchar(128),
+SELECT tsql.db_name(), 'dbo', tsql.spelled(f.proname)::varchar(128) COLLATE tsql.ci, tsql.db_name(), 'dbo', tsql.spelled(f.proname)::varchar(128) COLLATE tsql.ci,
        'FUNCTION'::varchar(20), NULL::varchar(4000), d.created, d.created
 FROM pg_proc f JOIN pg_namespace ns ON ns.oid = f.pronamespace LEFT JOIN tsql.databases d ON d.schema = ns.nspname
 WHERE ns.nspname = current_schema();

@@ -503,13 +503,23 @@ BEGIN
   r := $1;
   RETURN r;
 END $$;
+-- The same type on both sides (the usual case): the value itself, inlined into the query.
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'smallint', 'numeric', 'double precision', 'real', 'text', 'boolean',
+                           'timestamp', 'date', 'uuid', 'bytea'] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION tsql.convert_as(%s, %s) RETURNS %s LANGUAGE sql IMMUTABLE AS %L', t, t, t, 'SELECT $1');
+  END LOOP;
+END $$;
 
--- A bit in arithmetic with a number is 1 or 0, as T-SQL converts it (@i + @b).
+-- A bit in arithmetic (or bitwise & | ^) with a number is 1 or 0, as T-SQL converts it (@i + @b).
 DO $$
 DECLARE t text[]; op text[];
 BEGIN
   FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['bigint', 'big']] LOOP
-    FOREACH op SLICE 1 IN ARRAY ARRAY[['+', 'add'], ['-', 'sub'], ['*', 'mul'], ['/', 'div'], ['%', 'mod']] LOOP
+    FOREACH op SLICE 1 IN ARRAY ARRAY[['+', 'add'], ['-', 'sub'], ['*', 'mul'], ['/', 'div'], ['%', 'mod'], ['&', 'and'], ['|', 'or'], ['#', 'xor']] LOOP
+      CONTINUE WHEN t[1] = 'numeric' AND op[1] IN ('&', '|', '#');
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.bool_%s_%s(boolean, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
         t[2], op[2], t[1], t[1], format('SELECT $1::integer %s $2', op[1]));
       EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_bool_%s(%s, boolean) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
