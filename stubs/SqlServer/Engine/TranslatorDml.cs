@@ -57,7 +57,8 @@ namespace SqlServerStandIn.Engine
                 var spec = ins.InsertSpecification;
                 var r = new PgStatement();
                 string table = TargetTable(spec.Target, out string schema, out string name);
-                var sb = new StringBuilder(Ctes(ins.WithCtesAndXmlNamespaces));
+                string ctes = _ctePrefix = Ctes(ins.WithCtesAndXmlNamespaces);
+                var sb = new StringBuilder();
                 sb.Append("INSERT INTO ").Append(table);
                 if (spec.Columns.Count > 0)
                     sb.Append(" (").Append(string.Join(", ", spec.Columns.Select(c => Quote(c.MultiPartIdentifier.Identifiers.Last().Value)))).Append(")");
@@ -89,7 +90,8 @@ namespace SqlServerStandIn.Engine
                         r.ReturnsIdentity = true;
                     }
                 }
-                r.Sql = sb.ToString();
+                // A UNION over CTEs may have typed literals in them: they are written again.
+                r.Sql = (_typedInCtes ? Ctes(ins.WithCtesAndXmlNamespaces) : ctes) + sb;
                 return r;
             }
 

@@ -146,6 +146,7 @@ namespace SqlServerStandIn.Engine
                 if (sel.Into != null)
                 {
                     string text = Query(sel.QueryExpression, top, false);
+                    if (_typedInCtes) sb = new StringBuilder(Ctes(sel.WithCtesAndXmlNamespaces));
                     string into = Table(sel.Into, out string schema, out _);
                     r.Sql = "CREATE " + (schema == "pg_temp" ? "TEMP " : "") + "TABLE " + into + " AS " + sb + text;
                     r.Spellings[sel.Into.BaseIdentifier.Value.ToLowerInvariant()] = sel.Into.BaseIdentifier.Value;
@@ -163,7 +164,9 @@ namespace SqlServerStandIn.Engine
                             throw new TsqlException(141, "A SELECT statement that assigns a value to a variable must not be combined with data-retrieval operations.");
                         r.AssignTargets.Add(v.Variable.Name);
                     }
-                    r.Sql = sb + Query(sel.QueryExpression, null, false);
+                    string values = Query(sel.QueryExpression, null, false);
+                    if (_typedInCtes) sb = new StringBuilder(Ctes(sel.WithCtesAndXmlNamespaces));
+                    r.Sql = sb + values;
                     return r;
                 }
                 if (sel.QueryExpression.ForClause is JsonForClause json)
