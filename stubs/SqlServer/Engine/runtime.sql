@@ -475,25 +475,23 @@ CREATE OR REPLACE FUNCTION tsql.literal_as(text, anyelement) RETURNS anyelement 
 DECLARE r alias for $0; t text := pg_typeof($2)::text;
 BEGIN
   IF $1 IS NULL THEN RETURN NULL; END IF;
-  IF t IN ('text', 'character varying', 'character') THEN
-    r := $1;
-    RETURN r;
-  END IF;
   IF btrim($1) = '' THEN
     IF t IN ('integer', 'bigint', 'smallint', 'numeric', 'double precision', 'real', 'tsql.tinyint') THEN
-      EXECUTE pg_catalog.format('SELECT 0::%s', t) INTO r;
+      r := 0;
       RETURN r;
     ELSIF t IN ('timestamp without time zone', 'date') THEN
-      EXECUTE pg_catalog.format('SELECT %L::%s', '1900-01-01', t) INTO r;
+      r := timestamp '1900-01-01';
       RETURN r;
     ELSIF t = 'boolean' THEN
-      EXECUTE 'SELECT false' INTO r;
+      r := false;
       RETURN r;
     END IF;
   END IF;
-  EXECUTE pg_catalog.format('SELECT %L::%s', btrim($1), t) INTO r;
+  r := btrim($1);
   RETURN r;
 END $$;
+-- Beside a string (the usual case) the literal stays itself, inlined into the query.
+CREATE OR REPLACE FUNCTION tsql.literal_as(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 
 -- A value converted to the type of the second argument (a NULL of that type), as an assignment converts it:
 -- ISNULL(a, b) gives a's type.
