@@ -501,6 +501,8 @@ BEGIN
   r := $1;
   RETURN r;
 END $$;
+-- A string as T-SQL converts it (blank is 0 for a number), see literal_as below.
+CREATE OR REPLACE FUNCTION tsql.convert_as(text, anyelement) RETURNS anyelement LANGUAGE sql STABLE AS 'SELECT tsql.literal_as($1, $2)';
 -- The same type on both sides (the usual case): the value itself, inlined into the query.
 DO $$
 DECLARE t text;
