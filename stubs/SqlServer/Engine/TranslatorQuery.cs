@@ -268,13 +268,16 @@ namespace SqlServerStandIn.Engine
 
             static bool IsLiteral(ScalarExpression e) { e = Bare(e); return e is StringLiteral || e is NullLiteral; }
 
-            /// <summary>The query of the CTE that a member reads whole (SELECT * FROM c), or null.</summary>
+            /// <summary>The query of the CTE or derived table that a member reads whole (SELECT * FROM c), or null.</summary>
             QuerySpecification CteOf(QuerySpecification m)
             {
                 if (m.SelectElements.Count != 1 || !(m.SelectElements[0] is SelectStarExpression star) || star.Qualifier != null
-                    || m.FromClause?.TableReferences.Count != 1 || !(m.FromClause.TableReferences[0] is NamedTableReference n)
-                    || n.SchemaObject.SchemaIdentifier != null || !_cteDefs.TryGetValue(n.SchemaObject.BaseIdentifier.Value, out var c)) return null;
-                return c.QueryExpression is QuerySpecification q && q.SelectElements.All(e => e is SelectScalarExpression) ? q : null;
+                    || m.FromClause?.TableReferences.Count != 1) return null;
+                QueryExpression read = null;
+                if (m.FromClause.TableReferences[0] is NamedTableReference n && n.SchemaObject.SchemaIdentifier == null
+                    && _cteDefs.TryGetValue(n.SchemaObject.BaseIdentifier.Value, out var c)) read = c.QueryExpression;
+                else if (m.FromClause.TableReferences[0] is QueryDerivedTable d) read = d.QueryExpression;
+                return read is QuerySpecification q && q.SelectElements.All(e => e is SelectScalarExpression) ? q : null;
             }
 
             /// <summary>The members of a UNION with their columns (a member that reads a CTE whole: the CTE's); null when one is not known.</summary>
