@@ -29,7 +29,8 @@ namespace Acc.User
                 cynevoControl.ErorInSystem("رمز جدید و تکرار آن یکسان نیستند");
                 return;
             }
-            if (CynevoPulse.User.SetPaswordAdmin(txtNew.Text))
+            // Stored as the login reads it: the code and the password, encrypted.
+            if (CynevoPulse.User.SaveNewPasswordToDataBase(CynevoPulse.User.GetUserAdmin(), txtNew.Text))
             {
                 DialogResult = DialogResult.OK;
                 Close();
