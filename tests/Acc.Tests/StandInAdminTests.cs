@@ -150,6 +150,109 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheAdministratorsPasswordIsSetThenAskedForAtTheLogin()
+        {
+            Main();
+            AsAdministrator();
+            Func<System.Data.IDbConnection> ctl = () => DALC.LIB.GeneralDAL.ReturnConnection(StandInFixture.Ledger + "CTL");
+            string stored;
+            using (var conn = ctl())
+                stored = conn.QuerySingleOrDefault<string>("SELECT Pasword FROM tbl_axKarbar WHERE CodeKarbar = 0");
+            try
+            {
+                using (var frm = new frmEditPaswordUser())
+                {
+                    frm.Show();
+                    Func<string, string, string, List<string>> save = (old, pass, repeat) =>
+                    {
+                        ((Control)Field(frm, "txtOld")).Text = old;
+                        ((Control)Field(frm, "txtNew")).Text = pass;
+                        ((Control)Field(frm, "txtRepeat")).Text = repeat;
+                        return Answering(() => Click(frm, "btnOk_Click"));
+                    };
+                    Assert.Contains(save("x", "a25", "a25"), m => m.Contains("رمز فعلی اشتباه است"));
+                    Assert.Contains(save("", "a25", "a26"), m => m.Contains("رمز جدید و تکرار آن یکسان نیستند"));
+                    Assert.Empty(save("", "a25", "a25"));
+                    Assert.True(frm.IsDisposed);
+                }
+                Assert.True(CynevoPulse.User.ExistUserAdmin());
+                // Now the login window asks; without a licence it refuses every system before the password.
+                List<string> messages = Answering(amisaskhfc.UsersClass.EnterUser, new Dictionary<string, Action<Form>>
+                {
+                    ["frmUserForm"] = f =>
+                    {
+                        ((ListView)Field(f, "lstSystem")).Items[0].Checked = true;
+                        Click(f, "btnOk_Click");
+                        Click(f, "btnCancel_Click");
+                    },
+                });
+                Assert.Contains(messages, m => m.Contains("هیچ سیستمی انتخاب نشده است"));
+                // The administrator's own window: a wrong password refused, the right one takes him to the year.
+                ManageApp.SetUserOnApp(new KarbarClass());
+                bool entered = false;
+                messages = Answering(() => entered = amisaskhfc.UsersClass.EnterAdminUser(), new Dictionary<string, Action<Form>>
+                {
+                    ["frmEnterAdmin"] = f =>
+                    {
+                        ((Control)Field(f, "txtPasword")).Text = "a24";
+                        Click(f, "btnOk_Click");
+                        ((Control)Field(f, "txtPasword")).Text = "a25";
+                        Click(f, "btnOk_Click");
+                    },
+                    ["frmSelectYear"] = f => Click(f, "btnOk_Click"),
+                });
+                Assert.Contains("رمز عبور اشتباه است", Assert.Single(messages));
+                Assert.True(entered);
+                Assert.Equal(0, ManageApp.User.CodeKarbar);
+                Assert.Equal(Year().NameDataBase, ActiveDataBaseInformation.NameDataBase);
+            }
+            finally
+            {
+                // As before: no administrator's password (the first login's case), or the one there was.
+                using (var conn = ctl())
+                    conn.Execute(stored == null ? "DELETE FROM tbl_axKarbar WHERE CodeKarbar = 0" : "UPDATE tbl_axKarbar SET Pasword = @stored WHERE CodeKarbar = 0", new { stored });
+                AsAdministrator();
+            }
+        }
+
+        [Fact]
+        public void ANewYearIsMadeFromTheProgramAndChosen()
+        {
+            Main();
+            AsAdministrator();
+            const int next = StandInFixture.Year + 1;
+            string name = null;
+            try
+            {
+                Answering(amisaskhfc.SelectYear, new Dictionary<string, Action<Form>>
+                {
+                    ["frmSelectYear"] = f =>
+                    {
+                        ((CheckBox)Field(f, "ckInsertMode")).Checked = true;
+                        ((Control)Field(f, "txtNameDaftar")).Text = StandInFixture.Ledger;
+                        ((Control)Field(f, "txtNewYear")).Text = next.ToString();
+                        Click(f, "btnOkEdit_Click");
+                        var grid = (DataGridView)Field(f, "GridList");
+                        DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as DataBaseWork)?.SalMali == next);
+                        grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(f, "btnOk_Click");
+                    },
+                });
+                name = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == next).NameDataBase;
+                Assert.Equal(name, ActiveDataBaseInformation.NameDataBase);
+                Assert.True(ActiveDataBaseInformation.IsConnected);
+            }
+            finally
+            {
+                AsAdministrator();
+                // The other classes find the fixture's year alone: the new one goes.
+                if (name != null)
+                    using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                        conn.Execute("DROP DATABASE [" + name + "]");
+            }
+        }
+
+        [Fact]
         public void AYearOutsideFourDigitsIsRefused()
         {
             AsAdministrator();
@@ -162,7 +265,7 @@ namespace Acc.Tests
                 List<string> messages = Answering(() => Click(frm, "btnOkEdit_Click"));
                 Assert.Contains(messages, m => m.Contains("سال مالی وارد شده معتبر نیست"));
             }
-            Assert.Single(axYearComponent.LoadYearsForSqlTools());
+            Assert.DoesNotContain(axYearComponent.LoadYearsForSqlTools(), y => y.SalMali == 99);
         }
 
         [Fact]

@@ -19,7 +19,8 @@ namespace Acc.User
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (CynevoPulse.User.CheckPaswordUser(0, txtOld.Text) == null)
+            // Before the first password there is no administrator's row yet: the current password is empty.
+            if (CynevoPulse.User.ExistUserAdmin() ? CynevoPulse.User.CheckPaswordUser(0, txtOld.Text) == null : txtOld.Text != "")
             {
                 cynevoControl.ErorInSystem("رمز فعلی اشتباه است");
                 return;
@@ -29,8 +30,8 @@ namespace Acc.User
                 cynevoControl.ErorInSystem("رمز جدید و تکرار آن یکسان نیستند");
                 return;
             }
-            // Stored as the login reads it: the code and the password, encrypted.
-            if (CynevoPulse.User.SaveNewPasswordToDataBase(CynevoPulse.User.GetUserAdmin(), txtNew.Text))
+            // Stored encrypted, as the users form stores a user's password.
+            if (CynevoPulse.User.SetPaswordAdmin(cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(txtNew.Text, CynevoPulse.User.ReturnstrKey())))
             {
                 DialogResult = DialogResult.OK;
                 Close();
