@@ -209,6 +209,9 @@ namespace DALC.Setting
                 using (SqlConnection conn = GeneralDAL.Connection)
                 {
                     conn.Execute(cdRecordSettingApp);
+                    // The trial balance (MororComponentDB) reads the coding structures from the setup row.
+                    conn.Execute(" UPDATE tbl_axSetup SET Coding_Code_Hesab = @Hesab, Coding_Code_Kala = @Kala, Coding_Code_Markaz1 = @Markaz1, Coding_Code_Markaz2 = @Markaz2, Coding_Code_Markaz3 = @Markaz3 ",
+                        new { Hesab = ManageApp.CodingHesab.CodingHesab, Kala = ManageApp.CodingKala.CodingKala, Markaz1 = ManageApp.CodingMarkaz1.CodingMarkaz1, Markaz2 = ManageApp.CodingMarkaz2.CodingMarkaz2, Markaz3 = ManageApp.CodingMarkaz3.CodingMarkaz3 });
                     return true;
                 }
                 #endregion

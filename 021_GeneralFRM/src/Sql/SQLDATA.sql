@@ -1532,6 +1532,12 @@ CREATE TABLE dbo.tbl_axSetup (
     ControlNameMarkaz3 bit NOT NULL CONSTRAINT DF_tbl_axSetup_ControlNameMarkaz3 DEFAULT (0)
 )
 GO
+-- Its one row holds the coding structures the trial balance (MororComponentDB) reads: the
+-- settings' defaults here, kept in step by the settings' save (SettingApplicationComponentDB.Save).
+IF NOT EXISTS (SELECT 1 FROM dbo.tbl_axSetup)
+INSERT INTO dbo.tbl_axSetup (Coding_Code_Hesab, Coding_Code_Kala, Coding_Code_Markaz1, Coding_Code_Markaz2, Coding_Code_Markaz3)
+VALUES (N'12234', N'2234', N'123', N'', N'')
+GO
 
 -- Saves a group (customers, suppliers... by GrohType) by type and code: updates the group with
 -- that code, else adds it, and logs the operation (axGrohComponentDB.GrohAdd).
