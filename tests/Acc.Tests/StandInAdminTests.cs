@@ -490,6 +490,107 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSystemSettingsAreSavedAndReread()
+        {
+            AsAdministrator();
+            int serial = ManageApp.System.SerialKalaLen;
+            bool marakez = ManageApp.System.UseMarakezInReport;
+            try
+            {
+                var frm = new frmSetup();
+                frm.Show();
+                ((Control)Field(frm, "txtSerialKalaLen")).Text = "12";
+                ((CheckBox)Field(frm, "ckUseMarakezInReport")).Checked = !marakez;
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                Assert.True(frm.IsDisposed);
+                // Reread as a change of year reads them: the last saved row.
+                ManageApp.System.SerialKalaLen = 0;
+                AsAdministrator();
+                Assert.Equal(12, ManageApp.System.SerialKalaLen);
+                Assert.Equal(!marakez, ManageApp.System.UseMarakezInReport);
+                // The setup row the trial balance reads its coding structures from follows the settings.
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                {
+                    Assert.Equal(ManageApp.CodingHesab.CodingHesab, conn.ExecuteScalar<string>("SELECT Coding_Code_Hesab FROM tbl_axSetup"));
+                    new DALC.Report.MororComponentDB.MororComponentDB(conn);
+                }
+            }
+            finally
+            {
+                ManageApp.System.SerialKalaLen = serial;
+                ManageApp.System.UseMarakezInReport = marakez;
+                BLL.Setting.SettingApplicationComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void TheNamingAndTheCodeSettingsAreSavedAndReread()
+        {
+            AsAdministrator();
+            string groh5 = ManageApp.Titles.NameGroh5;
+            bool control8 = ManageApp.Naming.ControlNameGroh8;
+            int tel1 = ManageUser.ListColumns.G1Tel1;
+            try
+            {
+                var naming = new Acc.Peikarebandi.frmManageNaming();
+                naming.Show();
+                ((Control)Field(naming, "txtNameGroh5")).Text = "گروه پنج 25";
+                ((CheckBox)Field(naming, "ckControlNameGroh8")).Checked = !control8;
+                Assert.Empty(Answering(() => Click(naming, "btnOk_Click")));
+                Assert.True(naming.IsDisposed);
+                var codes = new Acc.Peikarebandi.frmManageCodeHa();
+                codes.Show();
+                ((Control)Field(codes, "txtG1Tel1")).Text = (tel1 + 7).ToString();
+                Assert.Empty(Answering(() => Click(codes, "btnOk_Click")));
+                Assert.True(codes.IsDisposed);
+                ManageApp.Titles.NameGroh5 = "";
+                ManageUser.ListColumns.G1Tel1 = 0;
+                AsAdministrator();
+                Assert.Equal("گروه پنج 25", ManageApp.Titles.NameGroh5);
+                Assert.Equal(!control8, ManageApp.Naming.ControlNameGroh8);
+                Assert.Equal(tel1 + 7, ManageUser.ListColumns.G1Tel1);
+                using (var again = new Acc.Peikarebandi.frmManageNaming())
+                {
+                    again.Show();
+                    Assert.Equal("گروه پنج 25", ((Control)Field(again, "txtNameGroh5")).Text);
+                }
+            }
+            finally
+            {
+                ManageApp.Titles.NameGroh5 = groh5;
+                ManageApp.Naming.ControlNameGroh8 = control8;
+                ManageUser.ListColumns.G1Tel1 = tel1;
+                BLL.Setting.SettingApplicationComponent.Save();
+                BLL.Setting.SettingApplicationComponent.SaveSettingTitles();
+                BLL.Setting.SettingUserComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void CodesAreMovedInTheWarehouseDocuments()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_IvAnbarArticle (FK_tbl_axMarkaz1) VALUES (@code)", new { code = "725901" });
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckAnbar")).Checked = true;
+                // Without codes nothing is moved.
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                ((Contorols.Code)Field(frm, "codeMarkaz1Az")).txtCode.Text = "725901";
+                ((Contorols.Code)Field(frm, "codeMarkaz1Be")).txtCode.Text = "725902";
+                Assert.Contains("انتقال کدها در  1 ردیف از اسناد انبار انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725901'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'"));
+                conn.Execute("DELETE FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'");
+            }
+        }
+
+        [Fact]
         public void TheChartOfAccountsTakesCodesByItsLevels()
         {
             AsAdministrator();
