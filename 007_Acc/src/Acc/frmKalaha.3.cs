@@ -290,7 +290,8 @@ namespace Acc
         }
         private void btnDerakhti_Click(object sender, EventArgs e)
         {
-            NewListShow.ListDerakhtiOpen(this, this.txtCodeKala, CL.General.TypeCode._CalaGhabellfaktor);
+            // The item tree (the generic tree has no case for the invoice items' type and stays empty).
+            NewListShow.ListDerakhtiOpen(this, this.txtCodeKala, CL.General.TypeCode.Kala);
         }
         private void btnShowList_Click(object sender, EventArgs e)
         {

@@ -111,6 +111,7 @@ namespace cynevo.renvivex
                         Add(item, item.CodeMarakez, item.NameMarakez_Fa);
                     return ok;
                 case TypeCode.Kala:
+                case TypeCode._CalaGhabellfaktor:
                     List<axKalaha> kala = new List<axKalaha>();
                     if (new axKalahaComponent().CodeKalaLoadForList(kala, new axKalaha()) != BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful)
                         return false;
