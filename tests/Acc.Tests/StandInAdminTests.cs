@@ -690,6 +690,167 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void GroupsAreSavedEditedPickedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new cynevo.renvivex.CodeForm.frmGroh { CurrentGrohType = CL.General.GrohType.Groh1 })
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeGroh");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    ((Control)Field(frm, "txtNameGroh")).Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.Empty(save("2551", "مشتری آزمون"));
+                Assert.Equal("عملیات با موفقیت انجام شد", ((Control)Field(frm, "lblInform1")).Text);
+                save("2552", "تامین کننده آزمون");
+                save("2552", "تامین کننده ویرایش شده");
+                Assert.Contains(save("2553", ""), m => m.Contains("نام گروه معتبر نیست"));
+                // F12: the groups of the type, the one picked handed back.
+                code.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnShowListGroh_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmGrohShowList"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2552").Cells[0];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2551", listed);
+                Assert.Equal("2552", code.Text);
+                Assert.Equal("تامین کننده ویرایش شده", ((Control)Field(frm, "txtNameGroh")).Text);
+                code.Text = "2551";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Groh, NameGroh FROM tbl_axGroh WHERE GrohType = 1 AND Code_Groh LIKE '255%' ORDER BY Code_Groh").ToList();
+                Assert.Equal(new[] { ("2552", "تامین کننده ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void WarehousesAreSavedEditedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new global::Anbar.Forms.frmAnbar())
+            {
+                frm.Show();
+                var anbar = (Contorols.CodehaView)Field(frm, "codeAnbar");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    anbar.txtCode.Text = c;
+                    anbar.txtName.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.Empty(save("251", "انبار آزمون"));
+                save("252", "انبار دوم");
+                save("252", "انبار دوم ویرایش شده");
+                Assert.Contains(save("253", ""), m => m.Contains("نام انبار معتبر نیست"));
+                Assert.Contains(save("0", "بی کد"), m => m.Contains("کد انبار معتبر نیست"));
+                anbar.txtCode.Text = "251";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(int, string)>("SELECT CodeAnbar, NameAnbar FROM tbl_IvAnbar WHERE CodeAnbar BETWEEN 251 AND 253 ORDER BY CodeAnbar").ToList();
+                Assert.Equal(new[] { (252, "انبار دوم ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void ItemsTakeCodesByTheirLevelsAndArePickedFromTheListAndTheTree()
+        {
+            AsAdministrator();
+            using (var frm = new frmKalaha())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeKala");
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameKalaNew");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                // The default item coding 2234: a group of two digits, then two, three and four more.
+                Assert.Empty(save("27", "گروه کالای آزمون"));
+                save("2701", "کل کالای آزمون");
+                save("2701001", "کالای یک آزمون");
+                save("2701002", "کالای دو آزمون");
+                save("2701002", "کالای دو ویرایش شده");
+                Assert.Contains(save("27011", "طول نادرست"), m => m.Contains("معتبر نیست"));
+                Assert.Contains(save("2801001", "بی سرفصل"), m => m.Contains("کد کالا سرفصل بالاتر ندارد"));
+                code.Text = "2701001";
+                Answering(() => Click(frm, "btnDelete_Click"));
+                // F12's list and the code tree: the items there are, the one picked handed back.
+                code.Text = "";
+                List<string> listed = null, tree = null;
+                Answering(() => Click(frm, "btnShowList_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2701002").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2701", listed);
+                Assert.DoesNotContain("2701001", listed);
+                Assert.Equal("2701002", code.Text);
+                Assert.Equal("کالای دو ویرایش شده", name.Text);
+                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmKalaDerakhti"] = f =>
+                    {
+                        tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
+                        f.Close();
+                    },
+                });
+                Assert.Contains("27", tree);
+                Assert.Contains("2701002", tree);
+                Assert.DoesNotContain("2701001", tree);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Kala, NameKala_Fa FROM tbl_axKalaha WHERE Code_Kala LIKE '27%' OR Code_Kala LIKE '28%' ORDER BY Code_Kala").ToList();
+                Assert.Equal(new[] { ("27", "گروه کالای آزمون"), ("2701", "کل کالای آزمون"), ("2701002", "کالای دو ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void BanksAreAddedRenamedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new Acc.Cash.frmBankEdit())
+            {
+                frm.Show();
+                var name = (TextBox)Field(frm, "txtName");
+                MethodInfo save = typeof(frmCodeNameEdit).GetMethod("SaveCode", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+                MethodInfo delete = typeof(frmCodeNameEdit).GetMethod("DeleteCode", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+                foreach (var bank in new[] { ("2561", "بانک آزمون"), ("2562", "بانک دوم آزمون"), ("2562", "بانک دوم ویرایش شده") })
+                {
+                    frm.txtCodeBank.Text = bank.Item1;
+                    name.Text = bank.Item2;
+                    Assert.Empty(Answering(() => save.Invoke(frm, null)));
+                }
+                frm.txtCodeBank.Text = "2561";
+                Answering(() => delete.Invoke(frm, null));
+                var rows = ((DataGridView)Field(frm, "GridViewList")).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value) + " " + r.Cells[1].Value).ToList();
+                Assert.Contains("2562 بانک دوم ویرایش شده", rows);
+                Assert.DoesNotContain(rows, r => r.StartsWith("2561 "));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(new[] { "بانک دوم ویرایش شده" }, conn.Query<string>("SELECT NameBank FROM tbl_axBank WHERE Code_Bank IN (2561, 2562)").ToList());
+        }
+
+        [Fact]
         public void UnitsAreAddedRenamedAndDeleted()
         {
             AsAdministrator();
