@@ -8150,16 +8150,22 @@ namespace cynevo.DataSet {
             private void InitClass() {
                 this.columnGimatTamamShodeAvalDoreKala = new System.Data.DataColumn("GimatTamamShodeAvalDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodeAvalDoreKala);
+                this.columnGimatTamamShodeAvalDoreKala.DefaultValue = ((long)(0));
                 this.columnGimatTamamShodePayanDoreKala = new System.Data.DataColumn("GimatTamamShodePayanDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodePayanDoreKala);
+                this.columnGimatTamamShodePayanDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiAvalDoreKala = new System.Data.DataColumn("MogodiAvalDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiAvalDoreKala);
+                this.columnMogodiAvalDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiPayanDoreKala = new System.Data.DataColumn("MogodiPayanDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiPayanDoreKala);
+                this.columnMogodiPayanDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiTeyDoreKala = new System.Data.DataColumn("MogodiTeyDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiTeyDoreKala);
+                this.columnMogodiTeyDoreKala.DefaultValue = ((long)(0));
                 this.columnGimatTamamShodeTeyDoreKala = new System.Data.DataColumn("GimatTamamShodeTeyDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodeTeyDoreKala);
+                this.columnGimatTamamShodeTeyDoreKala.DefaultValue = ((long)(0));
             }
             
             public SodoZianGimatTamamShodeRow NewSodoZianGimatTamamShodeRow() {
@@ -15347,10 +15353,13 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnMandePayanDore);
                 this.columnCodeMarkaz1 = new System.Data.DataColumn("CodeMarkaz1", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz1);
+                this.columnCodeMarkaz1.DefaultValue = ((string)(""));
                 this.columnCodeMarkaz2 = new System.Data.DataColumn("CodeMarkaz2", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz2);
+                this.columnCodeMarkaz2.DefaultValue = ((string)(""));
                 this.columnCodeMarkaz3 = new System.Data.DataColumn("CodeMarkaz3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz3);
+                this.columnCodeMarkaz3.DefaultValue = ((string)(""));
                 this.columnNameKol = new System.Data.DataColumn("NameKol", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameKol);
                 this.columnNameMo1 = new System.Data.DataColumn("NameMo1", typeof(string), null, System.Data.MappingType.Element);
