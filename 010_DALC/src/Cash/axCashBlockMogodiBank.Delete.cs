@@ -25,7 +25,7 @@ namespace DALC.Cash
                 // getdate() takes the server clock, not the client's, so every cancel time comes
                 // from the same source.
                 SqlCommand dbCommand = new SqlCommand("" +
-                    " \tUPDATE tbl_axCashBlockMogodiBank SET " + axCashBlockMogodiBank.Field.FK_tbl_axKarbarCanceled + " = @" + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbarCanceled + ", " + axCashBlockMogodiBank.Field.DateCanceledBlockMogodiBank + " = getdate() WHERE " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + "  = @" + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " ");
+                    " \tUPDATE tbl_axCashBlockMogodiBank SET " + axCashBlockMogodiBank.Field.FK_tbl_axKarbarCanceled + " = " + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbarCanceled + ", " + axCashBlockMogodiBank.Field.DateCanceledBlockMogodiBank + " = getdate() WHERE " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + "  = " + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " ");
                 dbCommand.CommandType = CommandType.Text;
 
                 SqlParameter SqlParameter_SN_tbl_axCashBlockMogodiBank = new SqlParameter(axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank, SqlDbType.Int);

@@ -28,24 +28,24 @@ namespace DALC.Cash
                 // 1. For example, with active numbers 3 and 7, the new row gets 8. The new serial
                 // is read back from @@IDENTITY.
                 SqlCommand dbCommand = new SqlCommand("" +
-                    " IF(EXISTS(SELECT  " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + "  FROM tbl_axCashBlockMogodiBank WHERE " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + ")) " +
+                    " IF(EXISTS(SELECT  " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + "  FROM tbl_axCashBlockMogodiBank WHERE " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + ")) " +
 	                " Begin " +
 		            " 	Update " +
                     "       tbl_axCashBlockMogodiBank " +
                     "    SET " +
-                    "       " + axCashBlockMogodiBank.Field.Num1BlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + ", " +
-                    "       " + axCashBlockMogodiBank.Field.Date1BlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.Date1BlockMogodiBank + ", " +
-                    "       " + axCashBlockMogodiBank.Field.Date1StrBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.Date1StrBlockMogodiBank + ", " +
-                    "       " + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + " = @" + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + ", " +
-                    "       " + axCashBlockMogodiBank.Field.TozihatBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.TozihatBlockMogodiBank + ", " +
-                    "       " + axCashBlockMogodiBank.Field.MablagBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.MablagBlockMogodiBank + ", " +
-                    "       " + axCashBlockMogodiBank.Field.FK_tbl_axKarbar + " = @" + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbar + " " +
+                    "       " + axCashBlockMogodiBank.Field.Num1BlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + ", " +
+                    "       " + axCashBlockMogodiBank.Field.Date1BlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.Date1BlockMogodiBank + ", " +
+                    "       " + axCashBlockMogodiBank.Field.Date1StrBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.Date1StrBlockMogodiBank + ", " +
+                    "       " + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + " = " + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + ", " +
+                    "       " + axCashBlockMogodiBank.Field.TozihatBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.TozihatBlockMogodiBank + ", " +
+                    "       " + axCashBlockMogodiBank.Field.MablagBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.MablagBlockMogodiBank + ", " +
+                    "       " + axCashBlockMogodiBank.Field.FK_tbl_axKarbar + " = " + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbar + " " +
                     "    WHERE " +
-                    "       " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " " +
+                    "       " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " " +
 	                " End ELSE " +
 	                " Begin " + 
                     " " + 
-                    " SET @" + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + " = ( Isnull((SELECT Max(" + axCashBlockMogodiBank.Field.Num1BlockMogodiBank + ") FROM tbl_axCashBlockMogodiBank Where " + axCashBlockMogodiBank.Field.DateCanceledBlockMogodiBank + " < '1800/01/02' ), 0)) + 1 " +
+                    " SET " + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + " = ( Isnull((SELECT Max(" + axCashBlockMogodiBank.Field.Num1BlockMogodiBank + ") FROM tbl_axCashBlockMogodiBank Where " + axCashBlockMogodiBank.Field.DateCanceledBlockMogodiBank + " < '1800/01/02' ), 0)) + 1 " +
 		            " 	Insert " +
                     "    	 	Into " +
 		            "    	tbl_axCashBlockMogodiBank " +
@@ -60,16 +60,16 @@ namespace DALC.Cash
                     "    	) " +
                     "    	 VALUES " +
                     "    	( " +
-                    "    		@" + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.Date1BlockMogodiBank + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.Date1StrBlockMogodiBank + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.TozihatBlockMogodiBank + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.MablagBlockMogodiBank + ", " +
-                    "    		 @" + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbar + " " +
+                    "    		" + axCashBlockMogodiBank.Parametr.Num1BlockMogodiBank + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.Date1BlockMogodiBank + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.Date1StrBlockMogodiBank + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.TozihatBlockMogodiBank + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.MablagBlockMogodiBank + ", " +
+                    "    		 " + axCashBlockMogodiBank.Parametr.FK_tbl_axKarbar + " " +
                     "    	) " +
 		            "    	 " +
-		            "    SET @" + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " = @@IDENTITY  " +
+		            "    SET " + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " = @@IDENTITY  " +
 	                " End " +
                     "");
 

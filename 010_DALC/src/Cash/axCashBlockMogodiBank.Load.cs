@@ -22,7 +22,7 @@ namespace DALC.Cash
             {
                 SqlCommand dbCommand = new SqlCommand(" " +
                     " Select TOP 1 * from tbl_axCashBlockMogodiBank " +
-                    " Where " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = @" + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " " +
+                    " Where " + axCashBlockMogodiBank.Field.SN_tbl_axCashBlockMogodiBank + " = " + axCashBlockMogodiBank.Parametr.SN_tbl_axCashBlockMogodiBank + " " +
                     " ");
                 dbCommand.CommandType = CommandType.Text;
 

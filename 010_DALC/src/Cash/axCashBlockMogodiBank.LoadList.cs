@@ -130,7 +130,7 @@ namespace DALC.Cash
         {
             if (frFilter.FK_tbl_axBankCode != "")
             {
-                return " AND tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + " = @" + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + " ";
+                return " AND tbl_axCashBlockMogodiBank." + axCashBlockMogodiBank.Field.FK_tbl_axBankCode + " = " + axCashBlockMogodiBank.Parametr.FK_tbl_axBankCode + " ";
             }
             return "";
         }

@@ -2700,7 +2700,8 @@ CREATE TABLE dbo.tbl_axCashBlockMogodiBank (
     Date1StrBlockMogodiBank nvarchar(50) NULL,
     TozihatBlockMogodiBank nvarchar(50) NULL,
     MablagBlockMogodiBank bigint NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_MablagBlockMogodiBank DEFAULT (0),
-    DateCanceledBlockMogodiBank datetime NULL,
+    -- A row not cancelled keeps the 1800/01/01 that the block list's query (DateCanceled < '1800/01/02') takes for it.
+    DateCanceledBlockMogodiBank datetime NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_DateCanceledBlockMogodiBank DEFAULT ('18000101'),
     FK_tbl_axKarbarCanceled int NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_FK_tbl_axKarbarCanceled DEFAULT (0)
 )
 GO
