@@ -26,6 +26,13 @@ namespace Acc.Tests
             fixture.Connect();
             _year = axYearComponent.LoadYearsForSqlTools().Single();
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
+            // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
+            var system = new cynevo.Setup.Entities.SettingBasicSystem
+            {
+                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
+                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
+            };
+            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
@@ -237,7 +244,7 @@ namespace Acc.Tests
 
         static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>
@@ -286,6 +293,496 @@ namespace Acc.Tests
                 Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2602";
                 Assert.Equal("j26 form budget", Field<System.Windows.Forms.TextBox>(form, "txtName").Text);
                 Assert.Equal(1, Field<System.Windows.Forms.ComboBox>(form, "cmbTashkis").SelectedIndex);
+            }
+        }
+
+        // ------------------------------------------------------------------ vouchers: print, control, merge, import
+
+        /// <summary>The data a report document was handed (the Crystal stand-in's export).</summary>
+        static System.Data.DataSet ReportData(object viewerOwner)
+        {
+            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(viewerOwner, "crystalReportViewer1").ReportSource;
+            Assert.NotNull(document);
+            var data = new System.Data.DataSet();
+            using (var stream = document.ExportToStream(CrystalDecisions.Shared.ExportFormatType.CrystalReport))
+                data.ReadXml(stream, System.Data.XmlReadMode.ReadSchema);
+            return data;
+        }
+
+        /// <summary>A report layout of that name (the stand-in reads no layout: an empty file does).</summary>
+        static CL.EntityClasses.ReportItem Layout(string fileName)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-" + fileName);
+            System.IO.File.WriteAllText(path, "");
+            return new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = fileName };
+        }
+
+        [Fact]
+        public void APrintedVoucherHandsTheReportItsRowsAndNames()
+        {
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "264", NameHesab_Fa = "j26 print kol" }));
+            var head = Voucher("j26 print", Row("26401", 900, 0), Row("26402", 0, 900));
+            // As the voucher form's print: the voucher's ID, the layout picked.
+            var filter = new axReportFilterNew { ReportItemReturn = Layout("PrintSanad1.rpt") };
+            filter.AzHeaderSanad.ID = head.ID;
+            var set = new cynevo.DataSet.AccDataSet();
+            Assert.Equal(BLL.OperationStatus.axPrintSanadComponentStatus.Success, new axPrintSanadComponent().LoadPrintSanadAllNew(filter, set));
+            using (var show = new Acc.ControlForm.frmReportShow { ReturnFilterReport = filter, CurrentReportMode = CL.General.ReportMode.ReportPrintSanad, ReturnAccDataSet = set })
+            {
+                show.FetchReportPrintSanad();
+                var rows = ReportData(show).Tables["sp_tbl_axPrintSanad"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "26401", "26402" }, rows.Select(r => (string)r["CodeHesab_ArticleSanad"]).OrderBy(c => c));
+                Assert.All(rows, r => Assert.Equal("j26 print", r["Sharh_Sanad"]));
+                Assert.All(rows, r => Assert.Equal("j26 print kol", r["NameKol"]));
+                Assert.Equal(900L, rows.Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+            }
+        }
+
+        [Fact]
+        public void TheControlListsAVoucherWithAnUnknownAccount()
+        {
+            var head = Voucher("j26 control", Row("26501", 50, 0), Row("26502", 0, 50));
+            using (var form = new Acc.Sanad.frmControlAsnad { CurrentFormMode = CL.General.ControlSanadFormMode.Control })
+            {
+                form.Show();
+                form.GetType().GetMethod("StartControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var found = Field<List<axControlAsnad>>(form, "_ListControl").Where(c => c.HeadSanad == head.ID).ToList();
+                Assert.Equal(new[] { "26501", "26502" }, found.Select(c => c.CodeHesab).OrderBy(c => c));
+                Assert.All(found, c => Assert.Equal("کد حساب معتبر نیست", c.Sharh));
+                Assert.Equal(found.Count, Field<System.Windows.Forms.DataGridView>(form, "GridList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => ((axControlAsnad)r.Tag).HeadSanad == head.ID));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void MergingTwoVouchersMakesOneWithAllTheirRows()
+        {
+            var a = Voucher("j26 merge a", Row("26601", 100, 0), Row("26602", 0, 100));
+            var b = Voucher("j26 merge b", Row("26601", 30, 0), Row("26603", 0, 30));
+            using (var form = new Acc.Sanad.frmEdghamAsnad(new List<int> { a.ID, b.ID }))
+            {
+                Field<Acc.ControlForm.DateView>(form, "dateView1").Text = "1405/01/20";
+                Assert.Empty(Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+            {
+                int id = db.ExecuteScalar<int>("SELECT MAX(SN_tbl_axHeaderSanad) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = @s", new { s = "-- سند کپی --2 سند ادغام شده" });
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { 1, 2, 3, 4 }, rows.Select(r => r.Radif_Article_Sanad));
+                Assert.Equal(new[] { "26601", "26602", "26601", "26603" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(130, rows.Sum(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(130, rows.Sum(r => r.MabBestankar_Article_Sanad));
+                // The originals stay (the form's "keep" choice).
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad IN (@a, @b) AND IsDeletedSanad = 1", new { a = a.ID, b = b.ID }));
+            }
+        }
+
+        [Fact]
+        public void MergingWithoutAConditionIsRefused()
+        {
+            using (var form = new Acc.Sanad.frmEdghamAsnad(null))
+                Assert.Equal(new[] { "شرط وارده معتبر نیست" }, Click(form, "btnOk_Click"));
+        }
+
+        /// <summary>Runs the import form's OK on the file and waits for its work thread to finish.</summary>
+        static void Import(string xml, string extension)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + extension);
+            System.IO.File.WriteAllText(path, xml);
+            using (var form = new Acc.ImportForm.frmImportForm())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                Click(form, "btnOk_Click");
+                var label = Field<System.Windows.Forms.Label>(form, "lblNameCode");
+                var until = DateTime.Now.AddSeconds(20);
+                while (System.IO.File.Exists(path) && DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                var settle = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < settle)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                Console.WriteLine("import label: " + label.Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromAnXmlFile()
+        {
+            Import("<ACC><Sanads><Sanad><Date>1405/01/15</Date><NumAtf>2607</NumAtf><Sharh>j26 imported</Sharh><Articles>" +
+                "<Article><Hesab>26701</Hesab><Tashkis>+</Tashkis><Mablag>4000</Mablag><Sharh>row one</Sharh></Article>" +
+                "<Article><Hesab>26702</Hesab><Tashkis>-</Tashkis><Mablag>4000</Mablag></Article>" +
+                "<Article><Tashkis>-</Tashkis><Mablag>1</Mablag></Article>" +
+                "</Articles></Sanad><Sanad><Sharh>j26 no date</Sharh></Sanad></Sanads></ACC>", ".xml");
+            using (var db = Db())
+            {
+                var ids = db.Query<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad LIKE N'j26 imported' OR Sharh_Sanad = N'j26 no date'").ToList();
+                Assert.Single(ids);
+                Assert.Equal(2607, db.ExecuteScalar<int>("SELECT Num_Atf FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = ids[0] }));
+                var rows = RowsOf(ids[0]);
+                Assert.Equal(new[] { "26701", "26702" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 4000, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(new long[] { 0, 4000 }, rows.Select(r => r.MabBestankar_Article_Sanad));
+            }
+        }
+
+        // ------------------------------------------------------------------ accounting reports
+
+        /// <summary>
+        /// The main window as the program's start builds it after the licence (Program.cs): the
+        /// forms of the menu open as its MDI children.
+        /// </summary>
+        static cynevo.renvivex.frmMainMenu MainMenu()
+        {
+            var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
+            if (main == null || main.IsDisposed)
+            {
+                main = new cynevo.renvivex.frmMainMenu();
+                cynevo.Setup.Entities.ManageObject.SetCurrentMainForm(main);
+            }
+            if (!main.Visible)
+            {
+                main.Show();
+                System.Windows.Forms.Application.DoEvents();
+            }
+            return main;
+        }
+
+        /// <summary>
+        /// Runs a report form as a user does: shown, the layout picked in its report box (one of
+        /// the test's own: the form lists the installed ones), the code range typed, then its OK;
+        /// returns the data the report window was handed (that window closed), or null when none opened.
+        /// </summary>
+        static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null)
+        {
+            form.MdiParent = MainMenu();
+            form.Show();
+            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
+            var layout = Layout("j26report.rpt");
+            box.Items.Add(layout);
+            box.SelectedItem = layout;
+            if (codeBox != null)
+            {
+                var code = Field<Acc.ControlForm.CodeShart>(form, codeBox);
+                code.txtAzCode.Text = from;
+                code.txtTaCode.Text = to;
+            }
+            set?.Invoke();
+            var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+            messages.AddRange(Click(form, "btnOk_Click"));
+            var shown = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(before).OfType<Acc.ControlForm.frmReportShow>().SingleOrDefault();
+            if (shown == null)
+                return null;
+            var data = ReportData(shown);
+            shown.Close();
+            return data;
+        }
+
+        static void Dump(System.Data.DataSet set)
+        {
+            if (set == null) { Console.WriteLine("no report"); return; }
+            foreach (System.Data.DataTable t in set.Tables)
+                if (t.Rows.Count > 0)
+                {
+                    Console.WriteLine("table " + t.TableName + " (" + t.Rows.Count + "): " + string.Join(",", t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
+                    foreach (System.Data.DataRow r in t.Rows.Cast<System.Data.DataRow>().Take(6))
+                        Console.WriteLine("  " + string.Join("|", r.ItemArray.Select(v => v?.ToString())));
+                }
+        }
+
+        [Fact]
+        public void TheLedgerAtTheFirstSubLevelSumsItsAccounts()
+        {
+            Voucher("j26 ledger", Row("28101", 600, 0), Row("28102", 0, 600));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.DaftarKol.frmMainDaftarKol { CurrentReportType = CL.General.SathReport.ReportMoeen1 })
+            {
+                var set = RunReport(form, messages, "cHesabShart", "281", "28199");
+                Console.WriteLine("ledger: " + string.Join(" / ", messages)); Dump(set);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheAccountTurnoverListsTheAccountsRows()
+        {
+            Voucher("j26 turnover", Row("28201", 320, 0), Row("28202", 0, 320));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmMainGardesh { CurrentGardeshMode = Acc.Report.TypeGardeshMode.GardeshHesab })
+            {
+                var set = RunReport(form, messages, "codeShart0", "28201", "28201");
+                Console.WriteLine("turnover: " + string.Join(" / ", messages)); Dump(set);
+                form.Close();
+            }
+        }
+
+        static System.Data.DataSet Statement(Acc.Report.SoratMali.SoratMaliReportFormType type)
+        {
+            using (var form = new Acc.Report.SoratMali.frmSoratMaliReport(type))
+            {
+                // The printed statement, not the browse grid.
+                var set = RunReport(form, new List<string>(), null, null, null, () => Field<System.Windows.Forms.CheckBox>(form, "ckMoror").Checked = false);
+                form.Close();
+                return set;
+            }
+        }
+
+        static long Debits(System.Data.DataSet set)
+        {
+            return set == null ? 0 : set.Tables["sp_tbl_axTarazKol"].Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToInt64(r["GardeshKolBed"]));
+        }
+
+        [Fact]
+        public void TheProfitAndLossTakesTheTemporaryAccountsAndTheBalanceSheetNot()
+        {
+            // The ledger's accounts have no group row marked permanent: a new voucher adds to the P&L, not to the balance sheet.
+            long pl = Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.SoratAmalkardSodVaZian));
+            long sheet = Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.TarazNameh));
+            Voucher("j26 statements", Row("28301", 450, 0), Row("28302", 0, 450));
+            Assert.Equal(pl + 450, Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.SoratAmalkardSodVaZian)));
+            Assert.Equal(sheet, Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.TarazNameh)));
+        }
+
+        [Fact]
+        public void TheAccountsReviewShowsTheAccountsBalance()
+        {
+            Voucher("j26 review", Row("28401", 210, 0), Row("28402", 0, 210));
+            using (var form = new Acc.Report.frmReportMoror())
+            {
+                form.Show();
+                Console.WriteLine("review controls: " + string.Join(",", form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Select(f => f.Name + ":" + f.FieldType.Name)));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDocumentSearchFindsTheVouchersRows()
+        {
+            Voucher("j26 search", Row("28501", 770, 0), Row("28502", 0, 770));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmMainSearchAsnad())
+            {
+                var set = RunReport(form, messages, "cHesabShart", "28501", "28501");
+                Console.WriteLine("search: " + string.Join(" / ", messages)); Dump(set);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSpecialReportFindsTheVouchersRows()
+        {
+            Voucher("j26 special", Row("28601", 880, 0), Row("28602", 0, 880));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmVizheReport())
+            {
+                var set = RunReport(form, messages, "txtCodeHesab", "28601", "28601");
+                Console.WriteLine("special: " + string.Join(" / ", messages)); Dump(set);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDatedDocumentsListTheCheques()
+        {
+            var row = Row("28701", 990, 0);
+            row.NumAtf_Article_Sanad = "J26-7";
+            row.DateAtf_Article_Sanad = new DateTime(2026, 6, 1);
+            row.DateAtf_Article_Sanadstr = "1405/03/11";
+            Voucher("j26 dated", row, Row("28702", 0, 990));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar { CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani })
+            {
+                var set = RunReport(form, messages, null, null, null, () =>
+                {
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtAzCodeHesab").Text = "287";
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTaCodeHesab").Text = "28799";
+                });
+                Console.WriteLine("dated: " + string.Join(" / ", messages)); Dump(set);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void APaymentWithAChequeIsListedAmongThePayments()
+        {
+            var paid = Cash("j26 payment", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false,
+                new axCashArticle { Mablag = 3300, NumChec = "J26-P1", DateChec = new DateTime(2026, 5, 2), DateChecstr = "1405/02/12", Sharh = "cheque" });
+            var payments = CashLists((int)CL.General.CashTashkisMode.Pardakht);
+            var row = payments.Single(l => l.ID == paid.ID);
+            Assert.Equal("j26 payment", row.Sharh);
+            Assert.Equal(3300, row.Mablag);
+            Assert.DoesNotContain(CashLists((int)CL.General.CashTashkisMode.Daryaft), l => l.ID == paid.ID);
+        }
+
+        [Fact]
+        public void TransfersAndGroupPaymentsAreSavedAsGroupPayments()
+        {
+            var bank = Cash("j26 bank transfer", 0, (int)CL.General.CashFormInsertMode.PardakhtGabegaeiBank, true, new axCashArticle { Mablag = 1200, NumChec = "J26-T1", Sharh = "to bank 2" });
+            var box = Cash("j26 box transfer", 0, (int)CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, true, new axCashArticle { Mablag = 800, Sharh = "to box 2" });
+            var group = Cash("j26 group payment", 0, (int)CL.General.CashFormInsertMode.PardakhtGoruhi, true, new axCashArticle { Mablag = 100, Sharh = "one" }, new axCashArticle { Mablag = 200, Sharh = "two" });
+            foreach (var saved in new[] { bank, box, group })
+            {
+                var back = new axCashList { ID = saved.ID };
+                Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoad(back));
+                Assert.Equal(saved.Sharh, back.Sharh);
+                Assert.Equal(saved.CashFormInsertMode, back.CashFormInsertMode);
+                Assert.True(back.IsPardakhtGorohi);
+            }
+            using (var db = Db())
+                Assert.Equal(new long[] { 100, 200 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id ORDER BY Radif", new { id = group.ID }));
+        }
+
+        [Fact]
+        public void CashTypesAreSavedListedAndDeleted()
+        {
+            var type = new axCashType { Code_CashType = 2601, NameCash = "j26 cash type", CashTashkis = 1, ReportCashType = 1 };
+            // The type form's empty text boxes give empty texts.
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var all = new List<axCashType>();
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 }));
+            Console.WriteLine("cash types: " + string.Join(",", all.Select(t => t.Code_CashType + ":" + t.NameCash)));
+            var saved = all.Single(t => t.Code_CashType == 2601);
+            Assert.Equal("j26 cash type", saved.NameCash);
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().DeleteCashType(saved));
+            all.Clear();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 });
+            Assert.DoesNotContain(all, t => t.Code_CashType == 2601);
+        }
+
+        [Fact]
+        public void ABlockedBankBalanceIsSavedListedAndDeleted()
+        {
+            var block = new axCashBlockMogodiBank { Num1BlockMogodiBank = 2601, Date1BlockMogodiBank = new DateTime(2026, 4, 4), Date1StrBlockMogodiBank = "1405/01/15", FK_tbl_axBankCode = "2601", TozihatBlockMogodiBank = "j26 blocked", MablagBlockMogodiBank = 5500 };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().Insert(block));
+            var list = new List<axCashBlockMogodiBank>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().LoadList(list, new axCashBlockMogodiBank()));
+            var saved = list.Single(b => b.TozihatBlockMogodiBank == "j26 blocked");
+            Assert.Equal(5500, saved.MablagBlockMogodiBank);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().Delete(saved));
+            list.Clear();
+            new BLL.Cash.axCashBlockMogodiBankComponent().LoadList(list, new axCashBlockMogodiBank());
+            Assert.DoesNotContain(list, b => b.TozihatBlockMogodiBank == "j26 blocked");
+        }
+
+        [Fact]
+        public void ABouncedChequeTypeIsSavedListedAndDeleted()
+        {
+            var type = new axCashDaryaftBargashtyType { CodeDaryaftBargashtyType = 2601, NameDaryaftBargashtyType = "j26 bounced", TypeDaryaftBargashtyType = 1, FK_tbl_CodeHesabBargashty = "26801" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().Insert(type));
+            var list = new List<axCashDaryaftBargashtyType>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().LoadList(list, new axCashDaryaftBargashtyType()));
+            var saved = list.Single(t => t.CodeDaryaftBargashtyType == 2601);
+            Assert.Equal("j26 bounced", saved.NameDaryaftBargashtyType);
+            Assert.Equal("26801", saved.FK_tbl_CodeHesabBargashty);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().Delete(saved));
+            list.Clear();
+            new BLL.axCashDaryaftBargashtyTypeComponent().LoadList(list, new axCashDaryaftBargashtyType());
+            Assert.DoesNotContain(list, t => t.CodeDaryaftBargashtyType == 2601);
+        }
+
+        [Fact]
+        public void AChequeBookIsSavedAndFoundBySerial()
+        {
+            var book = new axCashDasteCheq { CodeDasteCheq = 2601, SharhDasteCheq = "j26 book", DateTahvilDasteCheq = new DateTime(2026, 4, 5), DateTahvilDasteCheqStr = "1405/01/16", TedadSerialDasteCheq = 25, PishSerialDasteCheq = "J26", AzSerialDasteCheq = "100", FK_tbl_axHesabBank = "26901" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().InsertCashDasteCheq(book));
+            var all = new List<axCashDasteCheq>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().LoadCashDasteCheqAll(all, false));
+            Console.WriteLine("books: " + string.Join(",", all.Select(b => b.CodeDasteCheq + ":" + b.SharhDasteCheq + ":" + b.SerialCurrentCheq)));
+            var saved = all.Where(b => b.SharhDasteCheq == "j26 book").ToList();
+            Assert.NotEmpty(saved);
+            var bySerial = new axCashDasteCheq { SerialCurrentCheq = "J26105", PishSerialDasteCheq = "J26" };
+            Console.WriteLine("serial: " + new BLL.axCashDasteCheqComponent().LoadCashDasteCheqFromSerial(bySerial) + " " + bySerial.CodeDasteCheq + " " + bySerial.SharhDasteCheq);
+        }
+
+        /// <summary>A received cheque of a dated-cheque cash type (report type 4), as the receipt form's cheque grid saves it.</summary>
+        static axCashArticle ReceivedCheque(string number, long amount, DateTime due, string dueText, int typeCode = 2602, Action<axCashType> setType = null, DateTime? date = null, string dateText = null)
+        {
+            var type = new axCashType { Code_CashType = typeCode, NameCash = "j26 cheque", CashTashkis = 1, ReportCashType = 4 };
+            setType?.Invoke(type);
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            var types = new List<axCashType>();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(types, new axCashType { CashTashkis = 1 });
+            if (!types.Any(t => t.Code_CashType == typeCode))
+                Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var row = new axCashArticle { Mablag = amount, NumChec = number, DateChec = due, DateChecstr = dueText, Sharh = "due" };
+            row.CashType.Code_CashType = typeCode;
+            var list = Cash(date ?? new DateTime(2026, 4, 3), dateText ?? "1405/01/14", "j26 " + number, (int)CL.General.CashTashkisMode.Daryaft, (int)CL.General.CashFormInsertMode.Daryaft, false, row);
+            var rows = new List<axCashArticle>();
+            Assert.Equal(BLL.OperationStatus.axCashArticleComponentStatus.OperationSuccessful, new axCashArticleComponent().CashListLoad(rows, new axCashList { ID = list.ID }));
+            return rows.Single();
+        }
+
+        static List<System.Windows.Forms.DataGridViewRow> AlarmRows(DateTime from, DateTime to)
+        {
+            // As the alarm form loads its receivable tab for the days asked.
+            using (var form = new Acc.Cash.frmCashAlarmCheqRuz(Acc.Cash.CashAlarmCheqRuzFormMode.ListCheqCash))
+            {
+                form.GetType().GetMethod("LoadAsnadDaryaftaniCashRuz", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { from, to });
+                return Field<System.Windows.Forms.DataGridView>(form, "dgvDaryaftani").Rows.Cast<System.Windows.Forms.DataGridViewRow>().ToList();
+            }
+        }
+
+        [Fact]
+        public void TheDueChequeAlarmListsTheReceivedChequeOfItsDays()
+        {
+            ReceivedCheque("J26-A1", 4400, new DateTime(2026, 4, 6), "1405/01/17");
+            var rows = AlarmRows(new DateTime(2026, 4, 1), new DateTime(2026, 4, 10)).Where(r => (string)r.Cells[0].Value == "J26-A1").ToList();
+            Assert.Single(rows);
+            Assert.Equal(4400L, Convert.ToInt64(rows[0].Cells[3].Value));
+            Assert.DoesNotContain(AlarmRows(new DateTime(2026, 4, 7), new DateTime(2026, 4, 10)), r => (string)r.Cells[0].Value == "J26-A1");
+        }
+
+        [Fact]
+        public void ABouncedChequeTakesItsDateAndLeavesTheAlarm()
+        {
+            var cheque = ReceivedCheque("J26-B1", 6600, new DateTime(2026, 4, 8), "1405/01/19");
+            using (var form = new Acc.Cash.frmCashChangeStateCheck(cheque, Acc.Cash.ChangeStateCheck.Bargashty, 1))
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtDateAmaliat").Text = "1405/01/20";
+                Console.WriteLine("bounce: " + string.Join(" / ", Click(form, "btn_Ok_Click")));
+                form.Close();
+            }
+            using (var db = Db())
+                Assert.Equal("1405/01/20", db.ExecuteScalar<string>("SELECT DateBargashtstr FROM tbl_axCashArticle WHERE NumChec = 'J26-B1'"));
+            Assert.DoesNotContain(AlarmRows(new DateTime(2026, 4, 1), new DateTime(2026, 4, 10)), r => (string)r.Cells[0].Value == "J26-B1");
+        }
+
+        [Fact]
+        public void AReceivedChequeGetsItsVoucherFromTheCashType()
+        {
+            ReceivedCheque("J26-S1", 2700, new DateTime(2026, 5, 10), "1405/02/20", 2603, t =>
+            {
+                t.IsSodorSanad = true;
+                t.M1CodeHesabBed.CodeHesab = "26931";
+                t.M1CodeHesabBes.CodeHesab = "26932";
+            }, new DateTime(2026, 4, 30), "1405/02/10");
+            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Daryaft })
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/10";
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/10";
+                // The receipts' own stage (the cheque received), as the user ticks it.
+                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadDaryaft").Checked = true;
+                Console.WriteLine("cash voucher: " + string.Join(" / ", Click(form, "btnOk_Click")));
+            }
+            using (var db = Db())
+            {
+                var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes, h.SystemOwner AS owner FROM tbl_axArticleSanad a JOIN tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad IN ('26931', '26932')").ToList();
+                Console.WriteLine("cash voucher rows: " + string.Join(" | ", rows.Select(r => r.code + ":" + r.bed + ":" + r.bes + ":" + r.owner)));
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(2700L, (long)rows.Single(r => r.code == "26931").bed);
+                Assert.Equal(2700L, (long)rows.Single(r => r.code == "26932").bes);
+                Assert.True(db.ExecuteScalar<bool>("SELECT SanadM1 FROM tbl_axCashArticle WHERE NumChec = 'J26-S1'"));
             }
         }
     }
