@@ -503,8 +503,12 @@ namespace Acc.Tests
             var messages = new List<string>();
             using (var form = new Acc.Report.DaftarKol.frmMainDaftarKol { CurrentReportType = CL.General.SathReport.ReportMoeen1 })
             {
-                var set = RunReport(form, messages, "cHesabShart", "281", "28199");
-                Console.WriteLine("ledger: " + string.Join(" / ", messages)); Dump(set);
+                var rows = RunReport(form, messages, "cHesabShart", "281", "28199").Tables["sp_tbl_axDaftarKol"].Rows.Cast<System.Data.DataRow>().ToList();
+                // Only the accounts asked for, each at its first sub-level, with the voucher's amounts.
+                Assert.Equal(new[] { "28101", "28102" }, rows.Select(r => (string)r["CodeMo1"]).Distinct().OrderBy(c => c));
+                Assert.Equal(600L, rows.Where(r => (string)r["CodeMo1"] == "28101").Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+                Assert.Equal(600L, rows.Where(r => (string)r["CodeMo1"] == "28102").Sum(r => Convert.ToInt64(r["MabBestankar_ArticleSanad"])));
+                Assert.All(rows, r => Assert.Equal("281", r["CodeKol"]));
                 form.Close();
             }
         }
@@ -516,8 +520,10 @@ namespace Acc.Tests
             var messages = new List<string>();
             using (var form = new Acc.Report.frmMainGardesh { CurrentGardeshMode = Acc.Report.TypeGardeshMode.GardeshHesab })
             {
-                var set = RunReport(form, messages, "codeShart0", "28201", "28201");
-                Console.WriteLine("turnover: " + string.Join(" / ", messages)); Dump(set);
+                var rows = RunReport(form, messages, "codeShart0", "28201", "28201").Tables["sp_tbl_axGardeshlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "28201" }, rows.Select(r => (string)r["CodeHesab_ArticleSanad"]).Distinct());
+                Assert.Equal(320L, rows.Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+                Assert.Equal("j26 turnover", rows.Single()["Sharh_Sanad"]);
                 form.Close();
             }
         }
@@ -568,8 +574,11 @@ namespace Acc.Tests
             var messages = new List<string>();
             using (var form = new Acc.Report.frmMainSearchAsnad())
             {
-                var set = RunReport(form, messages, "cHesabShart", "28501", "28501");
-                Console.WriteLine("search: " + string.Join(" / ", messages)); Dump(set);
+                var rows = RunReport(form, messages, "cHesabShart", "28501", "28501").Tables["sp_tbl_axSearchlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal("28501", row["CodeHesab_ArticleSanad"]);
+                Assert.Equal(770L, Convert.ToInt64(row["MabBedehkar_ArticleSanad"]));
+                Assert.Equal("j26 search", row["Sharh_Sanad"]);
                 form.Close();
             }
         }
@@ -581,8 +590,10 @@ namespace Acc.Tests
             var messages = new List<string>();
             using (var form = new Acc.Report.frmVizheReport())
             {
-                var set = RunReport(form, messages, "txtCodeHesab", "28601", "28601");
-                Console.WriteLine("special: " + string.Join(" / ", messages)); Dump(set);
+                var rows = RunReport(form, messages, "txtCodeHesab", "28601", "28601").Tables["v_tbl_axAccountVizhehReport"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal("28601", row["l_CodeHesab_ArticleSanad"]);
+                Assert.Equal(880L, Convert.ToInt64(row["l_MabBedehkar_ArticleSanad"]));
                 form.Close();
             }
         }
@@ -603,7 +614,12 @@ namespace Acc.Tests
                     Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtAzCodeHesab").Text = "287";
                     Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTaCodeHesab").Text = "28799";
                 });
-                Console.WriteLine("dated: " + string.Join(" / ", messages)); Dump(set);
+                var rows = set.Tables["sp_tbl_axAsnadDaryaftaniHame"].Rows.Cast<System.Data.DataRow>().ToList();
+                // The account's rows with their cheque: number, due date and amount.
+                var cheque = rows.Single(r => (string)r["NumAtf_ArticleSanad"] == "J26-7");
+                Assert.Equal("1405/03/11", cheque["DateAtf_ArticleSanadstr"]);
+                Assert.Equal(990L, Convert.ToInt64(cheque["MabBedehkar_ArticleSanad"]));
+                Assert.All(rows, r => Assert.StartsWith("287", (string)r["CodeHesab_ArticleSanad"]));
                 form.Close();
             }
         }

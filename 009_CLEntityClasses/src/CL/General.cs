@@ -1637,7 +1637,6 @@ namespace CL {
             SeventhActuallyNameCode,
             EighthActuallyCode,
             HesabTafzili,
-            Tafsili,
             Goroh,
             Faktor,
             AccNumberNumber,
@@ -1672,7 +1671,6 @@ namespace CL {
             PaymentType_CashType,
 
             // Reports
-            FilterHesabMoein,
             Moin3,
             Moin2,
             Moin1,
@@ -1680,7 +1678,6 @@ namespace CL {
             ReportCodeHesabTafzili,
             Sandouq,
             Gardesh,
-            frmTafsili,
 
             // Kinds set on a control's TypeCode property (text boxes and the like)
             CodeIntOrAlpha,
@@ -1742,7 +1739,7 @@ namespace CL {
             HesabCode = Hesab, Daftar = Hesab, Coding = Hesab, HaM = Hesab, HesabRadif = Hesab, Group0101_56 = Hesab,
             ShobBanckOutTypeCode = Hesab, HesabBankIn = Hesab, HesabMabda = Hesab, CashCodingAccount2 = Hesab,
             MarkazHesab1 = Hesab, HesabSenadi = Hesab, Object = Hesab, FK_tbl_axCoding = Hesab, KolMoeinTafzily = Hesab,
-            Others_حساب_ها_تفصیلی = Hesab, NotfixedHesab = Hesab, Moin = Hesab, HesabHazine2 = Hesab,
+            Others_حساب_ها_تفصیلی = Hesab, Tafsili = Hesab, FilterHesabMoein = Hesab, frmTafsili = Hesab, NotfixedHesab = Hesab, Moin = Hesab, HesabHazine2 = Hesab,
             AccMarkaz1 = Markaz1, CodeMarkaz1 = Markaz1, codeMarkaz1 = Markaz1, CodingMarkaz = Markaz1,
             CodingMarkaz1 = Markaz1, K024_CodeMarkaz1 = Markaz1, ts_Markaz1 = Markaz1, taraz_markaz1 = Markaz1,
             _Markaz1 = Markaz1, مرکز_هزینه_1 = Markaz1, tbl_axMarkaz1 = Markaz1, frmMarkaz1 = Markaz1,
