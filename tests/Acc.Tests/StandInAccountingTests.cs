@@ -624,6 +624,32 @@ namespace Acc.Tests
             }
         }
 
+        // ------------------------------------------------------------------ cash
+
+        /// <summary>A cash document as its form saves it (InsertUpdateCash) with the header values that form forces.</summary>
+        static axCashList Cash(string text, int tashkis, int mode, bool goruhi, params axCashArticle[] rows)
+        {
+            return Cash(new DateTime(2026, 4, 3), "1405/01/14", text, tashkis, mode, goruhi, rows);
+        }
+
+        static axCashList Cash(DateTime date, string dateText, string text, int tashkis, int mode, bool goruhi, params axCashArticle[] rows)
+        {
+            var list = new axCashList { CashTashkis = tashkis, CashFormInsertMode = mode, IsPardakhtGorohi = goruhi, Date1 = date, Date1str = dateText, Sharh = text, Mablag = rows.Sum(r => r.Mablag) };
+            for (int i = 0; i < rows.Length; i++) rows[i].Radif = i + 1;
+            list.ListArticle = rows.ToList();
+            Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(list));
+            Assert.True(list.ID > 0);
+            return list;
+        }
+
+        static List<axCashList> CashLists(int tashkis)
+        {
+            var lists = new List<axCashList>();
+            var filter = new axReportFilterNew { NumberFilter1 = tashkis };
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoadAll(lists, filter));
+            return lists;
+        }
+
         [Fact]
         public void APaymentWithAChequeIsListedAmongThePayments()
         {
@@ -799,6 +825,55 @@ namespace Acc.Tests
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26931").bed);
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26932").bes);
                 Assert.True(db.ExecuteScalar<bool>("SELECT SanadM1 FROM tbl_axCashArticle WHERE NumChec = 'J26-S1'"));
+            }
+        }
+
+        // ------------------------------------------------------------------ budget credits and amendments
+
+        static System.Windows.Forms.DataGridViewRow BudgetRow(System.Windows.Forms.Form form, string code)
+        {
+            var grid = Field<System.Windows.Forms.DataGridView>(form, "GridView");
+            return grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnCodeHesab").Index].Value as string) == code);
+        }
+
+        [Fact]
+        public void ABudgetCreditIsApprovedThenAmended()
+        {
+            const int code = 2603;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = code, NameBudgetType = "j26 credits", TashkisBudgetType = 1 }));
+            var type = new List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(type, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = type.Single(t => t.CodeBudgetType == code);
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "26411", NameHesab_Fa = "j26 credit account" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new List<axCodeStatusKarbar> { new axCodeStatusKarbar { CodeString = "2641%" } }, code));
+
+            // The credits form lists the type's accounts; the approved amount typed in its grid is saved.
+            using (var form = new cynevo.bg.frmBudgetHazineArticle(budget))
+            {
+                form.Show();
+                var row = BudgetRow(form, "26411");
+                row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value = 9000L;
+                row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value = 8000L;
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnSave_Click"));
+                Console.WriteLine("budget close: " + string.Join(" / ", Click(form, "btnExit_Click")));
+            }
+            using (var db = Db())
+                Assert.Equal(8000L, db.ExecuteScalar<long>("SELECT AmountApproved FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code AND FK_tbl_axCoding = '26411'", new { code }));
+
+            // The amendment form lists the approved credit beside the amendment columns; its list
+            // carries what is left of the credit after the vouchers (the amended amounts themselves
+            // are neither written nor read back by the program's data layer).
+            Voucher("j26 budget spend", Row("26411", 3000, 0), Row("26412", 0, 3000));
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                form.Show();
+                var row = BudgetRow(form, "26411");
+                Assert.Equal(8000L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value));
+                Assert.Equal(9000L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value));
+                var listed = (CL.EntityClasses.Budget.bgBudgetArticle)row.Tag;
+                Assert.Equal(3000, listed.Amalkard);
+                Assert.Equal(5000, listed.Kasr);
+                form.Dispose();
             }
         }
     }
