@@ -8150,16 +8150,22 @@ namespace cynevo.DataSet {
             private void InitClass() {
                 this.columnGimatTamamShodeAvalDoreKala = new System.Data.DataColumn("GimatTamamShodeAvalDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodeAvalDoreKala);
+                this.columnGimatTamamShodeAvalDoreKala.DefaultValue = ((long)(0));
                 this.columnGimatTamamShodePayanDoreKala = new System.Data.DataColumn("GimatTamamShodePayanDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodePayanDoreKala);
+                this.columnGimatTamamShodePayanDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiAvalDoreKala = new System.Data.DataColumn("MogodiAvalDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiAvalDoreKala);
+                this.columnMogodiAvalDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiPayanDoreKala = new System.Data.DataColumn("MogodiPayanDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiPayanDoreKala);
+                this.columnMogodiPayanDoreKala.DefaultValue = ((long)(0));
                 this.columnMogodiTeyDoreKala = new System.Data.DataColumn("MogodiTeyDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMogodiTeyDoreKala);
+                this.columnMogodiTeyDoreKala.DefaultValue = ((long)(0));
                 this.columnGimatTamamShodeTeyDoreKala = new System.Data.DataColumn("GimatTamamShodeTeyDoreKala", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnGimatTamamShodeTeyDoreKala);
+                this.columnGimatTamamShodeTeyDoreKala.DefaultValue = ((long)(0));
             }
             
             public SodoZianGimatTamamShodeRow NewSodoZianGimatTamamShodeRow() {
@@ -15347,36 +15353,52 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnMandePayanDore);
                 this.columnCodeMarkaz1 = new System.Data.DataColumn("CodeMarkaz1", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz1);
+                this.columnCodeMarkaz1.DefaultValue = ((string)(""));
                 this.columnCodeMarkaz2 = new System.Data.DataColumn("CodeMarkaz2", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz2);
+                this.columnCodeMarkaz2.DefaultValue = ((string)(""));
                 this.columnCodeMarkaz3 = new System.Data.DataColumn("CodeMarkaz3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMarkaz3);
+                this.columnCodeMarkaz3.DefaultValue = ((string)(""));
                 this.columnNameKol = new System.Data.DataColumn("NameKol", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameKol);
+                this.columnNameKol.DefaultValue = ((string)(""));
                 this.columnNameMo1 = new System.Data.DataColumn("NameMo1", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMo1);
+                this.columnNameMo1.DefaultValue = ((string)(""));
                 this.columnNameMo2 = new System.Data.DataColumn("NameMo2", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMo2);
+                this.columnNameMo2.DefaultValue = ((string)(""));
                 this.columnNameMo3 = new System.Data.DataColumn("NameMo3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMo3);
+                this.columnNameMo3.DefaultValue = ((string)(""));
                 this.columnNameMarkaz1 = new System.Data.DataColumn("NameMarkaz1", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMarkaz1);
+                this.columnNameMarkaz1.DefaultValue = ((string)(""));
                 this.columnNameMarkaz2 = new System.Data.DataColumn("NameMarkaz2", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMarkaz2);
+                this.columnNameMarkaz2.DefaultValue = ((string)(""));
                 this.columnNameMarkaz3 = new System.Data.DataColumn("NameMarkaz3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMarkaz3);
+                this.columnNameMarkaz3.DefaultValue = ((string)(""));
                 this.columnNameMo4 = new System.Data.DataColumn("NameMo4", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameMo4);
+                this.columnNameMo4.DefaultValue = ((string)(""));
                 this.columnCodeKol = new System.Data.DataColumn("CodeKol", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeKol);
+                this.columnCodeKol.DefaultValue = ((string)(""));
                 this.columnCodeMo1 = new System.Data.DataColumn("CodeMo1", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMo1);
+                this.columnCodeMo1.DefaultValue = ((string)(""));
                 this.columnCodeMo2 = new System.Data.DataColumn("CodeMo2", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMo2);
+                this.columnCodeMo2.DefaultValue = ((string)(""));
                 this.columnCodeMo3 = new System.Data.DataColumn("CodeMo3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMo3);
+                this.columnCodeMo3.DefaultValue = ((string)(""));
                 this.columnCodeMo4 = new System.Data.DataColumn("CodeMo4", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeMo4);
+                this.columnCodeMo4.DefaultValue = ((string)(""));
                 this.columnCodeKala = new System.Data.DataColumn("CodeKala", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnCodeKala);
             }
