@@ -36,7 +36,7 @@ namespace Acc.Tests
         static readonly object _baseLock = new object();
         static bool _baseMade;
 
-        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702, as the base-data forms save them.</summary>
+        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702 of group 27, as the base-data forms save them.</summary>
         void MakeBaseData()
         {
             lock (_baseLock)
@@ -50,7 +50,8 @@ namespace Acc.Tests
                 Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
                     types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 272, NameType = "حواله 272" }));
                 var kala = new axKalahaComponent();
-                foreach (var code in new[] { "2701", "2702" })
+                // Under their group 27, as the item coding (2, 2, 3, 4 digits) wants for the forms' code checks.
+                foreach (var code in new[] { "27", "2701", "2702" })
                     Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
                         kala.InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "کالا " + code }));
                 _baseMade = true;
@@ -575,6 +576,59 @@ namespace Acc.Tests
                     "SELECT s.SerialKala FROM tbl_axLinkSerialKalaByAnbarArticle l JOIN tbl_axSerialKala s ON s.SN_tbl_axSerialKala = l.FK_tbl_axSerialKala WHERE l.FK_tbl_IvAnbarArticle = @article ORDER BY s.SerialKala",
                     new { article }).ToArray());
                 Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
+            }
+        }
+    
+        [Fact]
+        public void AProductionFormIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            // The year's dates, as the login sets them for the date boxes' check.
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            // The item coding's level lengths, as the settings form works them out when it saves the coding (2, 2, 3, 4).
+            var coding = ManageApp.CodingKala;
+            ManageApp.CodingKala = new SettingBasicKala();
+            ManageApp.CodingKala.SerializeProperties();
+            try
+            {
+                int id;
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    // Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows.
+                    while (!grid.Rows[0].IsNewRow) grid.Rows.RemoveAt(0);
+                    Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/02/01";
+                    Messages(() =>
+                    {
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMabda").txtCode.Text = "27";
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMaghsad").txtCode.Text = "27";
+                        Field<Contorols.Code>(form, "txtCodeKala").txtCode.Text = "2701";
+                    });
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTedadKol").Text = "2";
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtGimatKol").Text = "3000";
+                    foreach (var (kala, tedad, gimat) in new[] { ("2702", 3, 300), ("2701", 1, 500) })
+                    {
+                        var row = grid.Rows[grid.Rows.Add()];
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnKala"), kala);
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnTedad1"), tedad);
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnGimat"), gimat);
+                    }
+                    Assert.Empty(Messages(() => Click(form, "btnSave_Click")));
+                    id = form.ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList;
+                    Assert.NotEqual(0, id);
+                }
+                using (var conn = Db())
+                {
+                    Assert.Equal((6000L, "2701", 27), conn.QuerySingle<(long, string, int)>("SELECT MablagKol, FK_tbl_axKalahaCode, FK_tbl_IvAnbarMabda FROM tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @id", new { id }));
+                    Assert.Equal(new[] { ("2702", 3.0, 900L), ("2701", 1.0, 500L) },
+                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY SN_tbl_IvAnbarTolidArticle", new { id }).ToArray());
+                }
+            }
+            finally
+            {
+                ManageApp.CodingKala = coding;
             }
         }
     }

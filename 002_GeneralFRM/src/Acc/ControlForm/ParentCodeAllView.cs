@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using cynevo.code;
@@ -408,7 +409,8 @@ namespace Acc.ControlForm
         #region RemoveRow
         private void RemoveRow(RowMode rowMode)
         {
-            foreach (DataGridViewRow dgvRow in GridList.Rows)
+            // Over a copy: the rows go as they are found (Mono's row enumerator refuses a changed collection).
+            foreach (DataGridViewRow dgvRow in GridList.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (dgvRow.Tag != null)
                 {

@@ -2520,26 +2520,35 @@ namespace GeneralFRM.FennotroControl
                                 {
                                     if ((clmn as GridViewTextBoxColumnAmin).IsZeroSetValue)
                                     {
-                                        row.Cells[clmn.Name].Value = val;
+                                        SetValueIfChanged(row.Cells[clmn.Name], val);
                                     }
                                     else
                                     {
-                                        row.Cells[clmn.Name].Value = null;
+                                        SetValueIfChanged(row.Cells[clmn.Name], null);
                                     }
                                 }
                                 else
                                 {
-                                    row.Cells[clmn.Name].Value = val;
+                                    SetValueIfChanged(row.Cells[clmn.Name], val);
                                 }
                             }
                             else
                             {
-                                row.Cells[clmn.Name].Value = val;
+                                SetValueIfChanged(row.Cells[clmn.Name], val);
                             }
                         }
                     }
                 }
             }
+        }
+        /// <summary>
+        /// As the .NET grid raises CellValueChanged only for a new value, the cell is set only then:
+        /// Mono's raises it for an equal boxed number too, and the article forms that write their
+        /// cells back from their change handlers would run on without end.
+        /// </summary>
+        static void SetValueIfChanged(DataGridViewCell cell, object val)
+        {
+            if (!Equals(cell.Value, val)) cell.Value = val;
         }
         public void SetCellValue(int iRow, DataGridViewColumn clmn, object val)
         {
