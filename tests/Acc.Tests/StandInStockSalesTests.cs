@@ -579,6 +579,13 @@ namespace Acc.Tests
             }
         }
     
+        /// <summary>Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows (no item in the code column).</summary>
+        static void RemoveBlankRows(System.Windows.Forms.DataGridView grid)
+        {
+            foreach (var row in grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow && string.IsNullOrEmpty(r.Cells[1].Value as string)).ToList())
+                grid.Rows.Remove(row);
+        }
+
         [Fact]
         public void AProductionFormIsSavedReloadedAndDeleted()
         {
@@ -597,8 +604,7 @@ namespace Acc.Tests
                 {
                     form.Show();
                     var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
-                    // Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows.
-                    while (!grid.Rows[0].IsNewRow) grid.Rows.RemoveAt(0);
+                    RemoveBlankRows(grid);
                     Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/02/01";
                     Messages(() =>
                     {
@@ -620,11 +626,52 @@ namespace Acc.Tests
                     Assert.NotEqual(0, id);
                 }
                 using (var conn = Db())
-                {
                     Assert.Equal((6000L, "2701", 27), conn.QuerySingle<(long, string, int)>("SELECT MablagKol, FK_tbl_axKalahaCode, FK_tbl_IvAnbarMabda FROM tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @id", new { id }));
-                    Assert.Equal(new[] { ("2702", 3.0, 900L), ("2701", 1.0, 500L) },
-                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY SN_tbl_IvAnbarTolidArticle", new { id }).ToArray());
+
+                // Listed by frmAnbarTolidList, reopened from its row, a part's quantity edited and saved again.
+                CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidList listed;
+                using (var list = new Acc.Anbar.AnbarTolid.frmAnbarTolidList())
+                {
+                    list.GetType().GetMethod("LoadList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null);
+                    listed = Field<GeneralFRM.FennotroControl.GridViewFennotro>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                        .Select(r => r.Tag as CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidList).Single(t => t != null && t.SN_tbl_IvAnbarTolidList == id);
                 }
+                Assert.Equal("1405/02/01", listed.Date1Str);
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle(listed, CL.General.FormMode.UpdateMode))
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    RemoveBlankRows(grid);
+                    var first = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().First(r => !r.IsNewRow && (r.Tag as CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidArticle).FK_tbl_axKalahaGhate.Code_Kala == "2702");
+                    grid.SetCellValue(first, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnTedad1"), 4);
+                    Assert.Empty(Messages(() => Click(form, "btnSave_Click")));
+                }
+                using (var conn = Db())
+                    Assert.Equal(new[] { ("2702", 4.0, 1200L), ("2701", 1.0, 500L) },
+                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY SN_tbl_IvAnbarTolidArticle", new { id }).ToArray());
+
+                // A part without its quantity: the form's own message, nothing saved.
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    RemoveBlankRows(grid);
+                    Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/02/02";
+                    Messages(() =>
+                    {
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMabda").txtCode.Text = "27";
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMaghsad").txtCode.Text = "27";
+                        Field<Contorols.Code>(form, "txtCodeKala").txtCode.Text = "2701";
+                    });
+                    grid.SetCellValue(grid.Rows[grid.Rows.Add()], Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnKala"), "2702");
+                    Assert.Contains("تعداد 1 معتبر نیست", Messages(() => Click(form, "btnSave_Click")));
+                    Assert.Equal(0, form.ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList);
+                }
+
+                // Deleted as the list's delete button does once the user says yes.
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Anbar.AnbarTolid.IvAnbarTolidListComponent().DeleteIvTolidList(listed));
+                using (var conn = Db())
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @id", new { id }));
             }
             finally
             {

@@ -31,18 +31,14 @@ namespace Acc.ControlForm
 
         public void SetMaskText()
         {
-            switch (CurrentDateBoxType)
-            {
-                case DateBoxType.Miladi:
-                    // The 2 and the 1 are literal characters in a MaskedTextBox mask, not digit
-                    // slots. So a Miladi year is fixed to 2000–2999 and a Shamsi year to
-                    // 1000–1999, and only the 0 positions take input.
-                    this.txtDate.Mask = @"2000/00/00";
-                    break;
-                default:
-                    this.txtDate.Mask = @"1000/00/00";
-                    break;
-            }
+            // The 2 and the 1 are literal characters in a MaskedTextBox mask, not digit
+            // slots. So a Miladi year is fixed to 2000–2999 and a Shamsi year to
+            // 1000–1999, and only the 0 positions take input.
+            string mask = CurrentDateBoxType == DateBoxType.Miladi ? @"2000/00/00" : @"1000/00/00";
+            // Set only when it changes, as .NET does: Mono's box clears its text for the same mask,
+            // which lost the date a form had put in before its Load.
+            if (this.txtDate.Mask != mask)
+                this.txtDate.Mask = mask;
         }
 
         public string Text
