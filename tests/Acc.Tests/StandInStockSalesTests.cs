@@ -678,5 +678,44 @@ namespace Acc.Tests
                 ManageApp.CodingKala = coding;
             }
         }
+
+        [Fact]
+        public void AProductionOrderIsListedAndDeleted()
+        {
+            MakeBaseData();
+            // The sales order it is made for.
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2708, NameFaktorType = "سفارش 2708" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            order.FK_tbl_axGroh1.CodeGroh = "2708";
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 2, Gimat = 1000, Mablag = 2000, MablagKhales = 2000 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+
+            // The product's bill of materials for that order.
+            var bom = new IvAnbarBOMList { SharhBOM = "تولید سفارش 2708", DateBOM = DateTime.Today, DateBOMStr = "1405/02/03", FK_tbl_frSefareshatList = order.ID, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            var part = new IvAnbarBOMArticle { Tedad1 = 6 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+
+            // frmAnbarBOMSefareshList (the menu's production orders) lists it with its order.
+            using (var form = new Acc.Anbar.frmAnbarBOMSefareshList())
+            {
+                form.LoadList();
+                var row = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                    .Select(r => r.Tag as CL.EntityClasses.Tolid.BOM.Sefaresh.ProBOMSefareshListShow).Single(t => t != null && t.Id == bom.SN_tbl_IvAnbarBOMList);
+                Assert.Equal(order.ID, row.SefareshId);
+                Assert.Equal("تولید سفارش 2708", row.SharhBOM);
+            }
+
+            // Deleted as the list's delete does once the user says yes.
+            var delete = new DALC.Production.Bom.Sefaresh.Delete.BomSefareshDeleteDB(bom.SN_tbl_IvAnbarBOMList, ActiveDataBaseInformation.GetDataBase().ID);
+            delete.Delete();
+            Assert.True(delete.Result.IsSuccess, delete.Result.MessageRoot);
+            Assert.DoesNotContain(bom.SN_tbl_IvAnbarBOMList, BLL.Tolid.BOM.Sefaresh.ProBOMSefareshListShowBLL.Get(new CL.EntityClasses.Tolid.BOM.Sefaresh.ProBOMSefareshListFilter()).Select(b => b.Id));
+        }
     }
 }

@@ -390,6 +390,9 @@ namespace DALC.LIB
             /// </summary>
             public static SqlConnection GetConnection(int yearId)
             {
+                // The desktop login keeps no web user data; its forms pass the open year's ID.
+                if (UserStaticsInDALC.User.UserData == null && ActiveDataBaseInformation.GetDataBase().ID == yearId)
+                    return Connection;
                 AttachedData attachedData = UserStaticsInDALC.User.UserData.AttachedData.Single(i => i.ID == yearId);
                 return ReturnConnection(attachedData.NameData);
             }

@@ -7397,7 +7397,8 @@ CREATE TABLE dbo.tbl_IvAnbarBOMList (
     FK_tbl_Users int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_Users DEFAULT (0),
     NameKarbar nvarchar(250) NULL,
     IsLockBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsLockBom DEFAULT (0),
-    OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0)
+    OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0),
+    FK_tbl_frSefareshatList int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_frSefareshatList DEFAULT (0)
 )
 GO
 
@@ -9394,12 +9395,14 @@ BEGIN
             Parametr1 = @Parametr1,
             Parametr2 = @Parametr2,
             FK_tbl_Users = @FK_tbl_Users,
-            OrderId = ISNULL(@OrderId, 0)
+            OrderId = ISNULL(@OrderId, 0),
+            FK_tbl_frSefareshatList = ISNULL(@OrderId, 0)
         WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
     ELSE
     BEGIN
-        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users, OrderId)
-        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users, ISNULL(@OrderId, 0));
+        -- The order the code hands in (IvAnbarBOMList.FK_tbl_frSefareshatList) is kept in the column the production order list reads too.
+        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users, OrderId, FK_tbl_frSefareshatList)
+        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users, ISNULL(@OrderId, 0), ISNULL(@OrderId, 0));
         SET @SN_tbl_IvAnbarBOMList = SCOPE_IDENTITY();
     END
 END

@@ -2760,6 +2760,7 @@
 {"TableName": "tbl_IvAnbarBOMList", "Schema": "dbo", "ColumnName": "NameKarbar", "Query": "ALTER TABLE dbo.tbl_IvAnbarBOMList ADD NameKarbar nvarchar(250) NULL"},
 {"TableName": "tbl_IvAnbarBOMList", "Schema": "dbo", "ColumnName": "IsLockBom", "Query": "ALTER TABLE dbo.tbl_IvAnbarBOMList ADD IsLockBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsLockBom DEFAULT (0)"},
 {"TableName": "tbl_IvAnbarBOMList", "Schema": "dbo", "ColumnName": "OrderId", "Query": "ALTER TABLE dbo.tbl_IvAnbarBOMList ADD OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0)"},
+{"TableName": "tbl_IvAnbarBOMList", "Schema": "dbo", "ColumnName": "FK_tbl_frSefareshatList", "Query": "ALTER TABLE dbo.tbl_IvAnbarBOMList ADD FK_tbl_frSefareshatList int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_frSefareshatList DEFAULT (0)"},
 {"TableName": "tbl_IvAnbarDataAmariKalaInAnbar", "Schema": "dbo", "ColumnName": "SN_tbl_IvAnbarDataAmariKalaInAnbar", "Query": "ALTER TABLE dbo.tbl_IvAnbarDataAmariKalaInAnbar ADD SN_tbl_IvAnbarDataAmariKalaInAnbar int IDENTITY(1,1) NOT NULL"},
 {"TableName": "tbl_IvAnbarDataAmariKalaInAnbar", "Schema": "dbo", "ColumnName": "FK_tbl_IvAnbar", "Query": "ALTER TABLE dbo.tbl_IvAnbarDataAmariKalaInAnbar ADD FK_tbl_IvAnbar int NULL CONSTRAINT DF_tbl_IvAnbarDataAmariKalaInAnbar_FK_tbl_IvAnbar DEFAULT (0)"},
 {"TableName": "tbl_IvAnbarDataAmariKalaInAnbar", "Schema": "dbo", "ColumnName": "FK_tbl_axKalaha", "Query": "ALTER TABLE dbo.tbl_IvAnbarDataAmariKalaInAnbar ADD FK_tbl_axKalaha nvarchar(20) NULL"},

@@ -73,6 +73,8 @@ namespace Acc.Anbar
         private GridViewTextBoxColumnAmin clmnDate1Sefaresh;
         private GridViewTextBoxColumnAmin clmnNameMarkaz1;
         private GridViewTextBoxColumnAmin clmnJamTedad;
+        private GridViewTextBoxColumnAmin clmnParametr1;
+        private GridViewTextBoxColumnAmin clmnParametr2;
         private GridViewTextBoxColumnAmin clmnNameKarbar;
         ButtonFennotro btnPrint;
 
@@ -625,6 +627,8 @@ namespace Acc.Anbar
             this.clmnDate1Sefaresh = new GridViewTextBoxColumnAmin();
             this.clmnNameMarkaz1 = new GridViewTextBoxColumnAmin();
             this.clmnJamTedad = new GridViewTextBoxColumnAmin();
+            this.clmnParametr1 = new GridViewTextBoxColumnAmin();
+            this.clmnParametr2 = new GridViewTextBoxColumnAmin();
             this.clmnNameKarbar = new GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
             this.btnErsal = new ButtonFennotro();
@@ -671,6 +675,8 @@ namespace Acc.Anbar
             this.clmnDate1Sefaresh,
             this.clmnNameMarkaz1,
             this.clmnJamTedad,
+            this.clmnParametr1,
+            this.clmnParametr2,
             this.clmnNameKarbar});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
@@ -776,6 +782,15 @@ namespace Acc.Anbar
             this.clmnJamTedad.HeaderText = "تعداد 1";
             this.clmnJamTedad.Name = "clmnJamTedad";
             this.clmnJamTedad.ReadOnly = true;
+            // 
+            // clmnParametr1 and clmnParametr2: the bill's two parameters, in the place LoadList gives their values
+            // 
+            this.clmnParametr1.HeaderText = "پارامتر 1";
+            this.clmnParametr1.Name = "clmnParametr1";
+            this.clmnParametr1.ReadOnly = true;
+            this.clmnParametr2.HeaderText = "پارامتر 2";
+            this.clmnParametr2.Name = "clmnParametr2";
+            this.clmnParametr2.ReadOnly = true;
             // 
             // clmnNameKarbar
             // 

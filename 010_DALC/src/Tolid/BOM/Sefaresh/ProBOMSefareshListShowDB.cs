@@ -45,7 +45,7 @@ namespace DALC.Tolid.BOM.Sefaresh
                 " \t\t,[s].[Num2] SefareshNum2 \n " +
                 " \t\t,[s].[Num3] SefareshNum3 \n " +
                 " \t\t,[s].[FK_tbl_axGroh2] CodeMarkaz1 \n " +
-                " \t\t,(Select TOP 1 [m1].[" + GeneralDAL.Connection.Database + "] FROM [" + GeneralDAL.Connection.Database + "].[dbo].[tbl_axMarkaz1] " +
+                " \t\t,(Select TOP 1 [m1].[NameMarkaz1_Fa] FROM [" + GeneralDAL.Connection.Database + "].[dbo].[tbl_axMarkaz1] " +
                 "[m1] Where [m1].Code_Markaz1 = s.FK_tbl_axGroh2) NameMarkaz1 \n "+
                 "       ,[b].[CodeBOM] \n " +
                 "       ,[b].[SharhBOM] \n " +
