@@ -717,5 +717,36 @@ namespace Acc.Tests
             Assert.True(delete.Result.IsSuccess, delete.Result.MessageRoot);
             Assert.DoesNotContain(bom.SN_tbl_IvAnbarBOMList, BLL.Tolid.BOM.Sefaresh.ProBOMSefareshListShowBLL.Get(new CL.EntityClasses.Tolid.BOM.Sefaresh.ProBOMSefareshListFilter()).Select(b => b.Id));
         }
+
+        [Fact]
+        public void AProductionReceiptIsInTheProductionReport()
+        {
+            MakeBaseData();
+            // A production receipt type (frmAnbarTolidList accepts only such a type), then the receipt built as its button builds it:
+            // each part a line with the form's item under it, issued from the counterpart document.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 276, NameType = "رسید تولید 276", FK_tbl_IvAnbarTypeTolid = 272, IsResidTolidWithoutBOM = true,
+            }));
+            var receipt = new IvAnbarList { Tashkis = 1, Date1 = DateTime.Today, Date1str = "1405/02/04" };
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 27;
+            receipt.FK_tbl_IvAnbarMoghabel.CodeAnbar = 27;
+            receipt.FK_tbl_IvAnbarType.CodeAnbarType = 276;
+            var partLine = new IvAnbarArticle { Gimat = 300, Mablag = 1800, Tedad1 = 6, Tedad2 = 2 };
+            partLine.FK_tbl_axKalaha.Code_Kala = "2702";
+            var product = new IvAnbarArticle { Gimat = 1000, Tedad1 = 2, Mablag = 2000 };
+            product.FK_tbl_axKalaha.Code_Kala = "2701";
+            partLine.KalaBOMListArticle.Add(product);
+            receipt.ListAnbarArticle.Add(partLine);
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, true, false));
+
+            // frmAnbarReportTolidKala with the warehouse 27 condition.
+            var filter = new IvAnbarArticleTolidFilter { ListCodeAnbar = new List<string> { "27" } };
+            var rows = new BLL.Anbar.IvAnbarReportTolidComponent().LoadReportTolidAnbarNew(filter).Where(r => r.Tolid_FK_IvAnbarList == receipt.SN_tbl_IvAnbarList).ToList();
+            // The produced part on the receipt, the item it is made from on the counterpart issue (the production form splits an item into parts).
+            var row = Assert.Single(rows);
+            Assert.Equal(("2701", 2.0, "2702", 6.0), (row.Avalie_FK_axKalaha, row.Avalie_Tedad1, row.Tolid_FK_axKalaha, row.Tolid_Tedad1));
+            Assert.Equal(receipt.FK_tbl_AnbarListMoghabel, row.Avalie_FK_IvAnbarList);
+        }
     }
 }
