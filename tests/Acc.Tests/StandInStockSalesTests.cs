@@ -36,7 +36,7 @@ namespace Acc.Tests
         static readonly object _baseLock = new object();
         static bool _baseMade;
 
-        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702, as the base-data forms save them.</summary>
+        /// <summary>Warehouse 27, a receipt type 271 and an issue type 272, items 2701 and 2702 of group 27, as the base-data forms save them.</summary>
         void MakeBaseData()
         {
             lock (_baseLock)
@@ -50,7 +50,8 @@ namespace Acc.Tests
                 Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
                     types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 272, NameType = "حواله 272" }));
                 var kala = new axKalahaComponent();
-                foreach (var code in new[] { "2701", "2702" })
+                // Under their group 27, as the item coding (2, 2, 3, 4 digits) wants for the forms' code checks.
+                foreach (var code in new[] { "27", "2701", "2702" })
                     Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
                         kala.InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "کالا " + code }));
                 _baseMade = true;
@@ -576,6 +577,176 @@ namespace Acc.Tests
                     new { article }).ToArray());
                 Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
             }
+        }
+    
+        /// <summary>Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows (no item in the code column).</summary>
+        static void RemoveBlankRows(System.Windows.Forms.DataGridView grid)
+        {
+            foreach (var row in grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow && string.IsNullOrEmpty(r.Cells[1].Value as string)).ToList())
+                grid.Rows.Remove(row);
+        }
+
+        [Fact]
+        public void AProductionFormIsSavedReloadedAndDeleted()
+        {
+            MakeBaseData();
+            // The year's dates, as the login sets them for the date boxes' check.
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            // The item coding's level lengths, as the settings form works them out when it saves the coding (2, 2, 3, 4).
+            var coding = ManageApp.CodingKala;
+            ManageApp.CodingKala = new SettingBasicKala();
+            ManageApp.CodingKala.SerializeProperties();
+            try
+            {
+                int id;
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    RemoveBlankRows(grid);
+                    Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/02/01";
+                    Messages(() =>
+                    {
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMabda").txtCode.Text = "27";
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMaghsad").txtCode.Text = "27";
+                        Field<Contorols.Code>(form, "txtCodeKala").txtCode.Text = "2701";
+                    });
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTedadKol").Text = "2";
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtGimatKol").Text = "3000";
+                    foreach (var (kala, tedad, gimat) in new[] { ("2702", 3, 300), ("2701", 1, 500) })
+                    {
+                        var row = grid.Rows[grid.Rows.Add()];
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnKala"), kala);
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnTedad1"), tedad);
+                        grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnGimat"), gimat);
+                    }
+                    Assert.Empty(Messages(() => Click(form, "btnSave_Click")));
+                    id = form.ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList;
+                    Assert.NotEqual(0, id);
+                }
+                using (var conn = Db())
+                    Assert.Equal((6000L, "2701", 27), conn.QuerySingle<(long, string, int)>("SELECT MablagKol, FK_tbl_axKalahaCode, FK_tbl_IvAnbarMabda FROM tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @id", new { id }));
+
+                // Listed by frmAnbarTolidList, reopened from its row, a part's quantity edited and saved again.
+                CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidList listed;
+                using (var list = new Acc.Anbar.AnbarTolid.frmAnbarTolidList())
+                {
+                    list.GetType().GetMethod("LoadList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null);
+                    listed = Field<GeneralFRM.FennotroControl.GridViewFennotro>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                        .Select(r => r.Tag as CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidList).Single(t => t != null && t.SN_tbl_IvAnbarTolidList == id);
+                }
+                Assert.Equal("1405/02/01", listed.Date1Str);
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle(listed, CL.General.FormMode.UpdateMode))
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    RemoveBlankRows(grid);
+                    var first = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().First(r => !r.IsNewRow && (r.Tag as CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidArticle).FK_tbl_axKalahaGhate.Code_Kala == "2702");
+                    grid.SetCellValue(first, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnTedad1"), 4);
+                    Assert.Empty(Messages(() => Click(form, "btnSave_Click")));
+                }
+                using (var conn = Db())
+                    Assert.Equal(new[] { ("2702", 4.0, 1200L), ("2701", 1.0, 500L) },
+                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY SN_tbl_IvAnbarTolidArticle", new { id }).ToArray());
+
+                // A part without its quantity: the form's own message, nothing saved.
+                using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
+                {
+                    form.Show();
+                    var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                    RemoveBlankRows(grid);
+                    Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/02/02";
+                    Messages(() =>
+                    {
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMabda").txtCode.Text = "27";
+                        Field<Contorols.CodehaView>(form, "txtCodeAnbarMaghsad").txtCode.Text = "27";
+                        Field<Contorols.Code>(form, "txtCodeKala").txtCode.Text = "2701";
+                    });
+                    grid.SetCellValue(grid.Rows[grid.Rows.Add()], Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnKala"), "2702");
+                    Assert.Contains("تعداد 1 معتبر نیست", Messages(() => Click(form, "btnSave_Click")));
+                    Assert.Equal(0, form.ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList);
+                }
+
+                // Deleted as the list's delete button does once the user says yes.
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Anbar.AnbarTolid.IvAnbarTolidListComponent().DeleteIvTolidList(listed));
+                using (var conn = Db())
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarTolidList WHERE SN_tbl_IvAnbarTolidList = @id", new { id }));
+            }
+            finally
+            {
+                ManageApp.CodingKala = coding;
+            }
+        }
+
+        [Fact]
+        public void AProductionOrderIsListedAndDeleted()
+        {
+            MakeBaseData();
+            // The sales order it is made for.
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2708, NameFaktorType = "سفارش 2708" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            order.FK_tbl_axGroh1.CodeGroh = "2708";
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 2, Gimat = 1000, Mablag = 2000, MablagKhales = 2000 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+
+            // The product's bill of materials for that order.
+            var bom = new IvAnbarBOMList { SharhBOM = "تولید سفارش 2708", DateBOM = DateTime.Today, DateBOMStr = "1405/02/03", FK_tbl_frSefareshatList = order.ID, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            var part = new IvAnbarBOMArticle { Tedad1 = 6 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+
+            // frmAnbarBOMSefareshList (the menu's production orders) lists it with its order.
+            using (var form = new Acc.Anbar.frmAnbarBOMSefareshList())
+            {
+                form.LoadList();
+                var row = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                    .Select(r => r.Tag as CL.EntityClasses.Tolid.BOM.Sefaresh.ProBOMSefareshListShow).Single(t => t != null && t.Id == bom.SN_tbl_IvAnbarBOMList);
+                Assert.Equal(order.ID, row.SefareshId);
+                Assert.Equal("تولید سفارش 2708", row.SharhBOM);
+            }
+
+            // Deleted as the list's delete does once the user says yes.
+            var delete = new DALC.Production.Bom.Sefaresh.Delete.BomSefareshDeleteDB(bom.SN_tbl_IvAnbarBOMList, ActiveDataBaseInformation.GetDataBase().ID);
+            delete.Delete();
+            Assert.True(delete.Result.IsSuccess, delete.Result.MessageRoot);
+            Assert.DoesNotContain(bom.SN_tbl_IvAnbarBOMList, BLL.Tolid.BOM.Sefaresh.ProBOMSefareshListShowBLL.Get(new CL.EntityClasses.Tolid.BOM.Sefaresh.ProBOMSefareshListFilter()).Select(b => b.Id));
+        }
+
+        [Fact]
+        public void AProductionReceiptIsInTheProductionReport()
+        {
+            MakeBaseData();
+            // A production receipt type (frmAnbarTolidList accepts only such a type), then the receipt built as its button builds it:
+            // each part a line with the form's item under it, issued from the counterpart document.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 276, NameType = "رسید تولید 276", FK_tbl_IvAnbarTypeTolid = 272, IsResidTolidWithoutBOM = true,
+            }));
+            var receipt = new IvAnbarList { Tashkis = 1, Date1 = DateTime.Today, Date1str = "1405/02/04" };
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 27;
+            receipt.FK_tbl_IvAnbarMoghabel.CodeAnbar = 27;
+            receipt.FK_tbl_IvAnbarType.CodeAnbarType = 276;
+            var partLine = new IvAnbarArticle { Gimat = 300, Mablag = 1800, Tedad1 = 6, Tedad2 = 2 };
+            partLine.FK_tbl_axKalaha.Code_Kala = "2702";
+            var product = new IvAnbarArticle { Gimat = 1000, Tedad1 = 2, Mablag = 2000 };
+            product.FK_tbl_axKalaha.Code_Kala = "2701";
+            partLine.KalaBOMListArticle.Add(product);
+            receipt.ListAnbarArticle.Add(partLine);
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, true, false));
+
+            // frmAnbarReportTolidKala with the warehouse 27 condition.
+            var filter = new IvAnbarArticleTolidFilter { ListCodeAnbar = new List<string> { "27" } };
+            var rows = new BLL.Anbar.IvAnbarReportTolidComponent().LoadReportTolidAnbarNew(filter).Where(r => r.Tolid_FK_IvAnbarList == receipt.SN_tbl_IvAnbarList).ToList();
+            // The produced part on the receipt, the item it is made from on the counterpart issue (the production form splits an item into parts).
+            var row = Assert.Single(rows);
+            Assert.Equal(("2701", 2.0, "2702", 6.0), (row.Avalie_FK_axKalaha, row.Avalie_Tedad1, row.Tolid_FK_axKalaha, row.Tolid_Tedad1));
+            Assert.Equal(receipt.FK_tbl_AnbarListMoghabel, row.Avalie_FK_IvAnbarList);
         }
     }
 }
