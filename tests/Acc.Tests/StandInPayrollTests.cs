@@ -347,13 +347,13 @@ namespace Acc.Tests
         /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
         /// clicked; waits for the run's thread to write its closing line and returns it.
         /// </summary>
-        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click")
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01")
         {
             var inform = Box<Label>(form, "lblInform");
             var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
             Assert.Empty(Run(form, () =>
             {
-                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = month;
                 shart.txtAzCodePersonel.Text = from;
                 shart.txtTaCodePersonel.Text = to;
                 inform.Text = "";
@@ -846,6 +846,99 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(new[] { ("93601", 1500000L), ("93602", 1000000L) }, conn.Query<(string, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagKosorModavem2HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '936%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ group raises
+
+        /// <summary>
+        /// The group raise (افزایش حقوق گروهی): the raise entered in its dialog (10% of the base
+        /// row, a fixed amount on the second), run for two of three persons: each one's decree of
+        /// the month is raised from its amounts, the person left out keeps his, and the month's
+        /// calculation pays the raised decree. Ordibehesht is refused while Farvardin is not locked.
+        /// </summary>
+        [Fact]
+        public void TheGroupRaiseRaisesEachPersonsDecree()
+        {
+            Personnel(942, ("94201", "امید"), ("94202", "پروین"), ("94203", "کامران"));
+            Decrees(("94201", 40000000L), ("94202", 25000000L), ("94203", 30000000L));
+            WorkTime(("94201", 30), ("94202", 30), ("94203", 30));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("افزایش حقوق گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnAfzayeshHogugGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(dialog, "txtDarsadHokmHogugRadif1").SetTextDouble(10);
+                    Text(dialog, "txtMablagHokmHogugRadif2").SetTextLong(1500000);
+                    Text(dialog, "txtSharhHokm").TextString = "افزایش سالانه";
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<CheckBox>(form, "ckAfzaieshHogugUpdateParchamha").Checked = false;
+                Box<CheckBox>(form, "ckAfzaieshHogugUpdateSaghfKasrBedehi").Checked = false;
+                Assert.Equal(new[] { "اطلاعات تا پایان ماه قبل قفل نشده اند" }, Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/02";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "94201", "94202"));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94201", 44000000L, 1500000L, "افزایش سالانه"), ("94202", 27500000L, 1500000L, "افزایش سالانه"), ("94203", 30000000L, 0L, null) },
+                    conn.Query<(string, long, long, string)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2, NULLIF(SharhHokm, '') FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '942%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            Calculate("94201", "94203");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94201", 44000000L, 1500000L), ("94202", 27500000L, 1500000L), ("94203", 30000000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '942%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        // ------------------------------------------------------------------ group deductions
+
+        /// <summary>
+        /// The group deductions (کسورات گروهی): the amounts entered in the deductions dialog, run
+        /// for all the month's staff of the range: each gets them as his month's deductions; run
+        /// again in update mode with only the second row, the first row a person had from the
+        /// single deductions form is kept. The month's calculation takes them onto the slips.
+        /// </summary>
+        [Fact]
+        public void GroupDeductionsAreEnteredForTheMonthsStaff()
+        {
+            Personnel(943, ("94301", "بهروز"), ("94302", "سیمین"));
+            Decrees(("94301", 30000000L), ("94302", 30000000L));
+            WorkTime(("94301", 30), ("94302", 30));
+            Func<bool, long, long, string> group = (update, radif1, radif2) =>
+            {
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("کسورات گروهی"))
+                {
+                    Assert.Empty(Run(form, () => Click(form, "btnInsertKosorMorediMahaneDataGoruhi_Click"), DialogResult.OK, dialog =>
+                    {
+                        Text(dialog, "txtMablagKosorMahaneHogugRadif1").SetTextLong(radif1);
+                        Text(dialog, "txtMablagKosorMahaneHogugRadif2").SetTextLong(radif2);
+                        Click(dialog, "btnOk_Click");
+                    }));
+                    Box<RadioButton>(form, "rbAllPersonelKosoratMahane").Checked = true;
+                    Box<CheckBox>(form, "ckUpdateOldDataKosoratMahaneGoruhi").Checked = update;
+                    return RunMonth(form, "94301", "94302");
+                }
+            };
+            Assert.Equal("عملیات ورود اطلاعات کسور ماهانه گروهی برای 2 نفر با موفقیت انجام شد", group(false, 400000, 0));
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94301", 400000L, 0L), ("94302", 400000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif1, MablagKosorMahaneHogugRadif2 FROM tbl_pyKosurMahane WHERE FK_tbl_pyPersonel LIKE '943%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+            using (var single = Open<Form>("کسور موردی"))
+            {
+                Month(single, "paySalMahActive1");
+                Assert.Empty(Run(single, () =>
+                {
+                    Field<Acc.Pay.Control.PayPersonelHeader>(single, "payPersonelHeader1").txtCodePersonel.TextString = "94302";
+                    Text(single, "txtMablagKosorMahaneHogugRadif1").SetTextLong(700000);
+                    Click(single, "btnOk_Click");
+                }));
+            }
+            group(true, 0, 250000);
+            Calculate("94301", "94302");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94301", 400000L, 250000L), ("94302", 700000L, 250000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif1, MablagKosorMahaneHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '943%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
     }
 }
