@@ -940,5 +940,57 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("94301", 400000L, 250000L), ("94302", 700000L, 250000L) }, conn.Query<(string, long, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif1, MablagKosorMahaneHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '943%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
-    }
+    
+        // ------------------------------------------------------------------ loans
+
+        /// <summary>
+        /// A loan (وام و کسور مداوم 1): 12,000,000 in 12 instalments of 1,000,000 entered through
+        /// the form's new loan dialog; the loan's slot shows it; a loan without an amount is
+        /// refused with the dialog's message. The month's calculation deducts the instalment on
+        /// the slip, and the next month the loan shows it paid and the rest owed.
+        /// </summary>
+        [Fact]
+        public void ALoansInstalmentIsDeductedInTheMonthsCalculation()
+        {
+            Personnel(944, ("94401", "فریدون"));
+            Decrees(("94401", 30000000L));
+            WorkTime(("94401", 30));
+            Action<Form, long> loan = (dialog, amount) =>
+            {
+                Text(dialog, "txtNumDarkhast").SetTextInt(1);
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbDarkhastType").cmbValue.SelectedIndex = 0;
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbVamType").cmbValue.SelectedIndex = 0;
+                Text(dialog, "txtMablagKosur").SetTextLong(amount);
+                Text(dialog, "txtTedadGest").SetTextInt(12);
+                Text(dialog, "txtMablagGest").SetTextLong(1000000);
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(dialog, "txtDateStart").Text = "1405/01/01";
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(dialog, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+            };
+            using (var form = Open<Form>("وام و کسور مداوم 1"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                List<string> refused = null;
+                Run(form, () => { person.TextString = "94401"; Click(form, "btnNewVam_Click"); }, DialogResult.OK,
+                    dialog => refused = Run(dialog, () => { loan(dialog, 0); Click(dialog, "btnOk_Click"); }));
+                Assert.EndsWith(" معتبر نیست ", refused.Single());
+                Assert.Equal(0L, Text(form, "txtMablagKol1").TextLong);
+
+                Assert.Empty(Run(form, () => Click(form, "btnNewVam_Click"), DialogResult.OK,
+                    dialog => Assert.Empty(Run(dialog, () => { loan(dialog, 12000000); Click(dialog, "btnOk_Click"); }))));
+                Assert.Equal(12000000L, Text(form, "txtMablagKol1").TextLong);
+                Assert.Equal(1000000L, Text(form, "txtMablagGestMahane1").TextLong);
+            }
+            Calculate("94401", "94401");
+            using (var conn = Connection())
+                Assert.Equal(1000000L, conn.ExecuteScalar<long>("SELECT MablagKosorModavem1HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel = '94401'"));
+            // In Ordibehesht the loan shows Farvardin's instalment paid and the rest owed.
+            using (var form = Open<Form>("وام و کسور مداوم 1"))
+            {
+                Run(form, () => Field<GeneralFRM.FennotroControl.PayControl.PaySalMahActive>(form, "paySalMahActive1").SetDate(Farvardin1405.AddMonths(1), false));
+                Run(form, () => Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = "94401");
+                Assert.Equal((1000000L, 11000000L), (Text(form, "txtMablagPardakhtShode1").TextLong, Text(form, "txtMablagMande1").TextLong));
+            }
+        }
+}
 }
