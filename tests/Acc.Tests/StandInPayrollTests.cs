@@ -992,5 +992,55 @@ namespace Acc.Tests
                 Assert.Equal((1000000L, 11000000L), (Text(form, "txtMablagPardakhtShode1").TextLong, Text(form, "txtMablagMande1").TextLong));
             }
         }
+
+        // ------------------------------------------------------------------ buy-back
+
+        /// <summary>
+        /// The buy-back (بازخرید): the month's group buy-back run (محاسبه بازخرید گروهی) accrues
+        /// each person's days from his work time (30 of Farvardin's 31: the bonus share 30/31, the
+        /// year-end and seniority days 30) and buys the 10 year-end days entered; the buy-back form
+        /// shows them, a purchase edited there is saved with the remainder, an unknown person is
+        /// refused with its message, and the month's row deleted.
+        /// </summary>
+        [Fact]
+        public void TheBuyBackAccruesTheMonthAndIsEditedInItsForm()
+        {
+            Personnel(945, ("94501", "منصور"));
+            Decrees(("94501", 31000000L));
+            WorkTime(("94501", 30));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه بازخرید گروهی"))
+            {
+                Box<ComboBox>(form, "cmbBazkharidType").SelectedIndex = 0;
+                foreach (var box in new[] { "ckBazkharidMandehBon", "ckBazkharidMandehEidi", "ckBazkharidMandehMorkhasi", "ckBazkharidMandehSanavat" })
+                    Box<CheckBox>(form, box).Checked = false;
+                Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtBazkharidEidiKharid").SetTextDouble(10);
+                Assert.Equal("عملیات بازخرید گروهی برای 1 نفر با موفقیت انجام شد", RunMonth(form, "94501", "94501"));
+            }
+            using (var conn = Connection())
+                Assert.Equal((0.97, 30.0, 30.0, 10.0), conn.QuerySingle<(double, double, double, double)>(
+                    "SELECT BonShamelInMah, EidiShamelInMah, SanavatShamelInMah, EidiKharidInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+
+            using (var form = Open<Form>("بازخرید"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var shamel = Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtEidiShamelInMah");
+                var kharid = Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtEidiKharidInMah");
+                Run(form, () => person.TextString = "94501");
+                Assert.Equal((30.0, 10.0), (shamel.TextDouble, kharid.TextDouble));
+                Assert.Empty(Run(form, () => { kharid.SetTextDouble(12); Click(form, "btnOk_Click"); }));
+                Run(form, () => { person.TextString = ""; person.TextString = "94501"; });
+                Assert.Equal(12.0, kharid.TextDouble);
+                using (var conn = Connection())
+                    Assert.Equal((12.0, 30.0), conn.QuerySingle<(double, double)>(
+                        "SELECT EidiKharidInMah, EidiMandehInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" }, Run(form, () => { person.TextString = "94599"; Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = "94501"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+            }
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+        }
 }
 }
