@@ -302,6 +302,12 @@ namespace Acc.Tests
         /// <summary>The same, the decrees under insurance (بیمه) or not.</summary>
         static void Decrees(bool insured, params (string, long)[] decrees)
         {
+            Decrees(insured, false, decrees);
+        }
+
+        /// <summary>The same, the decrees under insurance and under tax (مالیات) or not.</summary>
+        static void Decrees(bool insured, bool taxed, params (string, long)[] decrees)
+        {
             using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
@@ -311,6 +317,7 @@ namespace Acc.Tests
                         form.payPersonelHeader1.txtCodePersonel.TextString = code;
                         Text(form, "txtMablagHokmHogugRadif1").SetTextLong(salary);
                         Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsBime").Checked = insured;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsMaliat").Checked = taxed;
                         Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                         Click(form, "btnOk_Click");
                     }));
@@ -1041,6 +1048,57 @@ namespace Acc.Tests
             }
             using (var conn = Connection())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+        }
+
+        // ------------------------------------------------------------------ tax table
+
+        /// <summary>
+        /// The tax table (ضرایب مالیاتی) of a contract type: the monthly method, a yearly exemption
+        /// of 240,000,000, the brackets up to 120,000,000 at 10% and up to 360,000,000 at 15%, the
+        /// decree's base row under article 131; saved, reopened; an unknown contract type refused.
+        /// The month's calculation then taxes a 40,000,000 salary as the table says: (40,000,000 -
+        /// 20,000,000) x 12 = 240,000,000 a year, 120,000,000 x 10% + 120,000,000 x 15% = 30,000,000,
+        /// a twelfth of it 2,500,000; a decree not under tax pays none.
+        /// </summary>
+        [Fact]
+        public void TheTaxOnASalaryFollowsTheTaxTable()
+        {
+            Personnel(946, ("94601", "کیومرث"), ("94602", "ژیلا"));
+            using (var form = Open<Form>("ضرایب مالیاتی"))
+            {
+                Month(form, "paySalMahActive1");
+                var code = Text(form, "txtCodeGharadadType");
+                var method = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131NahveMohasebeMaliat");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                Assert.Empty(Run(form, () =>
+                {
+                    code.TextString = "946";
+                    method.cmbValue.SelectedIndex = 1;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131MohasebeMoafiatBeNesbatKarNew").cmbValue.SelectedIndex = 0;
+                    Text(form, "txtMade131MablagMoafiatSalane").SetTextLong(240000000);
+                    foreach (var (n, bound, rate) in new[] { (1, 120000000L, 10L), (2, 360000000L, 15L), (3, 0L, 0L), (4, 0L, 0L), (5, 0L, 0L), (6, 0L, 0L), (7, 0L, 0L) })
+                    {
+                        Text(form, "txtMade131Mablag" + n).SetTextLong(bound);
+                        Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
+                    }
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                    dateAsar.ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+                Run(form, () => { code.TextString = ""; code.TextString = "946"; });
+                Assert.Equal(1, method.cmbValue.SelectedIndex);
+                Assert.Equal(360000000L, Text(form, "txtMade131Mablag2").TextLong);
+
+                Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                    Run(form, () => { code.TextString = "949"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+            }
+            Decrees(false, true, ("94601", 40000000L));
+            Decrees(false, false, ("94602", 40000000L));
+            WorkTime(("94601", 30), ("94602", 30));
+            Calculate("94601", "94602");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94601", 40000000L, 20000000L, 2500000L), ("94602", 40000000L, 20000000L, 0L) }, conn.Query<(string, long, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, DaramadMashmolMaliatMade131Fish, MoafiatMaliatMade131Fish, MablagMaliatMade131Fish FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '946%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 }
 }

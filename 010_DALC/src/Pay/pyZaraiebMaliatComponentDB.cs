@@ -667,7 +667,7 @@ namespace DALC.Pay
                                            "			 @DateAsar, " +
                                            "			 @DateAsarStr " +
                                            "		) " +
-                                           "		SET @" + pyZaraiebMaliat.Parametr.SN_tbl_pyZaraiebMaliat +
+                                           "		SET " + pyZaraiebMaliat.Parametr.SN_tbl_pyZaraiebMaliat +
                                            " = @@IDENTITY  " +
                                            "INSERT INTO tbl_axUserLogPayZaraiebMaliat (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_pyZaraiebHogugi, @DateAsar, 0)" +
                                            "	End ";
@@ -691,8 +691,8 @@ namespace DALC.Pay
                             Value = pyZaraiebMaliatIns.SN_tbl_pyZaraiebMaliat,
                             Direction = ParameterDirection.InputOutput
                         };
-                    // The batch writes "@" in front of this constant, so the constant must hold
-                    // the bare name. It is InputOutput because only the insert branch assigns it.
+                    // The constant holds the name with its "@", as the batch's SET uses it. It is
+                    // InputOutput because only the insert branch assigns it.
                     // After an update, its value stays whatever the caller passed in.
                     commandIns.Parameters.Add(pyZaraiebMaliatSNIn);
 
