@@ -134,6 +134,11 @@ DROP FUNCTION IF EXISTS tsql.isnull(text, integer);
 DROP FUNCTION IF EXISTS tsql.isnull(text, numeric);
 -- ISNULL(x, 0): the translator passes a whole number as a string literal, so it takes x's type
 -- (0 for a number, '0' for a string, false for a bit).
+-- For a date x, SQL Server takes the whole number as days from 1900-01-01 (ISNULL(DateAsar, 0)), and a
+-- string as a date. (The text, text form keeps ISNULL(NULL, 0) resolvable beside it.)
+CREATE OR REPLACE FUNCTION tsql.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tsql.isnull(timestamp, text) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
+$$SELECT coalesce($1, CASE WHEN $2 ~ '^-?[0-9]+$' THEN timestamp '1900-01-01' + $2::integer * interval '1 day' ELSE $2::timestamp END)$$;
 
 CREATE OR REPLACE FUNCTION tsql.isnull_blank(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT coalesce($1, '')$$;
 CREATE OR REPLACE FUNCTION tsql.isnull_blank(integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, 0)';
