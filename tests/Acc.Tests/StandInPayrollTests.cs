@@ -1100,5 +1100,118 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("94601", 40000000L, 20000000L, 2500000L), ("94602", 40000000L, 20000000L, 0L) }, conn.Query<(string, long, long, long)>(
                     "SELECT FK_tbl_pyPersonel, DaramadMashmolMaliatMade131Fish, MoafiatMaliatMade131Fish, MablagMaliatMade131Fish FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '946%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
+
+        // ------------------------------------------------------------------ payroll reports
+
+        /// <summary>The report form's months (Farvardin 1405) and personnel codes set.</summary>
+        static void ReportRange(Form form, string from, string to)
+        {
+            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtTaDate").ReturnDateAsarStr = "1405/01";
+            var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+            shart.txtAzCodePersonel.Text = from;
+            shart.txtTaCodePersonel.Text = to;
+        }
+
+        /// <summary>A review window's grid (its first grid) as code, column value pairs; the window closed.</summary>
+        static (string, string)[] ReviewGrid(Form review, string column)
+        {
+            using (review)
+            {
+                var grid = Field<DataGridView>(review, "GridViewList");
+                return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && !string.IsNullOrEmpty(Convert.ToString(r.Cells["clmnCodePersonel"].Value)))
+                    .Select(r => (Convert.ToString(r.Cells["clmnCodePersonel"].Value), Convert.ToString(r.Cells[column].Value))).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The payroll list (لیست حقوق) of the month: the chosen persons' slips handed to the report
+        /// window; with review (مرور) the list's review window, one line a person with his decree's
+        /// pay; the work time list's review (لیست کارکرد) with each one's days.
+        /// </summary>
+        [Fact]
+        public void ThePayrollListAndItsReviewsShowTheMonth()
+        {
+            Personnel(947, ("94701", "جمشید"), ("94702", "فرشته"));
+            Decrees(("94701", 20000000L), ("94702", 30000000L));
+            WorkTime(("94701", 30), ("94702", 15));
+            Calculate("94701", "94702");
+            RegisterReport("ReportPayListHogug0001.rpt", "لیست حقوق آزمون");
+            var main = MainMenu();
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست حقوق"))
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94701", "94702");
+                    PickReport(form, "لیست حقوق آزمون");
+                    Box<CheckBox>(form, "ckMororReport").Checked = false;
+                    Click(form, "btnOk_Click");
+                }));
+                var handed = ShownReport(before).Tables["tbl_pyFishHogug"];
+                Assert.Equal(new[] { ("94701", 20000000L), ("94702", 15000000L) }, handed.Rows.Cast<System.Data.DataRow>()
+                    .Select(r => ((string)r["Fish_FK_tbl_pyPersonel"], Convert.ToInt64(r["Fish_MablagHokmHogugRadif1"]))).OrderBy(r => r.Item1).ToArray());
+
+                var children = main.MdiChildren.ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<CheckBox>(form, "ckMororReport").Checked = true;
+                    Box<ComboBox>(form, "cmbGroupReportType").SelectedIndex = 0;
+                    Click(form, "btnOk_Click");
+                }));
+                var review = ReviewGrid(main.MdiChildren.Except(children).Single(), "clmnMablagHokmHogugRadif1");
+                Assert.Equal(new[] { ("94701", 20000000L), ("94702", 15000000L) }, review.Select(r => (r.Item1, long.Parse(r.Item2.Replace(",", "")))).ToArray());
+            }
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست کارکرد"))
+            {
+                var children = main.MdiChildren.ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94701", "94702");
+                    Box<CheckBox>(form, "ckMororReport").Checked = true;
+                    Click(form, "btnOk_Click");
+                }));
+                var review = ReviewGrid(main.MdiChildren.Except(children).Single(), "clmnKarkardMahRuzane");
+                Assert.Equal(new[] { ("94701", 30.0), ("94702", 15.0) }, review.Select(r => (r.Item1, double.Parse(r.Item2))).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The pay slips' message of the month (the slips form's message button): the text entered
+        /// in its dialog goes to the slips report with the slips; a cancelled edit keeps it.
+        /// </summary>
+        [Fact]
+        public void ThePaySlipsMessageGoesWithTheSlips()
+        {
+            Personnel(948, ("94801", "هوشنگ"));
+            Decrees(("94801", 20000000L));
+            WorkTime(("94801", 30));
+            Calculate("94801", "94801");
+            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnDisket_Click"), DialogResult.OK, dialog =>
+                {
+                    Box<TextBox>(dialog, "txtMessage").Text = "عید مبارک";
+                    Click(dialog, "btnOk_Click");
+                }));
+                Assert.Empty(Run(form, () => Click(form, "btnDisket_Click"), DialogResult.OK, dialog =>
+                {
+                    Assert.Equal("عید مبارک", Box<TextBox>(dialog, "txtMessage").Text);
+                    Box<TextBox>(dialog, "txtMessage").Text = "پیام دیگر";
+                    dialog.DialogResult = DialogResult.Cancel;
+                }));
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94801", "94801");
+                    PickReport(form, "فیش حقوقی آزمون");
+                    Click(form, "btnOk_Click");
+                }));
+                var handed = ShownReport(before);
+                Assert.Single(handed.Tables["tbl_pyFishHogug"].Rows);
+                Assert.Equal("عید مبارک", handed.Tables["sp_tbl_axSetupSql"].Rows[0]["Pay_MessageMonth"]);
+            }
+        }
 }
 }

@@ -8740,6 +8740,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnShogli_CodeVazeiatMahalKhedmat);
                 this.columnShogli_CodeCountry = new System.Data.DataColumn("Shogli_CodeCountry", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnShogli_CodeCountry);
+                this.columnPersonel_Family.DefaultValue = "";
                 this.columnKarKard_KarkardMahRuzane.DefaultValue = 0F;
                 this.columnKarKard_KarkardMahSaati.DefaultValue = 0D;
                 this.columnKarKard_EzafeKariSaati1.DefaultValue = 0D;
