@@ -1213,5 +1213,73 @@ namespace Acc.Tests
                 Assert.Equal("عید مبارک", handed.Tables["sp_tbl_axSetupSql"].Rows[0]["Pay_MessageMonth"]);
             }
         }
+
+        // ------------------------------------------------------------------ bank files
+
+        /// <summary>Each person's first bank account number, entered on his personnel record.</summary>
+        static void Accounts(params (string, string)[] accounts)
+        {
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
+            {
+                Month(form, "paySalMahActive");
+                foreach (var (code, account) in accounts)
+                    Assert.Empty(Run(form, () =>
+                    {
+                        Text(form, "txtCodePersonel").TextString = "";
+                        Text(form, "txtCodePersonel").TextString = code;
+                        Text(form, "txtShomareHesab1").TextString = account;
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+        }
+
+        /// <summary>
+        /// The bank file (لیست بانک, its disk button): a bank file format (Saman: a header with the
+        /// count, the company's account and the total, then an account and amount a line) saved
+        /// through the formats' form, one without a bank refused with its message; the month's
+        /// file written for two persons and read back: each one's account with his net pay.
+        /// </summary>
+        [Fact]
+        public void TheBankFileCarriesEachPersonsNetPay()
+        {
+            Personnel(952, ("95201", "کامبیز"), ("95202", "پریسا"));
+            Accounts(("95201", "1001"), ("95202", "1002"));
+            Decrees(("95201", 20000000L), ("95202", 30000000L));
+            WorkTime(("95201", 30), ("95202", 15));
+            Calculate("95201", "95202");
+            // The format keeps its folder in 50 characters.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pb" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+
+            using (var format = new Acc.Pay.Report.frmPayInsertEditFormDisketBank())
+            {
+                Action<int> fill = type =>
+                {
+                    Box<TextBox>(format, "txtCodeDisket").Text = "952";
+                    Box<TextBox>(format, "txtNameDisket").Text = "سامان آزمون";
+                    Box<ComboBox>(format, "cmbTypeDisket").SelectedIndex = type;
+                    Box<ComboBox>(format, "cmbNameTable").SelectedIndex = 0;
+                    Box<ComboBox>(format, "cmbTypeShomareHesab").SelectedIndex = 0;
+                    Box<TextBox>(format, "txtShomareHesabDisket").Text = "7777";
+                    Box<TextBox>(format, "txtMasirFile").Text = folder;
+                    Click(format, "btnOk_Click");
+                };
+                Assert.Equal(new[] { "نوع فایل بانک انتخاب شده معتبر نیست" }, Run(format, () => fill(-1)));
+                Assert.Empty(Run(format, () => fill(11)));
+            }
+
+            string file = null;
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بانک"))
+                Assert.Empty(Run(form, () => { ReportRange(form, "95201", "95202"); Click(form, "btnDisket_Click"); }, DialogResult.OK, dialog => Assert.Empty(Run(dialog, () =>
+                {
+                    var formats = Box<ComboBox>(dialog, "cmbSelectDisketType");
+                    formats.SelectedItem = formats.Items.Cast<CL.EntityClasses.Pay.pyInsertEditFormDisketBank>().Single(f => f.CodeDisket == 952);
+                    file = Box<TextBox>(dialog, "txtFile").Text;
+                    Click(dialog, "btnOk_Click");
+                }))));
+            Assert.StartsWith(folder, file);
+            Assert.Equal(new[] { "N 2 7777 35000000", "1001 20000000", "1002 15000000" }, System.IO.File.ReadAllLines(file));
+            System.IO.Directory.Delete(folder, true);
+        }
 }
 }
