@@ -219,6 +219,85 @@ namespace Acc.Tests
             Assert.Equal("چاپگر", rows[0]["NameCartGaranti"]);
         }
 
+        [Fact]
+        public void ADecreaseEnteredOnItsFormIsRefusedWithoutAnAmountThenSavedAndListed()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9111, "قفسه", 500000)));
+            using (var form = new cynevo.renvivex.Amval.IncreaseDecrease.frmAmvalAssetIncreaseDecreaseArticle(CL.General.AssetIncreaseDecreaseType.Decrease))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtNum1")).TextString = "9111";
+                ((dynamic)Field(form, "txtDate")).ReturnDateStr = "1405/03/01";
+                ((dynamic)Field(form, "txtDescription")).TextString = "کاهش ۹۱۱۱";
+                // A line as the grid holds it: the row's values and its line in the Tag; leaving
+                // the row checks it (dgvList_RowLeave).
+                var grid = (DataGridView)Field(form, "dgvList");
+                var line = new AssetIncreaseDecreaseLine { CodeDaraei = 9111, NameDaraei = "قفسه", NumPelak = "P9111", LineDescription = "آسیب" };
+                var row = grid.Rows[grid.Rows.Add(null, 0, 9111, "قفسه", "P9111", 0, "آسیب")];
+                row.Tag = line;
+                Method(form, "CheckRowData", row);
+                Assert.Equal(new[] { "مبلغ به درستی وارد نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+                line.Mablag = 120000;
+                Method(form, "CheckRowData", row);
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            using (var conn = Year())
+            {
+                var head = conn.QuerySingle<(int Id, int Tashkis, long SumMablag)>("SELECT SN_tbl_AmAssetIncreaseDecrease, CAST(Tashkis AS int), CAST(SumMablag AS bigint) FROM tbl_AmAssetIncreaseDecrease WHERE Num1 = 9111");
+                Assert.Equal((int)CL.General.AssetIncreaseDecreaseType.Decrease, head.Tashkis);
+                Assert.Equal(120000, head.SumMablag);
+                using (var list = new cynevo.renvivex.Amval.IncreaseDecrease.frmAmvalAssetIncreaseDecreaseList(CL.General.AssetIncreaseDecreaseType.Decrease))
+                {
+                    Method(list, "LoadAllItem");
+                    var listed = ((DataGridView)Field(list, "dgvList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<AssetIncreaseDecreaseShowList>().ToList();
+                    Assert.Contains(listed, l => l.SN_tbl_AmAssetIncreaseDecrease == head.Id && l.Description == "کاهش ۹۱۱۱");
+                }
+                Assert.True(new AssetIncreaseDecreaseComponent().Delete(head.Id));
+            }
+        }
+
+        static Acc.Amval.frmAmvalCartDaraeiStateChange SaleForm(int code, string date, string amount)
+        {
+            var form = new Acc.Amval.frmAmvalCartDaraeiStateChange(CL.General.AmvalCartDaraeiStateChangeFormType.Forosh);
+            form.Show();
+            // The code loads the card and clears the change fields, so it goes first.
+            form.txtCodeDaraei.txtCode.Text = code.ToString();
+            form.txtDateChange.ReturnDateStr = date;
+            if (amount != null)
+                ((Control)Field(form, "txtMablagChange")).Text = amount;
+            return form;
+        }
+
+        [Fact]
+        public void AnAssetSoldOnTheSaleFormIsRefusedWithoutAPriceThenRecordedAndDeleted()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9112, "یخچال", 900000)));
+            using (var form = SaleForm(9112, "1405/04/01", ""))
+                Assert.Equal(new[] { "مبلغ وارد شده معتبر نیست" }, Answering(() => Click(form, "btnOk_Click")));
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112"));
+            using (var form = SaleForm(9112, "1405/04/01", "750000"))
+            {
+                Assert.Equal("P9112", ((Control)Field(form, "txtNumPelak")).Text);
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            using (var conn = Year())
+            {
+                var sale = conn.QuerySingle<(int Tashkis, long Mablag, DateTime Date)>("SELECT Tashkis, CAST(MablagStateChange AS bigint), DateStateChange FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112");
+                Assert.Equal((int)CL.General.AmvalCartDaraeiStateChangeFormType.Forosh, sale.Tashkis);
+                Assert.Equal(750000, sale.Mablag);
+                Assert.Equal(new DateTime(2026, 6, 22), sale.Date.Date);
+            }
+            // Reopened on the same card and date, the form shows the sale; F8 deletes it.
+            using (var form = SaleForm(9112, "1405/04/01", null))
+            {
+                Assert.Equal(750000, ((dynamic)Field(form, "txtMablagChange")).TextLong);
+                Answering(() => Click(form, "btnDelete_Click"));
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112"));
+        }
+
         // ---- hall
 
         [Fact]
