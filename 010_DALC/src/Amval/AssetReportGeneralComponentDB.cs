@@ -129,7 +129,7 @@ namespace DALC.Amval
  "   *, \n" +
  "   m.MablagEstehlakAvalDore + m.MablagEstehlakTeyDore + m.MablagEstehlakGhabl - m.MablagKaheshEstehlakAzBarkenariDaraei - m.MablagKaheshEstehlakAzForushDaraei MablagEstehlakPayanDore, \n" +
  "   (case when m.MablagGimatTamamShodeEbtedaieDore > 0 then MablagGimatTamamShodeEbtedaieDore -MablagEstehlakGhabl else 0 end) MablagArzeshDaftariEbtedaieDore, \n" +
- "   BahaieTamamShodeDaraei - m.MablagEstehlakAvalDore + m.MablagEstehlakTeyDore + m.MablagEstehlakGhabl - m.MablagKaheshEstehlakAzBarkenariDaraei - m.MablagKaheshEstehlakAzForushDaraei MablagArzeshDaftariPayanDore, \n" +
+ "   BahaieTamamShodeDaraei - (m.MablagEstehlakAvalDore + m.MablagEstehlakTeyDore + m.MablagEstehlakGhabl - m.MablagKaheshEstehlakAzBarkenariDaraei - m.MablagKaheshEstehlakAzForushDaraei) MablagArzeshDaftariPayanDore, \n" +
  "   (case when m.MablagKharidOrGimatTamamShodeEbtedaieDore > m.BahaieTamamShodeDaraei then m.MablagKharidOrGimatTamamShodeEbtedaieDore - m.BahaieTamamShodeDaraei else 0 end) MablagKaheshTeyDore, \n" +
  "   (case when m.BahaieTamamShodeDaraei > m.MablagKharidOrGimatTamamShodeEbtedaieDore then m.BahaieTamamShodeDaraei - m.MablagKharidOrGimatTamamShodeEbtedaieDore else 0 end) MablagAfzaieshTeyDore \n" +
  "from main m \n" +
