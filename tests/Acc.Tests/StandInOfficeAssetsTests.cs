@@ -164,32 +164,41 @@ namespace Acc.Tests
             Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
         }
 
-        [Fact]
-        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        /// <summary>
+        /// The depreciation form's run over the card's code and the dates given; returns the
+        /// messages it raised.
+        /// </summary>
+        static List<string> Depreciate(int code, string from, string to)
         {
-            var card = Card(9106, "دستگاه", 3650000);
-            card.NerkhMohasebe = 10;
-            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
             // The year's period, as the system settings give it (SettingBasicSystem.LoadData).
             cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
             cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
             using (var form = new Acc.Amval.frmAmvalMohasebeEstehlak())
             {
                 form.Show();
-                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/01/01";
-                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/01/31";
-                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9106";
-                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9106";
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = from;
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = to;
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = code.ToString();
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = code.ToString();
                 // btnOk_Click's steps, the calculation run here rather than on a pool thread.
-                Assert.Empty(Answering(() =>
+                return Answering(() =>
                 {
                     if ((bool)Method(form, "CheacShart"))
                     {
                         Method(form, "FetchReportFilter", Field(form, "axFil"));
                         Method(form, "StartMohasebeEstehlak");
                     }
-                }));
+                });
             }
+        }
+
+        [Fact]
+        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        {
+            var card = Card(9106, "دستگاه", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9106, "1405/01/01", "1405/01/31"));
             using (var conn = Year())
             {
                 var rows = conn.Query<(DateTime DateEstehlak, long MablagEstehlak)>("SELECT DateEstehlak, CAST(MablagEstehlak AS bigint) AS MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9106").ToList();
@@ -197,6 +206,62 @@ namespace Acc.Tests
                 Assert.Equal(31, rows.Count);
                 Assert.Equal(new DateTime(2026, 3, 21), rows.Min(r => r.DateEstehlak));
                 Assert.InRange(rows.Sum(r => r.MablagEstehlak), 30000, 32000);
+            }
+        }
+
+        /// <summary>
+        /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
+        /// range of card codes and dates given, as the menu entry opens it.
+        /// </summary>
+        static void PostDepreciation(int code, string from, string to)
+        {
+            using (var form = new cynevo.am.frmAmvalSodorSanadHesabdari(cynevo.am.AmvalSodorSanadHesabdariFormType.Estehlak, new List<int>()))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = from;
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = to;
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = code.ToString();
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = code.ToString();
+                Method(form, "LoadSodorSanadMange");
+                Assert.True((bool)Method(form, "CheakShartEstehlak"));
+                Method(form, "FetchReportFilter");
+                Method(form, "StartSodorSanadEstehlak");
+            }
+        }
+
+        [Fact]
+        public void DepreciationIsPostedOnceAsABalancedVoucherLinkedToItsHistory()
+        {
+            var card = Card(9113, "سرور", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9113, "1405/01/01", "1405/01/31"));
+            // The voucher's templates, as the asset voucher settings save them: plain codes.
+            var manage = new amAmvalSodorSanadManage();
+            foreach (var property in manage.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+                property.SetValue(manage, "");
+            manage.EstehlakSodorSanad = true;
+            manage.EstehlakCodeHesabBed = "91131";
+            manage.EstehlakCodeHesabBes = "91132";
+            manage.EstehlakSharhBed = "استهلاک {ند}";
+            manage.EstehlakSharhBes = "استهلاک انباشته {ند}";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new amAmvalSodorSanadManageComponent().AddManageAmval(manage));
+
+            PostDepreciation(9113, "1405/01/01", "1405/01/31");
+            using (var conn = Year())
+            {
+                var links = conn.Query<int>("SELECT DISTINCT FK_tbl_axHeaderSanad FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9113").ToList();
+                int voucher = Assert.Single(links);
+                Assert.True(voucher > 0);
+                long depreciation = conn.ExecuteScalar<long>("SELECT CAST(ROUND(SUM(MablagEstehlak), 0) AS bigint) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9113");
+                var articles = conn.Query<(string Code, long Debit, long Credit, string Sharh)>("SELECT CodeHesab_ArticleSanad, CAST(MabBedehkar_ArticleSanad AS bigint), CAST(MabBestankar_ArticleSanad AS bigint), Sharh_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher ORDER BY CodeHesab_ArticleSanad", new { voucher }).ToList();
+                Assert.Equal(new[] { ("91131", depreciation, 0L, "استهلاک سرور"), ("91132", 0L, depreciation, "استهلاک انباشته سرور") }, articles);
+                Assert.Equal(64, conn.ExecuteScalar<int>("SELECT SystemOwner FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @voucher", new { voucher }));
+
+                // A second run finds the month posted: no new voucher.
+                int vouchers = conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad");
+                PostDepreciation(9113, "1405/01/01", "1405/01/31");
+                Assert.Equal(vouchers, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad"));
             }
         }
 
@@ -296,6 +361,40 @@ namespace Acc.Tests
             }
             using (var conn = Year())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112"));
+        }
+
+        [Fact]
+        public void TheComprehensiveReportShowsARepairAndTheDepreciationInTheBookValue()
+        {
+            var card = Card(9114, "کمپرسور", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            // A major repair, as the repair form (a state change) records it.
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiStateChengeComponent().InsertCartGarantiStateChange(new AmAmvalCartDaraeiStateChenge
+            {
+                Tashkis = (int)CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, FK_tbl_AmAmvalCartDaraei = 9114, MablagStateChange = 200000,
+                DateStateChange = new DateTime(2026, 4, 21), DateStateChangeStr = "1405/02/01", TozihatStateChange = "تعمیر",
+            }));
+            Assert.Empty(Depreciate(9114, "1405/01/01", "1405/01/31"));
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEstehlakNew))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDate")).ReturnDateStr = "1405/01/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDate")).ReturnDateStr = "1405/12/29";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9114";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9114";
+                var row = Assert.Single(new AssetReportGeneralComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                long depreciation;
+                using (var conn = Year())
+                    depreciation = conn.ExecuteScalar<long>("SELECT CAST(ROUND(SUM(MablagEstehlak), 0) AS bigint) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9114");
+                Assert.Equal(9114, row.CodeDaraei);
+                Assert.Equal(200000, row.MablagTamirat);
+                Assert.Equal(3850000, row.BahaieTamamShodeDaraei);
+                Assert.Equal(200000, row.MablagAfzaieshTeyDore);
+                Assert.Equal(depreciation, row.MablagEstehlakTeyDore);
+                // The book value at the end: the cost with the repair, less the depreciation.
+                Assert.Equal(3850000 - depreciation, row.MablagArzeshDaftariPayanDore);
+            }
         }
 
         // ---- hall
