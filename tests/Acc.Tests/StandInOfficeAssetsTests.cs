@@ -397,6 +397,53 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void AnAssetLabelLayoutIsSavedListedAndItsLabelCarriesTheCardsBarcode()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9116, "کولر", 300000)));
+            // A label layout, as its form (Ctrl+F4 on the label list) saves it in the report folder
+            // (an install has one; the tests' folder has none).
+            System.IO.Directory.CreateDirectory(ManageCTL.Paths.GetReportMasirFull());
+            using (var layout = new GeneralFRM.Forms.frmInsertUpdateReportPrintAmvalLabel("PrintAmvalLabel*.frm"))
+            {
+                layout.Show();
+                layout.txtNumReport.Text = "91";
+                foreach (var (name, value) in new[] { ("txtNameReport", "برچسب ۹۱"), ("txtCodeCartPicX", "10"), ("txtCodeCartPicY", "10"), ("txtCodeCartPicW", "360"),
+                    ("txtCodeCartPicH", "90"), ("txtNameCartX", "10"), ("txtNameCartY", "110"), ("txtNameCartFontSize", "12"), ("txtPageSizeW", "400"), ("txtPageSizeH", "200") })
+                    ((Control)Field(layout, name)).Text = value;
+                Answering(() => Click(layout, "btnOk_Click"));
+            }
+            var card = new AmAmvalCartDaraei { CodeCartGaranti = 9116 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().LoadAmvalCartGaranti(card));
+            using (var form = new Acc.Amval.Report.frmAmvalBarCodePrint(new List<AmAmvalCartDaraei> { card }))
+            {
+                form.Show();
+                var combo = (ComboBox)Field(form, "cmbFileNameTermal");
+                var label = combo.Items.Cast<AmInsertUpdateReportPrintAmvalLabel>().Single(l => l.NameFileReport == "PrintAmvalLabel91.frm");
+                Assert.Equal("برچسب ۹۱", label.NameReport);
+                combo.SelectedItem = label;
+                var grid = (DataGridView)Field(form, "dgvBarCode");
+                Assert.Equal(9116, Convert.ToInt32(grid.Rows[0].Cells[2].Value));
+                // Printing needs a printer (Mono's through CUPS); without one the row's error is
+                // shown and the row stays unprinted.
+                grid.Rows[0].Selected = true;
+                var texts = Answering(() => Click(form, "btnOk_Click"));
+                Assert.Equal(texts.Count == 0, (bool)grid.Rows[0].Cells[1].Value);
+                Assert.All(texts, t => Assert.StartsWith("اشکال در انجام عملیات", t));
+                // The label the print page draws, drawn on a bitmap: its barcode reads the card's code.
+                using (var bitmap = new System.Drawing.Bitmap(400, 200))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                    {
+                        g.Clear(System.Drawing.Color.White);
+                        typeof(GeneralFRM.Forms.frmSelectReportXmlType).GetMethod("DrawAmvalLabel", BindingFlags.NonPublic | BindingFlags.Static)
+                            .Invoke(null, new object[] { g, 0f, label, card });
+                    }
+                    Assert.Equal("9116", new ZXing.BarcodeReader().Decode(bitmap)?.Text);
+                }
+            }
+        }
+
         // ---- hall
 
         [Fact]
