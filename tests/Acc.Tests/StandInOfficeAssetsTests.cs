@@ -444,6 +444,56 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void AnExcelSheetReadIntoTheImportFormIsSavedAsCards()
+        {
+            // A sheet with the headers the import knows (card number, name, plate, price, date).
+            var sheet = new System.Data.DataTable("Sheet1");
+            foreach (var header in new[] { "شماره کارت", "نام دارایی", "شماره پلاک", "مبلغ خرید", "تاریخ خرید" })
+                sheet.Columns.Add(header);
+            sheet.Rows.Add("9117", "میز کنفرانس", "P9117", "2000000", "1405/01/15");
+            sheet.Rows.Add("9118", "ویدئو پروژکتور", "P9118", "800000", "1405/02/20");
+            using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+            {
+                form.Show();
+                // The form lists and reads the sheets through OLE DB (Microsoft.ACE.OLEDB), which
+                // Mono lacks: its OleDbConnection throws NotImplementedException, from the
+                // finalizer too, which ends the process; so the job is taken up here from the
+                // sheet as OLE DB reads it (a header row, text cells): the columns matched by
+                // their headers, the cards saved.
+                var grid = (DataGridView)Field(form, "dgvData");
+                grid.DataSource = sheet;
+                Method(form, "FetchPropertiesColumns");
+                Assert.Equal(new[] { "CodeAsset", "NameAsset", "NumPelak", "MablagKharid", "DateKharid" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            var card = new AmAmvalCartDaraei { CodeCartGaranti = 9118 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().LoadAmvalCartGaranti(card));
+            Assert.Equal("ویدئو پروژکتور", card.NameCartGaranti);
+            Assert.Equal("P9118", card.NumPelak);
+            Assert.Equal(800000, card.MablagKharid);
+            Assert.Equal("1405/02/20", card.DateKharidStr);
+            using (var conn = Year())
+                Assert.Equal(2, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti IN (9117, 9118)"));
+        }
+
+        [Fact]
+        public void AnExcelImportWithoutANameColumnIsRefused()
+        {
+            using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+            {
+                form.Show();
+                var sheet = new System.Data.DataTable();
+                sheet.Columns.Add("شماره کارت");
+                sheet.Rows.Add("9119");
+                ((DataGridView)Field(form, "dgvData")).DataSource = sheet;
+                Method(form, "FetchPropertiesColumns");
+                Assert.Equal(new[] { "ستون نام دارائی انتخاب نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9119"));
+        }
+
         // ---- hall
 
         [Fact]
