@@ -706,6 +706,73 @@ namespace Acc.Tests
 
         // ---- CRM
 
+        static OfficialLetter Letter(string subject)
+        {
+            var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().InsertOfficialLetter(letter));
+            return letter;
+        }
+
+        [Fact]
+        public void ALetterWaitingForTheUsersSignatureIsListedOnTheCrmWindow()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            // The signer, a user of its own (the signature box lists the users, the administrator aside).
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9120))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9120, NameKarbar = "امضاکننده ۹۱۲۰", WebIdentity = "", Pasword = "" }));
+            // A letter sent for signature, as the new letter's save writes it (InserUpdateOfficial):
+            // the sender's row waiting, the signer's row from the signature box.
+            var letter = Letter("امضا ۹۱۲۰");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+            {
+                signer.LoadAllPersonel(9120);
+                Assert.Equal(9120, signer.SelectedValue().FK_tbl_OfficialPersonel);
+                signer.SaveInboxItemSignature(letter, sent);
+            }
+            // The signer's CRM window.
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9120));
+            try
+            {
+                using (var list = new Acc.Offical.CRM.CRMMainForm.CRMMainFormSignatureInLetterList())
+                {
+                    list.LoadAllItem(DateTime.Now);
+                    var rows = ((DataGridView)Field(list, "dgvListLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>().ToList();
+                    var row = Assert.Single(rows, l => l.SN_tbl_OfficialLetter == letter.SN_tbl_OfficialLetter);
+                    Assert.Equal("امضا ۹۱۲۰", row.SubjectLetter);
+                    Assert.Equal((int)OfficialCCType.CcPersonelForActionOnSignature, row.CCType);
+                    // The pager's count is the list's.
+                    Assert.Equal(rows.Count, ((dynamic)Field(list, "selectPageForGridViewLetter")).ReturnCountRow);
+                }
+            }
+            finally
+            {
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
+        [Fact]
+        public void TheTotalCrmOperationsListTheCustomersLetters()
+        {
+            // A letter received from customer 9121 (a potential customer, type 1), as the
+            // secretariat's received letter writes its sender row, and one from another customer.
+            var letter = Letter("نامه مشتری ۹۱۲۱");
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 3, TypeCompanies = 1, CodeCompanies = "9121", NameCompanies = "مشتری ۹۱۲۱", FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter }));
+            var other = Letter("نامه مشتری ۹۱۲۲");
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 3, TypeCompanies = 1, CodeCompanies = "9122", NameCompanies = "مشتری ۹۱۲۲", FK_tbl_OfficialLetter = other.SN_tbl_OfficialLetter }));
+            using (var form = new Acc.Offical.CRM.frmOfficialTotalCRMOperations())
+            {
+                form.Show();
+                ((Acc.Offical.CRM.OfficialCallsCompaniesSelect)Field(form, "officialCallsCompaniesSelect1")).txtCode.Text = "9121";
+                Method(form, "LoadAllInternalLetters");
+                var rows = ((DataGridView)Field(form, "dgvListInternalLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal(letter.SN_tbl_OfficialLetter, row.SN_tbl_OfficialLetter);
+                Assert.Equal("مشتری ۹۱۲۱", row.NameSender);
+            }
+        }
+
         [Fact]
         public void CallsAreSavedReopenedAndDeleted()
         {

@@ -451,29 +451,80 @@ namespace BLL.Official
             return returnValue;
 
         }
+        /// <summary>
+        /// The user's internal letters of the box and filter axFil gives, a page at a time, through
+        /// the cartable's query (OfficialInternalLetterSearchDB); see ReturnInternalLetterFilter.
+        /// That query logs its failures and returns no rows, so the status is always successful.
+        /// </summary>
         public BLL.LIB.GeneralBLL.ComponentStatus LoadOfficialInternalLetterAllItem(List<CL.EntityClasses.Official.OfficialLetterForShowList> OfficialLetterlst, CL.EntityClasses.axReportFilterNew axFil)
         {
             BLL.LIB.GeneralBLL.ComponentStatus returnValue = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
 
-
-            DALC.Official.OfficialLetterComponentDB officialLetterComponentDB = new DALC.Official.OfficialLetterComponentDB();
-
-
+            DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB searchDB = new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB();
+            OfficialLetterlst.AddRange(searchDB.LoadOfficialInternalLetterAllItem(ReturnInternalLetterFilter(axFil)));
 
             return returnValue;
 
         }
 
+        /// <summary>
+        /// Counts the letters LoadOfficialInternalLetterAllItem lists for axFil, all pages, into
+        /// axFil.RowCount, from which the callers' pagers build their pages.
+        /// </summary>
         public static BLL.LIB.GeneralBLL.ComponentStatus LoadOfficialInternalLetterAllItemCount(CL.EntityClasses.axReportFilterNew axFil)
         {
             BLL.LIB.GeneralBLL.ComponentStatus returnValue = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
 
-
-            DALC.Official.OfficialLetterComponentDB officialLetterComponentDB = new DALC.Official.OfficialLetterComponentDB();
-
+            DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB searchDB = new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB();
+            OfficialInternalLetterFilter filter = ReturnInternalLetterFilter(axFil);
+            filter.ItemsPerPage = 0;
+            axFil.RowCount = searchDB.LoadOfficialInternalLetterAllItemCount(filter);
 
             return returnValue;
 
+        }
+
+        /// <summary>
+        /// The cartable's filter for the report filter the CRM lists give: the box from
+        /// OrderTypeReport (a KartablInternalLetterType as an int, e.g. 5 for the letters waiting
+        /// for the user's signature; none given, as the total CRM operations send, is the
+        /// OfficialTotalCRM box; any other value, as the follow-up list's, every box), the user
+        /// from AzOfficialLetterForShowList, the parties (company codes as "type-code" in
+        /// ListCodeMarkaz1ForFilterIn, names in ListCodeMarkaz2ForFilterIn) and their roles, the
+        /// unread rule (CountReplyedThisLetter 1), the follow-up kind (the key field of
+        /// AzOfficialInternalLetterFollowUp, as the follow-up list sets it) and its dates, and the
+        /// page from RowNumberAz..RowNumberTa (none: every row).
+        /// </summary>
+        private static OfficialInternalLetterFilter ReturnInternalLetterFilter(CL.EntityClasses.axReportFilterNew axFil)
+        {
+            OfficialInternalLetterFilter filter = new OfficialInternalLetterFilter
+            {
+                LetterType = axFil.OrderTypeReport is int
+                    ? (CL.General.KartablInternalLetterType)(int)axFil.OrderTypeReport
+                    : axFil.OrderTypeReport == null ? CL.General.KartablInternalLetterType.OfficialTotalCRM : CL.General.KartablInternalLetterType.None,
+                UserCode = axFil.AzOfficialLetterForShowList.FK_tbl_OfficialPersonel,
+                FK_tbl_OfficialInternaArchiveCategories = axFil.AzOfficialLetterForShowList.FK_tbl_OfficialInternaArchiveCategories,
+                SelectedCompanyCodes = axFil.ListCodeMarkaz1ForFilterIn ?? new List<string>(),
+                SelectedCompanyNames = axFil.ListCodeMarkaz2ForFilterIn ?? new List<string>(),
+                SenderLetter = axFil.SenderLetter,
+                ReciverLetter = axFil.ReciverLetter,
+                ReciverCCLetter = axFil.ReciverCCLetter,
+                ReciverBCCLetter = axFil.ReciverBCCLetter,
+                CountReplyedThisLetter = axFil.AzOfficialLetterForShowList.CountReplyedThisLetter,
+                FolowUpType = axFil.AzOfficialInternalLetterFollowUp.SN_tbl_OfficialInternalLetterFollowUp,
+                FolowUpTypeSecondry = axFil.AzOfficialInternalLetterFollowUp.TypeFolowUp,
+                FolowUpDateStartBy = axFil.AzOfficialInternalLetterFollowUp.DateStartBy,
+                FolowUpDateDueBy = axFil.AzOfficialInternalLetterFollowUp.DateDueBy,
+            };
+            // The query pages by FromRow..ToRow; no items per page gives ToRow 0, every row.
+            if (axFil.RowNumberTa > 0)
+            {
+                filter.ItemsPerPage = axFil.RowNumberTa - axFil.RowNumberAz + 1;
+                filter.CurrentPage = (axFil.RowNumberAz - 1) / filter.ItemsPerPage + 1;
+            }
+            else
+                filter.ItemsPerPage = 0;
+            return filter;
         }
 
         /// <summary>
