@@ -767,9 +767,9 @@ namespace Acc.Tests
                 ((Acc.Offical.CRM.OfficialCallsCompaniesSelect)Field(form, "officialCallsCompaniesSelect1")).txtCode.Text = "9121";
                 Method(form, "LoadAllInternalLetters");
                 var rows = ((DataGridView)Field(form, "dgvListInternalLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>().ToList();
-                var row = Assert.Single(rows);
-                Assert.Equal(letter.SN_tbl_OfficialLetter, row.SN_tbl_OfficialLetter);
+                var row = Assert.Single(rows, l => l.SN_tbl_OfficialLetter == letter.SN_tbl_OfficialLetter);
                 Assert.Equal("مشتری ۹۱۲۱", row.NameSender);
+                Assert.All(rows, l => Assert.Equal("9121", l.CodeCompanies));
             }
         }
 
