@@ -706,6 +706,47 @@ namespace Acc.Tests
 
         // ---- CRM
 
+        /// <summary>A user of the tests' own, code 9120 (the administrator is code 0).</summary>
+        static void User9120()
+        {
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9120))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9120, NameKarbar = "کاربر ۹۱۲۰", WebIdentity = "", Pasword = "" }));
+        }
+
+        /// <summary>The main window, whose font the office controls take (ManageObject.MainForm).</summary>
+        static void MainWindow()
+        {
+            if (ManageObject.MainForm == null || ManageObject.MainForm.IsDisposed)
+                ManageObject.SetCurrentMainForm(new cynevo.renvivex.frmMainMenu());
+        }
+
+        static List<OfficialLetterForShowList> Inbox(int user) =>
+            new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB().LoadOfficialInternalLetterAllItem(
+                new OfficialInternalLetterFilter { LetterType = CL.General.KartablInternalLetterType.Inbox, UserCode = user, CurrentPage = 1, ItemsPerPage = 100 });
+
+        [Fact]
+        public void ALetterReferredFromTheInboxReachesTheOtherUserAndCountsAsForwarded()
+        {
+            MainWindow();
+            User9120();
+            int admin = ManageApp.User.CodeKarbar;
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                "ارجاع ۹۱۲۳", "متن ۹۱۲۳", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            var received = Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id);
+            Assert.Equal(0, received.Forwarded);
+            using (var form = new Acc.Offical.frmOfficalForwardLetter(received))
+            {
+                form.Show();
+                ((GeneralFRM.FennotroControl.Offical.SelectedPersonels)Field(form, "selectedPersonelsTo")).AddNewItem(2, 9120, "کاربر ۹۱۲۰");
+                Click(form, "btnOk_Click");
+            }
+            var referred = Assert.Single(Inbox(9120), l => l.SN_tbl_OfficialLetter == id);
+            Assert.Equal(received.Id, referred.FK_tbl_OfficialInternalLetterForwardForThis);
+            Assert.Equal("ارجاع نامه : ارجاع ۹۱۲۳", referred.TitleLetter);
+            Assert.Equal("ارجاع ۹۱۲۳", referred.SubjectLetter);
+            Assert.Equal(1, Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id).Forwarded);
+        }
+
         static OfficialLetter Letter(string subject)
         {
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
@@ -718,8 +759,7 @@ namespace Acc.Tests
         {
             int admin = ManageApp.User.CodeKarbar;
             // The signer, a user of its own (the signature box lists the users, the administrator aside).
-            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9120))
-                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9120, NameKarbar = "امضاکننده ۹۱۲۰", WebIdentity = "", Pasword = "" }));
+            User9120();
             // A letter sent for signature, as the new letter's save writes it (InserUpdateOfficial):
             // the sender's row waiting, the signer's row from the signature box.
             var letter = Letter("امضا ۹۱۲۰");
