@@ -747,6 +747,51 @@ namespace Acc.Tests
             Assert.Equal(1, Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id).Forwarded);
         }
 
+        [Fact]
+        public void ALettersAttachmentIsSavedReloadedAndDeletedWithTheLetter()
+        {
+            MainWindow();
+            var letter = Letter("پیوست ۹۱۲۴");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j29-9124.txt");
+            System.IO.File.WriteAllText(file, "attachment 9124");
+            try
+            {
+                using (var form = new Form())
+                {
+                    // The letter form's attachment strip: a file attached, then saved with the letter.
+                    var strip = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
+                    form.Controls.Add(strip);
+                    form.Show();
+                    strip.AttachThisFile(file);
+                    Assert.True(strip.SaveToDataBaseAttachedFile(letter));
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                {
+                    var saved = conn.QuerySingle<(string NameFile, byte[] ContentFile)>("SELECT NameFile, ContentFile FROM tbl_OfficialLetterAttaches WHERE FK_tbl_OfficialLetter = @id", new { id = letter.SN_tbl_OfficialLetter });
+                    Assert.Equal("j29-9124.txt", saved.NameFile);
+                    Assert.Equal("attachment 9124", System.Text.Encoding.UTF8.GetString(saved.ContentFile));
+                }
+                using (var form = new Form())
+                {
+                    // Reopened, the letter shows its file; deleted from the strip, it goes at the next save.
+                    var strip = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
+                    form.Controls.Add(strip);
+                    form.Show();
+                    strip.LoadAttachedFileThisLetter(letter);
+                    var item = ((ToolStrip)Field(strip, "toolStrip1")).Items.Cast<ToolStripItem>().Single(i => i.Tag is OfficialLetterAttaches);
+                    Assert.Equal("j29-9124.txt", ((OfficialLetterAttaches)item.Tag).NameFile);
+                    Answering(() => Method(strip, "DeleteAttachedFile", item));
+                    Assert.True(strip.SaveToDataBaseAttachedFile(letter));
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialLetterAttaches WHERE FK_tbl_OfficialLetter = @id", new { id = letter.SN_tbl_OfficialLetter }));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
         static OfficialLetter Letter(string subject)
         {
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
