@@ -792,6 +792,40 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheTraysAlarmsCountTheUsersNewLettersAndLettersToSign()
+        {
+            // A user of this test's own, who has two new letters and one to sign.
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9125))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9125, NameKarbar = "کاربر ۹۱۲۵", WebIdentity = "", Pasword = "" }));
+            int admin = ManageApp.User.CodeKarbar;
+            foreach (var subject in new[] { "هشدار ۹۱۲۵ الف", "هشدار ۹۱۲۵ ب" })
+                cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { 9125 }, null, null, subject, subject, new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            var letter = Letter("امضا ۹۱۲۵");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+            {
+                signer.LoadAllPersonel(9125);
+                signer.SaveInboxItemSignature(letter, sent);
+            }
+            var user = cynevo.pulse.CynevoPulse.User.GetUser(9125);
+            List<string> Alarms()
+            {
+                // The tray's refresh (MenuFormOpen_CloseManage, its timer and menu), without the balloon.
+                using (var icon = new NotifyIcon())
+                    GeneralFRM.GeneralACT.NotifyClass.ShowAlarms(icon, false, user);
+                return GeneralFRM.GeneralACT.NotifyClass.ReturnListNotifyMessage
+                    .Where(m => m.TypeCode == CL.General.TypeCode.NotifyOfficialInternalReceive || m.TypeCode == CL.General.TypeCode.NotifyOfficialSignature)
+                    .Select(m => m.Message.Trim()).ToList();
+            }
+            Assert.Equal(new[] { "تعداد 2 نامه داخلی جدید وجود دارد", "تعداد 1 نامه خارجی برای امضا وجود دارد" }, Alarms());
+            // A letter opened (its view date set) is no longer new.
+            var opened = Assert.Single(Inbox(9125), l => l.SubjectLetter == "هشدار ۹۱۲۵ الف");
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialInternalLetterComponent.SetDateView(opened.Id));
+            Assert.Equal(new[] { "تعداد 1 نامه داخلی جدید وجود دارد", "تعداد 1 نامه خارجی برای امضا وجود دارد" }, Alarms());
+        }
+
         static OfficialLetter Letter(string subject)
         {
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
