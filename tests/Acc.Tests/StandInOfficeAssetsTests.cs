@@ -826,6 +826,35 @@ namespace Acc.Tests
             Assert.Equal(new[] { "تعداد 1 نامه داخلی جدید وجود دارد", "تعداد 1 نامه خارجی برای امضا وجود دارد" }, Alarms());
         }
 
+        [Fact]
+        public void AFaxOfALetterAsksForAFileAndANumberThenFindsNoFaxServer()
+        {
+            MainWindow();
+            // A letter sent to company 9126, as the letter's save writes its rows, with a PDF attached.
+            var letter = Letter("فکس ۹۱۲۶");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 4, LetterTypeSender = 1, TypeCompanies = 0, CodeCompanies = "9126", NameCompanies = "شرکت ۹۱۲۶", FK_tbl_OfficialInternalLetterSender = sent.SN_tbl_OfficialInternalLetter, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterAttachesComponent().InsertOfficialLetterAttachesLetter(new OfficialLetterAttaches { FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter, NameFile = "fax9126.pdf", ContentFile = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 9126") }));
+            var shown = new OfficialLetterForShowList { LetterType = (int)OfficialLetterType.Sent, Id = sent.SN_tbl_OfficialInternalLetter, SN_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            using (var form = new GeneralFRM.FennotroControl.Offical.frmSendNewFax(shown))
+            {
+                form.Show();
+                var grid = (DataGridView)Field(form, "dgvReciver");
+                Assert.Equal("شرکت ۹۱۲۶", Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells[1].Value);
+                Assert.Equal(new[] { "هیج پیوستی برای ارسال مشخص نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+                // The file ticked, the number still empty.
+                var strip = (ToolStrip)Field(Field(form, "attacheFileNew1"), "toolStrip1");
+                ((ToolStripButton)strip.Items.Cast<ToolStripItem>().Single(i => i.Tag is OfficialLetterAttaches)).Checked = true;
+                Assert.Contains("معتبر نیست", Assert.Single(Answering(() => Click(form, "btnOk_Click"))));
+                grid.Rows[0].Cells[2].Value = "02191260000";
+                // The Windows fax service is not here (stubs/FAXCOMLib): the connection fails.
+                Assert.Equal(new[] { "اشکال در ارتباط با سرور ارسال کننده فکس" }, Answering(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialFaxSentItem WHERE SendNumberFax LIKE '%91260000'"));
+        }
+
         static OfficialLetter Letter(string subject)
         {
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
