@@ -600,6 +600,31 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheHallCalendarListsTheComingContractsByDateAndTime()
+        {
+            new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9103, Name = "تولد", CeremonyType = 1 });
+            new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9103, Name = "ورودی ۹۳", Amount = 10000 });
+            new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9103, Name = "سالن ۹۳", Color = "Green" });
+            int type = new hlContractTypeComponent().GetByCode("9103").SN_tbl_hlContractType, entrance = new hlEntranceComponent().GetByCode(9103).SN_tbl_hlEntrance, salon = new hlSalonComponent().GetByCode(9103).SN_tbl_hlSalon;
+            foreach (var (last, date, from, to) in new[] { ("تقویم دوم", new DateTime(2030, 1, 10), 18.0, 20.0), ("تقویم اول", new DateTime(2030, 1, 5), 10.0, 12.0), ("تقویم گذشته", DateTime.Today.AddDays(-20), 10.0, 12.0) })
+            {
+                var contract = Contract(type, entrance, salon, last, from, to);
+                contract.DateOfCeremony = date;
+                contract.DateOfCeremonystr = cynevo.Setup.Utility.DateTimeExtentions.ToPersianDate(date);
+                Assert.Equal(new string[0], new hlContractComponent().Save(contract).Messages);
+            }
+            using (var form = new cynevo.renvivex.Hall.frmCalender())
+            {
+                form.Show();
+                var rows = ((DataGridView)Field(form, "dvHall")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => (Date: (string)r.Cells[0].Value, Salons: (string)r.Cells[2].Value, Name: (string)r.Cells[3].Value)).ToList();
+                // Only the coming ones, the earlier date first; each with its date and salon.
+                Assert.Equal(new[] { "علی تقویم اول", "علی تقویم دوم" }, rows.Where(r => r.Name.Contains("تقویم")).Select(r => r.Name));
+                Assert.Contains(rows, r => r.Name == "علی تقویم اول" && r.Date == "1408/10/16" && r.Salons == "سالن ۹۳");
+            }
+        }
+
         // ---- CRM
 
         [Fact]
