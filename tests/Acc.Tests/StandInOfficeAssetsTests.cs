@@ -710,6 +710,32 @@ namespace Acc.Tests
                 Assert.True(conn.ExecuteScalar<bool>("SELECT IsDelete FROM tbl_warReciveServiceHead WHERE SN_tbl_warReciveServiceHead = @id", new { id = head.ID }));
         }
 
+        [Fact]
+        public void TheServiceRequestsReportListsTheRequestsAndTheirInvoicedPartsOnly()
+        {
+            foreach (var num in new[] { 9130, 9131 })
+            {
+                var head = new CL.EntityClasses.warReciveServiceHead { Num1 = num, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "گزارش " + num, SerialKala = "SN" + num };
+                head.FK_tbl_axFaktorType.CodeFaktorType = 9101;
+                Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            }
+            using (var form = new Acc.Warranty.Report.frmWarReportReciveService())
+            {
+                form.Show();
+                var filter = new CL.EntityClasses.axReportFilterNew();
+                Method(form, "FetchReportFilter", filter);
+                // The requests alone (the form's "without invoice lines" box ticked).
+                var data = new cynevo.DataSet.WarDataSet();
+                Assert.Equal(ComponentStatus.OperationSuccessful, new BLL.Warranty.warReportComponent().ReportReciveServiceHead(data, filter));
+                var rows = data.WarReciveServiceReport.Rows.Cast<System.Data.DataRow>().Where(r => new[] { 9130, 9131 }.Contains(Convert.ToInt32(r["Header_Num1"]))).ToList();
+                Assert.Equal(new[] { "گزارش 9130", "گزارش 9131" }, rows.Select(r => (string)r["Header_Sharh1"]).OrderBy(t => t));
+                // With their parts: the lines of the invoices made from them, none yet.
+                data = new cynevo.DataSet.WarDataSet();
+                Assert.Equal(ComponentStatus.OperationSuccessful, new BLL.Warranty.warReportComponent().ReportReciveServiceReport(data, filter));
+                Assert.DoesNotContain(data.WarReciveServiceReport.Rows.Cast<System.Data.DataRow>(), r => new[] { 9130, 9131 }.Contains(Convert.ToInt32(r["Header_Num1"])));
+            }
+        }
+
         // ---- office letters
 
         [Fact]
