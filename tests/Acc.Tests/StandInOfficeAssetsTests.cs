@@ -906,6 +906,129 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialFaxSentItem WHERE SendNumberFax LIKE '%91260000'"));
         }
 
+        /// <summary>
+        /// Debian's dovecot (dovecot-imapd, dovecot-pop3d) serving IMAP and POP3 on free ports of
+        /// its own, from a folder under /tmp: plain-text login, one maildir a user, each holding
+        /// the messages given.
+        /// </summary>
+        sealed class MailServer : IDisposable
+        {
+            public readonly int ImapPort = FreePort(), Pop3Port = FreePort();
+            readonly string _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-mail-" + Guid.NewGuid().ToString("N"));
+            readonly System.Diagnostics.Process _dovecot;
+
+            public static int FreePort()
+            {
+                var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+
+            public MailServer(string password, params (string User, string[] Messages)[] boxes)
+            {
+                System.IO.Directory.CreateDirectory(_folder);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(_folder, "users"), string.Concat(boxes.Select(b => b.User + ":{PLAIN}" + password + "\n")));
+                foreach (var box in boxes)
+                {
+                    string maildir = System.IO.Path.Combine(_folder, "mail", box.User, "Maildir");
+                    foreach (var sub in new[] { "cur", "tmp", "new" })
+                        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(maildir, sub));
+                    for (int i = 0; i < box.Messages.Length; i++)
+                        System.IO.File.WriteAllText(System.IO.Path.Combine(maildir, "new", "100000000" + i + ".M" + i + "P1.acc"), box.Messages[i].Replace("\n", "\r\n"));
+                }
+                string conf = System.IO.Path.Combine(_folder, "dovecot.conf");
+                System.IO.File.WriteAllText(conf, string.Join("\n", new[]
+                {
+                    "protocols = imap pop3", "listen = 127.0.0.1", "base_dir = " + _folder + "/run", "state_dir = " + _folder + "/state",
+                    "log_path = " + _folder + "/dovecot.log", "ssl = no", "disable_plaintext_auth = no", "auth_mechanisms = plain login",
+                    "mail_location = maildir:" + _folder + "/mail/%u/Maildir",
+                    "passdb {", "  driver = passwd-file", "  args = scheme=PLAIN username_format=%u " + _folder + "/users", "}",
+                    "userdb {", "  driver = static", "  args = uid=nobody gid=nogroup home=" + _folder + "/mail/%u", "}",
+                    "service imap-login {", "  inet_listener imap {", "    port = " + ImapPort, "  }", "  inet_listener imaps {", "    port = 0", "  }", "}",
+                    "service pop3-login {", "  inet_listener pop3 {", "    port = " + Pop3Port, "  }", "  inet_listener pop3s {", "    port = 0", "  }", "}",
+                }) + "\n");
+                // The mail processes run as nobody.
+                System.Diagnostics.Process.Start("chmod", "-R a+rwX \"" + _folder + "\"").WaitForExit();
+                _dovecot = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dovecot", "-F -c \"" + conf + "\"") { UseShellExecute = false });
+                var until = DateTime.Now.AddSeconds(20);
+                foreach (int port in new[] { ImapPort, Pop3Port })
+                    while (true)
+                    {
+                        try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+                        catch (System.Net.Sockets.SocketException) when (DateTime.Now < until) { System.Threading.Thread.Sleep(100); }
+                    }
+            }
+
+            public void Dispose()
+            {
+                try { if (!_dovecot.HasExited) _dovecot.Kill(); } catch (InvalidOperationException) { }
+                _dovecot.WaitForExit(5000);
+                try { System.IO.Directory.Delete(_folder, true); } catch (System.IO.IOException) { } catch (UnauthorizedAccessException) { }
+            }
+        }
+
+        static string Mail(string subject, string body) =>
+            "From: Customer <customer@localhost>\nTo: office@localhost\nSubject: " + subject + "\nDate: Mon, 14 Dec 2026 10:00:00 +0000\nMessage-ID: <" + Guid.NewGuid().ToString("N") + "@localhost>\n" +
+            "MIME-Version: 1.0\nContent-Type: text/plain; charset=utf-8\n\n" + body + "\n";
+
+        [Fact]
+        public void MailIsFetchedOverImapAndPop3OnceAndAServerThatDoesNotAnswerFailsOnlyItsAccount()
+        {
+            using (var server = new MailServer("Acc.mail.9127",
+                ("imap9127@localhost", new[] { Mail("IMAP one", "first over IMAP"), Mail("IMAP two", "second over IMAP") }),
+                ("pop9127@localhost", new[] { Mail("POP one", "first over POP3") })))
+            {
+                // A user of this test's own, with three accounts: first one whose server does not
+                // answer (a port nobody listens on), then IMAP and POP3.
+                if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9127))
+                    Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9127, NameKarbar = "کاربر ۹۱۲۷", WebIdentity = "", Pasword = "" }));
+                var accounts = new OfficialEmailAccountComponent();
+                foreach (var (code, type, address, port, password) in new[]
+                {
+                    (9126, cynevo.EmailInterfaces.EmailClientEnum.IMAP, "imap9127@localhost", MailServer.FreePort(), "Acc.mail.9127"),
+                    (9127, cynevo.EmailInterfaces.EmailClientEnum.IMAP, "imap9127@localhost", server.ImapPort, "Acc.mail.9127"),
+                    (9128, cynevo.EmailInterfaces.EmailClientEnum.POP3, "pop9127@localhost", server.Pop3Port, "Acc.mail.9127"),
+                })
+                    Assert.Equal(ComponentStatus.OperationSuccessful, accounts.Insert(new OfficialEmailAccount
+                    {
+                        FK_tbl_OfficialPersonel = 9127, CodeEmailAccount = code, NameEmailAccount = "حساب " + code, EmailAddress = address, AccountType = (int)type,
+                        Password = cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(password, "ENCRYPTION_KEY_PLACEHOLDER"),
+                        IncomingMailServer = "127.0.0.1", IncomingMailServerPort = port, IncomingMailServerEncryptedType = (int)cynevo.EmailInterfaces.EmailEncryptedType.None,
+                    }));
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9127));
+                try
+                {
+                    List<(int Code, string Subject, string From, string Body)> Fetch()
+                    {
+                        // The receive button's run (cynevo_Official.ReciveEmail, on a pool thread) over the user's accounts.
+                        cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail = cynevo.oc.cynevo_OfficialStateLoadEmail.NotStart;
+                        cynevo.oc.cynevo_Official.ReciveEmail();
+                        var until = DateTime.Now.AddSeconds(30);
+                        while (cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail != cynevo.oc.cynevo_OfficialStateLoadEmail.Ended && DateTime.Now < until)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(100);
+                        }
+                        Assert.Equal(cynevo.oc.cynevo_OfficialStateLoadEmail.Ended, cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail);
+                        using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                            return conn.Query<(int, string, string, string)>("SELECT a.CodeEmailAccount, e.Subject, e.From_Email, e.BodyText FROM tbl_OfficialEmails e JOIN tbl_OfficialEmailAccount a ON a.SN_tbl_OfficialEmailAccount = e.FK_tbl_OfficialEmailAccount WHERE a.FK_tbl_OfficialPersonel = 9127 ORDER BY e.Subject").ToList();
+                    }
+                    var mail = Fetch();
+                    Assert.Equal(new[] { (9127, "IMAP one"), (9127, "IMAP two"), (9128, "POP one") }, mail.Select(m => (m.Code, m.Subject)));
+                    Assert.Contains("customer@localhost", mail[0].From);
+                    Assert.Equal("first over POP3", mail[2].Body.Trim());
+                    // A second run finds nothing new.
+                    Assert.Equal(3, Fetch().Count);
+                }
+                finally
+                {
+                    ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+                }
+            }
+        }
+
         static OfficialLetter Letter(string subject)
         {
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
