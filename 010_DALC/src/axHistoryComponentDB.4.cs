@@ -261,7 +261,7 @@ namespace DALC
                                    (
                                         "SELECT SN_tbl_axMacro, Macro, " +
                                         "(SELECT TOP (1) NameMarkaz1_Fa FROM tbl_axMarkaz1 WHERE (Code_Markaz1 = Macro)) AS Name  " +
-                                        "FROM tbl_axHistory " +
+                                        "FROM tbl_axMacro " +
                                         "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                    );
                 cmdLoad.CommandType = CommandType.Text;
@@ -335,7 +335,7 @@ namespace DALC
                                    (
                                         "SELECT SN_tbl_axMacro, Macro, " +
                                         "(SELECT TOP (1) NameMarkaz2_Fa FROM tbl_axMarkaz2 WHERE (Code_Markaz2 = Macro)) AS Name  " +
-                                        "FROM tbl_axHistory " +
+                                        "FROM tbl_axMacro " +
                                         "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                    );
                 cmdLoad.CommandType = CommandType.Text;
@@ -409,7 +409,7 @@ namespace DALC
                                    (
                                         "SELECT SN_tbl_axMacro, Macro, " +
                                         "(SELECT TOP (1) NameMarkaz3_Fa FROM tbl_axMarkaz3 WHERE (Code_Markaz3 = Macro)) AS Name  " +
-                                        "FROM tbl_axHistory " +
+                                        "FROM tbl_axMacro " +
                                         "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                    );
                 cmdLoad.CommandType = CommandType.Text;
@@ -483,7 +483,7 @@ namespace DALC
                                   (
                                        "SELECT SN_tbl_axMacro, Macro, " +
                                        "(SELECT TOP (1) NameKala_Fa FROM tbl_axKalaha WHERE (Code_Kala = Macro)) AS Name  " +
-                                       "FROM tbl_axHistory " +
+                                       "FROM tbl_axMacro " +
                                        "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                   );
                 cmdLoad.CommandType = CommandType.Text;
@@ -559,7 +559,7 @@ namespace DALC
                                   (
                                        "SELECT SN_tbl_axMacro, Macro, " +
                                        "(SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 1)) AS Name  " +
-                                       "FROM tbl_axHistory " +
+                                       "FROM tbl_axMacro " +
                                        "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                   );
                 cmdLoad.CommandType = CommandType.Text;
@@ -635,7 +635,7 @@ namespace DALC
                                   (
                                        "SELECT SN_tbl_axMacro, Macro, " +
                                        "(SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 2)) AS Name  " +
-                                       "FROM tbl_axHistory " +
+                                       "FROM tbl_axMacro " +
                                        "WHERE " + ReturnShartFilterMacro(axMacroForFilter)
                                   );
                 cmdLoad.CommandType = CommandType.Text;

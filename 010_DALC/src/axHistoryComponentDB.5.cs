@@ -28,7 +28,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 3)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -113,7 +113,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 4)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -198,7 +198,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 5)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -283,7 +283,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 6)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -368,7 +368,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 7)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -453,7 +453,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameGroh FROM tbl_axGroh WHERE (Code_Groh = Macro AND GrohType = 8)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -538,7 +538,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameArz FROM tbl_axArz AS tbl_axArz_1 WHERE (CodeArz = Macro)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -623,7 +623,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameAnbar FROM tbl_IvAnbar WHERE (CodeAnbar = Macro)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;
@@ -708,7 +708,7 @@ namespace DALC
             try
             {
                 Sqlcmd = @"SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_IvAnbarType WHERE (CodeAnbarType = Macro AND Tashkis = 1)) AS Name " +
-                              " FROM tbl_axHistory WHERE " + ReturnShartFilterMacro(axMacroForFilter);
+                              " FROM tbl_axMacro WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 // Create SqlCommand
                 SqlCommand command = new SqlCommand(Sqlcmd);
                 command.CommandType = CommandType.Text;

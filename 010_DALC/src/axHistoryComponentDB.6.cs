@@ -17,7 +17,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_IvAnbarType WHERE (CodeAnbarType = Macro AND Tashkis = 2)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -94,7 +94,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_axFaktorType WHERE (CodeFaktorType = Macro AND TypeFaktorType = 1)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -171,7 +171,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_axFaktorType WHERE (CodeFaktorType = Macro AND TypeFaktorType = 2)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -248,7 +248,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_axFaktorType WHERE (CodeFaktorType = Macro AND TypeFaktorType = 3)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -325,7 +325,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_axFaktorType WHERE (CodeFaktorType = Macro AND TypeFaktorType = 4)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -402,7 +402,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameType FROM tbl_axFaktorType WHERE (CodeFaktorType = Macro AND TypeFaktorType = 5)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -481,7 +481,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameBank FROM tbl_axBank WHERE (Code_Bank = Macro)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -558,7 +558,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameCash FROM tbl_axCashType WHERE (Code_CashType = Macro And CashTashkis = 1)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
@@ -634,7 +634,7 @@ namespace DALC
             try
             {
                 string selectStr = "SELECT SN_tbl_axMacro, Macro, (SELECT TOP (1) NameCash FROM tbl_axCashType WHERE (Code_CashType = Macro And CashTashkis = 0)) " +
-                                        "AS Name  FROM tbl_axHistory " +
+                                        "AS Name  FROM tbl_axMacro " +
                                     "WHERE " + ReturnShartFilterMacro(axMacroForFilter);
                 using (SqlCommand selectCmd = new SqlCommand(selectStr))
                 {
