@@ -736,6 +736,29 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void AMacroOfTheServiceRequestTypeBoxIsListedInItsMacroList()
+        {
+            // A user's macros are kept by the user's key; the administrator's (key 0) match none.
+            User9120();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9120));
+            try
+            {
+                // The type box's macro (its F-key list, cynevoControl.Histories), saved for the user.
+                cynevo.controls.cynevoControl.Histories.InsertMacro(CL.General.HistoyType.WarantyType, "", "9132");
+                using (var box = new TextBox())
+                using (var list = new GeneralFRM.Forms.frmHistory(GeneralFRM.Forms.HistoryFormMode.Macro, box, CL.General.HistoyType.WarantyType, ""))
+                {
+                    var rows = ((DataGridView)Field(list, "GridList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<CL.EntityClasses.axHistory>();
+                    Assert.Contains(rows, m => m.History == "9132");
+                }
+            }
+            finally
+            {
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
         // ---- office letters
 
         [Fact]
