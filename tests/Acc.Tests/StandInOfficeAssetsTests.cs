@@ -321,6 +321,46 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void ADecreaseIsPostedAsAVoucherOfItsDateFromTheDecreaseList()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9133, "مبل", 700000)));
+            var document = new AssetIncreaseDecrease { Num1 = 9133, Date1 = new DateTime(2026, 7, 6), Date1Str = "1405/04/15", TashkisEnum = CL.General.AssetIncreaseDecreaseType.Decrease, Description = "کاهش ۹۱۳۳", SumMablag = 90000, CountArticle = 1 };
+            document.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 1, CodeDaraei = 9133, Mablag = 90000, LineDescription = "شکستگی" });
+            Assert.Equal(2, new AssetIncreaseDecreaseComponent().Insert(document));
+            // The decrease voucher's templates, as the asset voucher settings save them.
+            var manage = new amAmvalSodorSanadManage();
+            foreach (var property in manage.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+                property.SetValue(manage, "");
+            manage.DecreaseSodorSanad = true;
+            manage.DecreaseCodeHesabBed = "91331";
+            manage.DecreaseCodeHesabBes = "91332";
+            manage.DecreaseSharhBed = "{تراک} {ند}";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new amAmvalSodorSanadManageComponent().AddManageAmval(manage));
+            // The decrease list's voucher button opens the voucher form for decreases; its run
+            // (btnOk_Click's steps, here rather than on a pool thread) over the month.
+            using (var form = new cynevo.am.frmAmvalSodorSanadHesabdari(cynevo.am.AmvalSodorSanadHesabdariFormType.AssetDecrease, null))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/04/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/04/31";
+                Method(form, "LoadSodorSanadMange");
+                Assert.True((bool)Method(form, "CheakShartEstehlak"));
+                Method(form, "FetchReportFilter");
+                Method(form, "StartSodorSanadIncreaseDecrease");
+            }
+            using (var conn = Year())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_AmAssetIncreaseDecrease WHERE SN_tbl_AmAssetIncreaseDecrease = @id", new { id = document.SN_tbl_AmAssetIncreaseDecrease });
+                Assert.True(voucher > 0);
+                var articles = conn.Query<(string Code, long Debit, long Credit, string Sharh)>("SELECT CodeHesab_ArticleSanad, CAST(MabBedehkar_ArticleSanad AS bigint), CAST(MabBestankar_ArticleSanad AS bigint), Sharh_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher ORDER BY CodeHesab_ArticleSanad", new { voucher }).ToList();
+                Assert.Equal(new[] { ("91331", 90000L, 0L, "شکستگی مبل"), ("91332", 0L, 90000L, "") }, articles);
+                Assert.Equal(new DateTime(2026, 7, 6), conn.ExecuteScalar<DateTime>("SELECT Date_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @voucher", new { voucher }).Date);
+                // A document with its voucher can no longer be deleted from the list.
+                Assert.Equal(CL.General.FormDataCheckParentDataStatus.SanadHesabdariArtical, GeneralFRM.GeneralACT.FormDataCheckParentData.CheckAssetIncreaseDecreaseChildForm(document.SN_tbl_AmAssetIncreaseDecrease));
+            }
+        }
+
         static Acc.Amval.frmAmvalCartDaraeiStateChange SaleForm(int code, string date, string amount)
         {
             var form = new Acc.Amval.frmAmvalCartDaraeiStateChange(CL.General.AmvalCartDaraeiStateChangeFormType.Forosh);
