@@ -209,6 +209,24 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void ASoldAssetIsDepreciatedOnlyUpToItsSale()
+        {
+            var card = Card(9134, "کامیون", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var form = SaleForm(9134, "1405/01/16", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            Assert.Empty(Depreciate(9134, "1405/01/01", "1405/01/31"));
+            using (var conn = Year())
+            {
+                var days = conn.Query<DateTime>("SELECT DateEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9134 ORDER BY DateEstehlak").ToList();
+                // From the sale day (2026-04-05) on, nothing.
+                Assert.Equal(15, days.Count);
+                Assert.Equal(new DateTime(2026, 4, 4), days.Last().Date);
+            }
+        }
+
         /// <summary>
         /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
         /// range of card codes and dates given, as the menu entry opens it.
