@@ -379,9 +379,12 @@ namespace Acc.Tests
             }
         }
 
-        static Acc.Amval.frmAmvalCartDaraeiStateChange SaleForm(int code, string date, string amount)
+        static Acc.Amval.frmAmvalCartDaraeiStateChange SaleForm(int code, string date, string amount) =>
+            StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType.Forosh, code, date, amount);
+
+        static Acc.Amval.frmAmvalCartDaraeiStateChange StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType type, int code, string date, string amount)
         {
-            var form = new Acc.Amval.frmAmvalCartDaraeiStateChange(CL.General.AmvalCartDaraeiStateChangeFormType.Forosh);
+            var form = new Acc.Amval.frmAmvalCartDaraeiStateChange(type);
             form.Show();
             // The code loads the card and clears the change fields, so it goes first.
             form.txtCodeDaraei.txtCode.Text = code.ToString();
@@ -389,6 +392,23 @@ namespace Acc.Tests
             if (amount != null)
                 ((Control)Field(form, "txtMablagChange")).Text = amount;
             return form;
+        }
+
+        [Fact]
+        public void TheRepairsOfACardAreListedOnTheRepairFormsList()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9135, "آسانسور", 5000000)));
+            foreach (var (date, amount) in new[] { ("1405/02/01", "200000"), ("1405/03/01", "100000") })
+                using (var form = StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, 9135, date, amount))
+                    Answering(() => Click(form, "btnOk_Click"));
+            // The repair form's list button (btnListDaraeiState) for the card.
+            using (var list = new Acc.Amval.frmAmvalStateChangeListShow(CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, new AmAmvalCartDaraeiStateChenge { FK_tbl_AmAmvalCartDaraei = 9135 }))
+            {
+                list.Show();
+                var rows = ((DataGridView)Field(list, "dgvAmvalList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<AmAmvalCartDaraeiStateChenge>().ToList();
+                Assert.Equal(new[] { ("1405/02/01", 200000L), ("1405/03/01", 100000L) }, rows.Select(r => (r.DateStateChangeStr, r.MablagStateChange)).OrderBy(r => r.DateStateChangeStr));
+                Assert.All(rows, r => Assert.Equal(9135, r.FK_tbl_AmAmvalCartDaraei));
+            }
         }
 
         [Fact]
