@@ -409,6 +409,12 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("1405/02/01", 200000L), ("1405/03/01", 100000L) }, rows.Select(r => (r.DateStateChangeStr, r.MablagStateChange)).OrderBy(r => r.DateStateChangeStr));
                 Assert.All(rows, r => Assert.Equal(9135, r.FK_tbl_AmAmvalCartDaraei));
             }
+            // On the card list the card's repair button counts them.
+            using (var cards = new Acc.Amval.frmAmvalCartDaraeiList())
+            {
+                Method(cards, "FetchDataToButoon", 9135);
+                Assert.Equal("تعمیرات اساسی 2", ((Control)Field(cards, "btnTamiratAsasi")).Text);
+            }
         }
 
         [Fact]
