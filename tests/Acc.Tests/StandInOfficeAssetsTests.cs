@@ -1182,6 +1182,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCrmWindowsFollowUpListShowsTheLettersDueAndNotDone()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            var rows = new Dictionary<string, int>();
+            foreach (var subject in new[] { "پیگیری ۹۱۳۶ سررسید", "پیگیری ۹۱۳۶ انجام شده", "پیگیری ۹۱۳۶ دور" })
+            {
+                int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null, subject, subject, new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+                rows[subject] = Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id).Id;
+            }
+            // Follow-ups as the letter's follow-up box saves them: one due tomorrow, one due but
+            // done, one due in two years.
+            var followUps = new OfficialInternalLetterFollowUpComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ سررسید"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today.AddDays(1), DateComplete = CL.General.DefaultValues.DateDefaultValue, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ انجام شده"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today, DateComplete = DateTime.Today, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ دور"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today.AddYears(2), DateComplete = CL.General.DefaultValues.DateDefaultValue, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            using (var list = new Official.CRMMainForm.CRMMainFormFolowUpLetterList())
+            {
+                list.LoadAllItem(DateTime.Now);
+                var shown = ((DataGridView)Field(list, "dgvListLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>()
+                    .Select(l => l.SubjectLetter).Where(t => t.StartsWith("پیگیری ۹۱۳۶")).ToList();
+                Assert.Equal(new[] { "پیگیری ۹۱۳۶ سررسید" }, shown);
+            }
+        }
+
+        [Fact]
         public void TheTotalCrmOperationsListTheCustomersLetters()
         {
             // A letter received from customer 9121 (a potential customer, type 1), as the
