@@ -24,7 +24,7 @@ namespace Acc.Tests
         {
             _fixture = fixture;
             fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
             // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
             var system = new cynevo.Setup.Entities.SettingBasicSystem

@@ -31,7 +31,7 @@ namespace Acc.Tests
             fixture.Connect();
             _fixture = fixture;
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
-            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single()));
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year)));
         }
 
         static System.Data.SqlClient.SqlConnection Year() => DALC.LIB.GeneralDAL.ReturnConnection(ActiveDataBaseInformation.NameDataBase);

@@ -26,7 +26,7 @@ namespace Acc.Tests
             // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.
             MainMenu();
             cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
-            var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
+            var year = BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
             // The fiscal year's dates, as the ledger's settings load them (SettingBasicSystem.LoadData);

@@ -27,7 +27,7 @@ namespace Acc.Tests
             Assert.Contains("<NameServer>" + _fixture.Server + "</NameServer>", startup);
             Assert.Contains("<NameCTL>" + StandInFixture.Ledger + "CTL</NameCTL>", startup);
             Assert.Contains("<Conection>True</Conection>", startup);
-            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single();
+            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             Assert.Equal(StandInFixture.Year, year.SalMali);
             Assert.StartsWith(StandInFixture.Ledger.ToUpper() + "_", year.NameDataBase);
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
@@ -37,7 +37,7 @@ namespace Acc.Tests
         [Fact]
         public void TheUpdatePutsBackAColumnThatWasDropped()
         {
-            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single();
+            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             const string count = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'tbl_IvAnbar' AND COLUMN_NAME = 'NameAnbar'";
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
             {

@@ -26,7 +26,7 @@ namespace Acc.Tests
         {
             fixture.Connect();
             // As the login does for a ledger with no administrator password: the administrator, then the year.
-            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
             Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(_year));
         }
