@@ -1207,6 +1207,42 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCrmLetterListsPageByTheRowsTheirPagerAsksForAndCountThemAll()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9137))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9137, NameKarbar = "کاربر ۹۱۳۷", WebIdentity = "", Pasword = "" }));
+            foreach (var subject in new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" })
+            {
+                var letter = Letter(subject);
+                var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+                using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+                {
+                    signer.LoadAllPersonel(9137);
+                    signer.SaveInboxItemSignature(letter, sent);
+                }
+            }
+            // The signature list's filter (CRMMainFormSignatureInLetterList), as its pager pages it.
+            CL.EntityClasses.axReportFilterNew Page(int from, int to)
+            {
+                var filter = new CL.EntityClasses.axReportFilterNew { OrderTypeReport = 5, RowNumberAz = from, RowNumberTa = to };
+                filter.AzOfficialLetterForShowList.FK_tbl_OfficialPersonel = 9137;
+                return filter;
+            }
+            var all = Page(0, 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialLetterComponent.LoadOfficialInternalLetterAllItemCount(all));
+            Assert.Equal(3, all.RowCount);
+            var first = new List<OfficialLetterForShowList>();
+            var second = new List<OfficialLetterForShowList>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(first, Page(1, 2)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(second, Page(3, 4)));
+            Assert.Equal(2, first.Count);
+            Assert.Single(second);
+            Assert.Equal(new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" }, first.Concat(second).Select(l => l.SubjectLetter).OrderBy(t => t, StringComparer.Ordinal));
+        }
+
+        [Fact]
         public void TheTotalCrmOperationsListTheCustomersLetters()
         {
             // A letter received from customer 9121 (a potential customer, type 1), as the
