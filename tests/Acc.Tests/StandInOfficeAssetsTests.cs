@@ -141,6 +141,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheLocationReportShowsACardWhereItsLastMoveTookIt()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9138, "گاوصندوق", 1200000)));
+            foreach (var (date, request) in new[] { ("1405/02/05", "D9138A"), ("1405/03/07", "D9138B") })
+                using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9138))
+                {
+                    form.Show();
+                    ((dynamic)Field(form, "txtSharh")).TextString = "جابجایی " + request;
+                    ((dynamic)Field(form, "txtNumDarkhast")).TextString = request;
+                    ((dynamic)Field(form, "txtDate")).ReturnDateStr = date;
+                    Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+                }
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEsteghrarDaraei))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9138";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9138";
+                var row = Assert.Single(new AssetLocationOfAssetComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                Assert.Equal(9138, row.codeAsset);
+                Assert.Equal("P9138", row.numPelak);
+                Assert.Equal("1405/03/07", row.dateJabejayi);
+            }
+        }
+
+        [Fact]
         public void AnIncreaseInValueIsSavedWithItsLinesListedAndDeleted()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9105, "خودرو", 9000000)));
