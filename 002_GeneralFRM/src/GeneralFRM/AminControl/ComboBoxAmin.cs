@@ -66,10 +66,16 @@ namespace GeneralFRM.AminControl
             set
             {
                 _FileNameReport = value ?? "";
-                if (Created && _FileNameReport != "" && !DesignMode)
+                if (Created && ListsReports && !DesignMode)
                     ListReports();
             }
         }
+
+        /// <summary>
+        /// Only a report file pattern lists reports; the designers leave other values ("0") in boxes
+        /// whose items are their own.
+        /// </summary>
+        private bool ListsReports => FileNameReport.EndsWith(".rpt", StringComparison.OrdinalIgnoreCase);
 
         [DefaultValue(false)]
         public bool CheckFreeShowListByEnterKey { get; set; } = false;
@@ -198,7 +204,7 @@ namespace GeneralFRM.AminControl
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (!string.IsNullOrEmpty(FileNameReport) && !DesignMode)
+            if (ListsReports && !DesignMode)
                 LoadReportItems();
             ShowItemCaptions();
             if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
