@@ -8494,7 +8494,8 @@ CREATE TABLE dbo.tbl_axFaktorType (
     Avarez1EditType int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditType DEFAULT (0),
     Avarez1EditTypeByUser int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditTypeByUser DEFAULT (0),
     SodorBargeSefareshM1 bit NULL CONSTRAINT DF_tbl_axFaktorType_SodorBargeSefareshM1 DEFAULT (0),
-    ColumnsSodorSanad nvarchar(500) NULL
+    ColumnsSodorSanad nvarchar(500) NULL,
+    ColumnsParametrics nvarchar(max) NULL
 )
 GO
 
