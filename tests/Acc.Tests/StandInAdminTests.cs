@@ -805,14 +805,12 @@ namespace Acc.Tests
                 Assert.DoesNotContain("2701001", listed);
                 Assert.Equal("2701002", code.Text);
                 Assert.Equal("کالای دو ویرایش شده", name.Text);
-                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>>
+                Action<Form> readTree = f =>
                 {
-                    ["frmKalaDerakhti"] = f =>
-                    {
-                        tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
-                        f.Close();
-                    },
-                });
+                    tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
+                    f.Close();
+                };
+                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>> { ["frmKalaDerakhti"] = readTree, ["frmDerakhti"] = readTree });
                 Assert.Contains("27", tree);
                 Assert.Contains("2701002", tree);
                 Assert.DoesNotContain("2701001", tree);
@@ -848,6 +846,58 @@ namespace Acc.Tests
             }
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                 Assert.Equal(new[] { "بانک دوم ویرایش شده" }, conn.Query<string>("SELECT NameBank FROM tbl_axBank WHERE Code_Bank IN (2561, 2562)").ToList());
+        }
+
+        [Fact]
+        public void InvoiceAndOrderTypesAreSavedPickedAndDeleted()
+        {
+            AsAdministrator();
+            Func<CL.General.FaktorType, int> tashkis = t => (int)t;
+            using (var frm = new frmFaktorType(CL.General.FaktorType.Khorog))
+            {
+                frm.Show();
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameType");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    frm.txtTypeFaktor.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.DoesNotContain(save("2571", "فروش آزمون"), m => m.Contains("معتبر نیست"));
+                save("2572", "فروش دوم آزمون");
+                save("2572", "فروش دوم ویرایش شده");
+                Assert.Contains(save("2573", ""), m => m.Contains("نام فرم وارد شده معتبر نیست"));
+                Assert.Contains(save("0", "بی کد"), m => m.Contains("کد وارد شده معتبر نیست"));
+                frm.txtTypeFaktor.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnTypeFaktor_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2572").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2571", listed);
+                Assert.Equal("2572", frm.txtTypeFaktor.Text);
+                Assert.Equal("فروش دوم ویرایش شده", name.Text);
+                frm.txtTypeFaktor.Text = "2571";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var frm = new frmFaktorType(CL.General.FaktorType.SefareshForush))
+            {
+                frm.Show();
+                frm.txtTypeFaktor.Text = "2571";
+                ((GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameType")).Text = "سفارش فروش آزمون";
+                Answering(() => Click(frm, "btnOk_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(int, int, string)>("SELECT TypeFaktorType, CodeFaktorType, NameType FROM tbl_axFaktorType WHERE CodeFaktorType BETWEEN 2571 AND 2573 ORDER BY TypeFaktorType, CodeFaktorType").ToList();
+                Assert.Equal(new[] { (tashkis(CL.General.FaktorType.Khorog), 2572, "فروش دوم ویرایش شده"), (tashkis(CL.General.FaktorType.SefareshForush), 2571, "سفارش فروش آزمون") }.OrderBy(r => r.Item1), rows);
+            }
         }
 
         [Fact]
