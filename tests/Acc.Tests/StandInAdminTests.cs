@@ -357,6 +357,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheTrayMenusBackupSavesTheYear()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-tray-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string old = ManageCTL.Paths.BackupOnExitMasir;
+            try
+            {
+                ManageCTL.Paths.BackupOnExitMasir = folder;
+                object tray = Field(main, "menuFormOpenCloseManage");
+                Answering(() => Click(tray, "mnuNofityAccBackupSystem_Click"),
+                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                string file = System.IO.Path.GetFileName(System.IO.Directory.GetFiles(folder).Single());
+                Assert.StartsWith("BackubFromNotifyIcon-" + Year().NameDataBase + "-", file);
+            }
+            finally
+            {
+                ManageCTL.Paths.BackupOnExitMasir = old;
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void SqlToolsTestsTheConnectionAndDeletesADatabase()
         {
             AsAdministrator();
