@@ -381,6 +381,103 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void SqlToolsUpdatesTheYearWithWhatItLacks()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("DELETE FROM tbl_axSetup");
+            using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+            {
+                tools.Show();
+                ((CheckBox)Field(tools, "ckIsCtlUpdate")).Checked = false;
+                Click(tools, "tabPageUpdateStore_Enter");
+                var grid = (DataGridView)Field(tools, "GridList");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (r.Tag as DataBaseWork)?.SalMali == StandInFixture.Year);
+                row.Cells["clmnSelectUpdate"].Value = true;
+                Assert.Empty(Answering(() => Click(tools, "btnUpdateStore_Click")));
+                // Each step done, and the year no longer ticked.
+                Assert.Equal(new object[] { true, true, true, false }, new[] { "clmnDelOld", "clmnUpdate", "clmnAddFields", "clmnSelectUpdate" }.Select(c => row.Cells[c].Value));
+            }
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(ManageApp.CodingHesab.CodingHesab, conn.ExecuteScalar<string>("SELECT Coding_Code_Hesab FROM tbl_axSetup"));
+        }
+
+        [Fact]
+        public void SqlToolsMakesTheFieldsListOfADatabase()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-list-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    ((Control)Field(tools, "txtNameDataBaseForList")).Text = Year().NameDataBase;
+                    ((Control)Field(tools, "txtFolderMakeList")).Text = folder;
+                    ((ComboBox)Field(tools, "cmbNameFileMakeList")).SelectedItem = "SQLDATAFields.sql";
+                    Click(tools, "btnMakeList_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtMassegeMakeList")).Text);
+                }
+                string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "SQLDATAFields.sql"));
+                Assert.Contains("ALTER TABLE tbl_axSetup ADD Coding_Code_Hesab nvarchar(20)", lines.Select(l => l.Trim()));
+                Assert.Contains(lines, l => l.StartsWith("ALTER TABLE tbl_axFaktorType ADD ColumnsParametrics "));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("CREATE DATABASE J25_Detach");
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    var grid = (DataGridView)Field(tools, "GridDeleteDataBase");
+                    Func<List<string>> names = () =>
+                    {
+                        Click(tools, "tabPageRemoveDaftar_Enter");
+                        return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)).ToList();
+                    };
+                    Assert.Contains("J25_Detach", names());
+                    Answering(() => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "J25_Detach").Cells["clmnDeleteDataBase"].Value = true);
+                    Answering(() => Click(tools, "btnDeatch_Click"));
+                    Assert.DoesNotContain("J25_Detach", names());
+                    string mdf = System.IO.Path.Combine(_fixture.Folder, "databases", "J25_Detach.mdf");
+                    Assert.True(System.IO.File.Exists(mdf));
+                    ((Control)Field(tools, "txtMasirAttachMdf")).Text = mdf;
+                    ((Control)Field(tools, "txtMasirAttachLdf")).Text = System.IO.Path.Combine(_fixture.Folder, "databases", "J25_Detach_log.ldf");
+                    Click(tools, "btnAttached_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
+                    Assert.Contains("J25_Detach", names());
+                    // A new database: made on the server; its structure comes from the script file beside the program.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                    Assert.Contains("J25_New", names());
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                {
+                    conn.Execute("DROP DATABASE J25_Detach");
+                    if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
+                        conn.Execute("DROP DATABASE J25_New");
+                }
+            }
+        }
+
+        [Fact]
         public void SqlToolsTestsTheConnectionAndDeletesADatabase()
         {
             AsAdministrator();
