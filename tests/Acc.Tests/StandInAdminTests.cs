@@ -357,6 +357,127 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheTrayMenusBackupSavesTheYear()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-tray-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string old = ManageCTL.Paths.BackupOnExitMasir;
+            try
+            {
+                ManageCTL.Paths.BackupOnExitMasir = folder;
+                object tray = Field(main, "menuFormOpenCloseManage");
+                Answering(() => Click(tray, "mnuNofityAccBackupSystem_Click"),
+                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                string file = System.IO.Path.GetFileName(System.IO.Directory.GetFiles(folder).Single());
+                Assert.StartsWith("BackubFromNotifyIcon-" + Year().NameDataBase + "-", file);
+            }
+            finally
+            {
+                ManageCTL.Paths.BackupOnExitMasir = old;
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SqlToolsUpdatesTheYearWithWhatItLacks()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("DELETE FROM tbl_axSetup");
+            using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+            {
+                tools.Show();
+                ((CheckBox)Field(tools, "ckIsCtlUpdate")).Checked = false;
+                Click(tools, "tabPageUpdateStore_Enter");
+                var grid = (DataGridView)Field(tools, "GridList");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (r.Tag as DataBaseWork)?.SalMali == StandInFixture.Year);
+                row.Cells["clmnSelectUpdate"].Value = true;
+                Assert.Empty(Answering(() => Click(tools, "btnUpdateStore_Click")));
+                // Each step done, and the year no longer ticked.
+                Assert.Equal(new object[] { true, true, true, false }, new[] { "clmnDelOld", "clmnUpdate", "clmnAddFields", "clmnSelectUpdate" }.Select(c => row.Cells[c].Value));
+            }
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(ManageApp.CodingHesab.CodingHesab, conn.ExecuteScalar<string>("SELECT Coding_Code_Hesab FROM tbl_axSetup"));
+        }
+
+        [Fact]
+        public void SqlToolsMakesTheFieldsListOfADatabase()
+        {
+            AsAdministrator();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-list-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    ((Control)Field(tools, "txtNameDataBaseForList")).Text = Year().NameDataBase;
+                    ((Control)Field(tools, "txtFolderMakeList")).Text = folder;
+                    ((ComboBox)Field(tools, "cmbNameFileMakeList")).SelectedItem = "SQLDATAFields.sql";
+                    Click(tools, "btnMakeList_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtMassegeMakeList")).Text);
+                }
+                string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "SQLDATAFields.sql"));
+                Assert.Contains("ALTER TABLE tbl_axSetup ADD Coding_Code_Hesab nvarchar(20)", lines.Select(l => l.Trim()));
+                Assert.Contains(lines, l => l.StartsWith("ALTER TABLE tbl_axFaktorType ADD ColumnsParametrics "));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("CREATE DATABASE J25_Detach");
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    var grid = (DataGridView)Field(tools, "GridDeleteDataBase");
+                    Func<List<string>> names = () =>
+                    {
+                        Click(tools, "tabPageRemoveDaftar_Enter");
+                        return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)).ToList();
+                    };
+                    Assert.Contains("J25_Detach", names());
+                    Answering(() => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "J25_Detach").Cells["clmnDeleteDataBase"].Value = true);
+                    Answering(() => Click(tools, "btnDeatch_Click"));
+                    Assert.DoesNotContain("J25_Detach", names());
+                    string mdf = System.IO.Path.Combine(_fixture.Folder, "databases", "J25_Detach.mdf");
+                    Assert.True(System.IO.File.Exists(mdf));
+                    ((Control)Field(tools, "txtMasirAttachMdf")).Text = mdf;
+                    ((Control)Field(tools, "txtMasirAttachLdf")).Text = System.IO.Path.Combine(_fixture.Folder, "databases", "J25_Detach_log.ldf");
+                    Click(tools, "btnAttached_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
+                    Assert.Contains("J25_Detach", names());
+                    // A new database: made on the server; its structure comes from the script file beside the program.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                    Assert.Contains("J25_New", names());
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                {
+                    conn.Execute("DROP DATABASE J25_Detach");
+                    if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
+                        conn.Execute("DROP DATABASE J25_New");
+                }
+            }
+        }
+
+        [Fact]
         public void SqlToolsTestsTheConnectionAndDeletesADatabase()
         {
             AsAdministrator();
@@ -805,14 +926,12 @@ namespace Acc.Tests
                 Assert.DoesNotContain("2701001", listed);
                 Assert.Equal("2701002", code.Text);
                 Assert.Equal("کالای دو ویرایش شده", name.Text);
-                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>>
+                Action<Form> readTree = f =>
                 {
-                    ["frmKalaDerakhti"] = f =>
-                    {
-                        tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
-                        f.Close();
-                    },
-                });
+                    tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
+                    f.Close();
+                };
+                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>> { ["frmKalaDerakhti"] = readTree, ["frmDerakhti"] = readTree });
                 Assert.Contains("27", tree);
                 Assert.Contains("2701002", tree);
                 Assert.DoesNotContain("2701001", tree);
@@ -848,6 +967,58 @@ namespace Acc.Tests
             }
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                 Assert.Equal(new[] { "بانک دوم ویرایش شده" }, conn.Query<string>("SELECT NameBank FROM tbl_axBank WHERE Code_Bank IN (2561, 2562)").ToList());
+        }
+
+        [Fact]
+        public void InvoiceAndOrderTypesAreSavedPickedAndDeleted()
+        {
+            AsAdministrator();
+            Func<CL.General.FaktorType, int> tashkis = t => (int)t;
+            using (var frm = new frmFaktorType(CL.General.FaktorType.Khorog))
+            {
+                frm.Show();
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameType");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    frm.txtTypeFaktor.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.DoesNotContain(save("2571", "فروش آزمون"), m => m.Contains("معتبر نیست"));
+                save("2572", "فروش دوم آزمون");
+                save("2572", "فروش دوم ویرایش شده");
+                Assert.Contains(save("2573", ""), m => m.Contains("نام فرم وارد شده معتبر نیست"));
+                Assert.Contains(save("0", "بی کد"), m => m.Contains("کد وارد شده معتبر نیست"));
+                frm.txtTypeFaktor.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnTypeFaktor_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2572").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2571", listed);
+                Assert.Equal("2572", frm.txtTypeFaktor.Text);
+                Assert.Equal("فروش دوم ویرایش شده", name.Text);
+                frm.txtTypeFaktor.Text = "2571";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var frm = new frmFaktorType(CL.General.FaktorType.SefareshForush))
+            {
+                frm.Show();
+                frm.txtTypeFaktor.Text = "2571";
+                ((GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameType")).Text = "سفارش فروش آزمون";
+                Answering(() => Click(frm, "btnOk_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(int, int, string)>("SELECT TypeFaktorType, CodeFaktorType, NameType FROM tbl_axFaktorType WHERE CodeFaktorType BETWEEN 2571 AND 2573 ORDER BY TypeFaktorType, CodeFaktorType").ToList();
+                Assert.Equal(new[] { (tashkis(CL.General.FaktorType.Khorog), 2572, "فروش دوم ویرایش شده"), (tashkis(CL.General.FaktorType.SefareshForush), 2571, "سفارش فروش آزمون") }.OrderBy(r => r.Item1), rows);
+            }
         }
 
         [Fact]
