@@ -33,6 +33,8 @@ namespace Acc.Tests
                 DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
             };
             system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+            // The account structure's level lengths, as the login works them out from the ledger's settings.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
@@ -556,13 +558,60 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void TheAccountsReviewShowsTheAccountsBalance()
+        public void TheAccountsReviewShowsTheAccountsTurnoverAndBalance()
         {
             Voucher("j26 review", Row("28401", 210, 0), Row("28402", 0, 210));
             using (var form = new Acc.Report.frmReportMoror())
             {
+                form.MdiParent = MainMenu();
                 form.Show();
-                Console.WriteLine("review controls: " + string.Join(",", form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Select(f => f.Name + ":" + f.FieldType.Name)));
+                // The user ticks the general level, then the first sub-level, of the accounts.
+                Field<System.Windows.Forms.CheckBox>(form, "ckHesabKol").Checked = true;
+                var kol = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().Single(m => m.Code == "284");
+                Assert.Equal(210, kol.GardeshBed);
+                Assert.Equal(210, kol.GardeshBes);
+                Assert.Equal(0, kol.MandeBed + kol.MandeBes);
+                // Then, on the account's row, the first sub-level: its accounts with their balances.
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvForm");
+                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Tag == kol).Cells[5];
+                Field<System.Windows.Forms.CheckBox>(form, "ckHesabMo1").Checked = true;
+                var mo1 = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
+                Assert.Equal(210, mo1["28401"].MandeBed);
+                Assert.Equal(210, mo1["28402"].MandeBes);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRestoreFormReturnsAFinalisedVoucherByItsNumber()
+        {
+            var head = Voucher("j26 restore", Row("28801", 120, 0), Row("28802", 0, 120));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
+            new axHeaderSanadComponent().LoadHeader(head);
+            using (var form = new Acc.Sanad.frmRestoreAsnadGhatei())
+            {
+                // Opened as the menu opens it: its Load counts the finalised vouchers into its label.
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.True(int.Parse(Field<System.Windows.Forms.Label>(form, "lblCountAsnad").Text) >= 1);
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtNumSanad").Text = head.Num_Sanad.ToString();
+                Field<System.Windows.Forms.ComboBox>(form, "cmbStateSanad").SelectedIndex = 1;
+                Click(form, "btnOk_Click");
+                var until = DateTime.Now.AddSeconds(20);
+                using (var db = Db())
+                    while (db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }) && DateTime.Now < until)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                using (var db = Db())
+                {
+                    Assert.False(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                    Assert.Equal(1, db.ExecuteScalar<int>("SELECT Mode_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                }
+                var settle = DateTime.Now.AddSeconds(1);
+                while (DateTime.Now < settle) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 form.Close();
             }
         }
@@ -874,6 +923,29 @@ namespace Acc.Tests
                 Assert.Equal(3000, listed.Amalkard);
                 Assert.Equal(5000, listed.Kasr);
                 form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheReceiptFormSettlesAfterItsFirstPaint()
+        {
+            // Shown at its own size, each grid paints its empty new row once; clearing the row's
+            // icons from the paint handler used to repaint the cheque grid without end under Mono.
+            using (var form = new taldeLio.frmCashDaryaftForm())
+            {
+                var grid = Field<System.Windows.Forms.DataGridView>(Field<System.Windows.Forms.Control>(form, "cashDaryaftCheq1"), "dgvList");
+                int paints = 0;
+                grid.Paint += (s, e) => { if (++paints > 50) throw new InvalidOperationException("the cheque grid repaints without end"); };
+                form.Show();
+                var until = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(grid.Visible);
+                Assert.InRange(paints, 1, 5);
+                form.Close();
             }
         }
     }

@@ -365,10 +365,10 @@ namespace alleLor
             {
                 // The placeholder new row must show no action icons, and the icon columns are
                 // clicked through CellContentClick.
-                dgvList.Rows[e.RowIndex].Cells[this.clmnErorCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[this.clmnDeleteRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[this.clmnEditRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[this.clmnPrintCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[this.clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[this.clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[this.clmnEditRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[this.clmnPrintCheq.Name]);
             }
             else
             {

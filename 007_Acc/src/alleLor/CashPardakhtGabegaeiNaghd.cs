@@ -252,9 +252,9 @@ namespace alleLor
             // The placeholder new row never shows icons, even after a row above it is painted.
             if (dgvList.Rows[e.RowIndex].IsNewRow)
             {
-                dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name]);
             }
             else
             {

@@ -135,9 +135,9 @@ namespace taldeLio
             // marks icons as already set, so they are assigned once rather than on every repaint.
             if (dgvList.Rows[e.RowIndex].IsNewRow)
             {
-                dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name]);
             }
             else
             {

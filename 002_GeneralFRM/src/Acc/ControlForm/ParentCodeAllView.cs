@@ -408,7 +408,8 @@ namespace Acc.ControlForm
         #region RemoveRow
         private void RemoveRow(RowMode rowMode)
         {
-            foreach (DataGridViewRow dgvRow in GridList.Rows)
+            // Over a copy of the rows: removing from the collection being enumerated throws under Mono.
+            foreach (DataGridViewRow dgvRow in new System.Collections.ArrayList(GridList.Rows))
             {
                 if (dgvRow.Tag != null)
                 {

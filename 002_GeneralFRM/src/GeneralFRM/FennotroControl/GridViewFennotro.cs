@@ -2263,6 +2263,19 @@ namespace GeneralFRM.FennotroControl
 
         }
 
+        /// <summary>
+        /// Clears a cell of the new-row placeholder from a paint handler, unless it holds nothing
+        /// of its own. Under Mono an image cell of the new row reads back its default image after
+        /// every paint, and each value written raises CellValueChanged and repaints the row, so
+        /// clearing it on every paint repainted the grid without end.
+        /// </summary>
+        public static void ClearNewRowValue(DataGridViewCell cell)
+        {
+            object value = cell.Value;
+            if (value != null && !ReferenceEquals(value, cell.DefaultNewRowValue))
+                cell.Value = null;
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             if (CurrentCell != null && _txtOnEnter != null)

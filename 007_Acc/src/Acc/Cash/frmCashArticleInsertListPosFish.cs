@@ -258,7 +258,7 @@ namespace Acc.Cash
             // The new row has no data yet, so its error icon is cleared on every paint.
             if (dgvList.Rows[e.RowIndex].IsNewRow)
             {
-                dgvList.Rows[e.RowIndex].Cells[clmnEror.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnEror.Name]);
             }
         }
 

@@ -308,9 +308,9 @@ namespace taldeLio.PardakhtGabegaeiSandogh
         {
             if (dgvList.Rows[e.RowIndex].IsNewRow)
             {
-                dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name]);
             }
             else
             {

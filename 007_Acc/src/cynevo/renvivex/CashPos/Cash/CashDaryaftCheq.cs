@@ -346,9 +346,9 @@ namespace cynevo.renvivex.CashPos.Cash
             {
 
 
-                this.dgvList.Rows[e.RowIndex].Cells[this.clmnErorCheq.Name].Value = null;
-                this.dgvList.Rows[e.RowIndex].Cells[this.clmnDeleteRowCheq.Name].Value = null;
-                this.dgvList.Rows[e.RowIndex].Cells[this.clmnEditRowCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(this.dgvList.Rows[e.RowIndex].Cells[this.clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(this.dgvList.Rows[e.RowIndex].Cells[this.clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(this.dgvList.Rows[e.RowIndex].Cells[this.clmnEditRowCheq.Name]);
             }
             else
             {

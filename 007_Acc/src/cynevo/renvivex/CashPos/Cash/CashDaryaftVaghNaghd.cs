@@ -243,9 +243,9 @@ namespace cynevo.renvivex.CashPos.Cash
             // The new-row placeholder shows no error, delete or edit icon.
             if (dgvList.Rows[e.RowIndex].IsNewRow)
             {
-                dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name].Value = null;
-                dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name].Value = null;
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnErorCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnDeleteRowCheq.Name]);
+                GeneralFRM.FennotroControl.GridViewFennotro.ClearNewRowValue(dgvList.Rows[e.RowIndex].Cells[clmnEditRowCheq.Name]);
             }
             else
             {
