@@ -271,7 +271,8 @@ namespace Acc.Tests
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
                 };
                 timer.Start();
-                form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var method = form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
             }
             return messages;
         }
@@ -946,6 +947,38 @@ namespace Acc.Tests
                 Assert.True(grid.Visible);
                 Assert.InRange(paints, 1, 5);
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromATextFileAndAnUnbalancedOneIsRefused()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(path, new[]
+            {
+                "1;1405/01/21;j26 text a;28901;;;;first;1,200;0",
+                "1;1405/01/21;j26 text a;28902;;;;second;0;1,200",
+                "2;1405/01/22;j26 text b;28901;;;;only;500;0",
+                "2;1405/01/22;j26 text b;28902;;;;only;0;400",
+            }, System.Text.Encoding.UTF8);
+            using (var form = new Acc.Sanad.frmaxSanadImportText())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = "";
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                // The column delimiter is required: one character.
+                Assert.Equal(new[] { "جدا کننده ستونها باید یک حرف باشد" }, Click(form, "btnOk_Click"));
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = ";";
+                Assert.Equal(new[] { "تعداد 1 سند به دلیل تراز نبودن، ستونهای ناقص یا اشکال در ثبت، ثبت نشد" }, Click(form, "btnOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                var id = db.ExecuteScalar<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text a'");
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { "28901", "28902" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 1200, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text b'"));
             }
         }
     }
