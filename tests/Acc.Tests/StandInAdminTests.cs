@@ -150,6 +150,109 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheAdministratorsPasswordIsSetThenAskedForAtTheLogin()
+        {
+            Main();
+            AsAdministrator();
+            Func<System.Data.IDbConnection> ctl = () => DALC.LIB.GeneralDAL.ReturnConnection(StandInFixture.Ledger + "CTL");
+            string stored;
+            using (var conn = ctl())
+                stored = conn.QuerySingleOrDefault<string>("SELECT Pasword FROM tbl_axKarbar WHERE CodeKarbar = 0");
+            try
+            {
+                using (var frm = new frmEditPaswordUser())
+                {
+                    frm.Show();
+                    Func<string, string, string, List<string>> save = (old, pass, repeat) =>
+                    {
+                        ((Control)Field(frm, "txtOld")).Text = old;
+                        ((Control)Field(frm, "txtNew")).Text = pass;
+                        ((Control)Field(frm, "txtRepeat")).Text = repeat;
+                        return Answering(() => Click(frm, "btnOk_Click"));
+                    };
+                    Assert.Contains(save("x", "a25", "a25"), m => m.Contains("رمز فعلی اشتباه است"));
+                    Assert.Contains(save("", "a25", "a26"), m => m.Contains("رمز جدید و تکرار آن یکسان نیستند"));
+                    Assert.Empty(save("", "a25", "a25"));
+                    Assert.True(frm.IsDisposed);
+                }
+                Assert.True(CynevoPulse.User.ExistUserAdmin());
+                // Now the login window asks; without a licence it refuses every system before the password.
+                List<string> messages = Answering(amisaskhfc.UsersClass.EnterUser, new Dictionary<string, Action<Form>>
+                {
+                    ["frmUserForm"] = f =>
+                    {
+                        ((ListView)Field(f, "lstSystem")).Items[0].Checked = true;
+                        Click(f, "btnOk_Click");
+                        Click(f, "btnCancel_Click");
+                    },
+                });
+                Assert.Contains(messages, m => m.Contains("هیچ سیستمی انتخاب نشده است"));
+                // The administrator's own window: a wrong password refused, the right one takes him to the year.
+                ManageApp.SetUserOnApp(new KarbarClass());
+                bool entered = false;
+                messages = Answering(() => entered = amisaskhfc.UsersClass.EnterAdminUser(), new Dictionary<string, Action<Form>>
+                {
+                    ["frmEnterAdmin"] = f =>
+                    {
+                        ((Control)Field(f, "txtPasword")).Text = "a24";
+                        Click(f, "btnOk_Click");
+                        ((Control)Field(f, "txtPasword")).Text = "a25";
+                        Click(f, "btnOk_Click");
+                    },
+                    ["frmSelectYear"] = f => Click(f, "btnOk_Click"),
+                });
+                Assert.Contains("رمز عبور اشتباه است", Assert.Single(messages));
+                Assert.True(entered);
+                Assert.Equal(0, ManageApp.User.CodeKarbar);
+                Assert.Equal(Year().NameDataBase, ActiveDataBaseInformation.NameDataBase);
+            }
+            finally
+            {
+                // As before: no administrator's password (the first login's case), or the one there was.
+                using (var conn = ctl())
+                    conn.Execute(stored == null ? "DELETE FROM tbl_axKarbar WHERE CodeKarbar = 0" : "UPDATE tbl_axKarbar SET Pasword = @stored WHERE CodeKarbar = 0", new { stored });
+                AsAdministrator();
+            }
+        }
+
+        [Fact]
+        public void ANewYearIsMadeFromTheProgramAndChosen()
+        {
+            Main();
+            AsAdministrator();
+            const int next = StandInFixture.Year + 1;
+            string name = null;
+            try
+            {
+                Answering(amisaskhfc.SelectYear, new Dictionary<string, Action<Form>>
+                {
+                    ["frmSelectYear"] = f =>
+                    {
+                        ((CheckBox)Field(f, "ckInsertMode")).Checked = true;
+                        ((Control)Field(f, "txtNameDaftar")).Text = StandInFixture.Ledger;
+                        ((Control)Field(f, "txtNewYear")).Text = next.ToString();
+                        Click(f, "btnOkEdit_Click");
+                        var grid = (DataGridView)Field(f, "GridList");
+                        DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as DataBaseWork)?.SalMali == next);
+                        grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(f, "btnOk_Click");
+                    },
+                });
+                name = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == next).NameDataBase;
+                Assert.Equal(name, ActiveDataBaseInformation.NameDataBase);
+                Assert.True(ActiveDataBaseInformation.IsConnected);
+            }
+            finally
+            {
+                AsAdministrator();
+                // The other classes find the fixture's year alone: the new one goes.
+                if (name != null)
+                    using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                        conn.Execute("DROP DATABASE [" + name + "]");
+            }
+        }
+
+        [Fact]
         public void AYearOutsideFourDigitsIsRefused()
         {
             AsAdministrator();
@@ -162,7 +265,7 @@ namespace Acc.Tests
                 List<string> messages = Answering(() => Click(frm, "btnOkEdit_Click"));
                 Assert.Contains(messages, m => m.Contains("سال مالی وارد شده معتبر نیست"));
             }
-            Assert.Single(axYearComponent.LoadYearsForSqlTools());
+            Assert.DoesNotContain(axYearComponent.LoadYearsForSqlTools(), y => y.SalMali == 99);
         }
 
         [Fact]
@@ -387,6 +490,107 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSystemSettingsAreSavedAndReread()
+        {
+            AsAdministrator();
+            int serial = ManageApp.System.SerialKalaLen;
+            bool marakez = ManageApp.System.UseMarakezInReport;
+            try
+            {
+                var frm = new frmSetup();
+                frm.Show();
+                ((Control)Field(frm, "txtSerialKalaLen")).Text = "12";
+                ((CheckBox)Field(frm, "ckUseMarakezInReport")).Checked = !marakez;
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                Assert.True(frm.IsDisposed);
+                // Reread as a change of year reads them: the last saved row.
+                ManageApp.System.SerialKalaLen = 0;
+                AsAdministrator();
+                Assert.Equal(12, ManageApp.System.SerialKalaLen);
+                Assert.Equal(!marakez, ManageApp.System.UseMarakezInReport);
+                // The setup row the trial balance reads its coding structures from follows the settings.
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                {
+                    Assert.Equal(ManageApp.CodingHesab.CodingHesab, conn.ExecuteScalar<string>("SELECT Coding_Code_Hesab FROM tbl_axSetup"));
+                    new DALC.Report.MororComponentDB.MororComponentDB(conn);
+                }
+            }
+            finally
+            {
+                ManageApp.System.SerialKalaLen = serial;
+                ManageApp.System.UseMarakezInReport = marakez;
+                BLL.Setting.SettingApplicationComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void TheNamingAndTheCodeSettingsAreSavedAndReread()
+        {
+            AsAdministrator();
+            string groh5 = ManageApp.Titles.NameGroh5;
+            bool control8 = ManageApp.Naming.ControlNameGroh8;
+            int tel1 = ManageUser.ListColumns.G1Tel1;
+            try
+            {
+                var naming = new Acc.Peikarebandi.frmManageNaming();
+                naming.Show();
+                ((Control)Field(naming, "txtNameGroh5")).Text = "گروه پنج 25";
+                ((CheckBox)Field(naming, "ckControlNameGroh8")).Checked = !control8;
+                Assert.Empty(Answering(() => Click(naming, "btnOk_Click")));
+                Assert.True(naming.IsDisposed);
+                var codes = new Acc.Peikarebandi.frmManageCodeHa();
+                codes.Show();
+                ((Control)Field(codes, "txtG1Tel1")).Text = (tel1 + 7).ToString();
+                Assert.Empty(Answering(() => Click(codes, "btnOk_Click")));
+                Assert.True(codes.IsDisposed);
+                ManageApp.Titles.NameGroh5 = "";
+                ManageUser.ListColumns.G1Tel1 = 0;
+                AsAdministrator();
+                Assert.Equal("گروه پنج 25", ManageApp.Titles.NameGroh5);
+                Assert.Equal(!control8, ManageApp.Naming.ControlNameGroh8);
+                Assert.Equal(tel1 + 7, ManageUser.ListColumns.G1Tel1);
+                using (var again = new Acc.Peikarebandi.frmManageNaming())
+                {
+                    again.Show();
+                    Assert.Equal("گروه پنج 25", ((Control)Field(again, "txtNameGroh5")).Text);
+                }
+            }
+            finally
+            {
+                ManageApp.Titles.NameGroh5 = groh5;
+                ManageApp.Naming.ControlNameGroh8 = control8;
+                ManageUser.ListColumns.G1Tel1 = tel1;
+                BLL.Setting.SettingApplicationComponent.Save();
+                BLL.Setting.SettingApplicationComponent.SaveSettingTitles();
+                BLL.Setting.SettingUserComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void CodesAreMovedInTheWarehouseDocuments()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_IvAnbarArticle (FK_tbl_axMarkaz1) VALUES (@code)", new { code = "725901" });
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckAnbar")).Checked = true;
+                // Without codes nothing is moved.
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                ((Contorols.Code)Field(frm, "codeMarkaz1Az")).txtCode.Text = "725901";
+                ((Contorols.Code)Field(frm, "codeMarkaz1Be")).txtCode.Text = "725902";
+                Assert.Contains("انتقال کدها در  1 ردیف از اسناد انبار انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725901'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'"));
+                conn.Execute("DELETE FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'");
+            }
+        }
+
+        [Fact]
         public void TheChartOfAccountsTakesCodesByItsLevels()
         {
             AsAdministrator();
@@ -483,6 +687,167 @@ namespace Acc.Tests
                 yield return n;
                 foreach (TreeNode m in Nodes(n.Nodes)) yield return m;
             }
+        }
+
+        [Fact]
+        public void GroupsAreSavedEditedPickedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new cynevo.renvivex.CodeForm.frmGroh { CurrentGrohType = CL.General.GrohType.Groh1 })
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeGroh");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    ((Control)Field(frm, "txtNameGroh")).Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.Empty(save("2551", "مشتری آزمون"));
+                Assert.Equal("عملیات با موفقیت انجام شد", ((Control)Field(frm, "lblInform1")).Text);
+                save("2552", "تامین کننده آزمون");
+                save("2552", "تامین کننده ویرایش شده");
+                Assert.Contains(save("2553", ""), m => m.Contains("نام گروه معتبر نیست"));
+                // F12: the groups of the type, the one picked handed back.
+                code.Text = "";
+                List<string> listed = null;
+                Answering(() => Click(frm, "btnShowListGroh_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmGrohShowList"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2552").Cells[0];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2551", listed);
+                Assert.Equal("2552", code.Text);
+                Assert.Equal("تامین کننده ویرایش شده", ((Control)Field(frm, "txtNameGroh")).Text);
+                code.Text = "2551";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Groh, NameGroh FROM tbl_axGroh WHERE GrohType = 1 AND Code_Groh LIKE '255%' ORDER BY Code_Groh").ToList();
+                Assert.Equal(new[] { ("2552", "تامین کننده ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void WarehousesAreSavedEditedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new global::Anbar.Forms.frmAnbar())
+            {
+                frm.Show();
+                var anbar = (Contorols.CodehaView)Field(frm, "codeAnbar");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    anbar.txtCode.Text = c;
+                    anbar.txtName.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                Assert.Empty(save("251", "انبار آزمون"));
+                save("252", "انبار دوم");
+                save("252", "انبار دوم ویرایش شده");
+                Assert.Contains(save("253", ""), m => m.Contains("نام انبار معتبر نیست"));
+                Assert.Contains(save("0", "بی کد"), m => m.Contains("کد انبار معتبر نیست"));
+                anbar.txtCode.Text = "251";
+                Answering(() => Click(frm, "btnDelete_Click"));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(int, string)>("SELECT CodeAnbar, NameAnbar FROM tbl_IvAnbar WHERE CodeAnbar BETWEEN 251 AND 253 ORDER BY CodeAnbar").ToList();
+                Assert.Equal(new[] { (252, "انبار دوم ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void ItemsTakeCodesByTheirLevelsAndArePickedFromTheListAndTheTree()
+        {
+            AsAdministrator();
+            using (var frm = new frmKalaha())
+            {
+                frm.Show();
+                var code = (Control)Field(frm, "txtCodeKala");
+                var name = (GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameKalaNew");
+                Func<string, string, List<string>> save = (c, n) =>
+                {
+                    code.Text = c;
+                    name.Text = n;
+                    return Answering(() => Click(frm, "btnOk_Click"));
+                };
+                // The default item coding 2234: a group of two digits, then two, three and four more.
+                Assert.Empty(save("27", "گروه کالای آزمون"));
+                save("2701", "کل کالای آزمون");
+                save("2701001", "کالای یک آزمون");
+                save("2701002", "کالای دو آزمون");
+                save("2701002", "کالای دو ویرایش شده");
+                Assert.Contains(save("27011", "طول نادرست"), m => m.Contains("معتبر نیست"));
+                Assert.Contains(save("2801001", "بی سرفصل"), m => m.Contains("کد کالا سرفصل بالاتر ندارد"));
+                code.Text = "2701001";
+                Answering(() => Click(frm, "btnDelete_Click"));
+                // F12's list and the code tree: the items there are, the one picked handed back.
+                code.Text = "";
+                List<string> listed = null, tree = null;
+                Answering(() => Click(frm, "btnShowList_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2701002").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("2701", listed);
+                Assert.DoesNotContain("2701001", listed);
+                Assert.Equal("2701002", code.Text);
+                Assert.Equal("کالای دو ویرایش شده", name.Text);
+                Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>>
+                {
+                    ["frmKalaDerakhti"] = f =>
+                    {
+                        tree = Trees(f).SelectMany(t => Nodes(t.Nodes)).Select(n => Convert.ToString(n.Tag)).ToList();
+                        f.Close();
+                    },
+                });
+                Assert.Contains("27", tree);
+                Assert.Contains("2701002", tree);
+                Assert.DoesNotContain("2701001", tree);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                var rows = conn.Query<(string, string)>("SELECT Code_Kala, NameKala_Fa FROM tbl_axKalaha WHERE Code_Kala LIKE '27%' OR Code_Kala LIKE '28%' ORDER BY Code_Kala").ToList();
+                Assert.Equal(new[] { ("27", "گروه کالای آزمون"), ("2701", "کل کالای آزمون"), ("2701002", "کالای دو ویرایش شده") }, rows);
+            }
+        }
+
+        [Fact]
+        public void BanksAreAddedRenamedAndDeleted()
+        {
+            AsAdministrator();
+            using (var frm = new Acc.Cash.frmBankEdit())
+            {
+                frm.Show();
+                var name = (TextBox)Field(frm, "txtName");
+                MethodInfo save = typeof(frmCodeNameEdit).GetMethod("SaveCode", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+                MethodInfo delete = typeof(frmCodeNameEdit).GetMethod("DeleteCode", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+                foreach (var bank in new[] { ("2561", "بانک آزمون"), ("2562", "بانک دوم آزمون"), ("2562", "بانک دوم ویرایش شده") })
+                {
+                    frm.txtCodeBank.Text = bank.Item1;
+                    name.Text = bank.Item2;
+                    Assert.Empty(Answering(() => save.Invoke(frm, null)));
+                }
+                frm.txtCodeBank.Text = "2561";
+                Answering(() => delete.Invoke(frm, null));
+                var rows = ((DataGridView)Field(frm, "GridViewList")).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value) + " " + r.Cells[1].Value).ToList();
+                Assert.Contains("2562 بانک دوم ویرایش شده", rows);
+                Assert.DoesNotContain(rows, r => r.StartsWith("2561 "));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                Assert.Equal(new[] { "بانک دوم ویرایش شده" }, conn.Query<string>("SELECT NameBank FROM tbl_axBank WHERE Code_Bank IN (2561, 2562)").ToList());
         }
 
         [Fact]

@@ -26,7 +26,7 @@ namespace Acc.Tests
             // admin password logs its admin in: UsersClass.UserPaswordCheac), the fiscal year.
             MainMenu();
             cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
-            var year = BLL.axYearComponent.LoadYearsForSqlTools().Single();
+            var year = BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
             // The fiscal year's dates, as the ledger's settings load them (SettingBasicSystem.LoadData);
@@ -302,6 +302,12 @@ namespace Acc.Tests
         /// <summary>The same, the decrees under insurance (بیمه) or not.</summary>
         static void Decrees(bool insured, params (string, long)[] decrees)
         {
+            Decrees(insured, false, decrees);
+        }
+
+        /// <summary>The same, the decrees under insurance and under tax (مالیات) or not.</summary>
+        static void Decrees(bool insured, bool taxed, params (string, long)[] decrees)
+        {
             using (var form = Open<Acc.Pay.Hogugi.frmPayHokm>("حکم حقوقی"))
             {
                 Month(form, "paySalMahActive1");
@@ -311,6 +317,7 @@ namespace Acc.Tests
                         form.payPersonelHeader1.txtCodePersonel.TextString = code;
                         Text(form, "txtMablagHokmHogugRadif1").SetTextLong(salary);
                         Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsBime").Checked = insured;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckIsMaliat").Checked = taxed;
                         Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                         Click(form, "btnOk_Click");
                     }));
@@ -347,13 +354,13 @@ namespace Acc.Tests
         /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
         /// clicked; waits for the run's thread to write its closing line and returns it.
         /// </summary>
-        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click")
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01")
         {
             var inform = Box<Label>(form, "lblInform");
             var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
             Assert.Empty(Run(form, () =>
             {
-                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = month;
                 shart.txtAzCodePersonel.Text = from;
                 shart.txtTaCodePersonel.Text = to;
                 inform.Text = "";
@@ -847,5 +854,432 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("93601", 1500000L), ("93602", 1000000L) }, conn.Query<(string, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagKosorModavem2HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '936%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
-    }
+    
+        // ------------------------------------------------------------------ group raises
+
+        /// <summary>
+        /// The group raise (افزایش حقوق گروهی): the raise entered in its dialog (10% of the base
+        /// row, a fixed amount on the second), run for two of three persons: each one's decree of
+        /// the month is raised from its amounts, the person left out keeps his, and the month's
+        /// calculation pays the raised decree. Ordibehesht is refused while Farvardin is not locked.
+        /// </summary>
+        [Fact]
+        public void TheGroupRaiseRaisesEachPersonsDecree()
+        {
+            Personnel(942, ("94201", "امید"), ("94202", "پروین"), ("94203", "کامران"));
+            Decrees(("94201", 40000000L), ("94202", 25000000L), ("94203", 30000000L));
+            WorkTime(("94201", 30), ("94202", 30), ("94203", 30));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("افزایش حقوق گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnAfzayeshHogugGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(dialog, "txtDarsadHokmHogugRadif1").SetTextDouble(10);
+                    Text(dialog, "txtMablagHokmHogugRadif2").SetTextLong(1500000);
+                    Text(dialog, "txtSharhHokm").TextString = "افزایش سالانه";
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<CheckBox>(form, "ckAfzaieshHogugUpdateParchamha").Checked = false;
+                Box<CheckBox>(form, "ckAfzaieshHogugUpdateSaghfKasrBedehi").Checked = false;
+                Assert.Equal(new[] { "اطلاعات تا پایان ماه قبل قفل نشده اند" }, Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/02";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "94201", "94202"));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94201", 44000000L, 1500000L, "افزایش سالانه"), ("94202", 27500000L, 1500000L, "افزایش سالانه"), ("94203", 30000000L, 0L, null) },
+                    conn.Query<(string, long, long, string)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2, NULLIF(SharhHokm, '') FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '942%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            Calculate("94201", "94203");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94201", 44000000L, 1500000L), ("94202", 27500000L, 1500000L), ("94203", 30000000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '942%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        // ------------------------------------------------------------------ group deductions
+
+        /// <summary>
+        /// The group deductions (کسورات گروهی): the amounts entered in the deductions dialog, run
+        /// for all the month's staff of the range: each gets them as his month's deductions; run
+        /// again in update mode with only the second row, the first row a person had from the
+        /// single deductions form is kept. The month's calculation takes them onto the slips.
+        /// </summary>
+        [Fact]
+        public void GroupDeductionsAreEnteredForTheMonthsStaff()
+        {
+            Personnel(943, ("94301", "بهروز"), ("94302", "سیمین"));
+            Decrees(("94301", 30000000L), ("94302", 30000000L));
+            WorkTime(("94301", 30), ("94302", 30));
+            Func<bool, long, long, string> group = (update, radif1, radif2) =>
+            {
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("کسورات گروهی"))
+                {
+                    Assert.Empty(Run(form, () => Click(form, "btnInsertKosorMorediMahaneDataGoruhi_Click"), DialogResult.OK, dialog =>
+                    {
+                        Text(dialog, "txtMablagKosorMahaneHogugRadif1").SetTextLong(radif1);
+                        Text(dialog, "txtMablagKosorMahaneHogugRadif2").SetTextLong(radif2);
+                        Click(dialog, "btnOk_Click");
+                    }));
+                    Box<RadioButton>(form, "rbAllPersonelKosoratMahane").Checked = true;
+                    Box<CheckBox>(form, "ckUpdateOldDataKosoratMahaneGoruhi").Checked = update;
+                    return RunMonth(form, "94301", "94302");
+                }
+            };
+            Assert.Equal("عملیات ورود اطلاعات کسور ماهانه گروهی برای 2 نفر با موفقیت انجام شد", group(false, 400000, 0));
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94301", 400000L, 0L), ("94302", 400000L, 0L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif1, MablagKosorMahaneHogugRadif2 FROM tbl_pyKosurMahane WHERE FK_tbl_pyPersonel LIKE '943%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+            using (var single = Open<Form>("کسور موردی"))
+            {
+                Month(single, "paySalMahActive1");
+                Assert.Empty(Run(single, () =>
+                {
+                    Field<Acc.Pay.Control.PayPersonelHeader>(single, "payPersonelHeader1").txtCodePersonel.TextString = "94302";
+                    Text(single, "txtMablagKosorMahaneHogugRadif1").SetTextLong(700000);
+                    Click(single, "btnOk_Click");
+                }));
+            }
+            group(true, 0, 250000);
+            Calculate("94301", "94302");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94301", 400000L, 250000L), ("94302", 700000L, 250000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif1, MablagKosorMahaneHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '943%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+    
+        // ------------------------------------------------------------------ loans
+
+        /// <summary>
+        /// A loan (وام و کسور مداوم 1): 12,000,000 in 12 instalments of 1,000,000 entered through
+        /// the form's new loan dialog; the loan's slot shows it; a loan without an amount is
+        /// refused with the dialog's message. The month's calculation deducts the instalment on
+        /// the slip, and the next month the loan shows it paid and the rest owed.
+        /// </summary>
+        [Fact]
+        public void ALoansInstalmentIsDeductedInTheMonthsCalculation()
+        {
+            Personnel(944, ("94401", "فریدون"));
+            Decrees(("94401", 30000000L));
+            WorkTime(("94401", 30));
+            Action<Form, long> loan = (dialog, amount) =>
+            {
+                Text(dialog, "txtNumDarkhast").SetTextInt(1);
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbDarkhastType").cmbValue.SelectedIndex = 0;
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(dialog, "cmbVamType").cmbValue.SelectedIndex = 0;
+                Text(dialog, "txtMablagKosur").SetTextLong(amount);
+                Text(dialog, "txtTedadGest").SetTextInt(12);
+                Text(dialog, "txtMablagGest").SetTextLong(1000000);
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(dialog, "txtDateStart").Text = "1405/01/01";
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(dialog, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+            };
+            using (var form = Open<Form>("وام و کسور مداوم 1"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                List<string> refused = null;
+                Run(form, () => { person.TextString = "94401"; Click(form, "btnNewVam_Click"); }, DialogResult.OK,
+                    dialog => refused = Run(dialog, () => { loan(dialog, 0); Click(dialog, "btnOk_Click"); }));
+                Assert.EndsWith(" معتبر نیست ", refused.Single());
+                Assert.Equal(0L, Text(form, "txtMablagKol1").TextLong);
+
+                Assert.Empty(Run(form, () => Click(form, "btnNewVam_Click"), DialogResult.OK,
+                    dialog => Assert.Empty(Run(dialog, () => { loan(dialog, 12000000); Click(dialog, "btnOk_Click"); }))));
+                Assert.Equal(12000000L, Text(form, "txtMablagKol1").TextLong);
+                Assert.Equal(1000000L, Text(form, "txtMablagGestMahane1").TextLong);
+            }
+            Calculate("94401", "94401");
+            using (var conn = Connection())
+                Assert.Equal(1000000L, conn.ExecuteScalar<long>("SELECT MablagKosorModavem1HogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel = '94401'"));
+            // In Ordibehesht the loan shows Farvardin's instalment paid and the rest owed.
+            using (var form = Open<Form>("وام و کسور مداوم 1"))
+            {
+                Run(form, () => Field<GeneralFRM.FennotroControl.PayControl.PaySalMahActive>(form, "paySalMahActive1").SetDate(Farvardin1405.AddMonths(1), false));
+                Run(form, () => Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = "94401");
+                Assert.Equal((1000000L, 11000000L), (Text(form, "txtMablagPardakhtShode1").TextLong, Text(form, "txtMablagMande1").TextLong));
+            }
+        }
+
+        // ------------------------------------------------------------------ buy-back
+
+        /// <summary>
+        /// The buy-back (بازخرید): the month's group buy-back run (محاسبه بازخرید گروهی) accrues
+        /// each person's days from his work time (30 of Farvardin's 31: the bonus share 30/31, the
+        /// year-end and seniority days 30) and buys the 10 year-end days entered; the buy-back form
+        /// shows them, a purchase edited there is saved with the remainder, an unknown person is
+        /// refused with its message, and the month's row deleted.
+        /// </summary>
+        [Fact]
+        public void TheBuyBackAccruesTheMonthAndIsEditedInItsForm()
+        {
+            Personnel(945, ("94501", "منصور"));
+            Decrees(("94501", 31000000L));
+            WorkTime(("94501", 30));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه بازخرید گروهی"))
+            {
+                Box<ComboBox>(form, "cmbBazkharidType").SelectedIndex = 0;
+                foreach (var box in new[] { "ckBazkharidMandehBon", "ckBazkharidMandehEidi", "ckBazkharidMandehMorkhasi", "ckBazkharidMandehSanavat" })
+                    Box<CheckBox>(form, box).Checked = false;
+                Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtBazkharidEidiKharid").SetTextDouble(10);
+                Assert.Equal("عملیات بازخرید گروهی برای 1 نفر با موفقیت انجام شد", RunMonth(form, "94501", "94501"));
+            }
+            using (var conn = Connection())
+                Assert.Equal((0.97, 30.0, 30.0, 10.0), conn.QuerySingle<(double, double, double, double)>(
+                    "SELECT BonShamelInMah, EidiShamelInMah, SanavatShamelInMah, EidiKharidInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+
+            using (var form = Open<Form>("بازخرید"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var shamel = Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtEidiShamelInMah");
+                var kharid = Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtEidiKharidInMah");
+                Run(form, () => person.TextString = "94501");
+                Assert.Equal((30.0, 10.0), (shamel.TextDouble, kharid.TextDouble));
+                Assert.Empty(Run(form, () => { kharid.SetTextDouble(12); Click(form, "btnOk_Click"); }));
+                Run(form, () => { person.TextString = ""; person.TextString = "94501"; });
+                Assert.Equal(12.0, kharid.TextDouble);
+                using (var conn = Connection())
+                    Assert.Equal((12.0, 30.0), conn.QuerySingle<(double, double)>(
+                        "SELECT EidiKharidInMah, EidiMandehInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" }, Run(form, () => { person.TextString = "94599"; Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = "94501"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+            }
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel = '94501'"));
+        }
+
+        // ------------------------------------------------------------------ tax table
+
+        /// <summary>
+        /// The tax table (ضرایب مالیاتی) of a contract type: the monthly method, a yearly exemption
+        /// of 240,000,000, the brackets up to 120,000,000 at 10% and up to 360,000,000 at 15%, the
+        /// decree's base row under article 131; saved, reopened; an unknown contract type refused.
+        /// The month's calculation then taxes a 40,000,000 salary as the table says: (40,000,000 -
+        /// 20,000,000) x 12 = 240,000,000 a year, 120,000,000 x 10% + 120,000,000 x 15% = 30,000,000,
+        /// a twelfth of it 2,500,000; a decree not under tax pays none.
+        /// </summary>
+        [Fact]
+        public void TheTaxOnASalaryFollowsTheTaxTable()
+        {
+            Personnel(946, ("94601", "کیومرث"), ("94602", "ژیلا"));
+            using (var form = Open<Form>("ضرایب مالیاتی"))
+            {
+                Month(form, "paySalMahActive1");
+                var code = Text(form, "txtCodeGharadadType");
+                var method = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131NahveMohasebeMaliat");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                Assert.Empty(Run(form, () =>
+                {
+                    code.TextString = "946";
+                    method.cmbValue.SelectedIndex = 1;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131MohasebeMoafiatBeNesbatKarNew").cmbValue.SelectedIndex = 0;
+                    Text(form, "txtMade131MablagMoafiatSalane").SetTextLong(240000000);
+                    foreach (var (n, bound, rate) in new[] { (1, 120000000L, 10L), (2, 360000000L, 15L), (3, 0L, 0L), (4, 0L, 0L), (5, 0L, 0L), (6, 0L, 0L), (7, 0L, 0L) })
+                    {
+                        Text(form, "txtMade131Mablag" + n).SetTextLong(bound);
+                        Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
+                    }
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                    dateAsar.ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+                Run(form, () => { code.TextString = ""; code.TextString = "946"; });
+                Assert.Equal(1, method.cmbValue.SelectedIndex);
+                Assert.Equal(360000000L, Text(form, "txtMade131Mablag2").TextLong);
+
+                Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                    Run(form, () => { code.TextString = "949"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+            }
+            Decrees(false, true, ("94601", 40000000L));
+            Decrees(false, false, ("94602", 40000000L));
+            WorkTime(("94601", 30), ("94602", 30));
+            Calculate("94601", "94602");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("94601", 40000000L, 20000000L, 2500000L), ("94602", 40000000L, 20000000L, 0L) }, conn.Query<(string, long, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, DaramadMashmolMaliatMade131Fish, MoafiatMaliatMade131Fish, MablagMaliatMade131Fish FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '946%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        // ------------------------------------------------------------------ payroll reports
+
+        /// <summary>The report form's months (Farvardin 1405) and personnel codes set.</summary>
+        static void ReportRange(Form form, string from, string to)
+        {
+            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtTaDate").ReturnDateAsarStr = "1405/01";
+            var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+            shart.txtAzCodePersonel.Text = from;
+            shart.txtTaCodePersonel.Text = to;
+        }
+
+        /// <summary>A review window's grid (its first grid) as code, column value pairs; the window closed.</summary>
+        static (string, string)[] ReviewGrid(Form review, string column)
+        {
+            using (review)
+            {
+                var grid = Field<DataGridView>(review, "GridViewList");
+                return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && !string.IsNullOrEmpty(Convert.ToString(r.Cells["clmnCodePersonel"].Value)))
+                    .Select(r => (Convert.ToString(r.Cells["clmnCodePersonel"].Value), Convert.ToString(r.Cells[column].Value))).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The payroll list (لیست حقوق) of the month: the chosen persons' slips handed to the report
+        /// window; with review (مرور) the list's review window, one line a person with his decree's
+        /// pay; the work time list's review (لیست کارکرد) with each one's days.
+        /// </summary>
+        [Fact]
+        public void ThePayrollListAndItsReviewsShowTheMonth()
+        {
+            Personnel(947, ("94701", "جمشید"), ("94702", "فرشته"));
+            Decrees(("94701", 20000000L), ("94702", 30000000L));
+            WorkTime(("94701", 30), ("94702", 15));
+            Calculate("94701", "94702");
+            RegisterReport("ReportPayListHogug0001.rpt", "لیست حقوق آزمون");
+            var main = MainMenu();
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست حقوق"))
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94701", "94702");
+                    PickReport(form, "لیست حقوق آزمون");
+                    Box<CheckBox>(form, "ckMororReport").Checked = false;
+                    Click(form, "btnOk_Click");
+                }));
+                var handed = ShownReport(before).Tables["tbl_pyFishHogug"];
+                Assert.Equal(new[] { ("94701", 20000000L), ("94702", 15000000L) }, handed.Rows.Cast<System.Data.DataRow>()
+                    .Select(r => ((string)r["Fish_FK_tbl_pyPersonel"], Convert.ToInt64(r["Fish_MablagHokmHogugRadif1"]))).OrderBy(r => r.Item1).ToArray());
+
+                var children = main.MdiChildren.ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<CheckBox>(form, "ckMororReport").Checked = true;
+                    Box<ComboBox>(form, "cmbGroupReportType").SelectedIndex = 0;
+                    Click(form, "btnOk_Click");
+                }));
+                var review = ReviewGrid(main.MdiChildren.Except(children).Single(), "clmnMablagHokmHogugRadif1");
+                Assert.Equal(new[] { ("94701", 20000000L), ("94702", 15000000L) }, review.Select(r => (r.Item1, long.Parse(r.Item2.Replace(",", "")))).ToArray());
+            }
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست کارکرد"))
+            {
+                var children = main.MdiChildren.ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94701", "94702");
+                    Box<CheckBox>(form, "ckMororReport").Checked = true;
+                    Click(form, "btnOk_Click");
+                }));
+                var review = ReviewGrid(main.MdiChildren.Except(children).Single(), "clmnKarkardMahRuzane");
+                Assert.Equal(new[] { ("94701", 30.0), ("94702", 15.0) }, review.Select(r => (r.Item1, double.Parse(r.Item2))).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The pay slips' message of the month (the slips form's message button): the text entered
+        /// in its dialog goes to the slips report with the slips; a cancelled edit keeps it.
+        /// </summary>
+        [Fact]
+        public void ThePaySlipsMessageGoesWithTheSlips()
+        {
+            Personnel(948, ("94801", "هوشنگ"));
+            Decrees(("94801", 20000000L));
+            WorkTime(("94801", 30));
+            Calculate("94801", "94801");
+            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnDisket_Click"), DialogResult.OK, dialog =>
+                {
+                    Box<TextBox>(dialog, "txtMessage").Text = "عید مبارک";
+                    Click(dialog, "btnOk_Click");
+                }));
+                Assert.Empty(Run(form, () => Click(form, "btnDisket_Click"), DialogResult.OK, dialog =>
+                {
+                    Assert.Equal("عید مبارک", Box<TextBox>(dialog, "txtMessage").Text);
+                    Box<TextBox>(dialog, "txtMessage").Text = "پیام دیگر";
+                    dialog.DialogResult = DialogResult.Cancel;
+                }));
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "94801", "94801");
+                    PickReport(form, "فیش حقوقی آزمون");
+                    Click(form, "btnOk_Click");
+                }));
+                var handed = ShownReport(before);
+                Assert.Single(handed.Tables["tbl_pyFishHogug"].Rows);
+                Assert.Equal("عید مبارک", handed.Tables["sp_tbl_axSetupSql"].Rows[0]["Pay_MessageMonth"]);
+            }
+        }
+
+        // ------------------------------------------------------------------ bank files
+
+        /// <summary>Each person's first bank account number, entered on his personnel record.</summary>
+        static void Accounts(params (string, string)[] accounts)
+        {
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
+            {
+                Month(form, "paySalMahActive");
+                foreach (var (code, account) in accounts)
+                    Assert.Empty(Run(form, () =>
+                    {
+                        Text(form, "txtCodePersonel").TextString = "";
+                        Text(form, "txtCodePersonel").TextString = code;
+                        Text(form, "txtShomareHesab1").TextString = account;
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+        }
+
+        /// <summary>
+        /// The bank file (لیست بانک, its disk button): a bank file format (Saman: a header with the
+        /// count, the company's account and the total, then an account and amount a line) saved
+        /// through the formats' form, one without a bank refused with its message; the month's
+        /// file written for two persons and read back: each one's account with his net pay.
+        /// </summary>
+        [Fact]
+        public void TheBankFileCarriesEachPersonsNetPay()
+        {
+            Personnel(952, ("95201", "کامبیز"), ("95202", "پریسا"));
+            Accounts(("95201", "1001"), ("95202", "1002"));
+            Decrees(("95201", 20000000L), ("95202", 30000000L));
+            WorkTime(("95201", 30), ("95202", 15));
+            Calculate("95201", "95202");
+            // The format keeps its folder in 50 characters.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pb" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+
+            using (var format = new Acc.Pay.Report.frmPayInsertEditFormDisketBank())
+            {
+                Action<int> fill = type =>
+                {
+                    Box<TextBox>(format, "txtCodeDisket").Text = "952";
+                    Box<TextBox>(format, "txtNameDisket").Text = "سامان آزمون";
+                    Box<ComboBox>(format, "cmbTypeDisket").SelectedIndex = type;
+                    Box<ComboBox>(format, "cmbNameTable").SelectedIndex = 0;
+                    Box<ComboBox>(format, "cmbTypeShomareHesab").SelectedIndex = 0;
+                    Box<TextBox>(format, "txtShomareHesabDisket").Text = "7777";
+                    Box<TextBox>(format, "txtMasirFile").Text = folder;
+                    Click(format, "btnOk_Click");
+                };
+                Assert.Equal(new[] { "نوع فایل بانک انتخاب شده معتبر نیست" }, Run(format, () => fill(-1)));
+                Assert.Empty(Run(format, () => fill(11)));
+            }
+
+            string file = null;
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بانک"))
+                Assert.Empty(Run(form, () => { ReportRange(form, "95201", "95202"); Click(form, "btnDisket_Click"); }, DialogResult.OK, dialog => Assert.Empty(Run(dialog, () =>
+                {
+                    var formats = Box<ComboBox>(dialog, "cmbSelectDisketType");
+                    formats.SelectedItem = formats.Items.Cast<CL.EntityClasses.Pay.pyInsertEditFormDisketBank>().Single(f => f.CodeDisket == 952);
+                    file = Box<TextBox>(dialog, "txtFile").Text;
+                    Click(dialog, "btnOk_Click");
+                }))));
+            Assert.StartsWith(folder, file);
+            Assert.Equal(new[] { "N 2 7777 35000000", "1001 20000000", "1002 15000000" }, System.IO.File.ReadAllLines(file));
+            System.IO.Directory.Delete(folder, true);
+        }
+}
 }

@@ -62,14 +62,28 @@ namespace SqlServerStandIn.Engine
                     case TryCastCall c: return Cast(c.Parameter, c.DataType, null, true);
                     case TryConvertCall c: return Cast(c.Parameter, c.DataType, c.Style, true);
                     case SearchedCaseExpression c:
-                        return "CASE" + string.Concat(c.WhenClauses.Select(w => " WHEN " + Cond(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
-                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
+                        {
+                            var result = CaseResult(c.WhenClauses.Select(w => w.ThenExpression).Append(c.ElseExpression));
+                            return "CASE" + string.Concat(c.WhenClauses.Select(w => " WHEN " + Cond(w.WhenExpression) + " THEN " + result(w.ThenExpression)))
+                                + (c.ElseExpression != null ? " ELSE " + result(c.ElseExpression) : "") + " END";
+                        }
                     case SimpleCaseExpression c:
-                        return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + Expr(w.ThenExpression)))
-                            + (c.ElseExpression != null ? " ELSE " + Expr(c.ElseExpression) : "") + " END";
-                    case CoalesceExpression c: return "COALESCE(" + string.Join(", ", c.Expressions.Select(Expr)) + ")";
+                        {
+                            var result = CaseResult(c.WhenClauses.Select(w => w.ThenExpression).Append(c.ElseExpression));
+                            return "CASE " + Expr(c.InputExpression) + string.Concat(c.WhenClauses.Select(w => " WHEN " + Expr(w.WhenExpression) + " THEN " + result(w.ThenExpression)))
+                                + (c.ElseExpression != null ? " ELSE " + result(c.ElseExpression) : "") + " END";
+                        }
+                    case CoalesceExpression c:
+                        {
+                            var value = CaseResult(c.Expressions);
+                            return "COALESCE(" + string.Join(", ", c.Expressions.Select(value)) + ")";
+                        }
                     case NullIfExpression n: return "NULLIF(" + Expr(n.FirstExpression) + ", " + Expr(n.SecondExpression) + ")";
-                    case IIfCall i: return "CASE WHEN " + Cond(i.Predicate) + " THEN " + Expr(i.ThenExpression) + " ELSE " + Expr(i.ElseExpression) + " END";
+                    case IIfCall i:
+                        {
+                            var result = CaseResult(new[] { i.ThenExpression, i.ElseExpression });
+                            return "CASE WHEN " + Cond(i.Predicate) + " THEN " + result(i.ThenExpression) + " ELSE " + result(i.ElseExpression) + " END";
+                        }
                     case ScalarSubquery q:
                         if (q.QueryExpression.ForClause is JsonForClause json) return "(" + Json(q.QueryExpression, json) + ")";
                         _groupDepth++;
@@ -85,6 +99,37 @@ namespace SqlServerStandIn.Engine
                         }
                 }
                 throw new TsqlException(40000, "The SQL Server stand-in cannot compute " + e.GetType().Name + ".");
+            }
+
+            /// <summary>
+            /// CASE's results: a string literal beside a result that is no literal takes that result's type, as
+            /// T-SQL converts it ('' is 0 for a number), where PostgreSQL would reject '' as a number or date.
+            /// </summary>
+            Func<ScalarExpression, string> CaseResult(IEnumerable<ScalarExpression> results)
+            {
+                results = results.Where(e => e != null).ToList();
+                // A number literal makes the result a number (T-SQL's int outranks bit and strings): a bit is 1 or 0.
+                bool number = results.Any(IsNumber);
+                var other = results.FirstOrDefault(IsNumber) ?? results.FirstOrDefault(e => !IsLiteral(e));
+                if (other == null) return Expr;
+                string typed = null;
+                return e =>
+                {
+                    if (Bare(e) is StringLiteral)
+                    {
+                        typed = typed ?? "(CASE WHEN false THEN " + Expr(other) + " END)";
+                        return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
+                    }
+                    if (number && !IsNumber(e) && !IsLiteral(e)) return "tsql.bit_num(" + Expr(e) + ")";
+                    return Expr(e);
+                };
+            }
+
+            static bool IsNumber(ScalarExpression e)
+            {
+                e = Bare(e);
+                if (e is UnaryExpression u) e = Bare(u.Expression);
+                return e is IntegerLiteral || e is NumericLiteral || e is RealLiteral || e is MoneyLiteral;
             }
 
             string Column(ColumnReferenceExpression c)
@@ -113,6 +158,17 @@ namespace SqlServerStandIn.Engine
             {
                 if (e is StringLiteral || e is NullLiteral) return Expr(e);
                 return "(" + Expr(e) + ")::text";
+            }
+
+            /// <summary>
+            /// A string to search in or for (LIKE, CHARINDEX, PATINDEX, REPLACE): PostgreSQL 15 searches no text in a
+            /// case-insensitive collation (the string columns' tsql.ci), so it gets the plain one; the search
+            /// itself ignores case where T-SQL's does (ILIKE).
+            /// </summary>
+            string Plain(ScalarExpression e)
+            {
+                if (e is NullLiteral) return "NULL::text";
+                return "(" + Str(e) + ")::text COLLATE \"default\"";
             }
 
             string Binary(BinaryExpression b)
@@ -214,11 +270,11 @@ namespace SqlServerStandIn.Engine
             /// </summary>
             string Like(LikePredicate l)
             {
-                string v = Str(l.FirstExpression);
+                string v = Plain(l.FirstExpression);
                 if (l.EscapeExpression == null && l.SecondExpression is StringLiteral p && p.Value.Contains("["))
                     return "(" + v + (l.NotDefined ? " !~* " : " ~* ") + Lit(LikeToRegex(p.Value)) + ")";
                 string esc = l.EscapeExpression != null ? Expr(l.EscapeExpression) : "''";
-                return "(" + v + (l.NotDefined ? " NOT ILIKE " : " ILIKE ") + Str(l.SecondExpression) + " ESCAPE " + esc + ")";
+                return "(" + v + (l.NotDefined ? " NOT ILIKE " : " ILIKE ") + Plain(l.SecondExpression) + " ESCAPE " + esc + ")";
             }
 
             static string LikeToRegex(string p)
@@ -278,6 +334,7 @@ namespace SqlServerStandIn.Engine
                     case SqlKind.Int: case SqlKind.BigInt: case SqlKind.SmallInt: case SqlKind.TinyInt:
                         if (value is IntegerLiteral) return v + "::" + pg;
                         // T-SQL truncates toward zero where PostgreSQL rounds.
+                        if (type.Kind == SqlKind.TinyInt) return "tsql.to_smallint(" + v + ")::" + pg;
                         return "tsql.to_" + (pg == "integer" ? "int" : pg) + "(" + v + ")";
                     case SqlKind.Bit:
                         if (value is StringLiteral sl) return Lit(sl.Value) + "::boolean";
@@ -346,7 +403,7 @@ namespace SqlServerStandIn.Engine
             {
                 "charindex", "patindex", "stuff", "str", "isnumeric", "eomonth", "datalength", "format", "isdate",
                 "object_id", "object_name", "db_id", "db_name", "suser_sname", "suser_name", "user_name", "host_name", "app_name",
-                "schema_name", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
+                "schema_name", "schema_id", "col_length", "serverproperty", "databasepropertyex", "ident_current", "is_srvrolemember",
                 "is_member", "has_dbaccess", "permissions", "objectproperty", "columnproperty", "datefromparts", "square",
                 "sysdatetime", "getutcdate", "sysutcdatetime", "space", "replicate", "choose", "log", "log10",
                 "quotename", "fulltextserviceproperty", "error_line", "error_message", "error_number", "error_procedure", "error_severity",
@@ -379,17 +436,21 @@ namespace SqlServerStandIn.Engine
                         if (args[1] is StringLiteral blank && blank.Value == "") return "tsql.isnull_blank(" + A(0) + ")";
                         if (args[1] is IntegerLiteral || args[1] is UnaryExpression u && u.UnaryExpressionType == UnaryExpressionType.Negative && u.Expression is IntegerLiteral)
                             return "tsql.isnull(" + A(0) + ", '" + A(1).Replace("(", "").Replace(")", "") + "')";
+                        // A value that is no literal takes the first argument's type, as T-SQL's ISNULL gives it.
+                        if (!(Bare(args[1]) is Literal) && !(Bare(args[0]) is NullLiteral))
+                            return "coalesce(" + A(0) + ", tsql.convert_as(" + A(1) + ", (CASE WHEN false THEN " + A(0) + " END)))";
                         return "tsql.isnull(" + A(0) + ", " + A(1) + ")";
                     case "LEN": return "length(rtrim(" + Str(args[0]) + "))";
                     case "SUBSTRING": return "substring(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ")";
                     case "LEFT": return "left(" + Str(args[0]) + ", " + Int(args[1]) + ")";
                     case "RIGHT": return "right(" + Str(args[0]) + ", " + Int(args[1]) + ")";
-                    case "CHARINDEX": return "tsql.charindex(" + Str(args[0]) + ", " + Str(args[1]) + (args.Count > 2 ? ", " + Int(args[2]) : "") + ")";
+                    case "CHARINDEX": return "tsql.charindex(" + Plain(args[0]) + ", " + Plain(args[1]) + (args.Count > 2 ? ", " + Int(args[2]) : "") + ")";
                     case "STUFF": return "tsql.stuff(" + Str(args[0]) + ", " + Int(args[1]) + ", " + Int(args[2]) + ", " + Str(args[3]) + ")";
                     case "REPLICATE": return "repeat(" + Str(args[0]) + ", " + Int(args[1]) + ")";
                     case "SPACE": return "repeat(' ', " + Int(args[0]) + ")";
-                    case "PATINDEX": return "tsql.patindex(" + Str(args[0]) + ", " + Str(args[1]) + ")";
-                    case "REPLACE": return "replace(" + Str(args[0]) + ", " + Str(args[1]) + ", " + Str(args[2]) + ")";
+                    case "PATINDEX": return "tsql.patindex(" + Plain(args[0]) + ", " + Plain(args[1]) + ")";
+                    // The result is compared as the database's strings are (ignoring case).
+                    case "REPLACE": return "(tsql.replace(" + Plain(args[0]) + ", " + Plain(args[1]) + ", " + Plain(args[2]) + ") COLLATE tsql.ci)";
                     case "LTRIM": return "ltrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
                     case "RTRIM": return "rtrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";
                     case "TRIM": return "btrim(" + Str(args[0]) + (args.Count > 1 ? ", " + Str(args[1]) : "") + ")";

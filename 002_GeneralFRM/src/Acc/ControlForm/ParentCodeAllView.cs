@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using cynevo.code;
@@ -408,8 +409,8 @@ namespace Acc.ControlForm
         #region RemoveRow
         private void RemoveRow(RowMode rowMode)
         {
-            // Over a copy of the rows: removing from the collection being enumerated throws under Mono.
-            foreach (DataGridViewRow dgvRow in new System.Collections.ArrayList(GridList.Rows))
+            // Over a copy: the rows go as they are found (Mono's row enumerator refuses a changed collection).
+            foreach (DataGridViewRow dgvRow in GridList.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (dgvRow.Tag != null)
                 {
