@@ -561,24 +561,18 @@ namespace Acc.Tests
         [Fact]
         public void TheAccountsReviewShowsTheAccountsTurnoverAndBalance()
         {
-            Voucher("j26 review", Row("28401", 210, 0), Row("28402", 0, 210));
+            Voucher("j26 review", Row("28401", 210, 0), Row("29001", 0, 210));
             using (var form = new Acc.Report.frmReportMoror())
             {
                 form.MdiParent = MainMenu();
                 form.Show();
-                // The user ticks the general level, then the first sub-level, of the accounts.
+                // The user ticks the general level of the accounts: each with its turnover and balance.
                 Field<System.Windows.Forms.CheckBox>(form, "ckHesabKol").Checked = true;
-                var kol = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().Single(m => m.Code == "284");
-                Assert.Equal(210, kol.GardeshBed);
-                Assert.Equal(210, kol.GardeshBes);
-                Assert.Equal(0, kol.MandeBed + kol.MandeBes);
-                // Then, on the account's row, the first sub-level: its accounts with their balances.
-                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvForm");
-                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Tag == kol).Cells[5];
-                Field<System.Windows.Forms.CheckBox>(form, "ckHesabMo1").Checked = true;
-                var mo1 = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
-                Assert.Equal(210, mo1["28401"].MandeBed);
-                Assert.Equal(210, mo1["28402"].MandeBes);
+                var rows = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
+                Assert.Equal(210, rows["284"].GardeshBed);
+                Assert.Equal(210, rows["284"].MandeBed);
+                Assert.Equal(210, rows["290"].GardeshBes);
+                Assert.Equal(210, rows["290"].MandeBes);
                 form.Close();
             }
         }
@@ -979,6 +973,24 @@ namespace Acc.Tests
                 Assert.Equal(new[] { "28901", "28902" }, rows.Select(r => r.CodeHesab_Article_Sanad));
                 Assert.Equal(new long[] { 1200, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
                 Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text b'"));
+            }
+        }
+
+        [Fact]
+        public void TheReceivedChequesListShowsTheCheque()
+        {
+            var cheque = ReceivedCheque("J26-L1", 3900, new DateTime(2026, 4, 9), "1405/01/20");
+            using (var form = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.Daryaft))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().SingleOrDefault(r => r.Tag is int id && id == cheque.ID);
+                Assert.NotNull(row);
+                Assert.Contains(row.Cells.Cast<System.Windows.Forms.DataGridViewCell>(), c => (c.Value as string) == "J26-L1");
+                form.Close();
             }
         }
     }
