@@ -147,11 +147,12 @@ namespace Acc.Tests
             Assert.Equal(before + 6, Stock("2702"));
         }
 
-        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0)
+        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0, int tashkis = 2, Action<axFaktorType> setType = null)
         {
-            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            var type = new axFaktorType { Tashkis = tashkis, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            setType?.Invoke(type);
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
-            var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
+            var head = new axFaktorList { TashkisFaktor = tashkis, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
             head.Groh1.CodeGroh = "2701";
             foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 2.0, 1500.0, 1), ("2702", 1.0, 4000.0, 2) })
             {
@@ -747,6 +748,62 @@ namespace Acc.Tests
             var row = Assert.Single(rows);
             Assert.Equal(("2701", 2.0, "2702", 6.0), (row.Avalie_FK_axKalaha, row.Avalie_Tedad1, row.Tolid_FK_axKalaha, row.Tolid_Tedad1));
             Assert.Equal(receipt.FK_tbl_AnbarListMoghabel, row.Avalie_FK_IvAnbarList);
+        }
+
+        [Fact]
+        public void APurchaseInvoiceIssuesItsReceipt()
+        {
+            MakeBaseData();
+            double before = Stock("2702");
+            var head = SaveSalesInvoice(2711, tashkis: 1);
+            var again = new axFaktorList { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().FaktorListLoad(again));
+            Assert.Equal(1, again.TashkisFaktor);
+            // The purchase type's warehouse settings: receive at once into warehouse 27 with receipt type 271.
+            var type = head.FK_tbl_axFaktorType;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleAutomaticType = 1;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType = "271";
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }.SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+            {
+                int anbarId = conn.ExecuteScalar<int>("SELECT FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID });
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT Tashkis FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @anbarId", new { anbarId }));
+            }
+            Assert.Equal(before + 1, Stock("2702"));
+        }
+
+        [Fact]
+        public void AnInvoiceGetsItsVoucher()
+        {
+            MakeBaseData();
+            // A sales type that issues vouchers: the customer's account 2741 debited, sales 2742 credited.
+            var head = SaveSalesInvoice(2712, setType: t => { t.SodorSanad = true; t.CodeHesabBedehkar = "2741"; t.CodeHesabBestankar = "2742"; t.CodeHesabKala = "2742"; });
+            // As the invoice form's voucher at save, with the setting that issues one for an invoice without a voucher.
+            int made = 0;
+            var setting = ManageApp.Faktor.SodorMogadadType;
+            List<string> shown;
+            try
+            {
+                ManageApp.Faktor.SodorMogadadType = 1;
+                shown = Messages(() =>
+                {
+                    using (var form = new Acc.Cash.frmSodorSanad(true))
+                        made = form.SodorSanadThisFaktor(head.ID, "");
+                });
+            }
+            finally
+            {
+                ManageApp.Faktor.SodorMogadadType = setting;
+            }
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = head.ID });
+                var lines = conn.Query<(string, long, long)>("SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher", new { voucher }).ToList();
+                Assert.True(made == 1 && voucher != 0, made + " " + voucher + " " + string.Join(";", lines) + " " + string.Join("|", shown));
+                Assert.Equal(lines.Sum(l => l.Item2), lines.Sum(l => l.Item3));
+                Assert.Equal(7000, lines.Where(l => l.Item1 == "2741").Sum(l => l.Item2));
+            }
         }
     }
 }
