@@ -805,5 +805,43 @@ namespace Acc.Tests
                 Assert.Equal(7000, lines.Where(l => l.Item1 == "2741").Sum(l => l.Item2));
             }
         }
+
+        [Fact]
+        public void AnOrderBecomesAnInvoice()
+        {
+            MakeBaseData();
+            var orderType = new axFaktorType { Tashkis = 4, CodeFaktorType = 2713, NameFaktorType = "سفارش 2713" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(orderType));
+            var invoiceType = new axFaktorType { Tashkis = 2, CodeFaktorType = 2714, NameFaktorType = "فروش 2714" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(invoiceType));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = orderType, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>(), JamAghlam = 3000, JamGhabelPardakht = 3000, JamTedad1 = 3 };
+            order.FK_tbl_axGroh1.CodeGroh = "2713";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 1.0, 2000.0, 1), ("2702", 2.0, 500.0, 2) })
+            {
+                var line = new frSefareshatArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.FK_tbl_axKalaha.Code_Kala = kala;
+                order.FK_tbl_frSefareshatArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+
+            // The order list's "invoice from the order": frmSefareshatSodorFaktor with the order, the invoice type and date chosen.
+            using (var form = new Acc.KharidForush.frmSefareshatSodorFaktor())
+            {
+                form.ReturnSefareshatListSodor = order;
+                form.CurrentSefareshType = CL.General.FaktorType.SefareshForush;
+                form.ReturnSefareshType = orderType;
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTypeFaktor").Text = "2714";
+                Field<System.Windows.Forms.Control>(form, "txtDate").Text = "1405/02/05";
+                Assert.True(form.SodorFaktorSefareshat());
+                using (var conn = Db())
+                {
+                    // The form clears its invoice for the next one; the order's link names it.
+                    var invoice = new axFaktorList { ID = conn.ExecuteScalar<int>("SELECT FK_tbl_axFaktorList FROM tbl_axLinkSefareshatByFaktorList WHERE FK_tbl_frSefareshatList = @id", new { id = order.ID }) };
+                    Assert.NotEqual(0, invoice.ID);
+                    Assert.Equal((2, 2714, 3000L), conn.QuerySingle<(int, int, long)>("SELECT TypeFatktor, FK_tbl_axFaktorType, JamAghlam FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = invoice.ID }));
+                    Assert.Equal(new[] { ("2701", 1.0), ("2702", 2.0) }, conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_axFaktorArticle WHERE FK_tbl_axFaktorList = @id ORDER BY Radif", new { id = invoice.ID }).ToArray());
+                }
+            }
+        }
     }
 }
