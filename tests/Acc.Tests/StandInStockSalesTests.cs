@@ -843,5 +843,27 @@ namespace Acc.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TheWaitersFormSavesAWaiterReopensItAndAsksForItsName()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditGarsonIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2795");
+                name.Text = "گارسون 2795";
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => Click(form, "btnOk_Click")));
+                // The waiters are the groups of level 6 (GarsonIxledor.ReportTarafGarsonCode).
+                using (var conn = Db())
+                    Assert.Equal("گارسون 2795", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 6 AND Code_Groh = '2795'"));
+
+                Messages(() => { code.Text = ""; code.Text = "2795"; });
+                Assert.Equal("گارسون 2795", name.Text);
+                Messages(() => code.Text = "2796");
+                name.Text = "";
+                Assert.Contains("نام گارسون وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+        }
     }
 }
