@@ -865,5 +865,27 @@ namespace Acc.Tests
                 Assert.Contains("نام گارسون وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
             }
         }
+
+        [Fact]
+        public void TheKitchenPrinterGetsOnlyItsItemsOfAnInvoice()
+        {
+            MakeBaseData();
+            // Saved as frmInsertEditPrinterPos saves it: the printer's place, then the item groups it prints (here item 2701).
+            var printers = new BLL.KharidForush.frCashPrinterPosComponent();
+            var kitchen = new CL.EntityClasses.KharidForush.frCashPrinterPos { CodeCashPrinter = 27, NameCashPrinter = "آشپزخانه 27", PrinterName = "Kitchen27" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.Insert(kitchen));
+            printers.DeleteLink(kitchen);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.InsertLink(new CL.EntityClasses.KharidForush.frCashPrinterPosLinkKala { FK_tbl_frCashPrinterPos = 27, FK_tbl_axKalaha = "2701" }));
+
+            // A cash sale of 2701 and 2702: the kitchen print (NewListShow's PrintCashPrinter) finds the printer and its lines.
+            var sale = SaveSalesInvoice(2715);
+            var found = new List<CL.EntityClasses.KharidForush.frCashPrinterPos>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.LoadListPrinter(found, sale));
+            var printer = Assert.Single(found, p => p.CodeCashPrinter == 27);
+            Assert.Equal("Kitchen27", printer.PrinterName);
+            var items = new List<string>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.LoadListKalaForThisPrinter(items, sale, printer));
+            Assert.Equal(new[] { "2701" }, items.ToArray());
+        }
     }
 }
