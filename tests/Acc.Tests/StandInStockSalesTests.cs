@@ -887,5 +887,39 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.LoadListKalaForThisPrinter(items, sale, printer));
             Assert.Equal(new[] { "2701" }, items.ToArray());
         }
+
+        [Fact]
+        public void ThePeriodEndStockAndTheTurnoverDetailShowAWarehousesMovements()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 26, NameAnbar = "انبار 26" }));
+            var receipt = NewDocument(1, 271, ("2702", 9, 300));
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 26;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 4, 300));
+            issue.FK_tbl_IvAnbar.CodeAnbar = 26;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+
+            // frmAnbarReportKardeks as "period-end stock" and as "turnover detail" fill their filter: the warehouse, the item, the dates.
+            axReportFilterNew Filter()
+            {
+                var filter = new axReportFilterNew { LoadMablag = true };
+                filter.AzCodeKala.Code_Kala = filter.TaCodeKala.Code_Kala = "2702";
+                filter.ListCodeAnbarForFilterIn = new List<string> { "26" };
+                filter.AzAnbarList.Date1 = DateTime.Today.AddDays(-1);
+                filter.TaAnbarList.Date1 = DateTime.Today;
+                return filter;
+            }
+            var reports = new IvAnbarReportComponent();
+            var end = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, reports.LoadReportMogodiPayanDore(end, Filter()));
+            var row = Assert.Single(end.AnbarReportKardeks.Cast<cynevo.DataSet.IvDataSet.AnbarReportKardeksRow>());
+            Assert.Equal((9.0, 4.0, 5.0), (row.Tedad1InKol, row.Tedad1OutKol, row.Tedad1MandeKol));
+
+            var detail = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, reports.LoadReportRizGardeshKala(detail, Filter()));
+            Assert.Equal(new[] { receipt.SN_tbl_IvAnbarList, issue.SN_tbl_IvAnbarList },
+                detail.AnbarReportRizGardesh.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["FK_tbl_IvAnbarList"])).OrderBy(i => i).ToArray());
+        }
     }
 }
