@@ -921,5 +921,33 @@ namespace Acc.Tests
             Assert.Equal(new[] { receipt.SN_tbl_IvAnbarList, issue.SN_tbl_IvAnbarList },
                 detail.AnbarReportRizGardesh.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["FK_tbl_IvAnbarList"])).OrderBy(i => i).ToArray());
         }
+
+        [Fact]
+        public void ADiscountListGivesTheItemsDiscountOnTheInvoiceDate()
+        {
+            MakeBaseData();
+            // The customers' discount group (frmFaktorListGimatKala as discounts), then its list saved as its article form saves it.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListTakhfifKalaComponent()
+                .InsertFaktorListTakhfifKala(new CL.EntityClasses.KharidForush.frFaktorListTakhfifKala { CodeListTakhfif = 27, NameListTakhfif = "تخفیف 27" }));
+            var head = new CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaHead
+            {
+                DateStart = DateTime.Today.AddDays(-1), DateExpire = DateTime.Today.AddDays(30), SharhList = "تخفیف 27",
+                ListFaktorListTakhfifKalaArticle = new List<CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaArticle>(), TedadArticle = 1,
+            };
+            head.FK_tbl_FaktorListTakhfifKala.CodeListTakhfif = 27;
+            var line = new CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaArticle { Takhfif = 12.5 };
+            line.FK_tbl_axKalaha.Code_Kala = "2702";
+            head.ListFaktorListTakhfifKalaArticle.Add(line);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListTakhfifKalaHeadComponent().InsertFaktorListTakhfifKalaHead(head));
+            var articles = new BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent();
+            articles.DeleteFaktorListTakhfifKalaArticle(head);
+            line.FK_tbl_frFaktorListTakhfifKalaHead = head.SN_tbl_frFaktorListTakhfifKalaHead;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, articles.InsertFaktorListTakhfifKalaArticle(head.ListFaktorListTakhfifKalaArticle));
+
+            // The invoice form's discount look-up for a customer of that group, inside and after the list's dates.
+            Assert.Equal(12.5, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2702", 27, DateTime.Today));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2702", 27, DateTime.Today.AddDays(60)));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2701", 27, DateTime.Today));
+        }
     }
 }
