@@ -472,7 +472,9 @@ namespace Acc.Tests
         {
             MakeBaseData();
             var sale = SaveSalesInvoice(2707);
-            // frmKharidForushReportFasli's sales rows for the chosen invoice (the file itself is written through OLE DB, which Mono lacks).
+            // frmKharidForushReportFasli's sales rows for the chosen invoice. The file itself is written by frmMakeFileForush_Detail
+            // through TTMS64.Forush64 (OleDbConnection, Microsoft.ACE.OLEDB.12.0): on Mono OleDbCommand throws "OleDb is not
+            // implemented" (caught, logged, the row marked red), and its finalizer throws the same later, which ends the process.
             var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
             { Ids = new List<int> { sale.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
             var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
