@@ -951,5 +951,31 @@ namespace Acc.Tests
             Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2702", 27, DateTime.Today.AddDays(60)));
             Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2701", 27, DateTime.Today));
         }
+
+        [Fact]
+        public void AnInvoiceIsExportedToExcel()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2716);
+            // The invoice list's "send to Excel" with the invoice's row; its OK writes each invoice as a sheet row and
+            // saves the workbook (the Excel stand-in writes a real .xlsx).
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j27-invoices-" + sale.ID + ".xlsx");
+            var row = new System.Windows.Forms.DataGridViewRow { Tag = new axFaktorListForShow { SN_tbl_axFaktorHead = sale.ID } };
+            using (var form = new cynevo.mivinor.frmSendDataToExcel(new List<System.Windows.Forms.DataGridViewRow> { row }))
+            {
+                var book = new Microsoft.Office.Interop.Excel.Application().Workbooks.Add();
+                var sheet = (Microsoft.Office.Interop.Excel.Worksheet)book.Worksheets.get_Item(1);
+                foreach (var head in Field<List<axFaktorList>>(form, "_FaktorList"))
+                    form.GetType().GetMethod("InsertRow", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { sheet, head, 2 });
+                book.SaveAs(file);
+            }
+            using (var saved = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var cells = saved.Worksheet(1).Row(2);
+                Assert.Equal(sale.ID, cells.Cell(1).GetValue<int>());
+                Assert.Equal(7000, cells.Cell(13).GetValue<long>());
+            }
+            System.IO.File.Delete(file);
+        }
     }
 }
