@@ -977,5 +977,28 @@ namespace Acc.Tests
             }
             System.IO.File.Delete(file);
         }
+
+        [Fact]
+        public void AnInvoiceIsSentToAFileAndMarkedSent()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2717);
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j27-invoices-" + sale.ID + ".xml");
+            // The invoice list's "send invoices" for the chosen invoice: frmErsalFaktorAndSefaresh writes the XML file.
+            using (var form = new Acc.Cash.frmErsalFaktorAndSefaresh(Acc.Cash.ErsalFaktorAndSefareshFormMode.Faktors, new List<int> { sale.ID }))
+            {
+                var name = (System.Windows.Forms.TextBox)typeof(Acc.Sanad.frmErsalXml).GetField("txtFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                Assert.Contains("فایل مقصد انتخاب نشده است", Messages(() => typeof(Acc.Sanad.frmErsalXml).GetMethod("btnOk_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty })));
+                name.Text = file;
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => typeof(Acc.Sanad.frmErsalXml).GetMethod("btnOk_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty })));
+            }
+            var xml = System.Xml.Linq.XDocument.Load(file);
+            var faktor = Assert.Single(xml.Root.Element("Faktors").Elements("Faktor"));
+            Assert.Equal("7000", faktor.Element("JamAghlam").Value);
+            Assert.Equal(new[] { "2701", "2702" }, faktor.Element("ARTICLES").Elements("Article").Select(a => a.Element("Kala").Value).ToArray());
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsErsal FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = sale.ID }));
+            System.IO.File.Delete(file);
+        }
     }
 }
