@@ -1000,5 +1000,22 @@ namespace Acc.Tests
                 Assert.True(conn.ExecuteScalar<bool>("SELECT IsErsal FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = sale.ID }));
             System.IO.File.Delete(file);
         }
+
+        [Fact]
+        public void AnInvoicesSmsWithoutANumberIsRefused()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2718);
+            // The invoice list's "SMS to the customer" opens frmOfficialSmsArticle for the invoice with the chosen text; with no
+            // number chosen its OK gives its own message and saves nothing (a send goes through the SMS service of the source chosen).
+            var sms = new CL.EntityClasses.Official.OfficialSMSList { MessageSMS = "فاکتور شما ثبت شد" };
+            using (var form = new Acc.Offical.CRM.frmOfficialSmsArticle(sms, sale, CL.General.OfficialFormSenderSMSFormSender.Harajat))
+            {
+                Messages(() => { form.Show(); System.Windows.Forms.Application.DoEvents(); });
+                Assert.Contains("هیچ شماره ای برای ارسال پیام انتخاب نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSMSListLinkByFaktorHead WHERE FK_tbl_axFaktorHead = @id", new { id = sale.ID }));
+        }
     }
 }
