@@ -1017,5 +1017,25 @@ namespace Acc.Tests
             using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSMSListLinkByFaktorHead WHERE FK_tbl_axFaktorHead = @id", new { id = sale.ID }));
         }
+
+        [Fact]
+        public void TheDailyDistributionListLoadsAndRefusesASheetWithoutACustomer()
+        {
+            // "Daily distribution" (customers' sale data): a customer's sheet of an item group (rows as a new sheet writes them),
+            // read by the list; a new sheet needs a customer.
+            int id;
+            using (var conn = Db())
+            {
+                int group = conn.ExecuteScalar<int>("INSERT INTO tbl_frDataSaleMoshtariGroupKala (Code, Name) VALUES ('27', N'گروه 27'); SELECT CAST(SCOPE_IDENTITY() AS int)");
+                id = conn.ExecuteScalar<int>("INSERT INTO tbl_frDataSaleMoshtari (CodeMoshtari, Date1, Date1Str, FK_tbl_frDataSaleMoshtariGroupKala, Num1, Sharh) VALUES ('2719', @d, '1405/02/06', @group, 1, N'پخش 2719'); SELECT CAST(SCOPE_IDENTITY() AS int)", new { d = DateTime.Today, group });
+            }
+            var listed = new BLL.KharidForush.DataSaleMoshtari.FrDataSaleMoshtariComponent().Load(new CL.EntityClasses.KharidForush.DataSaleMoshtari.FrDataSaleMoshtariFilter());
+            Assert.Equal("پخش 2719", Assert.Single(listed, l => l.SN_tbl_frDataSaleMoshtari == id).Sharh);
+            using (var form = new cynevo.renvivex.KharidForush.DataSaleMoshtari.frmListDataSalesMoshtari())
+            {
+                Messages(() => { form.Show(); System.Windows.Forms.Application.DoEvents(); });
+                Assert.Contains("مشتری به درستی انتخاب نشده است", Messages(() => Click(form, "btnNew_Click")));
+            }
+        }
     }
 }

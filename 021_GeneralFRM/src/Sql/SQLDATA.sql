@@ -8886,7 +8886,8 @@ CREATE TABLE dbo.tbl_frDataSaleMoshtari (
     IsOkCountState tinyint NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkCountState DEFAULT (0),
     FK_tbl_pyGadavelParametr2 int NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_FK_tbl_pyGadavelParametr2 DEFAULT (0),
     IsCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsCancel DEFAULT (0),
-    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0)
+    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0),
+    DateTimeInsert datetime NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_DateTimeInsert DEFAULT (getdate())
 )
 GO
 
