@@ -31,7 +31,7 @@ namespace Acc.Tests
             fixture.Connect();
             _fixture = fixture;
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
-            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single()));
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year)));
         }
 
         static System.Data.SqlClient.SqlConnection Year() => DALC.LIB.GeneralDAL.ReturnConnection(ActiveDataBaseInformation.NameDataBase);
@@ -141,6 +141,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheLocationReportShowsACardWhereItsLastMoveTookIt()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9138, "گاوصندوق", 1200000)));
+            foreach (var (date, request) in new[] { ("1405/02/05", "D9138A"), ("1405/03/07", "D9138B") })
+                using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9138))
+                {
+                    form.Show();
+                    ((dynamic)Field(form, "txtSharh")).TextString = "جابجایی " + request;
+                    ((dynamic)Field(form, "txtNumDarkhast")).TextString = request;
+                    ((dynamic)Field(form, "txtDate")).ReturnDateStr = date;
+                    Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+                }
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEsteghrarDaraei))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9138";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9138";
+                var row = Assert.Single(new AssetLocationOfAssetComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                Assert.Equal(9138, row.codeAsset);
+                Assert.Equal("P9138", row.numPelak);
+                Assert.Equal("1405/03/07", row.dateJabejayi);
+            }
+        }
+
+        [Fact]
         public void AnIncreaseInValueIsSavedWithItsLinesListedAndDeleted()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9105, "خودرو", 9000000)));
@@ -164,32 +189,41 @@ namespace Acc.Tests
             Assert.DoesNotContain(increases.load(new AssetIncreaseDecreaseFilter { Tashkis = (byte)CL.General.AssetIncreaseDecreaseType.Increase }), l => l.SN_tbl_AmAssetIncreaseDecrease == id);
         }
 
-        [Fact]
-        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        /// <summary>
+        /// The depreciation form's run over the card's code and the dates given; returns the
+        /// messages it raised.
+        /// </summary>
+        static List<string> Depreciate(int code, string from, string to)
         {
-            var card = Card(9106, "دستگاه", 3650000);
-            card.NerkhMohasebe = 10;
-            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
             // The year's period, as the system settings give it (SettingBasicSystem.LoadData).
             cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
             cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
             using (var form = new Acc.Amval.frmAmvalMohasebeEstehlak())
             {
                 form.Show();
-                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/01/01";
-                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/01/31";
-                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9106";
-                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9106";
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = from;
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = to;
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = code.ToString();
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = code.ToString();
                 // btnOk_Click's steps, the calculation run here rather than on a pool thread.
-                Assert.Empty(Answering(() =>
+                return Answering(() =>
                 {
                     if ((bool)Method(form, "CheacShart"))
                     {
                         Method(form, "FetchReportFilter", Field(form, "axFil"));
                         Method(form, "StartMohasebeEstehlak");
                     }
-                }));
+                });
             }
+        }
+
+        [Fact]
+        public void DepreciationOverAMonthIsWrittenAsTheCardsHistory()
+        {
+            var card = Card(9106, "دستگاه", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9106, "1405/01/01", "1405/01/31"));
             using (var conn = Year())
             {
                 var rows = conn.Query<(DateTime DateEstehlak, long MablagEstehlak)>("SELECT DateEstehlak, CAST(MablagEstehlak AS bigint) AS MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9106").ToList();
@@ -197,6 +231,80 @@ namespace Acc.Tests
                 Assert.Equal(31, rows.Count);
                 Assert.Equal(new DateTime(2026, 3, 21), rows.Min(r => r.DateEstehlak));
                 Assert.InRange(rows.Sum(r => r.MablagEstehlak), 30000, 32000);
+            }
+        }
+
+        [Fact]
+        public void ASoldAssetIsDepreciatedOnlyUpToItsSale()
+        {
+            var card = Card(9134, "کامیون", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var form = SaleForm(9134, "1405/01/16", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            Assert.Empty(Depreciate(9134, "1405/01/01", "1405/01/31"));
+            using (var conn = Year())
+            {
+                var days = conn.Query<DateTime>("SELECT DateEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9134 ORDER BY DateEstehlak").ToList();
+                // From the sale day (2026-04-05) on, nothing.
+                Assert.Equal(15, days.Count);
+                Assert.Equal(new DateTime(2026, 4, 4), days.Last().Date);
+            }
+        }
+
+        /// <summary>
+        /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
+        /// range of card codes and dates given, as the menu entry opens it.
+        /// </summary>
+        static void PostDepreciation(int code, string from, string to)
+        {
+            using (var form = new cynevo.am.frmAmvalSodorSanadHesabdari(cynevo.am.AmvalSodorSanadHesabdariFormType.Estehlak, new List<int>()))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = from;
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = to;
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = code.ToString();
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = code.ToString();
+                Method(form, "LoadSodorSanadMange");
+                Assert.True((bool)Method(form, "CheakShartEstehlak"));
+                Method(form, "FetchReportFilter");
+                Method(form, "StartSodorSanadEstehlak");
+            }
+        }
+
+        [Fact]
+        public void DepreciationIsPostedOnceAsABalancedVoucherLinkedToItsHistory()
+        {
+            var card = Card(9113, "سرور", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9113, "1405/01/01", "1405/01/31"));
+            // The voucher's templates, as the asset voucher settings save them: plain codes.
+            var manage = new amAmvalSodorSanadManage();
+            foreach (var property in manage.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+                property.SetValue(manage, "");
+            manage.EstehlakSodorSanad = true;
+            manage.EstehlakCodeHesabBed = "91131";
+            manage.EstehlakCodeHesabBes = "91132";
+            manage.EstehlakSharhBed = "استهلاک {ند}";
+            manage.EstehlakSharhBes = "استهلاک انباشته {ند}";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new amAmvalSodorSanadManageComponent().AddManageAmval(manage));
+
+            PostDepreciation(9113, "1405/01/01", "1405/01/31");
+            using (var conn = Year())
+            {
+                var links = conn.Query<int>("SELECT DISTINCT FK_tbl_axHeaderSanad FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9113").ToList();
+                int voucher = Assert.Single(links);
+                Assert.True(voucher > 0);
+                long depreciation = conn.ExecuteScalar<long>("SELECT CAST(ROUND(SUM(MablagEstehlak), 0) AS bigint) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9113");
+                var articles = conn.Query<(string Code, long Debit, long Credit, string Sharh)>("SELECT CodeHesab_ArticleSanad, CAST(MabBedehkar_ArticleSanad AS bigint), CAST(MabBestankar_ArticleSanad AS bigint), Sharh_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher ORDER BY CodeHesab_ArticleSanad", new { voucher }).ToList();
+                Assert.Equal(new[] { ("91131", depreciation, 0L, "استهلاک سرور"), ("91132", 0L, depreciation, "استهلاک انباشته سرور") }, articles);
+                Assert.Equal(64, conn.ExecuteScalar<int>("SELECT SystemOwner FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @voucher", new { voucher }));
+
+                // A second run finds the month posted: no new voucher.
+                int vouchers = conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad");
+                PostDepreciation(9113, "1405/01/01", "1405/01/31");
+                Assert.Equal(vouchers, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad"));
             }
         }
 
@@ -217,6 +325,282 @@ namespace Acc.Tests
             var rows = data.Tables["ReportAmvalEstehlakDaraei"].Rows.Cast<System.Data.DataRow>().ToList();
             Assert.Equal(new[] { 9108, 9109 }, rows.Select(r => Convert.ToInt32(r["CodeCartGaranti"])));
             Assert.Equal("چاپگر", rows[0]["NameCartGaranti"]);
+        }
+
+        [Fact]
+        public void ADecreaseEnteredOnItsFormIsRefusedWithoutAnAmountThenSavedAndListed()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9111, "قفسه", 500000)));
+            using (var form = new cynevo.renvivex.Amval.IncreaseDecrease.frmAmvalAssetIncreaseDecreaseArticle(CL.General.AssetIncreaseDecreaseType.Decrease))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtNum1")).TextString = "9111";
+                ((dynamic)Field(form, "txtDate")).ReturnDateStr = "1405/03/01";
+                ((dynamic)Field(form, "txtDescription")).TextString = "کاهش ۹۱۱۱";
+                // A line as the grid holds it: the row's values and its line in the Tag; leaving
+                // the row checks it (dgvList_RowLeave).
+                var grid = (DataGridView)Field(form, "dgvList");
+                var line = new AssetIncreaseDecreaseLine { CodeDaraei = 9111, NameDaraei = "قفسه", NumPelak = "P9111", LineDescription = "آسیب" };
+                var row = grid.Rows[grid.Rows.Add(null, 0, 9111, "قفسه", "P9111", 0, "آسیب")];
+                row.Tag = line;
+                Method(form, "CheckRowData", row);
+                Assert.Equal(new[] { "مبلغ به درستی وارد نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+                line.Mablag = 120000;
+                Method(form, "CheckRowData", row);
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            using (var conn = Year())
+            {
+                var head = conn.QuerySingle<(int Id, int Tashkis, long SumMablag)>("SELECT SN_tbl_AmAssetIncreaseDecrease, CAST(Tashkis AS int), CAST(SumMablag AS bigint) FROM tbl_AmAssetIncreaseDecrease WHERE Num1 = 9111");
+                Assert.Equal((int)CL.General.AssetIncreaseDecreaseType.Decrease, head.Tashkis);
+                Assert.Equal(120000, head.SumMablag);
+                using (var list = new cynevo.renvivex.Amval.IncreaseDecrease.frmAmvalAssetIncreaseDecreaseList(CL.General.AssetIncreaseDecreaseType.Decrease))
+                {
+                    Method(list, "LoadAllItem");
+                    var listed = ((DataGridView)Field(list, "dgvList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<AssetIncreaseDecreaseShowList>().ToList();
+                    Assert.Contains(listed, l => l.SN_tbl_AmAssetIncreaseDecrease == head.Id && l.Description == "کاهش ۹۱۱۱");
+                }
+                Assert.True(new AssetIncreaseDecreaseComponent().Delete(head.Id));
+            }
+        }
+
+        [Fact]
+        public void ADecreaseIsPostedAsAVoucherOfItsDateFromTheDecreaseList()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9133, "مبل", 700000)));
+            var document = new AssetIncreaseDecrease { Num1 = 9133, Date1 = new DateTime(2026, 7, 6), Date1Str = "1405/04/15", TashkisEnum = CL.General.AssetIncreaseDecreaseType.Decrease, Description = "کاهش ۹۱۳۳", SumMablag = 90000, CountArticle = 1 };
+            document.Items.Add(new AssetIncreaseDecreaseLine { RowNumber = 1, CodeDaraei = 9133, Mablag = 90000, LineDescription = "شکستگی" });
+            Assert.Equal(2, new AssetIncreaseDecreaseComponent().Insert(document));
+            // The decrease voucher's templates, as the asset voucher settings save them.
+            var manage = new amAmvalSodorSanadManage();
+            foreach (var property in manage.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+                property.SetValue(manage, "");
+            manage.DecreaseSodorSanad = true;
+            manage.DecreaseCodeHesabBed = "91331";
+            manage.DecreaseCodeHesabBes = "91332";
+            manage.DecreaseSharhBed = "{تراک} {ند}";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new amAmvalSodorSanadManageComponent().AddManageAmval(manage));
+            // The decrease list's voucher button opens the voucher form for decreases; its run
+            // (btnOk_Click's steps, here rather than on a pool thread) over the month.
+            using (var form = new cynevo.am.frmAmvalSodorSanadHesabdari(cynevo.am.AmvalSodorSanadHesabdariFormType.AssetDecrease, null))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/04/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/04/31";
+                Method(form, "LoadSodorSanadMange");
+                Assert.True((bool)Method(form, "CheakShartEstehlak"));
+                Method(form, "FetchReportFilter");
+                Method(form, "StartSodorSanadIncreaseDecrease");
+            }
+            using (var conn = Year())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_AmAssetIncreaseDecrease WHERE SN_tbl_AmAssetIncreaseDecrease = @id", new { id = document.SN_tbl_AmAssetIncreaseDecrease });
+                Assert.True(voucher > 0);
+                var articles = conn.Query<(string Code, long Debit, long Credit, string Sharh)>("SELECT CodeHesab_ArticleSanad, CAST(MabBedehkar_ArticleSanad AS bigint), CAST(MabBestankar_ArticleSanad AS bigint), Sharh_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher ORDER BY CodeHesab_ArticleSanad", new { voucher }).ToList();
+                Assert.Equal(new[] { ("91331", 90000L, 0L, "شکستگی مبل"), ("91332", 0L, 90000L, "") }, articles);
+                Assert.Equal(new DateTime(2026, 7, 6), conn.ExecuteScalar<DateTime>("SELECT Date_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @voucher", new { voucher }).Date);
+                // A document with its voucher can no longer be deleted from the list.
+                Assert.Equal(CL.General.FormDataCheckParentDataStatus.SanadHesabdariArtical, GeneralFRM.GeneralACT.FormDataCheckParentData.CheckAssetIncreaseDecreaseChildForm(document.SN_tbl_AmAssetIncreaseDecrease));
+            }
+        }
+
+        static Acc.Amval.frmAmvalCartDaraeiStateChange SaleForm(int code, string date, string amount) =>
+            StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType.Forosh, code, date, amount);
+
+        static Acc.Amval.frmAmvalCartDaraeiStateChange StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType type, int code, string date, string amount)
+        {
+            var form = new Acc.Amval.frmAmvalCartDaraeiStateChange(type);
+            form.Show();
+            // The code loads the card and clears the change fields, so it goes first.
+            form.txtCodeDaraei.txtCode.Text = code.ToString();
+            form.txtDateChange.ReturnDateStr = date;
+            if (amount != null)
+                ((Control)Field(form, "txtMablagChange")).Text = amount;
+            return form;
+        }
+
+        [Fact]
+        public void TheRepairsOfACardAreListedOnTheRepairFormsList()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9135, "آسانسور", 5000000)));
+            foreach (var (date, amount) in new[] { ("1405/02/01", "200000"), ("1405/03/01", "100000") })
+                using (var form = StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, 9135, date, amount))
+                    Answering(() => Click(form, "btnOk_Click"));
+            // The repair form's list button (btnListDaraeiState) for the card.
+            using (var list = new Acc.Amval.frmAmvalStateChangeListShow(CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, new AmAmvalCartDaraeiStateChenge { FK_tbl_AmAmvalCartDaraei = 9135 }))
+            {
+                list.Show();
+                var rows = ((DataGridView)Field(list, "dgvAmvalList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<AmAmvalCartDaraeiStateChenge>().ToList();
+                Assert.Equal(new[] { ("1405/02/01", 200000L), ("1405/03/01", 100000L) }, rows.Select(r => (r.DateStateChangeStr, r.MablagStateChange)).OrderBy(r => r.DateStateChangeStr));
+                Assert.All(rows, r => Assert.Equal(9135, r.FK_tbl_AmAmvalCartDaraei));
+            }
+            // On the card list the card's repair button counts them.
+            using (var cards = new Acc.Amval.frmAmvalCartDaraeiList())
+            {
+                Method(cards, "FetchDataToButoon", 9135);
+                Assert.Equal("تعمیرات اساسی 2", ((Control)Field(cards, "btnTamiratAsasi")).Text);
+            }
+        }
+
+        [Fact]
+        public void AnAssetSoldOnTheSaleFormIsRefusedWithoutAPriceThenRecordedAndDeleted()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9112, "یخچال", 900000)));
+            using (var form = SaleForm(9112, "1405/04/01", ""))
+                Assert.Equal(new[] { "مبلغ وارد شده معتبر نیست" }, Answering(() => Click(form, "btnOk_Click")));
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112"));
+            using (var form = SaleForm(9112, "1405/04/01", "750000"))
+            {
+                Assert.Equal("P9112", ((Control)Field(form, "txtNumPelak")).Text);
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            using (var conn = Year())
+            {
+                var sale = conn.QuerySingle<(int Tashkis, long Mablag, DateTime Date)>("SELECT Tashkis, CAST(MablagStateChange AS bigint), DateStateChange FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112");
+                Assert.Equal((int)CL.General.AmvalCartDaraeiStateChangeFormType.Forosh, sale.Tashkis);
+                Assert.Equal(750000, sale.Mablag);
+                Assert.Equal(new DateTime(2026, 6, 22), sale.Date.Date);
+            }
+            // Reopened on the same card and date, the form shows the sale; F8 deletes it.
+            using (var form = SaleForm(9112, "1405/04/01", null))
+            {
+                Assert.Equal(750000, ((dynamic)Field(form, "txtMablagChange")).TextLong);
+                Answering(() => Click(form, "btnDelete_Click"));
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9112"));
+        }
+
+        [Fact]
+        public void TheComprehensiveReportShowsARepairAndTheDepreciationInTheBookValue()
+        {
+            var card = Card(9114, "کمپرسور", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            // A major repair, as the repair form (a state change) records it.
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiStateChengeComponent().InsertCartGarantiStateChange(new AmAmvalCartDaraeiStateChenge
+            {
+                Tashkis = (int)CL.General.AmvalCartDaraeiStateChangeFormType.Modifications, FK_tbl_AmAmvalCartDaraei = 9114, MablagStateChange = 200000,
+                DateStateChange = new DateTime(2026, 4, 21), DateStateChangeStr = "1405/02/01", TozihatStateChange = "تعمیر",
+            }));
+            Assert.Empty(Depreciate(9114, "1405/01/01", "1405/01/31"));
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEstehlakNew))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDate")).ReturnDateStr = "1405/01/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDate")).ReturnDateStr = "1405/12/29";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9114";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9114";
+                var row = Assert.Single(new AssetReportGeneralComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                long depreciation;
+                using (var conn = Year())
+                    depreciation = conn.ExecuteScalar<long>("SELECT CAST(ROUND(SUM(MablagEstehlak), 0) AS bigint) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9114");
+                Assert.Equal(9114, row.CodeDaraei);
+                Assert.Equal(200000, row.MablagTamirat);
+                Assert.Equal(3850000, row.BahaieTamamShodeDaraei);
+                Assert.Equal(200000, row.MablagAfzaieshTeyDore);
+                Assert.Equal(depreciation, row.MablagEstehlakTeyDore);
+                // The book value at the end: the cost with the repair, less the depreciation.
+                Assert.Equal(3850000 - depreciation, row.MablagArzeshDaftariPayanDore);
+            }
+        }
+
+        [Fact]
+        public void AnAssetLabelLayoutIsSavedListedAndItsLabelCarriesTheCardsBarcode()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9116, "کولر", 300000)));
+            // A label layout, as its form (Ctrl+F4 on the label list) saves it in the report folder
+            // (an install has one; the tests' folder has none).
+            System.IO.Directory.CreateDirectory(ManageCTL.Paths.GetReportMasirFull());
+            using (var layout = new GeneralFRM.Forms.frmInsertUpdateReportPrintAmvalLabel("PrintAmvalLabel*.frm"))
+            {
+                layout.Show();
+                layout.txtNumReport.Text = "91";
+                foreach (var (name, value) in new[] { ("txtNameReport", "برچسب ۹۱"), ("txtCodeCartPicX", "10"), ("txtCodeCartPicY", "10"), ("txtCodeCartPicW", "360"),
+                    ("txtCodeCartPicH", "90"), ("txtNameCartX", "10"), ("txtNameCartY", "110"), ("txtNameCartFontSize", "12"), ("txtPageSizeW", "400"), ("txtPageSizeH", "200") })
+                    ((Control)Field(layout, name)).Text = value;
+                Answering(() => Click(layout, "btnOk_Click"));
+            }
+            var card = new AmAmvalCartDaraei { CodeCartGaranti = 9116 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().LoadAmvalCartGaranti(card));
+            using (var form = new Acc.Amval.Report.frmAmvalBarCodePrint(new List<AmAmvalCartDaraei> { card }))
+            {
+                form.Show();
+                var combo = (ComboBox)Field(form, "cmbFileNameTermal");
+                var label = combo.Items.Cast<AmInsertUpdateReportPrintAmvalLabel>().Single(l => l.NameFileReport == "PrintAmvalLabel91.frm");
+                Assert.Equal("برچسب ۹۱", label.NameReport);
+                combo.SelectedItem = label;
+                var grid = (DataGridView)Field(form, "dgvBarCode");
+                Assert.Equal(9116, Convert.ToInt32(grid.Rows[0].Cells[2].Value));
+                // Printing needs a printer (Mono's through CUPS); without one the row's error is
+                // shown and the row stays unprinted.
+                grid.Rows[0].Selected = true;
+                var texts = Answering(() => Click(form, "btnOk_Click"));
+                Assert.Equal(texts.Count == 0, (bool)grid.Rows[0].Cells[1].Value);
+                Assert.All(texts, t => Assert.StartsWith("اشکال در انجام عملیات", t));
+                // The label the print page draws, drawn on a bitmap: its barcode reads the card's code.
+                using (var bitmap = new System.Drawing.Bitmap(400, 200))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                    {
+                        g.Clear(System.Drawing.Color.White);
+                        typeof(GeneralFRM.Forms.frmSelectReportXmlType).GetMethod("DrawAmvalLabel", BindingFlags.NonPublic | BindingFlags.Static)
+                            .Invoke(null, new object[] { g, 0f, label, card });
+                    }
+                    Assert.Equal("9116", new ZXing.BarcodeReader().Decode(bitmap)?.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnExcelSheetReadIntoTheImportFormIsSavedAsCards()
+        {
+            // A sheet with the headers the import knows (card number, name, plate, price, date).
+            var sheet = new System.Data.DataTable("Sheet1");
+            foreach (var header in new[] { "شماره کارت", "نام دارایی", "شماره پلاک", "مبلغ خرید", "تاریخ خرید" })
+                sheet.Columns.Add(header);
+            sheet.Rows.Add("9117", "میز کنفرانس", "P9117", "2000000", "1405/01/15");
+            sheet.Rows.Add("9118", "ویدئو پروژکتور", "P9118", "800000", "1405/02/20");
+            using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+            {
+                form.Show();
+                // The form lists and reads the sheets through OLE DB (Microsoft.ACE.OLEDB), which
+                // Mono lacks: its OleDbConnection throws NotImplementedException, from the
+                // finalizer too, which ends the process; so the job is taken up here from the
+                // sheet as OLE DB reads it (a header row, text cells): the columns matched by
+                // their headers, the cards saved.
+                var grid = (DataGridView)Field(form, "dgvData");
+                grid.DataSource = sheet;
+                Method(form, "FetchPropertiesColumns");
+                Assert.Equal(new[] { "CodeAsset", "NameAsset", "NumPelak", "MablagKharid", "DateKharid" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                Answering(() => Click(form, "btnOk_Click"));
+            }
+            var card = new AmAmvalCartDaraei { CodeCartGaranti = 9118 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().LoadAmvalCartGaranti(card));
+            Assert.Equal("ویدئو پروژکتور", card.NameCartGaranti);
+            Assert.Equal("P9118", card.NumPelak);
+            Assert.Equal(800000, card.MablagKharid);
+            Assert.Equal("1405/02/20", card.DateKharidStr);
+            using (var conn = Year())
+                Assert.Equal(2, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti IN (9117, 9118)"));
+        }
+
+        [Fact]
+        public void AnExcelImportWithoutANameColumnIsRefused()
+        {
+            using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+            {
+                form.Show();
+                var sheet = new System.Data.DataTable();
+                sheet.Columns.Add("شماره کارت");
+                sheet.Rows.Add("9119");
+                ((DataGridView)Field(form, "dgvData")).DataSource = sheet;
+                Method(form, "FetchPropertiesColumns");
+                Assert.Equal(new[] { "ستون نام دارائی انتخاب نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartGaranti WHERE CodeCartGaranti = 9119"));
         }
 
         // ---- hall
@@ -325,6 +709,31 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheHallCalendarListsTheComingContractsByDateAndTime()
+        {
+            new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9103, Name = "تولد", CeremonyType = 1 });
+            new hlEntranceComponent().Save(new CL.EntityClasses.Hall.Entrances.Entities.hlEntrance { Code = 9103, Name = "ورودی ۹۳", Amount = 10000 });
+            new hlSalonComponent().Save(new CL.EntityClasses.Hall.Salons.Entities.hlSalon { Code = 9103, Name = "سالن ۹۳", Color = "Green" });
+            int type = new hlContractTypeComponent().GetByCode("9103").SN_tbl_hlContractType, entrance = new hlEntranceComponent().GetByCode(9103).SN_tbl_hlEntrance, salon = new hlSalonComponent().GetByCode(9103).SN_tbl_hlSalon;
+            foreach (var (last, date, from, to) in new[] { ("تقویم دوم", new DateTime(2030, 1, 10), 18.0, 20.0), ("تقویم اول", new DateTime(2030, 1, 5), 10.0, 12.0), ("تقویم گذشته", DateTime.Today.AddDays(-20), 10.0, 12.0) })
+            {
+                var contract = Contract(type, entrance, salon, last, from, to);
+                contract.DateOfCeremony = date;
+                contract.DateOfCeremonystr = cynevo.Setup.Utility.DateTimeExtentions.ToPersianDate(date);
+                Assert.Equal(new string[0], new hlContractComponent().Save(contract).Messages);
+            }
+            using (var form = new cynevo.renvivex.Hall.frmCalender())
+            {
+                form.Show();
+                var rows = ((DataGridView)Field(form, "dvHall")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => (Date: (string)r.Cells[0].Value, Salons: (string)r.Cells[2].Value, Name: (string)r.Cells[3].Value)).ToList();
+                // Only the coming ones, the earlier date first; each with its date and salon.
+                Assert.Equal(new[] { "علی تقویم اول", "علی تقویم دوم" }, rows.Where(r => r.Name.Contains("تقویم")).Select(r => r.Name));
+                Assert.Contains(rows, r => r.Name == "علی تقویم اول" && r.Date == "1408/10/16" && r.Salons == "سالن ۹۳");
+            }
+        }
+
         // ---- CRM
 
         [Fact]
@@ -410,6 +819,55 @@ namespace Acc.Tests
                 Assert.True(conn.ExecuteScalar<bool>("SELECT IsDelete FROM tbl_warReciveServiceHead WHERE SN_tbl_warReciveServiceHead = @id", new { id = head.ID }));
         }
 
+        [Fact]
+        public void TheServiceRequestsReportListsTheRequestsAndTheirInvoicedPartsOnly()
+        {
+            foreach (var num in new[] { 9130, 9131 })
+            {
+                var head = new CL.EntityClasses.warReciveServiceHead { Num1 = num, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "گزارش " + num, SerialKala = "SN" + num };
+                head.FK_tbl_axFaktorType.CodeFaktorType = 9101;
+                Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            }
+            using (var form = new Acc.Warranty.Report.frmWarReportReciveService())
+            {
+                form.Show();
+                var filter = new CL.EntityClasses.axReportFilterNew();
+                Method(form, "FetchReportFilter", filter);
+                // The requests alone (the form's "without invoice lines" box ticked).
+                var data = new cynevo.DataSet.WarDataSet();
+                Assert.Equal(ComponentStatus.OperationSuccessful, new BLL.Warranty.warReportComponent().ReportReciveServiceHead(data, filter));
+                var rows = data.WarReciveServiceReport.Rows.Cast<System.Data.DataRow>().Where(r => new[] { 9130, 9131 }.Contains(Convert.ToInt32(r["Header_Num1"]))).ToList();
+                Assert.Equal(new[] { "گزارش 9130", "گزارش 9131" }, rows.Select(r => (string)r["Header_Sharh1"]).OrderBy(t => t));
+                // With their parts: the lines of the invoices made from them, none yet.
+                data = new cynevo.DataSet.WarDataSet();
+                Assert.Equal(ComponentStatus.OperationSuccessful, new BLL.Warranty.warReportComponent().ReportReciveServiceReport(data, filter));
+                Assert.DoesNotContain(data.WarReciveServiceReport.Rows.Cast<System.Data.DataRow>(), r => new[] { 9130, 9131 }.Contains(Convert.ToInt32(r["Header_Num1"])));
+            }
+        }
+
+        [Fact]
+        public void AMacroOfTheServiceRequestTypeBoxIsListedInItsMacroList()
+        {
+            // A user's macros are kept by the user's key; the administrator's (key 0) match none.
+            User9120();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9120));
+            try
+            {
+                // The type box's macro (its F-key list, cynevoControl.Histories), saved for the user.
+                cynevo.controls.cynevoControl.Histories.InsertMacro(CL.General.HistoyType.WarantyType, "", "9132");
+                using (var box = new TextBox())
+                using (var list = new GeneralFRM.Forms.frmHistory(GeneralFRM.Forms.HistoryFormMode.Macro, box, CL.General.HistoyType.WarantyType, ""))
+                {
+                    var rows = ((DataGridView)Field(list, "GridList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<CL.EntityClasses.axHistory>();
+                    Assert.Contains(rows, m => m.History == "9132");
+                }
+            }
+            finally
+            {
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
         // ---- office letters
 
         [Fact]
@@ -430,6 +888,405 @@ namespace Acc.Tests
         }
 
         // ---- CRM
+
+        /// <summary>A user of the tests' own, code 9120 (the administrator is code 0).</summary>
+        static void User9120()
+        {
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9120))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9120, NameKarbar = "کاربر ۹۱۲۰", WebIdentity = "", Pasword = "" }));
+        }
+
+        /// <summary>The main window, whose font the office controls take (ManageObject.MainForm).</summary>
+        static void MainWindow()
+        {
+            if (ManageObject.MainForm == null || ManageObject.MainForm.IsDisposed)
+                ManageObject.SetCurrentMainForm(new cynevo.renvivex.frmMainMenu());
+        }
+
+        static List<OfficialLetterForShowList> Inbox(int user) =>
+            new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB().LoadOfficialInternalLetterAllItem(
+                new OfficialInternalLetterFilter { LetterType = CL.General.KartablInternalLetterType.Inbox, UserCode = user, CurrentPage = 1, ItemsPerPage = 100 });
+
+        [Fact]
+        public void ALetterReferredFromTheInboxReachesTheOtherUserAndCountsAsForwarded()
+        {
+            MainWindow();
+            User9120();
+            int admin = ManageApp.User.CodeKarbar;
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                "ارجاع ۹۱۲۳", "متن ۹۱۲۳", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            var received = Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id);
+            Assert.Equal(0, received.Forwarded);
+            using (var form = new Acc.Offical.frmOfficalForwardLetter(received))
+            {
+                form.Show();
+                ((GeneralFRM.FennotroControl.Offical.SelectedPersonels)Field(form, "selectedPersonelsTo")).AddNewItem(2, 9120, "کاربر ۹۱۲۰");
+                Click(form, "btnOk_Click");
+            }
+            var referred = Assert.Single(Inbox(9120), l => l.SN_tbl_OfficialLetter == id);
+            Assert.Equal(received.Id, referred.FK_tbl_OfficialInternalLetterForwardForThis);
+            Assert.Equal("ارجاع نامه : ارجاع ۹۱۲۳", referred.TitleLetter);
+            Assert.Equal("ارجاع ۹۱۲۳", referred.SubjectLetter);
+            Assert.Equal(1, Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id).Forwarded);
+        }
+
+        [Fact]
+        public void ALettersAttachmentIsSavedReloadedAndDeletedWithTheLetter()
+        {
+            MainWindow();
+            var letter = Letter("پیوست ۹۱۲۴");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j29-9124.txt");
+            System.IO.File.WriteAllText(file, "attachment 9124");
+            try
+            {
+                using (var form = new Form())
+                {
+                    // The letter form's attachment strip: a file attached, then saved with the letter.
+                    var strip = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
+                    form.Controls.Add(strip);
+                    form.Show();
+                    strip.AttachThisFile(file);
+                    Assert.True(strip.SaveToDataBaseAttachedFile(letter));
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                {
+                    var saved = conn.QuerySingle<(string NameFile, byte[] ContentFile)>("SELECT NameFile, ContentFile FROM tbl_OfficialLetterAttaches WHERE FK_tbl_OfficialLetter = @id", new { id = letter.SN_tbl_OfficialLetter });
+                    Assert.Equal("j29-9124.txt", saved.NameFile);
+                    Assert.Equal("attachment 9124", System.Text.Encoding.UTF8.GetString(saved.ContentFile));
+                }
+                using (var form = new Form())
+                {
+                    // Reopened, the letter shows its file; deleted from the strip, it goes at the next save.
+                    var strip = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
+                    form.Controls.Add(strip);
+                    form.Show();
+                    strip.LoadAttachedFileThisLetter(letter);
+                    var item = ((ToolStrip)Field(strip, "toolStrip1")).Items.Cast<ToolStripItem>().Single(i => i.Tag is OfficialLetterAttaches);
+                    Assert.Equal("j29-9124.txt", ((OfficialLetterAttaches)item.Tag).NameFile);
+                    Answering(() => Method(strip, "DeleteAttachedFile", item));
+                    Assert.True(strip.SaveToDataBaseAttachedFile(letter));
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialLetterAttaches WHERE FK_tbl_OfficialLetter = @id", new { id = letter.SN_tbl_OfficialLetter }));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void TheTraysAlarmsCountTheUsersNewLettersAndLettersToSign()
+        {
+            // A user of this test's own, who has two new letters and one to sign.
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9125))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9125, NameKarbar = "کاربر ۹۱۲۵", WebIdentity = "", Pasword = "" }));
+            int admin = ManageApp.User.CodeKarbar;
+            foreach (var subject in new[] { "هشدار ۹۱۲۵ الف", "هشدار ۹۱۲۵ ب" })
+                cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { 9125 }, null, null, subject, subject, new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            var letter = Letter("امضا ۹۱۲۵");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+            {
+                signer.LoadAllPersonel(9125);
+                signer.SaveInboxItemSignature(letter, sent);
+            }
+            var user = cynevo.pulse.CynevoPulse.User.GetUser(9125);
+            List<string> Alarms()
+            {
+                // The tray's refresh (MenuFormOpen_CloseManage, its timer and menu), without the balloon.
+                using (var icon = new NotifyIcon())
+                    GeneralFRM.GeneralACT.NotifyClass.ShowAlarms(icon, false, user);
+                return GeneralFRM.GeneralACT.NotifyClass.ReturnListNotifyMessage
+                    .Where(m => m.TypeCode == CL.General.TypeCode.NotifyOfficialInternalReceive || m.TypeCode == CL.General.TypeCode.NotifyOfficialSignature)
+                    .Select(m => m.Message.Trim()).ToList();
+            }
+            Assert.Equal(new[] { "تعداد 2 نامه داخلی جدید وجود دارد", "تعداد 1 نامه خارجی برای امضا وجود دارد" }, Alarms());
+            // A letter opened (its view date set) is no longer new.
+            var opened = Assert.Single(Inbox(9125), l => l.SubjectLetter == "هشدار ۹۱۲۵ الف");
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialInternalLetterComponent.SetDateView(opened.Id));
+            Assert.Equal(new[] { "تعداد 1 نامه داخلی جدید وجود دارد", "تعداد 1 نامه خارجی برای امضا وجود دارد" }, Alarms());
+        }
+
+        [Fact]
+        public void AFaxOfALetterAsksForAFileAndANumberThenFindsNoFaxServer()
+        {
+            MainWindow();
+            // A letter sent to company 9126, as the letter's save writes its rows, with a PDF attached.
+            var letter = Letter("فکس ۹۱۲۶");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 4, LetterTypeSender = 1, TypeCompanies = 0, CodeCompanies = "9126", NameCompanies = "شرکت ۹۱۲۶", FK_tbl_OfficialInternalLetterSender = sent.SN_tbl_OfficialInternalLetter, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterAttachesComponent().InsertOfficialLetterAttachesLetter(new OfficialLetterAttaches { FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter, NameFile = "fax9126.pdf", ContentFile = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 9126") }));
+            var shown = new OfficialLetterForShowList { LetterType = (int)OfficialLetterType.Sent, Id = sent.SN_tbl_OfficialInternalLetter, SN_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            using (var form = new GeneralFRM.FennotroControl.Offical.frmSendNewFax(shown))
+            {
+                form.Show();
+                var grid = (DataGridView)Field(form, "dgvReciver");
+                Assert.Equal("شرکت ۹۱۲۶", Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells[1].Value);
+                Assert.Equal(new[] { "هیج پیوستی برای ارسال مشخص نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+                // The file ticked, the number still empty.
+                var strip = (ToolStrip)Field(Field(form, "attacheFileNew1"), "toolStrip1");
+                ((ToolStripButton)strip.Items.Cast<ToolStripItem>().Single(i => i.Tag is OfficialLetterAttaches)).Checked = true;
+                Assert.Contains("معتبر نیست", Assert.Single(Answering(() => Click(form, "btnOk_Click"))));
+                grid.Rows[0].Cells[2].Value = "02191260000";
+                // The Windows fax service is not here (stubs/FAXCOMLib): the connection fails.
+                Assert.Equal(new[] { "اشکال در ارتباط با سرور ارسال کننده فکس" }, Answering(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialFaxSentItem WHERE SendNumberFax LIKE '%91260000'"));
+        }
+
+        /// <summary>
+        /// Debian's dovecot (dovecot-imapd, dovecot-pop3d) serving IMAP and POP3 on free ports of
+        /// its own, from a folder under /tmp: plain-text login, one maildir a user, each holding
+        /// the messages given.
+        /// </summary>
+        sealed class MailServer : IDisposable
+        {
+            public readonly int ImapPort = FreePort(), Pop3Port = FreePort();
+            readonly string _folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-mail-" + Guid.NewGuid().ToString("N"));
+            readonly System.Diagnostics.Process _dovecot;
+
+            public static int FreePort()
+            {
+                var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+
+            public MailServer(string password, params (string User, string[] Messages)[] boxes)
+            {
+                System.IO.Directory.CreateDirectory(_folder);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(_folder, "users"), string.Concat(boxes.Select(b => b.User + ":{PLAIN}" + password + "\n")));
+                foreach (var box in boxes)
+                {
+                    string maildir = System.IO.Path.Combine(_folder, "mail", box.User, "Maildir");
+                    foreach (var sub in new[] { "cur", "tmp", "new" })
+                        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(maildir, sub));
+                    for (int i = 0; i < box.Messages.Length; i++)
+                        System.IO.File.WriteAllText(System.IO.Path.Combine(maildir, "new", "100000000" + i + ".M" + i + "P1.acc"), box.Messages[i].Replace("\n", "\r\n"));
+                }
+                string conf = System.IO.Path.Combine(_folder, "dovecot.conf");
+                System.IO.File.WriteAllText(conf, string.Join("\n", new[]
+                {
+                    "protocols = imap pop3", "listen = 127.0.0.1", "base_dir = " + _folder + "/run", "state_dir = " + _folder + "/state",
+                    "log_path = " + _folder + "/dovecot.log", "ssl = no", "disable_plaintext_auth = no", "auth_mechanisms = plain login",
+                    "mail_location = maildir:" + _folder + "/mail/%u/Maildir",
+                    "passdb {", "  driver = passwd-file", "  args = scheme=PLAIN username_format=%u " + _folder + "/users", "}",
+                    "userdb {", "  driver = static", "  args = uid=nobody gid=nogroup home=" + _folder + "/mail/%u", "}",
+                    "service imap-login {", "  inet_listener imap {", "    port = " + ImapPort, "  }", "  inet_listener imaps {", "    port = 0", "  }", "}",
+                    "service pop3-login {", "  inet_listener pop3 {", "    port = " + Pop3Port, "  }", "  inet_listener pop3s {", "    port = 0", "  }", "}",
+                }) + "\n");
+                // The mail processes run as nobody.
+                System.Diagnostics.Process.Start("chmod", "-R a+rwX \"" + _folder + "\"").WaitForExit();
+                _dovecot = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dovecot", "-F -c \"" + conf + "\"") { UseShellExecute = false });
+                var until = DateTime.Now.AddSeconds(20);
+                foreach (int port in new[] { ImapPort, Pop3Port })
+                    while (true)
+                    {
+                        try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+                        catch (System.Net.Sockets.SocketException) when (DateTime.Now < until) { System.Threading.Thread.Sleep(100); }
+                    }
+            }
+
+            public void Dispose()
+            {
+                try { if (!_dovecot.HasExited) _dovecot.Kill(); } catch (InvalidOperationException) { }
+                _dovecot.WaitForExit(5000);
+                try { System.IO.Directory.Delete(_folder, true); } catch (System.IO.IOException) { } catch (UnauthorizedAccessException) { }
+            }
+        }
+
+        static string Mail(string subject, string body) =>
+            "From: Customer <customer@localhost>\nTo: office@localhost\nSubject: " + subject + "\nDate: Mon, 14 Dec 2026 10:00:00 +0000\nMessage-ID: <" + Guid.NewGuid().ToString("N") + "@localhost>\n" +
+            "MIME-Version: 1.0\nContent-Type: text/plain; charset=utf-8\n\n" + body + "\n";
+
+        [Fact]
+        public void MailIsFetchedOverImapAndPop3OnceAndAServerThatDoesNotAnswerFailsOnlyItsAccount()
+        {
+            using (var server = new MailServer("Acc.mail.9127",
+                ("imap9127@localhost", new[] { Mail("IMAP one", "first over IMAP"), Mail("IMAP two", "second over IMAP") }),
+                ("pop9127@localhost", new[] { Mail("POP one", "first over POP3") })))
+            {
+                // A user of this test's own, with three accounts: first one whose server does not
+                // answer (a port nobody listens on), then IMAP and POP3.
+                if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9127))
+                    Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9127, NameKarbar = "کاربر ۹۱۲۷", WebIdentity = "", Pasword = "" }));
+                var accounts = new OfficialEmailAccountComponent();
+                foreach (var (code, type, address, port, password) in new[]
+                {
+                    (9126, cynevo.EmailInterfaces.EmailClientEnum.IMAP, "imap9127@localhost", MailServer.FreePort(), "Acc.mail.9127"),
+                    (9127, cynevo.EmailInterfaces.EmailClientEnum.IMAP, "imap9127@localhost", server.ImapPort, "Acc.mail.9127"),
+                    (9128, cynevo.EmailInterfaces.EmailClientEnum.POP3, "pop9127@localhost", server.Pop3Port, "Acc.mail.9127"),
+                })
+                    Assert.Equal(ComponentStatus.OperationSuccessful, accounts.Insert(new OfficialEmailAccount
+                    {
+                        FK_tbl_OfficialPersonel = 9127, CodeEmailAccount = code, NameEmailAccount = "حساب " + code, EmailAddress = address, AccountType = (int)type,
+                        Password = cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(password, "ENCRYPTION_KEY_PLACEHOLDER"),
+                        IncomingMailServer = "127.0.0.1", IncomingMailServerPort = port, IncomingMailServerEncryptedType = (int)cynevo.EmailInterfaces.EmailEncryptedType.None,
+                    }));
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9127));
+                try
+                {
+                    List<(int Code, string Subject, string From, string Body)> Fetch()
+                    {
+                        // The receive button's run (cynevo_Official.ReciveEmail, on a pool thread) over the user's accounts.
+                        cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail = cynevo.oc.cynevo_OfficialStateLoadEmail.NotStart;
+                        cynevo.oc.cynevo_Official.ReciveEmail();
+                        var until = DateTime.Now.AddSeconds(30);
+                        while (cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail != cynevo.oc.cynevo_OfficialStateLoadEmail.Ended && DateTime.Now < until)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(100);
+                        }
+                        Assert.Equal(cynevo.oc.cynevo_OfficialStateLoadEmail.Ended, cynevo.oc.cynevo_Official.Current_OfficialStateLoadEmail);
+                        using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                            return conn.Query<(int, string, string, string)>("SELECT a.CodeEmailAccount, e.Subject, e.From_Email, e.BodyText FROM tbl_OfficialEmails e JOIN tbl_OfficialEmailAccount a ON a.SN_tbl_OfficialEmailAccount = e.FK_tbl_OfficialEmailAccount WHERE a.FK_tbl_OfficialPersonel = 9127 ORDER BY e.Subject").ToList();
+                    }
+                    var mail = Fetch();
+                    Assert.Equal(new[] { (9127, "IMAP one"), (9127, "IMAP two"), (9128, "POP one") }, mail.Select(m => (m.Code, m.Subject)));
+                    Assert.Contains("customer@localhost", mail[0].From);
+                    Assert.Equal("first over POP3", mail[2].Body.Trim());
+                    // A second run finds nothing new.
+                    Assert.Equal(3, Fetch().Count);
+                }
+                finally
+                {
+                    ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+                }
+            }
+        }
+
+        static OfficialLetter Letter(string subject)
+        {
+            var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().InsertOfficialLetter(letter));
+            return letter;
+        }
+
+        [Fact]
+        public void ALetterWaitingForTheUsersSignatureIsListedOnTheCrmWindow()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            // The signer, a user of its own (the signature box lists the users, the administrator aside).
+            User9120();
+            // A letter sent for signature, as the new letter's save writes it (InserUpdateOfficial):
+            // the sender's row waiting, the signer's row from the signature box.
+            var letter = Letter("امضا ۹۱۲۰");
+            var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+            using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+            {
+                signer.LoadAllPersonel(9120);
+                Assert.Equal(9120, signer.SelectedValue().FK_tbl_OfficialPersonel);
+                signer.SaveInboxItemSignature(letter, sent);
+            }
+            // The signer's CRM window.
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9120));
+            try
+            {
+                using (var list = new Acc.Offical.CRM.CRMMainForm.CRMMainFormSignatureInLetterList())
+                {
+                    list.LoadAllItem(DateTime.Now);
+                    var rows = ((DataGridView)Field(list, "dgvListLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>().ToList();
+                    var row = Assert.Single(rows, l => l.SN_tbl_OfficialLetter == letter.SN_tbl_OfficialLetter);
+                    Assert.Equal("امضا ۹۱۲۰", row.SubjectLetter);
+                    Assert.Equal((int)OfficialCCType.CcPersonelForActionOnSignature, row.CCType);
+                    // The pager's count is the list's.
+                    Assert.Equal(rows.Count, ((dynamic)Field(list, "selectPageForGridViewLetter")).ReturnCountRow);
+                }
+            }
+            finally
+            {
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
+        [Fact]
+        public void TheCrmWindowsFollowUpListShowsTheLettersDueAndNotDone()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            var rows = new Dictionary<string, int>();
+            foreach (var subject in new[] { "پیگیری ۹۱۳۶ سررسید", "پیگیری ۹۱۳۶ انجام شده", "پیگیری ۹۱۳۶ دور" })
+            {
+                int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null, subject, subject, new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+                rows[subject] = Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id).Id;
+            }
+            // Follow-ups as the letter's follow-up box saves them: one due tomorrow, one due but
+            // done, one due in two years.
+            var followUps = new OfficialInternalLetterFollowUpComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ سررسید"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today.AddDays(1), DateComplete = CL.General.DefaultValues.DateDefaultValue, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ انجام شده"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today, DateComplete = DateTime.Today, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            Assert.Equal(ComponentStatus.OperationSuccessful, followUps.Insert(new OfficialInternalLetterFollowUp { FK_tbl_OfficialInternalLetter = rows["پیگیری ۹۱۳۶ دور"], DateStartBy = DateTime.Today, DateDueBy = DateTime.Today.AddYears(2), DateComplete = CL.General.DefaultValues.DateDefaultValue, DateRemainder = CL.General.DefaultValues.DateDefaultValue }));
+            using (var list = new Official.CRMMainForm.CRMMainFormFolowUpLetterList())
+            {
+                list.LoadAllItem(DateTime.Now);
+                var shown = ((DataGridView)Field(list, "dgvListLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>()
+                    .Select(l => l.SubjectLetter).Where(t => t.StartsWith("پیگیری ۹۱۳۶")).ToList();
+                Assert.Equal(new[] { "پیگیری ۹۱۳۶ سررسید" }, shown);
+            }
+        }
+
+        [Fact]
+        public void TheCrmLetterListsPageByTheRowsTheirPagerAsksForAndCountThemAll()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9137))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9137, NameKarbar = "کاربر ۹۱۳۷", WebIdentity = "", Pasword = "" }));
+            foreach (var subject in new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" })
+            {
+                var letter = Letter(subject);
+                var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+                using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+                {
+                    signer.LoadAllPersonel(9137);
+                    signer.SaveInboxItemSignature(letter, sent);
+                }
+            }
+            // The signature list's filter (CRMMainFormSignatureInLetterList), as its pager pages it.
+            CL.EntityClasses.axReportFilterNew Page(int from, int to)
+            {
+                var filter = new CL.EntityClasses.axReportFilterNew { OrderTypeReport = 5, RowNumberAz = from, RowNumberTa = to };
+                filter.AzOfficialLetterForShowList.FK_tbl_OfficialPersonel = 9137;
+                return filter;
+            }
+            var all = Page(0, 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialLetterComponent.LoadOfficialInternalLetterAllItemCount(all));
+            Assert.Equal(3, all.RowCount);
+            var first = new List<OfficialLetterForShowList>();
+            var second = new List<OfficialLetterForShowList>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(first, Page(1, 2)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(second, Page(3, 4)));
+            Assert.Equal(2, first.Count);
+            Assert.Single(second);
+            Assert.Equal(new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" }, first.Concat(second).Select(l => l.SubjectLetter).OrderBy(t => t, StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void TheTotalCrmOperationsListTheCustomersLetters()
+        {
+            // A letter received from customer 9121 (a potential customer, type 1), as the
+            // secretariat's received letter writes its sender row, and one from another customer.
+            var letter = Letter("نامه مشتری ۹۱۲۱");
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 3, TypeCompanies = 1, CodeCompanies = "9121", NameCompanies = "مشتری ۹۱۲۱", FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter }));
+            var other = Letter("نامه مشتری ۹۱۲۲");
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 3, TypeCompanies = 1, CodeCompanies = "9122", NameCompanies = "مشتری ۹۱۲۲", FK_tbl_OfficialLetter = other.SN_tbl_OfficialLetter }));
+            using (var form = new Acc.Offical.CRM.frmOfficialTotalCRMOperations())
+            {
+                form.Show();
+                ((Acc.Offical.CRM.OfficialCallsCompaniesSelect)Field(form, "officialCallsCompaniesSelect1")).txtCode.Text = "9121";
+                Method(form, "LoadAllInternalLetters");
+                var rows = ((DataGridView)Field(form, "dgvListInternalLetters")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialLetterForShowList>().ToList();
+                var row = Assert.Single(rows, l => l.SN_tbl_OfficialLetter == letter.SN_tbl_OfficialLetter);
+                Assert.Equal("مشتری ۹۱۲۱", row.NameSender);
+                Assert.All(rows, l => Assert.Equal("9121", l.CodeCompanies));
+            }
+        }
 
         [Fact]
         public void CallsAreSavedReopenedAndDeleted()
