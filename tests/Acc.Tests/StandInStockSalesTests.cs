@@ -580,6 +580,8 @@ namespace Acc.Tests
                     new { article }).ToArray());
                 Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
             }
+            // The expiry dates report (frmAnbarReportDateExpireKala) lists the item.
+            Assert.Contains(BLL.Anbar.IvAnbarReportDateExpireKalaComponent.LoadReport(new IvAnbarReportDateExpireKalaFilter()), r => r.DE_FK_tbl_axKalaha == "2702");
         }
     
         /// <summary>Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows (no item in the code column).</summary>
