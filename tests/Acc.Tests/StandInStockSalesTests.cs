@@ -775,6 +775,15 @@ namespace Acc.Tests
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT Tashkis FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @anbarId", new { anbarId }));
             }
             Assert.Equal(before + 1, Stock("2702"));
+
+            // The menu's purchase invoice list lists it.
+            using (var list = new Acc.KharidForush.frmFaktorListNew(CL.General.TypeCode.Kharid_Tashkisi))
+            {
+                list.Show();
+                Messages(() => list.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null));
+                Assert.Contains(head.ID, Field<System.Windows.Forms.DataGridView>(list, "GridViewListFaktor").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                    .Select(r => (r.Tag as axFaktorListForShow)?.SN_tbl_axFaktorHead ?? 0));
+            }
         }
 
         [Fact]
