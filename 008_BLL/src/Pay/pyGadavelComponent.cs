@@ -17,16 +17,18 @@ namespace BLL.Pay
     public class pyGadavelComponent
     {
         /// <summary>
-        /// When the database is Rooba the CTL variant of the data-layer call is used, otherwise the
-        /// plain one; every paired method below follows the same rule.
+        /// For the control database (DataBaseCtl: tbl_Gadavel, which the office and CRM queries join)
+        /// the CTL variant of the data-layer call is used, for the fiscal year's (DataBaseSalMali:
+        /// tbl_pyGadavel, which the payroll queries join) the plain one; every paired method below
+        /// follows the same rule.
         /// </summary>
         public ComponentStatus InsertGadavel(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
 
-             // The Rooba test is an equality check, so any other GadavelControlDataBase value,
+             // The test is an equality check, so any other GadavelControlDataBase value,
              // present or added later, takes the non-CTL branch.
-             if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+             if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
 
              {
                  OperationStatus opStatus = pg.InsertGadavelCTL(pyGad);
@@ -63,7 +65,7 @@ namespace BLL.Pay
             // data layer is touched.
             if (ManageObject.MainForm == null) return ComponentStatus.InvalidArgument;
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
                 OperationStatus opStatus = pg.LoadGadavelCTL(pyLst, pyFilter);
                 switch (opStatus)
@@ -95,7 +97,7 @@ namespace BLL.Pay
         {
 
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
                 OperationStatus opStatus = pg.LoadGadavelFromCodeAndTypeCTL(pyGad);
                 switch (opStatus)
@@ -126,10 +128,10 @@ namespace BLL.Pay
         /// <returns>وضعیت عمل</returns>
         public ComponentStatus LoadGadavelFromSerial(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
-            // Under Rooba this calls LoadGadavelFromCodeAndTypeCTL, not a serial lookup, so on
+            // In the control database this calls LoadGadavelFromCodeAndTypeCTL, not a serial lookup, so on
             // that database the code and type on pyGad decide which row is read.
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
                 OperationStatus opStatus = pg.LoadGadavelFromCodeAndTypeCTL(pyGad);
                 switch (opStatus)
@@ -162,7 +164,7 @@ namespace BLL.Pay
         public ComponentStatus DeleteGadavel(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
                 OperationStatus opStatus = pg.DeleteGadavelCTL(pyGad);
                 switch (opStatus)
@@ -195,7 +197,7 @@ namespace BLL.Pay
         public ComponentStatus NewCodeGadval(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
                 OperationStatus opStatus = pg.NewCodeGadvalCTL(pyGad);
                 switch (opStatus)
@@ -226,7 +228,7 @@ namespace BLL.Pay
         /// </summary>
         public ComponentStatus InsertGadavelFromOtherDataBase(pyGadavel pyGad)
         {
-            // Always targets the non-Rooba database; there is no database parameter to choose
+            // Always targets the fiscal year's database; there is no database parameter to choose
             // otherwise.
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
             OperationStatus opStatus = pg.InsertGadavelFromOtherDataBase(pyGad);
@@ -326,7 +328,7 @@ namespace BLL.Pay
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
             pyGadavel pyGad = new pyGadavel();
             pyGad.SN_tbl_pyGadavel = _ID;
-            // Same contract as ReturnNameGadvalCTL but read from the non-Rooba database; failure
+            // Same contract as ReturnNameGadvalCTL but read from the fiscal year's database; failure
             // also yields an empty string.
             if (pg.ReturnNameGadvalDataBase(pyGad) == OperationStatus.OperationSuccessful) return pyGad.SharhGadavel;
             return "";
