@@ -298,7 +298,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter3.ButtonShowHide = null;
             this.cmbFilter3.CheckFreeShowListByEnterKey = true;
             this.cmbFilter3.Control1ShowHide = null;
-            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter3.HistoryString = null;
             this.cmbFilter3.HistoryType = CL.General.HistoyType.None;
@@ -318,7 +318,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter2.ButtonShowHide = null;
             this.cmbFilter2.CheckFreeShowListByEnterKey = true;
             this.cmbFilter2.Control1ShowHide = null;
-            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter2.HistoryString = null;
             this.cmbFilter2.HistoryType = CL.General.HistoyType.None;
@@ -338,7 +338,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter1.ButtonShowHide = null;
             this.cmbFilter1.CheckFreeShowListByEnterKey = true;
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter1.HistoryString = null;
             this.cmbFilter1.HistoryType = CL.General.HistoyType.None;
