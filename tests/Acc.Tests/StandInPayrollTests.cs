@@ -230,15 +230,15 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// An entry of each of the personnel's three filter tables (Person_Filter1-3, in the control
-        /// database), through the tables' editor that the filter boxes open; the box reloaded then
-        /// set to it.
+        /// An entry of each of the personnel's three filter tables (Person_Filter1-3, of the fiscal
+        /// year, which the payroll queries join), through the tables' editor that the filter boxes
+        /// open; the box reloaded then set to it.
         /// </summary>
         static void Filters(Form personel)
         {
             for (int i = 1; i <= 3; i++)
             {
-                using (var editor = new GeneralFRM.FennotroControl.PayControl.frmPayGadavel("Person_Filter" + i, CL.General.GadavelControlDataBase.DataBaseCtl))
+                using (var editor = new GeneralFRM.FennotroControl.PayControl.frmPayGadavel("Person_Filter" + i, CL.General.GadavelControlDataBase.DataBaseSalMali))
                     Assert.Empty(Run(editor, () =>
                     {
                         editor.txtCode.Text = "9";
@@ -1053,6 +1053,39 @@ namespace Acc.Tests
         // ------------------------------------------------------------------ tax table
 
         /// <summary>
+        /// The tax table of the contract type of the code, saved through its form: the monthly
+        /// method, a yearly exemption of 240,000,000, the brackets up to 120,000,000 at 10% and up
+        /// to 360,000,000 at 15%, the decree's base row under article 131.
+        /// </summary>
+        static void TaxTable(Form form, int code)
+        {
+            Assert.Empty(Run(form, () =>
+            {
+                Text(form, "txtCodeGharadadType").TextString = code.ToString();
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131NahveMohasebeMaliat").cmbValue.SelectedIndex = 1;
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131MohasebeMoafiatBeNesbatKarNew").cmbValue.SelectedIndex = 0;
+                Text(form, "txtMade131MablagMoafiatSalane").SetTextLong(240000000);
+                foreach (var (n, bound, rate) in new[] { (1, 120000000L, 10L), (2, 360000000L, 15L), (3, 0L, 0L), (4, 0L, 0L), (5, 0L, 0L), (6, 0L, 0L), (7, 0L, 0L) })
+                {
+                    Text(form, "txtMade131Mablag" + n).SetTextLong(bound);
+                    Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
+                }
+                Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                Click(form, "btnOk_Click");
+            }));
+        }
+
+        static void TaxTable(int code)
+        {
+            using (var form = Open<Form>("ضرایب مالیاتی"))
+            {
+                Month(form, "paySalMahActive1");
+                TaxTable(form, code);
+            }
+        }
+
+        /// <summary>
         /// The tax table (ضرایب مالیاتی) of a contract type: the monthly method, a yearly exemption
         /// of 240,000,000, the brackets up to 120,000,000 at 10% and up to 360,000,000 at 15%, the
         /// decree's base row under article 131; saved, reopened; an unknown contract type refused.
@@ -1070,21 +1103,7 @@ namespace Acc.Tests
                 var code = Text(form, "txtCodeGharadadType");
                 var method = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131NahveMohasebeMaliat");
                 var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
-                Assert.Empty(Run(form, () =>
-                {
-                    code.TextString = "946";
-                    method.cmbValue.SelectedIndex = 1;
-                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131MohasebeMoafiatBeNesbatKarNew").cmbValue.SelectedIndex = 0;
-                    Text(form, "txtMade131MablagMoafiatSalane").SetTextLong(240000000);
-                    foreach (var (n, bound, rate) in new[] { (1, 120000000L, 10L), (2, 360000000L, 15L), (3, 0L, 0L), (4, 0L, 0L), (5, 0L, 0L), (6, 0L, 0L), (7, 0L, 0L) })
-                    {
-                        Text(form, "txtMade131Mablag" + n).SetTextLong(bound);
-                        Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
-                    }
-                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
-                    dateAsar.ReturnDateAsarStr = "1405/01";
-                    Click(form, "btnOk_Click");
-                }));
+                TaxTable(form, 946);
                 Run(form, () => { code.TextString = ""; code.TextString = "946"; });
                 Assert.Equal(1, method.cmbValue.SelectedIndex);
                 Assert.Equal(360000000L, Text(form, "txtMade131Mablag2").TextLong);
@@ -1279,6 +1298,106 @@ namespace Acc.Tests
                 }))));
             Assert.StartsWith(folder, file);
             Assert.Equal(new[] { "N 2 7777 35000000", "1001 20000000", "1002 15000000" }, System.IO.File.ReadAllLines(file));
+            System.IO.Directory.Delete(folder, true);
+        }
+
+        // ------------------------------------------------------------------ tax files
+
+        /// <summary>
+        /// Each of the form's lookup boxes (its tables of the fiscal year, PayLabelAndComboBox) given
+        /// an entry of code 9 through the tables' editor, reloaded and set to it.
+        /// </summary>
+        static void Lookups(Form form)
+        {
+            foreach (var box in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(f => f.FieldType == typeof(GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox))
+                .Select(f => (GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox)f.GetValue(form))
+                .Where(b => b.CurrentGadavelControlDataBase == CL.General.GadavelControlDataBase.DataBaseSalMali && b.NameField != ""))
+            {
+                using (var editor = new GeneralFRM.FennotroControl.PayControl.frmPayGadavel(box.NameField, CL.General.GadavelControlDataBase.DataBaseSalMali))
+                    Assert.Empty(Run(editor, () =>
+                    {
+                        editor.txtCode.Text = "9";
+                        Field<TextBox>(editor, "txtSharh").Text = "مورد 9";
+                        Click(editor, "btnOk_Click");
+                    }));
+                box.LoadAllItem();
+                box.cmbValue.SelectedItem = box.cmbValue.Items.Cast<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.CodeGadavel == 9);
+            }
+        }
+
+        /// <summary>
+        /// Each person's general information (مشخصات عمومی: the national code) and job information
+        /// (اطلاعات شغلی: the post), each lookup set, from Farvardin 1405, through their forms.
+        /// </summary>
+        static void GeneralAndJobInfo(params (string, string)[] persons)
+        {
+            foreach (var (menu, box) in new[] { ("مشخصات عمومی", "txtCodeMeli"), ("اطلاعات شغلی", "txtSemat") })
+                using (var form = Open<Form>(menu))
+                {
+                    Month(form, "paySalMahActive1");
+                    foreach (var (code, meli) in persons)
+                        Assert.Empty(Run(form, () =>
+                        {
+                            Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = code;
+                            Text(form, box).TextString = box == "txtCodeMeli" ? meli : "کارشناس";
+                            Lookups(form);
+                            Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                            Click(form, "btnOk_Click");
+                        }));
+                }
+        }
+
+        /// <summary>
+        /// The tax files (لیست مالیات, its disk button): the tax office's monthly list loaded from
+        /// the month's slips (two persons, the tax of each as the tax table gives it: 2,500,000 on
+        /// 40,000,000 and 1,000,000 on 30,000,000) and saved; from it the month's files written
+        /// (WK: the list, WP: the persons, WH: each one's pay and tax) and read back.
+        /// </summary>
+        [Fact]
+        public void TheTaxFilesCarryTheMonthsTax()
+        {
+            Personnel(953, ("95301", "سیاوش"), ("95302", "مهتاب"));
+            GeneralAndJobInfo(("95301", "0012345678"), ("95302", "0087654321"));
+            TaxTable(953);
+            Decrees(false, true, ("95301", 40000000L), ("95302", 30000000L));
+            WorkTime(("95301", 30), ("95302", 30));
+            Calculate("95301", "95302");
+            var main = MainMenu();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tx" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست مالیات"))
+            {
+                var children = main.MdiChildren.ToList();
+                Run(form, () => Click(form, "btnDisket_Click"));
+                using (var list = main.MdiChildren.Except(children).Single())
+                {
+                    Assert.Empty(Run(list, () =>
+                    {
+                        Box<NumericUpDown>(list, "numSal").Value = 1405;
+                        Box<NumericUpDown>(list, "numMah").Value = 1;
+                        Box<NumericUpDown>(list, "numDaftar").Value = 953;
+                        Click(list, "btnLoad_Click");
+                    }));
+                    Assert.Equal(("2", "3500000"), (Box<TextBox>(list, "txtTedadNafarat").Text, Box<TextBox>(list, "txtFieldRadif6").Text));
+                    // The month's tax due (row 9) as the list's payer enters it.
+                    Assert.Empty(Run(list, () => { Box<TextBox>(list, "txtFieldRadif9").Text = "3500000"; Click(list, "btnSave_Click"); }));
+                    children = main.MdiChildren.ToList();
+                    Run(list, () => Click(list, "btnDisket_Click"));
+                    using (var files = main.MdiChildren.Except(children).Single())
+                    {
+                        foreach (var (box, name) in new[] { ("txtFileK", "WK"), ("txtFileH", "WH"), ("txtFileP", "WP") })
+                            Box<TextBox>(files, box).Text = System.IO.Path.Combine(folder, name + "140501.TXT");
+                        Assert.Empty(Run(files, () => Click(files, "btnOk_Click")));
+                    }
+                }
+            }
+            using (var conn = Connection())
+                Assert.Equal((2, 3500000L, 3500000L), conn.QuerySingle<(int, long, long)>("SELECT TedadNafarat, FieldRadif6, FieldRadif9 FROM tbl_pyMaliatListPardakhty WHERE FK_tbl_pyDaftarMaliat = 953"));
+            Func<string, string[][]> read = name => System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, name + "140501.TXT")).Select(l => l.Split(',')).ToArray();
+            var k = read("WK");
+            Assert.Equal(new[] { "1405", "1", "3500000" }, k.Single().Take(3).ToArray());
+            Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("0087654321", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
+            Assert.Equal(new[] { ("0012345678", "2500000"), ("0087654321", "1000000") }, read("WH").Select(l => (l[0], l.Last())).ToArray());
             System.IO.Directory.Delete(folder, true);
         }
 }
