@@ -756,8 +756,8 @@ namespace Acc.Tests
         /// <summary>
         /// The insurance disk (دیسکت بیمه, from the insurance list's disk button) lists the insurance
         /// office's staff of the month with their slips' insurance figures, the lines its DBF files
-        /// are written from; an office with no staff that month ends in the form's message. (Writing
-        /// the files needs the maker's Iran System converter, cynevo.Bime.exe, which is not here.)
+        /// are written from; an office with no staff that month ends in the form's message. Writing
+        /// the files stops at the Iran System converter, which needs the maker's cynevo.Bime.exe.
         /// </summary>
         [Fact]
         public void TheInsuranceDiskListsTheOfficesMonth()
@@ -799,6 +799,16 @@ namespace Acc.Tests
                 Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L) },
                     rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).ToArray());
                 Assert.Equal(1, Box<DataGridView>(diskForm, "GridList").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                // Creating the files turns the Persian text to Iran System first; the converter
+                // (ConvertUnicode2IranSystemLast) wants the maker's cynevo.Bime.exe in the current
+                // folder, is refused without it, and no DBF file is written.
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bd" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                System.IO.Directory.CreateDirectory(folder);
+                Box<TextBox>(diskForm, "txtFolder").Text = folder;
+                var refused = Run(diskForm, () => Click(diskForm, "btnCreate_Click"));
+                Assert.Contains("Can Not Find File cynevo.Bime.exe", refused.Single());
+                Assert.Empty(System.IO.Directory.GetFiles(folder));
+                System.IO.Directory.Delete(folder);
                 return null;
             });
             Assert.Equal(new[] { "تعداد نفرات 0 نفر" }, disk(939, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
