@@ -170,13 +170,10 @@ namespace SqlServerStandIn.Engine
                         // The target is a derived table over one table (UPDATE d SET ... FROM (SELECT ... FROM t ...) AS d):
                         // the table's rows are changed, found again by ctid, which the derived table carries out.
                         var q = derived.QueryExpression as QuerySpecification;
-                        var baseTable = q == null ? null : BaseTable(q, sets);
-                        if (baseTable == null || q.GroupByClause != null || q.UniqueRowFilter == UniqueRowFilter.Distinct || derived.Columns.Count > 0)
+                        Dictionary<string, string> baseColumns = null;
+                        var baseTable = q == null || derived.Columns.Count > 0 ? null : Updatable(q, sets, out baseColumns);
+                        if (baseTable == null)
                             throw new TsqlException(4405, "View or function '" + targetName + "' is not updatable because the modification affects multiple base tables.");
-                        var ctid = new ColumnReferenceExpression { MultiPartIdentifier = new MultiPartIdentifier() };
-                        ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = baseTable.Alias?.Value ?? baseTable.SchemaObject.BaseIdentifier.Value });
-                        ctid.MultiPartIdentifier.Identifiers.Add(new Identifier { Value = "ctid" });
-                        q.SelectElements.Add(new SelectScalarExpression { Expression = ctid, ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } } });
                         string me = Quote(derived.Alias.Value);
                         var cols = new List<string> { me + ".\"$ctid\" AS \"$ctid\"" };
                         var assign = new List<string>();
@@ -184,13 +181,8 @@ namespace SqlServerStandIn.Engine
                             for (int i = 0; i < sets.Count; i++)
                             {
                                 string name = sets[i].Column.MultiPartIdentifier.Identifiers.Last().Value;
-                                var column = q.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(e =>
-                                    (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
-                                        .Equals(name, StringComparison.OrdinalIgnoreCase))?.Expression as ColumnReferenceExpression;
-                                if (column == null)
-                                    throw new TsqlException(40000, "The SQL Server stand-in cannot set the derived table's column " + name + ".");
                                 cols.Add(Compound(me + "." + Quote(name), sets[i].AssignmentKind, Expr(sets[i].NewValue)) + " AS \"$v" + i + "\"");
-                                assign.Add(Quote(column.MultiPartIdentifier.Identifiers.Last().Value) + " = \"$src\".\"$v" + i + "\"");
+                                assign.Add(Quote(baseColumns[name]) + " = \"$src\".\"$v" + i + "\"");
                             }
                         sb.Append(verb).Append(Table(baseTable.SchemaObject)).Append(" AS \"$target\"");
                         if (assign.Count > 0) sb.Append(" SET ").Append(string.Join(", ", assign));
@@ -262,9 +254,8 @@ namespace SqlServerStandIn.Engine
             }
 
             /// <summary>
-            /// The name of the CTE that an UPDATE or DELETE changes, when its query reads one table (baseTable); its
-            /// select list then also takes that table's ctid as "$ctid". Null otherwise. renamed: the columns its
-            /// query names anew, with the table's own names.
+            /// The name of the CTE that an UPDATE or DELETE changes, when its query reads one table (baseTable), or
+            /// null; renamed: each SET column's name in that table (see Updatable).
             /// </summary>
             string Through(TableReference target, WithCtesAndXmlNamespaces with, List<AssignmentSetClause> sets, out NamedTableReference baseTable, out Dictionary<string, string> renamed)
             {
@@ -273,70 +264,113 @@ namespace SqlServerStandIn.Engine
                 if (!(target is NamedTableReference t) || t.SchemaObject.SchemaIdentifier != null || with == null) return null;
                 string name = t.SchemaObject.BaseIdentifier.Value;
                 var q = with.CommonTableExpressions.FirstOrDefault(c => c.ExpressionName.Value.Equals(name, StringComparison.OrdinalIgnoreCase))?.QueryExpression;
-                if (!(q is QuerySpecification qs) || !(BaseTable(qs, sets) is NamedTableReference b)) return null;
+                if (!(q is QuerySpecification qs) || !(Updatable(qs, sets, out renamed) is NamedTableReference b)) return null;
                 baseTable = b;
-                foreach (var e in qs.SelectElements)
-                    if (e is SelectScalarExpression se && se.ColumnName?.Value != null && se.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier != null)
-                        renamed[se.ColumnName.Value] = cr.MultiPartIdentifier.Identifiers.Last().Value;
-                var id = new MultiPartIdentifier();
-                id.Identifiers.Add(new Identifier { Value = b.Alias?.Value ?? b.SchemaObject.BaseIdentifier.Value });
-                id.Identifiers.Add(new Identifier { Value = "ctid" });
-                qs.SelectElements.Add(new SelectScalarExpression
-                {
-                    Expression = new ColumnReferenceExpression { ColumnType = ColumnType.Regular, MultiPartIdentifier = id },
-                    ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } },
-                });
                 return name;
             }
 
             /// <summary>
-            /// The one table of a derived table's (or CTE's) query whose rows an UPDATE or DELETE of it changes: the
-            /// table of its FROM when there is one, else the one that all the SET columns come from (by their
-            /// qualifier, or the table that has such a column). Null when there is none such.
+            /// The one table whose rows an UPDATE or DELETE of a derived table's (or CTE's) query changes: the table
+            /// all the SET columns come from (by their qualifier, or the table that has such a column), also through
+            /// derived tables inside the query; for a DELETE the query's one table. The query (and each derived table
+            /// on the way) then also selects that table's ctid as "$ctid". columns: each SET column's name in that
+            /// table. Null when there is none such.
             /// </summary>
-            NamedTableReference BaseTable(QuerySpecification q, List<AssignmentSetClause> sets)
+            NamedTableReference Updatable(QuerySpecification q, List<AssignmentSetClause> sets, out Dictionary<string, string> columns)
             {
-                var refs = q.FromClause?.TableReferences;
-                if (refs == null || refs.Count == 0) return null;
-                if (refs.Count == 1 && refs[0] is NamedTableReference only) return only;
-                var tables = new List<NamedTableReference>();
+                columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                NamedTableReference found = null;
+                var chain = new List<(QuerySpecification spec, string inner)>();
+                if (sets == null || sets.Count == 0)
+                {
+                    var refs = q.FromClause?.TableReferences;
+                    if (refs == null || refs.Count != 1 || !(refs[0] is NamedTableReference only)) return null;
+                    found = only;
+                    chain.Add((q, null));
+                }
+                else
+                    foreach (var set in sets)
+                    {
+                        string name = set.Column.MultiPartIdentifier.Identifiers.Last().Value;
+                        var path = new List<(QuerySpecification spec, string inner)>();
+                        if (!Source(q, name, out NamedTableReference table, out string column, path) || found != null && table != found) return null;
+                        found = table;
+                        chain = path;
+                        columns[name] = column;
+                    }
+                for (int i = chain.Count - 1; i >= 0; i--)
+                {
+                    var id = new MultiPartIdentifier();
+                    id.Identifiers.Add(new Identifier { Value = chain[i].inner ?? found.Alias?.Value ?? found.SchemaObject.BaseIdentifier.Value });
+                    id.Identifiers.Add(new Identifier { Value = chain[i].inner == null ? "ctid" : "$ctid" });
+                    chain[i].spec.SelectElements.Add(new SelectScalarExpression
+                    {
+                        Expression = new ColumnReferenceExpression { ColumnType = ColumnType.Regular, MultiPartIdentifier = id },
+                        ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "$ctid" } },
+                    });
+                }
+                return found;
+            }
+
+            /// <summary>
+            /// The table and column that a query's column (by name) reads, through the derived tables in its FROM;
+            /// path: each query on the way with the alias of the derived table it reads (null at the table).
+            /// </summary>
+            bool Source(QuerySpecification q, string name, out NamedTableReference table, out string column, List<(QuerySpecification spec, string inner)> path)
+            {
+                table = null;
+                column = null;
+                if (q.GroupByClause != null || q.UniqueRowFilter == UniqueRowFilter.Distinct || q.FromClause == null) return false;
+                var cr = q.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(e =>
+                    (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
+                        .Equals(name, StringComparison.OrdinalIgnoreCase))?.Expression as ColumnReferenceExpression;
+                if (cr?.MultiPartIdentifier == null) return false;
+                var ids = cr.MultiPartIdentifier.Identifiers;
+                string col = ids[ids.Count - 1].Value;
+                var items = new List<TableReference>();
                 void Walk(TableReference t)
                 {
                     switch (t)
                     {
-                        case NamedTableReference n: tables.Add(n); break;
+                        case NamedTableReference n: items.Add(n); break;
+                        case QueryDerivedTable d: items.Add(d); break;
                         case JoinTableReference j: Walk(j.FirstTableReference); Walk(j.SecondTableReference); break;
                         case JoinParenthesisTableReference p: Walk(p.Join); break;
                     }
                 }
-                foreach (var t in refs) Walk(t);
-                if (sets == null || sets.Count == 0) return null;
-                NamedTableReference found = null;
-                foreach (var set in sets)
+                foreach (var t in q.FromClause.TableReferences) Walk(t);
+                TableReference owner;
+                if (ids.Count >= 2)
                 {
-                    string name = set.Column.MultiPartIdentifier.Identifiers.Last().Value;
-                    var column = q.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(e =>
-                        (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
-                            .Equals(name, StringComparison.OrdinalIgnoreCase))?.Expression as ColumnReferenceExpression;
-                    if (column?.MultiPartIdentifier == null) return null;
-                    var ids = column.MultiPartIdentifier.Identifiers;
-                    NamedTableReference owner;
-                    if (ids.Count >= 2)
-                    {
-                        string qualifier = ids[ids.Count - 2].Value;
-                        owner = tables.FirstOrDefault(t => t.Alias != null ? t.Alias.Value.Equals(qualifier, StringComparison.OrdinalIgnoreCase)
-                            : t.SchemaObject.BaseIdentifier.Value.Equals(qualifier, StringComparison.OrdinalIgnoreCase));
-                    }
-                    else
-                        owner = tables.FirstOrDefault(t =>
-                        {
-                            Table(t.SchemaObject, out string schema, out string table);
-                            return S.HasColumn(schema, table, ids[0].Value);
-                        });
-                    if (owner == null || found != null && owner != found) return null;
-                    found = owner;
+                    string qualifier = ids[ids.Count - 2].Value;
+                    owner = items.FirstOrDefault(t => (t is NamedTableReference n ? n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value : ((QueryDerivedTable)t).Alias?.Value ?? "")
+                        .Equals(qualifier, StringComparison.OrdinalIgnoreCase));
                 }
-                return found;
+                else if (items.Count == 1) owner = items[0];
+                else
+                    owner = items.FirstOrDefault(t =>
+                    {
+                        if (t is NamedTableReference n)
+                        {
+                            Table(n.SchemaObject, out string schema, out string tableName);
+                            return S.HasColumn(schema, tableName, col);
+                        }
+                        return ((QueryDerivedTable)t).QueryExpression is QuerySpecification ds && ds.SelectElements.OfType<SelectScalarExpression>().Any(e =>
+                            (e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "")
+                                .Equals(col, StringComparison.OrdinalIgnoreCase));
+                    });
+                switch (owner)
+                {
+                    case NamedTableReference n:
+                        table = n;
+                        column = col;
+                        path.Add((q, null));
+                        return true;
+                    case QueryDerivedTable d when d.Columns.Count == 0 && d.Alias != null && d.QueryExpression is QuerySpecification ds:
+                        path.Add((q, d.Alias.Value));
+                        return Source(ds, col, out table, out column, path);
+                }
+                return false;
             }
 
             /// <summary>The table reference in FROM that is the target: by alias first, then by a table name without alias.</summary>
