@@ -247,8 +247,13 @@ namespace Acc.Tests
                 AsAdministrator();
                 // The other classes find the fixture's year alone: the new one goes.
                 if (name != null)
+                {
                     using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                         conn.Execute("DROP DATABASE [" + name + "]");
+                    // LoadYearsForSqlTools lists every year row, attached or not: the row goes too.
+                    using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                        conn.Execute("DELETE FROM tbl_axData WHERE NameData = @name", new { name });
+                }
             }
         }
 
