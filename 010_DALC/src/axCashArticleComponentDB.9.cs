@@ -37,39 +37,39 @@ namespace DALC
 
         private string SqlStringReturnShartAzDateVosol(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.AzCashArticle.DateVosol != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DateVosol >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateVosol) + " , tbl_axCashList.DateVosol)  AND "; }
+            if (axFil.AzCashArticle.DateVosol != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DateVosol >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateVosol) + " , tbl_axCashArticle.DateVosol)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartTaDateVosol(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.TaCashArticle.DateVosol != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DateVosol <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateVosol) + " , tbl_axCashList.DateVosol)  AND "; }
+            if (axFil.TaCashArticle.DateVosol != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DateVosol <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateVosol) + " , tbl_axCashArticle.DateVosol)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartAzDateVagozari(CL.EntityClasses.axReportFilterNew axFil)
         {
             if (axFil.AzCashArticle.DateVagozari != DefaultValues.DateDefaultValue)
-            { return " tbl_axCashList.DateVagozari >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateVagozari) + " , tbl_axCashList.DateVagozari)  AND "; }
+            { return " tbl_axCashArticle.DateVagozari >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateVagozari) + " , tbl_axCashArticle.DateVagozari)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartTaDateVagozari(CL.EntityClasses.axReportFilterNew axFil)
         {
             if (axFil.TaCashArticle.DateVagozari != DefaultValues.DateDefaultValue)
-            { return " tbl_axCashList.DateVagozari <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateVagozari) + " , tbl_axCashList.DateVagozari)  AND "; }
+            { return " tbl_axCashArticle.DateVagozari <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateVagozari) + " , tbl_axCashArticle.DateVagozari)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartAzDatePishBini(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.AzCashArticle.DatePishBini != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DatePishBini >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DatePishBini) + " , tbl_axCashList.DatePishBini)  AND "; }
+            if (axFil.AzCashArticle.DatePishBini != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DatePishBini >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DatePishBini) + " , tbl_axCashArticle.DatePishBini)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartTaDatePishBini(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.TaCashArticle.DatePishBini != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DatePishBini <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DatePishBini) + " , tbl_axCashList.DatePishBini)  AND "; }
+            if (axFil.TaCashArticle.DatePishBini != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DatePishBini <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DatePishBini) + " , tbl_axCashArticle.DatePishBini)  AND "; }
             else { return " "; }
         }
 
@@ -87,13 +87,13 @@ namespace DALC
 
         private string SqlStringReturnShartAzDateBargasht(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.AzCashArticle.DateBargasht != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DateBargasht >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateBargasht) + " , tbl_axCashList.DateBargasht)  AND "; }
+            if (axFil.AzCashArticle.DateBargasht != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DateBargasht >= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.AzCashArticle.DateBargasht) + " , tbl_axCashArticle.DateBargasht)  AND "; }
             else { return " "; }
         }
 
         private string SqlStringReturnShartTaDateBargasht(CL.EntityClasses.axReportFilterNew axFil)
         {
-            if (axFil.TaCashArticle.DateBargasht != DefaultValues.DateDefaultValue) { return " tbl_axCashList.DateBargasht <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateBargasht) + " , tbl_axCashList.DateBargasht)  AND "; }
+            if (axFil.TaCashArticle.DateBargasht != DefaultValues.DateDefaultValue) { return " tbl_axCashArticle.DateBargasht <= ISNULL(" + GeneralDAL.ShartDateNullEmpty(axFil.TaCashArticle.DateBargasht) + " , tbl_axCashArticle.DateBargasht)  AND "; }
             else { return " "; }
         }
 

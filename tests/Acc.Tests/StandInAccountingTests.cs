@@ -993,5 +993,21 @@ namespace Acc.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheCashReportListsTheChequeAskedFor()
+        {
+            ReceivedCheque("J26-R1", 4100, new DateTime(2026, 4, 11), "1405/01/22");
+            // As the receipts and payments report asks for it (its form refuses empty date ranges
+            // under Mono, see README): the cheque number, nothing else.
+            var filter = new axReportFilterNew();
+            filter.AzCashArticle.NumChec = "J26-R1";
+            filter.TaCashArticle.NumChec = "J26-R1";
+            var set = new cynevo.DataSet.AccDataSet();
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.Save, new axCashListComponent().CashArticleLoadForReport(set, filter));
+            var row = Assert.Single(set.CashArticleReport.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(4100L, Convert.ToInt64(row["ArticleMablag"]));
+            Assert.Equal("1405/01/22", row["ArticleDateChecstr"]);
+        }
     }
 }

@@ -2794,11 +2794,7 @@ CREATE TABLE dbo.tbl_axCashList (
     FK_tbl_frCashShiftWork int NULL CONSTRAINT DF_tbl_axCashList_FK_tbl_frCashShiftWork DEFAULT (0),
     CashFormInsertMode tinyint NULL CONSTRAINT DF_tbl_axCashList_CashFormInsertMode DEFAULT (0),
     IsSodorSanadArticle bit NULL CONSTRAINT DF_tbl_axCashList_IsSodorSanadArticle DEFAULT (0),
-    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0),
-    DateVosol datetime NULL,
-    DateVagozari datetime NULL,
-    DatePishBini datetime NULL,
-    DateBargasht datetime NULL
+    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0)
 )
 GO
 
