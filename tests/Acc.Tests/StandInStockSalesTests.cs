@@ -147,11 +147,12 @@ namespace Acc.Tests
             Assert.Equal(before + 6, Stock("2702"));
         }
 
-        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0)
+        static axFaktorList SaveSalesInvoice(int typeCode, int shift = 0, int tashkis = 2, Action<axFaktorType> setType = null)
         {
-            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            var type = new axFaktorType { Tashkis = tashkis, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            setType?.Invoke(type);
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
-            var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
+            var head = new axFaktorList { TashkisFaktor = tashkis, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
             head.Groh1.CodeGroh = "2701";
             foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 2.0, 1500.0, 1), ("2702", 1.0, 4000.0, 2) })
             {
@@ -471,7 +472,9 @@ namespace Acc.Tests
         {
             MakeBaseData();
             var sale = SaveSalesInvoice(2707);
-            // frmKharidForushReportFasli's sales rows for the chosen invoice (the file itself is written through OLE DB, which Mono lacks).
+            // frmKharidForushReportFasli's sales rows for the chosen invoice. The file itself is written by frmMakeFileForush_Detail
+            // through TTMS64.Forush64 (OleDbConnection, Microsoft.ACE.OLEDB.12.0): on Mono OleDbCommand throws "OleDb is not
+            // implemented" (caught, logged, the row marked red), and its finalizer throws the same later, which ends the process.
             var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
             { Ids = new List<int> { sale.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
             var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
@@ -577,6 +580,8 @@ namespace Acc.Tests
                     new { article }).ToArray());
                 Assert.Equal(DateTime.Today.AddDays(100), conn.ExecuteScalar<DateTime>("SELECT DateExpireKala FROM tbl_IvAnbarDateExpireKala WHERE FK_tbl_IvAnbarArticle = @article", new { article }));
             }
+            // The expiry dates report (frmAnbarReportDateExpireKala) lists the item.
+            Assert.Contains(BLL.Anbar.IvAnbarReportDateExpireKalaComponent.LoadReport(new IvAnbarReportDateExpireKalaFilter()), r => r.DE_FK_tbl_axKalaha == "2702");
         }
     
         /// <summary>Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows (no item in the code column).</summary>
@@ -747,6 +752,301 @@ namespace Acc.Tests
             var row = Assert.Single(rows);
             Assert.Equal(("2701", 2.0, "2702", 6.0), (row.Avalie_FK_axKalaha, row.Avalie_Tedad1, row.Tolid_FK_axKalaha, row.Tolid_Tedad1));
             Assert.Equal(receipt.FK_tbl_AnbarListMoghabel, row.Avalie_FK_IvAnbarList);
+        }
+
+        [Fact]
+        public void APurchaseInvoiceIssuesItsReceipt()
+        {
+            MakeBaseData();
+            double before = Stock("2702");
+            var head = SaveSalesInvoice(2711, tashkis: 1);
+            var again = new axFaktorList { ID = head.ID };
+            Assert.Equal(BLL.OperationStatus.axFaktorListComponentStatus.OperationSuccessful, new axFaktorListComponent().FaktorListLoad(again));
+            Assert.Equal(1, again.TashkisFaktor);
+            // The purchase type's warehouse settings: receive at once into warehouse 27 with receipt type 271.
+            var type = head.FK_tbl_axFaktorType;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleAutomaticType = 1;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType = "271";
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }.SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            using (var conn = Db())
+            {
+                int anbarId = conn.ExecuteScalar<int>("SELECT FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @id", new { id = head.ID });
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT Tashkis FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @anbarId", new { anbarId }));
+            }
+            Assert.Equal(before + 1, Stock("2702"));
+
+            // The menu's purchase invoice list lists it.
+            using (var list = new Acc.KharidForush.frmFaktorListNew(CL.General.TypeCode.Kharid_Tashkisi))
+            {
+                list.Show();
+                Messages(() => list.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null));
+                Assert.Contains(head.ID, Field<System.Windows.Forms.DataGridView>(list, "GridViewListFaktor").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                    .Select(r => (r.Tag as axFaktorListForShow)?.SN_tbl_axFaktorHead ?? 0));
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceGetsItsVoucher()
+        {
+            MakeBaseData();
+            // A sales type that issues vouchers: the customer's account 2741 debited, sales 2742 credited.
+            var head = SaveSalesInvoice(2712, setType: t => { t.SodorSanad = true; t.CodeHesabBedehkar = "2741"; t.CodeHesabBestankar = "2742"; t.CodeHesabKala = "2742"; });
+            // As the invoice form's voucher at save, with the setting that issues one for an invoice without a voucher.
+            int made = 0;
+            var setting = ManageApp.Faktor.SodorMogadadType;
+            List<string> shown;
+            try
+            {
+                ManageApp.Faktor.SodorMogadadType = 1;
+                shown = Messages(() =>
+                {
+                    using (var form = new Acc.Cash.frmSodorSanad(true))
+                        made = form.SodorSanadThisFaktor(head.ID, "");
+                });
+            }
+            finally
+            {
+                ManageApp.Faktor.SodorMogadadType = setting;
+            }
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = head.ID });
+                var lines = conn.Query<(string, long, long)>("SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher", new { voucher }).ToList();
+                Assert.True(made == 1 && voucher != 0, made + " " + voucher + " " + string.Join(";", lines) + " " + string.Join("|", shown));
+                Assert.Equal(lines.Sum(l => l.Item2), lines.Sum(l => l.Item3));
+                Assert.Equal(7000, lines.Where(l => l.Item1 == "2741").Sum(l => l.Item2));
+            }
+        }
+
+        [Fact]
+        public void AnOrderBecomesAnInvoice()
+        {
+            MakeBaseData();
+            var orderType = new axFaktorType { Tashkis = 4, CodeFaktorType = 2713, NameFaktorType = "سفارش 2713" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(orderType));
+            var invoiceType = new axFaktorType { Tashkis = 2, CodeFaktorType = 2714, NameFaktorType = "فروش 2714" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(invoiceType));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = orderType, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>(), JamAghlam = 3000, JamGhabelPardakht = 3000, JamTedad1 = 3 };
+            order.FK_tbl_axGroh1.CodeGroh = "2713";
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("2701", 1.0, 2000.0, 1), ("2702", 2.0, 500.0, 2) })
+            {
+                var line = new frSefareshatArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.FK_tbl_axKalaha.Code_Kala = kala;
+                order.FK_tbl_frSefareshatArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+
+            // The order list's "invoice from the order": frmSefareshatSodorFaktor with the order, the invoice type and date chosen.
+            using (var form = new Acc.KharidForush.frmSefareshatSodorFaktor())
+            {
+                form.ReturnSefareshatListSodor = order;
+                form.CurrentSefareshType = CL.General.FaktorType.SefareshForush;
+                form.ReturnSefareshType = orderType;
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTypeFaktor").Text = "2714";
+                Field<System.Windows.Forms.Control>(form, "txtDate").Text = "1405/02/05";
+                Assert.True(form.SodorFaktorSefareshat());
+                using (var conn = Db())
+                {
+                    // The form clears its invoice for the next one; the order's link names it.
+                    var invoice = new axFaktorList { ID = conn.ExecuteScalar<int>("SELECT FK_tbl_axFaktorList FROM tbl_axLinkSefareshatByFaktorList WHERE FK_tbl_frSefareshatList = @id", new { id = order.ID }) };
+                    Assert.NotEqual(0, invoice.ID);
+                    Assert.Equal((2, 2714, 3000L), conn.QuerySingle<(int, int, long)>("SELECT TypeFatktor, FK_tbl_axFaktorType, JamAghlam FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = invoice.ID }));
+                    Assert.Equal(new[] { ("2701", 1.0), ("2702", 2.0) }, conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_axFaktorArticle WHERE FK_tbl_axFaktorList = @id ORDER BY Radif", new { id = invoice.ID }).ToArray());
+                }
+            }
+        }
+
+        [Fact]
+        public void TheWaitersFormSavesAWaiterReopensItAndAsksForItsName()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditGarsonIxledor())
+            {
+                var code = Field<System.Windows.Forms.TextBox>(form, "txtCode");
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => code.Text = "2795");
+                name.Text = "گارسون 2795";
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => Click(form, "btnOk_Click")));
+                // The waiters are the groups of level 6 (GarsonIxledor.ReportTarafGarsonCode).
+                using (var conn = Db())
+                    Assert.Equal("گارسون 2795", conn.ExecuteScalar<string>("SELECT NameGroh FROM tbl_axGroh WHERE GrohType = 6 AND Code_Groh = '2795'"));
+
+                Messages(() => { code.Text = ""; code.Text = "2795"; });
+                Assert.Equal("گارسون 2795", name.Text);
+                Messages(() => code.Text = "2796");
+                name.Text = "";
+                Assert.Contains("نام گارسون وارد نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+        }
+
+        [Fact]
+        public void TheKitchenPrinterGetsOnlyItsItemsOfAnInvoice()
+        {
+            MakeBaseData();
+            // Saved as frmInsertEditPrinterPos saves it: the printer's place, then the item groups it prints (here item 2701).
+            var printers = new BLL.KharidForush.frCashPrinterPosComponent();
+            var kitchen = new CL.EntityClasses.KharidForush.frCashPrinterPos { CodeCashPrinter = 27, NameCashPrinter = "آشپزخانه 27", PrinterName = "Kitchen27" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.Insert(kitchen));
+            printers.DeleteLink(kitchen);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.InsertLink(new CL.EntityClasses.KharidForush.frCashPrinterPosLinkKala { FK_tbl_frCashPrinterPos = 27, FK_tbl_axKalaha = "2701" }));
+
+            // A cash sale of 2701 and 2702: the kitchen print (NewListShow's PrintCashPrinter) finds the printer and its lines.
+            var sale = SaveSalesInvoice(2715);
+            var found = new List<CL.EntityClasses.KharidForush.frCashPrinterPos>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.LoadListPrinter(found, sale));
+            var printer = Assert.Single(found, p => p.CodeCashPrinter == 27);
+            Assert.Equal("Kitchen27", printer.PrinterName);
+            var items = new List<string>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.LoadListKalaForThisPrinter(items, sale, printer));
+            Assert.Equal(new[] { "2701" }, items.ToArray());
+        }
+
+        [Fact]
+        public void ThePeriodEndStockAndTheTurnoverDetailShowAWarehousesMovements()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 26, NameAnbar = "انبار 26" }));
+            var receipt = NewDocument(1, 271, ("2702", 9, 300));
+            receipt.FK_tbl_IvAnbar.CodeAnbar = 26;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 4, 300));
+            issue.FK_tbl_IvAnbar.CodeAnbar = 26;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+
+            // frmAnbarReportKardeks as "period-end stock" and as "turnover detail" fill their filter: the warehouse, the item, the dates.
+            axReportFilterNew Filter()
+            {
+                var filter = new axReportFilterNew { LoadMablag = true };
+                filter.AzCodeKala.Code_Kala = filter.TaCodeKala.Code_Kala = "2702";
+                filter.ListCodeAnbarForFilterIn = new List<string> { "26" };
+                filter.AzAnbarList.Date1 = DateTime.Today.AddDays(-1);
+                filter.TaAnbarList.Date1 = DateTime.Today;
+                return filter;
+            }
+            var reports = new IvAnbarReportComponent();
+            var end = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, reports.LoadReportMogodiPayanDore(end, Filter()));
+            var row = Assert.Single(end.AnbarReportKardeks.Cast<cynevo.DataSet.IvDataSet.AnbarReportKardeksRow>());
+            Assert.Equal((9.0, 4.0, 5.0), (row.Tedad1InKol, row.Tedad1OutKol, row.Tedad1MandeKol));
+
+            var detail = new cynevo.DataSet.IvDataSet();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, reports.LoadReportRizGardeshKala(detail, Filter()));
+            Assert.Equal(new[] { receipt.SN_tbl_IvAnbarList, issue.SN_tbl_IvAnbarList },
+                detail.AnbarReportRizGardesh.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["FK_tbl_IvAnbarList"])).OrderBy(i => i).ToArray());
+        }
+
+        [Fact]
+        public void ADiscountListGivesTheItemsDiscountOnTheInvoiceDate()
+        {
+            MakeBaseData();
+            // The customers' discount group (frmFaktorListGimatKala as discounts), then its list saved as its article form saves it.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListTakhfifKalaComponent()
+                .InsertFaktorListTakhfifKala(new CL.EntityClasses.KharidForush.frFaktorListTakhfifKala { CodeListTakhfif = 27, NameListTakhfif = "تخفیف 27" }));
+            var head = new CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaHead
+            {
+                DateStart = DateTime.Today.AddDays(-1), DateExpire = DateTime.Today.AddDays(30), SharhList = "تخفیف 27",
+                ListFaktorListTakhfifKalaArticle = new List<CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaArticle>(), TedadArticle = 1,
+            };
+            head.FK_tbl_FaktorListTakhfifKala.CodeListTakhfif = 27;
+            var line = new CL.EntityClasses.KharidForush.frFaktorListTakhfifKalaArticle { Takhfif = 12.5 };
+            line.FK_tbl_axKalaha.Code_Kala = "2702";
+            head.ListFaktorListTakhfifKalaArticle.Add(line);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListTakhfifKalaHeadComponent().InsertFaktorListTakhfifKalaHead(head));
+            var articles = new BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent();
+            articles.DeleteFaktorListTakhfifKalaArticle(head);
+            line.FK_tbl_frFaktorListTakhfifKalaHead = head.SN_tbl_frFaktorListTakhfifKalaHead;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, articles.InsertFaktorListTakhfifKalaArticle(head.ListFaktorListTakhfifKalaArticle));
+
+            // The invoice form's discount look-up for a customer of that group, inside and after the list's dates.
+            Assert.Equal(12.5, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2702", 27, DateTime.Today));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2702", 27, DateTime.Today.AddDays(60)));
+            Assert.Equal(0, cynevo.code.CynevoCode.FaktorListTakhfifKalaProperties.ReturnTakhfifKalaInDate("2701", 27, DateTime.Today));
+        }
+
+        [Fact]
+        public void AnInvoiceIsExportedToExcel()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2716);
+            // The invoice list's "send to Excel" with the invoice's row; its OK writes each invoice as a sheet row and
+            // saves the workbook (the Excel stand-in writes a real .xlsx).
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j27-invoices-" + sale.ID + ".xlsx");
+            var row = new System.Windows.Forms.DataGridViewRow { Tag = new axFaktorListForShow { SN_tbl_axFaktorHead = sale.ID } };
+            using (var form = new cynevo.mivinor.frmSendDataToExcel(new List<System.Windows.Forms.DataGridViewRow> { row }))
+            {
+                var book = new Microsoft.Office.Interop.Excel.Application().Workbooks.Add();
+                var sheet = (Microsoft.Office.Interop.Excel.Worksheet)book.Worksheets.get_Item(1);
+                foreach (var head in Field<List<axFaktorList>>(form, "_FaktorList"))
+                    form.GetType().GetMethod("InsertRow", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { sheet, head, 2 });
+                book.SaveAs(file);
+            }
+            using (var saved = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var cells = saved.Worksheet(1).Row(2);
+                Assert.Equal(sale.ID, cells.Cell(1).GetValue<int>());
+                Assert.Equal(7000, cells.Cell(13).GetValue<long>());
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void AnInvoiceIsSentToAFileAndMarkedSent()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2717);
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j27-invoices-" + sale.ID + ".xml");
+            // The invoice list's "send invoices" for the chosen invoice: frmErsalFaktorAndSefaresh writes the XML file.
+            using (var form = new Acc.Cash.frmErsalFaktorAndSefaresh(Acc.Cash.ErsalFaktorAndSefareshFormMode.Faktors, new List<int> { sale.ID }))
+            {
+                var name = (System.Windows.Forms.TextBox)typeof(Acc.Sanad.frmErsalXml).GetField("txtFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                Assert.Contains("فایل مقصد انتخاب نشده است", Messages(() => typeof(Acc.Sanad.frmErsalXml).GetMethod("btnOk_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty })));
+                name.Text = file;
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => typeof(Acc.Sanad.frmErsalXml).GetMethod("btnOk_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty })));
+            }
+            var xml = System.Xml.Linq.XDocument.Load(file);
+            var faktor = Assert.Single(xml.Root.Element("Faktors").Elements("Faktor"));
+            Assert.Equal("7000", faktor.Element("JamAghlam").Value);
+            Assert.Equal(new[] { "2701", "2702" }, faktor.Element("ARTICLES").Elements("Article").Select(a => a.Element("Kala").Value).ToArray());
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsErsal FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id = sale.ID }));
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void AnInvoicesSmsWithoutANumberIsRefused()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2718);
+            // The invoice list's "SMS to the customer" opens frmOfficialSmsArticle for the invoice with the chosen text; with no
+            // number chosen its OK gives its own message and saves nothing (a send goes through the SMS service of the source chosen).
+            var sms = new CL.EntityClasses.Official.OfficialSMSList { MessageSMS = "فاکتور شما ثبت شد" };
+            using (var form = new Acc.Offical.CRM.frmOfficialSmsArticle(sms, sale, CL.General.OfficialFormSenderSMSFormSender.Harajat))
+            {
+                Messages(() => { form.Show(); System.Windows.Forms.Application.DoEvents(); });
+                Assert.Contains("هیچ شماره ای برای ارسال پیام انتخاب نشده است", Messages(() => Click(form, "btnOk_Click")));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSMSListLinkByFaktorHead WHERE FK_tbl_axFaktorHead = @id", new { id = sale.ID }));
+        }
+
+        [Fact]
+        public void TheDailyDistributionListLoadsAndRefusesASheetWithoutACustomer()
+        {
+            // "Daily distribution" (customers' sale data): a customer's sheet of an item group (rows as a new sheet writes them),
+            // read by the list; a new sheet needs a customer.
+            int id;
+            using (var conn = Db())
+            {
+                int group = conn.ExecuteScalar<int>("INSERT INTO tbl_frDataSaleMoshtariGroupKala (Code, Name) VALUES ('27', N'گروه 27'); SELECT CAST(SCOPE_IDENTITY() AS int)");
+                id = conn.ExecuteScalar<int>("INSERT INTO tbl_frDataSaleMoshtari (CodeMoshtari, Date1, Date1Str, FK_tbl_frDataSaleMoshtariGroupKala, Num1, Sharh) VALUES ('2719', @d, '1405/02/06', @group, 1, N'پخش 2719'); SELECT CAST(SCOPE_IDENTITY() AS int)", new { d = DateTime.Today, group });
+            }
+            var listed = new BLL.KharidForush.DataSaleMoshtari.FrDataSaleMoshtariComponent().Load(new CL.EntityClasses.KharidForush.DataSaleMoshtari.FrDataSaleMoshtariFilter());
+            Assert.Equal("پخش 2719", Assert.Single(listed, l => l.SN_tbl_frDataSaleMoshtari == id).Sharh);
+            using (var form = new cynevo.renvivex.KharidForush.DataSaleMoshtari.frmListDataSalesMoshtari())
+            {
+                Messages(() => { form.Show(); System.Windows.Forms.Application.DoEvents(); });
+                Assert.Contains("مشتری به درستی انتخاب نشده است", Messages(() => Click(form, "btnNew_Click")));
+            }
         }
     }
 }

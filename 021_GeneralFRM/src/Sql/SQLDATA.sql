@@ -8492,7 +8492,8 @@ CREATE TABLE dbo.tbl_axFaktorType (
     Avarez1EditType int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditType DEFAULT (0),
     Avarez1EditTypeByUser int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditTypeByUser DEFAULT (0),
     SodorBargeSefareshM1 bit NULL CONSTRAINT DF_tbl_axFaktorType_SodorBargeSefareshM1 DEFAULT (0),
-    ColumnsSodorSanad nvarchar(500) NULL
+    ColumnsSodorSanad nvarchar(500) NULL,
+    ColumnsParametrics nvarchar(max) NULL
 )
 GO
 
@@ -8889,7 +8890,8 @@ CREATE TABLE dbo.tbl_frDataSaleMoshtari (
     IsOkCountState tinyint NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkCountState DEFAULT (0),
     FK_tbl_pyGadavelParametr2 int NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_FK_tbl_pyGadavelParametr2 DEFAULT (0),
     IsCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsCancel DEFAULT (0),
-    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0)
+    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0),
+    DateTimeInsert datetime NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_DateTimeInsert DEFAULT (getdate())
 )
 GO
 
