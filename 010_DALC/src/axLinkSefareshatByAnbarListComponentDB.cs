@@ -486,7 +486,7 @@ namespace DALC
                 SqlCommand sqlCommand = new SqlCommand("SELECT Count(SN_tbl_axLinkSefareshatByAnbarList) As CountForm FROM " +
                                                         "tbl_axLinkSefareshatByAnbarList INNER JOIN tbl_frSefareshatList " +
                                                         "ON tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList = tbl_frSefareshatList.SN_tbl_frSefareshatList " +
-                                                        "WHERE (tbl_frSefareshatList.IsDelete = 0) AND FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList");
+                                                        "WHERE (tbl_frSefareshatList.IsDelete = 0) AND tbl_axLinkSefareshatByAnbarList.FK_tbl_IvAnbarList = @FK_tbl_IvAnbarList");
                 sqlCommand.CommandType = CommandType.Text;
 
                 SqlParameter param;

@@ -855,6 +855,15 @@ namespace Acc.Tests
                     Assert.Equal(new[] { ("2701", 1.0), ("2702", 2.0) }, conn.Query<(string, double)>("SELECT FK_tbl_axKalaha, Tedad1 FROM tbl_axFaktorArticle WHERE FK_tbl_axFaktorList = @id ORDER BY Radif", new { id = invoice.ID }).ToArray());
                 }
             }
+
+            // The order's warehouse document, linked as the order list's "warehouse document" links it: the linked forms
+            // panel counts the orders of that document.
+            var issue = NewDocument(2, 272, ("2702", 2, 500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            Assert.True(GeneralFRM.GeneralACT.CreatLink.InsertLinkSefareshAndAnbar(order.ID, issue.SN_tbl_IvAnbarList, 0));
+            var linked = new axLinkSefareshatByAnbarList { FK_tbl_IvAnbarList = issue.SN_tbl_IvAnbarList };
+            axLinkSefareshatByAnbarListComponent.LoadCountFormSefareshLinkedByAnbar(linked);
+            Assert.Equal(1, linked.FK_tbl_frSefareshatList);
         }
 
         [Fact]
