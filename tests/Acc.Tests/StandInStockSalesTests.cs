@@ -1057,5 +1057,47 @@ namespace Acc.Tests
                 Assert.Contains("مشتری به درستی انتخاب نشده است", Messages(() => Click(form, "btnNew_Click")));
             }
         }
+
+        [Fact]
+        public void TheDailyCashSaleFormSavesASaleAndRefusesAnEmptyOne()
+        {
+            MakeBaseData();
+            // A cash sale type, as frmSelectNewFaktorType offers it; the form it opens (syviRo.frmForushForm1) takes item
+            // codes into its grid and saves the sale.
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(
+                new axFaktorType { Tashkis = 2, CodeFaktorType = 2722, NameFaktorType = "فروش نقدی 2722", CashAndBarCodeTypeFaktor = true }));
+            var coding = ManageApp.CodingKala;
+            ManageApp.CodingKala = new SettingBasicKala();
+            ManageApp.CodingKala.SerializeProperties();
+            try
+            {
+                using (var form = new syviRo.frmForushForm1(2722))
+                {
+                    form.Show();
+                    Assert.Contains("اطلاعات جهت ثبت فاکتور وارد نشده است", Messages(() => Click(form, "btnSaveFaktor_Click")));
+                    var code = Field<System.Windows.Forms.TextBox>(form, "txtCodeKalaCash");
+                    var shown = new List<string>();
+                    foreach (var kala in new[] { "2701", "2702", "2701" })
+                    {
+                        code.Text = kala;
+                        shown.AddRange(Messages(() => Click(form, "btnInsertCodeKalaToGrid_Click")));
+                    }
+                    shown.AddRange(Messages(() => Click(form, "btnSaveFaktor_Click")));
+                    Assert.Contains("فاکتور ثبت شد", shown);
+                    int id = Field<axFaktorList>(form, "_ReturnFaktorHead").ID;
+                    Assert.NotEqual(0, id);
+                    using (var conn = Db())
+                    {
+                        Assert.Equal(2722, conn.ExecuteScalar<int>("SELECT FK_tbl_axFaktorType FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @id", new { id }));
+                        Assert.Equal(new[] { ("2701", 2.0), ("2702", 1.0) }, conn.Query<(string, double)>(
+                            "SELECT FK_tbl_axKalaha, SUM(Tedad1) FROM tbl_axFaktorArticle WHERE FK_tbl_axFaktorList = @id GROUP BY FK_tbl_axKalaha ORDER BY FK_tbl_axKalaha", new { id }).ToArray());
+                    }
+                }
+            }
+            finally
+            {
+                ManageApp.CodingKala = coding;
+            }
+        }
     }
 }

@@ -768,17 +768,17 @@ namespace syviRo
             // other outcome accepts it.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.CodeIsNotRang:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeIsNotParrent:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی معتبر نیست");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
@@ -969,17 +969,17 @@ namespace syviRo
 
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.CodeIsNotRang:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeIsNotParrent:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی معتبر نیست");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();
