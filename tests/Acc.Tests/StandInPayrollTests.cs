@@ -1410,5 +1410,60 @@ namespace Acc.Tests
             Assert.Equal(new[] { ("0012345678", "2500000"), ("0087654321", "1000000") }, read("WH").Select(l => (l[0], l.Last())).ToArray());
             System.IO.Directory.Delete(folder, true);
         }
+
+        // ------------------------------------------------------------------ data export
+
+        /// <summary>
+        /// The data export (ارسال اطلاعات به فایل): the month's work time and deductions of the
+        /// chosen persons written to an XML file (its name stamped with the time) and read back;
+        /// a person without work time that month is left out of the work time list.
+        /// </summary>
+        [Fact]
+        public void TheMonthsDataIsExportedToAnXmlFile()
+        {
+            Personnel(955, ("95501", "اردشیر"), ("95502", "سودابه"));
+            WorkTime(("95501", 22));
+            using (var single = Open<Form>("کسور موردی"))
+            {
+                Month(single, "paySalMahActive1");
+                Assert.Empty(Run(single, () =>
+                {
+                    Field<Acc.Pay.Control.PayPersonelHeader>(single, "payPersonelHeader1").txtCodePersonel.TextString = "95502";
+                    Text(single, "txtMablagKosorMahaneHogugRadif1").SetTextLong(600000);
+                    Click(single, "btnOk_Click");
+                }));
+            }
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ex" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("ارسال اطلاعات به فایل"))
+            {
+                var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    shart.txtAzCodePersonel.Text = "95501";
+                    shart.txtTaCodePersonel.Text = "95502";
+                    Box<TextBox>(form, "txtExportToXmlFileMasir").Text = System.IO.Path.Combine(folder, "data.xml");
+                    Box<CheckBox>(form, "ckExportToXmlFileKarkard").Checked = true;
+                    Box<CheckBox>(form, "ckExportToXmlFileKousor").Checked = true;
+                    Box<CheckBox>(form, "ckExportToXmlFileTalmenex").Checked = false;
+                    Click(form, "btnOk_Click");
+                    var until = DateTime.Now.AddSeconds(30);
+                    while (Box<Button>(form, "btnOk").Enabled == false || System.IO.Directory.GetFiles(folder).Length == 0)
+                    {
+                        if (DateTime.Now > until) break;
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    System.Threading.Thread.Sleep(300);
+                }));
+            }
+            var file = System.IO.Directory.GetFiles(folder).Single();
+            Assert.Matches(@"data_.+\.xml$", file);
+            var xml = System.Xml.Linq.XDocument.Load(file).Root;
+            Assert.Equal(new[] { ("95501", "22") }, xml.Element("Karkards").Elements("Karkard").Select(k => ((string)k.Element("Code"), (string)k.Element("KarkardRuzane"))).ToArray());
+            Assert.Equal(new[] { ("95502", "600000") }, xml.Element("Kosurs").Elements("Kosurs").Select(k => ((string)k.Element("Code"), (string)k.Element("Mablag1"))).ToArray());
+            System.IO.Directory.Delete(folder, true);
+        }
 }
 }
