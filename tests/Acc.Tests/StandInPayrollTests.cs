@@ -1465,5 +1465,30 @@ namespace Acc.Tests
             Assert.Equal(new[] { ("95502", "600000") }, xml.Element("Kosurs").Elements("Kosurs").Select(k => ((string)k.Element("Code"), (string)k.Element("Mablag1"))).ToArray());
             System.IO.Directory.Delete(folder, true);
         }
+
+        // ------------------------------------------------------------------ cash slips
+
+        /// <summary>
+        /// The payroll's cash slips (صدور برگه پرداخت) are refused with the form's message while the
+        /// treasury settings (the staff payment's cash type, frmPaySodorFormHogugPardakhtiToCashManage)
+        /// are not made; no cash list is written.
+        /// </summary>
+        [Fact]
+        public void CashSlipsWaitForTheirTreasurySettings()
+        {
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pySodorFormHogugPardakhtiToCashManage WHERE FK_tbl_axCashTypePersonel <> 0"));
+            int lists;
+            using (var conn = Connection())
+                lists = conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashList");
+            using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور برگه پرداخت"))
+                Assert.Equal(new[] { "تنظیمات صدور برگه پرداخت خزانه داری انجام نشده است" }, Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            using (var conn = Connection())
+                Assert.Equal(lists, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashList"));
+        }
 }
 }
