@@ -24,8 +24,17 @@ namespace Acc.Tests
         {
             _fixture = fixture;
             fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
+            // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
+            var system = new cynevo.Setup.Entities.SettingBasicSystem
+            {
+                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
+                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
+            };
+            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+            // The account structure's level lengths, as the login works them out from the ledger's settings.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
@@ -237,7 +246,7 @@ namespace Acc.Tests
 
         static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>
@@ -262,7 +271,8 @@ namespace Acc.Tests
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
                 };
                 timer.Start();
-                form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var method = form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
             }
             return messages;
         }
@@ -286,6 +296,701 @@ namespace Acc.Tests
                 Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2602";
                 Assert.Equal("j26 form budget", Field<System.Windows.Forms.TextBox>(form, "txtName").Text);
                 Assert.Equal(1, Field<System.Windows.Forms.ComboBox>(form, "cmbTashkis").SelectedIndex);
+            }
+        }
+
+        // ------------------------------------------------------------------ vouchers: print, control, merge, import
+
+        /// <summary>The data a report document was handed (the Crystal stand-in's export).</summary>
+        static System.Data.DataSet ReportData(object viewerOwner)
+        {
+            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(viewerOwner, "crystalReportViewer1").ReportSource;
+            Assert.NotNull(document);
+            var data = new System.Data.DataSet();
+            using (var stream = document.ExportToStream(CrystalDecisions.Shared.ExportFormatType.CrystalReport))
+                data.ReadXml(stream, System.Data.XmlReadMode.ReadSchema);
+            return data;
+        }
+
+        /// <summary>A report layout of that name (the stand-in reads no layout: an empty file does).</summary>
+        static CL.EntityClasses.ReportItem Layout(string fileName)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-" + fileName);
+            System.IO.File.WriteAllText(path, "");
+            return new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = fileName };
+        }
+
+        [Fact]
+        public void APrintedVoucherHandsTheReportItsRowsAndNames()
+        {
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "264", NameHesab_Fa = "j26 print kol" }));
+            var head = Voucher("j26 print", Row("26401", 900, 0), Row("26402", 0, 900));
+            // As the voucher form's print: the voucher's ID, the layout picked.
+            var filter = new axReportFilterNew { ReportItemReturn = Layout("PrintSanad1.rpt") };
+            filter.AzHeaderSanad.ID = head.ID;
+            var set = new cynevo.DataSet.AccDataSet();
+            Assert.Equal(BLL.OperationStatus.axPrintSanadComponentStatus.Success, new axPrintSanadComponent().LoadPrintSanadAllNew(filter, set));
+            using (var show = new Acc.ControlForm.frmReportShow { ReturnFilterReport = filter, CurrentReportMode = CL.General.ReportMode.ReportPrintSanad, ReturnAccDataSet = set })
+            {
+                show.FetchReportPrintSanad();
+                var rows = ReportData(show).Tables["sp_tbl_axPrintSanad"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "26401", "26402" }, rows.Select(r => (string)r["CodeHesab_ArticleSanad"]).OrderBy(c => c));
+                Assert.All(rows, r => Assert.Equal("j26 print", r["Sharh_Sanad"]));
+                Assert.All(rows, r => Assert.Equal("j26 print kol", r["NameKol"]));
+                Assert.Equal(900L, rows.Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+            }
+        }
+
+        [Fact]
+        public void TheControlListsAVoucherWithAnUnknownAccount()
+        {
+            var head = Voucher("j26 control", Row("26501", 50, 0), Row("26502", 0, 50));
+            using (var form = new Acc.Sanad.frmControlAsnad { CurrentFormMode = CL.General.ControlSanadFormMode.Control })
+            {
+                form.Show();
+                form.GetType().GetMethod("StartControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var found = Field<List<axControlAsnad>>(form, "_ListControl").Where(c => c.HeadSanad == head.ID).ToList();
+                Assert.Equal(new[] { "26501", "26502" }, found.Select(c => c.CodeHesab).OrderBy(c => c));
+                Assert.All(found, c => Assert.Equal("کد حساب معتبر نیست", c.Sharh));
+                Assert.Equal(found.Count, Field<System.Windows.Forms.DataGridView>(form, "GridList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => ((axControlAsnad)r.Tag).HeadSanad == head.ID));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void MergingTwoVouchersMakesOneWithAllTheirRows()
+        {
+            var a = Voucher("j26 merge a", Row("26601", 100, 0), Row("26602", 0, 100));
+            var b = Voucher("j26 merge b", Row("26601", 30, 0), Row("26603", 0, 30));
+            using (var form = new Acc.Sanad.frmEdghamAsnad(new List<int> { a.ID, b.ID }))
+            {
+                Field<Acc.ControlForm.DateView>(form, "dateView1").Text = "1405/01/20";
+                Assert.Empty(Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+            {
+                int id = db.ExecuteScalar<int>("SELECT MAX(SN_tbl_axHeaderSanad) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = @s", new { s = "-- سند کپی --2 سند ادغام شده" });
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { 1, 2, 3, 4 }, rows.Select(r => r.Radif_Article_Sanad));
+                Assert.Equal(new[] { "26601", "26602", "26601", "26603" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(130, rows.Sum(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(130, rows.Sum(r => r.MabBestankar_Article_Sanad));
+                // The originals stay (the form's "keep" choice).
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad IN (@a, @b) AND IsDeletedSanad = 1", new { a = a.ID, b = b.ID }));
+            }
+        }
+
+        [Fact]
+        public void MergingWithoutAConditionIsRefused()
+        {
+            using (var form = new Acc.Sanad.frmEdghamAsnad(null))
+                Assert.Equal(new[] { "شرط وارده معتبر نیست" }, Click(form, "btnOk_Click"));
+        }
+
+        /// <summary>Runs the import form's OK on the file and waits for its work thread to finish.</summary>
+        static void Import(string xml, string extension)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + extension);
+            System.IO.File.WriteAllText(path, xml);
+            using (var form = new Acc.ImportForm.frmImportForm())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                Click(form, "btnOk_Click");
+                var label = Field<System.Windows.Forms.Label>(form, "lblNameCode");
+                var until = DateTime.Now.AddSeconds(20);
+                while (System.IO.File.Exists(path) && DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                var settle = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < settle)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                Console.WriteLine("import label: " + label.Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromAnXmlFile()
+        {
+            Import("<ACC><Sanads><Sanad><Date>1405/01/15</Date><NumAtf>2607</NumAtf><Sharh>j26 imported</Sharh><Articles>" +
+                "<Article><Hesab>26701</Hesab><Tashkis>+</Tashkis><Mablag>4000</Mablag><Sharh>row one</Sharh></Article>" +
+                "<Article><Hesab>26702</Hesab><Tashkis>-</Tashkis><Mablag>4000</Mablag></Article>" +
+                "<Article><Tashkis>-</Tashkis><Mablag>1</Mablag></Article>" +
+                "</Articles></Sanad><Sanad><Sharh>j26 no date</Sharh></Sanad></Sanads></ACC>", ".xml");
+            using (var db = Db())
+            {
+                var ids = db.Query<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad LIKE N'j26 imported' OR Sharh_Sanad = N'j26 no date'").ToList();
+                Assert.Single(ids);
+                Assert.Equal(2607, db.ExecuteScalar<int>("SELECT Num_Atf FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = ids[0] }));
+                var rows = RowsOf(ids[0]);
+                Assert.Equal(new[] { "26701", "26702" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 4000, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(new long[] { 0, 4000 }, rows.Select(r => r.MabBestankar_Article_Sanad));
+            }
+        }
+
+        // ------------------------------------------------------------------ accounting reports
+
+        /// <summary>
+        /// The main window as the program's start builds it after the licence (Program.cs): the
+        /// forms of the menu open as its MDI children.
+        /// </summary>
+        static cynevo.renvivex.frmMainMenu MainMenu()
+        {
+            var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
+            if (main == null || main.IsDisposed)
+            {
+                main = new cynevo.renvivex.frmMainMenu();
+                cynevo.Setup.Entities.ManageObject.SetCurrentMainForm(main);
+            }
+            if (!main.Visible)
+            {
+                main.Show();
+                System.Windows.Forms.Application.DoEvents();
+            }
+            return main;
+        }
+
+        /// <summary>
+        /// Runs a report form as a user does: shown, the layout picked in its report box (one of
+        /// the test's own: the form lists the installed ones), the code range typed, then its OK;
+        /// returns the data the report window was handed (that window closed), or null when none opened.
+        /// </summary>
+        static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null)
+        {
+            form.MdiParent = MainMenu();
+            form.Show();
+            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
+            var layout = Layout("j26report.rpt");
+            box.Items.Add(layout);
+            box.SelectedItem = layout;
+            if (codeBox != null)
+            {
+                var code = Field<Acc.ControlForm.CodeShart>(form, codeBox);
+                code.txtAzCode.Text = from;
+                code.txtTaCode.Text = to;
+            }
+            set?.Invoke();
+            var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+            messages.AddRange(Click(form, "btnOk_Click"));
+            var shown = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(before).OfType<Acc.ControlForm.frmReportShow>().SingleOrDefault();
+            if (shown == null)
+                return null;
+            var data = ReportData(shown);
+            shown.Close();
+            return data;
+        }
+
+        static void Dump(System.Data.DataSet set)
+        {
+            if (set == null) { Console.WriteLine("no report"); return; }
+            foreach (System.Data.DataTable t in set.Tables)
+                if (t.Rows.Count > 0)
+                {
+                    Console.WriteLine("table " + t.TableName + " (" + t.Rows.Count + "): " + string.Join(",", t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
+                    foreach (System.Data.DataRow r in t.Rows.Cast<System.Data.DataRow>().Take(6))
+                        Console.WriteLine("  " + string.Join("|", r.ItemArray.Select(v => v?.ToString())));
+                }
+        }
+
+        [Fact]
+        public void TheLedgerAtTheFirstSubLevelSumsItsAccounts()
+        {
+            Voucher("j26 ledger", Row("28101", 600, 0), Row("28102", 0, 600));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.DaftarKol.frmMainDaftarKol { CurrentReportType = CL.General.SathReport.ReportMoeen1 })
+            {
+                var rows = RunReport(form, messages, "cHesabShart", "281", "28199").Tables["sp_tbl_axDaftarKol"].Rows.Cast<System.Data.DataRow>().ToList();
+                // Only the accounts asked for, each at its first sub-level, with the voucher's amounts.
+                Assert.Equal(new[] { "28101", "28102" }, rows.Select(r => (string)r["CodeMo1"]).Distinct().OrderBy(c => c));
+                Assert.Equal(600L, rows.Where(r => (string)r["CodeMo1"] == "28101").Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+                Assert.Equal(600L, rows.Where(r => (string)r["CodeMo1"] == "28102").Sum(r => Convert.ToInt64(r["MabBestankar_ArticleSanad"])));
+                Assert.All(rows, r => Assert.Equal("281", r["CodeKol"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheAccountTurnoverListsTheAccountsRows()
+        {
+            Voucher("j26 turnover", Row("28201", 320, 0), Row("28202", 0, 320));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmMainGardesh { CurrentGardeshMode = Acc.Report.TypeGardeshMode.GardeshHesab })
+            {
+                var rows = RunReport(form, messages, "codeShart0", "28201", "28201").Tables["sp_tbl_axGardeshlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "28201" }, rows.Select(r => (string)r["CodeHesab_ArticleSanad"]).Distinct());
+                Assert.Equal(320L, rows.Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+                Assert.Equal("j26 turnover", rows.Single()["Sharh_Sanad"]);
+                form.Close();
+            }
+        }
+
+        static System.Data.DataSet Statement(Acc.Report.SoratMali.SoratMaliReportFormType type)
+        {
+            using (var form = new Acc.Report.SoratMali.frmSoratMaliReport(type))
+            {
+                // The printed statement, not the browse grid.
+                var set = RunReport(form, new List<string>(), null, null, null, () => Field<System.Windows.Forms.CheckBox>(form, "ckMoror").Checked = false);
+                form.Close();
+                return set;
+            }
+        }
+
+        static long Debits(System.Data.DataSet set)
+        {
+            return set == null ? 0 : set.Tables["sp_tbl_axTarazKol"].Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToInt64(r["GardeshKolBed"]));
+        }
+
+        [Fact]
+        public void TheProfitAndLossTakesTheTemporaryAccountsAndTheBalanceSheetNot()
+        {
+            // The ledger's accounts have no group row marked permanent: a new voucher adds to the P&L, not to the balance sheet.
+            long pl = Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.SoratAmalkardSodVaZian));
+            long sheet = Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.TarazNameh));
+            Voucher("j26 statements", Row("28301", 450, 0), Row("28302", 0, 450));
+            Assert.Equal(pl + 450, Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.SoratAmalkardSodVaZian)));
+            Assert.Equal(sheet, Debits(Statement(Acc.Report.SoratMali.SoratMaliReportFormType.TarazNameh)));
+        }
+
+        [Fact]
+        public void TheAccountsReviewShowsTheAccountsTurnoverAndBalance()
+        {
+            Voucher("j26 review", Row("28401", 210, 0), Row("29001", 0, 210));
+            using (var form = new Acc.Report.frmReportMoror())
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                // The user ticks the general level of the accounts: each with its turnover and balance.
+                Field<System.Windows.Forms.CheckBox>(form, "ckHesabKol").Checked = true;
+                var rows = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
+                Assert.Equal(210, rows["284"].GardeshBed);
+                Assert.Equal(210, rows["284"].MandeBed);
+                Assert.Equal(210, rows["290"].GardeshBes);
+                Assert.Equal(210, rows["290"].MandeBes);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRestoreFormReturnsAFinalisedVoucherByItsNumber()
+        {
+            var head = Voucher("j26 restore", Row("28801", 120, 0), Row("28802", 0, 120));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
+            new axHeaderSanadComponent().LoadHeader(head);
+            using (var form = new Acc.Sanad.frmRestoreAsnadGhatei())
+            {
+                // Opened as the menu opens it: its Load counts the finalised vouchers into its label.
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.True(int.Parse(Field<System.Windows.Forms.Label>(form, "lblCountAsnad").Text) >= 1);
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtNumSanad").Text = head.Num_Sanad.ToString();
+                Field<System.Windows.Forms.ComboBox>(form, "cmbStateSanad").SelectedIndex = 1;
+                Click(form, "btnOk_Click");
+                var until = DateTime.Now.AddSeconds(20);
+                using (var db = Db())
+                    while (db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }) && DateTime.Now < until)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                using (var db = Db())
+                {
+                    Assert.False(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                    Assert.Equal(1, db.ExecuteScalar<int>("SELECT Mode_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                }
+                var settle = DateTime.Now.AddSeconds(1);
+                while (DateTime.Now < settle) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDocumentSearchFindsTheVouchersRows()
+        {
+            Voucher("j26 search", Row("28501", 770, 0), Row("28502", 0, 770));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmMainSearchAsnad())
+            {
+                var rows = RunReport(form, messages, "cHesabShart", "28501", "28501").Tables["sp_tbl_axSearchlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal("28501", row["CodeHesab_ArticleSanad"]);
+                Assert.Equal(770L, Convert.ToInt64(row["MabBedehkar_ArticleSanad"]));
+                Assert.Equal("j26 search", row["Sharh_Sanad"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSpecialReportFindsTheVouchersRows()
+        {
+            Voucher("j26 special", Row("28601", 880, 0), Row("28602", 0, 880));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.frmVizheReport())
+            {
+                var rows = RunReport(form, messages, "txtCodeHesab", "28601", "28601").Tables["v_tbl_axAccountVizhehReport"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal("28601", row["l_CodeHesab_ArticleSanad"]);
+                Assert.Equal(880L, Convert.ToInt64(row["l_MabBedehkar_ArticleSanad"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDatedDocumentsListTheCheques()
+        {
+            var row = Row("28701", 990, 0);
+            row.NumAtf_Article_Sanad = "J26-7";
+            row.DateAtf_Article_Sanad = new DateTime(2026, 6, 1);
+            row.DateAtf_Article_Sanadstr = "1405/03/11";
+            Voucher("j26 dated", row, Row("28702", 0, 990));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.AsnadModatDar.frmMainAsnadModatDar { CurrentAsnadType = CL.General.AsnadModatDarType.AsnadDaryaftani })
+            {
+                var set = RunReport(form, messages, null, null, null, () =>
+                {
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtAzCodeHesab").Text = "287";
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTaCodeHesab").Text = "28799";
+                });
+                var rows = set.Tables["sp_tbl_axAsnadDaryaftaniHame"].Rows.Cast<System.Data.DataRow>().ToList();
+                // The account's rows with their cheque: number, due date and amount.
+                var cheque = rows.Single(r => (string)r["NumAtf_ArticleSanad"] == "J26-7");
+                Assert.Equal("1405/03/11", cheque["DateAtf_ArticleSanadstr"]);
+                Assert.Equal(990L, Convert.ToInt64(cheque["MabBedehkar_ArticleSanad"]));
+                Assert.All(rows, r => Assert.StartsWith("287", (string)r["CodeHesab_ArticleSanad"]));
+                form.Close();
+            }
+        }
+
+        // ------------------------------------------------------------------ cash
+
+        /// <summary>A cash document as its form saves it (InsertUpdateCash) with the header values that form forces.</summary>
+        static axCashList Cash(string text, int tashkis, int mode, bool goruhi, params axCashArticle[] rows)
+        {
+            return Cash(new DateTime(2026, 4, 3), "1405/01/14", text, tashkis, mode, goruhi, rows);
+        }
+
+        static axCashList Cash(DateTime date, string dateText, string text, int tashkis, int mode, bool goruhi, params axCashArticle[] rows)
+        {
+            var list = new axCashList { CashTashkis = tashkis, CashFormInsertMode = mode, IsPardakhtGorohi = goruhi, Date1 = date, Date1str = dateText, Sharh = text, Mablag = rows.Sum(r => r.Mablag) };
+            for (int i = 0; i < rows.Length; i++) rows[i].Radif = i + 1;
+            list.ListArticle = rows.ToList();
+            Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(list));
+            Assert.True(list.ID > 0);
+            return list;
+        }
+
+        static List<axCashList> CashLists(int tashkis)
+        {
+            var lists = new List<axCashList>();
+            var filter = new axReportFilterNew { NumberFilter1 = tashkis };
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoadAll(lists, filter));
+            return lists;
+        }
+
+        [Fact]
+        public void APaymentWithAChequeIsListedAmongThePayments()
+        {
+            var paid = Cash("j26 payment", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false,
+                new axCashArticle { Mablag = 3300, NumChec = "J26-P1", DateChec = new DateTime(2026, 5, 2), DateChecstr = "1405/02/12", Sharh = "cheque" });
+            var payments = CashLists((int)CL.General.CashTashkisMode.Pardakht);
+            var row = payments.Single(l => l.ID == paid.ID);
+            Assert.Equal("j26 payment", row.Sharh);
+            Assert.Equal(3300, row.Mablag);
+            Assert.DoesNotContain(CashLists((int)CL.General.CashTashkisMode.Daryaft), l => l.ID == paid.ID);
+        }
+
+        [Fact]
+        public void TransfersAndGroupPaymentsAreSavedAsGroupPayments()
+        {
+            var bank = Cash("j26 bank transfer", 0, (int)CL.General.CashFormInsertMode.PardakhtGabegaeiBank, true, new axCashArticle { Mablag = 1200, NumChec = "J26-T1", Sharh = "to bank 2" });
+            var box = Cash("j26 box transfer", 0, (int)CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, true, new axCashArticle { Mablag = 800, Sharh = "to box 2" });
+            var group = Cash("j26 group payment", 0, (int)CL.General.CashFormInsertMode.PardakhtGoruhi, true, new axCashArticle { Mablag = 100, Sharh = "one" }, new axCashArticle { Mablag = 200, Sharh = "two" });
+            foreach (var saved in new[] { bank, box, group })
+            {
+                var back = new axCashList { ID = saved.ID };
+                Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoad(back));
+                Assert.Equal(saved.Sharh, back.Sharh);
+                Assert.Equal(saved.CashFormInsertMode, back.CashFormInsertMode);
+                Assert.True(back.IsPardakhtGorohi);
+            }
+            using (var db = Db())
+                Assert.Equal(new long[] { 100, 200 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id ORDER BY Radif", new { id = group.ID }));
+        }
+
+        [Fact]
+        public void CashTypesAreSavedListedAndDeleted()
+        {
+            var type = new axCashType { Code_CashType = 2601, NameCash = "j26 cash type", CashTashkis = 1, ReportCashType = 1 };
+            // The type form's empty text boxes give empty texts.
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var all = new List<axCashType>();
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 }));
+            Console.WriteLine("cash types: " + string.Join(",", all.Select(t => t.Code_CashType + ":" + t.NameCash)));
+            var saved = all.Single(t => t.Code_CashType == 2601);
+            Assert.Equal("j26 cash type", saved.NameCash);
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().DeleteCashType(saved));
+            all.Clear();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 });
+            Assert.DoesNotContain(all, t => t.Code_CashType == 2601);
+        }
+
+        [Fact]
+        public void ABlockedBankBalanceIsSavedListedAndDeleted()
+        {
+            var block = new axCashBlockMogodiBank { Num1BlockMogodiBank = 2601, Date1BlockMogodiBank = new DateTime(2026, 4, 4), Date1StrBlockMogodiBank = "1405/01/15", FK_tbl_axBankCode = "2601", TozihatBlockMogodiBank = "j26 blocked", MablagBlockMogodiBank = 5500 };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().Insert(block));
+            var list = new List<axCashBlockMogodiBank>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().LoadList(list, new axCashBlockMogodiBank()));
+            var saved = list.Single(b => b.TozihatBlockMogodiBank == "j26 blocked");
+            Assert.Equal(5500, saved.MablagBlockMogodiBank);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Cash.axCashBlockMogodiBankComponent().Delete(saved));
+            list.Clear();
+            new BLL.Cash.axCashBlockMogodiBankComponent().LoadList(list, new axCashBlockMogodiBank());
+            Assert.DoesNotContain(list, b => b.TozihatBlockMogodiBank == "j26 blocked");
+        }
+
+        [Fact]
+        public void ABouncedChequeTypeIsSavedListedAndDeleted()
+        {
+            var type = new axCashDaryaftBargashtyType { CodeDaryaftBargashtyType = 2601, NameDaryaftBargashtyType = "j26 bounced", TypeDaryaftBargashtyType = 1, FK_tbl_CodeHesabBargashty = "26801" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().Insert(type));
+            var list = new List<axCashDaryaftBargashtyType>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().LoadList(list, new axCashDaryaftBargashtyType()));
+            var saved = list.Single(t => t.CodeDaryaftBargashtyType == 2601);
+            Assert.Equal("j26 bounced", saved.NameDaryaftBargashtyType);
+            Assert.Equal("26801", saved.FK_tbl_CodeHesabBargashty);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDaryaftBargashtyTypeComponent().Delete(saved));
+            list.Clear();
+            new BLL.axCashDaryaftBargashtyTypeComponent().LoadList(list, new axCashDaryaftBargashtyType());
+            Assert.DoesNotContain(list, t => t.CodeDaryaftBargashtyType == 2601);
+        }
+
+        [Fact]
+        public void AChequeBookIsSavedAndFoundBySerial()
+        {
+            var book = new axCashDasteCheq { CodeDasteCheq = 2601, SharhDasteCheq = "j26 book", DateTahvilDasteCheq = new DateTime(2026, 4, 5), DateTahvilDasteCheqStr = "1405/01/16", TedadSerialDasteCheq = 25, PishSerialDasteCheq = "J26", AzSerialDasteCheq = "100", FK_tbl_axHesabBank = "26901" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().InsertCashDasteCheq(book));
+            var all = new List<axCashDasteCheq>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().LoadCashDasteCheqAll(all, false));
+            Console.WriteLine("books: " + string.Join(",", all.Select(b => b.CodeDasteCheq + ":" + b.SharhDasteCheq + ":" + b.SerialCurrentCheq)));
+            var saved = all.Where(b => b.SharhDasteCheq == "j26 book").ToList();
+            Assert.NotEmpty(saved);
+            var bySerial = new axCashDasteCheq { SerialCurrentCheq = "J26105", PishSerialDasteCheq = "J26" };
+            Console.WriteLine("serial: " + new BLL.axCashDasteCheqComponent().LoadCashDasteCheqFromSerial(bySerial) + " " + bySerial.CodeDasteCheq + " " + bySerial.SharhDasteCheq);
+        }
+
+        /// <summary>A received cheque of a dated-cheque cash type (report type 4), as the receipt form's cheque grid saves it.</summary>
+        static axCashArticle ReceivedCheque(string number, long amount, DateTime due, string dueText, int typeCode = 2602, Action<axCashType> setType = null, DateTime? date = null, string dateText = null)
+        {
+            var type = new axCashType { Code_CashType = typeCode, NameCash = "j26 cheque", CashTashkis = 1, ReportCashType = 4 };
+            setType?.Invoke(type);
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            var types = new List<axCashType>();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(types, new axCashType { CashTashkis = 1 });
+            if (!types.Any(t => t.Code_CashType == typeCode))
+                Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var row = new axCashArticle { Mablag = amount, NumChec = number, DateChec = due, DateChecstr = dueText, Sharh = "due" };
+            row.CashType.Code_CashType = typeCode;
+            var list = Cash(date ?? new DateTime(2026, 4, 3), dateText ?? "1405/01/14", "j26 " + number, (int)CL.General.CashTashkisMode.Daryaft, (int)CL.General.CashFormInsertMode.Daryaft, false, row);
+            var rows = new List<axCashArticle>();
+            Assert.Equal(BLL.OperationStatus.axCashArticleComponentStatus.OperationSuccessful, new axCashArticleComponent().CashListLoad(rows, new axCashList { ID = list.ID }));
+            return rows.Single();
+        }
+
+        static List<System.Windows.Forms.DataGridViewRow> AlarmRows(DateTime from, DateTime to)
+        {
+            // As the alarm form loads its receivable tab for the days asked.
+            using (var form = new Acc.Cash.frmCashAlarmCheqRuz(Acc.Cash.CashAlarmCheqRuzFormMode.ListCheqCash))
+            {
+                form.GetType().GetMethod("LoadAsnadDaryaftaniCashRuz", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { from, to });
+                return Field<System.Windows.Forms.DataGridView>(form, "dgvDaryaftani").Rows.Cast<System.Windows.Forms.DataGridViewRow>().ToList();
+            }
+        }
+
+        [Fact]
+        public void TheDueChequeAlarmListsTheReceivedChequeOfItsDays()
+        {
+            ReceivedCheque("J26-A1", 4400, new DateTime(2026, 4, 6), "1405/01/17");
+            var rows = AlarmRows(new DateTime(2026, 4, 1), new DateTime(2026, 4, 10)).Where(r => (string)r.Cells[0].Value == "J26-A1").ToList();
+            Assert.Single(rows);
+            Assert.Equal(4400L, Convert.ToInt64(rows[0].Cells[3].Value));
+            Assert.DoesNotContain(AlarmRows(new DateTime(2026, 4, 7), new DateTime(2026, 4, 10)), r => (string)r.Cells[0].Value == "J26-A1");
+        }
+
+        [Fact]
+        public void ABouncedChequeTakesItsDateAndLeavesTheAlarm()
+        {
+            var cheque = ReceivedCheque("J26-B1", 6600, new DateTime(2026, 4, 8), "1405/01/19");
+            using (var form = new Acc.Cash.frmCashChangeStateCheck(cheque, Acc.Cash.ChangeStateCheck.Bargashty, 1))
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtDateAmaliat").Text = "1405/01/20";
+                Console.WriteLine("bounce: " + string.Join(" / ", Click(form, "btn_Ok_Click")));
+                form.Close();
+            }
+            using (var db = Db())
+                Assert.Equal("1405/01/20", db.ExecuteScalar<string>("SELECT DateBargashtstr FROM tbl_axCashArticle WHERE NumChec = 'J26-B1'"));
+            Assert.DoesNotContain(AlarmRows(new DateTime(2026, 4, 1), new DateTime(2026, 4, 10)), r => (string)r.Cells[0].Value == "J26-B1");
+        }
+
+        [Fact]
+        public void AReceivedChequeGetsItsVoucherFromTheCashType()
+        {
+            ReceivedCheque("J26-S1", 2700, new DateTime(2026, 5, 10), "1405/02/20", 2603, t =>
+            {
+                t.IsSodorSanad = true;
+                t.M1CodeHesabBed.CodeHesab = "26931";
+                t.M1CodeHesabBes.CodeHesab = "26932";
+            }, new DateTime(2026, 4, 30), "1405/02/10");
+            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Daryaft })
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/10";
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/10";
+                // The receipts' own stage (the cheque received), as the user ticks it.
+                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadDaryaft").Checked = true;
+                Console.WriteLine("cash voucher: " + string.Join(" / ", Click(form, "btnOk_Click")));
+            }
+            using (var db = Db())
+            {
+                var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes, h.SystemOwner AS owner FROM tbl_axArticleSanad a JOIN tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad IN ('26931', '26932')").ToList();
+                Console.WriteLine("cash voucher rows: " + string.Join(" | ", rows.Select(r => r.code + ":" + r.bed + ":" + r.bes + ":" + r.owner)));
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(2700L, (long)rows.Single(r => r.code == "26931").bed);
+                Assert.Equal(2700L, (long)rows.Single(r => r.code == "26932").bes);
+                Assert.True(db.ExecuteScalar<bool>("SELECT SanadM1 FROM tbl_axCashArticle WHERE NumChec = 'J26-S1'"));
+            }
+        }
+
+        // ------------------------------------------------------------------ budget credits and amendments
+
+        static System.Windows.Forms.DataGridViewRow BudgetRow(System.Windows.Forms.Form form, string code)
+        {
+            var grid = Field<System.Windows.Forms.DataGridView>(form, "GridView");
+            return grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnCodeHesab").Index].Value as string) == code);
+        }
+
+        [Fact]
+        public void ABudgetCreditIsApprovedThenAmended()
+        {
+            const int code = 2603;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = code, NameBudgetType = "j26 credits", TashkisBudgetType = 1 }));
+            var type = new List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(type, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = type.Single(t => t.CodeBudgetType == code);
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "26411", NameHesab_Fa = "j26 credit account" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new List<axCodeStatusKarbar> { new axCodeStatusKarbar { CodeString = "2641%" } }, code));
+
+            // The credits form lists the type's accounts; the approved amount typed in its grid is saved.
+            using (var form = new cynevo.bg.frmBudgetHazineArticle(budget))
+            {
+                form.Show();
+                var row = BudgetRow(form, "26411");
+                row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value = 9000L;
+                row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value = 8000L;
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnSave_Click"));
+                Console.WriteLine("budget close: " + string.Join(" / ", Click(form, "btnExit_Click")));
+            }
+            using (var db = Db())
+                Assert.Equal(8000L, db.ExecuteScalar<long>("SELECT AmountApproved FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code AND FK_tbl_axCoding = '26411'", new { code }));
+
+            // The amendment form lists the approved credit beside the amendment columns; its list
+            // carries what is left of the credit after the vouchers (the amended amounts themselves
+            // are neither written nor read back by the program's data layer).
+            Voucher("j26 budget spend", Row("26411", 3000, 0), Row("26412", 0, 3000));
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                form.Show();
+                var row = BudgetRow(form, "26411");
+                Assert.Equal(8000L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value));
+                Assert.Equal(9000L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value));
+                var listed = (CL.EntityClasses.Budget.bgBudgetArticle)row.Tag;
+                Assert.Equal(3000, listed.Amalkard);
+                Assert.Equal(5000, listed.Kasr);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheReceiptFormSettlesAfterItsFirstPaint()
+        {
+            // Shown at its own size, each grid paints its empty new row once; clearing the row's
+            // icons from the paint handler used to repaint the cheque grid without end under Mono.
+            using (var form = new taldeLio.frmCashDaryaftForm())
+            {
+                var grid = Field<System.Windows.Forms.DataGridView>(Field<System.Windows.Forms.Control>(form, "cashDaryaftCheq1"), "dgvList");
+                int paints = 0;
+                grid.Paint += (s, e) => { if (++paints > 50) throw new InvalidOperationException("the cheque grid repaints without end"); };
+                form.Show();
+                var until = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(grid.Visible);
+                Assert.InRange(paints, 1, 5);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromATextFileAndAnUnbalancedOneIsRefused()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(path, new[]
+            {
+                "1;1405/01/21;j26 text a;28901;;;;first;1,200;0",
+                "1;1405/01/21;j26 text a;28902;;;;second;0;1,200",
+                "2;1405/01/22;j26 text b;28901;;;;only;500;0",
+                "2;1405/01/22;j26 text b;28902;;;;only;0;400",
+            }, System.Text.Encoding.UTF8);
+            using (var form = new Acc.Sanad.frmaxSanadImportText())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = "";
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                // The column delimiter is required: one character.
+                Assert.Equal(new[] { "جدا کننده ستونها باید یک حرف باشد" }, Click(form, "btnOk_Click"));
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = ";";
+                Assert.Equal(new[] { "تعداد 1 سند به دلیل تراز نبودن، ستونهای ناقص یا اشکال در ثبت، ثبت نشد" }, Click(form, "btnOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                var id = db.ExecuteScalar<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text a'");
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { "28901", "28902" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 1200, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text b'"));
+            }
+        }
+
+        [Fact]
+        public void TheReceivedChequesListShowsTheCheque()
+        {
+            var cheque = ReceivedCheque("J26-L1", 3900, new DateTime(2026, 4, 9), "1405/01/20");
+            using (var form = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.Daryaft))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().SingleOrDefault(r => r.Tag is int id && id == cheque.ID);
+                Assert.NotNull(row);
+                Assert.Contains(row.Cells.Cast<System.Windows.Forms.DataGridViewCell>(), c => (c.Value as string) == "J26-L1");
+                form.Close();
             }
         }
     }

@@ -1532,6 +1532,12 @@ CREATE TABLE dbo.tbl_axSetup (
     ControlNameMarkaz3 bit NOT NULL CONSTRAINT DF_tbl_axSetup_ControlNameMarkaz3 DEFAULT (0)
 )
 GO
+-- Its one row holds the coding structures the trial balance (MororComponentDB) reads: the
+-- settings' defaults here, kept in step by the settings' save (SettingApplicationComponentDB.Save).
+IF NOT EXISTS (SELECT 1 FROM dbo.tbl_axSetup)
+INSERT INTO dbo.tbl_axSetup (Coding_Code_Hesab, Coding_Code_Kala, Coding_Code_Markaz1, Coding_Code_Markaz2, Coding_Code_Markaz3)
+VALUES (N'12234', N'2234', N'123', N'', N'')
+GO
 
 -- Saves a group (customers, suppliers... by GrohType) by type and code: updates the group with
 -- that code, else adds it, and logs the operation (axGrohComponentDB.GrohAdd).
@@ -2700,7 +2706,8 @@ CREATE TABLE dbo.tbl_axCashBlockMogodiBank (
     Date1StrBlockMogodiBank nvarchar(50) NULL,
     TozihatBlockMogodiBank nvarchar(50) NULL,
     MablagBlockMogodiBank bigint NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_MablagBlockMogodiBank DEFAULT (0),
-    DateCanceledBlockMogodiBank datetime NULL,
+    -- A row not cancelled keeps the 1800/01/01 that the block list's query (DateCanceled < '1800/01/02') takes for it.
+    DateCanceledBlockMogodiBank datetime NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_DateCanceledBlockMogodiBank DEFAULT ('18000101'),
     FK_tbl_axKarbarCanceled int NULL CONSTRAINT DF_tbl_axCashBlockMogodiBank_FK_tbl_axKarbarCanceled DEFAULT (0)
 )
 GO
@@ -7277,7 +7284,7 @@ GO
 -- sales invoices and orders, price and discount lists, point of sale, branches.
 -- Run batch by batch at its GO lines on a new and on an existing database: each table is made only
 -- when missing; the procedures are dropped beforehand by the StoreDel script and re-created here;
--- the function drops and re-creates itself.
+-- the functions drop and re-create themselves.
 
 -- =============================================================================================
 -- Tables
@@ -7397,7 +7404,8 @@ CREATE TABLE dbo.tbl_IvAnbarBOMList (
     FK_tbl_Users int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_Users DEFAULT (0),
     NameKarbar nvarchar(250) NULL,
     IsLockBom bit NULL CONSTRAINT DF_tbl_IvAnbarBOMList_IsLockBom DEFAULT (0),
-    OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0)
+    OrderId int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_OrderId DEFAULT (0),
+    FK_tbl_frSefareshatList int NULL CONSTRAINT DF_tbl_IvAnbarBOMList_FK_tbl_frSefareshatList DEFAULT (0)
 )
 GO
 
@@ -8488,7 +8496,8 @@ CREATE TABLE dbo.tbl_axFaktorType (
     Avarez1EditType int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditType DEFAULT (0),
     Avarez1EditTypeByUser int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditTypeByUser DEFAULT (0),
     SodorBargeSefareshM1 bit NULL CONSTRAINT DF_tbl_axFaktorType_SodorBargeSefareshM1 DEFAULT (0),
-    ColumnsSodorSanad nvarchar(500) NULL
+    ColumnsSodorSanad nvarchar(500) NULL,
+    ColumnsParametrics nvarchar(max) NULL
 )
 GO
 
@@ -8885,7 +8894,8 @@ CREATE TABLE dbo.tbl_frDataSaleMoshtari (
     IsOkCountState tinyint NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkCountState DEFAULT (0),
     FK_tbl_pyGadavelParametr2 int NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_FK_tbl_pyGadavelParametr2 DEFAULT (0),
     IsCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsCancel DEFAULT (0),
-    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0)
+    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0),
+    DateTimeInsert datetime NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_DateTimeInsert DEFAULT (getdate())
 )
 GO
 
@@ -9394,12 +9404,14 @@ BEGIN
             Parametr1 = @Parametr1,
             Parametr2 = @Parametr2,
             FK_tbl_Users = @FK_tbl_Users,
-            OrderId = ISNULL(@OrderId, 0)
+            OrderId = ISNULL(@OrderId, 0),
+            FK_tbl_frSefareshatList = ISNULL(@OrderId, 0)
         WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList;
     ELSE
     BEGIN
-        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users, OrderId)
-        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users, ISNULL(@OrderId, 0));
+        -- The order the code hands in (IvAnbarBOMList.FK_tbl_frSefareshatList) is kept in the column the production order list reads too.
+        INSERT INTO dbo.tbl_IvAnbarBOMList (FK_tbl_axKalahaBOM, CodeBOM, SharhBOM, DateBOM, DateBOMStr, Parametr1, Parametr2, FK_tbl_Users, OrderId, FK_tbl_frSefareshatList)
+        VALUES (@FK_tbl_axKalahaBOM, @CodeBOM, @SharhBOM, @DateBOM, @DateBOMStr, @Parametr1, @Parametr2, @FK_tbl_Users, ISNULL(@OrderId, 0), ISNULL(@OrderId, 0));
         SET @SN_tbl_IvAnbarBOMList = SCOPE_IDENTITY();
     END
 END
@@ -11150,6 +11162,38 @@ BEGIN
                      AND a.IsDeleteArticle = 0 AND ISNULL(l.IsDeleteHead, 0) = 0
                      AND l.Date1 <= @Date1 AND a.SN_tbl_IvAnbarArticle <> ISNULL(@SN_tbl_IvAnbarArticle, 0)
                    ORDER BY l.Date1 DESC, l.Tashkis DESC, l.SN_tbl_IvAnbarList DESC, a.SN_tbl_IvAnbarArticle DESC), 0)
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- The functions the orders' stock form calls by schema (OrdersMogodiDB, frmSefareshatMogodiAnbar):
+-- BASE.GetKalaName, an item's name by its code; STOCK.GetQTYMogodiKala, an item's stock in a
+-- warehouse up to a date, receipts (Tashkis 1) less issues (Tashkis 2), as the stock count's reports
+-- reckon it (IvAnbarShomareshReportComponentDB).
+-- ---------------------------------------------------------------------------------------------
+IF SCHEMA_ID(N'BASE') IS NULL EXEC (N'CREATE SCHEMA BASE')
+GO
+IF SCHEMA_ID(N'STOCK') IS NULL EXEC (N'CREATE SCHEMA STOCK')
+GO
+IF OBJECT_ID(N'BASE.GetKalaName', N'FN') IS NOT NULL DROP FUNCTION BASE.GetKalaName
+GO
+CREATE FUNCTION BASE.GetKalaName (@Code_Kala nvarchar(200))
+RETURNS nvarchar(500)
+AS
+BEGIN
+    RETURN (SELECT TOP (1) k.NameKala_Fa FROM dbo.tbl_axKalaha k WHERE k.Code_Kala = @Code_Kala)
+END
+GO
+IF OBJECT_ID(N'STOCK.GetQTYMogodiKala', N'FN') IS NOT NULL DROP FUNCTION STOCK.GetQTYMogodiKala
+GO
+CREATE FUNCTION STOCK.GetQTYMogodiKala (@FK_tbl_axKalaha nvarchar(20), @FK_tbl_IvAnbar int, @Date1 datetime)
+RETURNS float
+AS
+BEGIN
+    RETURN ISNULL((SELECT SUM(CASE WHEN l.Tashkis = 1 THEN a.Tedad1 ELSE 0 END) - SUM(CASE WHEN l.Tashkis = 2 THEN a.Tedad1 ELSE 0 END)
+                   FROM dbo.tbl_IvAnbarArticle a INNER JOIN dbo.tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList
+                   WHERE a.FK_tbl_axKalaha = @FK_tbl_axKalaha AND l.FK_tbl_IvAnbar = @FK_tbl_IvAnbar
+                     AND a.IsDeleteArticle = 0 AND l.Date1 <= @Date1), 0)
 END
 GO
 -- ---------- Views the reports and prints read (their columns follow the code's SQL and the entity

@@ -3,6 +3,11 @@
 
 CREATE SCHEMA IF NOT EXISTS tsql;
 
+-- SQL Server's usual collations ignore case: the string columns are made in this collation, so =, <>, IN,
+-- GROUP BY, DISTINCT and ORDER BY on them ignore case too (and sort as ICU's root order). PostgreSQL 15 can't
+-- search in such text (LIKE, regular expressions, strpos, replace): the translator hands those plain text.
+CREATE COLLATION IF NOT EXISTS tsql.ci (provider = icu, locale = 'und-u-ks-level2', deterministic = false);
+
 -- tinyint is a smallint that results hand over as tinyint (the session looks the domain up by column).
 DO $$
 BEGIN
@@ -221,7 +226,7 @@ CREATE OR REPLACE FUNCTION tsql.convert_text(double precision, integer) RETURNS 
 CREATE OR REPLACE FUNCTION tsql.convert_datetime(text, integer) RETURNS timestamp LANGUAGE sql STABLE AS $$
 SELECT CASE
   WHEN $1 IS NULL THEN NULL
-  WHEN btrim($1) ~ '^\d{4}-\d\d?-\d\d?' THEN btrim($1)::timestamp
+  WHEN btrim($1) COLLATE "default" ~ '^\d{4}-\d\d?-\d\d?' THEN btrim($1)::timestamp
   ELSE to_timestamp(btrim($1), CASE $2
     WHEN 1 THEN 'MM/DD/YY' WHEN 101 THEN 'MM/DD/YYYY'
     WHEN 2 THEN 'YY.MM.DD' WHEN 102 THEN 'YYYY.MM.DD'
@@ -308,11 +313,17 @@ END $$;
 
 -- ------------------------------------------------------------------ strings
 
+-- CHARINDEX and REPLACE ignore case, as under SQL Server's usual collations.
 CREATE OR REPLACE FUNCTION tsql.charindex(text, text, integer DEFAULT 1) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE WHEN $1 = '' THEN 0
-  WHEN coalesce($3, 1) <= 1 THEN strpos($2, $1)
-  WHEN strpos(substr($2, $3), $1) = 0 THEN 0
-  ELSE strpos(substr($2, $3), $1) + $3 - 1 END
+  WHEN coalesce($3, 1) <= 1 THEN strpos(lower($2), lower($1))
+  WHEN strpos(lower(substr($2, $3)), lower($1)) = 0 THEN 0
+  ELSE strpos(lower(substr($2, $3)), lower($1)) + $3 - 1 END
+$$;
+
+CREATE OR REPLACE FUNCTION tsql.replace(text, text, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+SELECT CASE WHEN $2 = '' OR lower($2) = upper($2) THEN replace($1, $2, $3)
+  ELSE regexp_replace($1, regexp_replace($2, '([.^$|?*+()\[\]{}\\])', '\\\1', 'g'), replace($3, '\', '\\'), 'gi') END
 $$;
 
 -- A LIKE pattern ([...] classes included) as a regular expression, without anchors.
@@ -352,15 +363,15 @@ SELECT CASE WHEN length(round($1::numeric, least($3, 16))::text) > $2 THEN repea
 $$;
 
 CREATE OR REPLACE FUNCTION tsql.isnumeric(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
-SELECT CASE WHEN $1 ~ '^\s*[-+]?\$?\s*([0-9][0-9,]*\.?[0-9]*|\.[0-9]+)([eEdD][-+]?[0-9]+)?\s*$' THEN 1 ELSE 0 END
+SELECT CASE WHEN $1 COLLATE "default" ~ '^\s*[-+]?\$?\s*([0-9][0-9,]*\.?[0-9]*|\.[0-9]+)([eEdD][-+]?[0-9]+)?\s*$' THEN 1 ELSE 0 END
 $$;
 CREATE OR REPLACE FUNCTION tsql.isnumeric(numeric) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 IS NULL THEN 0 ELSE 1 END';
 
 CREATE OR REPLACE FUNCTION tsql.quotename(text, text DEFAULT '[') RETURNS text LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE WHEN length($1) > 128 THEN NULL
-  WHEN $2 = '"' THEN '"' || replace($1, '"', '""') || '"'
-  WHEN $2 = '''' THEN '''' || replace($1, '''', '''''') || ''''
-  ELSE '[' || replace($1, ']', ']]') || ']' END
+  WHEN $2 = '"' THEN '"' || replace($1 COLLATE "default", '"', '""') || '"'
+  WHEN $2 = '''' THEN '''' || replace($1 COLLATE "default", '''', '''''') || ''''
+  ELSE '[' || replace($1 COLLATE "default", ']', ']]') || ']' END
 $$;
 -- No full-text search here.
 CREATE OR REPLACE FUNCTION tsql.fulltextserviceproperty(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT 0';
@@ -462,3 +473,74 @@ CREATE OR REPLACE AGGREGATE tsql.avg(smallint) (SFUNC = tsql.avg_accum, STYPE = 
 CREATE OR REPLACE AGGREGATE tsql.avg(bigint) (SFUNC = tsql.avg_accum, STYPE = numeric[], INITCOND = '{0,0}', FINALFUNC = tsql.avg_int8);
 CREATE OR REPLACE AGGREGATE tsql.avg(numeric) (SFUNC = tsql.avg_accum, STYPE = numeric[], INITCOND = '{0,0}', FINALFUNC = tsql.avg_num);
 CREATE OR REPLACE AGGREGATE tsql.avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], INITCOND = '{0,0,0}', FINALFUNC = float8_avg);
+
+-- A string literal that T-SQL converts to the type of the other UNION members or CASE branches (the second
+-- argument, a NULL of that type): '' is 0 for a number, 1900-01-01 for a date, false for a bit.
+CREATE OR REPLACE FUNCTION tsql.literal_as(text, anyelement) RETURNS anyelement LANGUAGE plpgsql STABLE AS $$
+DECLARE r alias for $0; t text := pg_typeof($2)::text;
+BEGIN
+  IF $1 IS NULL THEN RETURN NULL; END IF;
+  IF btrim($1) = '' THEN
+    IF t IN ('integer', 'bigint', 'smallint', 'numeric', 'double precision', 'real', 'tsql.tinyint') THEN
+      r := 0;
+      RETURN r;
+    ELSIF t IN ('timestamp without time zone', 'date') THEN
+      r := timestamp '1900-01-01';
+      RETURN r;
+    ELSIF t = 'boolean' THEN
+      r := false;
+      RETURN r;
+    END IF;
+  END IF;
+  r := btrim($1);
+  RETURN r;
+END $$;
+-- Beside a string (the usual case) the literal stays itself, inlined into the query.
+CREATE OR REPLACE FUNCTION tsql.literal_as(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+
+-- A value converted to the type of the second argument (a NULL of that type), as an assignment converts it:
+-- ISNULL(a, b) gives a's type.
+CREATE OR REPLACE FUNCTION tsql.convert_as(anycompatible, anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE r alias for $0;
+BEGIN
+  r := $1;
+  RETURN r;
+END $$;
+-- A string as T-SQL converts it (blank is 0 for a number), see literal_as below.
+CREATE OR REPLACE FUNCTION tsql.convert_as(text, anyelement) RETURNS anyelement LANGUAGE sql STABLE AS 'SELECT tsql.literal_as($1, $2)';
+-- The same type on both sides (the usual case): the value itself, inlined into the query.
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'smallint', 'numeric', 'double precision', 'real', 'text', 'boolean',
+                           'timestamp', 'date', 'uuid', 'bytea'] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION tsql.convert_as(%s, %s) RETURNS %s LANGUAGE sql IMMUTABLE AS %L', t, t, t, 'SELECT $1');
+  END LOOP;
+END $$;
+
+-- A bit in arithmetic (or bitwise & | ^) with a number is 1 or 0, as T-SQL converts it (@i + @b).
+DO $$
+DECLARE t text[]; op text[];
+BEGIN
+  FOREACH t SLICE 1 IN ARRAY ARRAY[['integer', 'int'], ['numeric', 'num'], ['bigint', 'big']] LOOP
+    FOREACH op SLICE 1 IN ARRAY ARRAY[['+', 'add'], ['-', 'sub'], ['*', 'mul'], ['/', 'div'], ['%', 'mod'], ['&', 'and'], ['|', 'or'], ['#', 'xor']] LOOP
+      CONTINUE WHEN t[1] = 'numeric' AND op[1] IN ('&', '|', '#');
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.bool_%s_%s(boolean, %s) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], t[1], format('SELECT $1::integer %s $2', op[1]));
+      EXECUTE format('CREATE OR REPLACE FUNCTION tsql.%s_bool_%s(%s, boolean) RETURNS %s LANGUAGE sql IMMUTABLE STRICT AS %L',
+        t[2], op[2], t[1], t[1], format('SELECT $1 %s $2::integer', op[1]));
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = 'boolean'::regtype AND oprright = t[1]::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = boolean, RIGHTARG = %s, FUNCTION = tsql.bool_%s_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+      IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op[1] AND oprnamespace = 'tsql'::regnamespace
+                     AND oprleft = t[1]::regtype AND oprright = 'boolean'::regtype) THEN
+        EXECUTE format('CREATE OPERATOR tsql.%s (LEFTARG = %s, RIGHTARG = boolean, FUNCTION = tsql.%s_bool_%s)', op[1], t[1], t[2], op[2]);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
+-- CASE results beside a number literal: a bit is 1 or 0 (T-SQL's int outranks bit); other types stay.
+CREATE OR REPLACE FUNCTION tsql.bit_num(anyelement) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION tsql.bit_num(boolean) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';

@@ -2263,6 +2263,19 @@ namespace GeneralFRM.FennotroControl
 
         }
 
+        /// <summary>
+        /// Clears a cell of the new-row placeholder from a paint handler, unless it holds nothing
+        /// of its own. Under Mono an image cell of the new row reads back its default image after
+        /// every paint, and each value written raises CellValueChanged and repaints the row, so
+        /// clearing it on every paint repainted the grid without end.
+        /// </summary>
+        public static void ClearNewRowValue(DataGridViewCell cell)
+        {
+            object value = cell.Value;
+            if (value != null && !ReferenceEquals(value, cell.DefaultNewRowValue))
+                cell.Value = null;
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             if (CurrentCell != null && _txtOnEnter != null)
@@ -2520,26 +2533,35 @@ namespace GeneralFRM.FennotroControl
                                 {
                                     if ((clmn as GridViewTextBoxColumnAmin).IsZeroSetValue)
                                     {
-                                        row.Cells[clmn.Name].Value = val;
+                                        SetValueIfChanged(row.Cells[clmn.Name], val);
                                     }
                                     else
                                     {
-                                        row.Cells[clmn.Name].Value = null;
+                                        SetValueIfChanged(row.Cells[clmn.Name], null);
                                     }
                                 }
                                 else
                                 {
-                                    row.Cells[clmn.Name].Value = val;
+                                    SetValueIfChanged(row.Cells[clmn.Name], val);
                                 }
                             }
                             else
                             {
-                                row.Cells[clmn.Name].Value = val;
+                                SetValueIfChanged(row.Cells[clmn.Name], val);
                             }
                         }
                     }
                 }
             }
+        }
+        /// <summary>
+        /// As the .NET grid raises CellValueChanged only for a new value, the cell is set only then:
+        /// Mono's raises it for an equal boxed number too, and the article forms that write their
+        /// cells back from their change handlers would run on without end.
+        /// </summary>
+        static void SetValueIfChanged(DataGridViewCell cell, object val)
+        {
+            if (!Equals(cell.Value, val)) cell.Value = val;
         }
         public void SetCellValue(int iRow, DataGridViewColumn clmn, object val)
         {
