@@ -24,7 +24,7 @@ namespace Acc.Tests
         {
             _fixture = fixture;
             fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
             // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
             var system = new cynevo.Setup.Entities.SettingBasicSystem
@@ -33,6 +33,8 @@ namespace Acc.Tests
                 DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
             };
             system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+            // The account structure's level lengths, as the login works them out from the ledger's settings.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
@@ -269,7 +271,8 @@ namespace Acc.Tests
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
                 };
                 timer.Start();
-                form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var method = form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
             }
             return messages;
         }
@@ -556,13 +559,54 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void TheAccountsReviewShowsTheAccountsBalance()
+        public void TheAccountsReviewShowsTheAccountsTurnoverAndBalance()
         {
-            Voucher("j26 review", Row("28401", 210, 0), Row("28402", 0, 210));
+            Voucher("j26 review", Row("28401", 210, 0), Row("29001", 0, 210));
             using (var form = new Acc.Report.frmReportMoror())
             {
+                form.MdiParent = MainMenu();
                 form.Show();
-                Console.WriteLine("review controls: " + string.Join(",", form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Select(f => f.Name + ":" + f.FieldType.Name)));
+                // The user ticks the general level of the accounts: each with its turnover and balance.
+                Field<System.Windows.Forms.CheckBox>(form, "ckHesabKol").Checked = true;
+                var rows = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
+                Assert.Equal(210, rows["284"].GardeshBed);
+                Assert.Equal(210, rows["284"].MandeBed);
+                Assert.Equal(210, rows["290"].GardeshBes);
+                Assert.Equal(210, rows["290"].MandeBes);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRestoreFormReturnsAFinalisedVoucherByItsNumber()
+        {
+            var head = Voucher("j26 restore", Row("28801", 120, 0), Row("28802", 0, 120));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
+            new axHeaderSanadComponent().LoadHeader(head);
+            using (var form = new Acc.Sanad.frmRestoreAsnadGhatei())
+            {
+                // Opened as the menu opens it: its Load counts the finalised vouchers into its label.
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.True(int.Parse(Field<System.Windows.Forms.Label>(form, "lblCountAsnad").Text) >= 1);
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtNumSanad").Text = head.Num_Sanad.ToString();
+                Field<System.Windows.Forms.ComboBox>(form, "cmbStateSanad").SelectedIndex = 1;
+                Click(form, "btnOk_Click");
+                var until = DateTime.Now.AddSeconds(20);
+                using (var db = Db())
+                    while (db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }) && DateTime.Now < until)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                using (var db = Db())
+                {
+                    Assert.False(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                    Assert.Equal(1, db.ExecuteScalar<int>("SELECT Mode_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                }
+                var settle = DateTime.Now.AddSeconds(1);
+                while (DateTime.Now < settle) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 form.Close();
             }
         }
@@ -874,6 +918,79 @@ namespace Acc.Tests
                 Assert.Equal(3000, listed.Amalkard);
                 Assert.Equal(5000, listed.Kasr);
                 form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheReceiptFormSettlesAfterItsFirstPaint()
+        {
+            // Shown at its own size, each grid paints its empty new row once; clearing the row's
+            // icons from the paint handler used to repaint the cheque grid without end under Mono.
+            using (var form = new taldeLio.frmCashDaryaftForm())
+            {
+                var grid = Field<System.Windows.Forms.DataGridView>(Field<System.Windows.Forms.Control>(form, "cashDaryaftCheq1"), "dgvList");
+                int paints = 0;
+                grid.Paint += (s, e) => { if (++paints > 50) throw new InvalidOperationException("the cheque grid repaints without end"); };
+                form.Show();
+                var until = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(grid.Visible);
+                Assert.InRange(paints, 1, 5);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromATextFileAndAnUnbalancedOneIsRefused()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(path, new[]
+            {
+                "1;1405/01/21;j26 text a;28901;;;;first;1,200;0",
+                "1;1405/01/21;j26 text a;28902;;;;second;0;1,200",
+                "2;1405/01/22;j26 text b;28901;;;;only;500;0",
+                "2;1405/01/22;j26 text b;28902;;;;only;0;400",
+            }, System.Text.Encoding.UTF8);
+            using (var form = new Acc.Sanad.frmaxSanadImportText())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = "";
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                // The column delimiter is required: one character.
+                Assert.Equal(new[] { "جدا کننده ستونها باید یک حرف باشد" }, Click(form, "btnOk_Click"));
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = ";";
+                Assert.Equal(new[] { "تعداد 1 سند به دلیل تراز نبودن، ستونهای ناقص یا اشکال در ثبت، ثبت نشد" }, Click(form, "btnOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                var id = db.ExecuteScalar<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text a'");
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { "28901", "28902" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 1200, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text b'"));
+            }
+        }
+
+        [Fact]
+        public void TheReceivedChequesListShowsTheCheque()
+        {
+            var cheque = ReceivedCheque("J26-L1", 3900, new DateTime(2026, 4, 9), "1405/01/20");
+            using (var form = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.Daryaft))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().SingleOrDefault(r => r.Tag is int id && id == cheque.ID);
+                Assert.NotNull(row);
+                Assert.Contains(row.Cells.Cast<System.Windows.Forms.DataGridViewCell>(), c => (c.Value as string) == "J26-L1");
+                form.Close();
             }
         }
     }
