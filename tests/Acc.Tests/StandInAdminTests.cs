@@ -245,10 +245,14 @@ namespace Acc.Tests
             finally
             {
                 AsAdministrator();
-                // The other classes find the fixture's year alone: the new one goes.
+                // The other classes find the fixture's year alone: the new one goes, database and entry.
                 if (name != null)
+                {
                     using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                         conn.Execute("DROP DATABASE [" + name + "]");
+                    using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(StandInFixture.Ledger + "CTL"))
+                        conn.Execute("DELETE FROM tbl_axData WHERE NameData = @name", new { name });
+                }
             }
         }
 
