@@ -245,7 +245,7 @@ namespace Acc.Tests
             finally
             {
                 AsAdministrator();
-                // The other classes find the fixture's year alone: the new one goes.
+                // The other classes find the fixture's year alone: the new one goes, database and entry.
                 if (name != null)
                 {
                     using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
