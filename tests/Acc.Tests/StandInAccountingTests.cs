@@ -397,7 +397,6 @@ namespace Acc.Tests
                 form.Show();
                 Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
                 Click(form, "btnOk_Click");
-                var label = Field<System.Windows.Forms.Label>(form, "lblNameCode");
                 var until = DateTime.Now.AddSeconds(20);
                 while (System.IO.File.Exists(path) && DateTime.Now < until)
                 {
@@ -410,7 +409,6 @@ namespace Acc.Tests
                     System.Windows.Forms.Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                Console.WriteLine("import label: " + label.Text);
                 form.Close();
             }
         }
@@ -485,18 +483,6 @@ namespace Acc.Tests
             var data = ReportData(shown);
             shown.Close();
             return data;
-        }
-
-        static void Dump(System.Data.DataSet set)
-        {
-            if (set == null) { Console.WriteLine("no report"); return; }
-            foreach (System.Data.DataTable t in set.Tables)
-                if (t.Rows.Count > 0)
-                {
-                    Console.WriteLine("table " + t.TableName + " (" + t.Rows.Count + "): " + string.Join(",", t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
-                    foreach (System.Data.DataRow r in t.Rows.Cast<System.Data.DataRow>().Take(6))
-                        Console.WriteLine("  " + string.Join("|", r.ItemArray.Select(v => v?.ToString())));
-                }
         }
 
         [Fact]
@@ -734,7 +720,6 @@ namespace Acc.Tests
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
             var all = new List<axCashType>();
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 }));
-            Console.WriteLine("cash types: " + string.Join(",", all.Select(t => t.Code_CashType + ":" + t.NameCash)));
             var saved = all.Single(t => t.Code_CashType == 2601);
             Assert.Equal("j26 cash type", saved.NameCash);
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().DeleteCashType(saved));
@@ -781,11 +766,8 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().InsertCashDasteCheq(book));
             var all = new List<axCashDasteCheq>();
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().LoadCashDasteCheqAll(all, false));
-            Console.WriteLine("books: " + string.Join(",", all.Select(b => b.CodeDasteCheq + ":" + b.SharhDasteCheq + ":" + b.SerialCurrentCheq)));
             var saved = all.Where(b => b.SharhDasteCheq == "j26 book").ToList();
             Assert.NotEmpty(saved);
-            var bySerial = new axCashDasteCheq { SerialCurrentCheq = "J26105", PishSerialDasteCheq = "J26" };
-            Console.WriteLine("serial: " + new BLL.axCashDasteCheqComponent().LoadCashDasteCheqFromSerial(bySerial) + " " + bySerial.CodeDasteCheq + " " + bySerial.SharhDasteCheq);
         }
 
         /// <summary>A received cheque of a dated-cheque cash type (report type 4), as the receipt form's cheque grid saves it.</summary>
@@ -835,7 +817,7 @@ namespace Acc.Tests
             {
                 form.Show();
                 Field<GeneralFRM.AminControl.DateTextBox>(form, "txtDateAmaliat").Text = "1405/01/20";
-                Console.WriteLine("bounce: " + string.Join(" / ", Click(form, "btn_Ok_Click")));
+                Assert.Empty(Click(form, "btn_Ok_Click"));
                 form.Close();
             }
             using (var db = Db())
@@ -859,12 +841,11 @@ namespace Acc.Tests
                 Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/10";
                 // The receipts' own stage (the cheque received), as the user ticks it.
                 Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadDaryaft").Checked = true;
-                Console.WriteLine("cash voucher: " + string.Join(" / ", Click(form, "btnOk_Click")));
+                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
             }
             using (var db = Db())
             {
                 var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes, h.SystemOwner AS owner FROM tbl_axArticleSanad a JOIN tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad IN ('26931', '26932')").ToList();
-                Console.WriteLine("cash voucher rows: " + string.Join(" | ", rows.Select(r => r.code + ":" + r.bed + ":" + r.bes + ":" + r.owner)));
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26931").bed);
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26932").bes);
@@ -899,7 +880,7 @@ namespace Acc.Tests
                 row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value = 9000L;
                 row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value = 8000L;
                 Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnSave_Click"));
-                Console.WriteLine("budget close: " + string.Join(" / ", Click(form, "btnExit_Click")));
+                Click(form, "btnExit_Click");
             }
             using (var db = Db())
                 Assert.Equal(8000L, db.ExecuteScalar<long>("SELECT AmountApproved FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code AND FK_tbl_axCoding = '26411'", new { code }));
