@@ -905,14 +905,14 @@ namespace Acc.Tests
                     return Answering(() => Click(frm, "btnOk_Click"));
                 };
                 // The default item coding 2234: a group of two digits, then two, three and four more.
-                Assert.Empty(save("27", "گروه کالای آزمون"));
-                save("2701", "کل کالای آزمون");
-                save("2701001", "کالای یک آزمون");
-                save("2701002", "کالای دو آزمون");
-                save("2701002", "کالای دو ویرایش شده");
-                Assert.Contains(save("27011", "طول نادرست"), m => m.Contains("معتبر نیست"));
+                Assert.Empty(save("25", "گروه کالای آزمون"));
+                save("2501", "کل کالای آزمون");
+                save("2501001", "کالای یک آزمون");
+                save("2501002", "کالای دو آزمون");
+                save("2501002", "کالای دو ویرایش شده");
+                Assert.Contains(save("25011", "طول نادرست"), m => m.Contains("معتبر نیست"));
                 Assert.Contains(save("2801001", "بی سرفصل"), m => m.Contains("کد کالا سرفصل بالاتر ندارد"));
-                code.Text = "2701001";
+                code.Text = "2501001";
                 Answering(() => Click(frm, "btnDelete_Click"));
                 // F12's list and the code tree: the items there are, the one picked handed back.
                 code.Text = "";
@@ -923,13 +923,13 @@ namespace Acc.Tests
                     {
                         var grid = (DataGridView)Field(f, "GridViewList");
                         listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
-                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2701002").Cells["clmnCode"];
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "2501002").Cells["clmnCode"];
                         f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
                     },
                 });
-                Assert.Contains("2701", listed);
-                Assert.DoesNotContain("2701001", listed);
-                Assert.Equal("2701002", code.Text);
+                Assert.Contains("2501", listed);
+                Assert.DoesNotContain("2501001", listed);
+                Assert.Equal("2501002", code.Text);
                 Assert.Equal("کالای دو ویرایش شده", name.Text);
                 Action<Form> readTree = f =>
                 {
@@ -937,14 +937,14 @@ namespace Acc.Tests
                     f.Close();
                 };
                 Answering(() => Click(frm, "btnDerakhti_Click"), new Dictionary<string, Action<Form>> { ["frmKalaDerakhti"] = readTree, ["frmDerakhti"] = readTree });
-                Assert.Contains("27", tree);
-                Assert.Contains("2701002", tree);
-                Assert.DoesNotContain("2701001", tree);
+                Assert.Contains("25", tree);
+                Assert.Contains("2501002", tree);
+                Assert.DoesNotContain("2501001", tree);
             }
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
             {
-                var rows = conn.Query<(string, string)>("SELECT Code_Kala, NameKala_Fa FROM tbl_axKalaha WHERE Code_Kala LIKE '27%' OR Code_Kala LIKE '28%' ORDER BY Code_Kala").ToList();
-                Assert.Equal(new[] { ("27", "گروه کالای آزمون"), ("2701", "کل کالای آزمون"), ("2701002", "کالای دو ویرایش شده") }, rows);
+                var rows = conn.Query<(string, string)>("SELECT Code_Kala, NameKala_Fa FROM tbl_axKalaha WHERE Code_Kala LIKE '25%' OR Code_Kala LIKE '28%' ORDER BY Code_Kala").ToList();
+                Assert.Equal(new[] { ("25", "گروه کالای آزمون"), ("2501", "کل کالای آزمون"), ("2501002", "کالای دو ویرایش شده") }, rows);
             }
         }
 
