@@ -35,7 +35,8 @@ def tables(sql):
         while depth:
             depth += {'(': 1, ')': -1}.get(sql[i], 0)
             i += 1
-        yield name(m.group(1)), split_top(sql[m.end():i - 1])
+        # A comment line inside the column list is no column.
+        yield name(m.group(1)), split_top(re.sub(r'--[^\n]*', '', sql[m.end():i - 1]))
 
 
 def generate(kind):
