@@ -24,7 +24,7 @@ namespace Acc.Tests
         {
             _fixture = fixture;
             fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
             // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
             var system = new cynevo.Setup.Entities.SettingBasicSystem
@@ -33,6 +33,8 @@ namespace Acc.Tests
                 DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
             };
             system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+            // The account structure's level lengths, as the login works them out from the ledger's settings.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }
@@ -269,7 +271,8 @@ namespace Acc.Tests
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
                 };
                 timer.Start();
-                form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var method = form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
             }
             return messages;
         }
@@ -394,7 +397,6 @@ namespace Acc.Tests
                 form.Show();
                 Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
                 Click(form, "btnOk_Click");
-                var label = Field<System.Windows.Forms.Label>(form, "lblNameCode");
                 var until = DateTime.Now.AddSeconds(20);
                 while (System.IO.File.Exists(path) && DateTime.Now < until)
                 {
@@ -407,7 +409,6 @@ namespace Acc.Tests
                     System.Windows.Forms.Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                Console.WriteLine("import label: " + label.Text);
                 form.Close();
             }
         }
@@ -484,18 +485,6 @@ namespace Acc.Tests
             return data;
         }
 
-        static void Dump(System.Data.DataSet set)
-        {
-            if (set == null) { Console.WriteLine("no report"); return; }
-            foreach (System.Data.DataTable t in set.Tables)
-                if (t.Rows.Count > 0)
-                {
-                    Console.WriteLine("table " + t.TableName + " (" + t.Rows.Count + "): " + string.Join(",", t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
-                    foreach (System.Data.DataRow r in t.Rows.Cast<System.Data.DataRow>().Take(6))
-                        Console.WriteLine("  " + string.Join("|", r.ItemArray.Select(v => v?.ToString())));
-                }
-        }
-
         [Fact]
         public void TheLedgerAtTheFirstSubLevelSumsItsAccounts()
         {
@@ -556,13 +545,54 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void TheAccountsReviewShowsTheAccountsBalance()
+        public void TheAccountsReviewShowsTheAccountsTurnoverAndBalance()
         {
-            Voucher("j26 review", Row("28401", 210, 0), Row("28402", 0, 210));
+            Voucher("j26 review", Row("28401", 210, 0), Row("29001", 0, 210));
             using (var form = new Acc.Report.frmReportMoror())
             {
+                form.MdiParent = MainMenu();
                 form.Show();
-                Console.WriteLine("review controls: " + string.Join(",", form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Select(f => f.Name + ":" + f.FieldType.Name)));
+                // The user ticks the general level of the accounts: each with its turnover and balance.
+                Field<System.Windows.Forms.CheckBox>(form, "ckHesabKol").Checked = true;
+                var rows = Field<System.Windows.Forms.DataGridView>(form, "dgvForm").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).OfType<axReportMoror>().ToDictionary(m => m.Code);
+                Assert.Equal(210, rows["284"].GardeshBed);
+                Assert.Equal(210, rows["284"].MandeBed);
+                Assert.Equal(210, rows["290"].GardeshBes);
+                Assert.Equal(210, rows["290"].MandeBes);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRestoreFormReturnsAFinalisedVoucherByItsNumber()
+        {
+            var head = Voucher("j26 restore", Row("28801", 120, 0), Row("28802", 0, 120));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
+            new axHeaderSanadComponent().LoadHeader(head);
+            using (var form = new Acc.Sanad.frmRestoreAsnadGhatei())
+            {
+                // Opened as the menu opens it: its Load counts the finalised vouchers into its label.
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.True(int.Parse(Field<System.Windows.Forms.Label>(form, "lblCountAsnad").Text) >= 1);
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtNumSanad").Text = head.Num_Sanad.ToString();
+                Field<System.Windows.Forms.ComboBox>(form, "cmbStateSanad").SelectedIndex = 1;
+                Click(form, "btnOk_Click");
+                var until = DateTime.Now.AddSeconds(20);
+                using (var db = Db())
+                    while (db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }) && DateTime.Now < until)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                using (var db = Db())
+                {
+                    Assert.False(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                    Assert.Equal(1, db.ExecuteScalar<int>("SELECT Mode_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                }
+                var settle = DateTime.Now.AddSeconds(1);
+                while (DateTime.Now < settle) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 form.Close();
             }
         }
@@ -690,7 +720,6 @@ namespace Acc.Tests
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
             var all = new List<axCashType>();
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 }));
-            Console.WriteLine("cash types: " + string.Join(",", all.Select(t => t.Code_CashType + ":" + t.NameCash)));
             var saved = all.Single(t => t.Code_CashType == 2601);
             Assert.Equal("j26 cash type", saved.NameCash);
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().DeleteCashType(saved));
@@ -737,11 +766,8 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().InsertCashDasteCheq(book));
             var all = new List<axCashDasteCheq>();
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.axCashDasteCheqComponent().LoadCashDasteCheqAll(all, false));
-            Console.WriteLine("books: " + string.Join(",", all.Select(b => b.CodeDasteCheq + ":" + b.SharhDasteCheq + ":" + b.SerialCurrentCheq)));
             var saved = all.Where(b => b.SharhDasteCheq == "j26 book").ToList();
             Assert.NotEmpty(saved);
-            var bySerial = new axCashDasteCheq { SerialCurrentCheq = "J26105", PishSerialDasteCheq = "J26" };
-            Console.WriteLine("serial: " + new BLL.axCashDasteCheqComponent().LoadCashDasteCheqFromSerial(bySerial) + " " + bySerial.CodeDasteCheq + " " + bySerial.SharhDasteCheq);
         }
 
         /// <summary>A received cheque of a dated-cheque cash type (report type 4), as the receipt form's cheque grid saves it.</summary>
@@ -791,7 +817,7 @@ namespace Acc.Tests
             {
                 form.Show();
                 Field<GeneralFRM.AminControl.DateTextBox>(form, "txtDateAmaliat").Text = "1405/01/20";
-                Console.WriteLine("bounce: " + string.Join(" / ", Click(form, "btn_Ok_Click")));
+                Assert.Empty(Click(form, "btn_Ok_Click"));
                 form.Close();
             }
             using (var db = Db())
@@ -815,12 +841,11 @@ namespace Acc.Tests
                 Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/10";
                 // The receipts' own stage (the cheque received), as the user ticks it.
                 Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadDaryaft").Checked = true;
-                Console.WriteLine("cash voucher: " + string.Join(" / ", Click(form, "btnOk_Click")));
+                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
             }
             using (var db = Db())
             {
                 var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes, h.SystemOwner AS owner FROM tbl_axArticleSanad a JOIN tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad IN ('26931', '26932')").ToList();
-                Console.WriteLine("cash voucher rows: " + string.Join(" | ", rows.Select(r => r.code + ":" + r.bed + ":" + r.bes + ":" + r.owner)));
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26931").bed);
                 Assert.Equal(2700L, (long)rows.Single(r => r.code == "26932").bes);
@@ -855,7 +880,7 @@ namespace Acc.Tests
                 row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value = 9000L;
                 row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value = 8000L;
                 Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnSave_Click"));
-                Console.WriteLine("budget close: " + string.Join(" / ", Click(form, "btnExit_Click")));
+                Click(form, "btnExit_Click");
             }
             using (var db = Db())
                 Assert.Equal(8000L, db.ExecuteScalar<long>("SELECT AmountApproved FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code AND FK_tbl_axCoding = '26411'", new { code }));
@@ -875,6 +900,95 @@ namespace Acc.Tests
                 Assert.Equal(5000, listed.Kasr);
                 form.Dispose();
             }
+        }
+
+        [Fact]
+        public void TheReceiptFormSettlesAfterItsFirstPaint()
+        {
+            // Shown at its own size, each grid paints its empty new row once; clearing the row's
+            // icons from the paint handler used to repaint the cheque grid without end under Mono.
+            using (var form = new taldeLio.frmCashDaryaftForm())
+            {
+                var grid = Field<System.Windows.Forms.DataGridView>(Field<System.Windows.Forms.Control>(form, "cashDaryaftCheq1"), "dgvList");
+                int paints = 0;
+                grid.Paint += (s, e) => { if (++paints > 50) throw new InvalidOperationException("the cheque grid repaints without end"); };
+                form.Show();
+                var until = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(grid.Visible);
+                Assert.InRange(paints, 1, 5);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VouchersAreImportedFromATextFileAndAnUnbalancedOneIsRefused()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-import-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(path, new[]
+            {
+                "1;1405/01/21;j26 text a;28901;;;;first;1,200;0",
+                "1;1405/01/21;j26 text a;28902;;;;second;0;1,200",
+                "2;1405/01/22;j26 text b;28901;;;;only;500;0",
+                "2;1405/01/22;j26 text b;28902;;;;only;0;400",
+            }, System.Text.Encoding.UTF8);
+            using (var form = new Acc.Sanad.frmaxSanadImportText())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = "";
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                // The column delimiter is required: one character.
+                Assert.Equal(new[] { "جدا کننده ستونها باید یک حرف باشد" }, Click(form, "btnOk_Click"));
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = ";";
+                Assert.Equal(new[] { "تعداد 1 سند به دلیل تراز نبودن، ستونهای ناقص یا اشکال در ثبت، ثبت نشد" }, Click(form, "btnOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                var id = db.ExecuteScalar<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text a'");
+                var rows = RowsOf(id);
+                Assert.Equal(new[] { "28901", "28902" }, rows.Select(r => r.CodeHesab_Article_Sanad));
+                Assert.Equal(new long[] { 1200, 0 }, rows.Select(r => r.MabBedehkar_Article_Sanad));
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j26 text b'"));
+            }
+        }
+
+        [Fact]
+        public void TheReceivedChequesListShowsTheCheque()
+        {
+            var cheque = ReceivedCheque("J26-L1", 3900, new DateTime(2026, 4, 9), "1405/01/20");
+            using (var form = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.Daryaft))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().SingleOrDefault(r => r.Tag is int id && id == cheque.ID);
+                Assert.NotNull(row);
+                Assert.Contains(row.Cells.Cast<System.Windows.Forms.DataGridViewCell>(), c => (c.Value as string) == "J26-L1");
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheCashReportListsTheChequeAskedFor()
+        {
+            ReceivedCheque("J26-R1", 4100, new DateTime(2026, 4, 11), "1405/01/22");
+            // As the receipts and payments report asks for it (its form refuses empty date ranges
+            // under Mono, see README): the cheque number, nothing else.
+            var filter = new axReportFilterNew();
+            filter.AzCashArticle.NumChec = "J26-R1";
+            filter.TaCashArticle.NumChec = "J26-R1";
+            var set = new cynevo.DataSet.AccDataSet();
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.Save, new axCashListComponent().CashArticleLoadForReport(set, filter));
+            var row = Assert.Single(set.CashArticleReport.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(4100L, Convert.ToInt64(row["ArticleMablag"]));
+            Assert.Equal("1405/01/22", row["ArticleDateChecstr"]);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Acc.Tests
             fixture.Connect();
             _fixture = fixture;
             ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
-            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single()));
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year)));
         }
 
         static System.Data.SqlClient.SqlConnection Year() => DALC.LIB.GeneralDAL.ReturnConnection(ActiveDataBaseInformation.NameDataBase);
@@ -138,6 +138,31 @@ namespace Acc.Tests
             Assert.Equal("D9104", move.NumDarkhastMoveAsset);
             Assert.True(AmAmvalMoveAssetComponent.Delete(move.SN_tbl_AmAmvalMoveAsset));
             Assert.DoesNotContain(AmAmvalMoveAssetComponent.LoadList(new AmAmvalMoveAssetFilter { CodeCartGaranti = 9104 }), m => m.CodeCartGaranti == 9104);
+        }
+
+        [Fact]
+        public void TheLocationReportShowsACardWhereItsLastMoveTookIt()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9138, "گاوصندوق", 1200000)));
+            foreach (var (date, request) in new[] { ("1405/02/05", "D9138A"), ("1405/03/07", "D9138B") })
+                using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9138))
+                {
+                    form.Show();
+                    ((dynamic)Field(form, "txtSharh")).TextString = "جابجایی " + request;
+                    ((dynamic)Field(form, "txtNumDarkhast")).TextString = request;
+                    ((dynamic)Field(form, "txtDate")).ReturnDateStr = date;
+                    Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+                }
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEsteghrarDaraei))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9138";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9138";
+                var row = Assert.Single(new AssetLocationOfAssetComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                Assert.Equal(9138, row.codeAsset);
+                Assert.Equal("P9138", row.numPelak);
+                Assert.Equal("1405/03/07", row.dateJabejayi);
+            }
         }
 
         [Fact]
@@ -1204,6 +1229,42 @@ namespace Acc.Tests
                     .Select(l => l.SubjectLetter).Where(t => t.StartsWith("پیگیری ۹۱۳۶")).ToList();
                 Assert.Equal(new[] { "پیگیری ۹۱۳۶ سررسید" }, shown);
             }
+        }
+
+        [Fact]
+        public void TheCrmLetterListsPageByTheRowsTheirPagerAsksForAndCountThemAll()
+        {
+            int admin = ManageApp.User.CodeKarbar;
+            if (!cynevo.pulse.CynevoPulse.User.GetListUsers().Any(u => u.CodeKarbar == 9137))
+                Assert.True(cynevo.pulse.CynevoPulse.User.InsertNewUser(new CL.Security.KarbarClass { CodeKarbar = 9137, NameKarbar = "کاربر ۹۱۳۷", WebIdentity = "", Pasword = "" }));
+            foreach (var subject in new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" })
+            {
+                var letter = Letter(subject);
+                var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, TypeWaitForSignature = (int)OfficialWaitForSignatureType.WaitForAction, FK_tbl_OfficialPersonel = admin, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
+                using (var signer = new cynevo.oc.Control.SelectSignaturePersonels())
+                {
+                    signer.LoadAllPersonel(9137);
+                    signer.SaveInboxItemSignature(letter, sent);
+                }
+            }
+            // The signature list's filter (CRMMainFormSignatureInLetterList), as its pager pages it.
+            CL.EntityClasses.axReportFilterNew Page(int from, int to)
+            {
+                var filter = new CL.EntityClasses.axReportFilterNew { OrderTypeReport = 5, RowNumberAz = from, RowNumberTa = to };
+                filter.AzOfficialLetterForShowList.FK_tbl_OfficialPersonel = 9137;
+                return filter;
+            }
+            var all = Page(0, 0);
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialLetterComponent.LoadOfficialInternalLetterAllItemCount(all));
+            Assert.Equal(3, all.RowCount);
+            var first = new List<OfficialLetterForShowList>();
+            var second = new List<OfficialLetterForShowList>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(first, Page(1, 2)));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().LoadOfficialInternalLetterAllItem(second, Page(3, 4)));
+            Assert.Equal(2, first.Count);
+            Assert.Single(second);
+            Assert.Equal(new[] { "صفحه ۹۱۳۷ الف", "صفحه ۹۱۳۷ ب", "صفحه ۹۱۳۷ ج" }, first.Concat(second).Select(l => l.SubjectLetter).OrderBy(t => t, StringComparer.Ordinal));
         }
 
         [Fact]

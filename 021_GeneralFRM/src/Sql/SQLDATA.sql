@@ -2794,11 +2794,7 @@ CREATE TABLE dbo.tbl_axCashList (
     FK_tbl_frCashShiftWork int NULL CONSTRAINT DF_tbl_axCashList_FK_tbl_frCashShiftWork DEFAULT (0),
     CashFormInsertMode tinyint NULL CONSTRAINT DF_tbl_axCashList_CashFormInsertMode DEFAULT (0),
     IsSodorSanadArticle bit NULL CONSTRAINT DF_tbl_axCashList_IsSodorSanadArticle DEFAULT (0),
-    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0),
-    DateVosol datetime NULL,
-    DateVagozari datetime NULL,
-    DatePishBini datetime NULL,
-    DateBargasht datetime NULL
+    ControlGardeshTarazFlag int NULL CONSTRAINT DF_tbl_axCashList_ControlGardeshTarazFlag DEFAULT (0)
 )
 GO
 
@@ -8496,7 +8492,8 @@ CREATE TABLE dbo.tbl_axFaktorType (
     Avarez1EditType int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditType DEFAULT (0),
     Avarez1EditTypeByUser int NULL CONSTRAINT DF_tbl_axFaktorType_Avarez1EditTypeByUser DEFAULT (0),
     SodorBargeSefareshM1 bit NULL CONSTRAINT DF_tbl_axFaktorType_SodorBargeSefareshM1 DEFAULT (0),
-    ColumnsSodorSanad nvarchar(500) NULL
+    ColumnsSodorSanad nvarchar(500) NULL,
+    ColumnsParametrics nvarchar(max) NULL
 )
 GO
 
@@ -8893,7 +8890,8 @@ CREATE TABLE dbo.tbl_frDataSaleMoshtari (
     IsOkCountState tinyint NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkCountState DEFAULT (0),
     FK_tbl_pyGadavelParametr2 int NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_FK_tbl_pyGadavelParametr2 DEFAULT (0),
     IsCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsCancel DEFAULT (0),
-    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0)
+    IsOkFormStateCancel bit NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_IsOkFormStateCancel DEFAULT (0),
+    DateTimeInsert datetime NULL CONSTRAINT DF_tbl_frDataSaleMoshtari_DateTimeInsert DEFAULT (getdate())
 )
 GO
 
