@@ -221,11 +221,11 @@ namespace DALC.Anbar
             if (GeneralDAL.IsLoadAndJion.IsLoadAndJionCodeMarkaz3OnKharidForush())
                 sql += " LEFT JOIN tbl_axMarkaz3 ON tbl_IvAnbarList.FK_tbl_axGroh4 = tbl_axMarkaz3.Code_Markaz3 ";
             if (GeneralDAL.IsLoadAndJion.IsLoadAndJionGroh6())
-                sql += " LEFT JOIN tbl_axGroh6 ON tbl_IvAnbarList.FK_tbl_axGroh6 = tbl_axGroh6.CodeGroh ";
+                sql += " LEFT JOIN tbl_axGroh AS tbl_axGroh6 ON tbl_IvAnbarList.FK_tbl_axGroh6 = tbl_axGroh6.Code_Groh AND tbl_axGroh6.GrohType = 6 ";
             if (GeneralDAL.IsLoadAndJion.IsLoadAndJionGroh7())
-                sql += " LEFT JOIN tbl_axGroh7 ON tbl_IvAnbarList.FK_tbl_axGroh7 = tbl_axGroh7.CodeGroh ";
+                sql += " LEFT JOIN tbl_axGroh AS tbl_axGroh7 ON tbl_IvAnbarList.FK_tbl_axGroh7 = tbl_axGroh7.Code_Groh AND tbl_axGroh7.GrohType = 7 ";
             if (GeneralDAL.IsLoadAndJion.IsLoadAndJionGroh8())
-                sql += " LEFT JOIN tbl_axGroh8 ON tbl_IvAnbarList.FK_tbl_axGroh8 = tbl_axGroh8.CodeGroh ";
+                sql += " LEFT JOIN tbl_axGroh AS tbl_axGroh8 ON tbl_IvAnbarList.FK_tbl_axGroh8 = tbl_axGroh8.Code_Groh AND tbl_axGroh8.GrohType = 8 ";
             if (!string.IsNullOrEmpty(ManageApp.Titles.NameMarkaz1Used))
                 sql += " LEFT JOIN tbl_axMarkaz1 AS tbl_axMarkaz1Art ON tbl_IvAnbarArticle.FK_tbl_axMarkaz1 = tbl_axMarkaz1Art.Code_Markaz1 ";
             if (!string.IsNullOrEmpty(ManageApp.Titles.NameMarkaz2Used))
