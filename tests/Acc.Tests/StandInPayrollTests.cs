@@ -1490,5 +1490,126 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(lists, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashList"));
         }
+
+        // ------------------------------------------------------------------ advances
+
+        /// <summary>
+        /// The payroll settings (پیکربندی حقوق و دستمزد) saved through their form with the month's
+        /// deduction row that takes the advances (مساعده), 0 for none.
+        /// </summary>
+        static void AdvanceRow(int row)
+        {
+            using (var form = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<ComboBox>(form, "cmbFieldMosaedeOnKosurMahane").SelectedIndex = row;
+                    Click(form, "btnOk_Click");
+                }));
+            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
+        }
+
+        /// <summary>
+        /// Advances (مساعده): a request of two persons entered from the list's new button (its date,
+        /// description and a row a person), listed under its month, reopened from the list and one
+        /// amount edited, a second request deleted; a request whose payroll month is left unchosen
+        /// is refused with the form's message. With the settings' advance row (deduction row 20) the
+        /// month's calculation deducts each one's advances on his slip.
+        /// </summary>
+        [Fact]
+        public void AnAdvanceIsDeductedOnTheMonthsSlip()
+        {
+            Personnel(912, ("91201", "کوروش"), ("91202", "آناهیتا"));
+            Decrees(("91201", 30000000L), ("91202", 30000000L));
+            WorkTime(("91201", 30), ("91202", 30));
+            var main = MainMenu();
+            AdvanceRow(20);
+            try
+            {
+                using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
+                {
+                    Func<Action<Form>, List<string>> request = work =>
+                    {
+                        var before = main.MdiChildren.ToList();
+                        Run(list, () => Click(list, "btnInsert_Click"));
+                        using (var form = main.MdiChildren.Except(before).Single())
+                            return Run(form, () => work(form));
+                    };
+                    Action<Form, string, (string, long)[]> fill = (form, sharh, rows) =>
+                    {
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateMosaede").Text = "1405/01/10";
+                        Text(form, "txtSharhMosaede").TextString = sharh;
+                        var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                        // The blank rows Mono's grid commits as it binds on show (README) deleted first.
+                        grid.CurrentCell = null;
+                        foreach (var row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                            grid.Rows.Remove(row);
+                        foreach (var (code, amount) in rows)
+                        {
+                            var row = grid.Rows[grid.Rows.Add()];
+                            grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnCodePersoneli"), code);
+                            grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnMablagMosaede"), amount.ToString());
+                        }
+                    };
+                    Assert.Empty(request(form => { fill(form, "مساعده فروردین", new[] { ("91201", 2000000L), ("91202", 1500000L) }); Click(form, "btnSave_Click"); }));
+                    Assert.Empty(request(form => { fill(form, "مساعده دوم", new[] { ("91201", 700000L) }); Click(form, "btnSave_Click"); }));
+                    Assert.Equal(new[] { "ماه حقوقی مساعده به درستی انتخاب نشده است" }, request(form =>
+                    {
+                        fill(form, "بی ماه", new[] { ("91202", 100000L) });
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMah").cmbValue.SelectedIndex = 0;
+                        Click(form, "btnSave_Click");
+                    }));
+
+                    // Listed under Farvardin 1405.
+                    var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(list, "GridView");
+                    Func<(string, long, long)[]> listed = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Tag is CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)
+                        .Select(r => (CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)r.Tag)
+                        .Where(r => r.Sharh.StartsWith("مساعده")).Select(r => (r.Sharh, (long)r.Tedad1Nafarat, r.MablagKol)).ToArray();
+                    Run(list, () =>
+                    {
+                        Box<CheckBox>(list, "ckShowAllBarge").Checked = false;
+                        Box<NumericUpDown>(list, "txtSal").Value = 1405;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(list, "cmbMah").cmbValue.SelectedIndex = 1;
+                    });
+                    Assert.Equal(new[] { ("مساعده فروردین", 2L, 3500000L), ("مساعده دوم", 1L, 700000L) }, listed());
+
+                    // Reopened from the list, the second person's amount edited.
+                    Run(list, () =>
+                    {
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == "مساعده فروردین").Cells[1];
+                    });
+                    var children = main.MdiChildren.ToList();
+                    Run(list, () => Click(list, "btnEdit_Click"));
+                    using (var form = main.MdiChildren.Except(children).Single())
+                    {
+                        var rows = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                        Assert.Equal(new[] { ("91201", "2,000,000"), ("91202", "1,500,000") }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                            .Select(r => (Convert.ToString(r.Cells["clmnCodePersoneli"].Value), Convert.ToString(r.Cells["clmnMablagMosaede"].FormattedValue))).ToArray());
+                        Assert.Empty(Run(form, () =>
+                        {
+                            rows.SetCellValue(rows.Rows[1], Box<DataGridViewColumn>(form, "clmnMablagMosaede"), "1800000");
+                            Click(form, "btnSave_Click");
+                        }));
+                    }
+
+                    // The second request deleted.
+                    Run(list, () => Click(list, "frmPayMosaedeList_Enter"));
+                    Run(list, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == "مساعده دوم").Cells[1]);
+                    Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes);
+                    Assert.Equal(new[] { ("مساعده فروردین", 2L, 3800000L) }, listed());
+                }
+                using (var conn = Connection())
+                    Assert.Equal(new[] { ("91201", 2000000L), ("91202", 1800000L) }, conn.Query<(string, long)>(
+                        "SELECT FK_tbl_pyPersonel, MablagMosaede FROM tbl_pyMosaedeDarkhastArticle WHERE FK_tbl_pyPersonel LIKE '912%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+                Calculate("91201", "91202");
+                using (var conn = Connection())
+                    Assert.Equal(new[] { ("91201", 2000000L), ("91202", 1800000L) }, conn.Query<(string, long)>(
+                        "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif20 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '912%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            }
+            finally
+            {
+                AdvanceRow(0);
+            }
+        }
 }
 }
