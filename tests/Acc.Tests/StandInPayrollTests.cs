@@ -1611,5 +1611,99 @@ namespace Acc.Tests
                 AdvanceRow(0);
             }
         }
+
+        // ------------------------------------------------------------------ reserve and buy-back vouchers
+
+        /// <summary>
+        /// The reserve (ذخیره) and buy-back (بازخرید) vouchers from their forms: the contract type's
+        /// year-end bonus (عیدی) base the decree's base row, its buy-back coefficients two months'
+        /// pay a year (365 days) without tax, the two vouchers' year-end bonus accounts set in their
+        /// settings (from the payroll settings' button). The month's group buy-back reserves 30
+        /// days' bonus and buys 10: on a 36,500,000 decree 6,000,000 and 2,000,000, on 73,000,000
+        /// 12,000,000 and 4,000,000. Each voucher has a debit and a credit line a person with his
+        /// amount, balanced; the persons are linked to it, and a second run issues none.
+        /// </summary>
+        [Fact]
+        public void TheReserveAndBuyBackVouchersCarryTheMonthsAmounts()
+        {
+            Personnel(913, true, ("91301", "رستم"), ("91302", "تهمینه"));
+            Decrees(("91301", 36500000L), ("91302", 73000000L));
+            WorkTime(("91301", 30), ("91302", 30));
+            using (var form = Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "913";
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckPayeHokmRadif1Eidi").Checked = true;
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            using (var form = Open<Form>("ضرایب بازخرید"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "913";
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtZaribEidi").SetTextDouble(2);
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtHadeaksarEidi").SetTextLong(1000000000);
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbTypeOfMohasebeMaliatBazKharidEidi").cmbValue.SelectedIndex = 0;
+                    Box<ComboBox>(form, "cmbCountDateYearType").SelectedIndex = 1;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "btnSodorSanadBazKharid_Click"));
+                var form = main.MdiChildren.Except(before).Single();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<CheckBox>(form, "ckIsSodorSanadZakhireEidi").Checked = true;
+                    Box<TextBox>(form, "txtHesabZakhireEidiBed").Text = "8101";
+                    Box<TextBox>(form, "txtHesabZakhireEidiBes").Text = "3101";
+                    Box<TextBox>(form, "txtSharhZakhireEidiBed").Text = "ذخیره عیدی %NK";
+                    Box<CheckBox>(form, "ckIsSodorSanadBazKharidEidi").Checked = true;
+                    Box<TextBox>(form, "txtHesabBazKharidEidiBed").Text = "3101";
+                    Box<TextBox>(form, "txtHesabBazKharidEidiBes").Text = "2101";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.True(form.IsDisposed);
+            }
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه بازخرید گروهی"))
+            {
+                Box<ComboBox>(form, "cmbBazkharidType").SelectedIndex = 0;
+                foreach (var box in new[] { "ckBazkharidMandehBon", "ckBazkharidMandehEidi", "ckBazkharidMandehMorkhasi", "ckBazkharidMandehSanavat" })
+                    Box<CheckBox>(form, box).Checked = false;
+                Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtBazkharidEidiKharid").SetTextDouble(10);
+                Assert.Equal("عملیات بازخرید گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91301", 6000000L, 2000000L), ("91302", 12000000L, 4000000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagZakhireEidiInMah, MablagBazKharidEidiInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel LIKE '913%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+            foreach (var (menu, link, sharh, lines) in new[] {
+                ("صدور سند ذخیره پرسنل", "FK_tbl_axHeaderSanadZakhire", "::سند ذخیره بازخرید فروردین ماه", new[] {
+                    ("8101", 6000000L, 0L, "ذخیره عیدی رستم آزمون"), ("3101", 0L, 6000000L, ""), ("8101", 12000000L, 0L, "ذخیره عیدی تهمینه آزمون"), ("3101", 0L, 12000000L, "") }),
+                ("صدور سند بازخرید پرسنل", "FK_tbl_axHeaderSanadBazKharid", "::سند بازخرید پرسنل فروردین ماه", new[] {
+                    ("3101", 2000000L, 0L, ""), ("2101", 0L, 2000000L, ""), ("3101", 4000000L, 0L, ""), ("2101", 0L, 4000000L, "") }) })
+            {
+                using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>(menu))
+                {
+                    Assert.Equal("عملیات صدور سند برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+                    // Issued once: the persons with a voucher of the month are left out.
+                    Assert.Equal("عملیات صدور سند برای 0 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+                }
+                using (var conn = Connection())
+                {
+                    var header = conn.Query<int>("SELECT DISTINCT " + link + " FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel LIKE '913%'").Single();
+                    Assert.Equal((sharh, 4), conn.QuerySingle<(string, int)>("SELECT Sharh_Sanad, Tedad_ArticleSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @header", new { header }));
+                    Assert.Equal(lines, conn.Query<(string, long, long, string)>(
+                        "SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad, COALESCE(Sharh_ArticleSanad, '') FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @header ORDER BY Radif_ArticleSanad, SN_tbl_axArticleSanad", new { header }).ToArray());
+                }
+            }
+        }
 }
 }
