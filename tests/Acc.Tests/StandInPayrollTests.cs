@@ -1469,12 +1469,57 @@ namespace Acc.Tests
         // ------------------------------------------------------------------ cash slips
 
         /// <summary>
-        /// The payroll's cash slips (صدور برگه پرداخت) are refused with the form's message while the
-        /// treasury settings (the staff payment's cash type, frmPaySodorFormHogugPardakhtiToCashManage)
-        /// are not made; no cash list is written.
+        /// A payment cash type (نوع پرداخت) of the treasury, made as the cash types form makes it,
+        /// unless the ledger has it.
+        /// </summary>
+        static void CashType(int code, string name)
+        {
+            var types = new List<CL.EntityClasses.axCashType>();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(types, new CL.EntityClasses.axCashType { CashTashkis = 0 });
+            if (types.Any(t => t.Code_CashType == code))
+                return;
+            var type = new CL.EntityClasses.axCashType { Code_CashType = code, NameCash = name, CashTashkis = 0, ReportCashType = 1 };
+            // The type form's empty text boxes give empty texts.
+            foreach (var p in typeof(CL.EntityClasses.axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+        }
+
+        /// <summary>
+        /// The treasury settings of the payroll's cash slips (from the payroll settings' button):
+        /// the staff payment's cash type and accounts, the group payment's cash type; 0 for none.
+        /// </summary>
+        static void CashSlipSettings(int personnelType, int groupType)
+        {
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "buttonAmin1_Click"));
+                var form = main.MdiChildren.Except(before).Single();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<Contorols.CodehaView>(form, "txtCodeCashTypePardakhtPersonel").txtCode.SetTextInt(personnelType);
+                    Box<TextBox>(form, "txtHesabMabdaPersonel").Text = personnelType == 0 ? "" : "3201";
+                    Box<TextBox>(form, "txtHesabMagsadPersonel").Text = personnelType == 0 ? "" : "1101";
+                    Box<Contorols.CodehaView>(form, "txtCodeCashTypePardakhtGoruhi").txtCode.SetTextInt(groupType);
+                    Box<TextBox>(form, "txtHesabMabdaGoruhi").Text = groupType == 0 ? "" : "1101";
+                    Box<TextBox>(form, "txtHesabMagsadGoruhi").Text = groupType == 0 ? "" : "1201";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        /// <summary>
+        /// The payroll's cash slips (صدور برگه پرداخت): refused with the form's message while the
+        /// treasury settings are not made. With the staff payment's and the group payment's cash
+        /// types (own rows) and accounts set, the month's run writes a staff payment list of one
+        /// article a person with his net pay, linked to his slip, and a group payment list of
+        /// their total; a second run pays nobody twice.
         /// </summary>
         [Fact]
-        public void CashSlipsWaitForTheirTreasurySettings()
+        public void CashSlipsPayEachPersonsNetPay()
         {
             using (var conn = Connection())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pySodorFormHogugPardakhtiToCashManage WHERE FK_tbl_axCashTypePersonel <> 0"));
@@ -1489,6 +1534,39 @@ namespace Acc.Tests
                 }));
             using (var conn = Connection())
                 Assert.Equal(lists, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashList"));
+
+            Personnel(914, true, ("91401", "گیو"), ("91402", "فرنگیس"));
+            Decrees(("91401", 20000000L), ("91402", 30000000L));
+            WorkTime(("91401", 30), ("91402", 15));
+            Calculate("91401", "91402");
+            CashType(2801, "پرداخت حقوق آزمون");
+            CashType(2802, "پرداخت گروهی آزمون");
+            CashSlipSettings(2801, 2802);
+            try
+            {
+                using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور برگه پرداخت"))
+                {
+                    Assert.Equal("عملیات صدور برگه پرداخت حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91401", "91402"));
+                    Assert.Equal("عملیات صدور سند حقوق برای 0 نفر با موفقیت انجام شد", RunMonth(form, "91401", "91402"));
+                }
+                using (var conn = Connection())
+                {
+                    var articles = conn.Query<(int, string, long, int, string, string)>(
+                        "SELECT a.FK_tbl_axCashList, f.FK_tbl_pyPersonel, a.Mablag, a.FK_tbl_axCashType, a.FK_tbl_HesabMabda, a.FK_tbl_HesabMagsad FROM tbl_axCashArticle a JOIN tbl_pyFishHogug f ON f.SN_tbl_pyFishHogug = a.FK_tbl_pyFishHogug WHERE f.FK_tbl_pyPersonel LIKE '914%' ORDER BY f.FK_tbl_pyPersonel").ToArray();
+                    Assert.Equal(new[] { ("91401", 20000000L, 2801, "3201", "1101"), ("91402", 15000000L, 2801, "3201", "1101") },
+                        articles.Select(a => (a.Item2, a.Item3, a.Item4, a.Item5, a.Item6)).ToArray());
+                    var list = articles.Select(a => a.Item1).Distinct().Single();
+                    Assert.Equal((35000000L, 2, true, "برگه پرداخت حقوق به پرسنل فروردین ماه "), conn.QuerySingle<(long, int, bool, string)>(
+                        "SELECT Mablag, TedadArticle, IsPardakhtGorohi, Sharh FROM tbl_axCashList WHERE SN_tbl_axCashList = @list", new { list }));
+                    // The group payment: one article of the total, linked to the staff list.
+                    Assert.Equal((35000000L, 2802, "1101", "1201"), conn.QuerySingle<(long, int, string, string)>(
+                        "SELECT a.Mablag, a.FK_tbl_axCashType, a.FK_tbl_HesabMabda, a.FK_tbl_HesabMagsad FROM tbl_axLinkCashArticleByCashListPardakhtGorohi l JOIN tbl_axCashArticle a ON a.SN_tbl_axCashArticle = l.FK_tbl_axCashArticle WHERE l.FK_tbl_axCashListPardakhtGrohi = @list", new { list }));
+                }
+            }
+            finally
+            {
+                CashSlipSettings(0, 0);
+            }
         }
 
         // ------------------------------------------------------------------ advances
