@@ -1783,5 +1783,86 @@ namespace Acc.Tests
                 }
             }
         }
+
+        // ------------------------------------------------------------------ data import
+
+        /// <summary>
+        /// The data import (ورود اطلاعات از فایل) of a file: its OK clicked, then waited for until
+        /// the import's thread has written what <paramref name="done"/> looks for and is back on
+        /// standby (without it, until the import stops with its message); returns the form's
+        /// message line.
+        /// </summary>
+        static string Import(string file, Func<bool> done)
+        {
+            using (var form = Open<Acc.Pay.Personeli.frmPayImportData>("ورود اطلاعات از فایل"))
+            {
+                var inform = Box<Label>(form, "lblInform");
+                var group = Box<GroupBox>(form, "grpMain");
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<TextBox>(form, "txtFileName").Text = file;
+                    Click(form, "btnOk_Click");
+                    var until = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < until && (done == null ? inform.Text == "" : !(group.Enabled && inform.Text == "" && done())))
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }));
+                return inform.Text;
+            }
+        }
+
+        /// <summary>
+        /// The data import (ورود اطلاعات از فایل) of an XML file of the month's decrees, work time
+        /// and deductions for two persons entered through the forms: each section saved for its
+        /// person, and the month's calculation pays from them. A file that is no XML stops with
+        /// the parser's message on the form and saves nothing. (The Excel and Access imports of
+        /// attendance go through OLE DB, which Mono lacks.)
+        /// </summary>
+        [Fact]
+        public void ThePayrollDataIsImportedFromAnXmlFile()
+        {
+            Personnel(915, ("91501", "بیژن"), ("91502", "منیژه"));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "im" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            Func<int> rows = () =>
+            {
+                using (var conn = Connection())
+                    return conn.ExecuteScalar<int>("SELECT (SELECT COUNT(*) FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '915%') + (SELECT COUNT(*) FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '915%') + (SELECT COUNT(*) FROM tbl_pyKosurMahane WHERE FK_tbl_pyPersonel LIKE '915%')");
+            };
+            string bad = System.IO.Path.Combine(folder, "bad.xml");
+            System.IO.File.WriteAllText(bad, "91501,30");
+            Assert.StartsWith("Data at the root level is invalid", Import(bad, null));
+            Assert.Equal(0, rows());
+
+            string file = System.IO.Path.Combine(folder, "data.xml");
+            System.IO.File.WriteAllText(file, @"<CYNEVO>
+  <Hokms>
+    <Hokm><Code>91501</Code><Date>1405/01/01</Date><Mablag1>25000000</Mablag1></Hokm>
+    <Hokm><Code>91502</Code><Date>1405/01/01</Date><Mablag1>40000000</Mablag1></Hokm>
+  </Hokms>
+  <Kosurs>
+    <Kosur><Code>91502</Code><Date>1405/01/01</Date><Mablag1>300000</Mablag1></Kosur>
+  </Kosurs>
+  <Karkards>
+    <Karkard><Code>91501</Code><Date>1405/01/01</Date><KarkardRuzane>30</KarkardRuzane></Karkard>
+    <Karkard><Code>91502</Code><Date>1405/01/01</Date><KarkardRuzane>15</KarkardRuzane><EzafeKari1>10:30</EzafeKari1></Karkard>
+  </Karkards>
+</CYNEVO>");
+            Assert.Equal("", Import(file, () => rows() == 5));
+            System.IO.Directory.Delete(folder, true);
+            using (var conn = Connection())
+            {
+                Assert.Equal(new[] { ("91501", 25000000L), ("91502", 40000000L) }, conn.Query<(string, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1 FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+                Assert.Equal(new[] { ("91501", 30.0, 0.0), ("91502", 15.0, 10.5) }, conn.Query<(string, double, double)>(
+                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            }
+            Calculate("91501", "91502");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91501", 25000000L, 0L), ("91502", 20000000L, 300000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
 }
 }
