@@ -1065,7 +1065,8 @@ namespace Acc.Tests
         /// <summary>
         /// The tax table of the contract type of the code, saved through its form: the monthly
         /// method, a yearly exemption of 240,000,000, the brackets up to 120,000,000 at 10% and up
-        /// to 360,000,000 at 15%, the decree's base row under article 131.
+        /// to 360,000,000 at 15%, the decree's base row under article 131 and in the tax list's
+        /// type 1 (continuous cash pay, the WH file's field 11).
         /// </summary>
         static void TaxTable(Form form, int code)
         {
@@ -1081,6 +1082,7 @@ namespace Acc.Tests
                     Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
                 }
                 Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                Box<GeneralFRM.FennotroControl.PayControl.PaySelectTypePardakhtMaliat>(form, "cmbHokmHogugMaliatListType1").SelectedIndex = 1;
                 Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                 Click(form, "btnOk_Click");
             }));
@@ -1362,7 +1364,8 @@ namespace Acc.Tests
         /// The tax files (لیست مالیات, its disk button): the tax office's monthly list loaded from
         /// the month's slips (two persons, the tax of each as the tax table gives it: 2,500,000 on
         /// 40,000,000 and 1,000,000 on 30,000,000) and saved; from it the month's files written
-        /// (WK: the list, WP: the persons, WH: each one's pay and tax) and read back.
+        /// (WK: the list, WP: the persons, WH: each one's pay by the tax list's types and his tax)
+        /// and read back.
         /// </summary>
         [Fact]
         public void TheTaxFilesCarryTheMonthsTax()
@@ -1407,7 +1410,10 @@ namespace Acc.Tests
             var k = read("WK");
             Assert.Equal(new[] { "1405", "1", "3500000" }, k.Single().Take(3).ToArray());
             Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("0087654321", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
-            Assert.Equal(new[] { ("0012345678", "2500000"), ("0087654321", "1000000") }, read("WH").Select(l => (l[0], l.Last())).ToArray());
+            // WH: field 11 (continuous cash pay) the decree's base row, which the tax table puts
+            // under list type 1; field 12 (non-continuous pay) none; fields 33 and 34 the tax.
+            Assert.Equal(new[] { ("0012345678", "40000000", "0", "2500000", "2500000"), ("0087654321", "30000000", "0", "1000000", "1000000") },
+                read("WH").Select(l => (l[0], l[10], l[11], l[32], l[33])).ToArray());
             System.IO.Directory.Delete(folder, true);
         }
 
