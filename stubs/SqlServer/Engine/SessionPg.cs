@@ -28,7 +28,7 @@ namespace SqlServerStandIn.Engine
             if (handed.TryGetValue(name, out string placeholder)) return placeholder;
             Variable v = session.Lookup(name) ?? throw new TsqlException(137, "Must declare the scalar variable \"" + name + "\".");
             if (v.Table != null) return "pg_temp." + Session.QuoteName(v.Table);
-            return handed[name] = Add(v.Type, v.Value);
+            return handed[name] = Translator.Collated(v.Type, Add(v.Type, v.Value));
         }
 
         public string SessionValue(string name)

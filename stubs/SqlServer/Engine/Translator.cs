@@ -73,6 +73,12 @@ namespace SqlServerStandIn.Engine
         /// <summary>The SQL Server type a declaration names (DECLARE, parameters, CAST).</summary>
         public static SqlType TypeOf(DataTypeReference type) { return TypeOfReference(type, 1); }
 
+        /// <summary>
+        /// A string variable's value compares as the string columns do, ignoring case (their collation tsql.ci);
+        /// other values stay as they are.
+        /// </summary>
+        public static string Collated(SqlType type, string value) { return X.IsText(type) ? "(" + value + " COLLATE tsql.ci)" : value; }
+
         /// <summary>The PostgreSQL type for a SQL Server type.</summary>
         public static string PgType(SqlType type) { return PgTypeOf(type); }
     }

@@ -225,7 +225,9 @@ namespace SqlServerStandIn.Engine
                 {
                     if (!Types.TryGetValue(name, out string type))
                         throw new TsqlException(137, "Must declare the scalar variable \"" + name + "\".");
-                    return Nulls ? "NULL::" + type : Quote(name);
+                    if (Nulls) return "NULL::" + type;
+                    // A string compares ignoring case, as the string columns do.
+                    return type == "text" || type.StartsWith("varchar") || type.StartsWith("char") ? "(" + Quote(name) + " COLLATE tsql.ci)" : Quote(name);
                 }
                 public string SessionValue(string name)
                 {
@@ -375,7 +377,7 @@ namespace SqlServerStandIn.Engine
                     case SetVariableStatement s:
                         {
                             string v = S.Variable(s.Variable.Name);
-                            sb.Append(v).Append(" := ").Append(Compound(v, s.AssignmentKind, Expr(s.Expression))).Append("; ");
+                            sb.Append(Quote(s.Variable.Name)).Append(" := ").Append(Compound(v, s.AssignmentKind, Expr(s.Expression))).Append("; ");
                             return;
                         }
                     case IfStatement i:
@@ -410,7 +412,10 @@ namespace SqlServerStandIn.Engine
                             if (!decls.Contains("\"$r\" record")) decls.Add("\"$r\" record");
                             sb.Append("FOR \"$r\" IN ").Append(p.Sql).Append(" LOOP ");
                             for (int k = 0; k < p.AssignTargets.Count; k++)
-                                sb.Append(S.Variable(p.AssignTargets[k])).Append(" := \"$r\".\"$c").Append(k + 1).Append("\"; ");
+                            {
+                                S.Variable(p.AssignTargets[k]);
+                                sb.Append(Quote(p.AssignTargets[k])).Append(" := \"$r\".\"$c").Append(k + 1).Append("\"; ");
+                            }
                             sb.Append("END LOOP; ");
                             return;
                         }

@@ -302,7 +302,7 @@ namespace SqlServerStandIn.Engine
 
             // ---------------------------------------------------------------- CAST and CONVERT
 
-            static bool IsText(SqlType t)
+            public static bool IsText(SqlType t)
             {
                 switch (t.Kind)
                 {

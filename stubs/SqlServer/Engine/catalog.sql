@@ -91,17 +91,20 @@ CREATE OR REPLACE FUNCTION tsql.schema_name(id integer DEFAULT NULL) RETURNS var
 $$ SELECT (CASE coalesce($1, 1) WHEN 1 THEN 'dbo' WHEN 3 THEN 'INFORMATION_SCHEMA' WHEN 4 THEN 'sys' END)::varchar(128) $$;
 
 -- OBJECT_ID('t'), ('dbo.t'), ('db.dbo.t'), ('db..t'), ('tempdb..#t'), ('#t'), with an optional type.
+-- A name in the case-insensitive collation (a string variable or column) is taken as plain text, which
+-- PostgreSQL can split and search.
 CREATE OR REPLACE FUNCTION tsql.object_id(name text, type text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql STABLE AS $$
 DECLARE
-    parts text[];
+    plain text COLLATE "default" := name;
+    parts text[] COLLATE "default";
     n integer;
-    obj text;
-    sch text;
-    t text := upper(trim(type));
+    obj text COLLATE "default";
+    sch text COLLATE "default";
+    t text COLLATE "default" := upper(trim(type));
     r integer;
 BEGIN
     IF name IS NULL THEN RETURN NULL; END IF;
-    parts := string_to_array(replace(replace(replace(name, '[', ''), ']', ''), '"', ''), '.');
+    parts := string_to_array(replace(replace(replace(plain, '[', ''), ']', ''), '"', ''), '.');
     n := array_length(parts, 1);
     obj := lower(trim(parts[n]));
     IF obj LIKE '#%' THEN
@@ -373,7 +376,7 @@ $$ SELECT coalesce(current_setting('tsql.app_name', true), '')::varchar(128) $$;
 -- COL_LENGTH('t', 'c'): bytes, as sys.columns.max_length; null when there is no such column.
 CREATE OR REPLACE FUNCTION tsql.col_length(tab text, col text) RETURNS smallint LANGUAGE sql STABLE AS $$
     SELECT tsql.max_length(a.atttypid, a.atttypmod) FROM pg_attribute a
-    WHERE a.attrelid = tsql.object_id($1)::oid AND a.attname = lower($2) AND a.attnum > 0 AND NOT a.attisdropped
+    WHERE a.attrelid = tsql.object_id($1)::oid AND a.attname = lower($2) COLLATE "default" AND a.attnum > 0 AND NOT a.attisdropped
 $$;
 
 -- IDENT_CURRENT('t'): the last identity value the table's sequence gave.
@@ -393,7 +396,7 @@ END $$;
 CREATE OR REPLACE FUNCTION tsql.type_name(id integer) RETURNS varchar(128) LANGUAGE sql STABLE AS
 $$ SELECT min(t.name)::varchar(128) FROM sys.types t WHERE t.user_type_id = $1 $$;
 CREATE OR REPLACE FUNCTION tsql.type_id(name text) RETURNS integer LANGUAGE sql STABLE AS
-$$ SELECT min(t.user_type_id) FROM sys.types t WHERE t.name = lower($1) $$;
+$$ SELECT min(t.user_type_id) FROM sys.types t WHERE t.name = lower($1) COLLATE "default" $$;
 
 -- The sessions: each one names itself "tsql <spid> <database schema>" in application_name.
 CREATE OR REPLACE VIEW sys.sysprocesses AS

@@ -379,12 +379,13 @@ CREATE OR REPLACE FUNCTION tsql.space(integer) RETURNS text LANGUAGE sql IMMUTAB
 CREATE OR REPLACE FUNCTION tsql.replicate(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat($1, $2)';
 
 -- FORMAT(value, format[, culture]): the .NET standard number formats (N, F, D) and patterns of # 0 , .,
--- and the date patterns (yyyy MM dd HH mm ss fff tt); the culture is not used.
+-- and the date patterns (yyyy MM dd HH mm ss fff tt); the culture is not used. The format is read as plain
+-- text, its case counting (MM is the month, mm the minute) where a string variable's collation ignores it.
 CREATE OR REPLACE FUNCTION tsql.format(numeric, text, text DEFAULT NULL) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
-DECLARE m text[]; d integer; p text;
+DECLARE f text COLLATE "default" := $2; m text[] COLLATE "default"; d integer; p text COLLATE "default";
 BEGIN
   IF $1 IS NULL OR $2 IS NULL THEN RETURN NULL; END IF;
-  m := regexp_match($2, '^([NnFfDdCc])(\d*)$');
+  m := regexp_match(f, '^([NnFfDdCc])(\d*)$');
   IF m IS NOT NULL THEN
     d := CASE WHEN m[2] = '' THEN CASE WHEN upper(m[1]) = 'D' THEN 0 ELSE 2 END ELSE m[2]::integer END;
     IF upper(m[1]) = 'D' THEN RETURN CASE WHEN $1 < 0 THEN '-' ELSE '' END || lpad(trunc(abs($1))::text, d, '0'); END IF;
@@ -392,26 +393,26 @@ BEGIN
          || CASE WHEN d > 0 THEN '.' || repeat('0', d) ELSE '' END;
     RETURN to_char(round($1, d), p);
   END IF;
-  d := coalesce(length(substring($2 from '\.([0#]+)')), 0);
-  p := CASE WHEN strpos($2, ',') > 0 THEN 'FM999,999,999,999,999,999,99' ELSE 'FM999999999999999999999' END
-       || CASE WHEN strpos(split_part($2, '.', 1), '0') > 0 THEN '0' ELSE '9' END
+  d := coalesce(length(substring(f from '\.([0#]+)')), 0);
+  p := CASE WHEN strpos(f, ',') > 0 THEN 'FM999,999,999,999,999,999,99' ELSE 'FM999999999999999999999' END
+       || CASE WHEN strpos(split_part(f, '.', 1), '0') > 0 THEN '0' ELSE '9' END
        || CASE WHEN d > 0 THEN '.' || repeat('0', d) ELSE '' END;
   RETURN rtrim(to_char(round($1, d), p), '.');
 END $$;
 CREATE OR REPLACE FUNCTION tsql.format(double precision, text, text DEFAULT NULL) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT tsql.format($1::numeric, $2)';
 CREATE OR REPLACE FUNCTION tsql.format(timestamp, text, text DEFAULT NULL) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
-DECLARE i integer := 1; tok text; p text := ''; pg text;
-  tokens text[] := ARRAY['yyyy', 'yy', 'MMMM', 'MMM', 'MM', 'M', 'dddd', 'ddd', 'dd', 'd', 'HH', 'H', 'hh', 'h', 'mm', 'm', 'ss', 's', 'fff', 'ff', 'f', 'tt'];
-  pgs text[] := ARRAY['YYYY', 'YY', 'FMMonth', 'Mon', 'MM', 'FMMM', 'FMDay', 'Dy', 'DD', 'FMDD', 'HH24', 'FMHH24', 'HH12', 'FMHH12', 'MI', 'FMMI', 'SS', 'FMSS', 'MS', 'FF2', 'FF1', 'AM'];
+DECLARE f text COLLATE "default" := $2; i integer := 1; tok text COLLATE "default"; p text COLLATE "default" := ''; pg text COLLATE "default";
+  tokens text[] COLLATE "default" := ARRAY['yyyy', 'yy', 'MMMM', 'MMM', 'MM', 'M', 'dddd', 'ddd', 'dd', 'd', 'HH', 'H', 'hh', 'h', 'mm', 'm', 'ss', 's', 'fff', 'ff', 'f', 'tt'];
+  pgs text[] COLLATE "default" := ARRAY['YYYY', 'YY', 'FMMonth', 'Mon', 'MM', 'FMMM', 'FMDay', 'Dy', 'DD', 'FMDD', 'HH24', 'FMHH24', 'HH12', 'FMHH12', 'MI', 'FMMI', 'SS', 'FMSS', 'MS', 'FF2', 'FF1', 'AM'];
 BEGIN
   IF $1 IS NULL OR $2 IS NULL THEN RETURN NULL; END IF;
-  WHILE i <= length($2) LOOP
+  WHILE i <= length(f) LOOP
     pg := NULL;
     FOR k IN 1 .. array_length(tokens, 1) LOOP
-      IF substr($2, i, length(tokens[k])) = tokens[k] THEN pg := pgs[k]; tok := tokens[k]; EXIT; END IF;
+      IF substr(f, i, length(tokens[k])) = tokens[k] THEN pg := pgs[k]; tok := tokens[k]; EXIT; END IF;
     END LOOP;
     IF pg IS NULL THEN
-      p := p || '"' || replace(substr($2, i, 1), '"', '\"') || '"';
+      p := p || '"' || replace(substr(f, i, 1), '"', '\"') || '"';
       i := i + 1;
     ELSE
       p := p || pg;
