@@ -113,6 +113,13 @@ namespace SqlServerStandIn.Engine
                 var other = results.FirstOrDefault(IsNumber) ?? results.FirstOrDefault(e => !IsLiteral(e));
                 if (other == null) return Expr;
                 string typed = null;
+                // Two or more results that are no literals may be a bit and a number (a bit column and an int
+                // column): each is a bit as 1 or 0 when another is a number, as PostgreSQL learns from their types
+                // (runtime.sql: tsql.bit_as, the mark a NULL of integer when any result is a number).
+                var values = results.Where(e => !IsLiteral(e) && !IsNumber(e)).ToList();
+                string mark = null;
+                if (!number && values.Count > 1)
+                    mark = values.Select(e => "tsql.bit_mark(CASE WHEN false THEN " + Expr(e) + " END)").Aggregate((a, b) => "tsql.bit_any(" + a + ", " + b + ")");
                 return e =>
                 {
                     if (Bare(e) is StringLiteral)
@@ -121,6 +128,7 @@ namespace SqlServerStandIn.Engine
                         return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
                     }
                     if (number && !IsNumber(e) && !IsLiteral(e)) return "tsql.bit_num(" + Expr(e) + ")";
+                    if (mark != null && !IsLiteral(e)) return "tsql.bit_as(" + Expr(e) + ", " + mark + ")";
                     return Expr(e);
                 };
             }

@@ -545,3 +545,23 @@ END $$;
 -- CASE results beside a number literal: a bit is 1 or 0 (T-SQL's int outranks bit); other types stay.
 CREATE OR REPLACE FUNCTION tsql.bit_num(anyelement) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 CREATE OR REPLACE FUNCTION tsql.bit_num(boolean) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
+
+-- CASE (IIF, COALESCE) results that are no literals, a bit beside a number (a bit column and an int column):
+-- T-SQL gives the number's type, the bit as 1 or 0. The mark of a result is a NULL of integer for a number, of
+-- boolean for any other type; the marks of all the results join into integer when any is; tsql.bit_as(x, mark)
+-- is x, or the bit x as 1 or 0 when the mark is integer. All inline to the value itself or a constant.
+CREATE OR REPLACE FUNCTION tsql.bit_mark(anyelement) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT NULL::boolean';
+DO $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['integer', 'smallint', 'bigint', 'numeric', 'double precision', 'real'] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION tsql.bit_mark(%s) RETURNS integer LANGUAGE sql IMMUTABLE AS %L', t, 'SELECT NULL::integer');
+  END LOOP;
+END $$;
+CREATE OR REPLACE FUNCTION tsql.bit_any(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT NULL::boolean';
+CREATE OR REPLACE FUNCTION tsql.bit_any(boolean, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT NULL::integer';
+CREATE OR REPLACE FUNCTION tsql.bit_any(integer, boolean) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT NULL::integer';
+CREATE OR REPLACE FUNCTION tsql.bit_any(integer, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT NULL::integer';
+CREATE OR REPLACE FUNCTION tsql.bit_as(anyelement, boolean) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION tsql.bit_as(anyelement, integer) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION tsql.bit_as(boolean, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
