@@ -32,11 +32,8 @@ namespace DALC
                 using (SqlConnection conn = GeneralDAL.ConnectionCTL)
                 {
                     conn.Open();
-                    foreach (string batch in Regex.Split(axDt.SQLQuery ?? "", @"^\s*GO\s*(?:--.*)?$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
-                    {
-                        if (batch.Trim() == "") continue;
+                    foreach (string batch in Batches(axDt.SQLQuery))
                         conn.Execute(batch, commandTimeout: CTLDataBaseProperties.TimeOut);
-                    }
                     return GeneralDAL.OperationStatus.OperationSuccessful;
                 }
             }
@@ -45,6 +42,12 @@ namespace DALC
                 Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchTableDataBase(axDataBase axDt)");
                 return GeneralDAL.OperationStatus.CanNotAccessDB;
             }
+        }
+
+        /// <summary>A script's batches: its text cut at its GO lines (as the SQL Server tools cut it), the empty ones left out.</summary>
+        public static IEnumerable<string> Batches(string script)
+        {
+            return Regex.Split(script ?? "", @"^\s*GO\s*(?:--.*)?$", RegexOptions.Multiline | RegexOptions.IgnoreCase).Where(batch => batch.Trim() != "");
         }
 
         /// <summary>Runs axDt.SQLQuery (the statements that add the missing columns) in the named database.</summary>

@@ -613,8 +613,12 @@ namespace SqlTools
             {
                 cnn.Open();
                 string Query = ReadFileForDataBaseInsert();
-                SqlCommand cmd = new SqlCommand(Query, cnn);
-                cmd.ExecuteNonQuery();
+                // The script's procedures and functions must each start a batch: it is sent batch by batch, cut at its GO lines.
+                foreach (string batch in DALC.axYearComponentDB.Batches(Query))
+                {
+                    SqlCommand cmd = new SqlCommand(batch, cnn);
+                    cmd.ExecuteNonQuery();
+                }
             }
         }
 
@@ -661,7 +665,7 @@ namespace SqlTools
         }
 
         /// <summary>
-        /// Reads the script file and comments out its GO lines
+        /// Reads the script file, after a USE of the new database
         /// </summary>
         private string ReadFileForDataBaseInsert()
         {
@@ -673,13 +677,6 @@ namespace SqlTools
                 while (!reader.EndOfStream)
                 {
                     string strLine = reader.ReadLine();
-                    // GO is a client batch separator, not T-SQL. It is commented out so the whole
-                    // file runs as one batch. Only lines that are exactly GO match, so " go" or
-                    // "GO;" passes through unchanged.
-                    if (strLine == "GO")
-                    {
-                        strLine = " --" + strLine + " ";
-                    }
                     strQuery = strQuery + " \n " + strLine;
                 }
             }

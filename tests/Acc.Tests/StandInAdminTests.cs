@@ -436,7 +436,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        public void SqlToolsDetachesAndAttachesADatabase()
         {
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
@@ -463,22 +463,42 @@ namespace Acc.Tests
                     Click(tools, "btnAttached_Click");
                     Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
                     Assert.Contains("J25_Detach", names());
-                    // A new database: made on the server; its structure comes from the script file beside the program.
-                    Click(tools, "tabPageInsertNewDataBase_Enter");
-                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
-                    Click(tools, "btnMakeNewDataBase_Click");
-                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
-                    Assert.Contains("J25_New", names());
                 }
             }
             finally
             {
                 using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
-                {
                     conn.Execute("DROP DATABASE J25_Detach");
+            }
+        }
+
+        [Fact]
+        public void SqlToolsCreatesANewDatabaseFromTheScriptBesideIt()
+        {
+            AsAdministrator();
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    // A new control database: made on the server, its structure from SQLCTL.sql beside the program, batch by batch.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((ComboBox)Field(tools, "cmbMasirDataBaseInsert")).SelectedItem = "SQLCTL.sql";
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection("J25_New"))
+                {
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSecretriatsLinkByParts"));
+                    Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.procedures WHERE name = 'sp_tbl_OfficialSmsSourceManageIns'"));
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                     if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
                         conn.Execute("DROP DATABASE J25_New");
-                }
             }
         }
 
