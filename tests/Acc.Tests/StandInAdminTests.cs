@@ -670,6 +670,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheYearUpdateImportsTheLatestInvoiceSettingsRow()
+        {
+            AsAdministrator();
+            SettingFaktor old = ManageApp.Faktor;
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axManageFaktor (FormHeaderPardakhTypeNameWidth) VALUES (@width)", new[] { new { width = 2511 }, new { width = 2512 } });
+            try
+            {
+                // The update's import of the old settings tables: the invoice settings from their last row.
+                Assert.True(BLL.Setting.SettingApplicationComponent.ImportDataFromOldVersion());
+                Assert.Equal(2512, ManageApp.Faktor.FormHeaderPardakhTypeNameWidth);
+            }
+            finally
+            {
+                ManageApp.Faktor = old;
+                BLL.Setting.SettingApplicationComponent.Save();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("DELETE FROM tbl_axManageFaktor WHERE FormHeaderPardakhTypeNameWidth IN (2511, 2512)");
+            }
+        }
+
+        [Fact]
         public void TheNamingAndTheCodeSettingsAreSavedAndReread()
         {
             AsAdministrator();

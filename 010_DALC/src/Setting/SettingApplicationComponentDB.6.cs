@@ -171,7 +171,7 @@ namespace DALC.Setting
                               "       ,ReciveTypeRowsFaktorFromBargeAnbar ReciveTypeRowsFaktorFromBargeAnbar " + Environment.NewLine +
                               "       ,FormHeaderPardakhTypeNameWidth FormHeaderPardakhTypeNameWidth " + Environment.NewLine +
                               "   FROM dbo.tbl_axManageFaktor " + Environment.NewLine +
-                              " ORDER BY SN_tbl_ManageFaktor DESC ";
+                              " ORDER BY SN_tbl_axManageFaktor DESC ";
 
                 // The using block disposes this connection when the query ends, so the connection
                 // must not be held for later use.
