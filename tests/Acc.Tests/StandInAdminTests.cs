@@ -436,7 +436,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        public void SqlToolsDetachesAndAttachesADatabase()
         {
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
@@ -463,22 +463,42 @@ namespace Acc.Tests
                     Click(tools, "btnAttached_Click");
                     Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
                     Assert.Contains("J25_Detach", names());
-                    // A new database: made on the server; its structure comes from the script file beside the program.
-                    Click(tools, "tabPageInsertNewDataBase_Enter");
-                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
-                    Click(tools, "btnMakeNewDataBase_Click");
-                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
-                    Assert.Contains("J25_New", names());
                 }
             }
             finally
             {
                 using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
-                {
                     conn.Execute("DROP DATABASE J25_Detach");
+            }
+        }
+
+        [Fact]
+        public void SqlToolsCreatesANewDatabaseFromTheScriptBesideIt()
+        {
+            AsAdministrator();
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    // A new control database: made on the server, its structure from SQLCTL.sql beside the program, batch by batch.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((ComboBox)Field(tools, "cmbMasirDataBaseInsert")).SelectedItem = "SQLCTL.sql";
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection("J25_New"))
+                {
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSecretriatsLinkByParts"));
+                    Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.procedures WHERE name = 'sp_tbl_OfficialSmsSourceManageIns'"));
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                     if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
                         conn.Execute("DROP DATABASE J25_New");
-                }
             }
         }
 
@@ -646,6 +666,28 @@ namespace Acc.Tests
                 ManageApp.System.SerialKalaLen = serial;
                 ManageApp.System.UseMarakezInReport = marakez;
                 BLL.Setting.SettingApplicationComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void TheYearUpdateImportsTheLatestInvoiceSettingsRow()
+        {
+            AsAdministrator();
+            SettingFaktor old = ManageApp.Faktor;
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axManageFaktor (FormHeaderPardakhTypeNameWidth) VALUES (@width)", new[] { new { width = 2511 }, new { width = 2512 } });
+            try
+            {
+                // The update's import of the old settings tables: the invoice settings from their last row.
+                Assert.True(BLL.Setting.SettingApplicationComponent.ImportDataFromOldVersion());
+                Assert.Equal(2512, ManageApp.Faktor.FormHeaderPardakhTypeNameWidth);
+            }
+            finally
+            {
+                ManageApp.Faktor = old;
+                BLL.Setting.SettingApplicationComponent.Save();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("DELETE FROM tbl_axManageFaktor WHERE FormHeaderPardakhTypeNameWidth IN (2511, 2512)");
             }
         }
 
