@@ -45,6 +45,8 @@ namespace SqlServerStandIn.Engine
 
         public bool HasColumn(string schema, string table, string column) { return session.HasColumn(schema, table, column); }
 
+        public List<string> FunctionParameters(string schema, string function) { return session.FunctionParameters(schema, function); }
+
         string Add(SqlType type, object value)
         {
             Parameters.Add(Session.Parameter(type, value));
@@ -549,6 +551,16 @@ namespace SqlServerStandIn.Engine
                 "SELECT 1 FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace "
                 + "WHERE c.relname = $1 AND (CASE WHEN $2 THEN n.oid = pg_my_temp_schema() ELSE n.nspname = $3 END) AND a.attname = $4 AND a.attnum > 0 AND NOT a.attisdropped",
                 table.ToLowerInvariant(), temp, (schema ?? Schema).ToLowerInvariant(), column.ToLowerInvariant()).Count > 0;
+        }
+
+        /// <summary>A user function's parameter types, not those of the one that takes any values for its strings (TranslatorDdl's AnyArguments).</summary>
+        internal List<string> FunctionParameters(string schema, string function)
+        {
+            List<object[]> rows = Query(
+                "SELECT format_type(a.t, NULL) FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace, unnest(p.proargtypes::oid[]) WITH ORDINALITY AS a(t, i) "
+                + "WHERE n.nspname = $1 AND p.proname = $2 AND NOT ('anycompatible'::regtype::oid = ANY (p.proargtypes::oid[])) ORDER BY p.oid, a.i",
+                schema, function);
+            return rows.Count > 0 ? rows.Select(r => (string)r[0]).ToList() : null;
         }
 
         /// <summary>SET IDENTITY_INSERT t OFF: the next identity value comes after the largest in the table.</summary>

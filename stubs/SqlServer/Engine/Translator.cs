@@ -30,6 +30,11 @@ namespace SqlServerStandIn.Engine
         List<string> ResultTypes(string sql);
         /// <summary>True when a table (schema and name lower case; "pg_temp" for #t) has that column.</summary>
         bool HasColumn(string schema, string table, string column);
+        /// <summary>
+        /// The PostgreSQL types of a user function's parameters (schema and name lower case), e.g. "boolean";
+        /// null when there is no such function yet.
+        /// </summary>
+        List<string> FunctionParameters(string schema, string function);
     }
 
     /// <summary>One PostgreSQL statement made from one T-SQL statement.</summary>

@@ -236,6 +236,7 @@ namespace SqlServerStandIn.Engine
                 public string IdentityColumn(string schema, string table) { return outer.IdentityColumn(schema, table); }
                 public List<string> ResultTypes(string sql) { return Nulls ? outer.ResultTypes(sql) : null; }
                 public bool HasColumn(string schema, string table, string column) { return outer.HasColumn(schema, table, column); }
+                public List<string> FunctionParameters(string schema, string function) { return outer.FunctionParameters(schema, function); }
             }
 
             PgStatement Function(FunctionStatementBody f)

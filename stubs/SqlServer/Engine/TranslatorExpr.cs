@@ -428,8 +428,9 @@ namespace SqlServerStandIn.Engine
                     {
                         var ids = t.MultiPartIdentifier.Identifiers;
                         // [db.]schema.function: the function lives in the db's schema.
-                        string prefix = ids.Count >= 2 && ids[ids.Count - 2] != null && ids[ids.Count - 2].Value != "" ? Quote(ids[ids.Count - 2].Value) + "." : "";
-                        return prefix + Quote(name) + "(" + string.Join(", ", args.Select(Expr)) + ")";
+                        bool inDb = ids.Count >= 2 && ids[ids.Count - 2] != null && ids[ids.Count - 2].Value != "";
+                        string prefix = inDb ? Quote(ids[ids.Count - 2].Value) + "." : "";
+                        return prefix + Quote(name) + "(" + UserArguments(inDb ? ids[ids.Count - 2].Value : null, name, args) + ")";
                     }
                     throw new TsqlException(40000, "The SQL Server stand-in cannot call " + name + " on " + f.CallTarget.GetType().Name + ".");
                 }
@@ -549,6 +550,27 @@ namespace SqlServerStandIn.Engine
                     case WindowDelimiterType.ValuePreceding: return Expr(d.OffsetValue) + " PRECEDING";
                     default: return Expr(d.OffsetValue) + " FOLLOWING";
                 }
+            }
+
+            /// <summary>
+            /// A user function's arguments: one for a bit parameter is converted to bit, as T-SQL converts 1, 0 or an
+            /// int expression there (PostgreSQL takes no integer for a boolean parameter). DEFAULT at the end is
+            /// left out, so PostgreSQL gives the parameter's default.
+            /// </summary>
+            string UserArguments(string db, string function, IList<ScalarExpression> args)
+            {
+                int given = args.Count;
+                while (given > 0 && args[given - 1] is DefaultLiteral) given--;
+                args = args.Take(given).ToList();
+                List<string> types = null;
+                if (args.Count > 0)
+                    types = S.FunctionParameters((db ?? S.CurrentDatabase).ToLowerInvariant(), function.ToLowerInvariant());
+                return string.Join(", ", args.Select((a, i) =>
+                {
+                    if (types == null || i >= types.Count || types[i] != "boolean" || a is DefaultLiteral) return Expr(a);
+                    if (Bare(a) is NullLiteral) return "NULL::boolean";
+                    return "tsql.to_bit(" + Expr(a) + ")";
+                }));
             }
 
             /// <summary>A user function's name: [db.][schema.]name -> "db"."name" or "name".</summary>

@@ -556,7 +556,8 @@ namespace SqlServerStandIn.Engine
                     case JoinParenthesisTableReference p:
                         return "(" + TableRef(p.Join) + ")";
                     case SchemaObjectFunctionTableReference f:
-                        return FunctionName(f.SchemaObject) + "(" + string.Join(", ", f.Parameters.Select(Expr)) + ")" + Alias(f.Alias) + ColumnList(f.Columns);
+                        return FunctionName(f.SchemaObject) + "(" + UserArguments(f.SchemaObject.DatabaseIdentifier?.Value is string db && db != "" ? db : null,
+                            f.SchemaObject.BaseIdentifier.Value, f.Parameters) + ")" + Alias(f.Alias) + ColumnList(f.Columns);
                     case VariableTableReference v:
                         return Quote(v.Variable.Name) + Alias(v.Alias);
                     case InlineDerivedTable i:
