@@ -554,9 +554,11 @@ namespace SqlServerStandIn.Engine
 
             /// <summary>
             /// A user function's arguments: one for a bit parameter is converted to bit, as T-SQL converts 1, 0 or an
-            /// int expression there (PostgreSQL takes no integer for a boolean parameter). DEFAULT at the end is
-            /// left out, so PostgreSQL gives the parameter's default.
+            /// int expression there (PostgreSQL takes no integer for a boolean parameter), and a bit for a number
+            /// parameter is 1 or 0. DEFAULT at the end is left out, so PostgreSQL gives the parameter's default.
             /// </summary>
+            static readonly HashSet<string> NumberTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tsql.tinyint" };
+
             string UserArguments(string db, string function, IList<ScalarExpression> args)
             {
                 int given = args.Count;
@@ -567,9 +569,11 @@ namespace SqlServerStandIn.Engine
                     types = S.FunctionParameters((db ?? S.CurrentDatabase).ToLowerInvariant(), function.ToLowerInvariant());
                 return string.Join(", ", args.Select((a, i) =>
                 {
-                    if (types == null || i >= types.Count || types[i] != "boolean" || a is DefaultLiteral) return Expr(a);
-                    if (Bare(a) is NullLiteral) return "NULL::boolean";
-                    return "tsql.to_bit(" + Expr(a) + ")";
+                    if (types == null || i >= types.Count || a is DefaultLiteral) return Expr(a);
+                    if (types[i] == "boolean")
+                        return Bare(a) is NullLiteral ? "NULL::boolean" : "tsql.to_bit(" + Expr(a) + ")";
+                    if (NumberTypes.Contains(types[i]) && !IsLiteral(a) && !IsNumber(a)) return "tsql.bit_num(" + Expr(a) + ")";
+                    return Expr(a);
                 }));
             }
 
