@@ -231,12 +231,24 @@ namespace SqlServerStandIn.Engine
                 default:
                     var scope = new Scope(this);
                     PgStatement pg = Translator.Translate(statement, scope);
-                    RunPg(pg, scope, sink);
+                    try
+                    {
+                        RunPg(pg, scope, sink);
+                    }
+                    catch (TsqlException e) when (BitUnion.IsMatch(e.Message))
+                    {
+                        // A UNION of a bit and a number: PostgreSQL rejected it before it ran; it goes again with such bits as 1 or 0.
+                        scope = new Scope(this);
+                        pg = Translator.TranslateBitUnions(statement, scope);
+                        RunPg(pg, scope, sink);
+                    }
                     SaveColumnSpellings(statement);
                     NoteTempTable(statement);
                     return Flow.Next;
             }
         }
+
+        static readonly Regex BitUnion = new Regex("^(UNION|INTERSECT|EXCEPT) types (boolean and .*|.* and boolean) cannot be matched");
 
         /// <summary>
         /// The columns a CREATE TABLE or ALTER TABLE ADD spelled, keyed "table.column": the same column

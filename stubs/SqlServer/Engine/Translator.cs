@@ -69,6 +69,12 @@ namespace SqlServerStandIn.Engine
         /// </summary>
         public static PgStatement Translate(TSqlStatement statement, ITranslationScope scope) { return new X(scope).Statement(statement); }
 
+        /// <summary>
+        /// The same, for a statement whose UNION PostgreSQL rejected for a bit column beside a number column: the
+        /// members' column types are asked, and such a bit is 1 or 0 (SQL Server's UNION takes the higher type, int).
+        /// </summary>
+        public static PgStatement TranslateBitUnions(TSqlStatement statement, ITranslationScope scope) { return new X(scope) { bitUnions = true }.Statement(statement); }
+
         /// <summary>A scalar expression as PostgreSQL text (for SET @v = ..., RETURN ..., EXEC arguments).</summary>
         public static string Expression(ScalarExpression expression, ITranslationScope scope) { return new X(scope).Expr(expression); }
 

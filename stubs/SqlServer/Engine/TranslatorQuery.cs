@@ -231,6 +231,9 @@ namespace SqlServerStandIn.Engine
                     case QueryParenthesisExpression p:
                         text = "(" + Query(p.QueryExpression, top, spelled) + ")";
                         break;
+                    case BinaryQueryExpression b when bitUnions && _probeNull == null && !_bitTyping.Contains(b):
+                        text = UnionWithBitTypes(b, top, spelled);
+                        break;
                     case BinaryQueryExpression b when _probeNull == null && !_unionTyping.Contains(b) && LiteralsToType(b) is var literals && literals.Count > 0:
                         text = UnionWithLiteralTypes(b, literals, top, spelled);
                         break;
@@ -358,6 +361,48 @@ namespace SqlServerStandIn.Engine
                 return SetOperation(b, top, spelled);
             }
 
+            /// <summary>Set for a statement whose UNION mixed a bit with a number (Translator.TranslateBitUnions).</summary>
+            public bool bitUnions;
+            /// <summary>The UNIONs whose members' types were asked, and the bit columns that go as 1 or 0.</summary>
+            readonly HashSet<BinaryQueryExpression> _bitTyping = new HashSet<BinaryQueryExpression>();
+            readonly HashSet<SelectScalarExpression> _bitToNumber = new HashSet<SelectScalarExpression>();
+
+            static readonly HashSet<string> NumberColumnTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tinyint" };
+
+            /// <summary>
+            /// A UNION whose column is a bit in one member and a number in another: each member's column types are
+            /// asked of PostgreSQL on its own, and the bit there is written as 1 or 0.
+            /// </summary>
+            string UnionWithBitTypes(BinaryQueryExpression b, TopNames top, bool spelled)
+            {
+                void Mark(QueryExpression x)
+                {
+                    while (x is QueryParenthesisExpression p) x = p.QueryExpression;
+                    if (!(x is BinaryQueryExpression bq)) return;
+                    _bitTyping.Add(bq);
+                    Mark(bq.FirstQueryExpression);
+                    Mark(bq.SecondQueryExpression);
+                }
+                Mark(b);
+                var members = Members(b);
+                if (members != null)
+                {
+                    var types = members.Select(m => S.ResultTypes((_ctePrefix ?? "") + Query(m.member, null, false))).ToList();
+                    if (types.All(t => t != null))
+                    {
+                        int n = types.Min(t => t.Count);
+                        for (int i = 0; i < n; i++)
+                        {
+                            if (!types.Any(t => t[i] == "boolean") || !types.Any(t => NumberColumnTypes.Contains(t[i]))) continue;
+                            for (int k = 0; k < members.Count; k++)
+                                if (types[k][i] == "boolean" && members[k].columns == members[k].member)
+                                    _bitToNumber.Add((SelectScalarExpression)members[k].member.SelectElements[i]);
+                        }
+                    }
+                }
+                return SetOperation(b, top, spelled);
+            }
+
             /// <summary>A literal of a UNION member as its column's type (see _typed), or null.</summary>
             string TypedLiteral(SelectScalarExpression se)
             {
@@ -417,6 +462,7 @@ namespace SqlServerStandIn.Engine
                                 if (name == null && bare is ColumnReferenceExpression cr && cr.ColumnType == ColumnType.Regular && cr.MultiPartIdentifier != null)
                                     name = cr.MultiPartIdentifier.Identifiers.Last().Value;
                                 string x = TypedLiteral(se) ?? Expr(se.Expression);
+                                if (_bitToNumber.Contains(se)) x = "tsql.bit_num(" + x + ")";
                                 if (name != null)
                                 {
                                     if (spelled) x += " AS \"" + name.Replace("\"", "\"\"") + "\"";
