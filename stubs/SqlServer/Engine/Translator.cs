@@ -30,6 +30,11 @@ namespace SqlServerStandIn.Engine
         List<string> ResultTypes(string sql);
         /// <summary>True when a table (schema and name lower case; "pg_temp" for #t) has that column.</summary>
         bool HasColumn(string schema, string table, string column);
+        /// <summary>
+        /// The PostgreSQL types of a user function's parameters (schema and name lower case), e.g. "boolean";
+        /// null when there is no such function yet.
+        /// </summary>
+        List<string> FunctionParameters(string schema, string function);
     }
 
     /// <summary>One PostgreSQL statement made from one T-SQL statement.</summary>
@@ -63,6 +68,12 @@ namespace SqlServerStandIn.Engine
         /// TsqlException for what it can't translate.
         /// </summary>
         public static PgStatement Translate(TSqlStatement statement, ITranslationScope scope) { return new X(scope).Statement(statement); }
+
+        /// <summary>
+        /// The same, for a statement whose UNION PostgreSQL rejected for a bit column beside a number column: the
+        /// members' column types are asked, and such a bit is 1 or 0 (SQL Server's UNION takes the higher type, int).
+        /// </summary>
+        public static PgStatement TranslateBitUnions(TSqlStatement statement, ITranslationScope scope) { return new X(scope) { bitUnions = true }.Statement(statement); }
 
         /// <summary>A scalar expression as PostgreSQL text (for SET @v = ..., RETURN ..., EXEC arguments).</summary>
         public static string Expression(ScalarExpression expression, ITranslationScope scope) { return new X(scope).Expr(expression); }
