@@ -759,6 +759,61 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ItemAndAccountCodesAreMovedInInvoiceAndCashLines()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                conn.Execute("INSERT INTO tbl_axFaktorArticle (FK_tbl_axKalaha) VALUES ('2592501')");
+                conn.Execute("INSERT INTO tbl_axCashArticle (FK_tbl_HesabMabda, FK_tbl_HesabMagsad) VALUES ('2592511', '2592511')");
+            }
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((CheckBox)Field(frm, "ckNaghdinegi")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeKalaAz")).txtCode.Text = "2592501";
+                ((Contorols.Code)Field(frm, "codeKalaBe")).txtCode.Text = "2592502";
+                ((Contorols.Code)Field(frm, "codeHesabAz")).txtCode.Text = "2592511";
+                ((Contorols.Code)Field(frm, "codeHesabBe")).txtCode.Text = "2592512";
+                List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
+                Assert.Equal(2, messages.Count);
+                Assert.Contains("انتقال کدها در  1 ردیف از فاکتورهای خرید و فروش انجام شد", messages[0]);
+                // Both sides of the one cash line: two rows changed.
+                Assert.Contains("انتقال کدها در  2 ردیف از فرم خزانه داری انجام شد", messages[1]);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512' AND FK_tbl_HesabMagsad = '2592512'"));
+                conn.Execute("DELETE FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'");
+                conn.Execute("DELETE FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512'");
+            }
+        }
+
+        [Fact]
+        public void GroupCodesAreMovedInTheInvoiceHeaders()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axFaktorHead (FK_tbl_axGroh1) VALUES ('259301')");
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeGroh1Az")).txtCode.Text = "259301";
+                ((Contorols.Code)Field(frm, "codeGroh1Be")).txtCode.Text = "259302";
+                Assert.Contains("انتقال کدها در  1  فاکتور خرید و فروش انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259301'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'"));
+                conn.Execute("DELETE FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'");
+            }
+        }
+
+        [Fact]
         public void TheChartOfAccountsTakesCodesByItsLevels()
         {
             AsAdministrator();
