@@ -310,6 +310,53 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AUsersRightsEditedFollowHimAtHisNextLogin()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            var units = AppRoles.Main.EtelatPaye.Vahedha.MoshahedeVahedha;
+            var currencies = AppRoles.Main.EtelatPaye.Arz.MoshahedArz;
+            Action<string[]> save = roles =>
+            {
+                using (var frm = new frmInsertEditUser())
+                {
+                    frm.Show();
+                    // Typing a known code loads the user, his rights ticked.
+                    ((Control)Field(frm, "txtCodeKarbar")).Text = "252";
+                    if (((Control)Field(frm, "txtNameKarbar")).Text == "")
+                    {
+                        ((Control)Field(frm, "txtNameKarbar")).Text = "کاربر 252";
+                        ((Control)Field(frm, "txtPasword")).Text = "p252";
+                        ((CheckBox)Field(frm, "ckIsActive")).Checked = true;
+                        ((ListView)Field(frm, "lstSystem")).Items.Cast<ListViewItem>().First(i => i.Tag.ToString() == "0").Checked = true;
+                    }
+                    else
+                        Assert.Equal(new[] { units, currencies }.OrderBy(r => r), Trees(frm).SelectMany(t => Nodes(t.Nodes)).Where(n => n.Checked && n.Nodes.Count == 0).Select(n => n.Name).OrderBy(r => r));
+                    foreach (TreeView tree in Trees(frm))
+                        foreach (TreeNode node in Nodes(tree.Nodes))
+                            node.Checked = roles.Contains(node.Name);
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                }
+            };
+            save(new[] { units, currencies });
+            save(new[] { units });
+            try
+            {
+                // The login past its window (which the licence refuses): the password checked, the user set, his year chosen.
+                KarbarClass user = CynevoPulse.User.CheckPaswordUser(252, "p252");
+                Assert.NotNull(user);
+                Answering(() => amisaskhfc.UsersClass.SetCurrentUserOnApp(user), new Dictionary<string, Action<Form>> { ["frmSelectYear"] = f => Click(f, "btnOk_Click") });
+                Assert.Equal(252, ManageApp.User.CodeKarbar);
+                var menu = (ToolStripMenuItem)Field(main, "mnuSubEtelatPaie");
+                Assert.Equal(new[] { "واحدها" }, menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text));
+            }
+            finally
+            {
+                AsAdministrator();
+            }
+        }
+
+        [Fact]
         public void AUserWithoutACodeIsRefused()
         {
             AsAdministrator();
