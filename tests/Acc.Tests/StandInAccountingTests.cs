@@ -853,6 +853,38 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void APaymentGetsItsVoucherFromTheCashType()
+        {
+            // A payment cash type whose stage 1 debits the payee and credits the bank.
+            var type = new axCashType { Code_CashType = 2604, NameCash = "j26 paid", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 4, IsSodorSanad = true };
+            type.M1CodeHesabBed.CodeHesab = "26941";
+            type.M1CodeHesabBes.CodeHesab = "26942";
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var cheque = new axCashArticle { Mablag = 1800, NumChec = "J26-PV1", DateChec = new DateTime(2026, 6, 5), DateChecstr = "1405/03/15", Sharh = "cheque" };
+            cheque.CashType.Code_CashType = 2604;
+            var cash = new axCashArticle { Mablag = 200, Sharh = "cash" };
+            cash.CashType.Code_CashType = 2604;
+            Cash(new DateTime(2026, 5, 5), "1405/02/15", "j26 paid", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, cheque, cash);
+            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Pardakht })
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/15";
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/15";
+                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadPardakht").Checked = true;
+                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+            {
+                var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes FROM tbl_axArticleSanad a WHERE a.CodeHesab_ArticleSanad IN ('26941', '26942')").ToList();
+                Assert.Equal(2000L, rows.Where(r => r.code == "26941").Sum(r => (long)r.bed));
+                Assert.Equal(2000L, rows.Where(r => r.code == "26942").Sum(r => (long)r.bes));
+                Assert.Equal(2, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle c JOIN tbl_axCashList l ON l.SN_tbl_axCashList = c.FK_tbl_axCashList WHERE l.Sharh = N'j26 paid' AND c.SanadM1 = 1"));
+            }
+        }
+
         // ------------------------------------------------------------------ budget credits and amendments
 
         static System.Windows.Forms.DataGridViewRow BudgetRow(System.Windows.Forms.Form form, string code)
