@@ -1007,20 +1007,37 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
+        static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
+        {
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
+                return RunReport(form, messages, null, null, null, () =>
+                {
+                    Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = number;
+                    var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
+                    if (formFrom != null) date.txtAzDate.Text = formFrom;
+                    if (formTo != null) date.txtTaDate.Text = formTo;
+                });
+        }
+
         [Fact]
-        public void TheCashReportListsTheChequeAskedFor()
+        public void TheCashReportTakesItsDateRangesEmptyOrFilled()
         {
             ReceivedCheque("J26-R1", 4100, new DateTime(2026, 4, 11), "1405/01/22");
-            // As the receipts and payments report asks for it (its form refuses empty date ranges
-            // under Mono, see README): the cheque number, nothing else.
-            var filter = new axReportFilterNew();
-            filter.AzCashArticle.NumChec = "J26-R1";
-            filter.TaCashArticle.NumChec = "J26-R1";
-            var set = new cynevo.DataSet.AccDataSet();
-            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.Save, new axCashListComponent().CashArticleLoadForReport(set, filter));
-            var row = Assert.Single(set.CashArticleReport.Rows.Cast<System.Data.DataRow>());
+            var messages = new List<string>();
+            // Every date range left empty (the mask's "1   /  /"): no bound.
+            var row = Assert.Single(CashReport(messages, "J26-R1").Tables["CashArticleReport"].Rows.Cast<System.Data.DataRow>());
             Assert.Equal(4100L, Convert.ToInt64(row["ArticleMablag"]));
             Assert.Equal("1405/01/22", row["ArticleDateChecstr"]);
+            // The form's date range around the document's day, then past it.
+            Assert.Single(CashReport(messages, "J26-R1", "1405/01/14", "1405/01/14").Tables["CashArticleReport"].Rows);
+            Assert.Empty(messages);
+            Assert.Null(CashReport(messages, "J26-R1", "1405/01/15", "1405/01/20"));
+            Assert.Equal(new[] { "چیزی برای گزارش وجود ندارد" }, messages);
+            // A date that is no date is refused.
+            messages.Clear();
+            Assert.Null(CashReport(messages, "J26-R1", "1405/13/40"));
+            Assert.Equal(new[] { "تاریخ معتبر نیست" }, messages);
         }
     }
 }

@@ -172,13 +172,15 @@ namespace Acc.ControlForm
             switch (CurrentDateBoxType)
             {
                 case DateBoxType.Shamsi:
-                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateRangState.DateToRang)
+                    // A box left empty (the mask's "1   /  /") bounds nothing: the filter gets the
+                    // default date, which the queries skip.
+                    if (!DateConvertor.CheckDateIsFree(txtAzDate.Text) && DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtAzDate.Focus();
                         return false;
                     }
-                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateRangState.DateToRang)
+                    if (!DateConvertor.CheckDateIsFree(txtTaDate.Text) && DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtTaDate.Focus();
