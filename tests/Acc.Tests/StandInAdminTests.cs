@@ -310,6 +310,53 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AUsersRightsEditedFollowHimAtHisNextLogin()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            var units = AppRoles.Main.EtelatPaye.Vahedha.MoshahedeVahedha;
+            var currencies = AppRoles.Main.EtelatPaye.Arz.MoshahedArz;
+            Action<string[]> save = roles =>
+            {
+                using (var frm = new frmInsertEditUser())
+                {
+                    frm.Show();
+                    // Typing a known code loads the user, his rights ticked.
+                    ((Control)Field(frm, "txtCodeKarbar")).Text = "252";
+                    if (((Control)Field(frm, "txtNameKarbar")).Text == "")
+                    {
+                        ((Control)Field(frm, "txtNameKarbar")).Text = "کاربر 252";
+                        ((Control)Field(frm, "txtPasword")).Text = "p252";
+                        ((CheckBox)Field(frm, "ckIsActive")).Checked = true;
+                        ((ListView)Field(frm, "lstSystem")).Items.Cast<ListViewItem>().First(i => i.Tag.ToString() == "0").Checked = true;
+                    }
+                    else
+                        Assert.Equal(new[] { units, currencies }.OrderBy(r => r), Trees(frm).SelectMany(t => Nodes(t.Nodes)).Where(n => n.Checked && n.Nodes.Count == 0).Select(n => n.Name).OrderBy(r => r));
+                    foreach (TreeView tree in Trees(frm))
+                        foreach (TreeNode node in Nodes(tree.Nodes))
+                            node.Checked = roles.Contains(node.Name);
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                }
+            };
+            save(new[] { units, currencies });
+            save(new[] { units });
+            try
+            {
+                // The login past its window (which the licence refuses): the password checked, the user set, his year chosen.
+                KarbarClass user = CynevoPulse.User.CheckPaswordUser(252, "p252");
+                Assert.NotNull(user);
+                Answering(() => amisaskhfc.UsersClass.SetCurrentUserOnApp(user), new Dictionary<string, Action<Form>> { ["frmSelectYear"] = f => Click(f, "btnOk_Click") });
+                Assert.Equal(252, ManageApp.User.CodeKarbar);
+                var menu = (ToolStripMenuItem)Field(main, "mnuSubEtelatPaie");
+                Assert.Equal(new[] { "واحدها" }, menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text));
+            }
+            finally
+            {
+                AsAdministrator();
+            }
+        }
+
+        [Fact]
         public void AUserWithoutACodeIsRefused()
         {
             AsAdministrator();
@@ -436,7 +483,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        public void SqlToolsDetachesAndAttachesADatabase()
         {
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
@@ -463,22 +510,42 @@ namespace Acc.Tests
                     Click(tools, "btnAttached_Click");
                     Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
                     Assert.Contains("J25_Detach", names());
-                    // A new database: made on the server; its structure comes from the script file beside the program.
-                    Click(tools, "tabPageInsertNewDataBase_Enter");
-                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
-                    Click(tools, "btnMakeNewDataBase_Click");
-                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
-                    Assert.Contains("J25_New", names());
                 }
             }
             finally
             {
                 using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
-                {
                     conn.Execute("DROP DATABASE J25_Detach");
+            }
+        }
+
+        [Fact]
+        public void SqlToolsCreatesANewDatabaseFromTheScriptBesideIt()
+        {
+            AsAdministrator();
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    // A new control database: made on the server, its structure from SQLCTL.sql beside the program, batch by batch.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((ComboBox)Field(tools, "cmbMasirDataBaseInsert")).SelectedItem = "SQLCTL.sql";
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection("J25_New"))
+                {
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSecretriatsLinkByParts"));
+                    Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.procedures WHERE name = 'sp_tbl_OfficialSmsSourceManageIns'"));
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                     if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
                         conn.Execute("DROP DATABASE J25_New");
-                }
             }
         }
 
@@ -650,6 +717,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheYearUpdateImportsTheLatestInvoiceSettingsRow()
+        {
+            AsAdministrator();
+            SettingFaktor old = ManageApp.Faktor;
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axManageFaktor (FormHeaderPardakhTypeNameWidth) VALUES (@width)", new[] { new { width = 2511 }, new { width = 2512 } });
+            try
+            {
+                // The update's import of the old settings tables: the invoice settings from their last row.
+                Assert.True(BLL.Setting.SettingApplicationComponent.ImportDataFromOldVersion());
+                Assert.Equal(2512, ManageApp.Faktor.FormHeaderPardakhTypeNameWidth);
+            }
+            finally
+            {
+                ManageApp.Faktor = old;
+                BLL.Setting.SettingApplicationComponent.Save();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("DELETE FROM tbl_axManageFaktor WHERE FormHeaderPardakhTypeNameWidth IN (2511, 2512)");
+            }
+        }
+
+        [Fact]
         public void TheNamingAndTheCodeSettingsAreSavedAndReread()
         {
             AsAdministrator();
@@ -713,6 +802,61 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725901'"));
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'"));
                 conn.Execute("DELETE FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'");
+            }
+        }
+
+        [Fact]
+        public void ItemAndAccountCodesAreMovedInInvoiceAndCashLines()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                conn.Execute("INSERT INTO tbl_axFaktorArticle (FK_tbl_axKalaha) VALUES ('2592501')");
+                conn.Execute("INSERT INTO tbl_axCashArticle (FK_tbl_HesabMabda, FK_tbl_HesabMagsad) VALUES ('2592511', '2592511')");
+            }
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((CheckBox)Field(frm, "ckNaghdinegi")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeKalaAz")).txtCode.Text = "2592501";
+                ((Contorols.Code)Field(frm, "codeKalaBe")).txtCode.Text = "2592502";
+                ((Contorols.Code)Field(frm, "codeHesabAz")).txtCode.Text = "2592511";
+                ((Contorols.Code)Field(frm, "codeHesabBe")).txtCode.Text = "2592512";
+                List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
+                Assert.Equal(2, messages.Count);
+                Assert.Contains("انتقال کدها در  1 ردیف از فاکتورهای خرید و فروش انجام شد", messages[0]);
+                // Both sides of the one cash line: two rows changed.
+                Assert.Contains("انتقال کدها در  2 ردیف از فرم خزانه داری انجام شد", messages[1]);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512' AND FK_tbl_HesabMagsad = '2592512'"));
+                conn.Execute("DELETE FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'");
+                conn.Execute("DELETE FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512'");
+            }
+        }
+
+        [Fact]
+        public void GroupCodesAreMovedInTheInvoiceHeaders()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axFaktorHead (FK_tbl_axGroh1) VALUES ('259301')");
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeGroh1Az")).txtCode.Text = "259301";
+                ((Contorols.Code)Field(frm, "codeGroh1Be")).txtCode.Text = "259302";
+                Assert.Contains("انتقال کدها در  1  فاکتور خرید و فروش انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259301'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'"));
+                conn.Execute("DELETE FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'");
             }
         }
 
