@@ -354,7 +354,7 @@ namespace Acc.Tests
         /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
         /// clicked; waits for the run's thread to write its closing line and returns it.
         /// </summary>
-        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01")
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01", string end = "با موفقیت انجام شد")
         {
             var inform = Box<Label>(form, "lblInform");
             var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
@@ -366,7 +366,7 @@ namespace Acc.Tests
                 inform.Text = "";
                 Click(form, button);
                 var until = DateTime.Now.AddSeconds(60);
-                while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
+                while (!inform.Text.TrimEnd().EndsWith(end) && DateTime.Now < until)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
@@ -1869,6 +1869,72 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(new[] { ("91501", 25000000L, 0L), ("91502", 20000000L, 300000L) }, conn.Query<(string, long, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        /// <summary>
+        /// The attendance file import (ورود کارکرد از فایل حضور و غیاب) of a text file: its format
+        /// (comma separated, one header line, the columns personnel code, days worked and overtime
+        /// 1 as HH:MM) saved through the format form the import's type box opens (Ctrl+F4), one
+        /// without a separator refused with its message; the format picked in a new import form,
+        /// the file read, and the month's work time saved for the range's persons found in it (a
+        /// line of another code left out). The Excel format reads through OLE DB, which Mono lacks,
+        /// and the PWDBF one through an outside DBF2TXT.EXE.
+        /// </summary>
+        [Fact]
+        public void WorkTimeIsImportedFromAnAttendanceFile()
+        {
+            Personnel(916, ("91601", "سام"), ("91602", "رودابه"));
+            string frm = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
+            System.IO.Directory.CreateDirectory(frm.Replace('\\', '/'));
+            string format = System.IO.Path.Combine(frm.Replace('\\', '/'), "ImportFileKarkardFormat916.frm");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hz" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            string file = System.IO.Path.Combine(folder, "attendance.txt");
+            System.IO.File.WriteAllLines(file, new[] { "code,days,overtime", "91601,28,12:30", "91602,31,00:45", "91699,20,01:00" });
+            try
+            {
+                using (var editor = new GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard())
+                {
+                    Action<string> fill = separator =>
+                    {
+                        editor.txtNumForm.Text = "916";
+                        Box<TextBox>(editor, "txtNameReport").Text = "حضور و غیاب آزمون";
+                        Box<ComboBox>(editor, "txtSplitTextFile").Text = separator;
+                        Box<TextBox>(editor, "txtNameSheet").Text = "-";
+                        Box<ComboBox>(editor, "cmbFormatDate").SelectedIndex = 0;
+                        Box<ComboBox>(editor, "cmbFormatTime").SelectedIndex = 0;
+                        Box<GeneralFRM.FennotroControl.TextBoxFennotro>(editor, "txtCountLineHead").SetTextInt(1);
+                        var grid = Box<DataGridView>(editor, "dgvTextFormat");
+                        grid.Rows.Clear();
+                        foreach (var column in new[] { "کد پرسنلی", "کارکرد به روز", "اضافه کاری 1 به ساعت" })
+                            grid.Rows[grid.Rows.Add()].Cells["clmnDataTypeTextFile"].Value = column;
+                        Click(editor, "btnOk_Click");
+                    };
+                    Assert.Equal(new[] { "جدا کننده وارد نشده است" }, Run(editor, () => fill("")));
+                    Assert.False(System.IO.File.Exists(format));
+                    Assert.Empty(Run(editor, () => fill(",")));
+                }
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("ورود کارکرد از فایل حضور و غیاب"))
+                {
+                    Assert.Empty(Run(form, () =>
+                    {
+                        var types = Box<ComboBox>(form, "cmbTypeImportFileKarkard");
+                        types.SelectedItem = types.Items.Cast<CL.EntityClasses.Pay.pyInsertUpdateTypeImportFileKarkard>().Single(t => t.NameForm == "حضور و غیاب آزمون");
+                        Box<TextBox>(form, "txtFileName").Text = file;
+                        Click(form, "btnReadFileKarkard_Click");
+                    }));
+                    Assert.Equal("اطلاعات کارکرد 4 نفر خوانده شد", Box<Label>(form, "lblInform").Text.Trim());
+                    Assert.Equal("اطلاعات کارکرد 2 نفر از پرسنل با موفقیت ثبت شد", RunMonth(form, "91601", "91602", end: "ثبت شد").Trim());
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(format);
+                System.IO.Directory.Delete(folder, true);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91601", 28.0, 12.5), ("91602", 31.0, 0.75) }, conn.Query<(string, double, double)>(
+                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '916%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 }
 }
