@@ -1593,6 +1593,54 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A new advance request from the advances list's new button: the work done on its form
+        /// (shown as an MDI child), its messages returned; the form closed.
+        /// </summary>
+        static List<string> AdvanceRequest(Form list, Action<Form> work)
+        {
+            var main = MainMenu();
+            var before = main.MdiChildren.ToList();
+            Run(list, () => Click(list, "btnInsert_Click"));
+            using (var form = main.MdiChildren.Except(before).Single())
+                return Run(form, () => work(form));
+        }
+
+        /// <summary>An advance request's date (10 Farvardin 1405), description, payment cash type and rows (code, amount).</summary>
+        static void FillAdvance(Form form, string sharh, int cashType, params (string, long)[] rows)
+        {
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateMosaede").Text = "1405/01/10";
+            Text(form, "txtSharhMosaede").TextString = sharh;
+            if (cashType != 0)
+                Box<Contorols.CodehaView>(form, "txtCashType").txtCode.SetTextInt(cashType);
+            var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+            // The blank rows Mono's grid commits as it binds on show (README) deleted first.
+            grid.CurrentCell = null;
+            foreach (var row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                grid.Rows.Remove(row);
+            foreach (var (code, amount) in rows)
+            {
+                var row = grid.Rows[grid.Rows.Add()];
+                grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnCodePersoneli"), code);
+                grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnMablagMosaede"), amount.ToString());
+            }
+        }
+
+        /// <summary>The advances list's requests whose description ends with the suffix: (description, persons, total).</summary>
+        static (string, long, long)[] ListedAdvances(Form list, string suffix)
+        {
+            return Box<DataGridView>(list, "GridView").Rows.Cast<DataGridViewRow>().Select(r => r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)
+                .Where(r => r != null && r.Sharh.EndsWith(suffix)).Select(r => (r.Sharh, (long)r.Tedad1Nafarat, r.MablagKol)).ToArray();
+        }
+
+        /// <summary>The advances list reloaded (as on entering it) and its request of that description made current.</summary>
+        static void SelectAdvance(Form list, string sharh)
+        {
+            var grid = Box<DataGridView>(list, "GridView");
+            Run(list, () => Click(list, "frmPayMosaedeList_Enter"));
+            Run(list, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == sharh).Cells[1]);
+        }
+
+        /// <summary>
         /// Advances (مساعده): a request of two persons entered from the list's new button (its date,
         /// description and a row a person), listed under its month, reopened from the list and one
         /// amount edited, a second request deleted; a request whose payroll month is left unchosen
@@ -1611,56 +1659,26 @@ namespace Acc.Tests
             {
                 using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
                 {
-                    Func<Action<Form>, List<string>> request = work =>
+                    Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده فروردین 912", 0, ("91201", 2000000L), ("91202", 1500000L)); Click(form, "btnSave_Click"); }));
+                    Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده دوم 912", 0, ("91201", 700000L)); Click(form, "btnSave_Click"); }));
+                    Assert.Equal(new[] { "ماه حقوقی مساعده به درستی انتخاب نشده است" }, AdvanceRequest(list, form =>
                     {
-                        var before = main.MdiChildren.ToList();
-                        Run(list, () => Click(list, "btnInsert_Click"));
-                        using (var form = main.MdiChildren.Except(before).Single())
-                            return Run(form, () => work(form));
-                    };
-                    Action<Form, string, (string, long)[]> fill = (form, sharh, rows) =>
-                    {
-                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateMosaede").Text = "1405/01/10";
-                        Text(form, "txtSharhMosaede").TextString = sharh;
-                        var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
-                        // The blank rows Mono's grid commits as it binds on show (README) deleted first.
-                        grid.CurrentCell = null;
-                        foreach (var row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
-                            grid.Rows.Remove(row);
-                        foreach (var (code, amount) in rows)
-                        {
-                            var row = grid.Rows[grid.Rows.Add()];
-                            grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnCodePersoneli"), code);
-                            grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnMablagMosaede"), amount.ToString());
-                        }
-                    };
-                    Assert.Empty(request(form => { fill(form, "مساعده فروردین", new[] { ("91201", 2000000L), ("91202", 1500000L) }); Click(form, "btnSave_Click"); }));
-                    Assert.Empty(request(form => { fill(form, "مساعده دوم", new[] { ("91201", 700000L) }); Click(form, "btnSave_Click"); }));
-                    Assert.Equal(new[] { "ماه حقوقی مساعده به درستی انتخاب نشده است" }, request(form =>
-                    {
-                        fill(form, "بی ماه", new[] { ("91202", 100000L) });
+                        FillAdvance(form, "بی ماه 912", 0, ("91202", 100000L));
                         Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMah").cmbValue.SelectedIndex = 0;
                         Click(form, "btnSave_Click");
                     }));
 
                     // Listed under Farvardin 1405.
-                    var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(list, "GridView");
-                    Func<(string, long, long)[]> listed = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Tag is CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)
-                        .Select(r => (CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)r.Tag)
-                        .Where(r => r.Sharh.StartsWith("مساعده")).Select(r => (r.Sharh, (long)r.Tedad1Nafarat, r.MablagKol)).ToArray();
                     Run(list, () =>
                     {
                         Box<CheckBox>(list, "ckShowAllBarge").Checked = false;
                         Box<NumericUpDown>(list, "txtSal").Value = 1405;
                         Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(list, "cmbMah").cmbValue.SelectedIndex = 1;
                     });
-                    Assert.Equal(new[] { ("مساعده فروردین", 2L, 3500000L), ("مساعده دوم", 1L, 700000L) }, listed());
+                    Assert.Equal(new[] { ("مساعده فروردین 912", 2L, 3500000L), ("مساعده دوم 912", 1L, 700000L) }, ListedAdvances(list, "912"));
 
                     // Reopened from the list, the second person's amount edited.
-                    Run(list, () =>
-                    {
-                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == "مساعده فروردین").Cells[1];
-                    });
+                    SelectAdvance(list, "مساعده فروردین 912");
                     var children = main.MdiChildren.ToList();
                     Run(list, () => Click(list, "btnEdit_Click"));
                     using (var form = main.MdiChildren.Except(children).Single())
@@ -1676,10 +1694,9 @@ namespace Acc.Tests
                     }
 
                     // The second request deleted.
-                    Run(list, () => Click(list, "frmPayMosaedeList_Enter"));
-                    Run(list, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == "مساعده دوم").Cells[1]);
+                    SelectAdvance(list, "مساعده دوم 912");
                     Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes);
-                    Assert.Equal(new[] { ("مساعده فروردین", 2L, 3800000L) }, listed());
+                    Assert.Equal(new[] { ("مساعده فروردین 912", 2L, 3800000L) }, ListedAdvances(list, "912"));
                 }
                 using (var conn = Connection())
                     Assert.Equal(new[] { ("91201", 2000000L), ("91202", 1800000L) }, conn.Query<(string, long)>(
@@ -1693,6 +1710,59 @@ namespace Acc.Tests
             finally
             {
                 AdvanceRow(0);
+            }
+        }
+
+        /// <summary>
+        /// An advance's cash slip (the advances list's treasury button): a request without a
+        /// payment cash type is refused with the list's message; the advance payments' treasury
+        /// settings of a cash type (own row) saved through their form (from the payroll settings'
+        /// button), a request of that type issues a payment list of one article a person with his
+        /// advance, linked to the request and opened in the cash article form; a second issue and
+        /// the request's deletion are then refused with the list's messages.
+        /// </summary>
+        [Fact]
+        public void AnAdvancesCashSlipIsIssuedFromItsTreasurySettings()
+        {
+            Personnel(917, ("91701", "زال"), ("91702", "سیندخت"));
+            CashType(2803, "پرداخت مساعده آزمون");
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "btnSodorFormMosaedeToCashManage_Click"));
+                using (var form = main.MdiChildren.Except(before).Single())
+                    Assert.Empty(Run(form, () =>
+                    {
+                        Box<Contorols.CodehaView>(form, "txtCodeCashType").txtCode.SetTextInt(2803);
+                        Box<TextBox>(form, "txtHesabMabda").Text = "1101";
+                        Box<TextBox>(form, "txtHesabMagsad").Text = "1401";
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+            using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
+            {
+                Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده نقدی 917", 2803, ("91701", 2500000L), ("91702", 1200000L)); Click(form, "btnSave_Click"); }));
+                Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده بی نوع 917", 0, ("91701", 300000L)); Click(form, "btnSave_Click"); }));
+                SelectAdvance(list, "مساعده بی نوع 917");
+                Assert.Equal(new[] { "کد نوع پرداخت انتخاب نشده است" }, Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+
+                SelectAdvance(list, "مساعده نقدی 917");
+                var before = main.MdiChildren.ToList();
+                Assert.Empty(Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+                using (var cash = main.MdiChildren.Except(before).Single())
+                    Assert.IsType<Acc.Cash.frmCashArticleEditNew>(cash);
+                SelectAdvance(list, "مساعده نقدی 917");
+                Assert.Equal(new[] { "برگه پرداخت مساعده خزانه داری قبلا صادر شده است" }, Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+                Assert.Equal(new[] { "برگه انتخابی برای حذف دارای برگه پرداخت خزانه داری میباشد" + Environment.NewLine + " امکان حذف وجود ندارد" },
+                    Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes));
+            }
+            using (var conn = Connection())
+            {
+                var cashList = conn.QuerySingle<int>("SELECT l.FK_tbl_axCashList FROM tbl_pyLinkMosaedeDarkhastByCashList l JOIN tbl_pyMosaedeDarkhastList m ON m.SN_tbl_pyMosaedeDarkhastList = l.FK_tbl_pyMosaedeDarkhastList WHERE m.Sharh = N'مساعده نقدی 917'");
+                Assert.Equal((3700000L, 2, "مساعده نقدی 917"), conn.QuerySingle<(long, int, string)>("SELECT Mablag, TedadArticle, Sharh FROM tbl_axCashList WHERE SN_tbl_axCashList = @cashList", new { cashList }));
+                Assert.Equal(new[] { (2500000L, 2803, "1101", "1401"), (1200000L, 2803, "1101", "1401") }, conn.Query<(long, int, string, string)>(
+                    "SELECT Mablag, FK_tbl_axCashType, FK_tbl_HesabMabda, FK_tbl_HesabMagsad FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @cashList ORDER BY SN_tbl_axCashArticle", new { cashList }).ToArray());
             }
         }
 
