@@ -42,6 +42,7 @@ namespace Acc.Pay.Hogugi
                 payParametrs1.MablagParametr1HogugRadif7 = txtMablagParametr1HogugRadif7.TextLong;
                 payParametrs1.MablagParametr1HogugRadif8 = txtMablagParametr1HogugRadif8.TextLong;
                 payParametrs1.MablagParametr1HogugRadif9 = txtMablagParametr1HogugRadif9.TextLong;
+                payParametrs1.MablagParametr1HogugRadif10 = txtMablagParametr1HogugRadif10.TextLong;
                 payParametrs1.MablagParametr1HogugRadif11 = txtMablagParametr1HogugRadif11.TextLong;
                 payParametrs1.MablagParametr1HogugRadif12 = txtMablagParametr1HogugRadif12.TextLong;
                 payParametrs1.MablagParametr1HogugRadif13 = txtMablagParametr1HogugRadif13.TextLong;
@@ -120,6 +121,7 @@ namespace Acc.Pay.Hogugi
             txtMablagParametr1HogugRadif7.SetTextLong(payParametrs1.MablagParametr1HogugRadif7);
             txtMablagParametr1HogugRadif8.SetTextLong(payParametrs1.MablagParametr1HogugRadif8);
             txtMablagParametr1HogugRadif9.SetTextLong(payParametrs1.MablagParametr1HogugRadif9);
+            txtMablagParametr1HogugRadif10.SetTextLong(payParametrs1.MablagParametr1HogugRadif10);
             txtMablagParametr1HogugRadif11.SetTextLong(payParametrs1.MablagParametr1HogugRadif11);
             txtMablagParametr1HogugRadif12.SetTextLong(payParametrs1.MablagParametr1HogugRadif12);
             txtMablagParametr1HogugRadif13.SetTextLong(payParametrs1.MablagParametr1HogugRadif13);
@@ -204,6 +206,7 @@ namespace Acc.Pay.Hogugi
             txtMablagParametr1HogugRadif7.ClearText();
             txtMablagParametr1HogugRadif8.ClearText();
             txtMablagParametr1HogugRadif9.ClearText();
+            txtMablagParametr1HogugRadif10.ClearText();
             txtMablagParametr1HogugRadif11.ClearText();
             txtMablagParametr1HogugRadif12.ClearText();
             txtMablagParametr1HogugRadif13.ClearText();
