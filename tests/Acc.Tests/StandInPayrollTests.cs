@@ -1575,6 +1575,40 @@ namespace Acc.Tests
             }
         }
 
+        // ------------------------------------------------------------------ parameters
+
+        /// <summary>
+        /// The month's parameters (پارامترها) of two persons (rows 1 and 10) saved, reopened and
+        /// edited, one deleted; a person unknown that month refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void ParametersAreSavedReopenedAndDeleted()
+        {
+            Personnel(918, ("91801", "گرشاسب"), ("91802", "فرانک"));
+            using (var form = Open<Form>("پارامترها"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var radif1 = Text(form, "txtMablagParametr1HogugRadif1");
+                var radif10 = Text(form, "txtMablagParametr1HogugRadif10");
+                foreach (var (c, amount) in new[] { ("91801", 400000L), ("91802", 600000L) })
+                    Assert.Empty(Run(form, () => { person.TextString = c; radif1.SetTextLong(amount); radif10.SetTextLong(amount * 10); Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = ""; person.TextString = "91801"; });
+                Assert.Equal((400000L, 4000000L), (radif1.TextLong, radif10.TextLong));
+                Assert.Empty(Run(form, () => { radif10.SetTextLong(4500000); Click(form, "btnOk_Click"); }));
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                    Run(form, () => { person.TextString = "91899"; radif1.SetTextLong(1); Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = "91802"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal((0L, 0L), (radif1.TextLong, radif10.TextLong));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91801", 400000L, 4500000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagParametr1HogugRadif1, MablagParametr1HogugRadif10 FROM tbl_pyParametrs1 WHERE FK_tbl_pyPersonel LIKE '918%'").ToArray());
+        }
+
         // ------------------------------------------------------------------ advances
 
         /// <summary>
