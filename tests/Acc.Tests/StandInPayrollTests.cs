@@ -1575,6 +1575,72 @@ namespace Acc.Tests
             }
         }
 
+        // ------------------------------------------------------------------ group work time and benefits
+
+        /// <summary>
+        /// Group work time (کارکرد گروهی) and group benefits (مزایای گروهی): the values entered in
+        /// their dialogs saved for all the range's staff in Farvardin; the transfer from the
+        /// previous month (انتقال از ماه قبل) then copies both into Ordibehesht. The transfer is
+        /// refused while Farvardin is not locked, and runs with the settings' lock control off.
+        /// </summary>
+        [Fact]
+        public void GroupWorkTimeAndBenefitsAreCarriedToTheNextMonth()
+        {
+            Personnel(919, ("91901", "نریمان"), ("91902", "پوراندخت"));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("کارکرد گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnInsertDataGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Text(dialog, "txtKarkardMahRuzane").SetTextDouble(26);
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<RadioButton>(form, "rbAllPersonelKarkard").Checked = true;
+                Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91901", "91902"));
+            }
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("مزایای گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnInsertMazyaMahaneDataGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Text(dialog, "txtMablagTalmenexHogugRadif1").SetTextLong(800000);
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<RadioButton>(form, "rbAllPersonelTalmenexMahane").Checked = true;
+                Assert.Equal("عملیات ورود اطلاعات مزایای ماهانه گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91901", "91902"));
+            }
+            Func<Form, string> transfer = form =>
+            {
+                Month(form, "paySalMahActiveEntghalAzMahGhabl");
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablKarkard").Checked = true;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablMazaiaMoredi").Checked = true;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablKosurMoredi").Checked = false;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablParametr1").Checked = false;
+                return RunMonth(form, "91901", "91902", month: "1405/02");
+            };
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("انتقال از ماه قبل"))
+                Assert.Equal(new[] { "اطلاعات تا پایان ماه قبل قفل نشده اند" }, Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/02";
+                    Click(form, "btnOk_Click");
+                }));
+            PayrollSetting("cmbControlTypeOfLockData", 1);
+            try
+            {
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("انتقال از ماه قبل"))
+                    Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", transfer(form));
+            }
+            finally
+            {
+                PayrollSetting("cmbControlTypeOfLockData", 0);
+            }
+            using (var conn = Connection())
+            {
+                Assert.Equal(new[] { ("91901", "1405/01", 26.0), ("91901", "1405/02", 26.0), ("91902", "1405/01", 26.0), ("91902", "1405/02", 26.0) }, conn.Query<(string, string, double)>(
+                    "SELECT FK_tbl_pyPersonel, DateAsarStr, KarkardMahRuzane FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '919%' ORDER BY FK_tbl_pyPersonel, DateAsar").ToArray());
+                Assert.Equal(new[] { ("91901", "1405/01", 800000L), ("91901", "1405/02", 800000L), ("91902", "1405/01", 800000L), ("91902", "1405/02", 800000L) }, conn.Query<(string, string, long)>(
+                    "SELECT FK_tbl_pyPersonel, DateAsarStr, MablagTalmenexHogugRadif1 FROM tbl_pyTalmenexMahane WHERE FK_tbl_pyPersonel LIKE '919%' ORDER BY FK_tbl_pyPersonel, DateAsar").ToArray());
+            }
+        }
+
         // ------------------------------------------------------------------ parameters
 
         /// <summary>
@@ -1617,13 +1683,19 @@ namespace Acc.Tests
         /// </summary>
         static void AdvanceRow(int row)
         {
+            PayrollSetting("cmbFieldMosaedeOnKosurMahane", row);
+            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
+        }
+
+        /// <summary>A choice of the payroll settings (پیکربندی حقوق و دستمزد) set and saved through their form.</summary>
+        static void PayrollSetting(string box, int index)
+        {
             using (var form = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
                 Assert.Empty(Run(form, () =>
                 {
-                    Box<ComboBox>(form, "cmbFieldMosaedeOnKosurMahane").SelectedIndex = row;
+                    Box<ComboBox>(form, box).SelectedIndex = index;
                     Click(form, "btnOk_Click");
                 }));
-            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
         }
 
         /// <summary>
