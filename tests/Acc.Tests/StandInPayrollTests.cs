@@ -1208,6 +1208,58 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// The personnel list (لیست پرسنلی) and the decrees list (لیست احکام) of the month, each with
+        /// review (مرور): their review windows list the range's persons, the decrees list with
+        /// each one's base row; the parameters list (لیست پارامترها) hands the month's parameters
+        /// to the report window.
+        /// </summary>
+        [Fact]
+        public void ThePersonnelDecreeAndParameterListsShowTheMonth()
+        {
+            Personnel(925, ("92501", "اسفندیار"), ("92502", "کتایون"));
+            Decrees(("92501", 22000000L), ("92502", 18000000L));
+            using (var form = Open<Form>("پارامترها"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = "92502";
+                    Text(form, "txtMablagParametr1HogugRadif1").SetTextLong(350000);
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            var main = MainMenu();
+            foreach (var (menu, column, expected) in new[] {
+                ("لیست پرسنلی", "clmnNamePersonel", new[] { ("92501", "اسفندیار آزمون"), ("92502", "کتایون آزمون") }),
+                ("لیست احکام", "clmnMablagHokmHogugRadif1", new[] { ("92501", "22000000"), ("92502", "18000000") }) })
+                using (var form = Open<Acc.Pay.Report.frmPayReportHogug>(menu))
+                {
+                    var children = main.MdiChildren.ToList();
+                    Assert.Empty(Run(form, () =>
+                    {
+                        ReportRange(form, "92501", "92502");
+                        Box<CheckBox>(form, "ckMororReport").Checked = true;
+                        Click(form, "btnOk_Click");
+                    }));
+                    Assert.Equal(expected, ReviewGrid(main.MdiChildren.Except(children).Single(), column).Select(r => (r.Item1, r.Item2.Replace(",", ""))).ToArray());
+                }
+            RegisterReport("ReportPayListParametrs0001.rpt", "لیست پارامترها آزمون");
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست پارامترها"))
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Run(form, () =>
+                {
+                    ReportRange(form, "92501", "92502");
+                    PickReport(form, "لیست پارامترها آزمون");
+                    Click(form, "btnOk_Click");
+                }));
+                var handed = ShownReport(before).Tables["tbl_pyParametrsMahane"];
+                Assert.Equal(new[] { ("کتایون", 350000L) }, handed.Rows.Cast<System.Data.DataRow>()
+                    .Select(r => ((string)r["Personel_Name"], Convert.ToInt64(r["Parametr1_MablagRadif1"]))).ToArray());
+            }
+        }
+
+        /// <summary>
         /// The pay slips' message of the month (the slips form's message button): the text entered
         /// in its dialog goes to the slips report with the slips; a cancelled edit keeps it.
         /// </summary>
