@@ -1693,6 +1693,50 @@ namespace Acc.Tests
             }
         }
 
+        // ------------------------------------------------------------------ family
+
+        /// <summary>
+        /// The family details (مشخصات خانواده) of two persons (the spouse's name, the children)
+        /// saved from Farvardin 1405, reopened and edited, one deleted; a person unknown that
+        /// month refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void FamilyDetailsAreSavedReopenedAndDeleted()
+        {
+            Personnel(926, ("92601", "سیاوخش"), ("92602", "فریگیس"));
+            using (var form = Open<Form>("مشخصات خانواده"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var spouse = Text(form, "txtNameHamsar");
+                var children = Text(form, "txtTedadFarzandan");
+                var dateAsar = Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                foreach (var (c, name, count) in new[] { ("92601", "همسر یک", 2), ("92602", "همسر دو", 1) })
+                    Assert.Empty(Run(form, () =>
+                    {
+                        person.TextString = c;
+                        spouse.TextString = name;
+                        children.SetTextInt(count);
+                        Lookups(form);
+                        dateAsar.ReturnDateAsarStr = "1405/01";
+                        Click(form, "btnOk_Click");
+                    }));
+
+                Run(form, () => { person.TextString = ""; person.TextString = "92601"; });
+                Assert.Equal(("همسر یک", 2), (spouse.TextString, children.TextInt));
+                Assert.Empty(Run(form, () => { children.SetTextInt(3); Click(form, "btnOk_Click"); }));
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                    Run(form, () => { person.TextString = "92699"; spouse.TextString = "نامعلوم"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = "92602"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal("", spouse.TextString);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("92601", "همسر یک", 3) }, conn.Query<(string, string, int)>(
+                    "SELECT FK_tbl_pyPersonel, NameHamsar, TedadFarzandan FROM tbl_pyFamily WHERE FK_tbl_pyPersonel LIKE '926%'").ToArray());
+        }
+
         // ------------------------------------------------------------------ parameters
 
         /// <summary>
