@@ -775,7 +775,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
                     // Only these two results mark the row as an error. Every other result,
                     // including codes with children, counts as valid here.
-                    case CL.General.CodeRangeCheck.CodeIsRang:
+                    case CL.General.CodeRangeCheck.CodeIsInActive:
                         art.ErorRowType = 2;
                         art.ErorRowString = "کد ارز : " + art.FK_tbl_axArz.ToString() + " غیر فعال میباشد";
                         returnValue = false;
