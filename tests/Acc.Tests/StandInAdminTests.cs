@@ -661,6 +661,71 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void CurrencyRatesAreListedSavedReopenedAndEdited()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axArz (CodeArz, NameArz) VALUES (2528, N'یورو آزمون 25')");
+            int head = 0;
+            try
+            {
+                Func<cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeArticle, List<string>> save = f => Answering(() => Click(f, "btnSave_Click"));
+                // A cell typed as the user types it: its value, then its edit ended (which checks the row).
+                Action<DataGridView, DataGridViewCell, string> type = (grid, cell, text) =>
+                {
+                    cell.Value = text;
+                    typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                };
+                using (var frm = new cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeArticle(0))
+                {
+                    frm.Show();
+                    var grid = (DataGridView)Field(frm, "GridView");
+                    foreach (DataGridViewRow blank in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                        grid.Rows.Remove(blank);
+                    ((dynamic)Field(frm, "txtDate")).ReturnDateStr = "1405/02/01";
+                    DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                    type(grid, row.Cells["clmnArz"], "2529");
+                    type(grid, row.Cells["clmnFee"], "610000");
+                    ((dynamic)Field(frm, "txtSharhHead")).TextString = "نرخ آزمون 25";
+                    // A currency that is not there: the list is refused.
+                    Assert.Contains("کد ارز : 2529 معتبر نیست", Assert.Single(save(frm)));
+                    type(grid, row.Cells["clmnArz"], "2528");
+                    Assert.Equal("یورو آزمون 25", row.Cells["clmnSharh"].Value);
+                    // Saved: the form's notice closes itself.
+                    Assert.Empty(save(frm));
+                }
+                using (var list = new cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeHead())
+                {
+                    list.Show();
+                    DataGridViewRow listed = ((DataGridView)Field(list, "dgvList")).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[2].Value) == "نرخ آزمون 25");
+                    Assert.Equal("1405/02/01", listed.Cells[1].Value);
+                    head = (int)listed.Tag;
+                }
+                using (var frm = new cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeArticle(head))
+                {
+                    frm.Show();
+                    var grid = (DataGridView)Field(frm, "GridView");
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["clmnArz"].Value) == "2528");
+                    Assert.Equal(610000d, Convert.ToDouble(row.Cells["clmnFee"].Value));
+                    type(grid, row.Cells["clmnFee"], "620000");
+                    Assert.Empty(save(frm));
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    Assert.Equal(new[] { (2528, 620000d) }, conn.Query<(int, double)>("SELECT FK_tbl_axArz, Fee FROM tbl_axArzFeeArticle WHERE FK_tbl_axArzFeeHead = @head", new { head }));
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                {
+                    conn.Execute("DELETE FROM tbl_axArzFeeArticle WHERE FK_tbl_axArz IN (2528, 2529)");
+                    conn.Execute("DELETE FROM tbl_axArzFeeHead WHERE Sharh = N'نرخ آزمون 25'");
+                    conn.Execute("DELETE FROM tbl_axArz WHERE CodeArz = 2528");
+                }
+            }
+        }
+
+        [Fact]
         public void TheCompanyTitlesAreSaved()
         {
             AsAdministrator();
