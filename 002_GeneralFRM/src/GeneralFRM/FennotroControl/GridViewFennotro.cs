@@ -2666,6 +2666,41 @@ namespace GeneralFRM.FennotroControl
         }
 
         /// <summary>
+        /// Under Mono the grid moves its current cell to the next row (raising RowEnter, which takes
+        /// that row's tag) before it raises RowsRemoved; the rows collection hands OnRowsRemoved
+        /// the removed row's own tag instead.
+        /// </summary>
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollectionFennotro(this);
+        }
+
+        object removingTag;
+        bool isRemoving;
+
+        class RowCollectionFennotro : DataGridViewRowCollection
+        {
+            readonly GridViewFennotro grid;
+            public RowCollectionFennotro(GridViewFennotro grid) : base(grid) { this.grid = grid; }
+
+            public override void RemoveAt(int index)
+            {
+                grid.removingTag = this[index].Tag;
+                grid.isRemoving = true;
+                try { base.RemoveAt(index); }
+                finally { grid.isRemoving = false; }
+            }
+
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                grid.removingTag = dataGridViewRow.Tag;
+                grid.isRemoving = true;
+                try { base.Remove(dataGridViewRow); }
+                finally { grid.isRemoving = false; }
+            }
+        }
+
+        /// <summary>
         /// Row numbers are recomputed from the first removed index onward. The removal is recast as
         /// an added-rows range so the same numbering helper can be used for both adds and removes.
         /// </summary>
@@ -2678,7 +2713,7 @@ namespace GeneralFRM.FennotroControl
                 // removal raises no tag event, because rowDelTag holds a single value.
                 if (e.RowCount == 1)
                 {
-                    OnDeletedRowReturnTag(rowDelTag);
+                    OnDeletedRowReturnTag(isRemoving ? removingTag : rowDelTag);
                 }
             }
             base.OnRowsRemoved(e);
