@@ -253,7 +253,7 @@ namespace Acc.Tests
         /// Runs a button's handler as its click does, and returns the messages it showed: the message
         /// boxes (closed with OK) and the notices that close themselves.
         /// </summary>
-        static List<string> Click(System.Windows.Forms.Form form, string handler)
+        static List<string> Click(System.Windows.Forms.Form form, string handler, System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None)
         {
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
@@ -265,7 +265,10 @@ namespace Acc.Tests
                         if (open != form && open.GetType().Name == "MessageBoxForm")
                         {
                             messages.Add(Field<string>(open, "msgbox_text"));
-                            open.Close();
+                            if (answer != System.Windows.Forms.DialogResult.None)
+                                open.DialogResult = answer;
+                            else
+                                open.Close();
                         }
                         else if (open != form && open.GetType() == typeof(System.Windows.Forms.Form) && seen.Add(open))
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
@@ -882,6 +885,75 @@ namespace Acc.Tests
                 Assert.Equal(2000L, rows.Where(r => r.code == "26941").Sum(r => (long)r.bed));
                 Assert.Equal(2000L, rows.Where(r => r.code == "26942").Sum(r => (long)r.bes));
                 Assert.Equal(2, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle c JOIN tbl_axCashList l ON l.SN_tbl_axCashList = c.FK_tbl_axCashList WHERE l.Sharh = N'j26 paid' AND c.SanadM1 = 1"));
+            }
+        }
+
+        /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>
+        static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount)
+        {
+            var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+            data.GetType().GetMethod("ClearDataRowFromScreen").Invoke(data, null);
+            form.GetType().GetMethod("SetTypeEditMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { Acc.Cash.CashArticleEditNewFormTypeEdit.Insert });
+            Field<Contorols.CodehaView>(data, "txtCashType").txtCode.Text = type;
+            Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = amount;
+            var filter = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(data, "cmbFilter1CashArticle").cmbValue;
+            filter.SelectedItem = filter.Items.OfType<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.SharhGadavel == "j26 filter");
+            return Click(form, "btnRowOk_Click");
+        }
+
+        [Fact]
+        public void AnOtherPaymentIsSavedReopenedEditedAndARowDeleted()
+        {
+            var type = new axCashType { Code_CashType = 2605, NameCash = "j26 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true };
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            // The cash rows' filter 1 is required: one of the ledger's items of that list.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 2601, SharhGadavel = "j26 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            int id;
+            using (var form = new Acc.Cash.frmCashArticleEditNew(CL.General.CashTashkisMode.Pardakht))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                Field<Acc.ControlForm.DateView>(form, "txtDateForm").ReturnDateStr = "1405/02/16";
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharhForm").txtValue.Text = "j26 other payment";
+                // A row without its amount is refused; typed, it goes in.
+                Assert.Equal(new[] { "مبلغ وارد نشده است" }, OtherPaymentRow(form, "2605", ""));
+                Assert.Empty(OtherPaymentRow(form, "2605", "1500"));
+                Assert.Empty(OtherPaymentRow(form, "2605", "700"));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                id = db.ExecuteScalar<int>("SELECT SN_tbl_axCashList FROM tbl_axCashList WHERE Sharh = N'j26 other payment' AND Tashkis = 0");
+                Assert.Equal(new long[] { 1500, 700 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Radif", new { id }));
+            }
+            // Reopened as the cash list opens it: the second row's amount edited, the first deleted.
+            var list = new axCashList { ID = id };
+            cynevo.code.CynevoCode.Cash.FetchCashList(list);
+            cynevo.code.CynevoCode.Cash.FetchCashArticle(list);
+            using (var form = new Acc.Cash.frmCashArticleEditNew(list, 0))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvCash");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Empty(Click(form, "btnRowEdit_Click"));
+                var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = "900";
+                Assert.Empty(Click(form, "btnRowOk_Click"));
+                Assert.Equal(new long[] { 1500, 900 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => ((axCashArticle)r.Tag).Mablag));
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Equal(new[] { "آیا از حذف ردیف انتخابی اطمینان دارید؟" }, Click(form, "btnRowDelete_Click", System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                Assert.Equal(new long[] { 900 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
+                Assert.Equal(900L, db.ExecuteScalar<long>("SELECT Mablag FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
             }
         }
 
