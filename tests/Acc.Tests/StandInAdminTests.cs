@@ -23,12 +23,31 @@ namespace Acc.Tests
     /// on the SQL Server stand-in with the fixture's ledger.
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAdminTests
+    public class StandInAdminTests : IClassFixture<StandInAdminTests.MainWindowDisposal>
     {
         readonly StandInFixture _fixture;
         public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }
 
         static frmMainMenu _main;
+
+        /// <summary>
+        /// After the class's last test: the main window Main() made is disposed, and is no longer the
+        /// current one. The program's dialogs shown with it as owner (ShowDialog(ManageObject.MainForm))
+        /// stay undisposed; left alive, their finalizers lay the window out again when the test domain
+        /// unloads, over fonts already finalized, and the unload fails.
+        /// </summary>
+        public sealed class MainWindowDisposal : IDisposable
+        {
+            public void Dispose()
+            {
+                if (_main == null)
+                    return;
+                if (ManageObject.MainForm == _main)
+                    typeof(ManageObject).GetProperty("MainForm").SetValue(null, null);
+                _main.Dispose();
+                _main = null;
+            }
+        }
 
         /// <summary>The main window as the start makes it, once (its menus follow the user on the program).</summary>
         static frmMainMenu Main()
@@ -57,6 +76,8 @@ namespace Acc.Tests
         /// Runs the action while a timer answers the modal windows it opens: a window with a handler
         /// of its type's name is handed to it (after the timer's tick, so its own dialogs get answered
         /// too); a message box is answered Yes/OK and its text kept. Returns the messages shown.
+        /// The windows answered are disposed after the action: the program leaves its dialogs undisposed,
+        /// with an owner, and their finalizers would lay the owner out when the test domain unloads.
         /// </summary>
         static List<string> Answering(Action action, Dictionary<string, Action<Form>> handlers = null)
         {
@@ -86,7 +107,15 @@ namespace Acc.Tests
                     }
                 };
                 timer.Start();
-                action();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    foreach (Form f in handled)
+                        f.Dispose();
+                }
             }
             return messages;
         }
@@ -529,8 +558,9 @@ namespace Acc.Tests
                 }
                 Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml")));
                 // As "SqlTools /Backup": the listed databases backed up, then the window closes itself.
-                Answering(() => new SqlTools.SqlTools { Args = new[] { "/Backup" } }.ShowDialog(),
-                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                using (var tools = new SqlTools.SqlTools { Args = new[] { "/Backup" } })
+                    Answering(() => tools.ShowDialog(),
+                        new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
                 string file = System.IO.Directory.GetFiles(folder).Single();
                 Assert.StartsWith("axBackup_-_" + Year().NameDataBase, System.IO.Path.GetFileName(file));
                 Assert.StartsWith("-- SQL Server stand-in backup", System.IO.File.ReadAllText(file));
