@@ -552,13 +552,14 @@ namespace SqlServerStandIn.Engine
                 }
             }
 
+            /// <summary>PostgreSQL's number types, as pg_type and format_type name them.</summary>
+            static readonly HashSet<string> NumberTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tinyint", "tsql.tinyint" };
+
             /// <summary>
             /// A user function's arguments: one for a bit parameter is converted to bit, as T-SQL converts 1, 0 or an
             /// int expression there (PostgreSQL takes no integer for a boolean parameter), and a bit for a number
             /// parameter is 1 or 0. DEFAULT at the end is left out, so PostgreSQL gives the parameter's default.
             /// </summary>
-            static readonly HashSet<string> NumberTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tsql.tinyint" };
-
             string UserArguments(string db, string function, IList<ScalarExpression> args)
             {
                 int given = args.Count;

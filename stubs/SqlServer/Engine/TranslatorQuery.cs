@@ -367,8 +367,6 @@ namespace SqlServerStandIn.Engine
             readonly HashSet<BinaryQueryExpression> _bitTyping = new HashSet<BinaryQueryExpression>();
             readonly HashSet<SelectScalarExpression> _bitToNumber = new HashSet<SelectScalarExpression>();
 
-            static readonly HashSet<string> NumberColumnTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tinyint" };
-
             /// <summary>
             /// A UNION whose column is a bit in one member and a number in another: each member's column types are
             /// asked of PostgreSQL on its own, and the bit there is written as 1 or 0.
@@ -393,7 +391,7 @@ namespace SqlServerStandIn.Engine
                         int n = types.Min(t => t.Count);
                         for (int i = 0; i < n; i++)
                         {
-                            if (!types.Any(t => t[i] == "boolean") || !types.Any(t => NumberColumnTypes.Contains(t[i]))) continue;
+                            if (!types.Any(t => t[i] == "boolean") || !types.Any(t => NumberTypes.Contains(t[i]))) continue;
                             for (int k = 0; k < members.Count; k++)
                                 if (types[k][i] == "boolean" && members[k].columns == members[k].member)
                                     _bitToNumber.Add((SelectScalarExpression)members[k].member.SelectElements[i]);
