@@ -253,7 +253,7 @@ namespace Acc.Tests
         /// Runs a button's handler as its click does, and returns the messages it showed: the message
         /// boxes (closed with OK) and the notices that close themselves.
         /// </summary>
-        static List<string> Click(System.Windows.Forms.Form form, string handler)
+        static List<string> Click(System.Windows.Forms.Form form, string handler, System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None)
         {
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
@@ -265,7 +265,10 @@ namespace Acc.Tests
                         if (open != form && open.GetType().Name == "MessageBoxForm")
                         {
                             messages.Add(Field<string>(open, "msgbox_text"));
-                            open.Close();
+                            if (answer != System.Windows.Forms.DialogResult.None)
+                                open.DialogResult = answer;
+                            else
+                                open.Close();
                         }
                         else if (open != form && open.GetType() == typeof(System.Windows.Forms.Form) && seen.Add(open))
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
@@ -853,6 +856,107 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void APaymentGetsItsVoucherFromTheCashType()
+        {
+            // A payment cash type whose stage 1 debits the payee and credits the bank.
+            var type = new axCashType { Code_CashType = 2604, NameCash = "j26 paid", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 4, IsSodorSanad = true };
+            type.M1CodeHesabBed.CodeHesab = "26941";
+            type.M1CodeHesabBes.CodeHesab = "26942";
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            var cheque = new axCashArticle { Mablag = 1800, NumChec = "J26-PV1", DateChec = new DateTime(2026, 6, 5), DateChecstr = "1405/03/15", Sharh = "cheque" };
+            cheque.CashType.Code_CashType = 2604;
+            var cash = new axCashArticle { Mablag = 200, Sharh = "cash" };
+            cash.CashType.Code_CashType = 2604;
+            Cash(new DateTime(2026, 5, 5), "1405/02/15", "j26 paid", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, cheque, cash);
+            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Pardakht })
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/15";
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/15";
+                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadPardakht").Checked = true;
+                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+            {
+                var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes FROM tbl_axArticleSanad a WHERE a.CodeHesab_ArticleSanad IN ('26941', '26942')").ToList();
+                Assert.Equal(2000L, rows.Where(r => r.code == "26941").Sum(r => (long)r.bed));
+                Assert.Equal(2000L, rows.Where(r => r.code == "26942").Sum(r => (long)r.bes));
+                Assert.Equal(2, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle c JOIN tbl_axCashList l ON l.SN_tbl_axCashList = c.FK_tbl_axCashList WHERE l.Sharh = N'j26 paid' AND c.SanadM1 = 1"));
+            }
+        }
+
+        /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>
+        static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount)
+        {
+            var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+            data.GetType().GetMethod("ClearDataRowFromScreen").Invoke(data, null);
+            form.GetType().GetMethod("SetTypeEditMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { Acc.Cash.CashArticleEditNewFormTypeEdit.Insert });
+            Field<Contorols.CodehaView>(data, "txtCashType").txtCode.Text = type;
+            Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = amount;
+            var filter = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(data, "cmbFilter1CashArticle").cmbValue;
+            filter.SelectedItem = filter.Items.OfType<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.SharhGadavel == "j26 filter");
+            return Click(form, "btnRowOk_Click");
+        }
+
+        [Fact]
+        public void AnOtherPaymentIsSavedReopenedEditedAndARowDeleted()
+        {
+            var type = new axCashType { Code_CashType = 2605, NameCash = "j26 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true };
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            // The cash rows' filter 1 is required: one of the ledger's items of that list.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 2601, SharhGadavel = "j26 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            int id;
+            using (var form = new Acc.Cash.frmCashArticleEditNew(CL.General.CashTashkisMode.Pardakht))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                Field<Acc.ControlForm.DateView>(form, "txtDateForm").ReturnDateStr = "1405/02/16";
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharhForm").txtValue.Text = "j26 other payment";
+                // A row without its amount is refused; typed, it goes in.
+                Assert.Equal(new[] { "مبلغ وارد نشده است" }, OtherPaymentRow(form, "2605", ""));
+                Assert.Empty(OtherPaymentRow(form, "2605", "1500"));
+                Assert.Empty(OtherPaymentRow(form, "2605", "700"));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                id = db.ExecuteScalar<int>("SELECT SN_tbl_axCashList FROM tbl_axCashList WHERE Sharh = N'j26 other payment' AND Tashkis = 0");
+                Assert.Equal(new long[] { 1500, 700 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Radif", new { id }));
+            }
+            // Reopened as the cash list opens it: the second row's amount edited, the first deleted.
+            var list = new axCashList { ID = id };
+            cynevo.code.CynevoCode.Cash.FetchCashList(list);
+            cynevo.code.CynevoCode.Cash.FetchCashArticle(list);
+            using (var form = new Acc.Cash.frmCashArticleEditNew(list, 0))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvCash");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Empty(Click(form, "btnRowEdit_Click"));
+                var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = "900";
+                Assert.Empty(Click(form, "btnRowOk_Click"));
+                Assert.Equal(new long[] { 1500, 900 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => ((axCashArticle)r.Tag).Mablag));
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Equal(new[] { "آیا از حذف ردیف انتخابی اطمینان دارید؟" }, Click(form, "btnRowDelete_Click", System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                Assert.Equal(new long[] { 900 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
+                Assert.Equal(900L, db.ExecuteScalar<long>("SELECT Mablag FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
+            }
+        }
+
         // ------------------------------------------------------------------ budget credits and amendments
 
         static System.Windows.Forms.DataGridViewRow BudgetRow(System.Windows.Forms.Form form, string code)
@@ -975,20 +1079,37 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
+        static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
+        {
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
+                return RunReport(form, messages, null, null, null, () =>
+                {
+                    Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = number;
+                    var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
+                    if (formFrom != null) date.txtAzDate.Text = formFrom;
+                    if (formTo != null) date.txtTaDate.Text = formTo;
+                });
+        }
+
         [Fact]
-        public void TheCashReportListsTheChequeAskedFor()
+        public void TheCashReportTakesItsDateRangesEmptyOrFilled()
         {
             ReceivedCheque("J26-R1", 4100, new DateTime(2026, 4, 11), "1405/01/22");
-            // As the receipts and payments report asks for it (its form refuses empty date ranges
-            // under Mono, see README): the cheque number, nothing else.
-            var filter = new axReportFilterNew();
-            filter.AzCashArticle.NumChec = "J26-R1";
-            filter.TaCashArticle.NumChec = "J26-R1";
-            var set = new cynevo.DataSet.AccDataSet();
-            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.Save, new axCashListComponent().CashArticleLoadForReport(set, filter));
-            var row = Assert.Single(set.CashArticleReport.Rows.Cast<System.Data.DataRow>());
+            var messages = new List<string>();
+            // Every date range left empty (the mask's "1   /  /"): no bound.
+            var row = Assert.Single(CashReport(messages, "J26-R1").Tables["CashArticleReport"].Rows.Cast<System.Data.DataRow>());
             Assert.Equal(4100L, Convert.ToInt64(row["ArticleMablag"]));
             Assert.Equal("1405/01/22", row["ArticleDateChecstr"]);
+            // The form's date range around the document's day, then past it.
+            Assert.Single(CashReport(messages, "J26-R1", "1405/01/14", "1405/01/14").Tables["CashArticleReport"].Rows);
+            Assert.Empty(messages);
+            Assert.Null(CashReport(messages, "J26-R1", "1405/01/15", "1405/01/20"));
+            Assert.Equal(new[] { "چیزی برای گزارش وجود ندارد" }, messages);
+            // A date that is no date is refused.
+            messages.Clear();
+            Assert.Null(CashReport(messages, "J26-R1", "1405/13/40"));
+            Assert.Equal(new[] { "تاریخ معتبر نیست" }, messages);
         }
     }
 }

@@ -354,7 +354,7 @@ namespace Acc.Tests
         /// A payroll run form's month (Farvardin 1405) and personnel codes from-to set, its button
         /// clicked; waits for the run's thread to write its closing line and returns it.
         /// </summary>
-        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01")
+        static string RunMonth(Form form, string from, string to, string button = "btnOk_Click", string month = "1405/01", string end = "با موفقیت انجام شد")
         {
             var inform = Box<Label>(form, "lblInform");
             var shart = Box<Acc.Pay.Control.PayCodePersoneliShart>(form, "payCodePersoneliShart1");
@@ -366,7 +366,7 @@ namespace Acc.Tests
                 inform.Text = "";
                 Click(form, button);
                 var until = DateTime.Now.AddSeconds(60);
-                while (!inform.Text.EndsWith("با موفقیت انجام شد") && DateTime.Now < until)
+                while (!inform.Text.TrimEnd().EndsWith(end) && DateTime.Now < until)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
@@ -1065,7 +1065,8 @@ namespace Acc.Tests
         /// <summary>
         /// The tax table of the contract type of the code, saved through its form: the monthly
         /// method, a yearly exemption of 240,000,000, the brackets up to 120,000,000 at 10% and up
-        /// to 360,000,000 at 15%, the decree's base row under article 131.
+        /// to 360,000,000 at 15%, the decree's base row under article 131 and in the tax list's
+        /// type 1 (continuous cash pay, the WH file's field 11).
         /// </summary>
         static void TaxTable(Form form, int code)
         {
@@ -1081,6 +1082,7 @@ namespace Acc.Tests
                     Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
                 }
                 Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                Box<GeneralFRM.FennotroControl.PayControl.PaySelectTypePardakhtMaliat>(form, "cmbHokmHogugMaliatListType1").SelectedIndex = 1;
                 Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
                 Click(form, "btnOk_Click");
             }));
@@ -1362,7 +1364,8 @@ namespace Acc.Tests
         /// The tax files (لیست مالیات, its disk button): the tax office's monthly list loaded from
         /// the month's slips (two persons, the tax of each as the tax table gives it: 2,500,000 on
         /// 40,000,000 and 1,000,000 on 30,000,000) and saved; from it the month's files written
-        /// (WK: the list, WP: the persons, WH: each one's pay and tax) and read back.
+        /// (WK: the list, WP: the persons, WH: each one's pay by the tax list's types and his tax)
+        /// and read back.
         /// </summary>
         [Fact]
         public void TheTaxFilesCarryTheMonthsTax()
@@ -1407,7 +1410,10 @@ namespace Acc.Tests
             var k = read("WK");
             Assert.Equal(new[] { "1405", "1", "3500000" }, k.Single().Take(3).ToArray());
             Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("0087654321", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
-            Assert.Equal(new[] { ("0012345678", "2500000"), ("0087654321", "1000000") }, read("WH").Select(l => (l[0], l.Last())).ToArray());
+            // WH: field 11 (continuous cash pay) the decree's base row, which the tax table puts
+            // under list type 1; field 12 (non-continuous pay) none; fields 33 and 34 the tax.
+            Assert.Equal(new[] { ("0012345678", "40000000", "0", "2500000", "2500000"), ("0087654321", "30000000", "0", "1000000", "1000000") },
+                read("WH").Select(l => (l[0], l[10], l[11], l[32], l[33])).ToArray());
             System.IO.Directory.Delete(folder, true);
         }
 
@@ -1469,12 +1475,57 @@ namespace Acc.Tests
         // ------------------------------------------------------------------ cash slips
 
         /// <summary>
-        /// The payroll's cash slips (صدور برگه پرداخت) are refused with the form's message while the
-        /// treasury settings (the staff payment's cash type, frmPaySodorFormHogugPardakhtiToCashManage)
-        /// are not made; no cash list is written.
+        /// A payment cash type (نوع پرداخت) of the treasury, made as the cash types form makes it,
+        /// unless the ledger has it.
+        /// </summary>
+        static void CashType(int code, string name)
+        {
+            var types = new List<CL.EntityClasses.axCashType>();
+            new BLL.axCashTypeComponent().CashTypeLoadAll(types, new CL.EntityClasses.axCashType { CashTashkis = 0 });
+            if (types.Any(t => t.Code_CashType == code))
+                return;
+            var type = new CL.EntityClasses.axCashType { Code_CashType = code, NameCash = name, CashTashkis = 0, ReportCashType = 1 };
+            // The type form's empty text boxes give empty texts.
+            foreach (var p in typeof(CL.EntityClasses.axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+        }
+
+        /// <summary>
+        /// The treasury settings of the payroll's cash slips (from the payroll settings' button):
+        /// the staff payment's cash type and accounts, the group payment's cash type; 0 for none.
+        /// </summary>
+        static void CashSlipSettings(int personnelType, int groupType)
+        {
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "buttonAmin1_Click"));
+                var form = main.MdiChildren.Except(before).Single();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<Contorols.CodehaView>(form, "txtCodeCashTypePardakhtPersonel").txtCode.SetTextInt(personnelType);
+                    Box<TextBox>(form, "txtHesabMabdaPersonel").Text = personnelType == 0 ? "" : "3201";
+                    Box<TextBox>(form, "txtHesabMagsadPersonel").Text = personnelType == 0 ? "" : "1101";
+                    Box<Contorols.CodehaView>(form, "txtCodeCashTypePardakhtGoruhi").txtCode.SetTextInt(groupType);
+                    Box<TextBox>(form, "txtHesabMabdaGoruhi").Text = groupType == 0 ? "" : "1101";
+                    Box<TextBox>(form, "txtHesabMagsadGoruhi").Text = groupType == 0 ? "" : "1201";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        /// <summary>
+        /// The payroll's cash slips (صدور برگه پرداخت): refused with the form's message while the
+        /// treasury settings are not made. With the staff payment's and the group payment's cash
+        /// types (own rows) and accounts set, the month's run writes a staff payment list of one
+        /// article a person with his net pay, linked to his slip, and a group payment list of
+        /// their total; a second run pays nobody twice.
         /// </summary>
         [Fact]
-        public void CashSlipsWaitForTheirTreasurySettings()
+        public void CashSlipsPayEachPersonsNetPay()
         {
             using (var conn = Connection())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pySodorFormHogugPardakhtiToCashManage WHERE FK_tbl_axCashTypePersonel <> 0"));
@@ -1489,6 +1540,471 @@ namespace Acc.Tests
                 }));
             using (var conn = Connection())
                 Assert.Equal(lists, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashList"));
+
+            Personnel(914, true, ("91401", "گیو"), ("91402", "فرنگیس"));
+            Decrees(("91401", 20000000L), ("91402", 30000000L));
+            WorkTime(("91401", 30), ("91402", 15));
+            Calculate("91401", "91402");
+            CashType(2801, "پرداخت حقوق آزمون");
+            CashType(2802, "پرداخت گروهی آزمون");
+            CashSlipSettings(2801, 2802);
+            try
+            {
+                using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور برگه پرداخت"))
+                {
+                    Assert.Equal("عملیات صدور برگه پرداخت حقوق برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91401", "91402"));
+                    Assert.Equal("عملیات صدور سند حقوق برای 0 نفر با موفقیت انجام شد", RunMonth(form, "91401", "91402"));
+                }
+                using (var conn = Connection())
+                {
+                    var articles = conn.Query<(int, string, long, int, string, string)>(
+                        "SELECT a.FK_tbl_axCashList, f.FK_tbl_pyPersonel, a.Mablag, a.FK_tbl_axCashType, a.FK_tbl_HesabMabda, a.FK_tbl_HesabMagsad FROM tbl_axCashArticle a JOIN tbl_pyFishHogug f ON f.SN_tbl_pyFishHogug = a.FK_tbl_pyFishHogug WHERE f.FK_tbl_pyPersonel LIKE '914%' ORDER BY f.FK_tbl_pyPersonel").ToArray();
+                    Assert.Equal(new[] { ("91401", 20000000L, 2801, "3201", "1101"), ("91402", 15000000L, 2801, "3201", "1101") },
+                        articles.Select(a => (a.Item2, a.Item3, a.Item4, a.Item5, a.Item6)).ToArray());
+                    var list = articles.Select(a => a.Item1).Distinct().Single();
+                    Assert.Equal((35000000L, 2, true, "برگه پرداخت حقوق به پرسنل فروردین ماه "), conn.QuerySingle<(long, int, bool, string)>(
+                        "SELECT Mablag, TedadArticle, IsPardakhtGorohi, Sharh FROM tbl_axCashList WHERE SN_tbl_axCashList = @list", new { list }));
+                    // The group payment: one article of the total, linked to the staff list.
+                    Assert.Equal((35000000L, 2802, "1101", "1201"), conn.QuerySingle<(long, int, string, string)>(
+                        "SELECT a.Mablag, a.FK_tbl_axCashType, a.FK_tbl_HesabMabda, a.FK_tbl_HesabMagsad FROM tbl_axLinkCashArticleByCashListPardakhtGorohi l JOIN tbl_axCashArticle a ON a.SN_tbl_axCashArticle = l.FK_tbl_axCashArticle WHERE l.FK_tbl_axCashListPardakhtGrohi = @list", new { list }));
+                }
+            }
+            finally
+            {
+                CashSlipSettings(0, 0);
+            }
+        }
+
+        // ------------------------------------------------------------------ advances
+
+        /// <summary>
+        /// The payroll settings (پیکربندی حقوق و دستمزد) saved through their form with the month's
+        /// deduction row that takes the advances (مساعده), 0 for none.
+        /// </summary>
+        static void AdvanceRow(int row)
+        {
+            using (var form = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<ComboBox>(form, "cmbFieldMosaedeOnKosurMahane").SelectedIndex = row;
+                    Click(form, "btnOk_Click");
+                }));
+            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
+        }
+
+        /// <summary>
+        /// A new advance request from the advances list's new button: the work done on its form
+        /// (shown as an MDI child), its messages returned; the form closed.
+        /// </summary>
+        static List<string> AdvanceRequest(Form list, Action<Form> work)
+        {
+            var main = MainMenu();
+            var before = main.MdiChildren.ToList();
+            Run(list, () => Click(list, "btnInsert_Click"));
+            using (var form = main.MdiChildren.Except(before).Single())
+                return Run(form, () => work(form));
+        }
+
+        /// <summary>An advance request's date (10 Farvardin 1405), description, payment cash type and rows (code, amount).</summary>
+        static void FillAdvance(Form form, string sharh, int cashType, params (string, long)[] rows)
+        {
+            Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateMosaede").Text = "1405/01/10";
+            Text(form, "txtSharhMosaede").TextString = sharh;
+            if (cashType != 0)
+                Box<Contorols.CodehaView>(form, "txtCashType").txtCode.SetTextInt(cashType);
+            var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+            // The blank rows Mono's grid commits as it binds on show (README) deleted first.
+            grid.CurrentCell = null;
+            foreach (var row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                grid.Rows.Remove(row);
+            foreach (var (code, amount) in rows)
+            {
+                var row = grid.Rows[grid.Rows.Add()];
+                grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnCodePersoneli"), code);
+                grid.SetCellValue(row, Box<DataGridViewColumn>(form, "clmnMablagMosaede"), amount.ToString());
+            }
+        }
+
+        /// <summary>The advances list's requests whose description ends with the suffix: (description, persons, total).</summary>
+        static (string, long, long)[] ListedAdvances(Form list, string suffix)
+        {
+            return Box<DataGridView>(list, "GridView").Rows.Cast<DataGridViewRow>().Select(r => r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)
+                .Where(r => r != null && r.Sharh.EndsWith(suffix)).Select(r => (r.Sharh, (long)r.Tedad1Nafarat, r.MablagKol)).ToArray();
+        }
+
+        /// <summary>The advances list reloaded (as on entering it) and its request of that description made current.</summary>
+        static void SelectAdvance(Form list, string sharh)
+        {
+            var grid = Box<DataGridView>(list, "GridView");
+            Run(list, () => Click(list, "frmPayMosaedeList_Enter"));
+            Run(list, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Tag as CL.EntityClasses.Pay.DarkhastMosaede.pyMosaedeDarkhastList)?.Sharh == sharh).Cells[1]);
+        }
+
+        /// <summary>
+        /// Advances (مساعده): a request of two persons entered from the list's new button (its date,
+        /// description and a row a person), listed under its month, reopened from the list and one
+        /// amount edited, a second request deleted; a request whose payroll month is left unchosen
+        /// is refused with the form's message. With the settings' advance row (deduction row 20) the
+        /// month's calculation deducts each one's advances on his slip.
+        /// </summary>
+        [Fact]
+        public void AnAdvanceIsDeductedOnTheMonthsSlip()
+        {
+            Personnel(912, ("91201", "کوروش"), ("91202", "آناهیتا"));
+            Decrees(("91201", 30000000L), ("91202", 30000000L));
+            WorkTime(("91201", 30), ("91202", 30));
+            var main = MainMenu();
+            AdvanceRow(20);
+            try
+            {
+                using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
+                {
+                    Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده فروردین 912", 0, ("91201", 2000000L), ("91202", 1500000L)); Click(form, "btnSave_Click"); }));
+                    Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده دوم 912", 0, ("91201", 700000L)); Click(form, "btnSave_Click"); }));
+                    Assert.Equal(new[] { "ماه حقوقی مساعده به درستی انتخاب نشده است" }, AdvanceRequest(list, form =>
+                    {
+                        FillAdvance(form, "بی ماه 912", 0, ("91202", 100000L));
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMah").cmbValue.SelectedIndex = 0;
+                        Click(form, "btnSave_Click");
+                    }));
+
+                    // Listed under Farvardin 1405.
+                    Run(list, () =>
+                    {
+                        Box<CheckBox>(list, "ckShowAllBarge").Checked = false;
+                        Box<NumericUpDown>(list, "txtSal").Value = 1405;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(list, "cmbMah").cmbValue.SelectedIndex = 1;
+                    });
+                    Assert.Equal(new[] { ("مساعده فروردین 912", 2L, 3500000L), ("مساعده دوم 912", 1L, 700000L) }, ListedAdvances(list, "912"));
+
+                    // Reopened from the list, the second person's amount edited.
+                    SelectAdvance(list, "مساعده فروردین 912");
+                    var children = main.MdiChildren.ToList();
+                    Run(list, () => Click(list, "btnEdit_Click"));
+                    using (var form = main.MdiChildren.Except(children).Single())
+                    {
+                        var rows = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                        Assert.Equal(new[] { ("91201", "2,000,000"), ("91202", "1,500,000") }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                            .Select(r => (Convert.ToString(r.Cells["clmnCodePersoneli"].Value), Convert.ToString(r.Cells["clmnMablagMosaede"].FormattedValue))).ToArray());
+                        Assert.Empty(Run(form, () =>
+                        {
+                            rows.SetCellValue(rows.Rows[1], Box<DataGridViewColumn>(form, "clmnMablagMosaede"), "1800000");
+                            Click(form, "btnSave_Click");
+                        }));
+                    }
+
+                    // The second request deleted.
+                    SelectAdvance(list, "مساعده دوم 912");
+                    Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes);
+                    Assert.Equal(new[] { ("مساعده فروردین 912", 2L, 3800000L) }, ListedAdvances(list, "912"));
+                }
+                using (var conn = Connection())
+                    Assert.Equal(new[] { ("91201", 2000000L), ("91202", 1800000L) }, conn.Query<(string, long)>(
+                        "SELECT FK_tbl_pyPersonel, MablagMosaede FROM tbl_pyMosaedeDarkhastArticle WHERE FK_tbl_pyPersonel LIKE '912%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+                Calculate("91201", "91202");
+                using (var conn = Connection())
+                    Assert.Equal(new[] { ("91201", 2000000L), ("91202", 1800000L) }, conn.Query<(string, long)>(
+                        "SELECT FK_tbl_pyPersonel, MablagKosorMahaneHogugRadif20 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '912%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            }
+            finally
+            {
+                AdvanceRow(0);
+            }
+        }
+
+        /// <summary>
+        /// An advance's cash slip (the advances list's treasury button): a request without a
+        /// payment cash type is refused with the list's message; the advance payments' treasury
+        /// settings of a cash type (own row) saved through their form (from the payroll settings'
+        /// button), a request of that type issues a payment list of one article a person with his
+        /// advance, linked to the request and opened in the cash article form; a second issue and
+        /// the request's deletion are then refused with the list's messages.
+        /// </summary>
+        [Fact]
+        public void AnAdvancesCashSlipIsIssuedFromItsTreasurySettings()
+        {
+            Personnel(917, ("91701", "زال"), ("91702", "سیندخت"));
+            CashType(2803, "پرداخت مساعده آزمون");
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "btnSodorFormMosaedeToCashManage_Click"));
+                using (var form = main.MdiChildren.Except(before).Single())
+                    Assert.Empty(Run(form, () =>
+                    {
+                        Box<Contorols.CodehaView>(form, "txtCodeCashType").txtCode.SetTextInt(2803);
+                        Box<TextBox>(form, "txtHesabMabda").Text = "1101";
+                        Box<TextBox>(form, "txtHesabMagsad").Text = "1401";
+                        Click(form, "btnOk_Click");
+                    }));
+            }
+            using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
+            {
+                Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده نقدی 917", 2803, ("91701", 2500000L), ("91702", 1200000L)); Click(form, "btnSave_Click"); }));
+                Assert.Empty(AdvanceRequest(list, form => { FillAdvance(form, "مساعده بی نوع 917", 0, ("91701", 300000L)); Click(form, "btnSave_Click"); }));
+                SelectAdvance(list, "مساعده بی نوع 917");
+                Assert.Equal(new[] { "کد نوع پرداخت انتخاب نشده است" }, Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+
+                SelectAdvance(list, "مساعده نقدی 917");
+                var before = main.MdiChildren.ToList();
+                Assert.Empty(Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+                using (var cash = main.MdiChildren.Except(before).Single())
+                    Assert.IsType<Acc.Cash.frmCashArticleEditNew>(cash);
+                SelectAdvance(list, "مساعده نقدی 917");
+                Assert.Equal(new[] { "برگه پرداخت مساعده خزانه داری قبلا صادر شده است" }, Run(list, () => Click(list, "btnCashBargeSodor_Click")));
+                Assert.Equal(new[] { "برگه انتخابی برای حذف دارای برگه پرداخت خزانه داری میباشد" + Environment.NewLine + " امکان حذف وجود ندارد" },
+                    Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes));
+            }
+            using (var conn = Connection())
+            {
+                var cashList = conn.QuerySingle<int>("SELECT l.FK_tbl_axCashList FROM tbl_pyLinkMosaedeDarkhastByCashList l JOIN tbl_pyMosaedeDarkhastList m ON m.SN_tbl_pyMosaedeDarkhastList = l.FK_tbl_pyMosaedeDarkhastList WHERE m.Sharh = N'مساعده نقدی 917'");
+                Assert.Equal((3700000L, 2, "مساعده نقدی 917"), conn.QuerySingle<(long, int, string)>("SELECT Mablag, TedadArticle, Sharh FROM tbl_axCashList WHERE SN_tbl_axCashList = @cashList", new { cashList }));
+                Assert.Equal(new[] { (2500000L, 2803, "1101", "1401"), (1200000L, 2803, "1101", "1401") }, conn.Query<(long, int, string, string)>(
+                    "SELECT Mablag, FK_tbl_axCashType, FK_tbl_HesabMabda, FK_tbl_HesabMagsad FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @cashList ORDER BY SN_tbl_axCashArticle", new { cashList }).ToArray());
+            }
+        }
+
+        // ------------------------------------------------------------------ reserve and buy-back vouchers
+
+        /// <summary>
+        /// The reserve (ذخیره) and buy-back (بازخرید) vouchers from their forms: the contract type's
+        /// year-end bonus (عیدی) base the decree's base row, its buy-back coefficients two months'
+        /// pay a year (365 days) without tax, the two vouchers' year-end bonus accounts set in their
+        /// settings (from the payroll settings' button). The month's group buy-back reserves 30
+        /// days' bonus and buys 10: on a 36,500,000 decree 6,000,000 and 2,000,000, on 73,000,000
+        /// 12,000,000 and 4,000,000. Each voucher has a debit and a credit line a person with his
+        /// amount, balanced; the persons are linked to it, and a second run issues none.
+        /// </summary>
+        [Fact]
+        public void TheReserveAndBuyBackVouchersCarryTheMonthsAmounts()
+        {
+            Personnel(913, true, ("91301", "رستم"), ("91302", "تهمینه"));
+            Decrees(("91301", 36500000L), ("91302", 73000000L));
+            WorkTime(("91301", 30), ("91302", 30));
+            using (var form = Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "913";
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox>(form, "ckPayeHokmRadif1Eidi").Checked = true;
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            using (var form = Open<Form>("ضرایب بازخرید"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "913";
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtZaribEidi").SetTextDouble(2);
+                    Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtHadeaksarEidi").SetTextLong(1000000000);
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbTypeOfMohasebeMaliatBazKharidEidi").cmbValue.SelectedIndex = 0;
+                    Box<ComboBox>(form, "cmbCountDateYearType").SelectedIndex = 1;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            var main = MainMenu();
+            using (var settings = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(settings, () => Click(settings, "btnSodorSanadBazKharid_Click"));
+                var form = main.MdiChildren.Except(before).Single();
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<CheckBox>(form, "ckIsSodorSanadZakhireEidi").Checked = true;
+                    Box<TextBox>(form, "txtHesabZakhireEidiBed").Text = "8101";
+                    Box<TextBox>(form, "txtHesabZakhireEidiBes").Text = "3101";
+                    Box<TextBox>(form, "txtSharhZakhireEidiBed").Text = "ذخیره عیدی %NK";
+                    Box<CheckBox>(form, "ckIsSodorSanadBazKharidEidi").Checked = true;
+                    Box<TextBox>(form, "txtHesabBazKharidEidiBed").Text = "3101";
+                    Box<TextBox>(form, "txtHesabBazKharidEidiBes").Text = "2101";
+                    Click(form, "btnOk_Click");
+                }));
+                Assert.True(form.IsDisposed);
+            }
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("محاسبه بازخرید گروهی"))
+            {
+                Box<ComboBox>(form, "cmbBazkharidType").SelectedIndex = 0;
+                foreach (var box in new[] { "ckBazkharidMandehBon", "ckBazkharidMandehEidi", "ckBazkharidMandehMorkhasi", "ckBazkharidMandehSanavat" })
+                    Box<CheckBox>(form, box).Checked = false;
+                Box<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtBazkharidEidiKharid").SetTextDouble(10);
+                Assert.Equal("عملیات بازخرید گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91301", 6000000L, 2000000L), ("91302", 12000000L, 4000000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagZakhireEidiInMah, MablagBazKharidEidiInMah FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel LIKE '913%' ORDER BY FK_tbl_pyPersonel").ToArray());
+
+            foreach (var (menu, link, sharh, lines) in new[] {
+                ("صدور سند ذخیره پرسنل", "FK_tbl_axHeaderSanadZakhire", "::سند ذخیره بازخرید فروردین ماه", new[] {
+                    ("8101", 6000000L, 0L, "ذخیره عیدی رستم آزمون"), ("3101", 0L, 6000000L, ""), ("8101", 12000000L, 0L, "ذخیره عیدی تهمینه آزمون"), ("3101", 0L, 12000000L, "") }),
+                ("صدور سند بازخرید پرسنل", "FK_tbl_axHeaderSanadBazKharid", "::سند بازخرید پرسنل فروردین ماه", new[] {
+                    ("3101", 2000000L, 0L, ""), ("2101", 0L, 2000000L, ""), ("3101", 4000000L, 0L, ""), ("2101", 0L, 4000000L, "") }) })
+            {
+                using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>(menu))
+                {
+                    Assert.Equal("عملیات صدور سند برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+                    // Issued once: the persons with a voucher of the month are left out.
+                    Assert.Equal("عملیات صدور سند برای 0 نفر با موفقیت انجام شد", RunMonth(form, "91301", "91302"));
+                }
+                using (var conn = Connection())
+                {
+                    var header = conn.Query<int>("SELECT DISTINCT " + link + " FROM tbl_pyBazkharidPersonel WHERE FK_tbl_pyPersonel LIKE '913%'").Single();
+                    Assert.Equal((sharh, 4), conn.QuerySingle<(string, int)>("SELECT Sharh_Sanad, Tedad_ArticleSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @header", new { header }));
+                    Assert.Equal(lines, conn.Query<(string, long, long, string)>(
+                        "SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad, COALESCE(Sharh_ArticleSanad, '') FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @header ORDER BY Radif_ArticleSanad, SN_tbl_axArticleSanad", new { header }).ToArray());
+                }
+            }
+        }
+
+        // ------------------------------------------------------------------ data import
+
+        /// <summary>
+        /// The data import (ورود اطلاعات از فایل) of a file: its OK clicked, then waited for until
+        /// the import's thread has written what <paramref name="done"/> looks for and is back on
+        /// standby (without it, until the import stops with its message); returns the form's
+        /// message line.
+        /// </summary>
+        static string Import(string file, Func<bool> done)
+        {
+            using (var form = Open<Acc.Pay.Personeli.frmPayImportData>("ورود اطلاعات از فایل"))
+            {
+                var inform = Box<Label>(form, "lblInform");
+                var group = Box<GroupBox>(form, "grpMain");
+                Assert.Empty(Run(form, () =>
+                {
+                    Box<TextBox>(form, "txtFileName").Text = file;
+                    Click(form, "btnOk_Click");
+                    var until = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < until && (done == null ? inform.Text == "" : !(group.Enabled && inform.Text == "" && done())))
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }));
+                return inform.Text;
+            }
+        }
+
+        /// <summary>
+        /// The data import (ورود اطلاعات از فایل) of an XML file of the month's decrees, work time
+        /// and deductions for two persons entered through the forms: each section saved for its
+        /// person, and the month's calculation pays from them. A file that is no XML stops with
+        /// the parser's message on the form and saves nothing. (The Excel and Access imports of
+        /// attendance go through OLE DB, which Mono lacks.)
+        /// </summary>
+        [Fact]
+        public void ThePayrollDataIsImportedFromAnXmlFile()
+        {
+            Personnel(915, ("91501", "بیژن"), ("91502", "منیژه"));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "im" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            Func<int> rows = () =>
+            {
+                using (var conn = Connection())
+                    return conn.ExecuteScalar<int>("SELECT (SELECT COUNT(*) FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '915%') + (SELECT COUNT(*) FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '915%') + (SELECT COUNT(*) FROM tbl_pyKosurMahane WHERE FK_tbl_pyPersonel LIKE '915%')");
+            };
+            string bad = System.IO.Path.Combine(folder, "bad.xml");
+            System.IO.File.WriteAllText(bad, "91501,30");
+            Assert.StartsWith("Data at the root level is invalid", Import(bad, null));
+            Assert.Equal(0, rows());
+
+            string file = System.IO.Path.Combine(folder, "data.xml");
+            System.IO.File.WriteAllText(file, @"<CYNEVO>
+  <Hokms>
+    <Hokm><Code>91501</Code><Date>1405/01/01</Date><Mablag1>25000000</Mablag1></Hokm>
+    <Hokm><Code>91502</Code><Date>1405/01/01</Date><Mablag1>40000000</Mablag1></Hokm>
+  </Hokms>
+  <Kosurs>
+    <Kosur><Code>91502</Code><Date>1405/01/01</Date><Mablag1>300000</Mablag1></Kosur>
+  </Kosurs>
+  <Karkards>
+    <Karkard><Code>91501</Code><Date>1405/01/01</Date><KarkardRuzane>30</KarkardRuzane></Karkard>
+    <Karkard><Code>91502</Code><Date>1405/01/01</Date><KarkardRuzane>15</KarkardRuzane><EzafeKari1>10:30</EzafeKari1></Karkard>
+  </Karkards>
+</CYNEVO>");
+            Assert.Equal("", Import(file, () => rows() == 5));
+            System.IO.Directory.Delete(folder, true);
+            using (var conn = Connection())
+            {
+                Assert.Equal(new[] { ("91501", 25000000L), ("91502", 40000000L) }, conn.Query<(string, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1 FROM tbl_pyHokm WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+                Assert.Equal(new[] { ("91501", 30.0, 0.0), ("91502", 15.0, 10.5) }, conn.Query<(string, double, double)>(
+                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            }
+            Calculate("91501", "91502");
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91501", 25000000L, 0L), ("91502", 20000000L, 300000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        /// <summary>
+        /// The attendance file import (ورود کارکرد از فایل حضور و غیاب) of a text file: its format
+        /// (comma separated, one header line, the columns personnel code, days worked and overtime
+        /// 1 as HH:MM) saved through the format form the import's type box opens (Ctrl+F4), one
+        /// without a separator refused with its message; the format picked in a new import form,
+        /// the file read, and the month's work time saved for the range's persons found in it (a
+        /// line of another code left out). The Excel format reads through OLE DB, which Mono lacks,
+        /// and the PWDBF one through an outside DBF2TXT.EXE.
+        /// </summary>
+        [Fact]
+        public void WorkTimeIsImportedFromAnAttendanceFile()
+        {
+            Personnel(916, ("91601", "سام"), ("91602", "رودابه"));
+            string frm = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
+            System.IO.Directory.CreateDirectory(frm.Replace('\\', '/'));
+            string format = System.IO.Path.Combine(frm.Replace('\\', '/'), "ImportFileKarkardFormat916.frm");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hz" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            string file = System.IO.Path.Combine(folder, "attendance.txt");
+            System.IO.File.WriteAllLines(file, new[] { "code,days,overtime", "91601,28,12:30", "91602,31,00:45", "91699,20,01:00" });
+            try
+            {
+                using (var editor = new GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard())
+                {
+                    Action<string> fill = separator =>
+                    {
+                        editor.txtNumForm.Text = "916";
+                        Box<TextBox>(editor, "txtNameReport").Text = "حضور و غیاب آزمون";
+                        Box<ComboBox>(editor, "txtSplitTextFile").Text = separator;
+                        Box<TextBox>(editor, "txtNameSheet").Text = "-";
+                        Box<ComboBox>(editor, "cmbFormatDate").SelectedIndex = 0;
+                        Box<ComboBox>(editor, "cmbFormatTime").SelectedIndex = 0;
+                        Box<GeneralFRM.FennotroControl.TextBoxFennotro>(editor, "txtCountLineHead").SetTextInt(1);
+                        var grid = Box<DataGridView>(editor, "dgvTextFormat");
+                        grid.Rows.Clear();
+                        foreach (var column in new[] { "کد پرسنلی", "کارکرد به روز", "اضافه کاری 1 به ساعت" })
+                            grid.Rows[grid.Rows.Add()].Cells["clmnDataTypeTextFile"].Value = column;
+                        Click(editor, "btnOk_Click");
+                    };
+                    Assert.Equal(new[] { "جدا کننده وارد نشده است" }, Run(editor, () => fill("")));
+                    Assert.False(System.IO.File.Exists(format));
+                    Assert.Empty(Run(editor, () => fill(",")));
+                }
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("ورود کارکرد از فایل حضور و غیاب"))
+                {
+                    Assert.Empty(Run(form, () =>
+                    {
+                        var types = Box<ComboBox>(form, "cmbTypeImportFileKarkard");
+                        types.SelectedItem = types.Items.Cast<CL.EntityClasses.Pay.pyInsertUpdateTypeImportFileKarkard>().Single(t => t.NameForm == "حضور و غیاب آزمون");
+                        Box<TextBox>(form, "txtFileName").Text = file;
+                        Click(form, "btnReadFileKarkard_Click");
+                    }));
+                    Assert.Equal("اطلاعات کارکرد 4 نفر خوانده شد", Box<Label>(form, "lblInform").Text.Trim());
+                    Assert.Equal("اطلاعات کارکرد 2 نفر از پرسنل با موفقیت ثبت شد", RunMonth(form, "91601", "91602", end: "ثبت شد").Trim());
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(format);
+                System.IO.Directory.Delete(folder, true);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91601", 28.0, 12.5), ("91602", 31.0, 0.75) }, conn.Query<(string, double, double)>(
+                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '916%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 }
 }
