@@ -287,7 +287,7 @@ namespace Acc.Report
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
             this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
-            this.codeShart1.CurrentFormType = global::CL.General.TypeCode.Sandouq;
+            this.codeShart1.CurrentFormType = global::CL.General.TypeCode.Markaz1;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = true;
             this.codeShart1.ListSelectedCode = ((System.Collections.Generic.List<string>)(resources.GetObject("codeShart1.ListSelectedCode")));
@@ -322,7 +322,7 @@ namespace Acc.Report
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
             this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
-            this.codeShart2.CurrentFormType = global::CL.General.TypeCode.Bank;
+            this.codeShart2.CurrentFormType = global::CL.General.TypeCode.Markaz2;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = true;
             this.codeShart2.ListSelectedCode = ((System.Collections.Generic.List<string>)(resources.GetObject("codeShart2.ListSelectedCode")));

@@ -47,24 +47,24 @@ namespace Acc.Report
             {
                 case TypeGardeshMode.GardeshHesab:
                     codeShart0.CurrentFormType = TypeCode.Tafsili;
-                    codeShart1.CurrentFormType = TypeCode.Sandouq;
-                    codeShart2.CurrentFormType = TypeCode.Bank;
+                    codeShart1.CurrentFormType = TypeCode.Markaz1;
+                    codeShart2.CurrentFormType = TypeCode.Markaz2;
                     codeShart3.CurrentFormType = TypeCode.Markaz3;
                     cmbTypeGardesh.SelectedIndex = 0;
                     this.Text = "گردش حساب";
                     break;
                 case TypeGardeshMode.GardeshMarkaz1:
-                    codeShart0.CurrentFormType = TypeCode.Sandouq;
+                    codeShart0.CurrentFormType = TypeCode.Markaz1;
                     codeShart1.CurrentFormType = TypeCode.Tafsili;
-                    codeShart2.CurrentFormType = TypeCode.Bank;
+                    codeShart2.CurrentFormType = TypeCode.Markaz2;
                     codeShart3.CurrentFormType = TypeCode.Markaz3;
                     cmbTypeGardesh.SelectedIndex = 1;
                     this.Text = "گردش " + ManageApp.Titles.NameMarkaz1Used;
                     break;
                 case TypeGardeshMode.GardeshMarkaz2:
-                    codeShart0.CurrentFormType = TypeCode.Bank;
+                    codeShart0.CurrentFormType = TypeCode.Markaz2;
                     codeShart1.CurrentFormType = TypeCode.Tafsili;
-                    codeShart2.CurrentFormType = TypeCode.Sandouq;
+                    codeShart2.CurrentFormType = TypeCode.Markaz1;
                     codeShart3.CurrentFormType = TypeCode.Markaz3;
                     cmbTypeGardesh.SelectedIndex = 2;
                     this.Text = "گردش " + ManageApp.Titles.NameMarkaz2Used;
@@ -72,8 +72,8 @@ namespace Acc.Report
                 case TypeGardeshMode.GardeshMarkaz3:
                     codeShart0.CurrentFormType = TypeCode.Markaz3;
                     codeShart1.CurrentFormType = TypeCode.Tafsili;
-                    codeShart2.CurrentFormType = TypeCode.Sandouq;
-                    codeShart3.CurrentFormType = TypeCode.Bank;
+                    codeShart2.CurrentFormType = TypeCode.Markaz1;
+                    codeShart3.CurrentFormType = TypeCode.Markaz2;
                     cmbTypeGardesh.SelectedIndex = 3;
                     this.Text = "گردش " + ManageApp.Titles.NameMarkaz3Used;
                     break;
