@@ -520,6 +520,28 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheTurnoverOfACostCentreTakesOnlyItsRows()
+        {
+            var first = Row("28211", 410, 0); first.CodeMarkaz1_Article_Sanad = "2611";
+            var second = Row("28211", 90, 0); second.CodeMarkaz1_Article_Sanad = "2612";
+            Voucher("j26 centre turnover", first, second, Row("28212", 0, 500));
+            var messages = new List<string>();
+            // The turnover of cost centre 1, its box (the first) given one centre, the account box the account.
+            using (var form = new Acc.Report.frmMainGardesh { CurrentGardeshMode = Acc.Report.TypeGardeshMode.GardeshMarkaz1 })
+            {
+                var rows = RunReport(form, messages, "codeShart0", "2611", "2611", () =>
+                {
+                    var account = Field<Acc.ControlForm.CodeShart>(form, "codeShart1");
+                    account.txtAzCode.Text = "28211";
+                    account.txtTaCode.Text = "28211";
+                }).Tables["sp_tbl_axGardeshlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal(410L, Convert.ToInt64(row["MabBedehkar_ArticleSanad"]));
+                form.Close();
+            }
+        }
+
         static System.Data.DataSet Statement(Acc.Report.SoratMali.SoratMaliReportFormType type)
         {
             using (var form = new Acc.Report.SoratMali.frmSoratMaliReport(type))
@@ -955,6 +977,37 @@ namespace Acc.Tests
                 Assert.Equal(new long[] { 900 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
                 Assert.Equal(900L, db.ExecuteScalar<long>("SELECT Mablag FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
             }
+        }
+
+        [Fact]
+        public void TheBankAnalysesListTheBanksLines()
+        {
+            // A cheque received into the bank account and collected, and a payment from it not yet collected.
+            var received = new axCashArticle { Mablag = 3000, NumChec = "J26-K1", DateChec = new DateTime(2026, 5, 10), DateChecstr = "1405/02/20", DateVosol = new DateTime(2026, 5, 11), DateVosolstr = "1405/02/21", Sharh = "in" };
+            received.HesabMagsad.CodeGroh = "26951";
+            Cash("j26 bank in", (int)CL.General.CashTashkisMode.Daryaft, (int)CL.General.CashFormInsertMode.Daryaft, false, received);
+            var paid = new axCashArticle { Mablag = 1000, NumChec = "J26-K2", DateChec = new DateTime(2026, 5, 12), DateChecstr = "1405/02/22", Sharh = "out" };
+            paid.HesabMabda.CodeGroh = "26951";
+            Cash("j26 bank out", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, paid);
+            var messages = new List<string>();
+            // By bank: the collected lines only.
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.AnalizBankBeTafkikBank))
+            {
+                var row = Assert.Single(RunReport(form, messages, "txtHesab", "26951", "26951").Tables["CashAnalizBank"].Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("J26-K1", row["Article_NumChec"]);
+                Assert.Equal(3000L, Convert.ToInt64(row["Article_MablagBedehkar"]));
+                Assert.Equal("26951", row["CodeHesabBank"]);
+            }
+            // By receipts and payments, the uncollected ones too ("non-real balance" ticked).
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.AnalizBankBeTafkikDaryaftPardakht))
+            {
+                var rows = RunReport(form, messages, "txtHesab", "26951", "26951", () => Field<System.Windows.Forms.CheckBox>(form, "ckMandeVaghei").Checked = true)
+                    .Tables["CashAnalizBank"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "J26-K1", "J26-K2" }, rows.Select(r => (string)r["Article_NumChec"]));
+                Assert.Equal(3000L, rows.Sum(r => Convert.ToInt64(r["Article_MablagBedehkar"])));
+                Assert.Equal(1000L, rows.Sum(r => Convert.ToInt64(r["Article_MablagBestenkar"])));
+            }
+            Assert.Empty(messages);
         }
 
         // ------------------------------------------------------------------ budget credits and amendments
