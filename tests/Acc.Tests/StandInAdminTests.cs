@@ -23,12 +23,31 @@ namespace Acc.Tests
     /// on the SQL Server stand-in with the fixture's ledger.
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAdminTests
+    public class StandInAdminTests : IClassFixture<StandInAdminTests.MainWindowDisposal>
     {
         readonly StandInFixture _fixture;
         public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }
 
         static frmMainMenu _main;
+
+        /// <summary>
+        /// After the class's last test: the main window Main() made is disposed, and is no longer the
+        /// current one. The program's dialogs shown with it as owner (ShowDialog(ManageObject.MainForm))
+        /// stay undisposed; left alive, their finalizers lay the window out again when the test domain
+        /// unloads, over fonts already finalized, and the unload fails.
+        /// </summary>
+        public sealed class MainWindowDisposal : IDisposable
+        {
+            public void Dispose()
+            {
+                if (_main == null)
+                    return;
+                if (ManageObject.MainForm == _main)
+                    typeof(ManageObject).GetProperty("MainForm").SetValue(null, null);
+                _main.Dispose();
+                _main = null;
+            }
+        }
 
         /// <summary>The main window as the start makes it, once (its menus follow the user on the program).</summary>
         static frmMainMenu Main()
@@ -57,6 +76,8 @@ namespace Acc.Tests
         /// Runs the action while a timer answers the modal windows it opens: a window with a handler
         /// of its type's name is handed to it (after the timer's tick, so its own dialogs get answered
         /// too); a message box is answered Yes/OK and its text kept. Returns the messages shown.
+        /// The windows answered are disposed after the action: the program leaves its dialogs undisposed,
+        /// with an owner, and their finalizers would lay the owner out when the test domain unloads.
         /// </summary>
         static List<string> Answering(Action action, Dictionary<string, Action<Form>> handlers = null)
         {
@@ -86,7 +107,15 @@ namespace Acc.Tests
                     }
                 };
                 timer.Start();
-                action();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    foreach (Form f in handled)
+                        f.Dispose();
+                }
             }
             return messages;
         }
@@ -310,6 +339,53 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AUsersRightsEditedFollowHimAtHisNextLogin()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            var units = AppRoles.Main.EtelatPaye.Vahedha.MoshahedeVahedha;
+            var currencies = AppRoles.Main.EtelatPaye.Arz.MoshahedArz;
+            Action<string[]> save = roles =>
+            {
+                using (var frm = new frmInsertEditUser())
+                {
+                    frm.Show();
+                    // Typing a known code loads the user, his rights ticked.
+                    ((Control)Field(frm, "txtCodeKarbar")).Text = "252";
+                    if (((Control)Field(frm, "txtNameKarbar")).Text == "")
+                    {
+                        ((Control)Field(frm, "txtNameKarbar")).Text = "کاربر 252";
+                        ((Control)Field(frm, "txtPasword")).Text = "p252";
+                        ((CheckBox)Field(frm, "ckIsActive")).Checked = true;
+                        ((ListView)Field(frm, "lstSystem")).Items.Cast<ListViewItem>().First(i => i.Tag.ToString() == "0").Checked = true;
+                    }
+                    else
+                        Assert.Equal(new[] { units, currencies }.OrderBy(r => r), Trees(frm).SelectMany(t => Nodes(t.Nodes)).Where(n => n.Checked && n.Nodes.Count == 0).Select(n => n.Name).OrderBy(r => r));
+                    foreach (TreeView tree in Trees(frm))
+                        foreach (TreeNode node in Nodes(tree.Nodes))
+                            node.Checked = roles.Contains(node.Name);
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                }
+            };
+            save(new[] { units, currencies });
+            save(new[] { units });
+            try
+            {
+                // The login past its window (which the licence refuses): the password checked, the user set, his year chosen.
+                KarbarClass user = CynevoPulse.User.CheckPaswordUser(252, "p252");
+                Assert.NotNull(user);
+                Answering(() => amisaskhfc.UsersClass.SetCurrentUserOnApp(user), new Dictionary<string, Action<Form>> { ["frmSelectYear"] = f => Click(f, "btnOk_Click") });
+                Assert.Equal(252, ManageApp.User.CodeKarbar);
+                var menu = (ToolStripMenuItem)Field(main, "mnuSubEtelatPaie");
+                Assert.Equal(new[] { "واحدها" }, menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text));
+            }
+            finally
+            {
+                AsAdministrator();
+            }
+        }
+
+        [Fact]
         public void AUserWithoutACodeIsRefused()
         {
             AsAdministrator();
@@ -436,7 +512,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void SqlToolsDetachesAttachesAndCreatesADatabase()
+        public void SqlToolsDetachesAndAttachesADatabase()
         {
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
@@ -463,22 +539,42 @@ namespace Acc.Tests
                     Click(tools, "btnAttached_Click");
                     Assert.Equal("", ((Control)Field(tools, "txtMassageAttach")).Text);
                     Assert.Contains("J25_Detach", names());
-                    // A new database: made on the server; its structure comes from the script file beside the program.
-                    Click(tools, "tabPageInsertNewDataBase_Enter");
-                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
-                    Click(tools, "btnMakeNewDataBase_Click");
-                    Assert.Contains("SQLDATA.sql", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
-                    Assert.Contains("J25_New", names());
                 }
             }
             finally
             {
                 using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
-                {
                     conn.Execute("DROP DATABASE J25_Detach");
+            }
+        }
+
+        [Fact]
+        public void SqlToolsCreatesANewDatabaseFromTheScriptBesideIt()
+        {
+            AsAdministrator();
+            try
+            {
+                using (var tools = new SqlTools.SqlTools { Args = new string[0] })
+                {
+                    tools.Show();
+                    // A new control database: made on the server, its structure from SQLCTL.sql beside the program, batch by batch.
+                    Click(tools, "tabPageInsertNewDataBase_Enter");
+                    ((ComboBox)Field(tools, "cmbMasirDataBaseInsert")).SelectedItem = "SQLCTL.sql";
+                    ((Control)Field(tools, "txtNameDataBaseInsert")).Text = "J25_New";
+                    Click(tools, "btnMakeNewDataBase_Click");
+                    Assert.Equal("", ((Control)Field(tools, "txtInformForMakeDataBase")).Text);
+                }
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection("J25_New"))
+                {
+                    Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialSecretriatsLinkByParts"));
+                    Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.procedures WHERE name = 'sp_tbl_OfficialSmsSourceManageIns'"));
+                }
+            }
+            finally
+            {
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                     if (conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sys.databases WHERE name = 'J25_New'") > 0)
                         conn.Execute("DROP DATABASE J25_New");
-                }
             }
         }
 
@@ -529,8 +625,9 @@ namespace Acc.Tests
                 }
                 Assert.Contains("<BackupAndRestoreByQuery>True<", System.IO.File.ReadAllText(System.IO.Path.Combine(_fixture.Folder, "startup.xml")));
                 // As "SqlTools /Backup": the listed databases backed up, then the window closes itself.
-                Answering(() => new SqlTools.SqlTools { Args = new[] { "/Backup" } }.ShowDialog(),
-                    new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
+                using (var tools = new SqlTools.SqlTools { Args = new[] { "/Backup" } })
+                    Answering(() => tools.ShowDialog(),
+                        new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") });
                 string file = System.IO.Directory.GetFiles(folder).Single();
                 Assert.StartsWith("axBackup_-_" + Year().NameDataBase, System.IO.Path.GetFileName(file));
                 Assert.StartsWith("-- SQL Server stand-in backup", System.IO.File.ReadAllText(file));
@@ -650,6 +747,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheYearUpdateImportsTheLatestInvoiceSettingsRow()
+        {
+            AsAdministrator();
+            SettingFaktor old = ManageApp.Faktor;
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axManageFaktor (FormHeaderPardakhTypeNameWidth) VALUES (@width)", new[] { new { width = 2511 }, new { width = 2512 } });
+            try
+            {
+                // The update's import of the old settings tables: the invoice settings from their last row.
+                Assert.True(BLL.Setting.SettingApplicationComponent.ImportDataFromOldVersion());
+                Assert.Equal(2512, ManageApp.Faktor.FormHeaderPardakhTypeNameWidth);
+            }
+            finally
+            {
+                ManageApp.Faktor = old;
+                BLL.Setting.SettingApplicationComponent.Save();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                    conn.Execute("DELETE FROM tbl_axManageFaktor WHERE FormHeaderPardakhTypeNameWidth IN (2511, 2512)");
+            }
+        }
+
+        [Fact]
         public void TheNamingAndTheCodeSettingsAreSavedAndReread()
         {
             AsAdministrator();
@@ -713,6 +832,61 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725901'"));
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'"));
                 conn.Execute("DELETE FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'");
+            }
+        }
+
+        [Fact]
+        public void ItemAndAccountCodesAreMovedInInvoiceAndCashLines()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                conn.Execute("INSERT INTO tbl_axFaktorArticle (FK_tbl_axKalaha) VALUES ('2592501')");
+                conn.Execute("INSERT INTO tbl_axCashArticle (FK_tbl_HesabMabda, FK_tbl_HesabMagsad) VALUES ('2592511', '2592511')");
+            }
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((CheckBox)Field(frm, "ckNaghdinegi")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeKalaAz")).txtCode.Text = "2592501";
+                ((Contorols.Code)Field(frm, "codeKalaBe")).txtCode.Text = "2592502";
+                ((Contorols.Code)Field(frm, "codeHesabAz")).txtCode.Text = "2592511";
+                ((Contorols.Code)Field(frm, "codeHesabBe")).txtCode.Text = "2592512";
+                List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
+                Assert.Equal(2, messages.Count);
+                Assert.Contains("انتقال کدها در  1 ردیف از فاکتورهای خرید و فروش انجام شد", messages[0]);
+                // Both sides of the one cash line: two rows changed.
+                Assert.Contains("انتقال کدها در  2 ردیف از فرم خزانه داری انجام شد", messages[1]);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512' AND FK_tbl_HesabMagsad = '2592512'"));
+                conn.Execute("DELETE FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'");
+                conn.Execute("DELETE FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512'");
+            }
+        }
+
+        [Fact]
+        public void GroupCodesAreMovedInTheInvoiceHeaders()
+        {
+            AsAdministrator();
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+                conn.Execute("INSERT INTO tbl_axFaktorHead (FK_tbl_axGroh1) VALUES ('259301')");
+            using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
+            {
+                frm.Show();
+                ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
+                ((Contorols.Code)Field(frm, "codeGroh1Az")).txtCode.Text = "259301";
+                ((Contorols.Code)Field(frm, "codeGroh1Be")).txtCode.Text = "259302";
+                Assert.Contains("انتقال کدها در  1  فاکتور خرید و فروش انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
+            {
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259301'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'"));
+                conn.Execute("DELETE FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'");
             }
         }
 

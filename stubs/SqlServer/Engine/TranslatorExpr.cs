@@ -113,6 +113,13 @@ namespace SqlServerStandIn.Engine
                 var other = results.FirstOrDefault(IsNumber) ?? results.FirstOrDefault(e => !IsLiteral(e));
                 if (other == null) return Expr;
                 string typed = null;
+                // Two or more results that are no literals may be a bit and a number (a bit column and an int
+                // column): each is a bit as 1 or 0 when another is a number, as PostgreSQL learns from their types
+                // (runtime.sql: tsql.bit_as, the mark a NULL of integer when any result is a number).
+                var values = results.Where(e => !IsLiteral(e) && !IsNumber(e)).ToList();
+                string mark = null;
+                if (!number && values.Count > 1)
+                    mark = values.Select(e => "tsql.bit_mark(CASE WHEN false THEN " + Expr(e) + " END)").Aggregate((a, b) => "tsql.bit_any(" + a + ", " + b + ")");
                 return e =>
                 {
                     if (Bare(e) is StringLiteral)
@@ -121,6 +128,7 @@ namespace SqlServerStandIn.Engine
                         return "tsql.literal_as(" + Expr(e) + ", " + typed + ")";
                     }
                     if (number && !IsNumber(e) && !IsLiteral(e)) return "tsql.bit_num(" + Expr(e) + ")";
+                    if (mark != null && !IsLiteral(e)) return "tsql.bit_as(" + Expr(e) + ", " + mark + ")";
                     return Expr(e);
                 };
             }
@@ -302,7 +310,7 @@ namespace SqlServerStandIn.Engine
 
             // ---------------------------------------------------------------- CAST and CONVERT
 
-            static bool IsText(SqlType t)
+            public static bool IsText(SqlType t)
             {
                 switch (t.Kind)
                 {
@@ -420,8 +428,9 @@ namespace SqlServerStandIn.Engine
                     {
                         var ids = t.MultiPartIdentifier.Identifiers;
                         // [db.]schema.function: the function lives in the db's schema.
-                        string prefix = ids.Count >= 2 && ids[ids.Count - 2] != null && ids[ids.Count - 2].Value != "" ? Quote(ids[ids.Count - 2].Value) + "." : "";
-                        return prefix + Quote(name) + "(" + string.Join(", ", args.Select(Expr)) + ")";
+                        bool inDb = ids.Count >= 2 && ids[ids.Count - 2] != null && ids[ids.Count - 2].Value != "";
+                        string prefix = inDb ? Quote(ids[ids.Count - 2].Value) + "." : "";
+                        return prefix + Quote(name) + "(" + UserArguments(inDb ? ids[ids.Count - 2].Value : null, name, args) + ")";
                     }
                     throw new TsqlException(40000, "The SQL Server stand-in cannot call " + name + " on " + f.CallTarget.GetType().Name + ".");
                 }
@@ -541,6 +550,32 @@ namespace SqlServerStandIn.Engine
                     case WindowDelimiterType.ValuePreceding: return Expr(d.OffsetValue) + " PRECEDING";
                     default: return Expr(d.OffsetValue) + " FOLLOWING";
                 }
+            }
+
+            /// <summary>PostgreSQL's number types, as pg_type and format_type name them.</summary>
+            static readonly HashSet<string> NumberTypes = new HashSet<string> { "integer", "smallint", "bigint", "numeric", "double precision", "real", "tinyint", "tsql.tinyint" };
+
+            /// <summary>
+            /// A user function's arguments: one for a bit parameter is converted to bit, as T-SQL converts 1, 0 or an
+            /// int expression there (PostgreSQL takes no integer for a boolean parameter), and a bit for a number
+            /// parameter is 1 or 0. DEFAULT at the end is left out, so PostgreSQL gives the parameter's default.
+            /// </summary>
+            string UserArguments(string db, string function, IList<ScalarExpression> args)
+            {
+                int given = args.Count;
+                while (given > 0 && args[given - 1] is DefaultLiteral) given--;
+                args = args.Take(given).ToList();
+                List<string> types = null;
+                if (args.Count > 0)
+                    types = S.FunctionParameters((db ?? S.CurrentDatabase).ToLowerInvariant(), function.ToLowerInvariant());
+                return string.Join(", ", args.Select((a, i) =>
+                {
+                    if (types == null || i >= types.Count || a is DefaultLiteral) return Expr(a);
+                    if (types[i] == "boolean")
+                        return Bare(a) is NullLiteral ? "NULL::boolean" : "tsql.to_bit(" + Expr(a) + ")";
+                    if (NumberTypes.Contains(types[i]) && !IsLiteral(a) && !IsNumber(a)) return "tsql.bit_num(" + Expr(a) + ")";
+                    return Expr(a);
+                }));
             }
 
             /// <summary>A user function's name: [db.][schema.]name -> "db"."name" or "name".</summary>
