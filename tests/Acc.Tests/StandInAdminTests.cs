@@ -23,31 +23,12 @@ namespace Acc.Tests
     /// on the SQL Server stand-in with the fixture's ledger.
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAdminTests : IClassFixture<StandInAdminTests.MainWindowDisposal>
+    public class StandInAdminTests
     {
         readonly StandInFixture _fixture;
         public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }
 
         static frmMainMenu _main;
-
-        /// <summary>
-        /// After the class's last test: the main window Main() made is disposed, and is no longer the
-        /// current one. The program's dialogs shown with it as owner (ShowDialog(ManageObject.MainForm))
-        /// stay undisposed; left alive, their finalizers lay the window out again when the test domain
-        /// unloads, over fonts already finalized, and the unload fails.
-        /// </summary>
-        public sealed class MainWindowDisposal : IDisposable
-        {
-            public void Dispose()
-            {
-                if (_main == null)
-                    return;
-                if (ManageObject.MainForm == _main)
-                    typeof(ManageObject).GetProperty("MainForm").SetValue(null, null);
-                _main.Dispose();
-                _main = null;
-            }
-        }
 
         /// <summary>The main window as the start makes it, once (its menus follow the user on the program).</summary>
         static frmMainMenu Main()
