@@ -253,7 +253,7 @@ namespace Acc.Tests
         /// Runs a button's handler as its click does, and returns the messages it showed: the message
         /// boxes (closed with OK) and the notices that close themselves.
         /// </summary>
-        static List<string> Click(System.Windows.Forms.Form form, string handler)
+        static List<string> Click(System.Windows.Forms.Form form, string handler, System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None)
         {
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
@@ -265,7 +265,10 @@ namespace Acc.Tests
                         if (open != form && open.GetType().Name == "MessageBoxForm")
                         {
                             messages.Add(Field<string>(open, "msgbox_text"));
-                            open.Close();
+                            if (answer != System.Windows.Forms.DialogResult.None)
+                                open.DialogResult = answer;
+                            else
+                                open.Close();
                         }
                         else if (open != form && open.GetType() == typeof(System.Windows.Forms.Form) && seen.Add(open))
                             messages.AddRange(open.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).Where(t => t != ""));
@@ -513,6 +516,28 @@ namespace Acc.Tests
                 Assert.Equal(new[] { "28201" }, rows.Select(r => (string)r["CodeHesab_ArticleSanad"]).Distinct());
                 Assert.Equal(320L, rows.Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
                 Assert.Equal("j26 turnover", rows.Single()["Sharh_Sanad"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheTurnoverOfACostCentreTakesOnlyItsRows()
+        {
+            var first = Row("28211", 410, 0); first.CodeMarkaz1_Article_Sanad = "2611";
+            var second = Row("28211", 90, 0); second.CodeMarkaz1_Article_Sanad = "2612";
+            Voucher("j26 centre turnover", first, second, Row("28212", 0, 500));
+            var messages = new List<string>();
+            // The turnover of cost centre 1, its box (the first) given one centre, the account box the account.
+            using (var form = new Acc.Report.frmMainGardesh { CurrentGardeshMode = Acc.Report.TypeGardeshMode.GardeshMarkaz1 })
+            {
+                var rows = RunReport(form, messages, "codeShart0", "2611", "2611", () =>
+                {
+                    var account = Field<Acc.ControlForm.CodeShart>(form, "codeShart1");
+                    account.txtAzCode.Text = "28211";
+                    account.txtTaCode.Text = "28211";
+                }).Tables["sp_tbl_axGardeshlst"].Rows.Cast<System.Data.DataRow>().ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal(410L, Convert.ToInt64(row["MabBedehkar_ArticleSanad"]));
                 form.Close();
             }
         }
@@ -883,6 +908,106 @@ namespace Acc.Tests
                 Assert.Equal(2000L, rows.Where(r => r.code == "26942").Sum(r => (long)r.bes));
                 Assert.Equal(2, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle c JOIN tbl_axCashList l ON l.SN_tbl_axCashList = c.FK_tbl_axCashList WHERE l.Sharh = N'j26 paid' AND c.SanadM1 = 1"));
             }
+        }
+
+        /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>
+        static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount)
+        {
+            var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+            data.GetType().GetMethod("ClearDataRowFromScreen").Invoke(data, null);
+            form.GetType().GetMethod("SetTypeEditMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { Acc.Cash.CashArticleEditNewFormTypeEdit.Insert });
+            Field<Contorols.CodehaView>(data, "txtCashType").txtCode.Text = type;
+            Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = amount;
+            var filter = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(data, "cmbFilter1CashArticle").cmbValue;
+            filter.SelectedItem = filter.Items.OfType<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.SharhGadavel == "j26 filter");
+            return Click(form, "btnRowOk_Click");
+        }
+
+        [Fact]
+        public void AnOtherPaymentIsSavedReopenedEditedAndARowDeleted()
+        {
+            var type = new axCashType { Code_CashType = 2605, NameCash = "j26 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true };
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            // The cash rows' filter 1 is required: one of the ledger's items of that list.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 2601, SharhGadavel = "j26 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            int id;
+            using (var form = new Acc.Cash.frmCashArticleEditNew(CL.General.CashTashkisMode.Pardakht))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                Field<Acc.ControlForm.DateView>(form, "txtDateForm").ReturnDateStr = "1405/02/16";
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharhForm").txtValue.Text = "j26 other payment";
+                // A row without its amount is refused; typed, it goes in.
+                Assert.Equal(new[] { "مبلغ وارد نشده است" }, OtherPaymentRow(form, "2605", ""));
+                Assert.Empty(OtherPaymentRow(form, "2605", "1500"));
+                Assert.Empty(OtherPaymentRow(form, "2605", "700"));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                id = db.ExecuteScalar<int>("SELECT SN_tbl_axCashList FROM tbl_axCashList WHERE Sharh = N'j26 other payment' AND Tashkis = 0");
+                Assert.Equal(new long[] { 1500, 700 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Radif", new { id }));
+            }
+            // Reopened as the cash list opens it: the second row's amount edited, the first deleted.
+            var list = new axCashList { ID = id };
+            cynevo.code.CynevoCode.Cash.FetchCashList(list);
+            cynevo.code.CynevoCode.Cash.FetchCashArticle(list);
+            using (var form = new Acc.Cash.frmCashArticleEditNew(list, 0))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvCash");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Empty(Click(form, "btnRowEdit_Click"));
+                var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = "900";
+                Assert.Empty(Click(form, "btnRowOk_Click"));
+                Assert.Equal(new long[] { 1500, 900 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => ((axCashArticle)r.Tag).Mablag));
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Equal(new[] { "آیا از حذف ردیف انتخابی اطمینان دارید؟" }, Click(form, "btnRowDelete_Click", System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnFormOk_Click"));
+                form.Close();
+            }
+            using (var db = Db())
+            {
+                Assert.Equal(new long[] { 900 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
+                Assert.Equal(900L, db.ExecuteScalar<long>("SELECT Mablag FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
+            }
+        }
+
+        [Fact]
+        public void TheBankAnalysesListTheBanksLines()
+        {
+            // A cheque received into the bank account and collected, and a payment from it not yet collected.
+            var received = new axCashArticle { Mablag = 3000, NumChec = "J26-K1", DateChec = new DateTime(2026, 5, 10), DateChecstr = "1405/02/20", DateVosol = new DateTime(2026, 5, 11), DateVosolstr = "1405/02/21", Sharh = "in" };
+            received.HesabMagsad.CodeGroh = "26951";
+            Cash("j26 bank in", (int)CL.General.CashTashkisMode.Daryaft, (int)CL.General.CashFormInsertMode.Daryaft, false, received);
+            var paid = new axCashArticle { Mablag = 1000, NumChec = "J26-K2", DateChec = new DateTime(2026, 5, 12), DateChecstr = "1405/02/22", Sharh = "out" };
+            paid.HesabMabda.CodeGroh = "26951";
+            Cash("j26 bank out", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, paid);
+            var messages = new List<string>();
+            // By bank: the collected lines only.
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.AnalizBankBeTafkikBank))
+            {
+                var row = Assert.Single(RunReport(form, messages, "txtHesab", "26951", "26951").Tables["CashAnalizBank"].Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("J26-K1", row["Article_NumChec"]);
+                Assert.Equal(3000L, Convert.ToInt64(row["Article_MablagBedehkar"]));
+                Assert.Equal("26951", row["CodeHesabBank"]);
+            }
+            // By receipts and payments, the uncollected ones too ("non-real balance" ticked).
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.AnalizBankBeTafkikDaryaftPardakht))
+            {
+                var rows = RunReport(form, messages, "txtHesab", "26951", "26951", () => Field<System.Windows.Forms.CheckBox>(form, "ckMandeVaghei").Checked = true)
+                    .Tables["CashAnalizBank"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "J26-K1", "J26-K2" }, rows.Select(r => (string)r["Article_NumChec"]));
+                Assert.Equal(3000L, rows.Sum(r => Convert.ToInt64(r["Article_MablagBedehkar"])));
+                Assert.Equal(1000L, rows.Sum(r => Convert.ToInt64(r["Article_MablagBestenkar"])));
+            }
+            Assert.Empty(messages);
         }
 
         // ------------------------------------------------------------------ budget credits and amendments
