@@ -1337,6 +1337,8 @@ namespace DALC.UsersDB
         public static OperationStatus LoadRolesCurrentUser( List<string> _Roles)
         {
             var Status = OperationStatus.OperationSuccessful;
+            // The list is the current user's alone: the previous user's roles go.
+            _Roles.Clear();
 
             try
             {
