@@ -367,17 +367,23 @@ namespace Acc.Tests
                     Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
                 }
             };
-            save(new[] { units, currencies });
-            save(new[] { units });
-            try
+            // The login past its window (which the licence refuses): the password checked, the user set, his year chosen.
+            Func<IEnumerable<string>> login = () =>
             {
-                // The login past its window (which the licence refuses): the password checked, the user set, his year chosen.
                 KarbarClass user = CynevoPulse.User.CheckPaswordUser(252, "p252");
                 Assert.NotNull(user);
                 Answering(() => amisaskhfc.UsersClass.SetCurrentUserOnApp(user), new Dictionary<string, Action<Form>> { ["frmSelectYear"] = f => Click(f, "btnOk_Click") });
                 Assert.Equal(252, ManageApp.User.CodeKarbar);
                 var menu = (ToolStripMenuItem)Field(main, "mnuSubEtelatPaie");
-                Assert.Equal(new[] { "واحدها" }, menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text));
+                return menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text).ToList();
+            };
+            try
+            {
+                save(new[] { units, currencies });
+                Assert.Equal(new[] { "واحدها", "ارزها" }, login());
+                AsAdministrator();
+                save(new[] { units });
+                Assert.Equal(new[] { "واحدها" }, login());
             }
             finally
             {
@@ -808,6 +814,41 @@ namespace Acc.Tests
                 ManageApp.System.SerialKalaLen = serial;
                 ManageApp.System.UseMarakezInReport = marakez;
                 BLL.Setting.SettingApplicationComponent.Save();
+            }
+        }
+
+        [Fact]
+        public void ThePathsAreSavedAndReread()
+        {
+            AsAdministrator();
+            string network = ManageCTL.Paths.MasirBackupNetwork;
+            string temp = ManageUser.Paths.TempMasir;
+            try
+            {
+                using (var frm = new frmMasirManage())
+                {
+                    frm.Show();
+                    // The shared folders: the administrator's to change.
+                    Assert.True(((Control)Field(frm, "grpSystem")).Enabled);
+                    frm.txtMasirBackupNetwork.Text = @"\\backup25\acc ";
+                    frm.txtTemp.Text = "Temp25";
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                    Assert.True(frm.IsDisposed);
+                }
+                // Reread as the start reads them: the shared ones from the control database, the user's at his login.
+                ManageCTL.Paths.MasirBackupNetwork = "";
+                ManageUser.Paths.TempMasir = "";
+                DALC.Setting.SettingCTLComponentDB.LoadLast();
+                AsAdministrator();
+                Assert.Equal(@"\\backup25\acc", ManageCTL.Paths.MasirBackupNetwork);
+                Assert.Equal("Temp25", ManageUser.Paths.TempMasir);
+            }
+            finally
+            {
+                ManageCTL.Paths.MasirBackupNetwork = network;
+                ManageUser.Paths.TempMasir = temp;
+                BLL.Setting.SettingCTLComponent.Save();
+                BLL.Setting.SettingUserComponent.Save();
             }
         }
 
