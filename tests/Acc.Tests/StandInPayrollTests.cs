@@ -1575,6 +1575,106 @@ namespace Acc.Tests
             }
         }
 
+        // ------------------------------------------------------------------ group work time and benefits
+
+        /// <summary>
+        /// Group work time (کارکرد گروهی) and group benefits (مزایای گروهی): the values entered in
+        /// their dialogs saved for all the range's staff in Farvardin; the transfer from the
+        /// previous month (انتقال از ماه قبل) then copies both into Ordibehesht. The transfer is
+        /// refused while Farvardin is not locked, and runs with the settings' lock control off.
+        /// </summary>
+        [Fact]
+        public void GroupWorkTimeAndBenefitsAreCarriedToTheNextMonth()
+        {
+            Personnel(919, ("91901", "نریمان"), ("91902", "پوراندخت"));
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("کارکرد گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnInsertDataGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Text(dialog, "txtKarkardMahRuzane").SetTextDouble(26);
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<RadioButton>(form, "rbAllPersonelKarkard").Checked = true;
+                Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91901", "91902"));
+            }
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("مزایای گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnInsertMazyaMahaneDataGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Text(dialog, "txtMablagTalmenexHogugRadif1").SetTextLong(800000);
+                    Click(dialog, "btnOk_Click");
+                }));
+                Box<RadioButton>(form, "rbAllPersonelTalmenexMahane").Checked = true;
+                Assert.Equal("عملیات ورود اطلاعات مزایای ماهانه گروهی برای 2 نفر با موفقیت انجام شد", RunMonth(form, "91901", "91902"));
+            }
+            Func<Form, string> transfer = form =>
+            {
+                Month(form, "paySalMahActiveEntghalAzMahGhabl");
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablKarkard").Checked = true;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablMazaiaMoredi").Checked = true;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablKosurMoredi").Checked = false;
+                Box<CheckBox>(form, "ckEnteghalAzMahGhablParametr1").Checked = false;
+                return RunMonth(form, "91901", "91902", month: "1405/02");
+            };
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("انتقال از ماه قبل"))
+                Assert.Equal(new[] { "اطلاعات تا پایان ماه قبل قفل نشده اند" }, Run(form, () =>
+                {
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = "1405/02";
+                    Click(form, "btnOk_Click");
+                }));
+            PayrollSetting("cmbControlTypeOfLockData", 1);
+            try
+            {
+                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("انتقال از ماه قبل"))
+                    Assert.Equal("عملیات ورود کارکرد گروهی برای 2 نفر با موفقیت انجام شد", transfer(form));
+            }
+            finally
+            {
+                PayrollSetting("cmbControlTypeOfLockData", 0);
+            }
+            using (var conn = Connection())
+            {
+                Assert.Equal(new[] { ("91901", "1405/01", 26.0), ("91901", "1405/02", 26.0), ("91902", "1405/01", 26.0), ("91902", "1405/02", 26.0) }, conn.Query<(string, string, double)>(
+                    "SELECT FK_tbl_pyPersonel, DateAsarStr, KarkardMahRuzane FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '919%' ORDER BY FK_tbl_pyPersonel, DateAsar").ToArray());
+                Assert.Equal(new[] { ("91901", "1405/01", 800000L), ("91901", "1405/02", 800000L), ("91902", "1405/01", 800000L), ("91902", "1405/02", 800000L) }, conn.Query<(string, string, long)>(
+                    "SELECT FK_tbl_pyPersonel, DateAsarStr, MablagTalmenexHogugRadif1 FROM tbl_pyTalmenexMahane WHERE FK_tbl_pyPersonel LIKE '919%' ORDER BY FK_tbl_pyPersonel, DateAsar").ToArray());
+            }
+        }
+
+        // ------------------------------------------------------------------ parameters
+
+        /// <summary>
+        /// The month's parameters (پارامترها) of two persons (rows 1 and 10) saved, reopened and
+        /// edited, one deleted; a person unknown that month refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void ParametersAreSavedReopenedAndDeleted()
+        {
+            Personnel(918, ("91801", "گرشاسب"), ("91802", "فرانک"));
+            using (var form = Open<Form>("پارامترها"))
+            {
+                Month(form, "paySalMahActive1");
+                var person = Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel;
+                var radif1 = Text(form, "txtMablagParametr1HogugRadif1");
+                var radif10 = Text(form, "txtMablagParametr1HogugRadif10");
+                foreach (var (c, amount) in new[] { ("91801", 400000L), ("91802", 600000L) })
+                    Assert.Empty(Run(form, () => { person.TextString = c; radif1.SetTextLong(amount); radif10.SetTextLong(amount * 10); Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = ""; person.TextString = "91801"; });
+                Assert.Equal((400000L, 4000000L), (radif1.TextLong, radif10.TextLong));
+                Assert.Empty(Run(form, () => { radif10.SetTextLong(4500000); Click(form, "btnOk_Click"); }));
+
+                Assert.Equal(new[] { "کد پرسنل انتخابی معتبر نمی باشد" },
+                    Run(form, () => { person.TextString = "91899"; radif1.SetTextLong(1); Click(form, "btnOk_Click"); }));
+
+                Run(form, () => { person.TextString = "91802"; Click(form, "btnDelete_Click"); }, DialogResult.Yes);
+                Assert.Equal((0L, 0L), (radif1.TextLong, radif10.TextLong));
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { ("91801", 400000L, 4500000L) }, conn.Query<(string, long, long)>(
+                    "SELECT FK_tbl_pyPersonel, MablagParametr1HogugRadif1, MablagParametr1HogugRadif10 FROM tbl_pyParametrs1 WHERE FK_tbl_pyPersonel LIKE '918%'").ToArray());
+        }
+
         // ------------------------------------------------------------------ advances
 
         /// <summary>
@@ -1583,13 +1683,19 @@ namespace Acc.Tests
         /// </summary>
         static void AdvanceRow(int row)
         {
+            PayrollSetting("cmbFieldMosaedeOnKosurMahane", row);
+            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
+        }
+
+        /// <summary>A choice of the payroll settings (پیکربندی حقوق و دستمزد) set and saved through their form.</summary>
+        static void PayrollSetting(string box, int index)
+        {
             using (var form = Open<Acc.Pay.frmPayManageHogug>("پیکربندی حقوق و دستمزد"))
                 Assert.Empty(Run(form, () =>
                 {
-                    Box<ComboBox>(form, "cmbFieldMosaedeOnKosurMahane").SelectedIndex = row;
+                    Box<ComboBox>(form, box).SelectedIndex = index;
                     Click(form, "btnOk_Click");
                 }));
-            Assert.Equal(row, cynevo.Setup.Entities.ManageApp.Pay.FieldMosaedeOnKosurMahane);
         }
 
         /// <summary>
