@@ -257,6 +257,7 @@ namespace Acc.Tests
         {
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
+            var answered = new List<System.Windows.Forms.Form>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -265,6 +266,7 @@ namespace Acc.Tests
                         if (open != form && open.GetType().Name == "MessageBoxForm")
                         {
                             messages.Add(Field<string>(open, "msgbox_text"));
+                            answered.Add(open);
                             if (answer != System.Windows.Forms.DialogResult.None)
                                 open.DialogResult = answer;
                             else
@@ -275,7 +277,17 @@ namespace Acc.Tests
                 };
                 timer.Start();
                 var method = form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+                try
+                {
+                    method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    // The message boxes answered are left undisposed with an owner; their finalizers
+                    // would lay the owner out when the test domain unloads.
+                    foreach (var box in answered)
+                        box.Dispose();
+                }
             }
             return messages;
         }
