@@ -1386,12 +1386,6 @@ namespace Acc.Pay.Report
         /// </summary>
         void FetchDataToForm()
         {
-            // The account and centre names come from subqueries that give NULL for a person
-            // without that code; the typed rows refuse a NULL text, so it reads as empty here.
-            foreach (System.Data.DataRow row in _ReturnDataSet.tbl_pyPersonel.Rows)
-                foreach (System.Data.DataColumn column in _ReturnDataSet.tbl_pyPersonel.Columns)
-                    if (column.DataType == typeof(string) && row.IsNull(column))
-                        row[column] = "";
             // Rows appear in the order of tbl_pyPersonel. An empty table leaves the grid empty,
             // and every optional column ends up hidden.
             foreach (var item in _ReturnDataSet.tbl_pyPersonel)

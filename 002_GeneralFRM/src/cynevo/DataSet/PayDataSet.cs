@@ -2461,11 +2461,11 @@ namespace cynevo.DataSet {
             
             public string ZaraiebHogugi_Name {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.ZaraiebHogugi_NameColumn]));
+                    if (this.IsZaraiebHogugi_NameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.ZaraiebHogugi_NameColumn]));
                     }
                 }
                 set {
@@ -2475,11 +2475,11 @@ namespace cynevo.DataSet {
             
             public string DaftarMaliat_Name {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.DaftarMaliat_NameColumn]));
+                    if (this.IsDaftarMaliat_NameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.DaftarMaliat_NameColumn]));
                     }
                 }
                 set {
@@ -2489,11 +2489,11 @@ namespace cynevo.DataSet {
             
             public string DaftarBime_Name {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.DaftarBime_NameColumn]));
+                    if (this.IsDaftarBime_NameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.DaftarBime_NameColumn]));
                     }
                 }
                 set {
@@ -2503,11 +2503,11 @@ namespace cynevo.DataSet {
             
             public string Personel_ShomareCart {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareCartColumn]));
+                    if (this.IsPersonel_ShomareCartNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareCartColumn]));
                     }
                 }
                 set {
@@ -2517,11 +2517,11 @@ namespace cynevo.DataSet {
             
             public string Personel_ShomareHesab1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab1Column]));
+                    if (this.IsPersonel_ShomareHesab1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab1Column]));
                     }
                 }
                 set {
@@ -2531,11 +2531,11 @@ namespace cynevo.DataSet {
             
             public string Personel_ShomareHesab2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab2Column]));
+                    if (this.IsPersonel_ShomareHesab2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab2Column]));
                     }
                 }
                 set {
@@ -2545,11 +2545,11 @@ namespace cynevo.DataSet {
             
             public string Personel_ShomareHesab3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab3Column]));
+                    if (this.IsPersonel_ShomareHesab3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_ShomareHesab3Column]));
                     }
                 }
                 set {
@@ -2559,11 +2559,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameHesab1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab1Column]));
+                    if (this.IsPersonel_NameHesab1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab1Column]));
                     }
                 }
                 set {
@@ -2573,11 +2573,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameHesab2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab2Column]));
+                    if (this.IsPersonel_NameHesab2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab2Column]));
                     }
                 }
                 set {
@@ -2587,11 +2587,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameHesab3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab3Column]));
+                    if (this.IsPersonel_NameHesab3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab3Column]));
                     }
                 }
                 set {
@@ -2601,11 +2601,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameHesab4 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab4Column]));
+                    if (this.IsPersonel_NameHesab4Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameHesab4Column]));
                     }
                 }
                 set {
@@ -2615,11 +2615,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz11 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz11Column]));
+                    if (this.IsPersonel_NameMarkaz11Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz11Column]));
                     }
                 }
                 set {
@@ -2629,11 +2629,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz21 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz21Column]));
+                    if (this.IsPersonel_NameMarkaz21Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz21Column]));
                     }
                 }
                 set {
@@ -2643,11 +2643,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz31 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz31Column]));
+                    if (this.IsPersonel_NameMarkaz31Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz31Column]));
                     }
                 }
                 set {
@@ -2657,11 +2657,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz12 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz12Column]));
+                    if (this.IsPersonel_NameMarkaz12Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz12Column]));
                     }
                 }
                 set {
@@ -2671,11 +2671,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz22 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz22Column]));
+                    if (this.IsPersonel_NameMarkaz22Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz22Column]));
                     }
                 }
                 set {
@@ -2685,11 +2685,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz32 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz32Column]));
+                    if (this.IsPersonel_NameMarkaz32Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz32Column]));
                     }
                 }
                 set {
@@ -2699,11 +2699,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz13 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz13Column]));
+                    if (this.IsPersonel_NameMarkaz13Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz13Column]));
                     }
                 }
                 set {
@@ -2713,11 +2713,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz23 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz23Column]));
+                    if (this.IsPersonel_NameMarkaz23Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz23Column]));
                     }
                 }
                 set {
@@ -2727,11 +2727,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz33 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz33Column]));
+                    if (this.IsPersonel_NameMarkaz33Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz33Column]));
                     }
                 }
                 set {
@@ -2741,11 +2741,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz14 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz14Column]));
+                    if (this.IsPersonel_NameMarkaz14Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz14Column]));
                     }
                 }
                 set {
@@ -2755,11 +2755,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz24 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz24Column]));
+                    if (this.IsPersonel_NameMarkaz24Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz24Column]));
                     }
                 }
                 set {
@@ -2769,11 +2769,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameMarkaz34 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz34Column]));
+                    if (this.IsPersonel_NameMarkaz34Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameMarkaz34Column]));
                     }
                 }
                 set {
@@ -2783,11 +2783,11 @@ namespace cynevo.DataSet {
             
             public string Personel_DateStartStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_DateStartStrColumn]));
+                    if (this.IsPersonel_DateStartStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_DateStartStrColumn]));
                     }
                 }
                 set {
@@ -2797,11 +2797,11 @@ namespace cynevo.DataSet {
             
             public string Personel_DateEndStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_DateEndStrColumn]));
+                    if (this.IsPersonel_DateEndStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_DateEndStrColumn]));
                     }
                 }
                 set {
@@ -2811,11 +2811,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameFilter1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter1Column]));
+                    if (this.IsPersonel_NameFilter1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter1Column]));
                     }
                 }
                 set {
@@ -2825,11 +2825,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameFilter2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter2Column]));
+                    if (this.IsPersonel_NameFilter2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter2Column]));
                     }
                 }
                 set {
@@ -2839,11 +2839,11 @@ namespace cynevo.DataSet {
             
             public string Personel_NameFilter3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter3Column]));
+                    if (this.IsPersonel_NameFilter3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameFilter3Column]));
                     }
                 }
                 set {
@@ -2853,11 +2853,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodeMeli {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_CodeMeliColumn]));
+                    if (this.IsOmumi_CodeMeliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_CodeMeliColumn]));
                     }
                 }
                 set {
@@ -2867,11 +2867,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ShomareShenasname {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareShenasnameColumn]));
+                    if (this.IsOmumi_ShomareShenasnameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareShenasnameColumn]));
                     }
                 }
                 set {
@@ -2881,11 +2881,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_MosalsalShenasname {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MosalsalShenasnameColumn]));
+                    if (this.IsOmumi_MosalsalShenasnameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MosalsalShenasnameColumn]));
                     }
                 }
                 set {
@@ -2895,11 +2895,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_DateTavalodStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateTavalodStrColumn]));
+                    if (this.IsOmumi_DateTavalodStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateTavalodStrColumn]));
                     }
                 }
                 set {
@@ -2909,11 +2909,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_MahalTavalod {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MahalTavalodColumn]));
+                    if (this.IsOmumi_MahalTavalodNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MahalTavalodColumn]));
                     }
                 }
                 set {
@@ -2923,11 +2923,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_DateSodorStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateSodorStrColumn]));
+                    if (this.IsOmumi_DateSodorStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateSodorStrColumn]));
                     }
                 }
                 set {
@@ -2937,11 +2937,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_MahalSodor {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MahalSodorColumn]));
+                    if (this.IsOmumi_MahalSodorNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_MahalSodorColumn]));
                     }
                 }
                 set {
@@ -2951,11 +2951,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameSex {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameSexColumn]));
+                    if (this.IsOmumi_NameSexNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameSexColumn]));
                     }
                 }
                 set {
@@ -2965,11 +2965,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NamePedar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NamePedarColumn]));
+                    if (this.IsOmumi_NamePedarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NamePedarColumn]));
                     }
                 }
                 set {
@@ -2979,11 +2979,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameMadar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMadarColumn]));
+                    if (this.IsOmumi_NameMadarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMadarColumn]));
                     }
                 }
                 set {
@@ -2993,11 +2993,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ShomareBime {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareBimeColumn]));
+                    if (this.IsOmumi_ShomareBimeNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareBimeColumn]));
                     }
                 }
                 set {
@@ -3007,11 +3007,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ShomareBimeTakmili {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareBimeTakmiliColumn]));
+                    if (this.IsOmumi_ShomareBimeTakmiliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareBimeTakmiliColumn]));
                     }
                 }
                 set {
@@ -3021,11 +3021,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameMadrakTahsili {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMadrakTahsiliColumn]));
+                    if (this.IsOmumi_NameMadrakTahsiliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMadrakTahsiliColumn]));
                     }
                 }
                 set {
@@ -3035,11 +3035,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ReshteTahsili {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ReshteTahsiliColumn]));
+                    if (this.IsOmumi_ReshteTahsiliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ReshteTahsiliColumn]));
                     }
                 }
                 set {
@@ -3049,11 +3049,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_DateAkhzeMadrakStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateAkhzeMadrakStrColumn]));
+                    if (this.IsOmumi_DateAkhzeMadrakStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateAkhzeMadrakStrColumn]));
                     }
                 }
                 set {
@@ -3063,11 +3063,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameMeliat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMeliatColumn]));
+                    if (this.IsOmumi_NameMeliatNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMeliatColumn]));
                     }
                 }
                 set {
@@ -3077,11 +3077,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameAhliat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameAhliatColumn]));
+                    if (this.IsOmumi_NameAhliatNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameAhliatColumn]));
                     }
                 }
                 set {
@@ -3091,11 +3091,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameMazhab {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMazhabColumn]));
+                    if (this.IsOmumi_NameMazhabNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameMazhabColumn]));
                     }
                 }
                 set {
@@ -3105,11 +3105,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_FamilyPedar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_FamilyPedarColumn]));
+                    if (this.IsOmumi_FamilyPedarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_FamilyPedarColumn]));
                     }
                 }
                 set {
@@ -3119,11 +3119,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_FamilyMadar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_FamilyMadarColumn]));
+                    if (this.IsOmumi_FamilyMadarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_FamilyMadarColumn]));
                     }
                 }
                 set {
@@ -3133,11 +3133,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameGrohKhon {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameGrohKhonColumn]));
+                    if (this.IsOmumi_NameGrohKhonNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameGrohKhonColumn]));
                     }
                 }
                 set {
@@ -3147,11 +3147,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameVaziatGavahiname {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameVaziatGavahinameColumn]));
+                    if (this.IsOmumi_NameVaziatGavahinameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameVaziatGavahinameColumn]));
                     }
                 }
                 set {
@@ -3161,11 +3161,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ShomareGavahiname {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareGavahinameColumn]));
+                    if (this.IsOmumi_ShomareGavahinameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShomareGavahinameColumn]));
                     }
                 }
                 set {
@@ -3175,11 +3175,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NameVaziatSabazi {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameVaziatSabaziColumn]));
+                    if (this.IsOmumi_NameVaziatSabaziNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_NameVaziatSabaziColumn]));
                     }
                 }
                 set {
@@ -3189,11 +3189,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_DateStartSarbaziStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateStartSarbaziStrColumn]));
+                    if (this.IsOmumi_DateStartSarbaziStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateStartSarbaziStrColumn]));
                     }
                 }
                 set {
@@ -3203,11 +3203,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_DateEndSarbaziStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateEndSarbaziStrColumn]));
+                    if (this.IsOmumi_DateEndSarbaziStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_DateEndSarbaziStrColumn]));
                     }
                 }
                 set {
@@ -3217,11 +3217,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Ostan {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_OstanColumn]));
+                    if (this.IsOmumi_OstanNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_OstanColumn]));
                     }
                 }
                 set {
@@ -3231,11 +3231,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Shahrestan {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShahrestanColumn]));
+                    if (this.IsOmumi_ShahrestanNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShahrestanColumn]));
                     }
                 }
                 set {
@@ -3245,11 +3245,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Shahr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShahrColumn]));
+                    if (this.IsOmumi_ShahrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_ShahrColumn]));
                     }
                 }
                 set {
@@ -3259,11 +3259,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress1Column]));
+                    if (this.IsOmumi_Adrress1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress1Column]));
                     }
                 }
                 set {
@@ -3273,11 +3273,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress2Column]));
+                    if (this.IsOmumi_Adrress2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress2Column]));
                     }
                 }
                 set {
@@ -3287,11 +3287,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress3Column]));
+                    if (this.IsOmumi_Adrress3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Adrress3Column]));
                     }
                 }
                 set {
@@ -3301,11 +3301,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodePosti {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_CodePostiColumn]));
+                    if (this.IsOmumi_CodePostiNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_CodePostiColumn]));
                     }
                 }
                 set {
@@ -3315,11 +3315,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Email {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_EmailColumn]));
+                    if (this.IsOmumi_EmailNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_EmailColumn]));
                     }
                 }
                 set {
@@ -3329,11 +3329,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Tel1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel1Column]));
+                    if (this.IsOmumi_Tel1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel1Column]));
                     }
                 }
                 set {
@@ -3343,11 +3343,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Tel2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel2Column]));
+                    if (this.IsOmumi_Tel2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel2Column]));
                     }
                 }
                 set {
@@ -3357,11 +3357,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Tel3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel3Column]));
+                    if (this.IsOmumi_Tel3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Tel3Column]));
                     }
                 }
                 set {
@@ -3371,11 +3371,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Mobile1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Mobile1Column]));
+                    if (this.IsOmumi_Mobile1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Omumi_Mobile1Column]));
                     }
                 }
                 set {
@@ -3385,11 +3385,11 @@ namespace cynevo.DataSet {
             
             public string Family_NameVaziatTahol {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Family_NameVaziatTaholColumn]));
+                    if (this.IsFamily_NameVaziatTaholNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Family_NameVaziatTaholColumn]));
                     }
                 }
                 set {
@@ -3399,11 +3399,11 @@ namespace cynevo.DataSet {
             
             public string Family_NameHamsar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Family_NameHamsarColumn]));
+                    if (this.IsFamily_NameHamsarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Family_NameHamsarColumn]));
                     }
                 }
                 set {
@@ -3413,11 +3413,11 @@ namespace cynevo.DataSet {
             
             public string Family_FamilyHamsar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Family_FamilyHamsarColumn]));
+                    if (this.IsFamily_FamilyHamsarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Family_FamilyHamsarColumn]));
                     }
                 }
                 set {
@@ -3427,11 +3427,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameCodeShogli {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameCodeShogliColumn]));
+                    if (this.IsShogli_NameCodeShogliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameCodeShogliColumn]));
                     }
                 }
                 set {
@@ -3441,11 +3441,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_Semat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_SematColumn]));
+                    if (this.IsShogli_SematNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_SematColumn]));
                     }
                 }
                 set {
@@ -3455,11 +3455,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_Masoliat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_MasoliatColumn]));
+                    if (this.IsShogli_MasoliatNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_MasoliatColumn]));
                     }
                 }
                 set {
@@ -3469,11 +3469,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameNoeEstekhdam {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeEstekhdamColumn]));
+                    if (this.IsShogli_NameNoeEstekhdamNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeEstekhdamColumn]));
                     }
                 }
                 set {
@@ -3483,11 +3483,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameNoeRaste {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeRasteColumn]));
+                    if (this.IsShogli_NameNoeRasteNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeRasteColumn]));
                     }
                 }
                 set {
@@ -3497,11 +3497,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameNoeBime {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeBimeColumn]));
+                    if (this.IsShogli_NameNoeBimeNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameNoeBimeColumn]));
                     }
                 }
                 set {
@@ -3511,11 +3511,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_DateGharadadStartStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_DateGharadadStartStrColumn]));
+                    if (this.IsShogli_DateGharadadStartStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_DateGharadadStartStrColumn]));
                     }
                 }
                 set {
@@ -3525,11 +3525,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_DateGharadadEndStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_DateGharadadEndStrColumn]));
+                    if (this.IsShogli_DateGharadadEndStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_DateGharadadEndStrColumn]));
                     }
                 }
                 set {
@@ -3539,11 +3539,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameVaziat1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat1Column]));
+                    if (this.IsShogli_NameVaziat1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat1Column]));
                     }
                 }
                 set {
@@ -3553,11 +3553,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameVaziat2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat2Column]));
+                    if (this.IsShogli_NameVaziat2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat2Column]));
                     }
                 }
                 set {
@@ -3567,11 +3567,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameVaziat3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat3Column]));
+                    if (this.IsShogli_NameVaziat3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat3Column]));
                     }
                 }
                 set {
@@ -3581,11 +3581,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameVaziat4 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat4Column]));
+                    if (this.IsShogli_NameVaziat4Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat4Column]));
                     }
                 }
                 set {
@@ -3595,11 +3595,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_NameVaziat5 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat5Column]));
+                    if (this.IsShogli_NameVaziat5Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Shogli_NameVaziat5Column]));
                     }
                 }
                 set {
@@ -3623,11 +3623,11 @@ namespace cynevo.DataSet {
             
             public string Personel_Name {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameColumn]));
+                    if (this.IsPersonel_NameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_NameColumn]));
                     }
                 }
                 set {
@@ -3637,11 +3637,11 @@ namespace cynevo.DataSet {
             
             public string Personel_Family {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyPersonel.Personel_FamilyColumn]));
+                    if (this.IsPersonel_FamilyNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyPersonel.Personel_FamilyColumn]));
                     }
                 }
                 set {
