@@ -55,10 +55,12 @@ namespace DALC
                     using (SqlTransaction tr = conn.BeginTransaction())
                     {
                         conn.Execute(sql, prm, tr);
+                        axFaktorType.SN_tbl_axFaktorType = conn.ExecuteScalar<int>("SELECT SN_tbl_axFaktorType FROM tbl_axFaktorType WHERE CodeFaktorType = @CodeFaktorType AND TypeFaktorType = @TypeFaktorType", prm, tr);
                         tr.Commit();
                     }
                 }
-                return GeneralDAL.OperationStatus.OperationSuccessful;
+                axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axFaktorType = axFaktorType.SN_tbl_axFaktorType;
+                return InsertFaktorToAnbarType(axFaktorType);
             }
             catch (Exception ex)
             {

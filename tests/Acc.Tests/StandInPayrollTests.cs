@@ -39,7 +39,7 @@ namespace Acc.Tests
             system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
         }
 
-        static T Field<T>(object target, string name)
+        internal static T Field<T>(object target, string name)
         {
             for (var t = target.GetType(); t != null; t = t.BaseType)
             {
@@ -54,7 +54,7 @@ namespace Acc.Tests
         /// The main window as the program's start builds it after the licence (Program.cs):
         /// frmMainMenu made the current main form and shown; the year is the fixture's.
         /// </summary>
-        static cynevo.renvivex.frmMainMenu MainMenu()
+        internal static cynevo.renvivex.frmMainMenu MainMenu()
         {
             var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
             if (main == null || main.IsDisposed)
@@ -90,7 +90,7 @@ namespace Acc.Tests
             throw new ArgumentException("No payroll menu entry " + text);
         }
 
-        static void Click(object form, string handler)
+        internal static void Click(object form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
         }
@@ -99,7 +99,7 @@ namespace Acc.Tests
         /// Runs the action with the form shown, answering each message box it raises with the answer
         /// given (OK for a notice); returns the messages' texts in order.
         /// </summary>
-        static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
+        internal static List<string> Run(Form form, Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
             var messages = new List<string>();
             var handled = new List<Form>();
