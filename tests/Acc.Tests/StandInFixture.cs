@@ -28,6 +28,7 @@ namespace Acc.Tests
         {
             // As the program's start does before any form opens (the grids' widths come from the database now).
             cynevo.renvivex.MonoDataGridView.Apply();
+            System.Data.OleDb.MonoOleDb.Apply();
             int port = FreePort();
             Server = "127.0.0.1," + port;
             Folder = Path.Combine(Path.GetTempPath(), "acc-standin-" + Guid.NewGuid().ToString("N"));

@@ -340,15 +340,28 @@ namespace Priroto
         }
 
         /// <summary>
-        /// This only reports the number of vouchers collected by ConvertData. The progress bar is
-        /// reset to that count.
+        /// Saves the vouchers ConvertData collected, each with its old codes replaced, as the program
+        /// saves a voucher. The progress bar counts them, and the final text the vouchers saved.
         /// </summary>
         private void ImportData()
         {
             this.prbSanad.Maximum = this.lstHead.Count;
             this.prbSanad.Value = 0;
             this.lblInform.ForeColor = Color.Red;
-            this.lblInform.Text = "عملیات دریافت تعداد " + this.lstHead.Count.ToString() + " سند با موفقیت انجام شد";
+            DALC.InsertUpdateVoucher voucher = new DALC.InsertUpdateVoucher();
+            int saved = 0;
+            foreach (axHeaderSanad head in this.lstHead)
+            {
+                this.lblInform.Text = "در حال ثبت اطلاعات سند " + head.Num_Sanad.ToString();
+                this.ReplaceOldCodeByNewCode(head);
+                if (voucher.InsertNewSanad(head) == DALC.InsertSanadStatus.InsertSuccessful)
+                {
+                    saved++;
+                }
+                this.prbSanad.Value++;
+                Application.DoEvents();
+            }
+            this.lblInform.Text = "عملیات دریافت تعداد " + saved.ToString() + " سند با موفقیت انجام شد";
         }
 
         private void ImportToGrid()
