@@ -23,7 +23,7 @@ namespace Acc.Tests
     /// on the SQL Server stand-in with the fixture's ledger.
     /// </summary>
     [Collection("StandIn")]
-    public class StandInAdminTests
+    public partial class StandInAdminTests
     {
         readonly StandInFixture _fixture;
         public StandInAdminTests(StandInFixture fixture) { _fixture = fixture; fixture.Connect(); }

@@ -13,7 +13,7 @@ namespace Acc.Tests
     /// on the fixture's ledger; codes of 9xx are this class's own.
     /// </summary>
     [Collection("StandIn")]
-    public class StandInPayrollTests
+    public partial class StandInPayrollTests
     {
         readonly StandInFixture _fixture;
         readonly string _dataBase;
@@ -755,14 +755,16 @@ namespace Acc.Tests
 
         /// <summary>
         /// The insurance disk (دیسکت بیمه, from the insurance list's disk button) lists the insurance
-        /// office's staff of the month with their slips' insurance figures, the lines its DBF files
-        /// are written from; an office with no staff that month ends in the form's message. Writing
-        /// the files stops at the Iran System converter, which needs the maker's cynevo.Bime.exe.
+        /// office's staff of the month with their slips' insurance figures and writes its DBF files:
+        /// DSKKAR00.DBF's workshop line and DSKWOR00.DBF's staff lines, the names in Iran System (through
+        /// the converter cynevo.Bime.exe), which the IranSystemToUnicode stand-in reads back as typed; the
+        /// empty father's name fields are written empty. Each word is converted once: the disk made again
+        /// adds no conversion. An office with no staff that month ends in the form's message.
         /// </summary>
         [Fact]
-        public void TheInsuranceDiskListsTheOfficesMonth()
+        public void TheInsuranceDiskIsWrittenForTheOfficesMonth()
         {
-            Personnel(934, ("93401", "سهراب"));
+            Personnel(934, ("93401", "سهراب"), ("93402", "نگار"));
             using (var form = Open<Form>("ضرایب بیمه"))
             {
                 Month(form, "paySalMahActive1");
@@ -776,10 +778,12 @@ namespace Acc.Tests
                     Click(form, "btnOk_Click");
                 }));
             }
-            Decrees(true, ("93401", 50000000L));
-            WorkTime(("93401", 30));
-            Calculate("93401", "93401");
+            Decrees(true, ("93401", 50000000L), ("93402", 40000000L));
+            WorkTime(("93401", 30), ("93402", 30));
+            Calculate("93401", "93402");
 
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bd" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
             Func<int, Func<Form, List<string>>, List<string>> disk = (office, work) =>
             {
                 var main = MainMenu();
@@ -790,27 +794,43 @@ namespace Acc.Tests
                     var before = main.MdiChildren.ToList();
                     Run(list, () => Click(list, "btnDisket_Click"));
                     using (var diskForm = main.MdiChildren.Except(before).Single())
+                    {
+                        Box<TextBox>(diskForm, "txtFolder").Text = folder;
                         return work(diskForm);
+                    }
                 }
             };
-            disk(934, diskForm =>
+            Func<int> conversions = () =>
             {
-                var rows = Field<List<CL.EntityClasses.Pay.pyDisketBime.PyDisketBime>>(diskForm, "rows");
-                Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L) },
-                    rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).ToArray());
-                Assert.Equal(1, Box<DataGridView>(diskForm, "GridList").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-                // Creating the files turns the Persian text to Iran System first; the converter
-                // (ConvertUnicode2IranSystemLast) wants the maker's cynevo.Bime.exe in the current
-                // folder, is refused without it, and no DBF file is written.
-                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bd" + Guid.NewGuid().ToString("N").Substring(0, 8));
-                System.IO.Directory.CreateDirectory(folder);
-                Box<TextBox>(diskForm, "txtFolder").Text = folder;
-                var refused = Run(diskForm, () => Click(diskForm, "btnCreate_Click"));
-                Assert.Contains("Can Not Find File cynevo.Bime.exe", refused.Single());
-                Assert.Empty(System.IO.Directory.GetFiles(folder));
-                System.IO.Directory.Delete(folder);
-                return null;
-            });
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                    return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_SystemUnicodeToIranSystem");
+            };
+            try
+            {
+                Assert.Empty(disk(934, diskForm =>
+                {
+                    var rows = Field<List<CL.EntityClasses.Pay.pyDisketBime.PyDisketBime>>(diskForm, "rows");
+                    Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L), ("نگار", 40000000L, 2800000L) },
+                        rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).OrderByDescending(r => r.Item2).ToArray());
+                    return Run(diskForm, () => Click(diskForm, "btnCreate_Click"));
+                }));
+                var staff = ReadDbf(System.IO.Path.Combine(folder, "DSKWOR00.DBF"));
+                Assert.Equal(new[] { ("سهراب", "آزمون", ""), ("نگار", "آزمون", "") },
+                    staff.Select(r => (FromIranSystem(r["DSW_FNAME"]), FromIranSystem(r["DSW_LNAME"]), FromIranSystem(r["DSW_DNAME"])))
+                        .OrderBy(r => r.Item1, StringComparer.Ordinal).ToArray());
+                var workshop = ReadDbf(System.IO.Path.Combine(folder, "DSKKAR00.DBF")).Single();
+                Assert.Equal("2", System.Text.Encoding.ASCII.GetString(workshop["DSK_NUM"]).Trim());
+
+                int converted = conversions();
+                Assert.Empty(disk(934, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
+                Assert.Equal(converted, conversions());
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                    Assert.Empty(conn.Query<string>("SELECT ValueString FROM tbl_SystemUnicodeToIranSystem GROUP BY ValueString HAVING COUNT(*) > 1"));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
             Assert.Equal(new[] { "تعداد نفرات 0 نفر" }, disk(939, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
         }
     
