@@ -7,8 +7,8 @@
 // Windows paths: a backslash is a folder separator, a name's trailing spaces are dropped, masks (* and ?)
 // match names without regard to case. Mono hands a program its command line split as a shell would, so a
 // backslash outside quotes is lost with the separator it stood for ("<reports>\*.Rpt" arrives as
-// "<reports>*.Rpt"): a mask whose folder has no match is read again with a separator after each folder
-// name it begins with. Errors go to the error output, with WinRAR's exit codes (6 an archive that can't
+// "<reports>*.Rpt"): a mask that matches no file is read again with a separator after each folder name
+// it begins with. Errors go to the error output, with WinRAR's exit codes (6 an archive that can't
 // be opened, 10 no files to add).
 using System;
 using System.Collections.Generic;
