@@ -757,14 +757,15 @@ namespace Acc.Tests
         /// The insurance disk (دیسکت بیمه, from the insurance list's disk button) lists the insurance
         /// office's staff of the month with their slips' insurance figures and writes its DBF files:
         /// DSKKAR00.DBF's workshop line and DSKWOR00.DBF's staff lines, the names in Iran System (through
-        /// the converter cynevo.Bime.exe), which the IranSystemToUnicode stand-in reads back as typed; the
-        /// empty father's name fields are written empty. Each word is converted once: the disk made again
-        /// adds no conversion. An office with no staff that month ends in the form's message.
+        /// the converter cynevo.Bime.exe), which the IranSystemToUnicode stand-in reads back as typed (a name
+        /// of two spaces too: the empty word between them is converted as well); the empty father's name
+        /// fields are written empty. Each word is converted once: the disk made again adds no conversion.
+        /// An office with no staff that month ends in the form's message.
         /// </summary>
         [Fact]
         public void TheInsuranceDiskIsWrittenForTheOfficesMonth()
         {
-            Personnel(934, ("93401", "سهراب"), ("93402", "نگار"));
+            Personnel(934, ("93401", "سهراب"), ("93402", "گل  نسا"));
             using (var form = Open<Form>("ضرایب بیمه"))
             {
                 Month(form, "paySalMahActive1");
@@ -810,14 +811,16 @@ namespace Acc.Tests
                 Assert.Empty(disk(934, diskForm =>
                 {
                     var rows = Field<List<CL.EntityClasses.Pay.pyDisketBime.PyDisketBime>>(diskForm, "rows");
-                    Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L), ("نگار", 40000000L, 2800000L) },
+                    Assert.Equal(new[] { ("سهراب", 50000000L, 3500000L), ("گل  نسا", 40000000L, 2800000L) },
                         rows.Select(r => (r.Personel_Name, r.Fish_DaramadMashmolBimeFish, r.Fish_BimeSahmeKargar)).OrderByDescending(r => r.Item2).ToArray());
                     return Run(diskForm, () => Click(diskForm, "btnCreate_Click"));
                 }));
                 var staff = ReadDbf(System.IO.Path.Combine(folder, "DSKWOR00.DBF"));
-                Assert.Equal(new[] { ("سهراب", "آزمون", ""), ("نگار", "آزمون", "") },
+                Assert.Equal(new[] { ("سهراب", "آزمون", ""), ("گل  نسا", "آزمون", "") },
                     staff.Select(r => (FromIranSystem(r["DSW_FNAME"]), FromIranSystem(r["DSW_LNAME"]), FromIranSystem(r["DSW_DNAME"])))
                         .OrderBy(r => r.Item1, StringComparer.Ordinal).ToArray());
+                // One byte a letter in its joined form, in the shown order: ب ا ر ه س of سهراب.
+                Assert.Equal(new byte[] { 0x92, 0x90, 0xA4, 0xFB, 0xA8 }, staff.Single(r => FromIranSystem(r["DSW_FNAME"]) == "سهراب")["DSW_FNAME"].Take(5));
                 var workshop = ReadDbf(System.IO.Path.Combine(folder, "DSKKAR00.DBF")).Single();
                 Assert.Equal("2", System.Text.Encoding.ASCII.GetString(workshop["DSK_NUM"]).Trim());
 
@@ -2169,8 +2172,8 @@ namespace Acc.Tests
         /// 1 as HH:MM) saved through the format form the import's type box opens (Ctrl+F4), one
         /// without a separator refused with its message; the format picked in a new import form,
         /// the file read, and the month's work time saved for the range's persons found in it (a
-        /// line of another code left out). The Excel format reads through OLE DB, which Mono lacks,
-        /// and the PWDBF one through an outside DBF2TXT.EXE.
+        /// line of another code left out). The Excel format reads through OLE DB, which Mono lacks;
+        /// the PWDBF one (through DBF2TXT.EXE) is in StandInOutsideProgramsTests.
         /// </summary>
         [Fact]
         public void WorkTimeIsImportedFromAnAttendanceFile()
