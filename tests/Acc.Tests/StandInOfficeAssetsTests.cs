@@ -1010,32 +1010,54 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AFaxOfALetterAsksForAFileAndANumberThenFindsNoFaxServer()
+        public void AFaxOfALetterAsksForAFileAndANumberThenQueuesEachAttachmentInTheOutbox()
         {
             MainWindow();
-            // A letter sent to company 9126, as the letter's save writes its rows, with a PDF attached.
+            // A letter sent to company 9126, as the letter's save writes its rows, with two files attached.
             var letter = Letter("فکس ۹۱۲۶");
             var sent = new OfficialInternalLetter { LetterType = (int)OfficialLetterType.Sent, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
             Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(sent));
             Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialInternalLetterComponent().Insert(new OfficialInternalLetter { LetterType = 4, LetterTypeSender = 1, TypeCompanies = 0, CodeCompanies = "9126", NameCompanies = "شرکت ۹۱۲۶", FK_tbl_OfficialInternalLetterSender = sent.SN_tbl_OfficialInternalLetter, FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter }));
-            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterAttachesComponent().InsertOfficialLetterAttachesLetter(new OfficialLetterAttaches { FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter, NameFile = "fax9126.pdf", ContentFile = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 9126") }));
+            foreach (string name in new[] { "fax9126.pdf", "fax9126b.txt" })
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterAttachesComponent().InsertOfficialLetterAttachesLetter(new OfficialLetterAttaches { FK_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter, NameFile = name, ContentFile = System.Text.Encoding.ASCII.GetBytes("content of " + name) }));
             var shown = new OfficialLetterForShowList { LetterType = (int)OfficialLetterType.Sent, Id = sent.SN_tbl_OfficialInternalLetter, SN_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter };
-            using (var form = new GeneralFRM.FennotroControl.Offical.frmSendNewFax(shown))
+            // The fax service of this machine (stubs/FAXCOMLib), named in the office settings, with an outbox of the test's own.
+            string outbox = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-fax-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("FAX_OUTBOX", outbox);
+            ManageCTL.Official.FaxServerName = "localhost";
+            try
             {
-                form.Show();
-                var grid = (DataGridView)Field(form, "dgvReciver");
-                Assert.Equal("شرکت ۹۱۲۶", Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells[1].Value);
-                Assert.Equal(new[] { "هیج پیوستی برای ارسال مشخص نشده است" }, Answering(() => Click(form, "btnOk_Click")));
-                // The file ticked, the number still empty.
-                var strip = (ToolStrip)Field(Field(form, "attacheFileNew1"), "toolStrip1");
-                ((ToolStripButton)strip.Items.Cast<ToolStripItem>().Single(i => i.Tag is OfficialLetterAttaches)).Checked = true;
-                Assert.Contains("معتبر نیست", Assert.Single(Answering(() => Click(form, "btnOk_Click"))));
-                grid.Rows[0].Cells[2].Value = "02191260000";
-                // The Windows fax service is not here (stubs/FAXCOMLib): the connection fails.
-                Assert.Equal(new[] { "اشکال در ارتباط با سرور ارسال کننده فکس" }, Answering(() => Click(form, "btnOk_Click")));
+                using (var form = new GeneralFRM.FennotroControl.Offical.frmSendNewFax(shown))
+                {
+                    form.Show();
+                    var grid = (DataGridView)Field(form, "dgvReciver");
+                    Assert.Equal("شرکت ۹۱۲۶", Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells[1].Value);
+                    Assert.Equal(new[] { "هیج پیوستی برای ارسال مشخص نشده است" }, Answering(() => Click(form, "btnOk_Click")));
+                    // Both files ticked, the number still empty.
+                    var strip = (ToolStrip)Field(Field(form, "attacheFileNew1"), "toolStrip1");
+                    foreach (ToolStripButton file in strip.Items.OfType<ToolStripButton>().Where(i => i.Tag is OfficialLetterAttaches))
+                        file.Checked = true;
+                    Assert.Contains("معتبر نیست", Assert.Single(Answering(() => Click(form, "btnOk_Click"))));
+                    grid.Rows[0].Cells[2].Value = "02191260000";
+                    Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+                }
+                string number = ManageCTL.Official.PishShomareForErsalFax + "02191260000";
+                // One job a file, each with its number and recipient, numbered on.
+                var jobs = System.IO.Directory.GetFiles(outbox, "*.job").OrderBy(f => f).Select(System.IO.File.ReadAllLines).ToList();
+                Assert.Equal(2, jobs.Count);
+                Assert.All(jobs, job => Assert.Contains("FaxNumber=" + number, job));
+                Assert.All(jobs, job => Assert.Contains("RecipientName=شرکت ۹۱۲۶", job));
+                Assert.Equal(new[] { "DisplayName=fax9126.pdf", "DisplayName=fax9126b.txt" }, jobs.Select(job => job.Single(l => l.StartsWith("DisplayName="))).OrderBy(l => l));
+                Assert.Equal("content of fax9126b.txt", System.IO.File.ReadAllText(System.IO.Directory.GetFiles(outbox, "*-fax9126b.txt").Single()));
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                    Assert.Equal(2, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialFaxSentItem WHERE SendNumberFax = @number", new { number }));
             }
-            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
-                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialFaxSentItem WHERE SendNumberFax LIKE '%91260000'"));
+            finally
+            {
+                Environment.SetEnvironmentVariable("FAX_OUTBOX", null);
+                if (System.IO.Directory.Exists(outbox))
+                    System.IO.Directory.Delete(outbox, true);
+            }
         }
 
         /// <summary>
