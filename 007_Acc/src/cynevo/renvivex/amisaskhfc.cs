@@ -41,6 +41,7 @@ namespace cynevo.renvivex
         {
             frmSelectSystemInMain frm =new Acc.User.frmSelectSystemInMain();
             frm.Font = ManageObject.MainForm.Font;
+            if (!ManageObject.MainForm.Visible) frm.StartPosition = FormStartPosition.CenterScreen;
             // The shortcut menu is rebuilt for the current user only when the dialog returns OK.
             if (frm.ShowDialog(ManageObject.MainForm) == DialogResult.OK)
             {
