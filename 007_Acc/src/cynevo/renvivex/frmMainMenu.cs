@@ -18,7 +18,7 @@ namespace cynevo.renvivex
     /// </summary>
     public partial class frmMainMenu : MainMenuFormApplication
     {
-        private readonly MenuStrip menuMain = new MenuStrip { Name = "menuMain" };
+        private readonly MenuStrip menuMain = new MenuStrip { Name = "menuMain", LayoutStyle = ToolStripLayoutStyle.Flow };
         private readonly ToolStripMenuItem mnuSystem = new ToolStripMenuItem("سیستم") { Name = "mnuSystem" };
         private readonly ToolStripMenuItem mnuSubEtelatPaie = new ToolStripMenuItem("اطلاعات پایه") { Name = "mnuSubEtelatPaie" };
         private readonly ToolStripMenuItem mnuSelectYear = new ToolStripMenuItem("انتخاب دوره مالی") { Name = "mnuSelectYear" };
