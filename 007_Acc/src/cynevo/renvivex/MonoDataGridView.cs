@@ -5,16 +5,20 @@ using HarmonyLib;
 namespace cynevo.renvivex
 {
     /// <summary>
-    /// Runs only under Mono, which this program is tried on; on .NET Framework it does nothing. Two places
-    /// where Mono's DataGridView does otherwise than .NET Framework's, which the forms rely on:
+    /// Runs only under Mono, which this program is tried on; on .NET Framework it does nothing. Places
+    /// where Mono's controls do otherwise than .NET Framework's, which the forms rely on:
     /// - the forms set a column's Width from a width setting where 0 means a column the user hides; .NET
     ///   Framework raises a width below MinimumWidth to MinimumWidth, Mono's setter throws;
     /// - the invoice and order forms remove columns on Load; .NET Framework keeps the grid's new-row,
-    ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column.
+    ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column;
+    /// - the pay controls put their value box in a TableLayoutPanel column past its ColumnCount; .NET Framework
+    ///   keeps the table to ColumnCount and flows such a control to the next free cell (beside its label),
+    ///   Mono adds a column for it.
     /// </summary>
     public static class MonoDataGridView
     {
         private static bool applied;
+        [ThreadStatic] private static int placingCells;
 
         public static void Apply()
         {
@@ -26,6 +30,29 @@ namespace cynevo.renvivex
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RaiseToMinimum)));
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "PrepareEditingRow"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepNewRow)));
+            ApplyTableLayout(harmony);
+        }
+
+        private static void ApplyTableLayout(Harmony harmony)
+        {
+            Type engine = typeof(TableLayoutPanel).Assembly.GetType("System.Windows.Forms.Layout.TableLayout");
+            harmony.Patch(AccessTools.Method(engine, "CalculateControlPositions"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(EnterPlacing)),
+                finalizer: new HarmonyMethod(typeof(MonoDataGridView), nameof(LeavePlacing)));
+            harmony.Patch(AccessTools.Method(typeof(TableLayoutSettings), nameof(TableLayoutSettings.GetColumn)),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(FlowPastColumnCount)));
+        }
+
+        private static void EnterPlacing() { placingCells++; }
+
+        private static void LeavePlacing() { placingCells--; }
+
+        // While the table places its controls, a column past a fixed ColumnCount reads as none: the control flows.
+        private static void FlowPastColumnCount(TableLayoutSettings __instance, ref int __result)
+        {
+            if (placingCells > 0 && __instance.ColumnCount > 0 && __result >= __instance.ColumnCount
+                && __instance.GrowStyle != TableLayoutPanelGrowStyle.AddColumns)
+                __result = -1;
         }
 
         private static void RaiseToMinimum(DataGridViewColumn __instance, ref int value)
