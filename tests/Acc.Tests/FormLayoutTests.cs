@@ -17,5 +17,12 @@ namespace Acc.Tests
                 Assert.Equal(1, pay.tableLayoutPanel1.GetPositionFromControl(pay.txtValue).Column);
             }
         }
+
+        [Fact]
+        public void InsuranceBookTransferListTakesItsDesignedSize()
+        {
+            using (var list = new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList())
+                Assert.True(list.ClientSize.Width >= 866 && list.ClientSize.Height >= 489, list.ClientSize.ToString());
+        }
     }
 }

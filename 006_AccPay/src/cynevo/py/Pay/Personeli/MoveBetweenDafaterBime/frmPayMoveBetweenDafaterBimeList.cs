@@ -521,9 +521,5 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.PerformLayout();
 
         }
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
-        private System.EventHandler Enter;
-        private System.Windows.Forms.KeyEventHandler KeyDown;
     }
 }

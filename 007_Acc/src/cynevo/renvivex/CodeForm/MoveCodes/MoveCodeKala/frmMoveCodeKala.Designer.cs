@@ -463,7 +463,5 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
         private GeneralFRM.FennotroControl.ButtonFennotro btnStart;
         private GeneralFRM.AminControl.GroupBoxAmin grpbottom;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }
