@@ -25,6 +25,9 @@ namespace Acc.Tests
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
+            // The year's bounds the date boxes check, as SettingBasicSystem.LoadData reads them.
+            var bounds = new cynevo.Setup.Entities.SettingBasicSystem { DateStartDaftar = new DateTime(2026, 3, 21), DateEndDaftar = new DateTime(2027, 3, 20) };
+            bounds.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(bounds));
         }
 
         System.Data.SqlClient.SqlConnection Db() => DALC.LIB.GeneralDAL.ReturnConnection(_dataBase);
@@ -83,6 +86,54 @@ namespace Acc.Tests
             }
             using (var conn = Db())
                 Assert.Equal(new[] { "351", "352" }, conn.Query<string>("SELECT a.FK_tbl_IvAnbarNew FROM tbl_IvAnbarFaktorToAnbarType a JOIN tbl_axFaktorType t ON t.SN_tbl_axFaktorType = a.FK_tbl_axFaktorType WHERE t.CodeFaktorType IN (351, 352, 353) ORDER BY t.CodeFaktorType").ToArray());
+        }
+    
+        /// <summary>
+        /// 2. A group payment of two rows is saved from its form (OK), reopened from the cash list
+        /// with its rows and saved again; an empty date is refused with the date box's message.
+        /// </summary>
+        [Fact]
+        public void AGroupPaymentIsSavedAndReopenedWithItsRows()
+        {
+            foreach (var c in new[] { 351, 352 })
+            {
+                var type = new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, CashTashkis = 0, ReportCashType = 1, PardakhtGorohiType = 2 };
+                foreach (var p in typeof(CL.EntityClasses.axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                    p.SetValue(type, "");
+                Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            }
+            int id;
+            using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
+            {
+                var grid = Field<DataGridView>(Field<Control>(form, "cashPardakhtPos1"), "dgvList");
+                foreach (var (c, mablag) in new[] { (351, 1500L), (352, 2500L) })
+                {
+                    var row = grid.Rows[grid.Rows.Add()];
+                    var art = (CL.EntityClasses.axCashArticle)row.Tag;
+                    art.CashType.Code_CashType = c;
+                    art.Mablag = mablag;
+                    art.Babat = "ردیف " + c;
+                }
+                var date = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(Field<Control>(form, "cashDaryaftPardakhtHead1"), "txtDateForm");
+                Assert.Equal(new[] { "تاریخ معتبر نیست" }, Run(form, () => { date.Text = ""; Click(form, "btnOk_Click"); }));
+                Assert.Empty(Run(form, () => { date.Text = "1405/02/10"; Click(form, "btnOk_Click"); }));
+                id = Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(form, "cashDaryaftPardakhtHead1").ReturnCashList.ID;
+                Assert.NotEqual(0, id);
+                // Edited from the cash list as its edit does (NewListShow.EditCashList, by the insert mode).
+                var before = MainMenu().MdiChildren.ToList();
+                cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, id);
+                using (var again = (alleLor.frmCashPardakhtGoruhiForm)MainMenu().MdiChildren.Except(before).Single())
+                {
+                    var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
+                    Assert.Equal(new[] { 1500L, 2500L }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).Mablag));
+                    Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
+                }
+            }
+            using (var conn = Db())
+            {
+                Assert.Equal(new[] { 1500L, 2500L }, conn.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Mablag", new { id }));
+                Assert.Equal((4000L, 5), conn.QuerySingle<(long, int)>("SELECT CAST(Mablag AS bigint), CAST(CashFormInsertMode AS int) FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
+            }
         }
     }
 }

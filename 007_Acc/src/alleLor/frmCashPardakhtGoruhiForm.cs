@@ -30,6 +30,19 @@ namespace alleLor
 
 
 
+        /// <summary>
+        /// A saved group payment opened from the cash list: its head, then each row in its own grid
+        /// (cheques, ReportCashType 10, in the cheque grid; the rest in the group cash grid).
+        /// </summary>
+        public frmCashPardakhtGoruhiForm(CL.EntityClasses.axCashList _Head, int _IdArtForSelect) : this()
+        {
+            this.cashDaryaftPardakhtHead1.LoadData(_Head);
+            this.cashPardakhtCheq1.SetFormOnLoadMode(true);
+            foreach (CL.EntityClasses.axCashArticle Art in _Head.ListArticle)
+                if (Art.CashType.ReportCashType == 10) this.cashPardakhtCheq1.LoadArticle(Art); else this.cashPardakhtPos1.LoadArticle(Art);
+            this.cashPardakhtCheq1.SetFormOnLoadMode(false);
+        }
+
         private void LoadStateFilter1()
         {
             string StateFilter1Code = cynevo.renvivex.Cash.New.DaryaftPardakht.SetCheckStateFilter1Code();
@@ -67,11 +80,43 @@ namespace alleLor
             }
         }
 
-        private void btnOk_Click(object sender, EventArgs e) { }
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (this.btnOk.CheckRoleClick && this.SaveForm())
+                ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
+        }
 
         private void btnEsc_Click(object sender, EventArgs e) { Close(); }
 
-        private void btnPrintForm_Click(object sender, EventArgs e) { }
+        private void btnPrintForm_Click(object sender, EventArgs e)
+        {
+            if (this.SaveForm())
+                cynevo.renvivex.Cash.New.DaryaftPardakht.PrintForm(this, this.cashDaryaftPardakhtHead1.ReturnCashList);
+        }
+
+        /// <summary>
+        /// Saves the head and the rows of both grids as the sibling frmCashPardakhtGabegaeiForm does
+        /// (InsertUpdateCash.InsertNewCash), marked as a group payment (CashFormInsertMode.PardakhtGoruhi).
+        /// </summary>
+        private bool SaveForm()
+        {
+            if (!this.cashDaryaftPardakhtHead1.CheckParametrs() || !this.cashPardakhtCheq1.CheckParametrs())
+                return false;
+            CL.EntityClasses.axCashList head = this.cashDaryaftPardakhtHead1.ReturnCashList;
+            head.ListArticle = new System.Collections.Generic.List<CL.EntityClasses.axCashArticle>();
+            this.cashPardakhtCheq1.AddArticle(head.ListArticle);
+            this.cashPardakhtPos1.AddArticle(head.ListArticle);
+            head.TedadArticle = head.ListArticle.Count;
+            head.Mablag = System.Linq.Enumerable.Sum(head.ListArticle, a => a.Mablag);
+            head.CashFormInsertMode = (int)CL.General.CashFormInsertMode.PardakhtGoruhi;
+            head.IsPardakhtGorohi = true;
+            if (head.ID == 0)
+                head.FK_tbl_frCashShiftWork = cynevo.renvivex.amisaskhfc.ShiftWork.ReturnCashShiftWork.CodeCashShiftWork;
+            if (new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(head) == Acc.EntityClasses.InsertSanadCheck.InsertSuccessful)
+                return true;
+            ErorInSystem("اشکال در ثبت اطلاعات");
+            return false;
+        }
 
 
 

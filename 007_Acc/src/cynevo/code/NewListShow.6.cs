@@ -638,7 +638,7 @@ namespace cynevo.code
                         frmToEditPardakSandogh.Show();
                         break;
                     case CashFormInsertMode.PardakhtGoruhi:
-                        alleLor.frmCashPardakhtGoruhiForm frmToEditPardakGoruhi = new alleLor.frmCashPardakhtGoruhiForm();
+                        alleLor.frmCashPardakhtGoruhiForm frmToEditPardakGoruhi = new alleLor.frmCashPardakhtGoruhiForm(loadedCashToLoadForm, _IdArt);
                         frmToEditPardakGoruhi.MdiParent = frmMain.MdiParent;
                         frmToEditPardakGoruhi.Show();
                         break;
