@@ -196,7 +196,7 @@ namespace Acc.Tests
             return Field<T>(form, name);
         }
 
-        static GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox Text(object form, string name)
+        internal static GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox Text(object form, string name)
         {
             return Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, name);
         }
@@ -204,13 +204,13 @@ namespace Acc.Tests
         static readonly DateTime Farvardin1405 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1);
 
         /// <summary>The form's month box set to Farvardin 1405, without raising its change.</summary>
-        static void Month(Form form, string name)
+        internal static void Month(Form form, string name)
         {
             Run(form, () => Field<GeneralFRM.FennotroControl.PayControl.PaySalMahActive>(form, name).SetDate(Farvardin1405, false));
         }
 
         /// <summary>A contract type, an insurance office and a tax office of the code, from Farvardin 1405, saved through their forms.</summary>
-        static void BaseData(int code)
+        internal static void BaseData(int code)
         {
             foreach (var (form, codeBox, nameBox) in new (Form, string, string)[] {
                 (Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"), "txtCodeGharadadType", "txtNameGharadadType"),

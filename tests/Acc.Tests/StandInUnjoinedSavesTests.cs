@@ -135,5 +135,33 @@ namespace Acc.Tests
                 Assert.Equal((4000L, 5), conn.QuerySingle<(long, int)>("SELECT CAST(Mablag AS bigint), CAST(CashFormInsertMode AS int) FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
             }
         }
+    
+        /// <summary>
+        /// 3. The tax, insurance and buyback coefficients of two contract types saved; each form's
+        /// F8 deletes one type's coefficients (only its own table); a contract type that does not
+        /// exist is refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void PayrollCoefficientsAreDeletedByF8()
+        {
+            BaseData(351);
+            BaseData(352);
+            foreach (var (menu, table) in new[] { ("ضرایب مالیاتی", "tbl_pyZaraiebMaliat"), ("ضرایب بیمه", "tbl_pyZaraiebBime"), ("ضرایب بازخرید", "tbl_pyZaraiebBazKharid") })
+            {
+                using (var form = Open<Form>(menu))
+                {
+                    Month(form, "paySalMahActive1");
+                    var code = Text(form, "txtCodeGharadadType");
+                    var dateAsar = Field<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                    foreach (var c in new[] { "351", "352" })
+                        Assert.Empty(Run(form, () => { code.TextString = c; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+                    Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                        Run(form, () => { code.TextString = "359"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+                    Run(form, () => { code.TextString = "351"; typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F8) }); }, DialogResult.Yes);
+                }
+                using (var conn = Db())
+                    Assert.Equal(new[] { 352 }, conn.Query<int>("SELECT FK_tbl_pyZaraiebHogugi FROM " + table + " WHERE FK_tbl_pyZaraiebHogugi IN (351, 352, 359)"));
+            }
+        }
     }
 }

@@ -303,7 +303,7 @@ namespace Acc.Pay.Paye
             // The delete is keyed by the code text and the active month date. The screen reloads
             // only when the delete reports Done, so a cancelled or failed delete leaves the fields
             // as they were.
-            if (CynevoCode.DeleteCode.Pay.DeleteDaftarMaliat(txtCodeGharadadType.TextString,
+            if (CynevoCode.DeleteCode.Pay.DeleteZaraiebBazkharid(txtCodeGharadadType.TextString,
                 paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadZaraiebBazKharid();

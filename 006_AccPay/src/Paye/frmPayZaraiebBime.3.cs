@@ -225,6 +225,13 @@ namespace Acc.Pay.Paye
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            // The contract type's latest coefficients on or before the active month.
+            if (cynevoControl.MessageBoxSelf.Show(this, " آیا ضرایب بیمه کد قرارداد " + this.txtCodeGharadadType.TextString + " حذف شود؟ ", "اخطار", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+                return;
+            if (new pyZaraiebBimeComponent().DeleteZaraiebBime(new pyZaraiebBime { FK_tbl_pyZaraiebHogugi = this.txtCodeGharadadType.TextInt, DateAsar = this.paySalMahActive1.ReturnDate() }) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                LoadZaraiebBime();
+            else
+                cynevoControl.ErorInSystem("اشکال در انجام عملیات");
         }
 
         private void frmPayZaraiebBime_KeyDown(object sender, KeyEventArgs e)
@@ -235,7 +242,7 @@ namespace Acc.Pay.Paye
                 // read them.
                 this.btnOk_Click(null, null);
             }
-            else if (cynevoControl.KeyDownManage.F2Key(e))
+            else if (cynevoControl.KeyDownManage.F8Key(e))
             {
                 this.btnDelete_Click(null, null);
             }

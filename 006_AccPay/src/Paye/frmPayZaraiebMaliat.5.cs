@@ -346,7 +346,12 @@ namespace Acc.Pay.Paye
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-
+            // The contract type's latest coefficients on or before the active month.
+            if (cynevoControl.MessageBoxSelf.Show(this, " آیا ضرایب مالیاتی کد قرارداد " + txtCodeGharadadType.TextString + " حذف شود؟ ", "اخطار", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                if (new pyZaraiebMaliatComponent().DeleteZaraiebMaliat(new pyZaraiebMaliat { FK_tbl_pyZaraiebHogugi = txtCodeGharadadType.TextInt, DateAsar = paySalMahActive1.ReturnDate() }) == GeneralBLL.ComponentStatus.OperationSuccessful)
+                    LoadZaraiebMaliat();
+                else
+                    cynevoControl.ErorInSystem("اشکال در انجام عملیات");
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
