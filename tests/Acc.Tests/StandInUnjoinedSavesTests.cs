@@ -163,5 +163,39 @@ namespace Acc.Tests
                     Assert.Equal(new[] { 352 }, conn.Query<int>("SELECT FK_tbl_pyZaraiebHogugi FROM " + table + " WHERE FK_tbl_pyZaraiebHogugi IN (351, 352, 359)"));
             }
         }
+    
+        /// <summary>
+        /// 4. The amendments of a budget type's two accounts typed in the amendment form are saved
+        /// (F2) and shown again when the form is reopened.
+        /// </summary>
+        [Fact]
+        public void BudgetAmendmentsAreSavedAndListedAgain()
+        {
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = 351, NameBudgetType = "اصلاحیه 351", TashkisBudgetType = 1 }));
+            foreach (var c in new[] { "35101", "35102" })
+                Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new BLL.axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = c, NameHesab_Fa = "حساب " + c }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new System.Collections.Generic.List<CL.EntityClasses.axCodeStatusKarbar> { new CL.EntityClasses.axCodeStatusKarbar { CodeString = "3510%" } }, 351));
+            var types = new System.Collections.Generic.List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(types, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = types.Single(t => t.CodeBudgetType == 351);
+            Func<Form, string, string, DataGridViewCell> cell = (form, code, column) => Field<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>()
+                .Single(r => (r.Cells[Field<DataGridViewColumn>(form, "clmnCodeHesab").Index].Value as string) == code).Cells[Field<DataGridViewColumn>(form, column).Index];
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                Run(form, () =>
+                {
+                    cell(form, "35101", "clmnAmountProposalEslahieh").Value = 1200L;
+                    cell(form, "35101", "clmnAmountApprovedEslahieh").Value = 1100L;
+                    cell(form, "35102", "clmnAmountApprovedEslahieh").Value = 700L;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) });
+                });
+            }
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                Run(form, () => { });
+                Assert.Equal(new[] { 1200L, 1100L, 0L, 700L }, new[] { ("35101", "clmnAmountProposalEslahieh"), ("35101", "clmnAmountApprovedEslahieh"), ("35102", "clmnAmountProposalEslahieh"), ("35102", "clmnAmountApprovedEslahieh") }
+                    .Select(c => Convert.ToInt64(cell(form, c.Item1, c.Item2).Value)));
+            }
+        }
     }
 }

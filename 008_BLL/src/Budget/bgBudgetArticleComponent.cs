@@ -101,6 +101,15 @@ namespace BLL.Budget
          }
 
         /// <summary>
+        /// The amendment form's save: the data layer reports only success or a database failure.
+        /// </summary>
+        public LIB.GeneralBLL.ComponentStatus UpdateEslahieh(List<bgBudgetArticle> _Lst)
+        {
+            return new bgBudgetArticleComponentDB().UpdateEslahieh(_Lst) == DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful
+                ? LIB.GeneralBLL.ComponentStatus.OperationSuccessful : LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+        }
+
+        /// <summary>
         /// Deletes by _Code alone. Which rows that covers is decided in the data layer.
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus Delete(int _Code)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
+using Dapper;
 using static DALC.LIB.GeneralDAL;
 using DALC.LIB;
 using cynevo.Setup.Utility;
@@ -175,8 +176,39 @@ namespace DALC.Budget
         }
 
         /// <summary>
+        /// Writes the amended proposal and approved amounts of each item on its budget type's line
+        /// of the account (a line is added where the type has none yet), all in one transaction.
+        /// </summary>
+        public OperationStatus UpdateEslahieh(List<bgBudgetArticle> _lst)
+        {
+            try
+            {
+                using (SqlConnection con = GeneralDAL.Connection)
+                {
+                    con.Open();
+                    using (SqlTransaction trans = con.BeginTransaction())
+                    {
+                        foreach (bgBudgetArticle _Upd in _lst)
+                            con.Execute(" IF EXISTS (SELECT * FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @FK_tbl_bgBudgetType AND FK_tbl_axCoding = @FK_tbl_axCoding) " +
+                                " UPDATE tbl_bgBudgetArticle SET AmountProposalEslahieh = @AmountProposalEslahieh, AmountApprovedEslahieh = @AmountApprovedEslahieh WHERE FK_tbl_bgBudgetType = @FK_tbl_bgBudgetType AND FK_tbl_axCoding = @FK_tbl_axCoding " +
+                                " ELSE INSERT INTO tbl_bgBudgetArticle (FK_tbl_bgBudgetType, FK_tbl_axCoding, AmountProposal, AmountApproved, AmountProposalEslahieh, AmountApprovedEslahieh) VALUES (@FK_tbl_bgBudgetType, @FK_tbl_axCoding, 0, 0, @AmountProposalEslahieh, @AmountApprovedEslahieh) ",
+                                new { _Upd.FK_tbl_bgBudgetType, _Upd.FK_tbl_axCoding, _Upd.AmountProposalEslahieh, _Upd.AmountApprovedEslahieh }, trans);
+                        trans.Commit();
+                    }
+                }
+                return OperationStatus.OperationSuccessful;
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateEslahieh(List<bgBudgetArticle> _lst)");
+                return OperationStatus.CanNotAccessDB;
+            }
+        }
+
+        /// <summary>
         /// Fills lst with every linked leaf account for budget type _Code, with proposal, approval,
-        /// Amalkard, Kasr and Ezafe. Rows are appended, so lst is not cleared first.
+        /// the amendments UpdateEslahieh wrote, Amalkard, Kasr and Ezafe. Rows are appended, so lst
+        /// is not cleared first.
         /// </summary>
         public OperationStatus LoadListEslahie(List<bgBudgetArticle> lst, int _Code)
         {
@@ -195,6 +227,7 @@ namespace DALC.Budget
                                                             "SELECT " + _Code.ToString() + " as FK_tbl_bgBudgetType , " +
                                                             "IsNull(tbl_bgBudgetArticle.AmountProposal, 0) as AmountProposal, " +
                                                             "IsNull(tbl_bgBudgetArticle.AmountApproved, 0) as AmountApproved," +
+                                                            "IsNull(tbl_bgBudgetArticle.AmountProposalEslahieh, 0) as AmountProposalEslahieh, IsNull(tbl_bgBudgetArticle.AmountApprovedEslahieh, 0) as AmountApprovedEslahieh, " +
                                                             "tbl_axCoding.Code_Hesabdari as FK_tbl_axCoding, " +
                                                             "tbl_axCoding.NameCode_Fa as NameHesab " +
                                                             " ,IsNull((SELECT " +
@@ -259,6 +292,9 @@ namespace DALC.Budget
                                     if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(bgBudgetArticle.Field.Ezafe)))
                                         bgBudgetArticleLoad.Ezafe = sqlDRD.GetInt64(sqlDRD.GetOrdinal(bgBudgetArticle.Field.Ezafe));
                                     else bgBudgetArticleLoad.Ezafe = 0;
+
+                                    bgBudgetArticleLoad.AmountProposalEslahieh = sqlDRD.GetInt64(sqlDRD.GetOrdinal(bgBudgetArticle.Field.AmountProposalEslahieh));
+                                    bgBudgetArticleLoad.AmountApprovedEslahieh = sqlDRD.GetInt64(sqlDRD.GetOrdinal(bgBudgetArticle.Field.AmountApprovedEslahieh));
                                         
                                     lst.Add(bgBudgetArticleLoad);
                                 }

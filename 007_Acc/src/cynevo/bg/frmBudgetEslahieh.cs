@@ -219,7 +219,11 @@ namespace cynevo.bg
                 bgBudgetArticleComponent bc = new bgBudgetArticleComponent();
                 if (ListEdited != null && ListEdited.Count() > 0)
                 {
-
+                    if (bc.UpdateEslahieh(ListEdited.Select(i => ReturnTagRow(i.Index)).ToList()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                    {
+                        cynevo.controls.cynevoControl.ErorInSystem("اشکال در ثبت اطلاعات");
+                        return false;
+                    }
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
                     ListEdited.Select(i =>
                     {
