@@ -380,7 +380,7 @@ namespace Acc.Tests
         /// the report folder's update (frmUpdateReportFromFrmFolder) registers the installed ones;
         /// the Crystal stand-in reads no layout, so an empty file does.
         /// </summary>
-        static void RegisterReport(string fileName, string name)
+        internal static void RegisterReport(string fileName, string name)
         {
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-payroll-reports");
             System.IO.Directory.CreateDirectory(folder);
@@ -402,7 +402,7 @@ namespace Acc.Tests
         }
 
         /// <summary>The data a report window shown since <paramref name="before"/> was handed (the Crystal stand-in's export); the window closed.</summary>
-        static System.Data.DataSet ShownReport(List<Form> before)
+        internal static System.Data.DataSet ShownReport(List<Form> before)
         {
             var shown = Application.OpenForms.Cast<Form>().Where(f => f is Acc.ControlForm.frmReportShow).Except(before).Single();
             var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(shown, "crystalReportViewer1").ReportSource;

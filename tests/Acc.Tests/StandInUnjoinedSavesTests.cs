@@ -197,5 +197,48 @@ namespace Acc.Tests
                     .Select(c => Convert.ToInt64(cell(form, c.Item1, c.Item2).Value)));
             }
         }
+    
+        /// <summary>
+        /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item;
+        /// with no layout of the report listed its dialog refuses OK with its own message.
+        /// </summary>
+        [Fact]
+        public void TheShiftCloseReportsTheShiftsGoods()
+        {
+            foreach (var c in new[] { "35", "3501", "3502" })
+                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
+            var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
+            var shift = new CL.EntityClasses.KharidForush.frCashShiftWork();
+            shifts.NewCode(shift);
+            shift.CodeCashShiftWork++;
+            shift.NameCashShiftWork = "شیفت 35";
+            shift.DateTimeStartShift = DateTime.Today;
+            shift.DateTimeEndShift = DateTime.Today.AddHours(23);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
+            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 3506, NameFaktorType = "فروش نقدی 3506", CashAndBarCodeTypeFaktor = true };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift.CodeCashShiftWork, JamAghlam = 7000, JamGhabelPardakht = 7000 };
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
+            {
+                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+
+            using (var form = new syviRo.Faktors.cpeds.frmCashShiftWorkClose { MdiParent = MainMenu() })
+            {
+                Run(form, () => Field<cynevo.renvivex.Control.GadavelSelectCode>(form, "txtCodeShift").txtCode.SetTextInt(shift.CodeCashShiftWork));
+                var refused = new System.Collections.Generic.List<string>();
+                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => refused.AddRange(Run(dialog, () => Click(dialog, "btnOk_Click"))));
+                Assert.Equal(new[] { "گزارشی انتخاب نشده است" }, refused);
+
+                RegisterReport("ReportShiftWorkKalaClose0001.rpt", "کالاهای شیفت آزمون");
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => Click(dialog, "btnOk_Click"));
+                var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();
+                Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).OrderBy(r => r.Item1));
+            }
+        }
     }
 }

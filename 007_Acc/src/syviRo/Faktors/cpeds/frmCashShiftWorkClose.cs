@@ -404,7 +404,7 @@ namespace syviRo.Faktors.cpeds
 
         private void btnReportKala_Click(object sender, EventArgs e)
         {
-            if (cynevoControl.RoleManage.ReturnIsRoleButton(btnReportKol))
+            if (cynevoControl.RoleManage.ReturnIsRoleButton(btnReportKala))
             {
                 GeneralFRM.Forms.frmSelectNextSubReport frmSelect = new GeneralFRM.Forms.frmSelectNextSubReport("ReportShiftWorkKalaClose*.rpt");
                 frmSelect.Font = this.Font;
@@ -417,6 +417,8 @@ namespace syviRo.Faktors.cpeds
                     curentFrCashShiftWork.CodeCashShiftWork = txtCodeShift.txtCode.TextInt;
                     frCashShiftWorkComponent frCashShiftWorkComponent = new frCashShiftWorkComponent();
                     cynevo.DataSet.FrDataSet fDataSet = new cynevo.DataSet.FrDataSet();
+                    frCashShiftWorkComponent.LoadReportKala(fDataSet, curentFrCashShiftWork);
+                    new Acc.ControlForm.frmReportShow(fDataSet, Filter, this.MdiParent, CL.General.ReportMode.ReportShiftWorkKalaClose);
                 }
             }
         }
