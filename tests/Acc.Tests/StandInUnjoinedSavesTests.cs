@@ -25,6 +25,9 @@ namespace Acc.Tests
             var year = BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
             cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             _dataBase = year.NameDataBase;
+            // The year's bounds the date boxes check, as SettingBasicSystem.LoadData reads them.
+            var bounds = new cynevo.Setup.Entities.SettingBasicSystem { DateStartDaftar = new DateTime(2026, 3, 21), DateEndDaftar = new DateTime(2027, 3, 20) };
+            bounds.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(bounds));
         }
 
         System.Data.SqlClient.SqlConnection Db() => DALC.LIB.GeneralDAL.ReturnConnection(_dataBase);
@@ -83,6 +86,159 @@ namespace Acc.Tests
             }
             using (var conn = Db())
                 Assert.Equal(new[] { "351", "352" }, conn.Query<string>("SELECT a.FK_tbl_IvAnbarNew FROM tbl_IvAnbarFaktorToAnbarType a JOIN tbl_axFaktorType t ON t.SN_tbl_axFaktorType = a.FK_tbl_axFaktorType WHERE t.CodeFaktorType IN (351, 352, 353) ORDER BY t.CodeFaktorType").ToArray());
+        }
+    
+        /// <summary>
+        /// 2. A group payment of two rows is saved from its form (OK), reopened from the cash list
+        /// with its rows and saved again; an empty date is refused with the date box's message.
+        /// </summary>
+        [Fact]
+        public void AGroupPaymentIsSavedAndReopenedWithItsRows()
+        {
+            foreach (var c in new[] { 351, 352 })
+            {
+                var type = new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, CashTashkis = 0, ReportCashType = 1, PardakhtGorohiType = 2 };
+                foreach (var p in typeof(CL.EntityClasses.axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                    p.SetValue(type, "");
+                Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            }
+            int id;
+            using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
+            {
+                var grid = Field<DataGridView>(Field<Control>(form, "cashPardakhtPos1"), "dgvList");
+                foreach (var (c, mablag) in new[] { (351, 1500L), (352, 2500L) })
+                {
+                    var row = grid.Rows[grid.Rows.Add()];
+                    var art = (CL.EntityClasses.axCashArticle)row.Tag;
+                    art.CashType.Code_CashType = c;
+                    art.Mablag = mablag;
+                    art.Babat = "ردیف " + c;
+                }
+                var date = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(Field<Control>(form, "cashDaryaftPardakhtHead1"), "txtDateForm");
+                Assert.Equal(new[] { "تاریخ معتبر نیست" }, Run(form, () => { date.Text = ""; Click(form, "btnOk_Click"); }));
+                Assert.Empty(Run(form, () => { date.Text = "1405/02/10"; Click(form, "btnOk_Click"); }));
+                id = Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(form, "cashDaryaftPardakhtHead1").ReturnCashList.ID;
+                Assert.NotEqual(0, id);
+                // Edited from the cash list as its edit does (NewListShow.EditCashList, by the insert mode).
+                var before = MainMenu().MdiChildren.ToList();
+                cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, id);
+                using (var again = (alleLor.frmCashPardakhtGoruhiForm)MainMenu().MdiChildren.Except(before).Single())
+                {
+                    var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
+                    Assert.Equal(new[] { 1500L, 2500L }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).Mablag));
+                    Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
+                }
+            }
+            using (var conn = Db())
+            {
+                Assert.Equal(new[] { 1500L, 2500L }, conn.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Mablag", new { id }));
+                Assert.Equal((4000L, 5), conn.QuerySingle<(long, int)>("SELECT CAST(Mablag AS bigint), CAST(CashFormInsertMode AS int) FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
+            }
+        }
+    
+        /// <summary>
+        /// 3. The tax, insurance and buyback coefficients of two contract types saved; each form's
+        /// F8 deletes one type's coefficients (only its own table); a contract type that does not
+        /// exist is refused with the form's message.
+        /// </summary>
+        [Fact]
+        public void PayrollCoefficientsAreDeletedByF8()
+        {
+            BaseData(351);
+            BaseData(352);
+            foreach (var (menu, table) in new[] { ("ضرایب مالیاتی", "tbl_pyZaraiebMaliat"), ("ضرایب بیمه", "tbl_pyZaraiebBime"), ("ضرایب بازخرید", "tbl_pyZaraiebBazKharid") })
+            {
+                using (var form = Open<Form>(menu))
+                {
+                    Month(form, "paySalMahActive1");
+                    var code = Text(form, "txtCodeGharadadType");
+                    var dateAsar = Field<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar");
+                    foreach (var c in new[] { "351", "352" })
+                        Assert.Empty(Run(form, () => { code.TextString = c; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+                    Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
+                        Run(form, () => { code.TextString = "359"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
+                    Run(form, () => { code.TextString = "351"; typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F8) }); }, DialogResult.Yes);
+                }
+                using (var conn = Db())
+                    Assert.Equal(new[] { 352 }, conn.Query<int>("SELECT FK_tbl_pyZaraiebHogugi FROM " + table + " WHERE FK_tbl_pyZaraiebHogugi IN (351, 352, 359)"));
+            }
+        }
+    
+        /// <summary>
+        /// 4. The amendments of a budget type's two accounts typed in the amendment form are saved
+        /// (F2) and shown again when the form is reopened.
+        /// </summary>
+        [Fact]
+        public void BudgetAmendmentsAreSavedAndListedAgain()
+        {
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = 351, NameBudgetType = "اصلاحیه 351", TashkisBudgetType = 1 }));
+            foreach (var c in new[] { "35101", "35102" })
+                Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new BLL.axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = c, NameHesab_Fa = "حساب " + c }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new System.Collections.Generic.List<CL.EntityClasses.axCodeStatusKarbar> { new CL.EntityClasses.axCodeStatusKarbar { CodeString = "3510%" } }, 351));
+            var types = new System.Collections.Generic.List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(types, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = types.Single(t => t.CodeBudgetType == 351);
+            Func<Form, string, string, DataGridViewCell> cell = (form, code, column) => Field<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>()
+                .Single(r => (r.Cells[Field<DataGridViewColumn>(form, "clmnCodeHesab").Index].Value as string) == code).Cells[Field<DataGridViewColumn>(form, column).Index];
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                Run(form, () =>
+                {
+                    cell(form, "35101", "clmnAmountProposalEslahieh").Value = 1200L;
+                    cell(form, "35101", "clmnAmountApprovedEslahieh").Value = 1100L;
+                    cell(form, "35102", "clmnAmountApprovedEslahieh").Value = 700L;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) });
+                });
+            }
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                Run(form, () => { });
+                Assert.Equal(new[] { 1200L, 1100L, 0L, 700L }, new[] { ("35101", "clmnAmountProposalEslahieh"), ("35101", "clmnAmountApprovedEslahieh"), ("35102", "clmnAmountProposalEslahieh"), ("35102", "clmnAmountApprovedEslahieh") }
+                    .Select(c => Convert.ToInt64(cell(form, c.Item1, c.Item2).Value)));
+            }
+        }
+    
+        /// <summary>
+        /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item;
+        /// with no layout of the report listed its dialog refuses OK with its own message.
+        /// </summary>
+        [Fact]
+        public void TheShiftCloseReportsTheShiftsGoods()
+        {
+            foreach (var c in new[] { "35", "3501", "3502" })
+                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
+            var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
+            var shift = new CL.EntityClasses.KharidForush.frCashShiftWork();
+            shifts.NewCode(shift);
+            shift.CodeCashShiftWork++;
+            shift.NameCashShiftWork = "شیفت 35";
+            shift.DateTimeStartShift = DateTime.Today;
+            shift.DateTimeEndShift = DateTime.Today.AddHours(23);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
+            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 3506, NameFaktorType = "فروش نقدی 3506", CashAndBarCodeTypeFaktor = true };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift.CodeCashShiftWork, JamAghlam = 7000, JamGhabelPardakht = 7000 };
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
+            {
+                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+
+            using (var form = new syviRo.Faktors.cpeds.frmCashShiftWorkClose { MdiParent = MainMenu() })
+            {
+                Run(form, () => Field<cynevo.renvivex.Control.GadavelSelectCode>(form, "txtCodeShift").txtCode.SetTextInt(shift.CodeCashShiftWork));
+                var refused = new System.Collections.Generic.List<string>();
+                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => refused.AddRange(Run(dialog, () => Click(dialog, "btnOk_Click"))));
+                Assert.Equal(new[] { "گزارشی انتخاب نشده است" }, refused);
+
+                RegisterReport("ReportShiftWorkKalaClose0001.rpt", "کالاهای شیفت آزمون");
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => Click(dialog, "btnOk_Click"));
+                var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();
+                Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).OrderBy(r => r.Item1));
+            }
         }
     }
 }
