@@ -13,8 +13,8 @@ namespace Acc.Tests
     /// <summary>
     /// The voucher import (018): its column map, looked up the way frmImportSanadFromExcel's
     /// FetchPropertiesColumns looks up each header of the sheet, and the form grouping the sheet's
-    /// rows into vouchers (the sheet's rows given to its grid as ACE OLE DB would give them: Mono
-    /// has no OLE DB).
+    /// rows into vouchers (the sheet's rows given to its grid as ACE OLE DB gives them; read from a
+    /// workbook and saved in StandInOleDbTests).
     /// </summary>
     public class ExcelImportTests
     {

@@ -554,27 +554,42 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AnExcelSheetReadIntoTheImportFormIsSavedAsCards()
+        public void AnExcelWorkbookReadIntoTheImportFormIsSavedAsCards()
         {
-            // A sheet with the headers the import knows (card number, name, plate, price, date).
-            var sheet = new System.Data.DataTable("Sheet1");
-            foreach (var header in new[] { "شماره کارت", "نام دارایی", "شماره پلاک", "مبلغ خرید", "تاریخ خرید" })
-                sheet.Columns.Add(header);
-            sheet.Rows.Add("9117", "میز کنفرانس", "P9117", "2000000", "1405/01/15");
-            sheet.Rows.Add("9118", "ویدئو پروژکتور", "P9118", "800000", "1405/02/20");
-            using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+            // A workbook of one sheet with the headers the import knows (card number, name, plate, price, date).
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "assets" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var book = new ClosedXML.Excel.XLWorkbook())
             {
-                form.Show();
-                // The form lists and reads the sheets through OLE DB (Microsoft.ACE.OLEDB), which
-                // Mono lacks: its OleDbConnection throws NotImplementedException, from the
-                // finalizer too, which ends the process; so the job is taken up here from the
-                // sheet as OLE DB reads it (a header row, text cells): the columns matched by
-                // their headers, the cards saved.
-                var grid = (DataGridView)Field(form, "dgvData");
-                grid.DataSource = sheet;
-                Method(form, "FetchPropertiesColumns");
-                Assert.Equal(new[] { "CodeAsset", "NameAsset", "NumPelak", "MablagKharid", "DateKharid" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
-                Answering(() => Click(form, "btnOk_Click"));
+                var sheet = book.AddWorksheet("دارایی ها");
+                var rows = new[]
+                {
+                    new object[] { "شماره کارت", "نام دارایی", "شماره پلاک", "مبلغ خرید", "تاریخ خرید" },
+                    new object[] { 9117, "میز کنفرانس", "P9117", 2000000, "1405/01/15" },
+                    new object[] { 9118, "ویدئو پروژکتور", "P9118", 800000, "1405/02/20" },
+                };
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++)
+                        sheet.Cell(r + 1, c + 1).Value = ClosedXML.Excel.XLCellValue.FromObject(rows[r][c]);
+                book.SaveAs(file);
+            }
+            try
+            {
+                using (var form = new cynevo.renvivex.Amval.frmImportAssetsFromExcelFile())
+                {
+                    form.Show();
+                    // The file as its dialog picks it, the sheet list read through OLE DB (one sheet: chosen), the sheet read.
+                    ((TextBox)Field(form, "txtMasirExcelFile")).Text = file;
+                    Assert.Empty(Answering(() => Method(form, "ImportSheets")));
+                    Assert.Equal("'دارایی ها$'", ((ComboBox)Field(form, "cmbSheet")).Text);
+                    Assert.Empty(Answering(() => Click(form, "btnReadFile_Click")));
+                    var grid = (DataGridView)Field(form, "dgvData");
+                    Assert.Equal(new[] { "CodeAsset", "NameAsset", "NumPelak", "MablagKharid", "DateKharid" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                    Answering(() => Click(form, "btnOk_Click"));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
             }
             var card = new AmAmvalCartDaraei { CodeCartGaranti = 9118 };
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().LoadAmvalCartGaranti(card));

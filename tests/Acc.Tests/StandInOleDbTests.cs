@@ -128,5 +128,6 @@ namespace Acc.Tests
             using (var conn = Year())
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axArticleSanad WHERE Sharh_ArticleSanad = N'j36 c'"));
         }
+
     }
 }

@@ -2143,14 +2143,77 @@ namespace Acc.Tests
                     "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 
+        /// <summary>A workbook of one sheet in the temporary folder, its rows as given (numbers stay numbers).</summary>
+        static string Workbook(string sheet, params object[][] rows)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xl" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xlsx");
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var page = book.AddWorksheet(sheet);
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++)
+                        page.Cell(r + 1, c + 1).Value = ClosedXML.Excel.XLCellValue.FromObject(rows[r][c]);
+                book.SaveAs(file);
+            }
+            return file;
+        }
+
+        /// <summary>
+        /// The attendance import form (ورود کارکرد از فایل حضور و غیاب): the format of the name picked and the
+        /// file read, then the month's work time saved for the range's two persons; returns what the read told.
+        /// </summary>
+        static string ReadAttendance(string format, string file, string from, string to)
+        {
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("ورود کارکرد از فایل حضور و غیاب"))
+            {
+                Assert.Empty(Run(form, () =>
+                {
+                    var types = Box<ComboBox>(form, "cmbTypeImportFileKarkard");
+                    types.SelectedItem = types.Items.Cast<CL.EntityClasses.Pay.pyInsertUpdateTypeImportFileKarkard>().Single(t => t.NameForm == format);
+                    Box<TextBox>(form, "txtFileName").Text = file;
+                    Click(form, "btnReadFileKarkard_Click");
+                }));
+                string read = Box<Label>(form, "lblInform").Text.Trim();
+                Assert.Equal("اطلاعات کارکرد 2 نفر از پرسنل با موفقیت ثبت شد", RunMonth(form, from, to, end: "ثبت شد").Trim());
+                return read;
+            }
+        }
+
+        /// <summary>The saved work time of the persons whose codes start so: (code, days, overtime 1 in hours).</summary>
+        (string, double, double)[] WorkTimeOf(string prefix)
+        {
+            using (var conn = Connection())
+                return conn.Query<(string, double, double)>("SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard " +
+                    "WHERE FK_tbl_pyPersonel LIKE @prefix ORDER BY FK_tbl_pyPersonel", new { prefix = prefix + "%" }).ToArray();
+        }
+
+        /// <summary>
+        /// An attendance file format (one header line; the columns personnel code, days worked and overtime 1
+        /// as HH:MM) entered in its form and saved.
+        /// </summary>
+        static void AttendanceFormat(GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard editor, string number, string name, string separator, string sheet)
+        {
+            editor.txtNumForm.Text = number;
+            Box<TextBox>(editor, "txtNameReport").Text = name;
+            Box<ComboBox>(editor, "txtSplitTextFile").Text = separator;
+            Box<TextBox>(editor, "txtNameSheet").Text = sheet;
+            Box<ComboBox>(editor, "cmbFormatDate").SelectedIndex = 0;
+            Box<ComboBox>(editor, "cmbFormatTime").SelectedIndex = 0;
+            Box<GeneralFRM.FennotroControl.TextBoxFennotro>(editor, "txtCountLineHead").SetTextInt(1);
+            var grid = Box<DataGridView>(editor, "dgvTextFormat");
+            grid.Rows.Clear();
+            foreach (var column in new[] { "کد پرسنلی", "کارکرد به روز", "اضافه کاری 1 به ساعت" })
+                grid.Rows[grid.Rows.Add()].Cells["clmnDataTypeTextFile"].Value = column;
+            Click(editor, "btnOk_Click");
+        }
+
         /// <summary>
         /// The attendance file import (ورود کارکرد از فایل حضور و غیاب) of a text file: its format
         /// (comma separated, one header line, the columns personnel code, days worked and overtime
         /// 1 as HH:MM) saved through the format form the import's type box opens (Ctrl+F4), one
         /// without a separator refused with its message; the format picked in a new import form,
         /// the file read, and the month's work time saved for the range's persons found in it (a
-        /// line of another code left out). The Excel format reads through OLE DB, which Mono lacks,
-        /// and the PWDBF one through an outside DBF2TXT.EXE.
+        /// line of another code left out). The PWDBF format reads through an outside DBF2TXT.EXE.
         /// </summary>
         [Fact]
         public void WorkTimeIsImportedFromAnAttendanceFile()
@@ -2167,46 +2230,92 @@ namespace Acc.Tests
             {
                 using (var editor = new GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard())
                 {
-                    Action<string> fill = separator =>
-                    {
-                        editor.txtNumForm.Text = "916";
-                        Box<TextBox>(editor, "txtNameReport").Text = "حضور و غیاب آزمون";
-                        Box<ComboBox>(editor, "txtSplitTextFile").Text = separator;
-                        Box<TextBox>(editor, "txtNameSheet").Text = "-";
-                        Box<ComboBox>(editor, "cmbFormatDate").SelectedIndex = 0;
-                        Box<ComboBox>(editor, "cmbFormatTime").SelectedIndex = 0;
-                        Box<GeneralFRM.FennotroControl.TextBoxFennotro>(editor, "txtCountLineHead").SetTextInt(1);
-                        var grid = Box<DataGridView>(editor, "dgvTextFormat");
-                        grid.Rows.Clear();
-                        foreach (var column in new[] { "کد پرسنلی", "کارکرد به روز", "اضافه کاری 1 به ساعت" })
-                            grid.Rows[grid.Rows.Add()].Cells["clmnDataTypeTextFile"].Value = column;
-                        Click(editor, "btnOk_Click");
-                    };
+                    Action<string> fill = separator => AttendanceFormat(editor, "916", "حضور و غیاب آزمون", separator, "-");
                     Assert.Equal(new[] { "جدا کننده وارد نشده است" }, Run(editor, () => fill("")));
                     Assert.False(System.IO.File.Exists(format));
                     Assert.Empty(Run(editor, () => fill(",")));
                 }
-                using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("ورود کارکرد از فایل حضور و غیاب"))
-                {
-                    Assert.Empty(Run(form, () =>
-                    {
-                        var types = Box<ComboBox>(form, "cmbTypeImportFileKarkard");
-                        types.SelectedItem = types.Items.Cast<CL.EntityClasses.Pay.pyInsertUpdateTypeImportFileKarkard>().Single(t => t.NameForm == "حضور و غیاب آزمون");
-                        Box<TextBox>(form, "txtFileName").Text = file;
-                        Click(form, "btnReadFileKarkard_Click");
-                    }));
-                    Assert.Equal("اطلاعات کارکرد 4 نفر خوانده شد", Box<Label>(form, "lblInform").Text.Trim());
-                    Assert.Equal("اطلاعات کارکرد 2 نفر از پرسنل با موفقیت ثبت شد", RunMonth(form, "91601", "91602", end: "ثبت شد").Trim());
-                }
+                Assert.Equal("اطلاعات کارکرد 4 نفر خوانده شد", ReadAttendance("حضور و غیاب آزمون", file, "91601", "91602"));
             }
             finally
             {
                 System.IO.File.Delete(format);
                 System.IO.Directory.Delete(folder, true);
             }
-            using (var conn = Connection())
-                Assert.Equal(new[] { ("91601", 28.0, 12.5), ("91602", 31.0, 0.75) }, conn.Query<(string, double, double)>(
-                    "SELECT FK_tbl_pyPersonel, KarkardMahRuzane, EzafeKariSaati1 FROM tbl_pyKarKard WHERE FK_tbl_pyPersonel LIKE '916%' ORDER BY FK_tbl_pyPersonel").ToArray());
+            Assert.Equal(new[] { ("91601", 28.0, 12.5), ("91602", 31.0, 0.75) }, WorkTimeOf("916"));
+        }
+
+        /// <summary>
+        /// The attendance import's Excel format (EXCEL as its separator): the sheet its format names read
+        /// through OLE DB with no header row, the format's header line skipped, each row's cells joined by
+        /// '#'; the month's work time saved for the persons in it.
+        /// </summary>
+        [Fact]
+        public void WorkTimeIsImportedFromAnAttendanceWorkbook()
+        {
+            Personnel(937, ("93701", "گیو"), ("93702", "گردیه"));
+            string frm = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull().Replace('\\', '/');
+            System.IO.Directory.CreateDirectory(frm);
+            string format = System.IO.Path.Combine(frm, "ImportFileKarkardFormat937.frm");
+            string file = Workbook("Karkard", new object[] { "code", "days", "overtime" }, new object[] { 93701, 28, "12:30" }, new object[] { 93702, 31, "00:45" });
+            try
+            {
+                using (var editor = new GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard())
+                    Assert.Empty(Run(editor, () => AttendanceFormat(editor, "937", "حضور و غیاب اکسل", "EXCEL", "Karkard")));
+                ReadAttendance("حضور و غیاب اکسل", file, "93701", "93702");
+            }
+            finally
+            {
+                System.IO.File.Delete(format);
+                System.IO.File.Delete(file);
+            }
+            Assert.Equal(new[] { ("93701", 28.0, 12.5), ("93702", 31.0, 0.75) }, WorkTimeOf("937"));
+        }
+
+        /// <summary>
+        /// An advance request's rows imported from an Excel sheet: the form's Ctrl+Alt+Shift+I on its grid
+        /// opens the import, which reads the file's Sheet1 through OLE DB, matches the sheet's headers to the
+        /// grid's columns (a column of no header left out) and copies the rows; the request then saved and listed.
+        /// </summary>
+        [Fact]
+        public void AnAdvanceRequestsRowsAreImportedFromAWorkbook()
+        {
+            Personnel(938, ("93801", "سیاوش"), ("93802", "فرنگیس"));
+            string file = Workbook("Sheet1", new object[] { "کد پرسنلی", "مبلغ مساعده", "ستون دیگر" }, new object[] { "93801", 2000000, "x" }, new object[] { "93802", 1500000, "y" });
+            Form import = null;
+            try
+            {
+                using (var list = Open<Acc.Pay.Hogugi.Mosaede.frmPayMosaedeList>("مساعده"))
+                {
+                    Assert.Empty(AdvanceRequest(list, form =>
+                    {
+                        FillAdvance(form, "مساعده اکسل 938", 0);
+                        var grid = Box<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                        Assert.Empty(Run(form, () => grid.ImportFromExcel(), dialog: dialog =>
+                        {
+                            // The file as its dialog picks it, then read and matched as the pick does.
+                            import = dialog;
+                            Box<TextBox>(dialog, "txtMasirExcelFile").Text = file;
+                            foreach (var step in new[] { "ImportToGrid", "FetchPropertiesColumnsFromText" })
+                                dialog.GetType().GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+                            Click(dialog, "btnOk_Click");
+                        }));
+                        Click(form, "btnSave_Click");
+                    }));
+                    Run(list, () =>
+                    {
+                        Box<CheckBox>(list, "ckShowAllBarge").Checked = false;
+                        Box<NumericUpDown>(list, "txtSal").Value = 1405;
+                        Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(list, "cmbMah").cmbValue.SelectedIndex = 1;
+                    });
+                    Assert.Equal(new[] { ("مساعده اکسل 938", 2L, 3500000L) }, ListedAdvances(list, "938"));
+                }
+            }
+            finally
+            {
+                import?.Dispose();
+                System.IO.File.Delete(file);
+            }
         }
 }
 }

@@ -472,16 +472,37 @@ namespace Acc.Tests
         {
             MakeBaseData();
             var sale = SaveSalesInvoice(2707);
-            // frmKharidForushReportFasli's sales rows for the chosen invoice. The file itself is written by frmMakeFileForush_Detail
-            // through TTMS64.Forush64 (OleDbConnection, Microsoft.ACE.OLEDB.12.0): on Mono OleDbCommand throws "OleDb is not
-            // implemented" (caught, logged, the row marked red), and its finalizer throws the same later, which ends the process.
+            var other = SaveSalesInvoice(2727);
+            // frmKharidForushReportFasli's sales rows for the chosen invoices, which it hands to frmMakeFileForush_Detail.
             var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
-            { Ids = new List<int> { sale.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
+            { Ids = new List<int> { sale.ID, other.ID }, MablagType = 3, SharhType = 0, KalaKhadamatName = "فروش کالا", GroupMoshtari = false, KalaType = 2 };
             var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
-            var row = Assert.Single(rows);
-            Assert.Equal(7000, row.Price);
-            Assert.Equal("فروش کالا", row.KalaKhadamatName);
-            Assert.Equal(2, row.KalaType);
+            Assert.Equal(2, rows.Count);
+            Assert.All(rows, row => Assert.Equal((7000L, "فروش کالا", 2), (row.Price, row.KalaKhadamatName, row.KalaType)));
+
+            // The tax office's Access file picked in the form, the rows written into its Foroush_Detail (TTMS64.Forush64
+            // through OLE DB; the stand-in keeps them beside the file).
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ttms" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            string file = System.IO.Path.Combine(folder, "TTMS.mdb");
+            System.IO.File.WriteAllBytes(file, new byte[0]);
+            try
+            {
+                using (var form = new cynevo.renvivex.KharidForush.KharidForushFasli.frmMakeFileForush_Detail(rows))
+                {
+                    form.Show();
+                    ((System.Windows.Forms.TextBox)form.GetType().GetField("txtFileListKarkard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Text = file;
+                    Assert.Empty(Messages(() => form.GetType().GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
+                }
+                var written = new System.Data.DataTable();
+                written.ReadXml(file + ".Foroush_Detail.xml");
+                Assert.Equal(new[] { ("7000", "فروش کالا", "2"), ("7000", "فروش کالا", "2") },
+                    written.Rows.Cast<System.Data.DataRow>().Select(r => ((string)r["Price"], (string)r["KalaKhadamatName"], (string)r["KalaType"])).ToArray());
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

@@ -174,6 +174,11 @@ namespace GeneralFRM.Forms
                     break;
                 }
                 prbSanad.Value++;
+                // The grid's new row holds nothing to copy (made current, Mono's bound grid adds a row).
+                if (DR.IsNewRow)
+                {
+                    continue;
+                }
                 dgvData.CurrentCell = DR.Cells[0];
                 // Pumps messages so a Cancel click can set _Cancel to 2 while the loop runs.
                 Application.DoEvents();
