@@ -3,10 +3,11 @@
 // implemented", its connection's and command's finalizers too, which ends the process. Under Mono only,
 // MonoOleDb.Apply (run at the start beside MonoDataGridView.Apply) makes the members the program calls work,
 // through Lib.Harmony; on .NET Framework it does nothing and the real provider is used.
-// - A connection whose Extended Properties name Excel reads its workbook (.xlsx, .xlsm) through ClosedXML: the
-//   sheets as GetOleDbSchemaTable lists them ("Name$"), and "Select * From [Name$]" into a DataTable: with
-//   HDR=YES the first row names the columns, with HDR=NO they are F1, F2...; a column whose cells hold one kind
-//   of value has its type (Double, DateTime, Boolean, String), a column of mixed kinds is text.
+// - A connection whose Extended Properties name Excel reads its workbook as it opens (.xlsx and .xlsm through
+//   ClosedXML, .xls through ExcelDataReader): the sheets as GetOleDbSchemaTable lists them ("Name$"), and
+//   "Select * From [Name$]" into a DataTable: with HDR=YES the first row names the columns, with HDR=NO they are
+//   F1, F2...; a column whose cells hold one kind of value has its type (Double, DateTime, Boolean, String), a
+//   column of mixed kinds is text.
 // - Any other data source (the tax office's Access file, .mdb) is a plain stand-in: it opens an existing file,
 //   begins and commits a transaction, and runs "INSERT INTO table (columns) VALUES (...)" with ? parameters or
 //   literals. The committed rows are kept beside the file, one XML file a table with its schema
@@ -21,6 +22,7 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using ClosedXML.Excel;
+using ExcelDataReader;
 using HarmonyLib;
 
 namespace System.Data.OleDb
@@ -33,7 +35,7 @@ namespace System.Data.OleDb
             public bool Excel;
             public bool Header = true;
             public ConnectionState State;
-            public XLWorkbook Book;
+            public List<KeyValuePair<string, List<object[]>>> Sheets;
         }
 
         sealed class Command
@@ -121,7 +123,7 @@ namespace System.Data.OleDb
             if (!File.Exists(link.Source))
                 throw new FileNotFoundException("Could not find file '" + link.Source + "'.", link.Source);
             if (link.Excel)
-                link.Book = new XLWorkbook(link.Source);
+                link.Sheets = Load(link.Source);
             link.State = ConnectionState.Open;
             return false;
         }
@@ -129,8 +131,7 @@ namespace System.Data.OleDb
         static bool Close(OleDbConnection __instance)
         {
             var link = Of<Link>(__instance);
-            link.Book?.Dispose();
-            link.Book = null;
+            link.Sheets = null;
             link.State = ConnectionState.Closed;
             return false;
         }
@@ -141,11 +142,9 @@ namespace System.Data.OleDb
             return false;
         }
 
-        static bool DisposeConnection(OleDbConnection __instance, bool __0)
+        static bool DisposeConnection(OleDbConnection __instance)
         {
-            // From the finalizer (false) the workbook is only let go.
-            if (__0)
-                Close(__instance);
+            Close(__instance);
             return false;
         }
 
@@ -188,7 +187,7 @@ namespace System.Data.OleDb
             foreach (string column in new[] { "TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "TABLE_TYPE" })
                 table.Columns.Add(column);
             if (link.Excel)
-                foreach (string name in link.Book.Worksheets.Select(s => s.Name).OrderBy(n => n, StringComparer.OrdinalIgnoreCase))
+                foreach (string name in link.Sheets.Select(s => s.Key).OrderBy(n => n, StringComparer.OrdinalIgnoreCase))
                     table.Rows.Add(null, null, name.All(char.IsLetterOrDigit) ? name + "$" : "'" + name + "$'", "TABLE");
             __result = table;
             return false;
@@ -324,43 +323,45 @@ namespace System.Data.OleDb
             string name = select.Groups[1].Value.Replace("]]", "]");
             if (name.Length > 1 && name.StartsWith("'") && name.EndsWith("'"))
                 name = name.Substring(1, name.Length - 2);
-            if (!name.EndsWith("$") || !link.Book.TryGetWorksheet(name.Substring(0, name.Length - 1), out IXLWorksheet sheet))
+            var sheet = link.Sheets.FirstOrDefault(s => name.EndsWith("$") && string.Equals(s.Key + "$", name, StringComparison.OrdinalIgnoreCase));
+            if (sheet.Value == null)
                 throw new InvalidOperationException("The Microsoft Access database engine could not find the object '" + name + "'.");
-            __result = Read(sheet, link.Header).CreateDataReader();
+            __result = Read(sheet.Key, sheet.Value, link.Header).CreateDataReader();
             return false;
         }
 
-        static DataTable Read(IXLWorksheet sheet, bool header)
+        /// <summary>
+        /// The workbook's sheets, each as the rows of its used range (from the first used cell to the last), a
+        /// cell's value Double, String, Boolean or DateTime, DBNull where it is empty: .xls through ExcelDataReader,
+        /// .xlsx and .xlsm through ClosedXML.
+        /// </summary>
+        static List<KeyValuePair<string, List<object[]>>> Load(string file)
         {
-            var table = new DataTable(sheet.Name);
-            IXLRange used = sheet.RangeUsed();
-            if (used == null)
+            var sheets = new List<KeyValuePair<string, List<object[]>>>();
+            if (string.Equals(Path.GetExtension(file), ".xls", StringComparison.OrdinalIgnoreCase))
             {
-                table.Columns.Add("F1");
-                return table;
+                using (FileStream stream = File.OpenRead(file))
+                using (IExcelDataReader reader = ExcelReaderFactory.CreateBinaryReader(stream))
+                    do
+                    {
+                        var rows = new List<object[]>();
+                        while (reader.Read())
+                            rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetValue(i) ?? DBNull.Value).ToArray());
+                        sheets.Add(new KeyValuePair<string, List<object[]>>(reader.Name, Used(rows)));
+                    }
+                    while (reader.NextResult());
+                return sheets;
             }
-            int first = header ? 2 : 1, rows = Math.Max(0, used.RowCount() - first + 1), count = used.ColumnCount();
-            var cells = new object[rows, count];
-            for (int c = 0; c < count; c++)
-            {
-                for (int r = 0; r < rows; r++)
-                    cells[r, c] = Value(used.Cell(first + r, c + 1));
-                Type[] kinds = Enumerable.Range(0, rows).Select(r => cells[r, c]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToArray();
-                if (kinds.Length > 1)
-                    for (int r = 0; r < rows; r++)
-                        if (cells[r, c] != DBNull.Value)
-                            cells[r, c] = used.Cell(first + r, c + 1).Value.ToString(CultureInfo.InvariantCulture);
-                string title = header ? used.Cell(1, c + 1).Value.ToString(CultureInfo.InvariantCulture).Trim() : "";
-                if (title == "")
-                    title = "F" + (c + 1);
-                string unique = title;
-                for (int n = 1; table.Columns.Contains(unique); n++)
-                    unique = title + n;
-                table.Columns.Add(unique, kinds.Length == 1 ? kinds[0] : typeof(string));
-            }
-            for (int r = 0; r < rows; r++)
-                table.Rows.Add(Enumerable.Range(0, count).Select(c => cells[r, c]).ToArray());
-            return table;
+            using (var book = new XLWorkbook(file))
+                foreach (IXLWorksheet sheet in book.Worksheets)
+                {
+                    IXLRange used = sheet.RangeUsed();
+                    var rows = new List<object[]>();
+                    for (int r = 1; used != null && r <= used.RowCount(); r++)
+                        rows.Add(Enumerable.Range(1, used.ColumnCount()).Select(c => Value(used.Cell(r, c))).ToArray());
+                    sheets.Add(new KeyValuePair<string, List<object[]>>(sheet.Name, rows));
+                }
+            return sheets;
         }
 
         static object Value(IXLCell cell)
@@ -375,6 +376,48 @@ namespace System.Data.OleDb
                 case XLDataType.TimeSpan: return DateTime.FromOADate(0) + value.GetTimeSpan();
                 default: return DBNull.Value;
             }
+        }
+
+        /// <summary>The rows and columns from the first used cell to the last (an .xls sheet is read from A1).</summary>
+        static List<object[]> Used(List<object[]> rows)
+        {
+            Func<object[], bool> any = r => r.Any(v => v != DBNull.Value);
+            rows = rows.SkipWhile(r => !any(r)).Reverse().SkipWhile(r => !any(r)).Reverse().ToList();
+            if (rows.Count == 0)
+                return rows;
+            int first = rows.Where(any).Min(r => Array.FindIndex(r, v => v != DBNull.Value));
+            int last = rows.Where(any).Max(r => Array.FindLastIndex(r, v => v != DBNull.Value));
+            return rows.Select(r => Enumerable.Range(first, last - first + 1).Select(i => i < r.Length ? r[i] : DBNull.Value).ToArray()).ToList();
+        }
+
+        /// <summary>A sheet's rows as the provider gives them: with HDR=YES the first row names the columns.</summary>
+        static DataTable Read(string name, List<object[]> sheet, bool header)
+        {
+            var table = new DataTable(name);
+            if (sheet.Count == 0)
+            {
+                table.Columns.Add("F1");
+                return table;
+            }
+            int first = header ? 1 : 0, count = sheet[0].Length;
+            List<object[]> rows = sheet.Skip(first).Select(r => (object[])r.Clone()).ToList();
+            for (int c = 0; c < count; c++)
+            {
+                Type[] kinds = rows.Select(r => r[c]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToArray();
+                if (kinds.Length > 1)
+                    foreach (object[] row in rows.Where(r => r[c] != DBNull.Value))
+                        row[c] = Convert.ToString(row[c], CultureInfo.InvariantCulture);
+                string title = header ? Convert.ToString(sheet[0][c], CultureInfo.InvariantCulture).Trim() : "";
+                if (title == "")
+                    title = "F" + (c + 1);
+                string unique = title;
+                for (int n = 1; table.Columns.Contains(unique); n++)
+                    unique = title + n;
+                table.Columns.Add(unique, kinds.Length == 1 ? kinds[0] : typeof(string));
+            }
+            foreach (object[] row in rows)
+                table.Rows.Add(row);
+            return table;
         }
 
         // ---- the data adapter
