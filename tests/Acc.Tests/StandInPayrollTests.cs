@@ -2095,8 +2095,7 @@ namespace Acc.Tests
         /// The data import (ورود اطلاعات از فایل) of an XML file of the month's decrees, work time
         /// and deductions for two persons entered through the forms: each section saved for its
         /// person, and the month's calculation pays from them. A file that is no XML stops with
-        /// the parser's message on the form and saves nothing. (The Excel and Access imports of
-        /// attendance go through OLE DB, which Mono lacks.)
+        /// the parser's message on the form and saves nothing.
         /// </summary>
         [Fact]
         public void ThePayrollDataIsImportedFromAnXmlFile()
