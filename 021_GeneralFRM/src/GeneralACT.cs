@@ -281,7 +281,7 @@ namespace GeneralFRM
                                     System.Xml.XmlDocument _doc = new System.Xml.XmlDocument();
                                     _ReturnOfficialSMSArticle.ResponceSystem = rd.ReadToEnd();
                                     _doc.LoadXml(_ReturnOfficialSMSArticle.ResponceSystem);
-                                    int sendStatus = _doc.GetElementsByTagName("sendStatus")[0].InnerText.ToInt();
+                                    _ReturnOfficialSMSArticle.SMSStatus = _doc.GetElementsByTagName("sendStatus")[0].InnerText.ToInt();
                                     BLL.Official.OfficialSMSArticleComponent.InsertResponceSystemArticle(_ReturnOfficialSMSArticle);
                                     BLL.Official.OfficialSMSArticleComponent.UpdateSMSInfoFromSMSResponceID(_ReturnOfficialSMSArticle);
                                 }

@@ -40,7 +40,7 @@ namespace Acc.Tests
         /// Runs the action while every message box it raises is answered (Yes to a question), and
         /// returns their texts.
         /// </summary>
-        static List<string> Answering(Action action, DialogResult answer = DialogResult.Yes)
+        internal static List<string> Answering(Action action, DialogResult answer = DialogResult.Yes)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -60,13 +60,13 @@ namespace Acc.Tests
             return texts;
         }
 
-        static object Field(object o, string name) =>
+        internal static object Field(object o, string name) =>
             o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        static object Method(object o, string name, params object[] args) =>
+        internal static object Method(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
 
-        static void Click(object form, string handler) =>
+        internal static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
         // ---- fixed assets

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BLL.LIB;
 using BLL.Official;
@@ -43,6 +44,10 @@ namespace Acc.Offical.CRM
         public frmOfficialTotalCRMOperations()
         {
             InitializeComponent();
+            // The SMS status refresh (SMSManage.RefreshResponceSMS), which no form called: below the SMS list.
+            var btnRefreshStateSMS = new GeneralFRM.FennotroControl.ButtonFennotro { Text = "بروزرسانی وضعیت پیامک", Dock = DockStyle.Bottom, Height = 28 };
+            btnRefreshStateSMS.Click += btnRefreshStateSMS_Click;
+            tpgSMS.Controls.Add(btnRefreshStateSMS);
         }
 
         private void frmOfficialTotalCRMOperations_Load(object sender, EventArgs e)
@@ -219,6 +224,17 @@ namespace Acc.Offical.CRM
                     dgvArticleSMS.Rows[iRow].Tag = _Article;
                 }
             }
+        }
+
+        /// <summary>
+        /// Asks the SMS service of each chosen message (or the current one) for its state, then shows the list again.
+        /// </summary>
+        private void btnRefreshStateSMS_Click(object sender, EventArgs e)
+        {
+            var rows = dgvArticleSMS.SelectedRows.Count > 0 ? dgvArticleSMS.SelectedRows.Cast<DataGridViewRow>() : new[] { dgvArticleSMS.CurrentRow };
+            foreach (OfficialSMSArticle _Article in rows.Where(r => r != null).Select(r => r.Tag).OfType<OfficialSMSArticle>().ToList())
+                GeneralFRM.GeneralACT.CynevoTotalServiceCommand.SMSManage.RefreshResponceSMS(_Article);
+            LoadAllSMS();
         }
         #endregion
 
