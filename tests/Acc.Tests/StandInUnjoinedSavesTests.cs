@@ -198,6 +198,24 @@ namespace Acc.Tests
             }
         }
     
+        /// <summary>A sales invoice of items 3501 and 3502 (2 x 1,500 and 1 x 4,000) of the type's code, as the invoice form saves it.</summary>
+        static CL.EntityClasses.axFaktorList Sale(int typeCode, int shift = 0)
+        {
+            foreach (var c in new[] { "35", "3501", "3502" })
+                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
+            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift, JamAghlam = 7000, JamGhabelPardakht = 7000 };
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
+            {
+                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            return head;
+        }
+
         /// <summary>
         /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item;
         /// with no layout of the report listed its dialog refuses OK with its own message.
@@ -205,8 +223,6 @@ namespace Acc.Tests
         [Fact]
         public void TheShiftCloseReportsTheShiftsGoods()
         {
-            foreach (var c in new[] { "35", "3501", "3502" })
-                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
             var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
             var shift = new CL.EntityClasses.KharidForush.frCashShiftWork();
             shifts.NewCode(shift);
@@ -215,16 +231,7 @@ namespace Acc.Tests
             shift.DateTimeStartShift = DateTime.Today;
             shift.DateTimeEndShift = DateTime.Today.AddHours(23);
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
-            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 3506, NameFaktorType = "فروش نقدی 3506", CashAndBarCodeTypeFaktor = true };
-            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
-            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift.CodeCashShiftWork, JamAghlam = 7000, JamGhabelPardakht = 7000 };
-            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
-            {
-                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
-                line.Kala.Code_Kala = kala;
-                head.FaktorArticle.Add(line);
-            }
-            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            Sale(3506, shift.CodeCashShiftWork);
 
             using (var form = new syviRo.Faktors.cpeds.frmCashShiftWorkClose { MdiParent = MainMenu() })
             {
@@ -238,6 +245,37 @@ namespace Acc.Tests
                 Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => Click(dialog, "btnOk_Click"));
                 var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();
                 Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).OrderBy(r => r.Item1));
+            }
+        }
+    
+        /// <summary>
+        /// 7. Linked forms (ارتباط بین فرمها): from the sales invoice list, on the second of two
+        /// invoices, the window opens on the outgoing invoices; from the order list it opens too.
+        /// </summary>
+        [Fact]
+        public void TheListsOpenTheLinkedFormsWindow()
+        {
+            Sale(3507);
+            var second = Sale(3507);
+            var main = MainMenu();
+            using (var list = Open<Acc.KharidForush.frmFaktorListNew>("فاکتور فروش"))
+            {
+                Run(list, () => list.GetType().GetMethod("FetchList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null));
+                var grid = Field<DataGridView>(list, "GridViewListFaktor");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (r.Tag as CL.EntityClasses.axFaktorListForShow)?.SN_tbl_axFaktorHead == second.ID).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                var before = main.MdiChildren.ToList();
+                Run(list, () => Click(list, "toolStripSanadLinkFormByOtherForm_Click"));
+                using (var link = (Acc.ControlForm.frmLinkFormByOtherForm)main.MdiChildren.Except(before).Single())
+                {
+                    Assert.Equal((int)Acc.ControlForm.LinkFormByOtherFormType.FormOut, Field<ComboBox>(link, "cmbUpType").SelectedIndex);
+                    Assert.Contains(second.ID, Field<DataGridView>(link, "dgvUp").Rows.Cast<DataGridViewRow>().Select(r => (r.Tag as CL.EntityClasses.axFaktorList)?.ID ?? 0));
+                }
+            }
+            using (var orders = Open<Acc.KharidForush.frmSefareshatList>("سفارشات"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(orders, () => Click(orders, "toolStripSanadLinkFormByOtherForm_Click"));
+                main.MdiChildren.Except(before).OfType<Acc.ControlForm.frmLinkFormByOtherForm>().Single().Dispose();
             }
         }
     }

@@ -440,8 +440,17 @@ namespace Acc.KharidForush
             }
         }
 
+        /// <summary>
+        /// As the old invoice list's (frmFaktorList): the current invoice, incoming or outgoing, in
+        /// the linked forms window; with no invoice current it opens on none.
+        /// </summary>
         private void toolStripSanadLinkFormByOtherForm_Click(object sender, EventArgs e)
         {
+            axFaktorListForShow row = GridViewListFaktor.CurrentRow?.Tag as axFaktorListForShow;
+            Acc.ControlForm.LinkFormByOtherFormType linkType = row == null ? Acc.ControlForm.LinkFormByOtherFormType.None
+                : row.TypeFaktor == (int)FaktorType.Voroud ? Acc.ControlForm.LinkFormByOtherFormType.FormIn
+                : row.TypeFaktor == (int)FaktorType.Khorog ? Acc.ControlForm.LinkFormByOtherFormType.FormOut : Acc.ControlForm.LinkFormByOtherFormType.None;
+            new Acc.ControlForm.frmLinkFormByOtherForm(linkType, row == null ? 0 : row.SN_tbl_axFaktorHead) { MdiParent = this.MdiParent }.Show();
         }
 
         private void ToolStripMenuItemPrintListFaktor_Click(object sender, EventArgs e)

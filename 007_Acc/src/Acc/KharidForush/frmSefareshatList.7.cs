@@ -375,6 +375,7 @@ namespace Acc.KharidForush
             {
                 return;
             }
+            LinkFormByOtherForm();
         }
 
         private void ToolStripMenuItemFaktorHeadOnlyEdit_Click(object sender, EventArgs e)
