@@ -60,7 +60,7 @@ namespace Acc.Tests
         /// The windows answered are disposed after the action: the program leaves its dialogs undisposed,
         /// with an owner, and their finalizers would lay the owner out when the test domain unloads.
         /// </summary>
-        static List<string> Answering(Action action, Dictionary<string, Action<Form>> handlers = null)
+        internal static List<string> Answering(Action action, Dictionary<string, Action<Form>> handlers = null)
         {
             var messages = new List<string>();
             var handled = new HashSet<Form>();

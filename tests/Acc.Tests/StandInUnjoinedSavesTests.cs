@@ -278,5 +278,50 @@ namespace Acc.Tests
                 main.MdiChildren.Except(before).OfType<Acc.ControlForm.frmLinkFormByOtherForm>().Single().Dispose();
             }
         }
+    
+        /// <summary>
+        /// 8. The currency rate list's group change: all rows raised by 10%, then the selected row by
+        /// 50 more, and the list saved with the new rates; a list without a description is refused
+        /// with the form's message.
+        /// </summary>
+        [Fact]
+        public void CurrencyRatesAreChangedAsAGroup()
+        {
+            using (var conn = Db())
+                conn.Execute("INSERT INTO tbl_axArz (CodeArz, NameArz) VALUES (3501, N'ارز 3501'), (3502, N'ارز 3502')");
+            // Its grid repaints without end under Mono once it is painted, so no DoEvents here: the
+            // dialogs' own loops (StandInAdminTests.Answering) run the form.
+            using (var form = new cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeArticle(0))
+            {
+                form.Show();
+                var grid = Field<DataGridView>(form, "GridView");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDate").ReturnDateStr = "1405/02/01";
+                foreach (var blank in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                    grid.Rows.Remove(blank);
+                foreach (var (arz, fee) in new[] { ("3501", "1000"), ("3502", "2000") })
+                {
+                    var row = grid.Rows[grid.Rows.Add()];
+                    row.Cells["clmnArz"].Value = arz;
+                    row.Cells["clmnFee"].Value = fee;
+                }
+                Action<string, string, double> change = (button, box, value) => StandInAdminTests.Answering(() => Click(form, button),
+                    new System.Collections.Generic.Dictionary<string, Action<Form>> { ["frmArzFeeIncreaseAmount"] = dialog =>
+                    {
+                        Field<GeneralFRM.FennotroControl.TextBoxFennotro>(dialog, box).SetTextDouble(value);
+                        Click(dialog, "btnOk_Click");
+                    } });
+                change("btnIncreaseAllRows_Click", "txtDarsadAfzaiesh", 10);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                change("btnIncreaseSelectedRows_Click", "txtValueAfzaiesh", 50);
+                Assert.Equal(new[] { 1150d, 2200d }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDouble(r.Cells["clmnFee"].Value)));
+
+                Assert.Contains("شرح لیست وارد نشده است", Assert.Single(StandInAdminTests.Answering(() => Click(form, "btnSave_Click"))));
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharhHead").TextString = "نرخ 35";
+                Assert.Empty(StandInAdminTests.Answering(() => Click(form, "btnSave_Click")));
+            }
+            using (var conn = Db())
+                Assert.Equal(new[] { 1150d, 2200d }, conn.Query<double>("SELECT a.Fee FROM tbl_axArzFeeArticle a JOIN tbl_axArzFeeHead h ON h.SN_tbl_axArzFeeHead = a.FK_tbl_axArzFeeHead WHERE h.Sharh = N'نرخ 35' ORDER BY a.FK_tbl_axArz"));
+        }
     }
 }

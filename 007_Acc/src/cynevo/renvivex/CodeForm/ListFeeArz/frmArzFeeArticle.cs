@@ -877,14 +877,14 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         private void btnIncreaseAllRows_Click(object sender, EventArgs e)
         {
             // The form's own head object is passed to the dialog.
-            frmArzFeeIncreaseAmount f = new frmArzFeeIncreaseAmount(head, FaktorListGimatKalaAzfzaieshGimatTypeMode.AllRows);
+            frmArzFeeIncreaseAmount f = new frmArzFeeIncreaseAmount(head, GridView, FaktorListGimatKalaAzfzaieshGimatTypeMode.AllRows);
             f.ShowDialog();
 
         }
 
         private void btnIncreaseSelectedRows_Click(object sender, EventArgs e)
         {
-
+            new frmArzFeeIncreaseAmount(head, GridView, FaktorListGimatKalaAzfzaieshGimatTypeMode.SelectedRows).ShowDialog();
         }
     }
 

@@ -25,10 +25,12 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         #endregion
 
         #region Constructors
-        public frmArzFeeIncreaseAmount(axArzFeeHead axArzFeeHead, FaktorListGimatKalaAzfzaieshGimatTypeMode _Current)
+        /// <summary>The rate list's grid is handed in, as the goods price list hands its grid to frmFaktorListGimatKalaAzfzaieshGimat.</summary>
+        public frmArzFeeIncreaseAmount(axArzFeeHead axArzFeeHead, GeneralFRM.FennotroControl.GridViewFennotro dgv, FaktorListGimatKalaAzfzaieshGimatTypeMode _Current)
         {
             this.InitializeComponent();
             this.axArzFeeHead = axArzFeeHead;
+            _dgv = dgv;
             CurrentFaktorListGimatKalaAzfzaieshGimatTypeMode = _Current;
             this.Text = "تغییر گروهی نرخ ارز";
             this.grpAfzayesh.Text = "میزان افزایش نرخ ارز";
@@ -56,7 +58,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             switch (CurrentFaktorListGimatKalaAzfzaieshGimatTypeMode)
             {
                 case FaktorListGimatKalaAzfzaieshGimatTypeMode.AllRows:
-                    txtCountRows.SetTextInt(this.axArzFeeHead.Articles.Count);
+                    txtCountRows.SetTextInt(_dgv.RowCount - 1);
                     break;
                 case FaktorListGimatKalaAzfzaieshGimatTypeMode.SelectedRows:
                     txtCountRows.SetTextInt(_dgv.SelectedRows.Count);
@@ -168,7 +170,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         {
             double gimat =
               cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Double(
-                  _dgv.ReturnValueCell(row, _dgv.Columns["clmnGimat"]));
+                  _dgv.ReturnValueCell(row, _dgv.Columns["clmnFee"]));
             double DarsadAfzaiesh = (gimat * txtDarsadAfzaiesh.TextDouble / 100);
             double DarsadKahesh = (gimat * txtDarsadKahesh.TextDouble / 100);
             double gimatNew = gimat + (DarsadAfzaiesh + txtValueAfzaiesh.TextDouble) - (DarsadKahesh + txtValueKahesh.TextDouble);
@@ -190,8 +192,8 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             }
             // The tooltip keeps the pre-change value so the old rate stays visible after the cell
             // is overwritten.
-            row.Cells["clmnGimat"].ToolTipText = gimat.ToString("N" + txtRoundGimatRaghamAshar.Value.ToString());
-            _dgv.SetCellValue(row, _dgv.Columns["clmnGimat"], gimatNew.ToString("N" + txtRoundGimatRaghamAshar.Value.ToString()));
+            row.Cells["clmnFee"].ToolTipText = gimat.ToString("N" + txtRoundGimatRaghamAshar.Value.ToString());
+            _dgv.SetCellValue(row, _dgv.Columns["clmnFee"], gimatNew.ToString("N" + txtRoundGimatRaghamAshar.Value.ToString()));
         }
 
         private void FetchNewGimatKalaRowForFaktorQimatGozariBargeAnbar(DataGridViewRow row, double _ZaribRoundSahih)
