@@ -275,7 +275,7 @@ namespace Acc.Tests
         }
 
         /// <summary>The base data of the code and the persons (code, name), saved through the forms.</summary>
-        static void Personnel(int baseData, params (string, string)[] persons)
+        internal static void Personnel(int baseData, params (string, string)[] persons)
         {
             Personnel(baseData, false, persons);
         }

@@ -50,6 +50,12 @@ namespace Acc.Tests
             throw new ArgumentException("No menu entry " + text);
         }
 
+        /// <summary>A key pressed on the form (its KeyDown, as KeyPreview hands it the key).</summary>
+        static void Key(Form form, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(key) });
+        }
+
         /// <summary>
         /// 1. Sales invoice types keep their warehouse settings (the automatic issue, its warehouse and
         /// description): two saved, each reopened by its code; a type without a name is refused.
@@ -157,7 +163,7 @@ namespace Acc.Tests
                         Assert.Empty(Run(form, () => { code.TextString = c; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
                     Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
                         Run(form, () => { code.TextString = "359"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
-                    Run(form, () => { code.TextString = "351"; typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F8) }); }, DialogResult.Yes);
+                    Run(form, () => { code.TextString = "351"; Key(form, Keys.F8); }, DialogResult.Yes);
                 }
                 using (var conn = Db())
                     Assert.Equal(new[] { 352 }, conn.Query<int>("SELECT FK_tbl_pyZaraiebHogugi FROM " + table + " WHERE FK_tbl_pyZaraiebHogugi IN (351, 352, 359)"));
@@ -187,7 +193,7 @@ namespace Acc.Tests
                     cell(form, "35101", "clmnAmountProposalEslahieh").Value = 1200L;
                     cell(form, "35101", "clmnAmountApprovedEslahieh").Value = 1100L;
                     cell(form, "35102", "clmnAmountApprovedEslahieh").Value = 700L;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) });
+                    Key(form, Keys.F2);
                 });
             }
             using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
@@ -322,6 +328,46 @@ namespace Acc.Tests
             }
             using (var conn = Db())
                 Assert.Equal(new[] { 1150d, 2200d }, conn.Query<double>("SELECT a.Fee FROM tbl_axArzFeeArticle a JOIN tbl_axArzFeeHead h ON h.SN_tbl_axArzFeeHead = a.FK_tbl_axArzFeeHead WHERE h.Sharh = N'نرخ 35' ORDER BY a.FK_tbl_axArz"));
+        }
+    
+        /// <summary>9. Personnel history: F9 prints its grid through the grid printer (its options dialog lists the grid's columns).</summary>
+        [Fact]
+        public void ThePersonnelHistoryIsPrinted()
+        {
+            Personnel(353, ("35301", "آرش"), ("35302", "مینا"));
+            using (var form = new cynevo.controls.PayControl.Personel.frmPersonelInfo("35301"))
+            {
+                var columns = new System.Collections.Generic.List<string>();
+                Run(form, () => Key(form, Keys.F9), DialogResult.OK, dialog => columns.AddRange(((PrintDataGrid.PrinteOptions)dialog).GetSelectedColumns()));
+                Assert.Equal(Field<DataGridView>(form, "GridViewList").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText), columns);
+            }
+        }
+
+        /// <summary>9. The invoice settings' four warehouse "پیش فرض" buttons put back their formulas' defaults.</summary>
+        [Fact]
+        public void TheWarehouseDefaultButtonsPutBackTheDefaults()
+        {
+            using (var form = Open<Acc.Cash.frmManageFaktor>("پیکره بندی فاکتور"))
+                foreach (var (kind, value) in new[] { ("AnbarKharid", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarKharid), ("AnbarForush", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarForush),
+                    ("AnbarKharidBargahst", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarKharidBargahst), ("AnbarForushBargahst", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarForushBargahst) })
+                {
+                    var box = Field<TextBox>(form, "txtMandeHesab" + kind);
+                    Run(form, () =>
+                    {
+                        Field<CheckBox>(form, "ckIsLoadMandeHesab" + kind).Checked = true;
+                        box.Text = "";
+                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Button>(form, "btnMandeHesab" + kind), new object[] { EventArgs.Empty });
+                    });
+                    Assert.Equal(value, box.Text);
+                }
+        }
+
+        /// <summary>9. Moving codes: OK checks the codes first (CheckCodeHa), so no document kind chosen ends in its message.</summary>
+        [Fact]
+        public void MovingCodesChecksThemFirst()
+        {
+            using (var form = Open<Acc.Emkanat.frmEnteghalCodHa>("انتقال کدها"))
+                Assert.Equal(new[] { "هیچ نوع سندی انتخاب نشده است" }, Run(form, () => Click(form, "btnOk_Click")));
         }
     }
 }

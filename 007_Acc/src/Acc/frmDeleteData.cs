@@ -266,7 +266,9 @@ namespace Acc
 
         private void frmDeleteData_KeyDown(object sender, KeyEventArgs e)
         {
-            
+            // F2 is the OK button's key, as its text says.
+            if (cynevoControl.KeyDownManage.F2Key(e))
+                btnOk_Click(null, null);
         }
 
         private void btn13XX_XX_XXDateCheqSanadHesab_Click(object sender, EventArgs e)

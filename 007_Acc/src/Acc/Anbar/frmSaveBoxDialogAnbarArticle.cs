@@ -794,6 +794,7 @@ namespace Acc.Anbar
                     if (!CheckDateBeforeDateGhateiAnbarMoghabel(frm.ReturnAnbarListInsUpd)) { frm.SetFocus(frm.tpgSanad, frm.txtDate); return false; }
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     if (!CheckDateBeforeDateLock(frm.ReturnAnbarListInsUpd)) { frm.SetFocus(frm.tpgSanad, frm.txtDate); return false; }
+                    if (!CheckDateBeforeDateLockAnbarMoghabel(frm.ReturnAnbarListInsUpd)) { frm.SetFocus(frm.tpgSanad, frm.txtDate); return false; }
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     // The counter warehouse is checked only while its box is editable.
                     if (!frm.codehaAnbarTaraf.ReadOnly && !frm.codehaAnbarTaraf.CheckCode())
@@ -951,6 +952,7 @@ namespace Acc.Anbar
                 if (!CheckDateBeforeDateGhateiAnbarMoghabel(ReturnIvAnbarListDataForSave)) return false;
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (!CheckDateBeforeDateLock(ReturnIvAnbarListDataForSave)) return false;
+                if (!CheckDateBeforeDateLockAnbarMoghabel(ReturnIvAnbarListDataForSave)) return false;
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 // The counter warehouse is checked only when the type links both a Gabegaei type
                 // and a Tolid type.

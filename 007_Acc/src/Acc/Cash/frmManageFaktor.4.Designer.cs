@@ -633,6 +633,7 @@ namespace Acc.Cash
             this.btnMandeHesabAnbarKharid.TabIndex = 2;
             this.btnMandeHesabAnbarKharid.Text = "پیش فرض";
             this.btnMandeHesabAnbarKharid.UseVisualStyleBackColor = true;
+            this.btnMandeHesabAnbarKharid.Click += new System.EventHandler(this.btnMandeHesabAnbarKharid_Click);
             // 
             // txtMandeHesabAnbarKharid
             // 
@@ -693,6 +694,7 @@ namespace Acc.Cash
             this.btnMandeHesabAnbarForush.TabIndex = 2;
             this.btnMandeHesabAnbarForush.Text = "پیش فرض";
             this.btnMandeHesabAnbarForush.UseVisualStyleBackColor = true;
+            this.btnMandeHesabAnbarForush.Click += new System.EventHandler(this.btnMandeHesabAnbarForush_Click);
             // 
             // txtMandeHesabAnbarForush
             // 
@@ -753,6 +755,7 @@ namespace Acc.Cash
             this.btnMandeHesabAnbarKharidBargahst.TabIndex = 2;
             this.btnMandeHesabAnbarKharidBargahst.Text = "پیش فرض";
             this.btnMandeHesabAnbarKharidBargahst.UseVisualStyleBackColor = true;
+            this.btnMandeHesabAnbarKharidBargahst.Click += new System.EventHandler(this.btnMandeHesabAnbarKharidBargahst_Click);
             // 
             // txtMandeHesabAnbarKharidBargahst
             // 
@@ -813,6 +816,7 @@ namespace Acc.Cash
             this.btnMandeHesabAnbarForushBargahst.TabIndex = 2;
             this.btnMandeHesabAnbarForushBargahst.Text = "پیش فرض";
             this.btnMandeHesabAnbarForushBargahst.UseVisualStyleBackColor = true;
+            this.btnMandeHesabAnbarForushBargahst.Click += new System.EventHandler(this.btnMandeHesabAnbarForushBargahst_Click);
             // 
             // txtMandeHesabAnbarForushBargahst
             // 

@@ -43,7 +43,8 @@ namespace Acc.Emkanat
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            FetchEnteghalCodeArticle();
+            if (CheckCodeHa())
+                FetchEnteghalCodeArticle();
         }
 
         #region Function

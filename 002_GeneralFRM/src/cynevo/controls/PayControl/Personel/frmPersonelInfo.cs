@@ -393,6 +393,7 @@ namespace cynevo.controls.PayControl.Personel
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            new PrintDataGrid.PrintDGV().Print_DataGridView(GridViewList);
         }
 
         /// <summary>
