@@ -1055,8 +1055,7 @@ namespace Acc.Tests
                 Assert.Equal(8000L, db.ExecuteScalar<long>("SELECT AmountApproved FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code AND FK_tbl_axCoding = '26411'", new { code }));
 
             // The amendment form lists the approved credit beside the amendment columns; its list
-            // carries what is left of the credit after the vouchers (the amended amounts themselves
-            // are neither written nor read back by the program's data layer).
+            // carries what is left of the credit after the vouchers.
             Voucher("j26 budget spend", Row("26411", 3000, 0), Row("26412", 0, 3000));
             using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
             {
