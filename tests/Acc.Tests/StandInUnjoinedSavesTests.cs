@@ -50,6 +50,12 @@ namespace Acc.Tests
             throw new ArgumentException("No menu entry " + text);
         }
 
+        /// <summary>A key pressed on the form (its KeyDown, as KeyPreview hands it the key).</summary>
+        static void Key(Form form, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(key) });
+        }
+
         /// <summary>
         /// 1. Sales invoice types keep their warehouse settings (the automatic issue, its warehouse and
         /// description): two saved, each reopened by its code; a type without a name is refused.
@@ -157,7 +163,7 @@ namespace Acc.Tests
                         Assert.Empty(Run(form, () => { code.TextString = c; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
                     Assert.Equal(new[] { code.lblSharh.Text + " معتبر نمی باشد" },
                         Run(form, () => { code.TextString = "359"; dateAsar.ReturnDateAsarStr = "1405/01"; Click(form, "btnOk_Click"); }));
-                    Run(form, () => { code.TextString = "351"; typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F8) }); }, DialogResult.Yes);
+                    Run(form, () => { code.TextString = "351"; Key(form, Keys.F8); }, DialogResult.Yes);
                 }
                 using (var conn = Db())
                     Assert.Equal(new[] { 352 }, conn.Query<int>("SELECT FK_tbl_pyZaraiebHogugi FROM " + table + " WHERE FK_tbl_pyZaraiebHogugi IN (351, 352, 359)"));
@@ -187,7 +193,7 @@ namespace Acc.Tests
                     cell(form, "35101", "clmnAmountProposalEslahieh").Value = 1200L;
                     cell(form, "35101", "clmnAmountApprovedEslahieh").Value = 1100L;
                     cell(form, "35102", "clmnAmountApprovedEslahieh").Value = 700L;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) });
+                    Key(form, Keys.F2);
                 });
             }
             using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
@@ -198,6 +204,24 @@ namespace Acc.Tests
             }
         }
     
+        /// <summary>A sales invoice of items 3501 and 3502 (2 x 1,500 and 1 x 4,000) of the type's code, as the invoice form saves it.</summary>
+        static CL.EntityClasses.axFaktorList Sale(int typeCode, int shift = 0)
+        {
+            foreach (var c in new[] { "35", "3501", "3502" })
+                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
+            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = typeCode, NameFaktorType = "فروش " + typeCode, CashAndBarCodeTypeFaktor = shift != 0 };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift, JamAghlam = 7000, JamGhabelPardakht = 7000 };
+            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
+            {
+                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
+                line.Kala.Code_Kala = kala;
+                head.FaktorArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            return head;
+        }
+
         /// <summary>
         /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item;
         /// with no layout of the report listed its dialog refuses OK with its own message.
@@ -205,8 +229,6 @@ namespace Acc.Tests
         [Fact]
         public void TheShiftCloseReportsTheShiftsGoods()
         {
-            foreach (var c in new[] { "35", "3501", "3502" })
-                new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
             var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
             var shift = new CL.EntityClasses.KharidForush.frCashShiftWork();
             shifts.NewCode(shift);
@@ -215,16 +237,7 @@ namespace Acc.Tests
             shift.DateTimeStartShift = DateTime.Today;
             shift.DateTimeEndShift = DateTime.Today.AddHours(23);
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
-            var type = new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 3506, NameFaktorType = "فروش نقدی 3506", CashAndBarCodeTypeFaktor = true };
-            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(type));
-            var head = new CL.EntityClasses.axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new System.Collections.Generic.List<CL.EntityClasses.axFaktorArticle>(), FK_tbl_frCashShiftWork = shift.CodeCashShiftWork, JamAghlam = 7000, JamGhabelPardakht = 7000 };
-            foreach (var (kala, tedad, gimat, radif) in new[] { ("3501", 2.0, 1500.0, 1), ("3502", 1.0, 4000.0, 2) })
-            {
-                var line = new CL.EntityClasses.axFaktorArticle { Radif = radif, Tedad1 = tedad, Gimat = gimat, Mablag = (long)(tedad * gimat), MablagKhales = (long)(tedad * gimat) };
-                line.Kala.Code_Kala = kala;
-                head.FaktorArticle.Add(line);
-            }
-            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+            Sale(3506, shift.CodeCashShiftWork);
 
             using (var form = new syviRo.Faktors.cpeds.frmCashShiftWorkClose { MdiParent = MainMenu() })
             {
@@ -239,6 +252,122 @@ namespace Acc.Tests
                 var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();
                 Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).OrderBy(r => r.Item1));
             }
+        }
+    
+        /// <summary>
+        /// 7. Linked forms (ارتباط بین فرمها): from the sales invoice list, on the second of two
+        /// invoices, the window opens on the outgoing invoices; from the order list it opens too.
+        /// </summary>
+        [Fact]
+        public void TheListsOpenTheLinkedFormsWindow()
+        {
+            Sale(3507);
+            var second = Sale(3507);
+            var main = MainMenu();
+            using (var list = Open<Acc.KharidForush.frmFaktorListNew>("فاکتور فروش"))
+            {
+                Run(list, () => list.GetType().GetMethod("FetchList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null));
+                var grid = Field<DataGridView>(list, "GridViewListFaktor");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (r.Tag as CL.EntityClasses.axFaktorListForShow)?.SN_tbl_axFaktorHead == second.ID).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                var before = main.MdiChildren.ToList();
+                Run(list, () => Click(list, "toolStripSanadLinkFormByOtherForm_Click"));
+                using (var link = (Acc.ControlForm.frmLinkFormByOtherForm)main.MdiChildren.Except(before).Single())
+                {
+                    Assert.Equal((int)Acc.ControlForm.LinkFormByOtherFormType.FormOut, Field<ComboBox>(link, "cmbUpType").SelectedIndex);
+                    Assert.Contains(second.ID, Field<DataGridView>(link, "dgvUp").Rows.Cast<DataGridViewRow>().Select(r => (r.Tag as CL.EntityClasses.axFaktorList)?.ID ?? 0));
+                }
+            }
+            using (var orders = Open<Acc.KharidForush.frmSefareshatList>("سفارشات"))
+            {
+                var before = main.MdiChildren.ToList();
+                Run(orders, () => Click(orders, "toolStripSanadLinkFormByOtherForm_Click"));
+                main.MdiChildren.Except(before).OfType<Acc.ControlForm.frmLinkFormByOtherForm>().Single().Dispose();
+            }
+        }
+    
+        /// <summary>
+        /// 8. The currency rate list's group change: all rows raised by 10%, then the selected row by
+        /// 50 more, and the list saved with the new rates; a list without a description is refused
+        /// with the form's message.
+        /// </summary>
+        [Fact]
+        public void CurrencyRatesAreChangedAsAGroup()
+        {
+            using (var conn = Db())
+                conn.Execute("INSERT INTO tbl_axArz (CodeArz, NameArz) VALUES (3501, N'ارز 3501'), (3502, N'ارز 3502')");
+            // Its grid repaints without end under Mono once it is painted, so no DoEvents here: the
+            // dialogs' own loops (StandInAdminTests.Answering) run the form.
+            using (var form = new cynevo.renvivex.CodeForm.ListFeeArz.frmArzFeeArticle(0))
+            {
+                form.Show();
+                var grid = Field<DataGridView>(form, "GridView");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDate").ReturnDateStr = "1405/02/01";
+                foreach (var blank in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+                    grid.Rows.Remove(blank);
+                foreach (var (arz, fee) in new[] { ("3501", "1000"), ("3502", "2000") })
+                {
+                    var row = grid.Rows[grid.Rows.Add()];
+                    row.Cells["clmnArz"].Value = arz;
+                    row.Cells["clmnFee"].Value = fee;
+                }
+                Action<string, string, double> change = (button, box, value) => StandInAdminTests.Answering(() => Click(form, button),
+                    new System.Collections.Generic.Dictionary<string, Action<Form>> { ["frmArzFeeIncreaseAmount"] = dialog =>
+                    {
+                        Field<GeneralFRM.FennotroControl.TextBoxFennotro>(dialog, box).SetTextDouble(value);
+                        Click(dialog, "btnOk_Click");
+                    } });
+                change("btnIncreaseAllRows_Click", "txtDarsadAfzaiesh", 10);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                change("btnIncreaseSelectedRows_Click", "txtValueAfzaiesh", 50);
+                Assert.Equal(new[] { 1150d, 2200d }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDouble(r.Cells["clmnFee"].Value)));
+
+                Assert.Contains("شرح لیست وارد نشده است", Assert.Single(StandInAdminTests.Answering(() => Click(form, "btnSave_Click"))));
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharhHead").TextString = "نرخ 35";
+                Assert.Empty(StandInAdminTests.Answering(() => Click(form, "btnSave_Click")));
+            }
+            using (var conn = Db())
+                Assert.Equal(new[] { 1150d, 2200d }, conn.Query<double>("SELECT a.Fee FROM tbl_axArzFeeArticle a JOIN tbl_axArzFeeHead h ON h.SN_tbl_axArzFeeHead = a.FK_tbl_axArzFeeHead WHERE h.Sharh = N'نرخ 35' ORDER BY a.FK_tbl_axArz"));
+        }
+    
+        /// <summary>9. Personnel history: F9 prints its grid through the grid printer (its options dialog lists the grid's columns).</summary>
+        [Fact]
+        public void ThePersonnelHistoryIsPrinted()
+        {
+            Personnel(353, ("35301", "آرش"), ("35302", "مینا"));
+            using (var form = new cynevo.controls.PayControl.Personel.frmPersonelInfo("35301"))
+            {
+                var columns = new System.Collections.Generic.List<string>();
+                Run(form, () => Key(form, Keys.F9), DialogResult.OK, dialog => columns.AddRange(((PrintDataGrid.PrinteOptions)dialog).GetSelectedColumns()));
+                Assert.Equal(Field<DataGridView>(form, "GridViewList").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText), columns);
+            }
+        }
+
+        /// <summary>9. The invoice settings' four warehouse "پیش فرض" buttons put back their formulas' defaults.</summary>
+        [Fact]
+        public void TheWarehouseDefaultButtonsPutBackTheDefaults()
+        {
+            using (var form = Open<Acc.Cash.frmManageFaktor>("پیکره بندی فاکتور"))
+                foreach (var (kind, value) in new[] { ("AnbarKharid", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarKharid), ("AnbarForush", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarForush),
+                    ("AnbarKharidBargahst", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarKharidBargahst), ("AnbarForushBargahst", cynevo.Setup.Entities.SettingFaktor.DefaultValue.MandeHesabAnbarForushBargahst) })
+                {
+                    var box = Field<TextBox>(form, "txtMandeHesab" + kind);
+                    Run(form, () =>
+                    {
+                        Field<CheckBox>(form, "ckIsLoadMandeHesab" + kind).Checked = true;
+                        box.Text = "";
+                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Button>(form, "btnMandeHesab" + kind), new object[] { EventArgs.Empty });
+                    });
+                    Assert.Equal(value, box.Text);
+                }
+        }
+
+        /// <summary>9. Moving codes: OK checks the codes first (CheckCodeHa), so no document kind chosen ends in its message.</summary>
+        [Fact]
+        public void MovingCodesChecksThemFirst()
+        {
+            using (var form = Open<Acc.Emkanat.frmEnteghalCodHa>("انتقال کدها"))
+                Assert.Equal(new[] { "هیچ نوع سندی انتخاب نشده است" }, Run(form, () => Click(form, "btnOk_Click")));
         }
     }
 }
