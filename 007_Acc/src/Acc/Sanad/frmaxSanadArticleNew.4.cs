@@ -370,6 +370,8 @@ namespace Acc.Sanad
             }
 
             cynevo.code.NewListShow.FormLinkedBySanadHesab.SetButtonText(btnSystemMain, ReturnHeaderSanadOrginal);
+            // A new voucher opens in the mode its box picks when created (موقت): that is no change of the user's.
+            if (CurrentFormMode == FormMode.InsertMode) ReturnHeaderSanadOrginal.Mode_Sanad = ReturnHeaderSanadEdit.Mode_Sanad;
         }
         /// <summary>
         /// Decides whether the whole form is locked. The branches are tried in order and the first

@@ -1,16 +1,21 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection.Emit;
 using System.Windows.Forms;
 using HarmonyLib;
 
 namespace cynevo.renvivex
 {
     /// <summary>
-    /// Runs only under Mono, which this program is tried on; on .NET Framework it does nothing. Two places
+    /// Runs only under Mono, which this program is tried on; on .NET Framework it does nothing. The places
     /// where Mono's DataGridView does otherwise than .NET Framework's, which the forms rely on:
     /// - the forms set a column's Width from a width setting where 0 means a column the user hides; .NET
     ///   Framework raises a width below MinimumWidth to MinimumWidth, Mono's setter throws;
     /// - the invoice and order forms remove columns on Load; .NET Framework keeps the grid's new-row,
-    ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column.
+    ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column;
+    /// - Mono adds the new-row when its edit ends, so an EditOnEnter grid, which begins editing the new-row as it
+    ///   binds on show, adds that untouched row at the first EndEdit; .NET Framework adds the new-row when the
+    ///   user types into it, and ends an untouched one's edit leaving it the new-row.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -26,6 +31,10 @@ namespace cynevo.renvivex
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RaiseToMinimum)));
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "PrepareEditingRow"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepNewRow)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridView), nameof(DataGridView.EndEdit), new[] { typeof(DataGridViewDataErrorContexts) }),
+                transpiler: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepUntouchedNewRow)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridViewCell), "SetValue"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(AddNewRowOnEdit)));
         }
 
         private static void RaiseToMinimum(DataGridViewColumn __instance, ref int value)
@@ -39,6 +48,35 @@ namespace cynevo.renvivex
         {
             if (column_changed && ___editing_row != null && ___editing_row.Cells.Count == __instance.ColumnCount)
                 column_changed = false;
+        }
+
+        // EndEdit commits the new-row where the edited cell's row equals NewRowIndex: that comparison reads -1 instead.
+        private static IEnumerable<CodeInstruction> KeepUntouchedNewRow(IEnumerable<CodeInstruction> instructions)
+        {
+            bool replaced = false;
+            foreach (CodeInstruction instruction in instructions)
+                if (!replaced && instruction.Calls(AccessTools.PropertyGetter(typeof(DataGridView), nameof(DataGridView.NewRowIndex))))
+                {
+                    replaced = true;
+                    yield return new CodeInstruction(OpCodes.Pop).MoveLabelsFrom(instruction);
+                    yield return new CodeInstruction(OpCodes.Ldc_I4_M1);
+                }
+                else
+                    yield return instruction;
+        }
+
+        private static readonly AccessTools.FieldRef<DataGridView, bool> newRowEditing = AccessTools.FieldRefAccess<DataGridView, bool>("new_row_editing");
+        private static readonly AccessTools.FieldRef<DataGridView, DataGridViewRow> editingRow = AccessTools.FieldRefAccess<DataGridView, DataGridViewRow>("editing_row");
+
+        // The first value typed into the new-row adds it, and a new new-row below it, as .NET Framework does.
+        private static void AddNewRowOnEdit(DataGridViewCell __instance, int rowIndex, object value)
+        {
+            DataGridView grid = __instance.DataGridView;
+            if (grid == null || rowIndex != grid.NewRowIndex || !__instance.IsInEditMode || Convert.ToString(value) == "")
+                return;
+            newRowEditing(grid) = false;
+            editingRow(grid) = null;
+            AccessTools.Method(typeof(DataGridView), "PrepareEditingRow").Invoke(grid, new object[] { true, false });
         }
     }
 }
