@@ -18,6 +18,7 @@ namespace cynevo.renvivex
         static void Main()
         {
             MonoDataGridView.Apply();
+            MonoPrinting.Apply();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The print jobs through System.Drawing.Printing, which under Mono prints through CUPS: the default queue is
+    /// Debian's PDF printer (cups-pdf, set up by .ci/run), so each job's pages come out as a PDF, read back with
+    /// pdftotext.
+    /// </summary>
+    public class StandInPrintingTests
+    {
+        public StandInPrintingTests()
+        {
+            // As the program's start does.
+            cynevo.renvivex.MonoPrinting.Apply();
+        }
+
+        /// <summary>The folder cups-pdf writes this user's PDFs to (Out in /etc/cups/cups-pdf.conf).</summary>
+        static string PdfFolder()
+        {
+            string line = File.ReadAllLines("/etc/cups/cups-pdf.conf").Select(l => l.Trim()).Last(l => l.StartsWith("Out "));
+            return line.Substring(4).Trim().Replace("${HOME}", Environment.GetEnvironmentVariable("HOME"));
+        }
+
+        /// <summary>Runs a print job, then waits for the PDF it gives and returns the PDF's text.</summary>
+        static string Printed(Action job)
+        {
+            string folder = PdfFolder();
+            Directory.CreateDirectory(folder);
+            var before = new HashSet<string>(Directory.GetFiles(folder, "*.pdf"));
+            job();
+            for (int i = 0; i < 120; i++)
+            {
+                string pdf = Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => !before.Contains(f));
+                if (pdf != null && Process.GetProcessesByName("cups-pdf").Length == 0 && new FileInfo(pdf).Length > 0)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    using (var text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                        return text.StandardOutput.ReadToEnd();
+                }
+                System.Threading.Thread.Sleep(500);
+            }
+            throw new TimeoutException("No PDF came out in " + folder);
+        }
+
+        /// <summary>Clicks a form's button handler once the form of that type is open.</summary>
+        static Timer Answer<T>(string handler) where T : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (form == null) return;
+                timer.Stop();
+                typeof(T).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void AListIsPrintedFromItsPreview()
+        {
+            using (var owner = new Form { Text = "i39 list" })
+            using (var grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false })
+            {
+                grid.Columns.Add("code", "Code");
+                grid.Columns.Add("name", "Name");
+                grid.Rows.Add("39001", "i39 apple");
+                grid.Rows.Add("39002", "i39 orange");
+                owner.Controls.Add(grid);
+                owner.Show();
+                string text;
+                using (Answer<PrintDataGrid.PrinteOptions>("btnOK_Click"))
+                using (var preview = new Timer { Interval = 200 })
+                {
+                    preview.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<GeneralFRM.Forms.DGVPrint.frmPrintOptionsPreView>().FirstOrDefault();
+                        if (form == null) return;
+                        preview.Stop();
+                        typeof(GeneralFRM.Forms.DGVPrint.frmPrintOptionsPreView).GetMethod("toolStripPrintButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                        form.Close();
+                    };
+                    preview.Start();
+                    text = Printed(() => new PrintDataGrid.PrintDGV().Print_DataGridView(grid));
+                }
+                Assert.Contains("i39 apple", text);
+                Assert.Contains("i39 orange", text);
+                Assert.Contains("39002", text);
+            }
+        }
+    }
+}
