@@ -31,7 +31,7 @@ namespace Acc.Tests
         }
 
         /// <summary>Runs a print job, then waits for the PDF it gives and returns the PDF's text.</summary>
-        static string Printed(Action job)
+        internal static string Printed(Action job)
         {
             string folder = PdfFolder();
             Directory.CreateDirectory(folder);
@@ -97,6 +97,71 @@ namespace Acc.Tests
                 Assert.Contains("i39 orange", text);
                 Assert.Contains("39002", text);
             }
+        }
+    }
+
+    /// <summary>
+    /// The invoice and order prints by printer role on the SQL Server stand-in (the item names come from the ledger):
+    /// items 39101 and 39102 of the test's own, a role on the PDF queue, printed as the layout picker's OK prints them.
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInRolePrintingTests
+    {
+        static bool _itemsMade;
+
+        public StandInRolePrintingTests(StandInFixture fixture)
+        {
+            cynevo.renvivex.MonoPrinting.Apply();
+            fixture.Connect();
+            var year = BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
+            cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            Assert.True(cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year));
+            if (_itemsMade) return;
+            foreach (var item in new[] { ("39", "i39 group"), ("3901", "i39 apple"), ("3902", "i39 orange") })
+                Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                    new BLL.axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = item.Item1, NameKala_Fa = item.Item2 }));
+            _itemsMade = true;
+        }
+
+        static CL.EntityClasses.axInsertUpdateReportBarCodeSerialPrinte Role(string printer)
+        {
+            return new CL.EntityClasses.axInsertUpdateReportBarCodeSerialPrinte { NamePrinter = printer, FormatTypeFormPrint = 0 };
+        }
+
+        static PrintDialog PdfPrinter()
+        {
+            var dialog = new PrintDialog();
+            dialog.PrinterSettings.PrinterName = "PDF";
+            return dialog;
+        }
+
+        [Fact]
+        public void AnInvoiceIsPrintedByItsPrinterRole()
+        {
+            var invoice = new CL.EntityClasses.axFaktorList();
+            foreach (var (code, count) in new[] { ("3901", 2), ("3902", 5) })
+                invoice.FaktorArticle.Add(new CL.EntityClasses.axFaktorArticle { Kala = new CL.EntityClasses.axKalaha { Code_Kala = code }, Tedad1 = count, MablagKhales = 1000 * count });
+            bool printed = false;
+            string text = StandInPrintingTests.Printed(() => printed = new GeneralFRM.Forms.PrintFaktorByPrinterRole().Print_Faktor(invoice, Role("PDF"), PdfPrinter()));
+            Assert.True(printed);
+            Assert.Contains("i39 apple", text);
+            Assert.Contains("i39 orange", text);
+            Assert.Contains("5,000", text);
+        }
+
+        [Fact]
+        public void AnOrderIsPrintedByItsPrinterRole()
+        {
+            var order = new CL.EntityClasses.frSefareshatList();
+            foreach (var code in new[] { "3901", "3902" })
+            {
+                var row = new CL.EntityClasses.frSefareshatArticle();
+                row.FK_tbl_axKalaha.Code_Kala = code;
+                order.FK_tbl_frSefareshatArticle.Add(row);
+            }
+            string text = StandInPrintingTests.Printed(() => Assert.True(new GeneralFRM.Forms.PrintSefareshByPrinterRole().Print_Sefaresh(order, Role("PDF"), PdfPrinter())));
+            Assert.Contains("i39 apple", text);
+            Assert.Contains("i39 orange", text);
         }
     }
 }
