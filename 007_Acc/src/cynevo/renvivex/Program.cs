@@ -19,6 +19,7 @@ namespace cynevo.renvivex
         {
             MonoDataGridView.Apply();
             System.Data.OleDb.MonoOleDb.Apply();
+            MonoPrinting.Apply();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
