@@ -1,4 +1,8 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
+using CL.EntityClasses;
+using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl.PayControl;
 using Xunit;
 
@@ -23,6 +27,60 @@ namespace Acc.Tests
         {
             using (var list = new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList())
                 Assert.True(list.ClientSize.Width >= 866 && list.ClientSize.Height >= 489, list.ClientSize.ToString());
+        }
+    }
+
+    /// <summary>The forms as the main window's menu opens them, on the SQL Server stand-in's ledger (codes 47xx).</summary>
+    [Collection("StandIn")]
+    public class StandInFormLayoutTests
+    {
+        public StandInFormLayoutTests(StandInFixture fixture)
+        {
+            fixture.Connect();
+            var system = new SettingBasicSystem
+            {
+                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
+                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
+            };
+            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+        }
+
+        /// <summary>The main window as the start builds it, then the administrator's login with the year chosen.</summary>
+        static cynevo.renvivex.frmMainMenu LoggedIn()
+        {
+            var main = ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
+            if (main == null || main.IsDisposed)
+            {
+                main = new cynevo.renvivex.frmMainMenu();
+                ManageObject.SetCurrentMainForm(main);
+            }
+            main.Show();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year)));
+            return main;
+        }
+
+        [Fact]
+        public void TheVoucherListFromTheMenuListsASavedVoucher()
+        {
+            var main = LoggedIn();
+            var head = new axHeaderSanad { Date_Sanad = new DateTime(2026, 4, 1), Date_Sanadstr = "1405/01/12", Sharh_Sanad = "j47 menu list", Mode_Sanad = 1 };
+            head.ListArticle = new[] { ("4701", 700L, 0L), ("4702", 0L, 700L) }.Select((r, i) => new axArticleSanad
+            { Radif_Article_Sanad = i + 1, CodeHesab_Article_Sanad = r.Item1, MabBedehkar_Article_Sanad = r.Item2, MabBestankar_Article_Sanad = r.Item3, Sharh_Article_Sanad = "j47" }).ToList();
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateVoucher().InsertNewSanad(head));
+
+            var menu = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "اسناد حسابداری");
+            menu.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == "لیست اسناد حسابداری").PerformClick();
+            var list = main.MdiChildren.OfType<Acc.Sanad.frmaxSanadList>().Single();
+            var grid = (DataGridView)list.Controls.Find("GridViewListSanad", true).Single();
+            var until = DateTime.Now.AddSeconds(20);
+            while (DateTime.Now < until && !grid.Rows.Cast<DataGridViewRow>().Any(r => "j47 menu list".Equals(r.Cells["clmnSharh"].Value)))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "j47 menu list".Equals(r.Cells["clmnSharh"].Value));
+            list.Close();
         }
     }
 }
