@@ -18,7 +18,7 @@ namespace Acc.Offical.CRM
     /// the call (amisaskhfc.OfficialCallsManage.EditeCallForm); the calls form refreshes the list
     /// through LoadAllCalls when it is the active window.
     /// </summary>
-    public class frmOfficialCallsList : FormAmin
+    public partial class frmOfficialCallsList : FormAmin
     {
         private readonly OfficialEvent _OfficialEvent;
         private readonly GridViewFennotro dgvCalls = new GridViewFennotro
@@ -34,10 +34,9 @@ namespace Acc.Offical.CRM
 
         public frmOfficialCallsList(OfficialEvent _event)
         {
+            InitializeComponent();
             _OfficialEvent = _event;
             Text = _event == null ? "لیست تماسها" : "تماسهای رویداد " + _event.SN_tbl_OfficialEvent;
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
             dgvCalls.Columns.Add("clmnDate", "تاریخ");
             dgvCalls.Columns.Add("clmnTime", "ساعت");
             dgvCalls.Columns.Add("clmnContactNumber", "شماره تماس");
@@ -45,7 +44,6 @@ namespace Acc.Offical.CRM
             dgvCalls.Columns.Add("clmnNamePersonel", "کاربر");
             dgvCalls.Columns.Add("clmnResultsCall", "نتیجه تماس");
             dgvCalls.CellDoubleClick += dgvCalls_CellDoubleClick;
-            Controls.Add(dgvCalls);
             GridForManageUpDown = dgvCalls;
             Load += (s, e) => LoadAllCalls();
         }
@@ -75,6 +73,17 @@ namespace Acc.Offical.CRM
         {
             if (e.RowIndex >= 0 && dgvCalls.Rows[e.RowIndex].Tag is OfficialCalls call)
                 cynevo.renvivex.amisaskhfc.OfficialCallsManage.EditeCallForm(call);
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (dgvCalls.CurrentRow != null)
+                dgvCalls_CellDoubleClick(sender, new DataGridViewCellEventArgs(0, dgvCalls.CurrentRow.Index));
+        }
+
+        private void btnEsc_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

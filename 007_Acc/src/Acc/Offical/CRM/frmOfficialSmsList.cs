@@ -15,7 +15,7 @@ namespace Acc.Offical.CRM
     /// in AzFaktorHead with the year in TaFaktorHead), newest first; each row carries its SMS in
     /// Tag, as the letter basket (AttacheBargeToLetter) reads the selected rows.
     /// </summary>
-    public class frmOfficialSmsList : FormAmin
+    public partial class frmOfficialSmsList : FormAmin
     {
         public OfficialAppointment ReturnOfficialAppointmentForList { get; set; }
         public axFaktorList ReturnFaktorHeadForList { get; set; }
@@ -31,15 +31,13 @@ namespace Acc.Offical.CRM
 
         public frmOfficialSmsList()
         {
+            InitializeComponent();
             Text = "لیست پیامکها";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
             dgvSms.Columns.Add("clmnDate", "تاریخ ارسال");
             dgvSms.Columns.Add("clmnNamePersonel", "کاربر");
             dgvSms.Columns.Add("clmnMessage", "متن پیامک");
             dgvSms.Columns.Add("clmnCount", "تعداد گیرندگان");
             dgvSms.Columns.Add("clmnState", "وضعیت");
-            Controls.Add(dgvSms);
             GridForManageUpDown = dgvSms;
             Load += (s, e) => LoadAllSms();
         }
@@ -67,6 +65,11 @@ namespace Acc.Offical.CRM
                     sms.IsSendSMS ? "ارسال شده" : "ارسال نشده");
                 dgvSms.Rows[i].Tag = sms;
             }
+        }
+
+        private void btnEsc_Click(object sender, System.EventArgs e)
+        {
+            Close();
         }
     }
 }
