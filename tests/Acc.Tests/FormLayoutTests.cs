@@ -23,6 +23,24 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ChartOfAccountsAndCurrenciesTakeTheirLayoutFromTheirResources()
+        {
+            using (var coding = new Acc.axCoding_Form())
+            using (var arz = new Acc.ControlForm.frmArz())
+            {
+                foreach (Form form in new Form[] { coding, arz })
+                {
+                    Assert.NotEqual("", form.Text);
+                    Control code = form.Controls.Find(form == coding ? "txtCodeHesab" : "txtCodeArz", true).Single();
+                    Control ok = form.Controls.Find("btnOk", true).Single();
+                    Assert.True(code.Width > 100, form.Name + " code box " + code.Bounds);
+                    Assert.NotEqual("", ok.Text);
+                    Assert.True(ok.Width > 50 && ok.Bottom < form.ClientSize.Height, form.Name + " OK " + ok.Bounds);
+                }
+            }
+        }
+
+        [Fact]
         public void InsuranceBookTransferListTakesItsDesignedSize()
         {
             using (var list = new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList())
