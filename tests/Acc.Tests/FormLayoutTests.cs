@@ -98,6 +98,8 @@ namespace Acc.Tests
                 System.Threading.Thread.Sleep(50);
             }
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "j47 menu list".Equals(r.Cells["clmnSharh"].Value));
+            // The list was filled on a pool thread: the grid's window still belongs to this one, which paints it.
+            Assert.False(grid.InvokeRequired);
             list.Close();
         }
     }

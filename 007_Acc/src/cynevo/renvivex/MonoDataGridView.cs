@@ -13,7 +13,10 @@ namespace cynevo.renvivex
     ///   Mono removes and adds it again, raising RowsRemoved, whose handlers then read the removed column;
     /// - the pay controls put their value box in a TableLayoutPanel column past its ColumnCount; .NET Framework
     ///   keeps the table to ColumnCount and flows such a control to the next free cell (beside its label),
-    ///   Mono adds a column for it.
+    ///   Mono adds a column for it;
+    /// - the voucher lists fill their grid on a pool thread and show it through Invoke before the grid has a
+    ///   window; .NET Framework's Invoke then marshals through the nearest parent that has one, Mono runs the
+    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -31,6 +34,21 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "PrepareEditingRow"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepNewRow)));
             ApplyTableLayout(harmony);
+            harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Invoke), new[] { typeof(Delegate), typeof(object[]) }),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(InvokeThroughParent)));
+        }
+
+        private static bool InvokeThroughParent(System.Windows.Forms.Control __instance, Delegate method, object[] args, ref object __result)
+        {
+            if (__instance.IsHandleCreated)
+                return true;
+            System.Windows.Forms.Control parent = __instance.Parent;
+            while (parent != null && !parent.IsHandleCreated)
+                parent = parent.Parent;
+            if (parent == null || !parent.InvokeRequired)
+                return true;
+            __result = parent.Invoke(method, args);
+            return false;
         }
 
         private static void ApplyTableLayout(Harmony harmony)
