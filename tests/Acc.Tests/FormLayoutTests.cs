@@ -41,6 +41,24 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void CrmCallsAndSmsListsShowTheirGridAboveTheirButtons()
+        {
+            using (var calls = new Acc.Offical.CRM.frmOfficialCallsList())
+            using (var sms = new Acc.Offical.CRM.frmOfficialSmsList())
+            {
+                foreach (Form form in new Form[] { calls, sms })
+                {
+                    form.PerformLayout();
+                    var grid = form.Controls.OfType<DataGridView>().Single();
+                    Control close = form.Controls.Find("btnEsc", true).Single();
+                    Assert.True(form.ClientSize.Width > 300 && grid.Width == form.ClientSize.Width, form.Name + " grid " + grid.Bounds);
+                    Assert.True(grid.Bottom <= close.Parent.Top, form.Name + " grid " + grid.Bounds + " buttons " + close.Parent.Bounds);
+                }
+                Assert.NotEqual("", calls.Controls.Find("btnEdit", true).Single().Text);
+            }
+        }
+
+        [Fact]
         public void InsuranceBookTransferListTakesItsDesignedSize()
         {
             using (var list = new cynevo.py.Pay.Personeli.MoveBetweenDafaterBime.frmPayMoveBetweenDafaterBimeList())
