@@ -18,7 +18,10 @@ namespace cynevo.renvivex
     ///   Mono adds a column for it;
     /// - Mono adds the new-row when its edit ends, so an EditOnEnter grid, which begins editing the new-row as it
     ///   binds on show, adds that untouched row at the first EndEdit; .NET Framework adds the new-row when the
-    ///   user types into it, and ends an untouched one's edit leaving it the new-row.
+    ///   user types into it, and ends an untouched one's edit leaving it the new-row;
+    /// - the voucher lists fill their grid on a pool thread and show it through Invoke before the grid has a
+    ///   window; .NET Framework's Invoke then marshals through the nearest parent that has one, Mono runs the
+    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -40,6 +43,21 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(DataGridViewCell), "SetValue"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(AddNewRowOnEdit)));
             ApplyTableLayout(harmony);
+            harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Invoke), new[] { typeof(Delegate), typeof(object[]) }),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(InvokeThroughParent)));
+        }
+
+        private static bool InvokeThroughParent(System.Windows.Forms.Control __instance, Delegate method, object[] args, ref object __result)
+        {
+            if (__instance.IsHandleCreated)
+                return true;
+            System.Windows.Forms.Control parent = __instance.Parent;
+            while (parent != null && !parent.IsHandleCreated)
+                parent = parent.Parent;
+            if (parent == null || !parent.InvokeRequired)
+                return true;
+            __result = parent.Invoke(method, args);
+            return false;
         }
 
         private static void ApplyTableLayout(Harmony harmony)
