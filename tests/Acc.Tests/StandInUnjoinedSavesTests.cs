@@ -223,7 +223,8 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item;
+        /// 6. The shift close's goods report: a shift's cash sale of two items, reported per item (the
+        /// shift spans the day, so the other tests' cash sales of today are its goods too);
         /// with no layout of the report listed its dialog refuses OK with its own message.
         /// </summary>
         [Fact]
@@ -250,7 +251,7 @@ namespace Acc.Tests
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => Click(dialog, "btnOk_Click"));
                 var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();
-                Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).OrderBy(r => r.Item1));
+                Assert.Equal(new[] { ("3501", 2.0), ("3502", 1.0) }, goods.Select(r => ((string)r["FK_tbl_axKalaha"], Convert.ToDouble(r["Tedad1"]))).Where(r => r.Item1.StartsWith("350")).OrderBy(r => r.Item1));
             }
         }
     
