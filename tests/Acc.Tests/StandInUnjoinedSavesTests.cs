@@ -343,6 +343,20 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>9. Deleting the system's data: F2 runs OK as the button's text says (its backup first; nothing ticked, nothing deleted).</summary>
+        [Fact]
+        public void DeletingDataRunsOnF2()
+        {
+            string folder = cynevo.Setup.Utility.StringExtentions.IsNullOrEmpty(cynevo.Setup.Entities.ManageCTL.Paths.BackupOnExitMasir) ? cynevo.Setup.Entities.ManageCTL.Paths.GetApplicationMasir() : cynevo.Setup.Entities.ManageCTL.Paths.BackupOnExitMasir;
+            var before = System.IO.Directory.GetFiles(folder, "BackubBeforDelete-*");
+            using (var form = Open<Acc.frmDeleteData>("حذف اطلاعات سیستم"))
+                Assert.Empty(StandInAdminTests.Answering(() => Key(form, Keys.F2),
+                    new System.Collections.Generic.Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = backup => Click(backup, "btnOk_Click") }));
+            var made = System.IO.Directory.GetFiles(folder, "BackubBeforDelete-*").Except(before).ToList();
+            Assert.Single(made);
+            made.ForEach(System.IO.File.Delete);
+        }
+
         /// <summary>9. The invoice settings' four warehouse "پیش فرض" buttons put back their formulas' defaults.</summary>
         [Fact]
         public void TheWarehouseDefaultButtonsPutBackTheDefaults()
