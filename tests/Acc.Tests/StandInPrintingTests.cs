@@ -163,5 +163,87 @@ namespace Acc.Tests
             Assert.Contains("i39 apple", text);
             Assert.Contains("i39 orange", text);
         }
+
+        /// <summary>Runs an action and closes the message boxes and notices it shows; returns their texts.</summary>
+        static List<string> Messages(Action act)
+        {
+            var texts = new List<string>();
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var open in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToList())
+                    {
+                        texts.AddRange(open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open) as string).Where(t => !string.IsNullOrEmpty(t)));
+                        texts.AddRange(open.Controls.Cast<Control>().Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return texts;
+        }
+
+        /// <summary>A cash sale of 3901 twice and 3902 through the shop's daily sale form (syviRo.frmForushForm1), then its print button.</summary>
+        static (List<string> Messages, CL.EntityClasses.axFaktorList Sale) SellAndPrint(int type)
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(
+                new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = type, NameFaktorType = "فروش نقدی " + type, CashAndBarCodeTypeFaktor = true }));
+            var coding = cynevo.Setup.Entities.ManageApp.CodingKala;
+            cynevo.Setup.Entities.ManageApp.CodingKala = new cynevo.Setup.Entities.SettingBasicKala();
+            cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
+            try
+            {
+                using (var form = new syviRo.frmForushForm1(type))
+                {
+                    form.Show();
+                    var code = (TextBox)typeof(syviRo.frmForushForm1).GetField("txtCodeKalaCash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    foreach (var kala in new[] { "3901", "3902", "3901" })
+                    {
+                        code.Text = kala;
+                        Messages(() => typeof(syviRo.frmForushForm1).GetMethod("btnInsertCodeKalaToGrid_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                    }
+                    var shown = Messages(() => typeof(syviRo.frmForushForm1).GetMethod("btnPrintFaktor_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                    return (shown, (CL.EntityClasses.axFaktorList)typeof(syviRo.frmForushForm1).GetField("_ReturnFaktorHead", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                }
+            }
+            finally
+            {
+                cynevo.Setup.Entities.ManageApp.CodingKala = coding;
+            }
+        }
+
+        [Fact]
+        public void TheShopsSaleIsPrintedOnItsRolesPrinterAndWithoutOneSaysSo()
+        {
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = Role("PDF");
+            string text = StandInPrintingTests.Printed(() => SellAndPrint(3921));
+            Assert.Contains("i39 apple", text);
+            Assert.Contains("i39 orange", text);
+
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = Role("");
+            Assert.Contains("چاپگر انتخاب نشده است", SellAndPrint(3922).Messages);
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = null;
+        }
+
+        [Fact]
+        public void TheKitchenPrinterPrintsOnlyItsItemsOfASale()
+        {
+            // Saved as frmInsertEditPrinterPos saves it: the kitchen's printer (the PDF queue), then the items it prints (3902).
+            var printers = new BLL.KharidForush.frCashPrinterPosComponent();
+            var kitchen = new CL.EntityClasses.KharidForush.frCashPrinterPos { CodeCashPrinter = 39, NameCashPrinter = "آشپزخانه 39", PrinterName = "PDF" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.Insert(kitchen));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, printers.InsertLink(new CL.EntityClasses.KharidForush.frCashPrinterPosLinkKala { FK_tbl_frCashPrinterPos = 39, FK_tbl_axKalaha = "3902" }));
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = Role("PDF");
+            var sale = default(CL.EntityClasses.axFaktorList);
+            StandInPrintingTests.Printed(() => sale = SellAndPrint(3923).Sale);
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = null;
+            string text = StandInPrintingTests.Printed(() => cynevo.code.NewListShow.CashPrintPos.PrintCashPrinter(sale));
+            Assert.Contains("i39 orange", text);
+            Assert.DoesNotContain("i39 apple", text);
+        }
     }
 }
