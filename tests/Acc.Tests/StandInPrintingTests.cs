@@ -136,20 +136,6 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AnInvoiceIsPrintedByItsPrinterRole()
-        {
-            var invoice = new CL.EntityClasses.axFaktorList();
-            foreach (var (code, count) in new[] { ("3901", 2), ("3902", 5) })
-                invoice.FaktorArticle.Add(new CL.EntityClasses.axFaktorArticle { Kala = new CL.EntityClasses.axKalaha { Code_Kala = code }, Tedad1 = count, MablagKhales = 1000 * count });
-            bool printed = false;
-            string text = StandInPrintingTests.Printed(() => printed = new GeneralFRM.Forms.PrintFaktorByPrinterRole().Print_Faktor(invoice, Role("PDF"), PdfPrinter()));
-            Assert.True(printed);
-            Assert.Contains("i39 apple", text);
-            Assert.Contains("i39 orange", text);
-            Assert.Contains("5,000", text);
-        }
-
-        [Fact]
         public void AnOrderIsPrintedByItsPrinterRole()
         {
             var order = new CL.EntityClasses.frSefareshatList();
@@ -244,6 +230,49 @@ namespace Acc.Tests
             string text = StandInPrintingTests.Printed(() => cynevo.code.NewListShow.CashPrintPos.PrintCashPrinter(sale));
             Assert.Contains("i39 orange", text);
             Assert.DoesNotContain("i39 apple", text);
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        [Fact]
+        public void AThermalInvoiceFormatIsSavedOnThePdfPrinterAndPrintsFromTheLayoutPicker()
+        {
+            string folder = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
+            Directory.CreateDirectory(folder);
+            using (var format = new GeneralFRM.Forms.frmInsertUpdateFormatFaktorPrinterThermal("PrintFaktor*.frm", GeneralFRM.Forms.InsertUpdateFormatFaktorPrinterThermalTypeForm.Faktor))
+            {
+                format.Show();
+                // The number first: a number loads that format's file, or clears the form for a new one.
+                Field<Control>(format, "txtNumReport").Text = "39";
+                var printers = Field<ComboBox>(format, "txtPrinterName");
+                Assert.Contains("PDF", printers.Items.Cast<string>());
+                printers.Text = "PDF";
+                Field<Control>(format, "txtNameReport").Text = "i39 thermal";
+                Field<ComboBox>(format, "cmbFormatTypeFormPrintFaktor").SelectedIndex = 0;
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => typeof(GeneralFRM.Forms.frmInsertUpdateFormatFaktorPrinterThermal).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(format, new object[] { null, EventArgs.Empty })));
+            }
+            var invoice = new CL.EntityClasses.axFaktorList();
+            foreach (var code in new[] { "3901", "3902" })
+                invoice.FaktorArticle.Add(new CL.EntityClasses.axFaktorArticle { Kala = new CL.EntityClasses.axKalaha { Code_Kala = code }, Tedad1 = 3, MablagKhales = 3900 });
+            try
+            {
+                using (var picker = new GeneralFRM.Forms.frmSelectReportXmlType("PrintFaktor*.frm", invoice))
+                {
+                    picker.Show();
+                    var grid = Field<DataGridView>(picker, "GridViewSelect");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "i39 thermal").Cells[0];
+                    string text = StandInPrintingTests.Printed(() => typeof(GeneralFRM.Forms.frmSelectReportXmlType).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { null, EventArgs.Empty }));
+                    Assert.Contains("i39 apple", text);
+                    Assert.Contains("i39 orange", text);
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(folder, "PrintFaktor39.frm"));
+            }
         }
     }
 }
