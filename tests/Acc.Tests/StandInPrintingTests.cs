@@ -30,8 +30,8 @@ namespace Acc.Tests
             return line.Substring(4).Trim().Replace("${HOME}", Environment.GetEnvironmentVariable("HOME"));
         }
 
-        /// <summary>Runs a print job, then waits for the PDF it gives and returns the PDF's text.</summary>
-        internal static string Printed(Action job)
+        /// <summary>Runs a print job, then waits for the PDFs it gives (count, one a job) and returns their text.</summary>
+        internal static string Printed(Action job, int count = 1)
         {
             string folder = PdfFolder();
             Directory.CreateDirectory(folder);
@@ -39,12 +39,15 @@ namespace Acc.Tests
             job();
             for (int i = 0; i < 120; i++)
             {
-                string pdf = Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => !before.Contains(f));
-                if (pdf != null && Process.GetProcessesByName("cups-pdf").Length == 0 && new FileInfo(pdf).Length > 0)
+                var pdfs = Directory.GetFiles(folder, "*.pdf").Where(f => !before.Contains(f)).ToList();
+                if (pdfs.Count >= count && Process.GetProcessesByName("cups-pdf").Length == 0 && pdfs.All(f => new FileInfo(f).Length > 0))
                 {
                     System.Threading.Thread.Sleep(500);
-                    using (var text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
-                        return text.StandardOutput.ReadToEnd();
+                    return string.Concat(pdfs.Select(pdf =>
+                    {
+                        using (var text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                            return text.StandardOutput.ReadToEnd();
+                    }));
                 }
                 System.Threading.Thread.Sleep(500);
             }
@@ -272,6 +275,41 @@ namespace Acc.Tests
             finally
             {
                 File.Delete(Path.Combine(folder, "PrintFaktor39.frm"));
+            }
+        }
+
+        [Fact]
+        public void SerialLabelsAreSavedOnThePdfPrinterAndPrintOneLabelASerial()
+        {
+            string folder = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
+            Directory.CreateDirectory(folder);
+            using (var layout = new GeneralFRM.Forms.frmInsertUpdateReportBarCodeSerialPrinte("PrintSerialFaktor*.frm"))
+            {
+                layout.Show();
+                Field<Control>(layout, "txtNumReport").Text = "39";
+                Field<ComboBox>(layout, "txtPrinterName").Text = "PDF";
+                foreach (var (box, value) in new[] { ("txtNameReport", "i39 serial"), ("txtSerialFontName", "DejaVu Sans"), ("txtSerialFontSize", "10"), ("txtSerialX", "5"), ("txtSerialY", "5"),
+                    ("txtCodeKalaFontName", "DejaVu Sans"), ("txtCodeKalaFontSize", "10"), ("txtCodeKalaX", "5"), ("txtCodeKalaY", "30") })
+                    Field<Control>(layout, box).Text = value;
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => typeof(GeneralFRM.Forms.frmInsertUpdateReportBarCodeSerialPrinte).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty })));
+            }
+            var serials = new List<CL.EntityClasses.axSerialKala> { new CL.EntityClasses.axSerialKala { SerialKala = "i39S1" }, new CL.EntityClasses.axSerialKala { SerialKala = "i39S2" } };
+            try
+            {
+                using (var picker = new GeneralFRM.Forms.frmSelectReportXmlType("PrintSerialFaktor*.frm", serials, new CL.EntityClasses.axKalaha { Code_Kala = "3901" }))
+                {
+                    picker.Show();
+                    var grid = Field<DataGridView>(picker, "GridViewSelect");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "i39 serial").Cells[0];
+                    string text = StandInPrintingTests.Printed(() => typeof(GeneralFRM.Forms.frmSelectReportXmlType).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { null, EventArgs.Empty }), 2);
+                    Assert.Contains("i39S1", text);
+                    Assert.Contains("i39S2", text);
+                    Assert.Contains("3901", text);
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(folder, "PrintSerialFaktor39.frm"));
             }
         }
     }
