@@ -312,5 +312,47 @@ namespace Acc.Tests
                 File.Delete(Path.Combine(folder, "PrintSerialFaktor39.frm"));
             }
         }
+
+        [Fact]
+        public void AssetLabelsAreSavedOnThePdfPrinterAndPrintOneLabelAnAsset()
+        {
+            string folder = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
+            Directory.CreateDirectory(folder);
+            // The label layout as the asset label window opens it (frmAmvalBarCodePrint's new layout).
+            using (var layout = new GeneralFRM.Forms.frmInsertUpdateReportPrintAmvalLabel("PrintAmvalLabel*.frm"))
+            {
+                layout.Show();
+                Field<Control>(layout, "txtNumReport").Text = "39";
+                Field<ComboBox>(layout, "txtPrinterName").Text = "PDF";
+                foreach (var (box, value) in new[] { ("txtNameReport", "i39 asset"), ("txtNameCartFontName", "DejaVu Sans"), ("txtNameCartFontSize", "10"),
+                    ("txtNameCartX", "5"), ("txtNameCartY", "5"), ("txtNameCartW", "200"), ("txtNameCartH", "30") })
+                    Field<Control>(layout, box).Text = value;
+                Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => typeof(GeneralFRM.Forms.frmInsertUpdateReportPrintAmvalLabel).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty })));
+            }
+            var assets = new List<CL.EntityClasses.Amval.AmAmvalCartDaraei>
+            {
+                new CL.EntityClasses.Amval.AmAmvalCartDaraei { CodeCartGaranti = 3901, NameCartGaranti = "i39 desk", NumPelak = "39001" },
+                new CL.EntityClasses.Amval.AmAmvalCartDaraei { CodeCartGaranti = 3902, NameCartGaranti = "i39 chair", NumPelak = "39002" },
+            };
+            try
+            {
+                using (var labels = new Acc.Amval.Report.frmAmvalBarCodePrint(assets))
+                {
+                    labels.Show();
+                    var layouts = Field<ComboBox>(labels, "cmbFileNameTermal");
+                    layouts.SelectedItem = layouts.Items.Cast<CL.EntityClasses.Amval.AmInsertUpdateReportPrintAmvalLabel>().Single(r => r.NameReport == "i39 asset");
+                    var grid = Field<DataGridView>(labels, "dgvBarCode");
+                    foreach (DataGridViewRow row in grid.Rows)
+                        row.Selected = true;
+                    string text = StandInPrintingTests.Printed(() => typeof(Acc.Amval.Report.frmAmvalBarCodePrint).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(labels, new object[] { null, EventArgs.Empty }), 2);
+                    Assert.Contains("i39 desk", text);
+                    Assert.Contains("i39 chair", text);
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(folder, "PrintAmvalLabel39.frm"));
+            }
+        }
     }
 }
