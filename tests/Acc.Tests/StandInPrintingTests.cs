@@ -354,5 +354,31 @@ namespace Acc.Tests
                 File.Delete(Path.Combine(folder, "PrintAmvalLabel39.frm"));
             }
         }
+
+        [Fact]
+        public void ThePosPrintersAreChosenInTheShopSettingsAndASalePrintsOnThem()
+        {
+            using (var settings = new syviRo.Control.frmManageCashPos())
+            {
+                settings.Show();
+                var inPrinter = Field<ComboBox>(settings, "txtPrinterNameFormPrintFaktorIxledorIn");
+                var outPrinter = Field<ComboBox>(settings, "txtPrinterNameFormPrintFaktorIxledorOut");
+                inPrinter.Text = outPrinter.Text = "";
+                MethodInfo ok = typeof(syviRo.Control.frmManageCashPos).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Contains("چاپگر انتخاب نشده است", Messages(() => ok.Invoke(settings, new object[] { null, EventArgs.Empty })));
+                Assert.Contains("PDF", outPrinter.Items.Cast<string>());
+                inPrinter.Text = outPrinter.Text = "PDF";
+                Field<ComboBox>(settings, "cmbFormatTypeFormPrintFaktorIxledorOut").SelectedIndex = 0;
+                Messages(() => ok.Invoke(settings, new object[] { null, EventArgs.Empty }));
+            }
+            Assert.Equal("PDF", cynevo.Setup.Entities.ManageApp.Pos.PrinterNameFormPrintFaktorIxledorOut);
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = Role("PDF");
+            var sale = default(CL.EntityClasses.axFaktorList);
+            StandInPrintingTests.Printed(() => sale = SellAndPrint(3924).Sale);
+            cynevo.code.NewListShow.ReturnSelectedReportforPrintFaktor = null;
+            string text = StandInPrintingTests.Printed(() => cynevo.code.NewListShow.CashPrintPos.PrintFaktorByLoadData(new CL.EntityClasses.axFaktorList { ID = sale.ID }));
+            Assert.Contains("i39 apple", text);
+            Assert.Contains("i39 orange", text);
+        }
     }
 }
