@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using HarmonyLib;
 
@@ -16,7 +17,10 @@ namespace cynevo.renvivex
     ///   Mono adds a column for it;
     /// - the voucher lists fill their grid on a pool thread and show it through Invoke before the grid has a
     ///   window; .NET Framework's Invoke then marshals through the nearest parent that has one, Mono runs the
-    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it.
+    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it;
+    /// - a control hidden while its form grows (an MDI child maximised) keeps its size, and Mono's ResumeLayout
+    ///   then measures its anchor distances anew against the grown form, so once shown it stays small; .NET
+    ///   Framework keeps a hidden control's anchoring and lays it out when it is shown.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -36,6 +40,46 @@ namespace cynevo.renvivex
             ApplyTableLayout(harmony);
             harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Invoke), new[] { typeof(Delegate), typeof(object[]) }),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(InvokeThroughParent)));
+            harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.ResumeLayout), new[] { typeof(bool) }),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepHiddenAnchors)),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RestoreHiddenAnchors)));
+        }
+
+        private static readonly AccessTools.FieldRef<System.Windows.Forms.Control, bool> ownVisible =
+            AccessTools.FieldRefAccess<System.Windows.Forms.Control, bool>("is_visible");
+        private static readonly AccessTools.FieldRef<System.Windows.Forms.Control, int> distanceRight =
+            AccessTools.FieldRefAccess<System.Windows.Forms.Control, int>("dist_right");
+        private static readonly AccessTools.FieldRef<System.Windows.Forms.Control, int> distanceBottom =
+            AccessTools.FieldRefAccess<System.Windows.Forms.Control, int>("dist_bottom");
+
+        private static void KeepHiddenAnchors(System.Windows.Forms.Control __instance, out List<int[]> __state)
+        {
+            __state = null;
+            for (int i = 0; i < __instance.Controls.Count; i++)
+            {
+                System.Windows.Forms.Control child = __instance.Controls[i];
+                if (ownVisible(child) || child.Dock != DockStyle.None)
+                    continue;
+                if (__state == null)
+                    __state = new List<int[]>();
+                __state.Add(new[] { i, distanceRight(child), distanceBottom(child) });
+            }
+        }
+
+        private static void RestoreHiddenAnchors(System.Windows.Forms.Control __instance, List<int[]> __state)
+        {
+            if (__state == null)
+                return;
+            foreach (int[] kept in __state)
+            {
+                if (kept[0] >= __instance.Controls.Count)
+                    continue;
+                System.Windows.Forms.Control child = __instance.Controls[kept[0]];
+                if (ownVisible(child) || child.Dock != DockStyle.None)
+                    continue;
+                distanceRight(child) = kept[1];
+                distanceBottom(child) = kept[2];
+            }
         }
 
         private static bool InvokeThroughParent(System.Windows.Forms.Control __instance, Delegate method, object[] args, ref object __result)
