@@ -904,6 +904,10 @@ namespace Acc.Tests
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                 conn.Execute("INSERT INTO tbl_IvAnbarArticle (FK_tbl_axMarkaz1) VALUES (@code)", new { code = "725901" });
+            // The target cost centre under its levels (1, 2 and 3 digits), as the code check of the transfer wants.
+            ManageApp.CodingMarkaz1.SerializeProperties();
+            foreach (var c in new[] { "7", "725", "725902" })
+                new axMarkaz1Component().Markaz1Add(new CL.EntityClasses.axMarakez { CodeMarakez = c, NameMarakez_Fa = "مرکز " + c });
             using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
             {
                 frm.Show();
@@ -931,6 +935,13 @@ namespace Acc.Tests
                 conn.Execute("INSERT INTO tbl_axFaktorArticle (FK_tbl_axKalaha) VALUES ('2592501')");
                 conn.Execute("INSERT INTO tbl_axCashArticle (FK_tbl_HesabMabda, FK_tbl_HesabMagsad) VALUES ('2592511', '2592511')");
             }
+            // The target item and account under their levels (items 2, 2, 3 digits; accounts 1, 2, 2).
+            ManageApp.CodingKala.SerializeProperties();
+            ManageApp.CodingHesab.SerializeProperties();
+            foreach (var c in new[] { "25", "2592", "2592502" })
+                new axKalahaComponent().InsertKalaha(new CL.EntityClasses.axKalaha { Code_Kala = c, NameKala_Fa = "کالا " + c });
+            foreach (var c in new[] { "2", "259", "25925" })
+                new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = c, NameHesab_Fa = "حساب " + c });
             using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
             {
                 frm.Show();
@@ -939,7 +950,7 @@ namespace Acc.Tests
                 ((Contorols.Code)Field(frm, "codeKalaAz")).txtCode.Text = "2592501";
                 ((Contorols.Code)Field(frm, "codeKalaBe")).txtCode.Text = "2592502";
                 ((Contorols.Code)Field(frm, "codeHesabAz")).txtCode.Text = "2592511";
-                ((Contorols.Code)Field(frm, "codeHesabBe")).txtCode.Text = "2592512";
+                ((Contorols.Code)Field(frm, "codeHesabBe")).txtCode.Text = "25925";
                 List<string> messages = Answering(() => Click(frm, "btnOk_Click"));
                 Assert.Equal(2, messages.Count);
                 Assert.Contains("انتقال کدها در  1 ردیف از فاکتورهای خرید و فروش انجام شد", messages[0]);
@@ -949,9 +960,9 @@ namespace Acc.Tests
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
             {
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'"));
-                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512' AND FK_tbl_HesabMagsad = '2592512'"));
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '25925' AND FK_tbl_HesabMagsad = '25925'"));
                 conn.Execute("DELETE FROM tbl_axFaktorArticle WHERE FK_tbl_axKalaha = '2592502'");
-                conn.Execute("DELETE FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '2592512'");
+                conn.Execute("DELETE FROM tbl_axCashArticle WHERE FK_tbl_HesabMabda = '25925'");
             }
         }
 
@@ -961,19 +972,24 @@ namespace Acc.Tests
             AsAdministrator();
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                 conn.Execute("INSERT INTO tbl_axFaktorHead (FK_tbl_axGroh1) VALUES ('259301')");
+            // The form's group 1 boxes take account codes (their designer sets them to the account type, as the
+            // invoice form's group 1 box): the target is an account under its levels (1, 2, 2 digits).
+            ManageApp.CodingHesab.SerializeProperties();
+            foreach (var c in new[] { "2", "259", "25930" })
+                new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = c, NameHesab_Fa = "حساب " + c });
             using (var frm = new Acc.Emkanat.frmEnteghalCodHa())
             {
                 frm.Show();
                 ((CheckBox)Field(frm, "ckFaktorHa")).Checked = true;
                 ((Contorols.Code)Field(frm, "codeGroh1Az")).txtCode.Text = "259301";
-                ((Contorols.Code)Field(frm, "codeGroh1Be")).txtCode.Text = "259302";
+                ((Contorols.Code)Field(frm, "codeGroh1Be")).txtCode.Text = "25930";
                 Assert.Contains("انتقال کدها در  1  فاکتور خرید و فروش انجام شد", Assert.Single(Answering(() => Click(frm, "btnOk_Click"))));
             }
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
             {
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259301'"));
-                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'"));
-                conn.Execute("DELETE FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '259302'");
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '25930'"));
+                conn.Execute("DELETE FROM tbl_axFaktorHead WHERE FK_tbl_axGroh1 = '25930'");
             }
         }
 
