@@ -21,7 +21,9 @@ namespace cynevo.renvivex
     ///   user types into it, and ends an untouched one's edit leaving it the new-row;
     /// - the voucher lists fill their grid on a pool thread and show it through Invoke before the grid has a
     ///   window; .NET Framework's Invoke then marshals through the nearest parent that has one, Mono runs the
-    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it.
+    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it;
+    /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
+    ///   scroll to it reads row -1 and throws when the row is neither the first nor the last.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -45,6 +47,15 @@ namespace cynevo.renvivex
             ApplyTableLayout(harmony);
             harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Invoke), new[] { typeof(Delegate), typeof(object[]) }),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(InvokeThroughParent)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
+        }
+
+        // A grid that shows no whole row has no row to scroll to.
+        private static void NoScrollWithoutShownRow(DataGridView __instance, int y, ref bool scroll)
+        {
+            if (scroll && y > 0 && __instance.DisplayedRowCount(false) == 0)
+                scroll = false;
         }
 
         private static bool InvokeThroughParent(System.Windows.Forms.Control __instance, Delegate method, object[] args, ref object __result)
