@@ -24,7 +24,9 @@ namespace cynevo.renvivex
     ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it;
     /// - a control hidden while its form grows (an MDI child maximised) keeps its size, and Mono's ResumeLayout
     ///   then measures its anchor distances anew against the grown form, so once shown it stays small; .NET
-    ///   Framework keeps a hidden control's anchoring and lays it out when it is shown.
+    ///   Framework keeps a hidden control's anchoring and lays it out when it is shown;
+    /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
+    ///   scroll to it reads row -1 and throws when the row is neither the first nor the last.
     /// </summary>
     public static class MonoDataGridView
     {
@@ -51,6 +53,15 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.ResumeLayout), new[] { typeof(bool) }),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(KeepHiddenAnchors)),
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RestoreHiddenAnchors)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
+        }
+
+        // A grid that shows no whole row has no row to scroll to.
+        private static void NoScrollWithoutShownRow(DataGridView __instance, int y, ref bool scroll)
+        {
+            if (scroll && y > 0 && __instance.DisplayedRowCount(false) == 0)
+                scroll = false;
         }
 
         private static readonly AccessTools.FieldRef<System.Windows.Forms.Control, bool> ownVisible =
