@@ -923,6 +923,8 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725901'"));
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'"));
                 conn.Execute("DELETE FROM tbl_IvAnbarArticle WHERE FK_tbl_axMarkaz1 = '725902'");
+                // The cost centres it made (the cost-centre coding test lists the codes under 7).
+                conn.Execute("DELETE FROM tbl_axMarkaz1 WHERE NameMarkaz1_Fa IN @names", new { names = new[] { "مرکز 7", "مرکز 725", "مرکز 725902" } });
             }
         }
 

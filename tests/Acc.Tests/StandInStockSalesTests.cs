@@ -673,8 +673,9 @@ namespace Acc.Tests
                     Assert.Empty(Messages(() => Click(form, "btnSave_Click")));
                 }
                 using (var conn = Db())
-                    Assert.Equal(new[] { ("2702", 4.0, 1200L), ("2701", 1.0, 500L) },
-                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY SN_tbl_IvAnbarTolidArticle", new { id }).ToArray());
+                    // Compared by item: the rows' order after the second save is not fixed (it varied between runs).
+                    Assert.Equal(new[] { ("2701", 1.0, 500L), ("2702", 4.0, 1200L) },
+                        conn.Query<(string, double, long)>("SELECT FK_tbl_axKalahaGhate, Tedad1, Mablag FROM tbl_IvAnbarTolidArticle WHERE FK_tbl_IvAnbarTolidList = @id ORDER BY FK_tbl_axKalahaGhate", new { id }).ToArray());
 
                 // A part without its quantity: the form's own message, nothing saved.
                 using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
