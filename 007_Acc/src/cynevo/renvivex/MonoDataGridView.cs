@@ -28,7 +28,7 @@ namespace cynevo.renvivex
     /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
     ///   scroll to it reads row -1 and throws when the row is neither the first nor the last.
     /// </summary>
-    public static class MonoDataGridView
+    public static partial class MonoDataGridView
     {
         private static bool applied;
         [ThreadStatic] private static int placingCells;
