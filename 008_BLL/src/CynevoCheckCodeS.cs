@@ -150,7 +150,7 @@ namespace BLL
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5)
                     return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeIsNotRang;
+                    return CodeRangeCheck.CodeIsNotParrent;
             }
             else
             {
@@ -210,7 +210,7 @@ namespace BLL
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
                     return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeIsNotRang;
+                    return CodeRangeCheck.CodeIsNotParrent;
             }
             else
             {
@@ -267,7 +267,7 @@ namespace BLL
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
                     return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeIsNotRang;
+                    return CodeRangeCheck.CodeIsNotParrent;
             }
             else
             {
@@ -325,7 +325,7 @@ namespace BLL
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
                     return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeIsNotRang;
+                    return CodeRangeCheck.CodeIsNotParrent;
             }
             else
             {
@@ -428,7 +428,7 @@ namespace BLL
                     return CodeRangeCheck.CodeIsRang;
 
                 // Reached for a broken ancestor chain or a level above 9.
-                return CodeRangeCheck.CodeIsNotRang;
+                return CodeRangeCheck.CodeIsNotParrent;
             }
             else
             {

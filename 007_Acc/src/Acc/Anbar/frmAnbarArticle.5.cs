@@ -130,7 +130,7 @@ namespace Acc.Anbar
         {
             // This checks the item and BOM codes stored in the row's tag, not the typed text. The
             // help list is filtered by the row's item code.
-            if (CynevoCheckCodeS.CheckCodeAnbarBOM(ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, ReturnTagRow(GridView.CurrentRow).FK_tbl_IvAnbarBOMList.CodeBOM) == CodeRangeCheck.CodeIsNotRang)
+            if (CynevoCheckCodeS.CheckCodeAnbarBOM(ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, ReturnTagRow(GridView.CurrentRow).FK_tbl_IvAnbarBOMList.CodeBOM) == CodeRangeCheck.CodeIsRang)
             {
                 GotoNextCell();
             }

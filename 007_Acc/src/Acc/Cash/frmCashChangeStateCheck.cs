@@ -329,7 +329,7 @@ namespace Acc.Cash
                     cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد دارد");
                     return false;
 
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     this.txtCodeHesabAmaliat.txtCode.Focus();
                     this.txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب معتبر نیست");

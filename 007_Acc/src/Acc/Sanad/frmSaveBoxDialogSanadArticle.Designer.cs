@@ -594,7 +594,7 @@ namespace Acc.Sanad
                     this.AddThisText("       کد حساب : " + axArt.CodeHesab_Article_Sanad);
                     this.AddThisText("       نام حساب : " + BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad));
                     return false;
-                case CL.General.CodeRangeCheck.CodeIsRang:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     this.AddThisText("       کد حساب سرفصل بالاتر ندارد");
                     this.AddThisText("       کد حساب : " + axArt.CodeHesab_Article_Sanad);
                     this.AddThisText("       نام حساب : " + BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad));
@@ -626,7 +626,7 @@ namespace Acc.Sanad
                             this.AddThisText("      کد کالا : " + axArt.CodeKala_Article_Sanad);
                             this.AddThisText("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(axArt.CodeKala_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.CodeIsRang:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.AddThisText("      کد کالا سرفصل بالاتر ندارد ");
                             this.AddThisText("      کد کالا : " + axArt.CodeKala_Article_Sanad);
                             this.AddThisText("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(axArt.CodeKala_Article_Sanad));
@@ -874,7 +874,7 @@ namespace Acc.Sanad
                 #region Chand Arzi btarif
                 if (axArtRow.CodeArz_Article_Sanad != 0)
                 {
-                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsNotRang)
+                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         this.AddThisText("      کد ارز وارد شده معتبر نیست");
 
@@ -897,7 +897,7 @@ namespace Acc.Sanad
 
                 if (axArtRow.CodeArz_Article_Sanad != 0)
                 {
-                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsNotRang)
+                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsRang)
                     {
                         this.AddThisText("      کد ارز وارد شده معتبر نیست");
 

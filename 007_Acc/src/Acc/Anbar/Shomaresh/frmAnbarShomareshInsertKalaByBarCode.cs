@@ -86,12 +86,12 @@ namespace Acc.Anbar.Shomaresh
             // Results other than the three cases below fall through and count as valid.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.CodeIsNotParrent:
+                case CodeRangeCheck.CodeIsHasChilde:
                     dgvList.SelectThisRow(dgvList.Rows.Add(0, txtBarCodeKala.Text, "کد کالای انتخابی سرفصل جزء دارد", txtTedad.TextInt));
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsNotParrent:
                     dgvList.SelectThisRow(dgvList.Rows.Add(0, txtBarCodeKala.Text, "کد کالای انتخابی سرفصل بالاتر ندارد", txtTedad.TextInt));
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();

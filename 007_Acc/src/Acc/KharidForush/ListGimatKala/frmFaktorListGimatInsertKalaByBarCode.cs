@@ -120,13 +120,13 @@ namespace Acc.KharidForush.ListGimatKala
             // Only these three results are rejected; any other result lets the code through.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.CodeIsNotParrent:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
 
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();

@@ -522,20 +522,20 @@ namespace cynevo.renvivex.Cash
                     {
                         case CL.General.CodeRangeCheck.CodeIsRang:
                             break;
-                        case CL.General.CodeRangeCheck.CodeIsInActive:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                             return false;
 
-                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                             return false;
-                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
@@ -571,19 +571,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.CodeIsInActive:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
+                            case CL.General.CodeRangeCheck.CodeIsNotRang:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
@@ -620,19 +620,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.CodeIsInActive:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
+                            case CL.General.CodeRangeCheck.CodeIsNotRang:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
@@ -669,19 +669,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.CodeIsInActive:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
+                            case CL.General.CodeRangeCheck.CodeIsNotRang:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
@@ -725,20 +725,20 @@ namespace cynevo.renvivex.Cash
                     {
                         case CL.General.CodeRangeCheck.CodeIsRang:
                             break;
-                        case CL.General.CodeRangeCheck.CodeIsInActive:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                             return false;
 
-                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                             return false;
-                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();

@@ -1217,7 +1217,7 @@ namespace cynevo.renvivex.Cash
         {
             switch (txtCodeHesabAmaliat.CheckCode())
             {
-                case CodeRangeCheck.CodeIsRang:
+                case CodeRangeCheck.CodeIsHasChilde:
                     txtCodeHesabAmaliat.txtCode.Focus();
 
                     txtCodeHesabAmaliat.txtCode.SelectAll();
