@@ -10,7 +10,8 @@ namespace Acc.Tests
 {
     /// <summary>
     /// The new voucher window (اسناد حسابداری > سند حسابداری جدید) on the SQL Server stand-in, as a user works it
-    /// in its article grid (EditOnEnter) under Mono: rows typed in its cells (accounts 391 and 392).
+    /// in its article grid (EditOnEnter) under Mono: rows typed in its cells (accounts 391 and 392 under 3), saved in the
+    /// window's opening mode, whose save checks each row's account.
     /// </summary>
     [Collection("StandIn")]
     public class StandInVoucherGridTests
@@ -70,6 +71,46 @@ namespace Acc.Tests
             return form;
         }
 
+        static void Save(Acc.Sanad.frmaxSanadArticleNew form)
+        {
+            typeof(Acc.Sanad.frmaxSanadArticleNew).GetMethod("btnSaveArticleSanad_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Runs the save while its dialog checks the voucher; returns the dialog's text once it holds
+        /// <paramref name="until"/> (or after 30 s), then presses its OK.</summary>
+        static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until)
+        {
+            string text = null;
+            DateTime end = DateTime.Now.AddSeconds(30);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Acc.Sanad.frmSaveBoxDialogSanadArticle);
+                    if (box == null || text != null)
+                        return;
+                    string shown = ((TextBox)typeof(Acc.Sanad.frmSaveBoxDialogSanadArticle).GetField("txtInform", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box)).Text;
+                    if (!shown.Contains(until) && DateTime.Now < end)
+                        return;
+                    text = shown;
+                    typeof(Acc.Sanad.frmSaveBoxDialogSanadArticle).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { null, EventArgs.Empty });
+                };
+                timer.Start();
+                Save(form);
+            }
+            return text;
+        }
+
+        /// <summary>A single click of the mouse on a cell, as the grid takes it.</summary>
+        static void Click(DataGridView grid, int row, string column)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { click });
+            typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { click });
+            Application.DoEvents();
+        }
+
         static void Type(DataGridView grid, int row, string column, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
@@ -86,21 +127,44 @@ namespace Acc.Tests
             Assert.Empty(Answering(form.Close, DialogResult.No));
             Assert.True(form.IsDisposed);
 
+            // The accounts under their upper level (1, 2 digits), which the save in the window's opening mode checks.
+            new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "3", NameHesab_Fa = "i43 group" });
             Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "391", NameHesab_Fa = "i39 debit" }));
             Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "392", NameHesab_Fa = "i39 credit" }));
             form = NewVoucher(out grid);
             Type(grid, 0, "clmnHesab", "391");
             Type(grid, 0, "clmnMablagBedehkar", "2500");
+            // A single click on the new row's cell begins its edit (EditOnEnter), as the user types the second row.
+            Click(grid, 1, "clmnMablagBestankar");
+            Assert.True(grid.IsCurrentCellInEditMode);
+            grid.EditingControl.Text = "2500";
             Type(grid, 1, "clmnHesab", "392");
-            Type(grid, 1, "clmnMablagBestankar", "2500");
             grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
-            // Saved as a draft (پیش نویس), whose save leaves the accounts' levels unchecked.
             form.txtDate.Text = "1405/01/15";
-            ((ComboBox)typeof(Acc.Sanad.frmaxSanadArticleNew).GetField("cmbModeSanad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).SelectedIndex = 0;
-            Answering(() => typeof(Acc.Sanad.frmaxSanadArticleNew).GetMethod("btnSaveArticleSanad_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.Yes);
+            Answering(() => Save(form), DialogResult.Yes);
             using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
                 Assert.Equal(new[] { ("391", 2500L, 0L), ("392", 0L, 2500L) }, Dapper.SqlMapper.Query<(string, long, long)>(db, "SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @id ORDER BY Radif_ArticleSanad", new { id = form.ReturnHeaderSanadOrginal.ID }));
             Assert.Empty(Answering(form.Close, DialogResult.No));
+        }
+
+        [Fact]
+        public void ARowWhoseAccountHasNoUpperLevelIsRefused()
+        {
+            // A level 3 account whose level 2 (393) is not in the chart.
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "39301", NameHesab_Fa = "i43 orphan" }));
+            var form = NewVoucher(out DataGridView grid);
+            Type(grid, 0, "clmnHesab", "39301");
+            Type(grid, 0, "clmnMablagBedehkar", "700");
+            Type(grid, 1, "clmnHesab", "39301");
+            Type(grid, 1, "clmnMablagBestankar", "700");
+            grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
+            form.txtDate.Text = "1405/01/16";
+            string text = SaveDialogText(form, "کد حساب سرفصل بالاتر ندارد");
+            Assert.Contains("کد حساب سرفصل بالاتر ندارد", text);
+            Assert.Contains("کد حساب : 39301", text);
+            using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
+                Assert.Equal(0, Dapper.SqlMapper.ExecuteScalar<int>(db, "SELECT COUNT(*) FROM tbl_axArticleSanad WHERE CodeHesab_ArticleSanad = '39301'"));
+            Answering(form.Close, DialogResult.No);
         }
     }
 }
