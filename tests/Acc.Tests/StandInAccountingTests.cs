@@ -244,7 +244,7 @@ namespace Acc.Tests
             }
         }
 
-        static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
@@ -253,7 +253,7 @@ namespace Acc.Tests
         /// Runs a button's handler as its click does, and returns the messages it showed: the message
         /// boxes (closed with OK) and the notices that close themselves.
         /// </summary>
-        static List<string> Click(System.Windows.Forms.Form form, string handler, System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None)
+        internal static List<string> Click(System.Windows.Forms.Form form, string handler, System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None)
         {
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
@@ -808,7 +808,7 @@ namespace Acc.Tests
         }
 
         /// <summary>A received cheque of a dated-cheque cash type (report type 4), as the receipt form's cheque grid saves it.</summary>
-        static axCashArticle ReceivedCheque(string number, long amount, DateTime due, string dueText, int typeCode = 2602, Action<axCashType> setType = null, DateTime? date = null, string dateText = null)
+        internal static axCashArticle ReceivedCheque(string number, long amount, DateTime due, string dueText, int typeCode = 2602, Action<axCashType> setType = null, DateTime? date = null, string dateText = null)
         {
             var type = new axCashType { Code_CashType = typeCode, NameCash = "j26 cheque", CashTashkis = 1, ReportCashType = 4 };
             setType?.Invoke(type);

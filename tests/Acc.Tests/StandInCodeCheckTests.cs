@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using CL.EntityClasses;
+using CL.User;
+using Dapper;
+using Xunit;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The code checks of the windows whose answers (CL.General.CodeRangeCheck) were read by the wrong member, on the
+    /// SQL Server stand-in: each window takes a valid code and refuses a wrong one with its message.
+    /// </summary>
+    [Collection("StandIn")]
+    public class StandInCodeCheckTests
+    {
+        readonly DataBaseWork _year;
+
+        public StandInCodeCheckTests(StandInFixture fixture)
+        {
+            fixture.Connect();
+            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
+            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
+            var system = new cynevo.Setup.Entities.SettingBasicSystem
+            {
+                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
+                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
+            };
+            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
+            // The level lengths of the account (1, 2, 2, 3, 4) and item (2, 2, 3, 4) codings, as the login works them out.
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
+        }
+
+        static T Field<T>(object form, string name) => StandInAccountingTests.Field<T>(form, name);
+
+        /// <summary>Items 43 (group), 4301 (under it, with sub-items) and 4301001, each with a barcode of its own.</summary>
+        static void Items()
+        {
+            foreach (var code in new[] { "43", "4301", "4301001" })
+                Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                    new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "i43 " + code, BarCode_Kala = "943" + code }));
+        }
+
+        [Fact]
+        public void TheStockCountsBarcodeTakesAnItemAndRefusesOneWithSubItems()
+        {
+            Items();
+            using (var count = new Acc.Anbar.frmAnbarShomareshArticle(0, Acc.Anbar.AnbarShomareshArticleTypeShomaresh.Tedadi))
+            {
+                count.Show();
+                var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(count, "GridView");
+                // As the count's Ctrl+B opens it on its grid: a barcode scanned, then Enter.
+                using (var scan = new Acc.Anbar.Shomaresh.frmAnbarShomareshInsertKalaByBarCode(grid))
+                {
+                    scan.Show();
+                    var list = Field<DataGridView>(scan, "dgvList");
+                    int rows = grid.Rows.Count;
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301001";
+                    StandInAccountingTests.Click(scan, "btnInsertKalaToGrid_Click");
+                    Assert.Empty(list.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[2].Value)));
+                    // Taken: a row added to the count for it.
+                    Assert.Equal(rows + 1, grid.Rows.Count);
+
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301";
+                    StandInAccountingTests.Click(scan, "btnInsertKalaToGrid_Click");
+                    Assert.Equal("کد کالای انتخابی سرفصل جزء دارد", Convert.ToString(list.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[2].Value));
+                    Assert.Equal(rows + 1, grid.Rows.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void AChequeHandedOnTakesAnAccountAndRefusesAnUnknownOne()
+        {
+            // Accounts 4 and 431 above 43101; the cheque's cash type checks the account it is handed to.
+            foreach (var code in new[] { "4", "431", "43101" })
+                new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "i43 " + code });
+            var cheque = StandInAccountingTests.ReceivedCheque("I43-V1", 3100, new DateTime(2026, 4, 20), "1405/01/31", 4301, t => t.ControlHesabVaset2 = true);
+            using (var form = new Acc.Cash.frmCashChangeStateCheck(cheque, Acc.Cash.ChangeStateCheck.Vagozari, 1))
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtDateAmaliat").Text = "1405/01/25";
+                var account = Field<Contorols.Code>(form, "txtCodeHesabAmaliat");
+                account.txtCode.Text = "43199";
+                Assert.Equal(new[] { "کد حساب معتبر نیست" }, StandInAccountingTests.Click(form, "btn_Ok_Click"));
+                account.txtCode.Text = "43101";
+                Assert.Empty(StandInAccountingTests.Click(form, "btn_Ok_Click"));
+                form.Close();
+            }
+            using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
+                Assert.Equal("1405/01/25", db.ExecuteScalar<string>("SELECT DateVagozaristr FROM tbl_axCashArticle WHERE NumChec = 'I43-V1'"));
+        }
+    }
+}
