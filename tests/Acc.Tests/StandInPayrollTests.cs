@@ -489,6 +489,27 @@ namespace Acc.Tests
                     "SELECT CodePersonel, FamilyPersonel FROM tbl_pyPersonel WHERE CodePersonel LIKE '931%' ORDER BY CodePersonel").ToArray());
         }
 
+        /// <summary>
+        /// A person still at work (پایان کار left empty) is saved; a wrong end date is refused with
+        /// the date box's message.
+        /// </summary>
+        [Fact]
+        public void APersonWithoutAnEndDateIsSavedAndAWrongEndDateRefused()
+        {
+            BaseData(933);
+            using (var form = Open<Acc.Pay.Personeli.frmPayPersonel>("معرفی پرسنل"))
+            {
+                Month(form, "paySalMahActive");
+                Filters(form);
+                var end = Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEnd");
+                Assert.Empty(Run(form, () => { EnterPersonnel(form, "93301", "علی", "کریمی", 933); end.Text = ""; Click(form, "btnOk_Click"); }));
+                var refused = Run(form, () => { EnterPersonnel(form, "93302", "مریم", "احمدی", 933); end.Text = "1405/13/40"; Click(form, "btnOk_Click"); });
+                Assert.Equal(new[] { end.lblSharh.Text.Replace(":", "") + " وارد شده معتبر نیست" }, refused);
+            }
+            using (var conn = Connection())
+                Assert.Equal(new[] { "93301" }, conn.Query<string>("SELECT CodePersonel FROM tbl_pyPersonel WHERE CodePersonel LIKE '933%'").ToArray());
+        }
+
         // ------------------------------------------------------------------ decrees
 
         /// <summary>

@@ -5,21 +5,21 @@ namespace cynevo.Setup.Utility
         public static partial class DateConvertor
         {
             /// <summary>
+            /// Only the form of the date, as the one-argument overload; with freeAllowed true a date
+            /// left empty (CheckDateIsFree, the mask's bare "1   /  /") is DateToRang too.
+            /// </summary>
+            public static CL.General.DateRangState CheckDateIsRangNotAzTaSalMali(string persianDate, bool freeAllowed)
+            {
+                return freeAllowed && CheckDateIsFree(persianDate) ? CL.General.DateRangState.DateToRang : CheckDateIsRangNotAzTaSalMali(persianDate);
+            }
+
+            /// <summary>
             /// The date checked against the ledger's fiscal period, by day: inside is DateToRang,
             /// before DateIsBeforPeriod, after DateIsAfterPeriod. Text that is not a Persian date is
             /// DateNotToRang, blank text Null. The period is the copy that SettingBasicSystem.LoadData
             /// keeps in CynevoSettingItem.ReturnSetupPrint each time the ledger's settings load
             /// (ManageApp.System.DateStartDaftar and DateEndDaftar).
             /// </summary>
-            /// <summary>
-            /// checkPeriod true checks the fiscal period too (CheckDateIsRang); false only the
-            /// form of the date.
-            /// </summary>
-            public static CL.General.DateRangState CheckDateIsRangNotAzTaSalMali(string persianDate, bool checkPeriod)
-            {
-                return checkPeriod ? CheckDateIsRang(persianDate) : CheckDateIsRangNotAzTaSalMali(persianDate);
-            }
-
             public static CL.General.DateRangState CheckDateIsRang(string persianDate)
             {
                 CL.General.DateRangState form = CheckDateIsRangNotAzTaSalMali(persianDate);

@@ -165,7 +165,7 @@ namespace Acc.ControlForm
         /// The start box is checked before the end box. The first failure shows the message, moves
         /// focus to the failing box and returns false. In Miladi mode, text that does not parse
         /// fails the same way as an out-of-range date. A parsed date is converted to a Persian
-        /// string before the fiscal-year check, because that check only takes Persian text.
+        /// string before the date check, because that check only takes Persian text.
         /// </summary>
         public bool CheckDate()
         {
@@ -174,13 +174,13 @@ namespace Acc.ControlForm
                 case DateBoxType.Shamsi:
                     // A box left empty (the mask's "1   /  /") bounds nothing: the filter gets the
                     // default date, which the queries skip.
-                    if (!DateConvertor.CheckDateIsFree(txtAzDate.Text) && DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateRangState.DateToRang)
+                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtAzDate.Text,true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtAzDate.Focus();
                         return false;
                     }
-                    if (!DateConvertor.CheckDateIsFree(txtTaDate.Text) && DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateRangState.DateToRang)
+                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txtTaDate.Text, true) != CL.General.DateRangState.DateToRang)
                     {
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
                         txtTaDate.Focus();
