@@ -809,6 +809,44 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ThePurchaseListsTypeBoxReadsPurchaseTypesAndItsNewInvoiceStaysResponsive()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2713, NameFaktorType = "خرید 2713" }));
+            // The menu's purchase invoice list: its type box names the purchase type typed into it.
+            using (var list = new Acc.KharidForush.frmFaktorListNew(CL.General.TypeCode.Kharid_Tashkisi) { MdiParent = StandInAccountingTests.MainMenu() })
+            {
+                list.Show();
+                var box = Field<Contorols.CodehaView>(list, "codehaViewFaktorType");
+                box.txtCode.Text = "2713";
+                Assert.Equal("خرید 2713", box.txtName.Text);
+
+                // Its new-invoice button opens the invoice window; painting its article grid asks no repaint of it
+                // (a repaint asked by each paint kept the program busy painting).
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => Click(list, "btnNewListAsanad_Click"));
+                var invoice = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Except(before));
+                try
+                {
+                    var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
+                    // The tests' screen (640x480) leaves the grid no height; a user's shows its new-row.
+                    grid.Size = new System.Drawing.Size(600, 150);
+                    int asked = 0;
+                    using (var shot = new System.Drawing.Bitmap(600, 150))
+                    {
+                        // The first paint lays out its scroll bars; the second is a paint as the next ones are.
+                        grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, 600, 150));
+                        grid.Invalidated += (s, e) => asked++;
+                        grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, 600, 150));
+                    }
+                    Assert.Equal(0, asked);
+                }
+                finally { invoice.Dispose(); }
+            }
+        }
+
+        [Fact]
         public void AnInvoiceGetsItsVoucher()
         {
             MakeBaseData();

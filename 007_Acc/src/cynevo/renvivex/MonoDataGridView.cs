@@ -55,6 +55,7 @@ namespace cynevo.renvivex
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RestoreHiddenAnchors)));
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
+            ApplySameValue(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
