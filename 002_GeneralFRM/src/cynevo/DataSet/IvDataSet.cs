@@ -11061,11 +11061,11 @@ namespace cynevo.DataSet {
             
             public string FK_tbl_axKalaha {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.FK_tbl_axKalahaColumn]));
+                    if (this.IsFK_tbl_axKalahaNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.FK_tbl_axKalahaColumn]));
                     }
                 }
                 set {
@@ -11075,11 +11075,11 @@ namespace cynevo.DataSet {
             
             public string BarCode_Kala {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.BarCode_KalaColumn]));
+                    if (this.IsBarCode_KalaNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.BarCode_KalaColumn]));
                     }
                 }
                 set {
@@ -11089,11 +11089,11 @@ namespace cynevo.DataSet {
             
             public string NameFarsiKala {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.NameFarsiKalaColumn]));
+                    if (this.IsNameFarsiKalaNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.NameFarsiKalaColumn]));
                     }
                 }
                 set {
@@ -11103,11 +11103,11 @@ namespace cynevo.DataSet {
             
             public string NameVahed1Kala {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.NameVahed1KalaColumn]));
+                    if (this.IsNameVahed1KalaNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.NameVahed1KalaColumn]));
                     }
                 }
                 set {
@@ -11117,11 +11117,11 @@ namespace cynevo.DataSet {
             
             public string NameVahed2Kala {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.NameVahed2KalaColumn]));
+                    if (this.IsNameVahed2KalaNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.NameVahed2KalaColumn]));
                     }
                 }
                 set {
@@ -11131,11 +11131,11 @@ namespace cynevo.DataSet {
             
             public string Fani {
                 get {
-                    try {
-                        return ((string)(this[this.tableAnbarReportKardeks.FaniColumn]));
+                    if (this.IsFaniNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tableAnbarReportKardeks.FaniColumn]));
                     }
                 }
                 set {

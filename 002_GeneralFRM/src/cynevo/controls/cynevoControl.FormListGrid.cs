@@ -25,11 +25,11 @@ namespace cynevo.controls
             /// <summary>
             /// Writes the value into the cell. With insertComma a number gets thousands commas (its
             /// fraction kept); a zero is written as 0 only with showZero, else the cell is left empty,
-            /// as the grids show no zero amounts.
+            /// as the grids show no zero amounts. A column the grid does not hold (one its form removed) gets nothing.
             /// </summary>
             public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value, bool insertComma, bool showZero)
             {
-                if (dgv == null || column == null || row < 0 || row >= dgv.Rows.Count)
+                if (dgv == null || column?.DataGridView != dgv || row < 0 || row >= dgv.Rows.Count)
                     return;
                 dgv.Rows[row].Cells[column.Index].Value = FormatCellValue(value, insertComma, showZero);
             }
@@ -76,10 +76,10 @@ namespace cynevo.controls
                 return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
 
-            /// <summary>The cell's text, "" for an empty cell.</summary>
+            /// <summary>The cell's text, "" for an empty cell or a column the grid does not hold.</summary>
             public static string ReturnCellValue(DataGridView dgv, int row, DataGridViewColumn column)
             {
-                if (dgv == null || column == null || row < 0 || row >= dgv.Rows.Count)
+                if (dgv == null || column?.DataGridView != dgv || row < 0 || row >= dgv.Rows.Count)
                     return "";
                 return Convert.ToString(dgv.Rows[row].Cells[column.Index].Value, CultureInfo.InvariantCulture) ?? "";
             }

@@ -17,7 +17,7 @@ namespace Acc.Anbar
         ListMovaghat = 0,
         ListGhatei = 1,
         ListAll = 2,
-        NormalList = ListAll,
+        NormalList = ListMovaghat,
     }
 
     public enum AnbarShomareshArticleTypeShomaresh

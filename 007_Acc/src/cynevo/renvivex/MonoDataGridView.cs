@@ -56,6 +56,7 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
             ApplySameValue(harmony);
+            ApplyComboDisplay(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.

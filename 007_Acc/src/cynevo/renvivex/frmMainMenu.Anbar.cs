@@ -57,7 +57,7 @@ namespace cynevo.renvivex
             formItems.Add((Roles.Anbar.Emkanat.BargardandanAsnadGhateiAnbar, mnuAnbar, "برگرداندن اسناد قطعی انبار", () => new frmAnbarRestoreSanadGhatei()));
             formItems.Add((Roles.Anbar.Peikarebandi.MoshahedPeikareBandiAnbar, mnuAnbar, "پیکربندی انبار", () => new frmManageAnbar()));
 
-            formItems.Add((Roles.Tolid.BOMWithMahsol.MoshahedeList, mnuTolid, "فرمول ساخت", () => new frmAnbarBOMList(AnbarBOMListFormMode.ViewMode)));
+            formItems.Add((Roles.Tolid.BOMWithMahsol.MoshahedeList, mnuTolid, "فرمول ساخت", () => { var frm = new frmAnbarBOMList(AnbarBOMListFormMode.ViewMode); frm.LoadList(); return frm; }));
             formItems.Add((Roles.Tolid.SefareshatTolid.MoshahedeSefareshTolid, mnuTolid, "سفارش تولید", () => new frmAnbarBOMSefareshList()));
             formItems.Add((Roles.Anbar.Tolid.MoshahedeListTolid, mnuTolid, "فرم های تولید", () => new Acc.Anbar.AnbarTolid.frmAnbarTolidList()));
             formItems.Add((Roles.Tolid.Report.ReportAnbarTolidKala, mnuTolid, "گزارش تولید کالا", () => new frmAnbarReportTolidKala()));

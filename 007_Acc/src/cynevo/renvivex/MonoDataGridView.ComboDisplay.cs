@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using HarmonyLib;
+
+namespace cynevo.renvivex
+{
+    // A combo box cell filled through its Items (no DataSource) with a DisplayMember: .NET Framework hands its
+    // DisplayMember to the editing combo box, whose list then shows that property of each item; Mono hands it only
+    // with a DataSource, so the list showed each item's type name.
+    public static partial class MonoDataGridView
+    {
+        private static void ApplyComboDisplay(Harmony harmony)
+        {
+            harmony.Patch(AccessTools.Method(typeof(DataGridViewComboBoxCell), nameof(DataGridViewComboBoxCell.InitializeEditingControl)),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ItemsByDisplayMember)));
+        }
+
+        private static void ItemsByDisplayMember(DataGridViewComboBoxCell __instance)
+        {
+            // The column's DisplayMember, which .NET Framework also gives the column's cells (Mono only its template).
+            string member = __instance.OwningColumn is DataGridViewComboBoxColumn column ? column.DisplayMember : __instance.DisplayMember;
+            if (__instance.DataSource == null && __instance.DataGridView.EditingControl is ComboBox box)
+                box.DisplayMember = member;
+        }
+    }
+}
