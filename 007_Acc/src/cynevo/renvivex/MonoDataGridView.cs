@@ -56,6 +56,8 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
             ApplyNewRowClick(harmony);
+            ApplySameValue(harmony);
+            ApplyComboDisplay(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
