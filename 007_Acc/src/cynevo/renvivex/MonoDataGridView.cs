@@ -27,6 +27,8 @@ namespace cynevo.renvivex
     ///   Framework keeps a hidden control's anchoring and lays it out when it is shown;
     /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
     ///   scroll to it reads row -1 and throws when the row is neither the first nor the last.
+    /// - an MDI child shown or activated: .NET Framework raises its Enter (and Leave on the child it leaves), Mono's Form
+    ///   raises neither (MonoDataGridView.MdiChildEnter.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -55,6 +57,7 @@ namespace cynevo.renvivex
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RestoreHiddenAnchors)));
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
+            ApplyMdiChildEnter(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.

@@ -1,0 +1,34 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using HarmonyLib;
+
+namespace cynevo.renvivex
+{
+    public static partial class MonoDataGridView
+    {
+        private static readonly MethodInfo onEnter = AccessTools.Method(typeof(System.Windows.Forms.Control), "OnEnter");
+        private static readonly MethodInfo onLeave = AccessTools.Method(typeof(System.Windows.Forms.Control), "OnLeave");
+        private static Form enteredMdiChild;
+
+        // .NET Framework raises Enter on an MDI child as it becomes the active one (shown, or activated again when the child
+        // over it closes) and Leave on the one it follows; Mono's Form raises neither (its FireEnter and FireLeave do nothing).
+        private static void ApplyMdiChildEnter(Harmony harmony)
+        {
+            harmony.Patch(AccessTools.Method(typeof(Form).Assembly.GetType("System.Windows.Forms.MdiClient"), "ActivateChild"),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(EnterActiveMdiChild)));
+        }
+
+        private static void EnterActiveMdiChild(System.Windows.Forms.Control __instance)
+        {
+            Form active = (__instance.Parent as Form)?.ActiveMdiChild;
+            if (active == null || active == enteredMdiChild)
+                return;
+            Form left = enteredMdiChild;
+            enteredMdiChild = active;
+            if (left != null && !left.IsDisposed && !left.Disposing)
+                onLeave.Invoke(left, new object[] { EventArgs.Empty });
+            onEnter.Invoke(active, new object[] { EventArgs.Empty });
+        }
+    }
+}
