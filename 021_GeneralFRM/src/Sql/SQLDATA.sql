@@ -16291,12 +16291,12 @@ BEGIN
 END
 GO
 
--- The next free card code.
+-- The highest card code (0 with none): the card form offers the next.
 CREATE PROCEDURE dbo.sp_tbl_AmAmvalCartGarantiNewCode
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT ISNULL(MAX(CodeCartGaranti), 0) + 1 AS CodeCartGaranti FROM dbo.tbl_AmAmvalCartGaranti;
+    SELECT ISNULL(MAX(CodeCartGaranti), 0) AS CodeCartGaranti FROM dbo.tbl_AmAmvalCartGaranti;
 END
 GO
 
