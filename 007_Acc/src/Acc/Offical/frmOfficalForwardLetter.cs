@@ -77,9 +77,9 @@ namespace Acc.Offical
 
                 // Title, reply deadline and priority come from each selected person's entry, not
                 // from the text boxes directly.
-                List<OfficialInternalLetter> lstSelectedPersonelTo = selectedPersonelsTo.ListSelectedPersonelCode();
-
-                foreach (OfficialInternalLetter PersonelITEM in lstSelectedPersonelTo)
+                // The To recipients, then the CC (CCType 1) and the BCC (CCType 2) ones, each an entry of its kind.
+                foreach (var (selectedPersonels, ccType) in new[] { (selectedPersonelsTo, 0), (selectedPersonelsCC, 1), (selectedPersonelsBCC, 2) })
+                foreach (OfficialInternalLetter PersonelITEM in selectedPersonels.ListSelectedPersonelCode())
                 {
                     OfficialInternalLetter TmpPersonelTo = new OfficialInternalLetter();
                     TmpPersonelTo.FK_tbl_OfficialLetter = _ReturnOfficialLetterForShowList.SN_tbl_OfficialLetter;
@@ -92,7 +92,7 @@ namespace Acc.Offical
                     TmpPersonelTo.PriorityType = PersonelITEM.PriorityType;
                     TmpPersonelTo.FK_tbl_OfficialPersonel = PersonelITEM.FK_tbl_OfficialPersonel;
                     TmpPersonelTo.LetterType = 2;
-                    TmpPersonelTo.CCType = 0;
+                    TmpPersonelTo.CCType = ccType;
                     OfficialInternalLetterCls.Insert(TmpPersonelTo);
                     if (_ReplyAndForwardLetterLinkList != null && _ReplyAndForwardLetterLinkList.Count > 0)
                     {

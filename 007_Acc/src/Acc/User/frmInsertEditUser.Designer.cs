@@ -209,7 +209,7 @@ namespace Acc.User
             this.txtPasword.PasswordChar = '*';
             this.txtPasword.TextChanged += new EventHandler(this.txtPasword_TextChanged);
             Place(this.lblLanguage, "lblLanguage", "", 10, 24, 120);
-            Place(this.ckIsActive, "ckIsActive", "فعال", 480, 56, 70);
+            Place(this.ckIsActive, "ckIsActive", "غیرفعال", 480, 56, 70);
             Place(this.lblWebIdentity, "lblWebIdentity", "شناسه وب", 480, 24, 70);
             Place(this.txtWebIdentity, "txtWebIdentity", "", 360, 20, 115);
             this.txtWebIdentity.KeyPress += new KeyPressEventHandler(this.txtWebIdentity_KeyPress);

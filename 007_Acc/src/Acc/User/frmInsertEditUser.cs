@@ -227,16 +227,16 @@ namespace Acc.User
             CL.General.MainSystem main = (MainSystem)iSystem;
             if (IsMainSystemInto(main, MainSystem.Accounting)) FetchTickThisSystem(MainSystem.Accounting);
             if (IsMainSystemInto(main, MainSystem.KharidForoush)) FetchTickThisSystem(MainSystem.KharidForoush);
+            if (IsMainSystemInto(main, MainSystem.Naghdinegi)) FetchTickThisSystem(MainSystem.Naghdinegi);
             if (IsMainSystemInto(main, MainSystem.Anbar)) FetchTickThisSystem(MainSystem.Anbar);
             if (IsMainSystemInto(main, MainSystem.TolidDari)) FetchTickThisSystem(MainSystem.TolidDari);
-            if (IsMainSystemInto(main, MainSystem.Hogug)) FetchTickThisSystem(MainSystem.Hogug);
+            if (IsMainSystemInto(main, MainSystem.KhadamatForoush)) FetchTickThisSystem(MainSystem.KhadamatForoush);
             if (IsMainSystemInto(main, MainSystem.Amval)) FetchTickThisSystem(MainSystem.Amval);
-            if (IsMainSystemInto(main, MainSystem.TazigaheTaminFani)) FetchTickThisSystem(MainSystem.TazigaheTaminFani);
-            if (IsMainSystemInto(main, MainSystem.Daftar_Tareesh)) FetchTickThisSystem(MainSystem.Daftar_Tareesh);
-            if (IsMainSystemInto(main, MainSystem.Debet_Ba_Sakhtafzar)) FetchTickThisSystem(MainSystem.Debet_Ba_Sakhtafzar);
-            if (IsMainSystemInto(main, MainSystem.Bargh_Abfa)) FetchTickThisSystem(MainSystem.Bargh_Abfa);
-            if (IsMainSystemInto(main, MainSystem.NewParts)) FetchTickThisSystem(MainSystem.NewParts);
-            if (IsMainSystemInto(main, MainSystem.Daftar_Domendarsia_Gheyrehozouri)) FetchTickThisSystem(MainSystem.Daftar_Domendarsia_Gheyrehozouri);
+            if (IsMainSystemInto(main, MainSystem.Official)) FetchTickThisSystem(MainSystem.Official);
+            if (IsMainSystemInto(main, MainSystem.Rollcall)) FetchTickThisSystem(MainSystem.Rollcall);
+            if (IsMainSystemInto(main, MainSystem.Budget)) FetchTickThisSystem(MainSystem.Budget);
+            if (IsMainSystemInto(main, MainSystem.Hogug)) FetchTickThisSystem(MainSystem.Hogug);
+            if (IsMainSystemInto(main, MainSystem.Contracts)) FetchTickThisSystem(MainSystem.Contracts);
         }
 
         private void FetchTickThisSystem(CL.General.MainSystem mainSystem)
@@ -251,34 +251,34 @@ namespace Acc.User
                     case MainSystem.KharidForoush:
                         if (item.Tag.ToString() == "1") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Anbar:
+                    case MainSystem.Naghdinegi:
                         if (item.Tag.ToString() == "2") { item.Checked = true; return; }
                         break;
-                    case MainSystem.TolidDari:
+                    case MainSystem.Anbar:
                         if (item.Tag.ToString() == "3") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Hogug:
+                    case MainSystem.TolidDari:
                         if (item.Tag.ToString() == "4") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Amval:
+                    case MainSystem.KhadamatForoush:
                         if (item.Tag.ToString() == "5") { item.Checked = true; return; }
                         break;
-                    case MainSystem.TazigaheTaminFani:
+                    case MainSystem.Amval:
                         if (item.Tag.ToString() == "6") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Daftar_Tareesh:
+                    case MainSystem.Official:
                         if (item.Tag.ToString() == "7") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Debet_Ba_Sakhtafzar:
+                    case MainSystem.Rollcall:
                         if (item.Tag.ToString() == "8") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Bargh_Abfa:
+                    case MainSystem.Budget:
                         if (item.Tag.ToString() == "9") { item.Checked = true; return; }
                         break;
-                    case MainSystem.NewParts:
+                    case MainSystem.Hogug:
                         if (item.Tag.ToString() == "10") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Daftar_Domendarsia_Gheyrehozouri:
+                    case MainSystem.Contracts:
                         if (item.Tag.ToString() == "11") { item.Checked = true; return; }
                         break;
                 }
@@ -577,6 +577,7 @@ namespace Acc.User
             lstSystem.Items[8].Checked = false;
             lstSystem.Items[9].Checked = false;
             lstSystem.Items[10].Checked = false;
+            lstSystem.Items[11].Checked = false;
             this.ckIsUserPrintReportSupress.ClearChecked();
             this.ckIsUserExportReportSupress.ClearChecked();
             ckIsKarbarTedadi.ClearChecked();

@@ -26,7 +26,8 @@ namespace cynevo.renvivex
     ///   then measures its anchor distances anew against the grown form, so once shown it stays small; .NET
     ///   Framework keeps a hidden control's anchoring and lays it out when it is shown;
     /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
-    ///   scroll to it reads row -1 and throws when the row is neither the first nor the last.
+    ///   scroll to it reads row -1 and throws when the row is neither the first nor the last;
+    /// - a tree node's Checked set to the value it has: .NET Framework raises BeforeCheck and AfterCheck, Mono nothing.
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -55,6 +56,7 @@ namespace cynevo.renvivex
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(RestoreHiddenAnchors)));
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
+            ApplyTreeViewCheck(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.

@@ -213,6 +213,13 @@ namespace cynevo.renvivex
                     foreach (var item in personel)
                         Add(item, item.CodePersonel, item.NamePersonel + " " + item.FamilyPersonel);
                     return true;
+                case TypeCode.OfficialCallsResultsType:
+                    List<CL.EntityClasses.Official.OfficialCallsResultsType> resultsType = new List<CL.EntityClasses.Official.OfficialCallsResultsType>();
+                    if (new BLL.Official.OfficialCallsResultsTypeComponent().Load(resultsType, new CL.EntityClasses.Official.OfficialCallsResultsType()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                        return false;
+                    foreach (var item in resultsType)
+                        Add(item, item.CodeResultsType.ToString(), item.NameResultsType);
+                    return true;
             }
             return true;
         }

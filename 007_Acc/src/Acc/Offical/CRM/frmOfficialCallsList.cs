@@ -12,7 +12,7 @@ using GeneralFRM.FennotroControl;
 namespace Acc.Offical.CRM
 {
     /// <summary>
-    /// The list of calls (OfficialCallsComponent.LoadOfficialCalls), newest first; opened from an
+    /// The list of calls up to today (OfficialCallsComponent.LoadOfficialCalls), newest first; opened from an
     /// event, only the calls linked to it. Each row carries its call in Tag, as the letter basket
     /// (NewListShow.Official.AttacheBargeToLetter) reads the selected rows; a double click opens
     /// the call (amisaskhfc.OfficialCallsManage.EditeCallForm); the calls form refreshes the list
@@ -51,6 +51,8 @@ namespace Acc.Offical.CRM
         public void LoadAllCalls()
         {
             var filter = new axReportFilterNew();
+            // The calls up to today: with no date, the list's date condition reads the calls of the default date only.
+            filter.TaOfficialLetterForShowList.DateAdded = cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly;
             if (_OfficialEvent != null)
                 filter.NumberFilter1 = _OfficialEvent.SN_tbl_OfficialEvent;
             var calls = new List<OfficialCalls>();
