@@ -80,6 +80,8 @@ namespace SetupProgram
                         cynevo.Setup.Entities.CTLDataBaseProperties.Lock = ReturnLockType();
                         cynevo.Setup.GeneralSetup.InsertStartupXmlFile();
                         cynevo.Setup.GeneralSetup.SaveConectionIsTrue();
+                        // The report folder's layouts into the new control database's report list.
+                        new GeneralFRM.Forms.frmUpdateReportFromFrmFolder("*.*") { Font = Font }.ShowDialog(this);
                         // The fiscal-year database takes the ledger name without the suffix and
                         // the year as an integer.
                         GeneralFRM.Forms.frmInsertUpdateDataBase objFrm1 = new GeneralFRM.Forms.frmInsertUpdateDataBase(txtNameDaftar.Text, txtNewYear.TextInt, cynevo.report.cynevoReport.FileFolder.ReturnVersionFile("ACC.EXE"));

@@ -45,6 +45,9 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (!File.Exists(filename))
                 throw new FileNotFoundException("Invalid report file path.", filename);
             Name = Path.GetFileName(filename);
+            // The stand-in reads no layout, so none carries a title: the file's name stands for it.
+            if (SummaryInfo.ReportTitle == "")
+                SummaryInfo.ReportTitle = Path.GetFileNameWithoutExtension(filename);
         }
 
         /// <summary>A DataSet or DataTable is copied in by its table names; a list becomes a table named by its item type.</summary>

@@ -5,6 +5,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -68,7 +69,10 @@ namespace CrystalDecisions.Windows.Forms
         public string ViewTimeSelectionFormula { get; set; }
         public ToolPanelViewType ToolPanelView { get; set; }
 
-        /// <summary>Shows the first table of data given to the report.</summary>
+        /// <summary>
+        /// Shows the first table of data given to the report that has rows (a typed DataSet hands the report all
+        /// its tables, most of them empty), else its first table.
+        /// </summary>
         public object ReportSource
         {
             get { return _ReportSource; }
@@ -76,7 +80,8 @@ namespace CrystalDecisions.Windows.Forms
             {
                 _ReportSource = value;
                 ReportDocument report = value as ReportDocument;
-                _Grid.DataSource = report != null && report.Data.Tables.Count > 0 ? report.Data.Tables[0] : null;
+                _Grid.DataSource = report == null ? null : report.Data.Tables.Cast<DataTable>().FirstOrDefault(t => t.Rows.Count > 0)
+                    ?? (report.Data.Tables.Count > 0 ? report.Data.Tables[0] : null);
                 ShowNthPage(1);
             }
         }

@@ -152,6 +152,25 @@ namespace Acc.Tests
             Assert.Equal("j26 kol", rows["261"]["NameKol"]);
         }
 
+        /// <summary>
+        /// The trial balance printed from its form (تراز حسابها, level معین 1): its report box lists the shipped
+        /// layout the setup registered, and OK hands the report window the balance's rows.
+        /// </summary>
+        [Fact]
+        public void TheTrialBalancePrintsThroughItsRegisteredLayout()
+        {
+            Voucher("j26 taraz print", Row("27301", 700, 0), Row("27302", 0, 700));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.Taraz.frmMainTaraz { CurrentTypeTaraz = CL.General.TypeCode.taraz_hesab, CurrentSathTaraz = CL.General.SathReport.ReportMoeen1 })
+            {
+                var set = RunReport(form, messages, null, null, null, reportBox: "cmbTarazclmn");
+                Assert.Equal("TarazPrint", Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbTarazclmn").ReturnReportItem.NameReport);
+                var rows = set.Tables["sp_tbl_axTarazKol"].Rows.Cast<System.Data.DataRow>().Where(r => ((string)r["CodeKol"]) == "273").ToList();
+                Assert.Equal(700L, rows.Sum(r => Convert.ToInt64(r["GardeshKolBed"])));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ACashReceiptWithAChequeIsSavedReopenedAndDeleted()
         {
@@ -327,21 +346,20 @@ namespace Acc.Tests
             return data;
         }
 
-        /// <summary>A report layout of that name (the stand-in reads no layout: an empty file does).</summary>
-        static CL.EntityClasses.ReportItem Layout(string fileName)
-        {
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-j26-" + fileName);
-            System.IO.File.WriteAllText(path, "");
-            return new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = fileName };
-        }
-
         [Fact]
         public void APrintedVoucherHandsTheReportItsRowsAndNames()
         {
             Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "264", NameHesab_Fa = "j26 print kol" }));
             var head = Voucher("j26 print", Row("26401", 900, 0), Row("26402", 0, 900));
-            // As the voucher form's print: the voucher's ID, the layout picked.
-            var filter = new axReportFilterNew { ReportItemReturn = Layout("PrintSanad1.rpt") };
+            // As the voucher form's print: the voucher's ID, the layout picked (the shipped one, first in the picker).
+            var filter = new axReportFilterNew();
+            using (var picker = new GeneralFRM.Forms.frmSelectNextSubReport("PrintSanad*.rpt"))
+            {
+                picker.Show();
+                Assert.Empty(Click(picker, "btnOk_Click"));
+                filter.ReportItemReturn = picker.ReturnReportItem;
+            }
+            Assert.StartsWith("PrintSanad", filter.ReportItemReturn.NameReport);
             filter.AzHeaderSanad.ID = head.ID;
             var set = new cynevo.DataSet.AccDataSet();
             Assert.Equal(BLL.OperationStatus.axPrintSanadComponentStatus.Success, new axPrintSanadComponent().LoadPrintSanadAllNew(filter, set));
@@ -471,18 +489,17 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// Runs a report form as a user does: shown, the layout picked in its report box (one of
-        /// the test's own: the form lists the installed ones), the code range typed, then its OK;
+        /// Runs a report form as a user does: shown, the layout picked in its report box (the first it
+        /// lists: the shipped ones), the code range typed, then its OK;
         /// returns the data the report window was handed (that window closed), or null when none opened.
         /// </summary>
-        static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null)
+        static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null, string reportBox = "cmbFileName")
         {
             form.MdiParent = MainMenu();
             form.Show();
-            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
-            var layout = Layout("j26report.rpt");
-            box.Items.Add(layout);
-            box.SelectedItem = layout;
+            var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, reportBox);
+            Assert.NotEmpty(box.Items);
+            box.SelectedIndex = 0;
             if (codeBox != null)
             {
                 var code = Field<Acc.ControlForm.CodeShart>(form, codeBox);

@@ -12,7 +12,7 @@ namespace Acc.Tests
     /// <summary>
     /// The SQL Server stand-in (stubs/SqlServer) on a port of its own, with a fresh PostgreSQL cluster,
     /// and a ledger on it made as the setup wizard makes one (frmMainForm.btnNext_Click): the control
-    /// database, the startup settings, then the first fiscal year.
+    /// database, the startup settings, the report folder's layouts, then the first fiscal year.
     /// </summary>
     public sealed class StandInFixture : IDisposable
     {
@@ -90,7 +90,6 @@ namespace Acc.Tests
         {
             string version = cynevo.report.cynevoReport.FileFolder.ReturnVersionFile("ACC.EXE");
             // The wizard writes startup.xml in the working directory: the fixture's own folder.
-            string oldDirectory = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Folder;
             BLL.LIB.GeneralBLL.PrepareConfige();
             Connect();
@@ -98,8 +97,15 @@ namespace Acc.Tests
             CTLDataBaseProperties.Lock = 32;
             cynevo.Setup.GeneralSetup.InsertStartupXmlFile();
             cynevo.Setup.GeneralSetup.SaveConectionIsTrue();
+            // The report layouts registered from the program's report folder (FRM beside the tests' folder, where
+            // the build puts the shipped ones), the wizard started from the program's folder.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            using (var reports = new GeneralFRM.Forms.frmUpdateReportFromFrmFolder("*.*"))
+                reports.ShowDialog();
+            Environment.CurrentDirectory = Folder;
             Assert.Equal(DialogResult.OK, Show(new GeneralFRM.Forms.frmInsertUpdateDataBase(Ledger, Year, version)));
-            Environment.CurrentDirectory = oldDirectory;
+            // The tests then run as the program started from its folder, whose report folder that is.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         }
 
         /// <summary>

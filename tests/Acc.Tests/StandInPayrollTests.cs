@@ -375,26 +375,7 @@ namespace Acc.Tests
             return inform.Text;
         }
 
-        /// <summary>
-        /// A report file of the pattern's name registered in the report list (tbl_ReportItem), as
-        /// the report folder's update (frmUpdateReportFromFrmFolder) registers the installed ones;
-        /// the Crystal stand-in reads no layout, so an empty file does.
-        /// </summary>
-        internal static void RegisterReport(string fileName, string name)
-        {
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-payroll-reports");
-            System.IO.Directory.CreateDirectory(folder);
-            string path = System.IO.Path.Combine(folder, fileName);
-            System.IO.File.WriteAllText(path, "");
-            var listed = new List<CL.EntityClasses.ReportItem>();
-            new BLL.ReportItemComponent().LoadReportItem(listed, fileName);
-            if (listed.Any(r => r.NameReport == name))
-                return;
-            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
-                new BLL.ReportItemComponent().InsertReportItem(new CL.EntityClasses.ReportItem { MasirReport = path, NameReport = name, ReportSubject = name }));
-        }
-
-        /// <summary>The report of that name picked in the form's report box (cmbFileName).</summary>
+        /// <summary>The report of that name (a shipped layout's file name) picked in the form's report box (cmbFileName).</summary>
         static void PickReport(Form form, string name)
         {
             var box = Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName");
@@ -607,7 +588,6 @@ namespace Acc.Tests
             WorkTime(("97101", 31), ("97102", 20));
             Calculate("97101", "97102");
 
-            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
             var before = Application.OpenForms.Cast<Form>().ToList();
             using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
             {
@@ -618,7 +598,7 @@ namespace Acc.Tests
                     Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtTaDate").ReturnDateAsarStr = "1405/01";
                     shart.txtAzCodePersonel.Text = from;
                     shart.txtTaCodePersonel.Text = to;
-                    PickReport(form, "فیش حقوقی آزمون");
+                    PickReport(form, "ReportPayFishHogug");
                     Click(form, "btnOk_Click");
                 });
                 Assert.Empty(report("97101", "97102"));
@@ -1190,7 +1170,6 @@ namespace Acc.Tests
             Decrees(("94701", 20000000L), ("94702", 30000000L));
             WorkTime(("94701", 30), ("94702", 15));
             Calculate("94701", "94702");
-            RegisterReport("ReportPayListHogug0001.rpt", "لیست حقوق آزمون");
             var main = MainMenu();
             using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست حقوق"))
             {
@@ -1198,7 +1177,7 @@ namespace Acc.Tests
                 Assert.Empty(Run(form, () =>
                 {
                     ReportRange(form, "94701", "94702");
-                    PickReport(form, "لیست حقوق آزمون");
+                    PickReport(form, "ReportPayListHogug");
                     Box<CheckBox>(form, "ckMororReport").Checked = false;
                     Click(form, "btnOk_Click");
                 }));
@@ -1266,14 +1245,13 @@ namespace Acc.Tests
                     }));
                     Assert.Equal(expected, ReviewGrid(main.MdiChildren.Except(children).Single(), column).Select(r => (r.Item1, r.Item2.Replace(",", ""))).ToArray());
                 }
-            RegisterReport("ReportPayListParametrs0001.rpt", "لیست پارامترها آزمون");
             using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست پارامترها"))
             {
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 Assert.Empty(Run(form, () =>
                 {
                     ReportRange(form, "92501", "92502");
-                    PickReport(form, "لیست پارامترها آزمون");
+                    PickReport(form, "ReportPayListParametrs");
                     Click(form, "btnOk_Click");
                 }));
                 var handed = ShownReport(before).Tables["tbl_pyParametrsMahane"];
@@ -1293,7 +1271,6 @@ namespace Acc.Tests
             Decrees(("94801", 20000000L));
             WorkTime(("94801", 30));
             Calculate("94801", "94801");
-            RegisterReport("ReportPayFishHogug0001.rpt", "فیش حقوقی آزمون");
             using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("فیش حقوقی"))
             {
                 Assert.Empty(Run(form, () => Click(form, "btnDisket_Click"), DialogResult.OK, dialog =>
@@ -1311,7 +1288,7 @@ namespace Acc.Tests
                 Assert.Empty(Run(form, () =>
                 {
                     ReportRange(form, "94801", "94801");
-                    PickReport(form, "فیش حقوقی آزمون");
+                    PickReport(form, "ReportPayFishHogug");
                     Click(form, "btnOk_Click");
                 }));
                 var handed = ShownReport(before);

@@ -244,10 +244,14 @@ namespace Acc.Tests
             {
                 Run(form, () => Field<cynevo.renvivex.Control.GadavelSelectCode>(form, "txtCodeShift").txtCode.SetTextInt(shift.CodeCashShiftWork));
                 var refused = new System.Collections.Generic.List<string>();
-                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => refused.AddRange(Run(dialog, () => Click(dialog, "btnOk_Click"))));
+                // The picker's report left empty, then its shipped layout (picked first) taken.
+                Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog =>
+                {
+                    Field<ListBox>(dialog, "lstReport").SelectedIndex = -1;
+                    refused.AddRange(Run(dialog, () => Click(dialog, "btnOk_Click")));
+                });
                 Assert.Equal(new[] { "گزارشی انتخاب نشده است" }, refused);
 
-                RegisterReport("ReportShiftWorkKalaClose0001.rpt", "کالاهای شیفت آزمون");
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 Run(form, () => Click(form, "btnReportKala_Click"), DialogResult.OK, dialog => Click(dialog, "btnOk_Click"));
                 var goods = ShownReport(before).Tables["Report_CashShiftWorkCloseKala"].Rows.Cast<System.Data.DataRow>();

@@ -11,14 +11,15 @@ namespace GeneralFRM.AminControl
 {
     public partial class ComboBoxAmin
     {
-        /// <summary>Lists the reports whose file matches FileNameReport, by their names.</summary>
+        /// <summary>
+        /// Lists the reports whose file matches FileNameReport (those the report filter hides left out), by
+        /// their names, each with its file in the report folder.
+        /// </summary>
         partial void LoadReportItems()
         {
-            var reports = new List<ReportItem>();
-            new ReportItemComponent().LoadReportItem(reports, FileNameReport);
             Items.Clear();
             DisplayMember = "NameReport";
-            foreach (var report in reports)
+            foreach (var report in cynevo.report.cynevoReport.FileFolder.LoadRepotCrystal(FileNameReport, false))
                 Items.Add(report);
         }
 

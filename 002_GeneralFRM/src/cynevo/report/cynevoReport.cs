@@ -276,6 +276,9 @@ namespace cynevo.report
                         foreach (ReportItem itm in lstRptCrys)
                         {
                             rptCompo.LoadReportFilter(itm);
+                            // The list keeps each file relative to the report folder (the folder's update
+                            // writes it so); the picked report is loaded from the folder.
+                            itm.MasirReport = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + itm.MasirReport;
                             if (!itm.FilterReport)
                                 lstRpt.Add(itm);
                         }
