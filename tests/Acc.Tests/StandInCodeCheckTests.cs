@@ -73,6 +73,34 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ThePriceListsBarcodeTakesAnItemAndRefusesOneWithSubItems()
+        {
+            Items();
+            var list = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKala { CodeListGimat = 43, NameListGimat = "i43 list" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.KharidForush.frFaktorListGimatKalaComponent().InsertFaktorListGimatKala(list));
+            // A new list of price list 43, as the list window's new button opens it, and its Ctrl+B.
+            var head = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaHead();
+            head.FK_tbl_FaktorListGimatKala.CodeListGimat = 43;
+            using (var form = new Acc.KharidForush.ListGimatKala.frmFaktorListGimatKalaArticle(head, CL.General.FormMode.InsertMode))
+            {
+                form.Show();
+                var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                using (var scan = new Acc.KharidForush.ListGimatKala.frmFaktorListGimatInsertKalaByBarCode(grid, Acc.KharidForush.ListGimatKala.FaktorListGimatInsertKalaByBarCodeFormType.Gimat))
+                {
+                    scan.Show();
+                    int rows = grid.Rows.Count;
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301001";
+                    Assert.Empty(StandInAccountingTests.Click(scan, "btnInsertKalaToGrid_Click"));
+                    Assert.Equal(rows + 1, grid.Rows.Count);
+
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301";
+                    Assert.Equal(new[] { "کد کالای انتخابی سرفصل جزء دارد" }, StandInAccountingTests.Click(scan, "btnInsertKalaToGrid_Click"));
+                    Assert.Equal(rows + 1, grid.Rows.Count);
+                }
+            }
+        }
+
+        [Fact]
         public void AChequeHandedOnTakesAnAccountAndRefusesAnUnknownOne()
         {
             // Accounts 4 and 431 above 43101; the cheque's cash type checks the account it is handed to.
