@@ -940,7 +940,7 @@ namespace Acc.Tests
         }
 
         /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>
-        static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount)
+        internal static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount, string filterText = "j26 filter", string sourceAccount = null)
         {
             var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
             data.GetType().GetMethod("ClearDataRowFromScreen").Invoke(data, null);
@@ -948,7 +948,9 @@ namespace Acc.Tests
             Field<Contorols.CodehaView>(data, "txtCashType").txtCode.Text = type;
             Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = amount;
             var filter = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(data, "cmbFilter1CashArticle").cmbValue;
-            filter.SelectedItem = filter.Items.OfType<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.SharhGadavel == "j26 filter");
+            filter.SelectedItem = filter.Items.OfType<CL.EntityClasses.Pay.pyGadavel>().Single(g => g.SharhGadavel == filterText);
+            if (sourceAccount != null)
+                Field<Contorols.Code>(data, "txtHesabMabda").txtCode.Text = sourceAccount;
             return Click(form, "btnRowOk_Click");
         }
 

@@ -101,6 +101,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ACashRowsSourceAccountIsTakenAndAnUnknownOneRefused()
+        {
+            foreach (var code in new[] { "4", "431", "43101" })
+                new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "i43 " + code });
+            // A payment cash type whose rows name their source account, checked on each row.
+            var type = new axCashType { Code_CashType = 4302, NameCash = "i43 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true, EnableHesabMabda = true, ControlHesabMabda = true };
+            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
+                p.SetValue(type, "");
+            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 4301, SharhGadavel = "i43 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            using (var form = new Acc.Cash.frmCashArticleEditNew(CL.General.CashTashkisMode.Pardakht))
+            {
+                form.MdiParent = StandInAccountingTests.MainMenu();
+                form.Show();
+                Assert.Equal(new[] { "کد معتبر نیست" }, StandInAccountingTests.OtherPaymentRow(form, "4302", "1200", "i43 filter", "43199"));
+                Assert.Empty(StandInAccountingTests.OtherPaymentRow(form, "4302", "1200", "i43 filter", "43101"));
+                Assert.Single(Field<DataGridView>(form, "dgvCash").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            }
+        }
+
+        [Fact]
         public void AChequeHandedOnTakesAnAccountAndRefusesAnUnknownOne()
         {
             // Accounts 4 and 431 above 43101; the cheque's cash type checks the account it is handed to.
