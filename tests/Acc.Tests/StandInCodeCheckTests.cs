@@ -122,6 +122,35 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ABouncedChequeTakesAnAccountAndRefusesOneWithSubAccounts()
+        {
+            foreach (var code in new[] { "4", "431", "43101" })
+                new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "i43 " + code });
+            // The cheque's cash type checks the account it bounces to; the bounce type proposes 43101.
+            var cheque = StandInAccountingTests.ReceivedCheque("I43-B1", 2900, new DateTime(2026, 4, 22), "1405/02/02", 4303, t => t.ControlHesabMagsad = true);
+            var bounce = new axCashDaryaftBargashtyType { CodeDaryaftBargashtyType = 4301, NameDaryaftBargashtyType = "i43 bounced", TypeDaryaftBargashtyType = 2 };
+            foreach (var p in typeof(axCashDaryaftBargashtyType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(bounce) == null))
+                p.SetValue(bounce, "");
+            bounce.FK_tbl_CodeHesabBargashty = "43101";
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new axCashDaryaftBargashtyTypeComponent().Insert(bounce));
+            using (var form = new cynevo.renvivex.Cash.frmCashBargashtCheq(cheque))
+            {
+                form.Show();
+                var types = Field<ComboBox>(form, "cmbFK_tbl_CashDaryaftBargashtyTypeCode");
+                types.SelectedItem = types.Items.Cast<axCashDaryaftBargashtyType>().Single(t => t.CodeDaryaftBargashtyType == 4301);
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateBargasht").Text = "1405/02/03";
+                var account = Field<Contorols.Code>(form, "txtCodeHesabAmaliat");
+                Assert.Equal("43101", account.txtCode.Text);
+                account.txtCode.Text = "431";
+                Assert.Equal(new[] { "کد حساب سرفصل جزء دارد" }, StandInAccountingTests.Click(form, "btn_Ok_Click"));
+                account.txtCode.Text = "43101";
+                Assert.DoesNotContain(StandInAccountingTests.Click(form, "btn_Ok_Click"), m => m.StartsWith("کد حساب"));
+            }
+            using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
+                Assert.Equal("1405/02/03", db.ExecuteScalar<string>("SELECT DateBargashtstr FROM tbl_axCashArticle WHERE NumChec = 'I43-B1'"));
+        }
+
+        [Fact]
         public void AChequeHandedOnTakesAnAccountAndRefusesAnUnknownOne()
         {
             // Accounts 4 and 431 above 43101; the cheque's cash type checks the account it is handed to.
