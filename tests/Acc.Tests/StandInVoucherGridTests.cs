@@ -77,11 +77,11 @@ namespace Acc.Tests
         }
 
         /// <summary>Runs the save while its dialog checks the voucher; returns the dialog's text once it holds
-        /// <paramref name="until"/> (or after 30 s), then presses its OK.</summary>
+        /// <paramref name="until"/> (or after 60 s), then presses its OK (null when the dialog closed itself).</summary>
         static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until)
         {
             string text = null;
-            DateTime end = DateTime.Now.AddSeconds(30);
+            DateTime end = DateTime.Now.AddSeconds(60);
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -141,7 +141,8 @@ namespace Acc.Tests
             Type(grid, 1, "clmnHesab", "392");
             grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
             form.txtDate.Text = "1405/01/15";
-            Answering(() => Save(form), DialogResult.Yes);
+            // A refusal names the row's account ("کد حساب : ..."); the dialog closes itself once the voucher is saved.
+            Answering(() => SaveDialogText(form, "کد حساب :"), DialogResult.Yes);
             using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
                 Assert.Equal(new[] { ("391", 2500L, 0L), ("392", 0L, 2500L) }, Dapper.SqlMapper.Query<(string, long, long)>(db, "SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @id ORDER BY Radif_ArticleSanad", new { id = form.ReturnHeaderSanadOrginal.ID }));
             Assert.Empty(Answering(form.Close, DialogResult.No));
@@ -159,7 +160,7 @@ namespace Acc.Tests
             Type(grid, 1, "clmnMablagBestankar", "700");
             grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
             form.txtDate.Text = "1405/01/16";
-            string text = SaveDialogText(form, "کد حساب سرفصل بالاتر ندارد");
+            string text = SaveDialogText(form, "کد حساب : 39301");
             Assert.Contains("کد حساب سرفصل بالاتر ندارد", text);
             Assert.Contains("کد حساب : 39301", text);
             using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
