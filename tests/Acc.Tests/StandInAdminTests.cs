@@ -387,6 +387,59 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AUsersSystemsAreTickedAgainWhenSheIsReopened()
+        {
+            AsAdministrator();
+            using (var frm = new frmInsertEditUser())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtCodeKarbar")).Text = "253";
+                ((Control)Field(frm, "txtNameKarbar")).Text = "کاربر 253";
+                ((Control)Field(frm, "txtPasword")).Text = "p253";
+                var systems = (ListView)Field(frm, "lstSystem");
+                var chosen = new[] { "صندوق", "انبار", "اتوماسیون اداری" };
+                foreach (ListViewItem item in systems.Items)
+                    item.Checked = chosen.Contains(item.Text);
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                ((Control)Field(frm, "txtCodeKarbar")).Text = "";
+                ((Control)Field(frm, "txtCodeKarbar")).Text = "253";
+                Assert.Equal(chosen, systems.Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.Text));
+            }
+        }
+
+        [Fact]
+        public void ANewUserCodeTypedAfterAUserStartsWithNoRightsTicked()
+        {
+            AsAdministrator();
+            using (var frm = new frmInsertEditUser())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtCodeKarbar")).Text = "254";
+                ((Control)Field(frm, "txtNameKarbar")).Text = "کاربر 254";
+                ((Control)Field(frm, "txtPasword")).Text = "p254";
+                foreach (TreeView tree in Trees(frm))
+                    foreach (TreeNode node in Nodes(tree.Nodes))
+                        node.Checked = node.Name == AppRoles.Main.EtelatPaye.Vahedha.MoshahedeVahedha;
+                Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                ((Control)Field(frm, "txtCodeKarbar")).Text = "255";
+                Assert.Empty(Trees(frm).SelectMany(t => Nodes(t.Nodes)).Where(n => n.Checked).Select(n => n.Name));
+            }
+        }
+
+        [Fact]
+        public void TheMainWindowShowsAgainAfterTheLoginSetsTheLanguage()
+        {
+            using (var main = new frmMainMenu())
+            {
+                main.Show();
+                Application.DoEvents();
+                // As the login window sets Persian when no language is set yet.
+                ManageLaguageChange.Instance.SetLanguages(new CL.EntityClasses.Languages.Language { IsRightToLeft = true, NameLanguage = "فارسی", SN_tbl_axLanguage = 0 }, null);
+                Assert.True(main.Visible);
+            }
+        }
+
+        [Fact]
         public void ABackupByQueryIsMadeAndRestored()
         {
             AsAdministrator();

@@ -946,6 +946,26 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AReferralsCopyAndBlindCopyRecipientsGetTheirEntries()
+        {
+            MainWindow();
+            User9120();
+            int admin = ManageApp.User.CodeKarbar;
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                "رونوشت ۹۱۲۴", "متن ۹۱۲۴", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            var received = Assert.Single(Inbox(admin), l => l.SN_tbl_OfficialLetter == id);
+            using (var form = new Acc.Offical.frmOfficalForwardLetter(received))
+            {
+                form.Show();
+                ((GeneralFRM.FennotroControl.Offical.SelectedPersonels)Field(form, "selectedPersonelsCC")).AddNewItem(2, 9120, "کاربر ۹۱۲۰");
+                ((GeneralFRM.FennotroControl.Offical.SelectedPersonels)Field(form, "selectedPersonelsBCC")).AddNewItem(2, admin, "مدیر");
+                Click(form, "btnOk_Click");
+            }
+            Assert.Equal(1, Assert.Single(Inbox(9120), l => l.SN_tbl_OfficialLetter == id).CCType);
+            Assert.Contains(Inbox(admin), l => l.SN_tbl_OfficialLetter == id && l.CCType == 2);
+        }
+
+        [Fact]
         public void ALettersAttachmentIsSavedReloadedAndDeletedWithTheLetter()
         {
             MainWindow();
@@ -1203,6 +1223,45 @@ namespace Acc.Tests
             var letter = new OfficialLetter { SubjectLetter = subject, DescriptionLetterText = subject, DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24" };
             Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().InsertOfficialLetter(letter));
             return letter;
+        }
+
+        [Fact]
+        public void ACallsResultTypeIsPickedFromTheCodePicker()
+        {
+            MainWindow();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCallsResultsTypeComponent().Insert(
+                new OfficialCallsResultsType { CodeResultsType = 9125, NameResultsType = "پیگیری ۹۱۲۵" }));
+            using (var host = new Form())
+            using (var select = new Acc.Offical.CRM.OfficialCallsResultsTypeSelect())
+            {
+                host.Controls.Add(select);
+                host.Show();
+                StandInAdminTests.Answering(() => select.btnCodeResultsType_Click(select, EventArgs.Empty), new Dictionary<string, Action<Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = (DataGridView)Field(f, "GridViewList");
+                        var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (r.Tag as OfficialCallsResultsType)?.CodeResultsType == 9125);
+                        if (row != null)
+                            grid.CurrentCell = row.Cells[((DataGridViewColumn)Field(f, "clmnCode")).Index];
+                        f.GetType().GetMethod("SelectRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                    }
+                });
+                Assert.Equal("9125", select.txtCodeResultsType.Text);
+            }
+        }
+
+        [Fact]
+        public void ASavedCallIsListedInTheCallsList()
+        {
+            MainWindow();
+            var call = new OfficialCalls { ContactNumberCompanies = "02191269126", DateCall = ManageObject.DateTimeServerFinaly, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCallsComponent().InsertOfficialCalls(call));
+            using (var list = new Acc.Offical.CRM.frmOfficialCallsList())
+            {
+                list.Show();
+                Assert.Contains(((DataGridView)Field(list, "dgvCalls")).Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["clmnContactNumber"].Value == "02191269126");
+            }
         }
 
         [Fact]
