@@ -151,6 +151,45 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AVoucherRowsCurrencyIsTakenAndAnUnknownOneRefused()
+        {
+            foreach (var code in new[] { "4", "431", "43101", "43102" })
+                new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "i43 " + code });
+            Assert.Equal(BLL.OperationStatus.axArzComponentStatus.OperationSuccessful, new axArzComponent().InsertArz(new axArz { CodeArz = 943, NameArz = "i43 rial", IsRial = true }));
+            // The ledger with currencies on every row (its settings' multi-currency kind 1), as the login loads it; the
+            // currency a rial one, whose rows need no amount in currency.
+            int kind = cynevo.Setup.Entities.ManageApp.Hesabdari.SystemChandArziType;
+            cynevo.Setup.Entities.ManageApp.Hesabdari.SystemChandArziType = 1;
+            try
+            {
+                var form = StandInVoucherGridTests.NewVoucher(out DataGridView grid);
+                StandInVoucherGridTests.Type(grid, 0, "clmnHesab", "43101");
+                StandInVoucherGridTests.Type(grid, 0, "clmnArz", "944");
+                StandInVoucherGridTests.Type(grid, 0, "clmnMablagBedehkar", "800");
+                StandInVoucherGridTests.Type(grid, 1, "clmnHesab", "43102");
+                StandInVoucherGridTests.Type(grid, 1, "clmnArz", "943");
+                StandInVoucherGridTests.Type(grid, 1, "clmnMablagBestankar", "800");
+                grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
+                form.txtDate.Text = "1405/01/17";
+                string text = null;
+                StandInVoucherGridTests.Answering(() => text = StandInVoucherGridTests.SaveDialogText(form, "کد ارز وارد شده معتبر نیست"), DialogResult.Yes);
+                Assert.Contains("کد ارز وارد شده معتبر نیست", text);
+                StandInVoucherGridTests.Type(grid, 0, "clmnArz", "943");
+                grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
+                string second = "";
+                StandInVoucherGridTests.Answering(() => second = StandInVoucherGridTests.SaveDialogText(form, "معتبر نیست"), DialogResult.Yes);
+                Assert.Null(second);
+                using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
+                    Assert.Equal(new[] { 943, 943 }, db.Query<int>("SELECT CodeArz_ArticleSanad FROM tbl_axArticleSanad WHERE CodeHesab_ArticleSanad IN ('43101', '43102') ORDER BY CodeHesab_ArticleSanad"));
+                StandInVoucherGridTests.Answering(form.Close, DialogResult.No);
+            }
+            finally
+            {
+                cynevo.Setup.Entities.ManageApp.Hesabdari.SystemChandArziType = kind;
+            }
+        }
+
+        [Fact]
         public void AChequeHandedOnTakesAnAccountAndRefusesAnUnknownOne()
         {
             // Accounts 4 and 431 above 43101; the cheque's cash type checks the account it is handed to.

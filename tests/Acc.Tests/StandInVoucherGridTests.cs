@@ -33,7 +33,7 @@ namespace Acc.Tests
         }
 
         /// <summary>Runs an action while the message boxes it shows are answered; returns their texts.</summary>
-        static List<string> Answering(Action action, DialogResult answer)
+        internal static List<string> Answering(Action action, DialogResult answer)
         {
             var messages = new List<string>();
             var answered = new List<Form>();
@@ -55,7 +55,7 @@ namespace Acc.Tests
             return messages;
         }
 
-        static Acc.Sanad.frmaxSanadArticleNew NewVoucher(out DataGridView grid)
+        internal static Acc.Sanad.frmaxSanadArticleNew NewVoucher(out DataGridView grid)
         {
             var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
             if (main == null || main.IsDisposed)
@@ -78,7 +78,7 @@ namespace Acc.Tests
 
         /// <summary>Runs the save while its dialog checks the voucher; returns the dialog's text once it holds
         /// <paramref name="until"/> (or after 60 s), then presses its OK (null when the dialog closed itself).</summary>
-        static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until)
+        internal static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until)
         {
             string text = null;
             DateTime end = DateTime.Now.AddSeconds(60);
@@ -111,7 +111,7 @@ namespace Acc.Tests
             Application.DoEvents();
         }
 
-        static void Type(DataGridView grid, int row, string column, string text)
+        internal static void Type(DataGridView grid, int row, string column, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(true);
