@@ -29,7 +29,7 @@ namespace cynevo.controls
             /// </summary>
             public static void SetValueCell(DataGridView dgv, int row, DataGridViewColumn column, object value, bool insertComma, bool showZero)
             {
-                if (dgv == null || column?.DataGridView != dgv || row < 0 || row >= dgv.Rows.Count)
+                if (dgv == null || column == null || !dgv.Columns.Contains(column) || row < 0 || row >= dgv.Rows.Count)
                     return;
                 dgv.Rows[row].Cells[column.Index].Value = FormatCellValue(value, insertComma, showZero);
             }
@@ -79,7 +79,7 @@ namespace cynevo.controls
             /// <summary>The cell's text, "" for an empty cell or a column the grid does not hold.</summary>
             public static string ReturnCellValue(DataGridView dgv, int row, DataGridViewColumn column)
             {
-                if (dgv == null || column?.DataGridView != dgv || row < 0 || row >= dgv.Rows.Count)
+                if (dgv == null || column == null || !dgv.Columns.Contains(column) || row < 0 || row >= dgv.Rows.Count)
                     return "";
                 return Convert.ToString(dgv.Rows[row].Cells[column.Index].Value, CultureInfo.InvariantCulture) ?? "";
             }
