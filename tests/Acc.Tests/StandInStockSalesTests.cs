@@ -293,6 +293,11 @@ namespace Acc.Tests
             var rows = ds.AnbarReportKardeks.Cast<cynevo.DataSet.IvDataSet.AnbarReportKardeksRow>().ToList();
             Assert.All(rows, r => Assert.Equal("2701", r.FK_tbl_axKalaha));
             Assert.Contains(rows, r => r.Tedad1InTeyDore >= 8);
+
+            // Browsed (مرور گزارش) as frmAnbarReportKardeks hands it on: item 2701 has no second unit.
+            using (var browse = new Acc.Anbar.Report.frmAnbarReportMororKaredks(Acc.Anbar.Report.AnbarReportMororKardeksType.KardeksKala, ds, filter,
+                new Acc.Anbar.Report.frmAnbarReportMororKaredks.ReportAnbarKardeksColumnsReport()))
+                Assert.Contains(Field<System.Windows.Forms.DataGridView>(browse, "GridViewList").Rows.Cast<System.Windows.Forms.DataGridViewRow>(), r => (r.Tag as string) == "2701");
         }
 
         [Fact]
@@ -815,9 +820,8 @@ namespace Acc.Tests
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
                 new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2713, NameFaktorType = "خرید 2713" }));
             // The menu's purchase invoice list: its type box names the purchase type typed into it.
-            using (var list = new Acc.KharidForush.frmFaktorListNew(CL.General.TypeCode.Kharid_Tashkisi) { MdiParent = StandInAccountingTests.MainMenu() })
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
             {
-                list.Show();
                 var box = Field<Contorols.CodehaView>(list, "codehaViewFaktorType");
                 box.txtCode.Text = "2713";
                 Assert.Equal("خرید 2713", box.txtName.Text);
@@ -844,6 +848,47 @@ namespace Acc.Tests
                 }
                 finally { invoice.Dispose(); }
             }
+        }
+
+        [Fact]
+        public void TheMenusReceiptListOpensANewReceiptOfTheTypeTypedInIt()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvLinkAnbarByAnbarTypeComponent()
+                .InsertLinkAnbarByAnbarType(new IvLinkAnbarByAnbarType { FK_tbl_IvAnbar = 27, FK_tbl_IvAnbarType = 271, TashkisLink = 1 }));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarList>("رسید انبار"))
+            {
+                Assert.True(Field<System.Windows.Forms.Control>(list, "btnNew").Visible);
+                Field<Contorols.CodehaView>(list, "codehaViewAnbar").txtCode.Text = "27";
+                var type = Field<Contorols.CodehaView>(list, "codehaViewAnbarType");
+                type.txtCode.Text = "271";
+                Assert.Equal("رسید 271", type.txtName.Text);
+
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                var shown = Messages(() => Click(list, "btnNew_Click"));
+                var receipt = (Acc.Anbar.frmAnbarArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Anbar.frmAnbarArticle>().Except(before));
+                try
+                {
+                    Assert.Empty(shown);
+                    Assert.Equal((27, 271), (receipt.ReturnAnbar.CodeAnbar, receipt.ReturnAnbarType.CodeAnbarType));
+                }
+                finally { receipt.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void TheMenusFormulaListListsASavedFormula()
+        {
+            MakeBaseData();
+            var bom = new IvAnbarBOMList { CodeBOM = 2702, SharhBOM = "فرمول 2702", DateBOM = DateTime.Today, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2702";
+            var part = new IvAnbarBOMArticle { Tedad1 = 2 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2701";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarBOMList>("فرمول ساخت"))
+                Assert.Contains(Field<System.Windows.Forms.DataGridView>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>(),
+                    r => (r.Tag as IvAnbarBOMList)?.SN_tbl_IvAnbarBOMList == bom.SN_tbl_IvAnbarBOMList);
         }
 
         [Fact]
