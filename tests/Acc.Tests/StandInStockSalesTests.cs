@@ -814,7 +814,7 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void ThePurchaseListsTypeBoxReadsPurchaseTypesAndItsNewInvoiceStaysResponsive()
+        public void ThePurchaseListsTypeBoxReadsPurchaseTypesAndItsNewInvoiceTakesARow()
         {
             MakeBaseData();
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
@@ -845,6 +845,20 @@ namespace Acc.Tests
                         grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, 600, 150));
                     }
                     Assert.Equal(0, asked);
+
+                    // Item 2701 and its price typed into the new row, then its quantity: the row's amount is written once.
+                    int amounts = 0;
+                    grid.CellValueChanged += (s, e) => { if (grid.Columns[e.ColumnIndex].Name == "clmnMablag") amounts++; };
+                    foreach (var (column, text) in new[] { ("clmnCodeKala", "2701"), ("clmnGimat", "50000"), ("clmnTedad1", "100") })
+                    {
+                        amounts = 0;
+                        grid.CurrentCell = grid.Rows[0].Cells[column];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = text;
+                        grid.EndEdit();
+                    }
+                    Assert.Equal("5,000,000", grid.Rows[0].Cells["clmnMablag"].Value);
+                    Assert.Equal(1, amounts);
                 }
                 finally { invoice.Dispose(); }
             }
