@@ -466,6 +466,21 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheReceiptsChequeRowsListTheBanksByName()
+        {
+            Assert.Equal(BLL.OperationStatus.axBankComponentStatus.OperationSuccessful, new axBankComponent().InsertBank(new axBank { CodeBank = 2691, NameBank = "j26 bank" }));
+            // The menu's receipt window; its cheque rows' bank box, as a click on it opens its list.
+            using (var form = StandInUnjoinedSavesTests.Open<taldeLio.frmCashDaryaftForm>("دریافت"))
+            {
+                var grid = Field<cynevo.renvivex.CashPos.Cash.CashDaryaftCheq>(form, "cashDaryaftCheq1").dgvList;
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["clmnCodeBank"];
+                grid.BeginEdit(true);
+                var box = (System.Windows.Forms.ComboBox)grid.EditingControl;
+                Assert.Contains("j26 bank", box.Items.Cast<object>().Select(box.GetItemText));
+            }
+        }
+
         // ------------------------------------------------------------------ accounting reports
 
         /// <summary>
