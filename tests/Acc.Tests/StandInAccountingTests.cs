@@ -487,7 +487,7 @@ namespace Acc.Tests
         /// The main window as the program's start builds it after the licence (Program.cs): the
         /// forms of the menu open as its MDI children.
         /// </summary>
-        static cynevo.renvivex.frmMainMenu MainMenu()
+        internal static cynevo.renvivex.frmMainMenu MainMenu()
         {
             var main = cynevo.Setup.Entities.ManageObject.MainForm as cynevo.renvivex.frmMainMenu;
             if (main == null || main.IsDisposed)
