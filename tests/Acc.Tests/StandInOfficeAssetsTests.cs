@@ -922,6 +922,28 @@ namespace Acc.Tests
             new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB().LoadOfficialInternalLetterAllItem(
                 new OfficialInternalLetterFilter { LetterType = CL.General.KartablInternalLetterType.Inbox, UserCode = user, CurrentPage = 1, ItemsPerPage = 100 });
 
+
+        [Fact]
+        public void ALetterSentToAnotherUserIsListedInHerCartableAtTwentyRowsAPage()
+        {
+            MainWindow();
+            User9120();
+            int id = cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(ManageApp.User.CodeKarbar, new List<int> { 9120 }, null, null,
+                "کارتابل ۹۱۲۵", "متن ۹۱۲۵", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetListUsers().Single(k => k.CodeKarbar == 9120));
+            try
+            {
+                using (var form = new GarbeZo.frmKartabl())
+                {
+                    form.Show();
+                    // The pager's "20 rows per page", which reloads the letters with their count.
+                    Click(Field(form, "selectPageForGridView1"), "toolStripMenuItem20_Click");
+                    Assert.Contains(((DataGridView)Field(form, "dgvListLetters")).Rows.Cast<DataGridViewRow>(), r => (r.Tag as OfficialLetterForShowList)?.SN_tbl_OfficialLetter == id);
+                }
+            }
+            finally { ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin()); }
+        }
+
         [Fact]
         public void ALetterReferredFromTheInboxReachesTheOtherUserAndCountsAsForwarded()
         {
@@ -1381,6 +1403,20 @@ namespace Acc.Tests
                 var row = Assert.Single(rows, l => l.SN_tbl_OfficialLetter == letter.SN_tbl_OfficialLetter);
                 Assert.Equal("مشتری ۹۱۲۱", row.NameSender);
                 Assert.All(rows, l => Assert.Equal("9121", l.CodeCompanies));
+            }
+        }
+
+        [Fact]
+        public void TheTotalCrmOperationsListTheCustomersCalls()
+        {
+            var call = new OfficialCalls { DateCall = ManageObject.DateTimeServerFinaly, CallTime = ManageObject.DateTimeServerFinaly, TypeCompanies = 1, CodeCompanies = "9127", NameCompanies = "مشتری ۹۱۲۷", ContactNumberCompanies = "0219127", FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCallsComponent().InsertOfficialCalls(call));
+            using (var form = new Acc.Offical.CRM.frmOfficialTotalCRMOperations())
+            {
+                form.Show();
+                ((Acc.Offical.CRM.OfficialCallsCompaniesSelect)Field(form, "officialCallsCompaniesSelect1")).txtCode.Text = "9127";
+                Method(form, "LoadAllCalls");
+                Assert.Contains(((DataGridView)Field(form, "dgvListCalls")).Rows.Cast<DataGridViewRow>(), r => (r.Tag as OfficialCalls)?.SN_tbl_OfficialCalls == call.SN_tbl_OfficialCalls);
             }
         }
 

@@ -292,10 +292,9 @@ namespace cynevo.renvivex.Official
             ReturnCountRow = count;
             if (ReturnPageRowCount > 0)
             {
-                // This reads the filter stored by an earlier SetCountPageFromRow call. That filter
-                // must already be set whenever a page size is chosen.
-                FetchCountPage(_ReturnReportFilter.RowCount);
-                this.SetCountPage(ReturnCountPage, this.ReturnCurrentPageFromRowNumberCurrentCode(_ReturnReportFilter.CurrentRowNumber));
+                // A count with no filter (the cartable's): its pages from the count, from the first.
+                FetchCountPage(count);
+                this.SetCountPage(ReturnCountPage, 1);
             }
             else
             {

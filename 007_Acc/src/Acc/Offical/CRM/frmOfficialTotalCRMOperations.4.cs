@@ -161,7 +161,8 @@ namespace Acc.Offical.CRM
             axReportFilterNew filter = new axReportFilterNew();
             if (!FetchCompaniesToFilter(filter))
                 return;
-
+            // The calls up to today, as the calls list: with no date, the date condition reads the default date only.
+            filter.TaOfficialLetterForShowList.DateAdded = cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly;
             List<OfficialCalls> _List = new List<OfficialCalls>();
             if (new OfficialCallsComponent().LoadOfficialCallsTotalCRM(_List, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
