@@ -69,6 +69,9 @@ namespace cynevo.renvivex.Amval
             var amHis = new AmAmvalHistoryDaraei() { FK_tbl_AmAmvalCartGaranti = amDara.CodeCartGaranti };
             var amBLL = new AmAmvalHistoryDaraeiComponent();
             var CartEstehlakList = amBLL.LoadListDateMohasebeShode(amDara.CodeCartGaranti);
+            // The days earlier runs booked before this run's start are depreciation before it too.
+            var amGhabl = new AmAmvalHistoryDaraei() { FK_tbl_AmAmvalCartGaranti = amDara.CodeCartGaranti, DateEstehlak = this.dtStartEstehlak.AddDays(-1) };
+            if (amBLL.LoadMablagEstehlakTeyDore(amGhabl) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) amDara.MablagEstehlakGhabl += Convert.ToInt64(amGhabl.MablagEstehlak);
 
             var typeTashkis = this._thisDaraei.Any(i => i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_Chenge || i.Tashkis == (int)AmvalCartDaraeiStateChangeFormType.TypeMohasebe_ChengeGoingon);
 
