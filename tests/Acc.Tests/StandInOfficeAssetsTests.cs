@@ -106,6 +106,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCardListOpenedFromTheMenuShowsTheCards()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9141, "قفسه", 500000)));
+            // The list loads in its form's Enter, which the main window raises as the child becomes the active one.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+                Assert.NotEmpty(((DataGridView)Field(list, "dgvDaraeiCart")).Rows.Cast<DataGridViewRow>().Where(r => r.Tag is AmAmvalCartDaraei));
+        }
+
+        [Fact]
+        public void ANewCardIsOfferedTheCodeAfterTheHighest()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9142, "کمد", 500000)));
+            int highest;
+            using (var conn = Year())
+                highest = conn.ExecuteScalar<int>("SELECT MAX(CodeCartGaranti) FROM tbl_AmAmvalCartGaranti");
+            using (var form = new Acc.Amval.frmAmvalCartDaraei())
+            {
+                form.Show();
+                Click(form, "btnNew_Click");
+                Assert.Equal(highest + 1, (int)((dynamic)Field(form, "txtCodeCartGaranti")).TextInt);
+            }
+        }
+
+        [Fact]
         public void AnAssetCardWithoutANameIsRefusedWithTheFormsMessage()
         {
             using (var form = new Acc.Amval.frmAmvalCartDaraei())
@@ -231,6 +255,23 @@ namespace Acc.Tests
                 Assert.Equal(31, rows.Count);
                 Assert.Equal(new DateTime(2026, 3, 21), rows.Min(r => r.DateEstehlak));
                 Assert.InRange(rows.Sum(r => r.MablagEstehlak), 30000, 32000);
+            }
+        }
+
+        [Fact]
+        public void ASecondPeriodGoesOnAtTheDailyAmountOfTheFirst()
+        {
+            var card = Card(9143, "بالابر", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9143, "1405/01/01", "1405/01/31"));
+            Assert.Empty(Depreciate(9143, "1405/02/01", "1405/02/31"));
+            using (var conn = Year())
+            {
+                var days = conn.Query<double>("SELECT MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9143").ToList();
+                // Straight line: what the first month booked is taken off before the second's daily amount.
+                Assert.Equal(62, days.Count);
+                Assert.Single(days.Select(d => Math.Round(d, 2)).Distinct());
             }
         }
 

@@ -33,7 +33,7 @@ namespace Acc.Tests
         System.Data.SqlClient.SqlConnection Db() => DALC.LIB.GeneralDAL.ReturnConnection(_dataBase);
 
         /// <summary>A menu entry's form, opened as its menu item opens it (an MDI child of the main window).</summary>
-        static T Open<T>(string text) where T : Form
+        internal static T Open<T>(string text) where T : Form
         {
             var main = MainMenu();
             foreach (var entry in (System.Collections.IEnumerable)typeof(cynevo.renvivex.frmMainMenu)
