@@ -16208,31 +16208,29 @@ BEGIN
         MablagListAmaliat, MablagGimatTamamShodeListAmaliat, MablagEstehlakAnbashteListAmaliat, MablagEstehlakTeyDoreListAmaliat,
         MablagArzeshDaftariListAmaliat, SharhListAmaliat, TozihatListAmaliat, TashkisListAmaliat, TypeMohasebeListAmaliat,
         NerkhMohasebeListAmaliat, IsGhablAzDore)
-    VALUES (@FK_tbl_AmAmvalCartDaraei, @DateListAmaliat, @DateListAmaliatStr,
+    -- A state change's row comes without its date text (the run's LoadAllStateChange reads none): that of the day's change or document.
+    VALUES (@FK_tbl_AmAmvalCartDaraei, @DateListAmaliat,
+        COALESCE(NULLIF(@DateListAmaliatStr, N''), (SELECT TOP 1 t.DateStr FROM (SELECT DateStateChangeStr AS DateStr FROM dbo.tbl_AmAmvalCartDaraeiStateChenge WHERE DateStateChange = @DateListAmaliat
+            UNION ALL SELECT Date1Str FROM dbo.tbl_AmAssetIncreaseDecrease WHERE Date1 = @DateListAmaliat) t WHERE t.DateStr <> N''), N''),
         @MablagListAmaliat, @MablagGimatTamamShodeListAmaliat, @MablagEstehlakAnbashteListAmaliat, @MablagEstehlakTeyDoreListAmaliat,
         @MablagArzeshDaftariListAmaliat, @SharhListAmaliat, @TozihatListAmaliat, @TashkisListAmaliat, @TypeMohasebeListAmaliat,
         @NerkhMohasebeListAmaliat, @IsGhablAzDore);
 END
 GO
 
--- The book value of a card on a date: that of its latest operation row up to the date, else its
--- purchase amount less the depreciation before the period and the depreciation rows up to the date.
+-- The cost of a card on a date (the depreciation's MablagGimatTamamShode, read from the column MablagArzeshDaftari): its
+-- opening cost, else its purchase amount, with the increases and decreases in value up to the date.
 CREATE PROCEDURE dbo.sp_tbl_AmAmvalCartDaraeiMablagGimatTamamShode
     @FK_tbl_AmAmvalCartDaraei int, @DateStateChange datetime
 AS
 BEGIN
     SET NOCOUNT ON;
-    IF EXISTS (SELECT 1 FROM dbo.tbl_AmAmvalCartDaraeiListAmaliat WHERE FK_tbl_AmAmvalCartDaraei = @FK_tbl_AmAmvalCartDaraei AND DateListAmaliat <= @DateStateChange)
-        SELECT TOP 1 CONVERT(bigint, MablagArzeshDaftariListAmaliat) AS MablagArzeshDaftari
-        FROM dbo.tbl_AmAmvalCartDaraeiListAmaliat
-        WHERE FK_tbl_AmAmvalCartDaraei = @FK_tbl_AmAmvalCartDaraei AND DateListAmaliat <= @DateStateChange
-        ORDER BY DateListAmaliat DESC, SN_tbl_AmAmvalCartDaraeiListAmaliat DESC;
-    ELSE
-        SELECT TOP 1 CONVERT(bigint, dbo.AmvalReturnGimatTamamShodeDaraei(c.CodeCartGaranti) - c.MablagEstehlakGhabl
-               - ISNULL((SELECT ROUND(SUM(h.MablagEstehlak), 0) FROM dbo.tbl_AmAmvalHistoryDaraei h
-                         WHERE h.FK_tbl_AmAmvalCartGaranti = c.CodeCartGaranti AND h.DateEstehlak <= @DateStateChange), 0)) AS MablagArzeshDaftari
-        FROM dbo.tbl_AmAmvalCartGaranti c
-        WHERE c.CodeCartGaranti = @FK_tbl_AmAmvalCartDaraei;
+    SELECT TOP 1 CONVERT(bigint, CASE WHEN c.MablagGimatTamamShodeEbtedaieDore <> 0 THEN c.MablagGimatTamamShodeEbtedaieDore ELSE c.MablagKharid END
+           + ISNULL((SELECT SUM(CASE WHEN h.Tashkis = 2 THEN -d.Mablag ELSE d.Mablag END) FROM dbo.tbl_AmAssetIncreaseDecreaseLine d
+                     INNER JOIN dbo.tbl_AmAssetIncreaseDecrease h ON h.SN_tbl_AmAssetIncreaseDecrease = d.FK_tbl_AmAssetIncreaseDecrease
+                     WHERE d.CodeDaraei = c.CodeCartGaranti AND h.Tashkis IN (1, 2) AND h.Date1 <= @DateStateChange), 0)) AS MablagArzeshDaftari
+    FROM dbo.tbl_AmAmvalCartGaranti c
+    WHERE c.CodeCartGaranti = @FK_tbl_AmAmvalCartDaraei;
 END
 GO
 
