@@ -293,6 +293,29 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheHistoryOfASoldAssetShowsTheSaleOnItsDateAndTakesTheDepreciationOffTheCostOnce()
+        {
+            var card = Card(9144, "چاپگر", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var form = SaleForm(9144, "1405/01/16", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            // The old method, whose run writes the history's rows (مشخصات > تاریخچه دارائی).
+            int method = ManageApp.Amval.TypeMohasebeEstehlak;
+            ManageApp.Amval.TypeMohasebeEstehlak = 1;
+            try { Assert.Empty(Depreciate(9144, "1405/01/01", "1405/12/29")); }
+            finally { ManageApp.Amval.TypeMohasebeEstehlak = method; }
+            using (var conn = Year())
+            {
+                var rows = conn.Query<(string DateStr, int Tashkis, long Cost, long Accumulated, long Book)>("SELECT DateListAmaliatStr, TashkisListAmaliat, CAST(MablagGimatTamamShodeListAmaliat AS bigint), CAST(MablagEstehlakAnbashteListAmaliat AS bigint), CAST(MablagArzeshDaftariListAmaliat AS bigint) FROM tbl_AmAmvalCartDaraeiListAmaliat WHERE FK_tbl_AmAmvalCartDaraei = 9144").ToList();
+                Assert.Equal("1405/01/16", Assert.Single(rows, r => r.Tashkis == 3).DateStr);
+                var end = Assert.Single(rows, r => r.Tashkis == 10);
+                Assert.Equal(3650000, end.Cost);
+                Assert.Equal(end.Cost - end.Accumulated, end.Book);
+            }
+        }
+
         /// <summary>
         /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
         /// range of card codes and dates given, as the menu entry opens it.
