@@ -115,6 +115,21 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ACardOpenedFromTheListReturnsToTheListWhenItCloses()
+        {
+            using (var moves = StandInUnjoinedSavesTests.Open<cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveList>("جابجایی دارایی"))
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+            {
+                Click(list, "btnNew_Click");
+                var card = Assert.IsType<Acc.Amval.frmAmvalCartDaraei>(list.MdiParent.ActiveMdiChild);
+                Answering(() => card.Close(), DialogResult.No);
+                Application.DoEvents();
+                // The list, active before the card, is active again (and reloads in its Enter).
+                Assert.Same(list, list.MdiParent.ActiveMdiChild);
+            }
+        }
+
+        [Fact]
         public void ANewCardIsOfferedTheCodeAfterTheHighest()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9142, "کمد", 500000)));

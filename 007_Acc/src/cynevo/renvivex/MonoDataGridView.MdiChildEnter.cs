@@ -17,6 +17,15 @@ namespace cynevo.renvivex
         {
             harmony.Patch(AccessTools.Method(typeof(Form).Assembly.GetType("System.Windows.Forms.MdiClient"), "ActivateChild"),
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(EnterActiveMdiChild)));
+            harmony.Patch(AccessTools.Method(typeof(ContainerControl), "ChildControlRemoved"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(LeaveClosedMdiChildToItsClient)));
+        }
+
+        // A closed MDI child leaves the next active one to its MDI client, which activates the child below it (the one
+        // active before it), as .NET Framework does; Mono's form first selected the next child in tab order, the first opened.
+        private static bool LeaveClosedMdiChildToItsClient(System.Windows.Forms.Control control)
+        {
+            return !(control is Form form && form.IsMdiChild && form.MdiParent != null && form.MdiParent.MdiChildren.Length > 0);
         }
 
         private static void EnterActiveMdiChild(System.Windows.Forms.Control __instance)

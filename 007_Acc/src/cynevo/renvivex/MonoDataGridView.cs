@@ -28,7 +28,8 @@ namespace cynevo.renvivex
     /// - setting the current cell of a grid too short to show a whole row: .NET Framework makes it current, Mono's
     ///   scroll to it reads row -1 and throws when the row is neither the first nor the last;
     /// - an MDI child shown or activated: .NET Framework raises its Enter (and Leave on the child it leaves), Mono's Form
-    ///   raises neither (MonoDataGridView.MdiChildEnter.cs);
+    ///   raises neither, and on a child's close activates the next child in tab order, not the one active before it
+    ///   (MonoDataGridView.MdiChildEnter.cs);
     /// - a tree node's Checked set to the value it has: .NET Framework raises BeforeCheck and AfterCheck, Mono nothing.
     /// </summary>
     public static partial class MonoDataGridView
