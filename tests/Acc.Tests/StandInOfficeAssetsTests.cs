@@ -106,6 +106,45 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCardListOpenedFromTheMenuShowsTheCards()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9141, "قفسه", 500000)));
+            // The list loads in its form's Enter, which the main window raises as the child becomes the active one.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+                Assert.NotEmpty(((DataGridView)Field(list, "dgvDaraeiCart")).Rows.Cast<DataGridViewRow>().Where(r => r.Tag is AmAmvalCartDaraei));
+        }
+
+        [Fact]
+        public void ACardOpenedFromTheListReturnsToTheListWhenItCloses()
+        {
+            using (var moves = StandInUnjoinedSavesTests.Open<cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveList>("جابجایی دارایی"))
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+            {
+                Click(list, "btnNew_Click");
+                var card = Assert.IsType<Acc.Amval.frmAmvalCartDaraei>(list.MdiParent.ActiveMdiChild);
+                Answering(() => card.Close(), DialogResult.No);
+                Application.DoEvents();
+                // The list, active before the card, is active again (and reloads in its Enter).
+                Assert.Same(list, list.MdiParent.ActiveMdiChild);
+            }
+        }
+
+        [Fact]
+        public void ANewCardIsOfferedTheCodeAfterTheHighest()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9142, "کمد", 500000)));
+            int highest;
+            using (var conn = Year())
+                highest = conn.ExecuteScalar<int>("SELECT MAX(CodeCartGaranti) FROM tbl_AmAmvalCartGaranti");
+            using (var form = new Acc.Amval.frmAmvalCartDaraei())
+            {
+                form.Show();
+                Click(form, "btnNew_Click");
+                Assert.Equal(highest + 1, (int)((dynamic)Field(form, "txtCodeCartGaranti")).TextInt);
+            }
+        }
+
+        [Fact]
         public void AnAssetCardWithoutANameIsRefusedWithTheFormsMessage()
         {
             using (var form = new Acc.Amval.frmAmvalCartDaraei())
@@ -235,6 +274,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ASecondPeriodGoesOnAtTheDailyAmountOfTheFirst()
+        {
+            var card = Card(9143, "بالابر", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            Assert.Empty(Depreciate(9143, "1405/01/01", "1405/01/31"));
+            Assert.Empty(Depreciate(9143, "1405/02/01", "1405/02/31"));
+            using (var conn = Year())
+            {
+                var days = conn.Query<double>("SELECT MablagEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9143").ToList();
+                // Straight line: what the first month booked is taken off before the second's daily amount.
+                Assert.Equal(62, days.Count);
+                Assert.Single(days.Select(d => Math.Round(d, 2)).Distinct());
+            }
+        }
+
+        [Fact]
         public void ASoldAssetIsDepreciatedOnlyUpToItsSale()
         {
             var card = Card(9134, "کامیون", 3650000);
@@ -249,6 +305,29 @@ namespace Acc.Tests
                 // From the sale day (2026-04-05) on, nothing.
                 Assert.Equal(15, days.Count);
                 Assert.Equal(new DateTime(2026, 4, 4), days.Last().Date);
+            }
+        }
+
+        [Fact]
+        public void TheHistoryOfASoldAssetShowsTheSaleOnItsDateAndTakesTheDepreciationOffTheCostOnce()
+        {
+            var card = Card(9144, "چاپگر", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var form = SaleForm(9144, "1405/01/16", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            // The old method, whose run writes the history's rows (مشخصات > تاریخچه دارائی).
+            int method = ManageApp.Amval.TypeMohasebeEstehlak;
+            ManageApp.Amval.TypeMohasebeEstehlak = 1;
+            try { Assert.Empty(Depreciate(9144, "1405/01/01", "1405/12/29")); }
+            finally { ManageApp.Amval.TypeMohasebeEstehlak = method; }
+            using (var conn = Year())
+            {
+                var rows = conn.Query<(string DateStr, int Tashkis, long Cost, long Accumulated, long Book)>("SELECT DateListAmaliatStr, TashkisListAmaliat, CAST(MablagGimatTamamShodeListAmaliat AS bigint), CAST(MablagEstehlakAnbashteListAmaliat AS bigint), CAST(MablagArzeshDaftariListAmaliat AS bigint) FROM tbl_AmAmvalCartDaraeiListAmaliat WHERE FK_tbl_AmAmvalCartDaraei = 9144").ToList();
+                Assert.Equal("1405/01/16", Assert.Single(rows, r => r.Tashkis == 3).DateStr);
+                var end = Assert.Single(rows, r => r.Tashkis == 10);
+                Assert.Equal(3650000, end.Cost);
+                Assert.Equal(end.Cost - end.Accumulated, end.Book);
             }
         }
 
