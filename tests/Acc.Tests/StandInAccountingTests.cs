@@ -23,9 +23,15 @@ namespace Acc.Tests
         public StandInAccountingTests(StandInFixture fixture)
         {
             _fixture = fixture;
+            _year = OpenYear(fixture);
+        }
+
+        /// <summary>The fixture's year opened as the login opens it, with its settings and account structure.</summary>
+        internal static DataBaseWork OpenYear(StandInFixture fixture)
+        {
             fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
-            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
+            DataBaseWork year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
+            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(year);
             // The fiscal year's dates, as the ledger's settings load them at the login (the fresh ledger has none).
             var system = new cynevo.Setup.Entities.SettingBasicSystem
             {
@@ -35,6 +41,7 @@ namespace Acc.Tests
             system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
             // The account structure's level lengths, as the login works them out from the ledger's settings.
             cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            return year;
         }
 
         System.Data.SqlClient.SqlConnection Db() { return DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase); }

@@ -20,17 +20,8 @@ namespace Acc.Tests
 
         public StandInCodeCheckTests(StandInFixture fixture)
         {
-            fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
-            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
-            var system = new cynevo.Setup.Entities.SettingBasicSystem
-            {
-                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
-                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
-            };
-            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
-            // The level lengths of the account (1, 2, 2, 3, 4) and item (2, 2, 3, 4) codings, as the login works them out.
-            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            _year = StandInAccountingTests.OpenYear(fixture);
+            // The item coding's level lengths (2, 2, 3, 4), as the login works them out.
             cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
         }
 

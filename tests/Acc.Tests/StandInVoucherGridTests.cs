@@ -20,16 +20,7 @@ namespace Acc.Tests
 
         public StandInVoucherGridTests(StandInFixture fixture)
         {
-            fixture.Connect();
-            _year = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year);
-            cynevo.Setup.Entities.ActiveDataBaseInformation.SetDataBaseOnApp(_year);
-            var system = new cynevo.Setup.Entities.SettingBasicSystem
-            {
-                DateStartDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1),
-                DateEndDaftar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 12),
-            };
-            system.LoadData(Newtonsoft.Json.JsonConvert.SerializeObject(system));
-            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            _year = StandInAccountingTests.OpenYear(fixture);
         }
 
         /// <summary>Runs an action while the message boxes it shows are answered; returns their texts.</summary>
