@@ -32,7 +32,7 @@ namespace SqlServerStandIn.Engine
                 Host = "/tmp", Port = Settings.PostgresPort, Username = "postgres", Database = database,
                 Pooling = false, CommandTimeout = 0, IncludeErrorDetail = true,
                 // A busy machine may take longer than the 15 seconds default to hand a new backend over.
-                Timeout = 120, SslMode = SslMode.Disable, GssEncryptionMode = GssEncryptionMode.Disable
+                Timeout = 120
             }.ConnectionString;
         }
 
