@@ -282,7 +282,7 @@ namespace Acc.Tests
                     Assert.Contains(second.ID, Field<DataGridView>(link, "dgvUp").Rows.Cast<DataGridViewRow>().Select(r => (r.Tag as CL.EntityClasses.axFaktorList)?.ID ?? 0));
                 }
             }
-            using (var orders = Open<Acc.KharidForush.frmSefareshatList>("سفارشات"))
+            using (var orders = Open<Acc.KharidForush.frmSefareshatList>("سفارشات فروش"))
             {
                 var before = main.MdiChildren.ToList();
                 Run(orders, () => Click(orders, "toolStripSanadLinkFormByOtherForm_Click"));

@@ -49,7 +49,7 @@ namespace Acc.KharidForush
             // MohasebeGimat number can mean different things in different branches. Mode 10 here
             // is sales tier 6, but in the purchase-tier branches it is the combined
             // MablagFrosh61/62 price.
-            if ((CurrentFaktorType == FaktorType.Khorog) && (ReturnFaktorType.TabagheBandi != 2))
+            if ((CurrentFaktorType == FaktorType.SefareshForush) && (ReturnFaktorType.TabagheBandi != 2))
             {
                 // Mode 0 means no automatic price: the cell becomes 0 and the Tag null.
                 if (ReturnFaktorType.MohasebeGimat == 0)
@@ -457,7 +457,7 @@ namespace Acc.KharidForush
                     }
                 }
             }
-            else if ((CurrentFaktorType == FaktorType.Khorog) && (ReturnFaktorType.TabagheBandi == 2))
+            else if ((CurrentFaktorType == FaktorType.SefareshForush) && (ReturnFaktorType.TabagheBandi == 2))
             {
                 // Sales invoice with TabagheBandi 2 prices from the purchase tiers
                 // MablagKharid1..3. Modes 16, 17 and 18 are not handled in this branch, so they
@@ -607,7 +607,7 @@ namespace Acc.KharidForush
                     }
                 }
             }
-            else if ((CurrentFaktorType == FaktorType.Voroud) && (ReturnFaktorType.TabagheBandi != 2))
+            else if ((CurrentFaktorType == FaktorType.SefareshKharid) && (ReturnFaktorType.TabagheBandi != 2))
             {
                 // Purchase invoice with TabagheBandi other than 2 prices from the purchase tiers
                 // MablagKharid1..3. It follows the same mode layout as the sales invoice with
@@ -774,7 +774,7 @@ namespace Acc.KharidForush
                     GridViewFaktor.Rows[iRow].Cells[clmnGimat.Name].Tag = mab;
                 }
             }
-            else if ((CurrentFaktorType == FaktorType.Voroud) && (ReturnFaktorType.TabagheBandi == 2))
+            else if ((CurrentFaktorType == FaktorType.SefareshKharid) && (ReturnFaktorType.TabagheBandi == 2))
             {
                 // Purchase invoice with TabagheBandi 2 prices from the sales tiers. It mirrors the
                 // first branch mode by mode, except that mode 18 is not handled.

@@ -289,7 +289,7 @@ namespace Acc.KharidForush
 
                         frmReportShow _frmReportShow = new frmReportShow();
 
-                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.Voroud ? OfficialManageNewLetterFromReportFormType.SefareshatIn : OfficialManageNewLetterFromReportFormType.SefareshatOut
+                        OfficialManageNewLetterFromReportGeneral.SetDataToFormReport(_frmReportShow, CurrentFaktorType == FaktorType.SefareshKharid ? OfficialManageNewLetterFromReportFormType.SefareshatIn : OfficialManageNewLetterFromReportFormType.SefareshatOut
                             , _axFaktorType.CodeFaktorType
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh1.CodeGroh
                             , ReturnSefareshatListUpdate.FK_tbl_axGroh2.CodeGroh
@@ -311,15 +311,15 @@ namespace Acc.KharidForush
                                 case FaktorType.Voroud:
                                     break;
 
-                                case FaktorType.AllForm:
+                                case FaktorType.SefareshKharid:
                                     _masirReport = ManageCTL.Paths.GetReportMasirFull() + "\\Deafult-SefareshKharid.FRM";
                                     break;
 
-                                case FaktorType.Khorog:
+                                case FaktorType.SefareshForush:
                                     _masirReport = ManageCTL.Paths.GetReportMasirFull() + "\\Deafult-SefareshForush.FRM";
                                     break;
 
-                                case FaktorType.SefareshKharid:
+                                case FaktorType.Khorog:
                                     break;
                             }
                         }
@@ -706,7 +706,7 @@ namespace Acc.KharidForush
                 {
                     case FaktorType.Voroud:
                         break;
-                    case FaktorType.AllForm:
+                    case FaktorType.SefareshKharid:
                         if (cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.InsertSefareshKharid))
                         {
                             frmSefareshatArticle _frmSanadArticle = new frmSefareshatArticle();
@@ -718,7 +718,7 @@ namespace Acc.KharidForush
                         }
                         break;
 
-                    case FaktorType.Khorog:
+                    case FaktorType.SefareshForush:
                         if (cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.Sefareshat.SefareshatForush.InsertSefareshForush))
                         {
                             frmSefareshatArticle _frmSanadArticle = new frmSefareshatArticle();
@@ -730,7 +730,7 @@ namespace Acc.KharidForush
                         }
                         break;
 
-                    case FaktorType.SefareshKharid:
+                    case FaktorType.Khorog:
                         break;
                 }
                 return;

@@ -58,7 +58,7 @@ namespace Acc.KharidForush {
                     }
 
                     break;
-                case CL.General.FaktorType.Khorog:
+                case CL.General.FaktorType.SefareshForush:
                     if (cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm.InsertStateSefareshOutM1)) {
                         this.ToolStripMenuItemLevelcontextMenuStripChangeState.SelectedItem = cynevo.Setup.Entities.ManageApp.Titles.ForushM1;
                     }

@@ -481,12 +481,12 @@ namespace Acc.KharidForush
             {
                 
                 // Purchase orders use the purchase-order code type.
-                case FaktorType.Voroud:
+                case FaktorType.SefareshKharid:
                     _title = "لیست سفارشات خرید کالا";
                     codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.OrderPurchaseType;
                     break;
                 // Sales orders use the sales-order code type.
-                case FaktorType.Khorog:
+                case FaktorType.SefareshForush:
                     _title = "لیست سفارشات فروش کالا";
                     codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.OrderSalesType;
                     break;

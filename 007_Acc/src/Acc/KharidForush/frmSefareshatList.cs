@@ -233,6 +233,10 @@ namespace Acc.KharidForush
                 CurrentFaktorType = FaktorType.AllForm;
             else if (this.CurrentFormTypeCode == TypeCode.FrmSefareshatFaktorReferdToHavale)
                 CurrentFaktorType = FaktorType.Voroud;
+            else if (this.CurrentFormTypeCode == TypeCode.SefareshKharid)
+                CurrentFaktorType = FaktorType.SefareshKharid;
+            else if (this.CurrentFormTypeCode == TypeCode.SefareshForush)
+                CurrentFaktorType = FaktorType.SefareshForush;
             else
                 this.CurrentFaktorType = FaktorType.AllForm;
 

@@ -65,7 +65,8 @@ namespace cynevo.renvivex
 
             formItems.Add((Roles.FormHa.KharidFrosh.FaktorKharid.KharidMoshahedeFaktor, mnuKharidForush, "فاکتور خرید", () => new frmFaktorListNew(TypeCode.Kharid_Tashkisi)));
             formItems.Add((Roles.FormHa.KharidFrosh.FaktorForush.ForushMoshahedeFaktor, mnuKharidForush, "فاکتور فروش", () => new frmFaktorListNew(TypeCode.Forosh)));
-            formItems.Add((Roles.FormHa.Sefareshat.SefareshatForush.MoshahedeSefareshForush, mnuKharidForush, "سفارشات", () => new frmSefareshatList(TypeCode.KharidVaForush_SefareshKala, FormSelectMode.ForWorkFormSefaresh)));
+            formItems.Add((Roles.FormHa.Sefareshat.SefareshatKharid.MoshahedeSefareshKharid, mnuKharidForush, "سفارشات خرید", () => new frmSefareshatList(TypeCode.SefareshKharid, FormSelectMode.ForWorkFormSefaresh)));
+            formItems.Add((Roles.FormHa.Sefareshat.SefareshatForush.MoshahedeSefareshForush, mnuKharidForush, "سفارشات فروش", () => new frmSefareshatList(TypeCode.SefareshForush, FormSelectMode.ForWorkFormSefaresh)));
             formItems.Add((Roles.FormHa.KharidFrosh.FaktorForush.ForushMoshahedeFaktor, mnuKharidForush, "دریافت فاکتور از فایل هلو", () => new frmFaktorDaryaftFromHolo()));
             formItems.Add((Roles.FormHa.KharidFrosh.FaktorForush.ForushSodorSanadFaktor, mnuKharidForush, "صدور سند حسابداری فاکتورها", () => new Acc.Cash.frmSodorSanad(false)));
             formItems.Add((Roles.FormHa.KharidFrosh.FaktorForush.ForushMoshahedeFaktor, mnuKharidForush, "فاکتورهای دارای مانده دوره های قبل", () => new cynevo.renvivex.KharidForush.AvalDore.frmFaktors()));
