@@ -284,10 +284,6 @@ namespace DALC.Anbar
                 + sqlStringLeftJoinGroh6()
                 + sqlStringLeftJoinGroh7()
                 + sqlStringLeftJoinGroh8()
-                + sqlStringLeftJoinHesab()
-                + sqlStringLeftJoinMarkaz1()
-                + sqlStringLeftJoinMarkaz2()
-                + sqlStringLeftJoinMarkaz3()
                 + " \tWHERE        "
                 + SqlStringShartTypeAnbar(ivAnbFilter) +
                 SqlStringShartAnbar(ivAnbFilter) +

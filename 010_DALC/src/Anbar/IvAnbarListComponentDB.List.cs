@@ -96,10 +96,6 @@ namespace DALC.Anbar
                 + sqlStringLeftJoinGroh7()
                 + sqlStringLeftJoinGroh8()
                 + sqlStringLeftJoinFilter1()
-                + sqlStringLeftJoinHesab()
-                + sqlStringLeftJoinMarkaz1()
-                + sqlStringLeftJoinMarkaz2()
-                + sqlStringLeftJoinMarkaz3()
                 + " \tWHERE        "
                 + GeneralDAL.CreateStringShartIn.ShartListAttachedFormIDToLetter(axRep, "tbl_IvAnbarList.SN_tbl_IvAnbarList", "", "AND")
                 + SqlStringShartSN_AnbarList(head)
