@@ -633,43 +633,43 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// عرض مبلغ عوارضی در ردیف  فاکتور
         /// </summary>
-        public int FormArticleAvarezWidth { get; set; }
+        public int FormArticleAvarezWidth { get; set; } = 5;
         /// <summary>
         /// عرض مبلغ خرد در ردیف فاکتور
         /// </summary>
-        public int FormArticleGimatWidth { get; set; }
+        public int FormArticleGimatWidth { get; set; } = 11;
         /// <summary>
         /// عرض مبلغ مانده در ردیف فاکتور
         /// </summary>
-        public int FormArticleMablagMandehWidth { get; set; }
+        public int FormArticleMablagMandehWidth { get; set; } = 13;
         /// <summary>
         /// عرض مبلغ در ردیف فاکتور
         /// </summary>
-        public int FormArticleMablagWidth { get; set; }
+        public int FormArticleMablagWidth { get; set; } = 11;
         /// <summary>
         /// عرض ردیف در ردیف فاکتور
         /// </summary>
-        public int FormArticleRadifWidth { get; set; }
+        public int FormArticleRadifWidth { get; set; } = 3;
         /// <summary>
         /// عرض شماره کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleNumKalaWidth { get; set; }
+        public int FormArticleNumKalaWidth { get; set; } = 9;
         /// <summary>
         /// عرض شماره محفضه کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleNumCabinetWidth { get; set; }
+        public int FormArticleNumCabinetWidth { get; set; } = 9;
         /// <summary>
         /// عرض سایز کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleSizeKalaWidth { get; set; }
+        public int FormArticleSizeKalaWidth { get; set; } = 11;
         /// <summary>
         /// عرض تخفیف در ردیف فاکتور
         /// </summary>
-        public int FormArticleTakhfifWidth { get; set; }
+        public int FormArticleTakhfifWidth { get; set; } = 5;
         /// <summary>
         /// عرض تعداد1 در ردیف فاکتور
         /// </summary>
-        public int FormArticleTedad1Width { get; set; }
+        public int FormArticleTedad1Width { get; set; } = 7;
         /// <summary>
         /// عرض تعداد2 در ردیف فاکتور
         /// </summary>
