@@ -891,6 +891,55 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheMenusPurchaseOrderListOpensANewOrderOfTheTypeTypedInIt()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 3, CodeFaktorType = 2751, NameFaktorType = "سفارش خرید 2751" }));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var type = Field<Contorols.CodehaView>(list, "codehaViewFaktorType");
+                type.txtCode.Text = "2751";
+                Assert.Equal("سفارش خرید 2751", type.txtName.Text);
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                var shown = Messages(() => Click(list, "btnNewListAsanad_Click"));
+                var order = (Acc.KharidForush.frmSefareshatArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                try { Assert.Empty(shown); Assert.Equal(CL.General.FaktorType.SefareshKharid, order.CurrentFaktorType); }
+                finally { order.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void TheReceiptListListsAReceiptWithTheGroup1NameColumnShown()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 4, 250));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            ManageApp.Anbar.AnbarHeadGroh1NameWidth = 10;
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarList>("رسید انبار"))
+            {
+                Messages(() => list.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null));
+                Assert.Contains(Field<System.Windows.Forms.DataGridView>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>(),
+                    r => (r.Tag as IvAnbarListForShow)?.SN_tbl_IvAnbarList == receipt.SN_tbl_IvAnbarList);
+            }
+        }
+
+        [Fact]
+        public void ANewLedgersPurchaseInvoiceShowsItsQuantityAndPriceColumns()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2752, NameFaktorType = "خرید 2752" }));
+            // The invoice settings of a ledger none has configured yet (its year holds no settings row).
+            ManageApp.Faktor = new SettingFaktor();
+            using (var invoice = new Acc.Cash.frmFaktorArticle(CL.General.FaktorType.Voroud, CL.General.FormMode.InsertMode, 2752))
+            {
+                invoice.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
+                Assert.All(new[] { "clmnTedad1", "clmnGimat" }, c => Assert.True(grid.Columns[c].Width > grid.Columns[c].MinimumWidth, c));
+            }
+        }
+
+        [Fact]
         public void TheMenusFormulaListListsASavedFormula()
         {
             MakeBaseData();
