@@ -935,7 +935,7 @@ namespace Acc.Tests
             {
                 invoice.Show();
                 var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
-                Assert.All(new[] { "clmnTedad1", "clmnGimat" }, c => Assert.True(grid.Columns[c].Width > grid.Columns[c].MinimumWidth, c));
+                Assert.All(new[] { "clmnTedad1", "clmnGimat" }, c => Assert.True(grid.Columns[c].Width >= 80, c));
             }
         }
 

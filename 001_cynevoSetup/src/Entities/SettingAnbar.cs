@@ -24,43 +24,43 @@ namespace cynevo.Setup.Entities
         public bool GardeshKala { get; set; }
         public bool ShomareGozariAsnad { get; set; }
         public bool ControlMablagKol { get; set; }
-        public int AnbarHeadTedad1Width { get; set; } = 7;
+        public int AnbarHeadTedad1Width { get; set; } = 80;
         public int AnbarHeadTedad2Width { get; set; }
         public int AnbarHeadTedad3Width { get; set; }
-        public int AnbarHeadMablagAghlamWidth { get; set; } = 13;
-        public int AnbarHeadMablagMandeWidth { get; set; } = 13;
-        public int AnbarHeadFormTypeWidth { get; set; } = 10;
-        public int AnbarHeadKarbarWidth { get; set; } = 5;
-        public int AnbarHeadGroh1NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh2NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh3NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh4NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh5NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh6NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh7NameWidth { get; set; } = 10;
-        public int AnbarHeadGroh8NameWidth { get; set; } = 10;
-        public int AnbarHeadFilter1NameWidth { get; set; } = 10;
+        public int AnbarHeadMablagAghlamWidth { get; set; } = 120;
+        public int AnbarHeadMablagMandeWidth { get; set; }
+        public int AnbarHeadFormTypeWidth { get; set; } = 100;
+        public int AnbarHeadKarbarWidth { get; set; }
+        public int AnbarHeadGroh1NameWidth { get; set; }
+        public int AnbarHeadGroh2NameWidth { get; set; }
+        public int AnbarHeadGroh3NameWidth { get; set; }
+        public int AnbarHeadGroh4NameWidth { get; set; }
+        public int AnbarHeadGroh5NameWidth { get; set; }
+        public int AnbarHeadGroh6NameWidth { get; set; }
+        public int AnbarHeadGroh7NameWidth { get; set; }
+        public int AnbarHeadGroh8NameWidth { get; set; }
+        public int AnbarHeadFilter1NameWidth { get; set; }
         public int AnbarHeadParametr1NameWidth { get; set; }
         public int AnbarHeadParametr2NameWidth { get; set; }
         public int AnbarHeadParametr3NameWidth { get; set; }
         public int AnbarHeadParametr4NameWidth { get; set; }
         public int AnbarHeadParametr5NameWidth { get; set; }
-        public int AnbarHeadAnbarNameWidth { get; set; } = 5;
-        public int AnbarHeadAnbarMoghabelNameWidth { get; set; } = 5;
-        public int AnbarArtRadifWidth { get; set; } = 3;
-        public int AnbarArtNumKalaWidth { get; set; } = 9;
-        public int AnbarArtNumCabinetKalaWidth { get; set; } = 9;
-        public int AnbarArtSizeKalaWidth { get; set; } = 11;
-        public int AnbarArtTedad1Width { get; set; } = 7;
-        public int AnbarArtTedad2Width { get; set; } = 7;
-        public int AnbarArtTedad3Width { get; set; } = 7;
-        public int AnbarArtGimatWidth { get; set; } = 11;
-        public int AnbarArtMablagWidth { get; set; } = 13;
-        public int AnbarArtDarsadTakhfifWidth { get; set; } = 5;
-        public int AnbarArtMablagTakhfifWidth { get; set; } = 11;
-        public int AnbarArtDarsadAvarezWidth { get; set; } = 5;
-        public int AnbarArtMablagAvarezWidth { get; set; } = 11;
-        public int AnbarArtMablagMandeWidth { get; set; } = 13;
+        public int AnbarHeadAnbarNameWidth { get; set; } = 100;
+        public int AnbarHeadAnbarMoghabelNameWidth { get; set; }
+        public int AnbarArtRadifWidth { get; set; } = 50;
+        public int AnbarArtNumKalaWidth { get; set; }
+        public int AnbarArtNumCabinetKalaWidth { get; set; }
+        public int AnbarArtSizeKalaWidth { get; set; }
+        public int AnbarArtTedad1Width { get; set; } = 80;
+        public int AnbarArtTedad2Width { get; set; }
+        public int AnbarArtTedad3Width { get; set; }
+        public int AnbarArtGimatWidth { get; set; } = 100;
+        public int AnbarArtMablagWidth { get; set; } = 120;
+        public int AnbarArtDarsadTakhfifWidth { get; set; }
+        public int AnbarArtMablagTakhfifWidth { get; set; }
+        public int AnbarArtDarsadAvarezWidth { get; set; }
+        public int AnbarArtMablagAvarezWidth { get; set; }
+        public int AnbarArtMablagMandeWidth { get; set; }
         public bool UpdateQimatBargehaThatHaveSanad { get; set; }
         public int StateTedad1MogodiManfi { get; set; }
         public bool CheckOtherOptionMogodiKala { get; set; }

@@ -633,43 +633,43 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// عرض مبلغ عوارضی در ردیف  فاکتور
         /// </summary>
-        public int FormArticleAvarezWidth { get; set; } = 5;
+        public int FormArticleAvarezWidth { get; set; }
         /// <summary>
         /// عرض مبلغ خرد در ردیف فاکتور
         /// </summary>
-        public int FormArticleGimatWidth { get; set; } = 11;
+        public int FormArticleGimatWidth { get; set; } = 100;
         /// <summary>
         /// عرض مبلغ مانده در ردیف فاکتور
         /// </summary>
-        public int FormArticleMablagMandehWidth { get; set; } = 13;
+        public int FormArticleMablagMandehWidth { get; set; }
         /// <summary>
         /// عرض مبلغ در ردیف فاکتور
         /// </summary>
-        public int FormArticleMablagWidth { get; set; } = 11;
+        public int FormArticleMablagWidth { get; set; }
         /// <summary>
         /// عرض ردیف در ردیف فاکتور
         /// </summary>
-        public int FormArticleRadifWidth { get; set; } = 3;
+        public int FormArticleRadifWidth { get; set; } = 40;
         /// <summary>
         /// عرض شماره کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleNumKalaWidth { get; set; } = 9;
+        public int FormArticleNumKalaWidth { get; set; }
         /// <summary>
         /// عرض شماره محفضه کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleNumCabinetWidth { get; set; } = 9;
+        public int FormArticleNumCabinetWidth { get; set; }
         /// <summary>
         /// عرض سایز کالا در ردیف فاکتور
         /// </summary>
-        public int FormArticleSizeKalaWidth { get; set; } = 11;
+        public int FormArticleSizeKalaWidth { get; set; }
         /// <summary>
         /// عرض تخفیف در ردیف فاکتور
         /// </summary>
-        public int FormArticleTakhfifWidth { get; set; } = 5;
+        public int FormArticleTakhfifWidth { get; set; }
         /// <summary>
         /// عرض تعداد1 در ردیف فاکتور
         /// </summary>
-        public int FormArticleTedad1Width { get; set; } = 7;
+        public int FormArticleTedad1Width { get; set; } = 80;
         /// <summary>
         /// عرض تعداد2 در ردیف فاکتور
         /// </summary>

@@ -261,7 +261,7 @@ namespace Acc.Anbar
             this.txtHeadFilter1NameWidth.SaveOptionString = null;
             this.txtHeadFilter1NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadFilter1NameWidth.TabIndex = 46;
-            this.txtHeadFilter1NameWidth.Text = "10";
+            this.txtHeadFilter1NameWidth.Text = "0";
             // 
             // lblHeadFilter1NameWidth
             // 
@@ -566,7 +566,7 @@ namespace Acc.Anbar
             this.txtHeadAnbarNameWidth.SaveOptionString = null;
             this.txtHeadAnbarNameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadAnbarNameWidth.TabIndex = 27;
-            this.txtHeadAnbarNameWidth.Text = "5";
+            this.txtHeadAnbarNameWidth.Text = "0";
             // 
             // lblHeadAnbarNameWidth
             // 
@@ -597,7 +597,7 @@ namespace Acc.Anbar
             this.txtHeadAnbarMoghabelNameWidth.SaveOptionString = null;
             this.txtHeadAnbarMoghabelNameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadAnbarMoghabelNameWidth.TabIndex = 29;
-            this.txtHeadAnbarMoghabelNameWidth.Text = "5";
+            this.txtHeadAnbarMoghabelNameWidth.Text = "0";
             // 
             // lblHeadAnbarMoghabelNameWidth
             // 
@@ -689,7 +689,7 @@ namespace Acc.Anbar
             this.txtHeadGroh8NameWidth.SaveOptionString = null;
             this.txtHeadGroh8NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh8NameWidth.TabIndex = 45;
-            this.txtHeadGroh8NameWidth.Text = "10";
+            this.txtHeadGroh8NameWidth.Text = "0";
             // 
             // lblHeadGroh8NameWidth
             // 
@@ -720,7 +720,7 @@ namespace Acc.Anbar
             this.txtHeadGroh7NameWidth.SaveOptionString = null;
             this.txtHeadGroh7NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh7NameWidth.TabIndex = 43;
-            this.txtHeadGroh7NameWidth.Text = "10";
+            this.txtHeadGroh7NameWidth.Text = "0";
             // 
             // lblHeadGroh7NameWidth
             // 
@@ -751,7 +751,7 @@ namespace Acc.Anbar
             this.txtHeadGroh6NameWidth.SaveOptionString = null;
             this.txtHeadGroh6NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh6NameWidth.TabIndex = 41;
-            this.txtHeadGroh6NameWidth.Text = "10";
+            this.txtHeadGroh6NameWidth.Text = "0";
             // 
             // lblHeadGroh6NameWidth
             // 
@@ -782,7 +782,7 @@ namespace Acc.Anbar
             this.txtHeadGroh5NameWidth.SaveOptionString = null;
             this.txtHeadGroh5NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh5NameWidth.TabIndex = 39;
-            this.txtHeadGroh5NameWidth.Text = "10";
+            this.txtHeadGroh5NameWidth.Text = "0";
             // 
             // lblHeadGroh5NameWidth
             // 
@@ -813,7 +813,7 @@ namespace Acc.Anbar
             this.txtHeadGroh4NameWidth.SaveOptionString = null;
             this.txtHeadGroh4NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh4NameWidth.TabIndex = 37;
-            this.txtHeadGroh4NameWidth.Text = "10";
+            this.txtHeadGroh4NameWidth.Text = "0";
             // 
             // lblHeadGroh4NameWidth
             // 
@@ -844,7 +844,7 @@ namespace Acc.Anbar
             this.txtHeadGroh3NameWidth.SaveOptionString = null;
             this.txtHeadGroh3NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh3NameWidth.TabIndex = 35;
-            this.txtHeadGroh3NameWidth.Text = "10";
+            this.txtHeadGroh3NameWidth.Text = "0";
             // 
             // lblHeadGroh3NameWidth
             // 
@@ -875,7 +875,7 @@ namespace Acc.Anbar
             this.txtHeadGroh2NameWidth.SaveOptionString = null;
             this.txtHeadGroh2NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh2NameWidth.TabIndex = 33;
-            this.txtHeadGroh2NameWidth.Text = "10";
+            this.txtHeadGroh2NameWidth.Text = "0";
             // 
             // lblHeadGroh2NameWidth
             // 
@@ -906,7 +906,7 @@ namespace Acc.Anbar
             this.txtHeadGroh1NameWidth.SaveOptionString = null;
             this.txtHeadGroh1NameWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadGroh1NameWidth.TabIndex = 31;
-            this.txtHeadGroh1NameWidth.Text = "10";
+            this.txtHeadGroh1NameWidth.Text = "0";
             // 
             // lblHeadGroh1NameWidth
             // 
@@ -937,7 +937,7 @@ namespace Acc.Anbar
             this.txtHeadKarbarWidth.SaveOptionString = null;
             this.txtHeadKarbarWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadKarbarWidth.TabIndex = 25;
-            this.txtHeadKarbarWidth.Text = "5";
+            this.txtHeadKarbarWidth.Text = "0";
             // 
             // lblHeadKarbarWidth
             // 
@@ -968,7 +968,7 @@ namespace Acc.Anbar
             this.txtHeadFormTypeWidth.SaveOptionString = null;
             this.txtHeadFormTypeWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadFormTypeWidth.TabIndex = 23;
-            this.txtHeadFormTypeWidth.Text = "10";
+            this.txtHeadFormTypeWidth.Text = "0";
             // 
             // lblHeadFormTypeWidth
             // 
@@ -999,7 +999,7 @@ namespace Acc.Anbar
             this.txtHeadMablagMandeWidth.SaveOptionString = null;
             this.txtHeadMablagMandeWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadMablagMandeWidth.TabIndex = 21;
-            this.txtHeadMablagMandeWidth.Text = "13";
+            this.txtHeadMablagMandeWidth.Text = "0";
             // 
             // lblHeadMablagMandeWidth
             // 
@@ -1030,7 +1030,7 @@ namespace Acc.Anbar
             this.txtHeadMablagAghlamWidth.SaveOptionString = null;
             this.txtHeadMablagAghlamWidth.Size = new System.Drawing.Size(42, 20);
             this.txtHeadMablagAghlamWidth.TabIndex = 19;
-            this.txtHeadMablagAghlamWidth.Text = "13";
+            this.txtHeadMablagAghlamWidth.Text = "0";
             // 
             // lblHeadMablagAghlamWidth
             // 
@@ -1092,7 +1092,7 @@ namespace Acc.Anbar
             this.txtHeadTedad1Width.SaveOptionString = null;
             this.txtHeadTedad1Width.Size = new System.Drawing.Size(42, 20);
             this.txtHeadTedad1Width.TabIndex = 13;
-            this.txtHeadTedad1Width.Text = "7";
+            this.txtHeadTedad1Width.Text = "0";
             // 
             // lblHeadTedad1Width
             // 
@@ -1375,7 +1375,7 @@ namespace Acc.Anbar
             this.txtArtMablagAvarezWidth.SaveOptionString = null;
             this.txtArtMablagAvarezWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtMablagAvarezWidth.TabIndex = 25;
-            this.txtArtMablagAvarezWidth.Text = "11";
+            this.txtArtMablagAvarezWidth.Text = "0";
             // 
             // lblArtMablagAvarezWidth
             // 
@@ -1406,7 +1406,7 @@ namespace Acc.Anbar
             this.txtArtMablagTakhfifWidth.SaveOptionString = null;
             this.txtArtMablagTakhfifWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtMablagTakhfifWidth.TabIndex = 21;
-            this.txtArtMablagTakhfifWidth.Text = "11";
+            this.txtArtMablagTakhfifWidth.Text = "0";
             // 
             // lblArtMablagTakhfifWidth
             // 
@@ -1437,7 +1437,7 @@ namespace Acc.Anbar
             this.txtArtMablagMandeWidth.SaveOptionString = null;
             this.txtArtMablagMandeWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtMablagMandeWidth.TabIndex = 27;
-            this.txtArtMablagMandeWidth.Text = "13";
+            this.txtArtMablagMandeWidth.Text = "0";
             // 
             // lblArtMablagMandeWidth
             // 
@@ -1468,7 +1468,7 @@ namespace Acc.Anbar
             this.txtArtDarsadAvarezWidth.SaveOptionString = null;
             this.txtArtDarsadAvarezWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtDarsadAvarezWidth.TabIndex = 23;
-            this.txtArtDarsadAvarezWidth.Text = "5";
+            this.txtArtDarsadAvarezWidth.Text = "0";
             // 
             // lblArtDarsadAvarezWidth
             // 
@@ -1499,7 +1499,7 @@ namespace Acc.Anbar
             this.txtArtDarsadTakhfifWidth.SaveOptionString = null;
             this.txtArtDarsadTakhfifWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtDarsadTakhfifWidth.TabIndex = 19;
-            this.txtArtDarsadTakhfifWidth.Text = "5";
+            this.txtArtDarsadTakhfifWidth.Text = "0";
             // 
             // lblArtDarsadTakhfifWidth
             // 
@@ -1530,7 +1530,7 @@ namespace Acc.Anbar
             this.txtArtTedad3Width.SaveOptionString = null;
             this.txtArtTedad3Width.Size = new System.Drawing.Size(42, 20);
             this.txtArtTedad3Width.TabIndex = 13;
-            this.txtArtTedad3Width.Text = "7";
+            this.txtArtTedad3Width.Text = "0";
             // 
             // lblArtTedad3Width
             // 
@@ -1561,7 +1561,7 @@ namespace Acc.Anbar
             this.txtArtSizeKalaWidth.SaveOptionString = null;
             this.txtArtSizeKalaWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtSizeKalaWidth.TabIndex = 7;
-            this.txtArtSizeKalaWidth.Text = "11";
+            this.txtArtSizeKalaWidth.Text = "0";
             // 
             // lblArtSizeKalaWidth
             // 
@@ -1592,7 +1592,7 @@ namespace Acc.Anbar
             this.txtArtNumCabinetKalaWidth.SaveOptionString = null;
             this.txtArtNumCabinetKalaWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtNumCabinetKalaWidth.TabIndex = 5;
-            this.txtArtNumCabinetKalaWidth.Text = "9";
+            this.txtArtNumCabinetKalaWidth.Text = "0";
             // 
             // lblArtNumCabinetKalaWidth
             // 
@@ -1623,7 +1623,7 @@ namespace Acc.Anbar
             this.txtArtNumKalaWidth.SaveOptionString = null;
             this.txtArtNumKalaWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtNumKalaWidth.TabIndex = 3;
-            this.txtArtNumKalaWidth.Text = "9";
+            this.txtArtNumKalaWidth.Text = "0";
             // 
             // lblArtNumKalaWidth
             // 
@@ -1654,7 +1654,7 @@ namespace Acc.Anbar
             this.txtArtMablagWidth.SaveOptionString = null;
             this.txtArtMablagWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtMablagWidth.TabIndex = 17;
-            this.txtArtMablagWidth.Text = "13";
+            this.txtArtMablagWidth.Text = "0";
             // 
             // lblArtMablagWidth
             // 
@@ -1685,7 +1685,7 @@ namespace Acc.Anbar
             this.txtArtGimatWidth.SaveOptionString = null;
             this.txtArtGimatWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtGimatWidth.TabIndex = 15;
-            this.txtArtGimatWidth.Text = "11";
+            this.txtArtGimatWidth.Text = "0";
             // 
             // lblArtGimatWidth
             // 
@@ -1716,7 +1716,7 @@ namespace Acc.Anbar
             this.txtArtTedad2Width.SaveOptionString = null;
             this.txtArtTedad2Width.Size = new System.Drawing.Size(42, 20);
             this.txtArtTedad2Width.TabIndex = 11;
-            this.txtArtTedad2Width.Text = "7";
+            this.txtArtTedad2Width.Text = "0";
             // 
             // lblArtTedad2Width
             // 
@@ -1747,7 +1747,7 @@ namespace Acc.Anbar
             this.txtArtTedad1Width.SaveOptionString = null;
             this.txtArtTedad1Width.Size = new System.Drawing.Size(42, 20);
             this.txtArtTedad1Width.TabIndex = 9;
-            this.txtArtTedad1Width.Text = "7";
+            this.txtArtTedad1Width.Text = "0";
             // 
             // lblArtTedad1Width
             // 
@@ -1778,7 +1778,7 @@ namespace Acc.Anbar
             this.txtArtRadifWidth.SaveOptionString = null;
             this.txtArtRadifWidth.Size = new System.Drawing.Size(42, 20);
             this.txtArtRadifWidth.TabIndex = 1;
-            this.txtArtRadifWidth.Text = "3";
+            this.txtArtRadifWidth.Text = "0";
             // 
             // lblArtRadifWidth
             // 
