@@ -136,7 +136,7 @@ namespace Acc.KharidForush
                     // leave the box empty.
                     switch (CurrentFaktorType)
                     {
-                        case FaktorType.Voroud:
+                        case FaktorType.SefareshKharid:
                             if (ReturnFaktorType.TabagheBandi == 2)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BedehkaranHesab;
@@ -146,7 +146,7 @@ namespace Acc.KharidForush
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BestankaranHesab;
                             }
                             break;
-                        case FaktorType.Khorog:
+                        case FaktorType.SefareshForush:
                             if (ReturnFaktorType.TabagheBandi == 2)
                             {
                                 txtGroh1New.txtCode.Text = ManageApp.VizheCode.BestankaranHesab;
@@ -193,11 +193,11 @@ namespace Acc.KharidForush
                 string mValue = "";
                 switch (CurrentFaktorType)
                 {
-                    case FaktorType.Voroud:
+                    case FaktorType.SefareshKharid:
                         mValue = "سفارشات ورود کالا";
                         break;
 
-                    case FaktorType.Khorog:
+                    case FaktorType.SefareshForush:
                         mValue = "سفارشات خروج کالا";
                         break;
                 }
@@ -492,7 +492,7 @@ namespace Acc.KharidForush
                 // purchase price for incoming orders and on its sale price for any other type.
                 // This reads the item from the current row's tag, so a current row must exist.
                 case ColumnSelectName.BahaieVahed:
-                    if (CurrentFaktorType == FaktorType.Voroud)
+                    if (CurrentFaktorType == FaktorType.SefareshKharid)
                     {
                         NewListShow.EditCodes.EditCodeKala(this, ReturnaxKalaFromTag(GridViewFaktor.CurrentRow.Index).Code_Kala, FormKalaFocuseControlType.GimatKharid);
                     }
