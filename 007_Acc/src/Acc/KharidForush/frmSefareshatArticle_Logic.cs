@@ -692,6 +692,8 @@ namespace Acc.KharidForush
 
         private void FetchFakArticleToGridSodorFaktor(List<frSefareshatArticle> frSefArt)
         {
+            // As FetchFakArticleToGrid: the code cells written below would fetch the type's price over the saved one.
+            GridViewFaktor.CellValueChanged -= GridViewFaktor_CellValueChanged;
             GridViewFaktor.Rows.Clear();
             // After clearing, the grid gets one more row than there are lines. With three lines it
             // has four rows, and the last row has no Tag and no values.
@@ -748,7 +750,7 @@ namespace Acc.KharidForush
                 FetchKalaToCellKalaTag(cynevo.code.CynevoCode.ReturnKala(Faactcr.FK_tbl_axKalaha.Code_Kala), RowIndex);
                 RowIndex += 1;
             }
-
+            GridViewFaktor.CellValueChanged += GridViewFaktor_CellValueChanged;
 
 
         }
