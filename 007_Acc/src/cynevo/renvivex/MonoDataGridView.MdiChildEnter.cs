@@ -19,6 +19,16 @@ namespace cynevo.renvivex
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(EnterActiveMdiChild)));
             harmony.Patch(AccessTools.Method(typeof(ContainerControl), "ChildControlRemoved"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(LeaveClosedMdiChildToItsClient)));
+            harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Focus)),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ActivateFocusedMdiChild)));
+        }
+
+        // .NET Framework activates an MDI child that takes the focus (the main window's tab strip focuses the child its tab
+        // names); Mono's Form only focuses its active control, and the active child stays in front.
+        private static void ActivateFocusedMdiChild(System.Windows.Forms.Control __instance)
+        {
+            if (__instance is Form form && form.IsMdiChild && form.MdiParent.ActiveMdiChild != form)
+                form.Activate();
         }
 
         // A closed MDI child leaves the next active one to its MDI client, which activates the child below it (the one

@@ -30,7 +30,10 @@ namespace cynevo.renvivex
     /// - an MDI child shown or activated: .NET Framework raises its Enter (and Leave on the child it leaves), Mono's Form
     ///   raises neither, and on a child's close activates the next child in tab order, not the one active before it
     ///   (MonoDataGridView.MdiChildEnter.cs);
-    /// - a tree node's Checked set to the value it has: .NET Framework raises BeforeCheck and AfterCheck, Mono nothing.
+    /// - a tree node's Checked set to the value it has: .NET Framework raises BeforeCheck and AfterCheck, Mono nothing;
+    /// - an MDI child focused (the main window's tab strip): .NET Framework activates it, Mono focuses its active control;
+    /// - a rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code, which reads back as other
+    ///   text (MonoDataGridView.RichTextRtf.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -64,6 +67,7 @@ namespace cynevo.renvivex
             ApplyComboDisplay(harmony);
             ApplyMdiChildEnter(harmony);
             ApplyTreeViewCheck(harmony);
+            ApplyRichTextRtf(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
