@@ -33,6 +33,8 @@ namespace Acc.User
             // Stored encrypted, as the users form stores a user's password.
             if (CynevoPulse.User.SetPaswordAdmin(cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.EncryptString(txtNew.Text, CynevoPulse.User.ReturnstrKey())))
             {
+                // The row it writes is the administrator's (code 0): it takes the administrator's name.
+                new BLL.axYearComponent().FixNameKarbarArshad();
                 DialogResult = DialogResult.OK;
                 Close();
             }
