@@ -624,7 +624,6 @@ CREATE TABLE dbo.tbl_OfficialCalls (
     FK_tbl_OfficialCallsState int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialCallsState DEFAULT (0),
     TitleCall nvarchar(500) NULL CONSTRAINT DF_tbl_OfficialCalls_TitleCall DEFAULT (N''),
     FK_tbl_OfficialCallsResultsType int NOT NULL CONSTRAINT DF_tbl_OfficialCalls_FK_tbl_OfficialCallsResultsType DEFAULT (0),
-    NameResultsType nvarchar(50) NULL CONSTRAINT DF_tbl_OfficialCalls_NameResultsType DEFAULT (N''),
     ResultsCall nvarchar(500) NULL CONSTRAINT DF_tbl_OfficialCalls_ResultsCall DEFAULT (N''),
     Sharh1Call nvarchar(100) NULL CONSTRAINT DF_tbl_OfficialCalls_Sharh1Call DEFAULT (N''),
     IsTransferCallInternally bit NOT NULL CONSTRAINT DF_tbl_OfficialCalls_IsTransferCallInternally DEFAULT (0),
