@@ -26,17 +26,17 @@ namespace DALC.Official
                     CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail, 
                     " FROM tbl_OfficialCompaniesInformationContactEmail WHERE ",
                     CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail, 
-                    " = @", CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail, "))    " +
+                    " = ", CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail, "))    " +
                     "	Begin     "+
                     "		Update    "+
                     "			tbl_OfficialCompaniesInformationContactEmail     "+
                     "		SET     "+
-                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCodeCompanies ," = @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCodeCompanies ,",     "+
-                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.TypeCompanies ," = @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.TypeCompanies ,",     "+
-                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCompaniesInformationContactEmailType ," = @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCompaniesInformationContactEmailType ,",     "+
-                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.ContactEmail ," = @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.ContactEmail ,"     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCodeCompanies ," = ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCodeCompanies ,",     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.TypeCompanies ," = ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.TypeCompanies ,",     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCompaniesInformationContactEmailType ," = ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCompaniesInformationContactEmailType ,",     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.ContactEmail ," = ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.ContactEmail ,"     "+
                     "		WHERE     "+
-                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail ," = @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail ,"     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail ," = ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail ,"     "+
                     "	End     "+
                     "ELSE     "+
                     "	Begin     "+
@@ -51,12 +51,12 @@ namespace DALC.Official
                     "		)     "+
                     "		 VALUES   "+
                     "		(     "+
-                    "			@",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCodeCompanies ,",     "+
-                    "			 @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.TypeCompanies ,",     "+
-                    "			 @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCompaniesInformationContactEmailType ,",     "+
-                    "			 @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.ContactEmail ,"     "+
+                    "			",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCodeCompanies ,",     "+
+                    "			 ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.TypeCompanies ,",     "+
+                    "			 ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.FK_tbl_OfficialCompaniesInformationContactEmailType ,",     "+
+                    "			 ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.ContactEmail ,"     "+
                     "		)     "+
-                    "		SET @",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail ," = @@IDENTITY      "+ 
+                    "		SET ",CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail ," = @@IDENTITY      "+ 
                     "	End "));
 
                 cmdInsert.CommandType = System.Data.CommandType.Text;
@@ -227,7 +227,7 @@ namespace DALC.Official
             try
             {
                 SqlCommand cmdLoad = new SqlCommand(" SELECT TOP 1 * FROM tbl_OfficialCompaniesInformationContactEmail Where "
-                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail + " = @"
+                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.SN_tbl_OfficialCompaniesInformationContactEmail + " = "
                     + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.SN_tbl_OfficialCompaniesInformationContactEmail + " ");
 
                 cmdLoad.CommandType = System.Data.CommandType.Text;
@@ -386,9 +386,9 @@ namespace DALC.Official
                 // The parameter names are taken from the address entity class. They must match the
                 // names added below, and they do because both use the same constants.
                 SqlCommand cmdDelete = new SqlCommand(" DELETE FROM tbl_OfficialCompaniesInformationContactEmail Where "
-                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCodeCompanies + " = @"
+                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.FK_tbl_OfficialCodeCompanies + " = "
                     + CL.EntityClasses.Official.OfficialCompaniesInformationContactAddress.Parametr.FK_tbl_OfficialCodeCompanies + " AND "
-                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.TypeCompanies + " = @"
+                    + CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Field.TypeCompanies + " = "
                     + CL.EntityClasses.Official.OfficialCompaniesInformationContactAddress.Parametr.TypeCompanies + " ");
 
                 cmdDelete.CommandType = System.Data.CommandType.Text;

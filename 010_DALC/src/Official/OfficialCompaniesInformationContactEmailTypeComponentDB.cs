@@ -322,7 +322,7 @@ namespace DALC.Official
 				String strSQLSentence = 
 
 					 " DELETE FROM " + OfficialCompaniesInformationContactEmailType.ViewName.TableName +
-					 @" WHERE "+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+@" = @"+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+@" ";
+					 @" WHERE "+OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType+@" = "+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+@" ";
 
 				SqlCommand oSQLCMD = new SqlCommand ( strSQLSentence );
 				oSQLCMD.CommandType = CommandType.Text;
