@@ -1024,6 +1024,62 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ALettersPersianBodyReadsBackAsTyped()
+        {
+            // The new letter's form saves its editor's Rtf; the letter window shows it through SetText.
+            using (var typed = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor())
+            using (var shown = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor())
+            {
+                typed.TextEditor.Text = "سلام {۹۱۲۶}";
+                shown.SetText(typed.TextEditor.Rtf, "");
+                Assert.Equal("سلام {۹۱۲۶}", shown.TextEditor.Text);
+            }
+        }
+
+        [Fact]
+        public void TheAdministratorsLetterCarriesHisNameOnceHisPasswordIsSet()
+        {
+            MainWindow();
+            User9120();
+            Func<System.Data.IDbConnection> ctl = () => DALC.LIB.GeneralDAL.ConnectionCTL;
+            string stored;
+            using (var conn = ctl())
+                stored = conn.QuerySingleOrDefault<string>("SELECT Pasword FROM tbl_axKarbar WHERE CodeKarbar = 0");
+            try
+            {
+                using (var conn = ctl())
+                    conn.Execute("DELETE FROM tbl_axKarbar WHERE CodeKarbar = 0");
+                using (var frm = new Acc.User.frmEditPaswordUser())
+                {
+                    frm.Show();
+                    ((Control)Field(frm, "txtNew")).Text = ((Control)Field(frm, "txtRepeat")).Text = "a9126";
+                    Assert.Empty(Answering(() => Click(frm, "btnOk_Click")));
+                }
+                cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(0, new List<int> { 9120 }, null, null,
+                    "ارشد ۹۱۲۶", "متن ۹۱۲۶", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>());
+                Assert.Equal("کاربر ارشد", Assert.Single(Inbox(9120), l => l.SubjectLetter == "ارشد ۹۱۲۶").NameSender);
+            }
+            finally
+            {
+                using (var conn = ctl())
+                    conn.Execute(stored == null ? "DELETE FROM tbl_axKarbar WHERE CodeKarbar = 0" : "UPDATE tbl_axKarbar SET Pasword = @stored WHERE CodeKarbar = 0", new { stored });
+            }
+        }
+
+        [Fact]
+        public void TheMainWindowsTabOfAnotherWindowBringsItToTheFront()
+        {
+            using (var moves = StandInUnjoinedSavesTests.Open<cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveList>("جابجایی دارایی"))
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+            {
+                object tabs = Field(list.MdiParent, "menuFormOpenCloseManage");
+                var tab = ((ToolStrip)Field(tabs, "ts")).Items.Cast<ToolStripItem>().Last(i => i.Tag == moves);
+                Method(tabs, "toolText_MouseUp", tab, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Assert.Same(moves, list.MdiParent.ActiveMdiChild);
+            }
+        }
+
+        [Fact]
         public void ALetterReferredFromTheInboxReachesTheOtherUserAndCountsAsForwarded()
         {
             MainWindow();
@@ -1353,16 +1409,33 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void ASavedCallIsListedInTheCallsList()
+        public void ASavedCallIsListedInTheCallsListWithItsResult()
         {
             MainWindow();
-            var call = new OfficialCalls { ContactNumberCompanies = "02191269126", DateCall = ManageObject.DateTimeServerFinaly, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar };
+            new OfficialCallsResultsTypeComponent().Insert(new OfficialCallsResultsType { CodeResultsType = 9126, NameResultsType = "پاسخ ۹۱۲۶" });
+            var call = new OfficialCalls { ContactNumberCompanies = "02191269126", DateCall = ManageObject.DateTimeServerFinaly, FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, FK_tbl_OfficialCallsResultsType = 9126 };
             Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCallsComponent().InsertOfficialCalls(call));
             using (var list = new Acc.Offical.CRM.frmOfficialCallsList())
             {
                 list.Show();
-                Assert.Contains(((DataGridView)Field(list, "dgvCalls")).Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["clmnContactNumber"].Value == "02191269126");
+                var row = ((DataGridView)Field(list, "dgvCalls")).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["clmnContactNumber"].Value == "02191269126");
+                Assert.Equal("پاسخ ۹۱۲۶", row.Cells["clmnResultsCall"].Value);
             }
+        }
+
+        [Fact]
+        public void APotentialCustomersEmailSavedTwiceIsKeptOnce()
+        {
+            var customer = new OfficialPotentialCustomer { CodePotentialCustomer = "9128" };
+            using (var panel = new cynevo.oc.PotentialCustomerEmail.EmailCompanyFieldPanel())
+            {
+                panel.LoadEmails(customer);
+                panel.AddNewContactField(new OfficialCompaniesInformationContactEmailType(), new OfficialCompaniesInformationContactEmail { ContactEmail = "a9128@x.ir" });
+                panel.SaveEmailes(customer);
+                panel.SaveEmailes(customer);
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialCompaniesInformationContactEmail WHERE FK_tbl_OfficialCodeCompanies = '9128'"));
         }
 
         [Fact]
