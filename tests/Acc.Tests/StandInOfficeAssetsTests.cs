@@ -1427,10 +1427,15 @@ namespace Acc.Tests
         public void APotentialCustomersEmailSavedTwiceIsKeptOnce()
         {
             var customer = new OfficialPotentialCustomer { CodePotentialCustomer = "9128" };
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                conn.Execute("IF NOT EXISTS (SELECT 1 FROM tbl_OfficialCompaniesInformationContactEmailType WHERE CodeInformationContactEmailType = 9128) INSERT INTO tbl_OfficialCompaniesInformationContactEmailType (CodeInformationContactEmailType, NameInformationContactEmailType) VALUES (9128, N'کاری')");
+            // The e-mail kinds as the new field's dialog lists them.
+            var types = new List<OfficialCompaniesInformationContactEmailType>();
+            new OfficialCompaniesInformationContactEmailTypeComponent().Load(types, new OfficialCompaniesInformationContactEmailType());
             using (var panel = new cynevo.oc.PotentialCustomerEmail.EmailCompanyFieldPanel())
             {
                 panel.LoadEmails(customer);
-                panel.AddNewContactField(new OfficialCompaniesInformationContactEmailType(), new OfficialCompaniesInformationContactEmail { ContactEmail = "a9128@x.ir" });
+                panel.AddNewContactField(types.Single(t => t.CodeInformationContactEmailType == 9128), new OfficialCompaniesInformationContactEmail { ContactEmail = "a9128@x.ir" });
                 panel.SaveEmailes(customer);
                 panel.SaveEmailes(customer);
             }

@@ -247,7 +247,7 @@ namespace DALC.Official
 				String strSQLSentence = @" SELECT * " +
 					  " FROM "+OfficialCompaniesInformationContactEmailType.ViewName.TableName+" "+
 					(OfficialCompaniesInformationContactEmailTypefil.NameInformationContactEmailType != "" ? @" Where (Convert(Nvarchar(20), "+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + @") + "+ OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + @") Like '%' + @"+OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType+@" + '%' " : @"") +
-					@" ORDER BY "+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+@" ";
+					@" ORDER BY "+OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType+@" ";
 
 				SqlCommand oSQLCMD = new SqlCommand ( strSQLSentence );
 				oSQLCMD.CommandType = CommandType.Text;
