@@ -1063,7 +1063,7 @@ namespace GeneralFRM
         public class Sanad
         {
             /// <summary>
-            /// Fills in the latest cross-reference number only when the header has none yet (0). A
+            /// Fills in the next cross-reference number (the last one + 1) only when the header has none yet (0). A
             /// value already set on axHead is never overwritten, and when the lookup fails or finds
             /// 0 the header is left unchanged.
             /// </summary>

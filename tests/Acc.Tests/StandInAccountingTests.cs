@@ -910,15 +910,8 @@ namespace Acc.Tests
                 t.M1CodeHesabBed.CodeHesab = "26931";
                 t.M1CodeHesabBes.CodeHesab = "26932";
             }, new DateTime(2026, 4, 30), "1405/02/10");
-            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Daryaft })
-            {
-                form.Show();
-                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/10";
-                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/10";
-                // The receipts' own stage (the cheque received), as the user ticks it.
-                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadDaryaft").Checked = true;
-                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
-            }
+            // The receipts' own stage (the cheque received), as the user ticks it.
+            Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, IssueVouchers(CL.General.CashTashkisMode.Daryaft, "ckSodorSanadDaryaft", "1405/02/10", "1405/02/10"));
             using (var db = Db())
             {
                 var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes, h.SystemOwner AS owner FROM tbl_axArticleSanad a JOIN tbl_axHeaderSanad h ON h.SN_tbl_axHeaderSanad = a.FK_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad IN ('26931', '26932')").ToList();
@@ -944,14 +937,7 @@ namespace Acc.Tests
             var cash = new axCashArticle { Mablag = 200, Sharh = "cash" };
             cash.CashType.Code_CashType = 2604;
             Cash(new DateTime(2026, 5, 5), "1405/02/15", "j26 paid", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, cheque, cash);
-            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = CL.General.CashTashkisMode.Pardakht })
-            {
-                form.Show();
-                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = "1405/02/15";
-                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = "1405/02/15";
-                Field<System.Windows.Forms.CheckBox>(form, "ckSodorSanadPardakht").Checked = true;
-                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, Click(form, "btnOk_Click"));
-            }
+            Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, IssueVouchers(CL.General.CashTashkisMode.Pardakht, "ckSodorSanadPardakht", "1405/02/15", "1405/02/15"));
             using (var db = Db())
             {
                 var rows = db.Query("SELECT a.CodeHesab_ArticleSanad AS code, a.MabBedehkar_ArticleSanad AS bed, a.MabBestankar_ArticleSanad AS bes FROM tbl_axArticleSanad a WHERE a.CodeHesab_ArticleSanad IN ('26941', '26942')").ToList();
@@ -959,6 +945,37 @@ namespace Acc.Tests
                 Assert.Equal(2000L, rows.Where(r => r.code == "26942").Sum(r => (long)r.bes));
                 Assert.Equal(2, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axCashArticle c JOIN tbl_axCashList l ON l.SN_tbl_axCashList = c.FK_tbl_axCashList WHERE l.Sharh = N'j26 paid' AND c.SanadM1 = 1"));
             }
+        }
+
+        /// <summary>The voucher issue from the cash documents of the days given (صدور سند), the stage's box ticked; returns its messages.</summary>
+        static List<string> IssueVouchers(CL.General.CashTashkisMode mode, string stage, string from, string to)
+        {
+            using (var form = new Acc.Cash.frmCashSodorSanad { CurrentTashkisMode = mode })
+            {
+                form.Show();
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtAzDate").Text = from;
+                Field<GeneralFRM.AminControl.DateTextBox>(form, "txtTaDate").Text = to;
+                Field<System.Windows.Forms.CheckBox>(form, stage).Checked = true;
+                return Click(form, "btnOk_Click");
+            }
+        }
+
+        /// <summary>
+        /// With automatic numbering (the ledger's default), the vouchers one issue makes take the
+        /// cross-reference numbers after the last one, one each, as a voucher saved in its window does.
+        /// </summary>
+        [Fact]
+        public void IssuedVouchersTakeTheNextCrossReferenceNumbers()
+        {
+            Action<axCashType> type = t => { t.IsSodorSanad = true; t.M1CodeHesabBed.CodeHesab = "26961"; t.M1CodeHesabBes.CodeHesab = "26962"; };
+            ReceivedCheque("J26-N1", 100, new DateTime(2026, 6, 1), "1405/03/11", 2606, type, new DateTime(2026, 5, 14), "1405/02/24");
+            ReceivedCheque("J26-N2", 100, new DateTime(2026, 6, 1), "1405/03/11", 2606, type, new DateTime(2026, 5, 15), "1405/02/25");
+            int last;
+            using (var db = Db())
+                last = db.ExecuteScalar<int>("SELECT MAX(Num_Atf) FROM tbl_axHeaderSanad");
+            Assert.Equal(new[] { "تعداد 2 سند حسابداری صادر شد" }, IssueVouchers(CL.General.CashTashkisMode.Daryaft, "ckSodorSanadDaryaft", "1405/02/24", "1405/02/25"));
+            using (var db = Db())
+                Assert.Equal(new[] { last + 1, last + 2 }, db.Query<int>("SELECT DISTINCT h.Num_Atf FROM tbl_axHeaderSanad h JOIN tbl_axArticleSanad a ON a.FK_tbl_axHeaderSanad = h.SN_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad = '26961' ORDER BY h.Num_Atf"));
         }
 
         /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>

@@ -5826,7 +5826,7 @@ CREATE PROCEDURE dbo.sp_tbl_axSanadHeadLastNumAtf
 AS
 BEGIN
     SET NOCOUNT ON;
-    SET @LastNum = ISNULL((SELECT MAX(Num_Atf) FROM dbo.tbl_axHeaderSanad), 0);
+    SET @LastNum = ISNULL((SELECT MAX(Num_Atf) FROM dbo.tbl_axHeaderSanad), 0) + 1;
 END
 GO
 
