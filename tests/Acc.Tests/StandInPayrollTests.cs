@@ -824,6 +824,9 @@ namespace Acc.Tests
                 Assert.Equal(new byte[] { 0x92, 0x90, 0xA4, 0xFB, 0xA8 }, staff.Single(r => FromIranSystem(r["DSW_FNAME"]) == "سهراب")["DSW_FNAME"].Take(5));
                 var workshop = ReadDbf(System.IO.Path.Combine(folder, "DSKKAR00.DBF")).Single();
                 Assert.Equal("2", System.Text.Encoding.ASCII.GetString(workshop["DSK_NUM"]).Trim());
+                // The insurable and non-insurable wages together: the gross, once.
+                Assert.Equal(new[] { "40000000", "50000000" }, staff.Select(r => System.Text.Encoding.ASCII.GetString(r["DSW_TOTL"]).Trim()).OrderBy(t => t).ToArray());
+                Assert.Equal("90000000", System.Text.Encoding.ASCII.GetString(workshop["DSK_TTOTL"]).Trim());
 
                 int converted = conversions();
                 Assert.Empty(disk(934, diskForm => Run(diskForm, () => Click(diskForm, "btnCreate_Click"))));
