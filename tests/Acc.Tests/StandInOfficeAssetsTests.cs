@@ -331,6 +331,37 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>The history's print (تاریخچه دارائی > چاپ): its picker lists the shipped layout, and OK opens the report window on it.</summary>
+        [Fact]
+        public void TheAssetHistoryPrintsThroughItsLayout()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9151, "میز", 1000000)));
+            using (var form = new Acc.Amval.frmAmvalCartDaraeiListStateChange())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.MdiParent = StandInAccountingTests.MainMenu();
+                form.Show();
+                form.txtCodeDaraei.txtCode.SetTextInt(9151);
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                // The layout picker's OK, as the user presses it (with no layout listed it refuses, and is closed).
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var picker in Application.OpenForms.OfType<GeneralFRM.Forms.frmSelectNextSubReport>().ToList())
+                    {
+                        timer.Stop();
+                        StandInAccountingTests.Click(picker, "btnOk_Click");
+                        if (picker.DialogResult != DialogResult.OK)
+                            picker.Close();
+                    }
+                };
+                timer.Start();
+                Assert.Empty(StandInAccountingTests.Click(form, "btnPrint_Click"));
+                var shown = Application.OpenForms.OfType<Acc.ControlForm.frmReportShow>().Except(before).Single();
+                Assert.Equal("ReportAmvalListAmaliatDaraei", shown.Text);
+                shown.Close();
+            }
+        }
+
         /// <summary>
         /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
         /// range of card codes and dates given, as the menu entry opens it.
