@@ -347,12 +347,6 @@ namespace Acc.Tests
             var lines = new List<frSefareshatArticle>();
             Assert.Equal(BLL.OperationStatus.frSefareshatArticleComponentStatus.OperationSuccessful, new frSefareshatArticleComponent().SefareshArticleLoad(lines, again));
             Assert.Equal(new[] { 5.0, 2.0 }, lines.OrderBy(l => l.Radif).Select(l => l.Tedad1).ToArray());
-            // The menu's list as it opens: its decline box, on a tab not shown yet, holds its first choice.
-            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات فروش"))
-            {
-                Messages(() => list.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null));
-                Assert.Contains(order.ID, Field<System.Windows.Forms.DataGridView>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => (r.Tag as frSefareshatList)?.ID ?? 0));
-            }
 
             Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
         }

@@ -49,20 +49,9 @@ namespace GeneralFRM.AminControl
         [DefaultValue("")]
         public string SaveOptionString { get; set; } = "";
 
-        /// <summary>The item picked once the box holds its items (when set after them, or when it is created); -1 picks none.</summary>
+        /// <summary>The item picked when the box is created; -1 picks none.</summary>
         [DefaultValue(-1)]
-        public int SelectIndexDefaultSelect
-        {
-            get => _SelectIndexDefaultSelect;
-            set
-            {
-                _SelectIndexDefaultSelect = value;
-                // A box on a tab page not yet shown is not created: its pick is there all the same.
-                if (value >= 0 && value < Items.Count && SelectedIndex < 0)
-                    SelectedIndex = value;
-            }
-        }
-        private int _SelectIndexDefaultSelect = -1;
+        public int SelectIndexDefaultSelect { get; set; } = -1;
 
         private string _FileNameReport = "";
 
