@@ -7,7 +7,7 @@ namespace cynevo.renvivex
 {
     public static partial class MonoDataGridView
     {
-        // A rich text box's Rtf: Mono writes a character above 127 as \' and its whole hex code (\'645 for U+0645), where
+        // A rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code (\'645 for U+0645), where
         // RTF reads two hex digits after \', and then escapes \, { and } over what it wrote, so its RTF of Persian text read
         // back as other text; and it ends the text's last line with \par, which reads back as a line break the text does not
         // have. .NET Framework's RTF reads back as typed. The text is written as RTF takes it (\uN? above 127), and the last
