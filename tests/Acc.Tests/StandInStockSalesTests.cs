@@ -940,6 +940,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ANewLedgersInvoiceAndOrderListsShowNumberDateAndAmountAndItsInvoiceTheQuantityTitle()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2753, NameFaktorType = "خرید 2753" }));
+            // The invoice settings and titles of a ledger none has configured yet.
+            ManageApp.Faktor = new SettingFaktor();
+            var titles = ManageApp.Titles;
+            ManageApp.Titles = new SettingTitles();
+            try
+            {
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+                    Assert.All(new[] { "clmnNum1", "clmnDate", "clmnMablagGhabelPardakht" }, c => Assert.True(Field<System.Windows.Forms.DataGridView>(list, "GridViewListFaktor").Columns[c].Visible, c));
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+                    Assert.All(new[] { "clmnNum1", "clmnDate", "clmnMablagMande" }, c => Assert.True(Field<System.Windows.Forms.DataGridView>(list, "GridView").Columns[c].Visible, c));
+                using (var invoice = new Acc.Cash.frmFaktorArticle(CL.General.FaktorType.Voroud, CL.General.FormMode.InsertMode, 2753))
+                {
+                    invoice.Show();
+                    Assert.Equal("تعداد 1", Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor").Columns["clmnTedad1"].HeaderText);
+                }
+            }
+            finally { ManageApp.Titles = titles; }
+        }
+
+        [Fact]
         public void TheMenusFormulaListListsASavedFormula()
         {
             MakeBaseData();

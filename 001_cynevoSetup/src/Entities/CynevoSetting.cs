@@ -31,6 +31,10 @@ namespace cynevo.Setup.Entities
             NameTedad1 = "";
             NameTedad2 = "";
             NameTedad3 = "";
+            // The quantity labels FetchTitles gives blank names, which the grids' quantity headers show before any save.
+            NameTedad1Used = "تعداد 1";
+            NameTedad2Used = "تعداد 2";
+            NameTedad3Used = "تعداد 3";
             NameGroh1 = "";
             NameGroh2 = "";
             NameGroh3 = "";

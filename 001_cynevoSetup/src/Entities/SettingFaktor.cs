@@ -115,7 +115,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// تاریخ تغزیه  در صفحه ی فاکتور ✔✔
         /// </summary>
-        public bool LstDate { get; set; }
+        public bool LstDate { get; set; } = true;
         /// <summary>
         /// تاریخ دوم در فاکتور ✔✔
         /// </summary>
@@ -155,7 +155,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// انتخاب عدد 1 در فاکتور ✔✔
         /// </summary>
-        public bool LstNum1 { get; set; }        
+        public bool LstNum1 { get; set; } = true;        
         /// <summary>
         /// انتخاب عدد 2 در فاکتور ✔✔
         /// </summary>
@@ -206,7 +206,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// انتخاب عدد 1 در سفارشات
         /// </summary>
-        public bool LstNum1Sefareshat { get; set; }
+        public bool LstNum1Sefareshat { get; set; } = true;
         /// <summary>
         /// انتخاب عدد 2 در سفارشات
         /// </summary>
@@ -219,7 +219,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// انتخاب تاریخ اول در سفارشات
         /// </summary>
-        public bool LstDateSefareshat { get; set; }
+        public bool LstDateSefareshat { get; set; } = true;
         /// <summary>
         ///  انتخاب تاریخ دوم در سفارشات
         /// </summary>
@@ -500,7 +500,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// عرض قابل پرداخت
         /// </summary>
-        public int FormHeaderMablagGhabelPardakhtWidth { get; set; }
+        public int FormHeaderMablagGhabelPardakhtWidth { get; set; } = 100;
         /// <summary>
         /// عرض دریافت عابر
         /// </summary>
@@ -576,7 +576,7 @@ namespace cynevo.Setup.Entities
         /// <summary>
         /// عرض مبلغ قابل پرداخت سفارش
         /// </summary>
-        public int FormHeaderMablagGhabelPardakhtSefareshatWidth { get; set; }
+        public int FormHeaderMablagGhabelPardakhtSefareshatWidth { get; set; } = 100;
         /// <summary>
         /// عرض توضیحات فرم سفارش
         /// </summary>
