@@ -347,6 +347,9 @@ namespace Acc.Tests
             var lines = new List<frSefareshatArticle>();
             Assert.Equal(BLL.OperationStatus.frSefareshatArticleComponentStatus.OperationSuccessful, new frSefareshatArticleComponent().SefareshArticleLoad(lines, again));
             Assert.Equal(new[] { 5.0, 2.0 }, lines.OrderBy(l => l.Radif).Select(l => l.Tedad1).ToArray());
+            // The menu's list lists it as it opens: its decline box, on the tab "سایر شرط ها" not shown yet, filters by its first choice.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات فروش"))
+                Assert.Contains(order.ID, Field<System.Windows.Forms.DataGridView>(list, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => (r.Tag as frSefareshatList)?.ID ?? 0));
 
             Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
         }

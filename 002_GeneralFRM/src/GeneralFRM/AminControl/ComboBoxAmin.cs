@@ -11,8 +11,9 @@ namespace GeneralFRM.AminControl
     /// <summary>
     /// The program's combo box (formerly also called ComboBoxFennotro).
     /// - ReadOnlyMode: the pick can't be changed (list and keys blocked), drawn in the read-only colours.
-    /// - SelectIndexDefaultSelect: the item picked when the box is created, unless SaveFormOption
-    ///   restores the user's last pick (kept per form and SaveOptionString; ComboBoxAmin.Options.cs).
+    /// - SelectIndexDefaultSelect: the item picked when the box is created (on a tab page not shown yet,
+    ///   when its form loads: FormAmin), unless SaveFormOption restores the user's last pick (kept per
+    ///   form and SaveOptionString; ComboBoxAmin.Options.cs).
     /// - FileNameReport: a report-file pattern ("ReportPayFishHogug*.rpt"); the box then lists the
     ///   matching reports (ComboBoxAmin.Options.cs) and ReturnReportItem is the one picked.
     /// - In a foreign language the text items show their captions from the dictionary (KeyItem = the
@@ -49,9 +50,12 @@ namespace GeneralFRM.AminControl
         [DefaultValue("")]
         public string SaveOptionString { get; set; } = "";
 
-        /// <summary>The item picked when the box is created; -1 picks none.</summary>
+        /// <summary>The item picked when the box is created (on a tab page not shown yet, when its form loads); -1 picks none.</summary>
         [DefaultValue(-1)]
         public int SelectIndexDefaultSelect { get; set; } = -1;
+
+        /// <summary>The box's own Visible: false when its form hides it, true on a tab page not shown yet.</summary>
+        private bool VisibleOwn = true;
 
         private string _FileNameReport = "";
 
@@ -207,17 +211,37 @@ namespace GeneralFRM.AminControl
             if (ListsReports && !DesignMode)
                 LoadReportItems();
             ShowItemCaptions();
-            if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
-                SelectedIndex = SelectIndexDefaultSelect;
-            LoadSelectedItemComboBox();
+            SelectDefaultItem();
         }
 
         private void ListReports()
         {
             LoadReportItems();
+            SelectDefaultItem();
+        }
+
+        private void SelectDefaultItem()
+        {
             if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
                 SelectedIndex = SelectIndexDefaultSelect;
             LoadSelectedItemComboBox();
+        }
+
+        /// <summary>
+        /// A box on a tab page not shown yet is created only when the page is first shown: its form picks
+        /// its item as it loads (the list forms fill their lists from such boxes on Enter). A box its form
+        /// hides picks none.
+        /// </summary>
+        internal void SelectDefaultItemNotCreated()
+        {
+            if (!Created && VisibleOwn)
+                SelectDefaultItem();
+        }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            VisibleOwn = value;
+            base.SetVisibleCore(value);
         }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)

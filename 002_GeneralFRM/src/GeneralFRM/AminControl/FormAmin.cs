@@ -365,6 +365,17 @@ namespace GeneralFRM.AminControl
                 }
             }
             base.OnLoad(e);
+            SelectDefaultItems(Controls);
+        }
+
+        /// <summary>The combo boxes not created yet (on tab pages not shown) pick their items as the form loads.</summary>
+        private static void SelectDefaultItems(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                (control as ComboBoxAmin)?.SelectDefaultItemNotCreated();
+                SelectDefaultItems(control.Controls);
+            }
         }
 
 
