@@ -420,17 +420,17 @@ namespace Acc.KharidForush
             {
                 TypeCode tc = TypeCode.MK26_SefaresheForushNagdi_Cash;
                 FaktorType ft = FaktorType.Khorog;
-                // TypeFaktor 2 opens the exit order list (MK27, ekhroojService). Every other value
-                // opens the sales order list (MK26, forushService).
+                // As the old invoice list's: a sales invoice (TypeFaktor 2) opens its sales orders
+                // (MK27), every other invoice its purchase orders (MK26).
                 if ((GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow).TypeFaktor == 2)
                 {
                     tc = TypeCode.MK27_SefaresheKhoroojNagdi_Cash;
-                    ft = FaktorType.Khorog;
+                    ft = FaktorType.SefareshForush;
                 }
                 else
                 {
                     tc = TypeCode.MK26_SefaresheForushNagdi_Cash;
-                    ft = FaktorType.Khorog;
+                    ft = FaktorType.SefareshKharid;
                 }
                 frmSefareshatList frm = new frmSefareshatList(tc, FormSelectMode.ForWorkFormSefaresh);
                 frm.CurrentFaktorType = ft;
