@@ -865,6 +865,38 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void APurchaseInvoiceShowsItsRowsCodeAndPriceAfterItsSave()
+        {
+            MakeBaseData();
+            ManageApp.CodingKala.SerializeProperties();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2714, NameFaktorType = "خرید 2714" }));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+            {
+                Field<Contorols.CodehaView>(list, "codehaViewFaktorType").txtCode.Text = "2714";
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => Click(list, "btnNewListAsanad_Click"));
+                var invoice = (Acc.Cash.frmFaktorArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Except(before));
+                try
+                {
+                    // Item 2701, 3 of it at 2500, typed into its first row; the save refills the grid with the focus on its button.
+                    var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
+                    invoice.txtSh1.Text = "2714";
+                    foreach (var (column, text) in new[] { ("clmnCodeKala", "2701"), ("clmnTedad1", "3"), ("clmnGimat", "2500") })
+                    {
+                        grid.CurrentCell = grid.Rows[0].Cells[column];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = text;
+                        grid.EndEdit();
+                    }
+                    Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
+                    Assert.Equal(("2701", "2500", "7,500"), (grid.Rows[0].Cells["clmnCodeKala"].Value, grid.Rows[0].Cells["clmnGimat"].Value, grid.Rows[0].Cells["clmnMablag"].Value));
+                }
+                finally { invoice.Dispose(); }
+            }
+        }
+
+        [Fact]
         public void TheMenusReceiptListOpensANewReceiptOfTheTypeTypedInIt()
         {
             MakeBaseData();

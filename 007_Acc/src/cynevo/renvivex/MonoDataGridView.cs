@@ -33,7 +33,9 @@ namespace cynevo.renvivex
     /// - a tree node's Checked set to the value it has: .NET Framework raises BeforeCheck and AfterCheck, Mono nothing;
     /// - an MDI child focused (the main window's tab strip): .NET Framework activates it, Mono focuses its active control;
     /// - a rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code, which reads back as other
-    ///   text (MonoDataGridView.RichTextRtf.cs).
+    ///   text (MonoDataGridView.RichTextRtf.cs);
+    /// - a cell of an EditOnEnter grid made current while the focus is elsewhere: .NET Framework begins no edit, Mono
+    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -63,6 +65,7 @@ namespace cynevo.renvivex
             harmony.Patch(AccessTools.Method(typeof(DataGridView), "MoveCurrentCell"),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(NoScrollWithoutShownRow)));
             ApplyNewRowClick(harmony);
+            ApplyEditOnEnterFocus(harmony);
             ApplySameValue(harmony);
             ApplyComboDisplay(harmony);
             ApplyMdiChildEnter(harmony);
