@@ -900,6 +900,42 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ASavedPurchaseInvoiceClosesWithoutAskingToSave()
+        {
+            MakeBaseData();
+            ManageApp.CodingKala.SerializeProperties();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2715, NameFaktorType = "خرید 2715" }));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+            {
+                Field<Contorols.CodehaView>(list, "codehaViewFaktorType").txtCode.Text = "2715";
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => Click(list, "btnNewListAsanad_Click"));
+                var invoice = (Acc.Cash.frmFaktorArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Except(before));
+                try
+                {
+                    var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
+                    invoice.txtSh1.Text = "2715";
+                    // Dated in the year, as the login sets it; item 2701, 3 of it at 2500, typed into its first row.
+                    cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+                    cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+                    Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(invoice, "txtDate").ReturnDateStr = "1405/01/15";
+                    foreach (var (column, text) in new[] { ("clmnCodeKala", "2701"), ("clmnTedad1", "3"), ("clmnGimat", "2500") })
+                    {
+                        grid.CurrentCell = grid.Rows[0].Cells[column];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = text;
+                        grid.EndEdit();
+                    }
+                    Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
+                    Assert.Empty(Messages(() => invoice.Close()));
+                    Assert.True(invoice.IsDisposed);
+                }
+                finally { invoice.Dispose(); }
+            }
+        }
+
+        [Fact]
         public void TheMenusReceiptListOpensANewReceiptOfTheTypeTypedInIt()
         {
             MakeBaseData();

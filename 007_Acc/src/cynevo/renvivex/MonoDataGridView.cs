@@ -183,7 +183,8 @@ namespace cynevo.renvivex
         private static readonly AccessTools.FieldRef<DataGridView, bool> newRowEditing = AccessTools.FieldRefAccess<DataGridView, bool>("new_row_editing");
         private static readonly AccessTools.FieldRef<DataGridView, DataGridViewRow> editingRow = AccessTools.FieldRefAccess<DataGridView, DataGridViewRow>("editing_row");
 
-        // The first value typed into the new-row adds it, and a new new-row below it, as .NET Framework does.
+        // The first value typed into the new-row adds it, and a new new-row below it, as .NET Framework does,
+        // raising RowsAdded for the new new-row (Mono adds it silently).
         private static void AddNewRowOnEdit(DataGridViewCell __instance, int rowIndex, object value)
         {
             DataGridView grid = __instance.DataGridView;
@@ -192,6 +193,7 @@ namespace cynevo.renvivex
             newRowEditing(grid) = false;
             editingRow(grid) = null;
             AccessTools.Method(typeof(DataGridView), "PrepareEditingRow").Invoke(grid, new object[] { true, false });
+            AccessTools.Method(typeof(DataGridView), "OnRowsAdded").Invoke(grid, new object[] { new DataGridViewRowsAddedEventArgs(grid.NewRowIndex, 1) });
         }
     }
 }
