@@ -867,24 +867,27 @@ namespace Acc.Tests
             }
         }
 
-        [Fact]
-        public void APurchaseInvoiceShowsItsRowsCodeAndPriceAfterItsSave()
+        /// <summary>
+        /// A purchase invoice of a new type opened from the menu's list (اضافه), as the user opens one, numbered and
+        /// prepared (a date), with item 2701, 3 of it at 2500, typed into its first row, then checked.
+        /// </summary>
+        void WithANewPurchaseInvoiceRow(int type, System.Action<Acc.Cash.frmFaktorArticle> prepare, System.Action<Acc.Cash.frmFaktorArticle, System.Windows.Forms.DataGridView> check)
         {
             MakeBaseData();
             ManageApp.CodingKala.SerializeProperties();
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
-                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2714, NameFaktorType = "خرید 2714" }));
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = type, NameFaktorType = "خرید " + type }));
             using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
             {
-                Field<Contorols.CodehaView>(list, "codehaViewFaktorType").txtCode.Text = "2714";
+                Field<Contorols.CodehaView>(list, "codehaViewFaktorType").txtCode.Text = type.ToString();
                 var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
                 Messages(() => Click(list, "btnNewListAsanad_Click"));
                 var invoice = (Acc.Cash.frmFaktorArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Except(before));
                 try
                 {
-                    // Item 2701, 3 of it at 2500, typed into its first row; the save refills the grid with the focus on its button.
                     var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
-                    invoice.txtSh1.Text = "2714";
+                    invoice.txtSh1.Text = type.ToString();
+                    prepare(invoice);
                     foreach (var (column, text) in new[] { ("clmnCodeKala", "2701"), ("clmnTedad1", "3"), ("clmnGimat", "2500") })
                     {
                         grid.CurrentCell = grid.Rows[0].Cells[column];
@@ -892,47 +895,38 @@ namespace Acc.Tests
                         grid.EditingControl.Text = text;
                         grid.EndEdit();
                     }
-                    Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
-                    Assert.Equal(("2701", "2500", "7,500"), (grid.Rows[0].Cells["clmnCodeKala"].Value, grid.Rows[0].Cells["clmnGimat"].Value, grid.Rows[0].Cells["clmnMablag"].Value));
+                    check(invoice, grid);
                 }
                 finally { invoice.Dispose(); }
             }
         }
 
         [Fact]
+        public void APurchaseInvoiceShowsItsRowsCodeAndPriceAfterItsSave()
+        {
+            // The save refills the grid with the focus on its button.
+            WithANewPurchaseInvoiceRow(2714, invoice => { }, (invoice, grid) =>
+            {
+                Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
+                Assert.Equal(("2701", "2500", "7,500"), (grid.Rows[0].Cells["clmnCodeKala"].Value, grid.Rows[0].Cells["clmnGimat"].Value, grid.Rows[0].Cells["clmnMablag"].Value));
+            });
+        }
+
+        [Fact]
         public void ASavedPurchaseInvoiceClosesWithoutAskingToSave()
         {
-            MakeBaseData();
-            ManageApp.CodingKala.SerializeProperties();
-            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
-                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2715, NameFaktorType = "خرید 2715" }));
-            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+            // Dated in the year, as the login sets it.
+            WithANewPurchaseInvoiceRow(2715, invoice =>
             {
-                Field<Contorols.CodehaView>(list, "codehaViewFaktorType").txtCode.Text = "2715";
-                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-                Messages(() => Click(list, "btnNewListAsanad_Click"));
-                var invoice = (Acc.Cash.frmFaktorArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Except(before));
-                try
-                {
-                    var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
-                    invoice.txtSh1.Text = "2715";
-                    // Dated in the year, as the login sets it; item 2701, 3 of it at 2500, typed into its first row.
-                    cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
-                    cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
-                    Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(invoice, "txtDate").ReturnDateStr = "1405/01/15";
-                    foreach (var (column, text) in new[] { ("clmnCodeKala", "2701"), ("clmnTedad1", "3"), ("clmnGimat", "2500") })
-                    {
-                        grid.CurrentCell = grid.Rows[0].Cells[column];
-                        grid.BeginEdit(true);
-                        grid.EditingControl.Text = text;
-                        grid.EndEdit();
-                    }
-                    Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
-                    Assert.Empty(Messages(() => invoice.Close()));
-                    Assert.True(invoice.IsDisposed);
-                }
-                finally { invoice.Dispose(); }
-            }
+                cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+                cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(invoice, "txtDate").ReturnDateStr = "1405/01/15";
+            }, (invoice, grid) =>
+            {
+                Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
+                Assert.Empty(Messages(() => invoice.Close()));
+                Assert.True(invoice.IsDisposed);
+            });
         }
 
         [Fact]
