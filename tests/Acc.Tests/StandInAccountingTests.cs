@@ -786,14 +786,18 @@ namespace Acc.Tests
                 Assert.Equal(new long[] { 100, 200 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id ORDER BY Radif", new { id = group.ID }));
         }
 
-        [Fact]
-        public void CashTypesAreSavedListedAndDeleted()
+        /// <summary>A cash type saved as its form saves it: the form's empty text boxes give empty texts.</summary>
+        internal static void SaveCashType(axCashType type)
         {
-            var type = new axCashType { Code_CashType = 2601, NameCash = "j26 cash type", CashTashkis = 1, ReportCashType = 1 };
-            // The type form's empty text boxes give empty texts.
             foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
                 p.SetValue(type, "");
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+        }
+
+        [Fact]
+        public void CashTypesAreSavedListedAndDeleted()
+        {
+            SaveCashType(new axCashType { Code_CashType = 2601, NameCash = "j26 cash type", CashTashkis = 1, ReportCashType = 1 });
             var all = new List<axCashType>();
             Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().CashTypeLoadAll(all, new axCashType { CashTashkis = 1 }));
             var saved = all.Single(t => t.Code_CashType == 2601);
@@ -996,10 +1000,7 @@ namespace Acc.Tests
         [Fact]
         public void AnOtherPaymentIsSavedReopenedEditedAndARowDeleted()
         {
-            var type = new axCashType { Code_CashType = 2605, NameCash = "j26 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true };
-            foreach (var p in typeof(axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
-                p.SetValue(type, "");
-            Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
+            SaveCashType(new axCashType { Code_CashType = 2605, NameCash = "j26 other", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true });
             // The cash rows' filter 1 is required: one of the ledger's items of that list.
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 2601, SharhGadavel = "j26 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
             int id;

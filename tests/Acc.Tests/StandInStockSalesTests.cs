@@ -989,6 +989,56 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>The rows' tags of a list window's grid after its FetchList, as its search shows them.</summary>
+        static List<object> Listed(System.Windows.Forms.Form list, string grid)
+        {
+            Messages(() => list.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, null));
+            return Field<System.Windows.Forms.DataGridView>(list, grid).Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Tag).ToList();
+        }
+
+        [Fact]
+        public void TheMenusPurchaseListListsNoSalesInvoiceAndTheSalesListNoPurchase()
+        {
+            MakeBaseData();
+            int purchase = SaveSalesInvoice(2761, tashkis: 1).ID, sale = SaveSalesInvoice(2762).ID;
+            foreach (var (menu, own, other) in new[] { ("فاکتور خرید", purchase, sale), ("فاکتور فروش", sale, purchase) })
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>(menu))
+                {
+                    var ids = Listed(list, "GridViewListFaktor").Select(t => (t as axFaktorListForShow)?.SN_tbl_axFaktorHead ?? 0).ToList();
+                    Assert.Contains(own, ids);
+                    Assert.DoesNotContain(other, ids);
+                }
+        }
+
+        [Fact]
+        public void TheMenusReceiptListIsTitledAsReceiptsAndListsNoIssue()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 3, 100));
+            var issue = NewDocument(2, 272, ("2701", 1, 100));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarList>("رسید انبار"))
+            {
+                Assert.Equal("لیست رسیدهای موقت انبار", list.Text);
+                var ids = Listed(list, "GridView").Select(t => (t as IvAnbarListForShow)?.SN_tbl_IvAnbarList ?? 0).ToList();
+                Assert.Contains(receipt.SN_tbl_IvAnbarList, ids);
+                Assert.DoesNotContain(issue.SN_tbl_IvAnbarList, ids);
+            }
+        }
+
+        [Fact]
+        public void TheOtherPaymentsRowTypeBoxNamesAPaymentType()
+        {
+            StandInAccountingTests.SaveCashType(new axCashType { Code_CashType = 2763, NameCash = "پرداخت 2763", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true });
+            using (var form = StandInUnjoinedSavesTests.Open<Acc.Cash.frmCashArticleEditNew>("سایر پرداختها"))
+            {
+                var box = Field<Contorols.CodehaView>(Field<System.Windows.Forms.Control>(form, "cashArticleEditData1"), "txtCashType");
+                box.txtCode.Text = "2763";
+                Assert.Equal("پرداخت 2763", box.txtName.Text);
+            }
+        }
+
         [Fact]
         public void ANewLedgersPurchaseInvoiceShowsItsQuantityAndPriceColumns()
         {

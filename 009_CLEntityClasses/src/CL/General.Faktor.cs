@@ -96,15 +96,14 @@ namespace CL {
         }
 
         /// <summary>
-        /// The warehouse list reports (cancelled and regular, cancelled, regular documents):
-        /// frmAnbarList.rl() hands the value on as the list's Tashkis filter, where 1, 2 and 3 stand
-        /// for receipts, issues and production receipts; these reports span every kind, so they
-        /// add no Tashkis condition.
+        /// The kind frmAnbarList.rl() hands on as the list's Tashkis filter, by the list's type code
+        /// (the receipt, issue and production-receipt lists): 1, 2 and 3 stand for receipts, issues
+        /// and production receipts.
         /// </summary>
         public enum AnbarReport {
-            List_AnbarEbtalAdiReport = 0,
-            List_AnbarEbtalReport = 0,
-            List_AnbarAdiReport = 0
+            List_AnbarEbtalAdiReport = 1,
+            List_AnbarEbtalReport = 2,
+            List_AnbarAdiReport = 3
         }
     }
 }
