@@ -1011,6 +1011,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheMenusPurchaseListsTypePickerListsNoSalesType()
+        {
+            foreach (var (tashkis, code) in new[] { (1, 2764), (2, 2765) })
+                Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                    new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = tashkis, CodeFaktorType = code, NameFaktorType = "نوع " + code }));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+            {
+                List<string> listed = null;
+                StandInAdminTests.Answering(() => Field<Contorols.CodehaView>(list, "codehaViewFaktorType").btnCode_Click(null, null), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        listed = Field<System.Windows.Forms.DataGridView>(f, "GridViewList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        f.Close();
+                    },
+                });
+                Assert.Contains("2764", listed);
+                Assert.DoesNotContain("2765", listed);
+            }
+        }
+
+        [Fact]
         public void TheMenusReceiptListIsTitledAsReceiptsAndListsNoIssue()
         {
             MakeBaseData();

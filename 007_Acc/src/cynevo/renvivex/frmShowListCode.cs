@@ -129,8 +129,20 @@ namespace cynevo.renvivex
                 case TypeCode.SefareshForosh:
                 case TypeCode.SefareshTolid:
                 case TypeCode.Khadamat:
+                    // The multi-select list (NewListShow) hands on no family (-1): the owner's, as CodehaView opens
+                    // its single list (purchases and sales returns 1, sales and purchase returns 2, orders 3 and 4,
+                    // services 5, production orders 6).
+                    int family = ReturnIntFilter != -1 ? ReturnIntFilter : CurrentFormOwner switch
+                    {
+                        TypeCode.FaktorKharid or TypeCode.FaktorTypeKharid or TypeCode.Kharid2 or TypeCode.FaktorBargashtForush => 1,
+                        TypeCode.FaktorForush or TypeCode.FaktorTypeForush or TypeCode.FaktorBargashtKharid => 2,
+                        TypeCode.SefareshKharid => 3,
+                        TypeCode.SefareshForosh => 4,
+                        TypeCode.Khadamat => 5,
+                        _ => 6
+                    };
                     List<axFaktorType> faktorType = new List<axFaktorType>();
-                    if (new axFaktorTypeComponent().LoadAllFaktorTypeForList(faktorType, new axFaktorType { Tashkis = ReturnIntFilter, NameFaktorType = "" }) != BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful)
+                    if (new axFaktorTypeComponent().LoadAllFaktorTypeForList(faktorType, new axFaktorType { Tashkis = family, NameFaktorType = "" }) != BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful)
                         return false;
                     foreach (axFaktorType item in faktorType)
                         Add(item, item.CodeFaktorType.ToString(), item.NameFaktorType);
