@@ -19,7 +19,7 @@ namespace DALC
             try
             {
                 SqlCommand _objCommand = new SqlCommand(" UPDATE " + axCashArticle.TableName + " SET " + axCashArticle.Fields.ControlCashArticleType +
-  "=@" + axCashArticle.Parametrs.ControlCashArticleType + " WHERE " + axCashArticle.Fields.ID + "=@" + axCashArticle.Parametrs.ID + " ");
+  "=" + axCashArticle.Parametrs.ControlCashArticleType + " WHERE " + axCashArticle.Fields.ID + "=" + axCashArticle.Parametrs.ID + " ");
                 _objCommand.CommandType = CommandType.Text;
 
                 SqlParameter _objParameterID = new SqlParameter(axCashArticle.Fields.ID, System.Data.SqlDbType.Int);
@@ -80,7 +80,7 @@ namespace DALC
             GeneralDAL.OperationStatus _state = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                SqlCommand _objCommand = new SqlCommand(" SELECT TOP 1 " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.ID + "=@" + axCashArticle.Parametrs.ID + " ");
+                SqlCommand _objCommand = new SqlCommand(" SELECT TOP 1 " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.ID + "=" + axCashArticle.Parametrs.ID + " ");
 
                 _objCommand.CommandType = CommandType.Text;
                 SqlParameter _objParameter = new SqlParameter(axCashArticle.Parametrs.ID, System.Data.SqlDbType.Int);
@@ -154,7 +154,7 @@ namespace DALC
                 // 1 has no ORDER BY, so if several articles in the list carry a link, which ID
                 // comes back is not fixed.
                 SqlCommand _objCommand = new SqlCommand(" SELECT TOP 1 " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData +
-" FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.CashList + "=@" + axCashArticle.Parametrs.CashList + " AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + "<> 0 ");
+" FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.CashList + "=" + axCashArticle.Parametrs.CashList + " AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + "<> 0 ");
 
                 _objCommand.CommandType = CommandType.Text;
                 SqlParameter _objParameter = new SqlParameter(axCashArticle.Parametrs.CashList, System.Data.SqlDbType.Int);
@@ -225,7 +225,7 @@ namespace DALC
 " AS " +
 " ( " +
 "	SELECT " + axCashArticle.Fields.ID + " as ID FROM " + axCashArticle.TableName + " " +
-"	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " = @" + axCashArticle.Parametrs.ID + " " +
+"	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " = " + axCashArticle.Parametrs.ID + " " +
 " ) " +
 " SELECT COUNT(Owner_CTE.ID) as CountOwner_Row, COUNT(" + axHeaderSanad.TableName + "." + axHeaderSanad.Fields.SN + ") as Count_Sanad FROM Owner_CTE " +
 " LEFT JOIN " + axLinkCashArticleByHeaderSanad.TableName + " ON Marhale = 4 AND Owner_CTE.ID = " + axLinkCashArticleByHeaderSanad.TableName + "." + axLinkCashArticleByHeaderSanad.Fields.FK_tbl_axCashArticle + " " +
@@ -310,7 +310,7 @@ namespace DALC
 "        " + axCashArticle.Fields.FK_tbl_axGrohMagsadMarkaz2 + " = '', " +
 "        " + axCashArticle.Fields.FK_tbl_axGrohMagsadMarkaz3 + " = '' " +
 
-" 	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " = @" + axCashArticle.Parametrs.ID + " " +
+" 	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + " = " + axCashArticle.Parametrs.ID + " " +
 " ");
 
                 _objCommand.CommandType = CommandType.Text;
@@ -380,7 +380,7 @@ namespace DALC
 "	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData + 
 " IN " +
 " 	(SELECT " + axCashArticle.Fields.ID + " FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 " +
-" AND " + axCashArticle.Fields.CashList + "= @" + axCashArticle.Parametrs.CashList + ") "+
+" AND " + axCashArticle.Fields.CashList + "= " + axCashArticle.Parametrs.CashList + ") "+
 " ) " +
 " SELECT COUNT(Owner_CTE.ID) as CountOwner_Row, COUNT(" + axHeaderSanad.TableName + "." + axHeaderSanad.Fields.SN + ") as Count_Sanad FROM Owner_CTE " +
 " LEFT JOIN " + axLinkCashArticleByHeaderSanad.TableName + " ON Marhale = 4 AND Owner_CTE.ID = " + axLinkCashArticleByHeaderSanad.TableName + "." + axLinkCashArticleByHeaderSanad.Fields.FK_tbl_axCashArticle + " " +
@@ -460,7 +460,7 @@ namespace DALC
 " 	Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 AND " + axCashArticle.Fields.FK_tbl_axCashArticle_NewRowData +
 " IN " +
 " 	(SELECT " + axCashArticle.Fields.ID + " FROM " + axCashArticle.TableName + " Where " + axCashArticle.Fields.IsDelete + " = 0 AND " + axCashArticle.Fields.EbtalCheq + " = 0 " +
-" AND " + axCashArticle.Fields.CashList + "= @" + axCashArticle.Parametrs.CashList + ") " +
+" AND " + axCashArticle.Fields.CashList + "= " + axCashArticle.Parametrs.CashList + ") " +
 " ");
 
                 _objCommand.CommandType = CommandType.Text;

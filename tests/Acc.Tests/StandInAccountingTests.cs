@@ -1201,6 +1201,32 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void DeletingTheReReceiptOfABouncedChequeClearsItsBounce()
+        {
+            // Bounced and received again as the bounce form saves them (frmCashBargashtCheq.btn_Ok_Click).
+            var cheque = ReceivedCheque("J26-RR1", 5200, new DateTime(2026, 4, 12), "1405/01/23");
+            var again = new axCashArticle { Mablag = 5200, NumChec = "J26-RR2", DateChec = new DateTime(2026, 4, 20), DateChecstr = "1405/01/31", Sharh = "again", FK_tbl_axCashArticle_NewRowData = cheque.ID };
+            again.CashType.Code_CashType = 2602;
+            Cash("j26 again", (int)CL.General.CashTashkisMode.Daryaft, 10, false, again);
+            cheque.DateBargasht = new DateTime(2026, 4, 13);
+            cheque.DateBargashtstr = "1405/01/24";
+            new axCashArticleComponent().InsertCashArticle(cheque, 8);
+            // Deleted from the received cheques list, its question answered yes.
+            using (var form = new Acc.Cash.frmCashListArticle(CL.General.CashTashkisMode.Daryaft))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Tag is int id && id == again.ID).Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.DoesNotContain("اشکال در انجام عملیات" + Environment.NewLine + "امکان حدف وجود ندارد", Click(form, "btnDeleteArticleSanad_Click", System.Windows.Forms.DialogResult.Yes));
+                form.Close();
+            }
+            using (var db = Db())
+                Assert.Equal(("", true), db.QuerySingle<(string, bool)>("SELECT s.DateBargashtstr, a.IsDelete FROM tbl_axCashArticle s, tbl_axCashArticle a WHERE s.SN_tbl_axCashArticle = @s AND a.SN_tbl_axCashArticle = @a", new { s = cheque.ID, a = again.ID }));
+        }
+
         /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
         static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
         {
