@@ -99,6 +99,30 @@ namespace DALC.Anbar
 			}
 		}
 
+		/// <summary>
+		/// The account join needs both a positive Groh1 name width and
+		/// UseGroh1ForCodeHesabOnKharidForush. It matches FK_tbl_axGroh1 against account codes, so
+		/// Groh1 holds an account code in that mode.
+		/// </summary>
+		private string sqlStringLeftJoinHesab()
+		{
+			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh1NameWidth > 0)
+			{
+				if (cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
+				{
+					return " 	LEFT JOIN  		tbl_axCoding AS tbl_axCodingHesab ON tbl_axCodingHesab.Code_Hesabdari = tbl_IvAnbarList.FK_tbl_axGroh1 ";
+				}
+				else
+				{
+					return " ";
+				}
+			}
+			else
+			{
+				return " ";
+			}
+		}
+
 		private string sqlStringLoadNameHesab()
 		{
 			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh1NameWidth > 0)
@@ -115,6 +139,29 @@ namespace DALC.Anbar
 			else
 			{
 				return " 	N'' AS NameHesab, ";
+			}
+		}
+
+		/// <summary>
+		/// This follows the same two-condition rule as the account join. Groh2, Groh3 and Groh4 map
+		/// to Markaz1, Markaz2 and Markaz3 under their own Naming flags.
+		/// </summary>
+		private string sqlStringLeftJoinMarkaz1()
+		{
+			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh2NameWidth > 0)
+			{
+				if (cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
+				{
+					return " 	LEFT JOIN  		tbl_axMarkaz1 AS tbl_axMarkaz1Code ON tbl_axMarkaz1Code.Code_Markaz1 = tbl_IvAnbarList.FK_tbl_axGroh2 ";
+				}
+				else
+				{
+					return " ";
+				}
+			}
+			else
+			{
+				return " ";
 			}
 		}
 
@@ -137,6 +184,25 @@ namespace DALC.Anbar
 			}
 		}
 
+		private string sqlStringLeftJoinMarkaz2()
+		{
+			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh3NameWidth > 0)
+			{
+				if (cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
+				{
+					return " 	LEFT JOIN  		tbl_axMarkaz2 AS tbl_axMarkaz2Code ON tbl_axMarkaz2Code.Code_Markaz2 = tbl_IvAnbarList.FK_tbl_axGroh3 ";
+				}
+				else
+				{
+					return " ";
+				}
+			}
+			else
+			{
+				return " ";
+			}
+		}
+
 		private string sqlStringLoadNameMarkaz2()
 		{
 			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh3NameWidth > 0)
@@ -153,6 +219,25 @@ namespace DALC.Anbar
 			else
 			{
 				return " 	N'' AS NameMarkaz2, ";
+			}
+		}
+
+		private string sqlStringLeftJoinMarkaz3()
+		{
+			if (cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadGroh4NameWidth > 0)
+			{
+				if (cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
+				{
+					return " 	LEFT JOIN  		tbl_axMarkaz3 AS tbl_axMarkaz3Code ON tbl_axMarkaz3Code.Code_Markaz3 = tbl_IvAnbarList.FK_tbl_axGroh4 ";
+				}
+				else
+				{
+					return " ";
+				}
+			}
+			else
+			{
+				return " ";
 			}
 		}
 
