@@ -969,8 +969,34 @@ namespace Acc.Tests
                 var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
                 var shown = Messages(() => Click(list, "btnNewListAsanad_Click"));
                 var order = (Acc.KharidForush.frmSefareshatArticle)Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
-                try { Assert.Empty(shown); Assert.Equal(CL.General.FaktorType.SefareshKharid, order.CurrentFaktorType); }
+                try { Assert.Empty(shown); Assert.Equal(CL.General.FaktorType.SefareshKharid, order.CurrentFaktorType); Assert.EndsWith("=>> سفارش خرید 2751", order.Text); }
                 finally { order.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void AReopenedOrderClosesWithoutAskingToSave()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 3, CodeFaktorType = 2755, NameFaktorType = "سفارش خرید 2755" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 3, Num1 = 2755, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>(), JamAghlam = 2000, JamGhabelPardakht = 2000, JamTedad1 = 2 };
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 2, Gimat = 1000, Mablag = 2000, MablagKhales = 2000 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            // Reopened from the menu's list as its edit button does, then closed untouched.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
+                var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                try
+                {
+                    Assert.Empty(Messages(() => form.Close()));
+                    Assert.True(form.IsDisposed);
+                }
+                finally { form.Dispose(); }
             }
         }
 

@@ -26,12 +26,15 @@ namespace Acc.KharidForush
             contextMenuStripEmkanat.Font = this.Font;
             contextMenuStripPrintSefaresh.Font = this.Font;
 
+            ReturnFaktorType = Cash.GeneralFAK.ReturnFaktorListProperties.ReturnFormProperties(ReturnFormNum, ReturnTypeFaktor);
             FetchProperties();
 
             FetchNaming();
 
             GridViewFaktor.RowLeave += GridViewFaktor_RowLeave;
             GridViewFaktor.CellEnter += GridViewFaktor_CellEnter;
+            // What the fill and the type's defaults wrote into the boxes is no change of the user's.
+            _IsFaktorChange = false;
         }
 
         /// <summary>
