@@ -1202,6 +1202,41 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ANewLedgersReceiptAndChequeListsShowNumberDateAndAmount()
+        {
+            // The cash settings of a ledger none has configured yet (its year holds no tbl_axManageCash row).
+            var cash = cynevo.Setup.Entities.ManageApp.Cash;
+            cynevo.Setup.Entities.ManageApp.Cash = new cynevo.Setup.Entities.SettingCash();
+            try
+            {
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.Cash.frmCashList>("لیست دریافتها"))
+                    Assert.All(new[] { "clmnNum1", "clmnDate", "clmnMablag" }, c => Assert.True(Field<System.Windows.Forms.DataGridView>(list, "GridViewListCash").Columns[c].Visible, c));
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.Cash.frmCashListArticle>("لیست چکهای دریافتی"))
+                    Assert.All(new[] { "clmnNumChek", "clmnDateChek", "clmnMablag" }, c => Assert.True(Field<System.Windows.Forms.DataGridView>(list, "GridViewCashArticle").Columns[c].Visible, c));
+            }
+            finally { cynevo.Setup.Entities.ManageApp.Cash = cash; }
+        }
+
+        [Fact]
+        public void TheReceivedChequesListsViewFormOpensTheChequesReceipt()
+        {
+            var cheque = ReceivedCheque("J26-V1", 4700, new DateTime(2026, 4, 14), "1405/01/25");
+            using (var form = StandInUnjoinedSavesTests.Open<Acc.Cash.frmCashListArticle>("لیست چکهای دریافتی"))
+            {
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle");
+                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Tag is int id && id == cheque.ID).Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Click(form, "btnViewForm_Click");
+                var receipt = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<taldeLio.frmCashDaryaftForm>().Except(before));
+                using (var db = Db())
+                    Assert.Equal(db.ExecuteScalar<int>("SELECT FK_tbl_axCashList FROM tbl_axCashArticle WHERE SN_tbl_axCashArticle = @id", new { id = cheque.ID }),
+                        Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(receipt, "cashDaryaftPardakhtHead1").ReturnCashList.ID);
+                receipt.Dispose();
+            }
+        }
+
+        [Fact]
         public void DeletingTheReReceiptOfABouncedChequeClearsItsBounce()
         {
             // Bounced and received again as the bounce form saves them (frmCashBargashtCheq.btn_Ok_Click).

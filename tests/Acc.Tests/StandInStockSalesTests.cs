@@ -1055,6 +1055,20 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ANewLedgersWarehouseListShowsNumberAndDate()
+        {
+            // The warehouse settings of a ledger none has configured yet.
+            var anbar = ManageApp.Anbar;
+            ManageApp.Anbar = new SettingAnbar();
+            try
+            {
+                using (var list = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarList>("رسید انبار"))
+                    Assert.All(new[] { "clmnNum1", "clmnDate1" }, c => Assert.True(Field<System.Windows.Forms.DataGridView>(list, "GridView").Columns[c].Visible, c));
+            }
+            finally { ManageApp.Anbar = anbar; }
+        }
+
+        [Fact]
         public void TheMenusFormulaListListsASavedFormula()
         {
             MakeBaseData();

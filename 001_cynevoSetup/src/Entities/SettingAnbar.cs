@@ -13,10 +13,10 @@ namespace cynevo.Setup.Entities
         public bool HeadNum2Sefareshs { get; set; }
         public bool HeadErsal { get; set; }
         public bool HeadMoghabel { get; set; }
-        public bool HeadNum1 { get; set; }
+        public bool HeadNum1 { get; set; } = true;
         public bool HeadNum2 { get; set; }
         public bool HeadNum3 { get; set; }
-        public bool HeadDate { get; set; }
+        public bool HeadDate { get; set; } = true;
         public bool HeadTedadArt { get; set; }
         public bool HeadSharh { get; set; }
         public bool MoratabSazi { get; set; }

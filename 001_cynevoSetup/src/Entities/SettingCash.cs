@@ -43,7 +43,7 @@ namespace cynevo.Setup.Entities
         public bool Num2Art { get; set; }
         public bool Num3Art { get; set; }
 
-        public bool DateCashLst { get; set; }
+        public bool DateCashLst { get; set; } = true;
         public bool DateRasLst { get; set; }
         public bool ErsalLst { get; set; }
         public bool Groh1Lst { get; set; }
@@ -51,14 +51,14 @@ namespace cynevo.Setup.Entities
         public bool Groh3Lst { get; set; }
         public bool Groh4Lst { get; set; }
         public bool KarbarLst { get; set; }
-        public bool MablagLst { get; set; }
+        public bool MablagLst { get; set; } = true;
         public bool MabBahreLst { get; set; }
         public bool NerkhLst { get; set; }
         public bool LstSodorSanad { get; set; }
         public bool LstAvalDore { get; set; }
         public bool LstLockForm { get; set; }
 
-        public bool Num1Lst { get; set; }
+        public bool Num1Lst { get; set; } = true;
         public bool Num2Lst { get; set; }
         public bool Num3Lst { get; set; }
         public bool SharhLst { get; set; }
@@ -76,7 +76,7 @@ namespace cynevo.Setup.Entities
         public bool ListArticleSodorSanad2 { get; set; }
         public bool ListArticleSodorSanad3 { get; set; }
         public bool ListArticleSodorSanad4 { get; set; }
-        public bool ListArticleDateCheck { get; set; }
+        public bool ListArticleDateCheck { get; set; } = true;
         public bool ListArticleDatePishBini { get; set; }
         public bool ListArticleDateVagozari { get; set; }
         public bool ListArticleDateVosol { get; set; }
@@ -100,8 +100,8 @@ namespace cynevo.Setup.Entities
         /// The CashListArticle numbers are read as switches by FetchColumns, where any value above
         /// 0 shows a column and 0 or a negative value hides it.
         /// </summary>
-        public int CashListArticleNumberCheck { get; set; }
-        public int CashListArticleMablagCheck { get; set; }
+        public int CashListArticleNumberCheck { get; set; } = 100;
+        public int CashListArticleMablagCheck { get; set; } = 120;
         public int CashListArticleBankName { get; set; }
         public int CashListArticleShobeh { get; set; }
         public int CashListArticleBabatCheck { get; set; }

@@ -419,8 +419,8 @@ namespace Acc.Cash
         }
 
         /// <summary>
-        /// Opens the cash list form for the selected row, passing the article ID from the row's
-        /// Tag.
+        /// Opens the cash form that holds the selected row's article (its ID in the row's Tag), as
+        /// the edit does.
         /// </summary>
         private void btnViewForm_Click(object sender, EventArgs e)
         {
@@ -428,7 +428,7 @@ namespace Acc.Cash
             {
                 if (GridViewCashArticle.CurrentRow != null && GridViewCashArticle.CurrentRow.Tag != null)
                 {
-                    NewListShow.EditSandFaktor.EditCashList(this, 0, Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
+                    NewListShow.EditSandFaktor.EditCashArticle(Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag), this);
                 }
             }
         }
