@@ -109,7 +109,9 @@ namespace DALC
                 };
                 var all = both.Concat(insertOnly).ToList();
 
+                // A number left 0 (an automatic-number type) takes the next of its kind and type, as sp_tbl_axFaktorHeadIns numbers an invoice.
                 SqlCommand cmd = new SqlCommand(
+                    " IF(ISNULL(@Num1, 0) = 0) SET @Num1 = ISNULL((SELECT MAX(Num1) FROM tbl_frSefareshatList WHERE TypeFaktor = @TypeFaktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType), 0) + 1 " +
                     " IF(EXISTS(SELECT * FROM tbl_frSefareshatList WHERE SN_tbl_frSefareshatList = " + frSefareshatList.Parametrs.ID + ")) " +
                     " BEGIN UPDATE tbl_frSefareshatList SET " + string.Join(", ", both.Select(c => c.Item1 + " = @" + c.Item1)) +
                     " WHERE SN_tbl_frSefareshatList = " + frSefareshatList.Parametrs.ID + " END " +
@@ -126,6 +128,7 @@ namespace DALC
                 {
                     cmd.Parameters.Add(new SqlParameter("@" + c.Item1, c.Item2) { Value = c.Item3 ?? DBNull.Value });
                 }
+                cmd.Parameters["@" + frSefareshatList.Fields.Num1].Direction = ParameterDirection.InputOutput;
 
                 using (SqlConnection conn = GeneralDAL.Connection)
                 {
@@ -142,6 +145,7 @@ namespace DALC
                             if (r != 0)
                             {
                                 frSefareshatlst.ID = Convert.ToInt32(paramID.Value);
+                                frSefareshatlst.Num1 = Convert.ToInt32(cmd.Parameters["@" + frSefareshatList.Fields.Num1].Value);
                                 result = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                             else

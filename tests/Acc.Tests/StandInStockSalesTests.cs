@@ -1001,6 +1001,21 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void OrdersOfAnAutomaticNumberTypeAreNumberedInTurn()
+        {
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2756, NameFaktorType = "سفارش فروش 2756", AutoNumber = true };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            // Saved as the order form saves one whose number box its type disables (Num1 0).
+            foreach (var expected in new[] { 1, 2 })
+            {
+                var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+                Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+                using (var conn = Db())
+                    Assert.Equal(expected, conn.ExecuteScalar<int>("SELECT Num1 FROM tbl_frSefareshatList WHERE SN_tbl_frSefareshatList = @id", new { id = order.ID }));
+            }
+        }
+
+        [Fact]
         public void TheReceiptListListsAReceiptWithTheGroup1NameColumnShown()
         {
             MakeBaseData();
