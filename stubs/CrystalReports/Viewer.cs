@@ -1,8 +1,9 @@
 // Stand-in for SAP Crystal Reports' viewer control (CrystalDecisions.Windows.Forms), a report renderer
 // that no registry serves. Only the types and members the program's callers use. It renders no pages: it
-// shows the data of the report it is given in a grid, as one page; an export writes that data to the file
+// shows the data of the report it is given in grids, one a table, as one page; an export writes that data to the file
 // the user picks (see ReportDocument.ExportToStream); printing has no renderer behind it and does nothing.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -47,16 +48,13 @@ namespace CrystalDecisions.Windows.Forms
 
     public class CrystalReportViewer : UserControl
     {
-        readonly DataGridView _Grid = new DataGridView();
+        readonly TableLayoutPanel _Tables = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1 };
         readonly PageView _PageView = new PageView();
         object _ReportSource;
 
         public CrystalReportViewer()
         {
-            _Grid.Dock = DockStyle.Fill;
-            _Grid.ReadOnly = true;
-            _Grid.AllowUserToAddRows = false;
-            Controls.Add(_Grid);
+            Controls.Add(_Tables);
         }
 
         public event NavigateEventHandler Navigate;
@@ -70,8 +68,9 @@ namespace CrystalDecisions.Windows.Forms
         public ToolPanelViewType ToolPanelView { get; set; }
 
         /// <summary>
-        /// Shows the first table of data given to the report that has rows (a typed DataSet hands the report all
-        /// its tables, most of them empty), else its first table.
+        /// Shows each table of data given to the report that has rows in a grid of its own, one under another (a
+        /// typed DataSet hands the report all its tables, most of them empty, and a print's setup row comes in a
+        /// table ahead of its own rows), else its first table.
         /// </summary>
         public object ReportSource
         {
@@ -80,8 +79,16 @@ namespace CrystalDecisions.Windows.Forms
             {
                 _ReportSource = value;
                 ReportDocument report = value as ReportDocument;
-                _Grid.DataSource = report == null ? null : report.Data.Tables.Cast<DataTable>().FirstOrDefault(t => t.Rows.Count > 0)
-                    ?? (report.Data.Tables.Count > 0 ? report.Data.Tables[0] : null);
+                List<DataTable> tables = report == null ? new List<DataTable>() : report.Data.Tables.Cast<DataTable>().Where(t => t.Rows.Count > 0).ToList();
+                if (tables.Count == 0 && report != null && report.Data.Tables.Count > 0)
+                    tables.Add(report.Data.Tables[0]);
+                _Tables.Controls.Clear();
+                _Tables.RowStyles.Clear();
+                foreach (DataTable table in tables)
+                {
+                    _Tables.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+                    _Tables.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = table });
+                }
                 ShowNthPage(1);
             }
         }
@@ -102,9 +109,8 @@ namespace CrystalDecisions.Windows.Forms
         /// <summary>True when a cell of the shown data holds the text.</summary>
         public bool SearchForText(string text)
         {
-            DataTable table = _Grid.DataSource as DataTable;
-            if (table != null)
-                foreach (DataRow row in table.Rows)
+            foreach (DataGridView grid in _Tables.Controls)
+                foreach (DataRow row in ((DataTable)grid.DataSource).Rows)
                     foreach (object cell in row.ItemArray)
                         if (Convert.ToString(cell).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
                             return true;

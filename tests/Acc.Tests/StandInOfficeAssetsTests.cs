@@ -336,6 +336,11 @@ namespace Acc.Tests
         public void TheAssetHistoryPrintsThroughItsLayout()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9151, "میز", 1000000)));
+            // A month's run of the old method, which writes the history's rows.
+            int method = ManageApp.Amval.TypeMohasebeEstehlak;
+            ManageApp.Amval.TypeMohasebeEstehlak = 1;
+            try { Assert.Empty(Depreciate(9151, "1405/01/01", "1405/01/31")); }
+            finally { ManageApp.Amval.TypeMohasebeEstehlak = method; }
             using (var form = new Acc.Amval.frmAmvalCartDaraeiListStateChange())
             using (var timer = new Timer { Interval = 100 })
             {
@@ -358,6 +363,10 @@ namespace Acc.Tests
                 Assert.Empty(StandInAccountingTests.Click(form, "btnPrint_Click"));
                 var shown = Application.OpenForms.OfType<Acc.ControlForm.frmReportShow>().Except(before).Single();
                 Assert.Equal("ReportAmvalListAmaliatDaraei", shown.Text);
+                // The report window shows the history's rows too, not only the setup row the print's data holds ahead of them.
+                var viewer = (Control)Field(shown, "crystalReportViewer1");
+                var grids = new[] { viewer }.Concat(viewer.Controls.Cast<Control>()).SelectMany(c => c.Controls.OfType<DataGridView>());
+                Assert.Contains(grids, g => ((System.Data.DataTable)g.DataSource).TableName == "ReportAmvalListAmaliatDaraei" && g.Rows.Count > 0);
                 shown.Close();
             }
         }
