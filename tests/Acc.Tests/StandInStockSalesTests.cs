@@ -1011,6 +1011,29 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void APurchaseOrSalesListShowsAUserWithoutItsRightsNoDeleteButton()
+        {
+            var user = ManageApp.User;
+            var roles = DALC.User.UserStaticsInDALC.ReturnListRoleKarbar;
+            try
+            {
+                ManageApp.SetUserOnAppLight(5, "x");
+                DALC.User.UserStaticsInDALC.ReturnListRoleKarbar = new List<string>();
+                foreach (var kind in new[] { CL.General.TypeCode.Kharid_Tashkisi, CL.General.TypeCode.Forosh })
+                    using (var list = new Acc.KharidForush.frmFaktorListNew(kind))
+                    {
+                        Messages(list.Show);
+                        Assert.False(Field<System.Windows.Forms.Control>(list, "btnDeleteListAsanad").Visible, kind.ToString());
+                    }
+            }
+            finally
+            {
+                DALC.User.UserStaticsInDALC.ReturnListRoleKarbar = roles;
+                ManageApp.SetUserOnApp(user);
+            }
+        }
+
+        [Fact]
         public void TheMenusPurchaseListsTypePickerListsNoSalesType()
         {
             foreach (var (tashkis, code) in new[] { (1, 2764), (2, 2765) })
