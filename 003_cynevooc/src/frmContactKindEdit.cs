@@ -1,11 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using cynevo.controls;
+using static BLL.LIB.GeneralBLL;
 
 namespace cynevo.oc
 {
     /// <summary>
-    /// A list of kinds the contact fields of a potential customer choose from (address kinds, number kinds):
+    /// A list of kinds the contact fields of a potential customer choose from (address kinds, number kinds, e-mail kinds):
     /// the stored kinds, a new one by name (New gives the next code, Insert stores it), the selected one
     /// renamed (Insert stores it under its code) or deleted. The caller reloads its list afterwards.
     /// Each kind's form gives its component's load, new, insert and delete and the kind's name property.
@@ -18,9 +21,18 @@ namespace cynevo.oc
         private readonly Button btnNew = new Button { Text = "جدید" };
         private readonly Button btnSave = new Button { Text = "ثبت" };
         private readonly Button btnDelete = new Button { Text = "حذف" };
+        private readonly Func<List<TKind>, TKind, ComponentStatus> LoadKinds;
+        private readonly Func<TKind, ComponentStatus> NewKind, InsertKind, DeleteKind;
+        private readonly PropertyInfo NameKind;
 
-        protected frmContactKindEdit(string title, string nameMember)
+        protected frmContactKindEdit(string title, string nameMember, Func<List<TKind>, TKind, ComponentStatus> load,
+            Func<TKind, ComponentStatus> newKind, Func<TKind, ComponentStatus> insert, Func<TKind, ComponentStatus> delete)
         {
+            LoadKinds = load;
+            NewKind = newKind;
+            InsertKind = insert;
+            DeleteKind = delete;
+            NameKind = typeof(TKind).GetProperty(nameMember);
             Text = title;
             lstTypes.DisplayMember = nameMember;
             RightToLeft = RightToLeft.Yes;
@@ -31,25 +43,18 @@ namespace cynevo.oc
             Controls.Add(lstTypes);
             Controls.Add(txtName);
             Controls.Add(pnlButtons);
-            lstTypes.SelectedIndexChanged += (s, e) => txtName.Text = lstTypes.SelectedItem is TKind kind ? GetName(kind) ?? "" : "";
+            lstTypes.SelectedIndexChanged += (s, e) => txtName.Text = lstTypes.SelectedItem is TKind kind ? (string)NameKind.GetValue(kind) ?? "" : "";
             btnNew.Click += (s, e) => { lstTypes.ClearSelected(); txtName.Text = ""; txtName.Focus(); };
             btnSave.Click += btnSave_Click;
             btnDelete.Click += btnDelete_Click;
             Load += (s, e) => LoadAllItem();
         }
 
-        protected abstract bool LoadKinds(List<TKind> list);
-        protected abstract bool NewKind(TKind item);
-        protected abstract bool InsertKind(TKind item);
-        protected abstract bool DeleteKind(TKind item);
-        protected abstract string GetName(TKind item);
-        protected abstract void SetName(TKind item, string name);
-
         private void LoadAllItem()
         {
             lstTypes.Items.Clear();
             var list = new List<TKind>();
-            if (LoadKinds(list))
+            if (LoadKinds(list, new TKind()) == ComponentStatus.OperationSuccessful)
                 foreach (TKind item in list)
                     lstTypes.Items.Add(item);
         }
@@ -65,10 +70,10 @@ namespace cynevo.oc
             if (item == null)
             {
                 item = new TKind();
-                if (!NewKind(item)) { cynevoControl.ErorInSystem(); return; }
+                if (NewKind(item) != ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
             }
-            SetName(item, txtName.Text.Trim());
-            if (!InsertKind(item)) { cynevoControl.ErorInSystem(); return; }
+            NameKind.SetValue(item, txtName.Text.Trim());
+            if (InsertKind(item) != ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
             LoadAllItem();
         }
 
@@ -76,7 +81,7 @@ namespace cynevo.oc
         {
             if (!(lstTypes.SelectedItem is TKind item)) return;
             if (cynevoControl.MessageBoxSelf.DeleteCode(this) != DialogResult.Yes) return;
-            if (!DeleteKind(item)) { cynevoControl.ErorInSystem(); return; }
+            if (DeleteKind(item) != ComponentStatus.OperationSuccessful) { cynevoControl.ErorInSystem(); return; }
             LoadAllItem();
         }
     }

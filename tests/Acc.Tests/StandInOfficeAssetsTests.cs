@@ -1483,6 +1483,40 @@ namespace Acc.Tests
                 Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialCompaniesInformationContactEmail WHERE FK_tbl_OfficialCodeCompanies = '9128'"));
         }
 
+        /// <summary>A new e-mail field's dialog (اضافه ایمیل): Ctrl+F4 on its kind box opens the e-mail kinds, a kind added there is listed and taken.</summary>
+        [Fact]
+        public void AnEmailKindAddedFromTheEmailFieldsDialogIsListedAndTaken()
+        {
+            using (var dialog = new cynevo.oc.PotentialCustomerEmail.frmOfficialContactCompanyFieldEmailAdd())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                dialog.Show();
+                var kinds = (ComboBox)Field(dialog, "cmbContactEmailType");
+                bool typed = false;
+                timer.Tick += (s, e) =>
+                {
+                    // A message box (a failed save) is closed.
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "خطا").ToList())
+                        box.Close();
+                    var editor = Application.OpenForms.OfType<cynevo.oc.PotentialCustomerEmail.frmOfficialCompaniesInformationContactEmailType>().FirstOrDefault();
+                    if (editor == null || typed) return;
+                    typed = true;
+                    editor.Controls.OfType<TextBox>().Single().Text = "شخصی ۹۱۵۸";
+                    editor.BeginInvoke(new Action(() =>
+                    {
+                        editor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "ثبت").PerformClick();
+                        editor.Close();
+                    }));
+                };
+                timer.Start();
+                kinds.Focus();
+                Method(kinds, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.F4));
+                kinds.SelectedItem = kinds.Items.Cast<OfficialCompaniesInformationContactEmailType>().Single(k => k.NameInformationContactEmailType == "شخصی ۹۱۵۸");
+                Click(dialog, "btnOk_Click");
+                Assert.NotEqual(0, dialog.ReturnOfficialCompaniesInformationContactEmailType.CodeInformationContactEmailType);
+            }
+        }
+
         [Fact]
         public void ALetterWaitingForTheUsersSignatureIsListedOnTheCrmWindow()
         {

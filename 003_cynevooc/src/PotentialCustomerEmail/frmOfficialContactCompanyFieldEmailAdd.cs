@@ -9,11 +9,12 @@ namespace cynevo.oc.PotentialCustomerEmail
     /// <summary>
     /// The kind of a new e-mail field of a potential customer (EmailCompanyFieldPanel), as the phone
     /// field's dialog (frmOfficialContactCompanyFieldPhoneAdd) picks a number kind: the stored
-    /// e-mail kinds; OK only with a kind of a code.
+    /// e-mail kinds, Ctrl+F4 or Ctrl+F1 edits them (frmOfficialCompaniesInformationContactEmailType);
+    /// OK only with a kind of a code.
     /// </summary>
     public class frmOfficialContactCompanyFieldEmailAdd : GeneralFRM.AminControl.FormAmin
     {
-        private readonly ComboBox cmbContactEmailType = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly GeneralFRM.AminControl.ComboBoxAmin cmbContactEmailType = new GeneralFRM.AminControl.ComboBoxAmin { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly Button btnOk = new Button { Text = "تایید", Dock = DockStyle.Bottom };
 
         public OfficialCompaniesInformationContactEmailType ReturnOfficialCompaniesInformationContactEmailType { get; set; }
@@ -29,6 +30,16 @@ namespace cynevo.oc.PotentialCustomerEmail
             Controls.Add(btnOk);
             AcceptButton = btnOk;
             btnOk.Click += btnOk_Click;
+            cmbContactEmailType.OnCtrlF4KeyDown += s => InsertEditContactEmailType();
+            cmbContactEmailType.OnCtrlF1KeyDown += s => InsertEditContactEmailType();
+            LoadAllItem();
+        }
+
+        private void InsertEditContactEmailType()
+        {
+            frmOfficialCompaniesInformationContactEmailType frm = new frmOfficialCompaniesInformationContactEmailType();
+            frm.Font = Font;
+            frm.ShowDialog();
             LoadAllItem();
         }
 

@@ -34,18 +34,18 @@ namespace DALC.Official
 				// one batch, so the caller never has to know beforehand whether the code is new.
 				String strSQLSentence =  
 
-					 @" IF(EXISTS(SELECT " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+ 
+					 @" IF(EXISTS(SELECT " + OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType+ 
 					 @"  FROM "+OfficialCompaniesInformationContactEmailType.ViewName.TableName+@" "+
-                     @"WHERE " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + " = @" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+ @")) " +
+                     @"WHERE " + OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType + " = " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+ @")) " +
 					 @"	Begin " +
 					 @" 		Update " +
 					 @" 			"+OfficialCompaniesInformationContactEmailType.ViewName.TableName+@" " +
 					 @" 		SET " +
-					 @" 			" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + " = @" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + ", " +
-					 @" 			" + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + " = @" + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + ", " +
-					 @" 			" + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " = @" + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " " +
+					 @" 			" + OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType + " = " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + ", " +
+					 @" 			" + OfficialCompaniesInformationContactEmailType.Field.NameInformationContactEmailType + " = " + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + ", " +
+					 @" 			" + OfficialCompaniesInformationContactEmailType.Field.InformationContactEmailType + " = " + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " " +
 					 @" 		WHERE " +
-					 @" 			" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + " = @" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+ " " +
+					 @" 			" + OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType + " = " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+ " " +
 					 @" 	End " +
 					 @" 	ELSE " +
 					 @" 	Begin " +
@@ -53,15 +53,15 @@ namespace DALC.Official
 					 @" 			Into " +
 					 @" 		"+OfficialCompaniesInformationContactEmailType.ViewName.TableName+@" " +
 					 @" 		( " +
-					 @" 			"+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + ", " +
-					 @" 			 " + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + ", " +
-					 @" 			 " + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " " +
+					 @" 			"+OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType + ", " +
+					 @" 			 " + OfficialCompaniesInformationContactEmailType.Field.NameInformationContactEmailType + ", " +
+					 @" 			 " + OfficialCompaniesInformationContactEmailType.Field.InformationContactEmailType + " " +
 					 @" 		) " +
 					 @" 		 VALUES " + 
 					 @" 		( " +
-					 @" 			@" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + ", " +
-					 @" 			 @"  + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + ", "+
-                     @" 			 @"  + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " " +
+					 @" 			" + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + ", " +
+					 @" 			 "  + OfficialCompaniesInformationContactEmailType.Parametr.NameInformationContactEmailType + ", "+
+                     @" 			 "  + OfficialCompaniesInformationContactEmailType.Parametr.InformationContactEmailType + " " +
 					 @" 		) " +
 					 @" 	End ";
 
@@ -379,9 +379,9 @@ namespace DALC.Official
 			try
 			{  
 				String strSQLSentence = 
-					 " Select TOP 1 " + OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType + 
+					 " Select TOP 1 " + OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType + 
 					 " From " + OfficialCompaniesInformationContactEmailType.ViewName.TableName +
-					 " Order by "+OfficialCompaniesInformationContactEmailType.Parametr.CodeInformationContactEmailType+" DESC  ";
+					 " Order by "+OfficialCompaniesInformationContactEmailType.Field.CodeInformationContactEmailType+" DESC  ";
 						 
 				SqlCommand oSQLCMD = new SqlCommand ( strSQLSentence );
 				oSQLCMD.CommandType = CommandType.Text;
