@@ -1463,6 +1463,25 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A new call's number lookup on a ledger whose office configuration (پیکربندی اتوماسیون اداری) was never saved.</summary>
+        [Fact]
+        public void ACallsNumberFindsItsCustomerWithNoOfficeConfigurationSaved()
+        {
+            var saved = ManageCTL.Official;
+            ManageCTL.Official = new SettingOfficial();
+            try
+            {
+                // The year opened as the start opens it.
+                Assert.True(ActiveDataBaseInformation.SetDataBaseOnApp(BLL.axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == StandInFixture.Year)));
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCompaniesInformationContactNumberComponent().Insert(
+                    new OfficialCompaniesInformationContactNumber { FK_tbl_OfficialCodeCompanies = "9158", TypeCompanies = 0, ContactNumber = "02191589158" }));
+                var found = new List<OfficialCompaniesInformationContactNumber>();
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCallsComponent().ReturnCompaniesByTelFromInformationContactNumberCompanies(found, "02191589158"));
+                Assert.Equal("9158", Assert.Single(found).FK_tbl_OfficialCodeCompanies);
+            }
+            finally { ManageCTL.Official = saved; }
+        }
+
         [Fact]
         public void APotentialCustomersEmailSavedTwiceIsKeptOnce()
         {

@@ -177,6 +177,10 @@ namespace cynevo.Setup.Entities
             if (IsConnected)
             {
                 SetDataBase(baseWork);
+                // Office settings that name no year for their data (none saved yet) take the open year, as the office
+                // configuration window shows it and saves it; the calls' number lookup reads that year's tables.
+                if (ManageCTL.Official.DataBaseSalMaliSelectData == "")
+                    ManageCTL.Official.DataBaseSalMaliSelectData = baseWork.NameDataBase;
                 return true;
             }
             else
