@@ -1506,5 +1506,16 @@ namespace Acc.Tests
                 ManageApp.CodingKala = coding;
             }
         }
+
+        [Fact]
+        public void TheReceiptAndIssueListsOpenANewDocumentTitledByItsKind()
+        {
+            // The menu's receipt and issue lists open a new document with their kind (CreateNewFormAnbar).
+            using (var receipt = new Acc.Anbar.frmAnbarArticle(CL.General.TypeCode.AnbarListResidMovaghat))
+                Assert.Equal("فرم ایجاد و تصحیح رسید انبار", receipt.Text);
+            using (var issue = new Acc.Anbar.frmAnbarArticle(CL.General.TypeCode.AnbarListHavale))
+                Assert.Equal("فرم ایجاد و تصحیح حواله انبار", issue.Text);
+        }
+
     }
 }
