@@ -1517,5 +1517,36 @@ namespace Acc.Tests
                 Assert.Equal("فرم ایجاد و تصحیح حواله انبار", issue.Text);
         }
 
+        [Fact]
+        public void AReportsWarehouseBoxNamesAndFiltersItsWarehouse()
+        {
+            MakeBaseData();
+            // The kardex's and the stock reports' warehouse box (CodeHaShart), as their designers set it.
+            using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = CL.General.TypeCode.Anbar })
+            {
+                box.txtAzCode.Text = "27";
+                Assert.Equal("انبار 27", box.txtAzName.Text);
+                var filter = new axReportFilterNew();
+                box.FetchShart(filter);
+                Assert.Equal(27, filter.AzAnbar.CodeAnbar);
+            }
+        }
+
+        [Fact]
+        public void AReportsItemGroupAndListenerBoxesFilterTheReport()
+        {
+            // The boxes (CodeShart) as the reports' designers set them, read into the report's filter as
+            // frmGardeshTafziliShenavar does (GeneralFAK.SanadShart.FetchReportShart).
+            var fetch = typeof(Acc.Cash.GeneralFAK.SanadShart).GetMethod("FetchReportShart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
+                null, new[] { typeof(axReportFilterNew), typeof(Acc.ControlForm.CodeShart) }, null);
+            var filter = new axReportFilterNew();
+            foreach (var (type, code) in new[] { (CL.General.TypeCode.ReportKala, "2701"), (CL.General.TypeCode.Groh2, "27"), (CL.General.TypeCode.ReportGrohHesab, "9") })
+                using (var box = new Acc.ControlForm.CodeShart { CurrentFormType = type })
+                {
+                    box.AzCode = box.TaCode = code;
+                    fetch.Invoke(null, new object[] { filter, box });
+                }
+            Assert.Equal(("2701", "27", "9"), (filter.AzCodeKala.Code_Kala, filter.AzCodeGroh2.CodeGroh, filter.AzCodeHesab.CodeTafziliShenavar));
+        }
     }
 }
