@@ -1295,5 +1295,13 @@ namespace Acc.Tests
             Assert.Null(CashReport(messages, "J26-R1", "1405/13/40"));
             Assert.Equal(new[] { "تاریخ معتبر نیست" }, messages);
         }
+
+        [Fact]
+        public void ACostCentresTreeChartIsTitledByItsLevel()
+        {
+            // The code boxes' F12 (ManageFormCtrlF12Auto) open the tree chart with the cost centre's code kind.
+            using (var chart = new Acc.frmNemodarDerakhti(CL.General.TypeCode.CodeMarkaz2))
+                Assert.Equal("نمودار درختی مرکز 2", chart.Text);
+        }
     }
 }
