@@ -209,7 +209,7 @@ namespace DALC
                 // the item's own row, so saving an item under its unchanged name does not count as
                 // a duplicate of itself.
                 command.CommandText = "SELECT COUNT(" + axKalaha.Fields.Code_Kala + ") As CodeState" +
-                                    " FROM tbl_axKalaha Where Substring(Replace(" + axKalaha.Fields.NameKala_Fa + ", N' ', ''),1,500) = Replace(@" + axKalaha.Parametrs.NameKala_Fa + ", N' ', '') AND " + axKalaha.Fields.Code_Kala + " <> @Code_Kala";
+                                    " FROM tbl_axKalaha Where Substring(Replace(" + axKalaha.Fields.NameKala_Fa + ", N' ', ''),1,500) = Replace(" + axKalaha.Parametrs.NameKala_Fa + ", N' ', '') AND " + axKalaha.Fields.Code_Kala + " <> @Code_Kala";
 
                 command.CommandType = System.Data.CommandType.Text;
 

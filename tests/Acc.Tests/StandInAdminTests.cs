@@ -1242,6 +1242,11 @@ namespace Acc.Tests
                 save("2501001", "کالای یک آزمون");
                 save("2501002", "کالای دو آزمون");
                 save("2501002", "کالای دو ویرایش شده");
+                // With the item names controlled (frmManageNaming), a name that another item holds is refused.
+                bool controlName = ManageApp.Naming.ControlNameKala;
+                ManageApp.Naming.ControlNameKala = true;
+                try { Assert.Contains(save("2501003", "کالای دو ویرایش شده"), m => m.Contains("قبلا با این نام")); }
+                finally { ManageApp.Naming.ControlNameKala = controlName; }
                 Assert.Contains(save("25011", "طول نادرست"), m => m.Contains("معتبر نیست"));
                 Assert.Contains(save("2801001", "بی سرفصل"), m => m.Contains("کد کالا سرفصل بالاتر ندارد"));
                 code.Text = "2501001";
