@@ -1548,5 +1548,20 @@ namespace Acc.Tests
                 }
             Assert.Equal(("2701", "27", "9"), (filter.AzCodeKala.Code_Kala, filter.AzCodeGroh2.CodeGroh, filter.AzCodeHesab.CodeTafziliShenavar));
         }
+
+        [Fact]
+        public void TheExpiryStockControlAndKardexWarehouseBoxesNameAndFilterTheirWarehouse()
+        {
+            MakeBaseData();
+            // The expiry report's (cboAnbarShart), the stock control's (AnbarObject) and the purchase and sales kardex's (SabtAnbar) warehouse boxes, as their designers set them.
+            foreach (var kind in new[] { CL.General.TypeCode.cboAnbarShart, CL.General.TypeCode.AnbarObject, CL.General.TypeCode.SabtAnbar })
+                using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = kind })
+                {
+                    box.txtAzCode.Text = "27";
+                    var filter = new axReportFilterNew();
+                    box.FetchShart(filter);
+                    Assert.Equal(("انبار 27", 27), (box.txtAzName.Text, filter.AzAnbar.CodeAnbar));
+                }
+        }
     }
 }
