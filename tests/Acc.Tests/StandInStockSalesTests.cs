@@ -1563,5 +1563,34 @@ namespace Acc.Tests
                     Assert.Equal(("انبار 27", 27), (box.txtAzName.Text, filter.AzAnbar.CodeAnbar));
                 }
         }
+
+        /// <summary>The codes the list picker (NewListShow.LoadListAll, frmShowListCode) lists for a kind.</summary>
+        static List<string> Picked(CL.General.TypeCode kind)
+        {
+            List<string> listed = null;
+            using (var owner = new System.Windows.Forms.Form())
+            {
+                var box = new System.Windows.Forms.TextBox();
+                StandInAdminTests.Answering(() => cynevo.code.NewListShow.LoadListAll(owner, box, kind, -1, ""), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        listed = Field<System.Windows.Forms.DataGridView>(f, "GridViewList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        f.Close();
+                    },
+                });
+            }
+            return listed;
+        }
+
+        [Fact]
+        public void AnInvoicesIssueOpensAsAnIssueOfItsWarehouseAndType()
+        {
+            MakeBaseData();
+            // The invoice list's issue for an invoice (frmFaktorListNew's ShowFormAnbar): its warehouse picker lists the warehouses, and the issue opens with warehouse 27 and issue type 272.
+            Assert.Contains("27", Picked(CL.General.TypeCode.Form_AnbarHavaleSefareshGhatee));
+            using (var form = new Acc.Anbar.frmAnbarArticle(new axFaktorList(), CL.General.TypeCode.Form_AnbarTypeHavaleSefareshGhatee, 27, 272, 0, 4))
+                Assert.Equal(("فرم ایجاد و تصحیح حواله انبار", 27, "حواله 272", 2), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarType.NameType, form.ReturnAnbarListInsUpd.Tashkis));
+        }
     }
 }
