@@ -1592,5 +1592,18 @@ namespace Acc.Tests
             using (var form = new Acc.Anbar.frmAnbarArticle(new axFaktorList(), CL.General.TypeCode.Form_AnbarTypeHavaleSefareshGhatee, 27, 272, 0, 4))
                 Assert.Equal(("فرم ایجاد و تصحیح حواله انبار", 27, "حواله 272", 2), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarType.NameType, form.ReturnAnbarListInsUpd.Tashkis));
         }
+
+        [Fact]
+        public void AProductionReturnsIssuePicksAWarehouseAndAnIssueTypeAndOpensAsAnIssue()
+        {
+            MakeBaseData();
+            // A production receipt's return (frmAnbarArticle's ToolStripMenuItemInsertFormBargashtTolid_Click): its pickers list the warehouses and the issue types, then the issue opens.
+            Assert.Contains("27", Picked(CL.General.TypeCode.SarfasleAnbars));
+            var types = Picked(CL.General.TypeCode.TypeHavaleSarfAnbars);
+            Assert.Contains("272", types);
+            Assert.DoesNotContain("271", types);
+            using (var form = new Acc.Anbar.frmAnbarArticle(new List<IvAnbarArticle>(), CL.General.TypeCode.TypeHavaleSarfAnbars, 27, 272))
+                Assert.Equal(("فرم ایجاد و تصحیح حواله انبار", 27, 2), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarListInsUpd.Tashkis));
+        }
     }
 }
