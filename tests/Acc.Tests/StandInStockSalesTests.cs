@@ -1605,5 +1605,14 @@ namespace Acc.Tests
             using (var form = new Acc.Anbar.frmAnbarArticle(new List<IvAnbarArticle>(), CL.General.TypeCode.TypeHavaleSarfAnbars, 27, 272))
                 Assert.Equal(("فرم ایجاد و تصحیح حواله انبار", 27, 2), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarListInsUpd.Tashkis));
         }
+
+        [Fact]
+        public void AnInvoicesProductionReceiptOpensAsAReceiptOfItsWarehouseAndType()
+        {
+            MakeBaseData();
+            // The invoice's production receipt (frmFaktorArticle's CheackIsNewResidTolid), with warehouse 27 and receipt type 271.
+            using (var form = new Acc.Anbar.frmAnbarArticle(new axFaktorList(), CL.General.TypeCode.ResidTolid, 27, 271, 0, 4))
+                Assert.Equal(("فرم ایجاد و تصحیح رسید انبار", 27, "رسید 271", 1), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarType.NameType, form.ReturnAnbarListInsUpd.Tashkis));
+        }
     }
 }

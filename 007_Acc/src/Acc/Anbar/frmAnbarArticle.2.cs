@@ -73,7 +73,7 @@ namespace Acc.Anbar
 
 
             }
-            else if (this.CurrentFormTypeCode == CL.General.TypeCode.Form_Anbar_Resid)
+            else if (this.CurrentFormTypeCode == CL.General.TypeCode.Form_Anbar_Resid || this.CurrentFormTypeCode == CL.General.TypeCode.ResidTolid)
             {
                 this.Text = "فرم ایجاد و تصحیح رسید انبار";
                 this.codehaAnbarTaraf.LabelText = "انبار مبدا:";
