@@ -1614,5 +1614,32 @@ namespace Acc.Tests
             using (var form = new Acc.Anbar.frmAnbarArticle(new axFaktorList(), CL.General.TypeCode.ResidTolid, 27, 271, 0, 4))
                 Assert.Equal(("فرم ایجاد و تصحیح رسید انبار", 27, "رسید 271", 1), (form.Text, form.ReturnAnbar.CodeAnbar, form.ReturnAnbarType.NameType, form.ReturnAnbarListInsUpd.Tashkis));
         }
+
+        [Fact]
+        public void AKeyInAReportsWarehouseBoxOpensTheWarehouseList()
+        {
+            MakeBaseData();
+            // A key other than a digit in the warehouse box (CodeHaShart, as the kardex sets it) opens the warehouses' list, as its list button does; the one picked is named.
+            using (var form = new System.Windows.Forms.Form())
+            using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = CL.General.TypeCode.Anbar })
+            {
+                form.Controls.Add(box);
+                form.Show();
+                List<string> listed = null;
+                StandInAdminTests.Answering(() => box.GetType().GetMethod("txtAzCode_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { box.txtAzCode, new System.Windows.Forms.KeyPressEventArgs(' ') }), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmShowListCode"] = f =>
+                    {
+                        var grid = Field<System.Windows.Forms.DataGridView>(f, "GridViewList");
+                        listed = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => Convert.ToString(r.Cells["clmnCode"].Value)).ToList();
+                        grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmnCode"].Value) == "27").Cells["clmnCode"];
+                        f.GetType().GetMethod("SelectRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                    },
+                });
+                Assert.Contains("27", listed);
+                Assert.Equal(("27", "انبار 27"), (box.txtAzCode.Text, box.txtAzName.Text));
+            }
+        }
     }
 }

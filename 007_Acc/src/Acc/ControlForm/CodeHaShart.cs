@@ -709,7 +709,7 @@ namespace Acc.ControlForm
                         }
                     }
                     else
-                        NewListShow.ListNameOpen(e, this.FindForm(), sender, _CurrentTypeCode, 0);
+                        NewListShow.ListNameOpen(e, this.FindForm(), sender, _CurrentTypeCode);
                     break;
                 case TypeCode.AnbarType0:
                     NewListShow.ListNameOpen(e, this.FindForm(), sender, _CurrentTypeCode, 0);
