@@ -1521,15 +1521,17 @@ namespace Acc.Tests
         public void AReportsWarehouseBoxNamesAndFiltersItsWarehouse()
         {
             MakeBaseData();
-            // The kardex's and the stock reports' warehouse box (CodeHaShart), as their designers set it.
-            using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = CL.General.TypeCode.Anbar })
-            {
-                box.txtAzCode.Text = "27";
-                Assert.Equal("انبار 27", box.txtAzName.Text);
-                var filter = new axReportFilterNew();
-                box.FetchShart(filter);
-                Assert.Equal(27, filter.AzAnbar.CodeAnbar);
-            }
+            // The warehouse box (CodeHaShart) as the designers set it: the kardex's and the stock reports' (Anbar), the
+            // expiry report's (cboAnbarShart), the stock control's (AnbarObject), the purchase and sales kardex's (SabtAnbar).
+            foreach (var kind in new[] { CL.General.TypeCode.Anbar, CL.General.TypeCode.cboAnbarShart, CL.General.TypeCode.AnbarObject, CL.General.TypeCode.SabtAnbar })
+                using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = kind })
+                {
+                    box.txtAzCode.Text = "27";
+                    Assert.Equal("انبار 27", box.txtAzName.Text);
+                    var filter = new axReportFilterNew();
+                    box.FetchShart(filter);
+                    Assert.Equal(27, filter.AzAnbar.CodeAnbar);
+                }
         }
 
         [Fact]
@@ -1547,21 +1549,6 @@ namespace Acc.Tests
                     fetch.Invoke(null, new object[] { filter, box });
                 }
             Assert.Equal(("2701", "27", "9"), (filter.AzCodeKala.Code_Kala, filter.AzCodeGroh2.CodeGroh, filter.AzCodeHesab.CodeTafziliShenavar));
-        }
-
-        [Fact]
-        public void TheExpiryStockControlAndKardexWarehouseBoxesNameAndFilterTheirWarehouse()
-        {
-            MakeBaseData();
-            // The expiry report's (cboAnbarShart), the stock control's (AnbarObject) and the purchase and sales kardex's (SabtAnbar) warehouse boxes, as their designers set them.
-            foreach (var kind in new[] { CL.General.TypeCode.cboAnbarShart, CL.General.TypeCode.AnbarObject, CL.General.TypeCode.SabtAnbar })
-                using (var box = new Acc.ControlForm.CodeHaShart { CurrentTypeCode = kind })
-                {
-                    box.txtAzCode.Text = "27";
-                    var filter = new axReportFilterNew();
-                    box.FetchShart(filter);
-                    Assert.Equal(("انبار 27", 27), (box.txtAzName.Text, filter.AzAnbar.CodeAnbar));
-                }
         }
 
         /// <summary>The codes the list picker (NewListShow.LoadListAll, frmShowListCode) lists for a kind.</summary>
