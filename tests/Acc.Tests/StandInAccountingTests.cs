@@ -1203,6 +1203,18 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheReceivedChequesListShowsAChequeOnceWhenAPaymentTypeHasItsTypesCode()
+        {
+            SaveCashType(new axCashType { Code_CashType = 6101, NameCash = "i61 paid", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 4 });
+            var cheque = ReceivedCheque("J61-1", 6100, new DateTime(2026, 4, 9), "1405/01/20", 6101);
+            using (var form = StandInUnjoinedSavesTests.Open<Acc.Cash.frmCashListArticle>("لیست چکهای دریافتی"))
+            {
+                form.GetType().GetMethod("FetchList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                Assert.Single(Field<System.Windows.Forms.DataGridView>(form, "GridViewCashArticle").Rows.Cast<System.Windows.Forms.DataGridViewRow>(), r => r.Tag is int id && id == cheque.ID);
+            }
+        }
+
+        [Fact]
         public void ANewLedgersReceiptAndChequeListsShowNumberDateAndAmount()
         {
             // The cash settings of a ledger none has configured yet (its year holds no tbl_axManageCash row).

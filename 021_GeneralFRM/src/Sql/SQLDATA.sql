@@ -4823,7 +4823,7 @@ SELECT l.SN_tbl_axCashArticle AS L_SN_tbl_axCashArticle, l.FK_tbl_axCashList AS 
        ct.HesabDarGaryanForEnteghal AS CT_HesabDarGaryanForEnteghal
 FROM dbo.tbl_axCashArticle l
 INNER JOIN dbo.tbl_axCashList h ON h.SN_tbl_axCashList = l.FK_tbl_axCashList
-LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType
+LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType AND ct.CashTashkis = h.Tashkis
 GO
 
 -- The paged cash lines list (CashRowsShowListComponentDB.MainQuery): as v_tbl_axCashArticleAndList, line L_, form H_, cash type CT_.
@@ -4882,7 +4882,7 @@ SELECT l.SN_tbl_axCashArticle AS L_SN_tbl_axCashArticle, l.FK_tbl_axCashList AS 
        ct.HesabDarGaryanForEnteghal AS CT_HesabDarGaryanForEnteghal
 FROM dbo.tbl_axCashArticle l
 INNER JOIN dbo.tbl_axCashList h ON h.SN_tbl_axCashList = l.FK_tbl_axCashList
-LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType
+LEFT JOIN dbo.tbl_axCashType ct ON ct.Code_CashType = l.FK_tbl_axCashType AND ct.CashTashkis = h.Tashkis
 GO
 
 -- ============================================================ functions
