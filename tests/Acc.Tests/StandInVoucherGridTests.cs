@@ -158,5 +158,18 @@ namespace Acc.Tests
                 Assert.Equal(0, Dapper.SqlMapper.ExecuteScalar<int>(db, "SELECT COUNT(*) FROM tbl_axArticleSanad WHERE CodeHesab_ArticleSanad = '39301'"));
             Answering(form.Close, DialogResult.No);
         }
+
+        [Fact]
+        public void AnAccountsCostCentreCellTakesItsCode()
+        {
+            // An account whose cost-centre control is ticked: its row's cost-centre cell (read-only in its column) opens.
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "394", NameHesab_Fa = "i61 centre", Check_Markaz1 = true }));
+            var form = NewVoucher(out DataGridView grid);
+            Type(grid, 0, "clmnHesab", "394");
+            grid.CurrentCell = grid.Rows[0].Cells["clmnMarkaz1"];
+            grid.BeginEdit(true);
+            Assert.True(grid.IsCurrentCellInEditMode);
+            Answering(form.Close, DialogResult.No);
+        }
     }
 }

@@ -35,7 +35,9 @@ namespace cynevo.renvivex
     /// - a rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code, which reads back as other
     ///   text (MonoDataGridView.RichTextRtf.cs);
     /// - a cell of an EditOnEnter grid made current while the focus is elsewhere: .NET Framework begins no edit, Mono
-    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs).
+    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs);
+    /// - a cell made writable in a read-only column: .NET Framework makes the column writable and the column's other cells
+    ///   read-only, Mono's column kept the cell from any edit (MonoDataGridView.CellReadOnly.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -71,6 +73,7 @@ namespace cynevo.renvivex
             ApplyMdiChildEnter(harmony);
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
+            ApplyCellReadOnly(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
