@@ -1000,6 +1000,77 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A purchase order of a new type (and a purchase invoice type, automatically numbered), 2 of item 2701 at 1000, dated in the year, as the order form saves it.</summary>
+        frSefareshatList SaveOrder(int typeCode, out axFaktorType type)
+        {
+            MakeBaseData();
+            ManageApp.CodingKala.SerializeProperties();
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            type = new axFaktorType { Tashkis = 3, CodeFaktorType = typeCode, NameFaktorType = "سفارش خرید " + typeCode };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = typeCode + 1, NameFaktorType = "خرید " + (typeCode + 1), AutoNumber = true }));
+            var order = new frSefareshatList { TashkisSefaresh = 3, Num1 = typeCode, Date1 = DateTime.Today, Date1str = "1405/02/05", FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>(), JamAghlam = 2000, JamGhabelPardakht = 2000, JamTedad1 = 2 };
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 2, Gimat = 1000, Mablag = 2000, MablagKhales = 2000 };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            return order;
+        }
+
+        /// <summary>
+        /// The order's invoice (type: the order type's code + 1) issued as the order list's issue does: the issuing window
+        /// loaded with the order, the invoice type and a date, checked, then issued; true when issued, and the messages.
+        /// </summary>
+        static (bool, List<string>) Issue(frSefareshatList order, axFaktorType type)
+        {
+            bool issued = false;
+            using (var form = new Acc.KharidForush.frmSefareshatSodorFaktor { ReturnSefareshatListSodor = new frSefareshatList { ID = order.ID }, ReturnSefareshType = type, CurrentSefareshType = CL.General.FaktorType.SefareshKharid })
+            {
+                form.txtTypeSefaresh.SetTextInt(type.CodeFaktorType);
+                form.LoadFaktorTypeCodeAndDataHeader();
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTypeFaktor").Text = (type.CodeFaktorType + 1).ToString();
+                Field<System.Windows.Forms.Control>(form, "txtDate").Text = "1405/02/07";
+                var shown = Messages(() => issued = form.CheackHeadFaktor() && form.SodorFaktorSefareshat());
+                return (issued, shown);
+            }
+        }
+
+        /// <summary>The invoices issued from the order: number and its rows' item and quantity.</summary>
+        List<(int, string, double)> Issued(frSefareshatList order)
+        {
+            using (var conn = Db())
+                return conn.Query<(int, string, double)>("SELECT h.Num1, a.FK_tbl_axKalaha, a.Tedad1 FROM tbl_axLinkSefareshatByFaktorList l JOIN tbl_axFaktorHead h ON h.SN_tbl_axFaktorHead = l.FK_tbl_axFaktorList LEFT JOIN tbl_axFaktorArticle a ON a.FK_tbl_axFaktorList = h.SN_tbl_axFaktorHead WHERE l.FK_tbl_frSefareshatList = @id ORDER BY h.Num1", new { id = order.ID }).ToList();
+        }
+
+        [Fact]
+        public void AnOrderEditedFromItsListReopensWithItsRowsAndIssuesThem()
+        {
+            var order = SaveOrder(2757, out var type);
+            // Reopened from the list as its edit button does, its date changed and saved, then reopened.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+                foreach (var save in new[] { true, false })
+                {
+                    var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                    Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
+                    var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                    try
+                    {
+                        var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewFaktor");
+                        Assert.Equal(("2", "1000"), (Convert.ToString(grid.Rows[0].Cells["clmnTedad1"].Value), Convert.ToString(grid.Rows[0].Cells["clmnGimat"].Value)));
+                        if (!save) continue;
+                        Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateNew").ReturnDateStr = "1405/02/06";
+                        Assert.Empty(Messages(() => Click(form, "btnSaveArticleSanad_Click")));
+                    }
+                    finally { form.Dispose(); }
+                }
+            var (issued, shown) = Issue(order, type);
+            Assert.Empty(shown);
+            Assert.True(issued);
+            Assert.Equal(("2701", 2.0), (Issued(order).Single().Item2, Issued(order).Single().Item3));
+        }
+
         [Fact]
         public void OrdersOfAnAutomaticNumberTypeAreNumberedInTurn()
         {

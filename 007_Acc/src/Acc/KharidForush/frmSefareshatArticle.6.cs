@@ -455,7 +455,7 @@ namespace Acc.KharidForush
         }
 
         /// <summary>
-        /// Preview is always allowed. Insert and Edit each need their own role, checked separately
+        /// The issuing window's edit (SodorFaktor) is always allowed. Insert and Edit each need their own role, checked separately
         /// for purchase and sales orders. Any other order type or form mode returns false.
         /// </summary>
         private bool CheckRoleSaveKarbar()
@@ -485,7 +485,7 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.UpdateMode)
+                else if (CurrentFormMode == General.FormMode.SodorFaktor)
                 {
                     blnHasRole = true;
                 }
@@ -514,7 +514,7 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.UpdateMode)
+                else if (CurrentFormMode == General.FormMode.SodorFaktor)
                 {
                     blnHasRole = true;
                 }

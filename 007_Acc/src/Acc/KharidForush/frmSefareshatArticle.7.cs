@@ -167,9 +167,9 @@ namespace Acc.KharidForush
             frList.ParametrsDateSefareshat5 = txtParametrsDateSefareshat5.ReturnDate;
             frList.ParametrsDateSefareshat5str = txtParametrsDateSefareshat5.ReturnDateStr;
 
-            // EditForFaktor is only ever set to true here. Outside edit mode it keeps whatever
-            // value the record already had.
-            if (this.CurrentFormMode == CL.General.FormMode.UpdateMode)
+            // EditForFaktor is set only in the issuing window's edit (SodorFaktor), whose save writes
+            // the issue copy; an order's own edit keeps whatever value the record already had.
+            if (this.CurrentFormMode == CL.General.FormMode.SodorFaktor)
             {
                 frList.EditForFaktor = true;
             }

@@ -555,10 +555,10 @@ namespace Acc.KharidForush
                 this.ReturnSefareshArticleUpdate = frSefArt;
 
                 BLL.frSefareshatListComponent BllFakListLoader = new BLL.frSefareshatListComponent();
-                // In ViewReport mode the order is loaded through the invoice-issuing loader and
+                // In SodorFaktor mode the order is loaded through the invoice-issuing loader and
                 // shown with the SodorFaktor fill methods. Every other mode uses the plain loader
                 // and fill methods.
-                if (this.CurrentFormMode == FormMode.UpdateMode)
+                if (this.CurrentFormMode == FormMode.SodorFaktor)
                 {
                     if (BllFakListLoader.SefareshatListLoadSodorFaktor(ReturnSefareshatListUpdate) == BLL.OperationStatus.frSefareshatListComponentStatus.NoError)
                     {

@@ -383,7 +383,7 @@ namespace Acc.KharidForush
                 frm.ReturnFormNum = ReturnSefareshatListSodor.FK_tbl_axFaktorType.CodeFaktorType;
                 frm.ReturnFaktorType = ReturnFaktorListProperties.ReturnFormProperties(ReturnSefareshatListSodor.FK_tbl_axFaktorType.CodeFaktorType, (int)this.CurrentSefareshType);
                 frm.CurrentFaktorType = CurrentSefareshType;
-                frm.CurrentFormMode = FormMode.UpdateMode;
+                frm.CurrentFormMode = FormMode.SodorFaktor;
 
                 if (frm.FetchArticleToGridView(SefArts, Sefaresh) == true)
                 {
