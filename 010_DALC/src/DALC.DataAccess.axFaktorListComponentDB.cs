@@ -255,7 +255,7 @@ namespace DALC
 
         #region Faktor List
         /// <summary>
-        /// Asks sp_tbl_axFaktorHeadLastNum1 for the last Num1 used for the filter's TashkisFaktor
+        /// Asks sp_tbl_axFaktorHeadLastNum1 for the next Num1 (the last used + 1) for the filter's TashkisFaktor
         /// and type code, and writes it into axFakLoad.Num1. axFakFilter is only read. The status
         /// says which step failed: InvalidArgument for a bad output value, CanNotAccessDB for a
         /// failure opening or running the command, and UnhandledError for anything else.

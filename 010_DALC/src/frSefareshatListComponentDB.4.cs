@@ -173,8 +173,8 @@ namespace DALC
         }
 
         /// <summary>
-        /// Writes the last Num1 used by live orders of the filter's kind and invoice type into
-        /// frFakFilter.Num1 (0 when there is none).
+        /// Writes the next Num1 (the last used by live orders of the filter's kind and invoice type,
+        /// + 1) into frFakFilter.Num1, as its callers take it for a new order.
         /// </summary>
         public GeneralDAL.OperationStatus ReturnLastNum1(frSefareshatList frFakFilter)
         {
@@ -182,7 +182,7 @@ namespace DALC
             {
                 using (var con = GeneralDAL.Connection)
                 {
-                    frFakFilter.Num1 = con.ExecuteScalar<int>("SELECT ISNULL(MAX(Num1), 0) FROM tbl_frSefareshatList WHERE TypeFaktor = @TypeFaktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND IsDelete = 0",
+                    frFakFilter.Num1 = con.ExecuteScalar<int>("SELECT ISNULL(MAX(Num1), 0) + 1 FROM tbl_frSefareshatList WHERE TypeFaktor = @TypeFaktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND IsDelete = 0",
                         new { TypeFaktor = frFakFilter.TashkisSefaresh, FK_tbl_axFaktorType = frFakFilter.FK_tbl_axFaktorType.CodeFaktorType });
                 }
                 return GeneralDAL.OperationStatus.OperationSuccessful;

@@ -1072,6 +1072,17 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnInvoiceIssuedFromAnOrderTakesTheNextNumberOfItsType()
+        {
+            var order = SaveOrder(2761, out var type);
+            // Purchase invoice 1 of the invoice type already stands.
+            var standing = new axFaktorList { TashkisFaktor = 1, Date1 = DateTime.Today, FK_tbl_axFaktorType = new axFaktorType { Tashkis = 1, CodeFaktorType = 2762 }, FaktorArticle = new List<axFaktorArticle>() };
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(standing));
+            Assert.True(Issue(order, type).Item1);
+            Assert.Equal(2, Issued(order).Single().Item1);
+        }
+
+        [Fact]
         public void OrdersOfAnAutomaticNumberTypeAreNumberedInTurn()
         {
             var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2756, NameFaktorType = "سفارش فروش 2756", AutoNumber = true };

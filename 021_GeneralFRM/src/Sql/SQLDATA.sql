@@ -10829,7 +10829,7 @@ CREATE PROCEDURE dbo.sp_tbl_axFaktorHeadLastNum1
 AS
 BEGIN
     SET NOCOUNT ON;
-    SET @LastNum1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_axFaktorHead WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND ISNULL(IsDelete, 0) = 0), 0);
+    SET @LastNum1 = ISNULL((SELECT MAX(Num1) FROM dbo.tbl_axFaktorHead WHERE TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND ISNULL(IsDelete, 0) = 0), 0) + 1;
 END
 GO
 
