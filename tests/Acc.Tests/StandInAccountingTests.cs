@@ -381,20 +381,61 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>Presses the voucher control's تائید and waits, the window answering, till its pass (run in the background) ends.</summary>
+        static void RunControl(Acc.Sanad.frmControlAsnad form)
+        {
+            Click(form, "btnOk_Click");
+            var until = DateTime.Now.AddSeconds(60);
+            do { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            while (!Field<bool>(form, "_bClose") && DateTime.Now < until);
+        }
+
         [Fact]
         public void TheControlListsAVoucherWithAnUnknownAccount()
         {
             var head = Voucher("j26 control", Row("26501", 50, 0), Row("26502", 0, 50));
-            using (var form = new Acc.Sanad.frmControlAsnad { CurrentFormMode = CL.General.ControlSanadFormMode.Control })
+            // The menu's کنترل اسناد موقت, its تائید pressed.
+            using (var form = StandInUnjoinedSavesTests.Open<Acc.Sanad.frmControlAsnad>("کنترل اسناد موقت"))
             {
-                form.Show();
-                form.GetType().GetMethod("StartControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                RunControl(form);
                 var found = Field<List<axControlAsnad>>(form, "_ListControl").Where(c => c.HeadSanad == head.ID).ToList();
                 Assert.Equal(new[] { "26501", "26502" }, found.Select(c => c.CodeHesab).OrderBy(c => c));
                 Assert.All(found, c => Assert.Equal("کد حساب معتبر نیست", c.Sharh));
                 Assert.Equal(found.Count, Field<System.Windows.Forms.DataGridView>(form, "GridList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => ((axControlAsnad)r.Tag).HeadSanad == head.ID));
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void TheVoucherListsRowMenuFinalisesTheVoucher()
+        {
+            foreach (var code in new[] { "6", "631", "63101", "63102" })
+                new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "j63 " + code });
+            var head = Voucher("j63 final", Row("63101", 70, 0), Row("63102", 0, 70));
+            // Logged in as the administrator, who may see the list.
+            cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            var main = MainMenu();
+            using (var list = new Acc.Sanad.frmaxSanadList { MdiParent = main })
+            {
+                list.Show();
+                list.LoadAllSanad();
+                var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad");
+                // The list fills its grid in the background.
+                System.Windows.Forms.DataGridViewRow row = null;
+                for (var until = DateTime.Now.AddSeconds(30); row == null && DateTime.Now < until; System.Threading.Thread.Sleep(50))
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().FirstOrDefault(r => (r.Tag as axHeaderSanad)?.ID == head.ID);
+                }
+                grid.CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                // Its right-click "قطعی کردن سند ردیف فعال" opens the control window for that voucher; its تائید finalises it.
+                var before = main.MdiChildren.ToList();
+                Click(list, "ToolStripMenuItemGhateiKardanRadifFaal_Click");
+                using (var control = main.MdiChildren.Except(before).OfType<Acc.Sanad.frmControlAsnad>().Single())
+                    RunControl(control);
+            }
+            using (var db = Db())
+                Assert.True(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
         }
 
         [Fact]

@@ -236,7 +236,7 @@ namespace CL {
             ControlAsnadMovaghatAndGhatei=2,
             GhateiKardan=3,
             Control=ControlAsnadMovaghat,
-            ControlMovaghatSanadha=ControlAsnadMovaghat,
+            ControlMovaghatSanadha=GhateiKardan,
             ControlAsnad=ControlAsnadMovaghat,
             Ghatei=GhateiKardan,
             ControlAsnadGhat=GhateiKardan,

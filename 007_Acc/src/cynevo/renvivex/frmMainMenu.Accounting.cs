@@ -35,7 +35,7 @@ namespace cynevo.renvivex
             formItems.Add((AsnadRoles.SanadHesabdari.InsertSanad, mnuAsnad, "سند حسابداری جدید", () => new frmaxSanadArticleNew()));
             formItems.Add((AsnadRoles.ListAsnadMovaghat.MoshahedeListAsnadMovaghat, mnuAsnad, "لیست اسناد حسابداری", () => { var frm = new frmaxSanadList { MdiParent = this }; frm.LoadAllSanad(); return frm; }));
             formItems.Add((AsnadRoles.ListAsnadGhateiShode.MoshahedeListAsnadGhatei, mnuAsnad, "لیست اسناد قطعی شده", () => { var frm = new frmaxSanadListGhatei(SanadListGhateiFormType.SanadGhatei) { MdiParent = this }; frm.LoadAllSanad(); return frm; }));
-            formItems.Add((AsnadRoles.ControlAsnadMovaghat, mnuAsnad, "کنترل اسناد موقت", () => new frmControlAsnad()));
+            formItems.Add((AsnadRoles.ControlAsnadMovaghat, mnuAsnad, "کنترل اسناد موقت", () => new frmControlAsnad { CurrentFormMode = ControlSanadFormMode.ControlAsnadMovaghat }));
             formItems.Add((AsnadRoles.GhateiKardanAsnadMovaghat, mnuAsnad, "بازگرداندن اسناد قطعی", () => new frmRestoreAsnadGhatei()));
             formItems.Add((AsnadRoles.ListAsnadMovaghat.DaryaftAsnad, mnuAsnad, "دریافت اسناد از فایل", () => new Acc.ImportForm.frmImportForm()));
 
