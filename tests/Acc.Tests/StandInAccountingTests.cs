@@ -529,6 +529,31 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void ThePaymentWindowsChequeRowDialogNamesAPaymentType()
+        {
+            SaveCashType(new axCashType { Code_CashType = 6301, NameCash = "j63 cheque payment", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 2 });
+            string named = null;
+            // The menu's payment window; a cheque row of that type (as its type box fills it), then F4: the row's dialog.
+            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            {
+                var cheques = Field<taldeLio.CashPardakhtCheq>(form, "cashPardakhtCheq1");
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var row = cheques.dgvList.Rows[cheques.dgvList.NewRowIndex];
+                var art = (axCashArticle)cheques.GetType().GetMethod("ReturnTagRow", flags).Invoke(cheques, new object[] { row });
+                cheques.GetType().GetMethod("FetchCashTypeToArt", flags).Invoke(cheques, new object[] { art, 6301 });
+                StandInAdminTests.Answering(() => cheques.GetType().GetMethod("dgvList_OnCurrentRowF4KeyDown", flags).Invoke(cheques, null), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmCashDaryaftPardakhtArticleEdit"] = f =>
+                    {
+                        named = Field<Contorols.CodehaView>(Field<System.Windows.Forms.Control>(f, "cashArticleEditData1"), "txtCashType").txtName.Text;
+                        f.Close();
+                    },
+                });
+            }
+            Assert.Equal("j63 cheque payment", named);
+        }
+
         // ------------------------------------------------------------------ accounting reports
 
         /// <summary>

@@ -412,7 +412,7 @@ namespace alleLor
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList,_ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Pardakht, dgvList,_ReadOnlyMode);
         }
 
         /// <summary>

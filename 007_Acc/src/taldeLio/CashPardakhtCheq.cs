@@ -634,7 +634,7 @@ namespace taldeLio
 
         private void dgvList_OnCurrentRowF4KeyDown()
         {
-            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.All, dgvList, _ReadOnlyMode);
+            DaryaftPardakht.EditRowCash(this.FindForm(), ReturnTagRow(dgvList.CurrentRow), CashTashkisMode.Pardakht, dgvList, _ReadOnlyMode);
         }
 
         private void dgvList_OnDeletedRowReturnTag(object tag)
