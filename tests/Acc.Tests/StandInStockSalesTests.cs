@@ -415,6 +415,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheMenusShortageDocumentOpensOnTheCountSheetChosenInItsList()
+        {
+            MakeBaseData();
+            var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 }, Date1 = DateTime.Today, Num1 = 63, Sharh = "i63 count" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
+            // انبار > ایجاد سند کسر و اضافه انبارگردانی: the sheets' list, the sheet chosen (Enter), then the document's window on it.
+            var list = StandInUnjoinedSavesTests.Open<cynevo.renvivex.frmShowListCode>("ایجاد سند کسر و اضافه انبارگردانی");
+            var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewList");
+            grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Tag as IvAnbarShomareshList)?.SN_tbl_IvAnbarShomareshList == count.SN_tbl_IvAnbarShomareshList).Cells["clmnCode"];
+            var main = StandInAccountingTests.MainMenu();
+            var before = main.MdiChildren.ToList();
+            list.GetType().GetMethod("frmShowListCode_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { list, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+            using (var form = main.MdiChildren.Except(before).OfType<Acc.Anbar.frmAnbarShomareshInsertSanadKasrEzafe>().Single())
+                Assert.Equal((count.Num1.ToString(), "i63 count"), (Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtNum").txtValue.Text, Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharh").txtValue.Text));
+        }
+
+        [Fact]
         public void APriceListGivesTheItemsPriceOnTheInvoiceDate()
         {
             MakeBaseData();

@@ -1671,6 +1671,8 @@ namespace CL {
             alarmSefareshForush,
             alarmFaktorForush,
             Character,
+            // The stock count sheets' list (frmShowListCode), which the count's menu entries open.
+            AnbarShomareshList,
 
             // Other names the callers use for the members above
             NONE = None, none = None, Non = None, Nothing = None, NotDefine = None, Undefined = None, Unknow = None,

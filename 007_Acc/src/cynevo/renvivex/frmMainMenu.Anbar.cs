@@ -51,6 +51,9 @@ namespace cynevo.renvivex
             formItems.Add((Roles.Anbar.Report.ReportAnbarInactiveObject, mnuAnbar, "کالاهای غیر فعال", () => new frmAnbarReportInactiveObject(AnbarReportInactiveObjectType.Kala)));
             formItems.Add((Roles.Anbar.Report.ReportAnbarGozareshVizhe, mnuAnbar, "گزارشات ویژه انبار", () => new cynevo.renvivex.Anbar.Report.frmAnbarReportVizhe()));
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تعدادی انبار", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Tedadi)));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "فرمهای انبارگردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshArticle(sheet, 0))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "گزارش انبار گردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshReport(sheet))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "ایجاد سند کسر و اضافه انبارگردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshInsertSanadKasrEzafe(sheet))));
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تاریخ انقضا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.DateExpire)));
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش سریال کالا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Serial)));
             formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadMovaghatAnbar, mnuAnbar, "کنترل اسناد موقت انبار", () => new frmAnbarControl()));
@@ -100,6 +103,23 @@ namespace cynevo.renvivex
             formItems.Add((Roles.PeykareBandi.PeikareBandiFaktor.MoshahedePeikareBandiFaktor, mnuForushgah, "جایگاه پرینتر آشپزخانه و صندوق", () => new frmInsertEditPrinterPos()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiFaktor.MoshahedePeikareBandiFaktor, mnuForushgah, "شعبه ها", () => new syviRo.form.Ixledor.frmInsertEditBranch()));
             formItems.Add((Roles.PeykareBandi.PeikareBandiFaktor.MoshahedePeikareBandiFaktor, mnuForushgah, "دستگاه های کالر آی دی", () => new cynevo.renvivex.CashPos.CallerID.frmCashCallerIDInsertEdit()));
+        }
+
+        /// <summary>
+        /// A saved stock count sheet chosen in the sheets' list (frmShowListCode of AnbarShomareshList, the sheets
+        /// IvAnbarShomareshListComponent lists), then opened in the form the entry names: the sheet editor, the count
+        /// report or the shortage and surplus documents, each of which takes the sheet it works on.
+        /// </summary>
+        private Form ShomareshSheet(System.Func<CL.EntityClasses.Anbar.IvAnbarShomareshList, Form> open)
+        {
+            frmShowListCode frmList = new frmShowListCode { CurrentFormOwner = TypeCode.AnbarShomareshList, Font = Font };
+            frmList.FormClosed += (s, e) =>
+            {
+                var sheet = frmList.Result<CL.EntityClasses.Anbar.IvAnbarShomareshList>();
+                if (frmList.DialogResult == DialogResult.OK && sheet != null)
+                    OpenForm(() => open(sheet));
+            };
+            return frmList;
         }
 
         /// <summary>

@@ -225,6 +225,13 @@ namespace cynevo.renvivex
                     foreach (var item in personel)
                         Add(item, item.CodePersonel, item.NamePersonel + " " + item.FamilyPersonel);
                     return true;
+                case TypeCode.AnbarShomareshList:
+                    List<CL.EntityClasses.Anbar.IvAnbarShomareshList> sheets = new List<CL.EntityClasses.Anbar.IvAnbarShomareshList>();
+                    if (new BLL.Anbar.IvAnbarShomareshListComponent().LoadIvAnbarShomareshList(sheets, new CL.EntityClasses.Anbar.IvAnbarShomareshList()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                        return false;
+                    foreach (var item in sheets)
+                        Add(item, item.Num1.ToString(), item.FK_tbl_IvAnbar.NameAnbar + " " + item.Date1Str + " " + item.Sharh);
+                    return true;
                 case TypeCode.OfficialCallsResultsType:
                     List<CL.EntityClasses.Official.OfficialCallsResultsType> resultsType = new List<CL.EntityClasses.Official.OfficialCallsResultsType>();
                     if (new BLL.Official.OfficialCallsResultsTypeComponent().Load(resultsType, new CL.EntityClasses.Official.OfficialCallsResultsType()) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
