@@ -1143,6 +1143,26 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSalesListsIssueDialogNamesASalesInvoiceType()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 2, CodeFaktorType = 6302, NameFaktorType = "فروش 6302" }));
+            string named = null;
+            // The menu's sales invoice list, its "حواله انبار" button: the issue dialog's invoice type box.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور فروش"))
+                StandInAdminTests.Answering(() => Click(list, "btnSodorHavale_Click"), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmSodorHavaleFaktor"] = f =>
+                    {
+                        var box = Field<Contorols.CodehaView>(f, "codehaViewFaktorType");
+                        box.txtCode.Text = "6302";
+                        named = box.txtName.Text;
+                        f.Close();
+                    },
+                });
+            Assert.Equal("فروش 6302", named);
+        }
+
+        [Fact]
         public void ANewLedgersPurchaseInvoiceShowsItsQuantityAndPriceColumns()
         {
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,

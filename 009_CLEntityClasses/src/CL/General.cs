@@ -1381,8 +1381,6 @@ namespace CL {
             ShowListTypeFacForush,
             ShowListTypeFacAutoKharid,
             ShowListTypeFacAutoForush,
-            FormSodorHavaleCodeFaktorType,
-            FormSodorResiCodeFaktorType,
             KharidForush_Faktor_KharidE_tebariMahsoolat,
             KharidForush_Faktor_KharidEtebariMadarek,
             KharidForush_FaktorSefaresh_KharidAmvalNaghdi,
@@ -1845,8 +1843,8 @@ namespace CL {
             Number = Num,
             String = Str, StringType = Str,
             TEXT = Text,
-            FaktorKharidType = FaktorTypeKharid, نوع_فاکتور_خريد = FaktorTypeKharid, TipFkK = FaktorTypeKharid, FaktorKharidList = FaktorTypeKharid,
-            FaktorForushType = FaktorTypeForush, نوع_فاکتور_فروش = FaktorTypeForush, TipFkF = FaktorTypeForush, FaktorForushList = FaktorTypeForush,
+            FaktorKharidType = FaktorTypeKharid, نوع_فاکتور_خريد = FaktorTypeKharid, TipFkK = FaktorTypeKharid, FaktorKharidList = FaktorTypeKharid, FormSodorHavaleCodeFaktorType = FaktorTypeKharid,
+            FaktorForushType = FaktorTypeForush, نوع_فاکتور_فروش = FaktorTypeForush, TipFkF = FaktorTypeForush, FaktorForushList = FaktorTypeForush, FormSodorResiCodeFaktorType = FaktorTypeForush,
             DBNull = BankHesab,
             Anbar2 = AnbarList, HesabTafziliShenavar = ReportGrohHesab
         }
