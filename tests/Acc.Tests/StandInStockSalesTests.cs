@@ -415,6 +415,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheMenusShortageDocumentOpensOnTheCountSheetChosenInItsList()
+        {
+            MakeBaseData();
+            var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 }, Date1 = DateTime.Today, Num1 = 63, Sharh = "i63 count" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
+            // انبار > ایجاد سند کسر و اضافه انبارگردانی: the sheets' list, the sheet chosen (Enter), then the document's window on it.
+            var list = StandInUnjoinedSavesTests.Open<cynevo.renvivex.frmShowListCode>("ایجاد سند کسر و اضافه انبارگردانی");
+            var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewList");
+            grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Tag as IvAnbarShomareshList)?.SN_tbl_IvAnbarShomareshList == count.SN_tbl_IvAnbarShomareshList).Cells["clmnCode"];
+            var main = StandInAccountingTests.MainMenu();
+            var before = main.MdiChildren.ToList();
+            list.GetType().GetMethod("frmShowListCode_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { list, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+            using (var form = main.MdiChildren.Except(before).OfType<Acc.Anbar.frmAnbarShomareshInsertSanadKasrEzafe>().Single())
+                Assert.Equal((count.Num1.ToString(), "i63 count"), (Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtNum").txtValue.Text, Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharh").txtValue.Text));
+        }
+
+        [Fact]
         public void APriceListGivesTheItemsPriceOnTheInvoiceDate()
         {
             MakeBaseData();
@@ -1205,6 +1222,26 @@ namespace Acc.Tests
                 box.txtCode.Text = "2763";
                 Assert.Equal("پرداخت 2763", box.txtName.Text);
             }
+        }
+
+        [Fact]
+        public void TheSalesListsIssueDialogNamesASalesInvoiceType()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 2, CodeFaktorType = 6302, NameFaktorType = "فروش 6302" }));
+            string named = null;
+            // The menu's sales invoice list, its "حواله انبار" button: the issue dialog's invoice type box.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور فروش"))
+                StandInAdminTests.Answering(() => Click(list, "btnSodorHavale_Click"), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmSodorHavaleFaktor"] = f =>
+                    {
+                        var box = Field<Contorols.CodehaView>(f, "codehaViewFaktorType");
+                        box.txtCode.Text = "6302";
+                        named = box.txtName.Text;
+                        f.Close();
+                    },
+                });
+            Assert.Equal("فروش 6302", named);
         }
 
         [Fact]

@@ -236,7 +236,7 @@ namespace CL {
             ControlAsnadMovaghatAndGhatei=2,
             GhateiKardan=3,
             Control=ControlAsnadMovaghat,
-            ControlMovaghatSanadha=ControlAsnadMovaghat,
+            ControlMovaghatSanadha=GhateiKardan,
             ControlAsnad=ControlAsnadMovaghat,
             Ghatei=GhateiKardan,
             ControlAsnadGhat=GhateiKardan,
@@ -1381,8 +1381,6 @@ namespace CL {
             ShowListTypeFacForush,
             ShowListTypeFacAutoKharid,
             ShowListTypeFacAutoForush,
-            FormSodorHavaleCodeFaktorType,
-            FormSodorResiCodeFaktorType,
             KharidForush_Faktor_KharidE_tebariMahsoolat,
             KharidForush_Faktor_KharidEtebariMadarek,
             KharidForush_FaktorSefaresh_KharidAmvalNaghdi,
@@ -1671,6 +1669,8 @@ namespace CL {
             alarmSefareshForush,
             alarmFaktorForush,
             Character,
+            // The stock count sheets' list (frmShowListCode), which the count's menu entries open.
+            AnbarShomareshList,
 
             // Other names the callers use for the members above
             NONE = None, none = None, Non = None, Nothing = None, NotDefine = None, Undefined = None, Unknow = None,
@@ -1843,8 +1843,8 @@ namespace CL {
             Number = Num,
             String = Str, StringType = Str,
             TEXT = Text,
-            FaktorKharidType = FaktorTypeKharid, نوع_فاکتور_خريد = FaktorTypeKharid, TipFkK = FaktorTypeKharid, FaktorKharidList = FaktorTypeKharid,
-            FaktorForushType = FaktorTypeForush, نوع_فاکتور_فروش = FaktorTypeForush, TipFkF = FaktorTypeForush, FaktorForushList = FaktorTypeForush,
+            FaktorKharidType = FaktorTypeKharid, نوع_فاکتور_خريد = FaktorTypeKharid, TipFkK = FaktorTypeKharid, FaktorKharidList = FaktorTypeKharid, FormSodorHavaleCodeFaktorType = FaktorTypeKharid,
+            FaktorForushType = FaktorTypeForush, نوع_فاکتور_فروش = FaktorTypeForush, TipFkF = FaktorTypeForush, FaktorForushList = FaktorTypeForush, FormSodorResiCodeFaktorType = FaktorTypeForush,
             DBNull = BankHesab,
             Anbar2 = AnbarList, HesabTafziliShenavar = ReportGrohHesab
         }
