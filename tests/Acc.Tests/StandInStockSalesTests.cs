@@ -592,6 +592,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheDeliveryLinkTakesADriverOfTheDriversForm()
+        {
+            using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditPeikIxledor())
+            {
+                Messages(() => Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2794");
+                Field<System.Windows.Forms.TextBox>(form, "txtName").Text = "راننده 2794";
+                Messages(() => Click(form, "btnOk_Click"));
+            }
+            using (var link = new syviRo.Faktors.cpeds.frmLinkFaktorByPeik())
+            {
+                var driver = Field<cynevo.renvivex.Control.GadavelSelectCode>(link, "txtCodePeik");
+                driver.txtCode.Text = "2794";
+                Assert.True(driver.CheckCode());
+            }
+        }
+
+        [Fact]
         public void AReceiptKeepsItsSerialsAndExpiryDates()
         {
             MakeBaseData();

@@ -1408,7 +1408,6 @@ namespace CL {
             CodingKalaG2,
             CodingKalaG3,
             CodingKalaG4,
-            faMadarekForoosh,
             GrohFaktorType,
 
             // Anbar: receipts, issues and their reports
@@ -1825,7 +1824,7 @@ namespace CL {
             IxledorPos = CashPos,
             CashCallerID = CashCallerId,
             IxledorCustomerBase = CashMoshtariIxledor,
-            IxledorPeik = CashPeikIxledor,
+            IxledorPeik = CashPeikIxledor, faMadarekForoosh = CashPeikIxledor,
             IxledorMiz = CashMizIxledor,
             IxledorGarson = CashGarsonIxledor,
             tbl_CashPrinterPos = CashPrinterPos,
