@@ -311,7 +311,9 @@ namespace DALC
 
         private string sqlStringLoadOneSefaresh()
         {
+            // The order's invoice: the last that issuing linked to it (CreatLink.InsertLinkSefareshAndFaktor).
             return " SELECT " + sqlStringLoadSefareshatList() + sqlStringLoadNameTypeFaktor() + sqlStringLoadNameKarbar()
+                + " (SELECT MAX(FK_tbl_axFaktorList) FROM tbl_axLinkSefareshatByFaktorList WHERE tbl_axLinkSefareshatByFaktorList.FK_tbl_frSefareshatList = tbl_frSefareshatList.SN_tbl_frSefareshatList) AS LinkedFaktorHead, "
                 + " tbl_StateDataFormClass.State1, tbl_StateDataFormClass.State2, tbl_StateDataFormClass.State3, tbl_StateDataFormClass.State4 "
                 + " FROM tbl_frSefareshatList "
                 + sqlStringLeftJoinFaktorTypeSefaresh()
@@ -689,6 +691,7 @@ namespace DALC
             Read(frSefareshatList.Fields.IsSodorFaktor, v => fr.IsSodorFaktor = B(v));
             Read(frSefareshatList.Fields.IsLockSefaresh, v => fr.IsLockSefaresh = B(v));
             Read(frSefareshatList.Fields.FK_tbl_axFaktorHead, v => fr.FK_tbl_axFaktorHead.ID = I(v));
+            Read("LinkedFaktorHead", v => fr.FK_tbl_axFaktorHead.ID = I(v));
             Read(frSefareshatList.Fields.FK_tbl_IvAnbarList, v => fr.FK_tbl_IvAnbarList = I(v));
             Read(frSefareshatList.Fields.ControlSefaresh, v => fr.ControlSefaresh = B(v));
             Read(frSefareshatList.Fields.EditForFaktor, v => fr.EditForFaktor = B(v));

@@ -1083,6 +1083,16 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnOrderIssuedOnceIsRefusedASecondIssue()
+        {
+            var order = SaveOrder(2763, out var type);
+            Assert.True(Issue(order, type).Item1);
+            var (again, shown) = Issue(order, type);
+            Assert.Equal((false, "برگه 2763 قبلا صدور فاکتور شده است "), (again, shown.FirstOrDefault()));
+            Assert.Single(Issued(order));
+        }
+
+        [Fact]
         public void OrdersOfAnAutomaticNumberTypeAreNumberedInTurn()
         {
             var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2756, NameFaktorType = "سفارش فروش 2756", AutoNumber = true };
