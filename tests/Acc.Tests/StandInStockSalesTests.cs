@@ -901,11 +901,19 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>Dated in the year, as the login sets it (an empty date is refused).</summary>
+        static void DatedInTheYear(Acc.Cash.frmFaktorArticle invoice)
+        {
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(invoice, "txtDate").ReturnDateStr = "1405/01/15";
+        }
+
         [Fact]
         public void APurchaseInvoiceShowsItsRowsCodeAndPriceAfterItsSave()
         {
             // The save refills the grid with the focus on its button.
-            WithANewPurchaseInvoiceRow(2714, invoice => { }, (invoice, grid) =>
+            WithANewPurchaseInvoiceRow(2714, DatedInTheYear, (invoice, grid) =>
             {
                 Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
                 Assert.Equal(("2701", "2500", "7,500"), (grid.Rows[0].Cells["clmnCodeKala"].Value, grid.Rows[0].Cells["clmnGimat"].Value, grid.Rows[0].Cells["clmnMablag"].Value));
@@ -915,13 +923,7 @@ namespace Acc.Tests
         [Fact]
         public void ASavedPurchaseInvoiceClosesWithoutAskingToSave()
         {
-            // Dated in the year, as the login sets it.
-            WithANewPurchaseInvoiceRow(2715, invoice =>
-            {
-                cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
-                cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
-                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(invoice, "txtDate").ReturnDateStr = "1405/01/15";
-            }, (invoice, grid) =>
+            WithANewPurchaseInvoiceRow(2715, DatedInTheYear, (invoice, grid) =>
             {
                 Assert.Empty(Messages(() => Click(invoice, "btnSaveArticleSanad_Click")));
                 Assert.Empty(Messages(() => invoice.Close()));
@@ -1090,6 +1092,24 @@ namespace Acc.Tests
             var (again, shown) = Issue(order, type);
             Assert.Equal((false, "برگه 2763 قبلا صدور فاکتور شده است "), (again, shown.FirstOrDefault()));
             Assert.Single(Issued(order));
+        }
+
+        [Fact]
+        public void AnOrderSavedWithItsDateLeftEmptyIsRefused()
+        {
+            var order = SaveOrder(2765, out var type);
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
+                var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                try
+                {
+                    Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateNew").ReturnDateStr = "";
+                    Assert.Equal(new[] { "تاریخ وارد شده معتبر نیست" }, Messages(() => Click(form, "btnSaveArticleSanad_Click")).Take(1));
+                }
+                finally { form.Dispose(); }
+            }
         }
 
         [Fact]

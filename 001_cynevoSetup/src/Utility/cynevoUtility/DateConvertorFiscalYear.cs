@@ -16,7 +16,7 @@ namespace cynevo.Setup.Utility
             /// <summary>
             /// The date checked against the ledger's fiscal period, by day: inside is DateToRang,
             /// before DateIsBeforPeriod, after DateIsAfterPeriod. Text that is not a Persian date is
-            /// DateNotToRang, blank text Null. The period is the copy that SettingBasicSystem.LoadData
+            /// DateNotToRang, blank text too. The period is the copy that SettingBasicSystem.LoadData
             /// keeps in CynevoSettingItem.ReturnSetupPrint each time the ledger's settings load
             /// (ManageApp.System.DateStartDaftar and DateEndDaftar).
             /// </summary>

@@ -206,7 +206,7 @@ namespace GeneralFRM.Forms
             frm.Left = h > 0 ? h : 100;
             frm.Top = (txtDateMabda.Top + 80);
             // The calendar opens on the date already typed, or on today when the box is empty.
-            if (DateConvertor.CheckDateIsRang(txtDateMabda.Text) != DateRangState.Null)
+            if (DateConvertor.CheckDateIsRang(txtDateMabda.Text) != DateRangState.DateNotToRang)
             {
                 frm.ReturnDateSelect = DateConvertor.ReturnDate(txtDateMabda.Text);
             }
