@@ -414,21 +414,36 @@ namespace Acc.Tests
             Assert.Equal(new[] { ("2701", 1.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
         }
 
+        /// <summary>A menu entry that opens a list first (frmShowListCode): the line chosen there (Enter), then the window it opens.</summary>
+        static T PickedFromMenu<T>(string entry, Func<System.Windows.Forms.DataGridViewRow, bool> line) where T : System.Windows.Forms.Form
+        {
+            var list = StandInUnjoinedSavesTests.Open<cynevo.renvivex.frmShowListCode>(entry);
+            var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewList");
+            grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(line).Cells["clmnCode"];
+            var main = StandInAccountingTests.MainMenu();
+            var before = main.MdiChildren.ToList();
+            list.GetType().GetMethod("frmShowListCode_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { list, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+            return main.MdiChildren.Except(before).OfType<T>().Single();
+        }
+
         [Fact]
         public void TheMenusShortageDocumentOpensOnTheCountSheetChosenInItsList()
         {
             MakeBaseData();
             var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 27 }, Date1 = DateTime.Today, Num1 = 63, Sharh = "i63 count" };
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
-            // انبار > ایجاد سند کسر و اضافه انبارگردانی: the sheets' list, the sheet chosen (Enter), then the document's window on it.
-            var list = StandInUnjoinedSavesTests.Open<cynevo.renvivex.frmShowListCode>("ایجاد سند کسر و اضافه انبارگردانی");
-            var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewList");
-            grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Tag as IvAnbarShomareshList)?.SN_tbl_IvAnbarShomareshList == count.SN_tbl_IvAnbarShomareshList).Cells["clmnCode"];
-            var main = StandInAccountingTests.MainMenu();
-            var before = main.MdiChildren.ToList();
-            list.GetType().GetMethod("frmShowListCode_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { list, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
-            using (var form = main.MdiChildren.Except(before).OfType<Acc.Anbar.frmAnbarShomareshInsertSanadKasrEzafe>().Single())
+            // انبار > ایجاد سند کسر و اضافه انبارگردانی: the sheets' list, the sheet chosen, then the document's window on it.
+            using (var form = PickedFromMenu<Acc.Anbar.frmAnbarShomareshInsertSanadKasrEzafe>("ایجاد سند کسر و اضافه انبارگردانی", r => (r.Tag as IvAnbarShomareshList)?.SN_tbl_IvAnbarShomareshList == count.SN_tbl_IvAnbarShomareshList))
                 Assert.Equal((count.Num1.ToString(), "i63 count"), (Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtNum").txtValue.Text, Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(form, "txtSharh").txtValue.Text));
+        }
+
+        [Fact]
+        public void TheMenusCountSheetTakesTheWarehouseChosenInItsList()
+        {
+            MakeBaseData();
+            // انبار > شمارش تعدادی انبار: the warehouses' list, 27 chosen; the sheet's warehouse box (read-only) shows it.
+            using (var form = PickedFromMenu<Acc.Anbar.frmAnbarShomareshArticle>("شمارش تعدادی انبار", r => Convert.ToString(r.Cells["clmnCode"].Value) == "27"))
+                Assert.Equal("27", Field<Contorols.CodehaView>(form, "txtCodeAnbar").txtCode.Text);
         }
 
         [Fact]

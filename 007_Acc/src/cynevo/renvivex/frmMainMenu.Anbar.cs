@@ -50,12 +50,12 @@ namespace cynevo.renvivex
             formItems.Add((Roles.Gozareshat.GozareshatAnbar.SoratGardeshKala, mnuAnbar, "صورت گردش کالا", () => new Acc.Anbar.Report.ReportSoratGardeshKala.frmAnbarReportSoratGardeshKala()));
             formItems.Add((Roles.Anbar.Report.ReportAnbarInactiveObject, mnuAnbar, "کالاهای غیر فعال", () => new frmAnbarReportInactiveObject(AnbarReportInactiveObjectType.Kala)));
             formItems.Add((Roles.Anbar.Report.ReportAnbarGozareshVizhe, mnuAnbar, "گزارشات ویژه انبار", () => new cynevo.renvivex.Anbar.Report.frmAnbarReportVizhe()));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تعدادی انبار", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Tedadi)));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "فرمهای انبارگردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshArticle(sheet, 0))));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "گزارش انبار گردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshReport(sheet))));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "ایجاد سند کسر و اضافه انبارگردانی", () => ShomareshSheet(sheet => new frmAnbarShomareshInsertSanadKasrEzafe(sheet))));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تاریخ انقضا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.DateExpire)));
-            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش سریال کالا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Serial)));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تعدادی انبار", () => Picked<CL.EntityClasses.Anbar.IvAnbar>(TypeCode.Anbar, anbar => new frmAnbarShomareshArticle(anbar.CodeAnbar, AnbarShomareshArticleTypeShomaresh.Tedadi))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "فرمهای انبارگردانی", () => Picked<CL.EntityClasses.Anbar.IvAnbarShomareshList>(TypeCode.AnbarShomareshList, sheet => new frmAnbarShomareshArticle(sheet, 0))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "گزارش انبار گردانی", () => Picked<CL.EntityClasses.Anbar.IvAnbarShomareshList>(TypeCode.AnbarShomareshList, sheet => new frmAnbarShomareshReport(sheet))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "ایجاد سند کسر و اضافه انبارگردانی", () => Picked<CL.EntityClasses.Anbar.IvAnbarShomareshList>(TypeCode.AnbarShomareshList, sheet => new frmAnbarShomareshInsertSanadKasrEzafe(sheet))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تاریخ انقضا", () => Picked<CL.EntityClasses.Anbar.IvAnbar>(TypeCode.Anbar, anbar => new frmAnbarShomareshArticle(anbar.CodeAnbar, AnbarShomareshArticleTypeShomaresh.DateExpire))));
+            formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش سریال کالا", () => Picked<CL.EntityClasses.Anbar.IvAnbar>(TypeCode.Anbar, anbar => new frmAnbarShomareshArticle(anbar.CodeAnbar, AnbarShomareshArticleTypeShomaresh.Serial))));
             formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadMovaghatAnbar, mnuAnbar, "کنترل اسناد موقت انبار", () => new frmAnbarControl()));
             formItems.Add((Roles.Anbar.Emkanat.BargardandanAsnadGhateiAnbar, mnuAnbar, "برگرداندن اسناد قطعی انبار", () => new frmAnbarRestoreSanadGhatei()));
             formItems.Add((Roles.Anbar.Peikarebandi.MoshahedPeikareBandiAnbar, mnuAnbar, "پیکربندی انبار", () => new frmManageAnbar()));
@@ -106,18 +106,19 @@ namespace cynevo.renvivex
         }
 
         /// <summary>
-        /// A saved stock count sheet chosen in the sheets' list (frmShowListCode of AnbarShomareshList, the sheets
-        /// IvAnbarShomareshListComponent lists), then opened in the form the entry names: the sheet editor, the count
-        /// report or the shortage and surplus documents, each of which takes the sheet it works on.
+        /// A code chosen in its list (frmShowListCode of the kind given), then the form the entry names opened on it:
+        /// a stock count sheet on the warehouse chosen (the sheet's warehouse box is read-only: the sheet takes the
+        /// warehouse it is opened with); a saved sheet's editor, the count report or the shortage and surplus
+        /// documents on the sheet chosen in the sheets' list (AnbarShomareshList, the sheets IvAnbarShomareshListComponent lists).
         /// </summary>
-        private Form ShomareshSheet(System.Func<CL.EntityClasses.Anbar.IvAnbarShomareshList, Form> open)
+        private Form Picked<T>(TypeCode kind, System.Func<T, Form> open) where T : class
         {
-            frmShowListCode frmList = new frmShowListCode { CurrentFormOwner = TypeCode.AnbarShomareshList, Font = Font };
+            frmShowListCode frmList = new frmShowListCode { CurrentFormOwner = kind, Font = Font };
             frmList.FormClosed += (s, e) =>
             {
-                var sheet = frmList.Result<CL.EntityClasses.Anbar.IvAnbarShomareshList>();
-                if (frmList.DialogResult == DialogResult.OK && sheet != null)
-                    OpenForm(() => open(sheet));
+                T picked = frmList.Result<T>();
+                if (frmList.DialogResult == DialogResult.OK && picked != null)
+                    OpenForm(() => open(picked));
             };
             return frmList;
         }
