@@ -749,6 +749,25 @@ namespace Acc.Tests
             Assert.True(all.Count >= 2);
         }
 
+        [Fact]
+        public void TheHallMenusWindowWithAMenuPickedClosesWithoutAMessage()
+        {
+            var menus = new BLL.Hall.hlMenuComponent();
+            Assert.True(menus.InsertMenu("9146", "منوی ۹۱۴۶").IsSuccess);
+            using (var conn = Year())
+            {
+                conn.Execute("INSERT INTO tbl_frDataSaleMoshtariGroupKala (Code, Name) VALUES (1, N'منوها'); INSERT INTO tbl_frDataSaleMoshtariGroupKalaSelect (FK_tbl_frDataSaleMoshtariGroupKala, CodeKala) VALUES (SCOPE_IDENTITY(), '9146')");
+                int id = conn.ExecuteScalar<int>("SELECT SN_tbl_IvAnbarBOMList FROM tbl_IvAnbarBOMList WHERE FK_tbl_axKalahaBOM = '9146'");
+                Assert.True(menus.InsertMenuLine(new CL.EntityClasses.Anbar.IvAnbarBOMArticle { FK_tbl_IvAnbarBOMList = new CL.EntityClasses.Anbar.IvAnbarBOMList { SN_tbl_IvAnbarBOMList = id }, Gimat = 1000, Tedad1 = 0.5m, FK_tbl_axKalahaGhate = new CL.EntityClasses.axKalaha { Code_Kala = "9146" } }).IsSuccess);
+            }
+            var form = new cynevo.renvivex.Hall.frmMenu();
+            form.Show();
+            var head = (DataGridView)Field(form, "dgvHead");
+            head.CurrentCell = head.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[1].Value) == "9146").Cells[1];
+            Assert.NotEmpty(((DataGridView)Field(form, "dgvLine")).Rows);
+            Assert.Empty(Answering(() => form.Close()));
+        }
+
         static CL.EntityClasses.Hall.Contracts.Entities.hlContract Contract(int type, int entrance, int salon, string last, double from, double to) =>
             new CL.EntityClasses.Hall.Contracts.Entities.hlContract
             {
@@ -951,6 +970,32 @@ namespace Acc.Tests
             Assert.Equal(BLL.OperationStatus.warReciveServiceHeadComponentStatus.Passed, requests.DeleteWarHead(loaded));
             using (var conn = Year())
                 Assert.True(conn.ExecuteScalar<bool>("SELECT IsDelete FROM tbl_warReciveServiceHead WHERE SN_tbl_warReciveServiceHead = @id", new { id = head.ID }));
+        }
+
+        [Fact]
+        public void TheServiceRequestListShowsTheSavedRequests()
+        {
+            var head = new CL.EntityClasses.warReciveServiceHead { Num1 = 9145, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "فهرست", SerialKala = "SN9145", TashkisBarge = 5 };
+            Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            using (var form = new Acc.Warranty.frmReciveServiceList())
+            {
+                form.Show();
+                Method(form, "LoadAllFaktor");
+                var num = ((DataGridViewColumn)Field(form, "clmnNum1")).Index;
+                Assert.Contains(((DataGridView)Field(form, "GridView")).Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells[num].Value) == 9145);
+            }
+        }
+
+        [Fact]
+        public void TheRequestTypesWindowShowsItsInvoiceSettings()
+        {
+            using (var form = new Acc.Cash.frmFaktorType(CL.General.FaktorType.Warranty))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(((Control)Field(form, "ckSodorWarrantyFaktor")).Visible);
+                Assert.True(((Control)Field(form, "txtWarrantySodorFaktorCodeNoeBarge")).Visible);
+            }
         }
 
         [Fact]

@@ -15691,18 +15691,7 @@ CREATE TABLE dbo.tbl_warReciveServiceHead (
     Num1 int NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Num1 DEFAULT (0),
     Num2 int NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Num2 DEFAULT (0),
     Num3 int NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Num3 DEFAULT (0),
-    TedadArticle int NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_TedadArticle DEFAULT (0),
     TypeFatktor int NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_TypeFatktor DEFAULT (0),
-    Avarez1 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Avarez1 DEFAULT (0),
-    Avarez2 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Avarez2 DEFAULT (0),
-    Avarez3 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Avarez3 DEFAULT (0),
-    AvarezJam bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_AvarezJam DEFAULT (0),
-    Takhfif1 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Takhfif1 DEFAULT (0),
-    Takhfif2 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Takhfif2 DEFAULT (0),
-    Takhfif3 bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_Takhfif3 DEFAULT (0),
-    TakhfifJam bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_TakhfifJam DEFAULT (0),
-    GhabelPardakht bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_GhabelPardakht DEFAULT (0),
-    JamAghlam bigint NOT NULL CONSTRAINT DF_tbl_warReciveServiceHead_JamAghlam DEFAULT (0),
     DateFormstr varchar(10) NULL CONSTRAINT DF_tbl_warReciveServiceHead_DateFormstr DEFAULT (''),
     Date1str varchar(10) NULL CONSTRAINT DF_tbl_warReciveServiceHead_Date1str DEFAULT (''),
     Date2str varchar(10) NULL CONSTRAINT DF_tbl_warReciveServiceHead_Date2str DEFAULT (''),
@@ -16504,9 +16493,15 @@ CREATE PROCEDURE dbo.sp_tbl_warReciveServiceHeadSql
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- With the number of its voucher (warReciveServiceHeadComponentDB.ReciveHeadLoad reads Num_Sanad).
-    SELECT h.*, ISNULL(s.Num_Sanad, 0) AS Num_Sanad FROM dbo.tbl_warReciveServiceHead h
+    -- With the number of its voucher and the sums of its invoice, as the list (ReciveHeadLoadAll) takes them
+    -- (warReciveServiceHeadComponentDB.ReciveHeadLoad reads Num_Sanad and these).
+    SELECT h.*, ISNULL(s.Num_Sanad, 0) AS Num_Sanad, ISNULL(f.TedadArticle, 0) AS TedadArticle, ISNULL(f.Avarez1, 0) AS Avarez1,
+        ISNULL(f.Avarez2, 0) AS Avarez2, ISNULL(f.Avarez3, 0) AS Avarez3, ISNULL(f.Avarez1 + f.Avarez2 + f.Avarez3, 0) AS AvarezJam,
+        ISNULL(f.Takhfif1, 0) AS Takhfif1, ISNULL(f.Takhfif2, 0) AS Takhfif2, ISNULL(f.Takhfif3, 0) AS Takhfif3,
+        ISNULL(f.Takhfif1 + f.Takhfif2 + f.Takhfif3, 0) AS TakhfifJam, ISNULL(f.GhabelPardakht, 0) AS GhabelPardakht, ISNULL(f.JamAghlam, 0) AS JamAghlam
+    FROM dbo.tbl_warReciveServiceHead h
     LEFT JOIN dbo.tbl_axHeaderSanad s ON s.SN_tbl_axHeaderSanad = h.FK_tbl_axHeaderSanad
+    LEFT JOIN dbo.tbl_axFaktorHead f ON f.FK_tbl_warReciveServiceHead = h.SN_tbl_warReciveServiceHead AND f.IsDelete = 0
     WHERE h.SN_tbl_warReciveServiceHead = @SN_tbl_warReciveServiceHead;
 END
 GO

@@ -69,6 +69,8 @@ namespace cynevo.renvivex
             ApplySameValue(harmony);
             ApplyComboDisplay(harmony);
             ApplyMdiChildEnter(harmony);
+            ApplyDisposeSelection(harmony);
+            ApplyTabPageRemove(harmony);
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
         }
