@@ -427,6 +427,29 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheYearMenuIsEnabledAgainOnceTheLastWindowCloses()
+        {
+            frmMainMenu main = Main();
+            AsAdministrator();
+            var year = (ToolStripMenuItem)Field(main, "mnuSelectYear");
+            main.Show();
+            try
+            {
+                var child = new Acc.ControlForm.frmArz { MdiParent = main };
+                child.Show();
+                Application.DoEvents();
+                Assert.False(year.Enabled);
+                child.Close();
+                Application.DoEvents();
+                Assert.True(year.Enabled);
+            }
+            finally
+            {
+                main.Hide();
+            }
+        }
+
+        [Fact]
         public void TheMainWindowShowsAgainAfterTheLoginSetsTheLanguage()
         {
             using (var main = new frmMainMenu())
@@ -443,18 +466,17 @@ namespace Acc.Tests
         public void ABackupByQueryIsMadeAndRestored()
         {
             AsAdministrator();
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-backup-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
+            // The default folder, as the program spells it: the application's folder + "\\Backup".
+            string folder = ManageUser.Paths.BackupMasirFull, file = null;
             var okBackup = new Dictionary<string, Action<Form>> { ["frmBackupDataBase"] = f => Click(f, "btnOk_Click") };
             try
             {
                 using (var frm = new frmBackup { CurrentBackupMode = BackupMode.CreateBackup, CurrentBackupType = BackupType.BackupMasir })
                 {
                     frm.Show();
-                    ((Control)Field(frm, "txtMasir")).Text = folder;
                     Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
                 }
-                string file = System.IO.Directory.GetFiles(folder).Single();
+                file = System.IO.Directory.GetFiles(folder).Single();
                 using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(Year().NameDataBase))
                     conn.Execute("INSERT INTO tbl_axVahed (CodeVahed, NameVahed) VALUES (2590, N'after the backup')");
                 using (var frm = new frmBackup { CurrentBackupMode = BackupMode.RestoreBackup })
@@ -470,7 +492,7 @@ namespace Acc.Tests
             }
             finally
             {
-                System.IO.Directory.Delete(folder, true);
+                if (file != null) System.IO.File.Delete(file);
                 // The restore's safety backup, in the program's folder.
                 foreach (string safety in System.IO.Directory.GetFiles(ManageCTL.Paths.GetApplicationMasir(), "BackupBeForeRestoreBackup-*"))
                     System.IO.File.Delete(safety);

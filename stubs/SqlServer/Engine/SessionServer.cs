@@ -216,9 +216,12 @@ namespace SqlServerStandIn.Engine
             foreach (DeviceInfo device in s.Devices)
             {
                 if (device.PhysicalDevice == null) throw new TsqlException(3206, "No entry in sysdevices for backup device. Update sysdevices and rerun statement.");
-                WriteBackup(spelled, Text(Eval(device.PhysicalDevice)));
+                WriteBackup(spelled, Device(device));
             }
         }
+
+        /// <summary>A device's file as SQL Server on Windows takes it: a backslash separates folders.</summary>
+        string Device(DeviceInfo device) => Text(Eval(device.PhysicalDevice)).Replace('\\', Path.DirectorySeparatorChar);
 
         void WriteBackup(string spelled, string path)
         {
@@ -254,7 +257,7 @@ namespace SqlServerStandIn.Engine
         {
             string path = null;
             foreach (DeviceInfo device in s.Devices)
-                if (device.PhysicalDevice != null) path = Text(Eval(device.PhysicalDevice));
+                if (device.PhysicalDevice != null) path = Device(device);
             if (path == null || !File.Exists(path))
                 throw new TsqlException(3201, "Cannot open backup device '" + path + "'. Operating system error 2(The system cannot find the file specified.).");
             BackupHeader header = ReadHeader(path);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using HarmonyLib;
@@ -21,6 +22,25 @@ namespace cynevo.renvivex
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(LeaveClosedMdiChildToItsClient)));
             harmony.Patch(AccessTools.Method(typeof(System.Windows.Forms.Control), nameof(System.Windows.Forms.Control.Focus)),
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ActivateFocusedMdiChild)));
+            harmony.Patch(AccessTools.Method(typeof(Application), "RemoveForm"),
+                prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(WasOpenForm)),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ActivateNoMdiChild)));
+        }
+
+        private static readonly MethodInfo onMdiChildActivate = AccessTools.Method(typeof(Form), "OnMdiChildActivate");
+
+        private static void WasOpenForm(Form f, out bool __state)
+        {
+            __state = Application.OpenForms.Cast<Form>().Contains(f);
+        }
+
+        // .NET Framework raises MdiChildActivate on the MDI parent as its last child closes (the main window then enables
+        // its menus, with only itself left in OpenForms); Mono raises nothing there.
+        private static void ActivateNoMdiChild(Form f, bool __state)
+        {
+            Form parent = f.MdiParent;
+            if (__state && parent != null && !parent.IsDisposed && !parent.Disposing && parent.MdiChildren.Length == 0)
+                onMdiChildActivate.Invoke(parent, new object[] { EventArgs.Empty });
         }
 
         // .NET Framework activates an MDI child that takes the focus (the main window's tab strip focuses the child its tab
