@@ -71,6 +71,8 @@ namespace cynevo.renvivex
             ApplySameValue(harmony);
             ApplyComboDisplay(harmony);
             ApplyMdiChildEnter(harmony);
+            ApplyDisposeSelection(harmony);
+            ApplyTabPageRemove(harmony);
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
             ApplyCellReadOnly(harmony);
