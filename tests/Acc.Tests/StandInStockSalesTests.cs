@@ -613,6 +613,30 @@ namespace Acc.Tests
             Assert.Contains(BLL.Anbar.IvAnbarReportDateExpireKalaComponent.LoadReport(new IvAnbarReportDateExpireKalaFilter()), r => r.DE_FK_tbl_axKalaha == "2702");
         }
     
+        [Fact]
+        public void TheSerialDialogOpensWithItsBarcodeReadersPortThreshold()
+        {
+            // Its designer sets the barcode reader's port threshold, which Mono's SerialPort threw on.
+            using (var serials = new GeneralFRM.Forms.frmSerialInOutManage(new IvAnbarArticle(), NewDocument(1, 271), false, 0))
+                Assert.Equal(9, Field<System.IO.Ports.SerialPort>(serials, "serialPort1").ReceivedBytesThreshold);
+        }
+
+        [Fact]
+        public void TheMenusFinalisingControlFinalisesAReceipt()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 1, 500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            using (var control = StandInUnjoinedSavesTests.Open<Acc.Anbar.frmAnbarControl>("کنترل و قطعی کردن اسناد موقت انبار"))
+            {
+                // Without the date and item code checks, which read the login's fiscal year and item coding.
+                Field<System.Windows.Forms.CheckBox>(control, "ckDate").Checked = Field<System.Windows.Forms.CheckBox>(control, "ckCodeKala").Checked = false;
+                typeof(Acc.Anbar.frmAnbarControl).GetMethod("StartControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, null);
+            }
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT IsGhaeteiSanadAnbar FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList }));
+        }
+
         /// <summary>Mono's grid commits its empty new row as it binds on show (twice); the user deletes those rows (no item in the code column).</summary>
         static void RemoveBlankRows(System.Windows.Forms.DataGridView grid)
         {

@@ -35,7 +35,8 @@ namespace cynevo.renvivex
     /// - a rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code, which reads back as other
     ///   text (MonoDataGridView.RichTextRtf.cs);
     /// - a cell of an EditOnEnter grid made current while the focus is elsewhere: .NET Framework begins no edit, Mono
-    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs).
+    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs);
+    /// - a serial port's ReceivedBytesThreshold: .NET Framework stores it, Mono throws (MonoDataGridView.SerialPortThreshold.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -71,6 +72,7 @@ namespace cynevo.renvivex
             ApplyMdiChildEnter(harmony);
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
+            ApplySerialPortThreshold(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.

@@ -53,7 +53,9 @@ namespace cynevo.renvivex
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تعدادی انبار", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Tedadi)));
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش تاریخ انقضا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.DateExpire)));
             formItems.Add((Roles.Anbar.Report.ReportAnbarAnbarGardani, mnuAnbar, "شمارش سریال کالا", () => new frmAnbarShomareshArticle(0, AnbarShomareshArticleTypeShomaresh.Serial)));
-            formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadMovaghatAnbar, mnuAnbar, "کنترل اسناد موقت انبار", () => new frmAnbarControl()));
+            formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadUpdateQimatAnbar, mnuAnbar, "کنترل اسناد و به روز رسانی قیمت انبار", () => new frmAnbarControl { CurrentFormMode = CL.General.ControlSanadFormMode.UpdateGimat }));
+            formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadMovaghatAnbar, mnuAnbar, "کنترل اسناد موقت انبار", () => new frmAnbarControl { CurrentFormMode = CL.General.ControlSanadFormMode.ControlAsnadMovaghat }));
+            formItems.Add((Roles.Anbar.Sanad.Control.ControlAsnadMovaghatGhateiAnbar, mnuAnbar, "کنترل و قطعی کردن اسناد موقت انبار", () => new frmAnbarControl { CurrentFormMode = CL.General.ControlSanadFormMode.GhateiKardan }));
             formItems.Add((Roles.Anbar.Emkanat.BargardandanAsnadGhateiAnbar, mnuAnbar, "برگرداندن اسناد قطعی انبار", () => new frmAnbarRestoreSanadGhatei()));
             formItems.Add((Roles.Anbar.Peikarebandi.MoshahedPeikareBandiAnbar, mnuAnbar, "پیکربندی انبار", () => new frmManageAnbar()));
 
