@@ -72,6 +72,28 @@ namespace DALC
             ax.FK_tbl_FaktorListTakhfifKala = I(axCoding.Fields.FK_tbl_FaktorListTakhfifKala);
             ax.FK_tbl_axCodingHesabBankDargaryanPardakhtani = S(axCoding.Fields.FK_tbl_axCodingHesabBankDargaryanPardakhtani);
             ax.FK_tbl_axCodingHesabBankPoshtiban = S(axCoding.Fields.FK_tbl_axCodingHesabBankPoshtiban);
+            ax.Ostan = S(axCoding.Fields.Ostan);
+            ax.Shahrestan = S(axCoding.Fields.Shahrestan);
+            ax.Shahr = S(axCoding.Fields.Shahr);
+            ax.CodePosti = S(axCoding.Fields.CodePosti);
+            ax.Email = S(axCoding.Fields.Email);
+            ax.Faliat = S(axCoding.Fields.Faliat);
+            ax.Masol = S(axCoding.Fields.Masol);
+            ax.Rabet = S(axCoding.Fields.Rabet);
+            ax.WebSite = S(axCoding.Fields.WebSait);
+            ax.CodeEghtesadi = S(axCoding.Fields.CodeEghtesadi);
+            ax.SabtCode = S(axCoding.Fields.SabtCode);
+            ax.CodeMeli = S(axCoding.Fields.CodeMeli);
+            ax.CodeShahrOstan = S(axCoding.Fields.CodeShahrOstan);
+            ax.PishCodeShahrestan = S(axCoding.Fields.PishCodeShahrestan);
+            ax.TypeCodeKharidForush = I(axCoding.Fields.TypeCodeKharidForush);
+            ax.MahiatCodeKharidForush = I(axCoding.Fields.MahiatCodeKharidForush);
+            ax.DateAzstr = S(axCoding.Fields.DateAzstr);
+            ax.DateTastr = S(axCoding.Fields.DateTastr);
+            if (r.TryGetValue(axCoding.Fields.DateAz, out v) && v is DateTime az) ax.DateAz = az;
+            if (r.TryGetValue(axCoding.Fields.DateTa, out v) && v is DateTime ta) ax.DateTa = ta;
+            for (int i = 1; i <= 14; i++)
+                typeof(axCoding).GetProperty("Gimat" + i).SetValue(ax, L("Gimat" + i));
         }
 
         /// <summary>Reads the row the query selects (by @Code) into ax.</summary>

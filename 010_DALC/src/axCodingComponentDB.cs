@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using CL.EntityClasses;
+using Dapper;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 
@@ -77,7 +79,8 @@ namespace DALC
         /// <summary>
         /// Adds the account with its code, names and the checks that a voucher row of it needs
         /// (centres, item, number, date, information, quantities), or updates them when the code is
-        /// in the chart already (the card saves both through here); its key is set on ID.
+        /// in the chart already (the card saves both through here); its key is set on ID. The rest of
+        /// the card is written then on that key.
         /// </summary>
         public GeneralDAL.OperationStatus CodeHesabAdd(axCoding axcForAdd)
         {
@@ -116,6 +119,19 @@ namespace DALC
                     cmd.Parameters.Add(axCoding.Parametrs.Tedad2, SqlDbType.Bit).Value = axcForAdd.Tedad2;
                     conn.Open();
                     axcForAdd.ID = (int)cmd.ExecuteScalar();
+                    // The person tab, addresses, prices and links, as FillCard reads them back.
+                    var card = new DynamicParameters(axcForAdd);
+                    card.AddDynamicParams(new { Markaz1 = axcForAdd.FK_tbl_axMarkaz1.CodeMarakez, Markaz2 = axcForAdd.FK_tbl_axMarkaz2.CodeMarakez, Markaz3 = axcForAdd.FK_tbl_axMarkaz3.CodeMarakez });
+                    conn.Execute(" UPDATE tbl_axCoding SET Tel1 = @Tel1, Tel2 = @Tel2, Tel3 = @Tel3, Tel4 = @Tel4, Mobile1 = @Mobile1, Mobile2 = @Mobile2, Rabet = @Rabet, Masol = @Masol, " +
+                        " Adress1 = @Adress1, Adress2 = @Adress2, Adress3 = @Adress3, Adress4 = @Adress4, Faliat = @Faliat, WebSait = @WebSite, Email = @Email, CodePosti = @CodePosti, " +
+                        " Ostan = @Ostan, Shahr = @Shahr, Shahrestan = @Shahrestan, SabtCode = @SabtCode, CodeEghtesadi = @CodeEghtesadi, CodeMeli = @CodeMeli, FK_tbl_axCoding = @FK_tbl_axCoding, " +
+                        " FK_tbl_axMarkaz1 = @Markaz1, FK_tbl_axMarkaz2 = @Markaz2, FK_tbl_axMarkaz3 = @Markaz3, MohasebeAvarez = @MohasebeAvarez, GimatIn = @GimatIn, GimatOut = @GimatOut, " +
+                        " TakhfifIn = @TakhfifIn, TakhfifOut = @TakhfifOut, CodeShahrOstan = @CodeShahrOstan, PishCodeShahrestan = @PishCodeShahrestan, TypeCodeKharidForush = @TypeCodeKharidForush, " +
+                        " MahiatCodeKharidForush = @MahiatCodeKharidForush, EtebarMoshtari1 = @EtebarMoshtari1, EtebarMoshtari2 = @EtebarMoshtari2, DateAzstr = @DateAzstr, DateTastr = @DateTastr, " +
+                        " DateAz = @DateAz, DateTa = @DateTa, SharhArticleSanad = @SharhArticleSanad, FK_tbl_FaktorListGimatKala = @FK_tbl_FaktorListGimatKala, FK_tbl_FaktorListTakhfifKala = @FK_tbl_FaktorListTakhfifKala, " +
+                        " FK_tbl_axCodingHesabBankDargaryanPardakhtani = @FK_tbl_axCodingHesabBankDargaryanPardakhtani, FK_tbl_axCodingHesabBankPoshtiban = @FK_tbl_axCodingHesabBankPoshtiban, " +
+                        " FK_tbl_frSectorAddress = @FK_tbl_frSectorAddress, " + string.Join(", ", Enumerable.Range(1, 14).Select(i => "Gimat" + i + " = @Gimat" + i)) +
+                        " WHERE SN_tbl_axCoding = @ID ", card);
                     return GeneralDAL.OperationStatus.OperationSuccessful;
                 }
             }

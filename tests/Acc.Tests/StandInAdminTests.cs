@@ -1084,6 +1084,26 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnAccountCardKeepsItsNationalCode()
+        {
+            AsAdministrator();
+            using (var frm = new axCoding_Form())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtCodeHesab")).Text = "7";
+                ((GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage)Field(frm, "txtNameHesabNew")).Text = "گروه 65";
+                ((GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox)Field(frm, "txtCodeMeli")).TextString = "0012345679";
+                Answering(() => Click(frm, "btnOk_Click"));
+            }
+            using (var frm = new axCoding_Form())
+            {
+                frm.Show();
+                ((Control)Field(frm, "txtCodeHesab")).Text = "7";
+                Assert.Equal("0012345679", ((GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox)Field(frm, "txtCodeMeli")).TextString);
+            }
+        }
+
+        [Fact]
         public void TheUserLogListsTheLogins()
         {
             AsAdministrator();
