@@ -673,6 +673,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheAssetLabelsWindowListsTheShippedLayoutAndCtrlF4OpensTheLayoutForm()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9165, "میز", 100000)));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+            {
+                ((DataGridView)Field(list, "dgvDaraeiCart")).Rows.Cast<DataGridViewRow>().First(r => (r.Tag as AmAmvalCartDaraei)?.CodeCartGaranti == 9165).Selected = true;
+                Click(list, "btnPrintBarCode_Click");
+                using (var labels = Assert.IsType<Acc.Amval.Report.frmAmvalBarCodePrint>(list.MdiParent.ActiveMdiChild))
+                {
+                    var layouts = (ComboBox)Field(labels, "cmbFileNameTermal");
+                    Assert.Contains(layouts.Items.Cast<AmInsertUpdateReportPrintAmvalLabel>(), l => l.NameReport == "برچسب اموال");
+                    // Ctrl+F4 in the layout box, as the key comes to it (ProcessCmdKey first): the layout form opens, the window stays.
+                    var shown = Answering(() => typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(layouts, new object[] { Message.Create(layouts.Handle, 0x100, (IntPtr)Keys.F4, IntPtr.Zero), Keys.Control | Keys.F4 }));
+                    Assert.Single(shown);
+                    Assert.False(labels.IsDisposed);
+                }
+            }
+        }
+
+        [Fact]
         public void AnExcelWorkbookReadIntoTheImportFormIsSavedAsCards()
         {
             // A workbook of one sheet with the headers the import knows (card number, name, plate, price, date).

@@ -274,6 +274,16 @@ namespace GeneralFRM.AminControl
             base.OnKeyPress(e);
         }
 
+        // Ctrl+F4 closes an MDI child in its form's ProcessCmdKey, before the key reaches KeyDown (the asset labels'
+        // layout box): a box that edits its item on Ctrl+F4 takes the key first.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != (Keys.Control | Keys.F4) || OnCtrlF4KeyDown == null)
+                return base.ProcessCmdKey(ref msg, keyData);
+            OnCtrlF4KeyDown(this);
+            return true;
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyData == (Keys.Control | Keys.F4))
