@@ -622,6 +622,35 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnIssuesSerialPickerTakesAStockedSerialIntoTheIssue()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 1, 300));
+            receipt.ListAnbarArticle[0].SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-65", Tedad1 = 1 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 1, 300));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            var head = new IvAnbarList { SN_tbl_IvAnbarList = issue.SN_tbl_IvAnbarList };
+            new IvAnbarListComponent().LoadIvAnbarList(head);
+            // The issue as the list's edit opens it, its grid without a second quantity column (no title for it), and its
+            // serial picker as its quantity cell opens it (frmAnbarArticle.ToolStripMenuItemFromSerialKala_Click).
+            using (var form = new Acc.Anbar.frmAnbarArticle(head))
+            {
+                form.Show();
+                var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                Assert.Null(grid.Columns["clmnTedad2"]);
+                using (var picker = new cynevo.renvivex.ControlAcc.frmInsertDataBySerialKala(head, 27, "2702", grid))
+                {
+                    picker.Show();
+                    var serial = Field<System.Windows.Forms.DataGridView>(picker, "dgvSerial").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                        .Single(r => (r.Tag as CL.EntityClasses.Accounting.SerialKala.SerialKalaForSelect)?.SerialKala == "SR-65");
+                    picker.GetType().GetMethod("SelectOrUnselect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(System.Windows.Forms.DataGridViewRow) }, null).Invoke(picker, new object[] { serial });
+                }
+                Assert.Contains(grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>(), r => (r.Tag as IvAnbarArticle)?.SerialKalaList?.Any(k => k.SerialKala == "SR-65") == true);
+            }
+        }
+
+        [Fact]
         public void TheMenusFinalisingControlFinalisesAReceipt()
         {
             MakeBaseData();

@@ -400,7 +400,8 @@ namespace cynevo.renvivex.ControlAcc
         {
             GridViewDataMain.CurrentCell = rowFinted.Cells[ColumnsData.Tedad1];
             rowFinted.Cells[ColumnsData.Tedad1].Value = article.SerialKalaList.Sum(i => i.Tedad1);
-            if (GridViewDataMain.Columns[ColumnsData.Tedad2] != null)
+            // ColumnsData has a Tedad2 only where the grid has the column (SetColumnsAnbarName).
+            if (GridViewDataMain.Columns["clmnTedad2"] != null)
             {
                 rowFinted.Cells[ColumnsData.Tedad2].Value = article.SerialKalaList.Count;
             }
