@@ -37,7 +37,8 @@ namespace cynevo.renvivex
     /// - a cell of an EditOnEnter grid made current while the focus is elsewhere: .NET Framework begins no edit, Mono
     ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs);
     /// - a cell made writable in a read-only column: .NET Framework makes the column writable and the column's other cells
-    ///   read-only, Mono's column kept the cell from any edit (MonoDataGridView.CellReadOnly.cs).
+    ///   read-only, Mono's column kept the cell from any edit (MonoDataGridView.CellReadOnly.cs);
+    /// - a serial port's ReceivedBytesThreshold: .NET Framework stores it, Mono throws (MonoDataGridView.SerialPortThreshold.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -76,6 +77,7 @@ namespace cynevo.renvivex
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
             ApplyCellReadOnly(harmony);
+            ApplySerialPortThreshold(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
