@@ -1759,5 +1759,17 @@ namespace Acc.Tests
             Assert.Equal(new[] { "#پیگیری۹۱", "#فروش۹۱" }.OrderBy(t => t, StringComparer.Ordinal), loadedTags.Select(t => t.ValueHashtag).OrderBy(t => t, StringComparer.Ordinal));
             Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Delete(loaded));
         }
+
+        [Fact]
+        public void ANotesTagBoxShownByItsButtonIsAsWideAsItWasSet()
+        {
+            using (var form = new Acc.Offical.CRM.Notes.frmOfficialNotesInsertEdit())
+            {
+                form.Show();
+                var tags = (cynevo.oc.Hashtag.OfficialSelectHashtag)Field(Field(form, "officialNotesInsertEditControl1"), "officialSelectHashtag1");
+                Click(tags, "btnAdd_Click");
+                Assert.Equal(120, ((ToolStripTextBox)Field(tags, "txtBase")).Width);
+            }
+        }
     }
 }

@@ -35,7 +35,9 @@ namespace cynevo.renvivex
     /// - a rich text box's Rtf: Mono writes a character above 255 as \' and its whole hex code, which reads back as other
     ///   text (MonoDataGridView.RichTextRtf.cs);
     /// - a cell of an EditOnEnter grid made current while the focus is elsewhere: .NET Framework begins no edit, Mono
-    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs).
+    ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs);
+    /// - a tool-strip text box's preferred width: .NET Framework gives the width it was set to, Mono that of its text
+    ///   (MonoDataGridView.ToolStripTextBoxWidth.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -71,6 +73,7 @@ namespace cynevo.renvivex
             ApplyMdiChildEnter(harmony);
             ApplyTreeViewCheck(harmony);
             ApplyRichTextRtf(harmony);
+            ApplyToolStripTextBoxWidth(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
