@@ -1771,5 +1771,20 @@ namespace Acc.Tests
                 Assert.Equal(120, ((ToolStripTextBox)Field(tags, "txtBase")).Width);
             }
         }
+
+        [Fact]
+        public void AnAppointmentWithoutAttendeesIsShownToTheAdministratorOnItsDay()
+        {
+            var start = DateTime.Today.AddDays(1).AddHours(10);
+            var meeting = new OfficialAppointment { TimeStartAppointment = start, TimeEndAppointment = start.AddHours(1), TimeStartAppointmentPrimary = start, TimeEndAppointmentPrimary = start.AddHours(1), TypeCompaniesAppointment = 2, NameCompaniesAppointment = "متفرقه ۹۱", TitleAppointment = "قرار روز ۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialAppointmentComponent().Insert(meeting));
+            using (var list = new Acc.Offical.CRM.frmOfficialAppointmentList())
+            {
+                list.Show();
+                Method(list, "LoadAllAppoint");
+                var shown = (List<Calendar.Appointment>)Field(list, "_Appointments");
+                Assert.Contains(shown, a => a.Title.EndsWith("قرار روز ۹۱"));
+            }
+        }
     }
 }

@@ -10,7 +10,8 @@ namespace cynevo.oc.Control
     /// <summary>
     /// The users a list form filters by (the event, appointment and contact lists): every user as a
     /// check box, the checked ones' codes in ReturnListCodeKarbar (empty: no filter), with
-    /// IsSelectCurrentUser the logged-in user checked when the list loads; OnSelectedListChange
+    /// IsSelectCurrentUser the logged-in user checked when the list loads if he is listed (the
+    /// administrator, code 0, is not, so his lists are not filtered by him); OnSelectedListChange
     /// after each change of the checks.
     /// </summary>
     public class SelectPersonelListForReport : UserControl
@@ -56,8 +57,9 @@ namespace cynevo.oc.Control
             if (new UsersComponentDB().LoadAllUser(users) != OperationStatus.OperationSuccessful) return;
             foreach (OfficialInternalLetter user in users)
                 lstPersonels.Items.Add(user);
-            if (IsSelectCurrentUser && !_Selected.Contains(cynevo.Setup.Entities.ManageApp.User.CodeKarbar))
-                _Selected.Add(cynevo.Setup.Entities.ManageApp.User.CodeKarbar);
+            int me = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+            if (IsSelectCurrentUser && !_Selected.Contains(me) && users.Exists(u => u.FK_tbl_OfficialPersonel == me))
+                _Selected.Add(me);
             ShowChecks();
         }
 
