@@ -1825,5 +1825,32 @@ namespace Acc.Tests
             Assert.Equal(new[] { "#پیگیری۹۱", "#فروش۹۱" }.OrderBy(t => t, StringComparer.Ordinal), loadedTags.Select(t => t.ValueHashtag).OrderBy(t => t, StringComparer.Ordinal));
             Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Delete(loaded));
         }
+
+        [Fact]
+        public void ANotesTagBoxShownByItsButtonIsAsWideAsItWasSet()
+        {
+            using (var form = new Acc.Offical.CRM.Notes.frmOfficialNotesInsertEdit())
+            {
+                form.Show();
+                var tags = (cynevo.oc.Hashtag.OfficialSelectHashtag)Field(Field(form, "officialNotesInsertEditControl1"), "officialSelectHashtag1");
+                Click(tags, "btnAdd_Click");
+                Assert.Equal(120, ((ToolStripTextBox)Field(tags, "txtBase")).Width);
+            }
+        }
+
+        [Fact]
+        public void AnAppointmentWithoutAttendeesIsShownToTheAdministratorOnItsDay()
+        {
+            var start = DateTime.Today.AddDays(1).AddHours(10);
+            var meeting = new OfficialAppointment { TimeStartAppointment = start, TimeEndAppointment = start.AddHours(1), TimeStartAppointmentPrimary = start, TimeEndAppointmentPrimary = start.AddHours(1), TypeCompaniesAppointment = 2, NameCompaniesAppointment = "متفرقه ۹۱", TitleAppointment = "قرار روز ۹۱" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialAppointmentComponent().Insert(meeting));
+            using (var list = new Acc.Offical.CRM.frmOfficialAppointmentList())
+            {
+                list.Show();
+                Method(list, "LoadAllAppoint");
+                var shown = (List<Calendar.Appointment>)Field(list, "_Appointments");
+                Assert.Contains(shown, a => a.Title.EndsWith("قرار روز ۹۱"));
+            }
+        }
     }
 }

@@ -38,7 +38,9 @@ namespace cynevo.renvivex
     ///   begins one and commits its text over the cell's value once the focus moves on (MonoDataGridView.EditOnEnterFocus.cs);
     /// - a cell made writable in a read-only column: .NET Framework makes the column writable and the column's other cells
     ///   read-only, Mono's column kept the cell from any edit (MonoDataGridView.CellReadOnly.cs);
-    /// - a serial port's ReceivedBytesThreshold: .NET Framework stores it, Mono throws (MonoDataGridView.SerialPortThreshold.cs).
+    /// - a serial port's ReceivedBytesThreshold: .NET Framework stores it, Mono throws (MonoDataGridView.SerialPortThreshold.cs);
+    /// - a tool-strip text box's preferred width: .NET Framework gives the width it was set to, Mono that of its text
+    ///   (MonoDataGridView.ToolStripTextBoxWidth.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -78,6 +80,7 @@ namespace cynevo.renvivex
             ApplyRichTextRtf(harmony);
             ApplyCellReadOnly(harmony);
             ApplySerialPortThreshold(harmony);
+            ApplyToolStripTextBoxWidth(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
