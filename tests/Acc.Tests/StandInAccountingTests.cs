@@ -412,6 +412,9 @@ namespace Acc.Tests
             foreach (var code in new[] { "6", "631", "63101", "63102" })
                 new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = code, NameHesab_Fa = "j63 " + code });
             var head = Voucher("j63 final", Row("63101", 70, 0), Row("63102", 0, 70));
+            List<int> finalBefore;
+            using (var db = Db())
+                finalBefore = db.Query<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE IsGhateiSanad = 1").ToList();
             // Logged in as the administrator, who may see the list.
             cynevo.Setup.Entities.ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
             var main = MainMenu();
@@ -435,7 +438,12 @@ namespace Acc.Tests
                     RunControl(control);
             }
             using (var db = Db())
+            {
                 Assert.True(db.ExecuteScalar<bool>("SELECT IsGhateiSanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = head.ID }));
+                // The other tests' vouchers it finalised with it go back to temporary (the renumbering's test numbers those).
+                foreach (int id in db.Query<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE IsGhateiSanad = 1").Except(finalBefore))
+                    new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = id, Mode_Sanad = 1 });
+            }
         }
 
         [Fact]
