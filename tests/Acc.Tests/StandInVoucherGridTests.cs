@@ -171,5 +171,24 @@ namespace Acc.Tests
             Assert.True(grid.IsCurrentCellInEditMode);
             Answering(form.Close, DialogResult.No);
         }
+
+        [Fact]
+        public void ARowsCostCentreThatIsNotThereIsRefused()
+        {
+            // The cost centres' levels (1, 2 and 3 digits), as the login works them out: 9 is a first level's code, of no cost centre.
+            cynevo.Setup.Entities.ManageApp.CodingMarkaz1.SerializeProperties();
+            new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "3", NameHesab_Fa = "i43 group" });
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "395", NameHesab_Fa = "i61 no centre", Check_Markaz1 = true }));
+            var form = NewVoucher(out DataGridView grid);
+            Type(grid, 0, "clmnHesab", "395");
+            Type(grid, 0, "clmnMarkaz1", "9");
+            Type(grid, 0, "clmnMablagBedehkar", "800");
+            Type(grid, 1, "clmnHesab", "395");
+            Type(grid, 1, "clmnMablagBestankar", "800");
+            grid.CurrentCell = grid.Rows[2].Cells["clmnHesab"];
+            form.txtDate.Text = "1405/01/17";
+            Assert.Contains("کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست", SaveDialogText(form, "معتبر نیست"));
+            Answering(form.Close, DialogResult.No);
+        }
     }
 }

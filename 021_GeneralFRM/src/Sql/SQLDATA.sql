@@ -5869,11 +5869,12 @@ CREATE PROCEDURE dbo.sp_tbl_axMarakez1CodeHesabCheck
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
-    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    -- SathCode: the level whose length the code has (0 when the code is not there or its length is
+    -- no level's); ExistSathN: the code's parent at that level exists; CodeIsParent: the code
+    -- already has longer codes under it.
     DECLARE @Len int;
     SET @Len = LEN(ISNULL(@Code_Markaz1, ''));
-    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+    SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = @Code_Markaz1) THEN 0 WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz1 WHERE Code_Markaz1 = LEFT(@Code_Markaz1, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
@@ -6187,11 +6188,12 @@ CREATE PROCEDURE dbo.sp_tbl_axMarakez2CodeHesabCheck
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
-    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    -- SathCode: the level whose length the code has (0 when the code is not there or its length is
+    -- no level's); ExistSathN: the code's parent at that level exists; CodeIsParent: the code
+    -- already has longer codes under it.
     DECLARE @Len int;
     SET @Len = LEN(ISNULL(@Code_Markaz2, ''));
-    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+    SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = @Code_Markaz2) THEN 0 WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz2 WHERE Code_Markaz2 = LEFT(@Code_Markaz2, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
@@ -6505,11 +6507,12 @@ CREATE PROCEDURE dbo.sp_tbl_axMarakez3CodeHesabCheck
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- SathCode: the level whose length the code has (0 for none); ExistSathN: the code's parent
-    -- at that level exists; CodeIsParent: the code already has longer codes under it.
+    -- SathCode: the level whose length the code has (0 when the code is not there or its length is
+    -- no level's); ExistSathN: the code's parent at that level exists; CodeIsParent: the code
+    -- already has longer codes under it.
     DECLARE @Len int;
     SET @Len = LEN(ISNULL(@Code_Markaz3, ''));
-    SELECT CASE WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
+    SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = @Code_Markaz3) THEN 0 WHEN @Len = @Sath1 THEN 1 WHEN @Len = @Sath2 THEN 2 WHEN @Len = @Sath3 THEN 3 ELSE 0 END AS SathCode,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath1)) THEN 1 ELSE 0 END AS bit) AS ExistSath1,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath2)) THEN 1 ELSE 0 END AS bit) AS ExistSath2,
            CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.tbl_axMarkaz3 WHERE Code_Markaz3 = LEFT(@Code_Markaz3, @Sath3)) THEN 1 ELSE 0 END AS bit) AS ExistSath3,
