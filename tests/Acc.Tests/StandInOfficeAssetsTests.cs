@@ -999,6 +999,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AServiceRequestsInvoiceOpensAsASalesInvoiceOfTheTypeItsRequestTypeNames()
+        {
+            var types = new BLL.axFaktorTypeComponent();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, types.InsertFaktorType(new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 9148, NameFaktorType = "فروش خدمات" }));
+            var repair = new CL.EntityClasses.axFaktorType { Tashkis = 5, CodeFaktorType = 9148, NameFaktorType = "تعمیر", SodorWarrantyFaktor = true };
+            repair.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorCodeNoeBarge = "9148";
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, types.InsertFaktorType(repair));
+            var head = new CL.EntityClasses.warReciveServiceHead { Num1 = 9148, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "فاکتور", TashkisBarge = 5 };
+            head.FK_tbl_axFaktorType.CodeFaktorType = 9148;
+            Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            StandInAccountingTests.MainMenu();
+            using (var form = new Acc.Warranty.frmReciveServiceArticle(9148))
+            {
+                Assert.True((bool)Method(form, "LoadAfterSave", head));
+                form.Show();
+                Assert.Empty(Answering(() => Click(form, "btnFaktor_Click")));
+                using (var invoice = Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Single())
+                    Assert.Equal(head.ID, invoice.ReturnReciveServiceHead);
+            }
+        }
+
+        [Fact]
         public void TheServiceRequestsReportListsTheRequestsAndTheirInvoicedPartsOnly()
         {
             foreach (var num in new[] { 9130, 9131 })

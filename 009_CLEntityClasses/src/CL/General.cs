@@ -1535,7 +1535,6 @@ namespace CL {
             // Warranty and service requests
             SerialKala,
             GenralKala,
-            FrushArticle,
             SpasherWarrantyTechnichian,
             SpasherWarrantyIbmachinTechnichian,
             SpasherWarrantyEmployeeTechnichian,
@@ -1773,6 +1772,7 @@ namespace CL {
             _Vahed = Vahed, VahedShomareshi = Vahed,
             Garantycart = WarGarantyCart, Guaranty = WarGarantyCart, Warranty = WarGarantyCart,
             TypeReciveService = ReciveServiceType,
+            FrushArticle = FaktorTypeKhorooj,
             anbar = Anbar, ts_Anbar = Anbar, CodeAnbar = Anbar, AnbarCode = Anbar, Codes_Anbar = Anbar,
             IvCodeAnbar = Anbar, ListAnbar = Anbar, tbl_IvAnbar = Anbar, frmAnbar = Anbar, RptAnbar = Anbar, IvAnbar = Anbar, cboAnbarShart = Anbar, AnbarObject = Anbar, SabtAnbar = Anbar, Form_AnbarHavaleSefareshGhatee = Anbar, SarfasleAnbars = Anbar,
             Resid = AnbarTypeResid, frmAnbarTypeResid_41 = AnbarTypeResid, RasidAnbar = AnbarTypeResid,
