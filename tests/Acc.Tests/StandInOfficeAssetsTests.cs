@@ -1020,12 +1020,14 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AServiceRequestsInvoiceOpensAsASalesInvoiceOfTheTypeItsRequestTypeNames()
+        public void AServiceRequestsInvoiceAndPreInvoiceOpenAsTheSalesTypesItsRequestTypeNames()
         {
             var types = new BLL.axFaktorTypeComponent();
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, types.InsertFaktorType(new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 9148, NameFaktorType = "فروش خدمات" }));
-            var repair = new CL.EntityClasses.axFaktorType { Tashkis = 5, CodeFaktorType = 9148, NameFaktorType = "تعمیر", SodorWarrantyFaktor = true };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, types.InsertFaktorType(new CL.EntityClasses.axFaktorType { Tashkis = 4, CodeFaktorType = 9148, NameFaktorType = "پیش فاکتور خدمات" }));
+            var repair = new CL.EntityClasses.axFaktorType { Tashkis = 5, CodeFaktorType = 9148, NameFaktorType = "تعمیر", SodorWarrantyFaktor = true, SodorWarrantySefareshat = true };
             repair.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorCodeNoeBarge = "9148";
+            repair.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorSefareshatCodeNoeBarge = "9148";
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, types.InsertFaktorType(repair));
             var head = new CL.EntityClasses.warReciveServiceHead { Num1 = 9148, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "فاکتور", TashkisBarge = 5 };
             head.FK_tbl_axFaktorType.CodeFaktorType = 9148;
@@ -1038,6 +1040,10 @@ namespace Acc.Tests
                 Assert.Empty(Answering(() => Click(form, "btnFaktor_Click")));
                 using (var invoice = Application.OpenForms.OfType<Acc.Cash.frmFaktorArticle>().Single())
                     Assert.Equal(head.ID, invoice.ReturnReciveServiceHead);
+                // Its پیش فاکتور: a sales order of the type the request type names.
+                Assert.Empty(Answering(() => Click(form, "btnSefareshat_Click")));
+                using (var order = Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Single())
+                    Assert.Equal(9148, order.ReturnFormNum);
             }
         }
 
