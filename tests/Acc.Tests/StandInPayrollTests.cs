@@ -1424,7 +1424,7 @@ namespace Acc.Tests
                 using (var form = Open<Form>(menu))
                 {
                     Month(form, "paySalMahActive1");
-                    foreach (var (code, meli) in persons)
+                    foreach (var (code, meli) in persons.Where(p => p.Item2 != null || box != "txtCodeMeli"))
                         Assert.Empty(Run(form, () =>
                         {
                             Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = code;
@@ -1447,7 +1447,8 @@ namespace Acc.Tests
         public void TheTaxFilesCarryTheMonthsTax()
         {
             Personnel(953, ("95301", "سیاوش"), ("95302", "مهتاب"));
-            GeneralAndJobInfo(("95301", "0012345678"), ("95302", "0087654321"));
+            // 95302 without general information (no national code).
+            GeneralAndJobInfo(("95301", "0012345678"), ("95302", null));
             TaxTable(953);
             Decrees(false, true, ("95301", 40000000L), ("95302", 30000000L));
             WorkTime(("95301", 30), ("95302", 30));
@@ -1485,10 +1486,10 @@ namespace Acc.Tests
             Func<string, string[][]> read = name => System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, name + "140501.TXT")).Select(l => l.Split(',')).ToArray();
             var k = read("WK");
             Assert.Equal(new[] { "1405", "1", "3500000" }, k.Single().Take(3).ToArray());
-            Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("0087654321", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
+            Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
             // WH: field 11 (continuous cash pay) the decree's base row, which the tax table puts
             // under list type 1; field 12 (non-continuous pay) none; fields 33 and 34 the tax.
-            Assert.Equal(new[] { ("0012345678", "40000000", "0", "2500000", "2500000"), ("0087654321", "30000000", "0", "1000000", "1000000") },
+            Assert.Equal(new[] { ("0012345678", "40000000", "0", "2500000", "2500000"), ("", "30000000", "0", "1000000", "1000000") },
                 read("WH").Select(l => (l[0], l[10], l[11], l[32], l[33])).ToArray());
             System.IO.Directory.Delete(folder, true);
         }

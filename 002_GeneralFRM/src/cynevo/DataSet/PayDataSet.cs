@@ -11459,11 +11459,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodeMeli {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMeliColumn]));
+                    if (this.IsOmumi_CodeMeliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMeliColumn]));
                     }
                 }
                 set {
@@ -11473,11 +11473,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_NamePedar {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_NamePedarColumn]));
+                    if (this.IsOmumi_NamePedarNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_NamePedarColumn]));
                     }
                 }
                 set {
@@ -11501,11 +11501,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodePosti {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodePostiColumn]));
+                    if (this.IsOmumi_CodePostiNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodePostiColumn]));
                     }
                 }
                 set {
@@ -11529,11 +11529,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodeMadrakTahsili {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMadrakTahsiliColumn]));
+                    if (this.IsOmumi_CodeMadrakTahsiliNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMadrakTahsiliColumn]));
                     }
                 }
                 set {
@@ -11557,11 +11557,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodeMeliat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMeliatColumn]));
+                    if (this.IsOmumi_CodeMeliatNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeMeliatColumn]));
                     }
                 }
                 set {
@@ -11585,11 +11585,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_ShomareBime {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_ShomareBimeColumn]));
+                    if (this.IsOmumi_ShomareBimeNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_ShomareBimeColumn]));
                     }
                 }
                 set {
@@ -11991,11 +11991,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_CodeFaragir {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeFaragirColumn]));
+                    if (this.IsOmumi_CodeFaragirNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_CodeFaragirColumn]));
                     }
                 }
                 set {
@@ -12061,11 +12061,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress1Column]));
+                    if (this.IsOmumi_Adrress1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress1Column]));
                     }
                 }
                 set {
@@ -12075,11 +12075,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress2 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress2Column]));
+                    if (this.IsOmumi_Adrress2Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress2Column]));
                     }
                 }
                 set {
@@ -12089,11 +12089,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Adrress3 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress3Column]));
+                    if (this.IsOmumi_Adrress3Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Adrress3Column]));
                     }
                 }
                 set {
@@ -12131,11 +12131,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Mobile1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Mobile1Column]));
+                    if (this.IsOmumi_Mobile1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_Mobile1Column]));
                     }
                 }
                 set {
@@ -12145,11 +12145,11 @@ namespace cynevo.DataSet {
             
             public string Omumi_Email {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_EmailColumn]));
+                    if (this.IsOmumi_EmailNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Omumi_EmailColumn]));
                     }
                 }
                 set {
