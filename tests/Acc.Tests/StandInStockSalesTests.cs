@@ -1092,9 +1092,7 @@ namespace Acc.Tests
             // Reopened from the menu's list as its edit button does, then closed untouched.
             using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
             {
-                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-                Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
-                var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                var form = Reopened(order, list);
                 try
                 {
                     Assert.Empty(Messages(() => form.Close()));
@@ -1148,6 +1146,14 @@ namespace Acc.Tests
                 return conn.Query<(int, string, double)>("SELECT h.Num1, a.FK_tbl_axKalaha, a.Tedad1 FROM tbl_axLinkSefareshatByFaktorList l JOIN tbl_axFaktorHead h ON h.SN_tbl_axFaktorHead = l.FK_tbl_axFaktorList LEFT JOIN tbl_axFaktorArticle a ON a.FK_tbl_axFaktorList = h.SN_tbl_axFaktorHead WHERE l.FK_tbl_frSefareshatList = @id ORDER BY h.Num1", new { id = order.ID }).ToList();
         }
 
+        /// <summary>The order reopened from its list as the list's edit button does.</summary>
+        static System.Windows.Forms.Form Reopened(frSefareshatList order, Acc.KharidForush.frmSefareshatList list)
+        {
+            var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+            Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
+            return Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+        }
+
         [Fact]
         public void AnOrderEditedFromItsListReopensWithItsRowsAndIssuesThem()
         {
@@ -1156,9 +1162,7 @@ namespace Acc.Tests
             using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
                 foreach (var save in new[] { true, false })
                 {
-                    var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-                    Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
-                    var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                    var form = Reopened(order, list);
                     try
                     {
                         var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewFaktor");
@@ -1172,7 +1176,8 @@ namespace Acc.Tests
             var (issued, shown) = Issue(order, type);
             Assert.Empty(shown);
             Assert.True(issued);
-            Assert.Equal(("2701", 2.0), (Issued(order).Single().Item2, Issued(order).Single().Item3));
+            var row = Issued(order).Single();
+            Assert.Equal(("2701", 2.0), (row.Item2, row.Item3));
         }
 
         [Fact]
@@ -1202,9 +1207,7 @@ namespace Acc.Tests
             var order = SaveOrder(2765, out var type);
             using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
             {
-                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-                Messages(() => cynevo.code.NewListShow.EditSandFaktor.EditSefareshat(new frSefareshatList { ID = order.ID }, list));
-                var form = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.KharidForush.frmSefareshatArticle>().Except(before));
+                var form = Reopened(order, list);
                 try
                 {
                     Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateNew").ReturnDateStr = "";
