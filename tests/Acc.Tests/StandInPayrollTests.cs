@@ -1344,7 +1344,8 @@ namespace Acc.Tests
         /// The bank file (لیست بانک, its disk button): a bank file format (Saman: a header with the
         /// count, the company's account and the total, then an account and amount a line) saved
         /// through the formats' form, one without a bank refused with its message; the month's
-        /// file written for two persons and read back: each one's account with his net pay.
+        /// file written for two persons and read back: each one's account with his net pay; month 13
+        /// typed finds no slips.
         /// </summary>
         [Fact]
         public void TheBankFileCarriesEachPersonsNetPay()
@@ -1376,16 +1377,30 @@ namespace Acc.Tests
             }
 
             string file = null;
-            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بانک"))
-                Assert.Empty(Run(form, () => { ReportRange(form, "95201", "95202"); Click(form, "btnDisket_Click"); }, DialogResult.OK, dialog => Assert.Empty(Run(dialog, () =>
-                {
-                    var formats = Box<ComboBox>(dialog, "cmbSelectDisketType");
-                    formats.SelectedItem = formats.Items.Cast<CL.EntityClasses.Pay.pyInsertEditFormDisketBank>().Single(f => f.CodeDisket == 952);
-                    file = Box<TextBox>(dialog, "txtFile").Text;
-                    Click(dialog, "btnOk_Click");
-                }))));
+            // The list's disk of the month typed in its month box, the format chosen; the messages of both windows.
+            Func<string, List<string>> disket = month =>
+            {
+                var messages = new List<string>();
+                using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بانک"))
+                    messages.AddRange(Run(form, () =>
+                    {
+                        ReportRange(form, "95201", "95202");
+                        Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtAzDate").ReturnDateAsarStr = month;
+                        Click(form, "btnDisket_Click");
+                    }, DialogResult.OK, dialog => messages.AddRange(Run(dialog, () =>
+                    {
+                        var formats = Box<ComboBox>(dialog, "cmbSelectDisketType");
+                        formats.SelectedItem = formats.Items.Cast<CL.EntityClasses.Pay.pyInsertEditFormDisketBank>().Single(f => f.CodeDisket == 952);
+                        file = Box<TextBox>(dialog, "txtFile").Text;
+                        Click(dialog, "btnOk_Click");
+                    }))));
+                return messages;
+            };
+            Assert.Empty(disket("1405/01"));
             Assert.StartsWith(folder, file);
             Assert.Equal(new[] { "N 2 7777 35000000", "1001 20000000", "1002 15000000" }, System.IO.File.ReadAllLines(file));
+            // Month 13 is no month: no slips, as the dialog says for none.
+            Assert.Equal("تعداد نفرات 0 نفر", disket("1405/13").Distinct().Single());
             System.IO.Directory.Delete(folder, true);
         }
 
@@ -1416,7 +1431,8 @@ namespace Acc.Tests
 
         /// <summary>
         /// Each person's general information (مشخصات عمومی: the national code) and job information
-        /// (اطلاعات شغلی: the post), each lookup set, from Farvardin 1405, through their forms.
+        /// (اطلاعات شغلی: the post), each lookup set, from Farvardin 1405, through their forms; a person
+        /// without a national code gets neither.
         /// </summary>
         static void GeneralAndJobInfo(params (string, string)[] persons)
         {
@@ -1424,7 +1440,7 @@ namespace Acc.Tests
                 using (var form = Open<Form>(menu))
                 {
                     Month(form, "paySalMahActive1");
-                    foreach (var (code, meli) in persons.Where(p => p.Item2 != null || box != "txtCodeMeli"))
+                    foreach (var (code, meli) in persons.Where(p => p.Item2 != null))
                         Assert.Empty(Run(form, () =>
                         {
                             Field<Acc.Pay.Control.PayPersonelHeader>(form, "payPersonelHeader1").txtCodePersonel.TextString = code;
@@ -1447,7 +1463,7 @@ namespace Acc.Tests
         public void TheTaxFilesCarryTheMonthsTax()
         {
             Personnel(953, ("95301", "سیاوش"), ("95302", "مهتاب"));
-            // 95302 without general information (no national code).
+            // 95302 without general and job information.
             GeneralAndJobInfo(("95301", "0012345678"), ("95302", null));
             TaxTable(953);
             Decrees(false, true, ("95301", 40000000L), ("95302", 30000000L));
@@ -1486,7 +1502,7 @@ namespace Acc.Tests
             Func<string, string[][]> read = name => System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, name + "140501.TXT")).Select(l => l.Split(',')).ToArray();
             var k = read("WK");
             Assert.Equal(new[] { "1405", "1", "3500000" }, k.Single().Take(3).ToArray());
-            Assert.Equal(new[] { ("0012345678", "سیاوش", "95301"), ("", "مهتاب", "95302") }, read("WP").Select(l => (l[2], l[3], l[6])).ToArray());
+            Assert.Equal(new[] { ("0012345678", "سیاوش", "95301", "کارشناس"), ("", "مهتاب", "95302", "") }, read("WP").Select(l => (l[2], l[3], l[6], l[8])).ToArray());
             // WH: field 11 (continuous cash pay) the decree's base row, which the tax table puts
             // under list type 1; field 12 (non-continuous pay) none; fields 33 and 34 the tax.
             Assert.Equal(new[] { ("0012345678", "40000000", "0", "2500000", "2500000"), ("", "30000000", "0", "1000000", "1000000") },

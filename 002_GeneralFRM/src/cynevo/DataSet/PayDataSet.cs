@@ -8967,11 +8967,11 @@ namespace cynevo.DataSet {
             
             public string Fish_FK_tbl_pyPersonel {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_FK_tbl_pyPersonelColumn]));
+                    if (this.IsFish_FK_tbl_pyPersonelNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_FK_tbl_pyPersonelColumn]));
                     }
                 }
                 set {
@@ -8981,11 +8981,11 @@ namespace cynevo.DataSet {
             
             public string Personel_Name {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_NameColumn]));
+                    if (this.IsPersonel_NameNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_NameColumn]));
                     }
                 }
                 set {
@@ -8995,11 +8995,11 @@ namespace cynevo.DataSet {
             
             public string Personel_Family {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_FamilyColumn]));
+                    if (this.IsPersonel_FamilyNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_FamilyColumn]));
                     }
                 }
                 set {
@@ -9023,11 +9023,11 @@ namespace cynevo.DataSet {
             
             public string Personel_ShomareHesab1 {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_ShomareHesab1Column]));
+                    if (this.IsPersonel_ShomareHesab1Null()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_ShomareHesab1Column]));
                     }
                 }
                 set {
@@ -9639,11 +9639,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MablagHokmHogugRadif1 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif1Column]));
+                    if (this.IsFish_MablagHokmHogugRadif1Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif1Column]));
                     }
                 }
                 set {
@@ -10521,11 +10521,11 @@ namespace cynevo.DataSet {
             
             public long Fish_BimeSahmeKargar {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeKargarColumn]));
+                    if (this.IsFish_BimeSahmeKargarNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeKargarColumn]));
                     }
                 }
                 set {
@@ -10535,11 +10535,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatFish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatFishColumn]));
+                    if (this.IsFish_MaliatFishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatFishColumn]));
                     }
                 }
                 set {
@@ -11333,11 +11333,11 @@ namespace cynevo.DataSet {
             
             public long Fish_JamGhabelPardakhtFish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_JamGhabelPardakhtFishColumn]));
+                    if (this.IsFish_JamGhabelPardakhtFishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_JamGhabelPardakhtFishColumn]));
                     }
                 }
                 set {
@@ -11487,11 +11487,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeNoeEstekhdam {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeEstekhdamColumn]));
+                    if (this.IsShogli_CodeNoeEstekhdamNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeEstekhdamColumn]));
                     }
                 }
                 set {
@@ -11515,11 +11515,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_Semat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_SematColumn]));
+                    if (this.IsShogli_SematNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_SematColumn]));
                     }
                 }
                 set {
@@ -11543,11 +11543,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_CodeNoeRaste {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeRasteColumn]));
+                    if (this.IsShogli_CodeNoeRasteNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeRasteColumn]));
                     }
                 }
                 set {
@@ -11571,11 +11571,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeNoeBime {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeBimeColumn]));
+                    if (this.IsShogli_CodeNoeBimeNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeBimeColumn]));
                     }
                 }
                 set {
@@ -11599,11 +11599,11 @@ namespace cynevo.DataSet {
             
             public long Fish_DaramadMashmolGheireMashmolMaliatFish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolGheireMashmolMaliatFishColumn]));
+                    if (this.IsFish_DaramadMashmolGheireMashmolMaliatFishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolGheireMashmolMaliatFishColumn]));
                     }
                 }
                 set {
@@ -11613,11 +11613,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MoafiatMaliatDoHaftomSahmBimeKargar {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatDoHaftomSahmBimeKargarColumn]));
+                    if (this.IsFish_MoafiatMaliatDoHaftomSahmBimeKargarNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatDoHaftomSahmBimeKargarColumn]));
                     }
                 }
                 set {
@@ -11627,11 +11627,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MoafiatMaliatVamMaskan {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatVamMaskanColumn]));
+                    if (this.IsFish_MoafiatMaliatVamMaskanNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatVamMaskanColumn]));
                     }
                 }
                 set {
@@ -11641,11 +11641,11 @@ namespace cynevo.DataSet {
             
             public long Bazkharid_MablagParametrBazkharid2 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagParametrBazkharid2Column]));
+                    if (this.IsBazkharid_MablagParametrBazkharid2Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagParametrBazkharid2Column]));
                     }
                 }
                 set {
@@ -11655,11 +11655,11 @@ namespace cynevo.DataSet {
             
             public long Fish_DaramadMashmolMaliatMade131Fish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatMade131FishColumn]));
+                    if (this.IsFish_DaramadMashmolMaliatMade131FishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatMade131FishColumn]));
                     }
                 }
                 set {
@@ -11669,11 +11669,11 @@ namespace cynevo.DataSet {
             
             public long Fish_DaramadMashmolMaliatMade131KasrMoafiatMaliat131Fish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatMade131KasrMoafiatMaliat131FishColumn]));
+                    if (this.IsFish_DaramadMashmolMaliatMade131KasrMoafiatMaliat131FishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatMade131KasrMoafiatMaliat131FishColumn]));
                     }
                 }
                 set {
@@ -11683,11 +11683,11 @@ namespace cynevo.DataSet {
             
             public long Bazkharid_MablagBazKharidEidiInMah {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagBazKharidEidiInMahColumn]));
+                    if (this.IsBazkharid_MablagBazKharidEidiInMahNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagBazKharidEidiInMahColumn]));
                     }
                 }
                 set {
@@ -11697,11 +11697,11 @@ namespace cynevo.DataSet {
             
             public long Bazkharid_MablagParametrBazkharid1 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagParametrBazkharid1Column]));
+                    if (this.IsBazkharid_MablagParametrBazkharid1Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Bazkharid_MablagParametrBazkharid1Column]));
                     }
                 }
                 set {
@@ -11739,11 +11739,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField11 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField11Column]));
+                    if (this.IsFish_MaliatListField11Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField11Column]));
                     }
                 }
                 set {
@@ -11753,11 +11753,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField12 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField12Column]));
+                    if (this.IsFish_MaliatListField12Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField12Column]));
                     }
                 }
                 set {
@@ -11767,11 +11767,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField17 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField17Column]));
+                    if (this.IsFish_MaliatListField17Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField17Column]));
                     }
                 }
                 set {
@@ -11781,11 +11781,11 @@ namespace cynevo.DataSet {
             
             public long Fish_KasrKosuratModavemAzDaramadMashmolMaliatFish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratModavemAzDaramadMashmolMaliatFishColumn]));
+                    if (this.IsFish_KasrKosuratModavemAzDaramadMashmolMaliatFishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratModavemAzDaramadMashmolMaliatFishColumn]));
                     }
                 }
                 set {
@@ -11795,11 +11795,11 @@ namespace cynevo.DataSet {
             
             public long Fish_KasrKosuratAzDaramadMashmolMaliatFish {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratAzDaramadMashmolMaliatFishColumn]));
+                    if (this.IsFish_KasrKosuratAzDaramadMashmolMaliatFishNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratAzDaramadMashmolMaliatFishColumn]));
                     }
                 }
                 set {
@@ -11809,11 +11809,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField22 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField22Column]));
+                    if (this.IsFish_MaliatListField22Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField22Column]));
                     }
                 }
                 set {
@@ -11823,11 +11823,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField23 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField23Column]));
+                    if (this.IsFish_MaliatListField23Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField23Column]));
                     }
                 }
                 set {
@@ -11837,11 +11837,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField24 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField24Column]));
+                    if (this.IsFish_MaliatListField24Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField24Column]));
                     }
                 }
                 set {
@@ -11851,11 +11851,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField25 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField25Column]));
+                    if (this.IsFish_MaliatListField25Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField25Column]));
                     }
                 }
                 set {
@@ -11865,11 +11865,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField26 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField26Column]));
+                    if (this.IsFish_MaliatListField26Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField26Column]));
                     }
                 }
                 set {
@@ -11879,11 +11879,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField27 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField27Column]));
+                    if (this.IsFish_MaliatListField27Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField27Column]));
                     }
                 }
                 set {
@@ -11893,11 +11893,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField28 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField28Column]));
+                    if (this.IsFish_MaliatListField28Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField28Column]));
                     }
                 }
                 set {
@@ -11907,11 +11907,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField29 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField29Column]));
+                    if (this.IsFish_MaliatListField29Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField29Column]));
                     }
                 }
                 set {
@@ -11921,11 +11921,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MaliatListField30 {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField30Column]));
+                    if (this.IsFish_MaliatListField30Null()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField30Column]));
                     }
                 }
                 set {
@@ -11935,11 +11935,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MoafiatMaliatMantaghe {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMantagheColumn]));
+                    if (this.IsFish_MoafiatMaliatMantagheNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMantagheColumn]));
                     }
                 }
                 set {
@@ -11949,11 +11949,11 @@ namespace cynevo.DataSet {
             
             public long Fish_MoafiatManateqMahrom {
                 get {
-                    try {
-                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatManateqMahromColumn]));
+                    if (this.IsFish_MoafiatManateqMahromNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatManateqMahromColumn]));
                     }
                 }
                 set {
@@ -11963,11 +11963,11 @@ namespace cynevo.DataSet {
             
             public string Personel_DateStartStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_DateStartStrColumn]));
+                    if (this.IsPersonel_DateStartStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_DateStartStrColumn]));
                     }
                 }
                 set {
@@ -11977,11 +11977,11 @@ namespace cynevo.DataSet {
             
             public string Personel_DateEndStr {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_DateEndStrColumn]));
+                    if (this.IsPersonel_DateEndStrNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Personel_DateEndStrColumn]));
                     }
                 }
                 set {
@@ -12005,11 +12005,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeArz {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeArzColumn]));
+                    if (this.IsShogli_CodeArzNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeArzColumn]));
                     }
                 }
                 set {
@@ -12019,11 +12019,11 @@ namespace cynevo.DataSet {
             
             public int Fish_TedadMahMashmolMaliat {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_TedadMahMashmolMaliatColumn]));
+                    if (this.IsFish_TedadMahMashmolMaliatNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_TedadMahMashmolMaliatColumn]));
                     }
                 }
                 set {
@@ -12033,11 +12033,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeNoeMaskan {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeMaskanColumn]));
+                    if (this.IsShogli_CodeNoeMaskanNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeMaskanColumn]));
                     }
                 }
                 set {
@@ -12047,11 +12047,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeNoeVasileNaghlie {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeVasileNaghlieColumn]));
+                    if (this.IsShogli_CodeNoeVasileNaghlieNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeVasileNaghlieColumn]));
                     }
                 }
                 set {
@@ -12103,11 +12103,11 @@ namespace cynevo.DataSet {
             
             public string Shogli_VazeiatMahalKhedmat {
                 get {
-                    try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_VazeiatMahalKhedmatColumn]));
+                    if (this.IsShogli_VazeiatMahalKhedmatNull()) {
+                        return string.Empty;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((string)(this[this.tabletbl_pyFishHogug.Shogli_VazeiatMahalKhedmatColumn]));
                     }
                 }
                 set {
@@ -12117,11 +12117,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeNoeGhararDad {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeGhararDadColumn]));
+                    if (this.IsShogli_CodeNoeGhararDadNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeNoeGhararDadColumn]));
                     }
                 }
                 set {
@@ -12159,11 +12159,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeVazeiatKarmand {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeVazeiatKarmandColumn]));
+                    if (this.IsShogli_CodeVazeiatKarmandNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeVazeiatKarmandColumn]));
                     }
                 }
                 set {
@@ -12173,11 +12173,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeVazeiatMahalKhedmat {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeVazeiatMahalKhedmatColumn]));
+                    if (this.IsShogli_CodeVazeiatMahalKhedmatNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeVazeiatMahalKhedmatColumn]));
                     }
                 }
                 set {
@@ -12187,11 +12187,11 @@ namespace cynevo.DataSet {
             
             public int Shogli_CodeCountry {
                 get {
-                    try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeCountryColumn]));
+                    if (this.IsShogli_CodeCountryNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tabletbl_pyFishHogug.Shogli_CodeCountryColumn]));
                     }
                 }
                 set {
