@@ -420,17 +420,8 @@ namespace Acc.Tests
             var main = MainMenu();
             using (var list = new Acc.Sanad.frmaxSanadList { MdiParent = main })
             {
-                list.Show();
-                list.LoadAllSanad();
-                var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad");
-                // The list fills its grid in the background.
-                System.Windows.Forms.DataGridViewRow row = null;
-                for (var until = DateTime.Now.AddSeconds(30); row == null && DateTime.Now < until; System.Threading.Thread.Sleep(50))
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().FirstOrDefault(r => (r.Tag as axHeaderSanad)?.ID == head.ID);
-                }
-                grid.CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                var row = ListRow(list, head);
+                Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad").CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
                 // Its right-click "قطعی کردن سند ردیف فعال" opens the control window for that voucher; its تائید finalises it.
                 var before = main.MdiChildren.ToList();
                 Click(list, "ToolStripMenuItemGhateiKardanRadifFaal_Click");
@@ -444,6 +435,34 @@ namespace Acc.Tests
                 foreach (int id in db.Query<int>("SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad WHERE IsGhateiSanad = 1").Except(finalBefore))
                     new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = id, Mode_Sanad = 1 });
             }
+        }
+
+        /// <summary>The voucher's row of the voucher list, shown and loaded (it fills its grid in the background).</summary>
+        static System.Windows.Forms.DataGridViewRow ListRow(Acc.Sanad.frmaxSanadList list, axHeaderSanad head)
+        {
+            list.Show();
+            list.LoadAllSanad();
+            var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad");
+            System.Windows.Forms.DataGridViewRow row = null;
+            for (var until = DateTime.Now.AddSeconds(30); row == null && DateTime.Now < until; System.Threading.Thread.Sleep(50))
+            {
+                System.Windows.Forms.Application.DoEvents();
+                row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().FirstOrDefault(r => (r.Tag as axHeaderSanad)?.ID == head.ID);
+            }
+            return row;
+        }
+
+        [Fact]
+        public void AFinalisedVoucherReadsFinalInTheVoucherList()
+        {
+            var head = Voucher("j69 final", Row("28801", 45, 0), Row("28802", 0, 45));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
+            try
+            {
+                using (var list = new Acc.Sanad.frmaxSanadList { MdiParent = MainMenu() })
+                    Assert.Equal("قطعی", ListRow(list, head).Cells["clmnModeSanad"].Value);
+            }
+            finally { new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = head.ID, Mode_Sanad = 1 }); }
         }
 
         [Fact]
@@ -589,7 +608,7 @@ namespace Acc.Tests
         /// lists: the shipped ones), the code range typed, then its OK;
         /// returns the data the report window was handed (that window closed), or null when none opened.
         /// </summary>
-        static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null, string reportBox = "cmbFileName")
+        internal static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null, string reportBox = "cmbFileName")
         {
             form.MdiParent = MainMenu();
             form.Show();

@@ -700,6 +700,25 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheSerialReportsStateBoxListsTheSerialsOfThatState()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 2, 300));
+            var serials = receipt.ListAnbarArticle[0].SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-69-1", Tedad1 = 1 }, new axSerialKala { SerialKala = "SR-69-2", Tedad1 = 1 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            var issue = NewDocument(2, 272, ("2702", 1, 300));
+            issue.ListAnbarArticle[0].SerialKalaList = new List<axSerialKala> { serials[0] };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(issue, false));
+            // The menu's serial report run with "سریال های موجود", then "سریال های خارج شده" in its state box.
+            using (var form = new Acc.Anbar.Report.frmAnbarReportInOutKala(Acc.Anbar.Report.AnbarReportInOutKala.SerialKalaReport))
+                foreach (var (state, listed) in new[] { (1, "SR-69-2"), (2, "SR-69-1 SR-69-1") })
+                {
+                    var data = StandInAccountingTests.RunReport(form, new List<string>(), null, null, null, () => Field<System.Windows.Forms.ComboBox>(form, "cmbSerialKalaState").SelectedIndex = state);
+                    Assert.Equal(listed, string.Join(" ", data.Tables["AnbarReportRizGardesh"].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["SerialKala"]).Where(k => k.StartsWith("SR-69-"))));
+                }
+        }
+
+        [Fact]
         public void TheMenusFinalisingControlFinalisesAReceipt()
         {
             MakeBaseData();
@@ -1178,6 +1197,27 @@ namespace Acc.Tests
             Assert.True(issued);
             var row = Issued(order).Single();
             Assert.Equal(("2701", 2.0), (row.Item2, row.Item3));
+        }
+
+        [Fact]
+        public void AReopenedOrderWhoseQuantityOnlyIsChangedIsSaved()
+        {
+            var order = SaveOrder(2767, out _);
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var form = Reopened(order, list);
+                try
+                {
+                    // The row's quantity only, 2 -> 6, typed into its cell; then تائید.
+                    var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewFaktor");
+                    grid.CurrentCell = grid.Rows[0].Cells["clmnTedad1"];
+                    grid.CurrentCell.Value = "6";
+                    Assert.Empty(Messages(() => Click(form, "btnSaveArticleSanad_Click")));
+                }
+                finally { form.Dispose(); }
+            }
+            using (var conn = Db())
+                Assert.Equal(6.0, conn.ExecuteScalar<double>("SELECT Tedad1 FROM tbl_frSefareshatArticle WHERE FK_tbl_frSefareshatList = @id AND IsDelete = 0", new { id = order.ID }));
         }
 
         [Fact]

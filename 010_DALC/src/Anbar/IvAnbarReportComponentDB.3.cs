@@ -238,13 +238,25 @@ namespace DALC.Anbar
                 " ORDER BY tbl_IvAnbarArticle.FK_tbl_axKalaha, tbl_IvAnbarList.Date1, tbl_IvAnbarList.Num1, tbl_IvAnbarArticle.Radif ";
         }
 
-        /// <summary>The serial report: the detail rows once per serial linked to the article.</summary>
+        /// <summary>
+        /// The serial report: the detail rows once per serial linked to the article, of the serials of the state
+        /// box (ShartVosoli: 0 all, 1 in stock, 2 issued, 3 issued without a receipt). A serial's state is reckoned
+        /// as the serial list's (axSerialKalaComponentDB) is: +1 a receipt, -1 an issue, per item and warehouse.
+        /// </summary>
         private string ReturnSqlStringSerialKala(axReportFilterNew axFil)
         {
+            string[] state = { "", " > 0 ", " = 0 ", " < 0 " };
             return ReturnSqlStringRizGardesh(axFil,
                 " , tbl_axSerialKala.SN_tbl_axSerialKala , tbl_axSerialKala.SerialKala , tbl_axSerialKala.Tedad AS SerialKala_Tedad ",
                 " INNER JOIN tbl_axLinkSerialKalaByAnbarArticle ON tbl_axLinkSerialKalaByAnbarArticle.FK_tbl_IvAnbarArticle = tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle " +
-                " INNER JOIN tbl_axSerialKala ON tbl_axLinkSerialKalaByAnbarArticle.FK_tbl_axSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala ");
+                " INNER JOIN tbl_axSerialKala ON tbl_axLinkSerialKalaByAnbarArticle.FK_tbl_axSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala " +
+                (axFil.ShartVosoli < 1 || axFil.ShartVosoli > 3 ? "" :
+                " INNER JOIN ( SELECT l.FK_tbl_axSerialKala, a.FK_tbl_axKalaha, h.FK_tbl_IvAnbar, SUM(CASE WHEN h.Tashkis = 1 THEN 1 ELSE -1 END) AS StateSerial " +
+                " FROM tbl_axLinkSerialKalaByAnbarArticle l INNER JOIN tbl_IvAnbarArticle a ON l.FK_tbl_IvAnbarArticle = a.SN_tbl_IvAnbarArticle " +
+                " INNER JOIN tbl_IvAnbarList h ON a.FK_tbl_IvAnbarList = h.SN_tbl_IvAnbarList WHERE h.IsDeleteHead = 0 AND h.IsEbtal = 0 AND a.IsDeleteArticle = 0 " +
+                " GROUP BY l.FK_tbl_axSerialKala, a.FK_tbl_axKalaha, h.FK_tbl_IvAnbar ) AS tbl_SerialState ON tbl_SerialState.FK_tbl_axSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala " +
+                " AND tbl_SerialState.FK_tbl_axKalaha = tbl_IvAnbarArticle.FK_tbl_axKalaha AND tbl_SerialState.FK_tbl_IvAnbar = tbl_IvAnbarList.FK_tbl_IvAnbar " +
+                " AND tbl_SerialState.StateSerial" + state[axFil.ShartVosoli]));
         }
 
         public GeneralDAL.OperationStatus LoadReportRizGardeshKala(DataSet dtSet, axReportFilterNew axFil)

@@ -5671,8 +5671,8 @@ CREATE PROCEDURE dbo.sp_tbl_axHeaderSanadGhatei
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- Makes the voucher final.
-    UPDATE dbo.tbl_axHeaderSanad SET IsGhateiSanad = 1 WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
+    -- Makes the voucher final: mode 3, "قطعی" (ReturnSanadMode, the voucher form's mode box).
+    UPDATE dbo.tbl_axHeaderSanad SET IsGhateiSanad = 1, Mode_Sanad = 3 WHERE SN_tbl_axHeaderSanad = @SN_tbl_axHeaderSanad;
 END
 GO
 

@@ -33,16 +33,18 @@ namespace Acc.KharidForush
 
             GridViewFaktor.RowLeave += GridViewFaktor_RowLeave;
             GridViewFaktor.CellEnter += GridViewFaktor_CellEnter;
-            // What the fill and the type's defaults wrote into the boxes is no change of the user's.
+            // What the fill and the type's defaults wrote into the boxes and rows is no change of the user's.
             _IsFaktorChange = false;
         }
 
         /// <summary>
         /// An item code or barcode typed in a row brings the item's name, code or barcode, size and
-        /// price into the row; a quantity, price or amount recomputes the line.
+        /// price into the row; a quantity, price or amount recomputes the line. A change in the rows is a
+        /// change of the order, as a header box's is.
         /// </summary>
         private void GridViewFaktor_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            _IsFaktorChange = true;
             string sColName = GridViewFaktor.Columns[e.ColumnIndex].Name;
 
             if (!string.IsNullOrEmpty(sColName))
@@ -166,12 +168,14 @@ namespace Acc.KharidForush
 
         private void GridViewFaktor_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
+            _IsFaktorChange = true;
             FetchRowRadifNumber();
         }
 
         /// <summary>Renumbers the lines and recomputes the totals without the removed line.</summary>
         private void GridViewFaktor_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
+            _IsFaktorChange = true;
             FetchRowRadifNumber();
             FetchMabTakhfifAvarezKol();
         }
