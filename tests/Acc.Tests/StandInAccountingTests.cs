@@ -453,14 +453,20 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void AFinalisedVoucherReadsFinalInTheVoucherList()
+        public void AFinalisedVoucherReadsFinalInTheVoucherListAndItsStateButtonRefusesIt()
         {
             var head = Voucher("j69 final", Row("28801", 45, 0), Row("28802", 0, 45));
             Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(head));
             try
             {
                 using (var list = new Acc.Sanad.frmaxSanadList { MdiParent = MainMenu() })
-                    Assert.Equal("قطعی", ListRow(list, head).Cells["clmnModeSanad"].Value);
+                {
+                    var row = ListRow(list, head);
+                    Assert.Equal("قطعی", row.Cells["clmnModeSanad"].Value);
+                    // Its state button refuses it as the delete does: the state dialog offers modes 0-2 only.
+                    Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad").CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                    Assert.Equal(new[] { "سند " + ((axHeaderSanad)row.Tag).Num_Sanad + " قطعی شده است" }, Click(list, "btnStateSanad_Click"));
+                }
             }
             finally { new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = head.ID, Mode_Sanad = 1 }); }
         }

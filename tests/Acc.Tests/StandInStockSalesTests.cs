@@ -713,7 +713,9 @@ namespace Acc.Tests
             using (var form = new Acc.Anbar.Report.frmAnbarReportInOutKala(Acc.Anbar.Report.AnbarReportInOutKala.SerialKalaReport))
                 foreach (var (state, listed) in new[] { (1, "SR-69-2"), (2, "SR-69-1 SR-69-1") })
                 {
-                    var data = StandInAccountingTests.RunReport(form, new List<string>(), null, null, null, () => Field<System.Windows.Forms.ComboBox>(form, "cmbSerialKalaState").SelectedIndex = state);
+                    var shown = new List<string>();
+                    var data = StandInAccountingTests.RunReport(form, shown, null, null, null, () => Field<System.Windows.Forms.ComboBox>(form, "cmbSerialKalaState").SelectedIndex = state);
+                    Assert.Empty(shown);
                     Assert.Equal(listed, string.Join(" ", data.Tables["AnbarReportRizGardesh"].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["SerialKala"]).Where(k => k.StartsWith("SR-69-"))));
                 }
         }

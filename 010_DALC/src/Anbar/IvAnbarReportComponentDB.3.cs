@@ -251,11 +251,11 @@ namespace DALC.Anbar
                 " INNER JOIN tbl_axLinkSerialKalaByAnbarArticle ON tbl_axLinkSerialKalaByAnbarArticle.FK_tbl_IvAnbarArticle = tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle " +
                 " INNER JOIN tbl_axSerialKala ON tbl_axLinkSerialKalaByAnbarArticle.FK_tbl_axSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala " +
                 (axFil.ShartVosoli < 1 || axFil.ShartVosoli > 3 ? "" :
-                " INNER JOIN ( SELECT l.FK_tbl_axSerialKala, a.FK_tbl_axKalaha, h.FK_tbl_IvAnbar, SUM(CASE WHEN h.Tashkis = 1 THEN 1 ELSE -1 END) AS StateSerial " +
+                " INNER JOIN ( SELECT l.FK_tbl_axSerialKala AS StateSerialKala, a.FK_tbl_axKalaha AS StateKala, h.FK_tbl_IvAnbar AS StateAnbar, SUM(CASE WHEN h.Tashkis = 1 THEN 1 ELSE -1 END) AS StateSerial " +
                 " FROM tbl_axLinkSerialKalaByAnbarArticle l INNER JOIN tbl_IvAnbarArticle a ON l.FK_tbl_IvAnbarArticle = a.SN_tbl_IvAnbarArticle " +
                 " INNER JOIN tbl_IvAnbarList h ON a.FK_tbl_IvAnbarList = h.SN_tbl_IvAnbarList WHERE h.IsDeleteHead = 0 AND h.IsEbtal = 0 AND a.IsDeleteArticle = 0 " +
-                " GROUP BY l.FK_tbl_axSerialKala, a.FK_tbl_axKalaha, h.FK_tbl_IvAnbar ) AS tbl_SerialState ON tbl_SerialState.FK_tbl_axSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala " +
-                " AND tbl_SerialState.FK_tbl_axKalaha = tbl_IvAnbarArticle.FK_tbl_axKalaha AND tbl_SerialState.FK_tbl_IvAnbar = tbl_IvAnbarList.FK_tbl_IvAnbar " +
+                " GROUP BY l.FK_tbl_axSerialKala, a.FK_tbl_axKalaha, h.FK_tbl_IvAnbar ) AS tbl_SerialState ON tbl_SerialState.StateSerialKala = tbl_axSerialKala.SN_tbl_axSerialKala " +
+                " AND tbl_SerialState.StateKala = tbl_IvAnbarArticle.FK_tbl_axKalaha AND tbl_SerialState.StateAnbar = tbl_IvAnbarList.FK_tbl_IvAnbar " +
                 " AND tbl_SerialState.StateSerial" + state[axFil.ShartVosoli]));
         }
 

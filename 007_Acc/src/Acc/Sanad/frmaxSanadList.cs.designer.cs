@@ -132,6 +132,13 @@ namespace Acc.Sanad
             if (!btnStateSanad.CheckRoleClick) return;
             var axHeader = ReturnaxHeaderSanadFromTag();
             if (axHeader == null) return;
+            // A final voucher holds mode 3 ("قطعی"), which the state dialog's modes (0-2) do not offer: it is
+            // refused as the delete refuses it, and returned through the restore form.
+            if (axHeader.IsGhateiSanad)
+            {
+                cynevo.controls.cynevoControl.ErorInSystem("سند " + axHeader.Num_Sanad.ToString() + " قطعی شده است");
+                return;
+            }
             var frm = new Acc.Sanad.frmaxSanadListState(axHeader);
             frm.Font = Font;
             frm.ShowDialog(this);
