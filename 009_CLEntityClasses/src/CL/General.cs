@@ -1769,7 +1769,7 @@ namespace CL {
             CashTypePardakht = CashPardakht, Noe_Pardakht = CashPardakht, Pardakht = CashPardakht, axCashTypeCheck_Pardakht = CashPardakht, CashListByTypeCashMamotView = CashPardakht,
             _Vahed = Vahed, VahedShomareshi = Vahed,
             Garantycart = WarGarantyCart, Guaranty = WarGarantyCart, Warranty = WarGarantyCart,
-            TypeReciveService = ReciveServiceType,
+            TypeReciveService = Khadamat,
             FrushArticle = FaktorTypeKhorooj,
             anbar = Anbar, ts_Anbar = Anbar, CodeAnbar = Anbar, AnbarCode = Anbar, Codes_Anbar = Anbar,
             IvCodeAnbar = Anbar, ListAnbar = Anbar, tbl_IvAnbar = Anbar, frmAnbar = Anbar, RptAnbar = Anbar, IvAnbar = Anbar, cboAnbarShart = Anbar, AnbarObject = Anbar, SabtAnbar = Anbar, Form_AnbarHavaleSefareshGhatee = Anbar, SarfasleAnbars = Anbar,
