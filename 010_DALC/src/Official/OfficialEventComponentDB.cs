@@ -729,7 +729,7 @@ namespace DALC.Official
         /// </summary>
         string ReturnShartCodeCustomerForList(EventsFilter filter)
         {
-            if (filter.CodeCompany != "" && filter.CodeCompanyActually != "")
+            if (!string.IsNullOrEmpty(filter.CodeCompany) && !string.IsNullOrEmpty(filter.CodeCompanyActually))
             {
                 // varchar(5) is enough for TypeCompaniesEvent in the concatenated key only while
                 // the type has at most five characters. The key has to match the suffixes --1 and
@@ -740,11 +740,11 @@ namespace DALC.Official
                     " , '" + (filter.CodeCompanyActually ?? "").Replace("'", "''") + "--0' " +
                     " ) "; 
             }
-            else if (filter.CodeCompany != "" && filter.CodeCompanyActually == "")
+            else if (!string.IsNullOrEmpty(filter.CodeCompany) && string.IsNullOrEmpty(filter.CodeCompanyActually))
             {
                 return " AND CodeCompaniesEvent = " + GeneralDAL.ShartStringEmptyVarChar(filter.CodeCompany) + " AND TypeCompaniesEvent = 1 "; 
             }
-            else if (filter.CodeCompany == "" && filter.CodeCompanyActually != "")
+            else if (string.IsNullOrEmpty(filter.CodeCompany) && !string.IsNullOrEmpty(filter.CodeCompanyActually))
             {
                 return " AND CodeCompaniesEvent = " + GeneralDAL.ShartStringEmptyVarChar(filter.CodeCompanyActually) + " AND TypeCompaniesEvent = 0 ";
             }
