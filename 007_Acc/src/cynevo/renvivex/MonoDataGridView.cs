@@ -40,7 +40,9 @@ namespace cynevo.renvivex
     ///   read-only, Mono's column kept the cell from any edit (MonoDataGridView.CellReadOnly.cs);
     /// - a serial port's ReceivedBytesThreshold: .NET Framework stores it, Mono throws (MonoDataGridView.SerialPortThreshold.cs);
     /// - a tool-strip text box's preferred width: .NET Framework gives the width it was set to, Mono that of its text
-    ///   (MonoDataGridView.ToolStripTextBoxWidth.cs).
+    ///   (MonoDataGridView.ToolStripTextBoxWidth.cs);
+    /// - a file dialog's filter: Windows matches file names without case, Mono's dialog with case
+    ///   (MonoDataGridView.FileDialogCase.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -81,6 +83,7 @@ namespace cynevo.renvivex
             ApplyCellReadOnly(harmony);
             ApplySerialPortThreshold(harmony);
             ApplyToolStripTextBoxWidth(harmony);
+            ApplyFileDialogCase(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
