@@ -483,7 +483,19 @@ namespace Acc.Tests
                 {
                     frm.Show();
                     ((Control)Field(frm, "txtMasir")).Text = folder;
-                    ((Control)Field(frm, "txtFileName")).Text = System.IO.Path.GetFileName(file);
+                    // Picked as the user does: from the file button's dialog, which lists the folder's backups.
+                    object dialog = Field(frm, "openFileDialog");
+                    var listed = new List<string>();
+                    Answering(() => Click(frm, "btnFileName_Click"), new Dictionary<string, Action<Form>> { ["DialogForm"] = f =>
+                    {
+                        var view = (ListView)Field(dialog, "mwfFileView");
+                        for (int i = 0; i < 50 && view.Items.Count == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                        listed.AddRange(view.Items.Cast<ListViewItem>().Select(i => i.Text));
+                        view.Items.Cast<ListViewItem>().Where(i => i.Text == System.IO.Path.GetFileName(file)).ToList().ForEach(i => i.Selected = true);
+                        ((Button)Field(dialog, listed.Count > 0 ? "openSaveButton" : "cancelButton")).PerformClick();
+                    } });
+                    Assert.Equal(new[] { System.IO.Path.GetFileName(file) }, listed);
+                    Assert.Equal(System.IO.Path.GetFileName(file), ((Control)Field(frm, "txtFileName")).Text);
                     Assert.Empty(Answering(() => Click(frm, "btnOk_Click"), okBackup));
                 }
                 AsAdministrator();

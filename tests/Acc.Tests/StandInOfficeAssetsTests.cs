@@ -1048,6 +1048,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheServiceRequestListsTypeBoxNamesTheRequestTypeAndListsItsRequests()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new BLL.axFaktorTypeComponent().InsertFaktorType(new CL.EntityClasses.axFaktorType { Tashkis = 5, CodeFaktorType = 9149, NameFaktorType = "نصب" }));
+            foreach (var type in new[] { 9149, 9152 })
+            {
+                var head = new CL.EntityClasses.warReciveServiceHead { Num1 = type, Date1 = new DateTime(2026, 5, 1), Date1str = "1405/02/11", DateForm = DateTime.Now, Sharh1 = "نوع", TashkisBarge = 5 };
+                head.FK_tbl_axFaktorType.CodeFaktorType = type;
+                Assert.Equal(DALC.InsertSanadStatus.Pass, new DALC.InsertUpdateFaktors().InsertNewReciveService(head));
+            }
+            using (var form = new Acc.Warranty.frmReciveServiceList())
+            {
+                form.Show();
+                var box = (Contorols.CodehaView)Field(form, "txtTypeReciveService");
+                box.txtCode.Text = "9149";
+                Assert.Equal("نصب", box.txtName.Text);
+                var num = ((DataGridViewColumn)Field(form, "clmnNum1")).Index;
+                Assert.Equal(new[] { 9149 }, ((DataGridView)Field(form, "GridView")).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells[num].Value)).Where(n => n == 9149 || n == 9152));
+            }
+        }
+
+        [Fact]
         public void TheServiceRequestsReportListsTheRequestsAndTheirInvoicedPartsOnly()
         {
             foreach (var num in new[] { 9130, 9131 })
@@ -1812,6 +1833,29 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, events.LoadForGrid(list, new EventsFilter { UserCode = ManageApp.User.CodeKarbar, CodeCompany = "9101", TypeCompany = 1, CurrentPage = 1, ItemsPerPage = 100 }));
             Assert.Contains(list, e => e.SN_tbl_OfficialEvent == ev.SN_tbl_OfficialEvent);
             Assert.Equal(ComponentStatus.OperationSuccessful, events.Delete(loaded));
+        }
+
+        [Fact]
+        public void TheEventsListShowsEventsWithAndWithoutACustomerUntilACustomerIsTyped()
+        {
+            var ids = new[] { "9153", "" }.Select(customer =>
+            {
+                var ev = new OfficialEvent { TitleEvent = "رویداد " + customer, TypeCompaniesEvent = 1, CodeCompaniesEvent = customer, TimeCreateEvent = DateTime.Now, TimeStartEvent = DateTime.Now, TimeEndEvent = DateTime.Now.AddHours(1), FK_tbl_OfficialPersonelEvent = ManageApp.User.CodeKarbar, FK_tbl_OfficialCreatorEvent = ManageApp.User.CodeKarbar };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialEventComponent().Insert(ev));
+                return ev.SN_tbl_OfficialEvent;
+            }).ToList();
+            using (var form = new Acc.Offical.CRM.Event.frmOfficialEventList())
+            {
+                form.Show();
+                Func<IEnumerable<int>> listed = () =>
+                {
+                    Method(form, "LoadAllEvent");
+                    return ((DataGridView)Field(form, "dgvListEvent")).Rows.Cast<DataGridViewRow>().Select(r => ((OfficialEvent)r.Tag).SN_tbl_OfficialEvent).Where(ids.Contains);
+                };
+                Assert.Equal(ids.OrderBy(i => i), listed().OrderBy(i => i));
+                ((Control)Field(Field(form, "txtCustomerCode"), "txtCode")).Text = "9153";
+                Assert.Equal(new[] { ids[0] }, listed());
+            }
         }
 
         [Fact]
