@@ -1853,8 +1853,11 @@ namespace Acc.Tests
                     return ((DataGridView)Field(form, "dgvListEvent")).Rows.Cast<DataGridViewRow>().Select(r => ((OfficialEvent)r.Tag).SN_tbl_OfficialEvent).Where(ids.Contains);
                 };
                 Assert.Equal(ids.OrderBy(i => i), listed().OrderBy(i => i));
-                ((Control)Field(Field(form, "txtCustomerCode"), "txtCode")).Text = "9153";
+                var customer = (Control)Field(Field(form, "txtCustomerCode"), "txtCode");
+                customer.Text = "9153";
                 Assert.Equal(new[] { ids[0] }, listed());
+                customer.Text = "";
+                Assert.Equal(ids.OrderBy(i => i), listed().OrderBy(i => i));
             }
         }
 

@@ -968,6 +968,8 @@ namespace Acc.Offical.CRM
         /// </summary>
         internal void FetchFilterCustomerAndActualy(CL.EntityClasses.React.ICompanyFilter companyFilter)
         {
+            companyFilter.CodeCompany = null;
+            companyFilter.CodeCompanyActually = null;
             if (txtCode.Text != "")
             {
                 if (cmbCompaniesType.SelectedIndex == 0)
