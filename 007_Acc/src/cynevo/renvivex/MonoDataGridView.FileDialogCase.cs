@@ -29,7 +29,11 @@ namespace cynevo.renvivex
 
         private static FileInfo[] GetFilesIgnoringCase(DirectoryInfo folder, string pattern)
         {
-            Regex match = new Regex("^" + Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$", RegexOptions.IgnoreCase);
+            // As on Windows (and Mono's own match), a pattern ending in ".*" takes names without an extension too ("*.*": every file).
+            string expression = Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".");
+            if (expression.EndsWith(@"\..*"))
+                expression = expression.Substring(0, expression.Length - 4) + @"(\..*)?";
+            Regex match = new Regex("^" + expression + "$", RegexOptions.IgnoreCase);
             return folder.GetFiles().Where(f => match.IsMatch(f.Name)).ToArray();
         }
     }
