@@ -54,6 +54,8 @@ namespace CrystalDecisions.Windows.Forms
 
         public CrystalReportViewer()
         {
+            // A page's top margin (half an inch at 96 dpi): the report window lays its tool strip over the viewer's top.
+            Padding = new Padding(0, 48, 0, 0);
             Controls.Add(_Tables);
         }
 

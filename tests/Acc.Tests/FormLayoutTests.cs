@@ -97,6 +97,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheNewEventWindowShowsItsFollowerAndPriorityBesideItsSubject()
+        {
+            var main = LoggedIn();
+            main.Size = new System.Drawing.Size(1280, 1000);
+            // The events list's اضافه F3: the window opens maximised in the main window.
+            cynevo.code.NewListShow.Official.InsertNewEvent(main);
+            var form = main.MdiChildren.OfType<Acc.Offical.CRM.Event.frmOfficialEventInsertEdit>().Single();
+            Assert.True(form.officialEventInsertEditControl1.Width > 885, "event control " + form.officialEventInsertEditControl1.Width);
+            var row = new[] { "lblTitleEvent", "txtTitleEvent", "lblPersonelEvent", "cmbPersonelEvent", "lblPriorityEvent", "cmbPriorityEvent" }
+                .Select(name => form.Controls.Find(name, true).Single()).ToList();
+            foreach (var one in row)
+                foreach (var other in row.Where(c => c != one))
+                    Assert.False(one.Bounds.IntersectsWith(other.Bounds), one.Name + " " + one.Bounds + " covers " + other.Name + " " + other.Bounds);
+            form.Close();
+        }
+
+        [Fact]
         public void TheVoucherListFromTheMenuListsASavedVoucher()
         {
             var main = LoggedIn();

@@ -386,7 +386,13 @@ namespace Acc.Tests
         internal static System.Data.DataSet ShownReport(List<Form> before)
         {
             var shown = Application.OpenForms.Cast<Form>().Where(f => f is Acc.ControlForm.frmReportShow).Except(before).Single();
-            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(shown, "crystalReportViewer1").ReportSource;
+            var viewer = Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(shown, "crystalReportViewer1");
+            var document = (CrystalDecisions.CrystalReports.Engine.ReportDocument)viewer.ReportSource;
+            // The first table's column headers show below the window's tool strip, which lies over the viewer's top.
+            var grid = viewer.Controls[0].Controls.OfType<DataGridView>().First();
+            int top = 0;
+            for (Control c = grid; c != shown; c = c.Parent) top += c.Top;
+            Assert.True(top >= Field<ToolStrip>(shown, "toolStrip").Bottom, "first grid at " + top);
             var data = new System.Data.DataSet();
             using (var stream = document.ExportToStream(CrystalDecisions.Shared.ExportFormatType.CrystalReport))
                 data.ReadXml(stream, System.Data.XmlReadMode.ReadSchema);
