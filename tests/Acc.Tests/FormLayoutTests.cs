@@ -100,17 +100,26 @@ namespace Acc.Tests
         public void TheNewEventWindowShowsItsFollowerAndPriorityBesideItsSubject()
         {
             var main = LoggedIn();
+            var size = main.Size;
+            // A screen's size (the other tests keep the main window's own), then the events list's اضافه F3: the window
+            // opens maximised in the main window.
             main.Size = new System.Drawing.Size(1280, 1000);
-            // The events list's اضافه F3: the window opens maximised in the main window.
             cynevo.code.NewListShow.Official.InsertNewEvent(main);
             var form = main.MdiChildren.OfType<Acc.Offical.CRM.Event.frmOfficialEventInsertEdit>().Single();
-            Assert.True(form.officialEventInsertEditControl1.Width > 885, "event control " + form.officialEventInsertEditControl1.Width);
-            var row = new[] { "lblTitleEvent", "txtTitleEvent", "lblPersonelEvent", "cmbPersonelEvent", "lblPriorityEvent", "cmbPriorityEvent" }
-                .Select(name => form.Controls.Find(name, true).Single()).ToList();
-            foreach (var one in row)
-                foreach (var other in row.Where(c => c != one))
-                    Assert.False(one.Bounds.IntersectsWith(other.Bounds), one.Name + " " + one.Bounds + " covers " + other.Name + " " + other.Bounds);
-            form.Close();
+            try
+            {
+                Assert.True(form.officialEventInsertEditControl1.Width > 885, "event control " + form.officialEventInsertEditControl1.Width);
+                var row = new[] { "lblTitleEvent", "txtTitleEvent", "lblPersonelEvent", "cmbPersonelEvent", "lblPriorityEvent", "cmbPriorityEvent" }
+                    .Select(name => form.Controls.Find(name, true).Single()).ToList();
+                foreach (var one in row)
+                    foreach (var other in row.Where(c => c != one))
+                        Assert.False(one.Bounds.IntersectsWith(other.Bounds), one.Name + " " + one.Bounds + " covers " + other.Name + " " + other.Bounds);
+            }
+            finally
+            {
+                form.Close();
+                main.Size = size;
+            }
         }
 
         [Fact]
