@@ -132,6 +132,8 @@ namespace Acc.Tests
                 {
                     var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
                     Assert.Equal(new[] { 1500L, 2500L }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).Mablag));
+                    Assert.Equal(new object[] { "ردیف 351", "ردیف 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnTozihat"].Value));
+                    Assert.Equal(4000L, Field<GeneralFRM.FennotroControl.TextBoxFennotro>(again, "txtMablagForm").TextLong);
                     Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
                 }
             }

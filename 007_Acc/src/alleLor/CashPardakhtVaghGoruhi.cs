@@ -321,7 +321,7 @@ namespace alleLor
         /// The total is rebuilt from every non-new row together with the date set by
         /// SetDateFormForRas.
         /// </summary>
-        private void SetSumMablag()
+        internal void SetSumMablag()
         {
             if (OnChangeSumMablag != null) OnChangeSumMablag(new DateRas(ReturnListArticle(), _DateFormForRas));
         }
@@ -526,7 +526,7 @@ namespace alleLor
                 {
                     // Rows.Add raises RowsAdded, which puts a blank article in the row Tag. The
                     // lines below must run after this call so the loaded item replaces that blank.
-                    int _rowIndex = dgvList.Rows.Add(null, 0, item.CashType.Code_CashType, item.Mablag, item.NumChec, "", "", item.Babat);
+                    int _rowIndex = dgvList.Rows.Add(null, 0, item.CashType.Code_CashType, item.Mablag, item.NumChec, item.Babat);
 
                     // A second instance built from item is kept on the header cell, apart from the
                     // row Tag that later edits change.

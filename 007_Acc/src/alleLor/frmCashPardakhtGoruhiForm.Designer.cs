@@ -341,6 +341,7 @@ namespace alleLor
             this.cashPardakhtCheq1.Size = new System.Drawing.Size(1056, 106);
             this.cashPardakhtCheq1.TabIndex = 2;
             this.cashPardakhtCheq1.Enter += new System.EventHandler(this.cashPardakhtCheq1_Enter);
+            this.cashPardakhtCheq1.OnChangeSumMablag += new taldeLio.CashPardakhtCheq.ChangeSumMablag(this.cashPardakhtCheq1_OnChangeSumMablag);
             // 
             // cashPardakhtPos1
             // 
@@ -351,6 +352,7 @@ namespace alleLor
             this.cashPardakhtPos1.Size = new System.Drawing.Size(1056, 256);
             this.cashPardakhtPos1.TabIndex = 4;
             this.cashPardakhtPos1.Enter += new System.EventHandler(this.cashPardakhtPos1_Enter);
+            this.cashPardakhtPos1.OnChangeSumMablag += new alleLor.CashPardakhtVaghGoruhi._OnChangeSumMablag(this.cashPardakhtPos1_OnChangeSumMablag);
             // 
             // cashDaryaftPardakhtHead1
             // 

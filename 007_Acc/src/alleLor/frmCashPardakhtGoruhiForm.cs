@@ -40,6 +40,8 @@ namespace alleLor
             this.cashPardakhtCheq1.SetFormOnLoadMode(true);
             foreach (CL.EntityClasses.axCashArticle Art in _Head.ListArticle)
                 if (Art.CashType.ReportCashType == 10) this.cashPardakhtCheq1.LoadArticle(Art); else this.cashPardakhtPos1.LoadArticle(Art);
+            this.cashPardakhtCheq1.SetSumMablag();
+            this.cashPardakhtPos1.SetSumMablag();
             this.cashPardakhtCheq1.SetFormOnLoadMode(false);
         }
 
@@ -232,6 +234,21 @@ namespace alleLor
                 this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos);
             }
 
+        }
+
+        /// <summary>
+        /// Each grid hands on its total; the form's total is the sum of both boxes.
+        /// </summary>
+        private void cashPardakhtCheq1_OnChangeSumMablag(cynevo.Setup.Utility.cynevoUtility.DateRas _DateRas)
+        {
+            this.txtSumCheq.SetTextLong(_DateRas.SumMbalag);
+            this.txtMablagForm.SetTextLong(this.txtSumCheq.TextLong + this.txtSumPos.TextLong);
+        }
+
+        private void cashPardakhtPos1_OnChangeSumMablag(cynevo.Setup.Utility.cynevoUtility.DateRas _DateRas)
+        {
+            this.txtSumPos.SetTextLong(_DateRas.SumMbalag);
+            this.txtMablagForm.SetTextLong(this.txtSumCheq.TextLong + this.txtSumPos.TextLong);
         }
 
         private void panels_DoubleClick(object sender, EventArgs e)
