@@ -134,6 +134,7 @@ namespace Acc.Tests
                     Assert.Equal(new[] { 1500L, 2500L }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).Mablag));
                     Assert.Equal(new object[] { "ردیف 351", "ردیف 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnTozihat"].Value));
                     Assert.Equal(4000L, Field<GeneralFRM.FennotroControl.TextBoxFennotro>(again, "txtMablagForm").TextLong);
+                    Assert.Equal(new object[] { "گروهی 351", "گروهی 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnCashType"].FormattedValue));
                     Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
                 }
             }

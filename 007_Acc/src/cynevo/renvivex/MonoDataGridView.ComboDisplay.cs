@@ -5,13 +5,29 @@ namespace cynevo.renvivex
 {
     // A combo box cell filled through its Items (no DataSource) with a DisplayMember: .NET Framework hands its
     // DisplayMember to the editing combo box, whose list then shows that property of each item; Mono hands it only
-    // with a DataSource, so the list showed each item's type name.
+    // with a DataSource, so the list showed each item's type name. Such a cell whose value is an item's ValueMember (a
+    // saved row loaded again) shows, as .NET Framework formats it, that item's DisplayMember; Mono showed the value itself.
     public static partial class MonoDataGridView
     {
         private static void ApplyComboDisplay(Harmony harmony)
         {
             harmony.Patch(AccessTools.Method(typeof(DataGridViewComboBoxCell), nameof(DataGridViewComboBoxCell.InitializeEditingControl)),
                 postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ItemsByDisplayMember)));
+            harmony.Patch(AccessTools.Method(typeof(DataGridViewComboBoxCell), "GetFormattedValue"),
+                postfix: new HarmonyMethod(typeof(MonoDataGridView), nameof(ValueByDisplayMember)));
+        }
+
+        private static void ValueByDisplayMember(DataGridViewComboBoxCell __instance, object value, ref object __result)
+        {
+            if (value == null || __instance.DataSource != null || !(__instance.OwningColumn is DataGridViewComboBoxColumn column)
+                || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+                return;
+            foreach (object item in column.Items)
+                if (item != null && Equals(item.GetType().GetProperty(column.ValueMember)?.GetValue(item), value))
+                {
+                    __result = System.Convert.ToString(item.GetType().GetProperty(column.DisplayMember)?.GetValue(item));
+                    return;
+                }
         }
 
         private static void ItemsByDisplayMember(DataGridViewComboBoxCell __instance)
