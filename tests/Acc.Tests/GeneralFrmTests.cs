@@ -64,6 +64,58 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A key as X hands it to the focused window: its pre-processing, then its window procedure.</summary>
+        private static void Press(Keys key)
+        {
+            Type xplatui = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            var flags = BindingFlags.Static | BindingFlags.NonPublic;
+            IntPtr focus = (IntPtr)xplatui.GetMethod("GetFocus", flags).Invoke(null, null);
+            Message m = Message.Create(focus, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (Control.FromHandle(focus).PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                xplatui.GetMethod("SendMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                    .Invoke(null, new object[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)key, IntPtr.Zero });
+        }
+
+        [Fact]
+        public void DownInAComboCellMovesInItsOpenListAndWithTheListClosedToTheNextRow()
+        {
+            cynevo.renvivex.MonoDataGridView.Apply();
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+            Application.ThreadException += caught;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var grid = new GridViewFennotro { EditMode = DataGridViewEditMode.EditOnEnter, AllowUserToAddRows = false };
+                    var type = new DataGridViewComboBoxColumn();
+                    type.Items.AddRange("نقد", "چک");
+                    grid.Columns.Add(type);
+                    grid.Rows.Add(2);
+                    form.Controls.Add(grid);
+                    form.Show();
+                    grid.Focus();
+                    grid.BeginEdit(true);
+                    var combo = (ComboBox)grid.EditingControl;
+                    combo.DroppedDown = true;
+                    Press(Keys.Down);
+                    Assert.Null(thrown);
+                    Assert.Equal(0, combo.SelectedIndex);
+                    Assert.Equal(0, grid.CurrentCell.RowIndex);
+
+                    combo.DroppedDown = false;
+                    Press(Keys.Down);
+                    Assert.Equal(1, grid.CurrentCell.RowIndex);
+                    Assert.Equal("نقد", grid[0, 0].Value);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= caught;
+            }
+        }
+
         /// <summary>Runs the document's pages on a bitmap (no printer here) and counts them.</summary>
         private static int PrintedPages(PrintDocument document)
         {

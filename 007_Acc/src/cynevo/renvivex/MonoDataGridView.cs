@@ -42,7 +42,10 @@ namespace cynevo.renvivex
     /// - a tool-strip text box's preferred width: .NET Framework gives the width it was set to, Mono that of its text
     ///   (MonoDataGridView.ToolStripTextBoxWidth.cs);
     /// - a file dialog's filter: Windows matches file names without case, Mono's dialog with case
-    ///   (MonoDataGridView.FileDialogCase.cs).
+    ///   (MonoDataGridView.FileDialogCase.cs);
+    /// - a combo box cell's keys: .NET Framework focuses its editing control as the edit begins, Mono leaves the focus on the grid;
+    ///   .NET Framework's combo box acts on a key its KeyDown handlers leave unhandled, Mono's before them
+    ///   (MonoDataGridView.ComboKeys.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -75,6 +78,7 @@ namespace cynevo.renvivex
             ApplyEditOnEnterFocus(harmony);
             ApplySameValue(harmony);
             ApplyComboDisplay(harmony);
+            ApplyComboKeys(harmony);
             ApplyMdiChildEnter(harmony);
             ApplyDisposeSelection(harmony);
             ApplyTabPageRemove(harmony);
