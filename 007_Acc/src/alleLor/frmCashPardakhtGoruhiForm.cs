@@ -242,12 +242,17 @@ namespace alleLor
         private void cashPardakhtCheq1_OnChangeSumMablag(cynevo.Setup.Utility.cynevoUtility.DateRas _DateRas)
         {
             this.txtSumCheq.SetTextLong(_DateRas.SumMbalag);
-            this.txtMablagForm.SetTextLong(this.txtSumCheq.TextLong + this.txtSumPos.TextLong);
+            this.FetchSumForm();
         }
 
         private void cashPardakhtPos1_OnChangeSumMablag(cynevo.Setup.Utility.cynevoUtility.DateRas _DateRas)
         {
             this.txtSumPos.SetTextLong(_DateRas.SumMbalag);
+            this.FetchSumForm();
+        }
+
+        private void FetchSumForm()
+        {
             this.txtMablagForm.SetTextLong(this.txtSumCheq.TextLong + this.txtSumPos.TextLong);
         }
 
