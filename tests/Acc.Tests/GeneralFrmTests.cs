@@ -116,6 +116,40 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A type cell of a saved row (its value the type's code): its list opens on the cell's type, and the type picked is kept as its code when Down leaves the cell.</summary>
+        [Fact]
+        public void AComboCellOfCodesOpensOnItsItemAndKeepsItWhenLeftWithDown()
+        {
+            cynevo.renvivex.MonoDataGridView.Apply();
+            using (var form = new Form())
+            {
+                var grid = new GridViewFennotro { EditMode = DataGridViewEditMode.EditOnEnter, AllowUserToAddRows = false };
+                var type = new DataGridViewComboBoxColumn { DisplayMember = "NameCash", ValueMember = "Code_CashType" };
+                foreach (var c in new[] { 11, 12 })
+                    type.Items.Add(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "Pay" + c });
+                grid.Columns.Add(type);
+                grid.Rows.Add((object)11);
+                grid.Rows.Add((object)11);
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Focus();
+                grid.BeginEdit(true);
+                var combo = (ComboBox)grid.EditingControl;
+                Assert.Equal(0, combo.SelectedIndex);
+                combo.DroppedDown = true;
+                Press(Keys.Down);
+                Assert.Equal("Pay12", combo.Text);
+                combo.DroppedDown = false;
+                Press(Keys.Down);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Assert.Equal(12, grid[0, 0].Value);
+                Assert.Equal("Pay11", ((ComboBox)grid.EditingControl).Text);
+                Press(Keys.Up);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal("Pay11", grid[0, 1].FormattedValue);
+            }
+        }
+
         /// <summary>Runs the document's pages on a bitmap (no printer here) and counts them.</summary>
         private static int PrintedPages(PrintDocument document)
         {

@@ -135,12 +135,19 @@ namespace Acc.Tests
                     Assert.Equal(new object[] { "ردیف 351", "ردیف 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnTozihat"].Value));
                     Assert.Equal(4000L, Field<GeneralFRM.FennotroControl.TextBoxFennotro>(again, "txtMablagForm").TextLong);
                     Assert.Equal(new object[] { "گروهی 351", "گروهی 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnCashType"].FormattedValue));
+                    // Row 2's type picked as 351 and back as 352 in its cell's list, which keeps each type's own code.
+                    rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
+                    rows.BeginEdit(true);
+                    var pick = (ComboBox)rows.EditingControl;
+                    pick.SelectedIndex = pick.FindStringExact("گروهی 351");
+                    pick.SelectedIndex = pick.FindStringExact("گروهی 352");
+                    Assert.Equal(352, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
                     Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
                 }
             }
             using (var conn = Db())
             {
-                Assert.Equal(new[] { 1500L, 2500L }, conn.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Mablag", new { id }));
+                Assert.Equal(new[] { (1500L, 351), (2500L, 352) }, conn.Query<(long, int)>("SELECT Mablag, FK_tbl_axCashType FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0 ORDER BY Mablag", new { id }));
                 Assert.Equal((4000L, 5), conn.QuerySingle<(long, int)>("SELECT CAST(Mablag AS bigint), CAST(CashFormInsertMode AS int) FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
             }
         }

@@ -335,7 +335,7 @@ namespace alleLor
                 {
                     // If no item is selected, the code is reset to 0, which CheckCashType treats
                     // as invalid.
-                    if (_dtCash.CashType.Code_CashType != (int)((sender.SelectedItem as axCashType).Code_CashType)) _dtCash.CashType.Code_CashType = (int)((sender.SelectedItem as axCashType).Code_CashType);
+                    if (_dtCash.CashType.Code_CashType != (int)((sender.SelectedItem as axCashType).Code_CashType)) _dtCash.CashType = cynevo.code.CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
                 }
                 else
                     _dtCash.CashType.Code_CashType = 0;
