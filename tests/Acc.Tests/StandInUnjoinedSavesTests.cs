@@ -151,6 +151,43 @@ namespace Acc.Tests
                 Assert.Equal((4000L, 5), conn.QuerySingle<(long, int)>("SELECT CAST(Mablag AS bigint), CAST(CashFormInsertMode AS int) FROM tbl_axCashList WHERE SN_tbl_axCashList = @id", new { id }));
             }
         }
+
+        /// <summary>
+        /// A reopened box transfer (its two rows of types 353 and 354): row 2's amount edited and left keeps the window
+        /// editable, and its type picked as 353 and back as 354 gives the row 354 again, the list keeping each type's code.
+        /// </summary>
+        [Fact]
+        public void AReopenedBoxTransfersRowKeepsItsTypeAndTheWindowEditable()
+        {
+            foreach (var c in new[] { 353, 354 })
+                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "صندوق " + c, ReportCashType = 12 });
+            var transfer = new CL.EntityClasses.axCashList { CashFormInsertMode = (int)CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, IsPardakhtGorohi = true, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 4000 };
+            transfer.ListArticle = new[] { (353, 1500L), (354, 2500L) }.Select((r, i) => { var a = new CL.EntityClasses.axCashArticle { Radif = i + 1, Mablag = r.Item2 }; a.CashType.Code_CashType = r.Item1; return a; }).ToList();
+            Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(transfer));
+            using (var form = Open<taldeLio.frmCashPardakhtGabegaeiSandoghForm>("جابجایی صندوقها"))
+            {
+                var before = MainMenu().MdiChildren.ToList();
+                cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, transfer.ID);
+                using (var again = (taldeLio.frmCashPardakhtGabegaeiSandoghForm)MainMenu().MdiChildren.Except(before).Single())
+                {
+                    var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
+                    ComboBox pick = null;
+                    Run(again, () =>
+                    {
+                        rows.CurrentCell = rows.Rows[1].Cells["clmnMablagCheq"];
+                        rows.BeginEdit(true);
+                        rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
+                        rows.BeginEdit(true);
+                        pick = (ComboBox)rows.EditingControl;
+                        pick.SelectedIndex = pick.FindStringExact("صندوق 353");
+                        pick.SelectedIndex = pick.FindStringExact("صندوق 354");
+                    });
+                    Assert.True(Field<Control>(again, "btnOk").Enabled);
+                    Assert.Equal(new[] { 353, 354 }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).CashType.Code_CashType));
+                    Assert.Equal(354, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
+                }
+            }
+        }
     
         /// <summary>
         /// 3. The tax, insurance and buyback coefficients of two contract types saved; each form's

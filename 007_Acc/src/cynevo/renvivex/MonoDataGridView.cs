@@ -45,7 +45,9 @@ namespace cynevo.renvivex
     ///   (MonoDataGridView.FileDialogCase.cs);
     /// - a combo box cell's keys: .NET Framework focuses its editing control as the edit begins, Mono leaves the focus on the grid;
     ///   .NET Framework's combo box acts on a key its KeyDown handlers leave unhandled, Mono's before them
-    ///   (MonoDataGridView.ComboKeys.cs).
+    ///   (MonoDataGridView.ComboKeys.cs);
+    /// - a cell's edited text: .NET Framework parses it to the cell's ValueType, Mono to the type of the value the cell holds
+    ///   (MonoDataGridView.ParseValueType.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -88,6 +90,7 @@ namespace cynevo.renvivex
             ApplySerialPortThreshold(harmony);
             ApplyToolStripTextBoxWidth(harmony);
             ApplyFileDialogCase(harmony);
+            ApplyParseValueType(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.

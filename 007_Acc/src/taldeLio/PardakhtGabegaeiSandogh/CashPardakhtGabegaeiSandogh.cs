@@ -391,7 +391,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
                 {
                     if (_Tag.CashType.Code_CashType != (sender.SelectedItem as axCashType).Code_CashType)
                     {
-                        _Tag.CashType.Code_CashType = (sender.SelectedItem as axCashType).Code_CashType;
+                        _Tag.CashType = cynevo.code.CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
                     }
                 }
                 else
