@@ -153,22 +153,25 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// A reopened box transfer (its two rows of types 353 and 354): row 2's amount edited and left keeps the window
-        /// editable, and its type picked as 353 and back as 354 gives the row 354 again, the list keeping each type's code.
+        /// A reopened box or bank transfer (its two rows of types c and c + 1): row 2's amount edited and left keeps the
+        /// window editable, and its type picked as c and back as c + 1 gives the row c + 1 again, the list keeping each
+        /// type's code.
         /// </summary>
-        [Fact]
-        public void AReopenedBoxTransfersRowKeepsItsTypeAndTheWindowEditable()
+        [Theory]
+        [InlineData("جابجایی صندوقها", CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, 12, 353)]
+        [InlineData("جابجایی بانکها", CL.General.CashFormInsertMode.PardakhtGabegaeiBank, 5, 355)]
+        public void AReopenedTransfersRowKeepsItsTypeAndTheWindowEditable(string menu, CL.General.CashFormInsertMode mode, int report, int c)
         {
-            foreach (var c in new[] { 353, 354 })
-                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "صندوق " + c, ReportCashType = 12 });
-            var transfer = new CL.EntityClasses.axCashList { CashFormInsertMode = (int)CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, IsPardakhtGorohi = true, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 4000 };
-            transfer.ListArticle = new[] { (353, 1500L), (354, 2500L) }.Select((r, i) => { var a = new CL.EntityClasses.axCashArticle { Radif = i + 1, Mablag = r.Item2 }; a.CashType.Code_CashType = r.Item1; return a; }).ToList();
+            foreach (var code in new[] { c, c + 1 })
+                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = code, NameCash = "جابجایی " + code, ReportCashType = (byte)report });
+            var transfer = new CL.EntityClasses.axCashList { CashFormInsertMode = (int)mode, IsPardakhtGorohi = true, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 4000 };
+            transfer.ListArticle = new[] { (c, 1500L), (c + 1, 2500L) }.Select((r, i) => { var a = new CL.EntityClasses.axCashArticle { Radif = i + 1, Mablag = r.Item2 }; a.CashType.Code_CashType = r.Item1; return a; }).ToList();
             Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(transfer));
-            using (var form = Open<taldeLio.frmCashPardakhtGabegaeiSandoghForm>("جابجایی صندوقها"))
+            using (var form = Open<Form>(menu))
             {
                 var before = MainMenu().MdiChildren.ToList();
                 cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, transfer.ID);
-                using (var again = (taldeLio.frmCashPardakhtGabegaeiSandoghForm)MainMenu().MdiChildren.Except(before).Single())
+                using (var again = MainMenu().MdiChildren.Except(before).Single())
                 {
                     var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
                     ComboBox pick = null;
@@ -179,12 +182,12 @@ namespace Acc.Tests
                         rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
                         rows.BeginEdit(true);
                         pick = (ComboBox)rows.EditingControl;
-                        pick.SelectedIndex = pick.FindStringExact("صندوق 353");
-                        pick.SelectedIndex = pick.FindStringExact("صندوق 354");
+                        pick.SelectedIndex = pick.FindStringExact("جابجایی " + c);
+                        pick.SelectedIndex = pick.FindStringExact("جابجایی " + (c + 1));
                     });
                     Assert.True(Field<Control>(again, "btnOk").Enabled);
-                    Assert.Equal(new[] { 353, 354 }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).CashType.Code_CashType));
-                    Assert.Equal(354, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
+                    Assert.Equal(new[] { c, c + 1 }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).CashType.Code_CashType));
+                    Assert.Equal(c + 1, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
                 }
             }
         }

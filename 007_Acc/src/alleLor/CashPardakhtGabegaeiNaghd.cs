@@ -329,7 +329,7 @@ namespace alleLor
 					// The code is written only when it differs. A null or foreign selection sets
 					// it to 0.
 					if (item.CashType.Code_CashType != (sender.SelectedItem as axCashType).Code_CashType)
-						item.CashType.Code_CashType = (sender.SelectedItem as axCashType).Code_CashType;
+						item.CashType = CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
 				}
 				else item.CashType.Code_CashType = 0;
             }
