@@ -135,10 +135,11 @@ namespace Acc.Tests
                     Assert.Equal(new object[] { "ردیف 351", "ردیف 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnTozihat"].Value));
                     Assert.Equal(4000L, Field<GeneralFRM.FennotroControl.TextBoxFennotro>(again, "txtMablagForm").TextLong);
                     Assert.Equal(new object[] { "گروهی 351", "گروهی 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnCashType"].FormattedValue));
-                    // Row 2's type picked as 351 and back as 352 in its cell's list, which keeps each type's own code.
+                    // Row 2's type emptied (Backspace), picked as 351 and back as 352 in its cell's list, which keeps each type's own code.
                     rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
                     rows.BeginEdit(true);
                     var pick = (ComboBox)rows.EditingControl;
+                    pick.SelectedIndex = -1;
                     pick.SelectedIndex = pick.FindStringExact("گروهی 351");
                     pick.SelectedIndex = pick.FindStringExact("گروهی 352");
                     Assert.Equal(352, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
@@ -154,8 +155,8 @@ namespace Acc.Tests
 
         /// <summary>
         /// A reopened box or bank transfer (its two rows of types c and c + 1): row 2's amount edited and left keeps the
-        /// window editable, and its type picked as c and back as c + 1 gives the row c + 1 again, the list keeping each
-        /// type's code.
+        /// window editable, and its type emptied, picked as c and back as c + 1 gives the row c + 1 again, the list keeping
+        /// each type's code.
         /// </summary>
         [Theory]
         [InlineData("جابجایی صندوقها", CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, 12, 353)]
@@ -182,6 +183,7 @@ namespace Acc.Tests
                         rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
                         rows.BeginEdit(true);
                         pick = (ComboBox)rows.EditingControl;
+                        pick.SelectedIndex = -1;
                         pick.SelectedIndex = pick.FindStringExact("جابجایی " + c);
                         pick.SelectedIndex = pick.FindStringExact("جابجایی " + (c + 1));
                     });

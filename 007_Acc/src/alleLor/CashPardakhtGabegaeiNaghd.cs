@@ -326,12 +326,12 @@ namespace alleLor
             {
 				if (sender.SelectedItem != null && sender.SelectedItem is axCashType)
 				{
-					// The code is written only when it differs. A null or foreign selection sets
-					// it to 0.
+					// The type is replaced only when its code differs. A null or foreign selection
+					// gives a type of code 0.
 					if (item.CashType.Code_CashType != (sender.SelectedItem as axCashType).Code_CashType)
 						item.CashType = CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
 				}
-				else item.CashType.Code_CashType = 0;
+				else item.CashType = new axCashType();
             }
             else if (dgvList.CurrentColumn.Index == this.clmnGariMabda.Index)
             {

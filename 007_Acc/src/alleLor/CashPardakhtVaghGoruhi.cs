@@ -333,12 +333,12 @@ namespace alleLor
             {
                 if (sender.SelectedItem != null && sender.SelectedItem is axCashType)
                 {
-                    // If no item is selected, the code is reset to 0, which CheckCashType treats
-                    // as invalid.
+                    // If no item is selected, the row gets a type of its own with code 0, which
+                    // CheckCashType treats as invalid.
                     if (_dtCash.CashType.Code_CashType != (int)((sender.SelectedItem as axCashType).Code_CashType)) _dtCash.CashType = cynevo.code.CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
                 }
                 else
-                    _dtCash.CashType.Code_CashType = 0;
+                    _dtCash.CashType = new axCashType();
             }
         }
 

@@ -379,8 +379,8 @@ namespace taldeLio.PardakhtGabegaeiSandogh
         }
 
         /// <summary>
-        /// Type and box codes are rewritten only when they differ from the article. A selection
-        /// that is not a list item resets the code to 0 or "".
+        /// The type is replaced and box codes rewritten only when they differ from the article. A
+        /// selection that is not a list item gives a type of code 0 or a box code "".
         /// </summary>
         private void dgvList_OnCurrentCellComboBoxSelectedIndexChanged(ComboBox sender)
         {
@@ -396,7 +396,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
                 }
                 else
                 {
-                    _Tag.CashType.Code_CashType = 0;
+                    _Tag.CashType = new axCashType();
                 }
             }
             else if (dgvList.CurrentColumn.Index == clmnCashMabda.Index)
