@@ -22,15 +22,22 @@ namespace cynevo.renvivex
                 prefix: new HarmonyMethod(typeof(MonoDataGridView), nameof(DisplayMemberToValue)));
         }
 
+        // The cell's column, where it is filled through its Items with a ValueMember and a DisplayMember.
+        private static DataGridViewComboBoxColumn ItemsColumn(DataGridViewComboBoxCell cell) =>
+            cell.DataSource == null && cell.OwningColumn is DataGridViewComboBoxColumn column
+            && !string.IsNullOrEmpty(column.ValueMember) && !string.IsNullOrEmpty(column.DisplayMember) ? column : null;
+
+        private static object Member(object item, string name) => item.GetType().GetProperty(name)?.GetValue(item);
+
         private static bool DisplayMemberToValue(DataGridViewComboBoxCell __instance, object formattedValue, ref object __result)
         {
-            if (formattedValue == null || __instance.DataSource != null || !(__instance.OwningColumn is DataGridViewComboBoxColumn column)
-                || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            DataGridViewComboBoxColumn column = ItemsColumn(__instance);
+            if (formattedValue == null || column == null)
                 return true;
             foreach (object item in column.Items)
-                if (item != null && Equals(System.Convert.ToString(item.GetType().GetProperty(column.DisplayMember)?.GetValue(item)), formattedValue))
+                if (item != null && Equals(System.Convert.ToString(Member(item, column.DisplayMember)), formattedValue))
                 {
-                    __result = item.GetType().GetProperty(column.ValueMember)?.GetValue(item);
+                    __result = Member(item, column.ValueMember);
                     return false;
                 }
             return true;
@@ -38,13 +45,13 @@ namespace cynevo.renvivex
 
         private static void ValueByDisplayMember(DataGridViewComboBoxCell __instance, object value, ref object __result)
         {
-            if (value == null || __instance.DataSource != null || !(__instance.OwningColumn is DataGridViewComboBoxColumn column)
-                || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            DataGridViewComboBoxColumn column = ItemsColumn(__instance);
+            if (value == null || column == null)
                 return;
             foreach (object item in column.Items)
-                if (item != null && Equals(item.GetType().GetProperty(column.ValueMember)?.GetValue(item), value))
+                if (item != null && Equals(Member(item, column.ValueMember), value))
                 {
-                    __result = System.Convert.ToString(item.GetType().GetProperty(column.DisplayMember)?.GetValue(item));
+                    __result = System.Convert.ToString(Member(item, column.DisplayMember));
                     return;
                 }
         }
