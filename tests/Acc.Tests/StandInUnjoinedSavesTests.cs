@@ -96,7 +96,8 @@ namespace Acc.Tests
     
         /// <summary>
         /// 2. A group payment of two rows is saved from its form (OK), reopened from the cash list
-        /// with its rows and saved again; an empty date is refused with the date box's message.
+        /// with its rows and saved again; an empty date, and a row whose type was emptied, are refused
+        /// with their messages.
         /// </summary>
         [Fact]
         public void AGroupPaymentIsSavedAndReopenedWithItsRows()
@@ -119,6 +120,7 @@ namespace Acc.Tests
                     art.CashType.Code_CashType = c;
                     art.Mablag = mablag;
                     art.Babat = "ردیف " + c;
+                    art.FK_tbl_pyGadavelFilter1 = 1;
                 }
                 var date = Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(Field<Control>(form, "cashDaryaftPardakhtHead1"), "txtDateForm");
                 Assert.Equal(new[] { "تاریخ معتبر نیست" }, Run(form, () => { date.Text = ""; Click(form, "btnOk_Click"); }));
@@ -135,14 +137,20 @@ namespace Acc.Tests
                     Assert.Equal(new object[] { "ردیف 351", "ردیف 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnTozihat"].Value));
                     Assert.Equal(4000L, Field<GeneralFRM.FennotroControl.TextBoxFennotro>(again, "txtMablagForm").TextLong);
                     Assert.Equal(new object[] { "گروهی 351", "گروهی 352" }, rows.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["clmnCashType"].FormattedValue));
-                    // Row 2's type emptied (Backspace), picked as 351 and back as 352 in its cell's list, which keeps each type's own code.
+                    // Row 2's type emptied (Backspace) and left: its row flagged, the save is refused with the row's message.
+                    rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
+                    rows.BeginEdit(true);
+                    ((ComboBox)rows.EditingControl).SelectedIndex = -1;
+                    rows.EndEdit();
+                    Assert.Equal(new[] { "نوع پرداخت بانکی به درستی انتخاب نشده است" }, Run(again, () => Click(again, "btnOk_Click")));
+                    // Then picked as 351 and back as 352 in its cell's list, which keeps each type's own code.
                     rows.CurrentCell = rows.Rows[1].Cells["clmnCashType"];
                     rows.BeginEdit(true);
                     var pick = (ComboBox)rows.EditingControl;
-                    pick.SelectedIndex = -1;
                     pick.SelectedIndex = pick.FindStringExact("گروهی 351");
                     pick.SelectedIndex = pick.FindStringExact("گروهی 352");
                     Assert.Equal(352, ((CL.EntityClasses.axCashType)pick.SelectedItem).Code_CashType);
+                    rows.EndEdit();
                     Assert.Empty(Run(again, () => Click(again, "btnOk_Click")));
                 }
             }
@@ -154,18 +162,22 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// A reopened box or bank transfer (its two rows of types c and c + 1): row 2's amount edited and left keeps the
-        /// window editable, and its type emptied, picked as c and back as c + 1 gives the row c + 1 again, the list keeping
-        /// each type's code.
+        /// A reopened box or bank transfer, payment or receipt (its two rows of types c and c + 1): row 2's amount edited
+        /// and left keeps the window editable, and its type emptied, picked as c and back as c + 1 gives the row c + 1 again,
+        /// the list keeping each type's code.
         /// </summary>
         [Theory]
-        [InlineData("جابجایی صندوقها", CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, 12, 353)]
-        [InlineData("جابجایی بانکها", CL.General.CashFormInsertMode.PardakhtGabegaeiBank, 5, 355)]
-        public void AReopenedTransfersRowKeepsItsTypeAndTheWindowEditable(string menu, CL.General.CashFormInsertMode mode, int report, int c)
+        [InlineData("جابجایی صندوقها", CL.General.CashFormInsertMode.PardakhtGabegaeiSandogh, 12, "cashPardakhtPos1", 353)]
+        [InlineData("جابجایی بانکها", CL.General.CashFormInsertMode.PardakhtGabegaeiBank, 5, "cashPardakhtPos1", 355)]
+        [InlineData("پرداخت", CL.General.CashFormInsertMode.Pardakht, 1, "cashPardakhtVaghNaghd1", 357)]
+        [InlineData("دریافت", CL.General.CashFormInsertMode.Daryaft, 1, "cashDaryaftVaghNaghd1", 359)]
+        public void AReopenedCashRowKeepsItsTypeAndTheWindowEditable(string menu, CL.General.CashFormInsertMode mode, int report, string grid, int c)
         {
+            // A receipt's types and list are of the receipt kind (1), the others' of the payment kind (0).
+            int kind = mode == CL.General.CashFormInsertMode.Daryaft ? 1 : 0;
             foreach (var code in new[] { c, c + 1 })
-                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = code, NameCash = "جابجایی " + code, ReportCashType = (byte)report });
-            var transfer = new CL.EntityClasses.axCashList { CashFormInsertMode = (int)mode, IsPardakhtGorohi = true, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 4000 };
+                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = code, NameCash = "جابجایی " + code, ReportCashType = (byte)report, CashTashkis = kind });
+            var transfer = new CL.EntityClasses.axCashList { CashFormInsertMode = (int)mode, CashTashkis = kind, IsPardakhtGorohi = report != 1, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 4000 };
             transfer.ListArticle = new[] { (c, 1500L), (c + 1, 2500L) }.Select((r, i) => { var a = new CL.EntityClasses.axCashArticle { Radif = i + 1, Mablag = r.Item2 }; a.CashType.Code_CashType = r.Item1; return a; }).ToList();
             Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(transfer));
             using (var form = Open<Form>(menu))
@@ -174,7 +186,7 @@ namespace Acc.Tests
                 cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, transfer.ID);
                 using (var again = MainMenu().MdiChildren.Except(before).Single())
                 {
-                    var rows = Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList");
+                    var rows = Field<DataGridView>(Field<Control>(again, grid), "dgvList");
                     ComboBox pick = null;
                     Run(again, () =>
                     {

@@ -486,9 +486,9 @@ namespace alleLor
                 }
                 else
                 {
-                    // A cleared selection keeps the existing CashType object and only zeroes its
-                    // code, which then fails the cash type check.
-                    art.CashType.Code_CashType = 0;
+                    // A cleared selection gives the row a type of its own of code 0, which then fails
+                    // the cash type check (a reopened row's type is the column's shared list item).
+                    art.CashType = new axCashType();
                 }
             }
             else if (this.dgvList.CurrentColumn.Index == this.clmnGariMabda.Index)

@@ -510,6 +510,24 @@ namespace alleLor
         }
 
         /// <summary>
+        /// The first row that CheckRowData flagged is selected and its message shown, as the sibling
+        /// grids' CheckParametrs do. The message is read first: selecting the row ends a cell's edit,
+        /// which checks the row again.
+        /// </summary>
+        internal bool CheckParametrs()
+        {
+            foreach (DataGridViewRow row in dgvList.Rows)
+                if (!row.IsNewRow && ReturnTagRow(row).ErorRow != 0)
+                {
+                    string message = row.Cells[clmnErorCheq.Name].ToolTipText;
+                    dgvList.SelectThisRow(row);
+                    cynevoControl.ErorInSystem(message);
+                    return false;
+                }
+            return true;
+        }
+
+        /// <summary>
         /// Appends to the caller's list without clearing it.
         /// </summary>
         internal void AddArticle(List<axCashArticle> _Lst) { _Lst.AddRange(this.ReturnListArticle()); }

@@ -102,7 +102,7 @@ namespace alleLor
         /// </summary>
         private bool SaveForm()
         {
-            if (!this.cashDaryaftPardakhtHead1.CheckParametrs() || !this.cashPardakhtCheq1.CheckParametrs())
+            if (!this.cashDaryaftPardakhtHead1.CheckParametrs() || !this.cashPardakhtCheq1.CheckParametrs() || !this.cashPardakhtPos1.CheckParametrs())
                 return false;
             CL.EntityClasses.axCashList head = this.cashDaryaftPardakhtHead1.ReturnCashList;
             head.ListArticle = new System.Collections.Generic.List<CL.EntityClasses.axCashArticle>();

@@ -493,7 +493,7 @@ namespace taldeLio
                     }
                 }
                 else
-                    _axCashArticle.CashType.Code_CashType = 0;
+                    _axCashArticle.CashType = new axCashType();
             }
             else if (dgvList.CurrentColumn.Index == clmnCodeBank.Index)
             {

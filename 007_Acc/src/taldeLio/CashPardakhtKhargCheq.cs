@@ -333,7 +333,7 @@ namespace taldeLio
                 }
                 else
                 {
-                    _art.CashType.Code_CashType = 0;
+                    _art.CashType = new CL.EntityClasses.axCashType();
                 }
             }
         }

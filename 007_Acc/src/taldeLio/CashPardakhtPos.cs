@@ -350,9 +350,9 @@ namespace taldeLio
                 }
                 else
                 {
-                    // A cleared selection sets the type code to 0 rather than removing the type
-                    // object.
-                    _Art.CashType.Code_CashType = 0;
+                    // A cleared selection gives the row a type of its own of code 0: a reopened
+                    // row's type is the column's list item, shared with other rows.
+                    _Art.CashType = new axCashType();
                 }
             }
             else if (dgvList.CurrentColumn.Index == clmnCodeBank.Index)

@@ -206,9 +206,10 @@ namespace taldeLio
                 }
                 else
                 {
-                    // Only the type code is cleared. Account codes filled by an earlier type stay
-                    // on the article.
-                    mRow.CashType.Code_CashType = 0;
+                    // The row gets a type of its own of code 0 (a reopened row's type is the
+                    // column's list item, shared with other rows). Account codes filled by an
+                    // earlier type stay on the article.
+                    mRow.CashType = new axCashType();
                 }
             }
         }

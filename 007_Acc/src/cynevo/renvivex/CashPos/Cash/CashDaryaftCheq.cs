@@ -465,9 +465,9 @@ namespace cynevo.renvivex.CashPos.Cash
                 }
                 else
                 {
-                    // Clearing the selection leaves code 0 on the article rather than removing the
-                    // cash type.
-                    art.CashType.Code_CashType = 0;
+                    // Clearing the selection gives the article a type of its own of code 0: a
+                    // reopened row's type is the column's list item, shared with other rows.
+                    art.CashType = new axCashType();
                 }
             }
             else if (dgvList.CurrentColumn.Index == this.clmnCodeBank.Index)

@@ -323,7 +323,7 @@ namespace cynevo.renvivex.CashPos.Cash
                 }
                 else
                 {
-                    item.CashType.Code_CashType = 0;
+                    item.CashType = new axCashType();
                 }
 
             }

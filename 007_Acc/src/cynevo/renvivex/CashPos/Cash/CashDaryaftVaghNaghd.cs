@@ -321,9 +321,9 @@ namespace cynevo.renvivex.CashPos.Cash
                 }
                 else
                 {
-                    // A selection that is not a cash type sets the code to 0 on the existing
-                    // CashType object.
-                    Art.CashType.Code_CashType = 0;
+                    // A selection that is not a cash type gives the article a type of its own of
+                    // code 0: a reopened row's type is the column's list item, shared with other rows.
+                    Art.CashType = new axCashType();
                 }
             }
         }

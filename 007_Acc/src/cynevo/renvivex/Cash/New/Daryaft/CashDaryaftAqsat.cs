@@ -383,9 +383,9 @@ namespace cynevo.renvivex.Cash.New.Daryaft
                 }
                 else
                 {
-                    // With no valid selection only the code is zeroed, which makes the cash-type
-                    // check fail for this row.
-                    item.CashType.Code_CashType = 0;
+                    // With no valid selection the row gets a type of its own of code 0 (a reopened
+                    // row's type is the column's shared list item), which fails the cash-type check.
+                    item.CashType = new axCashType();
                 }
             }
         }
