@@ -587,6 +587,70 @@ namespace Acc.Tests
             Assert.Equal("j63 cheque payment", named);
         }
 
+        [Fact]
+        public void ThePaymentWindowsCashRowDialogTakesItsType()
+        {
+            SaveCashType(new axCashType { Code_CashType = 6302, NameCash = "j63 cash payment", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1 });
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 6302, SharhGadavel = "j63 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            var messages = new List<string>();
+            System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.None;
+            // The menu's payment window; a cash row of that type (as its type box fills it), then F4: the row's dialog
+            // (of either kind of type), whose OK takes the type.
+            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            {
+                var cash = Field<taldeLio.CashPardakhtVaghNaghd>(form, "cashPardakhtVaghNaghd1");
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var row = cash.dgvList.Rows[cash.dgvList.NewRowIndex];
+                var art = (axCashArticle)cash.GetType().GetMethod("ReturnTagRow", flags).Invoke(cash, new object[] { row });
+                cash.GetType().GetMethod("FetchCashTypeToArt", flags).Invoke(cash, new object[] { art, 6302 });
+                art.Mablag = 1000;
+                art.FK_tbl_pyGadavelFilter1 = 6302;
+                messages.AddRange(StandInAdminTests.Answering(() => cash.GetType().GetMethod("dgvList_OnCurrentRowF4KeyDown", flags).Invoke(cash, null), new Dictionary<string, Action<System.Windows.Forms.Form>>
+                {
+                    ["frmCashDaryaftPardakhtArticleEdit"] = f =>
+                    {
+                        messages.AddRange(Click(f, "btnOk_Click"));
+                        result = f.DialogResult;
+                        f.Close();
+                    },
+                }));
+                Assert.Equal(6302, art.CashType.Code_CashType);
+            }
+            Assert.Empty(messages);
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, result);
+        }
+
+        [Fact]
+        public void AReadOnlyPaymentsEmptyGridsTakeTheFocus()
+        {
+            // A payment whose row is of a type no grid of the window takes (ReportCashType 7): it opens read-only.
+            SaveCashType(new axCashType { Code_CashType = 6303, NameCash = "j63 other kind", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 7 });
+            var payment = new axCashList { CashFormInsertMode = (int)CL.General.CashFormInsertMode.Pardakht, Date1 = new DateTime(2026, 4, 3), Date1str = "1405/01/14", Mablag = 1000 };
+            payment.ListArticle = new List<axCashArticle> { new axCashArticle { Radif = 1, Mablag = 1000 } };
+            payment.ListArticle[0].CashType.Code_CashType = 6303;
+            Assert.Equal(Acc.EntityClasses.InsertSanadCheck.InsertSuccessful, new Acc.EntityClasses.InsertUpdateCash().InsertNewCash(payment));
+            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            {
+                var before = MainMenu().MdiChildren.ToList();
+                var messages = StandInAdminTests.Answering(() => cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, payment.ID));
+                using (var again = MainMenu().MdiChildren.Except(before).Single())
+                {
+                    Assert.False(Field<System.Windows.Forms.Control>(again, "btnOk").Enabled);
+                    // Tab through the window: each of its four empty grids is entered.
+                    var grids = new HashSet<object>();
+                    foreach (var name in new[] { "cashPardakhtCheq1", "cashPardakhtKhargCheq1", "cashPardakhtPos1", "cashPardakhtVaghNaghd1" })
+                        Field<System.Windows.Forms.DataGridView>(Field<System.Windows.Forms.Control>(again, name), "dgvList").Enter += (s, e) => grids.Add(s);
+                    messages.AddRange(StandInAdminTests.Answering(() =>
+                    {
+                        for (int i = 0; i < 100; i++)
+                            again.SelectNextControl(again.ActiveControl, true, true, true, true);
+                    }));
+                    Assert.StartsWith("اشکال در فراخوانی اطلاعات ردیفها", Assert.Single(messages));
+                    Assert.Equal(4, grids.Count);
+                }
+            }
+        }
+
         // ------------------------------------------------------------------ accounting reports
 
         /// <summary>

@@ -5406,7 +5406,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT * FROM dbo.tbl_axCashType
-    WHERE Code_CashType = @Code_CashType AND (@CashTashkis IS NULL OR CashTashkis = @CashTashkis);
+    WHERE Code_CashType = @Code_CashType AND (@CashTashkis IS NULL OR @CashTashkis = -1 OR CashTashkis = @CashTashkis);
 END
 GO
 

@@ -2724,9 +2724,14 @@ namespace GeneralFRM.FennotroControl
         {
             SelectThisCell(this[clmn.Index, row.Index]);
         }
+        /// <summary>
+        /// A cell that is not there selects nothing, as any error from setting the current cell
+        /// below: a cash grid's Enter with no current row asks for row 0, which an empty read-only
+        /// grid (no new-row) lacks, and the indexer's exception ended the program.
+        /// </summary>
         public void SelectThisCell(int iRow, int iClmn)
         {
-            SelectThisCell(this[iClmn, iRow]);
+            if (iRow >= 0 && iRow < RowCount && iClmn >= 0 && iClmn < ColumnCount) SelectThisCell(this[iClmn, iRow]);
         }
         /// <summary>
         /// Errors from setting the current cell are swallowed, for example when the cell is hidden.
