@@ -65,7 +65,7 @@ namespace Acc.Tests
         }
 
         /// <summary>A key as X hands it to the focused window: its pre-processing, then its window procedure.</summary>
-        private static void Press(Keys key)
+        internal static void Press(Keys key)
         {
             Type xplatui = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");

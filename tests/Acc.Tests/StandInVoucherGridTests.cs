@@ -67,9 +67,9 @@ namespace Acc.Tests
             typeof(Acc.Sanad.frmaxSanadArticleNew).GetMethod("btnSaveArticleSanad_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        /// <summary>Runs the save while its dialog checks the voucher; returns the dialog's text once it holds
+        /// <summary>Runs the save (its button's, or <paramref name="save"/>) while its dialog checks the voucher; returns the dialog's text once it holds
         /// <paramref name="until"/> (or after 60 s), then presses its OK (null when the dialog closed itself).</summary>
-        internal static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until)
+        internal static string SaveDialogText(Acc.Sanad.frmaxSanadArticleNew form, string until, Action save = null)
         {
             string text = null;
             DateTime end = DateTime.Now.AddSeconds(60);
@@ -87,7 +87,7 @@ namespace Acc.Tests
                     typeof(Acc.Sanad.frmSaveBoxDialogSanadArticle).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { null, EventArgs.Empty });
                 };
                 timer.Start();
-                Save(form);
+                (save ?? (() => Save(form)))();
             }
             return text;
         }
@@ -137,6 +137,18 @@ namespace Acc.Tests
             using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
                 Assert.Equal(new[] { ("391", 2500L, 0L), ("392", 0L, 2500L) }, Dapper.SqlMapper.Query<(string, long, long)>(db, "SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @id ORDER BY Radif_ArticleSanad", new { id = form.ReturnHeaderSanadOrginal.ID }));
             Assert.Empty(Answering(form.Close, DialogResult.No));
+        }
+
+        /// <summary>The form's F2 (KeyPreview) from a cell being edited saves, as from its other boxes: the date left empty,
+        /// the save dialog's date message.</summary>
+        [Fact]
+        public void TheFormsF2SavesFromACellBeingEdited()
+        {
+            var form = NewVoucher(out DataGridView grid);
+            grid.Focus();
+            Type(grid, 0, "clmnSharh", "i84");
+            Assert.Contains("تاریخ وارد شده معتبر نیست", SaveDialogText(form, "تاریخ", () => GeneralFrmTests.Press(Keys.F2)));
+            Answering(form.Close, DialogResult.No);
         }
 
         [Fact]

@@ -47,7 +47,9 @@ namespace cynevo.renvivex
     ///   .NET Framework's combo box acts on a key its KeyDown handlers leave unhandled, Mono's before them
     ///   (MonoDataGridView.ComboKeys.cs);
     /// - a cell's edited text: .NET Framework parses it to the cell's ValueType, Mono to the type of the value the cell holds
-    ///   (MonoDataGridView.ParseValueType.cs).
+    ///   (MonoDataGridView.ParseValueType.cs);
+    /// - a key a grid's editing control wants (a text box's F2): .NET Framework's grid hands it on to the form's preview, Mono's
+    ///   keeps it from the form (MonoDataGridView.EditingKeyPreview.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -91,6 +93,7 @@ namespace cynevo.renvivex
             ApplyToolStripTextBoxWidth(harmony);
             ApplyFileDialogCase(harmony);
             ApplyParseValueType(harmony);
+            ApplyEditingKeyPreview(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
