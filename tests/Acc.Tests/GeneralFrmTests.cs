@@ -72,6 +72,8 @@ namespace Acc.Tests
             var flags = BindingFlags.Static | BindingFlags.NonPublic;
             IntPtr focus = (IntPtr)xplatui.GetMethod("GetFocus", flags).Invoke(null, null);
             Message m = Message.Create(focus, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (Control.FromHandle(focus) == null)
+                return; // no window has the focus: the key goes nowhere
             if (Control.FromHandle(focus).PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
                 xplatui.GetMethod("SendMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
                     .Invoke(null, new object[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)key, IntPtr.Zero });

@@ -154,6 +154,33 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A group payment's amount typed in its cell and left with Tab (the grid's StandardTab: on to the window's OK button),
+        /// then F2 saves the payment with its row.
+        /// </summary>
+        [Fact]
+        public void AGroupPaymentSavesWithF2OnceTabHasLeftItsAmount()
+        {
+            foreach (var c in new[] { 357, 358 })
+                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, ReportCashType = 1, PardakhtGorohiType = 2 });
+            int id;
+            using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
+            {
+                var grid = Field<DataGridView>(Field<Control>(form, "cashPardakhtPos1"), "dgvList");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(Field<Control>(form, "cashDaryaftPardakhtHead1"), "txtDateForm").Text = "1405/02/11";
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[0].Cells["clmnCashType"];
+                var pick = (ComboBox)grid.EditingControl;
+                pick.SelectedIndex = pick.FindStringExact("گروهی 357");
+                grid.CurrentCell = grid.Rows[0].Cells["clmnMablagCheq"];
+                grid.EditingControl.Text = "3500";
+                Assert.Empty(Run(form, () => { GeneralFrmTests.Press(Keys.Tab); GeneralFrmTests.Press(Keys.F2); }));
+                id = Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(form, "cashDaryaftPardakhtHead1").ReturnCashList.ID;
+            }
+            using (var conn = Db())
+                Assert.Equal(new[] { (3500L, 357) }, conn.Query<(long, int)>("SELECT Mablag, FK_tbl_axCashType FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
+        }
+
+        /// <summary>
         /// A reopened box or bank transfer (its two rows of types c and c + 1): row 2's amount edited and left keeps the
         /// window editable, and its type emptied, picked as c and back as c + 1 gives the row c + 1 again, the list keeping
         /// each type's code.

@@ -49,7 +49,9 @@ namespace cynevo.renvivex
     /// - a cell's edited text: .NET Framework parses it to the cell's ValueType, Mono to the type of the value the cell holds
     ///   (MonoDataGridView.ParseValueType.cs);
     /// - a key a grid's editing control wants (a text box's F2): .NET Framework's grid hands it on to the form's preview, Mono's
-    ///   keeps it from the form (MonoDataGridView.EditingKeyPreview.cs).
+    ///   keeps it from the form (MonoDataGridView.EditingKeyPreview.cs);
+    /// - an edit ended while its editing control holds the focus: .NET Framework hides the control in the grid, Mono removes
+    ///   it and loses the focus (MonoDataGridView.EditEndFocus.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -94,6 +96,7 @@ namespace cynevo.renvivex
             ApplyFileDialogCase(harmony);
             ApplyParseValueType(harmony);
             ApplyEditingKeyPreview(harmony);
+            ApplyEditEndFocus(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
