@@ -155,10 +155,10 @@ namespace Acc.Tests
 
         /// <summary>
         /// A group payment's amount typed in its cell and left with Tab (the grid's StandardTab: on to the window's OK button),
-        /// then F2 saves the payment with its row.
+        /// then Up (on to the total box beside it) and F2 saves the payment with its row.
         /// </summary>
         [Fact]
-        public void AGroupPaymentSavesWithF2OnceTabHasLeftItsAmount()
+        public void AGroupPaymentSavesWithF2OnceTabAndUpHaveLeftItsAmount()
         {
             foreach (var c in new[] { 357, 358 })
                 StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, ReportCashType = 1, PardakhtGorohiType = 2 });
@@ -173,7 +173,7 @@ namespace Acc.Tests
                 pick.SelectedIndex = pick.FindStringExact("گروهی 357");
                 grid.CurrentCell = grid.Rows[0].Cells["clmnMablagCheq"];
                 grid.EditingControl.Text = "3500";
-                Assert.Empty(Run(form, () => { GeneralFrmTests.Press(Keys.Tab); GeneralFrmTests.Press(Keys.F2); }));
+                Assert.Empty(Run(form, () => { GeneralFrmTests.Press(Keys.Tab); GeneralFrmTests.Press(Keys.Up); GeneralFrmTests.Press(Keys.F2); }));
                 id = Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(form, "cashDaryaftPardakhtHead1").ReturnCashList.ID;
             }
             using (var conn = Db())

@@ -51,7 +51,9 @@ namespace cynevo.renvivex
     /// - a key a grid's editing control wants (a text box's F2): .NET Framework's grid hands it on to the form's preview, Mono's
     ///   keeps it from the form (MonoDataGridView.EditingKeyPreview.cs);
     /// - an edit ended while its editing control holds the focus: .NET Framework hides the control in the grid, Mono removes
-    ///   it and loses the focus (MonoDataGridView.EditEndFocus.cs).
+    ///   it and loses the focus (MonoDataGridView.EditEndFocus.cs);
+    /// - an arrow key left to a form: .NET Framework's container moves the focus among the active control's siblings, Mono's
+    ///   among its own children only (MonoDataGridView.ArrowKeyGroup.cs).
     /// </summary>
     public static partial class MonoDataGridView
     {
@@ -97,6 +99,7 @@ namespace cynevo.renvivex
             ApplyParseValueType(harmony);
             ApplyEditingKeyPreview(harmony);
             ApplyEditEndFocus(harmony);
+            ApplyArrowKeyGroup(harmony);
         }
 
         // A grid that shows no whole row has no row to scroll to.
