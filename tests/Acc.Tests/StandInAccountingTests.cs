@@ -562,28 +562,36 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>
+        /// The menu's payment window; a new row of its grid <paramref name="grid"/> of type <paramref name="type"/> (as its
+        /// type box fills it), filled by <paramref name="fill"/>, then F4: the row's dialog, handed to <paramref name="dialog"/>.
+        /// Returns the row and the messages shown.
+        /// </summary>
+        static (axCashArticle, List<string>) PaymentRowDialog(string grid, int type, Action<axCashArticle> fill, Action<System.Windows.Forms.Form> dialog)
+        {
+            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            {
+                var rows = Field<System.Windows.Forms.Control>(form, grid);
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var dgvList = (System.Windows.Forms.DataGridView)rows.GetType().GetField("dgvList").GetValue(rows);
+                var art = (axCashArticle)rows.GetType().GetMethod("ReturnTagRow", flags).Invoke(rows, new object[] { dgvList.Rows[dgvList.NewRowIndex] });
+                rows.GetType().GetMethod("FetchCashTypeToArt", flags).Invoke(rows, new object[] { art, type });
+                fill(art);
+                return (art, StandInAdminTests.Answering(() => rows.GetType().GetMethod("dgvList_OnCurrentRowF4KeyDown", flags).Invoke(rows, null),
+                    new Dictionary<string, Action<System.Windows.Forms.Form>> { ["frmCashDaryaftPardakhtArticleEdit"] = dialog }));
+            }
+        }
+
         [Fact]
         public void ThePaymentWindowsChequeRowDialogNamesAPaymentType()
         {
             SaveCashType(new axCashType { Code_CashType = 6301, NameCash = "j63 cheque payment", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 2 });
             string named = null;
-            // The menu's payment window; a cheque row of that type (as its type box fills it), then F4: the row's dialog.
-            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            PaymentRowDialog("cashPardakhtCheq1", 6301, art => { }, f =>
             {
-                var cheques = Field<taldeLio.CashPardakhtCheq>(form, "cashPardakhtCheq1");
-                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                var row = cheques.dgvList.Rows[cheques.dgvList.NewRowIndex];
-                var art = (axCashArticle)cheques.GetType().GetMethod("ReturnTagRow", flags).Invoke(cheques, new object[] { row });
-                cheques.GetType().GetMethod("FetchCashTypeToArt", flags).Invoke(cheques, new object[] { art, 6301 });
-                StandInAdminTests.Answering(() => cheques.GetType().GetMethod("dgvList_OnCurrentRowF4KeyDown", flags).Invoke(cheques, null), new Dictionary<string, Action<System.Windows.Forms.Form>>
-                {
-                    ["frmCashDaryaftPardakhtArticleEdit"] = f =>
-                    {
-                        named = Field<Contorols.CodehaView>(Field<System.Windows.Forms.Control>(f, "cashArticleEditData1"), "txtCashType").txtName.Text;
-                        f.Close();
-                    },
-                });
-            }
+                named = Field<Contorols.CodehaView>(Field<System.Windows.Forms.Control>(f, "cashArticleEditData1"), "txtCashType").txtName.Text;
+                f.Close();
+            });
             Assert.Equal("j63 cheque payment", named);
         }
 
@@ -594,29 +602,15 @@ namespace Acc.Tests
             Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 6302, SharhGadavel = "j63 filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
             var messages = new List<string>();
             System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.None;
-            // The menu's payment window; a cash row of that type (as its type box fills it), then F4: the row's dialog
-            // (of either kind of type), whose OK takes the type.
-            using (var form = StandInUnjoinedSavesTests.Open<velmeRia.frmCashPardakhtForm>("پرداخت"))
+            // A cash row of that type; its dialog (of either kind of type) takes the type at OK.
+            var (art, shown) = PaymentRowDialog("cashPardakhtVaghNaghd1", 6302, a => { a.Mablag = 1000; a.FK_tbl_pyGadavelFilter1 = 6302; }, f =>
             {
-                var cash = Field<taldeLio.CashPardakhtVaghNaghd>(form, "cashPardakhtVaghNaghd1");
-                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                var row = cash.dgvList.Rows[cash.dgvList.NewRowIndex];
-                var art = (axCashArticle)cash.GetType().GetMethod("ReturnTagRow", flags).Invoke(cash, new object[] { row });
-                cash.GetType().GetMethod("FetchCashTypeToArt", flags).Invoke(cash, new object[] { art, 6302 });
-                art.Mablag = 1000;
-                art.FK_tbl_pyGadavelFilter1 = 6302;
-                messages.AddRange(StandInAdminTests.Answering(() => cash.GetType().GetMethod("dgvList_OnCurrentRowF4KeyDown", flags).Invoke(cash, null), new Dictionary<string, Action<System.Windows.Forms.Form>>
-                {
-                    ["frmCashDaryaftPardakhtArticleEdit"] = f =>
-                    {
-                        messages.AddRange(Click(f, "btnOk_Click"));
-                        result = f.DialogResult;
-                        f.Close();
-                    },
-                }));
-                Assert.Equal(6302, art.CashType.Code_CashType);
-            }
-            Assert.Empty(messages);
+                messages.AddRange(Click(f, "btnOk_Click"));
+                result = f.DialogResult;
+                f.Close();
+            });
+            Assert.Equal(6302, art.CashType.Code_CashType);
+            Assert.Empty(messages.Concat(shown));
             Assert.Equal(System.Windows.Forms.DialogResult.OK, result);
         }
 
