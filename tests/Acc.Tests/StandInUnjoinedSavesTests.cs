@@ -102,13 +102,7 @@ namespace Acc.Tests
         [Fact]
         public void AGroupPaymentIsSavedAndReopenedWithItsRows()
         {
-            foreach (var c in new[] { 351, 352 })
-            {
-                var type = new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, CashTashkis = 0, ReportCashType = 1, PardakhtGorohiType = 2 };
-                foreach (var p in typeof(CL.EntityClasses.axCashType).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(type) == null))
-                    p.SetValue(type, "");
-                Assert.Equal(BLL.OperationStatus.axCashTypeComponentStatus.OperationSuccessful, new BLL.axCashTypeComponent().InsertCashType(type));
-            }
+            GroupTypes(351, 352);
             int id;
             using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
             {
@@ -161,6 +155,13 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>Group payment types (cash ones, in the group payment's list), each named "گروهی" and its code.</summary>
+        static void GroupTypes(params int[] codes)
+        {
+            foreach (var c in codes)
+                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, ReportCashType = 1, PardakhtGorohiType = 2 });
+        }
+
         /// <summary>
         /// A group payment's amount typed in its cell and left with Tab (the grid's StandardTab: on to the window's OK button),
         /// then Up (on to the total box beside it) and F2 saves the payment with its row.
@@ -168,8 +169,7 @@ namespace Acc.Tests
         [Fact]
         public void AGroupPaymentSavesWithF2OnceTabAndUpHaveLeftItsAmount()
         {
-            foreach (var c in new[] { 361, 362 })
-                StandInAccountingTests.SaveCashType(new CL.EntityClasses.axCashType { Code_CashType = c, NameCash = "گروهی " + c, ReportCashType = 1, PardakhtGorohiType = 2 });
+            GroupTypes(361, 362);
             int id;
             using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
             {
@@ -187,6 +187,41 @@ namespace Acc.Tests
             }
             using (var conn = Db())
                 Assert.Equal(new[] { (3500L, 361) }, conn.Query<(long, int)>("SELECT Mablag, FK_tbl_axCashType FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id AND IsDelete = 0", new { id }));
+        }
+
+        /// <summary>
+        /// With one group payment type (the others set aside), whose column the window hides, a row typed in the window is
+        /// saved with that type and the payment reopens from the cash list with it.
+        /// </summary>
+        [Fact]
+        public void AGroupPaymentOfItsOnlyTypeIsSavedWithItAndReopens()
+        {
+            using (var conn = Db())
+                conn.Execute("UPDATE tbl_axCashType SET PardakhtGorohiType = 9 WHERE PardakhtGorohiType = 2");
+            try
+            {
+                GroupTypes(363);
+                using (var form = Open<alleLor.frmCashPardakhtGoruhiForm>("پرداخت گروهی"))
+                {
+                    var grid = Field<DataGridView>(Field<Control>(form, "cashPardakhtPos1"), "dgvList");
+                    Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(Field<Control>(form, "cashDaryaftPardakhtHead1"), "txtDateForm").Text = "1405/02/12";
+                    grid.Focus();
+                    ((CL.EntityClasses.axCashArticle)grid.Rows[0].Tag).FK_tbl_pyGadavelFilter1 = 1;
+                    grid.CurrentCell = grid.Rows[0].Cells["clmnMablagCheq"];
+                    grid.EditingControl.Text = "5000";
+                    Assert.Empty(Run(form, () => { grid.EndEdit(); Click(form, "btnOk_Click"); }));
+                    var before = MainMenu().MdiChildren.ToList();
+                    cynevo.code.NewListShow.EditSandFaktor.EditCashList(form, Field<cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead>(form, "cashDaryaftPardakhtHead1").ReturnCashList.ID);
+                    using (var again = MainMenu().MdiChildren.Except(before).Single())
+                        Assert.Equal(new[] { 363 }, Field<DataGridView>(Field<Control>(again, "cashPardakhtPos1"), "dgvList").Rows.Cast<DataGridViewRow>()
+                            .Where(r => !r.IsNewRow).Select(r => ((CL.EntityClasses.axCashArticle)r.Tag).CashType.Code_CashType));
+                }
+            }
+            finally
+            {
+                using (var conn = Db())
+                    conn.Execute("UPDATE tbl_axCashType SET PardakhtGorohiType = 2 WHERE PardakhtGorohiType = 9");
+            }
         }
 
         /// <summary>

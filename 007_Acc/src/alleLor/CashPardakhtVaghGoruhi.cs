@@ -68,12 +68,12 @@ namespace alleLor
 
             dgvList.ReturnColumnFirst = clmnMablagCheq;
 
+            LoadAllCashType();
+
             // The new-row placeholder is created when the columns are added in
             // InitializeComponent, before RowsAdded is wired up. Without this call it would start
-            // with no prepared article.
+            // with no prepared article. It runs after LoadAllCashType, so it gets the only type too.
             SetRowTag(0);
-
-            LoadAllCashType();
         }
 
         /// <summary>
@@ -86,7 +86,8 @@ namespace alleLor
             axCashTypeComponent _lstAllCashType = new axCashTypeComponent();
             _lstAllCashType.LoadPardakhtNaqdGoruhiType(_lstAllCashTypeR);
             // With exactly one payment type the combo column is hidden and that type is kept in
-            // _OnlyOnCashType. CheckCashType then accepts every row without looking at its code.
+            // _OnlyOnCashType, which SetRowTag gives each new row. CheckCashType then accepts every
+            // row without looking at its code.
             if (_lstAllCashTypeR.Count == 1)
             {
                 _OnlyOnCashType = _lstAllCashTypeR[0];
@@ -406,6 +407,7 @@ namespace alleLor
             _dtAddNew.SanadM1 = false;
             _dtAddNew.SanadM2 = false;
             _dtAddNew.SanadM3 = false;
+            if (_OnlyOnCashType != null) _dtAddNew.CashType = cynevo.code.CynevoCode.ReturnCashType(_OnlyOnCashType.Code_CashType, 0);
             dgvList.Rows[RowIndex].Tag = _dtAddNew;
         }
 
