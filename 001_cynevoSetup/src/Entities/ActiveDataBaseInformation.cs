@@ -171,6 +171,8 @@ namespace cynevo.Setup.Entities
         public static bool SetDataBaseOnApp(DataBaseWork baseWork)
         {
             ResetAllValue();
+            var previousID = GetDataBase().ID;
+            var previousSalMali = GetDataBase().SalMali;
             SetConnectionString(baseWork);
 
             OnDataBaseChange?.Invoke(null, null);
@@ -185,6 +187,8 @@ namespace cynevo.Setup.Entities
             }
             else
             {
+                GetDataBase().ID = previousID;
+                GetDataBase().SalMali = previousSalMali;
                 if (GetDataBase() != null && GetDataBase().ID != 0)
                 {
                     SetConnectionString(GetDataBase());
