@@ -471,9 +471,12 @@ namespace cynevo.Setup.Entities
         /// </summary>
         public static void SetFontApplication()
         {
+            Font previousFont = ManageUser.Display.FontApplication;
             ManageUser.Display.FontApplication = new Font(familyName: ManageUser.Display.FontName,
                                            emSize: ManageUser.Display.FontSize,
                                            style: ManageUser.Display.FontStyle);
+            if (previousFont != null)
+                previousFont.Dispose();
         }
         /// <summary>
         /// Replaces ManageUser.Display with the parsed settings. Null or empty JSON keeps the
