@@ -26,7 +26,7 @@ namespace cynevo.Setup.ValueObject
             KeyForm = GetType().Name;
             GeneralSetup.CreateMessageForDALC("Initialize");
             UserCanChegeDataBaseSalMali = true;
-            // Static events hold a reference to this form, and no unsubscribe is shown.
+            // Static events hold a reference to this form until it is disposed.
             ActiveDataBaseInformation.OnDataBaseChange += ActiveDataBaseInformation_OnDataBaseChange;
             ManageApp.OnUserChange += ManageApp_OnUserChange;
             ManageLaguageChange.Instance.OnLaguageChange += ManageObject_OnLaguageChange;
@@ -106,6 +106,17 @@ namespace cynevo.Setup.ValueObject
         public virtual void EnableMenusAfterCloseFormExceptCRMMain()
         {
             UserCanChegeDataBaseSalMali = true;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ActiveDataBaseInformation.OnDataBaseChange -= ActiveDataBaseInformation_OnDataBaseChange;
+                ManageApp.OnUserChange -= ManageApp_OnUserChange;
+                ManageLaguageChange.Instance.OnLaguageChange -= ManageObject_OnLaguageChange;
+            }
+            base.Dispose(disposing);
         }
         #endregion
     }
