@@ -235,6 +235,7 @@ namespace Acc.ControlForm
                 {
                     this.txtDate.Focus();
                 }
+                objfrmTaghvim.Dispose();
             }
         }
 
