@@ -327,7 +327,12 @@ namespace Acc.ControlForm
         }
         private void RemovePic()
         {
+            Image oldImage = this.pictureBox.Image;
             this.pictureBox.Image = null;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
         }
         /// <summary>
         /// Adds the optional item rows in this order: barcode (TaCodeMo8), units (TaCodeMo1,
