@@ -9,6 +9,7 @@ namespace Acc.ControlForm {
     public partial class ReportShartHeader : System.Windows.Forms.UserControl {
 
         private CL.General.ReportMode _CurrentReportMode;
+        private System.Drawing.Font[] _headFonts;
         /// <summary>
         /// Report mode that FetchShartReport switches on. Set it before calling FetchShartReport,
         /// because the switch reads it once and picks the title and filter rows from it.
@@ -37,9 +38,16 @@ namespace Acc.ControlForm {
 
             // All three headings use the control's own font family at 12 point bold. New Font
             // objects are created on every call, so repeated calls do not share one instance.
+            System.Drawing.Font[] _oldHeadFonts = _headFonts;
             lblHead1.Font = new System.Drawing.Font(this.Font.Name, 12, System.Drawing.FontStyle.Bold);
             lblHead2.Font = new System.Drawing.Font(this.Font.Name, 12, System.Drawing.FontStyle.Bold);
             lblHead3.Font = new System.Drawing.Font(this.Font.Name, 12, System.Drawing.FontStyle.Bold);
+            _headFonts = new System.Drawing.Font[] { lblHead1.Font, lblHead2.Font, lblHead3.Font };
+            if (_oldHeadFonts != null) {
+                foreach (System.Drawing.Font _f in _oldHeadFonts) {
+                    _f.Dispose();
+                }
+            }
             // Helpers for the account levels and the cost-centre levels. The hierarchical cases
             // below use them instead of the flat ReturnShart... calls.
             GeneralFRM.ReturnSathaCode _Sath = new GeneralFRM.ReturnSathaCode();
