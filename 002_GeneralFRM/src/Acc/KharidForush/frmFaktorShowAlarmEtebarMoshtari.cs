@@ -51,7 +51,7 @@ namespace Acc.KharidForush
 
         private void frmFaktorShowAlarmEtebarMoshtari_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyDownManage.F2Key(e))
+            if (KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 btnOk_Click(null, null);
             }
