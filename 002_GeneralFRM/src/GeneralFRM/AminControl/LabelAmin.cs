@@ -147,12 +147,12 @@ namespace GeneralFRM.AminControl
                     }
                     else
                     {
-                        Text = (string)Tag;
+                        Text = (string)Tag ?? Text;
                     }
                 }
                 else
                 {
-                    Text = (string)Tag;
+                    Text = (string)Tag ?? Text;
                 }
             }
         }
