@@ -45,6 +45,7 @@ namespace GeneralFRM
         /// </summary>
         void InitilizeStatusForm(AnimationStyle style)
         {
+            staus?.Dispose();
             staus = new Form();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(System.Windows.Forms.Form));
 
@@ -221,7 +222,7 @@ namespace GeneralFRM
             // The status form must exist before the worker starts, because the worker updates and
             // closes it.
             InitilizeStatusForm(AnimationStyle.Style3);
-            i.BeginInvoke(null, null);
+            this.staus.Shown += (sender, e) => i.BeginInvoke(null, null);
             // Blocks the calling thread until the worker closes the form or the user closes it
             // after an error.
             this.staus.ShowDialog();
@@ -269,7 +270,7 @@ namespace GeneralFRM
                 }
             });
             InitilizeStatusForm(AnimationStyle.Style3);
-            i.BeginInvoke(null, null);
+            this.staus.Shown += (sender, e) => i.BeginInvoke(null, null);
             this.staus.ShowDialog();
 
             gridView.Focus();
@@ -397,7 +398,8 @@ namespace GeneralFRM
                             string var_Ma = cynevo.Setup.Entities.ManageUser.Paths.TempMasirFull + "\\" + ReturnNameFile(this.gridView.FindForm().Name, this.gridView.Name, cynevo.Setup.Entities.ManageApp.User.CodeKarbar.ToString());
                             // The file is written as UTF-16 and any existing file with this name
                             // is overwritten.
-                            XmlTextWriter write_temp = new XmlTextWriter(var_Ma, System.Text.Encoding.Unicode);//کلیپ برد
+                            using (XmlTextWriter write_temp = new XmlTextWriter(var_Ma, System.Text.Encoding.Unicode))//کلیپ برد
+                            {
 
                             write_temp.Formatting = System.Xml.Formatting.Indented;
                             write_temp.WriteStartDocument();
@@ -445,6 +447,7 @@ namespace GeneralFRM
                             // Closing the writer finishes the file. It is reached only when at
                             // least one row was selected.
                             write_temp.Close();
+                            }
 
                         }
 
@@ -459,7 +462,7 @@ namespace GeneralFRM
                     }
                 });
             InitilizeStatusForm(AnimationStyle.Style3);
-            i.BeginInvoke(null, null);
+            this.staus.Shown += (sender, e) => i.BeginInvoke(null, null);
             this.staus.ShowDialog();
             gridView.Focus();
             gridView.Select();
@@ -571,7 +574,7 @@ namespace GeneralFRM
                 }
             });
             InitilizeStatusForm(AnimationStyle.Style3);
-            i.BeginInvoke(null, null);
+            this.staus.Shown += (sender, e) => i.BeginInvoke(null, null);
             this.staus.ShowDialog();
 
             gridView.Focus();
