@@ -109,11 +109,18 @@ namespace GeneralFRM.FennotroControl
         [DefaultValue(false)]
         public bool ContexMenuStripIconShow { get; set; }
 
+        private ContextMenuStrip _subscribedContextMenuStrip;
+
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
             // Attaching a strip turns the marker on and removing it turns the marker off,
             // overriding any value set in the designer.
             ContexMenuStripIconShow = ContextMenuStrip != null;
+            if (_subscribedContextMenuStrip != null)
+            {
+                _subscribedContextMenuStrip.ItemAdded -= ContextMenuStrip_ItemAdded;
+            }
+            _subscribedContextMenuStrip = ContextMenuStrip;
             if (ContextMenuStrip != null)
             {
                 // Only items added after the strip is attached get ParentButton from here. Items
