@@ -45,6 +45,26 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void NumberFilterWithOnlyALowerBoundKeepsTheRowsAboveIt()
+        {
+            using (var form = new Form())
+            {
+                var grid = new GridViewFennotro { AllowUserToAddRows = false };
+                var mablag = new GridViewTextBoxColumnAmin { Name = "clmnMablag", ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number };
+                grid.Columns.Add(mablag);
+                form.Controls.Add(grid);
+                grid.Rows.Add("500");
+                grid.Rows.Add("1500");
+                grid.Rows.Add("2500");
+
+                mablag.FilterNumberAz = 1000;
+                grid.FetchFilter2Rows();
+
+                Assert.Equal(new[] { "1500", "2500" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value));
+            }
+        }
+
+        [Fact]
         public void ColumnChooserHidesAndShowsTheGridsColumns()
         {
             var grid = new GridViewFennotro();

@@ -709,7 +709,7 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.RowIndex == -1)
             {
-                if (ContextMenuStrip != null)
+                if (ContextMenuStrip == cnt)
                     ContextMenuStrip = null;
             }
             base.OnCellMouseLeave(e);
@@ -873,6 +873,20 @@ namespace GeneralFRM.FennotroControl
             base.OnColumnAdded(e);
         }
 
+        protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+        {
+            foreach (ToolStripItem it in cnt.Items)
+            {
+                if (it.Tag == e.Column)
+                {
+                    cnt.Items.Remove(it);
+                    it.Dispose();
+                    break;
+                }
+            }
+            base.OnColumnRemoved(e);
+        }
+
         protected override void OnColumnNameChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnNameChanged(e);
@@ -1001,7 +1015,8 @@ namespace GeneralFRM.FennotroControl
                 {
                     foreach (DataGridViewRow row in Rows)
                     {
-                        ReturnRowListForSearch.Add(row);
+                        if (!row.IsNewRow)
+                            ReturnRowListForSearch.Add(row);
                     }
                 }
                 Rows.Clear();
@@ -1098,13 +1113,13 @@ namespace GeneralFRM.FennotroControl
 
         /// <summary>
         /// The range is inclusive at both ends. With both bounds set, 5 to 10 keeps 5, 7.5 and 10.
-        /// When only the lower bound is non-zero the upper bound stays 0, and no value passes
-        /// unless the lower bound is 0 or below.
+        /// When only a positive lower bound is set, an upper bound of 0 leaves the range open
+        /// above.
         /// </summary>
         private bool SearchFilterNumber(string p, GridViewTextBoxColumnAmin clm)
         {
 
-            return cynevoUtility.NumbersTools.ConvertString2Double(p) >= clm.FilterNumberAz && cynevoUtility.NumbersTools.ConvertString2Double(p) <= clm.FilterNumberTa;
+            return cynevoUtility.NumbersTools.ConvertString2Double(p) >= clm.FilterNumberAz && ((clm.FilterNumberTa == 0 && clm.FilterNumberAz > 0) || cynevoUtility.NumbersTools.ConvertString2Double(p) <= clm.FilterNumberTa);
         }
 
         private bool SearchFilterDate(string p, GridViewTextBoxColumnAmin clm)
@@ -1184,7 +1199,7 @@ namespace GeneralFRM.FennotroControl
                         DataGridViewRow row = new DataGridViewRow();
                         Rows.Insert(CurrentRow.Index, row);
                         Focus();
-                        if (CurrentRow.Cells[ReturnColumnFirst.Name] != null)
+                        if (ReturnColumnFirst != null && CurrentRow.Cells[ReturnColumnFirst.Name] != null)
                         CurrentCell = Rows[CurrentRow.Index - 1].Cells[ReturnColumnFirst.Name];
                         bOut = true;
                     }
@@ -1779,7 +1794,7 @@ namespace GeneralFRM.FennotroControl
                 SaveHistory(false);
                 return true;
             }
-            else if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)//کلیدهای بالا و پایین
+            else if (!e.Alt && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up))//کلیدهای بالا و پایین
             {
                 if (_txtOnEnter != null)
                 {
@@ -3115,6 +3130,7 @@ namespace GeneralFRM.FennotroControl
                 Context.RightToLeft = RightToLeft.Yes;
                 Context.Size = new Size(181, 92);
                 Context.Font = GridView.Font;
+                Context.Closed += (s, a) => GridView.BeginInvoke(new Action(Context.Dispose));
                 
                 // 
                 // ToolStripMenuItemCopyCell
@@ -3295,7 +3311,8 @@ namespace GeneralFRM.FennotroControl
                     }
                     strAll += Environment.NewLine;
                 }
-                Clipboard.SetText(strAll);
+                if (strAll != "")
+                    Clipboard.SetText(strAll);
             }
             private void ToolStripMenuItemCopyGrid_Click(object sender, EventArgs e)
             {
@@ -3515,6 +3532,9 @@ namespace GeneralFRM.FennotroControl
                                 break;
                             case GridViewTextBoxColumnFennotroColumnType.Nums:
                                 dataTable.Columns.Add(clm.HeaderText, typeof(double));
+                                break;
+                            case GridViewTextBoxColumnFennotroColumnType.Time:
+                                dataTable.Columns.Add(clm.HeaderText, typeof(string));
                                 break;
                         }
                     }
