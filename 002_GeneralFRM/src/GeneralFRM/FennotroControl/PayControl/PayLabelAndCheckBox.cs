@@ -225,6 +225,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 LoadNaming();
             }
+            frmPayControlChangeData.Dispose();
         }
         private void LoadNaming()
         {
