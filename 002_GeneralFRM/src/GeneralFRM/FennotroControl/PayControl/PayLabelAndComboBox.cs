@@ -243,6 +243,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                     }
                     _frmPayGadavel.Font = this.Font;
                     _frmPayGadavel.ShowDialog(this.FindForm());
+                    _frmPayGadavel.Dispose();
                     // The list is reloaded after the editor closes so new or changed entries show
                     // up. In fixed-list mode this leaves the items untouched.
                     LoadAllItem();
