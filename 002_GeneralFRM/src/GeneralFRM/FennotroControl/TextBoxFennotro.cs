@@ -218,6 +218,7 @@ namespace GeneralFRM.FennotroControl
         /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
+            string enteredText = this.Text;
             if (DataType == TextType.Number && InsertVirgol)
             {
                 try
@@ -275,6 +276,8 @@ namespace GeneralFRM.FennotroControl
                     }
                 }
             }
+            if (this.Text != enteredText)
+                return;
             // In timer mode each change restarts the 600 ms countdown, so subscribers get one
             // TextChanged after typing pauses. The base OnTextChanged is skipped on this path, and
             // only the subscribers of the new event are raised from Timer_Tick.
@@ -622,7 +625,7 @@ namespace GeneralFRM.FennotroControl
                 // The combined key first stores the current text in the user history and then
                 // reloads the list, so the new entry shows up at once. Empty text is not stored.
                 // The alternate combination does the same for macros.
-                if (this.Text != "")
+                if (this.Text != "" && this.HistoryType != CL.General.HistoyType.None)
                 {
                     cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser(this.HistoryType, this.HistoryString, this.Text);
                     LoadHistory();
@@ -660,6 +663,7 @@ namespace GeneralFRM.FennotroControl
                 // A read-only box ignores the drop.
                 this.Text = (string)drgevent.Data.GetData(DataFormats.Text);
             }
+            base.OnDragDrop(drgevent);
         }
 
         protected override void OnDragEnter(DragEventArgs e)
@@ -693,6 +697,7 @@ namespace GeneralFRM.FennotroControl
                 {
                     SetCheckValueType();
                 }
+                frm.Dispose();
             }
             else
             {
@@ -702,6 +707,7 @@ namespace GeneralFRM.FennotroControl
                     this.DoDragDrop(this.Text, DragDropEffects.Copy);
                 }
             }
+            base.OnMouseDown(e);
             
         }
         /// <summary>
