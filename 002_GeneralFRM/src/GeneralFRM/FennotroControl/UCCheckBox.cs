@@ -285,6 +285,7 @@ namespace GeneralFRM.FennotroControl
             {
                 ShowTimer.Enabled = false;
                 ShowTimer.Tick -= ShowTimer_Tick;
+                ShowTimer.Dispose();
             }
             ShowTimer = new Timer()
             {
@@ -299,7 +300,8 @@ namespace GeneralFRM.FennotroControl
             if (HideTimer != null)
             {
                 HideTimer.Enabled = false;
-                HideTimer.Tick -= ShowTimer_Tick;
+                HideTimer.Tick -= HideTimer_Tick;
+                HideTimer.Dispose();
             }
         }
 
@@ -320,6 +322,7 @@ namespace GeneralFRM.FennotroControl
         {
             // A new icon panel is built on each show, with the tooltip reflecting the state at
             // that moment.
+            RemoveSaveBox();
             PictureBox = new CheckBoxPicturBoxIcon(this);
             CheckBox.Controls.Add(PictureBox);
         }
@@ -332,7 +335,7 @@ namespace GeneralFRM.FennotroControl
         private void HideTimer_Tick(object sender, EventArgs e)
         {
             HideTimer.Enabled = false;
-            HideTimer.Tick -= ShowTimer_Tick;
+            HideTimer.Tick -= HideTimer_Tick;
             RemoveSaveBox();
         }
 
@@ -351,6 +354,9 @@ namespace GeneralFRM.FennotroControl
                 // The panel is hidden before it is removed from the checkbox.
                 PictureBox.Visible = false;
                 CheckBox.Controls.Remove(PictureBox);
+                PictureBox.ToolTip.Dispose();
+                PictureBox.Dispose();
+                PictureBox = null;
             }
         }
 
@@ -403,7 +409,7 @@ namespace GeneralFRM.FennotroControl
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            using (var g = pe.Graphics)
+            var g = pe.Graphics;
             {
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
@@ -430,6 +436,8 @@ namespace GeneralFRM.FennotroControl
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);
+            IconSaveHovered = false;
+            Invalidate(IconSize);
             ChecBoxSaveButton.StartHideTimer();
         }
         protected override void OnMouseClick(MouseEventArgs e)
