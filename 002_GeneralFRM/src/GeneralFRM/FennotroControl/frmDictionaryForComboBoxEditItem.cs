@@ -34,7 +34,7 @@ namespace GeneralFRM.FennotroControl
             Value = value;
             // The saved Value ends with a newline, so the last split part is empty and is dropped.
             // For example, "a\nb\n" splits into three parts and fills two rows.
-            var values = Value?.Split('\n') ?? new string[0];
+            var values = Value?.Split('\n').Select(v => v.TrimEnd('\r')).ToArray() ?? new string[0];
             // The grid gets as many rows as the larger of the combo item count and the stored
             // value count. Rows without a stored value start with an empty value cell and a null
             // Tag.
