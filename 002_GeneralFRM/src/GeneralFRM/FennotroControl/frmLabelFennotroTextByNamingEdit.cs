@@ -51,6 +51,7 @@ namespace GeneralFRM.FennotroControl
         {
             InitializeComponent();
             this.NameField = _Namefld;
+            this._CurrentNamingControlDataBase = _CurrentNamingControlDataBase;
             // With no field name, the caption box is disabled and OK saves nothing.
             if (this.NameField == "")
             {
