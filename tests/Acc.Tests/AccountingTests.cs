@@ -68,6 +68,21 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AVoucherWhoseForeignAmountsBalanceCountsAsBalanced()
+        {
+            var grid = new GeneralFRM.FennotroControl.GridViewFennotro { AllowUserToAddRows = false };
+            grid.Columns.Add("clmnSharh", "");
+            foreach (var line in new[] { new axArticleSanad { Tashkis = "+", ArzMablag = 0.1 }, new axArticleSanad { Tashkis = "+", ArzMablag = 0.2 }, new axArticleSanad { Tashkis = "-", ArzMablag = 0.3 } })
+                grid.Rows[grid.Rows.Add()].Tag = new CL.EditAndOrginalData { objEdit = line };
+            using (var total = new GeneralFRM.Forms.MablagSanadEkhtelaf())
+            {
+                total.FetchMablagRial(grid, new axHeaderSanad());
+                // 0.1 + 0.2 debit against 0.3 credit: balanced, not a debit of 0.00.
+                Assert.Equal(0, total.ReturnMablagArzEkhtelaf);
+            }
+        }
+
+        [Fact]
         public void ACashDocumentSavedWithoutAServerReportsTheConnection()
         {
             var list = new axCashList { ListArticle = new List<axCashArticle> { new axCashArticle { Mablag = 1000 } } };

@@ -111,7 +111,7 @@ namespace GeneralFRM.Forms
             // A positive value means the debit side is larger. Debit 2,000 and credit 1,200 give
             // 800.
             _ReturnMablagEkhtelaf = MablagBedehkar - MablagBestankar;
-            _ReturnMablagArzEkhtelaf = ArzBedehkar - ArzBestankar;
+            _ReturnMablagArzEkhtelaf = Math.Round(ArzBedehkar - ArzBestankar, Convert.ToInt32(cynevo.Setup.Entities.ManageApp.Hesabdari.CountAsharArz));
             if (MablagBedehkar == MablagBestankar)
             {
                 dgv.SetCellValue(iRowBed, clmnRial, MablagBedehkar);
