@@ -523,12 +523,13 @@ namespace GeneralFRM.Forms
         {
             if (!string.IsNullOrEmpty(axArt.CodeKala_Article_Sanad))
             {
-                // The key here is the item code followed by the three Markaz codes. After this
+                // The key here is the item code followed by the three Markaz codes, each separated
+                // by a control character. After this
                 // call CodeKala holds that joined string rather than a plain item code, so any
                 // other path that compares a plain item code will reload.
-                if (CodeKala != axArt.CodeKala_Article_Sanad + axArt.CodeMarkaz1_Article_Sanad + axArt.CodeMarkaz2_Article_Sanad + axArt.CodeMarkaz3_Article_Sanad)
+                if (CodeKala != axArt.CodeKala_Article_Sanad + "\u001F" + axArt.CodeMarkaz1_Article_Sanad + "\u001F" + axArt.CodeMarkaz2_Article_Sanad + "\u001F" + axArt.CodeMarkaz3_Article_Sanad)
                 {
-                    CodeKala = axArt.CodeKala_Article_Sanad + axArt.CodeMarkaz1_Article_Sanad + axArt.CodeMarkaz2_Article_Sanad + axArt.CodeMarkaz3_Article_Sanad;
+                    CodeKala = axArt.CodeKala_Article_Sanad + "\u001F" + axArt.CodeMarkaz1_Article_Sanad + "\u001F" + axArt.CodeMarkaz2_Article_Sanad + "\u001F" + axArt.CodeMarkaz3_Article_Sanad;
                     IvAnbarMogodiKala _IvAnbarMogodiKala = new IvAnbarMogodiKala();
                     _IvAnbarMogodiKala.FK_tbl_IvAnbarArticle.FK_tbl_axKalaha.Code_Kala = axArt.CodeKala_Article_Sanad;
                     _IvAnbarMogodiKala.FK_tbl_IvAnbarArticle.FK_tbl_axMarkaz1.CodeMarakez = axArt.CodeMarkaz1_Article_Sanad;
