@@ -103,6 +103,7 @@ namespace GeneralFRM.Forms
                     {
                         txtFileName.ClearText();
                         txtTozihat.ClearText();
+                        txtTozihat.Tag = null;
                         cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     }
                     else
@@ -436,11 +437,13 @@ namespace GeneralFRM.Forms
 
         private void ToolStripMenuItemPictureScanFile_Click(object sender, EventArgs e)
         {
-            GeneralFRM.FennotroControl.Offical.frmScanByDeviceScanner  ScanFrm = new FennotroControl.Offical.frmScanByDeviceScanner();
+            using (GeneralFRM.FennotroControl.Offical.frmScanByDeviceScanner  ScanFrm = new FennotroControl.Offical.frmScanByDeviceScanner())
+            {
             ScanFrm.Font = this.Font;
             if (ScanFrm.ShowDialog(this.FindForm()) == DialogResult.OK)
             {
                AttachThisFile(ScanFrm.ReturnFileName);
+            }
             }
         }
 
@@ -876,6 +879,7 @@ namespace GeneralFRM.Forms
             this.ToolStripMenuItemWordSelectFile.Name = "ToolStripMenuItemWordSelectFile";
             this.ToolStripMenuItemWordSelectFile.Size = new System.Drawing.Size(221, 22);
             this.ToolStripMenuItemWordSelectFile.Text = "انتخاب فایل Word";
+            this.ToolStripMenuItemWordSelectFile.Click += new System.EventHandler(this.ToolStripMenuItemWord_Click);
             // 
             // ToolStripMenuItemWordSelectTemplate
             // 
