@@ -223,6 +223,7 @@ namespace GeneralFRM.Forms
             {
                 txtDateMabda.Focus();
             }
+            frm.Dispose();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
