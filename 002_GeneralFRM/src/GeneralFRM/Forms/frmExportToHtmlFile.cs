@@ -7,6 +7,7 @@ using System.Threading;
 using System.Globalization;
 using System.Diagnostics;
 using System.Collections;
+using System.Net;
 
 using GeneralFRM;
 using static CL.General;
@@ -45,7 +46,8 @@ namespace GeneralFRM.Forms
                 this.FetchDeafultMasir();
                 // The file is overwritten (append false) and written as UTF-16 through
                 // Encoding.Unicode.
-                StreamWriter stream = new StreamWriter(this.txtFileName.Text, false, Encoding.Unicode);
+                using (StreamWriter stream = new StreamWriter(this.txtFileName.Text, false, Encoding.Unicode))
+                {
                 stream.WriteLine("<Html><Body><center><title>" + this.ReturnFormFennotro.Text + "</title>");
                 if (this.ReturnFormFennotro.ReturnBaseReportFilterCynevo != null)
                 {
@@ -66,9 +68,9 @@ namespace GeneralFRM.Forms
                     string str = " <tr height=" + row.Height.ToString() + " valign=middle  ";
 
                     str += this.ReturnStyle(row.DefaultCellStyle.Font);
-                    // Rows at even indexes whose own back colour is empty (ARGB 0) take the grid's
-                    // alternating colour. Odd rows always use their own row colour.
-                    if (row.Index % 2 == 0)
+                    // Rows at odd indexes whose own back colour is empty (ARGB 0) take the grid's
+                    // alternating colour. Even rows always use their own row colour.
+                    if (row.Index % 2 == 1)
                     {
                         if (row.DefaultCellStyle.BackColor.ToArgb() == 0)
                         {
@@ -109,6 +111,7 @@ namespace GeneralFRM.Forms
                 stream.Flush();
                 stream.Dispose();
                 stream.Close();
+                }
                 if (this.cmbExportType.SelectedIndex == 0)
                     try
                     {
@@ -292,6 +295,7 @@ namespace GeneralFRM.Forms
                     }
                 }
             }
+            stringValue = WebUtility.HtmlEncode(stringValue);
             // Bold follows the cell's own font, falling back to the grid font when the cell has
             // none.
             if (this.IsCellFontBold(row.Cells[clmn.Index].Style.Font))
@@ -374,7 +378,7 @@ namespace GeneralFRM.Forms
             }
             if (cynevo.Setup.Entities.ManageApp.Titles.OnvanSecond != "")
             {
-                stream.WriteLine("<tr valign=middle ><td  colspan=" + this._iCountVisibleColumns.ToString() + " align=center " + this.ReturnStyleTD(20) + "> <b></b></td></tr>");
+                stream.WriteLine("<tr valign=middle ><td  colspan=" + this._iCountVisibleColumns.ToString() + " align=center " + this.ReturnStyleTD(20) + "> <b>" + cynevo.Setup.Entities.ManageApp.Titles.OnvanSecond + "</b></td></tr>");
             }
 
             // The `as` cast gives null when the filter does not implement that interface. Each
@@ -385,6 +389,7 @@ namespace GeneralFRM.Forms
 
             // تاریخ و ساعت گزارش همواره در هر دولت هستند
             stream.WriteLine("<tr valign=middle >" + this.ReturnDateAndTimeForOnvanReport(iCellsLeftRight) + "</tr>");
+            stream.WriteLine("</Table>");
         }
         private string ReturnShartFilter(IFilterReportGadavelID1 filter, int CellsLeftRight, StreamWriter stream)
         {
