@@ -956,7 +956,7 @@ namespace GeneralFRM.Forms
                     {
                         // The default button is the second one, so pressing Enter on this prompt
                         // does not delete.
-                        if (MessageBox.Show(this, "اخطار", "آیا ردیف انتخاب شده حذف شود", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
+                        if (MessageBox.Show(this, "آیا ردیف انتخاب شده حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                         {
                             BLL.axHistoryComponent axHisCom = new BLL.axHistoryComponent();
                             // CTL and Tafsili macros go through DeleteMacroCTL; every other type,
@@ -988,6 +988,7 @@ namespace GeneralFRM.Forms
                     frmHistoryRemoveOld frmHisRemOld = new frmHistoryRemoveOld(_HistoryType, _HistoryString);
                     frmHisRemOld.Font = this.Font;
                     frmHisRemOld.ShowDialog(this);
+                    frmHisRemOld.Dispose();
                     LoadList();
                 }
             }
