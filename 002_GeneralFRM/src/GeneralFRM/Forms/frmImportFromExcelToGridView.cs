@@ -101,14 +101,18 @@ namespace GeneralFRM.Forms
                 // provider-generated.
                 builder["Extended Properties"] = "Excel 12.0 XML;HDR=" + (ckFirstRowIsHeader.Checked ? "YES" : "NO") + ";";
                 string _qury = builder.ConnectionString;
-                System.Data.OleDb.OleDbConnection OleConn = new System.Data.OleDb.OleDbConnection(_qury);
+                using (System.Data.OleDb.OleDbConnection OleConn = new System.Data.OleDb.OleDbConnection(_qury))
                 // Only the sheet named Sheet1 is read. A file without it ends in the catch below.
-                System.Data.OleDb.OleDbCommand OleCmd = new System.Data.OleDb.OleDbCommand("Select * From [" + SheetName + "$]", OleConn);
-                OleConn.Open();
-                System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(OleCmd);
-                System.Data.DataTable table = new System.Data.DataTable();
-                adapter.Fill(table);
-                dgvData.DataSource = table;
+                using (System.Data.OleDb.OleDbCommand OleCmd = new System.Data.OleDb.OleDbCommand("Select * From [" + SheetName + "$]", OleConn))
+                {
+                    OleConn.Open();
+                    using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(OleCmd))
+                    {
+                        System.Data.DataTable table = new System.Data.DataTable();
+                        adapter.Fill(table);
+                        dgvData.DataSource = table;
+                    }
+                }
             }
             catch (Exception ex)
             {
