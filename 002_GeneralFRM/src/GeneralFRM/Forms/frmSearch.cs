@@ -343,7 +343,7 @@ namespace GeneralFRM.Forms
                     {
                         // Null cells are skipped; an empty string is rejected later by
                         // CheckSerchText.
-                        if (ReturnGridViewForSearch.Rows[i].Cells[j].Value != null)
+                        if (ReturnGridViewForSearch.Rows[i].Cells[j].Value != null && ReturnGridViewForSearch.Rows[i].Cells[j].Visible)
                         {
                             var _str = ReturnGridViewForSearch.Rows[i].Cells[j].Value.ToString();
                             if (CheckSerchText(_str))
@@ -607,7 +607,7 @@ namespace GeneralFRM.Forms
                 {
                     if (CheckColumnForSearch(j))
                     {
-                        if (ReturnGridViewForSearch.Rows[i].Cells[j].Value != null)
+                        if (ReturnGridViewForSearch.Rows[i].Cells[j].Value != null && ReturnGridViewForSearch.Rows[i].Cells[j].Visible)
                         {
                             var _str = ReturnGridViewForSearch.Rows[i].Cells[j].Value.ToString();
                             if (CheckSerchText(_str))
