@@ -37,7 +37,8 @@ namespace GeneralFRM.Forms
                 myBuffer.Dispose();
             // The buffer has the panel's current size, so it must be reallocated whenever the
             // panel resizes, or drawing stays at the old size.
-            myBuffer = currentContext.Allocate(panel1.CreateGraphics(), panel1.DisplayRectangle);
+            using (Graphics target = panel1.CreateGraphics())
+                myBuffer = currentContext.Allocate(target, panel1.DisplayRectangle);
 
             // default view to the whole world or when the panel resizes to changed the size of it
             if (bitmap != null)
@@ -118,7 +119,8 @@ namespace GeneralFRM.Forms
                 // height come from the same Zoom, so the aspect ratio is kept unless a clamp
                 // changed only one of them.
                 myBuffer.Graphics.DrawImage(bitmap, panel1.DisplayRectangle, viewPort, GraphicsUnit.Pixel);
-                myBuffer.Render(panel1.CreateGraphics());
+                using (Graphics target = panel1.CreateGraphics())
+                    myBuffer.Render(target);
             }
         }
 
@@ -204,9 +206,20 @@ namespace GeneralFRM.Forms
         /// </summary>
         private void ShowCurrentImage()
         {
+            if (bitmap != null)
+                bitmap.Dispose();
+            bitmap = null;
             using (MemoryStream ms = new MemoryStream(_ReturnCurrentAttached.ContentFile))
             {
-                bitmap = (Bitmap)Bitmap.FromStream(ms);
+                try
+                {
+                    using (Image image = Bitmap.FromStream(ms))
+                        bitmap = new Bitmap(image);
+                }
+                catch (ArgumentException)
+                {
+                    bitmap = null;
+                }
                 setup(true);
             }
         }
@@ -278,7 +291,10 @@ namespace GeneralFRM.Forms
         {
             // This rotates in place and swaps width and height, so the viewport is reset to the
             // whole rotated image.
+            if (bitmap == null)
+                return;
             bitmap.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            trackBar1.Value = 100;
             this.setup(true);
         }
 
