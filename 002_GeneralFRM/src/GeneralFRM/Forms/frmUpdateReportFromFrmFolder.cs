@@ -31,7 +31,14 @@ namespace GeneralFRM.Forms
         {
             txtMasir.Text = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull();
 
-            System.Windows.Forms.MethodInvoker del = delegate { StartLoadReport(); };
+            System.Windows.Forms.MethodInvoker del = delegate
+            {
+                try { StartLoadReport(); }
+                catch (Exception ex)
+                {
+                    RunOnForm(() => this.Invoke(new MethodInvoker(() => { MessageBox.Show(this, ex.Message); Close(); })));
+                }
+            };
             // Runs StartLoadReport on a thread-pool thread so Load returns and the form shows
             // while files are processed; every control access from there must go through Invoke.
             del.BeginInvoke(null, null);
@@ -42,7 +49,7 @@ namespace GeneralFRM.Forms
 
             List<string> listFile = cynevo.report.cynevoReport.FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), _ReturnFilterString);
 
-            ProgressBarSet.SetMaximumValueProgressBar(listFile.Count, pgbInform);
+            RunOnForm(() => ProgressBarSet.SetMaximumValueProgressBar(listFile.Count, pgbInform));
             BLL.ReportItemComponent blReport = new ReportItemComponent();
             // Runs before the loop, so it happens even when no file matches.
             blReport.DeleteReportItem(_ReturnFilterString);
@@ -59,15 +66,26 @@ namespace GeneralFRM.Forms
                 // the file needs the full path.
                 ectItem.MasirReport = item.Replace(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "");
                 blReport.InsertReportItem(ectItem);
-                ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
+                RunOnForm(() => ProgressBarSet.SetCurrentValueProgressBar(pgbInform));
             }
             // Close must run on the UI thread.
-            this.Invoke(new MethodInvoker(() => { Close(); }));
+            RunOnForm(() => this.Invoke(new MethodInvoker(() => { Close(); })));
         }
 
         private void AddThisText(string p)
         {
-            txtInform.Invoke((MethodInvoker)delegate { txtInform.AppendText(p + Environment.NewLine); });
+            RunOnForm(() => txtInform.Invoke((MethodInvoker)delegate { txtInform.AppendText(p + Environment.NewLine); }));
+        }
+
+        private void RunOnForm(Action action)
+        {
+            try
+            {
+                if (!IsDisposed)
+                    action();
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
         #endregion
 
