@@ -266,9 +266,11 @@ namespace PrintDataGrid
             if (printDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 // The dialog's default page settings replace the returned object, and its
-                // PrinterSettings is attached back to it.
+                // PrinterSettings is attached back to it. The form's paper size, orientation and
+                // margins are then applied to it again.
                 _ReturnPageSettings = printDialog1.PrinterSettings.DefaultPageSettings;
                 _ReturnPageSettings.PrinterSettings = printDialog1.PrinterSettings;
+                SetPageSettings(cmbPaperSize.SelectedIndex);
 
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
@@ -288,7 +290,10 @@ namespace PrintDataGrid
             fontDialog.ShowEffects = false;
             fontDialog.FixedPitchOnly = false;
             // Only the name and size come back from the dialog. Style is dropped.
+            Font _OldFont = fontDialog.Font;
             fontDialog.Font = new Font(txtFontNameMenu.Text, txtFontSizeMenu.TextFloat, FontStyle.Regular);
+            if (_OldFont != null && _OldFont != Control.DefaultFont)
+                _OldFont.Dispose();
             if (fontDialog.ShowDialog(this) == DialogResult.OK)
             {
                 txtFontNameMenu.Text = fontDialog.Font.Name.ToString();
