@@ -39,6 +39,8 @@ namespace TextRuler.AdvancedTextEditorControl.FontComboBoxControl
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             base.OnDrawItem(e);
+            if (e.Index < 0)
+                return;
             // Creating the family or font throws for some installed families; the catch retries
             // the name in Bold instead of failing the draw.
             try
@@ -58,6 +60,7 @@ namespace TextRuler.AdvancedTextEditorControl.FontComboBoxControl
                 }
                 else
                     f = new Font("Microsoft Sans Serif", Font.Size, FontStyle.Regular);
+                font.Dispose();
             }
             catch (Exception)
             {
@@ -67,7 +70,8 @@ namespace TextRuler.AdvancedTextEditorControl.FontComboBoxControl
             // after drawing, so neither outlives one item.
             p = new Pen(ForeColor);
             e.DrawBackground();
-            e.Graphics.DrawString(Items[e.Index].ToString(), f, p.Brush, e.Bounds);
+            using (Brush b = p.Brush)
+                e.Graphics.DrawString(Items[e.Index].ToString(), f, b, e.Bounds);
             // Only an exact Focus state draws the rectangle, since the state is compared by
             // equality, not as flags.
             if (e.State == DrawItemState.Focus)
