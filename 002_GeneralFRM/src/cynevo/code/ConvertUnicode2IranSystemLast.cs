@@ -81,6 +81,7 @@ namespace cynevo.code
                 // This blocks until the converter exits. The stored row is read back only after
                 // that.
                 proc.WaitForExit();
+                proc.Dispose();
 
                 var newitem = PySystemUnicodeToIranSystemComponent.LoadByValue(value);
                 // A successful conversion is added to the cache, so each new word starts the
