@@ -1873,6 +1873,32 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AProductionReturnTakesBackItsShareOfTheParts()
+        {
+            MakeBaseData();
+            // A production line of 10 of 2701 whose part line (30 of 2702) points to it, as a production receipt stores it.
+            var doc = NewDocument(1, 271, ("2701", 10, 1000), ("2702", 30, 100));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(doc, false));
+            try
+            {
+                int made;
+                using (var conn = Db())
+                {
+                    made = conn.ExecuteScalar<int>("SELECT SN_tbl_IvAnbarArticle FROM tbl_IvAnbarArticle WHERE FK_tbl_IvAnbarList = @id AND Radif = 1", new { id = doc.SN_tbl_IvAnbarList });
+                    conn.Execute("UPDATE tbl_IvAnbarArticle SET FK_tbl_IvAnbarArticleTolid = @made WHERE FK_tbl_IvAnbarList = @id AND Radif = 2", new { made, id = doc.SN_tbl_IvAnbarList });
+                }
+                // Half of it returned (the production return's line from its source line): half of the parts come back.
+                var back = new IvAnbarArticle { Tedad1 = 5 };
+                cynevo.code.CynevoCode.AnbarBOM.FetchListKalaieGanebiBargashtTolid(made, back);
+                Assert.Equal(("2702", 15.0), (back.KalaBOMListArticle.Single().FK_tbl_axKalaha.Code_Kala, back.KalaBOMListArticle.Single().Tedad1));
+            }
+            finally
+            {
+                Assert.Equal("", new DALC.Warehouse.Validation.BeforeDelete().Validate(doc.SN_tbl_IvAnbarList));
+            }
+        }
+
+        [Fact]
         public void AnInvoicesProductionReceiptOpensAsAReceiptOfItsWarehouseAndType()
         {
             MakeBaseData();

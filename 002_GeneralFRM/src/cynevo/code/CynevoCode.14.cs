@@ -712,15 +712,15 @@ namespace cynevo.code
                     ivArtSubKala.FK_tbl_axMarkaz2.CodeMarakez = ivAnbarArt.FK_tbl_axMarkaz2.CodeMarakez;
                     ivArtSubKala.FK_tbl_axMarkaz3.CodeMarakez = ivAnbarArt.FK_tbl_axMarkaz3.CodeMarakez;
                     ivArtSubKala.Sharh = ivAnbarArt.Sharh;
-                    // Each quantity is the original component quantity times Original.TedadN /
-                    // Return.TedadN. A zero return quantity leaves that component quantity at its
+                    // Each quantity is the original component quantity times Return.TedadN /
+                    // Original.TedadN. A zero original quantity leaves that component quantity at its
                     // default, which prevents division by zero.
-                    if (_BargashtTolid.Tedad1 != 0)
-                        ivArtSubKala.Tedad1 = ivAnbarArt.Tedad1 * (_OrginalTolid.Tedad1 / _BargashtTolid.Tedad1);
-                    if (_BargashtTolid.Tedad2 != 0)
-                        ivArtSubKala.Tedad2 = ivAnbarArt.Tedad2 * (_OrginalTolid.Tedad2 / _BargashtTolid.Tedad2);
-                    if (_BargashtTolid.Tedad3 != 0)
-                        ivArtSubKala.Tedad3 = ivAnbarArt.Tedad3 * (_OrginalTolid.Tedad3 / _BargashtTolid.Tedad3);
+                    if (_OrginalTolid.Tedad1 != 0)
+                        ivArtSubKala.Tedad1 = ivAnbarArt.Tedad1 * (_BargashtTolid.Tedad1 / _OrginalTolid.Tedad1);
+                    if (_OrginalTolid.Tedad2 != 0)
+                        ivArtSubKala.Tedad2 = ivAnbarArt.Tedad2 * (_BargashtTolid.Tedad2 / _OrginalTolid.Tedad2);
+                    if (_OrginalTolid.Tedad3 != 0)
+                        ivArtSubKala.Tedad3 = ivAnbarArt.Tedad3 * (_BargashtTolid.Tedad3 / _OrginalTolid.Tedad3);
                                        
                     // This is the same whole-number amount and back-computed price step as in
                     // FetchListKalaieGanebi, and it is skipped when Tedad1 is 0 or less.
