@@ -46,23 +46,23 @@ namespace cynevo.code
                 {
                     return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, 5);
                 }
-                // Modes 6 to 9 all pass group type 1, so as written they all resolve the price
-                // level through group 1 of the warehouse list row.
+                // Modes 6 to 9 pass group types 1 to 4, so each resolves the price level
+                // through the matching group of the warehouse list row.
                 if (_AnbarType.MohasebeGimat == 6)
                 {
                     return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 1));
                 }
                 if (_AnbarType.MohasebeGimat == 7)
                 {
-                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 1));
+                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 2));
                 }
                 if (_AnbarType.MohasebeGimat == 8)
                 {
-                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 1));
+                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 3));
                 }
                 if (_AnbarType.MohasebeGimat == 9)
                 {
-                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 1));
+                    return ReturnGimatRowAz1Ta5(_AnbarType, _Kala, ReturnGimatGroh(_AnbarType, _AnbarList, 4));
                 }
                 #endregion Payeh...
                 return 0;
@@ -556,10 +556,11 @@ namespace cynevo.code
                     string Hour;
                     #endregion
                     // Hour and minute are zero-padded to two digits, so 9:05 is shown as "09:05".
-                    // The time is taken with DateTime.Now twice, so the hour and the minute can
-                    // come from either side of a minute boundary.
-                    string _HH = (System.DateTime.Now.Hour).ToString().PadLeft(2, Convert.ToChar("0"));
-                    string _MM = System.DateTime.Now.Minute.ToString().PadLeft(2, Convert.ToChar("0"));
+                    // The time is taken with DateTime.Now once, so the hour and the minute come
+                    // from the same moment.
+                    System.DateTime _Now = System.DateTime.Now;
+                    string _HH = (_Now.Hour).ToString().PadLeft(2, Convert.ToChar("0"));
+                    string _MM = _Now.Minute.ToString().PadLeft(2, Convert.ToChar("0"));
                     Hour = _HH + ":" + _MM; 
                     return Hour; 
                 }
