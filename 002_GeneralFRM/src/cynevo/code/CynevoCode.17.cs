@@ -231,11 +231,11 @@ namespace cynevo.code
                 switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzAnbarList.Date1str, axFil.TaAnbarList.Date1str))
                 {
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartMode0_0:
-                        // In this mode and the next two single-date modes, only the first date
-                        // string is printed, whatever the second holds.
+                        // In this mode and in ShartMode01, only the first date string is printed,
+                        // whatever the second holds. ShartMode0 prints the second date string.
                         return " تاریخ از : " + axFil.AzAnbarList.Date1str;
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartMode0:
-                        return " تاریخ تا : " + axFil.AzAnbarList.Date1str;
+                        return " تاریخ تا : " + axFil.TaAnbarList.Date1str;
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartMode1:
                         return " تاریخ  از : " + axFil.AzAnbarList.Date1str + " تا " + axFil.TaAnbarList.Date1str;
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartMode01:
