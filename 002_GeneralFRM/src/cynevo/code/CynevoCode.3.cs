@@ -367,15 +367,16 @@ namespace cynevo.code
 
                 /// <summary>
                 /// A report caption made of a fixed label and the current date from DateConvertor,
-                /// then a second label and the hour and minute. Hour and minute are written with
-                /// plain ToString and no padding, so 9:05 comes out as "9:5".
+                /// then a second label and the hour and minute. The minute is padded to two digits
+                /// and the hour is not, so 9:05 comes out as "9:05".
                 /// </summary>
                 private static string ReturnTimeReport()
                 {
                     if (Entities.ManageUser.Display.TimeAndDateReport == true)
                     {
-                        // DateTime.Now is read separately for the date, the hour and the minute.
-                        return "تاریخ گزارش : " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(DateTime.Now) + " ساعت گزارش : " + DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
+                        // DateTime.Now is read once and used for the date, the hour and the minute.
+                        DateTime now = DateTime.Now;
+                        return "تاریخ گزارش : " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(now) + " ساعت گزارش : " + now.Hour.ToString() + ":" + now.Minute.ToString("00");
                     }
                     else
                     {
