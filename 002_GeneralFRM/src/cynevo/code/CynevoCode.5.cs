@@ -111,6 +111,7 @@ namespace cynevo.code
                         // when a later step throws.
                         ReturnCompanySetup(pyDt);
                         #region SetupReports
+                        ((System.Data.DataTable)(pyDt.sp_tbl_axSetupSql)).Clear();
                         PayDataSet.sp_tbl_axSetupSqlRow spSetupSql = pyDt.sp_tbl_axSetupSql.Newsp_tbl_axSetupSqlRow();
                         spSetupSql.BackupMasir = cynevo.Setup.Entities.ManageUser.Paths.BackupMasirFull;
                         spSetupSql.BedehkaranHesab = cynevo.Setup.Entities.ManageApp.VizheCode.BedehkaranHesab;
@@ -296,7 +297,7 @@ namespace cynevo.code
 
                         // The settings row is attached only here, at the end. Any throw above
                         // leaves the table without a new row instead of with a partly filled one.
-                        // Unlike the company table, this table is not cleared in this method.
+                        // Like the company table, this table is cleared before the row is built.
                         pyDt.sp_tbl_axSetupSql.Addsp_tbl_axSetupSqlRow(spSetupSql);
                         #endregion
                     }
