@@ -125,9 +125,10 @@ public partial class CynevoCode
 
         /// <summary>
         /// Runs before a cheque is marked deleted and clears any link between its payable and
-        /// receivable rows. It returns false when the check on the cheque's old row data fails or
-        /// the user declines to break an existing link. It returns true when there is no link, when
-        /// the link lookup does not succeed, or when CashTashkis is neither 0 nor 1.
+        /// receivable rows. It returns false when the check on the cheque's old row data fails, the
+        /// user declines to break an existing link, or removing that link does not succeed. It
+        /// returns true when there is no link, when the link lookup does not succeed, or when
+        /// CashTashkis is neither 0 nor 1.
         /// </summary>
         private static bool DeleteLinkAsnadPardakhtaniAndDaryaftani(axCashArticle axCash)
         {
@@ -157,9 +158,10 @@ public partial class CynevoCode
                             System.Windows.Forms.MessageBoxDefaultButton.Button2,
                             System.Windows.Forms.MessageBoxOptions.RightAlign) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            // The result of this link delete is not checked, so the cheque is
-                            // still marked deleted even if this call fails.
-                            compLinkDPD.DeleteLinkDaryaftAndPardakht(axLinkDPD);
+                            // If this link delete does not succeed, the cheque is not marked
+                            // deleted.
+                            if (compLinkDPD.DeleteLinkDaryaftAndPardakht(axLinkDPD) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                                return false;
                         }
                         else
                         {
@@ -184,7 +186,8 @@ public partial class CynevoCode
                             System.Windows.Forms.MessageBoxDefaultButton.Button2,
                             System.Windows.Forms.MessageBoxOptions.RightAlign) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            compLinkDPD.DeleteLinkDaryaftAndPardakht(axLinkDPD);
+                            if (compLinkDPD.DeleteLinkDaryaftAndPardakht(axLinkDPD) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                                return false;
                         }
                         else
                         {
