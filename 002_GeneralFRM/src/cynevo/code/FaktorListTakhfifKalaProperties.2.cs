@@ -307,6 +307,8 @@ namespace cynevo.code
                     if (_Mablag != 0)
                     {
                         GridViewFaktor.Rows[iRowNumber].Cells[clmnDarSadTakhfif.Index].ReadOnly = true;
+                        FetchFormTakhfifByMablag(GridViewFaktor, iRowNumber, clmnDarSadTakhfif, clmnMablagTakhfif,
+                                                 _MablagArt);
                     }
                     else
                     {
