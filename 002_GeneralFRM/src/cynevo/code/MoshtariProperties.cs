@@ -156,14 +156,16 @@ namespace cynevo.code
                         {
                             // The alert shows the projected balance, which is the balance plus
                             // this invoice's payable amount, against the limit.
-                            frmFaktorShowAlarmEtebarMoshtari frmAlarmMoshtari = new frmFaktorShowAlarmEtebarMoshtari(mandeFaktor + _ReturnFaktorListUpdate.JamGhabelPardakht, mablagEtebar, StateControlEtebarMoshtari);
-                            frmAlarmMoshtari.Font = frmMain.Font;
-                            frmAlarmMoshtari.ShowDialog(frmMain);
+                            using (frmFaktorShowAlarmEtebarMoshtari frmAlarmMoshtari = new frmFaktorShowAlarmEtebarMoshtari(mandeFaktor + _ReturnFaktorListUpdate.JamGhabelPardakht, mablagEtebar, StateControlEtebarMoshtari))
+                            {
+                                frmAlarmMoshtari.Font = frmMain.Font;
+                                frmAlarmMoshtari.ShowDialog(frmMain);
 
-                            // Any result other than OK, including closing the window, blocks
-                            // saving.
-                            if (frmAlarmMoshtari.DialogResult != DialogResult.OK)
-                                return false;
+                                // Any result other than OK, including closing the window, blocks
+                                // saving.
+                                if (frmAlarmMoshtari.DialogResult != DialogResult.OK)
+                                    return false;
+                            }
                         }
 
                     }
