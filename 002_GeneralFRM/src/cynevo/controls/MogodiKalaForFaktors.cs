@@ -104,6 +104,7 @@ namespace cynevo.controls
                 CodeGroh4 = ReturnFaktorListUpdate.Groh4.CodeGroh,
                 Id = ReturnFaktorListUpdate.ID
             };
+            int result = 0;
 
             foreach (axFaktorArticle _MogodiArt in FetchToListMogodiKalaForCheck(ReturnFaktorListUpdate))
             {
@@ -114,13 +115,14 @@ namespace cynevo.controls
                 {
                     // A result of 1 (approved) goes on to the next item, so later shortfalls can
                     // still prompt. Only 2 stops the loop.
-                    if (ReturnStateAndShowMessageIfNeccessary(isShowMessage, ReturnStock.SumStock, _MogodiArt) == 2)//کاربر انصراف داده
+                    result = ReturnStateAndShowMessageIfNeccessary(isShowMessage, ReturnStock.SumStock, _MogodiArt);
+                    if (result == 2)//کاربر انصراف داده
                     {
                         return 2;
                     }
                 }
             }
-            return 0;
+            return result;
         }
         private int ReturnStateAndShowMessageIfNeccessary(bool isShowMessage, double mogodi, CL.EntityClasses.axFaktorArticle _MogodiArt)
         {
