@@ -190,8 +190,8 @@ namespace cynevo.controls.PayControl.Personel
             // to its key, with no compile-time check. clmnRadif, clmnDate, clmnType,
             // clmnCodePersonel and clmnNamePersonel get no NameField here.
             clmnNameGhararDad.NameField = "ZarayebHogugi_CodeGharadad";
-            clmnNameDaftarMaliat.NameField = "CodeDaftarBime";
-            clmnNameDaftarBime.NameField = "CodeDaftarMaliat";
+            clmnNameDaftarMaliat.NameField = "CodeDaftarMaliat";
+            clmnNameDaftarBime.NameField = "CodeDaftarBime";
             clmnNumCart.NameField   = "Person_ShomareCart";
             clmnShomareHesab1.NameField = "Person_ShomareHesab1";
             clmnShomareHesab2.NameField = "Person_ShomareHesab2";
