@@ -187,7 +187,10 @@ namespace cynevo.controls.PayControl
                 {
                     if ((((this.CurrentUserControl as PayControlGeneral).NameControlLocation != "") && ((this.CurrentUserControl as PayControlGeneral).ControlLocation != null)) && (((this.CurrentUserControl as PayControlGeneral).NameControlLocation != "") && ((this.CurrentUserControl as PayControlGeneral).ControlLocation != null)))
                     {
-                        (this.CurrentUserControl as PayControlGeneral).ControlLocation.Point = new Point(this.txtLocationX.TextInt, this.txtLocationY.TextInt);
+                        if (this.grpLocation.Enabled)
+                        {
+                            (this.CurrentUserControl as PayControlGeneral).ControlLocation.Point = new Point(this.txtLocationX.TextInt, this.txtLocationY.TextInt);
+                        }
                         // The location is persisted through cynevoControl before ControlLocation
                         // is cleared on the control.
                         cynevoControl.ControlLocation.SetLocation((this.CurrentUserControl as PayControlGeneral).ControlLocation.FormName, (this.CurrentUserControl as PayControlGeneral).ControlLocation.ControlName, (this.CurrentUserControl as PayControlGeneral).ControlLocation.Point);
