@@ -448,7 +448,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh4 != 0)
                                 {
                                     vGroh += 1;
@@ -478,7 +478,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh4 != 0)
                                 {
                                     vGroh += 1;
@@ -609,7 +609,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh4 != 0)
                                 {
                                     vGroh += 1;
@@ -638,7 +638,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh4 != 0)
                                 {
                                     vGroh += 1;
@@ -766,7 +766,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh3 != 0)
                                 {
                                     vGroh += 1;
@@ -795,7 +795,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh3 != 0)
                                 {
                                     vGroh += 1;
@@ -1944,7 +1944,7 @@ namespace cynevo.renvivex.Control
             // Inactive codes are shown in italics while keeping the same level colour.
             if (axHes.IsCodeInActive)
             {
-                treHesabMain.NodeFont = new Font(treHesabMain.NodeFont.Name, treHesabMain.NodeFont.Size, treHesabMain.NodeFont.Style | System.Drawing.FontStyle.Italic);
+                treHesabMain.NodeFont = new Font(_ReturnTreeViewForAddNode.Font.Name, _ReturnTreeViewForAddNode.Font.Size, _ReturnTreeViewForAddNode.Font.Style | System.Drawing.FontStyle.Italic);
             }
             // The tag is a copy of the row with the cost-centre codes cleared, so an account node
             // never carries cost-centre data.
@@ -1976,7 +1976,7 @@ namespace cynevo.renvivex.Control
             treHesabMain.ForeColor = this._clKolHesab;
             if (axHes.IsCodeInActive)
             {
-                treHesabMain.NodeFont = new Font(treHesabMain.NodeFont.Name, treHesabMain.NodeFont.Size, treHesabMain.NodeFont.Style | System.Drawing.FontStyle.Italic);
+                treHesabMain.NodeFont = new Font(_ReturnTreeViewForAddNode.Font.Name, _ReturnTreeViewForAddNode.Font.Size, _ReturnTreeViewForAddNode.Font.Style | System.Drawing.FontStyle.Italic);
             }
             CL.EntityClasses.CodesShowOnTreeView treHesab = new CL.EntityClasses.CodesShowOnTreeView(axHes);
             treHesab.CodeMarkaz1 = "";
@@ -2261,7 +2261,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2319,7 +2319,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2398,7 +2398,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2497,7 +2497,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2613,7 +2613,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2727,11 +2727,18 @@ namespace cynevo.renvivex.Control
                             treDerakht.Nodes[vGroh].Nodes[vKol].Nodes[vMo1].Nodes[vMo2].Nodes[vMo3].Nodes[treDerakht.Nodes[vGroh].Nodes[vKol].Nodes[vMo1].Nodes[vMo2].Nodes[vMo3].Nodes.Count - 1].ForeColor = _clMo4Hesab;
                             treDerakht.Nodes[vGroh].Nodes[vKol].Nodes[vMo1].Nodes[vMo2].Nodes[vMo3].Nodes[treDerakht.Nodes[vGroh].Nodes[vKol].Nodes[vMo1].Nodes[vMo2].Nodes[vMo3].Nodes.Count - 1].Tag = axKaha.Code_Kala;
 
-                            // Only vMo4 moves here. The levels under it are reset when higher
-                            // levels change.
+                            // vMo4 moves on from the second sibling, and the levels under it
+                            // restart.
                             if (vTrMo41 != 0)
                             {
                                 vMo4 += 1;
+                                vMo5 = 0;
+                                vMo6 = 0;
+                                vMo7 = 0;
+
+                                vTrMo51 = 0;
+                                vTrMo61 = 0;
+                                vTrMo71 = 0;
                             }
                             vTrMo41 = 1;
                         }
@@ -2739,7 +2746,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -2878,7 +2885,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -3032,7 +3039,7 @@ namespace cynevo.renvivex.Control
                         {
                             if (treDerakht.Nodes.Count == 0)
                             {
-                                treDerakht.Nodes[vGroh].Nodes.Add("حساب گروه وجود ندارد");
+                                treDerakht.Nodes.Add("حساب گروه وجود ندارد");
                                 if (vTrGroh1 != 0)
                                 {
                                     vGroh += 1;
@@ -3179,7 +3186,6 @@ namespace cynevo.renvivex.Control
                                     vMo6 += 1;
                                     vMo7 = 0;
 
-                                    vTrMo51 = 0;
                                     vTrMo61 = 0;
                                     vTrMo71 = 0;
                                 }
