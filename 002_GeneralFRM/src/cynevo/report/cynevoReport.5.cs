@@ -72,7 +72,7 @@ namespace cynevo.report
                 xmlText.WriteElementString("FK_tbl_axMarkaz2", hs.FK_tbl_axMarkaz2.CodeMarakez);
                 xmlText.WriteElementString("FK_tbl_axMarkaz3", hs.FK_tbl_axMarkaz3.CodeMarakez);
                 xmlText.WriteElementString("GimatIn", hs.GimatIn.ToString());
-                xmlText.WriteElementString("GimatOut", hs.GimatIn.ToString());
+                xmlText.WriteElementString("GimatOut", hs.GimatOut.ToString());
                 xmlText.WriteElementString("SharhArticleSanad", hs.SharhArticleSanad);
                 xmlText.WriteElementString("MohasebeAvarez", hs.MohasebeAvarez.ToString());
                 xmlText.WriteElementString("CodeShahrOstan", hs.CodeShahrOstan);
@@ -167,7 +167,7 @@ namespace cynevo.report
             xmlText.WriteElementString("FK_tbl_axMarkaz2", mar.FK_tbl_axMarkaz2);
             xmlText.WriteElementString("FK_tbl_axMarkaz3", mar.FK_tbl_axMarkaz3);
             xmlText.WriteElementString("GimatIn", mar.GimatIn.ToString());
-            xmlText.WriteElementString("GimatOut", mar.GimatIn.ToString());
+            xmlText.WriteElementString("GimatOut", mar.GimatOut.ToString());
             xmlText.WriteElementString("SharhArticleSanad", mar.SharhArticleSanad);
             xmlText.WriteElementString("MohasebeAvarez", mar.MohasebeAvarez.ToString());
             xmlText.WriteElementString("CodeShahrOstan", mar.CodeShahrOstan);
