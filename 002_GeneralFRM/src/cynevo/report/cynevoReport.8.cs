@@ -79,11 +79,11 @@ namespace cynevo.report
 
                 //ParametrsMablag
                 xmlText.WriteElementString("ParametrsMablag1", axHead.ParametrsMablag1.ToString());
-                // ParametrsMablag2 to ParametrsMablag5 all take their value from ParametrsMablag1.
-                xmlText.WriteElementString("ParametrsMablag2", axHead.ParametrsMablag1.ToString());
-                xmlText.WriteElementString("ParametrsMablag3", axHead.ParametrsMablag1.ToString());
-                xmlText.WriteElementString("ParametrsMablag4", axHead.ParametrsMablag1.ToString());
-                xmlText.WriteElementString("ParametrsMablag5", axHead.ParametrsMablag1.ToString());
+                // ParametrsMablag2 to ParametrsMablag5 each take their value from their own property.
+                xmlText.WriteElementString("ParametrsMablag2", axHead.ParametrsMablag2.ToString());
+                xmlText.WriteElementString("ParametrsMablag3", axHead.ParametrsMablag3.ToString());
+                xmlText.WriteElementString("ParametrsMablag4", axHead.ParametrsMablag4.ToString());
+                xmlText.WriteElementString("ParametrsMablag5", axHead.ParametrsMablag5.ToString());
 
                 //ParametrsSelection
                 xmlText.WriteElementString("ParametrsSelection1", axHead.ParametrsSelection1.ToString());
