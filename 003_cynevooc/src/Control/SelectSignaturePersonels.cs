@@ -147,7 +147,7 @@ namespace cynevo.oc.Control
             // This needs an OfficialInternalLetter selected in the combo box, so call
             // CheckSelectedItem first. With nothing selected, reading its FK_tbl_OfficialPersonel
             // below throws NullReferenceException.
-            OfficialInternalLetter ReturnEntityOfficialInternalLetter = new OfficialInternalLetter();
+            OfficialInternalLetter ReturnEntityOfficialInternalLetter = offSender;
 
             OfficialInternalLetterComponent clSaveOfficialInternalLetter = new OfficialInternalLetterComponent();
 
