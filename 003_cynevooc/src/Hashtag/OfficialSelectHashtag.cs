@@ -291,6 +291,7 @@ namespace cynevo.oc.Hashtag
             {
                 txtBase.Text = NewFrm.ReturnValueHashtag;                
             }   
+            NewFrm.Dispose();
         }
         private void ShowTextBoxBase()
         {
