@@ -66,6 +66,7 @@ namespace cynevo.oc.HistoryLetter
             this.txtHistoryLetter.TextEditor.Select(0, 0);
             //fill sbject
             this.txtHistoryLetter.TextEditor.SelectedRtf = ReturnSubjectLetter(this._ReturnOfficialLetter.SubjectLetter);
+            this.txtHistoryLetter.ReadOnlyMode = true;
             #endregion
         }
 
@@ -87,6 +88,7 @@ namespace cynevo.oc.HistoryLetter
             this.txtHistoryLetter.TextEditor.Select(0, 0);
             // The scratch box's Rtf is a whole document, pasted in above the body.
             this.txtHistoryLetter.TextEditor.SelectedRtf = rtf.Rtf;
+            rtf.Dispose();
         }
 
         /// <summary>
@@ -106,14 +108,22 @@ namespace cynevo.oc.HistoryLetter
             // The 13-character prefix is the 12-character label plus a space, and only the label
             // is bold.
             txtSubjectLetter.Select(0, 12);
-            txtSubjectLetter.SelectionFont = new System.Drawing.Font("Tahoma", 13, System.Drawing.FontStyle.Bold);
+            using (System.Drawing.Font boldFont = new System.Drawing.Font("Tahoma", 13, System.Drawing.FontStyle.Bold))
+            {
+                txtSubjectLetter.SelectionFont = boldFont;
+            }
 
             // The subject starts at index 13, right after that space, so SubjectLetter must not be
             // null here.
             txtSubjectLetter.Select(13, this._ReturnOfficialLetter.SubjectLetter.Length);
-            txtSubjectLetter.SelectionFont = new System.Drawing.Font("Tahoma", 13, System.Drawing.FontStyle.Regular);
+            using (System.Drawing.Font regularFont = new System.Drawing.Font("Tahoma", 13, System.Drawing.FontStyle.Regular))
+            {
+                txtSubjectLetter.SelectionFont = regularFont;
+            }
 
-            return txtSubjectLetter.Rtf;
+            string subjectRtf = txtSubjectLetter.Rtf;
+            txtSubjectLetter.Dispose();
+            return subjectRtf;
         }
 
         protected override void Dispose(bool disposing)
