@@ -94,6 +94,7 @@ namespace cynevo.oc.PotentialCustomerAddress
                 _ReturnOfficialCompaniesInformationContactAddress = frm.ReturnOfficialCompaniesInformationContactAddress;
                 FetchDataToForm();
             }
+            frm.Dispose();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
