@@ -24,6 +24,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             {
                 AddNewAddressField(AddressPotentialCustomer.ReturnOfficialCompaniesInformationContactAddress );
             }
+            AddressPotentialCustomer.Dispose();
         }
 
        /// <summary>
@@ -98,6 +99,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.panelCynevo1.Controls.Remove(_addressCompanyField);
             _ReturnListAddressCompanyField.Remove(_addressCompanyField);
             RefreshField();
+            _addressCompanyField.Dispose();
         }
 
 
@@ -182,6 +184,7 @@ namespace cynevo.oc.PotentialCustomerAddress
                 foreach (AddressCompanyField item in _ReturnListAddressCompanyField)
                 {
                     panelCynevo1.Controls.Remove(item);
+                    item.Dispose();
                 }//foreach
             }
 
