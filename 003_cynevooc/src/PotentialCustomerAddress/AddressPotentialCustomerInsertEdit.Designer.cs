@@ -123,7 +123,12 @@ namespace cynevo.oc.PotentialCustomerAddress
             frmOfficialCompaniesInformationContactAddressType _F = new frmOfficialCompaniesInformationContactAddressType();
             _F.Font = this.Font;
             _F.ShowDialog(this);
+            OfficialCompaniesInformationContactAddressType _Sel = cmbContactAddressType.SelectedItem as OfficialCompaniesInformationContactAddressType;
             LoadAllItem();
+            if (_Sel != null)
+                foreach (OfficialCompaniesInformationContactAddressType _REc in cmbContactAddressType.Items)
+                    if (_REc.CodeInformationContactAddressType == _Sel.CodeInformationContactAddressType)
+                        cmbContactAddressType.SelectedItem = _REc;
         }
 
         private void AddressPotentialCustomerInsertEdit_KeyDown(object sender, KeyEventArgs e)
