@@ -64,10 +64,12 @@ namespace cynevo.oc.PotentialCustomerContact
 
         private void InsertEditContactNumberType()
         {
-            frmOfficialCompaniesInformationContactNumberType frm =
-                new frmOfficialCompaniesInformationContactNumberType();
-            frm.Font = this.Font;
-            frm.ShowDialog();
+            using (frmOfficialCompaniesInformationContactNumberType frm =
+                new frmOfficialCompaniesInformationContactNumberType())
+            {
+                frm.Font = this.Font;
+                frm.ShowDialog();
+            }
             // Reloaded so types added or renamed in the editor appear at once.
             LoadAllItem();
         }
