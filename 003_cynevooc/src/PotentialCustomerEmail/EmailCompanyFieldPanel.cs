@@ -185,6 +185,7 @@ namespace cynevo.oc.PotentialCustomerEmail
                     foreach (EmailCompanyField item in _ReturnListEmailCompanyField)
                     {
                         panelCynevo1.Controls.Remove(item);
+                        item.Dispose();
                     }
                 }
             }
