@@ -43,15 +43,20 @@ namespace cynevo.oc
         static int _LastCount = 0;
         static int _LastState = 0;
         static Exception _LastException=null;
+        static readonly object _LoadLock = new object();
         #endregion
         #region متدهای عمومی
         public static void ReciveEmail()
         {
             
-            // Guards against a second concurrent run, but the flag only becomes OnLoad after
-            // LoadListAccount, so two calls made close together can both pass this check.
-            if (_Current_OfficialStateLoadEmail == cynevo_OfficialStateLoadEmail.OnLoad)
-                return;
+            // Guards against a second concurrent run; the check and the switch to OnLoad happen
+            // together under a lock, so only one of two calls made close together passes.
+            lock (_LoadLock)
+            {
+                if (_Current_OfficialStateLoadEmail == cynevo_OfficialStateLoadEmail.OnLoad)
+                    return;
+                _Current_OfficialStateLoadEmail = cynevo_OfficialStateLoadEmail.OnLoad;
+            }
             // The whole fetch runs on a thread-pool thread through the delegate's BeginInvoke;
             // nothing here may touch the status window directly except through calls that marshal
             // to its thread.
@@ -64,9 +69,6 @@ namespace cynevo.oc
                     _CurrentEmailAccount = new OfficialEmailAccount();
 
                     LoadListAccount();
-                    // Set only after the account list has loaded; until then
-                    // ImapClient_OnEndLoadEmail may still close the status window.
-                    _Current_OfficialStateLoadEmail = cynevo_OfficialStateLoadEmail.OnLoad;
                   
                     foreach (OfficialEmailAccount _Account in _ListEmailAccount)
                     {
