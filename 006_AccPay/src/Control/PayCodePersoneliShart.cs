@@ -78,7 +78,7 @@ namespace Acc.Pay.Control
 
         private void btnTaCodePersonel_Click(object sender, EventArgs e)
         {
-            cynevoPy.ListPersonel(this.FindForm(), txtTaCodePersonel, ReturnDateAsarFromFindForm(), true, _ListSelectedCode);
+            cynevoPy.ListPersonel(this.FindForm(), txtTaCodePersonel, ReturnDateAsarFromFindForm(), false, null);
         }
 
         private void txtAzCodePersonel_KeyDown(object sender, KeyEventArgs e)
