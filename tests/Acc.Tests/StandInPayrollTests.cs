@@ -940,6 +940,31 @@ namespace Acc.Tests
                     "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagHokmHogugRadif2 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '942%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 
+        /// <summary>
+        /// The group raise's dialog reopened and confirmed as it stands keeps the debt deduction
+        /// ceiling entered before (the ceiling the run writes to each decree).
+        /// </summary>
+        [Fact]
+        public void TheGroupRaiseDialogReopenedKeepsItsDebtDeductionCeiling()
+        {
+            using (var form = Open<Acc.Pay.Hogugi.frmPayMohasebeHogug>("افزایش حقوق گروهی"))
+            {
+                Assert.Empty(Run(form, () => Click(form, "btnAfzayeshHogugGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    Text(dialog, "txtMablagSaghfKasrBedehiHesabdariPersonel").SetTextLong(5000000);
+                    Click(dialog, "btnOk_Click");
+                }));
+                long shown = -1;
+                Assert.Empty(Run(form, () => Click(form, "btnAfzayeshHogugGoruhi_Click"), DialogResult.OK, dialog =>
+                {
+                    shown = Text(dialog, "txtMablagSaghfKasrBedehiHesabdariPersonel").TextLong;
+                    Click(dialog, "btnOk_Click");
+                }));
+                Assert.Equal(5000000L, shown);
+                Assert.Equal(5000000L, Field<CL.EntityClasses.Pay.pyHokm>(form, "_pyHokmAfzaieshHogug").MablagSaghfKasrBedehiHesabdariPersonel);
+            }
+        }
+
         // ------------------------------------------------------------------ group deductions
 
         /// <summary>

@@ -148,6 +148,7 @@ namespace Acc.Pay.Control
             txtMablagHokmHogugRadif18.SetTextLong(_ReturnHokm.MablagHokmHogugRadif18);
             txtMablagHokmHogugRadif19.SetTextLong(_ReturnHokm.MablagHokmHogugRadif19);
             txtMablagHokmHogugRadif20.SetTextLong(_ReturnHokm.MablagHokmHogugRadif20);
+            txtMablagSaghfKasrBedehiHesabdariPersonel.SetTextLong(_ReturnHokm.MablagSaghfKasrBedehiHesabdariPersonel);
 
             // This reverses the scaling done in btnOk_Click, so 1250 / 100 shows as 12.5. Rounding
             // to two places keeps double arithmetic from adding stray digits, so a value that was
