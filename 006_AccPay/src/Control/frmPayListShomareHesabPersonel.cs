@@ -118,6 +118,7 @@ namespace Acc.Pay.Control
             }
             f.Font = this.Font;
             f.ShowDialog(this);
+            f.Dispose();
             // The list reloads however the edit form closed, so added or edited accounts appear.
             // The current row is restored only through the match below.
             LoadList();
