@@ -68,12 +68,10 @@ namespace Acc.Pay.Control
         txtHesabZakhireBonBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.HesabZakhireBedkar);
         txtHesabZakhireBonBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.HesabZakhireBestankar);
         txtMarkaz1ZakhireBonBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar);
-        // The cost-centre code is wrapped in <M> tags and HTML-encoded before it goes into the box
-        // text. This keeps the tags and any reserved characters in the code literal instead of
-        // being read as markup.
-        txtMarkaz1ZakhireBonBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar + " </M>");
+        // The cost-centre code goes into the box text as it is stored.
+        txtMarkaz1ZakhireBonBed.TextBoxText = Convert.ToString(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar);
         txtMarkaz1ZakhireBonBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar);
-        txtMarkaz1ZakhireBonBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar + " </M>");
+        txtMarkaz1ZakhireBonBes.TextBoxText = Convert.ToString(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar);
 
 
         // The default description has the form kind label, current user's full name and today's
@@ -89,9 +87,9 @@ namespace Acc.Pay.Control
         txtHesabBazKharidBonBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.HesabBaKhariBedkar);
         txtHesabBazKharidBonBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.HesabBaKhariBestankar);
         txtMarkaz1BazKharidBonBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar);
-        txtMarkaz1BazKharidBonBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar + " </M>");
+        txtMarkaz1BazKharidBonBed.TextBoxText = Convert.ToString(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBedkar);
         txtMarkaz1BazKharidBonBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar);
-        txtMarkaz1BazKharidBonBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar + " </M>");
+        txtMarkaz1BazKharidBonBes.TextBoxText = Convert.ToString(SabtSanadPersonalBonGheyrNaghdi.MarkazHazneBestankar);
 
 
         txtSharhBazKharidBonBed.Text = "بازخرید بن غیرنقدی-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
@@ -117,16 +115,16 @@ namespace Acc.Pay.Control
         txtHesabZakhireEidiBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalEidi.HesabZakhireBedkar);
         txtHesabZakhireEidiBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalEidi.HesabZakhireBestankar);
         txtMarkaz1ZakhireEidiBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalEidi.MarkazHazneBedkar);
-        txtMarkaz1ZakhireEidiBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalEidi.MarkazHazneBedkar + " </M>");
+        txtMarkaz1ZakhireEidiBed.TextBoxText = Convert.ToString(SabtSanadPersonalEidi.MarkazHazneBedkar);
         txtMarkaz1ZakhireEidiBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalEidi.MarkazHazneBestankar);
-        txtMarkaz1ZakhireEidiBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalEidi.MarkazHazneBestankar + " </M>");
+        txtMarkaz1ZakhireEidiBes.TextBoxText = Convert.ToString(SabtSanadPersonalEidi.MarkazHazneBestankar);
 
         txtHesabBazKharidEidiBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalEidi.HesabBaKhariBedkar);
         txtHesabBazKharidEidiBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalEidi.HesabBaKhariBestankar);
         txtMarkaz1BazKharidEidiBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalEidi.MarkazHazneBedkar);
-        txtMarkaz1BazKharidEidiBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalEidi.MarkazHazneBedkar + " </M>");
+        txtMarkaz1BazKharidEidiBed.TextBoxText = Convert.ToString(SabtSanadPersonalEidi.MarkazHazneBedkar);
         txtMarkaz1BazKharidEidiBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalEidi.MarkazHazneBestankar);
-        txtMarkaz1BazKharidEidiBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalEidi.MarkazHazneBestankar + " </M>");
+        txtMarkaz1BazKharidEidiBes.TextBoxText = Convert.ToString(SabtSanadPersonalEidi.MarkazHazneBestankar);
 
         txtSharhZakhireEidiBed.Text = "ذخیره عیدی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         txtSharhZakhireEidiBes.Text = "ذخیره عیدی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
@@ -136,8 +134,7 @@ namespace Acc.Pay.Control
         #region عیدی مالیات
         // When a provision tax account is stored, it replaces the plain eidi provision accounts in
         // the same boxes set above. The cost centres and descriptions are written again with the
-        // same values. The Markaz text is not rewritten here, so it keeps the encoded value from
-        // above.
+        // same values. The Markaz text is not rewritten here, so it keeps the value from above.
         if (SabtSanadPersonalEidi.HesabMaliatZakhireBedkar != null)
         {
           // Only the debit tax account is tested for null. The credit tax account is looked up
@@ -152,8 +149,7 @@ namespace Acc.Pay.Control
         }
 
         // The buyout tax rows have their own cost-centre fields, MarkazMaliat, unlike the other
-        // rows, which share MarkazHazne. Only EntitySubjectItem is set for them, with no encoded
-        // box text.
+        // rows, which share MarkazHazne. Only EntitySubjectItem is set for them, with no box text.
         if (SabtSanadPersonalEidi.HesabMaliatBaKhariBedkar != null)
         {
           ckIsSodorSanadBazKharidEidi.Checked = true;
@@ -191,18 +187,18 @@ namespace Acc.Pay.Control
         txtHesabZakhireMorkhasiBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(morkhasiItem.HesabZakhireBedkar);
         txtHesabZakhireMorkhasiBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(morkhasiItem.HesabZakhireBestankar);
         txtMarkaz1ZakhireMorkhasiBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(morkhasiItem.MarkazHazneBedkar);
-        txtMarkaz1ZakhireMorkhasiBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + morkhasiItem.MarkazHazneBedkar + " </M>");
+        txtMarkaz1ZakhireMorkhasiBed.TextBoxText = Convert.ToString(morkhasiItem.MarkazHazneBedkar);
         txtMarkaz1ZakhireMorkhasiBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(morkhasiItem.MarkazHazneBestankar);
-        txtMarkaz1ZakhireMorkhasiBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + morkhasiItem.MarkazHazneBestankar + " </M>");
+        txtMarkaz1ZakhireMorkhasiBes.TextBoxText = Convert.ToString(morkhasiItem.MarkazHazneBestankar);
         txtSharhZakhireMorkhasiBed.Text = "ذخیره مرخصی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         txtSharhZakhireMorkhasiBes.Text = "ذخیره مرخصی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
 
         txtHesabBazKharidMorkhasiBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(morkhasiItem.HesabBaKhariBedkar);
         txtHesabBazKharidMorkhasiBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(morkhasiItem.HesabBaKhariBestankar);
         txtMarkaz1BazKharidMorkhasiBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(morkhasiItem.MarkazHazneBedkar);
-        txtMarkaz1BazKharidMorkhasiBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + morkhasiItem.MarkazHazneBedkar + " </M>");
+        txtMarkaz1BazKharidMorkhasiBed.TextBoxText = Convert.ToString(morkhasiItem.MarkazHazneBedkar);
         txtMarkaz1BazKharidMorkhasiBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(morkhasiItem.MarkazHazneBestankar);
-        txtMarkaz1BazKharidMorkhasiBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + morkhasiItem.MarkazHazneBestankar + " </M>");
+        txtMarkaz1BazKharidMorkhasiBes.TextBoxText = Convert.ToString(morkhasiItem.MarkazHazneBestankar);
         txtSharhBazKharidMorkhasiBed.Text = "بازخرید مرخصی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         txtSharhBazKharidMorkhasiBes.Text = "بازخرید مرخصی پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         #endregion
@@ -226,9 +222,9 @@ namespace Acc.Pay.Control
         txtHesabZakhireSanavatBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalSanavat.HesabZakhireBedkar);
         txtHesabZakhireSanavatBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalSanavat.HesabZakhireBestankar);
         txtMarkaz1ZakhireSanavatBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalSanavat.MarkazHazneBedkar);
-        txtMarkaz1ZakhireSanavatBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalSanavat.MarkazHazneBedkar + " </M>");
+        txtMarkaz1ZakhireSanavatBed.TextBoxText = Convert.ToString(SabtSanadPersonalSanavat.MarkazHazneBedkar);
         txtMarkaz1ZakhireSanavatBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalSanavat.MarkazHazneBestankar);
-        txtMarkaz1ZakhireSanavatBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalSanavat.MarkazHazneBestankar + " </M>");
+        txtMarkaz1ZakhireSanavatBes.TextBoxText = Convert.ToString(SabtSanadPersonalSanavat.MarkazHazneBestankar);
         txtSharhZakhireSanavatBed.Text = "ذخیره سنوات پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         txtSharhZakhireSanavatBes.Text = "ذخیره سنوات پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         #endregion
@@ -236,9 +232,9 @@ namespace Acc.Pay.Control
         txtHesabBazKharidSanavatBed.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalSanavat.HesabBaKhariBedkar);
         txtHesabBazKharidSanavatBes.EntityTafsilItem = new PayCache().PayCacheItemByCode(SabtSanadPersonalSanavat.HesabBaKhariBestankar);
         txtMarkaz1BazKharidSanavatBed.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalSanavat.MarkazHazneBedkar);
-        txtMarkaz1BazKharidSanavatBed.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalSanavat.MarkazHazneBedkar + " </M>");
+        txtMarkaz1BazKharidSanavatBed.TextBoxText = Convert.ToString(SabtSanadPersonalSanavat.MarkazHazneBedkar);
         txtMarkaz1BazKharidSanavatBes.EntitySubjectItem = new FinanceCache().FinanceCacheItemByCode(SabtSanadPersonalSanavat.MarkazHazneBestankar);
-        txtMarkaz1BazKharidSanavatBes.TextBoxText = System.Net.WebUtility.HtmlEncode("<M> " + SabtSanadPersonalSanavat.MarkazHazneBestankar + " </M>");
+        txtMarkaz1BazKharidSanavatBes.TextBoxText = Convert.ToString(SabtSanadPersonalSanavat.MarkazHazneBestankar);
         txtSharhBazKharidSanavatBed.Text = "بازخرید سنوات پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         txtSharhBazKharidSanavatBes.Text = "بازخرید سنوات پرسنل-" + Main.User.FullName + "-" + new PersianDate(DateTime.Now).ToString();
         #endregion
@@ -272,6 +268,11 @@ namespace Acc.Pay.Control
           , txtHesabZakhireBonBes.EntityTafsilItemId
           , txtMarkaz1ZakhireBonBed.EntitySubjectCode + "-" + txtMarkaz2ZakhireBonBed.EntitySubjectCode + "-" + txtMarkaz3ZakhireBonBed.EntitySubjectCode
           , txtMarkaz1ZakhireBonBes.EntitySubjectCode + "-" + txtMarkaz2ZakhireBonBes.EntitySubjectCode + "-" + txtMarkaz3ZakhireBonBes.EntitySubjectCode
+          , ckIsSodorSanadBazKharidBon.Checked
+          , txtHesabBazKharidBonBed.EntityTafsilItemId
+          , txtHesabBazKharidBonBes.EntityTafsilItemId
+          , txtMarkaz1BazKharidBonBed.EntitySubjectCode + "-" + txtMarkaz2BazKharidBonBed.EntitySubjectCode + "-" + txtMarkaz3BazKharidBonBed.EntitySubjectCode
+          , txtMarkaz1BazKharidBonBes.EntitySubjectCode + "-" + txtMarkaz2BazKharidBonBes.EntitySubjectCode + "-" + txtMarkaz3BazKharidBonBes.EntitySubjectCode
         );
         #endregion
 
