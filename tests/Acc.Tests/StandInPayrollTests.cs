@@ -2318,6 +2318,48 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// An attendance format with a column of no type (a column of the file the import skips)
+        /// between the personnel code and the days worked: saved, the skipped column keeps its
+        /// place, so the days and overtime are read from their own columns of the file.
+        /// </summary>
+        [Fact]
+        public void AnAttendanceFormatsColumnOfNoTypeKeepsTheLaterColumnsInPlace()
+        {
+            Personnel(957, ("95701", "بهرام"), ("95702", "شیرین"));
+            string frm = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull().Replace('\\', '/');
+            System.IO.Directory.CreateDirectory(frm);
+            string format = System.IO.Path.Combine(frm, "ImportFileKarkardFormat957.frm");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hz" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            System.IO.File.WriteAllLines(file, new[] { "code,card,days,overtime", "95701,7001,28,12:30", "95702,7002,31,00:45" });
+            try
+            {
+                using (var editor = new GeneralFRM.Forms.frmInsertUpdateTypeImportFileKarkard())
+                    Assert.Empty(Run(editor, () =>
+                    {
+                        editor.txtNumForm.Text = "957";
+                        Box<TextBox>(editor, "txtNameReport").Text = "حضور و غیاب با ستون بی نوع";
+                        Box<ComboBox>(editor, "txtSplitTextFile").Text = ",";
+                        Box<TextBox>(editor, "txtNameSheet").Text = "-";
+                        Box<ComboBox>(editor, "cmbFormatDate").SelectedIndex = 0;
+                        Box<ComboBox>(editor, "cmbFormatTime").SelectedIndex = 0;
+                        Box<GeneralFRM.FennotroControl.TextBoxFennotro>(editor, "txtCountLineHead").SetTextInt(1);
+                        var grid = Box<DataGridView>(editor, "dgvTextFormat");
+                        grid.Rows.Clear();
+                        foreach (var column in new[] { "کد پرسنلی", null, "کارکرد به روز", "اضافه کاری 1 به ساعت" })
+                            grid.Rows[grid.Rows.Add()].Cells["clmnDataTypeTextFile"].Value = column;
+                        Click(editor, "btnOk_Click");
+                    }));
+                ReadAttendance("حضور و غیاب با ستون بی نوع", file, "95701", "95702");
+            }
+            finally
+            {
+                System.IO.File.Delete(format);
+                System.IO.File.Delete(file);
+            }
+            Assert.Equal(new[] { ("95701", 28.0, 12.5), ("95702", 31.0, 0.75) }, WorkTimeOf("957"));
+        }
+
+        /// <summary>
         /// The attendance import's Excel format (EXCEL as its separator): the sheet its format names read
         /// through OLE DB with no header row, the format's header line skipped, each row's cells joined by
         /// '#'; the month's work time saved for the persons in it.

@@ -88,13 +88,17 @@ namespace GeneralFRM.Forms
             {
                 if (!row.IsNewRow)
                 {
-                    // Rows with no type are not written, so the saved list is shorter and later
-                    // entries move up.
+                    // Rows with no type are written as an empty entry, so later entries keep
+                    // their positions.
                     if (row.Cells[clmnDataTypeTextFile.Name].Value != null )
                     {
                         // The type is stored as its display text. On load it is put back into the
                         // combo cell, so it has to match one of the column's items exactly.
                         textWritingXML.WriteElementString("Field", row.Cells[clmnDataTypeTextFile.Name].Value.ToString());
+                    }
+                    else
+                    {
+                        textWritingXML.WriteElementString("Field", "");
                     }
                 }
             }
@@ -140,7 +144,7 @@ namespace GeneralFRM.Forms
             dgvTextFormat.ClearRows(true);
             for (int i = 0; i < _pyInsertUpdateTypeImportFileKarkard.ListField.Count; i++)
             {
-                dgvTextFormat.Rows[dgvTextFormat.Rows.Add()].Cells[clmnDataTypeTextFile.Index].Value = _pyInsertUpdateTypeImportFileKarkard.ListField[i];
+                dgvTextFormat.Rows[dgvTextFormat.Rows.Add()].Cells[clmnDataTypeTextFile.Index].Value = string.IsNullOrEmpty(Convert.ToString(_pyInsertUpdateTypeImportFileKarkard.ListField[i])) ? null : (object)_pyInsertUpdateTypeImportFileKarkard.ListField[i];
             }
         }
 
