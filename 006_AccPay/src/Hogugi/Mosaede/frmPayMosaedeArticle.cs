@@ -787,7 +787,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             // personnel header is kept in step with the edited row.
             if (GridView.Columns[e.ColumnIndex] == clmnCodePersoneli)
             {
-                p.FK_tbl_pyPersonel = CynevoCode.PayPersonel.ReturnPersonelData(GridView.ReturnValueCell(e.RowIndex, clmnCodePersoneli), DateTime.Now);
+                p.FK_tbl_pyPersonel = CynevoCode.PayPersonel.ReturnPersonelData(GridView.ReturnValueCell(e.RowIndex, clmnCodePersoneli), txtDateMosaede.ReturnDateFirstDayOfMonth);
                 payPersonelHeader1.txtCodePersonel.txtValue.Text = p.FK_tbl_pyPersonel.CodePersonel;
 
                 GridView.SetCellValue(e.RowIndex, clmnNamePersonel, p.FK_tbl_pyPersonel.NamePersonel + " " + p.FK_tbl_pyPersonel.FamilyPersonel);
