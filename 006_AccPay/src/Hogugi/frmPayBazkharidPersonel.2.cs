@@ -63,7 +63,7 @@ namespace Acc.Pay.Hogugi
             lblLinkSanadBazKharid.Tag = 0;
 
             lblLinkSanadZakhire.Visible = false;
-            lblLinkSanadBazKharid.Tag = 0;
+            lblLinkSanadZakhire.Tag = 0;
 
             btnOk.CheckRoleClick = true;
             btnDelete.CheckRoleClick = true;
@@ -506,7 +506,7 @@ namespace Acc.Pay.Hogugi
             dMorkhasiMande = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiMandehInMahRuzane.TextDouble, txtMorkhasiMandehInMahSaati.TextDouble, ckMandeMorkhasiManfi.Checked);
             dMorkhasiRuzane_Saati_MandehShamel = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiShamelInMahRuzane.TextDouble, txtMorkhasiShamelInMahSaati.TextDouble, false);
             dMorkhasiRuzane_Saati_Used = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiUsedInMahRuzane.TextDouble, txtMorkhasiUsedInMahSaati.TextDouble, false);
-            dMorkhasiRuzane_Saati_KharidInMah = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiKharidInMahRuzane.TextDouble, txtMorkhasiKharidInMahSaati.TextDouble, ckMorkhasiInsertManfi.Checked);
+            dMorkhasiRuzane_Saati_KharidInMah = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiKharidInMahRuzane.TextDouble, txtMorkhasiKharidInMahSaati.TextDouble, false);
             double dMorkhasiMandeInMahEdit = dMorkhasiMande - (dMorkhasiRuzane_Saati_MandehBeforeMah + dMorkhasiRuzane_Saati_MandehShamel - dMorkhasiRuzane_Saati_Used - dMorkhasiRuzane_Saati_KharidInMah);
 
             FetchDoubelMorkhasiToRuzAndTime(dMorkhasiMandeInMahEdit, txtMorkhasiInsertInMahRuzane, txtMorkhasiInsertInMahSaati, ckMorkhasiInsertManfi);
@@ -537,7 +537,7 @@ namespace Acc.Pay.Hogugi
             dMorkhasiMande = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiInsertInMahRuzane.TextDouble, txtMorkhasiInsertInMahSaati.TextDouble, ckMorkhasiInsertManfi.Checked);
             dMorkhasiRuzane_Saati_MandehShamel = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiShamelInMahRuzane.TextDouble, txtMorkhasiShamelInMahSaati.TextDouble, false);
             dMorkhasiRuzane_Saati_Used = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiUsedInMahRuzane.TextDouble, txtMorkhasiUsedInMahSaati.TextDouble, false);
-            dMorkhasiRuzane_Saati_KharidInMah = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiKharidInMahRuzane.TextDouble, txtMorkhasiKharidInMahSaati.TextDouble, ckMorkhasiInsertManfi.Checked);
+            dMorkhasiRuzane_Saati_KharidInMah = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(ReturnpyBazkharidZaraieb().Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiKharidInMahRuzane.TextDouble, txtMorkhasiKharidInMahSaati.TextDouble, false);
             double dMorkhasiMandeInMahEdit = dMorkhasiRuzane_Saati_MandehBeforeMah + dMorkhasiRuzane_Saati_MandehShamel - dMorkhasiRuzane_Saati_Used - dMorkhasiRuzane_Saati_KharidInMah + dMorkhasiMande;
 
             FetchDoubelMorkhasiToRuzAndTime(dMorkhasiMandeInMahEdit, txtMorkhasiMandehInMahRuzane, txtMorkhasiMandehInMahSaati, ckMandeMorkhasiManfi);
