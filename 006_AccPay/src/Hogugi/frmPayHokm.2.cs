@@ -126,6 +126,7 @@ namespace Acc.Pay.Hogugi
                 // Focus moves to the first line so editing can start at once.
                 txtMablagHokmHogugRadif1.Focus();
             }
+            frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)
