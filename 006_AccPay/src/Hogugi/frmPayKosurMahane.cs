@@ -32,6 +32,7 @@ namespace Acc.Pay.Hogugi
             InitializeComponent();
             // Default mode is per-employee entry, saved straight to the database.
             _CurrentPayKosoratMahaneFormType = PayKosoratMahaneFormType.InsertEditkosoratMahane;
+            FetchFieldMosaedeProperties();
         }
 
         /// <summary>
