@@ -319,6 +319,7 @@ namespace Acc.Pay.Hogugi
 			Acc.Pay.Hogugi.frmPayKosurModavem1InsertEdit frmPayKosurModavem1InsertEdit = new Acc.Pay.Hogugi.frmPayKosurModavem1InsertEdit(this.payPersonelHeader1.txtCodePersonel.txtValue.Text);
 			frmPayKosurModavem1InsertEdit.Font = this.Font;
 			frmPayKosurModavem1InsertEdit.ShowDialog(this);
+			frmPayKosurModavem1InsertEdit.Dispose();
 			this.LoadKosurModavem1();
 		}
 
