@@ -402,6 +402,7 @@ namespace Acc.Pay.Hogugi
                 // The number is replaced only when the list closes with OK.
                 txtNumDarkhast.SetTextInt(frmKosorM1.ReturnNumDarkhast);
             }
+            frmKosorM1.Dispose();
             txtNumDarkhast.txtValue.Focus();
             txtNumDarkhast.txtValue.SelectAll();
 
