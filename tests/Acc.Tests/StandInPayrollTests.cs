@@ -1190,6 +1190,40 @@ namespace Acc.Tests
                     "SELECT FK_tbl_pyPersonel, DaramadMashmolMaliatMade131Fish, MoafiatMaliatMade131Fish, MablagMaliatMade131Fish FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '946%' ORDER BY FK_tbl_pyPersonel").ToArray());
         }
 
+        /// <summary>
+        /// The tax table's fourth method (monthly, by the month's brackets, not annualised): a
+        /// 40,000,000 salary pays nothing up to 10,000,000, 10% up to 30,000,000 and 15% above it:
+        /// 2,000,000 + 1,500,000 = 3,500,000.
+        /// </summary>
+        [Fact]
+        public void TheMonthlyBracketsMethodTaxesTheMonthsSalary()
+        {
+            Personnel(954, ("95401", "فرامرز"));
+            using (var form = Open<Form>("ضرایب مالیاتی"))
+            {
+                Month(form, "paySalMahActive1");
+                Assert.Empty(Run(form, () =>
+                {
+                    Text(form, "txtCodeGharadadType").TextString = "954";
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131NahveMohasebeMaliat").cmbValue.SelectedIndex = 3;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbMade131MohasebeMoafiatBeNesbatKarNew").cmbValue.SelectedIndex = 0;
+                    foreach (var (n, bound, rate) in new[] { (1, 10000000L, 10L), (2, 30000000L, 15L), (3, 0L, 0L), (4, 0L, 0L), (5, 0L, 0L), (6, 0L, 0L), (7, 0L, 0L) })
+                    {
+                        Text(form, "txtMade131Mablag" + n).SetTextLong(bound);
+                        Text(form, "txtMade131Zarib" + n).SetTextLong(rate);
+                    }
+                    Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, "cmbHokmHogugMaliatMablag1").cmbValue.SelectedIndex = 2;
+                    Box<GeneralFRM.FennotroControl.PayControl.PayDateAsar>(form, "txtDateAsar").ReturnDateAsarStr = "1405/01";
+                    Click(form, "btnOk_Click");
+                }));
+            }
+            Decrees(false, true, ("95401", 40000000L));
+            WorkTime(("95401", 30));
+            Calculate("95401", "95401");
+            using (var conn = Connection())
+                Assert.Equal(3500000L, conn.ExecuteScalar<long>("SELECT MablagMaliatMade131Fish FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel = '95401'"));
+        }
+
         // ------------------------------------------------------------------ payroll reports
 
         /// <summary>The report form's months (Farvardin 1405) and personnel codes set.</summary>

@@ -488,6 +488,10 @@ namespace Acc.Pay.Hogugi
             {
                 pyFish.MablagMaliatMade131Fish = 0;
             }
+            else
+            {
+                pyFish.MablagMaliatMade131Fish = ReturnMablagMaliatMade131MahaneType3(pyHokmHogug, pyFish, pyZarMaliat, pyKar, pyBazkharid);
+            }
           
         }
         #endregion
