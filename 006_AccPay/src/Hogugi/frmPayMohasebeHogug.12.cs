@@ -323,6 +323,7 @@ namespace Acc.Pay.Hogugi
 
             if (pyZarHogugi.RoundHogug > 0)
             {
+                pyFish.JamGhabelPardakhtFish += pyFish.RoundMahGari;
                 double dGhabelPardakhtFish = pyFish.JamGhabelPardakhtFish;
                 // RoundHogug is a digit count: "1" padded to RoundHogug+1 chars gives
                 // 10^RoundHogug, e.g. RoundHogug 3 gives 1000. Large values would overflow int, so
