@@ -402,8 +402,8 @@ namespace Acc.Pay.Hogugi
                         // The DBF file is first converted by an external DBF2TXT.EXE into a .TXT
                         // beside it. WaitForExit blocks until that file is complete. The name is
                         // resolved from the working directory or PATH.
-                        System.Diagnostics.Process proc = System.Diagnostics.Process.Start("DBF2TXT.EXE", txtFileName.Text + " " + ReturnFileNameTextKarkardPWDBF());
-                        proc.WaitForExit();
+                        using (System.Diagnostics.Process proc = System.Diagnostics.Process.Start("DBF2TXT.EXE", "\"" + txtFileName.Text + "\" \"" + ReturnFileNameTextKarkardPWDBF() + "\""))
+                            proc.WaitForExit();
                         // Encoding.Default is the machine's ANSI code page, so the converter's
                         // output must use that page for non-Latin text to survive.
                         string[] arText = File.ReadAllLines(ReturnFileNameTextKarkardPWDBF(), System.Text.Encoding.Default);
@@ -440,7 +440,8 @@ namespace Acc.Pay.Hogugi
                             // are skipped only through CountLineHead in the loop below.
                             conBuilder["Extended Properties"] = "Excel 12.0 XML;HDR=NO;";
                             string strCon = conBuilder.ConnectionString;
-                            System.Data.OleDb.OleDbConnection excelConnection = new System.Data.OleDb.OleDbConnection(strCon);
+                            using (System.Data.OleDb.OleDbConnection excelConnection = new System.Data.OleDb.OleDbConnection(strCon))
+                            {
                             // Any "]" is removed from the sheet name so it cannot close the
                             // bracket early. "$" after the name is how the ACE provider addresses
                             // a whole worksheet. A null sheet name becomes "[$]".
@@ -450,6 +451,7 @@ namespace Acc.Pay.Hogugi
                             DataTable dtExcel = new DataTable();
                             sda.Fill(dtExcel);
                             dgvImportKarkard.DataSource = dtExcel;
+                            strReadTextFile = new List<string>();
                             if (dgvImportKarkard.RowCount > 0)
                             {
                                 for (int j = pyForm.CountLineHead; j < dgvImportKarkard.RowCount; j++)
@@ -470,6 +472,7 @@ namespace Acc.Pay.Hogugi
                                     }
                                 }
                                 cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "اطلاعات کارکرد " + strReadTextFile.Count.ToString() + " نفر خوانده شد ");
+                            }
                             }
                         }
                         catch (Exception error)
