@@ -347,14 +347,16 @@ namespace Acc.Pay.Hogugi
         }
 
         /// <summary>
-        /// Refuses the import when both the personnel code and the card number columns are mapped
-        /// to non-zero positions. Only one of them can identify the employee.
+        /// Refuses the import when the card number column is mapped to a non-zero position and the
+        /// personnel code column is mapped to a non-zero position or not at all, since rows are read
+        /// from the personnel code column position (0 when not mapped). Only one of them can identify
+        /// the employee.
         /// </summary>
         private bool CheckParametrsColumnsFromGrid(pyTextFileKarkardClassField TextField)
         {
 
             var ce = TextField;
-            if (ce.CodePersoneli != 0 && ce.ShomarehCart != 0)
+            if (ce.ShomarehCart != 0 && (ce.CodePersoneli != 0 || !pyForm.ListField.Contains("کد پرسنلی")))
             {
                 LabelSet.SetLabelText(lblInform, "ستون شماره کارت با کد پرسنلی باید اولین باشد");
                 return false;
