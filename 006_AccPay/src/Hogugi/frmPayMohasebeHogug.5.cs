@@ -267,6 +267,7 @@ namespace Acc.Pay.Hogugi
         private void DeleteMohasebeHogug(List<pyPersonel> pyLstPers)
         {
 
+            int iDeleted = 0;
             foreach (pyPersonel pyPers in pyLstPers)
             {
                 // LoadDataPersonel is called before each delete even though the delete key below
@@ -278,17 +279,21 @@ namespace Acc.Pay.Hogugi
 
                 pyFishHogug pyFish = new pyFishHogug() { DateAsar = txtAzDate.ReturnDateAsar, DateAsarStr = txtAzDate.ReturnDateAsarStr, FK_tbl_pyPersonel = pyPers.CodePersonel };
                 pyFishHogugComponent pyConFish = new pyFishHogugComponent();
-                // The result in bRes is not checked, so the success text below is shown for every
-                // employee whatever the delete returns. The final count is the number of employees
-                // loaded, not the number of slips actually deleted.
+                // The success text below is shown only when the delete returns true. The final
+                // count is the number of slips actually deleted.
                 bool bRes = pyConFish.DeleteFishHogug(pyFish);
-
+                if (!bRes)
+                {
+                    ObjectSet.LabelSet.SetLabelText(this.lblInform, "خطا در حذف : کد پرسنلی : " + pyPers.CodePersonel + "          نام و نام حانوادگی : " + pyPers.NamePersonel + " " + pyPers.FamilyPersonel);
+                    continue;
+                }
+                iDeleted++;
 
                 ObjectSet.LabelSet.SetLabelText(this.lblInform, "حذف با موفقیت انجام شد : کد پرسنلی : " + pyPers.CodePersonel + "          نام و نام حانوادگی : " + pyPers.NamePersonel + " " + pyPers.FamilyPersonel);
 
 
             }
-            ObjectSet.LabelSet.SetLabelText(this.lblInform, "عملیات حذف محاسبه حقوق برای " + pyLstPers.Count + " نفر با موفقیت انجام شد");
+            ObjectSet.LabelSet.SetLabelText(this.lblInform, "عملیات حذف محاسبه حقوق برای " + iDeleted + " نفر با موفقیت انجام شد");
         }
 
         public pyFishHogugSanavat CurrentSanavatKarkard { get; set; }
