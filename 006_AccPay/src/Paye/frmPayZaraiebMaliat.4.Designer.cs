@@ -556,7 +556,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidSanavat.LabelText = "بازخرید سنوات :";
             this.cmbKarkardMaliatBazKharidSanavat.Location = new System.Drawing.Point(238, 294);
             this.cmbKarkardMaliatBazKharidSanavat.Name = "cmbKarkardMaliatBazKharidSanavat";
-            this.cmbKarkardMaliatBazKharidSanavat.NameField = "TalmenexMahane_HogugRadif";
+            this.cmbKarkardMaliatBazKharidSanavat.NameField = "Karkard_BazKharidSanavat";
             this.cmbKarkardMaliatBazKharidSanavat.ReadOnlyMode = false;
             this.cmbKarkardMaliatBazKharidSanavat.ReturnListShowItem.AddRange(new object[] {
             "معاف",
@@ -589,7 +589,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidMorkhasi.LabelText = "بازخرید مرخصی :";
             this.cmbKarkardMaliatBazKharidMorkhasi.Location = new System.Drawing.Point(238, 262);
             this.cmbKarkardMaliatBazKharidMorkhasi.Name = "cmbKarkardMaliatBazKharidMorkhasi";
-            this.cmbKarkardMaliatBazKharidMorkhasi.NameField = "TalmenexMahane_HogugRadif";
+            this.cmbKarkardMaliatBazKharidMorkhasi.NameField = "Karkard_BazKharidMorkhasi";
             this.cmbKarkardMaliatBazKharidMorkhasi.ReadOnlyMode = false;
             this.cmbKarkardMaliatBazKharidMorkhasi.ReturnListShowItem.AddRange(new object[] {
             "معاف",
@@ -622,7 +622,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidEidi.LabelText = "بازخرید عیدی :";
             this.cmbKarkardMaliatBazKharidEidi.Location = new System.Drawing.Point(690, 294);
             this.cmbKarkardMaliatBazKharidEidi.Name = "cmbKarkardMaliatBazKharidEidi";
-            this.cmbKarkardMaliatBazKharidEidi.NameField = "TalmenexMahane_HogugRadif";
+            this.cmbKarkardMaliatBazKharidEidi.NameField = "Karkard_BazKharidEidi";
             this.cmbKarkardMaliatBazKharidEidi.ReadOnlyMode = false;
             this.cmbKarkardMaliatBazKharidEidi.ReturnListShowItem.AddRange(new object[] {
             "معاف",
@@ -655,7 +655,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidBon.LabelText = "بازخرید بن :";
             this.cmbKarkardMaliatBazKharidBon.Location = new System.Drawing.Point(690, 262);
             this.cmbKarkardMaliatBazKharidBon.Name = "cmbKarkardMaliatBazKharidBon";
-            this.cmbKarkardMaliatBazKharidBon.NameField = "TalmenexMahane_HogugRadif";
+            this.cmbKarkardMaliatBazKharidBon.NameField = "Karkard_BazKharidBon";
             this.cmbKarkardMaliatBazKharidBon.ReadOnlyMode = false;
             this.cmbKarkardMaliatBazKharidBon.ReturnListShowItem.AddRange(new object[] {
             "معاف",
