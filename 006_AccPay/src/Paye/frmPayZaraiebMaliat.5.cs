@@ -389,6 +389,8 @@ namespace Acc.Pay.Paye
             }
             else
             {
+                txtMade131MablagMoafiatEidi.Enabled = false;
+                txtMade131MablagMoafiatEidi.Visible = false;
                 txtMade131MablagMoafiatSalane.Enabled = true;
                 txtMade131MablagMoafiatSalane.Visible = true;
                 lblMade131Mablag1.Visible = false;
