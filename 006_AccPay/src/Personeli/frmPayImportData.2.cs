@@ -578,7 +578,7 @@ namespace Acc.Pay.Personeli
                     }
                     else if (strXmlName == "Email".ToUpper())
                     {
-                        PersonItem.CodePosti = ConvertIranToUniCode(strTemp);
+                        PersonItem.Email = ConvertIranToUniCode(strTemp);
                     }
                     else if (strXmlName == "Tel1".ToUpper() )
                     {
