@@ -75,7 +75,15 @@ namespace Acc.Pay.Personeli
                 // ImportFileText loads the file that ConvertIranSystemUniCode writes.
                 MethodInvoker actionMain = () =>
                     {
-                        this.ConvertIranSystemUniCode();
+                        try
+                        {
+                            this.ConvertIranSystemUniCode();
+                        }
+                        catch (Exception)
+                        {
+                            FetchScreenToStanby();
+                            return;
+                        }
 
                         this.ImportFileText();
                     };
@@ -88,19 +96,19 @@ namespace Acc.Pay.Personeli
         }
         /// <summary>
         /// Re-saves the selected file as UTF-16 under the name from ReturnFileNameByUniCode, only
-        /// when the conversion checkbox is ticked. A failure is shown on lblFileName and does not
-        /// stop ImportFileText from running afterwards.
+        /// when the conversion checkbox is ticked. A failure is shown on lblFileName and is then
+        /// rethrown so ImportFileText does not run afterwards.
         /// </summary>
         private void ConvertIranSystemUniCode()
         {
             try
             {
-                if (ckConvertIranSystemToUniCode.Checked == true)
+                if ((bool)this.Invoke(new Func<bool>(() => ckConvertIranSystemToUniCode.Checked)) == true)
                 {
                     string[] record;
                     // Encoding.Default is the machine's ANSI code page, so the result depends on
                     // the regional settings of the computer doing the import.
-                    record = System.IO.File.ReadAllLines(txtFileName.Text, System.Text.Encoding.Default);
+                    record = System.IO.File.ReadAllLines((string)this.Invoke(new Func<string>(() => txtFileName.Text)), System.Text.Encoding.Default);
                     for (int counter = 0; counter < record.Length; counter++)
                     {
                         // A bare "&" makes XML text malformed, so each one becomes " AND " before
@@ -113,6 +121,7 @@ namespace Acc.Pay.Personeli
             catch (Exception exp)
             {
                 SetLableText(lblFileName, exp.Message);
+                throw;
             }        
         }
 
@@ -130,7 +139,7 @@ namespace Acc.Pay.Personeli
                 // the file.
                 doc.XmlResolver = null;
 
-                if (ckConvertIranSystemToUniCode.Checked == true)
+                if ((bool)this.Invoke(new Func<bool>(() => ckConvertIranSystemToUniCode.Checked)) == true)
                 {
                     doc.Load(ReturnFileNameByUniCode());
                 }
@@ -244,9 +253,12 @@ namespace Acc.Pay.Personeli
                         }
                     }
                 }        
+                FetchScreenToStanby();
             }
             catch (Exception exp)
             {
+                // Standby clears lblInform, so it runs before the message is shown.
+                FetchScreenToStanby();
                 SetLableText(lblInform, exp.Message);
             }
         }
