@@ -139,7 +139,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeFaragir.ButtonShowHide = null;
             this.txtCodeFaragir.Control1ShowHide = null;
             this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
-            this.txtCodeFaragir.HistoryString = "Omumi_CodeMeli";
+            this.txtCodeFaragir.HistoryString = "Omumi_CodeFaragir";
             this.txtCodeFaragir.HistoryType = CL.General.HistoyType.None;
             this.txtCodeFaragir.InsertVirgol = false;
             this.txtCodeFaragir.LabelText = "کد فراگیراتباع خارجه:";
