@@ -601,7 +601,9 @@ namespace Acc.Pay.Personeli
                     // message, leaving the current picture and its state unchanged.
                     if (File.ReadAllBytes(openFileDialog.FileName).Length < 120000)
                     {
-                        pictureBox.Image = System.Drawing.Image.FromFile(openFileDialog.FileName);
+                        var oldImage = pictureBox.Image;
+                        pictureBox.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(openFileDialog.FileName)));
+                        if (oldImage != null) oldImage.Dispose();
                         // Close marks a picture that was picked from disk on this screen. It
                         // differs from Open, which marks a picture loaded from the stored record.
                         // Only Open allows the middle-click delete below, so a picture that was
@@ -617,7 +619,9 @@ namespace Acc.Pay.Personeli
                 {
                     // Cancelling the dialog clears the picture. It also drops any earlier choice,
                     // shows the placeholder image and marks the box as Null.
+                    var oldImage = pictureBox.Image;
                     pictureBox.Image = Resources.tag_green;
+                    if (oldImage != null) oldImage.Dispose();
                     pictureBox.Tag = ImagePicturBoxState.Free;
                     
                 }
