@@ -606,7 +606,7 @@ namespace Acc.Pay.Personeli
                     MemoryStream mStream = new MemoryStream();
                     // Keeps the image's own RawFormat instead of converting it to another format.
                     pictureBox.Image.Save(mStream, pictureBox.Image.RawFormat);
-                    personelPictur.ImagePersonel = mStream.GetBuffer();
+                    personelPictur.ImagePersonel = mStream.ToArray();
                     mStream.Close();
                     // A buffer of 10 bytes or fewer is treated as no image. It is not stored, and
                     // the box reverts to the default picture.
