@@ -151,10 +151,12 @@ namespace Acc.Pay.Report
             }
             else if (pyBank.TypeDisket == 13)//اقتصاد نوین CSV
             {
+                grpMasir.Enabled = true;
                 txtFile.Text = Path.Combine(pyBank.MasirFile, ReturnFileNameFileList(pyBank));
             }
             else if (pyBank.TypeDisket == 14)//رسالت
             {
+                grpMasir.Enabled = true;
                 txtFile.Text = Path.Combine(pyBank.MasirFile, ReturnFileNameFileList(pyBank));
             }
            
@@ -385,18 +387,20 @@ namespace Acc.Pay.Report
                 StreamWriter myfile = new StreamWriter(File.Open(txtFile.Text, FileMode.Create, FileAccess.Write,
                 FileShare.Write), System.Text.Encoding.ASCII);
                 int rowNum = 0;
-                foreach (PayDataSet.tbl_pyFishHogugRow row in _pyDt.tbl_pyFishHogug)
+                try
                 {
-                    rowNum++;
-                    // This WriteLine overload treats the row text as a composite format string
-                    // with Sharh1Disket as argument {0}, so a '{' or '}' in the account number or
-                    // amount raises FormatException, which CreateDisketBank catches and reports.
-                    myfile.WriteLine(row.Personel_ShomareHesab1 + "," + row.Fish_JamGhabelPardakhtFish.ToString(),
-                                     pyBank.Sharh1Disket);
+                    foreach (PayDataSet.tbl_pyFishHogugRow row in _pyDt.tbl_pyFishHogug)
+                    {
+                        rowNum++;
+                        // Each row is the account number and the amount, separated by a comma.
+                        myfile.WriteLine(row.Personel_ShomareHesab1 + "," + row.Fish_JamGhabelPardakhtFish.ToString());
+                    }
                 }
-
-                myfile.Dispose();
-                myfile.Close();
+                finally
+                {
+                    myfile.Dispose();
+                    myfile.Close();
+                }
                 Close();
 
                 cynevo.report.cynevoReport.Report.ShowFileInBrowser(txtFile.Text);
