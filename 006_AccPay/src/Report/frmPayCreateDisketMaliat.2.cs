@@ -60,11 +60,17 @@ namespace Acc.Pay.Report
             // FileMode.Create overwrites an existing file. Encoding.Unicode writes UTF-16
             // little-endian with a byte order mark.
             System.IO.StreamWriter swWrite = new System.IO.StreamWriter(System.IO.File.Open(txtFileRizListMaliat.Text, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Write), System.Text.Encoding.Unicode);
-            // The employer header must be the first line, before the employee lines.
-            CreateFileRizKarkardLineKarfarma(swWrite);
-            CreateFileRizKarkardLinesPersonel(swWrite);
-            swWrite.Dispose();
-            swWrite.Close();
+            try
+            {
+                // The employer header must be the first line, before the employee lines.
+                CreateFileRizKarkardLineKarfarma(swWrite);
+                CreateFileRizKarkardLinesPersonel(swWrite);
+            }
+            finally
+            {
+                swWrite.Dispose();
+                swWrite.Close();
+            }
         }
         private void CreateFileRizKarkardLinesPersonel(System.IO.StreamWriter _swWrite)
         {
