@@ -78,7 +78,7 @@ namespace Acc.Pay.Report
         void btnFileH_Click(object sender, EventArgs e)
         {
             // Starts the dialog at the folder of the current path by removing its file name.
-            folderBrowserDialog1.SelectedPath = txtFileH.Text.Replace(Path.GetFileName(txtFileH.Text), "");
+            folderBrowserDialog1.SelectedPath = Path.GetFileName(txtFileH.Text) == "" ? txtFileH.Text : txtFileH.Text.Replace(Path.GetFileName(txtFileH.Text), "");
             folderBrowserDialog1.ShowNewFolderButton = true;
             if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
             {
@@ -96,7 +96,7 @@ namespace Acc.Pay.Report
 
         void btnFileK_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.SelectedPath = txtFileK.Text.Replace(Path.GetFileName(txtFileK.Text), "");
+            folderBrowserDialog1.SelectedPath = Path.GetFileName(txtFileK.Text) == "" ? txtFileK.Text : txtFileK.Text.Replace(Path.GetFileName(txtFileK.Text), "");
             folderBrowserDialog1.ShowNewFolderButton = true;
             if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
             {
@@ -150,9 +150,10 @@ namespace Acc.Pay.Report
         {
             // FileMode.Create truncates an existing file. Encoding.UTF8 writes a byte-order mark
             // at the start.
-            StreamWriter sr = new StreamWriter(
+            using (StreamWriter sr = new StreamWriter(
                   File.Open(txtFileP.Text, FileMode.Create, FileAccess.Write, FileShare.Write)
-                 , Encoding.UTF8);
+                 , Encoding.UTF8))
+            {
 
             // One line per grid row. Cells are joined with bare commas and not quoted, so a comma
             // inside a cell adds a field. The column order must follow the P1–P23 list below.
@@ -177,6 +178,7 @@ namespace Acc.Pay.Report
 
             sr.Dispose();
             sr.Close();
+            }
         }
 
 
@@ -197,9 +199,10 @@ namespace Acc.Pay.Report
 
         void CreateFileH()
         {
-            StreamWriter sr = new StreamWriter(
+            using (StreamWriter sr = new StreamWriter(
                   File.Open(txtFileH.Text, FileMode.Create, FileAccess.Write, FileShare.Write)
-                 , Encoding.UTF8);
+                 , Encoding.UTF8))
+            {
 
             foreach (DataGridViewRow rowGrid in dgvH.Rows)
             {
@@ -220,25 +223,28 @@ namespace Acc.Pay.Report
             }
             sr.Dispose();
             sr.Close();
+            }
 
         }
         void CreateFileK()
         {
 
-            StreamWriter sr = new StreamWriter(
+            using (StreamWriter sr = new StreamWriter(
                 File.Open(txtFileK.Text, FileMode.Create, FileAccess.Write, FileShare.Write)
-              , Encoding.UTF8);
+              , Encoding.UTF8))
+            {
 
             // The whole K file is a single line. Payment method and bank code are the combo boxes'
             // SelectedIndex, so the item order in those lists sets the written code. SelectedIndex
             // is -1 when nothing is selected.
             sr.WriteLine(ReturnNumberField(txtKSal.Text, 12) + "," + ReturnNumberField(txtKMah.Text, 12) + "," + ReturnNumberField(txtKBedehiMaliatiMahGari.Text, 12)
-                 + "," + ReturnNumberField(txtKBedehiMaliatiMahGozashte.Text, 12) + "," + ReturnDateField(txtKDateDaftarRozname.ReturnDateStr, 8) + "," + ReturnNumberField(cmbKNahvePardakht.SelectedIndex.ToString(), 8) + "," +
-                  ReturnStringField(txtKShomareSerialCheq.Text, 20) + "," + ReturnDateField(txtKDateCheq.ReturnDateStr, 8) + "," + ReturnNumberField(cmbKCodeBank.SelectedIndex.ToString(), 8)
+                 + "," + ReturnNumberField(txtKBedehiMaliatiMahGozashte.Text, 12) + "," + ReturnDateField(txtKDateDaftarRozname.ReturnDateStr, 8) + "," + ReturnNumberField(cmbKNahvePardakht.SelectedIndex < 0 ? "" : cmbKNahvePardakht.SelectedIndex.ToString(), 8) + "," +
+                  ReturnStringField(txtKShomareSerialCheq.Text, 20) + "," + ReturnDateField(txtKDateCheq.ReturnDateStr, 8) + "," + ReturnNumberField(cmbKCodeBank.SelectedIndex < 0 ? "" : cmbKCodeBank.SelectedIndex.ToString(), 8)
                   + "," + ReturnStringField(txtKNameShobe.Text, 30) + "," + ReturnNumberField(txtKShomareHesab.Text, 30) + "," + ReturnNumberField(txtKMablagPardakhti.Text, 30)
                   + "," + ReturnDateField(txtKDatePardakhtKhazane.ReturnDateStr, 20) + "," + ReturnNumberField(txtKMablagPardakhtyKhazane.Text, 30));
             sr.Dispose();
             sr.Close();
+            }
         }
         bool CreatFolderForFiles()
         {
