@@ -99,13 +99,13 @@ namespace Acc.Pay.Report
         }
 
         /// <summary>
-        /// Returns 1 when the month being prepared is on or after the employee's start date and the
-        /// employee has an end date set (later than the library default date), otherwise 0. This
+        /// Returns 1 when the month being prepared is the month of the employee's end date or later and
+        /// the employee has an end date set (later than the library default date), otherwise 0. This
         /// fills the H grid's "last salary" column, so both conditions must hold together.
         /// </summary>
         private int IsMahLastHogug(PayDataSet.tbl_pyFishHogugRow row)
         {
-            if ((this._DateAsar >= row.Personel_DateStart) && (row.Personel_DateEnd > CL.General.DefaultValues.DateDefaultValue))
+            if ((cynevoUtility.DateConvertor.ReturnNextMontFirstDay(this._DateAsar) > row.Personel_DateEnd) && (row.Personel_DateEnd > CL.General.DefaultValues.DateDefaultValue))
             {
                 return 1;
             }
