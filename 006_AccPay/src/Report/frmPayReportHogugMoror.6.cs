@@ -390,6 +390,7 @@ namespace Acc.Pay.Report
 			clmnJamGhabelPardakhtFish.DefaultCellStyle.Format             					= "N0";
 			clmnDaramadMashmolMaliatFish.DefaultCellStyle.Format             				= "N0";
 			clmnMoafiatMade131BeNesbatKarkardMaliatFish.DefaultCellStyle.Format             = "N0";
+			clmnDaramadMashmolMaliatEidi.DefaultCellStyle.Format             				= "N0";
 			clmnMablagMaliatEidi.DefaultCellStyle.Format             						= "N0";
 			clmnDaramadMashmolBimeFish.DefaultCellStyle.Format             					= "N0";
 			clmnBimeSahmeKarfarma.DefaultCellStyle.Format             						= "N0";
