@@ -1712,8 +1712,8 @@ namespace Acc.Pay.Report
             // "Person_DateStart", so these values cannot be derived from those names and must be
             // kept by hand.
             clmnNameGhararDad.NameField = "ZarayebHogugi_CodeGharadad";
-            clmnNameDaftarMaliat.NameField = "CodeDaftarBime";
-            clmnNameDaftarBime.NameField = "CodeDaftarMaliat";
+            clmnNameDaftarMaliat.NameField = "CodeDaftarMaliat";
+            clmnNameDaftarBime.NameField = "CodeDaftarBime";
             clmnNumCart.NameField = "Person_ShomareCart";
             clmnShomareHesab1.NameField = "Person_ShomareHesab1";
             clmnShomareHesab2.NameField = "Person_ShomareHesab2";
