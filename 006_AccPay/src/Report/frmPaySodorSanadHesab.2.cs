@@ -139,10 +139,13 @@ namespace Acc.Pay.Report
                             axCashList axCashLstGrohi = new axCashList();
 
                             StartSodorBargePardakhtCashTarafGoruhi(axCashLst, axCashLstGrohi, pyMan);
-                            // The group insert result is not checked. The link reads
-                            // ListArticle[0].ID, which assumes the insert filled in the new
+                            // The link is written only when the group insert is accepted. The link
+                            // reads ListArticle[0].ID, which assumes the insert filled in the new
                             // article's ID.
-                            objCash.InsertNewCash(axCashLstGrohi);
+                            if (objCash.InsertNewCash(axCashLstGrohi) != Acc.EntityClasses.InsertSanadCheck.Acceptable)
+                            {
+                                return;
+                            }
                             axLinkCashArticleByCashListPardakhtGorohi axLink = new axLinkCashArticleByCashListPardakhtGorohi();
                             // The link joins the group sheet's only article to the personnel sheet
                             // it pays for, using axCashLst.ID set by the first insert.
