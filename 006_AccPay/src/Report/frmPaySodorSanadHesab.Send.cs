@@ -339,8 +339,8 @@ namespace Acc.Pay.Report
 					axArtsBedMal.Sharh_Article_Sanad = ReturnSharh(pyMan.SharhBazKharidMaliatEidiBed, pyPer);
 					axArts.Add(axArtsBedMal);
 				}
-				// The tax credit line depends on the tax credit account being set, but it takes
-				// its account, centres and description from the Eidi credit settings.
+				// The tax credit line depends on the tax credit account being set, and it takes
+				// its account, centres and description from the Eidi tax credit settings.
 				if(pyMan.HesabBazKharidMaliatEidiBes != "" && pyBaz.MablagBazKharidEidiInMahMaliat != 0)
 				{
 					axArticleSanad axArtsBesMal = new axArticleSanad();
@@ -352,12 +352,12 @@ namespace Acc.Pay.Report
 					{
 						axArtsBesMal.MabBedehkar_Article_Sanad = -pyBaz.MablagBazKharidEidiInMahMaliat;
 					}
-					axArtsBesMal.CodeHesab_Article_Sanad = ReturnCode(pyMan.HesabBazKharidEidiBes, pyPer);
-					axArtsBesMal.CodeMarkaz1_Article_Sanad = ReturnCode(pyMan.Markaz1BazKharidEidiBes, pyPer);
-					axArtsBesMal.CodeMarkaz2_Article_Sanad = ReturnCode(pyMan.Markaz2BazKharidEidiBes, pyPer);
-					axArtsBesMal.CodeMarkaz3_Article_Sanad = ReturnCode(pyMan.Markaz3BazKharidEidiBes, pyPer);
+					axArtsBesMal.CodeHesab_Article_Sanad = ReturnCode(pyMan.HesabBazKharidMaliatEidiBes, pyPer);
+					axArtsBesMal.CodeMarkaz1_Article_Sanad = ReturnCode(pyMan.Markaz1BazKharidMaliatEidiBes, pyPer);
+					axArtsBesMal.CodeMarkaz2_Article_Sanad = ReturnCode(pyMan.Markaz2BazKharidMaliatEidiBes, pyPer);
+					axArtsBesMal.CodeMarkaz3_Article_Sanad = ReturnCode(pyMan.Markaz3BazKharidMaliatEidiBes, pyPer);
 					axArtsBesMal.CodeArz_Article_Sanad = cynevo.Setup.Entities.ManageApp.Pay.CodeArzForSodorSanad;
-					axArtsBesMal.Sharh_Article_Sanad = ReturnSharh(pyMan.SharhBazKharidEidiBes, pyPer);
+					axArtsBesMal.Sharh_Article_Sanad = ReturnSharh(pyMan.SharhBazKharidMaliatEidiBes, pyPer);
 					axArts.Add(axArtsBesMal);
 				}
 			}
