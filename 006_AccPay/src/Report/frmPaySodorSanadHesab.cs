@@ -119,11 +119,12 @@ namespace Acc.Pay.Report
         }
 
         /// <summary>
-        /// F2 runs the same path as the OK button, including the setup check.
+        /// F2 runs the same path as the OK button, including the setup check, and like the button
+        /// only while it is enabled.
         /// </summary>
         private void frmPayMohasebeHogug_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyDownManage.F2Key(e))
+            if (KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 btnOk_Click(null, null);
             }
@@ -140,13 +141,30 @@ namespace Acc.Pay.Report
                 // background work starts. StartSodorBarge and the builders after it read only
                 // axFil, so the controls are not read again during the run.
                 FetchReportFilter(axFil);
+                ObjectSet.GridViewSet.SetEnabled(grpMain, false);
+                ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
                 System.Windows.Forms.MethodInvoker method = new System.Windows.Forms.MethodInvoker(
-                   () => { StartSodorBarge(); }
+                   () =>
+                   {
+                       try
+                       {
+                           StartSodorBarge();
+                       }
+                       catch (Exception ex)
+                       {
+                           ObjectSet.LabelSet.SetLabelText(lblInform, ex.Message);
+                       }
+                       finally
+                       {
+                           ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+                           ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
+                       }
+                   }
                    );
                 // The delegate's BeginInvoke runs StartSodorBarge on a thread-pool thread, so the
                 // click handler returns at once and the form keeps repainting while vouchers are
-                // built. No callback or state is passed, and EndInvoke is never called, so the
-                // caller gets no result and no exception back from the background work.
+                // built. No callback or state is passed, and EndInvoke is never called, so errors
+                // are caught inside the delegate and shown on the status label.
                 method.BeginInvoke(null, null);
             }
         }
@@ -207,8 +225,8 @@ namespace Acc.Pay.Report
         #region Start Sodor
         private void StartSodorBarge()
         {
-            // Input is locked for the whole run, so a second OK click or F2 press cannot start a
-            // parallel run against the same axFil.
+            // Input is locked for the whole run; btnOk_Click already locked it before the run
+            // started, so a second OK click or F2 press cannot start a parallel run against the same axFil.
             ObjectSet.GridViewSet.SetEnabled(grpMain, false);
             ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
 
@@ -276,7 +294,7 @@ namespace Acc.Pay.Report
                     break;
             }
             // The form is re-enabled on every path through the switch, including the early breaks.
-            // If a builder throws, these lines are not reached and the form stays locked.
+            // If a builder throws, these lines are not reached; the caller re-enables the form.
             ObjectSet.GridViewSet.SetEnabled(grpMain, true);
             ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
         }
@@ -329,7 +347,7 @@ namespace Acc.Pay.Report
                     axHeaderSanad axHead = new axHeaderSanad();
                     // The voucher is dated the last day of the chosen month, even though the
                     // parameters were read at the first day of that month.
-                    axHead.Date_Sanad = DateConvertor.ReturnLastDayOfMonth(txtAzDate.ReturnYear(), txtAzDate.ReturnMont());
+                    axHead.Date_Sanad = axFil.AzPersonel.DateStart;
                     axHead.Date_Sanadstr = DateConvertor.ReturnDate(axHead.Date_Sanad);
                     axHead.FK_tbl_axKarbar = ManageApp.User.CodeKarbar;
                     axHead.Sharh_Sanad = "::سند پارامتر حقوق پرسنل " + ReturnNameMah() + " ماه";
