@@ -161,7 +161,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
         private void btnCodeDaftarBimeOrigin_Click(object sender, EventArgs e)
         {
             // This role check also covers the Enter-key path, which calls this handler.
-            if (!this.btnCodeDaftarBimeOrigin.CheckRoleClick) return;
+            if (!this.btnCodeDaftarBimeOrigin.Enabled || !this.btnCodeDaftarBimeOrigin.CheckRoleClick) return;
             Acc.EntityClasses.cynevoPy.PayListOpen(this, this.txtCodeDaftarBimeOrigin.txtValue, CL.General.TypeCode.TyppayDaftarBime, paySalMahActive1.ReturnDate());
         }
 
