@@ -105,6 +105,7 @@ namespace Acc.Amval.Report
                         AmvalLabelSpecific.Split('*')[1], "");
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
+                frm.Dispose();
                 // Reloading shows added or changed layouts, but the selection resets to the first
                 // item.
                 LoadAllReportFromFile();
@@ -114,6 +115,7 @@ namespace Acc.Amval.Report
                 frmInsertUpdateReportPrintAmvalLabel frm = new frmInsertUpdateReportPrintAmvalLabel(AmvalLabelSpecific);
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
+                frm.Dispose();
                 LoadAllReportFromFile();
             }
         }
