@@ -115,6 +115,22 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCardListShowsTheTransferNumberAndDateInTheirColumns()
+        {
+            var card = Card(9147, "قفسه فلزی", 500000);
+            card.NumHavaleBargeAnbarDasti = 77;
+            card.DateHavaleAnbarDasti = new DateTime(2026, 3, 25);
+            card.DateHavaleAnbarDastiStr = "1405/01/05";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.Amval.frmAmvalCartDaraeiList>("کارت دارایی ها"))
+            {
+                var row = ((DataGridView)Field(list, "dgvDaraeiCart")).Rows.Cast<DataGridViewRow>().First(r => (r.Tag as AmAmvalCartDaraei)?.CodeCartGaranti == 9147);
+                Assert.Equal(77, row.Cells[((DataGridViewColumn)Field(list, "clmnNumHavale")).Index].Value);
+                Assert.Equal("1405/01/05", row.Cells[((DataGridViewColumn)Field(list, "clmnDateHavale")).Index].Value);
+            }
+        }
+
+        [Fact]
         public void ACardOpenedFromTheListReturnsToTheListWhenItCloses()
         {
             using (var moves = StandInUnjoinedSavesTests.Open<cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveList>("جابجایی دارایی"))

@@ -332,6 +332,7 @@ namespace Acc.Amval
                                                                 ent.DateSanadDastiStr,
                                                                 ent.NumResidBargeAnbarDasti,
                                                                 ent.DateResidAnbarDastiStr,
+                                                                ent.NumHavaleBargeAnbarDasti,
                                                                 ent.DateHavaleAnbarDastiStr});
                 // Every button, menu and key handler reads the card back from Tag and skips rows
                 // whose Tag is not an AmAmvalCartDaraei.
