@@ -463,6 +463,7 @@ namespace Acc.Amval
                 txtCodeDaraei.txtCode.SetTextInt(lodee.FK_tbl_AmAmvalCartDaraei);
                 txtDateChange.ReturnDateStr = lodee.DateStateChangeStr;
             }
+            f.Dispose();
         }
 
         /// <summary>
