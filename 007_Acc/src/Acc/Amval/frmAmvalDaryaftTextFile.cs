@@ -535,7 +535,7 @@ namespace Acc.Amval
                             if (!string.IsNullOrEmpty(strSplit))
                             {
                                 // 0<#>کد کارت اموال<#>1<#>نام کارت اموال<#>2<#>شماره پلاک<#>3<#>کد گروه دارائی<#>4<#>کد حساب<#>5<#>کد کالا<#>6<#>مرکز هزینه 1<#>7<#>مرکز هزینه 2<#>8<#>مرکز هزینه 3<#>9<#>گروه مرتبط 5<#>10<#>گروه مرتبط 6<#>11<#>گروه مرتبط 7<#>12<#>گروه مرتبط 8<#>13<#>محل استقرار1<#>14<#>محل استقرار2<#>15<#>سایر مشخصات 1<#>16<#>سایر مشخصات 2<#>17<#>سایر مشخصات 3<#>18<#>سایر مشخصات 4<#>19<#>سایر مشخصات 5<#>20<#>سایر مشخصات 6<#>21<#>نحوه محاسبه<#>22<#>نرخ محاسبه<#>23<#>تاریخ بهره برداری<#>24<#>مبلغ استهلاک قبل<#>25<#>قیمت تمام شده اول دوره<#>26<#>تاریخ خرید<#>27<#>مبلغ خرید<#>28<#>شماره سند<#>29<#>شماره فرعی سند<#>30<#>تاریخ سند<#>31<#>شماره فاکتور<#>32<#>تاریخ فاکتور<#>33<#>نام فروشنده<#>34<#>شماره حواله انبار<#>35<#>تاریخ حواله انبار<#>36<#>شماره رسید انبار<#>37<#>تاریخ رسید انبار<#>38<#>فیلتر 1<#>39<#>فیلتر 2<#>40<#>فیلتر 3<#>41<#>فیلتر 4
-                                string[] strRows = strSplit.Split(char.Parse(txtSplitTextFile.Text));
+                                string[] strRows = strSplit.Split(char.Parse((string)txtSplitTextFile.Invoke((Func<string>)(() => txtSplitTextFile.Text))));
                                 AmAmvalCartDaraei head = new AmAmvalCartDaraei();
                                 // FetchLineToAmAmval also inserts the card, so the label below
                                 // shows a code that has already been saved.
@@ -553,6 +553,7 @@ namespace Acc.Amval
             catch (Exception exp)
             {
                 cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, exp.Message);
+                FetchScrenEnabled(true);
             }
         }
 
