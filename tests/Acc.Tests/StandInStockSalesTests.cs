@@ -744,6 +744,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AProductionFormsCalculateButtonSplitsTheTotalPriceByTheShares()
+        {
+            using (var form = new Acc.Anbar.AnbarTolid.frmAnbarTolidArticle())
+            {
+                form.Show();
+                var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(form, "GridView");
+                RemoveBlankRows(grid);
+                Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtGimatKol").Text = "1000";
+                foreach (var zarib in new[] { 60, 40 })
+                {
+                    var row = grid.Rows[grid.Rows.Add()];
+                    grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnTedad1"), 1);
+                    grid.SetCellValue(row, Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnZarib"), zarib);
+                }
+                Assert.Empty(Messages(() => Click(form, "btnMohasebe_Click")));
+                // Each part's price is its share of the total price: 60% and 40% of 1000.
+                Assert.Equal(new[] { 600.0, 400.0 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => ((CL.EntityClasses.Anbar.AnbarTolid.IvAnbarTolidArticle)r.Tag).Gimat).ToArray());
+            }
+        }
+
+        [Fact]
         public void AProductionFormIsSavedReloadedAndDeleted()
         {
             MakeBaseData();

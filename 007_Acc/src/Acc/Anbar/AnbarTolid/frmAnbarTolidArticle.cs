@@ -1114,7 +1114,7 @@ namespace Acc.Anbar.AnbarTolid
                     if (!row.IsNewRow)
                     {
                         IvAnbarTolidArticle ivArt = ReturnTagRow(row);
-                        double gimat = (txtGimatKol.TextDouble * (ivArt.Zarib / 100)) * (GridView.Rows.Count - 1);
+                        double gimat = txtGimatKol.TextDouble * (ivArt.Zarib / 100);
                         GridView.SetCellValue( row, clmnGimat, gimat);
                     }
                 }
