@@ -197,6 +197,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
                     {
                         new Acc.ControlForm.frmReportShow(ds, frmSIS.ReturnReportItem, MdiParent, CL.General.ReportMode.IvAnbarBOMMavadFromMogodiKala);
                     }
+                    frmSIS.Dispose();
                 }
                 else cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
             }
