@@ -95,6 +95,7 @@ namespace Acc.Anbar.ControlAnbar
             try
             {
                 txtVaznMashinPor.SetTextDouble((double)this.portBascol.DataReceived.Weight);
+                this.timer1.Start();
             }
             catch (Exception Exp)
             {
@@ -104,7 +105,8 @@ namespace Acc.Anbar.ControlAnbar
 
         /// <summary>
         /// The timer runs from form load at the default WinForms interval, so the loaded weight
-        /// keeps following the scale until the dialog closes.
+        /// keeps following the scale until the dialog closes or a read fails; a successful manual
+        /// read starts it again.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -114,6 +116,7 @@ namespace Acc.Anbar.ControlAnbar
             }
             catch (Exception Exp)
             {
+                this.timer1.Stop();
                 cynevoControl.ErorInSystem(Exp);
             }
         }
