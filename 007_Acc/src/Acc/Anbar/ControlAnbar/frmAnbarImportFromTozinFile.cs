@@ -94,14 +94,29 @@ namespace Acc.Anbar.ControlAnbar
             try
             {
 
+                int filter = 0;
+                string azDateStr = null, taDateStr = null;
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    filter = cmbImportResidHavaleFilter.SelectedIndex;
+                    azDateStr = txtAzDate.ReturnDateStr;
+                    taDateStr = txtTaDate.ReturnDateStr;
+                }));
+                var azDate = DateConvertor.ReturnDate(azDateStr);
+                var taDate = DateConvertor.ReturnDate(taDateStr);
+
                 for (int i = 0; i < strReadTextFile.Count; i++)
                 {
+                    int tashkis = this.ReturnTashkisFromLine(i);
+                    if ((filter == 1 && tashkis != 1) || (filter == 2 && tashkis == 1)) continue;
+
                     IvAnbarList e = new IvAnbarList();
 
                     // The row's date string is parsed into Date1, and Date1str is rebuilt from
                     // that parsed value.
                     e.Date1 = DateConvertor.ReturnDate(ReturnDateFromLine(i));
                     e.Date1str = DateConvertor.ReturnDate(e.Date1);
+                    if (e.Date1 < azDate || e.Date1 > taDate) continue;
 
                     e.FK_tbl_IvAnbar.CodeAnbar = txtCodeAnbar.txtCode.TextInt;
 
@@ -127,6 +142,10 @@ namespace Acc.Anbar.ControlAnbar
             {
                 // Any exception ends the whole loop, and its message is shown through Invoke.
                 SetLableText(lblInform, exc.Message);
+            }
+            finally
+            {
+                this.Invoke(new MethodInvoker(() => FetchScrenEnabled(true)));
             }
         }
 
@@ -163,7 +182,16 @@ namespace Acc.Anbar.ControlAnbar
                 txtFileName.Text = openFileDialog.FileName;
 
                 // Read with the system's default ANSI code page rather than UTF-8.
-                string[] readText = File.ReadAllLines(txtFileName.Text, System.Text.Encoding.Default);
+                string[] readText;
+                try
+                {
+                    readText = File.ReadAllLines(txtFileName.Text, System.Text.Encoding.Default);
+                }
+                catch (IOException exc)
+                {
+                    cynevoControl.ErorInSystem(exc.Message);
+                    return;
+                }
                 // A new file replaces the rows of any earlier file before parsing starts.
                 strReadTextFile = new System.Collections.Generic.List<string[]>();
                 int countIn = 0;
