@@ -700,6 +700,9 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 case ColumnFormDataAmariAnbarInKalaArticle.clmnSharh:
                     GotoBackCell();
                     break;
+                case ColumnFormDataAmariAnbarInKalaArticle.clmnNumCabinet:
+                    GotoBackCell();
+                    break;
                 case ColumnFormDataAmariAnbarInKalaArticle.clmnSaghfTagdidSefaresh:
                     GotoBackCell();
                     break;
@@ -811,11 +814,12 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            // The report reads stored rows by item code, not the grid, so pending edits are saved
-            // first.
+            // The report reads stored rows by item code, not the grid, so with pending edits the
+            // click saves them instead of printing.
             if (CheackChangeForm())
             {
                 btnSave_Click(null, null);
+                return;
             }
             IvDataSet tpGesave = new IvDataSet();
 
