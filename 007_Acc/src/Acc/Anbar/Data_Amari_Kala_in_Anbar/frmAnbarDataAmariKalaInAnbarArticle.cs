@@ -725,6 +725,8 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             if (CheackChangeForm())
             {
                 btnSave_Click(null, null);
+                if (this.IsDisposed)
+                    return;
             }
             cynevo.DataSet.IvDataSet _IvDataSet = new cynevo.DataSet.IvDataSet();
             GeneralFRM.Forms.frmSelectNextSubReport _forms = new GeneralFRM.Forms.frmSelectNextSubReport("DefaultAnbarAmariKalaInAnbarPrint*.FRM");
@@ -737,6 +739,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 _Component.Load(_IvDataSet, _Anbar);
                 Acc.ControlForm.frmReportShow _Report = new Acc.ControlForm.frmReportShow(_IvDataSet, _forms.ReturnReportItem, MdiParent, ReportMode.AnbarAmariKalaInAnbarPrint);
             }
+            _forms.Dispose();
         }
         private void btnDelete_Click(object sender, EventArgs e)
         {
