@@ -42,7 +42,7 @@ namespace Acc.Anbar.DateExpireKala
             }
             foreach(IvAnbarDateExpireKala item in ReturnIvAnbarArticle.DateExpireKalaList) {
                 int rwC = dgvList.Rows.Add(null, item.DateExpireKalaStr ,item.Tedad1 ,item.Tozihat);
-                dgvList.Rows[rwC].Tag = item;
+                dgvList.Rows[rwC].Tag = new IvAnbarDateExpireKala(item);
             }
             if (FormIsReadOnly || ivHead.Tashkis == 2)
             {
@@ -96,7 +96,7 @@ namespace Acc.Anbar.DateExpireKala
             }
             else if (dgvList.CurrentColumn == clmnTedad1)
             {
-                if (cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(sender.Text) == 0)
+                if (cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Double(sender.Text) == 0)
                 {
                     sender.Text = "1";
                     sender.SelectAll();
@@ -197,14 +197,16 @@ namespace Acc.Anbar.DateExpireKala
         {
             if (KeyDownManage.F2Key(e))
             {
-                btnOk_Click(null, null);
+                if (btnOk.Enabled)
+                    btnOk_Click(null, null);
             }
             else if (KeyDownManage.F3Key(e))
             {
             }
             else if (KeyDownManage.F8Key(e))
             {
-                btnDelete_Click(null, null);
+                if (btnDelete.Enabled)
+                    btnDelete_Click(null, null);
             }
         }
 
