@@ -227,8 +227,8 @@ namespace Acc.Anbar.DateExpireKala {
                 return;
             }
 
-            // This blocks on rows flagged by CheckRowData. The flag is only refreshed when a row
-            // is left or its quantity edit ends.
+            // This blocks on rows flagged by CheckRowData. CheckRowsData refreshes the flag of
+            // every row before checking it.
             if (!CheckRowsData()) {
                 return;
             }
@@ -262,6 +262,9 @@ namespace Acc.Anbar.DateExpireKala {
         private bool CheckRowsData() {
 
             foreach (DataGridViewRow row in dgvList.Rows) {
+                if (!row.IsNewRow) {
+                    CheckRowData(row);
+                }
                 IvAnbarDateExpireKala exp = ReturnTagRow(row);
                 if (exp.ErorRow == 1) {
                     ErorInSystem("اشکال در ردیف " + (row.Index + 1).ToString() + Environment.NewLine + Titles.NameTedad1Used + "بیشتر از موجودی کالا میباشد ");
@@ -328,7 +331,25 @@ namespace Acc.Anbar.DateExpireKala {
         #endregion
 
         private void cmbState_SelectedIndexChanged(object sender, EventArgs e) {
-            FetchListAnbarToGridView();
+            // Quantities typed so far are carried into the rebuilt grid. The article's own list
+            // is put back afterwards, so it only changes when the dialog is confirmed.
+            List<IvAnbarDateExpireKala> savedList = _ReturnIvAnbarArticle.DateExpireKalaList;
+            List<IvAnbarDateExpireKala> enteredList = new List<IvAnbarDateExpireKala>();
+            foreach (DataGridViewRow row in dgvList.Rows) {
+                if (!row.IsNewRow) {
+                    IvAnbarDateExpireKala exp = ReturnTagRow(row);
+                    if (exp.Tedad1 > 0) {
+                        enteredList.Add(exp);
+                    }
+                }
+            }
+            _ReturnIvAnbarArticle.DateExpireKalaList = enteredList;
+            try {
+                FetchListAnbarToGridView();
+            }
+            finally {
+                _ReturnIvAnbarArticle.DateExpireKalaList = savedList;
+            }
         }
         private void frmAnbarDateExpireKalaShowList_Load(object sender, EventArgs e) {
             FetchListAnbarToGridView();
