@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using static CL.General;
 using CL.EntityClasses;
@@ -337,16 +338,16 @@ namespace Acc.Anbar.FormControl
                     // Each row adds one SELECT fragment. Radif is the grid row index, and single
                     // quotes in the code are doubled. Row 0 with code 10'5, old price 1500 and new
                     // price 1650 gives Convert(int, 0), '10''5', Convert(float, 1500) and
-                    // Convert(float, 1650). Both prices pass through ConvertString2Long before
-                    // being written. A null code ends up as an empty string between the quotes.
+                    // Convert(float, 1650). Both prices pass through ConvertString2Double and are
+                    // written with the invariant culture. A null code ends up as an empty string between the quotes.
                     _filter.ListCodeForFilterIn.Add(
                     " Select Convert(int, " + itemRow.Index.ToString() +
                     ") as Radif, Convert(varchar(20), '" +
                     (_codeKala == null ? null : _codeKala.Replace("'", "''")) +
                     "') as CodeKala, Convert(float, " +
-                    NumbersTools.ConvertString2Long(this.dgvList.ReturnValueCell(itemRow, this.clmnGimatOld)).ToString() +
+                    NumbersTools.ConvertString2Double(this.dgvList.ReturnValueCell(itemRow, this.clmnGimatOld)).ToString(CultureInfo.InvariantCulture) +
                     ") as QimatListKalaOld, Convert(float, " +
-                    NumbersTools.ConvertString2Long(this.dgvList.ReturnValueCell(itemRow, this.clmnGimatKala)).ToString() +
+                    NumbersTools.ConvertString2Double(this.dgvList.ReturnValueCell(itemRow, this.clmnGimatKala)).ToString(CultureInfo.InvariantCulture) +
                     ") as QimatListKalaNew "
                     );
 
