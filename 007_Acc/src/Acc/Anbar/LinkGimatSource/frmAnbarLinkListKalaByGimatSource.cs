@@ -342,7 +342,7 @@ namespace Acc.Anbar.LinkGimatSource
             {
                 // Cell values are positional and must follow the column order added in
                 // InitializeComponent, starting with the serial column.
-                var Position = dgvList.Rows.Add(row.SN_tbl_IvAnbarList, row.Num1, row.Num2, row.Num3, row.Date1str, row.Date2str, row.NameAnbar, row.NameAnbarMoghabel, row.NameGroh1, row.NameGroh2, row.NameGroh3, row.NameGroh4, row.Sharh, row.Tozihat, row.Tedad1Jam, row.Tedad2Jam, row.MablagJam, row.NameKarbar, row.NameAnbarType, row.TedadArticle);
+                var Position = dgvList.Rows.Add(row.SN_tbl_IvAnbarList, row.Num1, row.Num2, row.Num3, row.Date1str, row.Date2str, row.NameAnbar, row.NameAnbarMoghabel, row.NameGroh1, row.NameGroh2, row.NameGroh3, row.NameGroh4, row.Sharh, row.Tozihat, row.Tedad1Jam, row.Tedad2Jam, row.MablagJam, row.NameAnbarType, row.TedadArticle);
                 if (row.SN_tbl_IvAnbarList == saveIDInRow)
                 {
                     dgvList.SelectThisRow(Position);
