@@ -182,6 +182,14 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
                         dgvSetting.Rows[iRow].Cells[clmnTakhfif3.Index].ReadOnly = false;
                         dgvSetting.Rows[iRow].Cells[clmnTakhfif4.Index].ReadOnly = false;
                     }
+                    else if (_CurrentColumnType == dgvAnbarReportSoratGaredeshKalaInsertEditColumnType.AvalDore)
+                    {
+                        dgvSetting.Rows[iRow].Cells[clmnCodeBarge.Index].ReadOnly = false;
+                        dgvSetting.Rows[iRow].Cells[clmnTakhfif1.Index].ReadOnly = false;
+                        dgvSetting.Rows[iRow].Cells[clmnTakhfif2.Index].ReadOnly = false;
+                        dgvSetting.Rows[iRow].Cells[clmnTakhfif3.Index].ReadOnly = false;
+                        dgvSetting.Rows[iRow].Cells[clmnTakhfif4.Index].ReadOnly = false;
+                    }
                     else
                     {
                         dgvSetting.Rows[iRow].Cells[clmnCodeBarge.Index].ReadOnly = false;
