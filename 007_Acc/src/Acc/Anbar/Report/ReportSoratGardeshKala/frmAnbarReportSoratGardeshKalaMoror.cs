@@ -177,20 +177,20 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             clmnTakhfifatForushMablag.Visible = _ReturnIvAnbarReportSoratGardeshKala.TakhfifatFroushType == 1;
 
             // These writes come after the per-type checks. Each listed Tedad2 column therefore
-            // ends up with exactly the filter's LoadTedad2 value.
-            clmnAvalDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2;
+            // shows only when LoadTedad2 is set and its movement type was selected.
+            clmnAvalDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(AvalDoreHeaps);
             clmnForushBargashtTedad2.Visible = _ReturnReportFilter.LoadTedad2;
             clmnForushTedad2.Visible = _ReturnReportFilter.LoadTedad2;
             clmnForushKhalesTedad2.Visible = _ReturnReportFilter.LoadTedad2;
             clmnGimatTamamShodeTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-            clmnHavaleTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-            clmnHavaleZaieatTedad2.Visible = _ReturnReportFilter.LoadTedad2;
+            clmnHavaleTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(ThavilThloid);
+            clmnHavaleZaieatTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(ThavilZaiat);
             clmnKharidBargashtTedad2.Visible = _ReturnReportFilter.LoadTedad2;
             clmnKharidTedad2.Visible = _ReturnReportFilter.LoadTedad2;
             clmnMogodiPayanDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-            clmnResidTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-            clmnSayerInTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-            clmnSayerOutTedad2.Visible = _ReturnReportFilter.LoadTedad2;
+            clmnResidTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(ResidTholid);
+            clmnSayerInTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(SayerCheck);
+            clmnSayerOutTedad2.Visible = _ReturnReportFilter.LoadTedad2 && System.Linq.Enumerable.Any(SayerIzafat);
         }
 
         #endregion
