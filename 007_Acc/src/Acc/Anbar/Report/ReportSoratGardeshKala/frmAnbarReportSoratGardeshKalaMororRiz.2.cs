@@ -155,10 +155,10 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
 				_MablagMandeKala += _Row.MogodiMablag;
 				_QimatTamamShodeKalaFroush += _Row.QimatTamamShodeKalaForkhteShode;
 
-				// The average cost is recalculated only on rows that change the first quantity;
-				// other rows keep the value the dataset holds. For example, 10 units worth 1000
-				// plus 5 units worth 600 gives 1600 / 15 = 106.67.
-				if (_Row.MogodiTedad1 != 0)
+				// The average cost is recalculated only on rows that change the first quantity and
+				// leave stock on hand; other rows keep the value the dataset holds. For example, 10
+				// units worth 1000 plus 5 units worth 600 gives 1600 / 15 = 106.67.
+				if (_Row.MogodiTedad1 != 0 && _Tedad1MandeKala != 0)
 				{
 					_Row.QimatMianginKala = _MablagMandeKala / _Tedad1MandeKala;
 				}
