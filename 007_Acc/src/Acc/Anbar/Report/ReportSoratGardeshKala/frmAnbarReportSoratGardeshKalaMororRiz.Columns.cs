@@ -200,6 +200,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             clmnAvalDoreMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             clmnForushBargashtMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             clmnForushMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
+            clmnForushKhalesMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             clmnTakhfifatForushMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             clmnGimatTamamShodeMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             clmnKharidBargashtMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
