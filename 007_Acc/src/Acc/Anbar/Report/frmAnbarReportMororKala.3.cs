@@ -223,7 +223,8 @@ namespace Acc.Anbar.Report
             {
                 ck.Enabled = true;
                 int codeLenTamil = 0;
-                // Levels 0 to 4 map to LenTaKol through LenTaMo4. Any other level leaves the
+                // Levels 0 to 4 map to LenTaKol through LenTaMo4, and level 5, past the last
+                // account level, keeps the whole code (LenTaMo4). Any other level leaves the
                 // length at 0.
                 if (curAxReportMoror.SathReport == 0)
                 {
@@ -242,6 +243,10 @@ namespace Acc.Anbar.Report
                     codeLenTamil = ManageApp.CodingHesab.LenTaMo3;
                 }
                 else if (curAxReportMoror.SathReport == 4)
+                {
+                    codeLenTamil = ManageApp.CodingHesab.LenTaMo4;
+                }
+                else if (curAxReportMoror.SathReport == 5)
                 {
                     codeLenTamil = ManageApp.CodingHesab.LenTaMo4;
                 }
