@@ -400,8 +400,8 @@ namespace Acc.Anbar.Report
 
                     case TypeCode.Markaz2:
                         filterKolList.Remove(filterKolList[filterKolList.Count - 1]);
-                        // Only levels 0 to 2 are mapped for Markaz2. An entry at a higher level is
-                        // removed without toggling a box.
+                        // Markaz2 levels 0 to 3 map to its Kol, Mo1, Mo2 and Mo3 boxes. Any other
+                        // level only removes the entry.
                         if (lastFilter.SathReport == 0)
                         {
                             ckMarkaz2Kol.Checked = !ckMarkaz2Kol.Checked;
@@ -414,12 +414,16 @@ namespace Acc.Anbar.Report
                         {
                             ckMarkaz2Mo2.Checked = !ckMarkaz2Mo2.Checked;
                         }
+                        else if (lastFilter.SathReport == 3)
+                        {
+                            ckMarkaz2Mo3.Checked = !ckMarkaz2Mo3.Checked;
+                        }
                         break;
 
                     case TypeCode.Markaz3:
                         filterKolList.Remove(filterKolList[filterKolList.Count - 1]);
-                        // Only levels 0 to 2 are mapped for Markaz3. An entry at a higher level is
-                        // removed without toggling a box.
+                        // Markaz3 levels 0 to 3 map to its Kol, Mo1, Mo2 and Mo3 boxes. Any other
+                        // level only removes the entry.
                         if (lastFilter.SathReport == 0)
                         {
                             ckMarkaz3Kol.Checked = !ckMarkaz3Kol.Checked;
@@ -431,6 +435,10 @@ namespace Acc.Anbar.Report
                         else if (lastFilter.SathReport == 2)
                         {
                             ckMarkaz3Mo2.Checked = !ckMarkaz3Mo2.Checked;
+                        }
+                        else if (lastFilter.SathReport == 3)
+                        {
+                            ckMarkaz3Mo3.Checked = !ckMarkaz3Mo3.Checked;
                         }
                         break;
 
@@ -569,6 +577,7 @@ namespace Acc.Anbar.Report
                 parentCodeAllView1.SetCodeMarkaz1("");
                 parentCodeAllView1.SetCodeMarkaz2("");
                 parentCodeAllView1.SetCodeMarkaz3("");
+                parentCodeAllView1.SetCodeAnbar("");
             }
             else
             {
