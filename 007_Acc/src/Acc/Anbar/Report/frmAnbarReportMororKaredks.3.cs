@@ -552,7 +552,7 @@ namespace Acc.Anbar.Report
         private void reportShartHeader1_Resize(object sender, EventArgs e)
         {
             this.GridViewList.Top = this.reportShartHeader1.Bottom;
-            this.GridViewList.Height = base.Bottom - this.GridViewList.Top;
+            this.GridViewList.Height = base.ClientSize.Height - this.GridViewList.Top;
         }
 
         /// <summary>
