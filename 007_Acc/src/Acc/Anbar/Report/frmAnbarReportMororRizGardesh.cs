@@ -612,12 +612,12 @@ namespace Acc.Anbar.Report
                     }
                     break;
                 case AnbarReportMororRizGardeshType.RizGardeshInOut:
-                    // Only the template file pattern differs from the branch above. The report
-                    // mode passed to frmReportShow is the same.
+                    // The template file pattern and the report mode passed to frmReportShow
+                    // differ from the branch above.
                     if (cynevo.report.cynevoReport.Report.SelectNextReport(ReturnFiltersReportFormCynevo, "ReportAnbarInOutBeTafkikGardesh*.rpt", this))
                     {
                         new Acc.ControlForm.frmReportShow(this._ReturnDataSet, this.ReturnFiltersReportFormCynevo,
-                                    this.MdiParent, CL.General.ReportMode.XtraReportMororRizGardeshKala);
+                                    this.MdiParent, CL.General.ReportMode.XtraReportInOutBeTafkikGardesh);
                     }
                     break;
                 default:
