@@ -64,6 +64,32 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheStockCountsBarcodeDeleteLeavesARowWithNothingInTheChosenCount()
+        {
+            Items();
+            using (var count = new Acc.Anbar.frmAnbarShomareshArticle(0, Acc.Anbar.AnbarShomareshArticleTypeShomaresh.Tedadi))
+            {
+                count.Show();
+                var grid = Field<GeneralFRM.FennotroControl.GridViewFennotro>(count, "GridView");
+                using (var scan = new Acc.Anbar.Shomaresh.frmAnbarShomareshInsertKalaByBarCode(grid))
+                {
+                    scan.Show();
+                    int rows = grid.Rows.Count;
+                    // 4301001 counted 1 in the first count, then deleted (F8) with the second count chosen.
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301001";
+                    StandInAccountingTests.Click(scan, "btnInsertKalaToGrid_Click");
+                    Field<ComboBox>(scan, "cmbColumnName").SelectedIndex = 1;
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301001";
+                    StandInAccountingTests.Click(scan, "btnDelete_Click");
+                    // The second count holds nothing of it, so the row and its first count stay.
+                    Assert.Equal(rows + 1, grid.Rows.Count);
+                    var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["clmnCodeKala"].Value) == "4301001");
+                    Assert.Equal("1", Convert.ToString(row.Cells["clmnShomaresh1"].Value));
+                }
+            }
+        }
+
+        [Fact]
         public void ThePriceListsBarcodeTakesAnItemAndRefusesOneWithSubItems()
         {
             Items();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
@@ -214,7 +215,7 @@ namespace Acc.Anbar.Shomaresh
             string strKala = CynevoCode.Kala.ReturnCodeKalaFromBarcode(txtBarCodeKala.Text);
             double dblTedad = txtTedad.TextDouble;
 
-            foreach (DataGridViewRow dgvr in _RetrunGridView.Rows)
+            foreach (DataGridViewRow dgvr in _RetrunGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (dgvr.Cells["clmnCodeKala"].Value != null && dgvr.Cells["clmnCodeKala"].Value.ToString() == strKala)
                 {
@@ -224,6 +225,12 @@ namespace Acc.Anbar.Shomaresh
                     // on to the next matching row. If it is smaller, the row keeps the difference.
                     // Example: rows 3 and 5 with quantity 7 remove the first row, leaving 4, and
                     // the second row becomes 1. With no match, nothing in the grid changes.
+                    // A row with nothing counted in the chosen column has nothing to take and is
+                    // skipped.
+                    if (dgvr.Cells[ReturnNameColumnTedad()].Value == null)
+                    {
+                        continue;
+                    }
                     double dblColumnTedad = cynevoUtility.NumbersTools.ConvertString2Double(dgvr.Cells[ReturnNameColumnTedad()].Value.ToString());
                     
                     if (dblTedad == dblColumnTedad)
