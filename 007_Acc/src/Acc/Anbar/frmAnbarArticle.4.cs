@@ -185,7 +185,7 @@ namespace Acc.Anbar
                 GridView.Columns.Remove(clmnDarsadTakhfif);
                 GridView.Columns.Remove(clmnGimat);
                 GridView.Columns.Remove(clmnGimatArz);
-                GridViewJam.Columns.Remove(clmnJamMablag);
+                GridViewJam.Columns.Remove(clmnJamMablagArz);
                 GridView.Columns.Remove(clmnMablagAvarez);
                 GridViewJam.Columns.Remove(clmnJamAvarez1);
                 GridView.Columns.Remove(clmnMablagMande);
