@@ -215,7 +215,7 @@ namespace Acc.Anbar
             }
         }
         /// <summary>
-        /// Runs when editing of a cell ends. Only the item, BOM, account and the two quantity
+        /// Runs when editing of a cell ends. Only the item, BOM, account, size and the two quantity
         /// columns do any work here. Every other column returns without change.
         /// </summary>
         private void GridView_OnCellEndEditValue(DataGridViewCellEventArgs e)
@@ -271,6 +271,7 @@ namespace Acc.Anbar
             }
             if (this.GridView.Columns[e.ColumnIndex] == this.clmnSize)
             {
+                this.FetchTedadFromSize(this.GridView.Rows[e.RowIndex]);
                 return;
             }
             if (this.GridView.Columns[e.ColumnIndex] == this.clmnTedad1)
