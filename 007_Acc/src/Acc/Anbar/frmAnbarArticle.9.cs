@@ -532,7 +532,9 @@ namespace Acc.Anbar
                 if (
                      (GridView.Rows[e.RowIndex].Tag as IvAnbarArticle).FK_tbl_IvAnbarArticleGimatSource != 0)
                 {
-                    GridView.Rows[e.RowIndex].Cells[clmnGimat.Index].Style.Font = new Font(GridView.Font.Name, GridView.Font.Size, System.Drawing.FontStyle.Bold);
+                    if (GridView.Rows[e.RowIndex].Cells[clmnGimat.Index].Style.Font == null ||
+                        !GridView.Rows[e.RowIndex].Cells[clmnGimat.Index].Style.Font.Bold)
+                        GridView.Rows[e.RowIndex].Cells[clmnGimat.Index].Style.Font = new Font(GridView.Font.Name, GridView.Font.Size, System.Drawing.FontStyle.Bold);
                     GridView.Rows[e.RowIndex].Cells[clmnGimat.Index].ReadOnly = true;
                 }
             };
@@ -713,17 +715,20 @@ namespace Acc.Anbar
                 {
                     // Clearing the id on the row object first means the update call stores a row
                     // with no price source.
+                    var _oldGimatSource = _IvArt.FK_tbl_IvAnbarArticleGimatSource;
                     _IvArt.FK_tbl_IvAnbarArticleGimatSource = 0;
                     IvAnbarArticleComponent _BLLIvart = new IvAnbarArticleComponent();
                     if (_BLLIvart.UpdateIvAnbarArticleGimatSource(_IvArt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
-                        // Only the font is restored here. The read-only state set by the link
-                        // logic is left unchanged.
+                        // The font and the read-only state set by the link logic are both
+                        // restored here.
                         GridView.CurrentRow.Cells[clmnGimat.Index].Style.Font = GridView.Font;
+                        GridView.CurrentRow.Cells[clmnGimat.Index].ReadOnly = clmnGimat.ReadOnly;
                         cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     }
                     else
                     {
+                        _IvArt.FK_tbl_IvAnbarArticleGimatSource = _oldGimatSource;
                         cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     }
                 }
