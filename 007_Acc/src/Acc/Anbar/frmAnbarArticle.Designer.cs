@@ -248,6 +248,18 @@ namespace Acc.Anbar
                     }
                     #endregion
                 }
+                else
+                {
+                    row.Cells[clmnTedad1.Index].ReadOnly = clmnTedad1.ReadOnly;
+                    row.Cells[clmnTedad1.Index].ToolTipText = "";
+                    row.Cells[clmnTedad1.Index].Style.SelectionBackColor = System.Drawing.Color.Empty;
+                    if (clmnTedad2 != null && GridView.Columns[clmnTedad2.Name] != null)
+                    {
+                        row.Cells[clmnTedad2.Index].ReadOnly = clmnTedad2.ReadOnly;
+                        row.Cells[clmnTedad2.Index].ToolTipText = "";
+                        row.Cells[clmnTedad2.Index].Style.SelectionBackColor = System.Drawing.Color.Empty;
+                    }
+                }
                 #endregion
         }
         private void GridView_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -515,7 +527,9 @@ namespace Acc.Anbar
                  new frmSaveBoxDialogAnbarArticle(this, SaveBoxDialogFetchTypeForm.AnbarCheckChange);
             }
 
-            if (FrmSaveBDAA.ShowDialog(this) == DialogResult.OK)
+            DialogResult saveBoxResult = FrmSaveBDAA.ShowDialog(this);
+            FrmSaveBDAA.Dispose();
+            if (saveBoxResult == DialogResult.OK)
             {
                 switch (cynevo.controls.cynevoControl.MessageBoxSelf.SaveChange(this))
                 {
