@@ -1054,6 +1054,7 @@ namespace Acc.Anbar
                 // Role and lock state are applied again after the report window is created.
                 FetchRoleKarbar();
             }
+            FrmPrint.Dispose();
         }
         /// <summary>
         /// Both the DateTime and the string form are kept, and CheckHeaderChange compares each of
