@@ -116,8 +116,11 @@ namespace Acc.Anbar
             }
 
             // Uses the same form, mode name and text box as SetFormOption in codeKala1_Leave, so
-            // the code saved there is read back here.
-            cynevo.controls.cynevoControl.FormOptionSet.GetFormOption(this, this.codeKala1.CurrentCodeNameMode.ToString(), this.codeKala1.txtCode);
+            // the code saved there is read back here, unless the caller's entry preset a code.
+            if (CurrentAnbarBOMListFormMode != AnbarBOMListFormMode.SelectMode || codeKala1.txtCode.Text == "")
+            {
+                cynevo.controls.cynevoControl.FormOptionSet.GetFormOption(this, this.codeKala1.CurrentCodeNameMode.ToString(), this.codeKala1.txtCode);
+            }
         }
 
         #endregion
@@ -216,6 +219,7 @@ namespace Acc.Anbar
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
+            if (!cynevo.controls.cynevoControl.RoleManage.ReturnIsRoleButton(btnInsert)) { return; }
             if (CheckCodeKala())
             {
                 IvAnbarBOMList _ivBOM = new IvAnbarBOMList();
@@ -632,7 +636,16 @@ namespace Acc.Anbar
 
                     }
                     else
-                    { cynevo.controls.cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد"); }
+                    {
+                        cynevo.controls.cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
+                        _rpt.Close();
+                        _rpt.Dispose();
+                    }
+                }
+                else
+                {
+                    _rpt.Close();
+                    _rpt.Dispose();
                 }
             }
         }
