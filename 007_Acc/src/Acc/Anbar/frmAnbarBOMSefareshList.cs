@@ -464,6 +464,10 @@ namespace Acc.Anbar
 
         private void TextToolStripMenuItemDaryaftTextcontextMenuStripDaryaft_Click(object sender, EventArgs e)
         {
+            if (!btnDaryaft.CheckRoleClick)
+            {
+                return;
+            }
             frmAnbarBOMDaryaftText form = new frmAnbarBOMDaryaftText();
             form.Font = this.Font;
             form.ShowDialog(this);
