@@ -17,6 +17,8 @@ namespace Acc.Anbar
         #region Declaration
 
         private int iSelectIndex = 0;
+        private string sMasir = "";
+        private bool bNameFileDateTime = false;
         List<IvAnbarBOMList> _lstBOMList = new List<IvAnbarBOMList>();
         private string ReturnComment
         {
@@ -44,6 +46,8 @@ namespace Acc.Anbar
                 // The combo index is read here on the UI thread, because FetchFilterReport reads
                 // it later from the worker thread.
                 iSelectIndex = cmbErsalMogadad.SelectedIndex;
+                sMasir = txtMasir.Text;
+                bNameFileDateTime = ckNameFileDateTime.Checked;
 
                 prbSanad.Value = 0;
                 lblInform.Text = "";
@@ -52,6 +56,7 @@ namespace Acc.Anbar
                 // The export runs on a thread-pool thread through the delegate's BeginInvoke, so
                 // the form stays responsive. Controls are then changed only through the ObjectSet
                 // helpers.
+                btnOk.Enabled = false;
                 method.BeginInvoke(null, null);
             }
         }
@@ -61,45 +66,62 @@ namespace Acc.Anbar
             // start meanwhile.
             cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, false);
             cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
-            if (CheacShart())
+            try
             {
-                StartErsalData();
+                if (CheacShart())
+                {
+                    StartErsalData();
+                }
+
+                // This message is shown even when no records were found, with a count of 0.
+                cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "تعداد " + _lstBOMList.Count.ToString() + " کالای ساخته شده انبار ارسال شد ");
             }
+            catch (Exception ex)
+            {
+                cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, ex.Message);
+            }
+            finally
+            {
+                // This resets the maximum that LoadListBOM adds to.
+                cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(0, prbSanad);
 
-            // This message is shown even when no records were found, with a count of 0.
-            cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "تعداد " + _lstBOMList.Count.ToString() + " کالای ساخته شده انبار ارسال شد ");
-            // This resets the maximum that LoadListBOM adds to.
-            cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(0, prbSanad);
-
-            cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
-            cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+                cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
+                cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+            }
         }
         private void StartErsalData()
         {
             LoadListBOM();
 
-            XmlTextWriter xml = new XmlTextWriter(FileFolder.ReturnFileNameByDateTime(txtMasir.Text, ckNameFileDateTime.Checked), System.Text.Encoding.Unicode);
-            if (ckCompress.Checked)
+            XmlTextWriter xml = new XmlTextWriter(FileFolder.ReturnFileNameByDateTime(sMasir, bNameFileDateTime), System.Text.Encoding.Unicode);
+            try
             {
-                // Compress only drops indentation; the file is still plain XML.
-                xml.Formatting = System.Xml.Formatting.None;
+                if (ckCompress.Checked)
+                {
+                    // Compress only drops indentation; the file is still plain XML.
+                    xml.Formatting = System.Xml.Formatting.None;
+                }
+                else
+                {
+                    xml.Formatting = System.Xml.Formatting.Indented;
+                }
+
+                // use a xmltextwriter to create the xml
+                xml.WriteStartDocument();
+                xml.WriteComment(ReturnComment);
+                xml.WriteStartElement("Acc");
+
+                SaveXmlSanadAnbar(xml);
+
+                // end the document
+                xml.WriteEndElement();
+                xml.WriteEndDocument();
             }
-            else
+            finally
             {
-                xml.Formatting = System.Xml.Formatting.Indented;
+                xml.Close();
             }
-
-            // use a xmltextwriter to create the xml
-            xml.WriteStartDocument();
-            xml.WriteComment(ReturnComment);
-            xml.WriteStartElement("Acc");
-
-            SaveXmlSanadAnbar(xml);
-
-            // end the document
-            xml.WriteEndElement();
-            xml.WriteEndDocument();
-            xml.Close();
+            FetchTickErsal();
         }
         private void SaveXmlSanadAnbar(XmlTextWriter xmlText)
         {
@@ -136,7 +158,6 @@ namespace Acc.Anbar
 
             cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات اسناد انبار");
             cls.LoadIvBOMListForErsal(_lstBOMList, axFil);
-            FetchTickErsal();
 
             // The new maximum adds the previous one, so it assumes the bar was reset to 0 after
             // the last run. Example: with 40 records and a maximum of 0, the maximum becomes 40.
@@ -185,7 +206,10 @@ namespace Acc.Anbar
             if (cynevoControl.KeyDownManage.F2Key(e))
             {
                 // F2 reuses the click handler, which ignores its arguments.
-                btnOk_Click(null, null);
+                if (btnOk.Enabled)
+                {
+                    btnOk_Click(null, null);
+                }
             }
             else if (cynevoControl.KeyDownManage.F7ControlShiftAltKey(e))
             {
@@ -198,7 +222,14 @@ namespace Acc.Anbar
             openFileDialog.FileName = "*.XML";
             // For the default path this gives "c:\"; a missing folder leaves the dialog's own
             // start folder.
-            string d = System.IO.Path.GetDirectoryName(txtMasir.Text);
+            string d = null;
+            try
+            {
+                d = System.IO.Path.GetDirectoryName(txtMasir.Text);
+            }
+            catch (ArgumentException)
+            {
+            }
             if (System.IO.Directory.Exists(d))
             {
                 openFileDialog.InitialDirectory = d;
