@@ -94,8 +94,22 @@ namespace Acc.Anbar
 
                 // BeginInvoke runs StartSodorSanad on a thread-pool thread. The UI stays
                 // responsive, and every control change there goes through the ObjectSet helpers.
+                btnOk.Enabled = false;
                 MethodInvoker method = StartSodorSanad;
-                method.BeginInvoke(null, null);
+                method.BeginInvoke(delegate(IAsyncResult ar)
+                {
+                    try
+                    {
+                        method.EndInvoke(ar);
+                    }
+                    catch (Exception ex)
+                    {
+                        cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, ex.Message);
+                        cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(0, prbSanad);
+                        cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
+                        cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+                    }
+                }, null);
             }
         }
 
@@ -113,7 +127,7 @@ namespace Acc.Anbar
                 StartErsalData();         
             }
             // The count reports documents loaded in this run, not documents actually written.
-            cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "تعداد " + _lstSanadAnbar.Count.ToString() + " سند انبار ارسال شد ");
+            cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "تعداد " + (ckAsnad.Checked ? _lstSanadAnbar.Count : 0).ToString() + " سند انبار ارسال شد ");
             cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(0, prbSanad);
             cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
             cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
@@ -121,8 +135,8 @@ namespace Acc.Anbar
 
         /// <summary>
         /// All lists are loaded before the file is opened, so a failed load leaves no partially
-        /// written file. With ckFetchTickErsal checked, documents are already marked as sent during
-        /// LoadSanadAnbar, before any XML is written.
+        /// written file. With ckFetchTickErsal checked, documents are marked as sent only after
+        /// the XML file has been written.
         /// </summary>
         private void StartErsalData()
         {
@@ -165,6 +179,11 @@ namespace Acc.Anbar
             xmlText.WriteEndElement();
             xmlText.WriteEndDocument();
             xmlText.Close();
+            // Marking happens only after the file has been written.
+            if (ckAsnad.Checked)
+            {
+                FetchTickErsal();
+            }
         }
 
         private void SaveXmlVaheds(System.Xml.XmlTextWriter xmlText)
@@ -290,7 +309,6 @@ namespace Acc.Anbar
                 // thread, to report progress per document.
                 xml.OnSendMassegeclassXmlManage += xml_OnSendMassegeclassXmlManage;
                 xml.CreatListAsnadAnabr(xmlText, _lstSanadAnbar);
-                cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad, _lstSanadAnbar.Count);
             }
         }
 
@@ -328,10 +346,10 @@ namespace Acc.Anbar
                 cynevo.code.CynevoCode.GeneralDataSet.Code.ReturnListMarkaz1(_LstMarkaz1);
 
                 cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات مراکز هزینه 2");
-                cynevo.code.CynevoCode.GeneralDataSet.Code.ReturnListMarkaz1(_LstMarkaz2);
+                cynevo.code.CynevoCode.GeneralDataSet.Code.ReturnListMarkaz2(_LstMarkaz2);
 
                 cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات مراکز هزینه 3");
-                cynevo.code.CynevoCode.GeneralDataSet.Code.ReturnListMarkaz1(_LstMarkaz3);
+                cynevo.code.CynevoCode.GeneralDataSet.Code.ReturnListMarkaz3(_LstMarkaz3);
                 cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(_LstMarkaz1.Count + _LstMarkaz2.Count + _LstMarkaz3.Count + prbSanad.Maximum, prbSanad);
             }
         }
@@ -429,8 +447,6 @@ namespace Acc.Anbar
                 BLL.Anbar.IvAnbarListComponent com = new BLL.Anbar.IvAnbarListComponent();
                 cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات اسناد انبار");
                 com.LoadIvAnbarListForErsalAsnad(_lstSanadAnbar, axFil);
-                // Marking happens right after loading and before the file is written.
-                FetchTickErsal();
                 cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(_lstSanadAnbar.Count + prbSanad.Maximum, prbSanad);
             }
         }
@@ -498,7 +514,10 @@ namespace Acc.Anbar
             // same path as the OK button.
             if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
             {
-                btnOk_Click(null, null);
+                if (btnOk.Enabled)
+                {
+                    btnOk_Click(null, null);
+                }
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.F7ControlShiftAltKey(e))
             {
