@@ -93,7 +93,14 @@ namespace Acc.Anbar
                 IvLinkAnbarByAnbarTypeComponent linkAnbarTypeComponent = new IvLinkAnbarByAnbarTypeComponent();
                 // Saving replaces the warehouse's whole link set: all existing links are removed
                 // first, so types that were unticked are no longer linked after the inserts below.
-                linkAnbarTypeComponent.DeleteAllLinkAnbarByAnbarType(codeAnbar.txtCode.TextInt);
+                GeneralBLL.ComponentStatus deleteStatus = linkAnbarTypeComponent.DeleteAllLinkAnbarByAnbarType(codeAnbar.txtCode.TextInt);
+                // InvalidArgument only says the warehouse had no links to remove yet.
+                if (deleteStatus != GeneralBLL.ComponentStatus.OperationSuccessful && deleteStatus != GeneralBLL.ComponentStatus.InvalidArgument)
+                {
+                    cynevoControl.ErorInSystem("عملیات ثبت با خطا مواجه شد");
+                    return;
+                }
+                bool allInserted = true;
                 #region Insert resid
 
                 foreach (TreeNode item in treeResid.Nodes)
@@ -106,7 +113,8 @@ namespace Acc.Anbar
                         linkAnbarByAnbarType.FK_tbl_IvAnbarType = (item.Tag as IvAnbarType).CodeAnbarType;
                         linkAnbarByAnbarType.TashkisLink = 1;
 
-                        linkAnbarTypeComponent.InsertLinkAnbarByAnbarType(linkAnbarByAnbarType);
+                        if (linkAnbarTypeComponent.InsertLinkAnbarByAnbarType(linkAnbarByAnbarType) != GeneralBLL.ComponentStatus.OperationSuccessful)
+                            allInserted = false;
                     }
                 }
 
@@ -123,7 +131,8 @@ namespace Acc.Anbar
                         linkAnbarByAnbarType.FK_tbl_IvAnbarType = (item.Tag as IvAnbarType).CodeAnbarType;
                         linkAnbarByAnbarType.TashkisLink = 2;
 
-                        linkAnbarTypeComponent.InsertLinkAnbarByAnbarType(linkAnbarByAnbarType);
+                        if (linkAnbarTypeComponent.InsertLinkAnbarByAnbarType(linkAnbarByAnbarType) != GeneralBLL.ComponentStatus.OperationSuccessful)
+                            allInserted = false;
                     }
                 }
 
@@ -131,7 +140,10 @@ namespace Acc.Anbar
 
                 codeAnbar.Focus();
 
-                cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
+                if (allInserted)
+                    cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
+                else
+                    cynevoControl.ErorInSystem("عملیات ثبت با خطا مواجه شد");
             }
         }
 
