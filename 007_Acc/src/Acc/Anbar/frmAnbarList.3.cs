@@ -636,16 +636,16 @@ namespace Acc.Anbar
             _FilterParam.AzAnbarList.FK_tbl_axSefareshList = ReturnIdSefareshatForList;
 
             // Whitespace-only text leaves ListNum1 unset. Otherwise each line of the box becomes
-            // one entry, and Remove drops an empty line.
+            // one entry, and RemoveAll drops every empty line.
             if (txtNum1.Text.Trim() != "")
             {
                 _FilterParam.ListNum1 = new List<string>(txtNum1.Lines);
-                _FilterParam.ListNum1.Remove("");
+                _FilterParam.ListNum1.RemoveAll(s => s == "");
             }
             if (txtNum2.Text.Trim() != "")
             {
                 _FilterParam.ListNum2 = new List<string>(txtNum2.Lines);
-                _FilterParam.ListNum2.Remove("");
+                _FilterParam.ListNum2.RemoveAll(s => s == "");
             }
             _FilterParam.NumberFilter1 = this.cmbAmountType.SelectedIndex;
             _FilterParam.AzAnbarList.Tashkis = rl();
