@@ -2191,8 +2191,8 @@ namespace Acc.Anbar
             this.lblNum2.Name = "lblNum2";
             this.lblNum2.Size = new System.Drawing.Size(48, 13);
             this.lblNum2.TabIndex = 18;
-            this.lblNum2.Tag = "شماره 1:";
-            this.lblNum2.Text = "شماره 1:";
+            this.lblNum2.Tag = "شماره 2:";
+            this.lblNum2.Text = "شماره 2:";
             // 
             // txtNum2
             // 
