@@ -35,6 +35,7 @@ namespace Acc.Anbar
                 // starts. Index 0, 1 or 2 picks Num1, Num2 or Num3. Any other index saves nothing,
                 // though the counter still advances.
                 iSelectedNum = cmbNumType.SelectedIndex;
+                btnOk.Enabled = false;
                 MethodInvoker invoke = () => StartRefreshNumSanad();
                 // This runs on a thread-pool thread so the form stays responsive. Control updates
                 // go through the cynevoControl setters.
@@ -71,34 +72,37 @@ namespace Acc.Anbar
                     break;
             }
 
-            FilterVariable.AzAnbarList.IsEbtal = ckRefreshEbtaliSanad.Checked;
+            this.Invoke((MethodInvoker)delegate
+            {
+                FilterVariable.AzAnbarList.IsEbtal = ckRefreshEbtaliSanad.Checked;
 
-            #region For Anbar
-            //For Anbar
-            if (txtCodeAnbar.IsSelectCodeGrohi && txtCodeAnbar.ListSelectedCode != null && txtCodeAnbar.ListSelectedCode.Count > 0)
-            {
-                // With a non-empty group selection the single code is zeroed and the list is used.
-                // Otherwise the list is cleared and the single code is used.
-                FilterVariable.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar = 0;
-                FilterVariable.ListCodeAnbarForFilterIn = txtCodeAnbar.ListSelectedCode;
-            }
-            else
-            {
-                FilterVariable.ListCodeAnbarForFilterIn = null;
-                FilterVariable.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar = this.txtCodeAnbar.txtCode.TextInt;
-            }
-            #endregion
-            //For Anbar Type
-            if (txtCodeAnbarType.IsSelectCodeGrohi && txtCodeAnbarType.ListSelectedCode != null && txtCodeAnbarType.ListSelectedCode.Count > 0)
-            {
-                FilterVariable.AzAnbarList.FK_tbl_IvAnbarType.CodeAnbarType = 0;
-                FilterVariable.ListCodeFaktorTypeForFilterIn = txtCodeAnbarType.ListSelectedCode;
-            }
-            else
-            {
-                FilterVariable.ListCodeFaktorTypeForFilterIn = null;
-                FilterVariable.AzAnbarList.FK_tbl_IvAnbarType.CodeAnbarType = this.txtCodeAnbarType.txtCode.TextInt;
-            }
+                #region For Anbar
+                //For Anbar
+                if (txtCodeAnbar.IsSelectCodeGrohi && txtCodeAnbar.ListSelectedCode != null && txtCodeAnbar.ListSelectedCode.Count > 0)
+                {
+                    // With a non-empty group selection the single code is zeroed and the list is used.
+                    // Otherwise the list is cleared and the single code is used.
+                    FilterVariable.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar = 0;
+                    FilterVariable.ListCodeAnbarForFilterIn = txtCodeAnbar.ListSelectedCode;
+                }
+                else
+                {
+                    FilterVariable.ListCodeAnbarForFilterIn = null;
+                    FilterVariable.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar = this.txtCodeAnbar.txtCode.TextInt;
+                }
+                #endregion
+                //For Anbar Type
+                if (txtCodeAnbarType.IsSelectCodeGrohi && txtCodeAnbarType.ListSelectedCode != null && txtCodeAnbarType.ListSelectedCode.Count > 0)
+                {
+                    FilterVariable.AzAnbarList.FK_tbl_IvAnbarType.CodeAnbarType = 0;
+                    FilterVariable.ListCodeFaktorTypeForFilterIn = txtCodeAnbarType.ListSelectedCode;
+                }
+                else
+                {
+                    FilterVariable.ListCodeFaktorTypeForFilterIn = null;
+                    FilterVariable.AzAnbarList.FK_tbl_IvAnbarType.CodeAnbarType = this.txtCodeAnbarType.txtCode.TextInt;
+                }
+            });
 
             cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال بارگذاری اسناد");
 
@@ -106,12 +110,13 @@ namespace Acc.Anbar
             {
                 // Numbers are given consecutively in the order the documents are loaded. A start
                 // of 100 with three documents gives 100, 101 and 102.
-                int iNum = txtStartNum.TextInt;
+                int iNum = (int)this.Invoke(new Func<int>(() => txtStartNum.TextInt));
+                bool bMoghabel = (bool)this.Invoke(new Func<bool>(() => ckRefreshNumMoghabel.Checked));
 
                 foreach (IvAnbarList item in LIvAnbarList)
                 {
                     cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "سند " + iNum.ToString());
-                    item.Moghabel = ckRefreshNumMoghabel.Checked;
+                    item.Moghabel = bMoghabel;
                     switch (iSelectedNum)
                     {
                         case 0:
@@ -150,7 +155,7 @@ namespace Acc.Anbar
 
         private void frmAnbarRefreshNums_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 // F2 goes through the same check and start as clicking OK.
                 this.btnOk_Click(null,null);
