@@ -34,18 +34,21 @@ namespace Acc.Anbar
             lblInform.Text = "";
 
             // BeginInvoke runs StartSodorSanad on a thread-pool thread so the form stays
-            // responsive. Controls inside it are only touched through the ObjectSet setters.
+            // responsive. Controls inside it are only touched through the ObjectSet setters or Invoke.
+            btnOk.Enabled = false;
             System.Windows.Forms.MethodInvoker a = () => StartSodorSanad();
             a.BeginInvoke(null, null);
         }
         void StartSodorSanad()
         {
+            try
+            {
             cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(groupBox1, false);
             cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
             if (CheacShart())
             {
                 axReportFilterNew axFil = new axReportFilterNew();
-                FetchFilterReport(axFil);
+                Invoke((MethodInvoker)(() => FetchFilterReport(axFil)));
 
                 List<IvAnbarList> ls = new List<IvAnbarList>();
                 IvAnbarListComponent compo = new IvAnbarListComponent();
@@ -70,10 +73,18 @@ namespace Acc.Anbar
                     cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, " تعداد " + co.ToString() + " سند انبار از حالت قطعی به حالت موقت برگردانده شد ");
                 }
             }
+            }
+            catch (Exception ex)
+            {
+                BeginInvoke((MethodInvoker)(() => MessageBox.Show(ex.Message)));
+            }
+            finally
+            {
             // Reached whether or not the check and the load succeeded, so the filters and OK come
             // back after every run.
             cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
             cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(groupBox1, true);
+            }
         }
         bool CheacShart()
         {
@@ -88,7 +99,7 @@ namespace Acc.Anbar
         }
         private void frmAnbarRestoreSanadGhatei_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyDownManage.F2Key(e))
+            if (KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 // F2 takes the same path as the OK button.
                 btnOk_Click(null, null);
