@@ -528,6 +528,11 @@ namespace Acc.Anbar
 
         private bool SaveFormShomaresh()
         {
+            if (GridView.IsFilteredGrid())
+            {
+                cynevo.controls.cynevoControl.ErorInSystem("جدول فیلتر گذاری شده است. امکان ثبت برگه وجود ندارد");
+                return false;
+            }
             // The list must be rebuilt before the change check. Otherwise row edits made since the
             // last save would not be seen.
             FetchRow2AnbarListInsUpd();
@@ -553,6 +558,7 @@ namespace Acc.Anbar
                             // Stored rows removed from the grid are deleted only after the
                             // remaining articles have been written.
                             ivBllArticle.DeleteIvAnbarShomareshArticle(ReturnDeletedShomareshArticle);
+                            ReturnDeletedShomareshArticle.Clear();
                             // The lists edited in the expiry dialogs go to the expiry save
                             // together with the IDs of the expiry rows read from storage since the
                             // last save.
