@@ -181,11 +181,14 @@ namespace Acc.Anbar
                 {
                     // One row per raw material: code, description and the three quantities, in
                     // column order.
-                    this.dgvList.Rows.Add(new Object[] 
-                    {
-                        obj.FK_tbl_axKalaha.Code_Kala,obj.Sharh,
-                        obj.Tedad1,obj.Tedad2,obj.Tedad3
-                    });
+                    DataGridViewRow row = this.dgvList.Rows[this.dgvList.Rows.Add()];
+                    row.Cells[this.clmnKala.Index].Value = obj.FK_tbl_axKalaha.Code_Kala;
+                    row.Cells[this.clmnSharh.Index].Value = obj.Sharh;
+                    row.Cells[this.clmnTedad1.Index].Value = obj.Tedad1;
+                    if (this.dgvList.Columns.Contains(this.clmnTedad2))
+                        row.Cells[this.clmnTedad2.Index].Value = obj.Tedad2;
+                    if (this.dgvList.Columns.Contains(this.clmnTedad3))
+                        row.Cells[this.clmnTedad3.Index].Value = obj.Tedad3;
                 }
             }
         }
@@ -222,6 +225,17 @@ namespace Acc.Anbar
                 case AnbarShowBOMArticleFormType.ViewArticle:
                     // Only the list, the BOM and Tedad1 go back to the original; its goods code is
                     // left as it was.
+                    if (_ReturnAnarType.clmnSharhArticle && this._ReturnIvAnbarArticleChanged.KalaBOMListArticle != null)
+                    {
+                        int iRow = 0;
+                        foreach (CL.EntityClasses.Anbar.IvAnbarArticle obj in
+                            this._ReturnIvAnbarArticleChanged.KalaBOMListArticle)
+                        {
+                            if (iRow < dgvList.Rows.Count)
+                                obj.Sharh = Convert.ToString(dgvList.Rows[iRow].Cells[clmnSharh.Index].Value);
+                            iRow++;
+                        }
+                    }
                     this._ReturnIvAnbarArticleOrginal.KalaBOMListArticle = this._ReturnIvAnbarArticleChanged.KalaBOMListArticle ;
                     this._ReturnIvAnbarArticleOrginal.FK_tbl_IvAnbarBOMList = this._ReturnIvAnbarArticleChanged.FK_tbl_IvAnbarBOMList ;
                     this._ReturnIvAnbarArticleOrginal.Tedad1 = this._ReturnIvAnbarArticleChanged.Tedad1;
