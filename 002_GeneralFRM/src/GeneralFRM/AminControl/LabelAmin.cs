@@ -138,7 +138,7 @@ namespace GeneralFRM.AminControl
                 CL.EntityClasses.Pay.pyNaming EntityNaming = new CL.EntityClasses.Pay.pyNaming();
                 EntityNaming.NameField = NameField;
                 BLL.Pay.pyNamingComponent ComponentNaming = new BLL.Pay.pyNamingComponent();
-                ComponentNaming.LoadNaming(EntityNaming);
+                ComponentNaming.LoadNaming(EntityNaming, CurrentNamingControlDataBase);
                 if (EntityNaming.SN_tbl_pyNaming != 0)
                 {
                     if (EntityNaming.NameForm != "")
