@@ -111,7 +111,7 @@ namespace cynevo.renvivex.Cash.Report.Moror
         {
             // This keeps the grid directly under the header whenever the header's height changes.
             GridViewList.Top = reportShartHeader1.Bottom;
-            GridViewList.Height = Bottom - GridViewList.Top;
+            GridViewList.Height = ClientSize.Height - GridViewList.Top;
         }
 
         private void GridViewList_Enter(object sender, EventArgs e)
