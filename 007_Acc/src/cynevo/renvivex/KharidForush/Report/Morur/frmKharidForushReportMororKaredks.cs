@@ -298,7 +298,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
         private void reportShartHeader1_Resize(object sender, EventArgs e)
         {
             GridViewList.Top = reportShartHeader1.Bottom;
-            GridViewList.Height = Bottom - GridViewList.Top;
+            GridViewList.Height = ClientSize.Height - GridViewList.Top;
         }
 
         private void GridViewList_Enter(object sender, EventArgs e)
