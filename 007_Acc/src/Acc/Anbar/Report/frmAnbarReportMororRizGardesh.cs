@@ -647,7 +647,7 @@ namespace Acc.Anbar.Report
         {
             // Keeps the grid just below the condition header whenever the header changes size.
             GridViewList.Top = reportShartHeader1.Bottom;
-            GridViewList.Height = this.Bottom - GridViewList.Top;
+            GridViewList.Height = this.ClientSize.Height - GridViewList.Top;
         }
 
         private void GridViewList_Enter(object sender, EventArgs e)
