@@ -705,7 +705,7 @@ namespace Acc.Report.Anbar
             // Keeps the grid directly under the header whenever the header's height changes, for
             // example when the filter description wraps.
             GridViewList.Top = reportShartHeader1.Bottom;
-            GridViewList.Height = this.Bottom - GridViewList.Top;
+            GridViewList.Height = this.ClientSize.Height - GridViewList.Top;
         }
 
         
