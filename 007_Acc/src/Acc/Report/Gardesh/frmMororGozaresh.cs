@@ -245,7 +245,7 @@ namespace Acc.Report.Gardesh {
         /// </summary>
         private void reportShartHeader1_Resize(object sender, EventArgs e) {
             GridViewList.Top = reportShartHeader1.Bottom + 0;
-            GridViewList.Height = Bottom - GridViewList.Top;
+            GridViewList.Height = ClientSize.Height - GridViewList.Top;
         }
 
         /// <summary>
