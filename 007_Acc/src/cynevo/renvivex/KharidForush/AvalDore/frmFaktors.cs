@@ -151,12 +151,12 @@ namespace cynevo.renvivex.KharidForush.AvalDore
                 filter.AzCodeAnbar = txtCodeAnbarBarge.txtCode.TextInt;
             }
             // Only a box with some non-blank text restricts by number; each line is one invoice
-            // number. The empty entry produced by a trailing newline is dropped.
+            // number. Every empty line, such as the one a trailing newline leaves, is dropped.
             if (txtNumFaktors.Text.Trim() != "")
             {
 
                 filter.ListNum1Faktors = new List<string>(txtNumFaktors.Lines);
-                filter.ListNum1Faktors.Remove("");
+                filter.ListNum1Faktors.RemoveAll(s => s == "");
             }
             filter.AzCodeGroh1 = codehaViewGroh1.txtCode.Text;
             filter.AzCodeGroh2 = codehaViewGroh2.txtCode.Text;
@@ -254,7 +254,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             if (txtNumFaktors.Text.Trim() != "")
             {
                 axFil.ListCodeForFilterIn = new List<string>(txtNumFaktors.Lines);
-                axFil.ListCodeForFilterIn.Remove("");
+                axFil.ListCodeForFilterIn.RemoveAll(s => s == "");
             }
             axFil.AzCodeGroh1.CodeGroh = codehaViewGroh1.txtCode.Text;
             axFil.AzCodeGroh2.CodeGroh = codehaViewGroh2.txtCode.Text;
