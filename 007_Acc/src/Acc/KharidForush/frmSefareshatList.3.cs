@@ -240,15 +240,15 @@ namespace Acc.KharidForush {
             }
             // If the box holds only whitespace, ListNum1 is left as the new filter created it.
             // Each line is one number, taken as typed and not trimmed. For "12\r\n", Lines gives
-            // "12" and "", and the empty entry is removed.
+            // "12" and "", and every empty entry is removed.
             if (txtNum1Faktors.Text.Trim() != "") {
                 filter.ListNum1 = new List<string>(txtNum1Faktors.Lines);
-                filter.ListNum1.Remove("");
+                filter.ListNum1.RemoveAll(s => s == "");
             }
             // Same rule as the first number box.
             if (txtNum2Faktors.Text.Trim() != "") {
                 filter.ListNum2 = new List<string>(txtNum2Faktors.Lines);
-                filter.ListNum2.Remove("");
+                filter.ListNum2.RemoveAll(s => s == "");
             }
             filter.AzAnbarList.SN_tbl_IvAnbarList = this.ReturnIdAnbarForList;
             filter.AzwarReciveServiceHead.ID = this.ReturnIdReciveServiceHeadForList;
