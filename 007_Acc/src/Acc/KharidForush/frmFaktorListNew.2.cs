@@ -53,12 +53,12 @@ namespace Acc.KharidForush
             if (txtNum1Faktors.Text.Trim() != "")
             {
                 filter.ListNum1Faktors = new List<string>(txtNum1Faktors.Lines);
-                filter.ListNum1Faktors.Remove("");
+                filter.ListNum1Faktors.RemoveAll(s => s == "");
             }
             if (txtNum2Faktors.Text.Trim() != "")
             {
                 filter.ListNum2Faktors = new List<string>(txtNum2Faktors.Lines);
-                filter.ListNum2Faktors.Remove("");
+                filter.ListNum2Faktors.RemoveAll(s => s == "");
             }
             filter.AzCodeGroh1 = codehaViewGroh1New.txtCode.Text;
             // Unlike the other group selections, the single Groh2 code is left untouched when the
@@ -200,12 +200,12 @@ namespace Acc.KharidForush
             if (txtNum1Faktors.Text.Trim() != "")
             {
                 axFil.ListNum1 = new List<string>(txtNum1Faktors.Lines);
-                axFil.ListNum1.Remove("");
+                axFil.ListNum1.RemoveAll(s => s == "");
             }
             if (txtNum2Faktors.Text.Trim() != "")
             {
                 axFil.ListNum2 = new List<string>(txtNum2Faktors.Lines);
-                axFil.ListNum2.Remove("");
+                axFil.ListNum2.RemoveAll(s => s == "");
             }
 
             axFil.AzCodeGroh1.CodeGroh = codehaViewGroh1New.txtCode.Text;
