@@ -467,6 +467,10 @@ namespace Acc.Report
                             {
                                 ckMarkaz2Mo2.Checked = !ckMarkaz2Mo2.Checked;
                             }
+                            else if (reportMoror.SathReport == 3)
+                            {
+                                ckMarkaz2Mo3.Checked = !ckMarkaz2Mo3.Checked;
+                            }
                             break;
                        
                         case TypeCode.Markaz3:
@@ -482,6 +486,10 @@ namespace Acc.Report
                             else if (reportMoror.SathReport == 2)
                             {
                                 ckMarkaz3Mo2.Checked = !ckMarkaz3Mo2.Checked;
+                            }
+                            else if (reportMoror.SathReport == 3)
+                            {
+                                ckMarkaz3Mo3.Checked = !ckMarkaz3Mo3.Checked;
                             }
                             break;
                         case TypeCode.Kala:
