@@ -294,6 +294,7 @@ namespace cynevo.oc.PotentialCustomerContact
                 foreach (ContactCompanyField _cf in _ReturnListContactCompanyField)
                 {
                     panelCynevo1.Controls.Remove(_cf);
+                    _cf.Dispose();
 
                 }
             }
