@@ -40,7 +40,12 @@ namespace cynevo.oc.PotentialCustomerEmail
             frmOfficialCompaniesInformationContactEmailType frm = new frmOfficialCompaniesInformationContactEmailType();
             frm.Font = Font;
             frm.ShowDialog();
+            OfficialCompaniesInformationContactEmailType selected = cmbContactEmailType.SelectedItem as OfficialCompaniesInformationContactEmailType;
             LoadAllItem();
+            if (selected != null)
+                foreach (OfficialCompaniesInformationContactEmailType item in cmbContactEmailType.Items)
+                    if (item.CodeInformationContactEmailType == selected.CodeInformationContactEmailType)
+                        cmbContactEmailType.SelectedItem = item;
         }
 
         private void LoadAllItem()
