@@ -33,7 +33,8 @@ namespace cynevo.oc.PotentialCustomerContact
         private void LoadAllItem()
         {
             // Cleared first because this also runs after the type editor closes; without it every
-            // reload would append duplicates. Clearing also drops the current selection.
+            // reload would append duplicates. Clearing also drops the current selection, which
+            // InsertEditContactNumberType puts back.
             cmbContactNumberType.Items.Clear();
             List<OfficialCompaniesInformationContactNumberType> l =
                 new List<OfficialCompaniesInformationContactNumberType>();
@@ -70,8 +71,13 @@ namespace cynevo.oc.PotentialCustomerContact
                 frm.Font = this.Font;
                 frm.ShowDialog();
             }
+            OfficialCompaniesInformationContactNumberType selected = cmbContactNumberType.SelectedItem as OfficialCompaniesInformationContactNumberType;
             // Reloaded so types added or renamed in the editor appear at once.
             LoadAllItem();
+            if (selected != null)
+                foreach (OfficialCompaniesInformationContactNumberType item in cmbContactNumberType.Items)
+                    if (item.CodeInformationContactNumberType == selected.CodeInformationContactNumberType)
+                        cmbContactNumberType.SelectedItem = item;
         }
 
 
