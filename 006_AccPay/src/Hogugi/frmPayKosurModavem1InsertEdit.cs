@@ -557,6 +557,7 @@ namespace Acc.Pay.Hogugi
             {
                 txtNumDarkhast.SetTextInt(frmPayListKosurModavem1InsertEdit.ReturnNumDarkhast);
             }
+            frmPayListKosurModavem1InsertEdit.Dispose();
             txtNumDarkhast.txtValue.Focus();
             txtNumDarkhast.txtValue.SelectAll();
         }
