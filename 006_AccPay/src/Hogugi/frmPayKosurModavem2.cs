@@ -316,6 +316,7 @@ namespace Acc.Pay.Hogugi
             // Modal, so the reload below runs only after the dialog closes. It runs whatever the
             // dialog result is, which makes a newly added loan show up at once.
             FrmPayKosurModavem2InsertEdit.ShowDialog(this);
+            FrmPayKosurModavem2InsertEdit.Dispose();
             //=====================================
             LoadKosurModavem2();
             //=====================================
