@@ -169,6 +169,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala {
             this.clmnAvalDoreMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             this.clmnForushBargashtMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             this.clmnForushMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
+            this.clmnForushKhalesMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             this.clmnTakhfifatForushMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             this.clmnGimatTamamShodeMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
             this.clmnKharidBargashtMablag.Width = ManageApp.Anbar.AnbarArtMablagWidth + 5;
