@@ -125,21 +125,20 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
 			clmnTakhfifatForushMablag.Visible = (_ReturnIvAnbarReportSoratGardeshKala.TakhfifatFroushType == 1);
 
 			// These assignments run after the hiding blocks above, so they decide the final
-			// visibility of every second-quantity column. A column hidden above becomes visible
-			// again when LoadTedad2 is true.
-			clmnAvalDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2; 
+			// visibility of every second-quantity column. A column hidden above stays hidden.
+			clmnAvalDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColAvalDore.Any(); 
 			clmnForushBargashtTedad2.Visible = _ReturnReportFilter.LoadTedad2;
 			clmnForushTedad2.Visible = _ReturnReportFilter.LoadTedad2;
 			clmnForushKhalesTedad2.Visible = _ReturnReportFilter.LoadTedad2;
 			clmnGimatTamamShodeTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-			clmnHavaleTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-			clmnHavaleZaieatTedad2.Visible = _ReturnReportFilter.LoadTedad2;
+			clmnHavaleTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColForushBargasht.Any();
+			clmnHavaleZaieatTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColKharid.Any();
 			clmnKharidBargashtTedad2.Visible = _ReturnReportFilter.LoadTedad2;
 			clmnKharidTedad2.Visible = _ReturnReportFilter.LoadTedad2; 
 			clmnMogodiPayanDoreTedad2.Visible = _ReturnReportFilter.LoadTedad2;
-			clmnResidTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2; 
-			clmnSayerInTedad2.Visible = _ReturnReportFilter.LoadTedad2; 
-			clmnSayerOutTedad2.Visible = _ReturnReportFilter.LoadTedad2;
+			clmnResidTolidTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColForush.Any(); 
+			clmnSayerInTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColKharidBargasht.Any(); 
+			clmnSayerOutTedad2.Visible = _ReturnReportFilter.LoadTedad2 && _ColMohasebeh.Any();
 		}
 
 		/// <summary>
