@@ -269,11 +269,6 @@ namespace Acc.Anbar
             {
                 return;
             }
-            if (this.GridView.Columns[e.ColumnIndex] == this.clmnSize)
-            {
-                this.FetchTedadFromSize(this.GridView.Rows[e.RowIndex]);
-                return;
-            }
             if (this.GridView.Columns[e.ColumnIndex] == this.clmnTedad1)
             {
                 // Tedad1 is parsed again so the line holds the final cell value before units are

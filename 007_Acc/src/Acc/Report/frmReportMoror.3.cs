@@ -645,10 +645,8 @@ namespace Acc.Report
                     n = ManageApp.CodingHesab.LenTaMo2;
                 else if (axMoroCurr.SathReport == 3)
                     n = ManageApp.CodingHesab.LenTaMo3;
-                else if (axMoroCurr.SathReport == 4)
-                    n = ManageApp.CodingHesab.LenTaMo4;
                 // Level 5 lies past the last account level and keeps the whole code.
-                else if (axMoroCurr.SathReport == 5)
+                else if (axMoroCurr.SathReport == 4 || axMoroCurr.SathReport == 5)
                     n = ManageApp.CodingHesab.LenTaMo4;
                 // The code is cut from the selected row's account code to the length of this box's
                 // level, e.g. level 0 keeps the first LenTaKol characters. This has to happen

@@ -242,11 +242,7 @@ namespace Acc.Anbar.Report
                 {
                     codeLenTamil = ManageApp.CodingHesab.LenTaMo3;
                 }
-                else if (curAxReportMoror.SathReport == 4)
-                {
-                    codeLenTamil = ManageApp.CodingHesab.LenTaMo4;
-                }
-                else if (curAxReportMoror.SathReport == 5)
+                else if (curAxReportMoror.SathReport == 4 || curAxReportMoror.SathReport == 5)
                 {
                     codeLenTamil = ManageApp.CodingHesab.LenTaMo4;
                 }
