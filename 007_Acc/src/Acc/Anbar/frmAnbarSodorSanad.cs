@@ -173,6 +173,7 @@ namespace Acc.Anbar
                 // BeginInvoke on the delegate runs StartSodorSanad on a thread-pool thread, so
                 // this handler returns at once and the form stays responsive while vouchers are
                 // issued.
+                btnOk.Enabled = false;
                 md.BeginInvoke(null, null);
             }
         }
@@ -186,6 +187,8 @@ namespace Acc.Anbar
             // whether or not loading succeeded.
             cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(groupBox1, false);
             cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
+            try
+            {
             List<IvAnbarList> lstAnbar = new List<IvAnbarList>();
             BLL.Anbar.IvAnbarListComponent cmpAnbarList = new BLL.Anbar.IvAnbarListComponent();
             // Nothing is issued, and the progress bar is left as is, unless loading returns
@@ -196,8 +199,12 @@ namespace Acc.Anbar
                 cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(lstAnbar.Count, prbSanad);
                 SodorSanadAnbar(lstAnbar);
             }
+            }
+            finally
+            {
             cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
             cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(groupBox1, true);
+            }
         }
 
         /// <summary>
@@ -454,7 +461,7 @@ namespace Acc.Anbar
         #region Event Btn
         private void frmAnbarSodorSanad_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 // F2 starts issuing the same way as the OK button.
                 btnOk_Click(null, null);
