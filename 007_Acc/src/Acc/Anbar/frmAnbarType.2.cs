@@ -401,10 +401,12 @@ namespace Acc.Anbar
                 cynevoControl.ErorInSystem("کد فرم معتبر نیست");
                 return false;
             }
-            // The name is rejected only when the box holds exactly this text. It returns false
-            // without showing a further message.
-            if (txtNameType.Text == "نام فرم معتبر نیست")
+            // An empty name is rejected with a message.
+            if (string.IsNullOrEmpty(txtNameType.Text))
+            {
+                cynevoControl.ErorInSystem("نام فرم معتبر نیست");
                 return false;
+            }
 
             return true;
         }
