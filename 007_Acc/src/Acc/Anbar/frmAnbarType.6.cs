@@ -498,13 +498,16 @@ namespace Acc.Anbar
         private void codehaViewBargashtTolid_OnCodeChange(String txtCode)
         {
             // The reverse rule for the return-production link: a nonzero code clears and disables
-            // codehaViewGabegaei. There is no else branch, so setting this code back to zero does
-            // not re-enable it here.
+            // codehaViewGabegaei. Setting this code back to zero re-enables it.
             if (this.codehaViewBargashtTolid.txtCode.TextInt != 0)
             {
                 cmbTabagheBandi.SelectedIndex = 6;
                 this.codehaViewGabegaei.Enabled = false;
                 this.codehaViewGabegaei.txtCode.ClearText();
+            }
+            else
+            {
+                this.codehaViewGabegaei.Enabled = true;
             }
         }
 
