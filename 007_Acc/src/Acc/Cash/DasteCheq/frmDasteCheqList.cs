@@ -247,6 +247,7 @@ namespace Acc.Cash.DasteCheq
                 this.txtCodeDasteCheq.txtValue.SelectAll();
                 this.txtCodeDasteCheq.txtValue.Focus();
             }
+            frm.Dispose();
         }
 
         private void txtCodeDasteCheq_OnTextValueChange(System.Windows.Forms.TextBox txt)
