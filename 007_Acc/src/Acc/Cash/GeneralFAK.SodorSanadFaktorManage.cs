@@ -18,8 +18,14 @@ namespace Acc.Cash
             public static void SodorSanadFaktor(axFaktorListForShow axFakShow, string path)
             {
                 frmSodorSanad frmSan=new frmSodorSanad(true);
-                int Result = frmSan.SodorSanadThisFaktor(axFakShow.SN_tbl_axFaktorHead, path);
-                frmSan.Dispose();
+                try
+                {
+                    int Result = frmSan.SodorSanadThisFaktor(axFakShow.SN_tbl_axFaktorHead, path);
+                }
+                finally
+                {
+                    frmSan.Dispose();
+                }
             }
 
             #endregion
