@@ -1035,6 +1035,21 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A request type's two spare-part settings, for its invoice and for its order, each show its own value.</summary>
+        [Fact]
+        public void TheRequestTypesWindowShowsTheInvoicesSparePartsSettingFromItsOwnField()
+        {
+            var type = new CL.EntityClasses.axFaktorType { Tashkis = 5 };
+            type.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorKalaGanebyType = 1;
+            using (var form = new Acc.Cash.frmFaktorType(CL.General.FaktorType.Warranty))
+            {
+                form.Show();
+                Method(form, "FetchaxFaktorTypeToScreen", type);
+                Assert.Equal(1, ((ComboBox)Field(form, "cmbWarrantySodorFaktorKalaGanebyType")).SelectedIndex);
+                Assert.Equal(0, ((ComboBox)Field(form, "cmbWarrantySodorSefareshatKalaGanebyType")).SelectedIndex);
+            }
+        }
+
         [Fact]
         public void AServiceRequestsInvoiceAndPreInvoiceOpenAsTheSalesTypesItsRequestTypeNames()
         {

@@ -361,7 +361,7 @@ namespace Acc.Cash
             txtWarrantySodorFaktorCodeNoeBarge.Text = axFak.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorCodeNoeBarge;
             txtWarrantySodorSefareshatCodeNoeBarge.Text = axFak.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorSefareshatCodeNoeBarge;
             cmbWarrantySodorSefareshatKalaGanebyType.SelectedIndex = axFak.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorSefareshatKalaGanebyType;
-            cmbWarrantySodorFaktorKalaGanebyType.SelectedIndex = axFak.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorSefareshatKalaGanebyType;
+            cmbWarrantySodorFaktorKalaGanebyType.SelectedIndex = axFak.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorKalaGanebyType;
 
             // The on/off flag is on axFak, while the related type code is on
             // FK_tbl_IvAnbarFaktorToAnbarType. Both objects must be loaded for this pair to show
