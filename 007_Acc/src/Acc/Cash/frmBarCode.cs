@@ -415,7 +415,15 @@ namespace Acc.Cash
                     {
                         // Grid rows print one set with no serials. The number of passes becomes
                         // the copy count.
-                        PrintTermarPrinterThisCode(frmPrint, axRep, _Kala, 1, false, false, _Count);
+                        _KeepSerialFlags = true;
+                        try
+                        {
+                            PrintTermarPrinterThisCode(frmPrint, axRep, _Kala, 1, false, false, _Count);
+                        }
+                        finally
+                        {
+                            _KeepSerialFlags = false;
+                        }
                     }
                     // The row is marked printed whether or not a label was sent, for example when
                     // the barcode is empty or the count is 0.
@@ -443,9 +451,9 @@ namespace Acc.Cash
             int _TedadNoskhe, bool _IsMakeSerialKala,
             bool _IsInsertSerialToCodeKala, int _TedadCopy)
         {
-            // Saves the item first. The flags stored with it come from the form's check boxes, not
-            // from the parameters of this method. If the save fails, nothing is printed for this
-            // item.
+            // Saves the item first. For a single item the flags stored with it come from the form's
+            // check boxes, not from the parameters of this method; grid rows keep their stored
+            // flags. If the save fails, nothing is printed for this item.
             if (InsertDataKala(axKal))
             {
                 for (int i = 1; i <= _TedadNoskhe; i++)
@@ -483,17 +491,22 @@ namespace Acc.Cash
                 }
             }
         }
+        private bool _KeepSerialFlags;
         /// <summary>
-        /// Stamps both serial flags from the check boxes onto the passed object and saves it. Any
-        /// status other than Ok shows a message and returns false.
+        /// Unless a grid row is being printed, stamps both serial flags from the check boxes onto
+        /// the passed object, then saves it. Any status other than Ok shows a message and returns
+        /// false.
         /// </summary>
         private bool InsertDataKala(axKalaha axKal)
         {
             bool _Return = false;
             axKalahaComponent _Com = new axKalahaComponent();
 
-            axKal.MakeBarCodeSerialKala = ckMakeSerialKala.Checked;
-            axKal.InsertLastSerialPrinted = ckInsertSerialToCodeKala.Checked;
+            if (!_KeepSerialFlags)
+            {
+                axKal.MakeBarCodeSerialKala = ckMakeSerialKala.Checked;
+                axKal.InsertLastSerialPrinted = ckInsertSerialToCodeKala.Checked;
+            }
             if (_Com.InsertKalaha(axKal) == BLL.OperationStatus.axKalahaComponentStatus.Ok)
             {
                 _Return = true;
