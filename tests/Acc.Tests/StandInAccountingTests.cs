@@ -1207,6 +1207,27 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>An edited row whose change is kept when the editor is cancelled is rewritten, not added again.</summary>
+        [Fact]
+        public void AnEditedRowKeptOnCancelIsRewrittenNotAdded()
+        {
+            SaveCashType(new axCashType { Code_CashType = 2608, NameCash = "j26 kept", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true });
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyGadavelComponent().InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = 2608, SharhGadavel = "j26 kept filter", GadavelType = "CashArticleFilter1" }, CL.General.GadavelControlDataBase.DataBaseSalMali));
+            using (var form = new Acc.Cash.frmCashArticleEditNew(CL.General.CashTashkisMode.Pardakht))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                Assert.Empty(OtherPaymentRow(form, "2608", "1500", "j26 kept filter"));
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvCash");
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Assert.Empty(Click(form, "btnRowEdit_Click"));
+                var data = Field<System.Windows.Forms.Control>(form, "cashArticleEditData1");
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox>(data, "txtMablagSanad").txtValue.Text = "900";
+                Assert.Equal(new[] { "تغییرات ذخیره شود؟" }, Click(form, "btnCancel_Click", System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal(new long[] { 900 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => ((axCashArticle)r.Tag).Mablag));
+            }
+        }
+
         [Fact]
         public void TheBankAnalysesListTheBanksLines()
         {

@@ -621,14 +621,17 @@ namespace Acc.Cash
                         {
                             return false;
                         }
-                        InsertNewRowFromScreen();
+                        if (this.cashArticleEditData1.CurrentCashArticleEditNewFormTypeEdit == CashArticleEditNewFormTypeEdit.Edite)
+                            EditeSelectedRowFromScreen();
+                        else
+                            InsertNewRowFromScreen();
                         return true;
                     default:
                         break;
                 }
 
             }
-            return false;
+            return true;
 
         }
         /// <summary>
@@ -1678,6 +1681,7 @@ namespace Acc.Cash
             }
             fPrint.ShowDialog(this);
             string mPath = fPrint.ReturnMasirReport;
+            fPrint.Dispose();
             if (!string.IsNullOrEmpty(mPath))
             {
                 cynevo.DataSet.AccDataSet accDs = new cynevo.DataSet.AccDataSet();
