@@ -128,6 +128,7 @@ namespace Acc.Cash
                 }
                 else
                 {
+                    dgvlstPriceGrid.RowCount = RowCount + 1; //اضافه کردن ردیف جدید به انتهای جدول
                     RowIndexS = RowIndex + 1;
                 }
             }
