@@ -821,13 +821,13 @@ namespace Acc.Cash
         }
 
         /// <summary>
-        /// KeyPreview is set in InitializeComponent, so F2 reaches the form from any control and
-        /// runs the same handler as OK. The null arguments are harmless because btn_Ok_Click never
+        /// KeyPreview is set in InitializeComponent, so F2 reaches the form from any control and,
+        /// while OK is enabled and visible, runs the same handler as OK. The null arguments are harmless because btn_Ok_Click never
         /// reads them.
         /// </summary>
         private void frmCashChangeStateCheck_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && this.btn_Ok.Enabled && this.btn_Ok.Visible)
             {
                 this.btn_Ok_Click(null, null);
             }
