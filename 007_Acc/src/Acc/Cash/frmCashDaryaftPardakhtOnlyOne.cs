@@ -345,13 +345,13 @@ namespace Acc.Cash
             {
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد وارد شده سرفصل جزء دارد");
-                    this.txtMablagBank.Focus();
-                    this.txtMablagBank.SelectAll();
+                    this.txtCodeBank.Focus();
+                    this.txtCodeBank.txtCode.SelectAll();
                     return;
                 case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد وارد شده سرفصل بالاتر ندارد");
-                    this.txtMablagBank.Focus();
-                    this.txtMablagBank.SelectAll();
+                    this.txtCodeBank.Focus();
+                    this.txtCodeBank.txtCode.SelectAll();
                     return;
                 case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
