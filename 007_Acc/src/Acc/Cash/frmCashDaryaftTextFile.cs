@@ -429,8 +429,9 @@ namespace Acc.Cash
                             }
                         }
                         // A group is only flushed to the list when a different number appears, so
-                        // the last group is added here after the loop.
-                        LiCash.Add(Head);
+                        // the last group is added here after the loop, unless no line was read.
+                        if (Head.ListArticle.Count > 0)
+                            LiCash.Add(Head);
                         // Progress is reset and rescaled to the document count for the saving
                         // phase.
                         cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad, 0);
