@@ -78,7 +78,16 @@ namespace Acc.Cash
                 lblInform.Text = "";
                 MethodInvoker _MethodRegSanadAnbar = new MethodInvoker(() =>
                 {
-                    StartSodorSanad();
+                    try
+                    {
+                        StartSodorSanad();
+                    }
+                    catch (Exception ex)
+                    {
+                        ObjectSet.LabelSet.SetLabelText(lblInform, ex.Message);
+                        ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
+                        ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+                    }
                 });
                 // The export runs on a thread-pool thread so the form stays responsive, and
                 // controls are touched there only through the ObjectSet helpers.
@@ -108,24 +117,32 @@ namespace Acc.Cash
         {
             LoadCashList();
             XmlTextWriter xmlText = new XmlTextWriter(cynevo.report.cynevoReport.FileFolder.ReturnFileNameByDateTime(txtMasir.Text, ckNameFileDateTime.Checked), System.Text.Encoding.Unicode);
-            // Compact output writes no indentation or line breaks.
-            if (ckCompress.Checked)
+            try
             {
-                xmlText.Formatting = Formatting.None; // indented: for formatting, none: default
-            }
-            else
-            {
-                xmlText.Formatting = Formatting.Indented; // indented: for formatting, none: default
-            }
-            xmlText.WriteStartDocument();
-            // The header comment records the server time and the user name.
-            xmlText.WriteComment(ReturnComment);
-            xmlText.WriteStartElement("Acc");
-            SaveXmlCashList(xmlText);
-            xmlText.WriteEndElement();
+                // Compact output writes no indentation or line breaks.
+                if (ckCompress.Checked)
+                {
+                    xmlText.Formatting = Formatting.None; // indented: for formatting, none: default
+                }
+                else
+                {
+                    xmlText.Formatting = Formatting.Indented; // indented: for formatting, none: default
+                }
+                xmlText.WriteStartDocument();
+                // The header comment records the server time and the user name.
+                xmlText.WriteComment(ReturnComment);
+                xmlText.WriteStartElement("Acc");
+                SaveXmlCashList(xmlText);
+                xmlText.WriteEndElement();
 
-            xmlText.WriteEndDocument();
-            xmlText.Close();
+                xmlText.WriteEndDocument();
+            }
+            finally
+            {
+                xmlText.Close();
+            }
+            // Vouchers are marked as sent only after the XML is written.
+            FetchTickErsal();
 
         }
 
@@ -137,11 +154,8 @@ namespace Acc.Cash
             axCashListErsalComponent _Comp = new axCashListErsalComponent();
             ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات برگه های دریافت و پرداخت");
             _Comp.LoadForErsalCashList(_lstCash, axFil);
-            // Vouchers are marked as sent right after loading, before the XML is written.
-            FetchTickErsal();
-            // The maximum grows by the voucher count, so 40 vouchers on a maximum of 100 gives
-            // 140.
-            ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(_lstCash.Count + prbSanad.Maximum, prbSanad);
+            // The maximum is set to the voucher count.
+            ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(_lstCash.Count, prbSanad);
         }
 
         private void SaveXmlCashList(XmlTextWriter xmlText)
