@@ -412,6 +412,8 @@ namespace Acc.Cash
             // Reads the dialog's checkbox after the dialog has closed, to decide whether the
             // issued vouchers are listed.
             cynevo.code.NewListShow.ShowListAsnadSadereAfterSodorSanad(frmcs.ListIDHeaderSanad, frmcs.ckShowListAsnadHesabdariAfterSodorSanad.Checked);
+            frmcs.Dispose();
+            FetchList();
 
         }
 
@@ -534,6 +536,7 @@ namespace Acc.Cash
                 frm.Font = this.Font;
                 frm.CurrentImportMode = Acc.ImportForm.ImportMode.Cash;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
@@ -547,6 +550,7 @@ namespace Acc.Cash
             Acc.Cash.frmCashDaryaftTextFile frm = new Acc.Cash.frmCashDaryaftTextFile();
             frm.Font = this.Font;
             frm.ShowDialog(this);
+            frm.Dispose();
 
             // The list is refreshed after a text file import.
             FetchList();
@@ -566,6 +570,7 @@ namespace Acc.Cash
             Acc.Cash.frmCashErsalList frm = new frmCashErsalList();
             frm.Font = this.Font;
             frm.ShowDialog(this);
+            frm.Dispose();
             // The list is refreshed after sending, so the sent column shows the new state.
             FetchList();
         }
