@@ -259,7 +259,7 @@ namespace Acc.Cash
            clmnNum1.NameFieldInSetupBool = "ListArticleNum1";
            clmnNum2.NameFieldInSetupBool = "ListArticleNum2";
            clmnNum3.NameFieldInSetupBool = "ListArticleNum3";
-           clmnDate.NameFieldInSetupBool = "ListArticleDateForm";
+           clmnDateForm.NameFieldInSetupBool = "ListArticleDateForm";
            clmnDateChek.NameFieldInSetupBool = "ListArticleDateCheck";
            clmnDatePishBini.NameFieldInSetupBool = "ListArticleDatePishBini";
            clmnDateVosol.NameFieldInSetupBool = "ListArticleDateVosol";
@@ -289,11 +289,11 @@ namespace Acc.Cash
                    // the three cost-centre columns of each group.
                    clmnHesabMabda.NameFieldInSetupString = "CashListArticleGroh1Pardakht";
                    clmnMarkaz1Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz1Pardakht";
-                   clmnMarkaz2Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz2Pardakht ";
-                   clmnMarkaz3Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz3Pardakht ";
+                   clmnMarkaz2Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz2Pardakht";
+                   clmnMarkaz3Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz3Pardakht";
                    clmnHesabVaset1.NameFieldInSetupString = "CashListArticleGroh2Pardakht";
                    clmnMarkaz1Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz1Pardakht";
-                   clmnMarkaz2Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz1Pardakht";
+                   clmnMarkaz2Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz2Pardakht";
                    clmnMarkaz3Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz3Pardakht";
                    clmnHesabVaset2.NameFieldInSetupString = "CashListArticleGroh3Pardakht";
                    clmnMarkaz1Vaset2.NameFieldInSetupString = "CashListArticleGroh3Markaz1Pardakht";
@@ -401,21 +401,21 @@ namespace Acc.Cash
                    break;
 
                case CashTashkisMode.Pardakht:
-                   // In Simple mode each account column is named by the bare GrohN field, while
-                   // each cost-centre column is named by its Daryaft field.
-                   clmnHesabMabda.NameFieldInSetupString = "CashListArticleGroh1";
+                   // In Simple mode each account column and each cost-centre column is named by
+                   // its Daryaft field.
+                   clmnHesabMabda.NameFieldInSetupString = "CashListArticleGroh1Daryaft";
                    clmnMarkaz1Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz1Daryaft";
                    clmnMarkaz2Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz2Daryaft";
                    clmnMarkaz3Mabda.NameFieldInSetupString = "CashListArticleGroh1Markaz3Daryaft";
-                   clmnHesabVaset1.NameFieldInSetupString = "CashListArticleGroh2";
+                   clmnHesabVaset1.NameFieldInSetupString = "CashListArticleGroh2Daryaft";
                    clmnMarkaz1Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz1Daryaft";
                    clmnMarkaz2Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz2Daryaft"; ;
                    clmnMarkaz3Vaset1.NameFieldInSetupString = "CashListArticleGroh2Markaz3Daryaft"; ;
-                   clmnHesabVaset2.NameFieldInSetupString = "CashListArticleGroh3";
+                   clmnHesabVaset2.NameFieldInSetupString = "CashListArticleGroh3Daryaft";
                    clmnMarkaz1Vaset2.NameFieldInSetupString = "CashListArticleGroh3Markaz1Daryaft"; ;
                    clmnMarkaz2Vaset2.NameFieldInSetupString = "CashListArticleGroh3Markaz2Daryaft"; ;
                    clmnMarkaz3Vaset2.NameFieldInSetupString = "CashListArticleGroh3Markaz3Daryaft"; ;
-                   clmnHesabMagsad.NameFieldInSetupString = "CashListArticleGroh4";
+                   clmnHesabMagsad.NameFieldInSetupString = "CashListArticleGroh4Daryaft";
                    clmnMarkaz1Magsad.NameFieldInSetupString = "CashListArticleGroh4Markaz1Daryaft"; ;
                    clmnMarkaz2Magsad.NameFieldInSetupString = "CashListArticleGroh4Markaz2Daryaft"; ;
                    clmnMarkaz3Magsad.NameFieldInSetupString = "CashListArticleGroh4Markaz3Daryaft"; ;
