@@ -388,8 +388,8 @@ namespace Acc.Cash
 
             artFilter.HesabVaset2 = txtHesabVaset2 != null ? txtHesabVaset2.txtCode.Text : "";
             artFilter.Markaz1Vaset2 = txtMarkaz1Vaset2 != null ? txtMarkaz1Vaset2.txtCode.Text : "";
-            artFilter.Markaz2Vaset2 = txtMarkaz1Vaset2 != null ? txtMarkaz2Vaset2.txtCode.Text : "";
-            artFilter.Markaz3Vaset2 = txtMarkaz1Vaset2 != null ? txtMarkaz3Vaset2.txtCode.Text : "";
+            artFilter.Markaz2Vaset2 = txtMarkaz2Vaset2 != null ? txtMarkaz2Vaset2.txtCode.Text : "";
+            artFilter.Markaz3Vaset2 = txtMarkaz3Vaset2 != null ? txtMarkaz3Vaset2.txtCode.Text : "";
 
             artFilter.HesabMagsad = txtHesabMagsad != null ? txtHesabMagsad.txtCode.Text : "";
             artFilter.Markaz1Magsad = txtMarkaz1Magsad != null ? txtMarkaz1Magsad.txtCode.Text : "";
