@@ -34,6 +34,7 @@ namespace Acc.Cash
                     axCashArticle cashArt = cynevo.code.CynevoCode.Cash.ReturnCashArticle(Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
                     frmCashChangeStateCheck frm = new frmCashChangeStateCheck(cashArt, ChangeStateCheck.Vagozari, ReturnTashkisMode()) { Font = this.Font };
                     frm.ShowDialog(this);
+                    frm.Dispose();
                     // The row is redrawn from the same cashArt object the dialog was given. This
                     // happens whether the dialog was confirmed or cancelled.
                     InsertaxCashArtToGrid(cashArt, GridViewCashArticle.CurrentRow);
@@ -54,6 +55,7 @@ namespace Acc.Cash
                     axCashArticle cashArt = cynevo.code.CynevoCode.Cash.ReturnCashArticle(Convert.ToInt32(GridViewCashArticle.CurrentRow.Tag));
                     frmCashChangeStateCheck frm = new frmCashChangeStateCheck(cashArt, ChangeStateCheck.Vosoli, ReturnTashkisMode()) { Font = this.Font };
                     frm.ShowDialog(this);
+                    frm.Dispose();
                     InsertaxCashArtToGrid(cashArt, GridViewCashArticle.CurrentRow);
                 }
                 catch (Exception erx)
@@ -77,11 +79,13 @@ namespace Acc.Cash
                     {
                         cynevo.renvivex.Cash.frmCashBargashtCheq frm = new cynevo.renvivex.Cash.frmCashBargashtCheq(cashArt) { Font = this.Font };
                         frm.ShowDialog(this);
+                        frm.Dispose();
                     }
                     else
                     {
                         frmCashChangeStateCheck frm = new frmCashChangeStateCheck(cashArt, ChangeStateCheck.Bargashty, ReturnTashkisMode()) { Font = this.Font };
                         frm.ShowDialog(this);
+                        frm.Dispose();
                     }
                     InsertaxCashArtToGrid(cashArt, GridViewCashArticle.CurrentRow);
                 }
@@ -549,6 +553,7 @@ namespace Acc.Cash
             }
             else
             {
+                if (rpt != null) { rpt.Close(); rpt.Dispose(); }
                 cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
             }
         }
