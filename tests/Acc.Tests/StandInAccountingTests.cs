@@ -1139,6 +1139,40 @@ namespace Acc.Tests
                 Assert.Equal(new[] { last + 1, last + 2 }, db.Query<int>("SELECT DISTINCT h.Num_Atf FROM tbl_axHeaderSanad h JOIN tbl_axArticleSanad a ON a.FK_tbl_axHeaderSanad = h.SN_tbl_axHeaderSanad WHERE a.CodeHesab_ArticleSanad = '26961' ORDER BY h.Num_Atf"));
         }
 
+        /// <summary>
+        /// A payment row already issued is skipped; the document's other row still gets its voucher,
+        /// and with the summed debit setting that debit counts only the row issued.
+        /// </summary>
+        [Fact]
+        public void APaymentWhoseLastRowWasIssuedGetsABalancedVoucherForItsOtherRow()
+        {
+            var type = new axCashType { Code_CashType = 2607, NameCash = "j26 part", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1, IsNaghd = true, IsSodorSanad = true };
+            type.M1CodeHesabBed.CodeHesab = "26971";
+            type.M1CodeHesabBes.CodeHesab = "26972";
+            SaveCashType(type);
+            var open = new axCashArticle { Mablag = 1800, Sharh = "open" };
+            open.CashType.Code_CashType = 2607;
+            var issued = new axCashArticle { Mablag = 200, Sharh = "issued", SanadM1 = true };
+            issued.CashType.Code_CashType = 2607;
+            Cash(new DateTime(2026, 5, 17), "1405/02/27", "j26 part", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, open, issued);
+            var summed = cynevo.Setup.Entities.ManageApp.Cash.SodorSanadDaryaftTarafBestankarType;
+            try
+            {
+                cynevo.Setup.Entities.ManageApp.Cash.SodorSanadDaryaftTarafBestankarType = 1;
+                Assert.Equal(new[] { "تعداد 1 سند حسابداری صادر شد" }, IssueVouchers(CL.General.CashTashkisMode.Pardakht, "ckSodorSanadPardakht", "1405/02/27", "1405/02/27"));
+            }
+            finally
+            {
+                cynevo.Setup.Entities.ManageApp.Cash.SodorSanadDaryaftTarafBestankarType = summed;
+            }
+            using (var db = Db())
+            {
+                var rows = db.Query("SELECT CodeHesab_ArticleSanad AS code, MabBedehkar_ArticleSanad AS bed, MabBestankar_ArticleSanad AS bes FROM tbl_axArticleSanad WHERE CodeHesab_ArticleSanad IN ('26971', '26972')").ToList();
+                Assert.Equal(1800L, rows.Where(r => r.code == "26971").Sum(r => (long)r.bed));
+                Assert.Equal(1800L, rows.Where(r => r.code == "26972").Sum(r => (long)r.bes));
+            }
+        }
+
         /// <summary>The other payments form's row editor: a new row as btnRowNew starts it (the type picker aside), its type and amount typed.</summary>
         internal static List<string> OtherPaymentRow(Acc.Cash.frmCashArticleEditNew form, string type, string amount, string filterText = "j26 filter", string sourceAccount = null)
         {

@@ -34,11 +34,16 @@ namespace Acc.Cash
 
             axHeaderSanad axHead = new axHeaderSanad();
 
+            // Each article is checked once, in list order, before the vouchers are built: the
+            // check may ask the user, and the grouping below looks ahead to the next article
+            // that is issued.
+            List<bool> lstSodor = lstCash.Select(IsSodorSanadArticleDaryaftPardakht).ToList();
+
             for (int i = 0; i <= iSanNum; i++)
             {
                 axCashArticle art = lstCash[i];
 
-                if (IsSodorSanadArticleDaryaftPardakht(art))
+                if (lstSodor[i])
                 {
                     SanadNumber++;
 
@@ -58,7 +63,7 @@ namespace Acc.Cash
 
                     // The debit row or rows go in before this article's credit row, so each header
                     // lists them in that order.
-                    FetchSanadPardakhtaniMarhale1RadifBedehkar(iSanNum, i, art, lstCash, axHead, cashType);
+                    FetchSanadPardakhtaniMarhale1RadifBedehkar(iSanNum, i, art, lstCash, lstSodor, axHead, cashType);
 
                     // Radif Bestankar
 
@@ -108,18 +113,18 @@ namespace Acc.Cash
                     // this header.
                     AddLinkCashArtAndHead(axHead, art, 1);
 
-                    // A header is closed at the last article or when IsChangeTafkik reports a
-                    // break before the next article. Each qualifying article overwrites the
+                    // A header is closed at the last qualifying article or when IsChangeTafkik reports a
+                    // break before the next qualifying article. Each qualifying article overwrites the
                     // header's date, description and Num_Atf, so a closed header keeps the values
                     // of the last article it received.
-                    if (i == iSanNum)
+                    if (NextSodorSanadIndex(lstSodor, i) == -1)
                     {
                         _lstHeadSanad.Add(axHead);
                         axHead = new axHeaderSanad();
                     }
                     else if (i < iSanNum)
                     {
-                        if (IsChangeTafkik(art.CashList, lstCash[i + 1].CashList))
+                        if (IsChangeTafkik(art.CashList, lstCash[NextSodorSanadIndex(lstSodor, i)].CashList))
                         {
                             _lstHeadSanad.Add(axHead);
                             axHead = new axHeaderSanad();
@@ -129,16 +134,16 @@ namespace Acc.Cash
             }
         }
 
-        private void FetchSanadPardakhtaniMarhale1RadifBedehkar(int iSanNum, int i, axCashArticle art, List<axCashArticle> lstCash, axHeaderSanad axHead, axCashType cashType)
+        private void FetchSanadPardakhtaniMarhale1RadifBedehkar(int iSanNum, int i, axCashArticle art, List<axCashArticle> lstCash, List<bool> lstSodor, axHeaderSanad axHead, axCashType cashType)
         {
             // In aggregated mode (setting 1, not an opening-period list, not a group payment) a
-            // list gets one summed debit row, emitted only at its last article. Otherwise every
+            // list gets one summed debit row, emitted only at its last qualifying article. Otherwise every
             // article gets its own debit row that mirrors the credit row.
             if ((ManageApp.Cash.SodorSanadDaryaftTarafBestankarType == 1) && (art.CashList.IsListAvalDore == false) && (art.CashList.IsPardakhtGorohi == false))
             {
-                if (i < iSanNum)
+                if (NextSodorSanadIndex(lstSodor, i) != -1)
                 {
-                    if (art.CashList.ID != lstCash[i + 1].CashList.ID)
+                    if (art.CashList.ID != lstCash[NextSodorSanadIndex(lstSodor, i)].CashList.ID)
                     {
                         // This aggregated row sets no currency, cheque number or cheque date,
                         // unlike the per-article row below.
@@ -151,15 +156,15 @@ namespace Acc.Cash
 
                         axArtBed.Tashkis = "+";
 
-                        // This sum covers every article in lstCash with the same CashList.ID,
-                        // whether or not it passed IsSodorSanadArticleDaryaftPardakht. It relies
+                        // This sum covers every article in lstCash with the same CashList.ID that
+                        // passed IsSodorSanadArticleDaryaftPardakht. It relies
                         // on articles of one list being adjacent; if they are not, each break
                         // emits another debit row carrying the full total. Example: list 7 holds
                         // 100 and 250, so one debit row of 350 is added beside the second
                         // article's credit row.
                         axArtBed.Mablag =
                             lstCash
-                                .Where(a => a.CashList.ID == art.CashList.ID)
+                                .Where((a, n) => a.CashList.ID == art.CashList.ID && lstSodor[n])
                                 .Sum(a => a.Mablag);
 
                         axArtBed.MabBedehkar_Article_Sanad = axArtBed.Mablag;
@@ -169,7 +174,7 @@ namespace Acc.Cash
                         axHead.ListArticle.Add(axArtBed);
                     }
                 }
-                else if (i == iSanNum)
+                else
                 {
                     axArticleSanad axArtBed = new axArticleSanad();
 
@@ -183,7 +188,7 @@ namespace Acc.Cash
 
                     axArtBed.Mablag =
                                     lstCash
-                                        .Where(a => a.CashList.ID == art.CashList.ID)
+                                        .Where((a, n) => a.CashList.ID == art.CashList.ID && lstSodor[n])
                                         .Sum(a => a.Mablag);
 
                     axArtBed.MabBedehkar_Article_Sanad = axArtBed.Mablag;
@@ -234,6 +239,11 @@ namespace Acc.Cash
 
                 axHead.ListArticle.Add(axArtBed);
             }
+        }
+
+        private int NextSodorSanadIndex(List<bool> lstSodor, int i)
+        {
+            return lstSodor.IndexOf(true, i + 1);
         }
 
         /// <summary>
