@@ -106,7 +106,9 @@ namespace Acc.Cash
                    SystemOwner=head.head.SystemOwner,
                    Type_Sanad=head.head.Type_Sanad,
                    ListArticle=head.artic,
-                   LstLinkCashArticle=head.link })
+                   LstLinkCashArticle=head.link,
+                   User_Insert_Sanad=ManageApp.User.NameKarbar,
+                   FK_tbl_axKarbar=ManageApp.User.CodeKarbar })
                 .ToList();
             else
                 return _lstHeadSanad;
@@ -138,7 +140,7 @@ namespace Acc.Cash
             }
             else
             {
-                if (txtAzDate.Text != "13  /  /" || txtAzDate.Text != "1   /  /")
+                if (txtAzDate.Text != "13  /  /" && txtAzDate.Text != "1   /  /")
             {
                 // Only DateRangState.DateNotToRang rejects the date. Any other state is accepted.
                 if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtAzDate.Text)
@@ -410,6 +412,11 @@ namespace Acc.Cash
                     }
 
                 }
+                else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkikBargasht(art, lstCash[i + 1])))
+                {
+                    _lstHeadSanad.Add(_head);
+                    _head = new axHeaderSanad();
+                }
 
 
 
@@ -555,6 +562,11 @@ namespace Acc.Cash
                      }
 
 
+                 }
+                 else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkikVosol(art, lstCash[i + 1])))
+                 {
+                     _lstHeadSanad.Add(_head);
+                     _head = new axHeaderSanad();
                  }
             }
         }
