@@ -164,10 +164,11 @@ namespace Acc.Cash
                         grpM4.Text = "__________";
                         // The paying Cash, Banks, POS and Fish branches enable and show the combo
                         // without resetting its index, so the previous choice carries over.
-                        // cmbPardakhtGorohiType_SelectedIndexChanged only narrows it when that
-                        // combo's own selection changes.
+                        // cmbPardakhtGorohiType_SelectedIndexChanged is then run again so a choice
+                        // the new type rejects falls back to Normal.
                         cmbPardakhtGorohiType.Enabled = true;
                         cmbPardakhtGorohiType.Visible = true;
+                        cmbPardakhtGorohiType_SelectedIndexChanged(null, null);
                     }
                     break;
                 //بانک
@@ -200,6 +201,7 @@ namespace Acc.Cash
                         grpM4.Text = "بانک";
                         cmbPardakhtGorohiType.Enabled = true;
                         cmbPardakhtGorohiType.Visible = true;
+                        cmbPardakhtGorohiType_SelectedIndexChanged(null, null);
                     }
                     break;
                 //POS
@@ -230,6 +232,7 @@ namespace Acc.Cash
                         grpM4.Text = "بانک";
                         cmbPardakhtGorohiType.Enabled = true;
                         cmbPardakhtGorohiType.Visible = true;
+                        cmbPardakhtGorohiType_SelectedIndexChanged(null, null);
                     }
                     break;
                 //فیش واریزی
@@ -262,6 +265,7 @@ namespace Acc.Cash
                         grpM4.Text = "بانک";
                         cmbPardakhtGorohiType.Enabled = true;
                         cmbPardakhtGorohiType.Visible = true;
+                        cmbPardakhtGorohiType_SelectedIndexChanged(null, null);
                     }
                     break;
                 //واگذاری  حساب به حساب
