@@ -262,13 +262,15 @@ namespace Acc.Cash
         #region ThermalPrint
 
         /// <summary>
-        /// Unlike the Crystal paths, this does not call FetchDataToClass before the change check.
+        /// Like the Crystal paths, this calls FetchDataToClass before the change check.
         /// With _IsNewFaktor true, a new invoice is started after printing; with false, the edit
         /// lock is applied instead.
         /// </summary>
         private void PrintByPrinterRoli(bool _IsNewFaktor)
         {
             if (CheckRolePrintFaktor() == false) return;
+
+            FetchDataToClass();
 
             if (CheckHasChangedData())
             {
