@@ -408,11 +408,11 @@ namespace Acc.Cash
                     {
                         // Quantities are added to the existing row: 5 already on the invoice plus
                         // 3 from the receipt gives 8.
-                        double Tedad1Old = NumbersTools.ConvertString2Double(row.Cells["clmnTedad1"].Value.ToString());
+                        double Tedad1Old = row.Cells["clmnTedad1"].Value == null ? 0 : NumbersTools.ConvertString2Double(row.Cells["clmnTedad1"].Value.ToString());
                         double Tedad2Old = 0;
                         if (GridViewFaktor.Columns["clmnTedad2"] != null && GridViewFaktor.Columns["clmnTedad2"].Index > 0 && GridViewFaktor.Columns["clmnTedad2"].Visible)
                         {
-                            Tedad2Old = NumbersTools.ConvertString2Double(row.Cells["clmnTedad2"].Value.ToString());
+                            Tedad2Old = row.Cells["clmnTedad2"].Value == null ? 0 : NumbersTools.ConvertString2Double(row.Cells["clmnTedad2"].Value.ToString());
                             GridViewFaktor.CurrentCell = row.Cells["clmnTedad2"];
                             row.Cells["clmnTedad2"].Value = art.Tedad2 + Tedad2Old;
                         }
