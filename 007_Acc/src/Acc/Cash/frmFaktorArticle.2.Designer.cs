@@ -464,6 +464,10 @@ namespace Acc.Cash {
                 {
                     txtAmountReceivedCash.Text = (txtMabGhabelPardakhtCash.TextLong - txtAmountReceivedPos.TextLong).ToString();
                 }
+                else
+                {
+                    txtAmountReceivedCash.Text = "0";
+                }
                 FetchMablagRecivedAndPaymentCash();
 
                 txtAmountReceivedCash.TextChanged += txtAmountReceivedCash_TextChanged;
