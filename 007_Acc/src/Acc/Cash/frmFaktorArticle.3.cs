@@ -322,7 +322,10 @@ namespace Acc.Cash
             }
             else
             {
-                GridViewFaktor.CurrentCell.Value = (sender as TextBox).Text;
+                if (GridViewFaktor.CurrentCell != null)
+                {
+                    GridViewFaktor.CurrentCell.Value = (sender as TextBox).Text;
+                }
             }
         }
 
