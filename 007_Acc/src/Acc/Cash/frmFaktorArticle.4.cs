@@ -560,6 +560,20 @@ namespace Acc.Cash
 
                     #endregion
                 }
+                else
+                {
+                    row.Cells[this.clmnTedad1.Index].ReadOnly = this.clmnTedad1.ReadOnly;
+                    row.Cells[this.clmnTedad1.Index].ToolTipText = "";
+                    row.Cells[this.clmnTedad1.Index].Style.SelectionBackColor = Color.Empty;
+
+                    if (clmnTedad2 != null)
+                        if (GridViewFaktor.Columns[clmnTedad2.Name] != null)
+                        {
+                            row.Cells[this.clmnTedad2.Index].ReadOnly = this.clmnTedad2.ReadOnly;
+                            row.Cells[this.clmnTedad2.Index].ToolTipText = "";
+                            row.Cells[this.clmnTedad2.Index].Style.SelectionBackColor = Color.Empty;
+                        }
+                }
 
                 #endregion
             }
