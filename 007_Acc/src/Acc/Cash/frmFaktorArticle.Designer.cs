@@ -10,7 +10,7 @@ namespace Acc.Cash
         {
             FetchTakhfifKala(axKal, iRow);
             Int64 MablagSatr = cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, iRow).ToLong() -
-                cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRow, clmnMablagTakhfif1).ToLong() - cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRow, clmnMablagTakhfif1).ToLong();
+                cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRow, clmnMablagTakhfif1).ToLong() - cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRow, clmnMablagTakhfif4).ToLong();
             FetchAvarezKala(axKal, iRow, MablagSatr);
 
             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.GimatNotEdit)
