@@ -209,14 +209,14 @@ namespace Acc.Cash
             {
                 if (axKal.CodeState == (int)KalaState.Safe)
                 {
-                    if (GridViewFaktor.Rows[iRow].Cells[clmnGimat.Name] != null)
+                    if (GridViewFaktor.Columns[clmnGimat.Name] != null)
                     {
                         GridViewFaktor.Rows[iRow].Cells[clmnGimat.Name].ReadOnly = false;
                     }
                 }
                 else
                 {
-                    if (GridViewFaktor.Rows[iRow].Cells[clmnGimat.Name] != null)
+                    if (GridViewFaktor.Columns[clmnGimat.Name] != null)
                     {
                         GridViewFaktor.Rows[iRow].Cells[clmnGimat.Name].ReadOnly = true;
                     }
