@@ -384,7 +384,7 @@ namespace Acc.Cash
                         frm.Font = this.Font;
                         frm.ShowDialog(this);
                         FetchList();
-                        toolStripMenuItemSodorHavaleThisFaktor.Checked = false;
+                        toolStripMenuItemSodorHavaleSelectedItem.Checked = false;
                     }
                 }
                 else
@@ -583,6 +583,10 @@ namespace Acc.Cash
                 {
                     toolStripMenuItemSodorSanadSelectedItem.Checked = false;
                 }
+                if (ckDeleteAll.Checked)
+                {
+                    ckDeleteAll.Checked = false;
+                }
                 if (codehaViewFaktorType.CheckCode())
                 {
                     clmnSelected.Visible = toolStripMenuItemSodorHavaleSelectedItem.Checked;
@@ -594,10 +598,6 @@ namespace Acc.Cash
                     toolStripMenuItemSodorHavaleSelectedItem.Checked = !toolStripMenuItemSodorHavaleSelectedItem.Checked;
                     cynevoControl.ErorInSystem("نوع فاکتور معتبر نیست");
                     codehaViewFaktorType.btnCode_Click(null, null);
-                }
-                if (ckDeleteAll.Checked)
-                {
-                    ckDeleteAll.Checked = false;
                 }
             }
             else
