@@ -40,6 +40,7 @@ namespace Acc.Cash
             FaktorType.DefaultPrintNumber = frm.ReturnDefaultNumberPrint;
             
             string msirReport= frm.ReturnMasirReport;
+            frm.Dispose();
             // A null or empty path means no layout was returned, and no report window opens.
             if (!string.IsNullOrEmpty(msirReport))
             {
@@ -135,6 +136,7 @@ namespace Acc.Cash
                         frmFaktorHeadOnlyEdit frm = new frmFaktorHeadOnlyEdit((GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow).SN_tbl_axFaktorHead);
                         frm.Font = this.Font;
                         frm.ShowDialog(this);
+                        frm.Dispose();
 
                         // The header is reloaded from storage whatever the dialog result. Only
                         // these five columns are rewritten, so other cells keep the values they
