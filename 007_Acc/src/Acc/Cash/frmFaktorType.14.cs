@@ -113,6 +113,11 @@ namespace Acc.Cash
             cynevo.code.NewListShow.ListDerakhtiOpen(this, txtCodeMarkaz3Avarez3Taraf, CL.General.TypeCode.MH3);
         }
 
+        private void btnCodeMarkaz3Bedehkar_Click(object sender, EventArgs e)
+        {
+            cynevo.code.NewListShow.ListDerakhtiOpen(this, txtCodeMarkaz3Bedehkar, CL.General.TypeCode.MH3);
+        }
+
         private void btnCodeMarkaz3Bestankar_Click(object sender, EventArgs e)
         {
             cynevo.code.NewListShow.ListDerakhtiOpen(this, txtCodeMarkaz3Bestankar, CL.General.TypeCode.MH3);

@@ -231,7 +231,7 @@ namespace Acc.Cash
             this.btnCodeMarkaz3Bedehkar.Size = new System.Drawing.Size(25, 25);
             this.btnCodeMarkaz3Bedehkar.TabIndex = 8;
             this.btnCodeMarkaz3Bedehkar.TabStop = false;
-            this.btnCodeMarkaz3Bedehkar.Click += new System.EventHandler(this.btnCodeMarkaz2Bestankar_Click);
+            this.btnCodeMarkaz3Bedehkar.Click += new System.EventHandler(this.btnCodeMarkaz3Bedehkar_Click);
             // 
             // txtCodeMarkaz3Bedehkar
             // 
