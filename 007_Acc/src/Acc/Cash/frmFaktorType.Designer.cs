@@ -221,7 +221,7 @@ namespace Acc.Cash
         private void txtParametr2CodeMarkaz1Bedehkar_KeyDown(object sender, KeyEventArgs e)
         {
             if (KeyDownManage.EnterControlKey(e))
-                btnParametr2CodeMarkaz1Bestankar_Click(null, null);
+                btnParametr2CodeMarkaz1Bedehkar_Click(null, null);
             else if (KeyDownManage.F4Key(e))
                 if (((TextBox)(sender)).Text == cynevo.Setup.Utility.cynevoUtility.NumbersTools.ReturnOnlyNumbricChar(((TextBox)(sender)).Text))
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz1(this, ((TextBox)(sender)));
@@ -230,7 +230,7 @@ namespace Acc.Cash
         private void txtParametr3CodeMarkaz1Bedehkar_KeyDown(object sender, KeyEventArgs e)
         {
             if (KeyDownManage.EnterControlKey(e))
-                btnParametr3CodeMarkaz1Bestankar_Click(null, null);
+                btnParametr3CodeMarkaz1Bedehkar_Click(null, null);
             else if (KeyDownManage.F4Key(e))
                 if (((TextBox)(sender)).Text == cynevo.Setup.Utility.cynevoUtility.NumbersTools.ReturnOnlyNumbricChar(((TextBox)(sender)).Text))
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz1(this, ((TextBox)(sender)));
@@ -239,7 +239,7 @@ namespace Acc.Cash
         private void txtParametr4CodeMarkaz1Bedehkar_KeyDown(object sender, KeyEventArgs e)
         {
             if (KeyDownManage.EnterControlKey(e))
-                btnParametr4CodeMarkaz1Bestankar_Click(null, null);
+                btnParametr4CodeMarkaz1Bedehkar_Click(null, null);
             else if (KeyDownManage.F4Key(e))
                 if (((TextBox)(sender)).Text == cynevo.Setup.Utility.cynevoUtility.NumbersTools.ReturnOnlyNumbricChar(((TextBox)(sender)).Text))
                     cynevo.code.NewListShow.EditCodes.EditCodeMarkaz1(this, ((TextBox)(sender)));
