@@ -386,7 +386,9 @@ namespace Acc.Cash
                 txtCodeHesab.Visible = true;
                 txtCodeHesab.Enabled = true;
                 txtCodeHesab.txtCode.Text = ManageApp.Cash.FK_tbl_CodeHesabFilteredForShowBalanceFaktor;
-                // These handlers are added each time this method runs.
+                // This method can run more than once, so the handlers are removed before being added.
+                txtCodeHesab.OnCodeChange -= txtCodeHesab_OnCodeChange;
+                txtCodeHesab.OnSelectedCodeGoruhiChange -= txtCodeHesab_OnSelectedCodeGoruhiChange;
                 txtCodeHesab.OnCodeChange += txtCodeHesab_OnCodeChange;
                 txtCodeHesab.OnSelectedCodeGoruhiChange += txtCodeHesab_OnSelectedCodeGoruhiChange;
             }
@@ -680,6 +682,8 @@ namespace Acc.Cash
             // The F8 shortcut calls this handler directly rather than through a click, so the role
             // check is repeated here.
             if (!btnDeleteArticleSanad.CheckRoleClick)
+                return;
+            if (!btnDeleteArticleSanad.Enabled)
                 return;
             // Needs a selected settled row whose Tag is the cash article ID.
             if (dgvFaktorListBalanced.CurrentRow != null && dgvFaktorListBalanced.CurrentRow.Tag != null &&
