@@ -901,12 +901,12 @@ namespace Acc.Cash
             axBalanceFaktorAndCashComponent axCashComp = new axBalanceFaktorAndCashComponent();
             if (axCashComp.InsertBalance(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                // Against a return invoice, each settlement is stored twice. One record is stored
+                // Against a return invoice, each TypeTable 1 settlement is stored twice. One record is stored
                 // as entered. The other has the return-invoice and invoice keys swapped and
                 // carries the same amount. The delete path swaps the keys the same way, so the two
                 // places must change together. The mirrored insert runs only after the first
                 // insert reports SUCCSESS.
-                if (_CurrentListFaktorForBalanceFormType == ListFaktorForBalanceFormType.FaktorBargashty)
+                if (_CurrentListFaktorForBalanceFormType == ListFaktorForBalanceFormType.FaktorBargashty && axFak.TypeTable == 1)
                 {
                     axBalanceFaktorAndCash axBalCash1 = new axBalanceFaktorAndCash();
                     axBalCash1.FK_tbl_axFaktorBargashty = axBalCash.FK_tbl_axFaktorList;
