@@ -310,9 +310,8 @@ namespace Acc.Cash {
         }
 
         /// <summary>
-        /// Shows the title stored inside the print form file named by txt. The label changes only
-        /// when a matching file exists. For an empty or unknown name it keeps whatever text it
-        /// already had.
+        /// Shows the title stored inside the print form file named by txt. The label shows that
+        /// title when a matching file exists and is cleared for an empty or unknown name.
         /// </summary>
         private void SetNameRport(TextBox txt,Label lbl) {
             try {
@@ -322,6 +321,8 @@ namespace Acc.Cash {
                 if (System.IO.File.Exists(largeReport)) {
                     lbl.Text = cynevo.report.cynevoReport.Report.ReturnReportPropery_Title(Setup.Entities.ManageCTL.Paths.GetReportMasirFull()
                         + "\\" + txt.Text + ".FRM");
+                } else {
+                    lbl.Text = "";
                 }
             } catch (Exception ext) {
                 cynevoControl.ErorInSystem(ext);
