@@ -131,8 +131,8 @@ namespace Acc.Cash
             Faktor.IsLoadMandeHesabHesabdari = ckIsLoadMandeHesabHesabdari.Checked;
             Faktor.IsLoadMandeHesabKharid = ckIsLoadMandeHesabKharid.Checked;
             Faktor.IsLoadMandeHesabForush = ckIsLoadMandeHesabForush.Checked;
-            Faktor.IsLoadMandeHesabForushBargasht = ckIsLoadMandeHesabKharidBargasht.Checked;
-            Faktor.IsLoadMandeHesabKharidBargasht = ckIsLoadMandeHesabForushBargasht.Checked;
+            Faktor.IsLoadMandeHesabKharidBargasht = ckIsLoadMandeHesabKharidBargasht.Checked;
+            Faktor.IsLoadMandeHesabForushBargasht = ckIsLoadMandeHesabForushBargasht.Checked;
             Faktor.IsLoadMandeHesabCashDaryaft = ckIsLoadMandeHesabCashDaryaft.Checked;
             Faktor.IsLoadMandeHesabCashPardakht = ckIsLoadMandeHesabCashPardakht.Checked;
             Faktor.IsLoadMandeHesabAnbarKharid = ckIsLoadMandeHesabAnbarKharid.Checked;

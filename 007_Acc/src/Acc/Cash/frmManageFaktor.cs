@@ -134,8 +134,8 @@ namespace Acc.Cash
             ckIsLoadMandeHesabHesabdari.Checked = Faktor.IsLoadMandeHesabHesabdari;
             ckIsLoadMandeHesabKharid.Checked = Faktor.IsLoadMandeHesabKharid;
             ckIsLoadMandeHesabForush.Checked = Faktor.IsLoadMandeHesabForush;
-            ckIsLoadMandeHesabKharidBargasht.Checked = Faktor.IsLoadMandeHesabForushBargasht;
-            ckIsLoadMandeHesabForushBargasht.Checked = Faktor.IsLoadMandeHesabKharidBargasht;
+            ckIsLoadMandeHesabKharidBargasht.Checked = Faktor.IsLoadMandeHesabKharidBargasht;
+            ckIsLoadMandeHesabForushBargasht.Checked = Faktor.IsLoadMandeHesabForushBargasht;
             ckIsLoadMandeHesabCashDaryaft.Checked = Faktor.IsLoadMandeHesabCashDaryaft;
             ckIsLoadMandeHesabCashPardakht.Checked = Faktor.IsLoadMandeHesabCashPardakht;
             ckIsLoadMandeHesabAnbarKharid.Checked = Faktor.IsLoadMandeHesabAnbarKharid;
