@@ -1527,6 +1527,33 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>An invoice's voucher split per item puts a discount row at the invoice's currency rate, as the unsplit row.</summary>
+        [Fact]
+        public void PerItemDiscountRowsTakeTheInvoicesCurrencyRate()
+        {
+            var setting = ManageApp.Faktor.SodorMogadadType;
+            try
+            {
+                ManageApp.Faktor.SodorMogadadType = 1;
+                // A purchase of 200 worth 10 in currency, its customer side split per item, with a discount of 50 on its one line: 2.5 in currency.
+                var type = new axFaktorType { Tashkis = 1, TarafMoshtariBeTafkikKala = true, CodeHesabBestankar = "2741", CodeHesabTakhfif1 = "2743" };
+                var head = new axFaktorList { TashkisFaktor = 1, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, JamMablag = 200, JamTakhfif1 = 50, JamMablagArz = 10,
+                    FaktorArticle = new List<axFaktorArticle> { new axFaktorArticle { Mablag = 200, MablagTakhfif1 = 50 } } };
+                using (var form = new Acc.Cash.frmSodorSanad(true))
+                {
+                    form.ReturnListSanadHead = new List<axHeaderSanad>();
+                    form.SodorSanadFaktorKharid(new List<axFaktorList> { head });
+                    var discounts = form.ReturnListSanadHead.Single().ListArticle.Where(a => a.Mablag == 50).ToList();
+                    Assert.Equal(2, discounts.Count);
+                    Assert.All(discounts, a => Assert.Equal(2.5, a.ArzMablag));
+                }
+            }
+            finally
+            {
+                ManageApp.Faktor.SodorMogadadType = setting;
+            }
+        }
+
         [Fact]
         public void AnOrderBecomesAnInvoice()
         {

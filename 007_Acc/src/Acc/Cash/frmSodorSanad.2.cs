@@ -290,8 +290,8 @@ namespace Acc.Cash
             if (ArzKol != 0)
             {
                 // The ratio is computed in double. For example, with MabKol 200, MabGoz 50 and
-                // ArzKol 10 the result is 50 × 10 / 200 = 2.5. The callers pass the row's discount
-                // as MabKol and the invoice's total discount as MabGoz.
+                // ArzKol 10 the result is 50 × 10 / 200 = 2.5. The callers pass the invoice total
+                // as MabKol and the row's amount as MabGoz.
                 return Math.Round((MabGoz * ArzKol) / MabKol, 2);
 
             }
@@ -312,8 +312,9 @@ namespace Acc.Cash
             axArtSan.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
             axArtSan.Mablag = axFak.MablagTakhfif1;
             axArtSan.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
-            // The row's currency amount is a share of the invoice's total currency amount.
-            axArtSan.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagTakhfif1, axFakList.JamTakhfif1, axFakList.JamMablagArz);
+            // The row's currency amount is its share of the invoice total, applied to the invoice's
+            // total currency amount.
+            axArtSan.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagTakhfif1, axFakList.JamMablagArz);
             axArtSan.Tashkis = ReturnTashkisMode2(axFakList);
             // The row number is the count of rows already in the header plus one. Each built row
             // must be added to axHead before the next one is built, or two rows get the same
@@ -349,7 +350,7 @@ namespace Acc.Cash
             axArtSan.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
             axArtSan.Mablag = axFak.MablagTakhfif4;
             axArtSan.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
-            axArtSan.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagTakhfif4, axFakList.JamTakhfif4, axFakList.JamMablagArz);
+            axArtSan.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagTakhfif4, axFakList.JamMablagArz);
             axArtSan.Tashkis = ReturnTashkisMode2(axFakList);
             axArtSan.Radif_Article_Sanad = axHead.ListArticle.Count + 1;
             string SharhRadif = ReturnSharhRadifArticle(axFak, axFakList, axFakType, axFakType.NameTakhfif4);
@@ -439,6 +440,7 @@ namespace Acc.Cash
             // daily merge. In that case the description and Num_Atf taken from the first invoice
             // of the merge are kept.
             bool Joda = false;
+            axFaktorList axFakJoda = null;
             axHeaderSanad axHead = new axHeaderSanad();
             for (int r = 0; r <= rCount; r++)
             {
@@ -506,6 +508,7 @@ namespace Acc.Cash
                             else
                             {
                                 Joda = true;
+                                axFakJoda = axFak;
                             }
                         }
                     }
@@ -532,6 +535,10 @@ namespace Acc.Cash
                 }
 
 
+            }
+            if (Joda)
+            {
+                FetchaxHeadToAxHeadList(_ReturnListSanadHead, axHead, axFakJoda, Joda);
             }
         }
         /// <summary>
