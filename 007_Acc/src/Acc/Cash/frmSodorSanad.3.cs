@@ -76,7 +76,7 @@ namespace Acc.Cash
                 RetVal.CodeMarkaz3_Article_Sanad = ReturnCodeMarkaz3BedehkarFromGroh(axFak, axFakList, axFakType);
             }
             RetVal.Mablag = axFak.MablagAvarez2;
-            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFakList.JamAvarez2, axFakList.JamMablagArz);
+            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagAvarez2, axFakList.JamMablagArz);
             RetVal.Tashkis = ReturnTashkisMode1(axFakList);
 
             string sharh = ReturnSharhRadifArticle(axFak, axFakList, axFakType, axFakType.NameAvarez2);
@@ -367,8 +367,11 @@ namespace Acc.Cash
 
                 else if (cmbSodorMogadad.SelectedIndex == ((int)NoeSodorSanad.SodorMogadadBaSoal))
                 {
-                    // The question is shown whenever this branch is reached; IsSodorSanad is not
-                    // consulted here.
+                    // The question is shown only for an invoice that was already posted; an
+                    // invoice not yet posted is posted without asking.
+                    if (!axFak.IsSodorSanad)
+                        return true;
+
                     string msg = "فاکتور  " + Environment.NewLine + Environment.NewLine + "    " + "شماره : " + axFak.Num1.ToString() +
                                 Environment.NewLine + Environment.NewLine + "    " + "تاریخ : " + axFak.Date1str + Environment.NewLine + Environment.NewLine
                                 + "   " + "قبلا صدور سند شده است آیا مجددا صدور سند شود";
@@ -481,29 +484,29 @@ namespace Acc.Cash
                 .Replace("%NameG2", strSharh.Contains("%NameG2") ? ReturnNameGroh2(axFakLst) : "")
                 .Replace("%NameG3", strSharh.Contains("%NameG3") ? ReturnNameGroh3(axFakLst) : "")
                 .Replace("%NameG4", strSharh.Contains("%NameG4") ? ReturnNameGroh4(axFakLst) : "")
-                .Replace("{ش1سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(retval, "{ش1سخ}", axFakLst.ID, "Num1"))
-                .Replace("{ش2سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(retval, "{ش2سخ}", axFakLst.ID, "Num2"))
-                .Replace("{ش3سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(retval, "{ش3سخ}", axFakLst.ID, "Num3"))
-                .Replace("{ت1سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(retval, "{ت1سخ}", axFakLst.ID, "Date1str"))
-                .Replace("{ت2سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(retval, "{ت2سخ}", axFakLst.ID, "Date2str"))
+                .Replace("{ش1سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(strSharh, "{ش1سخ}", axFakLst.ID, "Num1"))
+                .Replace("{ش2سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(strSharh, "{ش2سخ}", axFakLst.ID, "Num2"))
+                .Replace("{ش3سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(strSharh, "{ش3سخ}", axFakLst.ID, "Num3"))
+                .Replace("{ت1سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(strSharh, "{ت1سخ}", axFakLst.ID, "Date1str"))
+                .Replace("{ت2سخ}", GeneralACT.CreatLink.ReturnDataSefareshKharidFromFaktorID(strSharh, "{ت2سخ}", axFakLst.ID, "Date2str"))
 
-            .Replace("{ش1سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(retval, "{ش1سف}", axFakLst.ID, "Num1"))
-.Replace("{ش2سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(retval, "{ش2سف}", axFakLst.ID, "Num2"))
-.Replace("{ش3سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(retval, "{ش3سف}", axFakLst.ID, "Num3"))
-.Replace("{ت1سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(retval, "{ت1سف}", axFakLst.ID, "Date1str"))
-.Replace("{ت2سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(retval, "{ت2سف}", axFakLst.ID, "Date2str"))
+            .Replace("{ش1سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(strSharh, "{ش1سف}", axFakLst.ID, "Num1"))
+.Replace("{ش2سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(strSharh, "{ش2سف}", axFakLst.ID, "Num2"))
+.Replace("{ش3سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(strSharh, "{ش3سف}", axFakLst.ID, "Num3"))
+.Replace("{ت1سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(strSharh, "{ت1سف}", axFakLst.ID, "Date1str"))
+.Replace("{ت2سف}", GeneralACT.CreatLink.ReturnDataSefareshForushFromFaktorID(strSharh, "{ت2سف}", axFakLst.ID, "Date2str"))
 
-.Replace("{ش1را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(retval, "{ش1را}", axFakLst.ID, "Num1"))
-.Replace("{ش2را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(retval, "{ش2را}", axFakLst.ID, "Num2"))
-.Replace("{ش3را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(retval, "{ش3را}", axFakLst.ID, "Num3"))
-.Replace("{ت1را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(retval, "{ت1را}", axFakLst.ID, "Date1str"))
-.Replace("{ت2را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(retval, "{ت2را}", axFakLst.ID, "Date2str"))
+.Replace("{ش1را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(strSharh, "{ش1را}", axFakLst.ID, "Num1"))
+.Replace("{ش2را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(strSharh, "{ش2را}", axFakLst.ID, "Num2"))
+.Replace("{ش3را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(strSharh, "{ش3را}", axFakLst.ID, "Num3"))
+.Replace("{ت1را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(strSharh, "{ت1را}", axFakLst.ID, "Date1str"))
+.Replace("{ت2را}", GeneralACT.CreatLink.ReturnDataAnbarResidFromFaktorID(strSharh, "{ت2را}", axFakLst.ID, "Date2str"))
 
-.Replace("{ش1حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(retval, "{ش1حا}", axFakLst.ID, "Num1"))
-.Replace("{ش2حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(retval, "{ش2حا}", axFakLst.ID, "Num2"))
-.Replace("{ش3حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(retval, "{ش3حا}", axFakLst.ID, "Num3"))
-.Replace("{ت1حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(retval, "{ت1حا}", axFakLst.ID, "Date1str"))
-.Replace("{ت2حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(retval, "{ت2حا}", axFakLst.ID, "Date2str"))
+.Replace("{ش1حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(strSharh, "{ش1حا}", axFakLst.ID, "Num1"))
+.Replace("{ش2حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(strSharh, "{ش2حا}", axFakLst.ID, "Num2"))
+.Replace("{ش3حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(strSharh, "{ش3حا}", axFakLst.ID, "Num3"))
+.Replace("{ت1حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(strSharh, "{ت1حا}", axFakLst.ID, "Date1str"))
+.Replace("{ت2حا}", GeneralACT.CreatLink.ReturnDataAnbarHavaleFromFaktorID(strSharh, "{ت2حا}", axFakLst.ID, "Date2str"))
                 .Replace("%NameType2", axFakType.NameFaktorType2)
                 .Replace("%NameType", axFakType.NameFaktorType)
                 .Replace("%Code", axFakType.CodeFaktorType.ToString())
