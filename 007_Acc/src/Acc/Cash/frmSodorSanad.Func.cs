@@ -423,7 +423,7 @@ namespace Acc.Cash
             {
                 if (!string.IsNullOrEmpty(axFakType.CodeHesabAvarez3Taraf))
                 {
-                    if (axFakType.ColumnsSodorSanad.Avarez2BeTafkikKalaTaraf)
+                    if (axFakType.ColumnsSodorSanad.Avarez3BeTafkikKalaTaraf)
                     {
                         foreach (axFaktorArticle articleFak in axFakList.FaktorArticle)
                             AddNewArticleToHeadSanad(axHead, FetchArticleAvarez3Taraf(axFakList, articleFak, axFakType, axHead));
