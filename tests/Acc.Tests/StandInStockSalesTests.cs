@@ -1527,6 +1527,42 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>A day's invoices of a type that merges them get their one voucher even when the day's last invoice is passed over, having its voucher already.</summary>
+        [Fact]
+        public void ADaysMergedInvoicesGetTheirVoucherWhenTheLastIsPassedOver()
+        {
+            MakeBaseData();
+            var setting = ManageApp.Faktor.SodorMogadadType;
+            try
+            {
+                // The setting that issues vouchers only for invoices without one.
+                ManageApp.Faktor.SodorMogadadType = 1;
+                foreach (var (tashkis, code) in new[] { (1, 2733), (2, 2735) })
+                {
+                    Action<axFaktorType> merging = t => { t.SodorSanad = true; t.EdghamFaktorhayeRozane = true; t.CodeHesabBedehkar = "2741"; t.CodeHesabBestankar = "2742"; t.CodeHesabKala = "2742"; };
+                    var first = SaveSalesInvoice(code, tashkis: tashkis, setType: merging);
+                    var last = SaveSalesInvoice(code + 1, tashkis: tashkis, setType: merging);
+                    Messages(() => { using (var form = new Acc.Cash.frmSodorSanad(true)) form.SodorSanadThisFaktor(last.ID, ""); });
+                    var day = new List<axFaktorList>();
+                    var filter = new axReportFilterNew();
+                    filter.ListIDForFilterIn.AddRange(new[] { first.ID, last.ID });
+                    new axFaktorListComponent().FaktorListForSodorSanad(day, filter);
+                    day = day.OrderBy(f => f.ID == last.ID).ToList();
+                    Assert.NotEqual(0, day[1].HeaderSanad.ID);
+                    using (var form = new Acc.Cash.frmSodorSanad(true))
+                    {
+                        form.ReturnListSanadHead = new List<axHeaderSanad>();
+                        if (tashkis == 1) form.SodorSanadFaktorKharid(day); else form.SodorSanadFaktorFroush(day);
+                        Assert.Equal(new[] { first.ID }, form.ReturnListSanadHead.SelectMany(h => h.ListFaktor).Select(f => f.ID));
+                    }
+                }
+            }
+            finally
+            {
+                ManageApp.Faktor.SodorMogadadType = setting;
+            }
+        }
+
         /// <summary>An invoice's voucher split per item puts a discount row at the invoice's currency rate, as the unsplit row.</summary>
         [Fact]
         public void PerItemDiscountRowsTakeTheInvoicesCurrencyRate()

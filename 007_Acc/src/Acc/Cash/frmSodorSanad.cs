@@ -260,7 +260,7 @@ namespace Acc.Cash
                                           Tedad1 = group.Sum(f => f.Tedad1_Article_Sanad),
                                           Tedad2 = group.Sum(f => f.Tedad2_Article_Sanad)
                                   }
-                                  ).Select(art => new CL.EntityClasses.axArticleSanad()
+                                  ).Select((art, idx) => new CL.EntityClasses.axArticleSanad()
                                       {
                                           CodeHesab_Article_Sanad = art.fee.CodeHesab_Article_Sanad,
                                           CodeKala_Article_Sanad = art.fee.CodeKala_Article_Sanad,
@@ -273,7 +273,9 @@ namespace Acc.Cash
                                           Mablag = art.Mablag,
                                           ArzMablag = art.MablagArz,
                                           Tedad1_Article_Sanad = art.Tedad1,
-                                          Tedad2_Article_Sanad = art.Tedad2
+                                          Tedad2_Article_Sanad = art.Tedad2,
+                                          Radif_Article_Sanad = idx + 1,
+                                          IsFaktorSodorSanad = true
                                       }).ToList(),
                                   ListFakHead = _Art.SelectMany(a => a.ListFaktor).ToList()
                       }
@@ -409,6 +411,10 @@ namespace Acc.Cash
                         _GroupedOnThisDay = false;
                     }
                 }
+            }
+            if (_GroupedOnThisDay)
+            {
+                FetchaxHeadToAxHeadList(_ReturnListSanadHead, axHeadSanadTemp, axHeadSanadTemp.ListFaktor.Last(), _GroupedOnThisDay);
             }
         }
 
