@@ -48,6 +48,7 @@ namespace Acc.ControlForm
                 txtCode.Text = frm.ReturnCodeShahr;
                 txtCode.Focus();
             }
+            frm.Dispose();
         }
 
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
@@ -83,6 +84,7 @@ namespace Acc.ControlForm
                         txtCode.Text = frm.ReturnCodeShahr;
                         txtCode.Focus();
                     }
+                    frm.Dispose();
                 }
             }
         }
