@@ -44,8 +44,8 @@ namespace Acc.ControlForm
             }
             try
             {
-                // The code is stored before the query runs. If the query fails, the same code is
-                // not fetched again until a different code is set.
+                // The code is stored before the query runs. If the query fails, the stored code is
+                // cleared so the same code is fetched again on the next call.
                 if (ReturnCodeForFetch != strNewCode)
                 {
                     ReturnCodeForFetch = strNewCode;
@@ -93,7 +93,7 @@ namespace Acc.ControlForm
                 }
                 this.Refresh();
             }
-            catch { }
+            catch { ReturnCodeForFetch = null; }
         }
         /// <summary>
         /// Stays false until a role check succeeds, so nothing is fetched before that.
@@ -208,7 +208,7 @@ namespace Acc.ControlForm
                 }
                 this.Refresh();
             }
-            catch { }
+            catch { ReturnCodeForFetch = null; }
         }
         public string ReturnCodeForFetch { get; private set; }
 
