@@ -330,16 +330,16 @@ namespace Acc.ControlForm
                     DateTime dtReturn;
                     if (DateTime.TryParse(this.txtTaDateSanad.Text, out dtReturn))
                     {
-                        ah = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(dtReturn);
+                        ah = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(dtReturn);
                     }
                     else
                     {
-                        ah = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(CL.General.DefaultValues.DateDefaultValue);
+                        ah = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(CL.General.DefaultValues.DateDefaultValue);
                     }
                 }
                 else
                 {
-                    ah = Acc.Cash.GeneralFAK.SanadShart.ReturnFirstNumSanadFromDate(cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(this.txtTaDateSanad.Text));
+                    ah = Acc.Cash.GeneralFAK.SanadShart.ReturnLastNumSanadFromDate(cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(this.txtTaDateSanad.Text));
                 }
 
                 this.txtTaShSanad.Text = ah.Num_Sanad.ToString();
