@@ -914,11 +914,13 @@ namespace Acc.ControlForm
                 _ReturnListDataBaseWork = _frmSelectYear.ReturnListDataBaseWork;
                 foreach (DataBaseWork item in _ReturnListDataBaseWork)
                 {
-                    dgvData.Rows.Add(item.SalMali, item.NameSalMali);
+                    int _IndexRow = dgvData.Rows.Add(true, item.SalMali, item.NameSalMali);
+                    dgvData.Rows[_IndexRow].Tag = item;
                 }
 
                 txtDateAzMultiDataBase.Focus();
             }
+            _frmSelectYear.Dispose();
         }
          
         private void tabPage2_Enter(object sender, EventArgs e)
