@@ -679,10 +679,10 @@ namespace Acc.ControlForm
         }
 
         /// <summary>
-        /// Reads the ErorRow flags that CheckRowData sets when a row is left; it does not validate
-        /// the codes again. It stops at the first flagged row, reports it by its 1-based position
-        /// and moves focus to the failing column: 1 is the account code, 2 to 4 are cost-centre
-        /// codes 1 to 3, 5 is the credit amount.
+        /// Reads the ErorRow flags that CheckRowData sets when a row is left; the current row, not
+        /// left yet, is checked here first. It stops at the first flagged row, reports it by its
+        /// 1-based position and moves focus to the failing column: 1 is the account code, 2 to 4
+        /// are cost-centre codes 1 to 3, 5 is the credit amount.
         /// </summary>
         private bool CheckRowsData()
         {
@@ -691,6 +691,10 @@ namespace Acc.ControlForm
                 if (row.IsNewRow)
                 {
                     continue;
+                }
+                if (row == GridView.CurrentRow)
+                {
+                    CheckRowData(row);
                 }
                 CL.EntityClasses.axHesabAndMarkazCredit _rowClass = ReturnTagRow(row);
 
