@@ -90,6 +90,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheInvoicesBarcodeDeleteOfOneRowsQuantityRemovesThatRowOnly()
+        {
+            Items();
+            // An invoice grid holding 4301001 twice, as two scans leave it with the new-row option; 1 of it deleted (F8).
+            using (var grid = new GeneralFRM.FennotroControl.GridViewFennotro { AllowUserToAddRows = false })
+            {
+                grid.Columns.Add("clmnCodeKala", "");
+                grid.Columns.Add("clmnTedad1", "");
+                grid.Rows.Add("4301001", "1");
+                grid.Rows.Add("4301001", "1");
+                using (var scan = new Acc.ControlForm.frmInsertKalaByBarCodeReader(grid, Acc.ControlForm.InsertKalaByBarCodeReaderTypeForm.KharidForush, Acc.ControlForm.InsertKalaByBarCodeOrSerialReaderTypeForm.BarCodeKala))
+                {
+                    scan.Show();
+                    Field<TextBox>(scan, "txtBarCodeKala").Text = "9434301001";
+                    Field<TextBox>(scan, "txtTedad").Text = "1";
+                    StandInAccountingTests.Click(scan, "btnDelete_Click");
+                    Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                }
+            }
+        }
+
+        [Fact]
         public void ThePriceListsBarcodeTakesAnItemAndRefusesOneWithSubItems()
         {
             Items();

@@ -157,6 +157,8 @@ namespace Acc.ControlForm {
             this.btnPrintAndNewForm.Enabled = false;
             this.ReturnIvAnbarList = ivList;
             this.ReturnListDateExpireUsedInForm = _ListDateExpireUsedInForm;
+            this.ckExitSameBarcode.Visible = false;
+            this.ckExitSameBarcode.Enabled = false;
             this.btnPrintAndNewForm.Enabled = false;
         }
 
@@ -315,7 +317,7 @@ namespace Acc.ControlForm {
         private void InsertKalaFromBarCodeKala()
         {
 
-            if (ckExitSameBarcode.Checked)
+            if (ckExitSameBarcode.Enabled && ckExitSameBarcode.Checked)
             {
 
                 // Collects the items already on the grid, with their Tedad1, so GetCodes.Mogodi
@@ -482,10 +484,10 @@ namespace Acc.ControlForm {
                 {
                     if (row.Cells["clmnCodeKala"].Value != null && row.Cells["clmnCodeKala"].Value.ToString() == strKala)
                     {
-                        // The existing row quantity is read through StringExtentions.ToInt, while
-                        // the scanned quantity is a double.
-                        double tedadOfRow = StringExtentions.ToInt(
-                            RetrunGridView.ReturnValueCell(row, RetrunGridView.Columns["clmnTedad1"]));
+                        // The existing row quantity is read as a double, as the scanned quantity
+                        // is, so a fraction in the row is kept.
+                        double tedadOfRow = cynevoUtility.NumbersTools.ConvertString2Double(
+                            Convert.ToString(RetrunGridView.ReturnValueCell(row, RetrunGridView.Columns["clmnTedad1"])));
                         RetrunGridView.CurrentCell = row.Cells["clmnTedad1"];
                         row.Cells["clmnTedad1"].Value = txtTedad.TextDouble + tedadOfRow;
                         lblSumTedad1.Text = (txtTedad.TextDouble + tedadOfRow).ToString();
@@ -759,6 +761,8 @@ namespace Acc.ControlForm {
             // A new row's quantity comes from the serial's Tedad1, not from the typed value.
             txtTedad.SetTextDouble(axSer.Tedad1);
             DataGridViewRow row = RetrunGridView.Rows[RetrunGridView.Rows.Add()];
+            if (!(row.Tag is IvAnbarArticle))
+                row.Tag = new IvAnbarArticle();
             (row.Tag as IvAnbarArticle).SerialKalaList = new List<axSerialKala>();
             RetrunGridView.CurrentCell = row.Cells["clmnCodeKala"];
             row.Cells["clmnCodeKala"].Value = strKala;
@@ -1128,7 +1132,7 @@ namespace Acc.ControlForm {
             // quantity.
             string strKala = CynevoCode.Kala.ReturnCodeKalaFromBarcode(this.txtBarCodeKala.Text);
             double tedad = this.txtTedad.TextDouble;
-            foreach (DataGridViewRow row in RetrunGridView.Rows)
+            foreach (DataGridViewRow row in RetrunGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Tag != null && row.Tag is axKalaha && ((axKalaha)row.Tag).Code_Kala == strKala)
                 {
@@ -1145,6 +1149,7 @@ namespace Acc.ControlForm {
                         // An empty label means the last removed row consumed exactly the requested
                         // amount.
                         this.lblSumTedad1.Text = "";
+                        break;
                     }
                     else if (tedad > tedadOfRow)
                     {
@@ -1181,6 +1186,7 @@ namespace Acc.ControlForm {
                     {
                         RetrunGridView.Rows.Remove(row);
                         this.lblSumTedad1.Text = "";
+                        break;
                     }
                     else if (tedad > tedadOfRow)
                     {
@@ -1217,6 +1223,7 @@ namespace Acc.ControlForm {
                     {
                         RetrunGridView.Rows.Remove(row);
                         this.lblSumTedad1.Text = "";
+                        break;
                     }
                     else if (tedad > tedadOfRow)
                     {
@@ -1254,6 +1261,7 @@ namespace Acc.ControlForm {
                     {
                         RetrunGridView.Rows.Remove(row);
                         this.lblSumTedad1.Text = "";
+                        break;
                     }
                     else if (tedad > tedadOfRow)
                     {
