@@ -324,6 +324,10 @@ namespace Acc.ControlForm
         /// </summary>
         private LinkFormByOtherFormType ReturnTypeDown()
         {
+            if (cmbDownType.SelectedItem == null)
+            {
+                return LinkFormByOtherFormType.None;
+            }
             if (cmbDownType.SelectedItem.ToString() == ReturnTextIn)
             {
                 return LinkFormByOtherFormType.FormIn;
