@@ -2950,6 +2950,9 @@ namespace Acc.ControlForm
                 ReturnSubReportFilter.ReportLevel = 0;
                 switch (ReturnSathNextReportTarazKala(cynevo.Setup.Entities.ManageApp.System.SathTarazKala))
                 {
+                    case ReportNextSathTaraz.TarazHesab:
+                        LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
+                        break;
                     case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
