@@ -215,6 +215,7 @@ namespace Acc.ControlForm
             // The tree chart is modal, so FindCode is read only after the user closes it.
             derakhti.ShowDialog(this);
             this.ReturnFindCode = derakhti.FindCode;
+            derakhti.Dispose();
             if (!string.IsNullOrEmpty(this.ReturnFindCode))
             {
                 this.ReturnFineCodeApp = this.ReturnFindCode;
