@@ -267,8 +267,8 @@ namespace Acc.ImportForm
         {
             List<OfficialPotentialCustomer> lstPotentialCustomers = new List<OfficialPotentialCustomer>();
             // The loop below advances the bar once per node, whether the node is saved or skipped.
-            // With 10 nodes it ends at 10 of this maximum of 20.
-            SetProgressBarMaximum(xmlCustomers.Count * 2);
+            // With 10 nodes it ends at 10 of this maximum of 10.
+            SetProgressBarMaximum(xmlCustomers.Count);
             List<OfficialCompaniesInformationContactNumber> _LstTel;
             List<OfficialCompaniesInformationContactEmail> _LstEmail;
             List<OfficialCompaniesInformationContactAddress> _LstAdress;
