@@ -197,7 +197,7 @@ namespace Acc.ImportForm
 
                     // The group box is refreshed after every saved asset so the labels show the
                     // current row.
-                    FetchValuProgressBar(progressBarInform.Value + 1);
+                    FetchValuProgressBar(progressBarInform.Value + 2);
                     this.RefreshGroupBox(grpInform);
                 }
             }
