@@ -155,7 +155,7 @@ namespace Acc.KharidForush
                         // The list is reloaded after the modal dialog closes, because dispatches
                         // may have changed warehouse numbers in the rows.
                         FetchList();
-                        toolStripMenuItemSodorHavaleThisFaktor.Checked = false;
+                        toolStripMenuItemSodorHavaleSelectedItem.Checked = false;
                     }
                 }
                 else
