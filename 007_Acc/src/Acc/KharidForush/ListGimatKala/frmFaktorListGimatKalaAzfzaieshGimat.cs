@@ -415,6 +415,10 @@ namespace Acc.KharidForush.ListGimatKala
             {
                 _MablaghNew = 100.0;
             }
+            if (_MablaghNew < 0.0)
+            {
+                _MablaghNew = 0.0;
+            }
             _dgv.SetCellValue(row, _dgv.Columns["clmnTakhfif"], _MablaghNew.ToString("N" + txtRoundGimatRaghamAshar.Value.ToString()));
         }
 
