@@ -76,7 +76,7 @@ namespace Acc.KharidForush.ListGimatKala
 
         private void btnNew_Click(object sender, EventArgs e)
         {
-            if (CheckParametrs())
+            if (btnNew.CheckRoleClick && CheckParametrs())
             {
                 // A new list starts with only the chosen price list code set. The article form
                 // fills in the rest.
@@ -362,15 +362,15 @@ namespace Acc.KharidForush.ListGimatKala
             {
                 var comp = new frFaktorListGimatKalaHeadComponent();
                 var compArticle = new frFaktorListGimatKalaArticleComponent();
-                var frArzFee = new frmArzFeeSelectList { Font = Font };
+                using (var frArzFee = new frmArzFeeSelectList { Font = Font })
                 if (frArzFee.ShowDialog(this) == DialogResult.OK)
                 {
                     axArzFeeHead selected = axArzFeeComponent
                         .GetById(frArzFee.ReturnSelected.SN_tbl_axArzFeeHead);
-                    var frmArzFee = new frmArzFeeArticleSelectList(selected)
+                    using (var frmArzFee = new frmArzFeeArticleSelectList(selected)
                     {
                         Font = Font
-                    };
+                    })
                     
                     if (frmArzFee.ShowDialog(this) == DialogResult.OK)
                     {
