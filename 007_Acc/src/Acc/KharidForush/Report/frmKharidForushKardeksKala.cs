@@ -281,14 +281,14 @@ namespace Acc.KharidForush.Report
 
         /// <summary>
         /// Three paths lead out of this handler. The drill-down path wins whenever its checkbox is
-        /// ticked. The view-report path serves ViewReport and Vizheh. Every other mode takes the
+        /// ticked and enabled. The view-report path serves ViewReport and Vizheh. Every other mode takes the
         /// dataset path.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // This is checked before the mode, so a ticked drill-down replaces the normal report
-            // entirely.
-            if (ckMorurReport.Checked)
+            // This is checked before the mode, so a ticked and enabled drill-down replaces the
+            // normal report entirely.
+            if (ckMorurReport.Checked && ckMorurReport.Enabled)
             {
                 LoadReportMorur();
                 return;
