@@ -201,6 +201,9 @@ namespace Acc.KharidForush.Report
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            btnOk.Enabled = false;
+            try
+            {
             // Only the purchase, sales and sales-return modes write anything. The other modes
             // leave the file untouched.
             switch (_CurrentKharidForushMakeFileReportFasliFormMode)
@@ -225,6 +228,11 @@ namespace Acc.KharidForush.Report
                 default:
                     break;
             }
+            }
+            finally
+            {
+                btnOk.Enabled = true;
+            }
         }
 
         private void InsertKharid_Detail()
@@ -248,8 +256,8 @@ namespace Acc.KharidForush.Report
                     }
                     this.dgvData.SelectThisRow(item);
                     // The row is selected and pending messages are pumped so the grid shows
-                    // progress during the loop. Other clicks on the form, including OK, can also
-                    // run inside this loop.
+                    // progress during the loop. Other clicks on the form can also run inside this
+                    // loop. OK stays disabled until the loop ends.
                     Application.DoEvents();
                 }
             }
