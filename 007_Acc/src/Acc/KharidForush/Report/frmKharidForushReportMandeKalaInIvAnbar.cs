@@ -113,7 +113,7 @@ namespace Acc.KharidForush.Report
         {
             // With no rows, or with the new-row line selected, nothing is returned and the dialog
             // stays open.
-            if (dgvForm.CurrentRow != null && dgvForm.CurrentRow.Tag != null)
+            if (_ReturnIsSelectAnbar && dgvForm.CurrentRow != null && dgvForm.CurrentRow.Tag != null)
             {
                 _ReturnCodeAnbar = cynevoUtility.NumbersTools.ConvertString2Int(dgvForm.CurrentRow.Tag.ToString());
                 // A code that converts to 0 counts as no selection, so the dialog stays open and
@@ -384,7 +384,7 @@ namespace Acc.KharidForush.Report
             // 
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
