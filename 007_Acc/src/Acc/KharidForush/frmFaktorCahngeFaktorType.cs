@@ -297,7 +297,6 @@ namespace Acc.KharidForush
                 DialogResult = DialogResult.OK;
             }
             Close();
-            DialogResult = DialogResult.OK;
         }
         /// <summary>
         /// Builds a new list from the source and gives it the typed type and warehouse. For each
@@ -390,6 +389,8 @@ namespace Acc.KharidForush
                     Close();
                     DialogResult = DialogResult.OK;
                 }
+                else
+                    cynevoControl.ErorInSystem("اشکال در انجام عملیات");
             }
             else
             {
@@ -401,9 +402,10 @@ namespace Acc.KharidForush
             IvAnbarList ivAnbarLst = LoadDataAnbarForSave();
             frmSaveBoxDialogAnbarArticle frmS = new frmSaveBoxDialogAnbarArticle(ivAnbarLst, SaveBoxDialogFetchTypeForm.AnbarSaveData);
             frmS.Font = this.Font;
-            frmS.ShowDialog(this);
+            bool saved = frmS.ShowDialog(this) == DialogResult.OK;
             Close();
-            DialogResult = DialogResult.OK;
+            if (saved)
+                DialogResult = DialogResult.OK;
         }
         IvAnbarList LoadDataAnbarForSave()
         {
