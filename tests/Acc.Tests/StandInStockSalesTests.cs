@@ -222,6 +222,35 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ATextFilesInvoiceImportWithoutDataLinesSavesNoInvoice()
+        {
+            // Only the first and the last line, which the import never reads as invoice rows.
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc-holo-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(path, new[] { "head", "end" });
+            string count = "SELECT COUNT(*) FROM tbl_axFaktorHead";
+            int before;
+            using (var conn = Db())
+                before = conn.ExecuteScalar<int>(count);
+            using (var form = new Acc.KharidForush.frmFaktorDaryaftFromHolo())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtFileName").Text = path;
+                Field<Contorols.CodehaView>(form, "txtFaktorType").txtCode.Text = "2791";
+                Click(form, "btnOk_Click");
+                var label = Field<System.Windows.Forms.Label>(form, "lblInform");
+                var until = DateTime.Now.AddSeconds(20);
+                while (!label.Text.StartsWith("تعداد") && DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                Assert.Equal("تعداد 0 فاکتور دریافت شد ", label.Text);
+            }
+            using (var conn = Db())
+                Assert.Equal(before, conn.ExecuteScalar<int>(count));
+        }
+
+        [Fact]
         public void TheTablesFormSavesATableAndAsksForItsName()
         {
             using (var form = new cynevo.renvivex.CashPos.Ixledor.frmInsertEditMizIxledor())

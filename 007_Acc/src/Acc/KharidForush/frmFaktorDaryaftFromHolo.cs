@@ -41,7 +41,8 @@ namespace Acc.KharidForush
         private void btnOk_Click(object sender, EventArgs e)
         {
             // Controls are disabled before validation so a second OK or F2 can't start another
-            // import. They are re-enabled only if the check fails or at the end of ImportData.
+            // import. They are re-enabled only if the check fails, at the end of ImportData, or
+            // when ImportData throws.
             FetchScrenEnabled(false);
             if (CheckParametrs())
             {
@@ -54,7 +55,23 @@ namespace Acc.KharidForush
                 };
                 // BeginInvoke runs ImportData on a thread-pool thread, so this handler returns at
                 // once.
-                mDaryaftFaktor.BeginInvoke(null, null);
+                mDaryaftFaktor.BeginInvoke(delegate(IAsyncResult ar)
+                {
+                    try
+                    {
+                        mDaryaftFaktor.EndInvoke(ar);
+                    }
+                    catch (Exception ex)
+                    {
+                        // A form closed during the import has no handle left to report on.
+                        if (IsHandleCreated)
+                            BeginInvoke((MethodInvoker)delegate
+                            {
+                                cynevoControl.ErorInSystem(ex.Message);
+                                FetchScrenEnabled(true);
+                            });
+                    }
+                }, null);
             }
             else
                 FetchScrenEnabled(true);
@@ -63,6 +80,7 @@ namespace Acc.KharidForush
         private void FetchScrenEnabled(bool p)
         {
 
+            cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, p);
             cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnFileName, p);
             cynevoControl.ObjectSet.GroupBoxSet.SetGroupBoxEnable(grpData, p);
 
@@ -112,7 +130,20 @@ namespace Acc.KharidForush
         {
             List<axFaktorList> ListFaktor = new List<axFaktorList>();
             axFaktorList FaktorItem = new axFaktorList();
-            string[] AllLine = System.IO.File.ReadAllLines(txtFileName.Text);
+            // ImportData runs on a thread-pool thread, so the form's values are read once, on the
+            // UI thread, before the file is.
+            string strFileName = "", strGroh1 = "", strGroh2 = "", strGroh3 = "", strGroh4 = "";
+            int iCodeFaktorType = 0;
+            Invoke((MethodInvoker)delegate
+            {
+                strFileName = txtFileName.Text;
+                iCodeFaktorType = txtFaktorType.txtCode.TextInt;
+                strGroh1 = txtGroh1.txtCode.Text;
+                strGroh2 = txtGroh2.txtCode.Text;
+                strGroh3 = txtGroh3.txtCode.Text;
+                strGroh4 = txtGroh4.txtCode.Text;
+            });
+            string[] AllLine = System.IO.File.ReadAllLines(strFileName);
             cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(AllLine.Length, prbSanad);
             // Index 0 and the last index are never read, so a file needs at least three lines to
             // give any item. Blank lines in between are skipped.
@@ -157,13 +188,13 @@ namespace Acc.KharidForush
                             FaktorItem.Date1 = DateConvertor.ReturnDate(FaktorItem.Date1str);
                             // Every invoice takes its type, direction and group codes from the
                             // form, not from the file.
-                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = txtFaktorType.txtCode.TextInt;
+                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = iCodeFaktorType;
                             FaktorItem.FK_tbl_axFaktorType.Tashkis = iTypeFaktor;
                             FaktorItem.TashkisFaktor = FaktorItem.FK_tbl_axFaktorType.Tashkis;
-                            FaktorItem.Groh1.CodeGroh = txtGroh1.txtCode.Text;
-                            FaktorItem.Groh2.CodeGroh = txtGroh2.txtCode.Text;
-                            FaktorItem.Groh3.CodeGroh = txtGroh3.txtCode.Text;
-                            FaktorItem.Groh4.CodeGroh = txtGroh4.txtCode.Text;
+                            FaktorItem.Groh1.CodeGroh = strGroh1;
+                            FaktorItem.Groh2.CodeGroh = strGroh2;
+                            FaktorItem.Groh3.CodeGroh = strGroh3;
+                            FaktorItem.Groh4.CodeGroh = strGroh4;
                             FaktorItem.FaktorArticle.Add(Article);
                         }
                         else
@@ -175,24 +206,25 @@ namespace Acc.KharidForush
                             FaktorItem.Num1 = CodeFaktor;
                             FaktorItem.Date1str = "13" + Data[5].Trim().Replace('.', '/');
                             FaktorItem.Date1 = DateConvertor.ReturnDate(FaktorItem.Date1str);
-                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = txtFaktorType.txtCode.TextInt;
+                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = iCodeFaktorType;
                             FaktorItem.FK_tbl_axFaktorType.Tashkis = iTypeFaktor;
                             FaktorItem.TashkisFaktor = FaktorItem.FK_tbl_axFaktorType.Tashkis;
                             cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, string.Format("درحال فراخوانی فاکتور " + FaktorItem.Num1.ToString() + " تاریخ " + FaktorItem.Date1str));
                             cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad);
 
-                            FaktorItem.Groh1.CodeGroh = txtGroh1.txtCode.Text;
-                            FaktorItem.Groh2.CodeGroh = txtGroh2.txtCode.Text;
-                            FaktorItem.Groh3.CodeGroh = txtGroh3.txtCode.Text;
-                            FaktorItem.Groh4.CodeGroh = txtGroh4.txtCode.Text;
+                            FaktorItem.Groh1.CodeGroh = strGroh1;
+                            FaktorItem.Groh2.CodeGroh = strGroh2;
+                            FaktorItem.Groh3.CodeGroh = strGroh3;
+                            FaktorItem.Groh4.CodeGroh = strGroh4;
                             FaktorItem.FaktorArticle.Add(Article);
                         }
                     }
                 }
             }
-            // This always adds the current invoice, so the count is at least 1. With no data
-            // lines, it is the initial item with no articles.
-            ListFaktor.Add(FaktorItem);
+            // This adds the current invoice unless it is still the untouched initial item, which
+            // happens when there are no data lines.
+            if (FaktorItem.FaktorArticle.Count > 0)
+                ListFaktor.Add(FaktorItem);
 
             if (ListFaktor.Count > 0)
             {
@@ -290,7 +322,7 @@ namespace Acc.KharidForush
 
         private void frmFaktorDaryaftFromHolo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && btnOk.Enabled)
                 btnOk_Click(null, null);
         }
 
