@@ -697,6 +697,12 @@ namespace Acc.KharidForush
         /// Rebuilt from the grid at the start of each import.
         /// </summary>
         TextFileClassFieldGridFaktor TextFileClassField;
+        /// <summary>
+        /// Separator and options copied from the form on the UI thread at the start of each import.
+        /// </summary>
+        string strSplitChar;
+        bool bConvert2UniCode;
+        bool bConvertMiladi2Shamsi;
         public frmFaktorDaryaftTextFile()
         {
             InitializeComponent();
@@ -783,9 +789,10 @@ namespace Acc.KharidForush
         private void GridViewTextFile_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             // Row i starts with label i, so a fresh file is mapped in the order of the label list.
-            // Items is indexed by row, so the first line must not have more fields than there are
-            // labels (88).
-            GridViewTextFile.Rows[e.RowIndex].Cells[0].Value = clmnDataTypeTextFile.Items[e.RowIndex];
+            // Items is indexed by row, so rows beyond the number of labels (88) are left without
+            // a label.
+            if (e.RowIndex < clmnDataTypeTextFile.Items.Count)
+                GridViewTextFile.Rows[e.RowIndex].Cells[0].Value = clmnDataTypeTextFile.Items[e.RowIndex];
             // Locking row 0 keeps the first column bound to the first label, the invoice number.
             // That is why every other index can use 0 to mean "not mapped": no other field can sit
             // in column 0.
@@ -844,7 +851,13 @@ namespace Acc.KharidForush
                     cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال فراخوانی اطلاعات");
                     // The mapping is taken from the grid at import time, not at load, so the user
                     // may relabel columns after choosing the file.
-                    FetchColumnsNumberFromGridViewTextFile();
+                    Invoke((MethodInvoker)delegate()
+                    {
+                        FetchColumnsNumberFromGridViewTextFile();
+                        strSplitChar = txtSplitTextFile.Text;
+                        bConvert2UniCode = ckConvert2UniCodeTextFile.Checked;
+                        bConvertMiladi2Shamsi = ckConvertMiladi2ShamsiTextFile.Checked;
+                    });
                     // Only the invoice date must be mapped. Every other field except the invoice
                     // number is optional.
                     if (CheckParametrsColumnsFromGrid())
@@ -861,10 +874,10 @@ namespace Acc.KharidForush
                         {
                             if (!string.IsNullOrEmpty(strSanad))
                             {
-                                // The separator is read again from the text box here, not
+                                // The separator is read from the text box at import start, not
                                 // remembered from load. It must still be exactly one character, or
                                 // char.Parse throws and the import stops.
-                                string[] strSplitFaktor = strSanad.Split(char.Parse(txtSplitTextFile.Text));
+                                string[] strSplitFaktor = strSanad.Split(char.Parse(strSplitChar));
                                 // The invoice-number column is read on every line. Unless another
                                 // row carries its label, it is column 0, the locked first row.
                                 int iNewNumFaktor = NumbersTools.ConvertString2Int(strSplitFaktor[TextFileClassField.Num1Faktor].Trim());
@@ -1001,7 +1014,7 @@ namespace Acc.KharidForush
                 // Iran System conversion is applied only to description text (item Sharh and
                 // header Sharh and Tozihat), after trimming. Codes, serials and numbers are used
                 // as read.
-                if (ckConvert2UniCodeTextFile.Checked)
+                if (bConvert2UniCode)
                     art.Sharh = GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(strSplit[TextFileClassField.SharhRadif].Trim());
                 else
                     art.Sharh = strSplit[TextFileClassField.SharhRadif].Trim();
@@ -1032,7 +1045,7 @@ namespace Acc.KharidForush
             // "2012-03-20" parses the same way. A value shorter than 10 characters makes Substring
             // throw, and an impossible month or day makes the DateTime constructor throw; either
             // ends the import.
-            if (ckConvertMiladi2ShamsiTextFile.Checked)
+            if (bConvertMiladi2Shamsi)
             {
                 head.Date1 = new DateTime(NumbersTools.ConvertString2Int(strSplit[TextFileClassField.Date1Faktor].Trim().Substring(0, 4)),
                              NumbersTools.ConvertString2Int(strSplit[TextFileClassField.Date1Faktor].Trim().Substring(5, 2)),
@@ -1050,7 +1063,7 @@ namespace Acc.KharidForush
             // Date2 is optional and follows the same two modes as Date1.
             if (TextFileClassField.Date2Faktor != 0)
             {
-                if (ckConvertMiladi2ShamsiTextFile.Checked)
+                if (bConvertMiladi2Shamsi)
                 {
                     head.Date2 = new DateTime(NumbersTools.ConvertString2Int(strSplit[TextFileClassField.Date2Faktor].Trim().Substring(0, 4)),
                                  NumbersTools.ConvertString2Int(strSplit[TextFileClassField.Date2Faktor].Trim().Substring(5, 2)),
@@ -1131,14 +1144,14 @@ namespace Acc.KharidForush
                 head.ParametrsMablag5 = NumbersTools.ConvertString2Long(strSplit[TextFileClassField.MablagParamter5Faktor].Trim());
             if (TextFileClassField.SharhFaktor != 0)
             {
-                if (ckConvert2UniCodeTextFile.Checked)
+                if (bConvert2UniCode)
                     head.Sharh = GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(strSplit[TextFileClassField.SharhFaktor].Trim());
                 else
                     head.Sharh = strSplit[TextFileClassField.SharhFaktor].Trim();
             }
             if (TextFileClassField.TozihatFaktor != 0)
             {
-                if (ckConvert2UniCodeTextFile.Checked)
+                if (bConvert2UniCode)
                     head.Tozihat = GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(strSplit[TextFileClassField.TozihatFaktor].Trim());
                 else
                     head.Tozihat = strSplit[TextFileClassField.TozihatFaktor].Trim();
