@@ -181,11 +181,11 @@ namespace Acc.KharidForush
             else
             { cmbPardakhTypeNew.Enabled = false; }
 
-            txtParametrsMablag1.NameField = "SefareshatDateParametr1";
-            txtParametrsMablag2.NameField = "SefareshatDateParametr2";
-            txtParametrsMablag3.NameField = "SefareshatDateParametr3";
-            txtParametrsMablag4.NameField = "SefareshatDateParametr4";
-            txtParametrsMablag5.NameField = "SefareshatDateParametr5";
+            txtParametrsMablag1.NameField = "SefareshatMablagParametr1";
+            txtParametrsMablag2.NameField = "SefareshatMablagParametr2";
+            txtParametrsMablag3.NameField = "SefareshatMablagParametr3";
+            txtParametrsMablag4.NameField = "SefareshatMablagParametr4";
+            txtParametrsMablag5.NameField = "SefareshatMablagParametr5";
             txtParametrsDate1.NameField = "SefareshatDateParametr1";
             txtParametrsDate2.NameField = "SefareshatDateParametr2";
             txtParametrsDate3.NameField = "SefareshatDateParametr3";
