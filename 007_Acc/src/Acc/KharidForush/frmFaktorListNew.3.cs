@@ -44,7 +44,7 @@ namespace Acc.KharidForush
             clmnNum1.NameFieldInSetupBool = "LstNum1";
             clmnNum2.NameFieldInSetupBool = "LstNum2";
             clmnNum3.NameFieldInSetupBool = "LstNum3";
-            clmnSharh.NameFieldInSetupBool = "clmnSharh";
+            clmnSharh.NameFieldInSetupBool = "LstSharh";
             clmnDate.NameFieldInSetupBool = "LstDate";
             clmnDate2.NameFieldInSetupBool = "LstDate2";
 
