@@ -398,13 +398,18 @@ namespace Acc.KharidForush
         }
         private void LoadIconAttached(axFaktorListForShow _rowData, DataGridViewRow row)
         {
-            // Only a positive count changes the cell. On zero, the tooltip and image stay as they
-            // were.
+            // A positive count shows the icon and count. On zero, the tooltip and image are
+            // cleared.
             int _attachCount = BLL.axAttachFileToDataBaseComponent.IsAttachedByFile(_rowData);
             if (_attachCount > 0)
             {
                 row.Cells[clmnPeivast.Index].ToolTipText = _attachCount.ToString();
                 row.Cells[clmnPeivast.Index].Value = Resources.attach;
+            }
+            else
+            {
+                row.Cells[clmnPeivast.Index].ToolTipText = string.Empty;
+                row.Cells[clmnPeivast.Index].Value = null;
             }
         }
         private void frmFaktorListNew_OnChangeAttachedByRow()
