@@ -556,14 +556,21 @@ namespace Acc.KharidForush
                     else
                     {
                         cynevo.controls.cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
+                        document.Close();
+                        document.Dispose();
                     }
+                }
+                else
+                {
+                    document.Close();
+                    document.Dispose();
                 }
             }
         }
 
         private void toolStripMenuItemSodorHavaleThisFaktorOnline_Click(object sender, EventArgs e)
         {
-            var selectRow = GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow;
+            var selectRow = GridViewListFaktor.CurrentRowTagData() as axFaktorListForShow;
             if (selectRow != null)
             {
                 axFaktorList faktorList = new axFaktorList()
