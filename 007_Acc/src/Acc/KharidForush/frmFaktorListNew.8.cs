@@ -59,7 +59,7 @@ namespace Acc.KharidForush
         }
         private void OpenFormChangeState()
         {
-            axFaktorListForShow entity = GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow;
+            axFaktorListForShow entity = GridViewListFaktor.CurrentRow == null ? null : GridViewListFaktor.CurrentRow.Tag as axFaktorListForShow;
             // A row whose Tag is not an axFaktorListForShow opens nothing.
             if (entity != null)
                 cynevo.code.NewListShow.ChangeFormState(this,
