@@ -593,6 +593,7 @@ namespace Acc.KharidForush
                     Close();
                     DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
+                frm.Dispose();
             }
         }
 
@@ -641,6 +642,7 @@ namespace Acc.KharidForush
                     else
                     {
                         cynevoControl.ErorInSystem("هیچ ردیفی از فاکتور انتخاب نشده است");
+                        LoadAllFaktor();
                     }
 
                 }
@@ -648,6 +650,7 @@ namespace Acc.KharidForush
                 {
                     // Any status other than LoadSuccess is reported with this general message.
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
+                    LoadAllFaktor();
                 }
             }
         }
