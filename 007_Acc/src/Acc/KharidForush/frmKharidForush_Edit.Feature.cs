@@ -180,12 +180,14 @@ namespace Acc.KharidForush
 				// none.
 				for (Int64 i = txtAzSerialKala.TextLong; i <= txtTaSerialKala.TextLong; i++)
 				{
-					Acc.Warranty.frmGarantyCartData frm = new Acc.Warranty.frmGarantyCartData();
-					frm.FetchData(i.ToString(), _FaktorHead, _Kala);
-					frm.Font = this.Font;
-					// Cancel on any form skips the remaining serials.
-					if (frm.ShowDialog(this) == DialogResult.Cancel)
-						break;
+					using (Acc.Warranty.frmGarantyCartData frm = new Acc.Warranty.frmGarantyCartData())
+					{
+						frm.FetchData(i.ToString(), _FaktorHead, _Kala);
+						frm.Font = this.Font;
+						// Cancel on any form skips the remaining serials.
+						if (frm.ShowDialog(this) == DialogResult.Cancel)
+							break;
+					}
 
 				}
 			}
