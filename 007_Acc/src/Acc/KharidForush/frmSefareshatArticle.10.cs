@@ -48,6 +48,7 @@ namespace Acc.KharidForush
                 frm.ReturnHeadTozihat = txtTozihat.Text;
                 frm.Font = this.Font;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
