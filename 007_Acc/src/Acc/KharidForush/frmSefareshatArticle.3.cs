@@ -326,6 +326,7 @@ namespace Acc.KharidForush
                                 txt.Text = frme.ReturnCodeAnbar.ToString();
                         }
                     }
+                    frme.Dispose();
 
                 }
             }
