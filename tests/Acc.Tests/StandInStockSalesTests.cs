@@ -1274,6 +1274,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnOrderRowsFractionalLevyPercentIsSavedWithItsFraction()
+        {
+            var order = SaveOrder(2770, out _);
+            // The order type shows the rows' levy percent column (clmnDarsadAvarez).
+            using (var conn = Db())
+                conn.Execute("UPDATE tbl_axFaktorType SET clmnDarsadAvarez = 1 WHERE CodeFaktorType = 2770 AND TypeFaktorType = 3");
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var form = Reopened(order, list);
+                try
+                {
+                    // 9.5% typed into the row of 2000; then تائید.
+                    var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewFaktor");
+                    grid.CurrentCell = grid.Rows[0].Cells["clmnDarsadAvarez"];
+                    grid.CurrentCell.Value = "9.5";
+                    Assert.Empty(Messages(() => Click(form, "btnSaveArticleSanad_Click")));
+                }
+                finally { form.Dispose(); }
+            }
+            using (var conn = Db())
+                Assert.Equal(190L, conn.ExecuteScalar<long>("SELECT DarsadAvarez FROM tbl_frSefareshatArticle WHERE FK_tbl_frSefareshatList = @id AND IsDelete = 0", new { id = order.ID }));
+        }
+
+        [Fact]
         public void AnInvoiceIssuedFromAnOrderTakesTheNextNumberOfItsType()
         {
             var order = SaveOrder(2761, out var type);

@@ -263,7 +263,7 @@ namespace Acc.KharidForush
             {
                 if (ReturnFaktorType.clmnDarsadAvarez)
                 {
-                    dbDarsadAvarez = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRowNumber, clmnDarsadAvarez));
+                    dbDarsadAvarez = NumbersTools.ConvertString2Double(cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRowNumber, clmnDarsadAvarez));
                     if (!double.IsNaN((double)(mablagArt - takhfifArt) / dbDarsadAvarez))
                     {
                         takhfifArt = FetchMabTakhfif1Art(iRowNumber) + FetchMabTakhfif4Art(iRowNumber);
