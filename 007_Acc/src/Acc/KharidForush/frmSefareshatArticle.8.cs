@@ -356,9 +356,10 @@ namespace Acc.KharidForush
             }
         }
         /// <summary>
-        /// Grid rows whose Tag is an article are kept only if their ID is found in
-        /// ReturnSefareshArticleUpdate. Untagged rows with a kala code become new articles. Rows
-        /// without a kala code are skipped.
+        /// Grid rows whose Tag is an article update the matching line in
+        /// ReturnSefareshArticleUpdate; a tagged row with no matching ID is sent as a new article.
+        /// Untagged rows with a kala code become new articles. Rows without a kala code are
+        /// skipped.
         /// </summary>
         private void FetchArticleTofrSefareshForSodorFaktor(List<frSefareshatArticle> axForAdd)
         {
@@ -369,6 +370,7 @@ namespace Acc.KharidForush
                 {
                     if (!String.IsNullOrEmpty(cynevoControl.FormListGrid.ReturnCodeKalaFromGridRow(GridViewFaktor, row.Index)))
                     {
+                        bool found = false;
                         foreach (frSefareshatArticle ax in ReturnSefareshArticleUpdate)
                         {
                             frSefareshatArticle aXForSodorSanadArt = (frSefareshatArticle)row.Tag;
@@ -377,8 +379,15 @@ namespace Acc.KharidForush
                                 FetchArticleTofrSefareshForSodorSanadArt(aXForSodorSanadArt, row);
 
                                 axForAdd.Add(aXForSodorSanadArt);
+                                found = true;
                                 break;
                             }
+                        }
+                        if (!found)
+                        {
+                            frSefareshatArticle aXNewForSodor = (frSefareshatArticle)row.Tag;
+                            FetchArticleTofrSefareshForSodorSanadArt(aXNewForSodor, row);
+                            axForAdd.Add(aXNewForSodor);
                         }
                     }
 
