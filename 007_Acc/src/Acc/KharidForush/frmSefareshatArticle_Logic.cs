@@ -670,10 +670,10 @@ namespace Acc.KharidForush
             txtParametrsMablag4.SetTextLong(frSefLst.ParametrsMablagSefareshat4);
             txtParametrsMablag5.SetTextLong(frSefLst.ParametrsMablagSefareshat5);
             txtParametrsString1.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat1;
-            txtParametrsString1.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat2;
-            txtParametrsString1.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat3;
-            txtParametrsString1.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat4;
-            txtParametrsString1.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat5;
+            txtParametrsString2.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat2;
+            txtParametrsString3.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat3;
+            txtParametrsString4.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat4;
+            txtParametrsString5.TextString = frSefLst.ParametrsSefaresh.ParametrsStringSefareshat5;
             txtParametrsDateSefareshat1.ReturnDateStr = frSefLst.ParametrsDateSefareshat1str;
             txtParametrsDateSefareshat2.ReturnDateStr = frSefLst.ParametrsDateSefareshat2str;
             txtParametrsDateSefareshat3.ReturnDateStr = frSefLst.ParametrsDateSefareshat3str;
