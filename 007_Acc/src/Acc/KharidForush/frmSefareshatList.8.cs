@@ -359,7 +359,7 @@ namespace Acc.KharidForush
                                     // The order ID is always linked. Warehouse document IDs
                                     // collected in mode 5 are linked as well.
                                     frmNew.ReturnListSefareshatIDForLink.Add(axSef.ID);
-                                    if (LstIDAnbar != null)
+                                    if (LstIDAnbar != null && LstIDAnbar.Count > 0)
                                     {
                                         frmNew.ReturnListAnbarListIDForLink.AddRange(LstIDAnbar);
                                     }
