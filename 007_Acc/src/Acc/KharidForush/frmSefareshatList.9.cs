@@ -721,6 +721,7 @@ namespace Acc.KharidForush
             {
                 // The menu text toggles with IsDeclined: declined orders offer to undo the
                 // decline, others offer to decline.
+                toolStripMenuItemDecline.Enabled = true;
                 if (frsefareshat.IsDeclined)
                 {
                     toolStripMenuItemDecline.Text = "عدم لغو سفارش";
