@@ -199,8 +199,8 @@ namespace Acc.KharidForush
             this.CurrentFormTypeCode = TypeCode.FrmFaktorList;
             this.CurrentFormSelectMode = FormSelectMode.ForWorkFormSefaresh;
             this.CurrentFaktorType = FaktorType.AllForm;
-            // This constructor hooks the date-change handlers here, and Load hooks them again
-            // after the start dates are set.
+            // This constructor hooks the date-change handlers here; Load unhooks them while it sets
+            // the start dates and hooks them again after.
             this.dateViewAzDate.OnDateChangeNoEror += new ControlForm.DateView._OnDateChangeNoEror(dateViewAzDate_OnDateChangeNoEror);
             this.dateViewTaDate.OnDateChangeNoEror += new ControlForm.DateView._OnDateChangeNoEror(dateViewTaDate_OnDateChangeNoEror);
             cmbSort1.LoadSelectedItemComboBox();
@@ -292,6 +292,8 @@ namespace Acc.KharidForush
                 default:
                     break;
             }
+            this.dateViewAzDate.OnDateChangeNoEror -= new ControlForm.DateView._OnDateChangeNoEror(dateViewAzDate_OnDateChangeNoEror);
+            this.dateViewTaDate.OnDateChangeNoEror -= new ControlForm.DateView._OnDateChangeNoEror(dateViewTaDate_OnDateChangeNoEror);
             // The date range is set only for an ordinary list. When the form shows records linked
             // from another form, both date views keep their existing values.
             if (!IsFormShowLinkedFaktorByOtherForms())
