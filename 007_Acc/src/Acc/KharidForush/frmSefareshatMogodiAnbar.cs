@@ -52,9 +52,9 @@ namespace Acc.KharidForush
             // With shortages, focus goes to Exit so that pressing Enter does not confirm by
             // default.
             if (CountOfError > 0)
-                this.btnExit.Focus();
+                this.ActiveControl = this.btnExit;
             else 
-                this.btnSaveArticleSanad.Focus();
+                this.ActiveControl = this.btnSaveArticleSanad;
         }
 
         private void LoadLines()
