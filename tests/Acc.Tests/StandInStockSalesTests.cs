@@ -1196,8 +1196,9 @@ namespace Acc.Tests
         /// <summary>
         /// The order's invoice (type: the order type's code + 1) issued as the order list's issue does: the issuing window
         /// loaded with the order, the invoice type and a date, checked, then issued; true when issued, and the messages.
+        /// With presses above 1, تائید pressed again in the same window: the last press's result.
         /// </summary>
-        static (bool, List<string>) Issue(frSefareshatList order, axFaktorType type)
+        static (bool, List<string>) Issue(frSefareshatList order, axFaktorType type, int presses = 1)
         {
             bool issued = false;
             using (var form = new Acc.KharidForush.frmSefareshatSodorFaktor { ReturnSefareshatListSodor = new frSefareshatList { ID = order.ID }, ReturnSefareshType = type, CurrentSefareshType = CL.General.FaktorType.SefareshKharid })
@@ -1206,7 +1207,9 @@ namespace Acc.Tests
                 form.LoadFaktorTypeCodeAndDataHeader();
                 Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtTypeFaktor").Text = (type.CodeFaktorType + 1).ToString();
                 Field<System.Windows.Forms.Control>(form, "txtDate").Text = "1405/02/07";
-                var shown = Messages(() => issued = form.CheackHeadFaktor() && form.SodorFaktorSefareshat());
+                var shown = new List<string>();
+                for (int i = 0; i < presses; i++)
+                    shown = Messages(() => issued = form.CheackHeadFaktor() && form.SodorFaktorSefareshat());
                 return (issued, shown);
             }
         }
@@ -1315,6 +1318,15 @@ namespace Acc.Tests
             Assert.True(Issue(order, type).Item1);
             var (again, shown) = Issue(order, type);
             Assert.Equal((false, "برگه 2763 قبلا صدور فاکتور شده است "), (again, shown.FirstOrDefault()));
+            Assert.Single(Issued(order));
+        }
+
+        [Fact]
+        public void AnOrderIssuedIsRefusedASecondIssueInTheSameWindow()
+        {
+            var order = SaveOrder(2768, out var type);
+            var (again, shown) = Issue(order, type, 2);
+            Assert.Equal((false, "برگه 2768 قبلا صدور فاکتور شده است "), (again, shown.FirstOrDefault()));
             Assert.Single(Issued(order));
         }
 

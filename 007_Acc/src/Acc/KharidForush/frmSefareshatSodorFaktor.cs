@@ -30,6 +30,7 @@ namespace Acc.KharidForush
         /// </summary>
         frSefareshatList _SefareshatListSodor = new frSefareshatList();
         axFaktorList _axFaktorList = new axFaktorList();
+        private bool _ArticleLoadOk;
 
         private FaktorType _CurrentSefareshType;
         /// <summary>
@@ -397,6 +398,7 @@ namespace Acc.KharidForush
                 {
                     cynevo.controls.cynevoControl.ErorInSystem();
                 }
+                frm.Dispose();
             }
 
         }
@@ -513,6 +515,10 @@ namespace Acc.KharidForush
             bool IsOk;
             List<axFaktorArticle> ArticleFaks = new List<axFaktorArticle>();
             this.FetchArticleToaxFaktorArt(ArticleFaks);
+            if (_ArticleLoadOk == false)
+            {
+                return false;
+            }
 
             ReturnFaktorList.FaktorArticle = ArticleFaks;
             DALC.InsertUpdateFaktors objInsertUpdate = new DALC.InsertUpdateFaktors();
@@ -534,6 +540,7 @@ namespace Acc.KharidForush
                 {
                     // The warehouse issue is created only after the link succeeds.
                     this.InsertHavaleAnbarFaktor();
+                    ReturnSefareshatListSodor.FK_tbl_axFaktorHead.ID = ReturnFaktorList.ID;
                     ckSodorMogadadFaktor.Enabled = true;
                     ckSodorMogadadFaktor.Visible = true;
                     // Must stay after InsertHavaleAnbarFaktor. If the box was checked, unchecking
@@ -593,6 +600,7 @@ namespace Acc.KharidForush
             if (objSAC.SefareshArticleLoadSodorFaktor(objFAC, ReturnSefareshatListSodor) == OperationStatus.frSefareshatArticleComponentStatus.Succesfull)
             {
                 ReturnSefareshatListSodor.FK_tbl_frSefareshatArticle = objFAC;
+                _ArticleLoadOk = true;
 
                 foreach (frSefareshatArticle ArticleSefaresh in ReturnSefareshatListSodor.FK_tbl_frSefareshatArticle)
                 {
@@ -656,6 +664,7 @@ namespace Acc.KharidForush
             else
             {
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در بازخوانی ردیف های سفارش کالا جهت ایجاد فاکتور");
+                _ArticleLoadOk = false;
 
             }
 
