@@ -19,6 +19,7 @@ namespace Acc.KharidForush
     {
         #region " constructor "
         private int  _ReturnTashkis =0;
+        private string _CodeFaktorType;
         public int ReturnTashkis
         {
             get { return _ReturnTashkis; }
@@ -69,6 +70,7 @@ namespace Acc.KharidForush
                     if (item.IsSodorHavale ==true)
                     LisFak.Add(item);
                 }
+                _CodeFaktorType = codehaViewFaktorType.txtCode.Text;
                 InsertListFaktorHavale(LisFak);
             }
         }
@@ -132,7 +134,22 @@ namespace Acc.KharidForush
                 // BeginInvoke runs the insert on a thread-pool thread, so this method returns
                 // before the insert finishes. Label and progress updates go through the
                 // cynevoControl setters, and closing goes through CloseThis.
-                f.BeginInvoke(null, null);
+                _CodeFaktorType = codehaViewFaktorType.txtCode.Text;
+                f.BeginInvoke(ar =>
+                {
+                    try
+                    {
+                        f.EndInvoke(ar);
+                    }
+                    catch (Exception ex)
+                    {
+                        if (!this.IsDisposed)
+                            cynevoControl.ObjectSet.LabelSet.SetLabelText(this.lblInfo, ex.Message);
+                    }
+                    if (!this.IsDisposed)
+                        FetchEnableForm(true);
+                }, null);
+                return;
             }
             FetchEnableForm(true);
         }
@@ -145,7 +162,7 @@ namespace Acc.KharidForush
 
             // The warehouse type is resolved once for the whole run, from the typed code and
             // Tashkis.
-            anbarType = cynevo.code.CynevoCode.ReturnFaktorTypeFromCode(codehaViewFaktorType.txtCode.Text, this._ReturnTashkis).FK_tbl_IvAnbarFaktorToAnbarType;
+            anbarType = cynevo.code.CynevoCode.ReturnFaktorTypeFromCode(_CodeFaktorType, this._ReturnTashkis).FK_tbl_IvAnbarFaktorToAnbarType;
 
             List<IvAnbarList> ListAnbarInsertPastFaktor = new List<IvAnbarList>();
             foreach (CL.EntityClasses.axFaktorList Fak in axFakLst)
@@ -205,7 +222,7 @@ namespace Acc.KharidForush
         private void FetchEnableForm(bool p)
         {
             cynevoControl.ObjectSet.GroupBoxSet.SetGroupBoxEnable(grpShart, p);
-            cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, false);
+            cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, p);
         }
         private void FetchReportShart(axReportFilterNew axFil)
         {
