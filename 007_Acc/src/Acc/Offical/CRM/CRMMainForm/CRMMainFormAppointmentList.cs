@@ -49,11 +49,15 @@ namespace Acc.Offical.CRM.CRMMainForm
             if (_BLL.Load(_lst, _axReport) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_lst.Count > 0)
+                {
+                    this.Enabled = true;
+                    this.Visible = true;
                     FetchToDayView(_lst);
+                }
                 else
                 {
-                    // Nothing in this class shows the panel again once it is hidden for having no
-                    // appointments.
+                    // The panel is hidden while there are no appointments and shown again when a
+                    // later load finds some.
                     this.Enabled = false;
                     this.Visible = false;
                 }
