@@ -15,6 +15,8 @@ namespace Acc.Offical.CRM.CRMMainForm
 {
     public partial class CRMMainFormSignatureInLetterList : UserControl
     {
+        private Font _BoldRowFont;
+        private Font _RegularRowFont;
         public CRMMainFormSignatureInLetterList()
         {
             InitializeComponent();
@@ -44,6 +46,14 @@ namespace Acc.Offical.CRM.CRMMainForm
             // Hiding the grid while rows are added avoids a repaint for each row.
             dgvListLetters.Visible = false;
             dgvListLetters.ClearRows(true);
+            if (_BoldRowFont == null)
+            {
+                _BoldRowFont = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+            }
+            if (_RegularRowFont == null)
+            {
+                _RegularRowFont = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+            }
 
             foreach (CL.EntityClasses.Official.OfficialLetterForShowList _OfficialLetterForShowList in OfficialLetterLst)
             {
@@ -65,11 +75,11 @@ namespace Acc.Offical.CRM.CRMMainForm
                 // holds the default date.
                 if ((_OfficialLetterForShowList.LetterType == 2) && (_OfficialLetterForShowList.DateViewed == DefaultValues.DateDefaultValue))
                 {
-                    dgvListLetters.Rows[RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+                    dgvListLetters.Rows[RowIndex].DefaultCellStyle.Font = _BoldRowFont;
                 }
                 else
                 {
-                    dgvListLetters.Rows[RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                    dgvListLetters.Rows[RowIndex].DefaultCellStyle.Font = _RegularRowFont;
                 }
                 // Deadline colours apply only while the letter is unreplied. Blue means due today,
                 // red means overdue and green means due later, all compared by server date.
