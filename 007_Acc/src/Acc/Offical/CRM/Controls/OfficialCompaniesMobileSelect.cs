@@ -53,6 +53,7 @@ namespace Acc.Offical.CRM.Controls {
             if ( frm.ShowDialog( this ) == DialogResult.OK ) {
                 AddSelectedList( frm.ReturnSelectedList );
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -163,6 +164,7 @@ namespace Acc.Offical.CRM.Controls {
                 // Appends the typed number to the current recipients instead of replacing them.
                 AddSelectedItem( frm.ReturnOfficialCompaniesInformationContactNumber );
             }
+            frm.Dispose();
         }
 
 
