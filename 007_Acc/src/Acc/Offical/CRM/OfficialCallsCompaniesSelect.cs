@@ -145,7 +145,7 @@ namespace Acc.Offical.CRM
 
             txtNameCompanies.Text = "";
             txtNameCompanies.Visible = true;
-            txtNameCompanies.ReadOnly = false;
+            txtNameCompanies.ReadOnly = _ReadOnlyMode;
             txtNameCompanies.TabStop = true;
             btnNewMoshtari.Visible = false;
             btnReportTotal.Visible = false;
@@ -165,7 +165,7 @@ namespace Acc.Offical.CRM
             txtCode.Enabled = true;
             txtCode.Text = "";
             btnCode.Visible = true;
-            btnCode.Enabled = true;
+            btnCode.Enabled = !_ReadOnlyMode;
             txtNameCompanies.Text = "";
             txtNameCompanies.Visible = true;
             txtNameCompanies.ReadOnly = true;
@@ -188,7 +188,7 @@ namespace Acc.Offical.CRM
             txtCode.Enabled = true;
             txtCode.Text = "";
             btnCode.Visible = true;
-            btnCode.Enabled = true;
+            btnCode.Enabled = !_ReadOnlyMode;
             txtNameCompanies.Text = "";
             txtNameCompanies.Visible = true;
             txtNameCompanies.ReadOnly = true;
@@ -912,6 +912,7 @@ namespace Acc.Offical.CRM
             {
                 txtCode.Focus();
             }
+            _FrmNew.Dispose();
         }
 
         /// <summary>
