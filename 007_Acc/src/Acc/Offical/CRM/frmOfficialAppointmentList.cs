@@ -615,6 +615,7 @@ namespace Acc.Offical.CRM
                         {
                             LoadAllAppoint();
                         }
+                        f.Dispose();
                     }
                     break;
                 case SelectedTabForShowListOfficialAppointment.GridView:
@@ -626,6 +627,7 @@ namespace Acc.Offical.CRM
                         {
                             LoadAllAppoint();
                         }
+                        f.Dispose();
                     }
                     break;
             }
@@ -1041,6 +1043,7 @@ namespace Acc.Offical.CRM
             if (btnAppointmentReciveServiceWar.CheckRoleClick)
             {
                 OfficialAppointment appo = ReturnSelectedAppointment();
+                if (appo.SN_tbl_OfficialAppointment == 0) { return; }
                 OfficialAppointmentLinkByWarReciveService warLinked = ReturnLinkedWarReciveService(appo);
                 // An existing link opens its work order; otherwise a new one is issued for this
                 // appointment.
