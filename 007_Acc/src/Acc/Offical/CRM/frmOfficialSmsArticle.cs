@@ -189,7 +189,7 @@ namespace Acc.Offical.CRM
             // Recipients are read before the checks so that one list is validated, filled, counted
             // and saved.
             List<CL.EntityClasses.Official.OfficialSMSArticle> _LstArt = officialCompaniesMobileSelect1.ReturnListOfficialSMSArticle();
-            if (btnEsc.CheckRoleClick == false)
+            if (btnOk.CheckRoleClick == false)
             {//اگر دسترسی به دکمه خاص نباشد
                 return;
             }
@@ -240,6 +240,11 @@ namespace Acc.Offical.CRM
                 {
                     GeneralFRM.GeneralACT.CynevoTotalServiceCommand.SMSManage.SendSMS(_ReturnOfficialSMSListForInsertUpdate);
                     this.Close();
+                }
+                else
+                {
+                    btnOk.CheckRoleClick = false;
+                    cynevo.controls.cynevoControl.ErorInSystem();
                 }
             }
             else
@@ -299,7 +304,9 @@ namespace Acc.Offical.CRM
                 frmOfficialSmsTextPredefinedForPreviewListText frm = new frmOfficialSmsTextPredefinedForPreviewListText(_LstArt, _ReturnOfficialAppointmentForLink, _CurrentOfficialFormSenderSMSFormSender);
                 frm.Font = this.Font;
                 // Cancelling the preview stops the send before anything is written to storage.
-                if (frm.ShowDialog(this) == DialogResult.OK)
+                DialogResult _Result = frm.ShowDialog(this);
+                frm.Dispose();
+                if (_Result == DialogResult.OK)
                 {
                     return true;
                 }
