@@ -605,7 +605,7 @@ namespace Acc.Offical.CRM
                 dgvListExternalLetters.ClearRows(true);
 
 
-                int iOptionID = dgvListEvent.GetFormOptionID(this);
+                int iOptionID = dgvListExternalLetters.GetFormOptionID(this);
                 // RowEnter fires while rows are added and selected. The flag makes the handler
                 // skip those events, so recipients load once, after the loop, for the final
                 // current row.
