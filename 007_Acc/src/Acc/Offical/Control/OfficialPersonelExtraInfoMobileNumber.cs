@@ -32,7 +32,8 @@ namespace Acc.Offical.Control
                 _Items.Add(_ReturnOfficialCompaniesInformationContactNumber);
             }
 
-                frmOfficialCompaniesMobileSelectList frm = new frmOfficialCompaniesMobileSelectList(_Items);
+            using (frmOfficialCompaniesMobileSelectList frm = new frmOfficialCompaniesMobileSelectList(_Items))
+            {
                 frm.Font = this.Font;
                 // Any result other than OK clears the control. OK with nothing selected keeps the
                 // previous number, and only the first selected item is used.
@@ -49,6 +50,7 @@ namespace Acc.Offical.Control
                     ClearScreen();
                 }
             }
+        }
         /// <summary>
         /// پاک کردن اطلاعات مدل داده
         /// </summary>
