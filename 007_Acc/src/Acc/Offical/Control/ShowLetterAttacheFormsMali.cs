@@ -1913,7 +1913,10 @@ namespace Acc.Offical.Control
                         }
                         break;
                     case CL.General.OfficialAttachedFormType.OfficialSms:
-
+                        if (OnShowSMSs_Click != null)
+                        {
+                            OnShowSMSs_Click(tls, ReturnListID(tls));
+                        }
                         break;
                 }
             }
