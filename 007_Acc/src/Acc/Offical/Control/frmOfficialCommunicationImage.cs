@@ -62,6 +62,7 @@ namespace Acc.Offical.Control
                 // Selects the description cell so the user can type a description straight away.
                 dgvList.SelectThisCell(rIndex, clmnSharh.Index);
             }
+            ofd.Dispose();
         }
         private int FetchThiFileToGridView(OfficialCommunicationImage axAtt)
         {
@@ -82,7 +83,12 @@ namespace Acc.Offical.Control
                     {
                         // The MemoryStream stays open because GDI+ may keep reading from it for
                         // the life of the Image.
+                        Image oldImage = pictureBox1.BackgroundImage;
                         pictureBox1.BackgroundImage = Image.FromStream(new MemoryStream((dgvList.Rows[e.RowIndex].Tag as OfficialCommunicationImage).ContentImage));
+                        if (oldImage != null)
+                        {
+                            oldImage.Dispose();
+                        }
                     }
                 }
             }
