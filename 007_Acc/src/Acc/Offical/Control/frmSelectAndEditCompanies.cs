@@ -140,6 +140,10 @@ namespace Acc.Offical.Control
 
         private void btnOkAndNew_Click(object sender, EventArgs e)
         {
+            if (!btnOkAndNew.CheckRoleClick)
+            {
+                return;
+            }
             if (!AddToolTipItem())
             {
                 return;
