@@ -12,9 +12,24 @@ namespace Acc.Offical.Setting
 {
     public partial class frmOfficialManageLinkByModemCallerId : GeneralFRM.AminControl.FormAmin
     {
+        private bool defaultDtrEnable, defaultRtsEnable, defaultLinkByFaxModem;
+        private string defaultBaudRate, defaultDataBits, defaultPortName, defaultCommand1, defaultCommand2;
+        private int defaultParity, defaultStopBits;
+
         public frmOfficialManageLinkByModemCallerId()
         {
             InitializeComponent();
+
+            defaultDtrEnable = ckDtrEnable.Checked;
+            defaultRtsEnable = ckRtsEnable.Checked;
+            defaultLinkByFaxModem = ckLinkByFaxModemForShowCallerId.Checked;
+            defaultBaudRate = txtBaudRate.Text;
+            defaultDataBits = txtDataBits.Text;
+            defaultPortName = txtPortName.Text;
+            defaultCommand1 = txtCommand1.Text;
+            defaultCommand2 = txtCommand2.Text;
+            defaultParity = cmbParity.SelectedIndex;
+            defaultStopBits = cmbStopBits.SelectedIndex;
 
             // A user code of 0 unlocks the user picker so another user's settings can be edited.
             // Any other user stays on their own code, and setting that text here already runs
@@ -113,8 +128,8 @@ namespace Acc.Offical.Setting
             officialManageLinkByModemCallerId.FK_tbl_OfficialPersonel = txtCodeKarbar.TextInt;
             componentOfficialManageLinkByModemCallerId.Load(officialManageLinkByModemCallerId);
 
-            // A serial of 0 means nothing is saved for this user, so the controls keep the values
-            // they already show.
+            // A serial of 0 means nothing is saved for this user, so the controls go back to the
+            // values they had when the form opened.
             if (officialManageLinkByModemCallerId.SN_tbl_OfficialManageLinkByModemCallerId != 0)
             {
 
@@ -151,6 +166,19 @@ namespace Acc.Offical.Setting
                 cmbParity.SelectedIndex = officialManageLinkByModemCallerId.Parity;
                 cmbStopBits.SelectedIndex = officialManageLinkByModemCallerId.StopBits;
 
+            }
+            else
+            {
+                ckDtrEnable.Checked = defaultDtrEnable;
+                ckRtsEnable.Checked = defaultRtsEnable;
+                ckLinkByFaxModemForShowCallerId.Checked = defaultLinkByFaxModem;
+                txtBaudRate.Text = defaultBaudRate;
+                txtDataBits.Text = defaultDataBits;
+                txtPortName.Text = defaultPortName;
+                txtCommand1.Text = defaultCommand1;
+                txtCommand2.Text = defaultCommand2;
+                cmbParity.SelectedIndex = defaultParity;
+                cmbStopBits.SelectedIndex = defaultStopBits;
             }
         }
 
