@@ -237,6 +237,7 @@ namespace Acc.Offical.Setting
             txtDescriptionLetter.TextEditor.Clear();
             txtSubjectLetter.ClearText();
             ckShowLetterAfterSave.ClearChecked();
+            txtValueHashtagList.Text = "";
         }
 
         private void codeFormType_OnCodeChange(string txtCode)
