@@ -24,6 +24,8 @@ namespace Acc.Offical
 
 
         bool _OnLoadMode = false;
+        Font _BoldRowFont = null;
+        Font _RegularRowFont = null;
 
 
         /// <summary>
@@ -333,6 +335,12 @@ namespace Acc.Offical
             // While rows are added the current row moves and RowEnter fires. This flag keeps it
             // from loading recipients for every row; the details are loaded once after the loop.
             _OnLoadMode = true;
+            if (_BoldRowFont == null)
+            {
+                _BoldRowFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+                _RegularRowFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                this.Disposed += delegate { _BoldRowFont.Dispose(); _RegularRowFont.Dispose(); };
+            }
             foreach (OfficialLetterForShowList _off in OfficialLetterLst)
             {
                 int _rowIndex = dgvListLetters.Rows.Add(new object[] 
@@ -360,11 +368,11 @@ namespace Acc.Offical
                 // other row is set to regular explicitly.
                 if (_off.LetterType == 2 && _off.DateViewed == DefaultValues.DateDefaultValue)
                 {
-                    dgvListLetters.Rows[_rowIndex].DefaultCellStyle.Font = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+                    dgvListLetters.Rows[_rowIndex].DefaultCellStyle.Font = _BoldRowFont;
                 }
                 else
                 {
-                    dgvListLetters.Rows[_rowIndex].DefaultCellStyle.Font = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                    dgvListLetters.Rows[_rowIndex].DefaultCellStyle.Font = _RegularRowFont;
                 }
 
                 if (_off.DateExpire != DefaultValues.DateDefaultValue)
