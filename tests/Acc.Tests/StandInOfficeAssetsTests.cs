@@ -871,6 +871,29 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void F2OnAStoredReceivedLetterSavesNoSecondLetter()
+        {
+            MainWindow();
+            var secretariat = new OfficialSecretriats { NameSecretriats = "دبیرخانه ۹۱۴۰" };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialSecretriatsComponent().New(secretariat));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialSecretriatsComponent().Insert(secretariat));
+            var indicator = new OfficialIndicators { NameIndicators = "وارده ۹۱۴۰", FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats, FormatNumberLetter = "9140/", StartNumberLetterFrom = 1 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialIndicatorsComponent().New(indicator));
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialIndicatorsComponent().Insert(indicator));
+            // A received letter as the kartable hands it over: stored, not a draft, so the window shows it read-only.
+            var letter = new OfficialLetter { SubjectLetter = "دریافتی ۹۱۴۰", DescriptionLetterText = "دریافتی ۹۱۴۰", DateCreated = DateTime.Now, DateCreatedStr = "1405/09/24", FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats, FK_tbl_OfficialIndicators = indicator.CodeIndicators };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialLetterComponent().InsertOfficialLetter(letter));
+            var shown = new OfficialLetterForShowList { SN_tbl_OfficialLetter = letter.SN_tbl_OfficialLetter, SubjectLetter = letter.SubjectLetter, FK_tbl_OfficialSecretriats = secretariat.CodeSecretriats, FK_tbl_OfficialIndicators = indicator.CodeIndicators, TypeCompanies = 2, NameCompanies = "فرستنده ۹۱۴۰" };
+            using (var form = new Acc.Offical.frmNewLetterExternalReceive(shown))
+            {
+                form.Show();
+                Answering(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) }));
+            }
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_OfficialLetter WHERE SubjectLetter = @subject", new { subject = "دریافتی ۹۱۴۰" }));
+        }
+
+        [Fact]
         public void AContractIsInvoicedOnceFromTheContractList()
         {
             new hlContractTypeComponent().Save(new CL.EntityClasses.Hall.ContractTypes.Entities.hlContractType { Code = 9102, Name = "همایش", CeremonyType = 2 });

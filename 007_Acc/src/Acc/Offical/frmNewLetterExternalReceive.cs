@@ -452,7 +452,7 @@ namespace Acc.Offical
 
         private void frmNewLetterExternalReceive_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && btnOk.CheckRoleClick)
             {
                 // F2 runs the same path as the OK button; the handler ignores its arguments, so
                 // nulls are fine.
