@@ -415,6 +415,7 @@ namespace Acc.Offical
                 attacheFileNew1.LoadAttachedFileThisLetter(_ReturnOfficialLetter);
                 // The sender combo holds exactly one item. It is the stored sender name for an
                 // existing letter and the current user for a new one, and index 0 selects it.
+                cmbSenderLetter.cmbSignaturePersonels.Items.Clear();
                 cmbSenderLetter.cmbSignaturePersonels.Items.Add(_ReturnOfficialLetterForShowList.NameSender);
                 cmbSenderLetter.cmbSignaturePersonels.SelectedIndex = 0;
                 selectSignaturePersonels.LoadOnlySignatureForThisLetter(_ReturnOfficialLetterForShowList);
@@ -722,7 +723,7 @@ namespace Acc.Offical
         private void frmNewLetterExternalSent_KeyDown(object sender, KeyEventArgs e)
         {
             // F2 saves as a final letter, the same as the OK button.
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && btnOk.CheckRoleClick)
             {
                 this.btnOk_Click(null, null);
             }
