@@ -68,6 +68,11 @@ namespace Acc.Offical
                 txtNameIndicators.txtValue.Focus();
                 return false;
             }
+            if (cmbTypeNewNumberLetter.SelectedIndex < 0)
+            {
+                cmbTypeNewNumberLetter.Focus();
+                return false;
+            }
             // No message is shown here; on failure only the focus moves to the secretariat picker.
             if (!cmbFK_tbl_OfficialSecretriats.CheckSelectedItem())
             {
