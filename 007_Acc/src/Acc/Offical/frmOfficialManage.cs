@@ -235,7 +235,7 @@ namespace Acc.Offical
         private void btnFaxFolderAdressSentItems_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.FolderBrowserDialog dlg = new System.Windows.Forms.FolderBrowserDialog();
-            dlg.SelectedPath = txtFaxFolderAdressInbox.Text;
+            dlg.SelectedPath = txtFaxFolderAdressSentItems.Text;
             if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
                 txtFaxFolderAdressSentItems.Text = dlg.SelectedPath;
