@@ -303,6 +303,7 @@ namespace Acc.Offical
             // with this form as owner.
             frm.Font = this.Font;
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
 
