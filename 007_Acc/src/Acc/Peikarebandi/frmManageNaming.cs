@@ -59,8 +59,8 @@ namespace Acc.Peikarebandi
         }
 
         /// <summary>
-        /// Only the first key test in this chain that matches runs. Enter, Shift+Enter and Down all
-        /// move focus forward with Tab; only Up moves back, with Shift+Tab.
+        /// Only the first key test in this chain that matches runs. Enter and Down move focus
+        /// forward with Tab; Shift+Enter and Up move back, with Shift+Tab.
         /// </summary>
         private void frmManageNaming_KeyDown(object sender, KeyEventArgs e)
         {
@@ -71,8 +71,8 @@ namespace Acc.Peikarebandi
 
             else if (KeyDownManage.EnterShiftKey(e))
             {
-                // Shift+Enter also moves forward, the same as plain Enter.
-                KeyDownManage.SendTabKey();
+                // Shift+Enter moves back to the previous field, the same as Up.
+                KeyDownManage.SendShiftTabKey();
             }
 
             else if (KeyDownManage.DownKey(e))
