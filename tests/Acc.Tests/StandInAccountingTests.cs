@@ -797,6 +797,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheReviewsNoneFlagClearsALinesControlType()
+        {
+            var head = Voucher("j26 flag", Row("28401", 65, 0), Row("29001", 0, 65));
+            int id = RowsOf(head.ID)[0].ID;
+            using (var form = new Acc.Report.frmReportMoror())
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                // In the lines view the user flags the line, then picks "none" (هیچکدام) on it.
+                Field<System.Windows.Forms.CheckBox>(form, "ckGardesh").Checked = true;
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvForm");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Tag as cynevo.DataSet.AccDataSet.sp_tbl_axGardeshlstRow)?.SN_tbl_axArticleSanad == id);
+                grid.CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                Click(form, "tlsControlType3_Click");
+                Click(form, "tlsControlType0_Click");
+                using (var db = Db())
+                    Assert.Equal(0, db.ExecuteScalar<int>("SELECT ControlArticleType FROM tbl_axArticleSanad WHERE SN_tbl_axArticleSanad = @id", new { id }));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheRestoreFormReturnsAFinalisedVoucherByItsNumber()
         {
             var head = Voucher("j26 restore", Row("28801", 120, 0), Row("28802", 0, 120));

@@ -17,9 +17,9 @@ namespace Acc.Report
             // Rows without one are ignored.
             if (dgvForm.CurrentRow != null && dgvForm.CurrentRow.Tag != null && dgvForm.CurrentRow.Tag is cynevo.DataSet.AccDataSet.sp_tbl_axGardeshlstRow)
             {
-                // Passes the row's SN_tbl_axArticleSanad with the value 7 to
+                // Passes the row's SN_tbl_axArticleSanad with the value 0 to
                 // SetControlArticleType.
-                SetControlArticleType(dgvForm.CurrentRow, ((cynevo.DataSet.AccDataSet.sp_tbl_axGardeshlstRow)dgvForm.CurrentRow.Tag).SN_tbl_axArticleSanad, 7);
+                SetControlArticleType(dgvForm.CurrentRow, ((cynevo.DataSet.AccDataSet.sp_tbl_axGardeshlstRow)dgvForm.CurrentRow.Tag).SN_tbl_axArticleSanad, 0);
             }
     
         }
