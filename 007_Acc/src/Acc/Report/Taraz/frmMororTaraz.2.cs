@@ -794,6 +794,7 @@ namespace Acc.Report.Taraz
                         ShowSubReportTarazMarkaz3(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                         break;
                 }
+                frmMorotRep.Dispose();
             }
         }
         #endregion [- Show SubReport -]
