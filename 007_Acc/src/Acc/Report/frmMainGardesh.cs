@@ -104,7 +104,7 @@ namespace Acc.Report
             }
             // The stored layout index is reused only while it is still inside the list. Otherwise
             // the first file is used, and an empty folder leaves no selection.
-            if (cmbFileName.Items.Count > ManageObject.GardeshFileSelected)
+            if (ManageObject.GardeshFileSelected >= 0 && cmbFileName.Items.Count > ManageObject.GardeshFileSelected)
             {
                 cmbFileName.SelectedIndex = ManageObject.GardeshFileSelected;
             }
