@@ -170,6 +170,7 @@ namespace Acc.Report
                 //this will trigger the calculations event each time the textbox changes
                 TextBox tb = e.Control as TextBox;
                 //Attach the new text changed event
+                tb.TextChanged -= new EventHandler(txt_TextChanged);
                 tb.TextChanged += new EventHandler(txt_TextChanged);
             }
         }
@@ -516,6 +517,8 @@ namespace Acc.Report
             {
                 this.lblTedadRuz.Text = "";
                 this.lblDateRas.Text = "";
+                this.lblMablagBahre.Text = "";
+                this.lblJamKol.Text = "";
             }
 
 
