@@ -315,7 +315,7 @@ public partial class frmReportMoror : FormAmin
                     clmnCode.Visible = true;
                     clmnDate.Visible = false;
                     clmnName.Visible = true;
-                    clmnName.HeaderText = cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "description" : "نام";
+                    clmnName.HeaderText = cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "name" : "نام";
                     clmnNum.Visible = false;
                     clmnNumAtf.Visible = false;
                     clmnArzGardeshBed.Visible = true;
