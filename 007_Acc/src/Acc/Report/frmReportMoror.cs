@@ -444,7 +444,7 @@ namespace Acc.Report
         {
             // Account boxes lag the other groups by one level. A length of 2 keeps only
             // ckHesabKol, 3 keeps Kol and Mo1, and 4 keeps Kol to Mo2. Lengths 0 and 1 both leave
-            // Kol to Mo4 disabled.
+            // Kol to Mo5 disabled.
             if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 0)
             {
                 ckHesabKol.Enabled = false;
@@ -452,6 +452,7 @@ namespace Acc.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 1)
             {
@@ -460,6 +461,7 @@ namespace Acc.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 2)
             {
@@ -467,105 +469,142 @@ namespace Acc.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 3)
             {
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 4)
             {
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 5)
             {
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
+            }
+            else if (Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 6)
+            {
+                ckHesabMo5.Enabled = false;
             }
 
             // For goods and the cost centres the count starts at level one. A length of 1 keeps
-            // only the Kol box, and 2 keeps Kol and Mo1. The length is taken of the text form of
-            // the coding, not of a member as with accounts.
-            if (Setup.Entities.ManageApp.CodingKala.ToString().Length == 0)
+            // only the Kol box, and 2 keeps Kol and Mo1.
+            if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 0)
             {
                 ckKalaKol.Enabled = false;
                 ckKalaMo1.Enabled = false;
                 ckKalaMo2.Enabled = false;
                 ckKalaMo3.Enabled = false;
                 ckKalaMo4.Enabled = false;
+                ckKalaMo5.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingKala.ToString().Length == 1)
+            else if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 1)
             {
                 ckKalaMo1.Enabled = false;
                 ckKalaMo2.Enabled = false;
                 ckKalaMo3.Enabled = false;
                 ckKalaMo4.Enabled = false;
+                ckKalaMo5.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingKala.ToString().Length == 2)
+            else if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 2)
             {
                 ckKalaMo2.Enabled = false;
                 ckKalaMo3.Enabled = false;
                 ckKalaMo4.Enabled = false;
+                ckKalaMo5.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingKala.ToString().Length == 3)
+            else if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 3)
             {
                 ckKalaMo3.Enabled = false;
                 ckKalaMo4.Enabled = false;
+                ckKalaMo5.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingKala.ToString().Length == 4)
+            else if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 4)
             {
                 ckKalaMo4.Enabled = false;
+                ckKalaMo5.Enabled = false;
+            }
+            else if (Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 5)
+            {
+                ckKalaMo5.Enabled = false;
             }
 
-            // The cost centre groups test only lengths 0 to 2. Any longer coding leaves Kol, Mo1
-            // and Mo2 enabled.
-            if (Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 0)
+            // The cost centre groups test only lengths 0 to 3. Any longer coding leaves Kol, Mo1,
+            // Mo2 and Mo3 enabled.
+            if (Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 0)
             {
                 ckMarkaz1Kol.Enabled = false;
                 ckMarkaz1Mo1.Enabled = false;
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 1)
+            else if (Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 1)
             {
                 ckMarkaz1Mo1.Enabled = false;
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 2)
+            else if (Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 2)
             {
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
+            }
+            else if (Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 3)
+            {
+                ckMarkaz1Mo3.Enabled = false;
             }
 
-            if (Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 0)
+            if (Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 0)
             {
                 ckMarkaz2Kol.Enabled = false;
                 ckMarkaz2Mo1.Enabled = false;
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 1)
+            else if (Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 1)
             {
                 ckMarkaz2Mo1.Enabled = false;
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 2)
+            else if (Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 2)
             {
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
+            }
+            else if (Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 3)
+            {
+                ckMarkaz2Mo3.Enabled = false;
             }
 
-            if (Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 0)
+            if (Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 0)
             {
                 ckMarkaz3Kol.Enabled = false;
                 ckMarkaz3Mo1.Enabled = false;
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 1)
+            else if (Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 1)
             {
                 ckMarkaz3Mo1.Enabled = false;
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
             }
-            else if (Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 2)
+            else if (Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 2)
             {
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
+            }
+            else if (Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 3)
+            {
+                ckMarkaz3Mo3.Enabled = false;
             }
         }
 
