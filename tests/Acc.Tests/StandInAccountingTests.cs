@@ -407,6 +407,20 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheControlListsACurrencyAmountOnAnAccountWithoutCurrency()
+        {
+            var row = Row("26701", 60, 0);
+            row.ArzMablag = 5;
+            var head = Voucher("j26 currency", row, Row("26702", 0, 60));
+            using (var form = StandInUnjoinedSavesTests.Open<Acc.Sanad.frmControlAsnad>("کنترل اسناد موقت"))
+            {
+                RunControl(form);
+                Assert.Contains("کد حساب ارز پذیر نمی باشد ", Field<List<axControlAsnad>>(form, "_ListControl").Where(c => c.HeadSanad == head.ID).Select(c => c.Sharh));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheVoucherListsRowMenuFinalisesTheVoucher()
         {
             foreach (var code in new[] { "6", "631", "63101", "63102" })

@@ -59,6 +59,7 @@ namespace Acc.Sanad
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            if (!_bClose) return;
             _bClose = true;
             Close();
         }
@@ -70,21 +71,40 @@ namespace Acc.Sanad
             // responsive, so every control update from them goes through Invoke. _bClose is
             // cleared first so FormClosing cancels a close while the pass runs. A mode other than
             // these two does nothing.
+            if (!_bClose) return;
             switch (CurrentFormMode)
             {
                 case ControlSanadFormMode.Control:
                     _bClose = false;
-                    MethodInvoker methdCControl = new MethodInvoker(() => { StartControl(); });
+                    MethodInvoker methdCControl = new MethodInvoker(() => { RunPass(StartControl); });
                     methdCControl.BeginInvoke(null, null);
                     break;
                 case ControlSanadFormMode.Ghatei:
                     _bClose = false;
-                    MethodInvoker methdGhatei = new MethodInvoker(() => { StartGhatei(); });
+                    MethodInvoker methdGhatei = new MethodInvoker(() => { RunPass(StartGhatei); });
                     methdGhatei.BeginInvoke(null, null);
                     break;
             }
 
 
+        }
+
+        private void RunPass(MethodInvoker pass)
+        {
+            try
+            {
+                pass();
+            }
+            catch (Exception ex)
+            {
+                SetlblText(lblInform, ex.Message);
+                cynevo.controls.cynevoControl.ErorInSystem(ex.Message);
+            }
+            finally
+            {
+                FetchEnabledControl(grpGhatei, true);
+                _bClose = true;
+            }
         }
 
         private void StartGhatei()
@@ -443,7 +463,7 @@ namespace Acc.Sanad
                     }
                     else
                     {
-                        if ((art.ArzMablag != 0) && (art.ArzMablagStr == ""))
+                        if ((art.ArzMablag != 0) && (art.ArzMablagStr != ""))
                         {
                             SetAndAddNewEshkal(axConArt , "کد حساب ارز پذیر نمی باشد ", ControlAsnadErorType.CodeHesab, art.CodeHesab_Article_Sanad);
                         }
@@ -1002,13 +1022,18 @@ namespace Acc.Sanad
         }
         private void SetAndAddNewEshkal(axControlAsnad axCon, string str, ControlAsnadErorType ErorType, string strCodeHesab)
         {
-            axCon.Sharh = str;
-            axCon.ErorType = ErorType;
-            axCon.CodeHesab = strCodeHesab;
+            axControlAsnad axNew = new axControlAsnad();
+            axNew.HeadSanad = axCon.HeadSanad;
+            axNew.NumSanad = axCon.NumSanad;
+            axNew.DateSanad = axCon.DateSanad;
+            axNew.ArticleSanad = axCon.ArticleSanad;
+            axNew.Sharh = str;
+            axNew.ErorType = ErorType;
+            axNew.CodeHesab = strCodeHesab;
             // The record is kept in _ListControl and shown in the grid. StartGhatei uses the
             // list's count to decide whether to finalize.
-            _ListControl.Add(axCon);
-            GridListAddNewEshkal(axCon);
+            _ListControl.Add(axNew);
+            GridListAddNewEshkal(axNew);
         }
 
         private void GridListAddNewEshkal(axControlAsnad axCon)
