@@ -150,6 +150,7 @@ namespace Acc.Sanad
                     }
 
 
+                    frmPrintSetting.Dispose();
                     #endregion
                     break;
                 case 1:
@@ -178,11 +179,14 @@ namespace Acc.Sanad
                             cynevoControl.ErorInSystem();
                         }
                     }
+                    frmPrintSetting1.Dispose();
                     #endregion
                     break;
                 case 2:
                     break;
             }
+            if (!frm.Visible)
+                frm.Dispose();
 
         }
 
