@@ -123,7 +123,16 @@ namespace Acc.Sanad
             // given this index as its Mode_Sanad, so the combo's item order is the state value.
             _iModeSanad = cmbStateSanad.SelectedIndex;
 
-            MethodInvoker mi = delegate() { StartRestore(); };
+            // A run is still in progress while the options are disabled.
+            if (!grpRestore.Enabled) return;
+            grpRestore.Enabled = false;
+
+            MethodInvoker mi = delegate()
+            {
+                try { StartRestore(); }
+                catch (Exception ex) { cynevoControl.ErorInSystem(ex.Message); }
+                finally { FetchVisibleControl(grpRestore, true); }
+            };
             // Runs StartRestore on a thread-pool thread, so every control update inside it goes
             // through Invoke.
             mi.BeginInvoke(null, null);
@@ -142,10 +151,10 @@ namespace Acc.Sanad
         {
             TimeSpan dtTemp = DateTime.Now - _dtStart;
             dtTemp = dtTemp.Negate();
-            // Negating the elapsed span gives a leading minus, which Substring(1, 11) drops;
-            // PadRight keeps Substring from throwing on short text. For 1.5 s, "-00:00:01.5000000"
+            // Duration drops the sign of the negated span;
+            // PadRight keeps Substring from throwing on short text. For 1.5 s, "00:00:01.5000000"
             // becomes "00:00:01.50".
-            return dtTemp.ToString().PadRight(12, ' ').Substring(1, 11);
+            return dtTemp.Duration().ToString().PadRight(11, ' ').Substring(0, 11);
         }
 
         private void SetProgressBarMaximumValue(int iCount)
