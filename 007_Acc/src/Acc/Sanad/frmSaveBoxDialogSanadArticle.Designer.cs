@@ -212,15 +212,29 @@ namespace Acc.Sanad
             System.Windows.Forms.MethodInvoker _methodInvoker = new System.Windows.Forms.MethodInvoker(()
                 =>
                 {
-                    switch (_CurrentSanadHesabSaveCheckFormMode)
+                    try
                     {
-                        case SanadHesabSaveCheckFormMode.SaveData:
-                            this.DialogResult = SaveSanadSanadHesab(this._MainForm as frmaxSanadArticleNew);
-                            break;
+                        System.Windows.Forms.DialogResult _result = System.Windows.Forms.DialogResult.None;
+                        switch (_CurrentSanadHesabSaveCheckFormMode)
+                        {
+                            case SanadHesabSaveCheckFormMode.SaveData:
+                                _result = SaveSanadSanadHesab(this._MainForm as frmaxSanadArticleNew);
+                                break;
 
-                        case SanadHesabSaveCheckFormMode.CheckChange:
-                            this.DialogResult = CheckChangeSanadHesab(this._MainForm as frmaxSanadArticleNew);
-                            break;
+                            case SanadHesabSaveCheckFormMode.CheckChange:
+                                _result = CheckChangeSanadHesab(this._MainForm as frmaxSanadArticleNew);
+                                break;
+                        }
+                        this.Invoke(new System.Windows.Forms.MethodInvoker(() =>
+                        {
+                            this.DialogResult = _result;
+                            if (this._ClosedForm)
+                                this.Close();
+                        }));
+                    }
+                    catch (Exception ex)
+                    {
+                        this.AddThisText(ex.Message);
                     }
                 }
             );
@@ -1456,7 +1470,6 @@ namespace Acc.Sanad
             {
 
                 this._ClosedForm = true;
-                this.Close();
 
             }));
         }
