@@ -108,6 +108,7 @@ namespace Acc.Sanad
                     else
                     {
                         ReturnArticleEditedRow(e.RowIndex).DateAtf_Article_Sanadstr = "";
+                        ReturnArticleEditedRow(e.RowIndex).DateAtf_Article_Sanad = DefaultValues.DateDefaultValue;
                     }
                 }
                 else
