@@ -454,7 +454,10 @@ namespace Acc.Sanad
                         break;
                     case DialogResult.Yes:
                         if (SaveSanadHesab() != DialogResult.OK)
+                        {
+                            _bNewSanad = false;
                             e.Cancel = true;
+                        }
                         else
                         {
                             e.Cancel = false;
@@ -740,14 +743,15 @@ namespace Acc.Sanad
                     axArt.ErorRowString = string.Format("بعد از ثبت اطلاعات سند {2} ردیف اعتباری : {1} {2} دارای مبلغ : {0} {2} اضافه هزینه کرد میشود",
                         (BGA.Amalkard + _SamOprikcard - BGA.AmountApproved).ToStringN0(), CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad), Environment.NewLine);
                 }
+                else
+                    return true;
             }
             else
             {
                 return true;
             }
 
-            // Whenever a limit exists, the method reaches this point and returns false, with or
-            // without an overrun.
+            // Only an overrun reaches this point and returns false.
             FetchIconRow(_Currentrow, axArt, _ChangeICon);
             return false;
         }
