@@ -374,8 +374,9 @@ namespace Acc.Sanad
                 {
                     // Editing debit or credit works backwards to the rate: amount divided by
                     // currency amount, rounded to CountAsharArz decimals. For example, 3,500 over
-                    // 1,000 gives 3.5. When the quotient is NaN the rate is written as 0.
-                    if (!double.IsNaN(axArticleSanad.Mablag / axArticleSanad.ArzMablag))
+                    // 1,000 gives 3.5. When the currency amount is zero or the quotient is NaN the
+                    // rate is written as 0.
+                    if (axArticleSanad.ArzMablag != 0 && !double.IsNaN(axArticleSanad.Mablag / axArticleSanad.ArzMablag))
                     {
                         cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewArticleSanad, GridViewArticleSanad.CurrentRow,
                             clmnArzeshArz, Math.Round(axArticleSanad.Mablag /
