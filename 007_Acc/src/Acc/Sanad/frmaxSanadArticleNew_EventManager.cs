@@ -453,6 +453,7 @@ namespace Acc.Sanad
                 // The row is fetched again after the dialog rather than before it.
                 fsr.ShowDialog(this);
                 OpenThisForm(fsr.ReturnReportType, ReturnArticleEditedRow(GridViewArticleSanad.CurrentRow.Index));
+                fsr.Dispose();
             }
         }
         private void OpenThisForm(CL.General.ReportMode reportMode, CL.EntityClasses.axArticleSanad art)
