@@ -25,6 +25,9 @@ namespace Acc.Sanad
     public partial class frmaxSanadList : FormAmin
     {
 
+        private readonly object oLoadSanadLock = new object();
+        private volatile int iLoadSanadVersion;
+
         public void LoadAllSanad()
         {
             // Without the view role the method returns before touching the grid, so rows from an
@@ -89,15 +92,22 @@ namespace Acc.Sanad
             SetCountRowsGridView( axSanadList.Count );
 
             // The grid is filled on a thread-pool thread, so LoadAllSanad returns before the rows
-            // appear. Only the Invoke calls run on the UI thread.
+            // appear. Only the Invoke calls run on the UI thread. Fills run one at a time, and a
+            // fill that a later load has superseded does not run, so the last load's rows stand.
+            int iLoadVersion = ++iLoadSanadVersion;
             MethodInvoker LoadSanad = delegate
             {
-                GridViewListSanad.Invoke( new MethodInvoker( () =>
-                {
-                    GridViewListSanad.Visible = false;
-                } ) );
-                FetchSanadListToGrid( axSanadList );
-                FetchclmnProperties();
+                lock ( oLoadSanadLock ) {
+                    if ( iLoadVersion != iLoadSanadVersion ) {
+                        return;
+                    }
+                    GridViewListSanad.Invoke( new MethodInvoker( () =>
+                    {
+                        GridViewListSanad.Visible = false;
+                    } ) );
+                    FetchSanadListToGrid( axSanadList );
+                    FetchclmnProperties();
+                }
             };
             // Delegate BeginInvoke works on .NET Framework only. No EndInvoke is called, so an
             // exception thrown by the fill is never rethrown here.
@@ -270,18 +280,18 @@ namespace Acc.Sanad
 
         private void FetchclmnProperties() {
 
-            // Called from the background fill in LoadAllSanad. Only the AutoSizeMode change is
+            // Called from the background fill in LoadAllSanad. The column changes are
             // marshalled to the UI thread.
             try {
-
-                // N0 shows whole numbers with group separators and no decimals, for example
-                // 1234567 as 1,234,567 under an invariant-style culture.
-                clmnMablag.DefaultCellStyle.Format = "N0";
-                clmnTedadArticle.DefaultCellStyle.Format = "N0";
 
                 GridViewListSanad.Invoke( new MethodInvoker( () =>
                 {
                     clmnSharh.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+
+                    // N0 shows whole numbers with group separators and no decimals, for example
+                    // 1234567 as 1,234,567 under an invariant-style culture.
+                    clmnMablag.DefaultCellStyle.Format = "N0";
+                    clmnTedadArticle.DefaultCellStyle.Format = "N0";
                 } ) );
 
             } catch ( Exception exc ) {
