@@ -339,6 +339,8 @@ namespace Acc.Sanad {
 					FormListGrid.SetValueCell(GridViewListSanad, DRow, clmnModeSanad, Acc.Cash.GeneralFAK.ReturnCodeProperties.ReturnSanadMode(axSanadList[DRow.Index].Mode_Sanad), false);
 					FormListGrid.SetValueCell(GridViewListSanad, DRow, clmnSystemOwner, Acc.Cash.GeneralFAK.ReturnCodeProperties.ReturnSystemOwner(axSanadList[DRow.Index].SystemOwner), false);
 					FormListGrid.SetValueCell(GridViewListSanad, DRow, clmnFilter1Sanad, axSanadList[DRow.Index].NameFilter1Sanad, false);
+					DRow.DefaultCellStyle.ForeColor = System.Drawing.Color.Empty;
+					DRow.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
 					if(axSanadList[DRow.Index].IsGhateiSanad) {
 						DRow.DefaultCellStyle.ForeColor = System.Drawing.Color.Gray;
 					}
