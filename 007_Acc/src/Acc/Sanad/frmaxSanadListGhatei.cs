@@ -500,9 +500,11 @@ namespace Acc.Sanad
             {
                 // Only selected rows are passed to the print form, and full-row selection makes a
                 // selection cover whole vouchers.
-                frmListSanadPrint frmList = new frmListSanadPrint(GridViewListSanad.SelectedRows);
-                frmList.Font = this.Font;
-                frmList.ShowDialog(this);
+                using (frmListSanadPrint frmList = new frmListSanadPrint(GridViewListSanad.SelectedRows))
+                {
+                    frmList.Font = this.Font;
+                    frmList.ShowDialog(this);
+                }
             }
         }
 
