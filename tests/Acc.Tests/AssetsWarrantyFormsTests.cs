@@ -72,6 +72,20 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A warranty date box left empty is no date entered: its check passes with no message.
+        /// </summary>
+        [Fact]
+        public void AnEmptyWarrantyDatePassesItsCheck()
+        {
+            using (var form = new Acc.Warranty.frmGarantyCartData())
+            {
+                object passed = null;
+                Assert.Empty(StandInOfficeAssetsTests.Answering(() => passed = StandInOfficeAssetsTests.Method(form, "CheakHeadDate", Field<MaskedTextBox>(form, "txtGarantyStart"))));
+                Assert.Equal(true, passed);
+            }
+        }
+
+        /// <summary>
         /// The service request types are the warranty kind (5) of the invoice types: they number under their own
         /// prefix 5 and show the work request layout; production orders (6) keep prefix 6 and their own layout.
         /// </summary>

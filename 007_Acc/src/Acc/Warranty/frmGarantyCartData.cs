@@ -470,8 +470,9 @@ namespace Acc.Warranty
         private bool CheakHeadDate(MaskedTextBox txt)
         {
             bool exit = true;
-            // A field still holding exactly this text counts as not entered and skips the check.
-            if (txt.Text != "13  /  /")
+            // A field still holding exactly this text, or one the converter reports as free,
+            // counts as not entered and skips the check.
+            if (txt.Text != "13  /  /" && !cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsFree(txt.Text))
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txt.Text))
                 {
@@ -791,6 +792,7 @@ namespace Acc.Warranty
                 _Print.FetchPrintFormFaktor();
                 _Print.ShowDialog(this);
                 string MasirReport = _Print.ReturnMasirReport;
+                _Print.Dispose();
                 // An empty path from the selection dialog means nothing was chosen, and nothing is
                 // printed.
                 if (!string.IsNullOrEmpty(MasirReport))
