@@ -377,7 +377,7 @@ namespace Acc.Warranty
                 }
                 else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e) == true)
                 {
-                    cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                    cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
                 }
                 else if (cynevo.controls.cynevoControl.KeyDownManage.F3Key(e))
                 {
