@@ -42,11 +42,14 @@ namespace Acc
                 {
                     foreach (CL.EntityClasses.axCoding amList in amLoadPriviosCode)
                     {
-                        // Only codes of the same length are compared. Convert.ToInt64 throws if
-                        // either code is not all digits or runs past the range of a long.
+                        // Only codes of the same length are compared. A code that is not all
+                        // digits or runs past the range of a long is skipped.
+                        long amCodeList, amCodeText;
                         if (amList.CodeHesab != txtCodeHesab.Text
                             && amList.CodeHesab.Length == txtCodeHesab.Text.Length
-                            && Convert.ToInt64(amList.CodeHesab) < Convert.ToInt64(txtCodeHesab.Text)
+                            && long.TryParse(amList.CodeHesab, out amCodeList)
+                            && long.TryParse(txtCodeHesab.Text, out amCodeText)
+                            && amCodeList < amCodeText
                             )
                         {
                             // If no code matches, the loop ends and the box keeps its old value.
