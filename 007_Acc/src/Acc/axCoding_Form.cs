@@ -198,7 +198,7 @@ namespace Acc
             this.txtFK_tbl_axMarkaz2.txtCode.SetDataCheckTextValueString(this, this.Name + "_" + this.txtFK_tbl_axMarkaz2.Name, "لینک حسابداری، کد" + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3OrMarkaz2);
             this.txtFK_tbl_axMarkaz3.txtCode.SetDataCheckTextValueString(this, this.Name + "_" + this.txtFK_tbl_axMarkaz3.Name, "لینک حسابداری، کد" + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4OrMarkaz3);
             this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.txtCode.SetDataCheckTextValueString(this, this.Name + "_" + this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.Name, "لینک حسابداری، کد حساب بانک");
-            this.txtFK_tbl_axCodingHesabBankPoshtiban.txtCode.SetDataCheckTextValueString(this, this.Name + "_" + this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.Name, "لینک حسابداری، کد حساب پشتیبان");
+            this.txtFK_tbl_axCodingHesabBankPoshtiban.txtCode.SetDataCheckTextValueString(this, this.Name + "_" + this.txtFK_tbl_axCodingHesabBankPoshtiban.Name, "لینک حسابداری، کد حساب پشتیبان");
         }
         private void btnCancel_Click(object sender, EventArgs e)
         {
