@@ -63,6 +63,25 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// Only a drive's root loses its closing backslash in the folder box; a deeper folder keeps its path, and
+        /// an emptied box stays empty.
+        /// </summary>
+        [Fact]
+        public void OnlyADriveRootLosesTheFoldersClosingBackslash()
+        {
+            using (var form = new frmBackup())
+            {
+                var folder = Field<Control>(form, "txtMasir");
+                folder.Text = @"E:\";
+                Assert.Equal("E:", folder.Text);
+                folder.Text = @"D:\Backup\";
+                Assert.Equal(@"D:\Backup\", folder.Text);
+                folder.Text = "";
+                Assert.Equal("", folder.Text);
+            }
+        }
+
+        /// <summary>
         /// The wrapper the text imports (from another system, warehouse, assets) call, IrSyToUni, trims what it
         /// is given and hands back the converter's text without the NULs the converter's fixed buffers end in;
         /// what it cannot convert (null) comes back empty instead of throwing. The letters themselves are the

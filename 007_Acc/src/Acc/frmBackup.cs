@@ -351,7 +351,14 @@ namespace Acc
                     }
                     else
                     {
-                        Directory.CreateDirectory(txtMasir.Text);
+                        try
+                        {
+                            Directory.CreateDirectory(txtMasir.Text);
+                        }
+                        catch (Exception ex)
+                        {
+                            cynevoControl.ErorInSystem(ex);
+                        }
                         if (Directory.Exists(txtMasir.Text) == true)
                         {
                             CreatBackup();
@@ -403,7 +410,7 @@ namespace Acc
         {
             string strPath = ManageCTL.Paths.GetReportMasirFull();
             string strBackupFile = "\"" + txtMasir.Text + "\\" + txtFileName.Text + ".Zip" + " \"";
-            string strCommand = @"a -r -ep -O+ " + strBackupFile + @" " + strPath + @"\*.Rpt " + " " + strPath + @"\*.Frm ";
+            string strCommand = @"a -r -ep -O+ " + strBackupFile + @" " + "\"" + strPath + @"\*.Rpt" + "\"" + " " + "\"" + strPath + @"\*.Frm" + "\"";
             Process pro =  Process.Start("WinRar.exe", strCommand);
             // Waits for WinRAR to exit so the archive exists before it is shown.
             pro.WaitForExit();
@@ -575,14 +582,17 @@ namespace Acc
         }
 
         /// <summary>
-        /// The pattern matches only data backups of the active database; Windows file matching
+        /// In data modes the pattern matches only data backups of the active database, and in
+        /// form-restore mode it matches form archives; Windows file matching
         /// ignores case, so it finds the "axBackup_-_" names built here. On Cancel, FileName still
         /// holds the wildcard pattern, File.Exists is false, and nothing changes.
         /// </summary>
         private void btnFileName_Click(object sender, EventArgs e)
         {
-            openFileDialog.Filter = "Fennotro System Backup File|AXBACKUP_-_" + ActiveDataBaseInformation.GetDataBase().NameDataBase + "*.ZIP";
-            openFileDialog.FileName = "AXBACKUP_-_" + ActiveDataBaseInformation.GetDataBase().NameDataBase + "*.ZIP";
+            string strPattern = CurrentBackupMode == BackupMode.RestoreBackupForm ? "AXBACKUPFORM*.ZIP" :
+                                    "AXBACKUP_-_" + ActiveDataBaseInformation.GetDataBase().NameDataBase + "*.ZIP";
+            openFileDialog.Filter = "Fennotro System Backup File|" + strPattern;
+            openFileDialog.FileName = strPattern;
             if(Directory.Exists(txtMasir.Text) == true)
                 openFileDialog.InitialDirectory = txtMasir.Text;
             openFileDialog.ShowDialog();
@@ -665,7 +675,7 @@ namespace Acc
         /// </summary>
         private void txtMasir_TextChanged(object sender, EventArgs e)
         {
-            if(txtMasir.Text.Substring((txtMasir.Text.Length-1), 1) == @"\")
+            if(txtMasir.Text.Length == 3 && txtMasir.Text.EndsWith(@"\"))
             txtMasir.Text = txtMasir.Text.Remove(2, 1);
         }
 
