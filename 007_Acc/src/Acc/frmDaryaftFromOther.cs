@@ -624,9 +624,9 @@ namespace Acc
 
                     #endregion
 
-                    // && binds tighter than ||, so this branch runs when either the U pair or the
-                    // S pair of exports exists. All four readers are then opened below.
-                    if (File.Exists(strGhateiUsan) && File.Exists(strGhateiUArt) ||
+                    // This branch runs only when both the U pair and the S pair of exports exist,
+                    // because all four readers are opened below.
+                    if (File.Exists(strGhateiUsan) && File.Exists(strGhateiUArt) &&
                        (File.Exists(strGhateiSSan) && File.Exists(strGhateiSArt)))
                     {
 
