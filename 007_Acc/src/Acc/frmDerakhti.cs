@@ -272,8 +272,9 @@ namespace Acc {
                         break;
                 }
                 // All roots are compared, even after one matches. Each root's Tag holds the code
-                // set by the loader.
+                // set by the loader; placeholder roots have no Tag and are skipped.
                 foreach (TreeNode treGoh in treDerakht.Nodes) {
+                    if (treGoh.Tag == null) continue;
                     string CodeTreGoh = treGoh.Tag.ToString();
                     if (CodeTreGoh == CodeGroh) {
                         treDerakht.SelectedNode = treGoh;
@@ -1682,6 +1683,7 @@ namespace Acc {
                         axCodeHesabFrm.Font = this.Font;
                         axCodeHesabFrm.txtCodeHesab.Text = treDerakht.SelectedNode.Tag.ToString();
                         axCodeHesabFrm.ShowDialog(this);
+                        axCodeHesabFrm.Dispose();
                         // The reload replaces every node and drops the selection.
                         LoadAllCodeHesab();
                         break;
@@ -1691,6 +1693,7 @@ namespace Acc {
                         frm1.CurrentFormMode = frmaxMarakez.MarkazType.Markaz1;
                         frm1.txtCodeMarkaz.Text = treDerakht.SelectedNode.Tag.ToString();
                         frm1.ShowDialog(this);
+                        frm1.Dispose();
                         LoadAllCodeMarkaz1();
                         break;
                     case TypeCode.Markaz2:
@@ -1699,6 +1702,7 @@ namespace Acc {
                         frm2.CurrentFormMode = frmaxMarakez.MarkazType.Markaz2;
                         frm2.txtCodeMarkaz.Text = treDerakht.SelectedNode.Tag.ToString();
                         frm2.ShowDialog(this);
+                        frm2.Dispose();
                         LoadAllCodeMarkaz2();
                         break;
                     case TypeCode.Markaz3:
@@ -1707,6 +1711,7 @@ namespace Acc {
                         frm3.CurrentFormMode = frmaxMarakez.MarkazType.Markaz3;
                         frm3.txtCodeMarkaz.Text = treDerakht.SelectedNode.Tag.ToString();
                         frm3.ShowDialog(this);
+                        frm3.Dispose();
                         LoadAllCodeMarkaz3();
                         break;
                     case TypeCode.Kala:
@@ -1714,6 +1719,7 @@ namespace Acc {
                         frmKala.Font = this.Font;
                         frmKala.txtCodeKala.Text = treDerakht.SelectedNode.Tag.ToString();
                         frmKala.ShowDialog(this);
+                        frmKala.Dispose();
                         LoadAllCodeKala();
                         break;
                 }
@@ -1723,6 +1729,7 @@ namespace Acc {
                         Acc.axCoding_Form axCodeHesabFrm = new axCoding_Form();
                         axCodeHesabFrm.Font = this.Font;                        
                         axCodeHesabFrm.ShowDialog(this);
+                        axCodeHesabFrm.Dispose();
                         LoadAllCodeHesab();
                         break;
                     case TypeCode.Markaz1:
@@ -1730,6 +1737,7 @@ namespace Acc {
                         frm1.Font = this.Font;
                         frm1.CurrentFormMode = frmaxMarakez.MarkazType.Markaz1;                        
                         frm1.ShowDialog(this);
+                        frm1.Dispose();
                         LoadAllCodeMarkaz1();
                         break;
                     case TypeCode.Markaz2:
@@ -1737,6 +1745,7 @@ namespace Acc {
                         frm2.Font = this.Font;
                         frm2.CurrentFormMode = frmaxMarakez.MarkazType.Markaz2;                        
                         frm2.ShowDialog(this);
+                        frm2.Dispose();
                         LoadAllCodeMarkaz2();
                         break;
                     case TypeCode.Markaz3:
@@ -1744,12 +1753,14 @@ namespace Acc {
                         frm3.Font = this.Font;
                         frm3.CurrentFormMode = frmaxMarakez.MarkazType.Markaz3;                        
                         frm3.ShowDialog(this);
+                        frm3.Dispose();
                         LoadAllCodeMarkaz3();
                         break;
                     case TypeCode.Kala:
                         Acc.frmKalaha frmKala = new frmKalaha();
                         frmKala.Font = this.Font;                        
                         frmKala.ShowDialog(this);
+                        frmKala.Dispose();
                         LoadAllCodeKala();
                         break;
                 }
@@ -1761,12 +1772,14 @@ namespace Acc {
         }
 
         /// <summary>
-        /// A parent that is collapsed when this runs is returned as the choice. An expanded one
+        /// A parent with a Tag that is collapsed when this runs is returned as the choice. An expanded one
         /// moves the selection to its first child. Leaves are always returned.
         /// </summary>
         private void treDerakht_DoubleClick(object sender, EventArgs e) {
+            if (treDerakht.SelectedNode == null) return;
             if (treDerakht.SelectedNode.Nodes.Count != 0) {
                 if (treDerakht.SelectedNode.IsExpanded == false) {
+                    if (this.treDerakht.SelectedNode.Tag == null) return;
                     WaitCode = this.treDerakht.SelectedNode.Tag.ToString();
                     this.Close();
                 } else {
