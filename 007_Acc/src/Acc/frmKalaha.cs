@@ -424,9 +424,8 @@ namespace Acc
                     MemoryStream ms = new MemoryStream();
                     // RawFormat keeps the image's original encoding instead of re-encoding it.
                     pictureBox.Image.Save(ms, pictureBox.Image.RawFormat);
-                    // GetBuffer returns the stream's internal array, whose length can be larger
-                    // than the number of bytes written.
-                    palaPictureClass.ImageKala = ms.GetBuffer();
+                    // ToArray copies only the bytes written to the stream.
+                    palaPictureClass.ImageKala = ms.ToArray();
                     ms.Close();
                     // A buffer of ten bytes or fewer is treated as having no picture.
                     if (palaPictureClass.ImageKala.Length > 10)
