@@ -254,7 +254,7 @@ namespace Acc
         {
             if (dgvData.CurrentRow != null)
             {
-                codeShart1.txtAzCode.Focus();
+                dgvData.Focus();
                 if (Convert.ToBoolean(dgvData.CurrentRow.Cells[clmnSelect.Name].Value))
                 {
                     dgvData.CurrentRow.Cells[clmnSelect.Name].Value = false;
