@@ -110,7 +110,7 @@ namespace Acc
 
         private void frmManageReport_Load(object sender, EventArgs e)
         {
-            string strNamePercentDecimalSeparator = System.Globalization.CultureInfo.InvariantCulture.NumberFormat.PercentDecimalSeparator;
+            string strNamePercentDecimalSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.PercentDecimalSeparator;
             // Replaces the designer text of this label at load.
             this.lblPercentSeprator.Text = "جداکننده پیش فرض ویندوز اعشار '" + strNamePercentDecimalSeparator + "' می باشد";
 
