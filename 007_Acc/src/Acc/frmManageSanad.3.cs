@@ -1072,7 +1072,7 @@ namespace Acc
             this.ckLstTedadArticleSanad.SaveOptionString = null;
             this.ckLstTedadArticleSanad.Size = new System.Drawing.Size(86, 17);
             this.ckLstTedadArticleSanad.TabIndex = 15;
-            this.ckLstTedadArticleSanad.Text = "ستون پیوست";
+            this.ckLstTedadArticleSanad.Text = "ستون تعداد آرتیکل";
             this.ckLstTedadArticleSanad.UseVisualStyleBackColor = true;
             // 
             // txtSanadHeaderFilter1Width
