@@ -112,7 +112,13 @@ namespace Acc
                 {
                     // The folder is created so the browser can open in it; if it still does not
                     // exist afterwards, a message is shown and no dialog opens.
-                    System.IO.Directory.CreateDirectory(strOldSelect);
+                    try
+                    {
+                        System.IO.Directory.CreateDirectory(strOldSelect);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     if (System.IO.Directory.Exists(strOldSelect))
                     {
                         this.folderBrowserDialog.SelectedPath = strOldSelect;
@@ -137,13 +143,14 @@ namespace Acc
 
         /// <summary>
         /// A leading backslash marks a path relative to the program folder, e.g. "C:\App" +
-        /// "\Backup" gives "C:\App\Backup". Empty input yields the program folder itself.
+        /// "\Backup" gives "C:\App\Backup"; a network path ("\\server\share") is kept as it is.
+        /// Empty input yields the program folder itself.
         /// </summary>
         private string SelectPath(string strOldSelect)
         {
             if ((!string.IsNullOrEmpty(strOldSelect)) && (strOldSelect.Length > 0))
             {
-                if (strOldSelect.Substring(0, 1) == "\\")
+                if ((strOldSelect.Substring(0, 1) == "\\") && !strOldSelect.StartsWith("\\\\"))
                     return (this.lblAppMsir.Text + strOldSelect);
                 else
                     return strOldSelect;
@@ -165,8 +172,9 @@ namespace Acc
             if (!string.IsNullOrEmpty(folderBrowserDialog.SelectedPath))
             {
                 string strAppPath = this.lblAppMsir.Text;
-                if (folderBrowserDialog.SelectedPath.Contains(strAppPath))
-                    (sender as TextBox).Text = folderBrowserDialog.SelectedPath.Replace(strAppPath, string.Empty);
+                if (folderBrowserDialog.SelectedPath.StartsWith(strAppPath + "\\", StringComparison.OrdinalIgnoreCase) ||
+                    string.Equals(folderBrowserDialog.SelectedPath, strAppPath, StringComparison.OrdinalIgnoreCase))
+                    (sender as TextBox).Text = folderBrowserDialog.SelectedPath.Substring(strAppPath.Length);
                 else
                     (sender as TextBox).Text = folderBrowserDialog.SelectedPath;
             }
