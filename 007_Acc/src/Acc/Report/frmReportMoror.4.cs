@@ -512,7 +512,7 @@ namespace Acc.Report
                             }
                             else if (reportMoror.SathReport == 4)
                             {
-                                ckKalaMo4.Checked = !ckKalaMo3.Checked;
+                                ckKalaMo4.Checked = !ckKalaMo4.Checked;
                             }
                             break;
                         case TypeCode.Arz:
