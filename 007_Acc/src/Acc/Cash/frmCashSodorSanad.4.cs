@@ -139,6 +139,11 @@ namespace Acc.Cash
                         _head = new axHeaderSanad();
                     }
                 }
+                else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkik(art.CashList, lstCash[i + 1].CashList)))
+                {
+                    _lstHeadSanad.Add(_head);
+                    _head = new axHeaderSanad();
+                }
             }
         }
 
@@ -170,6 +175,11 @@ namespace Acc.Cash
                         _lstHeadSanad.Add(_head);
                         _head = new axHeaderSanad();
                     }
+                }
+                else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkikVagozari(art, lstCash[i + 1])))
+                {
+                    _lstHeadSanad.Add(_head);
+                    _head = new axHeaderSanad();
                 }
             }
         }
