@@ -164,7 +164,7 @@ namespace Acc.Cash
 
             if (Status == true)
             {
-                if (txtTaDate.Text != "13  /  /" || txtTaDate.Text != "1   /  /")
+                if (txtTaDate.Text != "13  /  /" && txtTaDate.Text != "1   /  /")
                 {
                     if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtTaDate.Text)
                              == CL.General.DateRangState.DateNotToRang)
