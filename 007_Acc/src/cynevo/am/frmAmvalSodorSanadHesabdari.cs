@@ -115,6 +115,8 @@ namespace cynevo.am
             MethodInvoker method = new MethodInvoker(()
                 =>
             {
+                try
+                {
                 switch (CurrentAmvalSodorSanadHesabdariFormType)
                 {
                     case AmvalSodorSanadHesabdariFormType.Estehlak:
@@ -129,6 +131,14 @@ namespace cynevo.am
                         break;
                     default:
                         break;
+                }
+                }
+                finally
+                {
+                    // The Start methods enable the form only at their end, so a run that throws
+                    // enables it here.
+                    cynevo.controls.cynevoControl.ObjectSet.GridViewSet.SetEnabled(grpMain, true);
+                    cynevo.controls.cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnOk, true);
                 }
             });
             // The asynchronous delegate call returns at once. btnOk_Click does not wait for the
