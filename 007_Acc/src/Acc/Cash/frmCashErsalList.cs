@@ -91,6 +91,7 @@ namespace Acc.Cash
                 });
                 // The export runs on a thread-pool thread so the form stays responsive, and
                 // controls are touched there only through the ObjectSet helpers.
+                btnOk.Enabled = false;
                 _MethodRegSanadAnbar.BeginInvoke(null, null);
             }
         }
@@ -223,7 +224,7 @@ namespace Acc.Cash
 
         private void frmCashErsalList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e) && btnOk.Enabled)
             {
                 btnOk_Click(null, null);
             }
