@@ -143,6 +143,7 @@ namespace cynevo.am
             });
             // The asynchronous delegate call returns at once. btnOk_Click does not wait for the
             // vouchers to be saved.
+            btnOk.Enabled = false;
             method.BeginInvoke(null, null);
         }
         /// <summary>
@@ -912,11 +913,11 @@ namespace cynevo.am
             filter.Ids = axFil.ListPayCodeGhararDadForFilterIn;
         }
         /// <summary>
-        /// F2 runs the same path as the OK button.
+        /// F2 runs the same path as the OK button, while that button is enabled.
         /// </summary>
         private void frmAmvalMohasebeEstehlak_KeyDown(object sender, KeyEventArgs e)
         {
-            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e) && btnOk.Enabled)
                 btnOk_Click(null, null);
         }
         /// <summary>
