@@ -729,8 +729,9 @@ namespace Acc.Anbar
                             }
                         }
                         // The last document is never closed by a number change, so it is inserted
-                        // after the loop.
-                        InsertHeadToDataBase(iIvAnbarList);
+                        // after the loop, unless no line was read.
+                        if (iIvAnbarList.ListAnbarArticle.Count > 0)
+                            InsertHeadToDataBase(iIvAnbarList);
                     }
                 }
                 // Re-enabling happens on both the normal and the exception path, so the form never
