@@ -186,8 +186,9 @@ namespace Acc.Anbar
                             }
                         }
                         // The last group never meets a change of key inside the loop, so it is
-                        // saved here after the loop ends.
-                        InsertHeadToDataBase(head);
+                        // saved here after the loop ends, unless no line was read.
+                        if (head.LIstAnbarBOMArticle.Count > 0)
+                            InsertHeadToDataBase(head);
                     }
                 }
                 // The screen is re-enabled on both the normal and the exception path.
