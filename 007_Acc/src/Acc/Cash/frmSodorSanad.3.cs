@@ -30,7 +30,7 @@ namespace Acc.Cash
             RetVal.CodeMarkaz3_Article_Sanad = ReturnCodeMarkaz3BestankarFromGroh(axFak, axFakList, axFakType);
             RetVal.Mablag = axFak.MablagAvarez1;
             RetVal.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
-            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagAvarez1, axFakList.JamAvarez1, axFakList.JamMablagArz);
+            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagAvarez1, axFakList.JamMablagArz);
             // Surcharge lines and the customer line use ReturnTashkisMode1, and discount lines use
             // ReturnTashkisMode2. Keep that pairing when adding a line type.
             RetVal.Tashkis = ReturnTashkisMode1(axFakList);
@@ -109,7 +109,7 @@ namespace Acc.Cash
             RetVal.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
             RetVal.Mablag = axFak.MablagAvarez3;
 
-            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagAvarez3, axFakList.JamAvarez3, axFakList.JamMablagArz);
+            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagAvarez3, axFakList.JamMablagArz);
             RetVal.Tashkis = ReturnTashkisMode1(axFakList);
             string sharh = ReturnSharhRadifArticle(axFak, axFakList, axFakType, axFakType.NameAvarez3);
             if (string.IsNullOrEmpty(sharh))
@@ -140,7 +140,7 @@ namespace Acc.Cash
             RetVal.CodeMarkaz3_Article_Sanad = ReturnCodeMarkaz3BedehkarFromGroh(axFak, axFakList, axFakType);
             RetVal.CodeArz_Article_Sanad = axFakType.FK_tbl_axArz.CodeArz;
             RetVal.Mablag = axFak.MablagTakhfif2;
-            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagTakhfif2, axFakList.JamTakhfif2, axFakList.JamMablagArz);
+            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagTakhfif2, axFakList.JamMablagArz);
             RetVal.Tashkis = ReturnTashkisMode2(axFakList);
             RetVal.Radif_Article_Sanad = axHead.ListArticle.Count + 1;
 
@@ -182,7 +182,7 @@ namespace Acc.Cash
             }
 
             RetVal.Mablag = axFak.MablagTakhfif3;
-            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFak.MablagTakhfif3, axFakList.JamTakhfif3, axFakList.JamMablagArz);
+            RetVal.ArzMablag = ReturnTakhfifArzNesbat(axFakList.JamMablag, axFak.MablagTakhfif3, axFakList.JamMablagArz);
             RetVal.Tashkis = ReturnTashkisMode2(axFakList);
             RetVal.Radif_Article_Sanad = axHead.ListArticle.Count + 1;
 
