@@ -923,9 +923,10 @@ namespace Acc.KharidForush
                             }
                         }
                         // The loop stores a run only when the next number appears, so the last run
-                        // is added here. This also happens when every line was empty, and the
-                        // untouched initial list is then added.
-                        arrFaktor.Add(fktList);
+                        // is added here, unless every line was empty and the initial list is still
+                        // untouched.
+                        if (fktList.FaktorArticle.Count > 0)
+                            arrFaktor.Add(fktList);
 
                         // The bar is reset and reused for the save phase, which counts invoices
                         // instead of lines.
