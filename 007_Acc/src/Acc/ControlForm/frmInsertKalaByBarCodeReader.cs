@@ -1175,7 +1175,7 @@ namespace Acc.ControlForm {
         {
             string strKala = CynevoCode.Kala.ReturnCodeKalaFromBarcode(this.txtBarCodeKala.Text);
             double tedad = this.txtTedad.TextDouble;
-            foreach (DataGridViewRow row in RetrunGridView.Rows)
+            foreach (DataGridViewRow row in RetrunGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Cells["clmnCodeKala"].Value != null && row.Cells["clmnCodeKala"].Value.ToString() == strKala)
                 {
@@ -1212,7 +1212,7 @@ namespace Acc.ControlForm {
         {
             string strKala = CynevoCode.Kala.ReturnCodeKalaFromBarcode(this.txtBarCodeKala.Text);
             double tedad = this.txtTedad.TextDouble;
-            foreach (DataGridViewRow row in RetrunGridView.Rows)
+            foreach (DataGridViewRow row in RetrunGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Cells["clmnCodeKala"].Value != null && row.Cells["clmnCodeKala"].Value.ToString() == strKala)
                 {
@@ -1249,7 +1249,7 @@ namespace Acc.ControlForm {
         {
             string strKala = CynevoCode.Kala.ReturnCodeKalaFromBarcode(this.txtBarCodeKala.Text);
             double tedad = this.txtTedad.TextDouble;
-            foreach (DataGridViewRow row in RetrunGridView.Rows)
+            foreach (DataGridViewRow row in RetrunGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Cells["clmnCodeKala"].Value != null && row.Cells["clmnCodeKala"].Value.ToString() == strKala)
                 {
