@@ -384,7 +384,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             clmnNum1.NameFieldInSetupBool = "LstNum1";
             clmnNum2.NameFieldInSetupBool = "LstNum2";
             clmnNum3.NameFieldInSetupBool = "LstNum3";
-            clmnSharh.NameFieldInSetupBool = "clmnSharh";
+            clmnSharh.NameFieldInSetupBool = "LstSharh";
             clmnDate.NameFieldInSetupBool = "LstDate";
             clmnDate2.NameFieldInSetupBool = "LstDate2";
             clmnGrp1.NameFieldInSetupString = "FormHeaderGroh1NameWidth";
