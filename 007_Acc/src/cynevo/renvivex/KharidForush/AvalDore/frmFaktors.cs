@@ -733,7 +733,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
 
         /// <summary>
         /// The lookup returns the number of attached files. A positive count shows the icon with
-        /// the count as tooltip; zero leaves the cell as it is.
+        /// the count as tooltip; zero clears the icon and tooltip.
         /// </summary>
         private void LoadIconAttached(axFaktorListForShow _rowData, DataGridViewRow row)
         {
@@ -742,6 +742,11 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             {
                 row.Cells[clmnPeivast.Index].ToolTipText = num.ToString();
                 row.Cells[clmnPeivast.Index].Value = Resources.attach;
+            }
+            else
+            {
+                row.Cells[clmnPeivast.Index].ToolTipText = string.Empty;
+                row.Cells[clmnPeivast.Index].Value = null;
             }
         }
 
