@@ -306,8 +306,8 @@ namespace Acc.Anbar
 
 
         /// <summary>
-        /// This queries the attachment count for one document and changes the cell only when the
-        /// count is above zero. On zero it leaves the cell's value and tooltip as they were.
+        /// This queries the attachment count for one document. Above zero it shows the icon and
+        /// count; on zero it clears the cell's value and tooltip.
         /// </summary>
         private void LoadIconAttached(IvAnbarListForShow _row, DataGridViewRow row)
         {
@@ -320,6 +320,11 @@ namespace Acc.Anbar
 
 
                 row.Cells[clmnPeivast.Index].Value = cynevo.renvivex.Properties.Resources.attach;
+            }
+            else
+            {
+                row.Cells[clmnPeivast.Index].ToolTipText = string.Empty;
+                row.Cells[clmnPeivast.Index].Value = null;
             }
         }
         /// <summary>
