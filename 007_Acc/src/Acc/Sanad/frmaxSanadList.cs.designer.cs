@@ -625,6 +625,11 @@ namespace Acc.Sanad
                 row.Cells[clmnPeivastFile.Index].ToolTipText = number.ToString();
                 row.Cells[clmnPeivastFile.Index].Value = cynevo.renvivex.Properties.Resources.attach;
             }
+            else
+            {
+                row.Cells[clmnPeivastFile.Index].ToolTipText = string.Empty;
+                row.Cells[clmnPeivastFile.Index].Value = null;
+            }
         }
 
         void frmSefareshatList_OnChangeAttachedByRow()
