@@ -568,13 +568,17 @@ namespace Acc.KharidForush
 
         private void LoadIconAttached(frSefareshatList frSef, DataGridViewRow row)
         {
-            // Only a positive count sets the icon and the tooltip. A count of zero leaves the cell
-            // as it is.
+            // A positive count sets the icon and the tooltip. A count of zero clears them.
             int i = BLL.axAttachFileToDataBaseComponent.IsAttachedByFile(frSef);
             if (i>0)
             {
                 row.Cells[clmnPeivast.Index].ToolTipText = i.ToString();
                 row.Cells[clmnPeivast.Index].Value = Resources.attach;
+            }
+            else
+            {
+                row.Cells[clmnPeivast.Index].ToolTipText = string.Empty;
+                row.Cells[clmnPeivast.Index].Value = null;
             }
         }
 
