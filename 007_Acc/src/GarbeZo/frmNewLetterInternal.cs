@@ -571,7 +571,7 @@ namespace GarbeZo
         private void frmNewLetterInternal_KeyDown(object sender, KeyEventArgs e)
         {
             // F2 sends the letter the same way the send button does, never as a draft.
-            if (cynevoControl.KeyDownManage.F2Key(e))
+            if (cynevoControl.KeyDownManage.F2Key(e) && btnOk.CheckRoleClick)
             {
                 btnOk_Click(null, null);
             }
