@@ -621,7 +621,8 @@ namespace Acc
                 {
                     foreach (CL.EntityClasses.axCoding axCodingbj in LI_axCoding)
                     {
-                        if ((axCodingbj.CodeHesab != txtCodeHesab.Text) && (axCodingbj.CodeHesab.Length == txtCodeHesab.Text.Length) && (Convert.ToInt64(axCodingbj.CodeHesab) > Convert.ToInt64(txtCodeHesab.Text)))
+                        long amCodeList, amCodeText;
+                        if ((axCodingbj.CodeHesab != txtCodeHesab.Text) && (axCodingbj.CodeHesab.Length == txtCodeHesab.Text.Length) && long.TryParse(axCodingbj.CodeHesab, out amCodeList) && long.TryParse(txtCodeHesab.Text, out amCodeText) && (amCodeList > amCodeText))
                         {
                             txtCodeHesab.Text = LI_axCoding[count].CodeHesab;
                             break;
