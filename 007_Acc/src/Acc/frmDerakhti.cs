@@ -318,6 +318,7 @@ namespace Acc {
             ReturnSathaKala objSathKala = new ReturnSathaKala();
             ReturnSathCodeMarkaz objMarkaz = new ReturnSathCodeMarkaz();
             foreach (TreeNode treKol in treDerakht.Nodes[treGroh.Index].Nodes) {
+                if (treKol.Tag == null) continue;
                 string KolCode = treKol.Tag.ToString();
                 if (KolCode == strKol) {
                     treDerakht.SelectedNode = treKol;
@@ -359,6 +360,7 @@ namespace Acc {
             ReturnSathaKala objSathKala = new ReturnSathaKala();
             ReturnSathCodeMarkaz objMarkaz = new ReturnSathCodeMarkaz();
             foreach (TreeNode treMo1 in treDerakht.Nodes[treGroh.Index].Nodes[treKol.Index].Nodes) {
+                if (treMo1.Tag == null) continue;
                 string Mo1Code = treMo1.Tag.ToString();
                 if (Mo1Code == strMo1) {
                     treDerakht.SelectedNode = treMo1;
@@ -397,6 +399,7 @@ namespace Acc {
             ReturnSathaKala objSathKala = new ReturnSathaKala();
             ReturnSathCodeMarkaz objMarkaz = new ReturnSathCodeMarkaz();
             foreach (TreeNode treMo2 in treDerakht.Nodes[treGroh.Index].Nodes[treKol.Index].Nodes[treMo1.Index].Nodes) {
+                if (treMo2.Tag == null) continue;
                 string Mo2Code = treMo2.Tag.ToString();
                 if (Mo2Code == strMo2) {
                     treDerakht.SelectedNode = treMo2;
@@ -434,6 +437,7 @@ namespace Acc {
             ReturnSathaKala objSathKala = new ReturnSathaKala();
             ReturnSathCodeMarkaz objMarkaz = new ReturnSathCodeMarkaz();
             foreach (TreeNode treMo3 in treDerakht.Nodes[treGroh.Index].Nodes[treKol.Index].Nodes[treMo1.Index].Nodes[treMo2.Index].Nodes) {
+                if (treMo3.Tag == null) continue;
                 string Mo3Code = treMo3.Tag.ToString();
                 if (Mo3Code == strMo3) {
                     treDerakht.SelectedNode = treMo3;
