@@ -197,7 +197,7 @@ namespace Acc
             // RawFormat keeps the source encoding. A picked file is saved as JPEG, and the
             // fallback resource is saved in its own format.
             this.pictureBox1.Image.Save(Stream, this.pictureBox1.Image.RawFormat);
-            cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany = Stream.GetBuffer();
+            cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany = Stream.ToArray();
             Stream.Close();
             
             // Titles already holds the edited values at this point. If the save fails, they stay
