@@ -519,7 +519,7 @@ namespace GeneralFRM.Forms
                     // The image is saved in the format it was loaded in, so a chosen JPG is stored
                     // as JPG data.
                     picture.Image.Save(ms, picture.Image.RawFormat);
-                    str = Convert.ToBase64String(ms.GetBuffer());
+                    str = Convert.ToBase64String(ms.ToArray());
                     ms.Close();
                 }
             }
