@@ -440,7 +440,7 @@ namespace GeneralFRM.Forms
                     // The image is saved in its own RawFormat, so a chosen JPEG is stored as JPEG
                     // bytes rather than re-encoded as another format.
                     picture.Image.Save(ms, picture.Image.RawFormat);
-                    base64 = Convert.ToBase64String(ms.GetBuffer());
+                    base64 = Convert.ToBase64String(ms.ToArray());
                     ms.Close();
                 }
             }
