@@ -425,7 +425,7 @@ namespace Acc
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))//Shift+Enter
             {
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))//Down
             {

@@ -126,8 +126,8 @@ namespace Acc
         }
 
         /// <summary>
-        /// Keyboard navigation for the whole form. Enter, Shift+Enter and Down all move focus
-        /// forward, and only Up moves it backward. Branches are tested in order and the first match
+        /// Keyboard navigation for the whole form. Enter and Down move focus
+        /// forward, and Shift+Enter and Up move it backward. Branches are tested in order and the first match
         /// wins.
         /// </summary>
         private void frmManageSanad_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -138,7 +138,7 @@ namespace Acc
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))
             {

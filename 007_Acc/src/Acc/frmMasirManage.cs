@@ -214,15 +214,15 @@ namespace Acc
         }
 
         /// <summary>
-        /// KeyPreview is on, so the form sees keys before the focused control: Enter, Shift+Enter
-        /// and Down move forward, Up moves back, F2 saves.
+        /// KeyPreview is on, so the form sees keys before the focused control: Enter and Down
+        /// move forward, Shift+Enter and Up move back, F2 saves.
         /// </summary>
         private void frmMasirManage_KeyDown(object sender, KeyEventArgs e)
         {
             if (cynevo.controls.cynevoControl.KeyDownManage.EnterKey(e))
                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))
                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.UpKey(e))

@@ -212,15 +212,15 @@ namespace Acc
 
         void frmSetup_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyPreview is on, so the form sees these keys before the focused control. Enter,
-            // Shift+Enter and Down move forward; Up moves back.
+            // KeyPreview is on, so the form sees these keys before the focused control. Enter
+            // and Down move forward; Shift+Enter and Up move back.
             if (cynevoControl.KeyDownManage.EnterKey(e))
             {
                 cynevoControl.KeyDownManage.SendTabKey();
             }
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevoControl.KeyDownManage.DownKey(e))
             {

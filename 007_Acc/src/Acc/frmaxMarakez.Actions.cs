@@ -222,7 +222,7 @@ namespace Acc
             }
             else if (KeyDownManage.EnterShiftKey(e))
             {
-                KeyDownManage.SendTabKey();
+                KeyDownManage.SendShiftTabKey();
             }
             else if (KeyDownManage.DownKey(e))
             {

@@ -479,7 +479,7 @@ namespace Acc.Cash
                 }
                 else if (controlsInCL.KeyDownManage.EnterShiftKey(e))
                 {
-                    controlsInCL.KeyDownManage.SendTabKey();
+                    controlsInCL.KeyDownManage.SendShiftTabKey();
                 }
                 else if (controlsInCL.KeyDownManage.F3Key(e))
                 {

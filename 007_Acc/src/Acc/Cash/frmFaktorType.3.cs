@@ -520,8 +520,8 @@ namespace Acc.Cash
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                // Shift+Enter and Down both move forward, while Up moves back with Shift+Tab.
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                // Down moves forward, while Shift+Enter and Up move back with Shift+Tab.
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))
             {

@@ -176,15 +176,15 @@ namespace Acc.Cash {
             #endregion
         }
         /// <summary>
-        /// Keyboard navigation for the whole form. Enter, Shift+Enter and Down all move forward one
-        /// field, and only Up moves back. Each key press is matched by the first branch that
+        /// Keyboard navigation for the whole form. Enter and Down move forward one
+        /// field, and Shift+Enter and Up move back. Each key press is matched by the first branch that
         /// accepts it.
         /// </summary>
         private void frmManageCash_KeyDown(object sender, KeyEventArgs e) {
             if (cynevoControl.KeyDownManage.EnterKey(e)) {
                 cynevoControl.KeyDownManage.SendTabKey();
             } else if (cynevoControl.KeyDownManage.EnterShiftKey(e)) {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             } else if (cynevoControl.KeyDownManage.DownKey(e)) {
                 cynevoControl.KeyDownManage.SendTabKey();
             } else if (cynevoControl.KeyDownManage.UpKey(e)) {

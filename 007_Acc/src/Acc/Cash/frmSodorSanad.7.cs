@@ -258,14 +258,14 @@ namespace Acc.Cash
             cynevoControl.KeyDownManage.FilterNumbricKeyPrees(e);
         }
         /// <summary>
-        /// Enter with Shift and the Down arrow move focus forward, and the Up arrow moves it back.
+        /// The Down arrow moves focus forward, and Enter with Shift and the Up arrow move it back.
         /// F2 runs the same handler as the OK button, so both paths must stay equivalent.
         /// </summary>
         private void frmSodorSanad_KeyDown(object sender, KeyEventArgs e)
         {
             if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevoControl.KeyDownManage.DownKey(e))
             {

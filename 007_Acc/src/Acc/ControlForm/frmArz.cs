@@ -41,7 +41,7 @@ namespace Acc.ControlForm
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))
             {

@@ -465,7 +465,7 @@ namespace Acc.KharidForush
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e) == true)
             {
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e) == true)
             {

@@ -435,7 +435,7 @@ namespace Acc.Report
             }
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevoControl.KeyDownManage.F3Key(e))
             {

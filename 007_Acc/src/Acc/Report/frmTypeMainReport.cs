@@ -200,15 +200,15 @@ namespace Acc.Report
             CheckTypeAndSath();
         }
         /// <summary>
-        /// KeyPreview is on, so the form sees keys before the focused control. Enter and
-        /// Shift+Enter both send Tab.
+        /// KeyPreview is on, so the form sees keys before the focused control. Enter sends Tab
+        /// and Shift+Enter Shift+Tab.
         /// </summary>
         private void frmTypeMainReport_KeyDown(object sender, KeyEventArgs e)
         {
             if (cynevo.controls.cynevoControl.KeyDownManage.EnterKey(e))
                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (e.KeyCode == Keys.F2)
             {
                 // F2 runs the same path as the OK button.

@@ -80,12 +80,12 @@ namespace Acc.Sanad
 
         private void frmListSanadPrint_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter and Shift+Enter both move forward. Up moves back and Down moves forward. F2
+            // Enter moves forward and Shift+Enter back. Up moves back and Down moves forward. F2
             // runs the OK handler, which does not read its arguments.
             if (KeyDownManage.EnterKey(e))
                 KeyDownManage.SendTabKey();
             else if (KeyDownManage.EnterShiftKey(e))
-                KeyDownManage.SendTabKey();
+                KeyDownManage.SendShiftTabKey();
             else if (KeyDownManage.UpKey(e))
                 KeyDownManage.SendShiftTabKey();
             else if (KeyDownManage.DownKey(e))

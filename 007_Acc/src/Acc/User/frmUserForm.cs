@@ -778,7 +778,7 @@ namespace Acc.User
             }
             else if (KeyDownManage.EnterShiftKey(e))
             {
-                KeyDownManage.SendTabKey();
+                KeyDownManage.SendShiftTabKey();
             }
             else if (KeyDownManage.DownKey(e))
             {

@@ -588,7 +588,7 @@ namespace Acc.Warranty
                     cynevoControl.KeyDownManage.SendTabKey();
                 }
             }
-            else if (cynevoControl.KeyDownManage.EnterShiftKey(e)) cynevoControl.KeyDownManage.SendTabKey();
+            else if (cynevoControl.KeyDownManage.EnterShiftKey(e)) cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevoControl.KeyDownManage.DownKey(e)) cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevoControl.KeyDownManage.UpKey(e)) cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevoControl.KeyDownManage.F2Key(e))

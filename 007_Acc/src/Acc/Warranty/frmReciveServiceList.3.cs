@@ -204,7 +204,7 @@ namespace Acc.Warranty
                 }
                 else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
                 {
-                    cynevoControl.KeyDownManage.SendTabKey();
+                    cynevoControl.KeyDownManage.SendShiftTabKey();
                 }
                 else if (cynevoControl.KeyDownManage.F3Key(e))
                 {

@@ -198,13 +198,13 @@ namespace Acc.Warranty
         }
         /// <summary>
         /// KeyPreview is set to true in InitializeComponent, so this handler sees keys before the
-        /// focused control does. Enter, Shift+Enter and Down all move focus forward, and Up moves
+        /// focused control does. Enter and Down move focus forward, and Shift+Enter and Up move
         /// it back. The else-if chain means only the first matching key test acts.
         /// </summary>
         private void frmReciveServiceManage_KeyDown(object sender, KeyEventArgs e)
         {
             if (cynevo.controls.cynevoControl.KeyDownManage.EnterKey(e)) cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
-            else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e)) cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+            else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e)) cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e)) cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.UpKey(e)) cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.F2Key(e)) btnOk_Click(sender, e);

@@ -251,8 +251,8 @@ namespace Acc.KharidForush.Report
         }
 
         /// <summary>
-        /// KeyPreview is on, so this sees keys before the focused control. Enter, Shift+Enter and
-        /// Down move focus forward, Up moves it back, and F2 acts as the OK button.
+        /// KeyPreview is on, so this sees keys before the focused control. Enter and Down move
+        /// focus forward, Shift+Enter and Up move it back, and F2 acts as the OK button.
         /// </summary>
         private void frmKharidForushKardeksKala_KeyDown(object sender, KeyEventArgs e)
         {
@@ -262,7 +262,7 @@ namespace Acc.KharidForush.Report
             }
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             }
             else if (cynevoControl.KeyDownManage.DownKey(e))
             {

@@ -88,7 +88,7 @@ namespace Acc.Report.Anbar
                     KeyDownManage.SendTabKey();
             }
             else if (KeyDownManage.EnterShiftKey(e))
-                KeyDownManage.SendTabKey();
+                KeyDownManage.SendShiftTabKey();
             else if (KeyDownManage.F2Key(e))
                 btnOk_Click(null, null);
             else if (KeyDownManage.DownKey(e))

@@ -93,7 +93,7 @@ namespace Acc.Report.SoratMali
 
         private void frmSoratMaliReport_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter and Shift+Enter both move focus forward.
+            // Enter moves focus forward and Shift+Enter back.
             if (cynevoControl.KeyDownManage.EnterKey(e))
             {
                 cynevoControl.KeyDownManage.SendTabKey();
@@ -101,7 +101,7 @@ namespace Acc.Report.SoratMali
             }
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
 
             }
             else if (cynevoControl.KeyDownManage.F2Key(e))

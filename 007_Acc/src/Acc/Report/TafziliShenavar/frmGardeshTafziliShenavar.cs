@@ -67,7 +67,7 @@ namespace Acc.Report.TafziliShenavar
             }
             else if (KeyDownManage.EnterShiftKey(e))
             {
-                KeyDownManage.SendTabKey();
+                KeyDownManage.SendShiftTabKey();
             }
             else if (
                 (KeyDownManage.DownKey(e)))

@@ -389,7 +389,7 @@ namespace Acc.Report.Taraz
 
         /// <summary>
         /// The form has KeyPreview set, so these keys are handled here before the focused control
-        /// sees them. Enter, Shift+Enter and Down move to the next control. Up moves back. F2 runs
+        /// sees them. Enter and Down move to the next control. Shift+Enter and Up move back. F2 runs
         /// the report.
         /// </summary>
         private void frmMainTaraz_KeyDown(object sender, KeyEventArgs e)
@@ -397,7 +397,7 @@ namespace Acc.Report.Taraz
             if (cynevo.controls.cynevoControl.KeyDownManage.EnterKey(e))
                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftKey(e))
-                cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
+                cynevo.controls.cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.DownKey(e))
                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevo.controls.cynevoControl.KeyDownManage.UpKey(e))

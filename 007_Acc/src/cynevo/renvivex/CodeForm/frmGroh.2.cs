@@ -195,7 +195,7 @@ namespace cynevo.renvivex.CodeForm
             }
 
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
-                cynevoControl.KeyDownManage.SendTabKey();
+                cynevoControl.KeyDownManage.SendShiftTabKey();
             else if (cynevoControl.KeyDownManage.DownKey(e))
                 cynevoControl.KeyDownManage.SendTabKey();
             else if (cynevoControl.KeyDownManage.UpKey(e))

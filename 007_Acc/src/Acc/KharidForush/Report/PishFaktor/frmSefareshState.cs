@@ -36,7 +36,7 @@ namespace Acc.KharidForush.Report.PishFaktor
                 }
                 else if (KeyDownManage.EnterShiftKey(e))
                 {
-                    KeyDownManage.SendTabKey();
+                    KeyDownManage.SendShiftTabKey();
                 }
                 else if (KeyDownManage.DownKey(e))
                 {
