@@ -294,6 +294,10 @@ namespace Acc.KharidForush
                 {
                     toolStripMenuItemSodorSanadSelectedItem.Checked = false;
                 }
+                if (ckDeleteAll.Checked)
+                {
+                    ckDeleteAll.Checked = false;
+                }
                 // A valid type code is needed before dispatch selection can start.
                 if (codehaViewFaktorType.CheckCode())
                 {
@@ -306,10 +310,6 @@ namespace Acc.KharidForush
                     toolStripMenuItemSodorHavaleSelectedItem.Checked = !toolStripMenuItemSodorHavaleSelectedItem.Checked;
                     ErorInSystem("نوع فاکتور معتبر نیست");
                     codehaViewFaktorType.btnCode_Click(null, null);
-                }
-                if (ckDeleteAll.Checked)
-                {
-                    ckDeleteAll.Checked = false;
                 }
             }
             else
