@@ -294,11 +294,11 @@ namespace Acc.Sanad
             // started.
             TimeSpan tm = DateTime.Now - _dtStart;
             tm = tm.Negate();
-            // The span was negated, so it prints with a leading minus, and Substring(1, 11) drops
-            // that sign and keeps hours, minutes, seconds and two fraction digits. Example:
-            // 5.1234567 seconds elapsed prints as "-00:00:05.1234567" and is shown as
-            // "00:00:05.12". PadRight(12) keeps the string long enough for Substring.
-            return tm.ToString().PadRight(12, ' ').Substring(1, 11);
+            // Duration drops the sign of the negated span, and Substring(0, 11) keeps hours,
+            // minutes, seconds and two fraction digits. Example: 5.1234567 seconds elapsed prints
+            // as "00:00:05.1234567" and is shown as "00:00:05.12". PadRight(11) keeps the string
+            // long enough for Substring.
+            return tm.Duration().ToString().PadRight(11, ' ').Substring(0, 11);
         }
 
         private void ControlSanad(axHeaderSanad axHeadSan)
@@ -309,10 +309,9 @@ namespace Acc.Sanad
             axCont.HeadSanad = axHeadSan.ID;
             axCont.NumSanad = axHeadSan.Num_Sanad;
             axCont.DateSanad = axHeadSan.Date_Sanadstr;
-            // This uses the same elapsed-time format as ReturnTime, written inline.
-            SetlblText(lblTime, ((TimeSpan)(System.DateTime.Now - _dtStart)).Negate().ToString().PadRight(12, ' ').Substring(1, 11));
+            SetlblText(lblTime, ReturnTime());
             SetlblText(lblNumSanadControl, axHeadSan.Num_Sanad.ToString());
-            SetlblText(lblTime, ((TimeSpan)(System.DateTime.Now - _dtStart)).Negate().ToString().PadRight(12, ' ').Substring(1, 11));
+            SetlblText(lblTime, ReturnTime());
             SetlblText(lblDateSanadControl, axHeadSan.Date_Sanadstr);
 
             // Header checks run before article checks, so a voucher's header problems are listed
@@ -330,7 +329,7 @@ namespace Acc.Sanad
             foreach (axArticleSanad art in axHeadSan.ListArticle)
             {
                 SetlblText(lblRadifArtickle, art.Radif_Article_Sanad.ToString());
-                SetlblText(lblTime, ((TimeSpan)(System.DateTime.Now - _dtStart)).Negate().ToString().PadRight(12, ' ').Substring(1, 11));
+                SetlblText(lblTime, ReturnTime());
 
                 // Each article gets its own record carrying the header's ID, number and date plus
                 // the article ID. The fix shortcuts use these to open the voucher at that article.
