@@ -754,13 +754,12 @@ namespace Acc.Anbar
 
             ts = ts.Negate();
 
-            // Negate makes the elapsed time a negative span whose text starts with "-", and
-            // Substring(1, 11) drops that first character. Example: started at 10:00:00 with
-            // server time now 10:05:30.5 gives "-00:05:30.5000000", which returns "00:05:30.50".
-            // With whole seconds the text is only "-00:05:30", so PadRight(12) first lengthens it
-            // to 12 characters and Substring stays in range. The result is then "00:05:30"
+            // Duration drops the sign of the negated span. Example: started at 10:00:00 with
+            // server time now 10:05:30.5 gives "00:05:30.5000000", which returns "00:05:30.50".
+            // With whole seconds the text is only "00:05:30", so PadRight(11) first lengthens it
+            // to 11 characters and Substring stays in range. The result is then "00:05:30"
             // followed by three spaces.
-            return ts.ToString().PadRight(12, ' ').Substring(1, 11);
+            return ts.Duration().ToString().PadRight(11, ' ').Substring(0, 11);
         }
     }
 }
