@@ -23,7 +23,7 @@ namespace Acc.Anbar.Report
             // earlier or in the designer stays disabled. At most one branch per code set matches.
             // A length of 0 or 1 turns off every account level, including Kol. From 2 upward, the
             // boxes left enabled are Kol through level (length - 2), so 4 keeps Kol, Mo1 and Mo2.
-            // Mo4 stays enabled only at 6 or more, and ckHesabMo5 is never touched here.
+            // Mo4 stays enabled only at 6 or more, and Mo5 only at 7 or more.
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 0)
             {
                 ckHesabKol.Enabled = false;
@@ -31,6 +31,7 @@ namespace Acc.Anbar.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 1)
             {
@@ -39,6 +40,7 @@ namespace Acc.Anbar.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 2)
             {
@@ -47,27 +49,35 @@ namespace Acc.Anbar.Report
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 3)
             {
                 ckHesabMo2.Enabled = false;
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 4)
             {
                 ckHesabMo3.Enabled = false;
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
             }
             if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 5)
             {
                 ckHesabMo4.Enabled = false;
+                ckHesabMo5.Enabled = false;
+            }
+            if (cynevo.Setup.Entities.ManageApp.CodingHesab.CodingHesab.Length == 6)
+            {
+                ckHesabMo5.Enabled = false;
             }
 
             // Unlike accounts, a length of 1 still leaves Kol enabled. The boxes left enabled are
             // Kol through level (length - 1), so a length of 3 keeps Kol, Mo1 and Mo2 and disables
             // Mo3 to Mo5. At 6 or more nothing is disabled, and ckKalaMo6 is never touched here.
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 0)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 0)
             {
                 ckKalaKol.Enabled = false;
                 ckKalaMo1.Enabled = false;
@@ -76,7 +86,7 @@ namespace Acc.Anbar.Report
                 ckKalaMo4.Enabled = false;
                 ckKalaMo5.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 1)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 1)
             {
                 ckKalaMo1.Enabled = false;
                 ckKalaMo2.Enabled = false;
@@ -84,7 +94,7 @@ namespace Acc.Anbar.Report
                 ckKalaMo4.Enabled = false;
                 ckKalaMo5.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 2)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 2)
             {
 
                 ckKalaMo2.Enabled = false;
@@ -92,75 +102,96 @@ namespace Acc.Anbar.Report
                 ckKalaMo4.Enabled = false;
                 ckKalaMo5.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 3)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 3)
             {
                 ckKalaMo3.Enabled = false;
                 ckKalaMo4.Enabled = false;
                 ckKalaMo5.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 4)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 4)
             {
                 ckKalaMo4.Enabled = false;
                 ckKalaMo5.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingKala.ToString().Length == 5)
+            if (cynevo.Setup.Entities.ManageApp.CodingKala.CodingKala.Length == 5)
             {
                 ckKalaMo5.Enabled = false;
             }
 
 
-            // The three cost-center sets follow one rule. Length 0 disables Kol, Mo1 and Mo2,
-            // length 1 keeps only Kol, and length 2 keeps Kol and Mo1. Mo3 is never disabled here.
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 0)
+            // The three cost-center sets follow one rule. Length 0 disables Kol, Mo1, Mo2 and Mo3,
+            // length 1 keeps only Kol, length 2 keeps Kol and Mo1, and length 3 keeps Kol to Mo2.
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 0)
             {
                 ckMarkaz1Kol.Enabled = false;
                 ckMarkaz1Mo1.Enabled = false;
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 1)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 1)
             {
                 ckMarkaz1Mo1.Enabled = false;
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.ToString().Length == 2)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 2)
             {
 
                 ckMarkaz1Mo2.Enabled = false;
+                ckMarkaz1Mo3.Enabled = false;
+            }
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz1.CodingMarkaz1.Length == 3)
+            {
+                ckMarkaz1Mo3.Enabled = false;
             }
 
 
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 0)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 0)
             {
                 ckMarkaz2Kol.Enabled = false;
                 ckMarkaz2Mo1.Enabled = false;
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 1)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 1)
             {
                 ckMarkaz2Mo1.Enabled = false;
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.ToString().Length == 2)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 2)
             {
 
                 ckMarkaz2Mo2.Enabled = false;
+                ckMarkaz2Mo3.Enabled = false;
+            }
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz2.CodingMarkaz2.Length == 3)
+            {
+                ckMarkaz2Mo3.Enabled = false;
             }
 
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 0)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 0)
             {
                 ckMarkaz3Kol.Enabled = false;
                 ckMarkaz3Mo1.Enabled = false;
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 1)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 1)
             {
                 ckMarkaz3Mo1.Enabled = false;
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
             }
-            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.ToString().Length == 2)
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 2)
             {
 
                 ckMarkaz3Mo2.Enabled = false;
+                ckMarkaz3Mo3.Enabled = false;
+            }
+            if (cynevo.Setup.Entities.ManageApp.CodingMarkaz3.CodingMarkaz3.Length == 3)
+            {
+                ckMarkaz3Mo3.Enabled = false;
             }
         }
 
