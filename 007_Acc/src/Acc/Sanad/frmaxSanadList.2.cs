@@ -639,6 +639,8 @@ namespace Acc.Sanad
                 axSanadPrint.Font = Font;
 
                 axSanadPrint.ShowDialog( this );
+
+                axSanadPrint.Dispose();
             }
         }
 
