@@ -589,6 +589,9 @@ namespace Acc.Report.Taraz
                     case ReportNextSathTaraz.Gardesh:
                         LoadGardeshHesab(axSubReportFilter);
                         break;
+                    case ReportNextSathTaraz.TarazHesab:
+                        LoadTarazHesab(axSubReportFilter);
+                        break;
                     // AskarTanzimi lets the user pick the next report in a dialog. Cancelling the
                     // dialog opens nothing.
                     case ReportNextSathTaraz.SelectByForm:
