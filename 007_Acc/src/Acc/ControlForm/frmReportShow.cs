@@ -1976,10 +1976,10 @@ namespace Acc.ControlForm
 
                 string ReportFilePath = ReturnFilterReport.ReportItemReturn.MasirReport;
                 // The fallback picks from the AsnadModatDarPrint*.RPT files using the
-                // GardeshFileSelected index.
+                // GardeshFileSelected index, or the first file when none is selected (-1).
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "AsnadModatDarPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
+                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "AsnadModatDarPrint*.RPT")[Math.Max(0, cynevo.Setup.Entities.ManageObject.GardeshFileSelected)];
                 }
 
                 if (File.Exists(ReportFilePath))
@@ -2143,7 +2143,7 @@ namespace Acc.ControlForm
                 string ReportFilePath = ReturnFilterReport.ReportItemReturn.MasirReport;
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "GardeshPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
+                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "GardeshPrint*.RPT")[Math.Max(0, cynevo.Setup.Entities.ManageObject.GardeshFileSelected)];
                 }
 
                 // When the file is missing this method shows no message and leaves the viewer
