@@ -42,6 +42,8 @@ namespace Acc.Cash
             for (int i = 0; i <= iSanNum; i++)
             {
                 axCashArticle art = lstCash[i];
+                // The next article that is issued, or -1 when this is the last one.
+                int iNext = lstSodor.IndexOf(true, i + 1);
 
                 if (lstSodor[i])
                 {
@@ -63,7 +65,7 @@ namespace Acc.Cash
 
                     // The debit row or rows go in before this article's credit row, so each header
                     // lists them in that order.
-                    FetchSanadPardakhtaniMarhale1RadifBedehkar(iSanNum, i, art, lstCash, lstSodor, axHead, cashType);
+                    FetchSanadPardakhtaniMarhale1RadifBedehkar(iNext, art, lstCash, lstSodor, axHead, cashType);
 
                     // Radif Bestankar
 
@@ -117,33 +119,25 @@ namespace Acc.Cash
                     // break before the next qualifying article. Each qualifying article overwrites the
                     // header's date, description and Num_Atf, so a closed header keeps the values
                     // of the last article it received.
-                    if (NextSodorSanadIndex(lstSodor, i) == -1)
+                    if (iNext == -1 || IsChangeTafkik(art.CashList, lstCash[iNext].CashList))
                     {
                         _lstHeadSanad.Add(axHead);
                         axHead = new axHeaderSanad();
-                    }
-                    else if (i < iSanNum)
-                    {
-                        if (IsChangeTafkik(art.CashList, lstCash[NextSodorSanadIndex(lstSodor, i)].CashList))
-                        {
-                            _lstHeadSanad.Add(axHead);
-                            axHead = new axHeaderSanad();
-                        }
                     }
                 }
             }
         }
 
-        private void FetchSanadPardakhtaniMarhale1RadifBedehkar(int iSanNum, int i, axCashArticle art, List<axCashArticle> lstCash, List<bool> lstSodor, axHeaderSanad axHead, axCashType cashType)
+        private void FetchSanadPardakhtaniMarhale1RadifBedehkar(int iNext, axCashArticle art, List<axCashArticle> lstCash, List<bool> lstSodor, axHeaderSanad axHead, axCashType cashType)
         {
             // In aggregated mode (setting 1, not an opening-period list, not a group payment) a
             // list gets one summed debit row, emitted only at its last qualifying article. Otherwise every
             // article gets its own debit row that mirrors the credit row.
             if ((ManageApp.Cash.SodorSanadDaryaftTarafBestankarType == 1) && (art.CashList.IsListAvalDore == false) && (art.CashList.IsPardakhtGorohi == false))
             {
-                if (NextSodorSanadIndex(lstSodor, i) != -1)
+                if (iNext != -1)
                 {
-                    if (art.CashList.ID != lstCash[NextSodorSanadIndex(lstSodor, i)].CashList.ID)
+                    if (art.CashList.ID != lstCash[iNext].CashList.ID)
                     {
                         // This aggregated row sets no currency, cheque number or cheque date,
                         // unlike the per-article row below.
@@ -239,11 +233,6 @@ namespace Acc.Cash
 
                 axHead.ListArticle.Add(axArtBed);
             }
-        }
-
-        private int NextSodorSanadIndex(List<bool> lstSodor, int i)
-        {
-            return lstSodor.IndexOf(true, i + 1);
         }
 
         /// <summary>
