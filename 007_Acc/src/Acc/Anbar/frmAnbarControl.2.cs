@@ -752,9 +752,7 @@ namespace Acc.Anbar
         {
             TimeSpan ts = ManageObject.DateTimeServerFinaly - _dtStart;
 
-            ts = ts.Negate();
-
-            // Duration drops the sign of the negated span. Example: started at 10:00:00 with
+            // Duration drops any sign of the span. Example: started at 10:00:00 with
             // server time now 10:05:30.5 gives "00:05:30.5000000", which returns "00:05:30.50".
             // With whole seconds the text is only "00:05:30", so PadRight(11) first lengthens it
             // to 11 characters and Substring stays in range. The result is then "00:05:30"

@@ -293,8 +293,7 @@ namespace Acc.Sanad
             // _dtStart is set when each pass begins, so this is the time since the current pass
             // started.
             TimeSpan tm = DateTime.Now - _dtStart;
-            tm = tm.Negate();
-            // Duration drops the sign of the negated span, and Substring(0, 11) keeps hours,
+            // Duration drops any sign of the span, and Substring(0, 11) keeps hours,
             // minutes, seconds and two fraction digits. Example: 5.1234567 seconds elapsed prints
             // as "00:00:05.1234567" and is shown as "00:00:05.12". PadRight(11) keeps the string
             // long enough for Substring.

@@ -150,8 +150,7 @@ namespace Acc.Sanad
         private string ReturnTime()
         {
             TimeSpan dtTemp = DateTime.Now - _dtStart;
-            dtTemp = dtTemp.Negate();
-            // Duration drops the sign of the negated span;
+            // Duration drops any sign of the span;
             // PadRight keeps Substring from throwing on short text. For 1.5 s, "00:00:01.5000000"
             // becomes "00:00:01.50".
             return dtTemp.Duration().ToString().PadRight(11, ' ').Substring(0, 11);
