@@ -21,7 +21,8 @@ namespace cynevo.renvivex
     ///   user types into it, and ends an untouched one's edit leaving it the new-row;
     /// - the voucher lists fill their grid on a pool thread and show it through Invoke before the grid has a
     ///   window; .NET Framework's Invoke then marshals through the nearest parent that has one, Mono runs the
-    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it;
+    ///   call on the pool thread, which creates the grid's window there, where nothing ever paints it (a parent
+    ///   whose window Mono is still making, with its children, has no thread recorded yet and is passed over);
     /// - a control hidden while its form grows (an MDI child maximised) keeps its size, and Mono's ResumeLayout
     ///   then measures its anchor distances anew against the grown form, so once shown it stays small; .NET
     ///   Framework keeps a hidden control's anchoring and lays it out when it is shown;
@@ -146,14 +147,17 @@ namespace cynevo.renvivex
             }
         }
 
+        // Mono records the thread that makes a window only after the window and its children are made, and
+        // InvokeRequired reads that record: a control counts as having a window of its own once it is recorded.
+        private static readonly AccessTools.FieldRef<System.Windows.Forms.Control, object> creatorThread =
+            AccessTools.FieldRefAccess<System.Windows.Forms.Control, object>("creator_thread");
+
         private static bool InvokeThroughParent(System.Windows.Forms.Control __instance, Delegate method, object[] args, ref object __result)
         {
-            if (__instance.IsHandleCreated)
-                return true;
-            System.Windows.Forms.Control parent = __instance.Parent;
-            while (parent != null && !parent.IsHandleCreated)
+            System.Windows.Forms.Control parent = __instance;
+            while (parent != null && creatorThread(parent) == null)
                 parent = parent.Parent;
-            if (parent == null || !parent.InvokeRequired)
+            if (parent == null || parent == __instance || !parent.InvokeRequired)
                 return true;
             __result = parent.Invoke(method, args);
             return false;
