@@ -19,7 +19,6 @@ namespace Acc.KharidForush
     {
         #region " constructor "
         private int  _ReturnTashkis =0;
-        private string _CodeFaktorType;
         public int ReturnTashkis
         {
             get { return _ReturnTashkis; }
@@ -70,8 +69,7 @@ namespace Acc.KharidForush
                     if (item.IsSodorHavale ==true)
                     LisFak.Add(item);
                 }
-                _CodeFaktorType = codehaViewFaktorType.txtCode.Text;
-                InsertListFaktorHavale(LisFak);
+                InsertListFaktorHavale(LisFak, codehaViewFaktorType.txtCode.Text);
             }
         }
         #region " event "
@@ -127,14 +125,14 @@ namespace Acc.KharidForush
             // On any other status, nothing is inserted and no message is shown here.
             if (Status_IsInsertManfi == axFaktorListComponentStatus.Successful)
             {
+                string strCodeFaktorType = codehaViewFaktorType.txtCode.Text;
                 MethodInvoker f = new MethodInvoker( ()=>
                {
-                   InsertListFaktorHavale(axFakLst);
+                   InsertListFaktorHavale(axFakLst, strCodeFaktorType);
                } );
                 // BeginInvoke runs the insert on a thread-pool thread, so this method returns
                 // before the insert finishes. Label and progress updates go through the
                 // cynevoControl setters, and closing goes through CloseThis.
-                _CodeFaktorType = codehaViewFaktorType.txtCode.Text;
                 f.BeginInvoke(ar =>
                 {
                     try
@@ -153,7 +151,7 @@ namespace Acc.KharidForush
             }
             FetchEnableForm(true);
         }
-        private void InsertListFaktorHavale( List<axFaktorList > axFakLst)
+        private void InsertListFaktorHavale( List<axFaktorList > axFakLst, string strCodeFaktorType)
         {
             cynevoControl.ObjectSet.LabelSet.SetLabelText(this.lblInfo, "");
             cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad, 0);
@@ -162,7 +160,7 @@ namespace Acc.KharidForush
 
             // The warehouse type is resolved once for the whole run, from the typed code and
             // Tashkis.
-            anbarType = cynevo.code.CynevoCode.ReturnFaktorTypeFromCode(_CodeFaktorType, this._ReturnTashkis).FK_tbl_IvAnbarFaktorToAnbarType;
+            anbarType = cynevo.code.CynevoCode.ReturnFaktorTypeFromCode(strCodeFaktorType, this._ReturnTashkis).FK_tbl_IvAnbarFaktorToAnbarType;
 
             List<IvAnbarList> ListAnbarInsertPastFaktor = new List<IvAnbarList>();
             foreach (CL.EntityClasses.axFaktorList Fak in axFakLst)
