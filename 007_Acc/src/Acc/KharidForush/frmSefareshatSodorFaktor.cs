@@ -30,7 +30,6 @@ namespace Acc.KharidForush
         /// </summary>
         frSefareshatList _SefareshatListSodor = new frSefareshatList();
         axFaktorList _axFaktorList = new axFaktorList();
-        private bool _ArticleLoadOk;
 
         private FaktorType _CurrentSefareshType;
         /// <summary>
@@ -514,8 +513,7 @@ namespace Acc.KharidForush
             FetchHeaderToaxFaktorList(ReturnFaktorList);
             bool IsOk;
             List<axFaktorArticle> ArticleFaks = new List<axFaktorArticle>();
-            this.FetchArticleToaxFaktorArt(ArticleFaks);
-            if (_ArticleLoadOk == false)
+            if (this.FetchArticleToaxFaktorArt(ArticleFaks) == false)
             {
                 return false;
             }
@@ -589,7 +587,7 @@ namespace Acc.KharidForush
 
         }
 
-        private void FetchArticleToaxFaktorArt(List<axFaktorArticle> axFakArtLst)
+        private bool FetchArticleToaxFaktorArt(List<axFaktorArticle> axFakArtLst)
         {
             frSefareshatArticleComponent objSAC = new frSefareshatArticleComponent();
 
@@ -600,7 +598,6 @@ namespace Acc.KharidForush
             if (objSAC.SefareshArticleLoadSodorFaktor(objFAC, ReturnSefareshatListSodor) == OperationStatus.frSefareshatArticleComponentStatus.Succesfull)
             {
                 ReturnSefareshatListSodor.FK_tbl_frSefareshatArticle = objFAC;
-                _ArticleLoadOk = true;
 
                 foreach (frSefareshatArticle ArticleSefaresh in ReturnSefareshatListSodor.FK_tbl_frSefareshatArticle)
                 {
@@ -660,11 +657,12 @@ namespace Acc.KharidForush
                         axFakArtLst.Add(ArticleFaktor);
                     }
                 }
+                return true;
             }
             else
             {
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در بازخوانی ردیف های سفارش کالا جهت ایجاد فاکتور");
-                _ArticleLoadOk = false;
+                return false;
 
             }
 
