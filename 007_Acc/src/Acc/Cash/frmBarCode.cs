@@ -415,15 +415,7 @@ namespace Acc.Cash
                     {
                         // Grid rows print one set with no serials. The number of passes becomes
                         // the copy count.
-                        _KeepSerialFlags = true;
-                        try
-                        {
-                            PrintTermarPrinterThisCode(frmPrint, axRep, _Kala, 1, false, false, _Count);
-                        }
-                        finally
-                        {
-                            _KeepSerialFlags = false;
-                        }
+                        PrintTermarPrinterThisCode(frmPrint, axRep, _Kala, 1, false, false, _Count, _KeepSerialFlags: true);
                     }
                     // The row is marked printed whether or not a label was sent, for example when
                     // the barcode is empty or the count is 0.
@@ -449,12 +441,12 @@ namespace Acc.Cash
         private void PrintTermarPrinterThisCode(frmSelectReportXmlType frmPrint,
             axInsertUpdateReportBarCodeSerialPrinte axRep, axKalaha axKal,
             int _TedadNoskhe, bool _IsMakeSerialKala,
-            bool _IsInsertSerialToCodeKala, int _TedadCopy)
+            bool _IsInsertSerialToCodeKala, int _TedadCopy, bool _KeepSerialFlags = false)
         {
             // Saves the item first. For a single item the flags stored with it come from the form's
             // check boxes, not from the parameters of this method; grid rows keep their stored
             // flags. If the save fails, nothing is printed for this item.
-            if (InsertDataKala(axKal))
+            if (InsertDataKala(axKal, _KeepSerialFlags))
             {
                 for (int i = 1; i <= _TedadNoskhe; i++)
                 {
@@ -491,13 +483,12 @@ namespace Acc.Cash
                 }
             }
         }
-        private bool _KeepSerialFlags;
         /// <summary>
-        /// Unless a grid row is being printed, stamps both serial flags from the check boxes onto
-        /// the passed object, then saves it. Any status other than Ok shows a message and returns
-        /// false.
+        /// Unless _KeepSerialFlags is set (a grid row being printed), stamps both serial flags from
+        /// the check boxes onto the passed object, then saves it. Any status other than Ok shows a
+        /// message and returns false.
         /// </summary>
-        private bool InsertDataKala(axKalaha axKal)
+        private bool InsertDataKala(axKalaha axKal, bool _KeepSerialFlags = false)
         {
             bool _Return = false;
             axKalahaComponent _Com = new axKalahaComponent();
