@@ -132,14 +132,9 @@ namespace Acc.Cash
                         ReturnCode(art, _cashType.M1CodeHesabBed.CodeHesab), ReturnCode(art, _cashType.M1CodeMarkaz1Bed.CodeMarakez), ReturnCode(art, _cashType.M1CodeMarkaz2Bed.CodeMarakez), ReturnCode(art, _cashType.M1CodeMarkaz3Bed.CodeMarakez), ReturnSharh(art, _cashType.M1SharhBed),
                         ReturnCode(art, _cashType.M1CodeHesabBes.CodeHesab), ReturnCode(art, _cashType.M1CodeMarkaz1Bes.CodeMarakez), ReturnCode(art, _cashType.M1CodeMarkaz2Bes.CodeMarakez), ReturnCode(art, _cashType.M1CodeMarkaz3Bes.CodeMarakez), ReturnSharh(art, _cashType.M1SharhBes));
                     AddLinkCashArtAndHead(_head, art, 1);
-
-                    if (i == Count || IsChangeTafkik(art.CashList, lstCash[i + 1].CashList))
-                    {
-                        _lstHeadSanad.Add(_head);
-                        _head = new axHeaderSanad();
-                    }
                 }
-                else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkik(art.CashList, lstCash[i + 1].CashList)))
+                // A row left out still closes the voucher before it, as an issued row does.
+                if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkik(art.CashList, lstCash[i + 1].CashList)))
                 {
                     _lstHeadSanad.Add(_head);
                     _head = new axHeaderSanad();
@@ -169,14 +164,8 @@ namespace Acc.Cash
                         ReturnCode(art, _cashType.M2CodeHesabBed.CodeHesab), ReturnCode(art, _cashType.M2CodeMarkaz1Bed.CodeMarakez), ReturnCode(art, _cashType.M2CodeMarkaz2Bed.CodeMarakez), ReturnCode(art, _cashType.M2CodeMarkaz3Bed.CodeMarakez), ReturnSharh(art, _cashType.M2SharhBed),
                         ReturnCode(art, _cashType.M2CodeHesabBes.CodeHesab), ReturnCode(art, _cashType.M2CodeMarkaz1Bes.CodeMarakez), ReturnCode(art, _cashType.M2CodeMarkaz2Bes.CodeMarakez), ReturnCode(art, _cashType.M2CodeMarkaz3Bes.CodeMarakez), ReturnSharh(art, _cashType.M2SharhBes));
                     AddLinkCashArtAndHead(_head, art, 2);
-
-                    if (i == Count || IsChangeTafkikVagozari(art, lstCash[i + 1]))
-                    {
-                        _lstHeadSanad.Add(_head);
-                        _head = new axHeaderSanad();
-                    }
                 }
-                else if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkikVagozari(art, lstCash[i + 1])))
+                if (_head.ListArticle.Count > 0 && (i == Count || IsChangeTafkikVagozari(art, lstCash[i + 1])))
                 {
                     _lstHeadSanad.Add(_head);
                     _head = new axHeaderSanad();
