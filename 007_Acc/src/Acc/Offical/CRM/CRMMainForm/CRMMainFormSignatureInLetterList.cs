@@ -49,10 +49,8 @@ namespace Acc.Offical.CRM.CRMMainForm
             if (_BoldRowFont == null)
             {
                 _BoldRowFont = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
-            }
-            if (_RegularRowFont == null)
-            {
                 _RegularRowFont = new System.Drawing.Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                this.Disposed += delegate { _BoldRowFont.Dispose(); _RegularRowFont.Dispose(); };
             }
 
             foreach (CL.EntityClasses.Official.OfficialLetterForShowList _OfficialLetterForShowList in OfficialLetterLst)
