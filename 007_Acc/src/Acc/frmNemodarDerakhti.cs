@@ -508,11 +508,11 @@ namespace Acc
             else if (cynevo.controls.cynevoControl.KeyDownManage.PageDownControl(e))
             {
                 // These jump to the last or first root node, not the last or first visible node.
-                treDerakht.SelectedNode = treDerakht.Nodes[treDerakht.Nodes.Count - 1];
+                if (treDerakht.Nodes.Count > 0) treDerakht.SelectedNode = treDerakht.Nodes[treDerakht.Nodes.Count - 1];
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.PageUpControl(e))
             {
-                treDerakht.SelectedNode = treDerakht.Nodes[0];
+                if (treDerakht.Nodes.Count > 0) treDerakht.SelectedNode = treDerakht.Nodes[0];
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterControlKey(e)) { }
         }
@@ -528,7 +528,7 @@ namespace Acc
                         case TypeCode.Hesab:
                             // The node above is read before deleting because the tree is rebuilt
                             // on success. On Ok it becomes the code to reselect.
-                            CodesShowOnTreeView pc = treDerakht.SelectedNode.PrevVisibleNode.Tag as CodesShowOnTreeView;
+                            CodesShowOnTreeView pc = treDerakht.SelectedNode.PrevVisibleNode != null ? treDerakht.SelectedNode.PrevVisibleNode.Tag as CodesShowOnTreeView : new CodesShowOnTreeView();
                             CodesShowOnTreeView ct = treDerakht.SelectedNode.Tag as CodesShowOnTreeView;
                             // Only plain account nodes are deleted here; a node carrying any
                             // centre code is left alone.
@@ -552,7 +552,7 @@ namespace Acc
                                 // code into the delete call and, on Ok, is swapped to sr so the
                                 // rebuilt tree reselects the neighbour. On any other status
                                 // FindCode keeps the code just tried.
-                                string sr = treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString();
+                                string sr = treDerakht.SelectedNode.PrevVisibleNode != null ? treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString() : "";
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz1Delete(FindCode))
                                 {
@@ -567,7 +567,7 @@ namespace Acc
                         case TypeCode.TodaryTafsili:
                             if (!string.IsNullOrEmpty(treDerakht.SelectedNode.Tag.ToString()))
                             {
-                                string sr = treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString();
+                                string sr = treDerakht.SelectedNode.PrevVisibleNode != null ? treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString() : "";
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz2Delete(FindCode))
                                 {
@@ -582,7 +582,7 @@ namespace Acc
                         case TypeCode.TodaryTafsiliTafsili:
                             if (!string.IsNullOrEmpty(treDerakht.SelectedNode.Tag.ToString()))
                             {
-                                string sr = treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString();
+                                string sr = treDerakht.SelectedNode.PrevVisibleNode != null ? treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString() : "";
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz3Delete(FindCode))
                                 {
@@ -597,7 +597,7 @@ namespace Acc
                         case TypeCode.Kala:
                             if (!string.IsNullOrEmpty(treDerakht.SelectedNode.Tag.ToString()))
                             {
-                                string sr = treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString();
+                                string sr = treDerakht.SelectedNode.PrevVisibleNode != null ? treDerakht.SelectedNode.PrevVisibleNode.Tag.ToString() : "";
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeKalaDelete(FindCode))
                                 {
@@ -729,6 +729,7 @@ namespace Acc
             // A collapsed parent is expanded and then acted on like Enter. An expanded parent
             // moves the selection to its first child instead of collapsing. A leaf goes straight
             // to the Enter action.
+            if (treDerakht.SelectedNode == null) return;
             if (treDerakht.SelectedNode.Nodes.Count != 0)
             {
                 if (!treDerakht.SelectedNode.IsExpanded)
