@@ -55,6 +55,7 @@ namespace Acc
         {
             if (CheckParametrs())
             {
+                string[] old = { VizheCode.BedehkaranHesab, VizheCode.BestankaranHesab, VizheCode.DarGaryanHesab, VizheCode.DarGaryanSayerHesab, VizheCode.DaryaftaniHesab, VizheCode.DaryaftaniSayerHesab, VizheCode.EkhtetamieHesab, VizheCode.FroushHesab, VizheCode.KharidHesab, VizheCode.CodeKalaBOM, VizheCode.MogodiKalaHesab, VizheCode.PardakhtaniHesab, VizheCode.PardakhtaniSayerHesab, VizheCode.SodZianHesab, VizheCode.CodeMoeinAshkhasTop, VizheCode.CodeMoeinAshkhasLast, VizheCode.CodeHesabSandogh, VizheCode.CodeHesabTankhah };
                 VizheCode.BedehkaranHesab = txtHesabBedehkaran.txtCode.Text.Trim();
                 VizheCode.BestankaranHesab = txtHesabBestankaran.txtCode.Text.Trim();
                 VizheCode.DarGaryanHesab = txtDarGaryan.txtCode.Text.Trim();
@@ -75,7 +76,7 @@ namespace Acc
                 VizheCode.CodeHesabTankhah = txtHesabTankhah.txtCode.Text;
 
                 // The VizheCode values are already assigned above. If Save fails, the form stays
-                // open and they are not restored here.
+                // open and the previous values are restored.
                 if (BLL.Setting.SettingApplicationComponent.Save())
                 {
                     // The change is logged only after a successful save.
@@ -84,6 +85,24 @@ namespace Acc
                 }
                 else
                 {
+                    VizheCode.BedehkaranHesab = old[0];
+                    VizheCode.BestankaranHesab = old[1];
+                    VizheCode.DarGaryanHesab = old[2];
+                    VizheCode.DarGaryanSayerHesab = old[3];
+                    VizheCode.DaryaftaniHesab = old[4];
+                    VizheCode.DaryaftaniSayerHesab = old[5];
+                    VizheCode.EkhtetamieHesab = old[6];
+                    VizheCode.FroushHesab = old[7];
+                    VizheCode.KharidHesab = old[8];
+                    VizheCode.CodeKalaBOM = old[9];
+                    VizheCode.MogodiKalaHesab = old[10];
+                    VizheCode.PardakhtaniHesab = old[11];
+                    VizheCode.PardakhtaniSayerHesab = old[12];
+                    VizheCode.SodZianHesab = old[13];
+                    VizheCode.CodeMoeinAshkhasTop = old[14];
+                    VizheCode.CodeMoeinAshkhasLast = old[15];
+                    VizheCode.CodeHesabSandogh = old[16];
+                    VizheCode.CodeHesabTankhah = old[17];
                     cynevo.controls.cynevoControl.ErorInSystem();
                 }
 
@@ -190,6 +209,7 @@ namespace Acc
             User.frmListSelectedCodeForUserNew f = new User.frmListSelectedCodeForUserNew(User.ListSelectedCodeForUserTypeForm.VizheCodeBank);
             f.Font = this.Font;
             f.ShowDialog(this);
+            f.Dispose();
         }
 
         private void btnSelectCashsCode_Click(object sender, EventArgs e)
@@ -197,6 +217,7 @@ namespace Acc
             User.frmListSelectedCodeForUserNew f = new User.frmListSelectedCodeForUserNew(User.ListSelectedCodeForUserTypeForm.VizheCodeCashs);
             f.Font = this.Font;
             f.ShowDialog(this);
+            f.Dispose();
         }
 
         private void btnSelectGrohDaraeiCode_Click(object sender, EventArgs e)
@@ -204,6 +225,7 @@ namespace Acc
             User.frmListSelectedCodeForUserNew f = new User.frmListSelectedCodeForUserNew(User.ListSelectedCodeForUserTypeForm.VizheCodeGrohDaraei);
             f.Font = this.Font;
             f.ShowDialog(this);
+            f.Dispose();
         }
     }
 }
