@@ -263,6 +263,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
             }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
+            }
         }
 
         /// <summary>
