@@ -544,7 +544,7 @@ namespace Acc
         }
 
         /// <summary>
-        /// Any nature index from 0 to 4 is forced to 5 when the type index is 1, and to 0
+        /// Any nature index from 0 to 4 is forced to 5 when the type index is 1 or 2, and to 0
         /// otherwise. An index of 5 or more is left as chosen. Example: with type 0, picking 3
         /// snaps back to 0.
         /// </summary>
@@ -556,7 +556,7 @@ namespace Acc
                 {
                     cmbMahiatCodeKharidForush.cmbValue.SelectedIndex = 5;
                 }
-                else if (cmbTypeCodeKharidForush.cmbValue.SelectedIndex == 1)
+                else if (cmbTypeCodeKharidForush.cmbValue.SelectedIndex == 2)
                 {
                     cmbMahiatCodeKharidForush.cmbValue.SelectedIndex = 5;
                 }
@@ -571,7 +571,7 @@ namespace Acc
                 {
                     cmbMahiatCodeKharidForush.cmbValue.SelectedIndex = 5;
                 }
-                else if (cmbTypeCodeKharidForush.cmbValue.SelectedIndex == 1)
+                else if (cmbTypeCodeKharidForush.cmbValue.SelectedIndex == 2)
                 {
                     cmbMahiatCodeKharidForush.cmbValue.SelectedIndex = 5;
                 }
