@@ -68,9 +68,9 @@ namespace Contorols
                     btnDerakhti.Visible = true;
                     btnList.Enabled = true;
                     btnList.Visible = true;
-                    // Narrows by the two button widths only, which is 50 pixels with the designer
-                    // sizes.
-                    txtNameLeft.Width = txtNameLeft.Width - btnDerakhti.Width - btnList.Width;
+                    // Narrows by the two button widths plus the same 4 pixels, which is 54 pixels
+                    // with the designer sizes.
+                    txtNameLeft.Width = txtNameLeft.Width - btnDerakhti.Width - btnList.Width - 4;
                     // Only the editable modes get their name box made writable again. The
                     // read-only modes keep the read-only name box that Load set. Making the
                     // control read-only locks txtCode and the buttons only.
