@@ -714,7 +714,7 @@ namespace GarbeZo
         {
             // The list reloads only when ReplyLetter returns true. The third argument is what
             // separates this button from btnReplyLetter.
-            if (cynevo.code.NewListShow.Official.ReplyLetter(this, dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList, true))
+            if (dgvListLetters.CurrentRow != null && cynevo.code.NewListShow.Official.ReplyLetter(this, dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList, true))
             {
                 LoadLetters(true);
             }
@@ -722,7 +722,7 @@ namespace GarbeZo
 
         private void btnReplyLetter_Click(object sender, EventArgs e)
         {
-            if (cynevo.code.NewListShow.Official.ReplyLetter(this, dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList, false))
+            if (dgvListLetters.CurrentRow != null && cynevo.code.NewListShow.Official.ReplyLetter(this, dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList, false))
             {
                 LoadLetters(true);
             }
