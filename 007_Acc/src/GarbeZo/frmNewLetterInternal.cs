@@ -441,7 +441,7 @@ namespace GarbeZo
                 cynevoControl.ErorInSystem("گیرنده نامه انتخاب نشده است");
                 return false;
             }
-            if (txtSubjectLetter.TextString == "")
+            if (txtSubjectLetter.TextString.Trim() == "")
             {
                 cynevoControl.ErorInSystem("موضوع نامه وارد نشده است");
                 return false;
