@@ -517,11 +517,11 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.FetchThiFilePathToTooTip(attachedFilePathAppointment);
                         break;
                     case AttacheFileNewTypeForm.AttachFileEmails:
-                        CL.EntityClasses.Official.OfficialAppointmentAttaches attachedFilePathEmails = new CL.EntityClasses.Official.OfficialAppointmentAttaches();
+                        CL.EntityClasses.Official.OfficialEmailsAttaches attachedFilePathEmails = new CL.EntityClasses.Official.OfficialEmailsAttaches();
                         string filePathEmails = dial.FileName + ".AMISAFILEPATH";
                         attachedFilePathEmails.NameFile = Path.GetFileName(filePathEmails);
                         attachedFilePathEmails.ContentFile = System.Text.Encoding.UTF8.GetBytes(dial.FileName);
-                        this.FetchThiFilePathToTooTip(attachedFilePathEmails);
+                        this.FetchThiFileToToolTip(attachedFilePathEmails);
                         break;
                 }
             }
@@ -545,6 +545,13 @@ namespace GeneralFRM.FennotroControl.Offical
                         attachedFilePath.ContentFile = System.Text.Encoding.UTF8.GetBytes(dial.SelectedPath);
                         this.FetchThiFolderPathToTooTip(attachedFilePath);
                         break;
+                    case AttacheFileNewTypeForm.AttachFileEvent:
+                        CL.EntityClasses.Official.OfficialEventAttaches attachedFolderPathEvent = new CL.EntityClasses.Official.OfficialEventAttaches();
+                        string folderPathEvent = dial.SelectedPath + ".AMISAFOLDERPATH";
+                        attachedFolderPathEvent.NameFile = Path.GetFileName(folderPathEvent);
+                        attachedFolderPathEvent.ContentFile = System.Text.Encoding.UTF8.GetBytes(dial.SelectedPath);
+                        this.FetchThiFolderPathToTooTip(attachedFolderPathEvent);
+                        break;
                     case AttacheFileNewTypeForm.AttachFileAppointment:
                         CL.EntityClasses.Official.OfficialAppointmentAttaches attachedFilePathAppointment = new CL.EntityClasses.Official.OfficialAppointmentAttaches();
                         string filePathAppointment = dial.SelectedPath + ".AMISAFOLDERPATH";
@@ -553,11 +560,11 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.FetchThiFolderPathToTooTip(attachedFilePathAppointment);
                         break;
                     case AttacheFileNewTypeForm.AttachFileEmails:
-                        CL.EntityClasses.Official.OfficialAppointmentAttaches attachedFilePathEmails = new CL.EntityClasses.Official.OfficialAppointmentAttaches();
+                        CL.EntityClasses.Official.OfficialEmailsAttaches attachedFilePathEmails = new CL.EntityClasses.Official.OfficialEmailsAttaches();
                         string filePathEmails = dial.SelectedPath + ".AMISAFOLDERPATH";
                         attachedFilePathEmails.NameFile = Path.GetFileName(filePathEmails);
                         attachedFilePathEmails.ContentFile = System.Text.Encoding.UTF8.GetBytes(dial.SelectedPath);
-                        this.FetchThiFolderPathToTooTip(attachedFilePathEmails);
+                        this.FetchThiFileToToolTip(attachedFilePathEmails);
                         break;
                 }
             }
@@ -602,7 +609,7 @@ namespace GeneralFRM.FennotroControl.Offical
                     this.FetchThiFileToToolTip(attachedFile_Appointment);
                     break;
                 case AttacheFileNewTypeForm.AttachFileEmails:
-                    CL.EntityClasses.Official.OfficialAppointmentAttaches attachedFile_Emails = new CL.EntityClasses.Official.OfficialAppointmentAttaches();
+                    CL.EntityClasses.Official.OfficialEmailsAttaches attachedFile_Emails = new CL.EntityClasses.Official.OfficialEmailsAttaches();
                     attachedFile_Emails.NameFile = Path.GetFileName(strFileName);
                     attachedFile_Emails.ContentFile = ReadFileToByteArray(strFileName);
                     this.FetchThiFileToToolTip(attachedFile_Emails);
@@ -679,6 +686,9 @@ namespace GeneralFRM.FennotroControl.Offical
             switch (_CurrentAttacheFileNewTypeForm)
             {
                 case AttacheFileNewTypeForm.AttachFileLetter:
+                    tlsButton.MouseDown += new MouseEventHandler(tls_MouseDown);
+                    break;
+                case AttacheFileNewTypeForm.AttachFileEvent:
                     tlsButton.MouseDown += new MouseEventHandler(tls_MouseDown);
                     break;
                 case AttacheFileNewTypeForm.AttachFileAppointment:
@@ -782,6 +792,9 @@ namespace GeneralFRM.FennotroControl.Offical
             switch (_CurrentAttacheFileNewTypeForm)
             {
                 case AttacheFileNewTypeForm.AttachFileLetter:
+                    tlsButton.MouseDown += new MouseEventHandler(tls_MouseDown);
+                    break;
+                case AttacheFileNewTypeForm.AttachFileEvent:
                     tlsButton.MouseDown += new MouseEventHandler(tls_MouseDown);
                     break;
                 case AttacheFileNewTypeForm.AttachFileAppointment:
@@ -1327,6 +1340,7 @@ namespace GeneralFRM.FennotroControl.Offical
                             // the font and the dialog owner.
                             frm.Font = this.FindForm().Font;
                             frm.ShowDialog(this.FindForm());
+                            frm.Dispose();
                             break;
                         case cynevo.report.cynevoReport.FileFolder.FileTypeAttached.TXT:
                             cynevo.code.NewListShow.ShowFileOfficalAtached(this.FindForm(), a.ContentFile, a.NameFile);
@@ -1443,7 +1457,18 @@ namespace GeneralFRM.FennotroControl.Offical
                 try
                 {
                     CL.EntityClasses.Official.OfficialAppointmentAttaches a = tls.Tag as CL.EntityClasses.Official.OfficialAppointmentAttaches;
-                    cynevo.code.NewListShow.ShowFileOfficalAtached(this.FindForm(), a.ContentFile, a.NameFile);
+                    switch (cynevo.report.cynevoReport.FileFolder.ReturnFileTypeAttached(a.NameFile))
+                    {
+                        case cynevo.report.cynevoReport.FileFolder.FileTypeAttached.FilePath:
+                            cynevo.report.cynevoReport.Report.ShowFileInBrowser(this.ReturnFilePathString(a.ContentFile));
+                            break;
+                        case cynevo.report.cynevoReport.FileFolder.FileTypeAttached.FolderPath:
+                            cynevo.report.cynevoReport.Report.ShowFileInBrowser(this.ReturnFolderPathString(a.ContentFile));
+                            break;
+                        default:
+                            cynevo.code.NewListShow.ShowFileOfficalAtached(this.FindForm(), a.ContentFile, a.NameFile);
+                            break;
+                    }
                 }
                 catch (Exception et)
                 {
@@ -1452,12 +1477,13 @@ namespace GeneralFRM.FennotroControl.Offical
             }
         }
         /// <summary>
-        /// Removal is allowed only in the three editable AttachFile modes; any other mode returns
+        /// Removal is allowed only in the four editable AttachFile modes; any other mode returns
         /// without asking.
         /// </summary>
         private void DeleteAttachedFile(ToolStripItem tls)
         {
             if (_CurrentAttacheFileNewTypeForm != AttacheFileNewTypeForm.AttachFileLetter
+                && _CurrentAttacheFileNewTypeForm != AttacheFileNewTypeForm.AttachFileEvent
                 && _CurrentAttacheFileNewTypeForm != AttacheFileNewTypeForm.AttachFileAppointment
                 && _CurrentAttacheFileNewTypeForm != AttacheFileNewTypeForm.AttachFileEmails)
             {
@@ -1492,6 +1518,14 @@ namespace GeneralFRM.FennotroControl.Offical
                     if (a.SN_tbl_OfficialAppointmentAttaches != 0)
                     {
                         this._ReturnDeletedAttachedAppointmentFile.Add(tls.Tag as CL.EntityClasses.Official.OfficialAppointmentAttaches);
+                    }
+                }
+                else if (tls != null && tls.Tag != null && tls.Tag is CL.EntityClasses.Official.OfficialEmailsAttaches)
+                {
+                    CL.EntityClasses.Official.OfficialEmailsAttaches a = tls.Tag as CL.EntityClasses.Official.OfficialEmailsAttaches;
+                    if (a.SN_tbl_OfficialEmailsAttaches != 0)
+                    {
+                        this._ReturnDeletedAttachedEmailsFile.Add(tls.Tag as CL.EntityClasses.Official.OfficialEmailsAttaches);
                     }
                 }
 
@@ -1564,6 +1598,7 @@ namespace GeneralFRM.FennotroControl.Offical
             {
                 this.AttachThisFile(frm.ReturnFileName);
             }
+            frm.Dispose();
         }
 
         private void AttacheFileNew_Load(object sender, EventArgs e)
@@ -1668,6 +1703,7 @@ namespace GeneralFRM.FennotroControl.Offical
         {
             if (cynevo.renvivex.amisaskhfc.OfficialCallsManage.ReturnListAttachedInBasketry != null && cynevo.renvivex.amisaskhfc.OfficialCallsManage.ReturnListAttachedInBasketry.Count > 0)
             {
+                this.ToolStripMenuItemAttacheBasketry.Available = true;
                 this.ToolStripMenuItemAttacheBasketry.DropDownItems.Clear();
                 this.ToolStripMenuItemAttacheBasketry.Text = this.ToolStripMenuItemAttacheBasketry.ToolTipText + " (" + cynevo.renvivex.amisaskhfc.OfficialCallsManage.ReturnListAttachedInBasketry.Count.ToString() + ")";
                 foreach (CL.EntityClasses.Official.OfficialLetterAttaches item in cynevo.renvivex.amisaskhfc.OfficialCallsManage.ReturnListAttachedInBasketry)
@@ -1684,9 +1720,9 @@ namespace GeneralFRM.FennotroControl.Offical
             }
             else
             {
-                // With an empty or null basket the item is taken off the menu. No other line in
-                // this control puts it back.
-                this.contextMenuStrip1.Items.Remove(this.ToolStripMenuItemAttacheBasketry);
+                // With an empty or null basket the item is hidden from the menu. It shows again
+                // once the basket has entries.
+                this.ToolStripMenuItemAttacheBasketry.Available = false;
             }
         }
 
