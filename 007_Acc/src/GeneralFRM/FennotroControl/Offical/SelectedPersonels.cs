@@ -366,7 +366,7 @@ namespace GeneralFRM.FennotroControl.Offical
                             tls.Image = Resources.mail_Notcheck;
                     }
                     else if (item.DateViewed.Date > item.DateExpire.Date)
-                        tls.Image = Resources.calendarSmall;
+                        tls.Image = Resources.mail_Notcheck;
                 }
             }
         }
