@@ -103,11 +103,11 @@ namespace GeneralFRM.FennotroControl.Offical
         }
         private void frmOfficalPersonelInfoLetter_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyDownManage.F2Key(e))
+            if (KeyDownManage.F2Key(e) && !ReadOnlyMode)
             {
                 btnOk_Click(null, null);
             }
-            else if (KeyDownManage.F8Key(e))
+            else if (KeyDownManage.F8Key(e) && !ReadOnlyMode)
             {
                 btnDelete_Click(null, null);
             }
