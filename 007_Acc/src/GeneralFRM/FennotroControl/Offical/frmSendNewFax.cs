@@ -136,7 +136,10 @@ namespace GeneralFRM.FennotroControl.Offical
             // the loop reads them.
             FetchFormToReadOnlyMode(true);
             if (!CynevoTotalServiceCommand.ConnectToServerFax())
+            {
                     cynevoControl.ErorInSystem("اشکال در ارتباط با سرور ارسال کننده فکس");
+                    FetchFormToReadOnlyMode(false);
+            }
             else
             {
                 // There is one step per file and recipient pair. For example, 2 files and 3 rows
@@ -149,6 +152,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         cynevoControl.ErorInSystem("اشکال در ایجاد پیش نمایش فکس ارسالی" + Environment.NewLine + fileToSend.NameFile);
                         // The send stops at the first file whose preview fails. Faxes already
                         // queued for earlier files are not withdrawn here.
+                        FetchFormToReadOnlyMode(false);
                         return;
                     }
                         foreach (DataGridViewRow row in dgvReciver.Rows)
@@ -178,6 +182,7 @@ namespace GeneralFRM.FennotroControl.Offical
                                     cynevoControl.ErorInSystem("اشکال در ایجاد فکس به " + Environment.NewLine + item.FK_tbl_OfficialInternalLetter.NameCompanies + Environment.NewLine + item.SendNumberFax);
                                     // The send stops at the first recipient that fails. Later
                                     // recipients and files are not queued.
+                                    FetchFormToReadOnlyMode(false);
                                     return;
                                 }
                                 else
@@ -308,7 +313,8 @@ namespace GeneralFRM.FennotroControl.Offical
                         && dgvReciver.CurrentRow.Tag != null
                         && dgvReciver.CurrentRow.Tag is OfficialInternalLetter)
             {
-                frmSendNewFaxSelectFaxNumberComanies frmS = new frmSendNewFaxSelectFaxNumberComanies(dgvReciver.CurrentRow.Tag as OfficialInternalLetter);
+                using (frmSendNewFaxSelectFaxNumberComanies frmS = new frmSendNewFaxSelectFaxNumberComanies(dgvReciver.CurrentRow.Tag as OfficialInternalLetter))
+                {
                 frmS.Font = this.Font;
                 if (frmS.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
@@ -317,6 +323,7 @@ namespace GeneralFRM.FennotroControl.Offical
                     sender.Text = frmS.ReturnFaxNumber;
                     sender.SelectAll();
                     sender.Focus();
+                }
                 }
             }
         }
