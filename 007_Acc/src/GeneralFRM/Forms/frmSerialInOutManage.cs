@@ -624,14 +624,16 @@ namespace GeneralFRM.Forms
                 switch (_ReturnScaleAndBascol.OwnerCompany)
                 {
                     case 2://	پاندای بزرگ
-                        DataRecivedForPandTarazoBozorg(e);
+                        while (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+                            DataRecivedForPandTarazoBozorg(e);
                         break;
                     default: break;
                 }
             }
             else
             {
-                this.DataRecivedForPandaTarazo(e);
+                while (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+                    this.DataRecivedForPandaTarazo(e);
             }
         }
         #region ترازو بزرگ پاندا
@@ -811,7 +813,7 @@ namespace GeneralFRM.Forms
                 axSerialKala _serialKala = new axSerialKala();
                 axSerialKalaComponent _serialKalaComponent = new axSerialKalaComponent();
                 _serialKalaComponent.LoadLastSerialKala(_serialKala);
-                txtAzSerialKala.Text = (Convert.ToDecimal(_serialKala.SerialKala) + 1).ToString();
+                txtAzSerialKala.Text = (NumbersTools.ConvertString2Decimal(_serialKala.SerialKala) + 1).ToString();
             }
         }
     }
