@@ -729,6 +729,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnInvoiceLinesSerialDialogTakesASerialOnce()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 1, 300));
+            receipt.ListAnbarArticle[0].SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-95-1", Tedad1 = 1 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            // The sales line's serial dialog as the invoice's menu item opens it, the stocked serial
+            // typed and inserted twice, then OK.
+            var line = new axFaktorArticle();
+            line.Kala.Code_Kala = "2702";
+            BLL.axSerialKalaComponent.LoadSerialKala(line);
+            using (var form = new GeneralFRM.Forms.frmSerialLinkByOutArticle(line, new axFaktorList { Date1 = DateTime.Today }, 27))
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtAzSerialKala").Text = "SR-95-1";
+                Messages(() => { Click(form, "btnInsert_Click"); Click(form, "btnInsert_Click"); Click(form, "btnOk_Click"); });
+            }
+            Assert.Equal(new[] { "SR-95-1" }, line.SerialKalaList.Select(s => s.SerialKala));
+        }
+
+        [Fact]
         public void TheSerialReportsStateBoxListsTheSerialsOfThatState()
         {
             MakeBaseData();

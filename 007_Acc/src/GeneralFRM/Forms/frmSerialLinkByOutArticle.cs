@@ -102,6 +102,14 @@ namespace GeneralFRM.Forms
             }
             if (CheckParametrs(ivR.FK_tbl_axKalaha))
             {
+                foreach (DataGridViewRow d in this.dgvSerial.Rows)
+                {
+                    if (d.Tag is axSerialKala && (d.Tag as axSerialKala).SerialKala == ivR.SerialKala)
+                    {
+                        cynevoControl.ErorInSystem("سریال کالا معتبر نمی باشد");
+                        return;
+                    }
+                }
                 AddSerialToRow(new axSerialKala(ivR));
             }
         }
