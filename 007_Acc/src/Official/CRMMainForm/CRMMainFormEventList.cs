@@ -25,7 +25,7 @@ namespace Official.CRMMainForm
         {
             lblHead.Font = new Font(lblHead.Font.Name, lblHead.Font.Size, FontStyle.Bold);
 
-            CL.EntityClasses.Official.EventsFilter cef = new CL.EntityClasses.Official.EventsFilter();
+            CL.EntityClasses.Official.EventsFilter cef = Filter = new CL.EntityClasses.Official.EventsFilter();
             cef.UserCode = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             cef.DateFrom = _CurrentDateServer.ToPersianDate();
 
