@@ -19,6 +19,9 @@ namespace Official.CRMMainForm
 {
     public partial class CRMMainFormFolowUpLetterList : UserControl
     {
+        private Font _rowBoldFont;
+        private Font _rowRegularFont;
+
         #region Method
 
         public CRMMainFormFolowUpLetterList()
@@ -78,11 +81,11 @@ namespace Official.CRMMainForm
                 //-------------
                 if (letterItem.LetterType == 2 && letterItem.DateViewed == DefaultValues.DateDefaultValue)
                 {
-                    dgvListLetters.Rows[rowIndex].DefaultCellStyle.Font = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+                    dgvListLetters.Rows[rowIndex].DefaultCellStyle.Font = _rowBoldFont ?? (_rowBoldFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold));
                 }
                 else
                 {
-                    dgvListLetters.Rows[rowIndex].DefaultCellStyle.Font = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                    dgvListLetters.Rows[rowIndex].DefaultCellStyle.Font = _rowRegularFont ?? (_rowRegularFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular));
                 }
                 //-------------
                 if (letterItem.DateExpire != DefaultValues.DateDefaultValue)
@@ -124,7 +127,7 @@ namespace Official.CRMMainForm
                 NewListShow.Official.ViewLetter(this.FindForm(), dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList, true);
 
                 //-----------
-                dgvListLetters.Rows[e.RowIndex].DefaultCellStyle.Font = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                dgvListLetters.Rows[e.RowIndex].DefaultCellStyle.Font = _rowRegularFont ?? (_rowRegularFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular));
             }
         }
         //---------------------------
