@@ -55,8 +55,8 @@ namespace cynevo.Cash.form.Faktors.cpeds
             // Only lines not flagged deleted count toward the total; for example, an old 500 line
             // plus new 300 and 200 lines gives 500.
             this.ReturnCashList.Mablag = this.ReturnCashList.ListArticle.Where(i => i.IsDelete == false).Sum(r => r.Mablag);
-            // This count includes the lines flagged deleted above.
-            this.ReturnCashList.TedadArticle = this.ReturnCashList.ListArticle.Count;
+            // This count leaves out the lines flagged deleted above.
+            this.ReturnCashList.TedadArticle = this.ReturnCashList.ListArticle.Count(i => i.IsDelete == false);
             // Only a new record (ID 0) is tied to the open shift; an existing one keeps its shift.
             if (this.ReturnCashList.ID == 0)
             {
