@@ -335,7 +335,7 @@ namespace cynevo.am
             this.txtAzDateMohasebe.CheckDateOnEmptyNoEror = false;
             this.txtAzDateMohasebe.CheckDateOnEnterKey = true;
             this.txtAzDateMohasebe.CheckDoreMali = false;
-            this.txtAzDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
+            this.txtAzDateMohasebe.HistoryString = "AzDateMohasebeEstehlak";
             this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateMohasebe.LabelText = "از تاریخ :";
             this.txtAzDateMohasebe.Location = new System.Drawing.Point(333, 28);
