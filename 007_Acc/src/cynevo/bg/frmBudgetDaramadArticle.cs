@@ -204,10 +204,9 @@ namespace cynevo.bg
             }
             else
             {
-                // Rows without an article get an empty one attached, so callers always receive a
+                // Rows without an article get an empty, unattached one, so callers always receive a
                 // non-null instance.
-                GridView.Rows[row].Tag = new bgBudgetArticle();
-                return GridView.Rows[row].Tag as bgBudgetArticle;
+                return new bgBudgetArticle();
             }
         }
 
@@ -297,16 +296,16 @@ namespace cynevo.bg
 
                     _Comp.Insert(qru.Select(i => i.Tag as bgBudgetArticle).ToList());
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
-                    // Select is used only for its side effects, and ToList forces it to run. It
-                    // clears each saved row's marker and rebuilds its baseline from the saved
-                    // values.
-                    qru.Select(i =>
-                        {
-                            i.HeaderCell.Value = "";
-                            i.HeaderCell.Tag = new bgBudgetArticle(ReturnTagRow(i.Index));
-                            return i;
-                        }).ToList();
                 }
+                // Select is used only for its side effects, and ToList forces it to run. It
+                // clears each article row's marker and rebuilds its baseline from the saved
+                // values.
+                GridView.Rows.Cast<DataGridViewRow>().Where(i => i.Tag is bgBudgetArticle).Select(i =>
+                    {
+                        i.HeaderCell.Value = "";
+                        i.HeaderCell.Tag = new bgBudgetArticle(ReturnTagRow(i.Index));
+                        return i;
+                    }).ToList();
 
             }
             return true;
