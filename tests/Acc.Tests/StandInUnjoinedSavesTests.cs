@@ -331,6 +331,35 @@ namespace Acc.Tests
             }
         }
     
+        /// <summary>
+        /// 4b. An amendment typed back to zero in the amendment form is saved (F2) as zero, not
+        /// kept at its old amount.
+        /// </summary>
+        [Fact]
+        public void ABudgetAmendmentSetBackToZeroIsSaved()
+        {
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = 354, NameBudgetType = "اصلاحیه 354", TashkisBudgetType = 1 }));
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new BLL.axCodingComponent().CodeHesabAdd(new CL.EntityClasses.axCoding { CodeHesab = "35401", NameHesab_Fa = "حساب 35401" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new System.Collections.Generic.List<CL.EntityClasses.axCodeStatusKarbar> { new CL.EntityClasses.axCodeStatusKarbar { CodeString = "3540%" } }, 354));
+            var types = new System.Collections.Generic.List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(types, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = types.Single(t => t.CodeBudgetType == 354);
+            Func<Form, DataGridViewCell> cell = form => Field<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>()
+                .Single(r => (r.Cells[Field<DataGridViewColumn>(form, "clmnCodeHesab").Index].Value as string) == "35401").Cells[Field<DataGridViewColumn>(form, "clmnAmountApprovedEslahieh").Index];
+            foreach (var amount in new[] { 900L, 0L })
+                using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+                    Run(form, () =>
+                    {
+                        cell(form).Value = amount;
+                        Key(form, Keys.F2);
+                    });
+            using (var form = new cynevo.bg.frmBudgetEslahieh(budget))
+            {
+                Run(form, () => { });
+                Assert.Equal(0L, Convert.ToInt64(cell(form).Value));
+            }
+        }
+    
         /// <summary>A sales invoice of items 3501 and 3502 (2 x 1,500 and 1 x 4,000) of the type's code, as the invoice form saves it.</summary>
         static CL.EntityClasses.axFaktorList Sale(int typeCode, int shift = 0)
         {

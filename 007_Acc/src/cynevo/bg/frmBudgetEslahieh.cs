@@ -161,8 +161,7 @@ namespace cynevo.bg
             }
             else
             {
-                GridView.Rows[row].Tag = new CL.EntityClasses.Budget.bgBudgetArticle();
-                return GridView.Rows[row].Tag as CL.EntityClasses.Budget.bgBudgetArticle;
+                return new CL.EntityClasses.Budget.bgBudgetArticle();
             }
         }
 
@@ -213,9 +212,9 @@ namespace cynevo.bg
         {
             if (CheckChangeForm())
             {
-                // Only rows whose two amended amounts add up to more than zero are taken. Rows
-                // left at zero keep their old baseline and header marker.
-                var ListEdited = GridView.Rows.Cast<DataGridViewRow>().Where(i => i.Tag != null && i.Tag is CL.EntityClasses.Budget.bgBudgetArticle && ((i.Tag as CL.EntityClasses.Budget.bgBudgetArticle).AmountApprovedEslahieh + (i.Tag as CL.EntityClasses.Budget.bgBudgetArticle).AmountProposalEslahieh) > 0);
+                // Only article rows that differ from their baseline are taken, including rows
+                // whose amended amounts were changed back to zero.
+                var ListEdited = GridView.Rows.Cast<DataGridViewRow>().Where(i => i.Tag != null && i.Tag is CL.EntityClasses.Budget.bgBudgetArticle && (i.Tag as CL.EntityClasses.Budget.bgBudgetArticle).CheckChange(i.HeaderCell.Tag) != 0);
                 bgBudgetArticleComponent bc = new bgBudgetArticleComponent();
                 if (ListEdited != null && ListEdited.Count() > 0)
                 {
