@@ -218,6 +218,7 @@ namespace cynevo.bg
             // The font is passed on so the list dialog matches this form's text size.
             form.Font = this.Font;
             form.ShowDialog(this);
+            form.Dispose();
         }
         protected override void Dispose(bool disposing)
         {
