@@ -325,6 +325,11 @@ namespace cynevo.code
                         _Count = _Count + _ReturnListOfficialLetterIdForAddToLetter.Count;
                     }
 
+                    if (_ReturnListWarReciveServiceIdForAddToLetter != null && _ReturnListWarReciveServiceIdForAddToLetter.Count > 0)
+                    {
+                        _Count = _Count + _ReturnListWarReciveServiceIdForAddToLetter.Count;
+                    }
+
                     if (_ReturnListOfficialSmsListIdForAddToLetter != null && _ReturnListOfficialSmsListIdForAddToLetter.Count > 0)
                     {
                         _Count = _Count + _ReturnListOfficialSmsListIdForAddToLetter.Count;
@@ -355,6 +360,7 @@ namespace cynevo.code
                     _ReturnListOfficialNoteIdForAddToLetter = new List<int>();
                     _ReturnListOfficialLetterIdForAddToLetter = new List<int>();
                     _ReturnListOfficialSmsListIdForAddToLetter = new List<int>();
+                    _ReturnListWarReciveServiceIdForAddToLetter = new List<int>();
                     UpdateToolStripItemListForNewInternalLetter();
                 }
                 #endregion
