@@ -43,8 +43,8 @@ namespace cynevo.code
                         frmNemodar.InsertCodeHesabToGrid();
                         // An empty code leaves the tree's own FindCode in place rather than
                         // clearing it.
-                        if (!string.IsNullOrEmpty(_CodeKala))
-                            frmNemodar.FindCode = _CodeKala;
+                        if (!string.IsNullOrEmpty(_CodeHesab))
+                            frmNemodar.FindCode = _CodeHesab;
                         frmNemodar.ShowDialog(frmMain);
                         // Copied back unconditionally once the dialog has closed.
                         this.FindCode = frmNemodar.FindCode;
@@ -518,6 +518,7 @@ namespace cynevo.code
                 // Argument order differs from this method's own: OpenThisFormForBOM takes the item
                 // code before the BOM code.
                 OpenThisFormForBOM(frmMain, frmSelectReport.ReturnReportType, strCodeKala, strCodeBOM);
+                frmSelectReport.Dispose();
             }
             /// <summary>
             /// Opens one BOM view. Nothing here sets FindCode, so the BOM flow never changes the
