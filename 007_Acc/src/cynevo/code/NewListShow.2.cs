@@ -90,6 +90,7 @@ namespace cynevo.code
                 txt.SelectAll();
                 txt.Focus();
             }
+            frmTghvim.Dispose();
         }
         /// <summary>
         /// This overload always works in Persian dates, whatever the language setting. It also
@@ -525,6 +526,7 @@ namespace cynevo.code
             {
                 txt.Text = frmList.ReturnCode;
             }
+            frmList.Dispose();
             txt.Focus();
             txt.SelectAll();
         }
