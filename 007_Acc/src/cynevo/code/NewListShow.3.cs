@@ -421,6 +421,7 @@ namespace cynevo.code
                     txt.Text = fl.ReturnCode;
                 }
             }
+            fl.Dispose();
             if (txt != null)
             {
                 txt.Focus();
@@ -576,6 +577,7 @@ namespace cynevo.code
                     }
                     txt.Focus();
                     txt.SelectAll();
+                    ReturnSearch = "";
                 }
 
             }
