@@ -376,7 +376,7 @@ namespace cynevo.code
                     // price is then left as the invoice price. Example: Mablag 1000 less discounts
                     // of 100 and 50 gives 850. With Tedad1 4, Gimat becomes 212.5, rounded to 3
                     // decimals.
-                    if (FaktorArt.Mablag != axFakArt.Mablag && double.IsNaN(FaktorArt.Mablag / axFakArt.Tedad1) == false)
+                    if (FaktorArt.Mablag != axFakArt.Mablag && double.IsNaN(FaktorArt.Mablag / axFakArt.Tedad1) == false && double.IsInfinity(FaktorArt.Mablag / axFakArt.Tedad1) == false)
                     {
                         FaktorArt.Gimat = cynevo.Setup.Utility.cynevoUtility.NumbersTools.RoundingDouble(FaktorArt.Mablag / axFakArt.Tedad1, 3);
                     }
@@ -397,7 +397,7 @@ namespace cynevo.code
                     FaktorArt.MablagMande = FaktorArt.Mablag;
                     // Same unit-price recalculation as mode 2. It runs only when a discount
                     // changed the amount.
-                    if (FaktorArt.Mablag != axFakArt.Mablag && double.IsNaN(FaktorArt.Mablag / axFakArt.Tedad1) == false)
+                    if (FaktorArt.Mablag != axFakArt.Mablag && double.IsNaN(FaktorArt.Mablag / axFakArt.Tedad1) == false && double.IsInfinity(FaktorArt.Mablag / axFakArt.Tedad1) == false)
                     {
                         FaktorArt.Gimat = cynevo.Setup.Utility.cynevoUtility.NumbersTools.RoundingDouble(FaktorArt.Mablag / axFakArt.Tedad1, 3);
                     }
@@ -581,6 +581,9 @@ namespace cynevo.code
 
                     BLL.KharidForush.frCommentFormsComponent com = new BLL.KharidForush.frCommentFormsComponent();
                     com.Load(axFakHead.FK_tbl_frCommentForms);
+
+                    ivAnbarHead.FK_tbl_frCommentForms.CommentForm = axFakHead.FK_tbl_frCommentForms.CommentForm;
+                    ivAnbarHead.FK_tbl_frCommentForms.CommentFormText = axFakHead.FK_tbl_frCommentForms.CommentFormText;
 
                     return true;
                 }
