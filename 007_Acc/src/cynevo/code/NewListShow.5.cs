@@ -603,7 +603,7 @@ namespace cynevo.code
                 {
                     // Report file pattern. For example, Tashkis 1 and type code 5 give
                     // "frPrintCashOut_T1_C5_N*.frm".
-                    PrintCashPrinterCrystalMode(item.PrinterName, faktorList, printDialog, "frPrintCashOut_T" + _ReturnFaktorHead.TashkisFaktor.ToString() + "_C" + _ReturnFaktorHead.FK_tbl_axFaktorType.CodeFaktorType.ToString() + "_N*.frm");
+                    PrintCashPrinterCrystalMode(printDialog.PrinterSettings.PrinterName, faktorList, printDialog, "frPrintCashOut_T" + _ReturnFaktorHead.TashkisFaktor.ToString() + "_C" + _ReturnFaktorHead.FK_tbl_axFaktorType.CodeFaktorType.ToString() + "_N*.frm");
                 }
                 else
                 {
@@ -614,9 +614,11 @@ namespace cynevo.code
             private static void PrintCashPrinterCrystalMode(string _PrinterName, axFaktorList _ReturnFaktorHead, PrintDialog printDialog1, string fileNameFormat)
             {
                 BaseReportFilter filter = new BaseReportFilter();
-                ReportDocument doc;
+                ReportDocument doc = null;
                 // Prints only when a report file matching the pattern loads and declares at least
                 // one table.
+                try
+                {
                 if (cynevo.report.cynevoReport.FileFolder.LoadReportDocumentCrystal(fileNameFormat, filter, out doc) && (filter.CrystalTabels.Count > 0))
                 {
                     if ((_PrinterName == "") && (printDialog1.ShowDialog() != DialogResult.OK))
@@ -699,6 +701,15 @@ namespace cynevo.code
                     // to the printer's page settings. The copy count comes from the printer
                     // settings set by the caller.
                     doc.PrintToPrinter(printDialog1.PrinterSettings, printDialog1.PrinterSettings.DefaultPageSettings, false);
+                }
+                }
+                finally
+                {
+                    if (doc != null)
+                    {
+                        doc.Close();
+                        doc.Dispose();
+                    }
                 }
             }
         }
