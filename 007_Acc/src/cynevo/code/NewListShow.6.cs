@@ -172,6 +172,7 @@ namespace cynevo.code
                             cynevoControl.ErorInSystem("اشکال در ثبت اطلاعات");
                         }
                     }
+                    frmToEdit.Dispose();
                 }
             }
 
@@ -292,7 +293,7 @@ namespace cynevo.code
                         if (ms.WaitingAck == false && ms.ActivationBusy == false && ms.InputBusy == false &&
                                 ms.PreFillBusy == false && ms.AppendKalaBusy == false &&
                                 ms.DisplayBusy == false && ms.MemoryManageBusy == false && ms.ConfigurationBusy == false) isBusy = false;
-                        DiffF = CurrentF - PreviousF;
+                        DiffF = (CurrentF - PreviousF + 86400000) % 86400000;
                         if (DiffF > 4000)
                         {
                             break;
@@ -357,7 +358,7 @@ namespace cynevo.code
                             if (ms.Answer.Count > 0) isBusy = false;
 
 
-                            DiffF = CurrentF - PreviousF;
+                            DiffF = (CurrentF - PreviousF + 86400000) % 86400000;
                             if (DiffF > 4000)
                             {
                                 break;
@@ -379,11 +380,13 @@ namespace cynevo.code
 
             public static double ReturnScaleWeight(Form frmMain, axKalaha axKal, ToolStripItem tls)
             {
-                frmReadWeightFromScaleBascol frmReadWeight = new frmReadWeightFromScaleBascol(axKal, tls);
+                using (frmReadWeightFromScaleBascol frmReadWeight = new frmReadWeightFromScaleBascol(axKal, tls))
+                {
                 frmReadWeight.Font = frmMain.Font;
                 if (frmReadWeight.ShowDialog(frmMain) == DialogResult.OK)
                 {
                     return frmReadWeight.ReturnValue;
+                }
                 }
                 // Cancel returns 0, the same as a zero reading.
                 return 0;
@@ -443,6 +446,7 @@ namespace cynevo.code
                                 // connection comes back only after the user is done. The
                                 // current-database branch opens a modeless MDI child instead.
                                 _Sanad.ShowDialog(frm);
+                                _Sanad.Dispose();
                             }
                             ActiveDataBaseInformation.SetConnectionStrings(previousDbName);
                         }
@@ -486,6 +490,7 @@ namespace cynevo.code
 
                         _Sanad.WindowState = FormWindowState.Maximized;
                         _Sanad.ShowDialog(frm);
+                        _Sanad.Dispose();
                         ActiveDataBaseInformation.SetConnectionStrings(previousDbName);
                     }
                     else
