@@ -47,6 +47,7 @@ namespace cynevo.code
                     strCode = code;
                 }
 
+                frmtemp.Dispose();
                 return strCode;
             }
             #endregion
