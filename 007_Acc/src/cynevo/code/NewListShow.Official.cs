@@ -555,7 +555,7 @@ namespace cynevo.code
                             (_ReturnOfficialEvent.TimeEndEvent != DefaultValues.DateDefaultValue ?
                             "مهلت پیگیری : " + DateConvertor.ReturnDateAndTime(_ReturnOfficialEvent.TimeEndEvent) + Environment.NewLine : "")
                             + "اتمام فعالیت : " + DateConvertor.ReturnDateAndTime(_ReturnOfficialEvent.DateEndEvent) + Environment.NewLine +
-                            (_ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
+                            (_ReturnOfficialEvent.TimeEndEvent != DefaultValues.DateDefaultValue && _ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
                             "زمان تاخیر : " + DateConvertor.ReturnEkhtelafDateTimeText(_ReturnOfficialEvent.DateEndEvent, _ReturnOfficialEvent.TimeEndEvent, true, true) + Environment.NewLine : "")
                             + Environment.NewLine +
                             ReturnTextDescriptionGadavelFilterFromID_CTL(_ReturnOfficialEvent.FK_tbl_GadavelFilter2Event
@@ -607,9 +607,8 @@ namespace cynevo.code
                             if (officialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
                             {
                                 SelectedPersonels selectedPersonels2 = new SelectedPersonels();
-                                // Unlike the cancel, end and transfer letters, the create letter
-                                // always goes to the event's follower, whoever the current user
-                                // is.
+                                // Unlike the cancel and end letters, the create letter always
+                                // goes to the event's follower, whoever the current user is.
                                 selectedPersonels2.AddNewItem(SendLetterData.ReturnReciverLetter((int)OfficialLetterType.Sent, officialEvent.FK_tbl_OfficialPersonelEvent));
                                 selectedPersonels2.SaveInboxItem(officialLetter, officialInternalLetter
                                     , (int)OfficialCCType.EventFollower);
@@ -697,12 +696,10 @@ namespace cynevo.code
                             {
                                 //ارسال به پیگیری کننده جدید
                                 SelectedPersonels selectedPersonels2 = new SelectedPersonels();
-                                // This uses the same rule as the cancel and end letters. When the
-                                // current user is not the creator, this row goes to the creator,
-                                // not to the follower.
+                                // This row always goes to the new follower, whoever the current
+                                // user is.
                                 selectedPersonels2.AddNewItem(SendLetterData.ReturnReciverLetter((int)OfficialLetterType.Sent
-                                    , (_ReturnOfficialEvent.FK_tbl_OfficialCreatorEvent == ManageApp.User.CodeKarbar ?
-                                    _ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent : _ReturnOfficialEvent.FK_tbl_OfficialCreatorEvent)));
+                                    , _ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent));
                                 selectedPersonels2.SaveInboxItem(officialLetter, officialInternalLetter
                                     , (int)OfficialCCType.EventFollower);
 
