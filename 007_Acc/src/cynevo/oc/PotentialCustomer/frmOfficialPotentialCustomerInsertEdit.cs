@@ -318,6 +318,7 @@ namespace cynevo.oc.PotentialCustomer
             txtName.ClearText();
             txtCodeActuallyCustomer.txtCode.ClearText();
             txtTimeCreatePotentialCustomer.Text = "";
+            txtFK_tbl_OfficialPersonelCreator.Text = "";
             officialPotentialCustomerData1.ClearScreen();
         }
 
