@@ -45,7 +45,17 @@ namespace cynevo.renvivex.Amounts
                 {                    
                     InsertListFaktorResidTolid();
                 });
-                identifyAnbars.BeginInvoke(null, null);
+                identifyAnbars.BeginInvoke(ar =>
+                {
+                    try
+                    {
+                        identifyAnbars.EndInvoke(ar);
+                    }
+                    catch (Exception ex)
+                    {
+                        cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInfo, ex.Message);
+                    }
+                }, null);
             }
             else
                 cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInfo, "اطلاعات هیچ فاکتوری برای صدور برگه تولید انبار یافت نشد");
