@@ -99,6 +99,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
                 dgvList.Rows[row].HeaderCell.Tag = item.CreateNewClass<AssetIncreaseDecreaseLine>();
                 dgvList.Rows[row].Tag = item;
             }
+            SumMablag();
             // The read-only check runs after the rows are loaded, so the locked grid still shows
             // every line.
             CheckForCheckRedOnlyForm();
@@ -580,8 +581,8 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
 
         /// <summary>
         /// Steps run in order: validate, then skip everything if nothing changed, then rebuild the
-        /// lines and totals, then insert. This method returns false only when CheckParametrs fails,
-        /// and the closing handler relies on that to keep the form open.
+        /// lines and totals, then insert. This method returns false when CheckParametrs fails or the
+        /// insert fails, and the closing handler relies on that to keep the form open.
         /// </summary>
         private bool SaveForm()
         {
@@ -607,6 +608,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
                     else
                     {
                         cynevoControl.ErorInSystem("اشکال در انجام عملیات");
+                        return false;
                     }
                     return true;
                 }
