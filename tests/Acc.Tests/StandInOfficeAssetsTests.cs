@@ -325,6 +325,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ARetiredAssetSoldLaterIsDepreciatedOnlyUpToItsRetirement()
+        {
+            var card = Card(9148, "لیفتراک", 3650000);
+            card.NerkhMohasebe = 10;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            using (var form = StateChangeForm(CL.General.AmvalCartDaraeiStateChangeFormType.Barkenari, 9148, "1405/01/10", null))
+                Answering(() => Click(form, "btnOk_Click"));
+            using (var form = SaleForm(9148, "1405/01/20", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            using (var conn = Year())
+                Assert.Equal(2, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9148"));
+            Assert.Empty(Depreciate(9148, "1405/01/01", "1405/01/31"));
+            using (var conn = Year())
+            {
+                var days = conn.Query<DateTime>("SELECT DateEstehlak FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9148 ORDER BY DateEstehlak").ToList();
+                // The retirement day (2026-03-30) is the last.
+                Assert.Equal(10, days.Count);
+                Assert.Equal(new DateTime(2026, 3, 30), days.Last().Date);
+            }
+        }
+
+        [Fact]
         public void TheHistoryOfASoldAssetShowsTheSaleOnItsDateAndTakesTheDepreciationOffTheCostOnce()
         {
             var card = Card(9144, "چاپگر", 3650000);

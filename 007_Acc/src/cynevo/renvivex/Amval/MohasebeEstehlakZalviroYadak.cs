@@ -5,6 +5,7 @@ using CL.EntityClasses.Amval;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using static cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
 
@@ -147,7 +148,7 @@ namespace cynevo.renvivex.Amval
                     // actually queued.
                     if (amHis.MablagEstehlak > 0 && !CartEstehlakList.Any(i => i.ToShortDateString() == amHis.DateEstehlak.ToShortDateString()))
                     {
-                        sqlUpdate += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak + ") " + Environment.NewLine;
+                        sqlUpdate += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString(CultureInfo.InvariantCulture) + ") " + Environment.NewLine;
                         this.IncreaceCounter(this.ReturnMohasebeEstehlakZalviroYadakIncreaceCountEvent.Count + 1);
                     }
                     this.dtStartEstehlak = this.dtStartEstehlak.AddDays(1);
@@ -159,13 +160,13 @@ namespace cynevo.renvivex.Amval
 
                     if (amHis.MablagEstehlak > 0 && !CartEstehlakList.Any(i => i.ToShortDateString() == amHis.DateEstehlak.ToShortDateString()))
                     {
-                        sqlUpdate += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak + ") " + Environment.NewLine;
+                        sqlUpdate += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString(CultureInfo.InvariantCulture) + ") " + Environment.NewLine;
                         this.IncreaceCounter(this.ReturnMohasebeEstehlakZalviroYadakIncreaceCountEvent.Count + 1);
                     }
                     this.dtStartEstehlak = this.dtStartEstehlak.AddDays(1);
                 }
 
-            } while (this.CheqDatesForEndMohasebe(ForushDaraei, BarkenariDaraei));
+            } while (this.CheqDatesForEndMohasebe(BarkenariDaraei, ForushDaraei));
 
 
             // All rows for one asset are sent in a single batch. Nothing is sent when no row was
