@@ -98,7 +98,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             _MoveAsset.FK_tbl_AmAmvalCartDaraei = GetCartDaraei.SN_tbl_AmAmvalCartGaranti;
             // For an unsaved record (serial 0), the server's current time is the reference date
             // for finding the last move.
-            _MoveAsset.Date1 = _MoveAsset.SN_tbl_AmAmvalMoveAsset == 0 ? cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly : _MoveAsset.Date1;
+            _MoveAsset.Date1 = _MoveAsset.SN_tbl_AmAmvalMoveAsset == 0 ? cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly : GetAmvalMoveAsset.Date1;
             GetLastAmvalMoveAsset = BLL.Amval.AmAmvalMoveAssetComponent.LoadLast(_MoveAsset);
             // A null result or serial 0 means the card has no earlier move, so the whole
             // previous-move group is disabled and hidden instead of showing blanks.
