@@ -359,6 +359,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
                                 Font = this.Font,
                             };
                             frmAsset.ShowDialog(this);
+                            frmAsset.Dispose();
                             ActiveDataBaseInformation.SetDataBaseLight(first);
                             return;
                         }
@@ -492,6 +493,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
                     ErorInSystem("چیزی برای گزارش وجود ندارد");
                 }
             }
+            frm.Dispose();
         }
 
 
