@@ -39,7 +39,8 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.lblName = new GeneralFRM.AminControl.LabelAmin();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin();
-            this.toolTip1 = new System.Windows.Forms.ToolTip();
+            this.components = new System.ComponentModel.Container();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
