@@ -610,6 +610,58 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ThePeriodsVoucherIsMadeWhenItsLastDocumentIssuesNone()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 277, NameType = "رسید خرید 277", SodorSanadAnbarType = true, CodeHesabBedehkar = "2771", CodeHesabBestankar = "2772",
+            }));
+            var receipt = NewDocument(1, 277, ("2701", 2, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            // The last document of the run is of type 271, which issues no voucher.
+            var other = NewDocument(1, 271, ("2702", 1, 500));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(other, false));
+
+            // frmAnbarSodorSanad's run over both, with no split.
+            var documents = new[] { receipt, other }.Select(d => new IvAnbarList { SN_tbl_IvAnbarList = d.SN_tbl_IvAnbarList }).ToList();
+            documents.ForEach(d => new IvAnbarListComponent().LoadIvAnbarListForSodorSanad(d, false));
+            new cynevo.renvivex.Anbar.AnbarSodorSanadGeneral().SodorSanadAnbarLoadedData(documents);
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.NotEqual(0, voucher);
+                Assert.Equal(2000, conn.ExecuteScalar<long>("SELECT SUM(MabBedehkar_ArticleSanad) FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher AND CodeHesab_ArticleSanad = '2771'", new { voucher }));
+            }
+        }
+
+        [Fact]
+        public void AReceiptsFirstDiscountIsTakenOffItsSuppliersLinePerItem()
+        {
+            MakeBaseData();
+            // The supplier's side per item, and the first discount with no account of its own.
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarTypeComponent().InsertAnbarType(new IvAnbarType
+            {
+                Tashkis = 1, CodeAnbarType = 278, NameType = "رسید خرید 278", SodorSanadAnbarType = true, CodeHesabBedehkar = "2781", CodeHesabBestankar = "2782",
+                TarafMoshtariBeTafkikKala = true,
+            }));
+            var receipt = NewDocument(1, 278, ("2701", 2, 1000));
+            receipt.ListAnbarArticle[0].MablagTakhfif1 = 200;
+            receipt.Takhfif1 = 200;
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+
+            new cynevo.renvivex.Anbar.AnbarSodorSanadGeneral().SodorSanadAnbarWithLoadData(new IvAnbarList { SN_tbl_IvAnbarList = receipt.SN_tbl_IvAnbarList });
+            using (var conn = Db())
+            {
+                int voucher = conn.ExecuteScalar<int>("SELECT FK_tbl_axHeaderSanad FROM tbl_IvAnbarList WHERE SN_tbl_IvAnbarList = @id", new { id = receipt.SN_tbl_IvAnbarList });
+                Assert.NotEqual(0, voucher);
+                var lines = conn.Query<(string, long, long)>("SELECT CodeHesab_ArticleSanad, MabBedehkar_ArticleSanad, MabBestankar_ArticleSanad FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @voucher", new { voucher }).ToList();
+                Assert.Equal(1800, lines.Where(l => l.Item1 == "2781").Sum(l => l.Item2));
+                Assert.Equal(1800, lines.Where(l => l.Item1 == "2782").Sum(l => l.Item3));
+            }
+        }
+
+        [Fact]
         public void ATransferIssueMakesItsReceiptInTheOtherWarehouse()
         {
             MakeBaseData();

@@ -94,6 +94,7 @@ namespace cynevo.renvivex.Anbar
             string strSharhSumSanad = "";
             axHeaderSanad SumSanadAnbar = new axHeaderSanad();
             IvAnbarList ivSan, ivSanNext;
+            IvAnbarList ivSanLast = null;
             // lExit is the last index. An empty list gives −1, skips the loop and saves nothing.
             int lExit = lstAnbar.Count - 1;
             // Documents are only compared with their immediate neighbour, so the list must arrive
@@ -117,6 +118,7 @@ namespace cynevo.renvivex.Anbar
                 if (IsSodorSanadMogaz(ivSan))
                 {
                     SodorSanadAnbarList(ivSan, SumSanadAnbar);
+                    ivSanLast = ivSan;
                     // Num_Atf and the split labels are overwritten by every document, so each
                     // voucher keeps the values of the last document in its group.
                     SumSanadAnbar.Num_Atf = ReturnCode(new IvAnbarArticle(), ivSan, ivSan.FK_tbl_IvAnbarType.NumAtfSanadHesab).ToInt();
@@ -145,6 +147,12 @@ namespace cynevo.renvivex.Anbar
                 }
             }
 
+            // A group left open because the last documents were ineligible is closed here.
+            if (ivSanLast != null && SumSanadAnbar.List_FK_tbl_IvAnbarList.Count > 0)
+            {
+                SumSanadAnbar.Sharh_Sanad = ReturnSharh(new IvAnbarArticle(), ivSanLast, ivSanLast.FK_tbl_IvAnbarType.SharhHeaderSanad) + strSharhSumSanad;
+                AddNewSanadHead(LstSanad, SumSanadAnbar);
+            }
             if (LstSanad.Count > 0)
             {
                 InsertSanadHesabdari(LstSanad);
@@ -2075,8 +2083,8 @@ namespace cynevo.renvivex.Anbar
 
         /// <summary>
         /// Counterparty share of one article when the counterparty side is split per product.
-        /// mabArt is the article amount less the second and third discounts that have no account of
-        /// their own. The first discount is not deducted here. The amount is turned into a scaled
+        /// mabArt is the article amount less the discounts that have no account of
+        /// their own. The amount is turned into a scaled
         /// ratio of MablagJam and then multiplied back. The scale factors cancel, so the result
         /// equals mabArt up to double rounding. Example: MablagJam 300,000 and mabArt 100,000 give
         /// a factor of 10^12, a ratio of about 333,333,333,333.33 and a result of 100,000. When
@@ -2088,7 +2096,7 @@ namespace cynevo.renvivex.Anbar
             long Takhfif3 = 0;
             Takhfif2 = ReturnMalagTakhfif2Article(IvArt, IvLst.FK_tbl_IvAnbarType);
             Takhfif3 = ReturnMalagTakhfif3Article(IvArt, IvLst.FK_tbl_IvAnbarType);
-            long mabArt = IvArt.Mablag - (Takhfif2 + Takhfif3);
+            long mabArt = IvArt.Mablag - (ReturnMalagTakhfif1Article(IvArt, IvLst.FK_tbl_IvAnbarType) + Takhfif2 + Takhfif3);
 
             // ReturnDarsadMab divides by MablagJam in decimal. A zero total throws inside it, is
             // logged, and returns 0.
