@@ -104,7 +104,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 item.Sarbar = line;
                 item.Deatail = Db.LoadDeatail(item);
                 if (item.Deatail == null || item.Deatail.Count == 0)
-                    return;
+                    continue;
                 FetchDataToCelll(row, item);
             }
         }
@@ -176,11 +176,13 @@ namespace cynevo.renvivex.Anbar.BOM
             if (contextMenuStrip1.Tag != null && contextMenuStrip1.Tag is IvAnbarBOMReportSarbarHead)
             {
                 var bomLine = contextMenuStrip1.Tag as IvAnbarBOMReportSarbarHead;
-                var frm = new frmAnbarBOMReportSarbarDeatails(bomLine) { Font = this.Font };
-                frm.ShowDialog();
+                using (var frm = new frmAnbarBOMReportSarbarDeatails(bomLine) { Font = this.Font })
+                    frm.ShowDialog();
                 // Rebuilds the cell from the same head object that was given to the dialog, so any
                 // change the dialog makes to its detail shows in the grid.
-                FetchDataToCelll(dgvList.CurrentRow, bomLine);
+                var row = dgvList.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ReferenceEquals(r.Tag, bomLine.Sarbar));
+                if (row != null)
+                    FetchDataToCelll(row, bomLine);
             }
         }
 
