@@ -103,8 +103,8 @@ namespace cynevo.renvivex.Anbar.BOM
             {
                 item.Sarbar = sarbar;
                 item.Deatail=db.LoadDeatail(item);
-                // An empty detail list ends the whole loop, so later heads of this row stay blank.
-                if (item.Deatail == null || item.Deatail.Count == 0) return;
+                // An empty detail list skips only that head, and later heads of this row still load.
+                if (item.Deatail == null || item.Deatail.Count == 0) continue;
                 FetchDataToCelll(row,item);
 
             }
@@ -165,6 +165,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 // cell.
                 contextMenuStrip1.Tag=dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag as
                     CL.EntityClasses.Anbar.IvAnbarBOMReportSarbarHead;
+                dgvList.CurrentCell = dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex];
                  contextMenuStrip1.Show(dgvList, dgvList.PointToClient(Cursor.Position));
             }
         }
