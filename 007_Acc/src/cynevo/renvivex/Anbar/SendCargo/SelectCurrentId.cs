@@ -33,7 +33,13 @@ namespace cynevo.renvivex.Anbar.SendCargo
         {
             ReturnChangeCurrentItem = changeCurrentIdTrigger;
             this.listOfBargeAnbar = listOfBargeAnbar;
+            var oldControls = new List<System.Windows.Forms.Control>();
+            foreach (System.Windows.Forms.Control control in this.Controls)
+            {
+                oldControls.Add(control);
+            }
             this.Controls.Clear();
+            oldControls.ForEach(control => control.Dispose());
 
             // Create the TableLayoutPanel.
             CheckBoxes = new List<CheckBox>();
