@@ -377,6 +377,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             GridView.SetCellValue(GridView.CurrentRow.Index, clmnAnbarBarge, returnBargeAnbarData(art));
             GridView.SetCellValue(GridView.CurrentRow.Index, clmnSharh, art.nameKala);
             GridView.SetCellValue(GridView.CurrentRow.Index, clmnTedad1, art.tedad1);
+            GridView.SetCellValue(GridView.CurrentRow.Index, clmnTozihat, art.tozihatOfRow);
 
         }
 
@@ -563,7 +564,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
 
         private void SetObjectTag(DataGridViewRowsAddedEventArgs e)
         {
-            for (int i = e.RowIndex; i < e.RowCount; i++)
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
             {
                 if (!(GridView.Rows[i].Tag is IvAnbarBOMArticle)) GridView.Rows[i].Tag = new IvAnbarBOMArticle();
             }
