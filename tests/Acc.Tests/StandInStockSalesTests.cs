@@ -222,6 +222,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ASerialSplitWithNothingTypedKeepsTheWholeQuantityOnItsFirstRow()
+        {
+            // A serial of 10 opened for splitting and confirmed at once: its first row holds all 10.
+            using (var form = new cynevo.renvivex.Anbar.SpliteSerial.AnbarSpliteSerial(new axSerialKala { SerialKala = "S2701", Tedad1 = 10 },
+                new axKalaha { Code_Kala = "2701" }, new IvAnbar { CodeAnbar = 27 }, new DateTime(2026, 4, 22)))
+            {
+                form.Show();
+                // Its rows-removed handler reads row 0, which the grid's dispose has already removed.
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvSerial");
+                grid.RowsRemoved -= (System.Windows.Forms.DataGridViewRowsRemovedEventHandler)Delegate.CreateDelegate(typeof(System.Windows.Forms.DataGridViewRowsRemovedEventHandler), form, "dgvSerial_RowsRemoved");
+                bool passed = false;
+                Assert.Empty(Messages(() => passed = (bool)form.GetType().GetMethod("CheckParametrs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null)));
+                Assert.True(passed);
+            }
+        }
+
+        [Fact]
         public void ATextFilesInvoiceImportWithoutDataLinesSavesNoInvoice()
         {
             // Only the first and the last line, which the import never reads as invoice rows.

@@ -45,6 +45,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
                 Tedad1 = ReturnSerialKala.Tedad1
             };
 
+            dgvSerial.Rows[sn_tbl_axSerialKala].Tag = rt;
             dgvSerial.Rows[sn_tbl_axSerialKala].Cells[clmnSerial.Index].Value =rt.SerialKala;
             dgvSerial.Rows[sn_tbl_axSerialKala].Cells[clmnTedad1.Index].Value = rt.Tedad1;
             // Row 0 is computed as the remainder, so its quantity cannot be edited by hand.
@@ -213,6 +214,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+           if (dgvSerial.CurrentRow != null && dgvSerial.CurrentRow.Index == 0) return;
            dgvSerial.RemoveCurrentRow();
         }
 
