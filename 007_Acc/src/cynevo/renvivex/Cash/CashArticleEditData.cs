@@ -244,8 +244,8 @@ namespace cynevo.renvivex.Cash
             }
         }
         /// <summary>
-        /// Used for both Insert and Edite. txtCodeArz, txtMablagArz and txtMablagNerkhArz are not
-        /// enabled here, so once view mode has disabled them they stay disabled.
+        /// Used for both Insert and Edite. txtCodeArz is enabled here too, and txtMablagArz and
+        /// txtMablagNerkhArz follow its rial check as in txtCodeArz_OnCodeChange.
         /// </summary>
         public void FetchFormToInsertMode()
         {
@@ -293,6 +293,9 @@ namespace cynevo.renvivex.Cash
             txtMarkaz3Vaset1.Enabled = true;
             txtMarkaz3Vaset2.Enabled = true;
             btnListCheqDaryaftaniVosolNashode.Enabled = true;
+            txtCodeArz.Enabled = true;
+            txtMablagArz.Enabled = txtMablagNerkhArz.Enabled =
+                !cynevo.code.CynevoCode.Arz.ReturnIsRialThisArz(txtCodeArz.txtCode.Text);
 
             tbcMarahel.TabStop = true;
             // Focus takes effect only when the control can receive it, so calling this before the
@@ -302,8 +305,8 @@ namespace cynevo.renvivex.Cash
 
         CL.EntityClasses.axCashType _CurrentCashType= new CL.EntityClasses.axCashType();
         /// <summary>
-        /// Fills the screen from one item. Only the tab fields are loaded. txtTedadRuz and the
-        /// account and date fields in grpHesab are not set here and keep whatever they held before.
+        /// Fills the screen from one item. Only the tab fields are loaded. The account and date
+        /// fields in grpHesab are not set here and keep whatever they held before.
         /// </summary>
         public void FetchThisRowToScreen(CL.EntityClasses.axCashArticle item)
         {
@@ -346,6 +349,7 @@ namespace cynevo.renvivex.Cash
             this.txtSharh4.TextString = ReturnActiveArtCashForInsertEdit.Sharh4;
             this.txtShobe.TextString = ReturnActiveArtCashForInsertEdit.Shobe;
             this.txtAccountNumber.TextString = ReturnActiveArtCashForInsertEdit.AccountNumber;
+            this.txtTedadRuz.SetTextLong((long)ReturnActiveArtCashForInsertEdit.RuzNum);
             this.txtVosol.ReturnDateStr = ReturnActiveArtCashForInsertEdit.DateVosolstr;
             this.txtVosolVagozari.ReturnDateStr = ReturnActiveArtCashForInsertEdit.DateVagozaristr;
             // Checkboxes show whether the item is cancelled and which stage postings, including
@@ -372,7 +376,7 @@ namespace cynevo.renvivex.Cash
             return !(
                                 this.ReturnActiveArtCashForInsertEdit.Bank.CodeBank == this.txtBankCode.txtCode.TextInt
                                 && this.ReturnActiveArtCashForInsertEdit.FK_tbl_pyGadavelFilter1 == cmbFilter1CashArticle.Value().CodeGadavel
-                                && this.ReturnActiveArtCashForInsertEdit.CashType == this._CurrentCashType
+                                && this.ReturnActiveArtCashForInsertEdit.CashType.Code_CashType == this.txtCashType.txtCode.TextInt
                                 && this.ReturnActiveArtCashForInsertEdit.DateBargasht == this.txtBargashti.ReturnDate
                                 && this.ReturnActiveArtCashForInsertEdit.DateBargashtstr == this.txtBargashti.ReturnDateStr
                                 && this.ReturnActiveArtCashForInsertEdit.DateChec == this.txtDateSanad.ReturnDate
