@@ -23,9 +23,11 @@ namespace cynevo.renvivex.Cash
         }
         public static void ShowVizheCodeBankForSelect()
         {
-            Acc.User.frmListSelectedCodeForUserNew frm = new Acc.User.frmListSelectedCodeForUserNew(Acc.User.ListSelectedCodeForUserTypeForm.VizheCodeBank);
-            frm.Font = cynevo.Setup.Entities.ManageObject.MainForm.Font;
-            frm.ShowDialog(cynevo.Setup.Entities.ManageObject.MainForm);
+            using (Acc.User.frmListSelectedCodeForUserNew frm = new Acc.User.frmListSelectedCodeForUserNew(Acc.User.ListSelectedCodeForUserTypeForm.VizheCodeBank))
+            {
+                frm.Font = cynevo.Setup.Entities.ManageObject.MainForm.Font;
+                frm.ShowDialog(cynevo.Setup.Entities.ManageObject.MainForm);
+            }
         }
         string _LabelText = "حساب بانک :";
         [DefaultValue("حساب بانک :")]
