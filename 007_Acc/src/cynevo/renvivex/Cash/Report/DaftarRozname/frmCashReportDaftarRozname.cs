@@ -213,6 +213,8 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
 
         private void btnPrinte_Click(object sender, EventArgs e)
         {
+            if (DaftarRoznameRows == null)
+                return;
             var filter = GetFilter();
             ReportDocument cryRpt;
             bool open = cynevo.report.cynevoReport.FileFolder.LoadReportDocumentCrystal("ReportCashDaftarRozname*.rpt", filter, out cryRpt);
