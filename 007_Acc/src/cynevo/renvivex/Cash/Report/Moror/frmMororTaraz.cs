@@ -218,7 +218,7 @@ namespace cynevo.renvivex.Cash.Report.Moror
             // Keeps the grid directly under the header whenever the header's height changes, and
             // stretches it down to the form's bottom.
             this.GridViewList.Top = this.reportShartHeader1.Bottom;
-            this.GridViewList.Height = (this.Bottom - this.GridViewList.Top);
+            this.GridViewList.Height = (this.ClientSize.Height - this.GridViewList.Top);
         }
 
         #endregion
@@ -290,9 +290,16 @@ namespace cynevo.renvivex.Cash.Report.Moror
             // The task is created unstarted, so Start is what schedules FetchData on a pool
             // thread.
             var fetchData = FetchDataToScreen();
+            fetchData.ContinueWith(t =>
+            {
+                if (this.IsDisposed)
+                    return;
+                this.pictureBox1.Visible = false;
+                this.GridViewList.Visible = true;
+                if (t.IsFaulted)
+                    ErorInSystem(t.Exception.GetBaseException().Message);
+            }, TaskScheduler.FromCurrentSynchronizationContext());
             fetchData.Start();
-            this.pictureBox1.Visible = false;
-            this.GridViewList.Visible = true;
             return;
         }
         Task FetchDataToScreen()
