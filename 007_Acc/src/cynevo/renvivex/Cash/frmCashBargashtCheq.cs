@@ -1096,7 +1096,9 @@ namespace cynevo.renvivex.Cash
                 frm.Font = Font;
                 // Abort, from the without-move button enabled above, saves without moving. OK
                 // saves and moves. Any other result, such as closing the dialog, cancels the save.
-                switch (frm.ShowDialog(this))
+                var dialogResult = frm.ShowDialog(this);
+                frm.Dispose();
+                switch (dialogResult)
                 {
                     case System.Windows.Forms.DialogResult.Abort:
                         _MoveDataBargashiToNewRow = false;
@@ -1601,6 +1603,7 @@ namespace cynevo.renvivex.Cash
                 frm.Font = Font;
                 frm.btnOk.CheckRoleClick = false;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
