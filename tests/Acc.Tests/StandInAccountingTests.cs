@@ -1523,6 +1523,25 @@ namespace Acc.Tests
                 Assert.Equal(("", true), db.QuerySingle<(string, bool)>("SELECT s.DateBargashtstr, a.IsDelete FROM tbl_axCashArticle s, tbl_axCashArticle a WHERE s.SN_tbl_axCashArticle = @s AND a.SN_tbl_axCashArticle = @a", new { s = cheque.ID, a = again.ID }));
         }
 
+        [Fact]
+        public void AChequesLinkedInvoicesWindowListsTheInvoiceItSettled()
+        {
+            // A cheque and an invoice it settled, as the balance form links them.
+            var cheque = new axCashArticle();
+            using (var db = Db())
+            {
+                cheque.ID = db.ExecuteScalar<int>("INSERT INTO tbl_axCashArticle (NumChec, Mablag) OUTPUT INSERTED.SN_tbl_axCashArticle VALUES ('J26-LF1', 4300)");
+                int invoice = db.ExecuteScalar<int>("INSERT INTO tbl_axFaktorHead (Num1, Date1, Date1str, Sharh) OUTPUT INSERTED.SN_tbl_axFaktorHead VALUES (2641, '2026-04-10', '1405/01/21', N'j26 settled')");
+                db.Execute("INSERT INTO tbl_axBalanceFaktorAndCash (FK_tbl_axCashArticle, MablagBalance, FK_tbl_axFaktorList) VALUES (@cheque, 4300, @invoice)", new { cheque = cheque.ID, invoice });
+            }
+            using (var form = new cynevo.renvivex.Cash.frmCashShowLinkedFaktorToCashArticle(cheque))
+            {
+                form.Show();
+                var row = Assert.Single(Field<System.Windows.Forms.DataGridView>(form, "dgvFaktorListBalanced").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow));
+                Assert.Equal("j26 settled", ((CL.EntityClasses.KharidForush.AvalDore.BalanceFaktorForShow)row.Tag).Sharh);
+            }
+        }
+
         /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
         static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
         {

@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Cash
             // runs.
             _Filter.AzCashArticle.ID = _ReturnCashArticle.ID;
             _Filter.BooleanFilter = true;
-            _axFaktorListComponent.FaktorListLoadAllOnlyBalancedByThisCheq(_Filter);
+            _BalanceFaktorForShow_List = _axFaktorListComponent.FaktorListLoadAllOnlyBalancedByThisCheq(_Filter);
 
             // The grid is emptied first so that reloading does not stack duplicate rows.
             dgvFaktorListBalanced.ClearRows(true);
