@@ -266,10 +266,10 @@ namespace cynevo.renvivex.CashPos
             {
                 long prvMab = ReturnListCashPos.Where(b => b.CodeCashPos > 0).Sum(a => a.Mablag);
                 // Same rebalance as SetMablagGhabelPardakht; when the terminals exceed the due
-                // amount it returns before the total is refreshed. Setting the drawer raises the
+                // amount it leaves the drawer as it is. Setting the drawer raises the
                 // drawer's own OnValueChange, which refreshes the total as well.
-                if (GabelPardakht < prvMab) return;
-                this.ReturnCashPosMablag.SetMablag(GabelPardakht - prvMab);
+                if (GabelPardakht >= prvMab)
+                    this.ReturnCashPosMablag.SetMablag(GabelPardakht - prvMab);
                 SetMablagSum();
             }
         }
