@@ -254,7 +254,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             txtTel2.SetDataCheckTextValueString(this, Name + txtTel2.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "تلفن 2");
             txtTel3.SetDataCheckTextValueString(this, Name + txtTel3.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "تلفن 3");
             txtTel4.SetDataCheckTextValueString(this, Name + txtTel4.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "تلفن 4");
-            txtMobile1.SetDataCheckTextValueString(this, Name + txtTel4.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "تلفن همراه");
+            txtMobile1.SetDataCheckTextValueString(this, Name + txtMobile1.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "تلفن همراه");
             txtMobile2.SetDataCheckTextValueString(this, Name + txtMobile2.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "فکس");
             txtEmail.SetDataCheckTextValueString(this, Name + txtEmail.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "ایمیل");
             txtAddress4.SetDataCheckTextValueString(this, Name + txtAddress4.Name + CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode().ToString(), "توضیحات");
