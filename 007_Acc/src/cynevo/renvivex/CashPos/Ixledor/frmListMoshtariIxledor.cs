@@ -131,6 +131,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
                     if (!string.IsNullOrEmpty(ReturnCode) && item.Code == ReturnCode)
                         dgvList.SelectThisRow(index);
                 }
+                if (dgvList.CurrentRow != null)
+                    dgvList_RowEnter(dgvList, new DataGridViewCellEventArgs(0, dgvList.CurrentRow.Index));
             }
 
         }
