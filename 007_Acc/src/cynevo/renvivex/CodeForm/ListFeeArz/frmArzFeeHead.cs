@@ -29,6 +29,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             
             #endregion
 
+            FetchRoleKarbar();
             FetchList();
         }
 
@@ -65,6 +66,8 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
         private void btnNew_Click(object sender, EventArgs e)
         {
+            if (!btnNew.CheckRoleClick)
+                return;
             // An id of 0 opens the article form for a new sheet. Edit passes only positive
             // serials.
             frmArzFeeArticle DisplayShomaresh = new frmArzFeeArticle(0);
