@@ -146,6 +146,7 @@ namespace cynevo.renvivex.Control {
         private void ActiveDataBaseInformation_OnDataBaseChange(object sender, EventArgs e) {
             if (ManageUser.Display.CRMMainFormShowType != 0) {
                 _toolStripButtonCRMMainForm.Visible = true;
+                _CRMMainform?.Close();
                 _CRMMainform = new frmCRMMainForm {
                     MdiParent = MainForm,
                 };
@@ -168,6 +169,7 @@ namespace cynevo.renvivex.Control {
             else {
                 this.Dock = DockStyle.Bottom;
             }
+            if (_toolStripButtonCRMMainForm != null) return;
             _toolStripButtonCRMMainForm = new ToolStripButton {
                 DisplayStyle = ToolStripItemDisplayStyle.Image,
                 Image = ResourceAll.reload_1_,
@@ -250,6 +252,7 @@ namespace cynevo.renvivex.Control {
             // The notification window never gets a tab in the strip. It has its own fixed button
             // instead.
             if (frm.Name == "frmCRMMainForm" && frm is frmCRMMainForm) {
+                if (!IsOpenCRMFORM) frm.FormClosed += (s, a) => IsOpenCRMFORM = false;
                 IsOpenCRMFORM = true;
                 return;
             }
