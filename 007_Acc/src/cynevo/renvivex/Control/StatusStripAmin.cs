@@ -184,6 +184,10 @@ namespace cynevo.renvivex.Control
             if (GeneralACT.ReturnManageOfficialManageLinkByModemCallerId.LinkByFaxModemForShowCallerId && GeneralACT.ReturnManageOfficialManageLinkByModemCallerId.InternalLineNumber != 0)
             {
                 GeneralSetup.CreateMessageForDALC("InitializeCallerID");
+                notifyIconCallerId?.Dispose();
+                _linkbyModem?.Dispose();
+                foreach (ToolStripItem oldLabel in this.Items.Find("toolStripStatusLinkByModem", false))
+                    oldLabel.Dispose();
                 _linkbyModem = new LinkByModemCallerId();
 
                 notifyIconCallerId = new NotifyIcon
