@@ -420,10 +420,10 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             {
                 // The typed date is converted to a Gregorian DateTime, and the Persian string is
                 // rebuilt from that value rather than copied from the box.
-                artNewFilter.AzFaktorHead.Date1 = txtAzDateSanad.Text.ToDateTimeMiladi();
+                artNewFilter.AzFaktorHead.Date1 = CurrentDateBoxType == DateBoxType.Miladi ? AzDateMiladi : txtAzDateSanad.Text.ToDateTimeMiladi();
                 artNewFilter.AzFaktorHead.Date1str = artNewFilter.AzFaktorHead.Date1.ToPersianDate();
 
-                artNewFilter.TaFaktorHead.Date1 = txtTaDateSanad.Text.ToDateTimeMiladi();
+                artNewFilter.TaFaktorHead.Date1 = CurrentDateBoxType == DateBoxType.Miladi ? TaDateMiladi : txtTaDateSanad.Text.ToDateTimeMiladi();
                 artNewFilter.TaFaktorHead.Date1str = artNewFilter.TaFaktorHead.Date1.ToPersianDate();
 
                 artNewFilter.AzFaktorHead.Num1 = txtAzShSanad.TextInt;
