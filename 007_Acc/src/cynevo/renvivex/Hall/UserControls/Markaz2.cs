@@ -45,6 +45,7 @@ namespace cynevo.renvivex.Hall.UserControls
             // An empty or null dialog code means nothing was picked, so the typed code stays; a
             // picked code raises TextChanged and reloads the name.
             txtCodeMarkaz2.Text = string.IsNullOrEmpty(frm.Code) ? txtCodeMarkaz2.Text : frm.Code.ToString();
+            frm.Dispose();
             
         }
 
@@ -65,11 +66,15 @@ namespace cynevo.renvivex.Hall.UserControls
             var component = new axMarkaz2Component();
             var row = new axMarakez { CodeMarakez = txtCodeMarkaz2.Text };
             axMarkaz2ComponentStatus status = component.Markaz2Load(row);
-            // On any other status the name box keeps its previous text.
+            // On any other status the name box is cleared.
             if (status == axMarkaz2ComponentStatus.LoadCompletedSuccessfully)
             {
                
                txtNameMarkaz2.Text= row.NameMarakez_Fa;
+            }
+            else
+            {
+               txtNameMarkaz2.Text = "";
             }
         }
 
