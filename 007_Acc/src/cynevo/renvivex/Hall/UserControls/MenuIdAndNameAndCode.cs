@@ -46,6 +46,7 @@ namespace cynevo.renvivex.Hall.UserControls
 
             // An empty code from the dialog keeps the current code, so cancelling changes nothing.
             txtCode.Text = string.IsNullOrEmpty(frm.CodeMenu) ? txtCode.Text : frm.CodeMenu.ToString();
+            frm.Dispose();
         }
 
         private void txtCodeMenu_OnTextValueChange(TextBox txt)
