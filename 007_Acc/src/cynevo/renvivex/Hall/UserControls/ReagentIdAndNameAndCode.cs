@@ -45,6 +45,7 @@ namespace cynevo.renvivex.Hall.UserControls
             // An empty or null CustomerCode means no customer was picked, so the typed code stays;
             // a new code raises TextChanged and reloads the name.
             txtCodeMarkaz1.Text = string.IsNullOrEmpty(frm.CustomerCode) ? txtCodeMarkaz1.Text : frm.CustomerCode.ToString();
+            frm.Dispose();
             
         }
 
@@ -65,10 +66,14 @@ namespace cynevo.renvivex.Hall.UserControls
             var row = new axMarakez();
             row.CodeMarakez = txtCodeMarkaz1.Text;
             axMarkaz1ComponentStatus status = component.Markaz1Load(row);
-            // On any other status the name box keeps its previous text.
+            // On any other status the name box is cleared.
             if (status == axMarkaz1ComponentStatus.LoadCompletedSuccessfully)
             {
                txtNameMarkaz1.Text= row.NameMarakez_Fa;
+            }
+            else
+            {
+               txtNameMarkaz1.Text = "";
             }
 
           
