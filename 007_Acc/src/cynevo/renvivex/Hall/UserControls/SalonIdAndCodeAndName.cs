@@ -47,6 +47,7 @@ namespace cynevo.renvivex.Hall.UserControls
             frm.ShowDialog();
             // The dialog leaves Code at 0 when nothing is picked, so the current code stays.
             txtCode.Text = frm.Code == 0 ? txtCode.Text : frm.Code.ToString();
+            frm.Dispose();
         }
 
         private void txtCode_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
@@ -62,9 +63,10 @@ namespace cynevo.renvivex.Hall.UserControls
         private void txtCode_TextChanged(object sender, EventArgs e)
         {
             var component = new hlSalonComponent();
-            // Empty text is looked up as code 0; text that is not a whole number makes int.Parse
-            // throw.
-            var salon = component.GetByCode(int.Parse(txtCode.Text == "" ? "0" : txtCode.Text));
+            // Empty text, or text that is not a whole number, is looked up as code 0.
+            int code;
+            int.TryParse(txtCode.Text, out code);
+            var salon = component.GetByCode(code);
             txtName.Text = salon.Name;
             SalonId = salon.SN_tbl_hlSalon;
             // Subscribers are told only after txtName and SalonId are updated, so they can read
