@@ -407,6 +407,8 @@ namespace cynevo.renvivex.Hall
                 }
                 else
                 {
+                    rdReport.Close();
+                    rdReport.Dispose();
                     controls.cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
                 }
 
