@@ -357,7 +357,14 @@ namespace cynevo.renvivex.Hall
                     {
                         // An empty result shows a message instead of opening an empty report.
                         cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
+                        r.Close();
+                        r.Dispose();
                     }
+                }
+                else
+                {
+                    r.Close();
+                    r.Dispose();
                 }
             }
         }
