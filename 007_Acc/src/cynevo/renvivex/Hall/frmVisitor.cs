@@ -50,6 +50,9 @@ namespace cynevo.renvivex.Hall
                 txtParameter3.TextString = entity.Parameter3;
                 txtParameter4.TextString = entity.Parameter4;
                 txtParameter5.TextString = entity.Parameter5;
+                txtMenu.MenuId = entity.FK_tbl_hlMenu;
+                cmbFamiliarityMethod.SelectedIndex = entity.FamiliarityMethod;
+                cmbGroomJob.SelectedIndex = entity.GroomJob;
 
             }
        }
@@ -120,6 +123,8 @@ namespace cynevo.renvivex.Hall
             txtParameter5.TextString = "";
             txtMenu.ResetValue();
             txtMarkaz1.ResetValue();
+            cmbFamiliarityMethod.SelectedIndex = -1;
+            cmbGroomJob.SelectedIndex = -1;
 
             // Focus goes back to the referrer control, which is first in tab order, so entry
             // starts again at the top.
