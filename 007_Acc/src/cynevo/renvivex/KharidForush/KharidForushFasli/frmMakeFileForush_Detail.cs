@@ -122,8 +122,15 @@ row.HCKharidarTypeCode == 1 ? "حقیقی" : row.HCKharidarTypeCode == 2 ? "حق
             FetchDataToScreen();
         }
 
+        private bool exporting;
+
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (exporting)
+                return;
+            exporting = true;
+            try
+            {
             // Each row is inserted on its own, so one failure colours that row red and the loop
             // carries on. Rows already inserted are not undone.
             foreach (DataGridViewRow row in dgvData.Rows)
@@ -140,6 +147,11 @@ row.HCKharidarTypeCode == 1 ? "حقیقی" : row.HCKharidarTypeCode == 2 ? "حق
                     // running.
                     System.Windows.Forms.Application.DoEvents();
                 }
+            }
+            }
+            finally
+            {
+                exporting = false;
             }
         }
         /// <summary>
@@ -184,7 +196,7 @@ row.HCKharidarTypeCode == 1 ? "حقیقی" : row.HCKharidarTypeCode == 2 ? "حق
         private void dgvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Header clicks have RowIndex -1 and must not reach Rows[].
-            if (e.RowIndex > -1)
+            if (e.RowIndex > -1 && e.ColumnIndex > -1)
                 switch (dgvData.Columns[e.ColumnIndex].Name)
                 {
                     case "clmnCityCode":
