@@ -15,6 +15,8 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
     {
         public List<FrKharidForushFasliKharid_Detail> CurrentData { get; set; } = new List<FrKharidForushFasliKharid_Detail>();
 
+        private bool _isInserting;
+
         public frmMakeFileKharid_Detail(List<FrKharidForushFasliKharid_Detail> list)
         {
             InitializeComponent();
@@ -137,6 +139,10 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         {
             // Each row is inserted on its own. A failed insert turns the whole row red and the
             // loop goes on, and rows already written stay in the file.
+            if (_isInserting) return;
+            _isInserting = true;
+            try
+            {
             foreach (DataGridViewRow row in dgvData.Rows)
             {
                 if (row.Tag != null && row.Tag is FrKharidForushFasliKharid_Detail)
@@ -151,6 +157,11 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
                     // also lets other queued input run in the middle of the loop.
                     Application.DoEvents();
                 }
+            }
+            }
+            finally
+            {
+                _isInserting = false;
             }
         }
 
@@ -196,6 +207,7 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         {
             // A double click on the column header gives a row index of -1.
             if (e.RowIndex <= -1) return;
+            if (e.ColumnIndex <= -1) return;
 
             // Only buyer and location columns open the code editor. Double clicks on other columns
             // do nothing.
@@ -225,7 +237,7 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         {
             if (row == null) return;
             if (row.Tag == null) return;
-            if (!(row.Tag is FrKharidForushFasliForoush_Detail)) return;
+            if (!(row.Tag is FrKharidForushFasliKharid_Detail)) return;
 
             string clm = "";
 
