@@ -238,6 +238,8 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
                 if (filter.CrystalTabels.Count > 0)
                 {
                 }
+                reportDocument.Close();
+                reportDocument.Dispose();
             }
         }
 
@@ -272,6 +274,8 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             DeactiveFilter filter = GetFilter();
 
 
+            try
+            {
             List<DeactivekalaRow> DeactiveKalaRows = db.LoadReportDeactiveKala(filter,kalaType);
 
             // The loader runs on a pool thread, so grid changes go through Invoke. Invoke blocks
@@ -313,10 +317,14 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
 
 
 
-            // The spinner and the grid lock are undone only after the rows are in, pairing with
+            }
+            finally
+            {
+            // The spinner and the grid lock are undone once loading ends, pairing with
             // StartToLoad.
             pictureBox1.Invoke(new MethodInvoker(() => { pictureBox1.Visible = false; }));
             dgvForm.Invoke(new MethodInvoker(() => { dgvForm.Enabled = true; }));
+            }
         }
 
         private void FetchDataToReportMoshtari()
