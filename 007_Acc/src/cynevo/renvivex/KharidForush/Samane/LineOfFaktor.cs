@@ -185,7 +185,7 @@ namespace cynevo.renvivex.KharidForush.Samane
                 {
                     return GetFloor(jamTakhfif3 / tedadArticle);
                 }
-                else return Convert.ToInt64(jamTakhfif3 * GetPropotion(Head.JamMablag, Amount) / 100);
+                else return GetFloor(jamTakhfif3 * GetPropotion(Head.JamMablag, Amount) / 100);
             }
             else
                 return 0;
