@@ -76,7 +76,7 @@ namespace cynevo.renvivex.KharidForush.Samane
                 MinimumWidth = 120,
             });
 
-            GridView.Rows.Add("تعداد/مقدار"       , LineOfFaktor.Qty1.ToString("N2")  , LineOfFaktorDB.Qty1.ToString("N0")  );
+            GridView.Rows.Add("تعداد/مقدار"       , LineOfFaktor.Qty1.ToString("N2")  , LineOfFaktorDB.Qty1.ToString("N2")  );
             GridView.Rows.Add("وزن خالص"          , LineOfFaktor.Qty2.ToString("N2")  , LineOfFaktorDB.Qty2.ToString("N2")  );
             GridView.Rows.Add("مبلغ واحد"         , LineOfFaktor.Fee.ToString("N2")   , LineOfFaktorDB.Fee.ToString("N2")   );
             GridView.Rows.Add("ارزش ریالی"        , LineOfFaktor.Amount.ToString("N0"), LineOfFaktorDB.Amount.ToString("N0"));
