@@ -154,11 +154,15 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm {
                 DataGridViewRow row = dgvList.Rows[e.RowIndex];
                 if (row != null && row.Tag != null) {
                     // The cell Tag holds the lasting state code and Value is only the image drawn.
-                    // Leaving restores the image from the Tag, or clears it when there is no Tag.
+                    // Leaving restores the image from the Tag, or from the row item's StateForm
+                    // when there is no Tag.
                     if (row.Cells[clmnTaeid.Index].Tag != null) {
                         SetControlSefareshStateToDGV(row, Convert.ToInt32(row.Cells[clmnTaeid.Index].Tag));
                     } else {
-                        row.Cells[clmnTaeid.Index].Value = null;
+                        AnbarHeadForShowNotifyList item = row.Tag as AnbarHeadForShowNotifyList;
+                        row.Cells[clmnTaeid.Index].Value = item == null ? null
+                            : item.StateForm == 1 ? global::cynevo.renvivex.Properties.Resources.flag_3
+                            : item.StateForm == 2 ? global::cynevo.renvivex.Properties.Resources.flag_4 : null;
                     }
                 }
             }
