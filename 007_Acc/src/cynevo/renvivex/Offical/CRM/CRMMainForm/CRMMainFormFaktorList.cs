@@ -181,8 +181,8 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
             }
         }
         /// <summary>
-        /// The cell Tag, not the row Tag, decides what is restored. Without a stored code the icon
-        /// is cleared.
+        /// The cell Tag, not the row Tag, decides what is restored. Without a stored code the flag
+        /// shown at load for the row's StateForm is redrawn.
         /// </summary>
         private void dgvList_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
         {
@@ -196,7 +196,10 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
                     }
                     else
                     {
-                        this.dgvList.Rows[e.RowIndex].Cells[clmnTaeid.Index].Value = null;
+                        FaktorHeadForShowNotifyList item = this.dgvList.Rows[e.RowIndex].Tag as FaktorHeadForShowNotifyList;
+                        this.dgvList.Rows[e.RowIndex].Cells[clmnTaeid.Index].Value = item == null ? null :
+                            item.StateForm == 1 ? (Image)Properties.Resources.flag_3 :
+                            item.StateForm == 2 ? (Image)Properties.Resources.flag_4 : null;
                     }
                 }
             }
