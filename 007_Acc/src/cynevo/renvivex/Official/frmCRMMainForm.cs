@@ -324,7 +324,7 @@ namespace cynevo.renvivex.Official
                 crmMainFormCRMMainFormAnbarListM2.Name = "crmMainFormCRMMainFormAnbarListM2";
                 crmMainFormCRMMainFormAnbarListM2.Location = new Point(3, _Top);
                 crmMainFormCRMMainFormAnbarListM2.Size = new Size(crmMainFormEventList1.Width, 244);
-                crmMainFormCRMMainFormAnbarListM2.AnbarLevel = 1;
+                crmMainFormCRMMainFormAnbarListM2.AnbarLevel = 2;
                 crmMainFormCRMMainFormAnbarListM2.AnbarType = TypeCode.AccountingWarehouseTransferCenterInput;
                 crmMainFormCRMMainFormAnbarListM2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                 crmMainFormCRMMainFormAnbarListM2.LoadAllItem(anbarhead);
@@ -353,7 +353,7 @@ namespace cynevo.renvivex.Official
                 crmMainFormCRMMainFormAnbarListM3.Name = "crmMainFormCRMMainFormAnbarListM3";
                 crmMainFormCRMMainFormAnbarListM3.Location = new Point(3, _Top);
                 crmMainFormCRMMainFormAnbarListM3.Size = new Size(crmMainFormEventList1.Width, 244);
-                crmMainFormCRMMainFormAnbarListM3.AnbarLevel = 1;
+                crmMainFormCRMMainFormAnbarListM3.AnbarLevel = 3;
                 crmMainFormCRMMainFormAnbarListM3.AnbarType = TypeCode.AccountingWarehouseTransferCenterInput;
                 crmMainFormCRMMainFormAnbarListM3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                 crmMainFormCRMMainFormAnbarListM3.LoadAllItem(anbarhead);
@@ -382,7 +382,7 @@ namespace cynevo.renvivex.Official
                 crmMainFormCRMMainFormAnbarListM4.Name = "crmMainFormCRMMainFormAnbarListM4";
                 crmMainFormCRMMainFormAnbarListM4.Location = new Point(3, _Top);
                 crmMainFormCRMMainFormAnbarListM4.Size = new Size(crmMainFormEventList1.Width, 244);
-                crmMainFormCRMMainFormAnbarListM4.AnbarLevel = 1;
+                crmMainFormCRMMainFormAnbarListM4.AnbarLevel = 4;
                 crmMainFormCRMMainFormAnbarListM4.AnbarType = TypeCode.AccountingWarehouseTransferCenterInput;
                 crmMainFormCRMMainFormAnbarListM4.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                 crmMainFormCRMMainFormAnbarListM4.LoadAllItem(anbarhead);
