@@ -12,10 +12,12 @@ namespace cynevo.renvivex
             // The dialog's outcome is not read, so IsOk is always returned. frmPar supplies only
             // the font.
             DALC.RefreshNumSan result = DALC.RefreshNumSan.IsOk;
-            Acc.Sanad.frmRefreshNumSanad frmRefreshNumSanad = new Acc.Sanad.frmRefreshNumSanad();
-            frmRefreshNumSanad.ReturnHeadForAfter = _head;
-            frmRefreshNumSanad.Font = frmPar.Font;
-            frmRefreshNumSanad.ShowDialog();
+            using (Acc.Sanad.frmRefreshNumSanad frmRefreshNumSanad = new Acc.Sanad.frmRefreshNumSanad())
+            {
+                frmRefreshNumSanad.ReturnHeadForAfter = _head;
+                frmRefreshNumSanad.Font = frmPar.Font;
+                frmRefreshNumSanad.ShowDialog();
+            }
             return result;
         }
        public DALC.RefreshNumSan RefreshNumSanad(System.Windows.Forms.Form frmPar)
