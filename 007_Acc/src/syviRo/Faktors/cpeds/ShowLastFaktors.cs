@@ -71,6 +71,7 @@ namespace syviRo.Faktors.cpeds
             txtNum.Text = "0";
             txtTedad.Text = "0";
             txtTime.Text = "00:00";
+            txtFaktorTypeName.Text = "";
         }
 
         private void btnEditFaktor_Click(object sender, EventArgs e)
