@@ -158,20 +158,26 @@ namespace syviRo.Faktors.cpeds
             if (txtCodePeik.CheckCode())
             {
                 BLL.KharidForush.frLinkFaktorByPeikComponent bllFrLinkFaktorByPeik = new BLL.KharidForush.frLinkFaktorByPeikComponent();
+                List<CL.EntityClasses.axFaktorList> notSaved = new List<CL.EntityClasses.axFaktorList>();
                 foreach (DataGridViewRow dr in dgvWaitLinked.Rows)
                 {
                     if (dr.Tag != null && dr.Tag is CL.EntityClasses.axFaktorList)
                     {
                         (dr.Tag as CL.EntityClasses.axFaktorList).Groh4.CodeGroh = txtCodePeik.txtCode.Text;
-                        bllFrLinkFaktorByPeik.InsertLinkFaktorByPeik(dr.Tag as CL.EntityClasses.axFaktorList);
+                        if (bllFrLinkFaktorByPeik.InsertLinkFaktorByPeik(dr.Tag as CL.EntityClasses.axFaktorList) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                            notSaved.Add(dr.Tag as CL.EntityClasses.axFaktorList);
                     }
                 }
-                // The waiting list is cleared after the loop, whatever each insert returned. Both
-                // grids are then reloaded, so saved invoices move from the not-linked grid to the
-                // linked one.
+                // The waiting list is cleared after the loop and only invoices whose insert did
+                // not succeed are put back. Both grids are then reloaded, so saved invoices move
+                // from the not-linked grid to the linked one.
                 dgvWaitLinked.ClearRows(true);
+                foreach (CL.EntityClasses.axFaktorList item in notSaved)
+                    AddToWaitList(item);
                 LoadLinkedPeik();
                 LoadNotLinkedList();
+                if (notSaved.Count > 0)
+                    cynevo.controls.cynevoControl.ErorInSystem("ثبت برخی فاکتورها انجام نشد");
             }
             else
             {
