@@ -484,6 +484,8 @@ namespace syviRo.Faktors.cpeds
                     }
                     else
                     {
+                        ReportDoc.Close();
+                        ReportDoc.Dispose();
                         cynevo.controls.cynevoControl.ErorInSystem("چیزی برای گزارش وجود ندارد");
                     }
                 }
