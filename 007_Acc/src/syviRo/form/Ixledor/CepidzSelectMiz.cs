@@ -35,7 +35,12 @@ namespace syviRo.form.Ixledor
                 // Every refresh throws away the whole tab control and builds the buttons again
                 // from the fresh list. That is why the selected tab has to be remembered in
                 // _LastTabSelected.
+                List<Control> _oldControls = Controls.Cast<Control>().ToList();
                 Controls.Clear();
+                foreach (Control _oldControl in _oldControls)
+                {
+                    _oldControl.Dispose();
+                }
                 var groupedByMahal = (from i in _lstMiz
                         group i by new
                         {
