@@ -2027,6 +2027,36 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheDailyCashSaleFormOpensWithAGoodsGroupLeftWithoutAColumnCount()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(
+                new axFaktorType { Tashkis = 2, CodeFaktorType = 2723, NameFaktorType = "فروش نقدی 2723", CashAndBarCodeTypeFaktor = true }));
+            // A goods group of the register saved with its column count left at 0, holding item 2701.
+            var groups = new BLL.KharidForush.frKalaCashGoruhComponent();
+            var group = new CL.EntityClasses.KharidForush.frKalaCashGoruh { CodeGoruh = 2794, NameGoruh = "گروه 2794" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, groups.Insert(group));
+            try
+            {
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, groups.InsertLink(
+                    new CL.EntityClasses.KharidForush.frKalaCashGoruhLinkedKala { FK_tbl_frKalaCashGoruh = 2794, FK_tbl_axKalaha = "2701" }));
+                using (var form = new syviRo.frmForushForm1(2723))
+                {
+                    form.Show();
+                    var page = Field<System.Windows.Forms.TabControl>(form, "tabControl1").TabPages.Cast<System.Windows.Forms.TabPage>()
+                        .Single(t => t.Tag is CL.EntityClasses.KharidForush.frKalaCashGoruh g && g.CodeGoruh == 2794);
+                    var buttons = page.Controls.OfType<System.Windows.Forms.TableLayoutPanel>().Single();
+                    Assert.Equal(1, buttons.ColumnCount);
+                    Assert.Equal("2701", Assert.Single(buttons.Controls.Cast<System.Windows.Forms.Control>()).Name);
+                }
+            }
+            finally
+            {
+                groups.Delete(group);
+            }
+        }
+
+        [Fact]
         public void TheReceiptAndIssueListsOpenANewDocumentTitledByItsKind()
         {
             // The menu's receipt and issue lists open a new document with their kind (CreateNewFormAnbar).

@@ -88,7 +88,7 @@ namespace syviRo
             tpl.TabIndex = 0;
             tpg.Controls.Add(tpl);
 
-            tpl.ColumnCount = item.ColumnsCount > 0 ? item.ColumnsCount : 0;
+            tpl.ColumnCount = item.ColumnsCount > 0 ? item.ColumnsCount : 1;
             // Enough rows to hold every item at the group's column count. Example: 7 items in 3
             // columns need ceil(7 / 3) = 3 rows.
             tpl.RowCount = Convert.ToInt32(Math.Ceiling(axKalaList.Count / Convert.ToDouble(tpl.ColumnCount)));
@@ -1084,7 +1084,7 @@ namespace syviRo
             }
             else if (cynevoControl.KeyDownManage.EnterShiftKey(e))
             {
-                btnDeleteCash_Click(null, null);
+                btnDeleteCodeKalaCash_Click(null, null);
             }
             else if (cynevoControl.KeyDownManage.EnterControlKey(e))
             {
