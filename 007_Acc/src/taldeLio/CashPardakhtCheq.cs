@@ -145,6 +145,7 @@ namespace taldeLio
             else
             {
                 _OnlyOnCashType = null;
+                clmnCashType.Visible = true;
                 clmnCashType.Items.Clear();
                 clmnCashType.DisplayMember = "NameCash";
                 clmnCashType.ValueMember = "Code_CashType";
