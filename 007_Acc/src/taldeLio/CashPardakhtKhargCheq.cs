@@ -87,6 +87,7 @@ namespace taldeLio
                 _OnlyOnCashType = null;
                 clmnCashType.Items.Clear();
                 clmnCashType.DisplayMember = "NameCash";
+                clmnCashType.ValueMember = "Code_CashType";
                 foreach (CL.EntityClasses.axCashType tn in _lstit)
                 {
                     this.clmnCashType.Items.Add(tn);
