@@ -454,6 +454,7 @@ namespace taldeLio
 
                     panelSumCheq.BorderStyle = BorderStyle.FixedSingle;
                     panelSumPos.BorderStyle = BorderStyle.FixedSingle;
+                    panelSumAqsat.BorderStyle = BorderStyle.FixedSingle;
                     panelSumVaghNaghd.BorderStyle = BorderStyle.None;
 
                     cashDaryaftVaghNaghd1.Focus();
@@ -517,6 +518,8 @@ namespace taldeLio
                     panelSumPos.BorderStyle = BorderStyle.None;
                     break;
             }
+            if (!cashDaryaftAqsat1.Visible)
+                tableLayoutPanel1.RowStyles[8].Height = 0f;
 
         }
         private void cashDaryaftVaghNaghd1_Enter(object sender, EventArgs e)
