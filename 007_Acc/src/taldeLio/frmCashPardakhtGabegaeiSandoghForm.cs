@@ -157,6 +157,7 @@ namespace taldeLio
                     // does not prompt again.
                     SetFormOptionID();
                     FetchFormOrg();
+                    _ReturnDeletedListArticle.Clear();
                     return true;
                 }
                 else
