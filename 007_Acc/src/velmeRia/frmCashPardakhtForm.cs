@@ -306,6 +306,7 @@ namespace velmeRia
                     SetFormOptionID();
                     SaveLinkDaryaftAndPardakht();
                     cashDaryaftPardakhtFaktorBalance1.SaveCashArticleFaktorBalanceByCashArticle(cashDaryaftPardakhtHead1.ReturnCashList);
+                    _ReturnDeletedListArticle.Clear();
                     // FetchFormOrg comes last. A failed insert leaves the old baseline in place,
                     // so CheckChangeFormAndArt still reports changes and closing the form prompts
                     // again.
@@ -487,7 +488,7 @@ namespace velmeRia
         private void btnPrintForm_Click(object sender, EventArgs e)
         {
             // ذخیره سازی سند جدید
-            if (SaveForm(false) == false)
+            if (_CurrentCashArticleEditNewFormReadOnlyForm == CashArticleEditNewFormReadOnlyForm.EditeFree && SaveForm(false) == false)
             {
                 // Printing happens only after a save, which runs without a success message. With
                 // no changes the save returns true and the stored voucher is printed.
