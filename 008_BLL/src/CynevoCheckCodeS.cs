@@ -2167,7 +2167,7 @@ namespace BLL
 
 				_axMarkaz.ReturnHesabTakmili(axMar);
 
-				return axMar.FK_tbl_axMarkaz2;
+				return axMar.FK_tbl_axCoding;
 			}
 			public static string ReturnCodeHesabTakmiliFromMarkaz3(string str)
 			{
@@ -2388,7 +2388,7 @@ namespace BLL
 
 				_axMarkaz.ReturnMablagEtebar(axMar, 2);
 
-				return axMar.EtebarMoshtari1;
+				return axMar.EtebarMoshtari2;
 			}
 
 			public static long ReturnMablagEtebar1MoshtariMarkaz2(string strCode)
@@ -2412,7 +2412,7 @@ namespace BLL
 
 				_axMarkaz.ReturnMablagEtebar(axMar, 2);
 
-				return axMar.EtebarMoshtari1;
+				return axMar.EtebarMoshtari2;
 			}
 
 			public static long ReturnMablagEtebar1MoshtariMarkaz3(string strCode)
@@ -2435,7 +2435,7 @@ namespace BLL
 
 				_axMarkaz.ReturnMablagEtebar(axMar, 2);
 
-				return axMar.EtebarMoshtari1;
+				return axMar.EtebarMoshtari2;
 			}
 
 

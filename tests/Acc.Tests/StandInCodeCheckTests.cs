@@ -249,5 +249,32 @@ namespace Acc.Tests
             using (var db = DALC.LIB.GeneralDAL.ReturnConnection(_year.NameDataBase))
                 Assert.Equal("1405/01/25", db.ExecuteScalar<string>("SELECT DateVagozaristr FROM tbl_axCashArticle WHERE NumChec = 'I43-V1'"));
         }
+
+        /// <summary>A centre as its window saves it: the given fields, every other text empty.</summary>
+        static axMarakez Centre(axMarakez centre)
+        {
+            foreach (var p in typeof(axMarakez).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(centre) == null))
+                p.SetValue(centre, "");
+            return centre;
+        }
+
+        [Fact]
+        public void ACostCentre3GivesTheAccountItIsLinkedTo()
+        {
+            // Cost centre 3 4391 linked to account 43101 and to cost centre 2 4392, as vouchers made from it read it.
+            Assert.Equal(BLL.OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful,
+                new axMarkaz3Component().Markaz3Add(Centre(new axMarakez { CodeMarakez = "4391", NameMarakez_Fa = "i43 m3", FK_tbl_axCoding = "43101", FK_tbl_axMarkaz2 = "4392" })));
+            Assert.Equal("43101", CynevoCheckCodeS.Marakez.ReturnCodeHesabTakmiliFromMarkaz3("4391"));
+        }
+
+        [Fact]
+        public void ACustomerCentresSecondCreditLimitIsItsOwn()
+        {
+            // Cost centre 1 4391 with credit limits 1000 and 2500.
+            Assert.Equal(BLL.OperationStatus.axMarkaz1ComponentStatus.OperationSuccessful,
+                new axMarkaz1Component().Markaz1Add(Centre(new axMarakez { CodeMarakez = "4391", NameMarakez_Fa = "i43 m1", EtebarMoshtari1 = 1000, EtebarMoshtari2 = 2500 })));
+            Assert.Equal(1000, CynevoCheckCodeS.Marakez.ReturnMablagEtebar1MoshtariMarkaz1("4391"));
+            Assert.Equal(2500, CynevoCheckCodeS.Marakez.ReturnMablagEtebar2MoshtariMarkaz1("4391"));
+        }
     }
 }
