@@ -93,8 +93,8 @@ namespace BLL.Hall
             }
             if (result.IsSuccess)
             {
-                // Only empty strings are caught here; null names pass this check.
-                if (input.FirstName == "" || input.LastName == "")
+                // Null or empty names are caught here.
+                if (string.IsNullOrEmpty(input.FirstName) || string.IsNullOrEmpty(input.LastName))
                 {
                     result.AddError("لطفا نام یا نام خانوادگی را وارد کنید ");
                 }
