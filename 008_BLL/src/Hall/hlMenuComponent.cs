@@ -109,9 +109,9 @@ namespace BLL.Hall
         {
             CommnadResult result = new CommnadResult();
 
-            // With a null FK_tbl_axKalahaGhate the ?. yields null, which is not equal to "", so no
-            // error is added.
-            if(ivAnbarBOMArticle.FK_tbl_axKalahaGhate?.Code_Kala == "")
+            // With a null FK_tbl_axKalahaGhate the ?. yields null, which is treated like an empty
+            // code.
+            if(string.IsNullOrEmpty(ivAnbarBOMArticle.FK_tbl_axKalahaGhate?.Code_Kala))
                 result.AddError("کد کالا را وارد کنید");
             if (result.IsSuccess)
             {
