@@ -191,9 +191,8 @@ namespace BLL.Official
                 case OperationStatus.OperationSuccessful:
                     componentStatus = ComponentStatus.OperationSuccessful;
                     // The sent record is written only after the automatic reply is stored. Its
-                    // status is discarded, so a failure here still returns OperationSuccessful,
-                    // and the two writes are not undone together.
-                    SaveSendThisSMS(OfficialSMSListIns);
+                    // status becomes the result, but the two writes are not undone together.
+                    componentStatus = SaveSendThisSMS(OfficialSMSListIns);
                     break;
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
@@ -306,7 +305,7 @@ namespace BLL.Official
         public static ComponentStatus SaveSendThisSMS(OfficialSMSList officialSMSList)
         {
 
-            // Also called from InsertResponceSystem, which ignores this return value. Defaults to
+            // Also called from InsertResponceSystem, which returns this value. Defaults to
             // success for unmapped storage results.
             ComponentStatus componentStatus = ComponentStatus.OperationSuccessful;
 
