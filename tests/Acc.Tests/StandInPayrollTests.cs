@@ -1575,6 +1575,32 @@ namespace Acc.Tests
             System.IO.Directory.Delete(folder, true);
         }
 
+        /// <summary>
+        /// A tax office's list of a month, entered and saved in the tax list window, then deleted
+        /// there with F8 (answered yes): the month's row is gone.
+        /// </summary>
+        [Fact]
+        public void AMonthsTaxListIsDeleted()
+        {
+            using (var list = new Acc.Pay.Personeli.PayMaliatListPardakhty { MdiParent = MainMenu() })
+            {
+                Run(list, () =>
+                {
+                    Box<NumericUpDown>(list, "numSal").Value = 1405;
+                    Box<NumericUpDown>(list, "numMah").Value = 2;
+                    Box<NumericUpDown>(list, "numDaftar").Value = 954;
+                    Box<TextBox>(list, "txtTedadNafarat").Text = "1";
+                    Box<TextBox>(list, "txtFieldRadif9").Text = "2500000";
+                    Click(list, "btnSave_Click");
+                });
+                using (var conn = Connection())
+                    Assert.Equal(1, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyMaliatListPardakhty WHERE FK_tbl_pyDaftarMaliat = 954"));
+                Assert.Equal(new[] { "لیست این ماه حذف شود؟" }, Run(list, () => Click(list, "btnDelete_Click"), DialogResult.Yes));
+            }
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyMaliatListPardakhty WHERE FK_tbl_pyDaftarMaliat = 954"));
+        }
+
         // ------------------------------------------------------------------ data export
 
         /// <summary>

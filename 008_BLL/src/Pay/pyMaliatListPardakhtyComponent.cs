@@ -106,7 +106,7 @@ namespace BLL.Pay
         public LIB.GeneralBLL.ComponentStatus DeleteMaliatListPardakhty(CL.EntityClasses.Pay.pyMaliatListPardakhty pyMaliatListPardakhtyIns)
         {
             DALC.Pay.pyMaliatListPardakhtyComponentDB objQuery = new DALC.Pay.pyMaliatListPardakhtyComponentDB();
-            switch (objQuery.LoadMaliatListPardakhty(pyMaliatListPardakhtyIns))
+            switch (objQuery.DeleteMaliatListPardakhty(pyMaliatListPardakhtyIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
