@@ -45,16 +45,16 @@ namespace BLL.Setting
             // The lookup is by exact, case-sensitive name on the runtime type of entity, not on
             // T1.
             PropertyInfo property = entity.GetType().GetProperty(propertyName);
-            // A name with no match is skipped silently and nothing is written to the database.
+            // A name with no match writes nothing to the database and reports an invalid argument.
             if (property != null)
             {
                 property.SetValue(entity, value, null);
-                SettingUserComponentDB.UpdateSetting(entity);
+                return SettingUserComponentDB.UpdateSetting(entity);
             }
 
-            // Always reports success: a missing property and the result of the data-layer update
-            // are both ignored.
-            return DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful;
+            // A missing property is reported as an invalid argument; otherwise the result of the
+            // data-layer update is returned.
+            return DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
 
         }
     }
