@@ -280,7 +280,7 @@ namespace BLL
         }
         /// <summary>
         /// Takes the caller's DataBaseWork instead of opening its own. This lets the deletion run
-        /// on a connection or unit of work the caller already controls. There is no role check.
+        /// on a connection or unit of work the caller already controls. Needs the Coding.Add role.
         /// </summary>
         public axArzComponentStatus DeleteAllArz(DataBaseWork db)
         {
@@ -288,6 +288,8 @@ namespace BLL
             axArzComponentStatus _axArzComponentStatus = axArzComponentStatus.OperationSuccessful;
             #endregion
             
+                if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+                    return axArzComponentStatus.AccessDenied;
                 axArzComponentDB _axArzComponentDB = new axArzComponentDB();
                 // Whether db must already be open, and who disposes it, is left to the caller and
                 // the data layer; this method does neither.
