@@ -10,7 +10,7 @@ namespace BLL
 {
 	/// <summary>
 	/// Business-layer wrapper for the bank code list. Most methods require the Coding.Add role and
-	/// return axBankComponentStatus. DeleteBank and BankLoadName skip the role check.
+	/// return axBankComponentStatus. BankLoadName skips the role check.
 	/// </summary>
 	public class axBankComponent
 	{
@@ -350,11 +350,13 @@ namespace BLL
 		
 		
 		/// <summary>
-		/// No role check here, unlike InsertBank. Any caller reaching this method can delete.
+		/// Requires the Coding.Add role like InsertBank. Without it AccessDenied is returned.
 		/// </summary>
 		public BLL.OperationStatus.axBankComponentStatus DeleteBank(CL.EntityClasses.axBank axBank)
 		{
 			BLL.OperationStatus.axBankComponentStatus iStatus = BLL.OperationStatus.axBankComponentStatus.OperationSuccessful;
+			if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+				return BLL.OperationStatus.axBankComponentStatus.AccessDenied;
 			DALC.axBankComponentDB db = new DALC.axBankComponentDB();
 			// The delete outcome is mapped like the other methods. An unmapped status is reported
 			// as success.
