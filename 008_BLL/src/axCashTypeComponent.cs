@@ -418,12 +418,14 @@ namespace BLL
             return axStatus;
         }
         /// <summary>
-        /// The insert is not gated by a role. The check, load, navigation and delete methods below
-        /// all require Coding.Add, so a caller that is refused those can still reach this one.
+        /// The insert is gated by Coding.Add, like the check, load, navigation and delete methods
+        /// below, so a caller that is refused those gets AccessDenied here as well.
         /// </summary>
         public OperationStatus.axCashTypeComponentStatus InsertCashType(axCashType axCash)
         {
             OperationStatus.axCashTypeComponentStatus axStatus = OperationStatus.axCashTypeComponentStatus.OperationSuccessful;
+            if (!CL.Security.RoleChecker.IsInRole(CL.Security.AppRoles.Coding.Add))
+                return OperationStatus.axCashTypeComponentStatus.AccessDenied;
             axCashTypeComponentDB axCashtypeDB = new axCashTypeComponentDB();
             switch (axCashtypeDB.InsertCashType(axCash))
             {
