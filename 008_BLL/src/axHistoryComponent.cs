@@ -1163,6 +1163,8 @@ namespace BLL
         {
             OperationStatus.axHistoryComponentStatus result = new OperationStatus.axHistoryComponentStatus();
             result = OperationStatus.axHistoryComponentStatus.OperationSuccessful;
+            if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+                return OperationStatus.axHistoryComponentStatus.AccessDenied;
             DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
             DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteMacroDataBase(axHisForFilter);
             switch (operationStatus)
@@ -1187,6 +1189,8 @@ namespace BLL
         {
             OperationStatus.axHistoryComponentStatus result = new OperationStatus.axHistoryComponentStatus();
             result = OperationStatus.axHistoryComponentStatus.OperationSuccessful;
+            if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+                return OperationStatus.axHistoryComponentStatus.AccessDenied;
             DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
             DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteMacroCTL(axHisForFilter);
             switch (operationStatus)
