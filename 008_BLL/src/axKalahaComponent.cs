@@ -68,12 +68,13 @@ namespace BLL
         }
 
         /// <summary>
-        /// List overload of InsertKalaha. Unlike the single-item overload, it runs without a role
-        /// check, so any caller reaches the data layer. Keep this in mind before routing the
-        /// single-item case through it.
+        /// List overload of InsertKalaha. Like the single-item overload, it requires
+        /// AppRoles.Coding.Add and returns AccessDenied without reaching the data layer otherwise.
         /// </summary>
         public OperationStatus.axKalahaComponentStatus InsertKalaha(List<CL.EntityClasses.axKalaha> axKala)
         {
+            if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+                return OperationStatus.axKalahaComponentStatus.AccessDenied;
             OperationStatus.axKalahaComponentStatus axStatus = OperationStatus.axKalahaComponentStatus.OperationSuccessful;
             axKalahaComponentDB axComp = new axKalahaComponentDB();
             // The whole list goes to the data layer in one call and gets a single status for the
@@ -784,6 +785,8 @@ namespace BLL
         /// <returns></returns>
         public OperationStatus.axKalahaComponentStatus DeleteALLKala()
         {
+            if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
+                return OperationStatus.axKalahaComponentStatus.AccessDenied;
             OperationStatus.axKalahaComponentStatus axStatus = OperationStatus.axKalahaComponentStatus.OperationSuccessful;
             axKalahaComponentDB axComp = new axKalahaComponentDB();
             switch (axComp.DeleteALLKala())
