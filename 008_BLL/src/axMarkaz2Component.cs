@@ -53,8 +53,8 @@ namespace BLL
         public OperationStatus.axMarkaz2ComponentStatus Markaz2Add(axMarakez axForAdd)
         {
             var Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
-            // If either field is an empty string, nothing is saved and OperationSuccessful is
-            // still returned. A null field is not equal to "", so null passes this check and
+            // If either field is an empty string, nothing is saved and InvalidArgument is
+            // returned. A null field is not equal to "", so null passes this check and
             // reaches the data layer. A null axForAdd throws here.
             if (axForAdd.CodeMarakez != "" && axForAdd.NameMarakez_Fa != "")
             {
@@ -77,6 +77,10 @@ namespace BLL
 
                 }
             }
+            else
+            {
+                Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
+            }
             return Result;
         }
 
@@ -85,7 +89,7 @@ namespace BLL
         {
             var Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
 
-            // An empty code skips the data-layer call and returns OperationSuccessful, so axForAdd
+            // An empty code skips the data-layer call and returns InvalidArgument, and axForAdd
             // keeps whatever values it already had. A null code passes this check.
             if (axForLoad.CodeMarakez != "")
             {
@@ -106,6 +110,10 @@ namespace BLL
                         Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                         break;
                 }
+            }
+            else
+            {
+                Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
             }
             return Result;
         }
