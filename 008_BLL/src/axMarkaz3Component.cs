@@ -230,8 +230,8 @@ namespace BLL
 
         /// <summary>
         /// Updates axMar3InsUpd through the data layer's CodeMar3Update, behind a role check. Its
-        /// error mapping is coarser than the rest of the class: every non-success status from the
-        /// data layer becomes UnhandledError.
+        /// error mapping matches the rest of the class: each data-layer status becomes the
+        /// business status of the same name.
         /// </summary>
         public OperationStatus.axMarkaz3ComponentStatus Markaz3Update(axMarakez axMar3InsUpd)
         {
@@ -252,15 +252,13 @@ namespace BLL
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
-                        // Unlike every other method in this class, a connection-string error here
-                        // is reported as UnhandledError. Callers of Markaz3Update cannot tell it
-                        // apart from other failures.
-                        returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
+                        // As in every other method in this class, a connection-string error here
+                        // is reported as ErrorInConnectionString.
+                        returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
-                        // InvalidArgument is also folded into UnhandledError. A caller checking
-                        // for InvalidArgument after an update will never see it.
-                        returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
+                        // InvalidArgument is also kept as InvalidArgument.
+                        returnValue = OperationStatus.axMarkaz3ComponentStatus.InvalidArgument;
                         break;
                 }
             }
