@@ -444,14 +444,14 @@ namespace CL.EntityClasses.Anbar
                 }
             }
             /// <summary>
-            /// This string has no leading "@", unlike the other entries. It is returned as written,
+            /// This string has a leading "@", like the other entries. It is returned as written,
             /// and any query built from it gets exactly this text.
             /// </summary>
             public static string MablagArzRadif
             {
                 get
                 {
-                    return "MablagArzRadif";
+                    return "@MablagArzRadif";
                 }
             }
             public static string Gimat
