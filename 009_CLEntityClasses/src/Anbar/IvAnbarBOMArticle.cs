@@ -154,14 +154,14 @@ namespace CL.EntityClasses.Anbar
         }
         /// <summary>
         /// Copy constructor. It throws NullReferenceException when newclass is null. The header is
-        /// copied through IvAnbarBOMList's copy constructor, which starts its own component list
-        /// empty and copies the source's components into it. Copying a component therefore also
-        /// copies every component line of its header.
+        /// shared with the source rather than copied, since IvAnbarBOMList's copy constructor
+        /// copies the source's components in turn. Copying a component therefore does not copy
+        /// the component lines of its header.
         /// </summary>
         public IvAnbarBOMArticle(IvAnbarBOMArticle newclass)
         {
             SN_tbl_IvAnbarBOMArticle = newclass.SN_tbl_IvAnbarBOMArticle;
-            FK_tbl_IvAnbarBOMList = new IvAnbarBOMList(newclass.FK_tbl_IvAnbarBOMList);
+            FK_tbl_IvAnbarBOMList = newclass.FK_tbl_IvAnbarBOMList;
             FK_tbl_axKalahaGhate = new axKalaha(newclass.FK_tbl_axKalahaGhate);
             Tedad1 = newclass.Tedad1;
             Tedad2 = newclass.Tedad2;
