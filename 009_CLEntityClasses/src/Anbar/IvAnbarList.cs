@@ -529,7 +529,7 @@ namespace CL.EntityClasses.Anbar
             /// This value is returned exactly as written, and the commands that use it depend on it
             /// matching their placeholder.
             /// </summary>
-            public static string FK_tbl_axSefareshList { get { return "FK_tbl_axSefareshList"; } }
+            public static string FK_tbl_axSefareshList { get { return "@FK_tbl_axSefareshList"; } }
             public static string ChangeGimatArticle { get { return "@ChangeGimatArticle"; } }
             public static string IsGhaeteiSanadAnbar { get { return "@IsGhaeteiSanadAnbar"; } }
             public static string IsPrinted { get { return "@IsPrinted"; } }
