@@ -302,11 +302,11 @@ namespace CL.EntityClasses.Anbar
             }
 
             /// <summary>
-            /// This value has no leading '@'. It is the same string as Field.MablagMogodi.
+            /// This value has a leading '@', like the other parameter names.
             /// </summary>
             public static string MablagMogodi
             {
-                get { return "MablagMogodi"; }
+                get { return "@MablagMogodi"; }
             }
 
         }
