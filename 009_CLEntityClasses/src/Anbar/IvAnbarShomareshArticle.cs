@@ -78,6 +78,10 @@ namespace CL.EntityClasses.Anbar
             Shomaresh1 = newclass.Shomaresh1;
             Shomaresh2 = newclass.Shomaresh2;
             Shomaresh3 = newclass.Shomaresh3;
+            // The expiry lists get their own list objects; a null list stays null.
+            DateExpireKalaListShomaresh1 = newclass.DateExpireKalaListShomaresh1 == null ? null : new List<CL.EntityClasses.Anbar.Shomaresh.IvAnbarShomareshArticleDateExpireKala>(newclass.DateExpireKalaListShomaresh1);
+            DateExpireKalaListShomaresh2 = newclass.DateExpireKalaListShomaresh2 == null ? null : new List<CL.EntityClasses.Anbar.Shomaresh.IvAnbarShomareshArticleDateExpireKala>(newclass.DateExpireKalaListShomaresh2);
+            DateExpireKalaListShomaresh3 = newclass.DateExpireKalaListShomaresh3 == null ? null : new List<CL.EntityClasses.Anbar.Shomaresh.IvAnbarShomareshArticleDateExpireKala>(newclass.DateExpireKalaListShomaresh3);
         }
 
 
