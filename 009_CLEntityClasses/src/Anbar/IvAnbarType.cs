@@ -1081,6 +1081,9 @@ namespace CL.EntityClasses.Anbar
             this.SodorSanadRowsOnlyCodeKalaStateType = newclass.SodorSanadRowsOnlyCodeKalaStateType;
             this.UseForGimatSourceResidKala = newclass.UseForGimatSourceResidKala;
             this.ControlCodeKalaDublicateType = newclass.ControlCodeKalaDublicateType;
+            this.ResidTolidWithoutBOMControlType = newclass.ResidTolidWithoutBOMControlType;
+            this.SodorSanadCodeArzType = newclass.SodorSanadCodeArzType;
+            this.ColumnsParametrics = newclass.ColumnsParametrics;
 
         }
         #endregion
@@ -1657,15 +1660,15 @@ namespace CL.EntityClasses.Anbar
 
             public static string CodeHesabKala { get { return "@CodeHesabKala"; } }
 
-            public static string CodeMarkaz1Kala { get { return "CodeMarkaz1Kala"; } }
+            public static string CodeMarkaz1Kala { get { return "@CodeMarkaz1Kala"; } }
 
 
-            public static string CodeMarkaz2Kala { get { return "CodeMarkaz2Kala"; } }
+            public static string CodeMarkaz2Kala { get { return "@CodeMarkaz2Kala"; } }
 
 
-            public static string CodeMarkaz3Kala { get { return "CodeMarkaz3Kala"; } }
+            public static string CodeMarkaz3Kala { get { return "@CodeMarkaz3Kala"; } }
 
-            public static string SharhArticleSanadKala { get { return "SharhArticleSanadKala"; } }
+            public static string SharhArticleSanadKala { get { return "@SharhArticleSanadKala"; } }
 
             public static string CodeHesabBedehkar { get { return "@CodeHesabBedehkar"; } }
 
