@@ -213,8 +213,8 @@ namespace CL.EntityClasses.Budget
             public static String Vosoli9Mah { get { return "@Vosoli9Mah"; } }
             public static String AmountProposal { get { return "@AmountProposal"; } }
             public static String AmountApproved { get { return "@AmountApproved"; } }
-            public static String AmountProposalEslahieh { get { return "AmountProposalEslahieh"; } }
-            public static String AmountApprovedEslahieh { get { return "AmountApprovedEslahieh"; } }
+            public static String AmountProposalEslahieh { get { return "@AmountProposalEslahieh"; } }
+            public static String AmountApprovedEslahieh { get { return "@AmountApprovedEslahieh"; } }
             public static String Amalkard { get { return "@Amalkard"; } }
             public static String Kasr { get { return "@Kasr"; } }
             public static String Ezafe { get { return "@Ezafe"; } }
