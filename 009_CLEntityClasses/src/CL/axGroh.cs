@@ -29,8 +29,7 @@ namespace CL
         /// <summary>
         /// This class holds the database column names for the matching properties, one static
         /// getter per column. Each getter returns a fresh literal, so there is no shared mutable
-        /// state. The names in FieldsParametr are these same names prefixed with "@", except for
-        /// FK_tbl_frSectorAddress.
+        /// state. The names in FieldsParametr are these same names prefixed with "@".
         /// </summary>
         public class Fields
         {
@@ -767,11 +766,11 @@ namespace CL
             public static string EtebarMoshtari1 { get { return "@EtebarMoshtari1"; } }
             public static string EtebarMoshtari2 { get { return "@EtebarMoshtari2"; } }
             /// <summary>
-            /// This entry returns the same text as Fields.FK_tbl_frSectorAddress, without the
-            /// leading "@" that every other entry in this class carries. Any code that builds or
-            /// looks up a parameter by this name gets the bare column name.
+            /// This entry returns the text of Fields.FK_tbl_frSectorAddress with the leading "@"
+            /// that every other entry in this class carries. Any code that builds or looks up a
+            /// parameter by this name gets the prefixed parameter name.
             /// </summary>
-            public static string FK_tbl_frSectorAddress { get { return "FK_tbl_frSectorAddress"; } }
+            public static string FK_tbl_frSectorAddress { get { return "@FK_tbl_frSectorAddress"; } }
         }
 
         /// <summary>
