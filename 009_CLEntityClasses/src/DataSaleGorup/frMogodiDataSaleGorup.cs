@@ -8,8 +8,8 @@ namespace CL.EntityClasses.DataSaleGorup
     public class frMogodiDataSaleGorup
     {
         /// <summary>
-        /// Auto-properties with no backing fields; SN_tbl_frDataSaleMoshtari keeps the int default
-        /// of 0 in both constructors.
+        /// Auto-properties with no backing fields; SN_tbl_frDataSaleMoshtari starts at the int default
+        /// of 0 and the copy constructor carries over the source value.
         /// </summary>
         public int SN_tbl_frMogodiDataSaleGorup { get; set; }
         public int SN_tbl_frDataSaleMoshtari { get; set; }
@@ -42,6 +42,7 @@ namespace CL.EntityClasses.DataSaleGorup
         public frMogodiDataSaleGorup(frMogodiDataSaleGorup newclass)
         {
             this.SN_tbl_frMogodiDataSaleGorup = newclass.SN_tbl_frMogodiDataSaleGorup;
+            this.SN_tbl_frDataSaleMoshtari = newclass.SN_tbl_frDataSaleMoshtari;
             this.DateMogodi = newclass.DateMogodi;
             this.DateMogodiStr = newclass.DateMogodiStr;
             this.FK_tbl_pyGadavelParametr1 = newclass.FK_tbl_pyGadavelParametr1;
