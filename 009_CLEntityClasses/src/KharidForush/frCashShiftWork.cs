@@ -140,6 +140,14 @@ namespace CL.EntityClasses.KharidForush
             MablagRentDeliveryManFaktors         = newclass.MablagRentDeliveryManFaktors;
             MablagFaktorTasvieNashode            = newclass.MablagFaktorTasvieNashode;
             MablagFishPosRecived                 = newclass.MablagFishPosRecived;
+            CashMablagNaghd                      = newclass.CashMablagNaghd;
+            CashMablagPos                        = newclass.CashMablagPos;
+            CashMablagCheq                       = newclass.CashMablagCheq;
+            CashMablagAqsat                      = newclass.CashMablagAqsat;
+            CashEbtalMablagNaghd                 = newclass.CashEbtalMablagNaghd;
+            CashEbtalMablagPos                   = newclass.CashEbtalMablagPos;
+            CashEbtalMablagCheq                  = newclass.CashEbtalMablagCheq;
+            CashEbtalMablagAqsat                 = newclass.CashEbtalMablagAqsat;
 
             MablagTakhfifFaktors                 = newclass.MablagTakhfifFaktors;
 
