@@ -204,9 +204,9 @@ namespace CL.EntityClasses.Official
 			public static string CCType { get { return "@CCType"; } }
 			public static string PriorityType { get { return "@PriorityType"; } }
 			/// <summary>
-			/// This one has no "@" prefix, unlike every other parameter in this class.
+			/// This one carries the "@" prefix, like every other parameter in this class.
 			/// </summary>
-			public static string FK_tbl_OfficialInternalLetterSender { get { return "FK_tbl_OfficialInternalLetterSender"; } }
+			public static string FK_tbl_OfficialInternalLetterSender { get { return "@FK_tbl_OfficialInternalLetterSender"; } }
 			public static string FK_tbl_OfficialInternalLetterReplyForThis { get { return "@FK_tbl_OfficialInternalLetterReplyForThis"; } }
 			public static string FK_tbl_OfficialInternalLetterSignatureForThis { get { return "@FK_tbl_OfficialInternalLetterSignatureForThis"; } }
 			public static string TypeWaitForSignature { get { return "@TypeWaitForSignature"; } }
