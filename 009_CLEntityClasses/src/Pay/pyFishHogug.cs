@@ -1165,7 +1165,7 @@ namespace CL.EntityClasses.Pay
           public static String TedadRuzSal { get { return "@TedadRuzSal"; } }
           public static String DateAsar { get { return "@DateAsar"; } }
           public static String DateAsarStr { get { return "@DateAsarStr"; } }
-          public static String MablagBazpardakhtFish { get { return "MablagBazpardakhtFish"; } } 
+          public static String MablagBazpardakhtFish { get { return "@MablagBazpardakhtFish"; } } 
         }
     }
 }
