@@ -772,7 +772,7 @@ namespace CL.EntityClasses.Pay
 			public static string MablagHokmParametrRadif18{ get{ return "@MablagHokmParametrRadif18"; } }
 			public static string MablagHokmParametrRadif19{ get{ return "@MablagHokmParametrRadif19"; } }
 			public static string MablagHokmParametrRadif20{ get{ return "@MablagHokmParametrRadif20"; } }
-			public static string MablagMoafiatMaliatVamMaskan{ get{ return "MablagMoafiatMaliatVamMaskan"; } }
+			public static string MablagMoafiatMaliatVamMaskan{ get{ return "@MablagMoafiatMaliatVamMaskan"; } }
 			public static string MablagSaghfKasrBedehiHesabdariPersonel{ get{ return "@MablagSaghfKasrBedehiHesabdariPersonel"; } }
 			public static string IsTaminEgtemaei{ get{ return "@IsTaminEgtemaei"; } }
 			public static string IsBime{ get{ return "@IsBime"; } }
