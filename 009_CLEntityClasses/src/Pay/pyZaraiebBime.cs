@@ -342,7 +342,7 @@ namespace CL.EntityClasses.Pay
             public static string ZaribBimeSahmKargar { get { return "@ZaribBimeSahmKargar"; } }
             public static string ZaribBimeSahmKarfarma { get { return "@ZaribBimeSahmKarfarma"; } }
             public static string ZaribBimeSahmBikari { get { return "@ZaribBimeSahmBikari"; } }
-            public static string ZaribBimeHadeaghalMashmolBime { get { return "ZaribBimeHadeaghalMashmolBime"; } }
+            public static string ZaribBimeHadeaghalMashmolBime { get { return "@ZaribBimeHadeaghalMashmolBime"; } }
             public static string ZaribBimeHadeaksarMashmolBime { get { return "@ZaribBimeHadeaksarMashmolBime"; } }
             public static string ZaribBimeMoafiatMantaghe { get { return "@ZaribBimeMoafiatMantaghe"; } }
             public static string ZaribBimeMoafiatMantagheSahmKarfarma { get { return "@ZaribBimeMoafiatMantagheSahmKarfarma"; } }
