@@ -7,6 +7,7 @@ namespace DALC.Freamwork
     /// Paging input; CurrentPage is 1-based. ItemsPerPage must not be zero, or TotalPages divides
     /// by zero.
     /// </summary>
+    [Serializable]
     public class BaseSearchParameter
     {
         public int? CurrentId { get; set; }

@@ -24,6 +24,7 @@ namespace CL.EntityClasses.React.Simple
         /// </summary>
         public ListViewResultSearchParameter SearchParameter { get; set; } = new ListViewResultSearchParameter();
     }
+    [Serializable]
     public class ListViewResultSearchParameter : BaseSearchParameter
     {
         /// <summary>
