@@ -126,7 +126,7 @@ namespace CL.EntityClasses
         {
             public static string SN_tbl_axBalanceFaktorAndCash { get { return "@SN_tbl_axBalanceFaktorAndCash"; } }
             public static string FK_tbl_axFaktorList { get { return "@FK_tbl_axFaktorList"; } }
-            public static string FK_tbl_axFaktorListAvalDore { get { return "FK_tbl_axFaktorListAvalDore"; } }
+            public static string FK_tbl_axFaktorListAvalDore { get { return "@FK_tbl_axFaktorListAvalDore"; } }
             public static string FK_tbl_axFaktorBargashty { get { return "@FK_tbl_axFaktorBargashty"; } }
             public static string FK_tbl_axCashArticle { get { return "@FK_tbl_axCashArticle"; } }
             public static string MablagBalance { get { return "@MablagBalance"; } }
