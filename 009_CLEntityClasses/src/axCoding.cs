@@ -1348,8 +1348,8 @@ namespace CL.EntityClasses
             public static string Gimat18 { get { return "@Gimat18"; } }
             public static string Gimat19 { get { return "@Gimat19"; } }
             public static string Gimat20 { get { return "@Gimat20"; } }
-            public static string Tedad1 { get { return "Tedad1"; } }
-            public static string Tedad2 { get { return "Tedad2"; } }
+            public static string Tedad1 { get { return "@Tedad1"; } }
+            public static string Tedad2 { get { return "@Tedad2"; } }
             public static string SharhArticleSanad { get { return "@SharhArticleSanad"; } }
             public static string MohasebeAvarez { get { return "@MohasebeAvarez"; } }
             public static string CodeShahrOstan { get { return "@CodeShahrOstan"; } }
