@@ -251,7 +251,7 @@ namespace CL.EntityClasses {
         {
             public static string IDHeader
             {
-                get { return "@SN_tbl_axArticleSanad"; }
+                get { return "@SN_tbl_axHeaderSanad"; }
             }
             public static string TempCode
             {
@@ -337,13 +337,9 @@ namespace CL.EntityClasses {
             {
                 get { return "@MabBestankar_ArticleSanad"; }
             }
-            /// <summary>
-            /// The parameter names are looked up only through these properties. Callers get
-            /// whatever string is returned here, whatever the property is called.
-            /// </summary>
             public static string IDArticle
             {
-                get { return "@SN_tbl_axHeaderSanad"; }
+                get { return "@SN_tbl_axArticleSanad"; }
             }
             public static string Num_Sanad
             {
