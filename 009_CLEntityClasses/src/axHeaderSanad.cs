@@ -93,6 +93,7 @@ namespace CL.EntityClasses
         public axHeaderSanad()
         {
             ID = 0;
+            NameFilter1Sanad = "";
             Num_Sanad = 0;
             Num_Atf = 0;
             Num_Peyvast = 0;
