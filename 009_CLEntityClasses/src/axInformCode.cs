@@ -1065,6 +1065,10 @@ namespace CL.EntityClasses
             m_strSabtCode = oldInForm.m_strSabtCode;
             m_strRabet = oldInForm.m_strRabet;
             m_strMasol = oldInForm.m_strMasol;
+            m_strOstan = oldInForm.m_strOstan;
+            m_strShahrestan = oldInForm.m_strShahrestan;
+            m_strShahr = oldInForm.m_strShahr;
+            m_strCodeMeli = oldInForm.m_strCodeMeli;
 
             m_strAdress1 = oldInForm.m_strAdress1;
             m_strAdress2 = oldInForm.m_strAdress2;
