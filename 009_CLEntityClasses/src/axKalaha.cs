@@ -651,6 +651,7 @@ namespace CL.EntityClasses
             // The array reference is shared, not cloned.
             ImageBarCodeKala = axKal.ImageBarCodeKala;
             ImageBarCodeSerial = axKal.ImageBarCodeSerial;
+            ImageKala = axKal.ImageKala;
             CodeState = axKal.CodeState;
             MohasebeSizeInTedad = axKal.MohasebeSizeInTedad;
             MohasebeSizeType = axKal.MohasebeSizeType;
