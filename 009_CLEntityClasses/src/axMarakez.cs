@@ -432,8 +432,8 @@ namespace CL.EntityClasses
         /// </summary>
         public int ID { get; set; }
         /// <summary>
-        /// No constructor here assigns this. It stays at the int default of 0 until a caller sets
-        /// it.
+        /// Only the copy constructor assigns this. Otherwise it stays at the int default of 0 until
+        /// a caller sets it.
         /// </summary>
         public int CodeMabnaMarakez { get; set; }
 
@@ -1170,6 +1170,7 @@ namespace CL.EntityClasses
         public axMarakez(axMarakez axNewMarakez)
         {
             ID = axNewMarakez.ID;
+            CodeMabnaMarakez = axNewMarakez.CodeMabnaMarakez;
             CodeMarakez = axNewMarakez.CodeMarakez;
             NameMarakez_En = axNewMarakez.NameMarakez_En;
             NameMarakez_Fa = axNewMarakez.NameMarakez_Fa;
