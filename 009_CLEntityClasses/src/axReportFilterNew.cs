@@ -608,6 +608,7 @@ namespace CL.EntityClasses
 
             ListCodeAnbarForFilterIn = newfilter.ListCodeAnbarForFilterIn;
             ListCodeAnbarTypeForFilterIn = newfilter.ListCodeAnbarTypeForFilterIn;
+            ListCodeFaktorTypeForFilterIn = newfilter.ListCodeFaktorTypeForFilterIn;
             // The cash-type and payroll in-lists start empty on the copy, so any values they held
             // in the source are not carried over.
             ListCodeCashTypeForFilterIn = new System.Collections.Generic.List<string>();
