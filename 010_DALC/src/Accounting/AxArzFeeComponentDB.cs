@@ -154,9 +154,9 @@ select scope_identity()  End ";
             string query = @" Select * from tbl_axarzfeeHead where SN_tbl_axArzFeeHead = @headId ";
             using (var conn = GeneralDAL.Connection)
             {
-                // QueryFirstOrDefault gives null for an unknown id, and the next assignment then
-                // throws a NullReferenceException.
-                result = conn.QueryFirstOrDefault<axArzFeeHead>(query, new { headId });
+                // QueryFirstOrDefault gives null for an unknown id, and an empty head is then
+                // returned, with no articles.
+                result = conn.QueryFirstOrDefault<axArzFeeHead>(query, new { headId }) ?? new axArzFeeHead();
                 // The left join keeps an article even when its FK_tbl_axArz has no matching
                 // CodeArz. NameArz is then null.
                 string articleQuery = @" Select a.*, z.NameArz from tbl_axarzfeeArticle a Left Join tbl_axArz z on z.CodeArz = a.FK_tbl_axArz where FK_tbl_axArzFeeHead = @headId ";
