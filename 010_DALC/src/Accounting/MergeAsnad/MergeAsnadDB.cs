@@ -91,7 +91,7 @@ namespace DALC.Accounting.MergeAsnad
             {
                 using (var conn = GeneralDAL.Connection)
                     conn.Execute(
-                        @"  delete tbl_axArticleSanad where FK_tbl_axFaktorHead in (select h.SN_tbl_axHeaderSanad from tbl_axHeaderSanad h where h.isMerged = 0) 
+                        @"  delete tbl_axArticleSanad where FK_tbl_axHeaderSanad in (select h.SN_tbl_axHeaderSanad from tbl_axHeaderSanad h where h.isMerged = 0) 
   delete tbl_axHeaderSanad where isMerged = 0 ");
             }
             catch (Exception ex)
