@@ -1576,6 +1576,18 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheItemsTreeGivesAFourthLevelItemItsOwnLevel()
+        {
+            // The item coding's level lengths (2, 2, 3, 4), as the login works them out.
+            cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
+            foreach (var code in new[] { "48", "4801", "4801001", "48010010001" })
+                new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = code, NameKala_Fa = "j26 " + code });
+            // The tree chart opened at the fourth-level item (TreeViewSet.LoadKalaFirstLevel).
+            var rows = BLL.Accounting.ShowDerakhtiComponent.LoadKalaFirstLevel("48010010001", 0, "").Where(r => r.Code.StartsWith("48")).OrderBy(r => r.Code);
+            Assert.Equal(new[] { ("48", 1), ("4801", 2), ("4801001", 3), ("48010010001", 4) }, rows.Select(r => (r.Code, r.Sath)));
+        }
+
+        [Fact]
         public void ACostCentresTreeChartIsTitledByItsLevel()
         {
             // The code boxes' F12 (ManageFormCtrlF12Auto) open the tree chart with the cost centre's code kind.

@@ -478,13 +478,13 @@ namespace DALC.Accounting
        When @LenGroh then 1 
        When @LenTaKol then 2 
        When @LenTaMo1 then 3 
-       When @LenTaMo2 then 3 
-       When @LenTaMo3 then 4 
-       When @LenTaMo4 then 5 
-       When @LenTaMo5 then 6 
-       When @LenTaMo6 then 7 
-       When @LenTaMo7 then 8 
-       When @LenTaMo8 then 9 
+       When @LenTaMo2 then 4 
+       When @LenTaMo3 then 5 
+       When @LenTaMo4 then 6 
+       When @LenTaMo5 then 7 
+       When @LenTaMo6 then 8 
+       When @LenTaMo7 then 9 
+       When @LenTaMo8 then 10 
    End) as Sath 
    ,(case len(c.Code_Kala) 
        When @LenGroh then null 
