@@ -331,9 +331,8 @@ namespace DALC
                             cmd.Transaction = tran;
 
                             // The batch is an UPDATE followed by an INSERT into the user-log
-                            // table, so with SET NOCOUNT off the count can include the log row
-                            // even when no cash article matched; a zero count only occurs if both
-                            // statements touched nothing.
+                            // table that runs only when the UPDATE matched a row, so a zero
+                            // count means no cash article was updated and no log row was written.
                             int rowAffected = cmd.ExecuteNonQuery();  
                             tran.Commit();
                             // The connection is closed right after the commit; the using block
@@ -456,7 +455,7 @@ namespace DALC
 		FK_tbl_pyGadavelFilter1 = @FK_tbl_pyGadavelFilter1
 	WHERE
 		SN_tbl_axCashArticle = @SN_tbl_axCashArticle
-		INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, " + _AmaliatType.ToString() + ") ";
+		IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, " + _AmaliatType.ToString() + ") ";
         }
     }
 }

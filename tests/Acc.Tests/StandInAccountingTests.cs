@@ -1542,6 +1542,19 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void AChequeEditOfARowNoLongerThereIsNeitherDoneNorLogged()
+        {
+            var cheque = ReceivedCheque("J26-G1", 3900, new DateTime(2026, 4, 15), "1405/01/26");
+            using (var db = Db())
+                db.Execute("DELETE FROM tbl_axCashArticle WHERE SN_tbl_axCashArticle = @id", new { id = cheque.ID });
+            cheque.DateBargasht = new DateTime(2026, 4, 16);
+            cheque.DateBargashtstr = "1405/01/27";
+            Assert.Equal(BLL.OperationStatus.axCashArticleComponentStatus.InvalidArgument, new axCashArticleComponent().InsertCashArticle(cheque, 8));
+            using (var db = Db())
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axUserLogCashArticle WHERE FK_tbl_axCashArticle = @id AND AmaliatType = 8", new { id = cheque.ID }));
+        }
+
         /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
         static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
         {
