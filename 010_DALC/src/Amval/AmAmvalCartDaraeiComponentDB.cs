@@ -1536,8 +1536,7 @@ namespace DALC.Amval
                              " then ROWNumber else 0 End) as RowNumberCurrentCode ")
                              : " Convert(bigint, 0) as RowNumberCurrentCode "
                     ) +
-                    " FROM ( " + this.ReturnQueryLoadListCartShow(filter) + " ) as tblKol " +
-                    ReturnQueryShartRowNumberShowList(filter);
+                    " FROM ( " + this.ReturnQueryLoadListCartShow(filter) + " ) as tblKol ";
        }
 
        private string ReturnQueryLoadListCartShowList(CL.EntityClasses.Amval.AmAmvalSelectCartDaraeiFilter filter)
@@ -1781,7 +1780,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                             " then ROWNumber else 0 End) as RowNumberCurrentCode ")
                             : " Convert(bigint, 0) as RowNumberCurrentCode "
                    ) +
-                    " FROM ( " + this.ReturnSP_LoadListCartGarantiNoTblKol(amFil) + " ) as tblKol " + ReturnQueryShartRowNumber(amFil);
+                    " FROM ( " + this.ReturnSP_LoadListCartGarantiNoTblKol(amFil) + " ) as tblKol ";
        }
 
        private string ReturnSP_LoadListCartGaranti(CL.EntityClasses.axReportFilterNew amFil)
