@@ -239,6 +239,7 @@ namespace Acc
         private void pictureBox1_Click(object sender, System.EventArgs e)
         {
             System.Windows.Forms.OpenFileDialog dlg = new System.Windows.Forms.OpenFileDialog();
+            System.Drawing.Image oldImage = this.pictureBox1.Image;
 
             dlg.Filter = "Pictur Files (*.JPG)|*.JPG";
 
@@ -251,6 +252,11 @@ namespace Acc
             {
                 this.pictureBox1.Image = cynevo.resources.ResourceAll.tag_green;
             }
+            if (oldImage != null && oldImage != this.pictureBox1.Image)
+            {
+                oldImage.Dispose();
+            }
+            dlg.Dispose();
 
         }
 
