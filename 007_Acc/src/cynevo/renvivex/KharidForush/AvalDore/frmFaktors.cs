@@ -136,7 +136,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             if (GridViewListFaktor.SelectedRows.Count > 1)
             {
                 filter.Ids = GridViewListFaktor.SelectedRows.Cast<DataGridViewRow>()
-                .Select(r => (r.Tag as CL.EntityClasses.axFaktorListForShow).SN_tbl_axFaktorHead).ToList();
+                .Select(r => ((FaktorForShow)r.Tag).SN_tbl_axFaktorHeadAvalDore).ToList();
                 }
             // A group selection with at least one code takes precedence. The single code is then
             // zeroed and the list is sent. A group mode with a null or empty list falls back to
