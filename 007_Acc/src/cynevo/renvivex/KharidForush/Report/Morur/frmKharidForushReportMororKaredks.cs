@@ -55,7 +55,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             if (!FormSettingSet.GetFormSettingBool("SetFirstColumnsfrmKharidForushReportMororKaredks"))
             {
                 FormSettingSet.SetFormSetting("SetFirstColumnsfrmKharidForushReportMororKaredks", true.ToString());
-                FormSettingSet.SetFormSetting(Name + "SetFirstColumnsfrmKharidForushReportMororKaredks" +
+                FormSettingSet.SetFormSetting("MororTaraz" +
                                               ToolStripMenuItemClmnNameVahed1.Name, true.ToString());
             }
             // Each Checked assignment is followed by a direct CheckedChanged call. Setting Checked
@@ -85,6 +85,12 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.ToolStripMenuItemClmnTedad1BargashtKharid.Checked =
                 FormSettingSet.GetFormSettingBool("MororTaraz" + this.ToolStripMenuItemClmnTedad1BargashtKharid.Name);
             ToolStripMenuItemClmnTedad1BargashtKharid_CheckedChanged(ToolStripMenuItemClmnTedad1BargashtKharid, null);
+            this.ToolStripMenuItemClmnTedad2BargashtKharid.Checked =
+                FormSettingSet.GetFormSettingBool("MororTaraz" + this.ToolStripMenuItemClmnTedad2BargashtKharid.Name);
+            ToolStripMenuItemClmnTedad2BargashtKharid_CheckedChanged(ToolStripMenuItemClmnTedad2BargashtKharid, null);
+            this.ToolStripMenuItemClmnMablagBargashtKharid.Checked =
+                FormSettingSet.GetFormSettingBool("MororTaraz" + this.ToolStripMenuItemClmnMablagBargashtKharid.Name);
+            ToolStripMenuItemClmnMablagBargashtKharid_CheckedChanged(ToolStripMenuItemClmnMablagBargashtKharid, null);
             this.ToolStripMenuItemClmnTedad1Forosh.Checked =
                 FormSettingSet.GetFormSettingBool("MororTaraz" + this.ToolStripMenuItemClmnTedad1Forosh.Name);
             ToolStripMenuItemClmnTedad1Forosh_CheckedChanged(ToolStripMenuItemClmnTedad1Forosh, null);
@@ -381,9 +387,17 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             // This must run on the UI thread before the task starts, because the worker passes
             // GetColumns to the data component.
             getVisibleColumns();
+            if (loadTask != null && !loadTask.IsCompleted)
+            {
+                loadTask = loadTask.ContinueWith(t => FetchDataToReport());
+                return;
+            }
             var asyncTask = FetchDataToScreen();
+            loadTask = asyncTask;
             asyncTask.Start();
         }
+
+        private Task loadTask;
 
         private Task FetchDataToScreen()
         {
@@ -406,44 +420,59 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
         /// </summary>
         private void FetchDataToReport()
         {
-            var mComponent = new MorurComponent();
-             // GetColumns must already hold the unit-name choices (set by getVisibleColumns) when
-             // this call is made.
-             Kardexs = mComponent.LoadReportKardexMoror(ReturnFiltersReportFormCynevo,CurrentEditeTypeMablagReport,GetColumns);
-           
-            foreach (var item in Kardexs)
+            try
             {
-                if (!IsAddThisRowToScreen(item)) continue;
                 this.GridViewList.Invoke(new MethodInvoker(() =>
                 {
-                    // The values are positional and must follow the 21 columns in the order the
-                    // designer adds them. FK_tbl_axKalaha lands in clmnCodeKala. Adding, removing
-                    // or moving a column means changing this list to match.
-                    var index = this.GridViewList.Rows.Add(item.rowNumber, item.FK_tbl_axKalaha,
-                        item.BarCode_Kala, item.NameFarsiKala,
-                        item.NameVahed1Kala,
-                        item.NameVahed2Kala, item.Fani,item.Tedad1Kharid,
-                        item.Tedad2Kharid, item.MablagKharid,
-                        item.Tedad1BargashtKharid, item.Tedad2BargashtKharid, item.MablagBargashtKharid,
-                        item.Tedad1Forush, item.Tedad2Forush, item.MablagForush, item.Tedad1BargashtForush,
-                        item.Tedad2BargashtForush, item.MablagBargashtForush,item.Tedad1Mogodi,item.Tedad2Mogodi);
-
-                    // The Tag is what btnOk_Click reads as the product code for the detail report.
-                    // A row without a Tag cannot be drilled into.
-                    this.GridViewList.Rows[index].Tag = item.FK_tbl_axKalaha;
+                    this.GridViewList.Rows.Clear();
+                    pictureBox1.Visible = true;
+                    this.GridViewList.Enabled = false;
                 }));
-            }
+                var mComponent = new MorurComponent();
+                 // GetColumns must already hold the unit-name choices (set by getVisibleColumns) when
+                 // this call is made.
+                 Kardexs = mComponent.LoadReportKardexMoror(ReturnFiltersReportFormCynevo,CurrentEditeTypeMablagReport,GetColumns);
+           
+                foreach (var item in Kardexs)
+                {
+                    if (!IsAddThisRowToScreen(item)) continue;
+                    this.GridViewList.Invoke(new MethodInvoker(() =>
+                    {
+                        // The values are positional and must follow the 21 columns in the order the
+                        // designer adds them. FK_tbl_axKalaha lands in clmnCodeKala. Adding, removing
+                        // or moving a column means changing this list to match.
+                        var index = this.GridViewList.Rows.Add(item.rowNumber, item.FK_tbl_axKalaha,
+                            item.BarCode_Kala, item.NameFarsiKala,
+                            item.NameVahed1Kala,
+                            item.NameVahed2Kala, item.Fani,item.Tedad1Kharid,
+                            item.Tedad2Kharid, item.MablagKharid,
+                            item.Tedad1BargashtKharid, item.Tedad2BargashtKharid, item.MablagBargashtKharid,
+                            item.Tedad1Forush, item.Tedad2Forush, item.MablagForush, item.Tedad1BargashtForush,
+                            item.Tedad2BargashtForush, item.MablagBargashtForush,item.Tedad1Mogodi,item.Tedad2Mogodi);
 
-            // The totals row is added only when at least one product row is shown. An empty result
-            // stays an empty grid.
-            if (this.GridViewList.RowCount > 0)
+                        // The Tag is what btnOk_Click reads as the product code for the detail report.
+                        // A row without a Tag cannot be drilled into.
+                        this.GridViewList.Rows[index].Tag = item.FK_tbl_axKalaha;
+                    }));
+                }
+
+                // The totals row is added only when at least one product row is shown. An empty result
+                // stays an empty grid.
+                if (this.GridViewList.RowCount > 0)
+                {
+                    InsertSummeryRow();
+                }
+            }
+            catch (Exception ex)
             {
-                InsertSummeryRow();
+                this.GridViewList.Invoke(new MethodInvoker(() => { MessageBox.Show(this, ex.Message); }));
             }
+            finally
+            {
+                pictureBox1.Invoke(new MethodInvoker(() => { pictureBox1.Visible = false; }));
 
-            pictureBox1.Invoke(new MethodInvoker(() => { pictureBox1.Visible = false; }));
-
-            this.GridViewList.Invoke(new MethodInvoker(() => { this.GridViewList.Enabled = true; }));
+                this.GridViewList.Invoke(new MethodInvoker(() => { this.GridViewList.Enabled = true; }));
+            }
         }
 
         /// <summary>
