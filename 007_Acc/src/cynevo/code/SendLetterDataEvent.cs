@@ -126,7 +126,8 @@ namespace cynevo.code
                     OfficialCalls _ReturnOfficialCalls)
                     {
                         // The deadline line is omitted when TimeEndEvent is the default date. The
-                        // delay line appears only when DateEndEvent is later than TimeEndEvent.
+                        // delay line appears only when a deadline is set and DateEndEvent is later
+                        // than TimeEndEvent.
                         // For example, TimeEndEvent 10:00 and DateEndEvent 12:30 print the 2 h 30
                         // min gap, while equal values print nothing.
                         return
@@ -138,7 +139,7 @@ namespace cynevo.code
                             :
                             "") +
 
-                        (_ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
+                        (_ReturnOfficialEvent.TimeEndEvent != DefaultValues.DateDefaultValue && _ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
                         "زمان تاخیر : " + DateConvertor.ReturnEkhtelafDateTimeText(_ReturnOfficialEvent.DateEndEvent, _ReturnOfficialEvent.TimeEndEvent, true, true, false) + Environment.NewLine
                         :
                         "") +
@@ -229,7 +230,7 @@ namespace cynevo.code
                             :
                             "") +
 
-                        (_ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
+                        (_ReturnOfficialEvent.TimeEndEvent != DefaultValues.DateDefaultValue && _ReturnOfficialEvent.TimeEndEvent < _ReturnOfficialEvent.DateEndEvent ?
                         "زمان تاخیر : " + DateConvertor.ReturnEkhtelafDateTimeText(_ReturnOfficialEvent.DateEndEvent, _ReturnOfficialEvent.TimeEndEvent, true, true, false) + Environment.NewLine
                         :
                         "") +
