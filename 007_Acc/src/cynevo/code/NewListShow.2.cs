@@ -125,6 +125,7 @@ namespace cynevo.code
             {
                 txt.Focus();
             }
+            frmTghvim.Dispose();
         }
         public static void ListDerakhtiHesabOpen(Form frm, TextBox txt, int FK_tbl_IvAnbarType)
         {
