@@ -597,6 +597,7 @@ namespace cynevo.code
                 // Markaz1, Markaz2, Markaz3, warehouse. Goods has no level, so 0 is passed. A
                 // goods code "1001" in warehouse "2" becomes ("1001", "", "", "", "", "2").
                 OpenThisForm (frmMain, 0, frmSelectReport.ReturnReportType, strCode, "", "", "", "", strCodeAnbar);
+                frmSelectReport.Dispose();
 
             }
             public void FetchListCodeMarkaz1(Form frmMain, string strCode, int iCodeSath)
@@ -612,6 +613,7 @@ namespace cynevo.code
                 frmSelectReport.ShowDialog(frmMain);
                 // The Markaz1 code goes in the third code slot, and iCodeSath carries its level.
                 OpenThisForm(frmMain, iCodeSath, frmSelectReport.ReturnReportType, "", "", strCode, "", "", "");
+                frmSelectReport.Dispose();
             }
             public void FetchListCodeMarkaz2(Form frmMain, string strCode, int iCodeSath)
             {
@@ -626,6 +628,7 @@ namespace cynevo.code
                 frmSelectReport.ShowDialog(frmMain);
                 // The Markaz2 code goes in the fourth code slot.
                 OpenThisForm(frmMain, iCodeSath, frmSelectReport.ReturnReportType, "", "", "", strCode, "", "");
+                frmSelectReport.Dispose();
             }
             public void FetchListCodeMarkaz3(Form frmMain, string strCode, int iCodeSath)
             {
@@ -640,6 +643,7 @@ namespace cynevo.code
                 frmSelectReport.ShowDialog(frmMain);
                 // The Markaz3 code goes in the fifth code slot.
                 OpenThisForm(frmMain, iCodeSath, frmSelectReport.ReturnReportType, "", "", "", "", strCode, "");
+                frmSelectReport.Dispose();
             }
 
 
@@ -787,6 +791,7 @@ namespace cynevo.code
                 // The account code goes in the second code slot, and iCodeSath passes the account
                 // level through.
                 OpenThisForm(frmMain, iCodeSath, frmSelectReport.ReturnReportType, "", strCode, "", "", "", "");
+                frmSelectReport.Dispose();
             }
 
             #endregion
