@@ -183,6 +183,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 {
  
                 }
+                fm.Dispose();
             }
         }
 
