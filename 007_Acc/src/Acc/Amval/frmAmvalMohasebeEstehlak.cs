@@ -251,13 +251,13 @@ namespace Acc.Amval
                     // Days clamped to zero or below are not written, but the loop still walks on
                     // to the end or sale date.
                     if (amHis.MablagEstehlak > 0) 
-                        sSQl += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti.ToString() + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString() + ") " + Environment.NewLine;
+                        sSQl += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti.ToString() + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") " + Environment.NewLine;
                     dtStartEstehlak = dtStartEstehlak.AddDays(1);
                 }
                 else
                 {
                     iHesabConst = amHis.MablagEstehlak + iHesabConst;
-                    sSQl += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti.ToString() + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString() + ") " + Environment.NewLine;
+                    sSQl += "INSERT INTO tbl_AmAmvalHistoryDaraei (FK_tbl_AmAmvalCartGaranti, DateEstehlak, MablagEstehlak) VALUES (" + amHis.FK_tbl_AmAmvalCartGaranti.ToString() + ", '" + amHis.DateEstehlak.ToShortDateString() + "', " + amHis.MablagEstehlak.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") " + Environment.NewLine;
                     dtStartEstehlak = dtStartEstehlak.AddDays(1);
                 }
             }
