@@ -184,9 +184,16 @@ namespace cynevo.renvivex.Cash.Report.Moror
             // FetchDataToScreen returns a task that has not started yet, so it has to be started
             // exactly once here.
             Task MyTahsk = FetchDataToScreen();
+            MyTahsk.ContinueWith(t =>
+            {
+                if (IsDisposed)
+                    return;
+                pictureBox1.Visible = false;
+                GridViewList.Visible = true;
+                if (t.IsFaulted)
+                    ErorInSystem(t.Exception.GetBaseException().Message);
+            }, TaskScheduler.FromCurrentSynchronizationContext());
             MyTahsk.Start();
-            pictureBox1.Visible = false;
-            GridViewList.Visible = true;
         }
         private Task FetchDataToScreen()
         {
