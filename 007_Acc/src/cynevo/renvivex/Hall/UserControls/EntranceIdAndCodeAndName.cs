@@ -37,7 +37,9 @@ namespace cynevo.renvivex.Hall.UserControls
 
         private void txtCode_TextChanged(object sender, EventArgs e)
         {
-            var entrance = new hlEntranceComponent().GetByCode(int.Parse(txtCode.Text == "" ? "0" : txtCode.Text));
+            int code;
+            int.TryParse(txtCode.Text, out code);
+            var entrance = new hlEntranceComponent().GetByCode(code);
             txtName.Text = entrance.Name;
             EntranceId = entrance.SN_tbl_hlEntrance;
             OnTextValueChange?.Invoke(txtCode);
