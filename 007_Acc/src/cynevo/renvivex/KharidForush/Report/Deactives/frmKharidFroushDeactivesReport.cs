@@ -333,6 +333,8 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             DeactiveFilter filter = GetFilter();
 
 
+            try
+            {
             List<DeactiveMoshtariRow> DeactiveMoshtariRows = db.LoadReportDeactiveMoshtari(filter);
 
             this.Invoke(
@@ -363,8 +365,12 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
 
 
 
+            }
+            finally
+            {
             pictureBox1.Invoke(new MethodInvoker(() => { pictureBox1.Visible = false; }));
             dgvForm.Invoke(new MethodInvoker(() => { dgvForm.Enabled = true; }));
+            }
         }
 
         #endregion
