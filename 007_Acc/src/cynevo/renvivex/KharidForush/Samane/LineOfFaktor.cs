@@ -215,7 +215,7 @@ namespace cynevo.renvivex.KharidForush.Samane
                 {
                     return GetFloor(jamAvarez3 / tedadArticle);
                 }
-                else return Convert.ToInt64(jamAvarez3 * GetPropotion(Head.JamMablag, Amount) / 100);
+                else return GetFloor(jamAvarez3 * GetPropotion(Head.JamMablag, Amount) / 100);
             }
             else
                 return 0;
