@@ -363,7 +363,7 @@ namespace alleLor
         private void btnPrintForm_Click(object sender, EventArgs e)
         {
             //ثبت سند
-            if (!SaveForm(false))
+            if (_CurrentCashArticleEditNewFormReadOnlyForm == Acc.Cash.CashArticleEditNewFormReadOnlyForm.EditeFree && !SaveForm(false))
                 return;
             //چاپ سند
             cynevo.renvivex.Cash.New.DaryaftPardakht.PrintForm(this, cashDaryaftPardakhtHead1.ReturnCashList);

@@ -389,9 +389,9 @@ namespace taldeLio
 
         private void btnPrintForm_Click(object sender, EventArgs e)
         {
-            // Printing always saves first and stops if the save fails, so what is printed matches
-            // what is stored.
-            if (!SaveForm(false))
+            // An editable receipt is saved first and printing stops if the save fails, so what is
+            // printed matches what is stored.
+            if (CurrentCashArticleEditNewFormReadOnlyForm == CashArticleEditNewFormReadOnlyForm.EditeFree && !SaveForm(false))
                 return;
             cynevo.renvivex.Cash.New.DaryaftPardakht.PrintForm(this, cashDaryaftPardakhtHead1.ReturnCashList);
         }

@@ -212,9 +212,9 @@ namespace taldeLio
         }
         private void btnPrintForm_Click(object sender, EventArgs e)
         {
-            // Printing saves first, without the success message. If the save fails, nothing is
-            // printed.
-            if (!SaveForm(false))
+            // An editable voucher is saved first, without the success message. If the save fails,
+            // nothing is printed.
+            if (_CurrentCashArticleEditNewFormReadOnlyForm == CashArticleEditNewFormReadOnlyForm.EditeFree && !SaveForm(false))
                 return;
             cynevo.renvivex.Cash.New.DaryaftPardakht.PrintForm(this, cashDaryaftPardakhtHead1.ReturnCashList);
         }
