@@ -234,6 +234,7 @@ namespace alleLor
                 {
                     //تعیین مقدار آی دی سند و اولین آیتم در فرم خضانه
                     SetFormOptionID();
+                    this._ReturnDeletedListArticle.Clear();
                     //ریختن اطلاعات اولیه و اصلی در فرم
                     FetchFormOrg();
                     //ثبت اطلاعات با موفقیت انجام شد

@@ -289,6 +289,7 @@ namespace taldeLio
                 // insert, and before the change baseline is reset.
                 SetFormOptionID();
                 cashDaryaftPardakhtFaktorBalance1.SaveCashArticleFaktorBalanceByCashArticle(cashDaryaftPardakhtHead1.ReturnCashList);
+                _ReturnDeletedListArticle.Clear();
                 FetchFormOrg();
                 return true;
             }
