@@ -190,7 +190,7 @@ namespace BLL
         {
             OperationStatus.axMarkaz1ComponentStatus axOut = OperationStatus.axMarkaz1ComponentStatus.OperationSuccessful;
             // Only an empty code or empty Persian name skips the data layer, and the method then
-            // returns OperationSuccessful even though nothing was added. A null string is not
+            // returns InvalidArgument, as nothing was added. A null string is not
             // equal to "", so a null code or name passes this check and reaches the data layer.
             if ((axForAdd.CodeMarakez != "") && (axForAdd.NameMarakez_Fa != ""))
             {
@@ -213,6 +213,10 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.InvalidArgument;
                         break;
                 }
+            }
+            else
+            {
+                axOut = OperationStatus.axMarkaz1ComponentStatus.InvalidArgument;
             }
             return axOut;
         }
@@ -364,7 +368,7 @@ namespace BLL
         {
             OperationStatus.axMarkaz1ComponentStatus axOut = OperationStatus.axMarkaz1ComponentStatus.OperationSuccessful;
             // Only an empty code skips the data layer, and the method then returns
-            // OperationSuccessful with nothing loaded. A null code is not equal to "", so it still
+            // InvalidArgument with nothing loaded. A null code is not equal to "", so it still
             // goes through to the data layer.
             if (axForLoad.CodeMarakez != "")
             {
@@ -387,6 +391,10 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.InvalidArgument;
                         break;
                 }
+            }
+            else
+            {
+                axOut = OperationStatus.axMarkaz1ComponentStatus.InvalidArgument;
             }
             return axOut;
         }

@@ -25,15 +25,13 @@ namespace BLL
 
         /// <summary>
         /// Inserts axForAdd through the data layer after a non-empty check on its code and name.
-        /// There is no role check here. An OperationSuccessful result does not prove a row was
-        /// written, because an empty code or name also returns it.
+        /// There is no role check here. An empty code or name returns InvalidArgument.
         /// </summary>
         public OperationStatus.axMarkaz3ComponentStatus Markaz3Add(axMarakez axForAdd)
         {            
             // The status starts as success, and the switch below overwrites it only for the four
-            // data-layer statuses it names. So when the field check fails, nothing is inserted and
-            // OperationSuccessful is still returned, and any other data-layer status is also
-            // reported as success.
+            // data-layer statuses it names. When the field check fails, nothing is inserted and
+            // InvalidArgument is returned; any other data-layer status is reported as success.
             OperationStatus.axMarkaz3ComponentStatus returnValue = OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful;
 
                 // Only a record whose CodeMarakez and NameMarakez_Fa are both non-empty reaches
@@ -60,6 +58,10 @@ namespace BLL
                             break;
                     }
                 }
+                else
+                {
+                    returnValue = OperationStatus.axMarkaz3ComponentStatus.InvalidArgument;
+                }
 
             return returnValue;
         }
@@ -74,12 +76,11 @@ namespace BLL
         /// </summary>
         public OperationStatus.axMarkaz3ComponentStatus Markaz3Load(axMarakez axForLoad)
         {
-            // Stays OperationSuccessful when the code check fails, so the caller cannot use the
-            // status alone to tell whether axForLoad was filled.
+            // Becomes InvalidArgument when the code check fails, as axForLoad is not filled then.
             OperationStatus.axMarkaz3ComponentStatus returnValue = OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful;
 
                 // With an empty CodeMarakez the data layer is skipped and axForLoad is left as the
-                // caller passed it, yet OperationSuccessful is still returned. A null CodeMarakez
+                // caller passed it, and InvalidArgument is returned. A null CodeMarakez
                 // is not caught by this test.
                 if (axForLoad.CodeMarakez != "")
                 {
@@ -100,6 +101,10 @@ namespace BLL
                             returnValue = OperationStatus.axMarkaz3ComponentStatus.InvalidArgument;
                             break;
                     }
+                }
+                else
+                {
+                    returnValue = OperationStatus.axMarkaz3ComponentStatus.InvalidArgument;
                 }
             
             return returnValue;

@@ -66,7 +66,7 @@ namespace Acc.Tests
         public void Markaz3WithoutCodeOrNameIsNotSentToTheDataLayer()
         {
             var component = new axMarkaz3Component();
-            Assert.Equal(axMarkaz3ComponentStatus.OperationSuccessful,
+            Assert.Equal(axMarkaz3ComponentStatus.InvalidArgument,
                 component.Markaz3Add(new axMarakez { CodeMarakez = "", NameMarakez_Fa = "x" }));
             // With both set the insert goes to the data layer, which cannot connect.
             Assert.Equal(axMarkaz3ComponentStatus.ErrorInConnectionString,
