@@ -614,16 +614,12 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                         break;
 
-                    // Unlike the other methods in this class, a connection-string failure is
-                    // reported to the caller as UnhandledError, not ErrorInConnectionString.
                     case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
-                        axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
+                        axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                         break;
 
-                    // InvalidArgument is also collapsed into UnhandledError here, so callers of
-                    // the update cannot tell a bad argument from any other failure.
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
-                        axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
+                        axOut = OperationStatus.axMarkaz1ComponentStatus.InvalidArgument;
                         break;
                 }
             }

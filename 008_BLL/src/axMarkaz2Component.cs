@@ -244,13 +244,14 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                         break;
-                    // Unlike every other method in this class, update maps all three data-layer
-                    // failure kinds to UnhandledError. Callers therefore cannot tell a
-                    // connection-string or argument error apart from any other failure.
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
-                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
-                    case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                         Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
+                        break;
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
+                        Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
+                        break;
+                    case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
+                        Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                         break;
                 }
             }
