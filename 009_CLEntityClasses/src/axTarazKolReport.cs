@@ -359,18 +359,13 @@ namespace CL.EntityClasses
         }
 
         /// <summary>
-        /// Parameter names are mostly the Fields names with an @ prefix, but not all of them pair
-        /// up the same way.
+        /// Parameter names are the Fields names with an @ prefix.
         /// </summary>
         public class ParametrsFields
         {
-            /// <summary>
-            /// IDHeader here yields the article key parameter, the reverse of Fields.IDHeader;
-            /// check which one the command expects before swapping these two.
-            /// </summary>
             public static string IDHeader
             {
-                get { return "@SN_tbl_axArticleSanad"; }
+                get { return "@SN_tbl_axHeaderSanad"; }
             }
 
             public static string FK_tbl_axHeaderSanad
@@ -458,12 +453,9 @@ namespace CL.EntityClasses
                 get { return "@MabBestankar_ArticleSanad"; }
             }
 
-            /// <summary>
-            /// IDArticle here yields the header key parameter, the reverse of Fields.IDArticle.
-            /// </summary>
             public static string IDArticle
             {
-                get { return "@SN_tbl_axHeaderSanad"; }
+                get { return "@SN_tbl_axArticleSanad"; }
             }
 
             public static string Num_Sanad
