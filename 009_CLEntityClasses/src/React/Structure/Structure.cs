@@ -39,6 +39,7 @@ namespace CL.EntityClasses.React.Structure
     /// <summary>
     /// Search options for structure lists; the base class fields are not part of this class.
     /// </summary>
+    [Serializable]
     public class ListViewResultSearchParameter : BaseSearchParameter
     {
         public string Filter { get; set; }
