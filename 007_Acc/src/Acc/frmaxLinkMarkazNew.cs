@@ -290,6 +290,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
             }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
+            }
         }
 
         /// <summary>
@@ -313,6 +317,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
             }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
+            }
         }
 
         /// <summary>
@@ -334,6 +342,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
+            }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
             }
         }
 
@@ -358,6 +370,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
             }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
+            }
         }
 
         /// <summary>
@@ -379,6 +395,10 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
+            }
+            else
+            {
+                this.lblInform1.Text = "اشکال در انجام عملیات";
             }
         }
 
