@@ -289,7 +289,7 @@ namespace Acc.Amval
             this.txtAzDateMohasebe.CheckDateOnEmptyNoEror = false;
             this.txtAzDateMohasebe.CheckDateOnEnterKey = true;
             this.txtAzDateMohasebe.CheckDoreMali = true;
-            this.txtAzDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
+            this.txtAzDateMohasebe.HistoryString = "AzDateMohasebeEstehlak";
             this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateMohasebe.LabelText = "محاسبه استهلاک از تاریخ :";
             this.txtAzDateMohasebe.Location = new System.Drawing.Point(333, 28);
