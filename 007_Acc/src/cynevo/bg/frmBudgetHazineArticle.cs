@@ -194,10 +194,9 @@ namespace cynevo.bg
             }
             else
             {
-                // A row without an entity gets an empty one attached so that edits and change
+                // A row without an entity gets an empty, unattached one so that edits and change
                 // checks have a target.
-                GridView.Rows[row].Tag = new bgBudgetArticle();
-                return GridView.Rows[row].Tag as bgBudgetArticle;
+                return new bgBudgetArticle();
             }
         }
 
@@ -291,14 +290,12 @@ namespace cynevo.bg
                         );
 
                     cynevoControl.ErorInSystem(1, "عملیات ثبت با موفقیت انجام شد");
-
-
-                    // ToList forces the deferred Select so its side effects run: each saved row
-                    // gets its marker cleared and a fresh snapshot, so it counts as unchanged
-                    // afterwards.
-                    _EntityListForSave.Select(i => { i.HeaderCell.Value = ""; i.HeaderCell.Tag = new bgBudgetArticle(ReturnTagRow(i.Index)); return i; }).ToList();
-                   
                 }
+
+                // ToList forces the deferred Select so its side effects run: each article row
+                // gets its marker cleared and a fresh snapshot, so it counts as unchanged
+                // afterwards.
+                GridView.Rows.Cast<DataGridViewRow>().Where(i => i.Tag is bgBudgetArticle).Select(i => { i.HeaderCell.Value = ""; i.HeaderCell.Tag = new bgBudgetArticle(ReturnTagRow(i.Index)); return i; }).ToList();
             }
             return true;
         }
