@@ -203,7 +203,7 @@ namespace Acc.Offical
                 cynevoControl.ErorInSystem("فرستنده نامه مشخص نشده است");
                 return false;
             }
-            if (txtSubjectLetter.TextString == "")
+            if (txtSubjectLetter.TextString.Trim() == "")
             {
                 cynevoControl.ErorInSystem("موضوع نامه وارد نشده است");
                 return false;

@@ -258,9 +258,8 @@ namespace Acc.Offical
                 cynevo.controls.cynevoControl.ErorInSystem("گیرنده نامه انتخاب نشده است");
                 return false;
             }
-            // Only an exactly empty subject is rejected, for drafts as well as final letters. A
-            // subject of spaces passes.
-            if (txtSubjectLetter.TextString == "")
+            // A blank subject, spaces only included, is rejected for drafts and final letters alike.
+            if (txtSubjectLetter.TextString.Trim() == "")
             {
                 cynevo.controls.cynevoControl.ErorInSystem("موضوع نامه وارد نشده است");
                 return false;
