@@ -55,7 +55,7 @@ namespace Acc
         {
             if (CheckParametrs())
             {
-                string[] old = { VizheCode.BedehkaranHesab, VizheCode.BestankaranHesab, VizheCode.DarGaryanHesab, VizheCode.DarGaryanSayerHesab, VizheCode.DaryaftaniHesab, VizheCode.DaryaftaniSayerHesab, VizheCode.EkhtetamieHesab, VizheCode.FroushHesab, VizheCode.KharidHesab, VizheCode.CodeKalaBOM, VizheCode.MogodiKalaHesab, VizheCode.PardakhtaniHesab, VizheCode.PardakhtaniSayerHesab, VizheCode.SodZianHesab, VizheCode.CodeMoeinAshkhasTop, VizheCode.CodeMoeinAshkhasLast, VizheCode.CodeHesabSandogh, VizheCode.CodeHesabTankhah };
+                string old = VizheCode.SerializeProperties();
                 VizheCode.BedehkaranHesab = txtHesabBedehkaran.txtCode.Text.Trim();
                 VizheCode.BestankaranHesab = txtHesabBestankaran.txtCode.Text.Trim();
                 VizheCode.DarGaryanHesab = txtDarGaryan.txtCode.Text.Trim();
@@ -85,24 +85,7 @@ namespace Acc
                 }
                 else
                 {
-                    VizheCode.BedehkaranHesab = old[0];
-                    VizheCode.BestankaranHesab = old[1];
-                    VizheCode.DarGaryanHesab = old[2];
-                    VizheCode.DarGaryanSayerHesab = old[3];
-                    VizheCode.DaryaftaniHesab = old[4];
-                    VizheCode.DaryaftaniSayerHesab = old[5];
-                    VizheCode.EkhtetamieHesab = old[6];
-                    VizheCode.FroushHesab = old[7];
-                    VizheCode.KharidHesab = old[8];
-                    VizheCode.CodeKalaBOM = old[9];
-                    VizheCode.MogodiKalaHesab = old[10];
-                    VizheCode.PardakhtaniHesab = old[11];
-                    VizheCode.PardakhtaniSayerHesab = old[12];
-                    VizheCode.SodZianHesab = old[13];
-                    VizheCode.CodeMoeinAshkhasTop = old[14];
-                    VizheCode.CodeMoeinAshkhasLast = old[15];
-                    VizheCode.CodeHesabSandogh = old[16];
-                    VizheCode.CodeHesabTankhah = old[17];
+                    VizheCode.LoadData(old);
                     cynevo.controls.cynevoControl.ErorInSystem();
                 }
 
