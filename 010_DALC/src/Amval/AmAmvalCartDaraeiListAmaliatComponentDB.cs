@@ -998,9 +998,9 @@ namespace DALC.Amval
                    " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti else tbl_IvAnbarListHavale.Date1 End) AS Date1HavaleBargeAnbar,  " +
                    " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr else tbl_IvAnbarListHavale.Date1Str End) AS Date1HavaleBargeAnbarStr,  " +
                    " tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.NumFaktorDasti else tbl_IvAnbarListResid.Num1 End) AS NumResidBargeAnbar,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti else tbl_IvAnbarListResid.Date1 End) AS Date1ResidBargeAnbar,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr else tbl_IvAnbarListResid.Date1Str End) AS Date1ResidBargeAnbarStr, " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.NumFaktorDasti else tbl_IvAnbarListResid.Num1 End) AS NumResidBargeAnbar,  " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti else tbl_IvAnbarListResid.Date1 End) AS Date1ResidBargeAnbar,  " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr else tbl_IvAnbarListResid.Date1Str End) AS Date1ResidBargeAnbarStr, " +
                    
                    //گروه دارای
                    " tbl_GrohDaraei.NameCode_Fa AS GrohDaraei_Name,  " +
