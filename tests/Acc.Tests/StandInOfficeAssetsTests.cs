@@ -466,6 +466,39 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void DepreciationPostedForTheCardsChosenLinksOnlyTheirHistory()
+        {
+            foreach (var (code, name) in new[] { (9171, "مانیتور"), (9172, "کیبورد") })
+            {
+                Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(code, name, 3650000)));
+                Assert.Empty(Depreciate(code, "1405/02/01", "1405/02/31"));
+            }
+            var manage = new amAmvalSodorSanadManage();
+            foreach (var property in manage.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+                property.SetValue(manage, "");
+            manage.EstehlakSodorSanad = true;
+            manage.EstehlakCodeHesabBed = "91131";
+            manage.EstehlakCodeHesabBes = "91132";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new amAmvalSodorSanadManageComponent().AddManageAmval(manage));
+
+            // The voucher form opened on a list of cards (9171 only), its run as PostDepreciation's.
+            using (var form = new cynevo.am.frmAmvalSodorSanadHesabdari(cynevo.am.AmvalSodorSanadHesabdariFormType.Estehlak, new List<int> { 9171 }))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/02/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/02/31";
+                Method(form, "LoadSodorSanadMange");
+                Method(form, "FetchReportFilter");
+                Method(form, "StartSodorSanadEstehlak");
+            }
+            using (var conn = Year())
+            {
+                Assert.True(conn.ExecuteScalar<int>("SELECT MIN(FK_tbl_axHeaderSanad) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9171") > 0);
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT MAX(FK_tbl_axHeaderSanad) FROM tbl_AmAmvalHistoryDaraei WHERE FK_tbl_AmAmvalCartGaranti = 9172"));
+            }
+        }
+
+        [Fact]
         public void TheDepreciationReportListsTheCardsOfTheRange()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9108, "چاپگر", 800000)));

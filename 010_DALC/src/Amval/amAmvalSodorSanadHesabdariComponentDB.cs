@@ -474,6 +474,7 @@ namespace DALC.Amval
                 " Where FK_tbl_axHeaderSanad Not In (SELECT SN_tbl_axHeaderSanad FROM tbl_axHeaderSanad Where IsDeletedSanad = 0 ) " + Environment.NewLine +
                 ReturnShartDate(axFil) + " ) as tblHistori" + Environment.NewLine +
                 " INNER JOIN tbl_AmAmvalCartGaranti ON tblHistori.FK_tbl_AmAmvalCartGaranti = tbl_AmAmvalCartGaranti.CodeCartGaranti " + Environment.NewLine +
+                ReturnShartSelectedCodeList(axFil) +
                 ReturnShartGrohDaraei(axFil) +
                 ReturnShartCodeDaraei(axFil) +
                 ReturnShartNumPelak(axFil) +
