@@ -121,7 +121,7 @@ namespace DALC.Anbar.AnbarTolid
 
         /// <summary>
         /// Inserts each row in its own connection and transaction, so an earlier row stays saved
-        /// when a later one fails. Only the status of the last row is returned, and an empty list
+        /// when a later one fails. The status of the first failed row is returned, and an empty list
         /// returns OperationSuccessful.
         /// </summary>
         public GeneralDAL.OperationStatus InsertTolidArticle(List<IvAnbarTolidArticle> _ReturnIvAnbarTolid)
@@ -129,7 +129,9 @@ namespace DALC.Anbar.AnbarTolid
             GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (var item in _ReturnIvAnbarTolid)
             {
-                operationStatus = InsertTolidArticle(item);
+                GeneralDAL.OperationStatus itemStatus = InsertTolidArticle(item);
+                if (operationStatus == GeneralDAL.OperationStatus.OperationSuccessful)
+                    operationStatus = itemStatus;
             }
             return operationStatus;
         }
@@ -495,7 +497,7 @@ namespace DALC.Anbar.AnbarTolid
 
 " FROM tbl_IvAnbarBOMArticle " +
 " LEFT  JOIN tbl_axKalaha ON tbl_IvAnbarBOMArticle.FK_tbl_axKalahaGhate = tbl_axKalaha.Code_Kala" +
-" WHERE FK_tbl_IvAnbarBOMList = @FK_tbl_IvAnbarBOMList");
+" WHERE FK_tbl_IvAnbarBOMList = @FK_tbl_IvAnbarTolidList");
 
                 command.CommandType = CommandType.Text;
 
