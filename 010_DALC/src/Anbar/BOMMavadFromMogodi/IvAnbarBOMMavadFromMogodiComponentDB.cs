@@ -79,8 +79,8 @@ namespace DALC.Anbar.BOMMavadFromMogodi
         /// <summary>
         /// Joins one sub-select per selected item with UNION ALL, then groups by part code. UNION
         /// ALL keeps duplicate rows, so a part used by two selected items is added twice in the
-        /// Sum. With an empty list no sub-select is added, and the trim below then cuts into the
-        /// fixed header.
+        /// Sum. With an empty list a sub-select that returns no rows stands in, so the report
+        /// comes back empty.
         /// </summary>
         private string ReturnQueryForReport(List<IvAnbarBOMMavadFromMogodi> _lstfilter, SqlParameterCollection parameters)
         {
@@ -101,7 +101,10 @@ namespace DALC.Anbar.BOMMavadFromMogodi
             // sub-select. That is 11 characters of text plus 2 of the Windows "\r\n" newline, 13
             // in all. Cutting 12 leaves a leading space, so this count depends on the exact suffix
             // text.
-            sqlStrQu = sqlStrQu.Remove(sqlStrQu.Length - 12, 12);
+            if (index > 0)
+                sqlStrQu = sqlStrQu.Remove(sqlStrQu.Length - 12, 12);
+            else
+                sqlStrQu += " SELECT FK_tbl_axKalahaGhate as CodeKala, Tedad1 as Tedad FROM tbl_IvAnbarBOMArticle WHERE 1 = 0 ";
 
             // The LEFT JOIN keeps parts that have no row in tbl_axKalaha, and IsNull then gives
             // them an empty name.
