@@ -376,8 +376,8 @@ namespace DALC.Anbar
     }
 
     /// <summary>
-    /// Inserts every line of the header, one call and one transaction per line. Only the last
-    /// line's status is returned, so an earlier failure can be hidden by a later success. An empty
+    /// Inserts every line of the header, one call and one transaction per line. The first failing
+    /// line's status is returned, and later lines are still attempted. An empty
     /// list returns OperationSuccessful.
     /// </summary>
     public GeneralDAL.OperationStatus InsertIvAnbarArticle(IvAnbarList ivHead)
@@ -385,7 +385,11 @@ namespace DALC.Anbar
       GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
       foreach (IvAnbarArticle ivArt in ivHead.ListAnbarArticle)
       {
-        operationStatus = InsertIvAnbarArticle(ivArt, ivHead);
+        GeneralDAL.OperationStatus lineStatus = InsertIvAnbarArticle(ivArt, ivHead);
+        if (operationStatus == GeneralDAL.OperationStatus.OperationSuccessful)
+        {
+          operationStatus = lineStatus;
+        }
       }
 
       return operationStatus;
@@ -1176,7 +1180,7 @@ namespace DALC.Anbar
       GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
       try
       {
-        // The account join matches the line's item code against tbl_axCoding.Code_Hesabdari.
+        // The account join matches the line's account code against tbl_axCoding.Code_Hesabdari.
         // Because these are LEFT joins, a line with no matching item, center or unit still
         // appears, with "" or 0 in those fields. A filter on CodeState drops it, because NULL
         // never equals a number.
@@ -1196,7 +1200,7 @@ namespace DALC.Anbar
  " tbl_IvAnbarArticleParameters p on p.FK_tbl_IvAnbarArticle = tbl_IvAnbarArticle.SN_tbl_IvAnbarArticle " +
   " LEFT " +
   " JOIN " +
-  " tbl_axCoding ON tbl_IvAnbarArticle.FK_tbl_axKalaha = tbl_axCoding.Code_Hesabdari " +
+  " tbl_axCoding ON tbl_IvAnbarArticle.FK_tbl_axHesab = tbl_axCoding.Code_Hesabdari " +
   " LEFT " +
   " JOIN " +
   " tbl_axMarkaz1 ON tbl_IvAnbarArticle.FK_tbl_axMarkaz1 = tbl_axMarkaz1.Code_Markaz1 " +
