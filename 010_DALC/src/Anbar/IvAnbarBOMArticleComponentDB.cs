@@ -87,15 +87,19 @@ namespace DALC.Anbar
 
         /// <summary>
         /// Inserts each line in its own connection and transaction, so lines saved before a failure
-        /// stay committed. Only the last line's status is returned: an earlier failure is hidden if
-        /// a later insert succeeds, and an empty list returns OperationSuccessful.
+        /// stay committed. A failing line's status is returned even if a later insert succeeds,
+        /// and an empty list returns OperationSuccessful.
         /// </summary>
         public GeneralDAL.OperationStatus InsertBOMArticle(List<IvAnbarBOMArticle> _ReturnIvAnbarBOM)
         {
             GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (IvAnbarBOMArticle article in _ReturnIvAnbarBOM)
             {
-                status = this.InsertBOMArticle(article);
+                GeneralDAL.OperationStatus result = this.InsertBOMArticle(article);
+                if (result != GeneralDAL.OperationStatus.OperationSuccessful)
+                {
+                    status = result;
+                }
             }
             return status;
         }
@@ -398,9 +402,9 @@ namespace DALC.Anbar
                     catch (Exception exception2)
                     {
                         // This catch is reached when Open fails, so a connection failure reports
-                        // InvalidArgument here, while a failing Fill reports CanNotAccessDB. This
-                        // is the reverse of the mapping in the reader methods.
-                        invalidArgument = GeneralDAL.OperationStatus.InvalidArgument;
+                        // CanNotAccessDB here, as a failing Fill does. This matches the mapping
+                        // in the reader methods.
+                        invalidArgument = GeneralDAL.OperationStatus.CanNotAccessDB;
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
                     }
                 }
