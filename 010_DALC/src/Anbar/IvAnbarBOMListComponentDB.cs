@@ -976,8 +976,8 @@ namespace DALC.Anbar
                     " tbl_axKalaha.NoghteBohrani Kala_NoghteBohrani , " +
                     " tbl_axKalaha.ShomareTartib Kala_ShomareTartib , " +
                     " tbl_axKalaha.Sayer1 Kala_Sayer1 , " +
-                    " tbl_axKalaha.Sayer2 Kala_Sayer1 , " +
-                    " tbl_axKalaha.Sayer3 Kala_Sayer1 , " +
+                    " tbl_axKalaha.Sayer2 Kala_Sayer2 , " +
+                    " tbl_axKalaha.Sayer3 Kala_Sayer3 , " +
                     " tbl_axKalaha.Esteghrar1 Kala_Esteghrar1 , " +
                     " tbl_axKalaha.Esteghrar2 Kala_Esteghrar2 , " +
                     " tbl_axKalaha.Esteghrar3 Kala_Esteghrar3 , " +
@@ -1286,15 +1286,14 @@ namespace DALC.Anbar
             {
                 // The batch runs in this order: set IsErsalBom, look up the kala code and CodeBOM
                 // of the same row, then insert a user-log row with AmaliatType 6. ExecuteNonQuery
-                // returns the total of rows touched by the whole batch, so the insert's one row
-                // makes ReturnInt non-zero even when no BOM matched the serial. In that case the
-                // log row gets '' and 0, because of the IsNull defaults on variables the SELECT
-                // never assigned.
+                // returns the total of rows touched by the whole batch. The log row is inserted
+                // only when the lookup found the row, so ReturnInt is zero when no BOM matched
+                // the serial.
                 System.Data.SqlClient.SqlCommand SqlCmdObjAction = new System.Data.SqlClient.SqlCommand(" UPDATE tbl_IvAnbarBOMList SET IsErsalBom = 1 WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList " +
                      " declare @FK_tbl_axCodeKala varchar(20)    " +
                      " declare @FK_tbl_IvAnbarBOM int      " +
                      " SELECT Top 1 @FK_tbl_axCodeKala = IsNull(FK_tbl_axKalahaBOM,''), @FK_tbl_IvAnbarBOM = IsNull(CodeBOM,0) From tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList " +
-                     " INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 6) ");
+                     " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 6) ");
                 SqlCmdObjAction.CommandType = CommandType.Text;
 
                 System.Data.SqlClient.SqlParameter prmSN_tbl_IvAnbarBOMList1 = new System.Data.SqlClient.SqlParameter(IvAnbarBOMList.Parametr.SN_tbl_IvAnbarBOMList, System.Data.SqlDbType.Int);
@@ -1319,7 +1318,7 @@ namespace DALC.Anbar
                             SqlCmdObjAction.Transaction = tran;
 
                             // ReturnInt adds up the UPDATE and the INSERT. With one matching BOM
-                            // it is 2; with none it is still 1.
+                            // it is 2; with none it is 0.
                             int ReturnInt = SqlCmdObjAction.ExecuteNonQuery();
                             tran.Commit();
 
