@@ -58,6 +58,8 @@ namespace DALC.Anbar
             Dapper.CommandDefinition Cmd;
             try
             {
+                if (!sarbarHead.Deatail.Any())
+                    return MyRet;
                 // Sums quantity and cost per component across every list in sarbarHead.Deatail, so
                 // a component that appears in several selected lists comes back as one row with
                 // combined totals. The list ids go into the IN clause as text rather than as
