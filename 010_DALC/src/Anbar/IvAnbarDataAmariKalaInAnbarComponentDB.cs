@@ -624,8 +624,8 @@ namespace DALC.Anbar
  " tbl_axKalaha.NoghteBohrani Kala_NoghteBohrani ,  " + Environment.NewLine +
  " tbl_axKalaha.ShomareTartib Kala_ShomareTartib ,  " + Environment.NewLine +
  " tbl_axKalaha.Sayer1 Kala_Sayer1 ,  " + Environment.NewLine +
- " tbl_axKalaha.Sayer2 Kala_Sayer1 ,  " + Environment.NewLine +
- " tbl_axKalaha.Sayer3 Kala_Sayer1 ,  " + Environment.NewLine +
+ " tbl_axKalaha.Sayer2 Kala_Sayer2 ,  " + Environment.NewLine +
+ " tbl_axKalaha.Sayer3 Kala_Sayer3 ,  " + Environment.NewLine +
  " tbl_axKalaha.Esteghrar1 Kala_Esteghrar1 ,  " + Environment.NewLine +
  " tbl_axKalaha.Esteghrar2 Kala_Esteghrar2 ,  " + Environment.NewLine +
  " tbl_axKalaha.Esteghrar3 Kala_Esteghrar3 ,  " + Environment.NewLine +
