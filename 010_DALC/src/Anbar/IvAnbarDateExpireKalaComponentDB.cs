@@ -23,14 +23,18 @@ namespace DALC.Anbar
         public GeneralDAL.OperationStatus InsertDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<CL.EntityClasses.Anbar.IvAnbarDateExpireKala> list)
         {
             // Each row is inserted in its own connection and transaction, so a failure part way
-            // leaves the earlier rows saved, and the per-row status is discarded.
+            // leaves the other rows saved, and the first failing row's status is returned.
+            GeneralDAL.OperationStatus result = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (CL.EntityClasses.Anbar.IvAnbarDateExpireKala iadek in list)
             {
-                InsertDateExpireKala(_ReturnIvAnbarArticle, iadek);
+                GeneralDAL.OperationStatus tmpRowResult = InsertDateExpireKala(_ReturnIvAnbarArticle, iadek);
+                if (result == GeneralDAL.OperationStatus.OperationSuccessful)
+                {
+                    result = tmpRowResult;
+                }
             }
-            // Always reports success, even when the list is empty or some inserts failed; callers
-            // cannot detect a partial save from this value.
-            return GeneralDAL.OperationStatus.OperationSuccessful;
+            // Reports success when the list is empty or every insert succeeded.
+            return result;
         }
 
         /// <summary>
