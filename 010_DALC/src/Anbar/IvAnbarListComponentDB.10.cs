@@ -620,7 +620,7 @@ namespace DALC.Anbar
                 SqlCommand cmd = new SqlCommand(
                     @" UPDATE tbl_IvAnbarList SET IsGhaeteiSanadAnbar = 1 "
                     + " WHERE  SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList "
-                    + " INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) "
+                    + " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) "
                     + "VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 8) ");
                 cmd.CommandType = CommandType.Text;
 
