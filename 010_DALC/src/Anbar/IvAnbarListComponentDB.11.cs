@@ -21,6 +21,7 @@ namespace DALC.Anbar
                 SET
                     IsPrinted = 1 
                 WHERE  SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList
+                IF @@ROWCOUNT > 0
                 INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 7)
                 ");
                 command.CommandType = CommandType.Text;
