@@ -572,13 +572,12 @@ namespace DALC.Anbar
         {
             switch (cynevoUtility.ShartCheckMode.ReturnShartMode(axRep.AzAnbarList.Date1, axRep.TaAnbarList.Date1))
             {
-                // When only the From date is set, this list filters to that single day, not to "on
-                // or after".
+                // When only the From date is set, this list keeps documents on or after that day.
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzShartDALC:
                     // Converting with style 101 turns the value into mm/dd/yyyy and back, which
                     // drops the time of day. Only the calendar date is compared, so a document at
                     // 14:30 on a day matches an equality test against that day.
-                    return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) = " + GeneralDAL.ShartDate(axRep.AzAnbarList.Date1) + " AND ";
+                    return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) >= " + GeneralDAL.ShartDate(axRep.AzAnbarList.Date1) + " AND ";
 
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaShartDALC:
                     return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) <= " + GeneralDAL.ShartDate(axRep.TaAnbarList.Date1) + " AND ";
@@ -587,7 +586,7 @@ namespace DALC.Anbar
                     return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) >= " + GeneralDAL.ShartDate(axRep.AzAnbarList.Date1) + " AND Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) <= " + GeneralDAL.ShartDate(axRep.TaAnbarList.Date1) + " AND ";
 
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.NaBaSharadj:
-                    // This mode builds the same exact-day condition as the From-only case.
+                    // This mode builds an exact-day condition on the From date.
                     return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) = " + GeneralDAL.ShartDate(axRep.AzAnbarList.Date1) + " AND ";
 
                 default:
