@@ -329,7 +329,7 @@ namespace DALC.Anbar
             try
             {
                 using (SqlCommand sqlComm = new SqlCommand(" UPDATE tbl_IvAnbarList SET SodorSanad = 1, FK_tbl_axHeaderSanad = @FK_tbl_axHeaderSanad WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList " +
-                                                           " INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 10) "))
+                                                           " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 10) "))
                 {
                     sqlComm.CommandType = CommandType.Text;
                     SqlParameter registerParam = new SqlParameter(CL.EntityClasses.Anbar.IvAnbarList.Parametr.SN_tbl_IvAnbarList, SqlDbType.Int);
@@ -386,7 +386,7 @@ namespace DALC.Anbar
             try
             {
                 using (SqlCommand sqlComm = new SqlCommand(" UPDATE tbl_IvAnbarList SET Ersal = 1 WHERE SN_tbl_IvAnbarList = @SN_tbl_IvAnbarList " +
-                                                           " INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 6) "))
+                                                           " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarHeader(FK_tbl_axUserLog, FK_tbl_IvAnbarHead, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_IvAnbarList, 6) "))
                 {
                     sqlComm.CommandType = CommandType.Text;
                     SqlParameter registerParam = new SqlParameter(CL.EntityClasses.Anbar.IvAnbarList.Parametr.SN_tbl_IvAnbarList, SqlDbType.Int);
