@@ -366,7 +366,7 @@ namespace DALC.Anbar
                 " Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, " +
                 "Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, Ostan, Shahr, Shahrestan," +
                 "SabtCode, CodeEghtesadi, CodeMeli, MohasebeAvarez, CodeShahrOstan, " +
-                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? "" : " GrohType = 2 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh2 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
+                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? "" : " GrohType = 2 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh2 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
                 "tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList  WHERE " +
                 "tbl_IvAnbarArticle.IsDeleteArticle = 0 AND tbl_IvAnbarList.IsEbtal = 0 " +
                 ReturnShartKala(axFil) + ReturnShartAnbar(axFil) + ReturnShartGroh1(axFil) + ReturnShartGroh3(axFil) +
@@ -377,20 +377,20 @@ namespace DALC.Anbar
         {
             if (axFil.ListCodeMarkaz1ForFilterIn != null && axFil.ListCodeMarkaz1ForFilterIn.Count > 0)
             {
-                return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz1ForFilterIn);
+                return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz1ForFilterIn);
             }
             else
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzCodeGroh2.CodeGroh, axFil.TaCodeGroh2.CodeGroh))
                 {
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh2.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh2.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzTaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh2.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh2.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartBerabari:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz1 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh);
                 }
                 return " ";
             }
@@ -447,7 +447,7 @@ namespace DALC.Anbar
                 " Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, " +
                 "Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, Ostan, Shahr, Shahrestan," +
                 "SabtCode, CodeEghtesadi, CodeMeli, MohasebeAvarez, CodeShahrOstan, " +
-                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? "" : " GrohType = 3 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh3 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
+                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? "" : " GrohType = 3 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh3 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
                 "tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList  WHERE " +
                 "tbl_IvAnbarArticle.IsDeleteArticle = 0 AND tbl_IvAnbarList.IsEbtal = 0 " +
                 ReturnShartKala(axFil) + ReturnShartAnbar(axFil) + ReturnShartGroh1(axFil) + ReturnShartGroh2(axFil) +
@@ -458,20 +458,20 @@ namespace DALC.Anbar
         {
             if (axFil.ListCodeMarkaz2ForFilterIn != null && axFil.ListCodeMarkaz2ForFilterIn.Count > 0)
             {
-                return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz2ForFilterIn);
+                return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz2ForFilterIn);
             }
             else
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzCodeGroh3.CodeGroh, axFil.TaCodeGroh3.CodeGroh))
                 {
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh3.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh3.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzTaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh3.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh3.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartBerabari:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz2 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh);
                 }
                 return " ";
             }
@@ -528,7 +528,7 @@ namespace DALC.Anbar
                 " Rabet, Masol, Adress1, Adress2, Adress3, Adress4, Tel1, Tel2, Tel3, Tel4, " +
                 "Mobile1, Mobile2, Faliat, WebSait, Email, CodePosti, Ostan, Shahr, Shahrestan," +
                 "SabtCode, CodeEghtesadi, CodeMeli, MohasebeAvarez, CodeShahrOstan, " +
-                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? "" : " GrohType = 4 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh4 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
+                "PishCodeShahrestan, EtebarMoshtari1, EtebarMoshtari2  FROM " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " tbl_axGroh ") + " Where  " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? "" : " GrohType = 4 AND ") + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + "  NOT In  (SELECT tbl_IvAnbarList.FK_tbl_axGroh4 FROM tbl_IvAnbarArticle INNER JOIN tbl_IvAnbarList ON " +
                 "tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList  WHERE " +
                 "tbl_IvAnbarArticle.IsDeleteArticle = 0 AND tbl_IvAnbarList.IsEbtal = 0 " +
                 ReturnShartKala(axFil) + ReturnShartAnbar(axFil) + ReturnShartGroh1(axFil) + ReturnShartGroh2(axFil) +
@@ -539,20 +539,20 @@ namespace DALC.Anbar
         {
             if (axFil.ListCodeMarkaz3ForFilterIn != null && axFil.ListCodeMarkaz3ForFilterIn.Count > 0)
             {
-                return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz3ForFilterIn);
+                return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " IN " + LIB.GeneralDAL.CreateStringShartIn.StringShartInVarchar(axFil.ListCodeMarkaz3ForFilterIn);
             }
             else
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzCodeGroh4.CodeGroh, axFil.TaCodeGroh4.CodeGroh))
                 {
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh4.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh4.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzTaShart:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh4.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " >= " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh) + " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " <= " + LIB.GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh4.CodeGroh);
                     case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartBerabari:
-                        return " AND " + (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh);
+                        return " AND " + (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? " Code_Markaz3 " : " Code_Groh ") + " = " + LIB.GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh);
                 }
                 return " ";
             }
