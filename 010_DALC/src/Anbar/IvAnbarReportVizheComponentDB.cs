@@ -209,12 +209,12 @@ namespace DALC.Anbar
                    " sums as ( "+
                    "  select *, "+
                    "  "+
-                   "  sum(MablagArzRadifIn)Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rMablagArzRadifIn,"+
-                   "  sum(MablagArzRadifOut) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rMablagArzRadifOut ,"+
-                   "  sum(GimatArzIn) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rGimatArzIn,"+
-                   "  sum(GimatArzOut) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rGimatArzOut,"+
-                   "  sum(Tedad1In) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rTedad1In,"+
-                   "  sum(Tedad1Out) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList) as rTedad1Out"+
+                   "  sum(MablagArzRadifIn)Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rMablagArzRadifIn,"+
+                   "  sum(MablagArzRadifOut) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rMablagArzRadifOut ,"+
+                   "  sum(GimatArzIn) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rGimatArzIn,"+
+                   "  sum(GimatArzOut) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rGimatArzOut,"+
+                   "  sum(Tedad1In) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rTedad1In,"+
+                   "  sum(Tedad1Out) Over(Partition by AL_FK_tbl_axKalaha order by AL_FK_tbl_axKalaha, AH_Date1, AH_Num1, AH_Tashkis, AL_FK_tbl_IvAnbarList, AL_SN_tbl_IvAnbarArticle rows between unbounded preceding and current row) as rTedad1Out"+
                    "  from cte "+
                    "  ) "+
                    "  select "+
