@@ -460,6 +460,26 @@ namespace Acc.Tests
             Assert.Equal(new[] { ("2701", 1.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
         }
 
+        [Fact]
+        public void AStockCountGivesTheSurplusOfAnItemTheWarehouseNeverMoved()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful,
+                new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 25, NameAnbar = "انبار 25" }));
+            // Warehouse 25 has no document: 2701 counted 4 is all surplus, for the receipt.
+            var count = new IvAnbarShomareshList { FK_tbl_IvAnbar = new IvAnbar { CodeAnbar = 25 }, Date1 = DateTime.Today, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            var a = new IvAnbarShomareshArticle { Radif = 1, Shomaresh1 = 4, Shomaresh2 = 4 };
+            a.FK_tbl_axKalaha.Code_Kala = "2701";
+            count.FK_tbl_IvAnbarShomareshArtivleList.Add(a);
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshListComponent().InsertIvAnbarShomareshList(count));
+            a.FK_tbl_IvAnbarShomareshList.SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshArticleComponent().InsertIvAnbarShomareshArticle(count.FK_tbl_IvAnbarShomareshArtivleList));
+
+            var forReceipt = new IvAnbarShomareshList { SN_tbl_IvAnbarShomareshList = count.SN_tbl_IvAnbarShomareshList, FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>() };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarShomareshReportComponent().LoadIvAnbarShomareshListReportOnlyKasrAnbar(forReceipt));
+            Assert.Equal(new[] { ("2701", 4.0) }, forReceipt.FK_tbl_IvAnbarShomareshArtivleList.Select(r => (r.FK_tbl_axKalaha.Code_Kala, r.Shomaresh1)).ToArray());
+        }
+
         /// <summary>A menu entry that opens a list first (frmShowListCode): the line chosen there (Enter), then the window it opens.</summary>
         static T PickedFromMenu<T>(string entry, Func<System.Windows.Forms.DataGridViewRow, bool> line) where T : System.Windows.Forms.Form
         {

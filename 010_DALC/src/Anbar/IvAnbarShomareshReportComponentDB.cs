@@ -47,7 +47,7 @@ namespace DALC.Anbar
                         }
                         catch (System.Exception ex)
                         {
-                            operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
 
                             Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshListReport(DataSet dtIv, axReportFilterNew axFil)");
@@ -56,7 +56,7 @@ namespace DALC.Anbar
                     }
                     catch (System.Exception ex)
                     {
-                        operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
+                        operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshListReport(DataSet dtIv, axReportFilterNew axFil)");
                     }
 
@@ -464,11 +464,11 @@ namespace DALC.Anbar
   		s.ShomareshNahaei, 
   		Sum(case when Tashkis = 1 then a.Tedad1 else 0 end) -Sum(case when Tashkis = 2 then a.Tedad1 else 0 end) as MogodiAnbar 
    
-      FROM tbl_IvAnbarArticle a 
-         INNER JOIN tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList 
-   
-          INNER JOIN ShomareshCte s ON s.FK_tbl_axKalaha = a.FK_tbl_axKalaha AND s.FK_tbl_IvAnbar = l.FK_tbl_IvAnbar 
-      where IsDeleteArticle = 0 AND 
+      FROM ShomareshCte s 
+         LEFT JOIN (tbl_IvAnbarArticle a 
+         INNER JOIN tbl_IvAnbarList l ON a.FK_tbl_IvAnbarList = l.SN_tbl_IvAnbarList) 
+          ON s.FK_tbl_axKalaha = a.FK_tbl_axKalaha AND s.FK_tbl_IvAnbar = l.FK_tbl_IvAnbar 
+          AND IsDeleteArticle = 0 AND 
    
           l.Date1 <= s.Date1 
    
