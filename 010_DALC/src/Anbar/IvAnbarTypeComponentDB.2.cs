@@ -122,7 +122,7 @@ namespace DALC.Anbar
                 // CodeAnbarType in FK_tbl_IvAnbarType, not the SN_tbl_IvAnbarType id, with
                 // AmaliatType 2.
                 string spName = " DELETE FROM tbl_IvAnbarType WHERE CodeAnbarType  = @CodeAnbarType AND Tashkis = @Tashkis " +
-   " INSERT INTO tbl_axUserLogAnbarType (FK_tbl_axUserLog, FK_tbl_IvAnbarType, Tashkis, AmaliatType) VALUES (@FK_tbl_axUserLog, @CodeAnbarType, @Tashkis, 2) " +
+   " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogAnbarType (FK_tbl_axUserLog, FK_tbl_IvAnbarType, Tashkis, AmaliatType) VALUES (@FK_tbl_axUserLog, @CodeAnbarType, @Tashkis, 2) " +
    "  ";
                 SqlCommand diagComd = new SqlCommand(spName);
 
@@ -155,9 +155,8 @@ namespace DALC.Anbar
                         {
                             diagComd.Connection = sqlCon;
                             diagComd.Transaction = trs;
-                            // ExecuteNonQuery sums rows from both statements, so the INSERT's one
-                            // row keeps result at 1 or more even when the DELETE matched nothing;
-                            // result is 0 only if neither statement touched a row.
+                            // ExecuteNonQuery sums rows from both statements; the INSERT runs only
+                            // when the DELETE removed a row, so result is 0 when nothing matched.
                             int result = diagComd.ExecuteNonQuery();
                             trs.Commit();
                             sqlCon.Close();
