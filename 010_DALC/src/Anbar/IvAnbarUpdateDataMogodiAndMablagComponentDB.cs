@@ -754,7 +754,7 @@ namespace DALC.Anbar
             switch (ShartCheckMode.ReturnShartMode(axFil.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar, axFil.TaAnbarList.FK_tbl_IvAnbar.CodeAnbar))
             {
                 case ShartCheckMode.ShartModeStateDALC.GreaterThan: return " AND FK_tbl_IvAnbar >= " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " ";
-                case ShartCheckMode.ShartModeStateDALC.LessThan: return " AND FK_tbl_IvAnbar <= " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " ";
+                case ShartCheckMode.ShartModeStateDALC.LessThan: return " AND FK_tbl_IvAnbar <= " + GeneralDAL.ShartNumberNULL0(axFil.TaAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " ";
                 case ShartCheckMode.ShartModeStateDALC.Between: return " AND FK_tbl_IvAnbar Between " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " AND " + GeneralDAL.ShartNumberNULL0(axFil.TaAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " ";
                 case ShartCheckMode.ShartModeStateDALC.Equal: return " AND FK_tbl_IvAnbar = " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarList.FK_tbl_IvAnbar.CodeAnbar) + " ";
                 default: return "";
@@ -1395,7 +1395,7 @@ namespace DALC.Anbar
   " Where FK_tbl_IvAnbarList IN ( SELECT SN_tbl_IvAnbarList FROM tbl_IvAnbarList WHERE IsDeleteHead = 0 AND tbl_IvAnbarList.Date1 = @Date1 ) AND IsDeleteArticle = 0 ";
 
                 using (SqlConnection dalConnection = GeneralDAL.Connection)
-                    lngRowAffected = dalConnection.Execute(sqlQuery, new { Date1 = dateTime.ToShortDateString() }, null, 100000, null);
+                    lngRowAffected = dalConnection.Execute(sqlQuery, new { Date1 = dateTime.Date }, null, 100000, null);
                 return (lngRowAffected > -1);
             }
             catch (Exception ex)
