@@ -929,6 +929,7 @@ namespace DALC.Anbar
                                 ReturnShartMarkazKol(axFil, 2) +
                                 ReturnShartMarkazKol(axFil, 3) +
                                 ReturnShartCodeKala(axFil) +
+                                ReturnShartCodeKalaState(axFil) +
                                 ReturnShartCodeAnbar(axFil) +
                                 ReturnShartDateForm(axFil) +
                                 ReturnShartNumForm(axFil) +
