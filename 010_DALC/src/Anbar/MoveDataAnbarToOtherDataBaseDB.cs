@@ -40,7 +40,7 @@ namespace DALC.Anbar
                 // three quantities or the amount differs between this database (c) and the target
                 // (d).
                 var query = GetQueryConfliclt(item, nameDataBase) + @" Select Count(*) from result " +
-                    $@"Where  Tedad1c <> Tedad1d  OR  Tedad2c<> Tedad2d  OR  Tedad3c<> Tedad3d  OR  Mablagc <> Mablagd ";
+                    $@"Where  ISNULL(Tedad1c, 0) <> ISNULL(Tedad1d, 0)  OR  ISNULL(Tedad2c, 0) <> ISNULL(Tedad2d, 0)  OR  ISNULL(Tedad3c, 0) <> ISNULL(Tedad3d, 0)  OR  ISNULL(Mablagc, 0) <> ISNULL(Mablagd, 0) ";
                 // The connection is to this database, and the target is reached through the
                 // three-part names in the query.
                 using (SqlConnection connection = LIB.GeneralDAL.Connection)
