@@ -271,8 +271,12 @@ namespace DALC.Anbar.ReportSoratGardeshKala
             var ret = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                var cmd = new SqlCommand("SELECT SN_tbl_IvAnbarLinkAnbarByAnbarType FROM tbl_IvAnbarReportSoratGardeshKalaItems WHERE FK_tbl_IvAnbar = @FK_tbl_IvAnbar AND FK_tbl_IvAnbarReportSoratGardeshKalaItems = @FK_tbl_IvAnbarReportSoratGardeshKalaItems AND TashkisLink = @TashkisLink ");
+                var cmd = new SqlCommand(" SELECT * FROM tbl_IvAnbarReportSoratGardeshKalaItems WHERE SN_tbl_IvAnbarReportSoratGardeshKalaItems = @SN_tbl_IvAnbarReportSoratGardeshKalaItems ");
                 cmd.CommandType = CommandType.Text;
+
+                SqlParameter spr = new SqlParameter("@SN_tbl_IvAnbarReportSoratGardeshKalaItems", SqlDbType.Int);
+                spr.Value = lod.SN_tbl_IvAnbarReportSoratGardeshKalaItems;
+                cmd.Parameters.Add(spr);
 
                 using (SqlConnection conn = GeneralDAL.Connection)
                 {
@@ -372,13 +376,13 @@ namespace DALC.Anbar.ReportSoratGardeshKala
                 lod.QimatTamamShodeType = 0;
             }
 
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(IvAnbarReportSoratGardeshKalaItems.Field.QimatTamamShodeType)))
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_IvAnbarReportSoratGardeshKala")))
             {
-                lod.QimatTamamShodeType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(IvAnbarReportSoratGardeshKalaItems.Field.QimatTamamShodeType));
+                lod.FK_tbl_IvAnbarReportSoratGardeshKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_IvAnbarReportSoratGardeshKala"));
             }
             else
             {
-                lod.QimatTamamShodeType = 0;
+                lod.FK_tbl_IvAnbarReportSoratGardeshKala = 0;
             }
 
             // The discount and surcharge flags are read as Bit columns, matching the SqlDbType.Bit
