@@ -106,8 +106,7 @@ namespace DALC.Anbar.SendCargo
 		SET @id = CAST(SCOPE_IDENTITY() as int)  
 		END
        Select @id as id, @Num1Out as Num1Out";
-        // The insert branch leaves out sharhOfRow, so a new row's description is stored only on a
-        // later save that takes the update branch.
+        // Both branches write sharhOfRow, so a new row's description is stored on its first save.
         string queryArt = @"
 		IF(EXISTS(SELECT * FROM tbl_IvAnbarSendCargoArticle WHERE id = @id))   
 		BEGIN      
@@ -133,6 +132,7 @@ namespace DALC.Anbar.SendCargo
             , tedad1 
             , idOfAnbarHead 
             , idOfAnbarArticle 
+            , sharhOfRow 
             , tozihatOfRow) 
       VALUES 
             (@radif 
@@ -140,6 +140,7 @@ namespace DALC.Anbar.SendCargo
             , @tedad1 
             , @idOfAnbarHead 
             , @idOfAnbarArticle 
+            , @sharhOfRow 
             , @tozihatOfRow) 
  		SET @id = CAST(SCOPE_IDENTITY() as int) 
 		END
