@@ -154,80 +154,80 @@ namespace DALC
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HAdress1 > 0)
             {
-                query += " + Adress1  ";
+                query += " + ISNULL(Adress1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HAdress2 > 0)
             {
-                query += " + Adress2  ";
+                query += " + ISNULL(Adress2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HAdress3 > 0)
             {
-                query += " + Adress3  ";
+                query += " + ISNULL(Adress3, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HAdress4 > 0)
             {
-                query += " + Adress4  ";
+                query += " + ISNULL(Adress4, N'')  ";
             }
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HCodeEghtesadi > 0)
             {
-                query += " + CodeEghtesadi  ";
+                query += " + ISNULL(CodeEghtesadi, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HCodeMeli > 0)
             {
-                query += " + CodeMeli  ";
+                query += " + ISNULL(CodeMeli, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HCodePosti > 0)
             {
-                query += " + CodePosti  ";
+                query += " + ISNULL(CodePosti, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HFaliat > 0)
             {
-                query += " + Faliat  ";
+                query += " + ISNULL(Faliat, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HMasol > 0)
             {
-                query += " + Masol  ";
+                query += " + ISNULL(Masol, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HMobile1 > 0)
             {
-                query += " + Mobile1  ";
+                query += " + ISNULL(Mobile1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HMobile2 > 0)
             {
-                query += " + Mobile2  ";
+                query += " + ISNULL(Mobile2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HNumSabt > 0)
             {
-                query += " + SabtCode  ";
+                query += " + ISNULL(SabtCode, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HRabet > 0)
             {
-                query += " + Rabet  ";
+                query += " + ISNULL(Rabet, N'')  ";
             }
 
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HTel1 > 0)
             {
-                query += " + Tel1  ";
+                query += " + ISNULL(Tel1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HTel2 > 0)
             {
-                query += " + Tel2  ";
+                query += " + ISNULL(Tel2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HTel3 > 0)
             {
-                query += " + Tel3  ";
+                query += " + ISNULL(Tel3, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HTel4 > 0)
             {
-                query += " + Tel4  ";
+                query += " + ISNULL(Tel4, N'')  ";
             }
             // HColumnCode is a bool, while the other settings are checked with > 0. This is the
             // same test that puts Code_Hesabdari into the SELECT list.
             if (cynevo.Setup.Entities.ManageUser.ListColumns.HColumnCode)
             {
-                query += " + Code_Hesabdari  ";
+                query += " + ISNULL(Code_Hesabdari, N'')  ";
             }
 
             return query;
