@@ -186,9 +186,8 @@ namespace DALC.Budget
 					SqlDataReader sqlDRD = sqlCmd.ExecuteReader();
 					try
 					{
-						// When the table is empty no row is read and the code stays at whatever
-						// the caller passed in. It then gets incremented, giving 1 only when the
-						// caller started from 0.
+						// When the table is empty no row is read and the code is reset to 0.
+						// It then gets incremented, giving 1.
 						if (sqlDRD.Read())
 						{
 							if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(bgBudgetType.Field.CodeBudgetType)))
@@ -199,6 +198,10 @@ namespace DALC.Budget
 							{
 								_new.CodeBudgetType = 0;
 							}
+						}
+						else
+						{
+							_new.CodeBudgetType = 0;
 						}
                   // Example: the highest code is 41, so the proposed code is 42. If the highest
                   // code is int.MaxValue, this addition overflows in the default unchecked
