@@ -961,6 +961,18 @@ namespace Acc.Tests
             Assert.DoesNotContain(CashLists((int)CL.General.CashTashkisMode.Daryaft), l => l.ID == paid.ID);
         }
 
+        /// <summary>The cash documents' list with only its "from" date (frmCashList.FetchList) shows that day's and the later days' documents.</summary>
+        [Fact]
+        public void TheCashListFromADateShowsTheLaterDaysToo()
+        {
+            var day = Cash(new DateTime(2026, 7, 1), "1405/04/10", "j26 from day", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, new axCashArticle { Mablag = 100, Sharh = "one" });
+            var later = Cash(new DateTime(2026, 7, 3), "1405/04/12", "j26 later day", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, new axCashArticle { Mablag = 200, Sharh = "two" });
+            var filter = new CL.EntityClasses.Cash.CashList.CashListFilter { TashkisMode = -1, AzDate = new DateTime(2026, 7, 1), TaDate = CL.General.DefaultValues.DateDefaultValueNew };
+            var ids = DALC.Cash.CashList.CashListDB.GetRows(filter).Select(r => r.Id).ToList();
+            Assert.Contains(day.ID, ids);
+            Assert.Contains(later.ID, ids);
+        }
+
         [Fact]
         public void TransfersAndGroupPaymentsAreSavedAsGroupPayments()
         {

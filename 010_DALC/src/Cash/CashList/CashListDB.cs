@@ -197,7 +197,7 @@ namespace DALC.Cash.CashList
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(Filter.AzDate, Filter.TaDate))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.Equally:
-                    return $@" AND tbl_axCashList.Date1 = @AzDate 
+                    return $@" AND tbl_axCashList.Date1 >= @AzDate 
  ";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.Less:
                     return $@" AND tbl_axCashList.Date1 <= @TaDate 
