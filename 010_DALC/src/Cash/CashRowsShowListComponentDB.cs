@@ -93,12 +93,12 @@ namespace DALC.Cash
 
         private string QueryCount(CL.EntityClasses.Cash.CashRowsShowListFilter axFil)
         {
-            // This is wrapped in the same paging filter as the list query. With a page range set,
-            // the count is the number of rows on that page, not the whole filtered set.
+            // This is not wrapped in the paging filter of the list query. With a page range set,
+            // the count is still the whole filtered set, not the number of rows on that page.
             string query = "" +
 @" SELECT Count(1) as RowCountAll , " + (axFil.CurrentID != 0 ? " Max(Case When tblKol.L_SN_tbl_axCashArticle = " + axFil.CurrentID.ToString() + " then ROWNumber else 0 End) as RowNumberCurrentCode " : " Convert(bigint, 0) as RowNumberCurrentCode ") + "" +
 @" FROM ( " + MainQuery(axFil, true) + @" ) as tblKol " +
-@"" + ShartRowNumber(axFil);
+@"";
 
             return query;
         }
