@@ -178,12 +178,12 @@ UPDATE tbl_IvAnbarFaktorToAnbarType SET FetchMablagTakhfifFaktorToAnbarFormM2Typ
         {
             GeneralDAL.OperationStatus _OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
 
-            // The log row is inserted even when the DELETE matches nothing. The log stores
+            // The log row is inserted only when the DELETE removes a row. The log stores
             // CodeFaktorType in FK_tbl_axFaktorType and the category in Tashkis, and AmaliatType 2
             // marks the row as a deletion.
             SqlCommand _SqlCommandDelete = new SqlCommand(@" DELETE FROM tbl_axFaktorType WHERE TypeFaktorType = @TypeFaktorType AND CodeFaktorType = @CodeFaktorType 
 
-INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tashkis, AmaliatType) VALUES (@FK_tbl_axUserLog, @CodeFaktorType, @TypeFaktorType, 2) ");
+IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tashkis, AmaliatType) VALUES (@FK_tbl_axUserLog, @CodeFaktorType, @TypeFaktorType, 2) ");
 
             _SqlCommandDelete.CommandType = CommandType.Text;
             // The category is bound from axFakType.Tashkis to the TypeFaktorType parameter, so the
@@ -210,9 +210,9 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                         _SqlCommandDelete.Connection = _SqlConnection;
                         _SqlCommandDelete.Transaction = _sqlTransaction;
 
-                        // The count includes the inserted log row. Because that insert always
-                        // runs, _Returned is nonzero on success even when no type was deleted, so
-                        // InvalidArgument here in practice comes only from a zero total.
+                        // The count includes the inserted log row when a type was deleted. If no
+                        // type matched, no log row is inserted and _Returned is 0, which is
+                        // reported as InvalidArgument.
                         int _Returned = _SqlCommandDelete.ExecuteNonQuery();
 
                         _sqlTransaction.Commit();
