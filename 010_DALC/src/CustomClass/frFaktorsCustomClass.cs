@@ -144,8 +144,8 @@ namespace DALC.CustomClass
             GeneralDAL.OperationStatus _DBState = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // No ORDER BY is given, so the rows come back in whatever order the server
-                // chooses.
+                // Rows are ordered by Date1 newest first, so TOP 7 keeps the most recent locked
+                // dates.
                 SqlCommand cmdSelectbyCode = new SqlCommand(
                     " SELECT TOP 7 Date1str" +
                     " FROM tbl_axFaktorHead" +
@@ -154,7 +154,8 @@ namespace DALC.CustomClass
                     " AND Date1 > @Date1" +
                     " AND FK_tbl_axGroh4 = @FK_tbl_axGroh4" +
                     " AND IsDelete = 0" +
-                    " AND IsLockFaktor = 1 ");
+                    " AND IsLockFaktor = 1 " +
+                    " ORDER BY Date1 DESC");
                 cmdSelectbyCode.CommandType = CommandType.Text;
 
                 SqlParameter parCodeGrooh = new SqlParameter("@FK_tbl_axGroh4", SqlDbType.VarChar, 20);
