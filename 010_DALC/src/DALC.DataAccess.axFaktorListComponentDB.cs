@@ -13,8 +13,8 @@ namespace DALC
         #region DAL-NUM
         /// <summary>
         /// Returns true when another live invoice with the same type code and the same invoice-type
-        /// code already uses this Num1. Unlike Num2Cheack and Num3Cheack, it never excludes the
-        /// invoice's own row, so an existing invoice keeps finding itself.
+        /// code already uses this Num1. Like Num2Cheack and Num3Cheack, it skips the invoice's
+        /// own row when ID is nonzero.
         /// </summary>
         public bool Num1Cheack(axFaktorList axFaklst)
         {
@@ -24,7 +24,7 @@ namespace DALC
                 // The batch returns no result set, only @NumExist. That is why the output
                 // parameter can be read right after ExecuteReader, without reading rows first.
                 // Rows with IsDelete = 1 never count.
-                SqlCommand objCommand = new SqlCommand(@" IF(EXISTS(SELECT * FROM tbl_axFaktorHead WHERE Num1 = @Num1 AND TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND IsDelete = 0))  
+                SqlCommand objCommand = new SqlCommand(@" IF(EXISTS(SELECT * FROM tbl_axFaktorHead WHERE Num1 = @Num1 AND TypeFatktor = @TypeFatktor AND FK_tbl_axFaktorType = @FK_tbl_axFaktorType AND IsDelete = 0 AND (@ID = 0 OR SN_tbl_axFaktorHead <> @ID)))  
                                                             BEGIN
                                                                 SET @NumExist = 1
                                                             END
@@ -38,6 +38,7 @@ namespace DALC
                 SqlParameter prm_Num1 = new SqlParameter(axFaktorList.Parametrs.Num1, System.Data.SqlDbType.Int);
                 prm_Num1.Value = axFaklst.Num1;
                 objCommand.Parameters.Add(prm_Num1);
+                objCommand.Parameters.AddWithValue("@ID", axFaklst.ID);
 
                 SqlParameter prm_TypeFatktor = new SqlParameter(axFaktorList.Parametrs.TypeFaktor, System.Data.SqlDbType.Int);
                 // TashkisFaktor fills the @TypeFatktor parameter; the column name in the SQL keeps
