@@ -109,10 +109,11 @@ namespace DALC.UsersDB
            try
            {
                // Each date runs in its own connection and transaction. A failure on one date is
-               // logged inside InsertLockAndUnlockData and its status is ignored, so the loop goes
-               // on with the next date.
+               // logged inside InsertLockAndUnlockData and ends the method, so no later date is
+               // locked and no log row is written.
                foreach (DateTime item in dates)
-                    InsertLockAndUnlockData(new pyLockAndUnlockData() { DateLockAndUnlock = item, StateLockAndUnlock = true });
+                    if (InsertLockAndUnlockData(new pyLockAndUnlockData() { DateLockAndUnlock = item, StateLockAndUnlock = true }) != global::DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        return;
 
                 // This insert runs only after the loop. An empty list makes dates.Last() throw,
                 // which the catch below logs, so nothing is recorded.
