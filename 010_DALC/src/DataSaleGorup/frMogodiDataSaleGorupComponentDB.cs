@@ -162,8 +162,8 @@ namespace DALC.DataSaleGorup
             var OperationRes = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Upsert keyed on date and product code only. When matching rows exist, every one
-                // of them gets the new quantity, whatever its group. Otherwise one row is
+                // Upsert keyed on date, product code and group. When matching rows exist, every one
+                // of them gets the new quantity. Otherwise one row is
                 // inserted.
                 SqlCommand cmd = new SqlCommand(@" 
                 IF(EXISTS
@@ -174,6 +174,8 @@ namespace DALC.DataSaleGorup
                         DateMogodi = @DateMogodi 
                         AND 
                         CodeKalaMogodi = @CodeKalaMogodi
+                        AND 
+                        FK_tbl_pyGadavelParametr1 = @FK_tbl_pyGadavelParametr1
                 )) 
 				Begin 
 					Update 
@@ -184,6 +186,8 @@ namespace DALC.DataSaleGorup
 						DateMogodi = @DateMogodi 
 						AND 
 						CodeKalaMogodi = @CodeKalaMogodi 
+						AND 
+						FK_tbl_pyGadavelParametr1 = @FK_tbl_pyGadavelParametr1 
 				End 
 
 				ELSE 
@@ -194,6 +198,7 @@ namespace DALC.DataSaleGorup
 						( 
 							DateMogodi, 
 							 DateMogodiStr, 
+							 FK_tbl_pyGadavelParametr1, 
 							 CodeKalaMogodi, 
 							 Tedad1Mogodi 
 						) 
@@ -201,6 +206,7 @@ namespace DALC.DataSaleGorup
 						( 
 							@DateMogodi, 
 							 @DateMogodiStr, 
+							 @FK_tbl_pyGadavelParametr1, 
 							 @CodeKalaMogodi, 
 							 @Tedad1Mogodi 
 						) 
@@ -216,6 +222,10 @@ namespace DALC.DataSaleGorup
                 SqlParameter prmDateMogodiStrParam = new SqlParameter(frMogodiDataSaleGorup.Parametr.DateMogodiStr, SqlDbType.VarChar, 10);
                 prmDateMogodiStrParam.Value = frMogodiDataSaleGorupIns.DateMogodiStr;
                 cmd.Parameters.Add(prmDateMogodiStrParam);
+
+                SqlParameter prmFK_tbl_pyGadavelParametr1Param = new SqlParameter(frMogodiDataSaleGorup.Parametr.FK_tbl_pyGadavelParametr1, SqlDbType.Int);
+                prmFK_tbl_pyGadavelParametr1Param.Value = frMogodiDataSaleGorupIns.FK_tbl_pyGadavelParametr1.SN_tbl_pyGadavel;
+                cmd.Parameters.Add(prmFK_tbl_pyGadavelParametr1Param);
 
                 SqlParameter prmCodeKalaMogodiParam = new SqlParameter(frMogodiDataSaleGorup.Parametr.CodeKalaMogodi, SqlDbType.VarChar, 20);
                 prmCodeKalaMogodiParam.Value = frMogodiDataSaleGorupIns.CodeKalaMogodi;
