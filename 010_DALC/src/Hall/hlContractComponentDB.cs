@@ -51,8 +51,8 @@ namespace DALC.Hall
         }
         public ContractForShow GetByIdForShow(int id)
         {
-            // Returns null for a missing or deleted contract, so the Salons assignment below would
-            // then throw NullReferenceException.
+            // Returns null for a missing or deleted contract, and the method then returns null
+            // without loading salons or services.
             var result = cnn.QueryFirstOrDefault<ContractForShow>(@" select c.*, 
  t.Code as ContractTypeCode, 
  bomh.FK_tbl_axKalahaBOM as MenuCode, 
@@ -66,6 +66,8 @@ namespace DALC.Hall
  left join tbl_hlEntrance e on  c.FK_tbl_hlEntrance = e.SN_tbl_hlEntrance 
  where sn_tbl_hlContract = @id and c.IsDelete = 0 
 ", new { id = id });
+            if (result == null)
+                return null;
             // Salon rows here are not filtered on IsDelete, unlike the ceremony-date lookup.
             result.Salons = cnn.Query<hlSalon>("select s.SN_tbl_hlSalon,s.Name,s.Color from tbl_hlcontractSalon cs " +
                 " join tbl_hlSalon s on cs.FK_tbl_hlSalon = s.SN_tbl_hlSalon where FK_tbl_hlContract = @FK_tbl_hlContract"
@@ -347,6 +349,7 @@ namespace DALC.Hall
                     trasaction.Rollback();
                     cnn.Close();
                     Logger.Log(Logger.LogLayer.BLL, ex, "hlContractComponentDB-Save");
+                    throw;
                 }
             }
         }
