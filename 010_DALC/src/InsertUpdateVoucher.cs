@@ -241,13 +241,17 @@ namespace DALC
             if (axArticleSanadDB.InsertArticleSanad(axArticleForInsert) == GeneralDAL.OperationStatus.OperationSuccessful)
                 {
                 }
+            else
+                {
+                retVal = InsertSanadStatus.InsertNotSuccessful;
+                }
             return retVal;
             }
         #endregion
 
         #region Sp159
         /// <summary>
-        /// Individual statuses are ignored: only an exception makes the result InsertNotSuccessful,
+        /// A voucher that fails to insert, or an exception, makes the result InsertNotSuccessful,
         /// and vouchers saved before that point stay saved.
         /// </summary>
         public InsertSanadStatus InsertNewSanad(List<axHeaderSanad> axHeadLst)
@@ -257,9 +261,9 @@ namespace DALC
                 {
                 foreach (var axHead in axHeadLst)
                     {
-                    InsertNewSanad(axHead);
+                    if (InsertNewSanad(axHead) != InsertSanadStatus.InsertSuccessful)
+                        retVal = InsertSanadStatus.InsertNotSuccessful;
                     }
-                retVal = InsertSanadStatus.InsertSuccessful;
                 }
             catch (Exception ex)
                 {
