@@ -91,9 +91,14 @@ namespace DALC.KharidForush.AvalDore
                 using (SqlConnection db = GeneralDAL.Connection)
                 {
                     // Given a list, Dapper runs the INSERT once per element on the same
-                    // connection. The statement runs without a transaction, so rows written before
-                    // a failing one stay in the table.
-                    db.Execute(sql, listFaktorMandeDar);
+                    // connection. The statement runs inside one transaction, so a failing row
+                    // rolls back the rows written before it.
+                    if (db.State != System.Data.ConnectionState.Open) db.Open();
+                    using (SqlTransaction tr = db.BeginTransaction())
+                    {
+                        db.Execute(sql, listFaktorMandeDar, tr);
+                        tr.Commit();
+                    }
                     return true;
                 }
             }
@@ -764,7 +769,7 @@ namespace DALC.KharidForush.AvalDore
             // The state code comes from StateTasvieh on the list filter, or from Takhfif3ShareType
             // on the report filter's head. 1 keeps rows with an unpaid remainder, 2 keeps payable
             // rows with nothing left, and 3 to 5 keep rows whose id is in a subquery on
-            // tbl_axFaktorHead. Any other value adds no condition.
+            // tbl_axFaktorHeadAvalDore. Any other value adds no condition.
             var tasvieh = filter != null ? filter.StateTasvieh : axFakFilter.AzFaktorHead.Takhfif3ShareType;
             if (tasvieh == 1)
             {
@@ -780,19 +785,19 @@ namespace DALC.KharidForush.AvalDore
                 // days is before the current time. For example, Date1 on the 1st with 30 days
                 // matches once the 31st has begun. Only payment types with a positive day count
                 // take part.
-                return " AND a.SN_tbl_axFaktorHead IN ( SELECT SN_tbl_axFaktorHead FROM tbl_axFaktorHead INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHead.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHead.GhabelPardakht > 0 AND tbl_axFaktorHead.JamMande > 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) < getDate() ) \n";
+                return " AND a.SN_tbl_axFaktorHeadAvalDore IN ( SELECT SN_tbl_axFaktorHeadAvalDore FROM tbl_axFaktorHeadAvalDore INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHeadAvalDore.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHeadAvalDore.GhabelPardakht > 0 AND tbl_axFaktorHeadAvalDore.JamMande > 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) < getDate() ) \n";
             }
             else if (tasvieh == 4)
             {
                 // This is the same subquery as state 3 with the date test reversed: rows with a
                 // remainder whose payment window has not yet passed.
-                return " AND a.SN_tbl_axFaktorHead IN ( SELECT SN_tbl_axFaktorHead FROM tbl_axFaktorHead INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHead.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHead.GhabelPardakht > 0 AND tbl_axFaktorHead.JamMande > 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) >= getDate() ) \n";
+                return " AND a.SN_tbl_axFaktorHeadAvalDore IN ( SELECT SN_tbl_axFaktorHeadAvalDore FROM tbl_axFaktorHeadAvalDore INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHeadAvalDore.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHeadAvalDore.GhabelPardakht > 0 AND tbl_axFaktorHeadAvalDore.JamMande > 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) >= getDate() ) \n";
             }
             else if (tasvieh == 5)
             {
                 // This is the same as state 4 but for rows already fully paid (JamMande = 0) while
                 // still inside their payment window.
-                return " AND a.SN_tbl_axFaktorHead IN ( SELECT SN_tbl_axFaktorHead FROM tbl_axFaktorHead INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHead.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHead.GhabelPardakht > 0 AND tbl_axFaktorHead.JamMande = 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) >= getDate() ) \n";
+                return " AND a.SN_tbl_axFaktorHeadAvalDore IN ( SELECT SN_tbl_axFaktorHeadAvalDore FROM tbl_axFaktorHeadAvalDore INNER JOIN tbl_axFaktorPardakhtTypeData ON tbl_axFaktorHeadAvalDore.PardakhType = tbl_axFaktorPardakhtTypeData.PardakhTypeCode WHERE tbl_axFaktorHeadAvalDore.GhabelPardakht > 0 AND tbl_axFaktorHeadAvalDore.JamMande = 0 AND tbl_axFaktorPardakhtTypeData.TedadRuzPardakht > 0 AND (Date1 + TedadRuzPardakht) >= getDate() ) \n";
             }
             return " ";
         }
