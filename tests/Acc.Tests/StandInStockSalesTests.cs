@@ -116,6 +116,24 @@ namespace Acc.Tests
             Assert.DoesNotContain(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
         }
 
+        /// <summary>
+        /// The barcode reader's stock (frmInsertKalaByBarCodeReader, GetCodes.Mogodi) of an item that has
+        /// its barcode among its extra barcodes too counts each receipt once.
+        /// </summary>
+        [Fact]
+        public void AnItemsBarcodeStockCountsAReceiptOnceWhenItsExtraBarcodeRepeatsIt()
+        {
+            MakeBaseData();
+            Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = "2705", NameKala_Fa = "کالا 2705", BarCode_Kala = "9272705" }));
+            using (var conn = Db())
+                conn.Execute("INSERT INTO tbl_axKalahaBarcodes (Barcode, FK_tbl_axKalaha) VALUES ('9272705', '2705')");
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(NewDocument(1, 271, ("2705", 5, 1000)), false));
+            var stock = Assert.Single(BLL.KharidForush.BarcodeSame.GetCodes.Mogodi("9272705", 27, DateTime.Today, new List<CL.EntityClasses.KharidForush.BarcodSameCode.Code>()));
+            Assert.Equal("2705", stock.code);
+            Assert.Equal(5, stock.tedad);
+        }
+
         static List<IvAnbarListForShow> ListWarehouse27()
         {
             var filter = new axReportFilterNew { RowNumberAz = 1, RowNumberTa = 1000 };

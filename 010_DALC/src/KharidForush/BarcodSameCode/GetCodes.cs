@@ -28,7 +28,7 @@ namespace DALC.KharidForush.BarcodSameCode
         SELECT * FROM 
         ( 
             SELECT Code_Kala FROM tbl_axKalaha Where BarCode_Kala = @Barcode 
-            UNION ALL 
+            UNION 
             SELECT k.Code_Kala FROM tbl_axKalahaBarcodes b Inner Join tbl_axKalaha k ON k.Code_Kala = b.FK_tbl_axKalaha Where b.Barcode = @Barcode 
         ) as tbl_Kol_Barcode 
   ), cte1 as (Select '' as FK_tbl_axKalaha, 0 as tedadOn , 0 as tedadIn, 0 as tedadOut 
