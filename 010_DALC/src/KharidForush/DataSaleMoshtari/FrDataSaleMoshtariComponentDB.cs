@@ -632,9 +632,11 @@ namespace DALC.KharidForush.DataSaleMoshtari
             {
                 // Only lines with a confirmed count above zero on accepted, active forms are
                 // printed; a null Tedad1Ok fails the comparison and is left out.
-                var sql = " SELECT SN_tbl_frDataSaleMoshtari, CodeKala, CodeMoshtari, Tedad1, Tedad1Ok, IsNull(Tedad1Ok, Tedad1) TedadShow \n" +
+                var sql = ReturnCTEDataMoshtari() +
+                          " SELECT SN_tbl_frDataSaleMoshtari, CodeKala, CodeMoshtari, Tedad1, Tedad1Ok, IsNull(Tedad1Ok, Tedad1) TedadShow \n" +
                           " FROM tbl_frDataSaleMoshtariLine l \n" +
                           " INNER JOIN tbl_frDataSaleMoshtari h ON h.SN_tbl_frDataSaleMoshtari = l.FK_tbl_frDataSaleMoshtari \n" +
+                          ReturnLeftJoinMoshtariData() +
                           " Where IsCancel = 0 \n" +
                           " AND IsOkFormState = 1 \n" +
                           " AND Tedad1Ok > 0 " +
@@ -665,9 +667,11 @@ namespace DALC.KharidForush.DataSaleMoshtari
             {
                 // The English item name is used when not empty, otherwise the Persian name. HAVING
                 // drops items whose confirmed total is zero or null.
-                var sql = " SELECT CodeKala, (SELECT TOP 1 (Case When NameKala_En <> '' then NameKala_En else NameKala_Fa End) FROM tbl_axKalaha k Where k.Code_Kala = l.CodeKala) NameKala" +
+                var sql = ReturnCTEDataMoshtari() +
+                          " SELECT CodeKala, (SELECT TOP 1 (Case When NameKala_En <> '' then NameKala_En else NameKala_Fa End) FROM tbl_axKalaha k Where k.Code_Kala = l.CodeKala) NameKala" +
                           " FROM tbl_frDataSaleMoshtariLine l " +
                           " INNER JOIN tbl_frDataSaleMoshtari h ON h.SN_tbl_frDataSaleMoshtari = l.FK_tbl_frDataSaleMoshtari " +
+                          ReturnLeftJoinMoshtariData() +
                           " Where IsCancel = 0 \n AND IsOkFormState = 1 \n" +
                           ReturnShart((IFilterReportMoshtari)filter) +
                           ReturnShart((IFilterReportDate)filter) +
