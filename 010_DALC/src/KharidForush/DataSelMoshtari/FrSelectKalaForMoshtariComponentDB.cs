@@ -22,16 +22,22 @@ namespace DALC.KharidForush.DataSelMoshtari
 
                 using (var conn = GeneralDAL.Connection)
                 {
+                    if (conn.State != System.Data.ConnectionState.Open) conn.Open();
+                    using (var tran = conn.BeginTransaction())
+                    {
                     // Every existing row for the customer of the first element is deleted before
                     // inserting, so the list replaces that customer's selection and all elements
                     // are expected to share one CodeMoshtari. An empty list throws here, which is
                     // caught and gives -1.
-                    conn.Execute( " DELETE FROM tbl_frSelectKalaForMoshtari Where CodeMoshtari = @CodeMoshtari ", new { CodeMoshtari =  list[0].CodeMoshtari } );
+                    conn.Execute( " DELETE FROM tbl_frSelectKalaForMoshtari Where CodeMoshtari = @CodeMoshtari ", new { CodeMoshtari =  list[0].CodeMoshtari }, tran );
 
                     // Dapper runs the INSERT once per element; the result is the total rows
-                    // inserted. The delete and the inserts share no transaction, so a failure here
-                    // leaves the customer's rows deleted.
-                    return conn.Execute(sql, list.ToArray());
+                    // inserted. The delete and the inserts share one transaction, so a failure here
+                    // keeps the customer's existing rows.
+                    var count = conn.Execute(sql, list.ToArray(), tran);
+                    tran.Commit();
+                    return count;
+                    }
                 }
             }
             catch (Exception ex)
@@ -77,7 +83,7 @@ namespace DALC.KharidForush.DataSelMoshtari
                 // The IF runs once per list element; the lookup matches stored CodeKala values as
                 // LIKE patterns against non-parent goods, so a goods code already covered by an
                 // existing pattern is not inserted again.
-                string Sql = " IF((Select f.SN_tbl_frSelectKalaForMoshtari FROM tbl_axKalaha k INNER JOIN tbl_frSelectKalaForMoshtari f ON f.CodeMoshtari = @CodeMoshtari AND k.Code_Kala LIKE f.CodeKala Where k.IsParentCodeKala = 0 AND k.Code_Kala = @CodeKala) is null) \n" +
+                string Sql = " IF(NOT EXISTS(Select f.SN_tbl_frSelectKalaForMoshtari FROM tbl_axKalaha k INNER JOIN tbl_frSelectKalaForMoshtari f ON f.CodeMoshtari = @CodeMoshtari AND k.Code_Kala LIKE f.CodeKala Where k.IsParentCodeKala = 0 AND k.Code_Kala = @CodeKala)) \n" +
                              " BEGIN \n" +
                              "     INSERT INTO tbl_frSelectKalaForMoshtari(CodeMoshtari, CodeKala) VALUES(@CodeMoshtari, @CodeKala) \n" +
                              " END ";
