@@ -42,7 +42,7 @@ namespace DALC.KharidForush
                     "            ,h.Date1str Date1_Anbar " +
                     "            , h.Num1 Num1_Anbar " +
                     "            ,(SELECT TOP 1 t.NameAnbar FROM tbl_IvAnbar t where h.FK_tbl_IvAnbar = t.CodeAnbar) AnbarName_Anbar " +
-                    "            ,(SELECT TOP 1 t.NameType FROM tbl_IvAnbarType t where h.FK_tbl_IvAnbar = t.CodeAnbarType) TypeName_Anbar " +
+                    "            ,(SELECT TOP 1 t.NameType FROM tbl_IvAnbarType t where h.FK_tbl_IvAnbarType = t.CodeAnbarType AND h.Tashkis = t.Tashkis) TypeName_Anbar " +
                     "            ,l.FK_tbl_axFaktorList " +
                     "      FROM tbl_IvAnbarArticle a " +
                     "      INNER JOIN tbl_IvAnbarList h ON h.SN_tbl_IvAnbarList = a.FK_tbl_IvAnbarList " +
