@@ -352,7 +352,7 @@ namespace DALC.KharidForush
                 // Otherwise the name is matched as a substring, so "ab" matches "Cabin". The
                 // integer CodeCashPos is compared through LIKE as text by prefix, so "12" matches
                 // codes 12, 120 and 1234.
-                SqlCommand sqlCom = new SqlCommand(" Select * from tbl_frCashPos WHERE SN_tbl_frCashPos > 0 " + (frFilter.NameCashPos != "" ? " AND (NameCashPos LIKE  '%' + @NameCashPos + '%') OR (CodeCashPos LIKE @NameCashPos + '%') " : "") + " Order By CodeCashPos ");
+                SqlCommand sqlCom = new SqlCommand(" Select * from tbl_frCashPos WHERE SN_tbl_frCashPos > 0 " + (frFilter.NameCashPos != "" ? " AND ((NameCashPos LIKE  '%' + @NameCashPos + '%') OR (CodeCashPos LIKE @NameCashPos + '%')) " : "") + " Order By CodeCashPos ");
                 sqlCom.CommandType = CommandType.Text;
                 // The parameter is added even when the filter text does not reference it. SQL
                 // Server accepts unused parameters.
