@@ -385,7 +385,7 @@ namespace DALC.KharidForush
                 // Markers with a non-null DeleteTime are treated as removed. Soft-deleting a
                 // marker makes the shift look as if it was never sent or received.
                 SqlCommand SqlCmd = new SqlCommand(@"Select TOP 1 *  
-,(SELECT TOP 1 Received_ID FROM tbl_frCashShiftWorkReceiveData Where FK_tbl_frCashShiftWork = CodeCashShiftWork AND FK_tbl_axBranch = FK_tbl_axBranch AND DeleteTime Is null) as Received_ID  
+,(SELECT TOP 1 Received_ID FROM tbl_frCashShiftWorkReceiveData Where FK_tbl_frCashShiftWork = CodeCashShiftWork AND tbl_frCashShiftWorkReceiveData.FK_tbl_axBranch = tbl_frCashShiftWork.FK_tbl_axBranch AND DeleteTime Is null) as Received_ID  
 ,(SELECT TOP 1 Received_ID FROM tbl_frCashShiftWorkSendData Where FK_tbl_frCashShiftWork = CodeCashShiftWork AND DeleteTime Is null) as Sended_ID  
 from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
 
@@ -619,7 +619,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
             GeneralDAL.OperationStatus ret = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                SqlCommand SqlCmd = new SqlCommand(" Select * from tbl_frCashShiftWork  WHERE LockStateFish = 1 AND SN_tbl_frCashShiftWork NOT IN (SELECT FK_tbl_frCashShiftWork FROM tbl_frCashShiftWorkSendData Where DeleteTime Is null)  Order By CodeCashShiftWork ");
+                SqlCommand SqlCmd = new SqlCommand(" Select * from tbl_frCashShiftWork  WHERE LockStateFish = 1 AND CodeCashShiftWork NOT IN (SELECT FK_tbl_frCashShiftWork FROM tbl_frCashShiftWorkSendData Where DeleteTime Is null)  Order By CodeCashShiftWork ");
 
                 SqlCmd.CommandType = CommandType.Text;
 
