@@ -397,8 +397,8 @@ namespace DALC.KharidForush
 ,  tbl_axKalaha.NoghteBohrani Kala_NoghteBohrani 
 ,  tbl_axKalaha.ShomareTartib Kala_ShomareTartib 
 ,  tbl_axKalaha.Sayer1 Kala_Sayer1 
-,  tbl_axKalaha.Sayer2 Kala_Sayer1 
-,  tbl_axKalaha.Sayer3 Kala_Sayer1 
+,  tbl_axKalaha.Sayer2 Kala_Sayer2 
+,  tbl_axKalaha.Sayer3 Kala_Sayer3 
 ,  tbl_axKalaha.Esteghrar1 Kala_Esteghrar1 
 ,  tbl_axKalaha.Esteghrar2 Kala_Esteghrar2 
 ,  tbl_axKalaha.Esteghrar3 Kala_Esteghrar3 
