@@ -112,11 +112,14 @@ namespace DALC.KharidForush
             foreach (frFaktorListTakhfifKalaArticle pfrFaktorListTakhfifKalaArticle in ReturnFaktorListTakhfifKalaHead)
             {
                 // Each row is inserted on its own connection and in its own transaction, so a
-                // failure part way through leaves the earlier rows saved. Only the status of the
-                // last row is returned: a failure on the first of three rows followed by two
-                // successes returns OperationSuccessful. An empty list returns OperationSuccessful
-                // without touching the database.
-                pOperationStatus = InsertFaktorListTakhfifKalaArticle(pfrFaktorListTakhfifKalaArticle);
+                // failure part way through leaves the earlier rows saved. The status of the first
+                // failing row is returned, and the remaining rows are still attempted. An empty
+                // list returns OperationSuccessful without touching the database.
+                GeneralDAL.OperationStatus pRowStatus = InsertFaktorListTakhfifKalaArticle(pfrFaktorListTakhfifKalaArticle);
+                if (pOperationStatus == GeneralDAL.OperationStatus.OperationSuccessful)
+                {
+                    pOperationStatus = pRowStatus;
+                }
             }
 
             return pOperationStatus;
@@ -356,8 +359,8 @@ namespace DALC.KharidForush
                     ",  tbl_axKalaha.NoghteBohrani Kala_NoghteBohrani" +
                     ",  tbl_axKalaha.ShomareTartib Kala_ShomareTartib" +
                     ",  tbl_axKalaha.Sayer1 Kala_Sayer1" +
-                    ",  tbl_axKalaha.Sayer2 Kala_Sayer1" +
-                    ",  tbl_axKalaha.Sayer3 Kala_Sayer1" +
+                    ",  tbl_axKalaha.Sayer2 Kala_Sayer2" +
+                    ",  tbl_axKalaha.Sayer3 Kala_Sayer3" +
                     ",  tbl_axKalaha.Esteghrar1 Kala_Esteghrar1" +
                     ",  tbl_axKalaha.Esteghrar2 Kala_Esteghrar2" +
                     ",  tbl_axKalaha.Esteghrar3 Kala_Esteghrar3" +
