@@ -675,7 +675,7 @@ namespace DALC.KharidForush
             }
             else
             {
-                switch (cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzCodeKala.Code_Kala, axFil.TaCodeKala.Code_Kala))
+                switch (cynevoUtility.ShartCheckMode.ReturnShartMode(axFil.AzCodeKala != null ? axFil.AzCodeKala.Code_Kala : null, axFil.TaCodeKala != null ? axFil.TaCodeKala.Code_Kala : null))
                 {
                     case cynevoUtility.ShartCheckMode.ShartModeStateDALC.OnlyStartCondition:
                         return " AND Gadval.Code_Kala >= @AzCodeKala ";
