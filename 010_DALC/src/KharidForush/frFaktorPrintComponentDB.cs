@@ -383,7 +383,7 @@ namespace DALC.KharidForush
                 {
                     case "v_tbl_axKalahaPrint":
                         res +=
-                            "SELECT * FROM v_tbl_axKalahaPrint Where Code_Kala IN (SELECT FK_tbl_axKalaha FROM v_tbl_axFaktorHeadPrint ON SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead); \n";
+                            "SELECT * FROM v_tbl_axKalahaPrint Where K_Code_Kala IN (SELECT FK_tbl_axKalaha FROM v_tbl_axFaktorArticlePrint Where FK_tbl_axFaktorList = @SN_tbl_axFaktorHead); \n";
                         break;
                 }
             }
