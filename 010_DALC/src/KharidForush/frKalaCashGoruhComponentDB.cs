@@ -339,7 +339,7 @@ namespace DALC.KharidForush
                 // matches the start of the code compared as text, so filter "1" matches codes 1,
                 // 12 and 105.
                 SqlCommand _Command = new SqlCommand(" Select * from tbl_frKalaCashGoruh WHERE SN_tbl_frKalaCashGoruh > 0 " +
-                    (frFilter.NameGoruh != "" ? " AND (NameGoruh LIKE " + " " + " '%' + @NameGoruh" + " " + " + '%') OR (CodeGoruh LIKE @NameGoruh + '%') " : "")
+                    (frFilter.NameGoruh != "" ? " AND ((NameGoruh LIKE " + " " + " '%' + @NameGoruh" + " " + " + '%') OR (CodeGoruh LIKE @NameGoruh + '%')) " : "")
                     + " Order By CodeGoruh ");
 
                 _Command.CommandType = CommandType.Text;
