@@ -818,7 +818,7 @@ SqlStringShartShiftWork(filter) +
             {
                 SqlCommand Query = new SqlCommand(
 
-" SELECT tbl_axFaktorHead.*, 0 as Num_Sanad, (Takhfif1 + Takhfif2 + Takhfif3) AS Takhfif, (Avarez1 + Avarez2 + Avarez3) AS Avarez, " +
+" SELECT tbl_axFaktorHead.*, 0 as Num_Sanad, (Takhfif1 + Takhfif2 + Takhfif3 + Takhfif4) AS Takhfif, (Avarez1 + Avarez2 + Avarez3) AS Avarez, " +
 " tbl_frSectorAddress.NameSectorAddress, tbl_axFaktorType.NameType as FaktorTypeName, tblG4.NameGroh as NamePeik " +
 " ,(Case when tbl_axFaktorType.CashAndBarCodeTypeFaktorMode IN (3,4) then tblG3.NameGroh else mark1.NameMarkaz1_Fa end) as NameMoshtari " +
 "  ,(Case when tbl_axFaktorType.CashAndBarCodeTypeFaktorMode IN (3,4) then tblG3.Adress1 else mark1.Adress1 end) as AddressMoshtari " +
