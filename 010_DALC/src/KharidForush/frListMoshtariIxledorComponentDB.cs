@@ -29,8 +29,8 @@ namespace DALC.KharidForush
                 // LIKE covers all six; the separator keeps a filter from matching digits that run
                 // across the end of one column and the start of the next.
                 return
-                        " AND (Tel1 + '!@#$%^' + Tel2 + '!@#$%^' + Tel3 + '!@#$%^' + Tel4 + '!@#$%^' + Mobile1 " +
-                        " + '!@#$%^' + Mobile2) Like '%' + @FilterTel + '%' ";
+                        " AND (ISNULL(Tel1, '') + '!@#$%^' + ISNULL(Tel2, '') + '!@#$%^' + ISNULL(Tel3, '') + '!@#$%^' + ISNULL(Tel4, '') + '!@#$%^' + ISNULL(Mobile1, '') " +
+                        " + '!@#$%^' + ISNULL(Mobile2, '')) Like '%' + @FilterTel + '%' ";
             }
             else
                 return "";
@@ -44,7 +44,7 @@ namespace DALC.KharidForush
                 // The address and name patterns use N'' literals so that the Unicode text in these
                 // columns is compared without conversion.
                 return
-                        " AND (Adress1 + '!@#$%^' + Adress2 + '!@#$%^' + Adress3 + '!@#$%^' + Adress4) Like N'%' + @FilterAddress + N'%' ";
+                        " AND (ISNULL(Adress1, '') + '!@#$%^' + ISNULL(Adress2, '') + '!@#$%^' + ISNULL(Adress3, '') + '!@#$%^' + ISNULL(Adress4, '')) Like N'%' + @FilterAddress + N'%' ";
             }
             else
                 return "";
@@ -97,9 +97,9 @@ namespace DALC.KharidForush
                 // the first 50 characters of the name, all four addresses and all phones. SQL
                 // Substring is 1-based, so Substring(NameGroh, 1, 50) gives characters 1 to 50.
                 return
-                        " AND (Code_Groh + '!@#$%^' + Substring(NameGroh, 1, 50) + '!@#$%^' + Adress1 + '!@#$%^' + Adress2 + '!@#$%^' + Adress3 " +
-                        " + '!@#$%^' + Adress4 + '!@#$%^' + Tel1 + '!@#$%^' + Tel2 + '!@#$%^' + Tel3 + '!@#$%^' + Tel4 + '!@#$%^' + Mobile1 " +
-                        " + '!@#$%^' + Mobile2) Like N'%' + @FilterAll + N'%' ";
+                        " AND (Code_Groh + '!@#$%^' + Substring(NameGroh, 1, 50) + '!@#$%^' + ISNULL(Adress1, '') + '!@#$%^' + ISNULL(Adress2, '') + '!@#$%^' + ISNULL(Adress3, '') " +
+                        " + '!@#$%^' + ISNULL(Adress4, '') + '!@#$%^' + ISNULL(Tel1, '') + '!@#$%^' + ISNULL(Tel2, '') + '!@#$%^' + ISNULL(Tel3, '') + '!@#$%^' + ISNULL(Tel4, '') + '!@#$%^' + ISNULL(Mobile1, '') " +
+                        " + '!@#$%^' + ISNULL(Mobile2, '')) Like N'%' + @FilterAll + N'%' ";
             }
             else
                 return "";
