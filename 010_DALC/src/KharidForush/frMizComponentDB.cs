@@ -120,9 +120,9 @@ namespace DALC.KharidForush
             GeneralDAL.OperationStatus mstt = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Adds one reservation row for this table in the shift carried by _miz. Load only
-                // shows the reservation while that shift has LockStateFish = 0.
-                SqlCommand Cmd = new SqlCommand(" INSERT INTO tbl_frMizReserved (FK_tbl_frCashShiftWork, FK_tbl_frMizCode) VALUES (@FK_tbl_frCashShiftWork, @FK_tbl_frMizCode) ");
+                // Adds one reservation row for this table in the shift carried by _miz, unless one
+                // already exists. Load only shows the reservation while that shift has LockStateFish = 0.
+                SqlCommand Cmd = new SqlCommand(" INSERT INTO tbl_frMizReserved (FK_tbl_frCashShiftWork, FK_tbl_frMizCode) SELECT @FK_tbl_frCashShiftWork, @FK_tbl_frMizCode WHERE NOT EXISTS (SELECT 1 FROM tbl_frMizReserved WITH (UPDLOCK, HOLDLOCK) WHERE FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND FK_tbl_frMizCode = @FK_tbl_frMizCode) ");
                 Cmd.CommandType = CommandType.Text;
                 //-------------------------------------
                 SqlParameter FK_tbl_frCashShiftWork = new SqlParameter("@FK_tbl_frCashShiftWork", SqlDbType.Int);
@@ -180,8 +180,8 @@ namespace DALC.KharidForush
             GeneralDAL.OperationStatus mstt = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Deletes every reservation row for this table in this shift, so duplicates
-                // inserted by repeated ReservMiz calls are all removed at once.
+                // Deletes every reservation row for this table in this shift, so any duplicate
+                // rows already stored are all removed at once.
                 SqlCommand Cmd = new SqlCommand(" DELETE FROM tbl_frMizReserved WHERE FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND FK_tbl_frMizCode = @FK_tbl_frMizCode ");
                 Cmd.CommandType = CommandType.Text;
                 //-------------------------------------
