@@ -134,6 +134,20 @@ namespace Acc.Tests
             Assert.Equal(5, stock.tedad);
         }
 
+        /// <summary>The purchase and sales turnover report (مرور خرید و فروش) with a list of centres 1 picked: a sale of that centre counts.</summary>
+        [Fact]
+        public void TheTurnoverReportByAListOfCentres1CountsTheirSales()
+        {
+            using (var conn = Db())
+            {
+                int head = conn.ExecuteScalar<int>("INSERT INTO tbl_axFaktorHead (TypeFatktor, TabagheBandiFaktor, FK_tbl_axFaktorType, FK_tbl_axGroh2, FK_tbl_axGroh4, Date1, Date1str) OUTPUT INSERTED.SN_tbl_axFaktorHead VALUES (2, 0, 9171, '9171', '9172', '2026-04-10', '1405/01/21')");
+                conn.Execute("INSERT INTO tbl_axFaktorArticle (FK_tbl_axFaktorList, FK_tbl_axKalaha, Tedad1, Mablag) VALUES (@head, '9171', 3, 30000)", new { head });
+            }
+            var filter = new axReportFilterNew { ListCodeForFilterIn = new List<string> { "9171--2" }, ListCodeMarkaz1ForFilterIn = new List<string> { "9171" } };
+            var rows = new BLL.KharidForush.frReportMororKharidForushComponent().LoadReportMororKharidForushBeTafkikKala(filter, null, false);
+            Assert.Equal(3.0, rows.Sum(r => r.TedadForush));
+        }
+
         static List<IvAnbarListForShow> ListWarehouse27()
         {
             var filter = new axReportFilterNew { RowNumberAz = 1, RowNumberTa = 1000 };
