@@ -309,7 +309,7 @@ namespace DALC.KharidForush
                 // SN_tbl_frSectorAddress above 0 is returned. Otherwise the text is matched
                 // anywhere in the name, or as a prefix of the code.
                 string loadCommandText = @" Select * from tbl_frSectorAddress WHERE SN_tbl_frSectorAddress > 0 "
-+ (frFilter.NameSectorAddress != "" ? @" AND (NameSectorAddress LIKE  '%' + @NameSectorAddress + '%') OR (CodeSectorAddress LIKE @NameSectorAddress + '%') " : "")
++ (frFilter.NameSectorAddress != "" ? @" AND ((NameSectorAddress LIKE  '%' + @NameSectorAddress + '%') OR (CodeSectorAddress LIKE @NameSectorAddress + '%')) " : "")
  + @" Order By CodeSectorAddress ";
                 SqlCommand cmd = new SqlCommand(loadCommandText);
                 cmd.CommandType = CommandType.Text;
