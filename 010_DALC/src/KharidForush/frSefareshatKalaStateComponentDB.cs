@@ -143,7 +143,7 @@ namespace DALC.KharidForush
                                    " SUM(CASE WHEN tbl_Kol.TashkisForm = 6 then tbl_Kol.Tedad1 else 0 END) As  Tedad1FaktorForush " + System.Environment.NewLine +
                                    " FROM " + System.Environment.NewLine +
                                    " ((SELECT " + System.Environment.NewLine +
-                                   " 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, " + System.Environment.NewLine +
+                                   " 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, " + System.Environment.NewLine +
                                    " Date1str As DateForm, " + System.Environment.NewLine +
                                    " FK_tbl_axKalaha As FK_tbl_axKalaha,  " + System.Environment.NewLine +
                                    " Tedad1 as Tedad1,  " + System.Environment.NewLine +
@@ -155,7 +155,7 @@ namespace DALC.KharidForush
                                    " AND tbl_frSefareshatArticle.IsDelete = 0) " + System.Environment.NewLine +
                                    " UNION " + System.Environment.NewLine +
                                    " (SELECT   " + System.Environment.NewLine +
-                                   " 'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID,   " + System.Environment.NewLine +
+                                   " 'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID,   " + System.Environment.NewLine +
                                    " Date1str As DateForm, " + System.Environment.NewLine +
                                    " FK_tbl_axKalaha As FK_tbl_axKalaha,  " + System.Environment.NewLine +
                                    " Tedad1 As Tedad1,  " + System.Environment.NewLine +
@@ -168,7 +168,7 @@ namespace DALC.KharidForush
                                    " AND IsDeleteArticle = 0 AND IsEbtal = 0) " + System.Environment.NewLine +
                                    " UNION " + System.Environment.NewLine +
                                    " (SELECT   " + System.Environment.NewLine +
-                                   " 'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,  " + System.Environment.NewLine +
+                                   " 'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,  " + System.Environment.NewLine +
                                    " tbl_axFaktorHead.Date1str As DateForm,  " + System.Environment.NewLine +
                                    " tbl_axFaktorArticle.FK_tbl_axKalaha As FK_tbl_axKalaha,  " + System.Environment.NewLine +
                                    " tbl_axFaktorArticle.Tedad1 as Tedad1,  " + System.Environment.NewLine +
