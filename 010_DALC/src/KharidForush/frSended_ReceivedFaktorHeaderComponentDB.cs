@@ -238,6 +238,7 @@ namespace DALC.KharidForush
                 SqlCommand command = new SqlCommand(" UPDATE tbl_frReceivedFaktorHeader " +
                                                     " SET DeleteTime = getdate() " +
                                                     " WHERE Received_ID = @Received_ID " + 
+                                                    " IF @@ROWCOUNT > 0 " +
 
                                                     " INSERT INTO tbl_frSended_ReceivedFaktorHeaderLog " +
                                                     " (TypeLog, " +
@@ -280,9 +281,9 @@ namespace DALC.KharidForush
 
                             #region // 2.3 return result
 
-                            // ExecuteNonQuery adds the row counts of both statements. Even when no
-                            // row matches @Received_ID, the log insert still counts 1, so this
-                            // branch reports success.
+                            // ExecuteNonQuery adds the row counts of both statements. The log insert
+                            // runs only when the update matched a row, so a count of 0 means no
+                            // record matched @Received_ID.
                             if ((resultcommand != 0))
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
@@ -431,6 +432,7 @@ namespace DALC.KharidForush
                 SqlCommand command = new SqlCommand(" UPDATE tbl_frSendedFaktorHeader " +
                                                     " SET DeleteTime = getdate() " +
                                                     " WHERE Received_ID = @Received_ID " +
+                                                    " IF @@ROWCOUNT > 0 " +
 
                                                     " INSERT INTO tbl_frSended_ReceivedFaktorHeaderLog " +
                                                     " (TypeLog, " +
