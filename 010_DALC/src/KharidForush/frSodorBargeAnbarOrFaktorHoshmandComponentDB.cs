@@ -591,7 +591,7 @@ namespace DALC.KharidForush
                     + " From  \n  (   \n  " +
                     " SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar  \n" +
                     @" FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead AND FK_tbl_IvAnbarArticle = @FK_tbl_IvAnbar AND IsDelete = 0  " +
-                    " \n  Union \n  " +
+                    " \n  Union All \n  " +
                     @" SELECT 'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar  
  
   FROM tbl_IvAnbarArticle   
