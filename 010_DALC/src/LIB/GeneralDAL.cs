@@ -1786,11 +1786,11 @@ namespace DALC.LIB
                         " (CASE WHEN ('" + Hesab2 + "' = LEFT(tbl_axArticleSanad.CodeHesab_ArticleSanad, " + LehHesab2.ToString() + ") AND tbl_axArticleSanad.Tashkis = '+') THEN MabBedehkar_ArticleSanad ELSE 0 END) AS MablagBargashtForush " +
                         " FROM            tbl_axArticleSanad " +
                         " INNER JOIN tbl_axHeaderSanad ON tbl_axArticleSanad.FK_tbl_axHeaderSanad = tbl_axHeaderSanad.SN_tbl_axHeaderSanad " +
-                        LoadKarbarJoinForStatus.LoadKalaByKarbarJoinForTarazKala("tbl_axFaktorArticle.FK_tbl_axKalaha") +
-                        (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? LoadKarbarJoinForStatus.LoadHesabByKarbarJoin("tbl_axFaktorHead.FK_tbl_axGroh1") : "") +
-                        (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz1ByKarbarJoin("tbl_axFaktorHead.FK_tbl_axGroh2") : "") +
-                        (ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz2ByKarbarJoin("tbl_axFaktorHead.FK_tbl_axGroh3") : "") +
-                        (ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz3ByKarbarJoin("tbl_axFaktorHead.FK_tbl_axGroh4") : "") +
+                        LoadKarbarJoinForStatus.LoadKalaByKarbarJoinForTarazKala("tbl_axArticleSanad.CodeKala_ArticleSanad") +
+                        (ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush ? LoadKarbarJoinForStatus.LoadHesabByKarbarJoin("tbl_axArticleSanad.CodeHesab_ArticleSanad") : "") +
+                        (ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz1ByKarbarJoin("tbl_axArticleSanad.CodeMarkaz1_ArticleSanad") : "") +
+                        (ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz2ByKarbarJoin("tbl_axArticleSanad.CodeMarkaz2_ArticleSanad") : "") +
+                        (ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush ? LoadKarbarJoinForStatus.LoadMarkaz3ByKarbarJoin("tbl_axArticleSanad.CodeMarkaz3_ArticleSanad") : "") +
                         " WHERE        (tbl_axArticleSanad.IsDeletedArticle = 0) AND (tbl_axArticleSanad.CodeHesab_ArticleSanad <> '') AND " +
                         " ((CASE WHEN (LEFT(tbl_axArticleSanad.CodeHesab_ArticleSanad, " + LehHesab1.ToString() + ") = '" + Hesab1 + "' OR " +
                         "LEFT(tbl_axArticleSanad.CodeHesab_ArticleSanad, " + LehHesab2.ToString() + ") = '" + Hesab2 + "') then 1 else 0 end) = 1) " +
