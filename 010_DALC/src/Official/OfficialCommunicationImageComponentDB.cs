@@ -215,6 +215,10 @@ namespace DALC.Official
                 SqlCommand sqlcmd = new System.Data.SqlClient.SqlCommand(" Select * From tbl_OfficialCommunicationImage Where FK_tbl_OfficialLetter = @FK_tbl_OfficialLetter Order By SN_tbl_OfficialCommunicationImage ");
                 sqlcmd.CommandType = CommandType.Text;
 
+                SqlParameter _FK_tbl_OfficialLetter = new SqlParameter("@FK_tbl_OfficialLetter", SqlDbType.Int);
+                _FK_tbl_OfficialLetter.Value = offFil.SN_tbl_OfficialLetter;
+                sqlcmd.Parameters.Add(_FK_tbl_OfficialLetter);
+
                 using (SqlConnection sqlCon = GeneralDAL.ConnectionCTL)
                 {
                     sqlcmd.Connection = sqlCon;
