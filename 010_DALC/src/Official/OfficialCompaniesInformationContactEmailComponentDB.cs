@@ -95,7 +95,7 @@ namespace DALC.Official
 
                 SqlParameter sqlPrmContactEmail = new SqlParameter(
                     CL.EntityClasses.Official.OfficialCompaniesInformationContactEmail.Parametr.ContactEmail,
-                    System.Data.SqlDbType.VarChar, 20);
+                    System.Data.SqlDbType.VarChar);
                 sqlPrmContactEmail.Value = OfficialCompaniesInformationContactEmailIns.ContactEmail;
                 cmdInsert.Parameters.Add(sqlPrmContactEmail);
 
