@@ -1992,6 +1992,29 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
         }
 
+        /// <summary>The SMS recipients' picker, by creation date up to an end date alone: a potential customer created in December is listed up to the next January.</summary>
+        [Fact]
+        public void AMobileOfACustomerCreatedInDecemberIsListedUpToJanuary()
+        {
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                conn.Execute("INSERT INTO tbl_OfficialCompaniesInformationContactNumberType (CodeInformationContactNumberType, NameInformationContactNumberType, InformationContactNumberType) VALUES (9161, N'همراه ۹۱۶۱', 2)");
+            var customer = new OfficialPotentialCustomer();
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialPotentialCustomerComponent.New(customer));
+            customer.NamePotentialCustomer = "مشتری ۹۱۶۱";
+            customer.FK_tbl_OfficialPersonelCreator = ManageApp.User.CodeKarbar;
+            customer.TimeCreatePotentialCustomer = new DateTime(2025, 12, 20, 10, 0, 0);
+            customer.DateCreatePotentialCustomer = "1404/09/29";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialPotentialCustomerComponent().Insert(customer));
+            var number = new OfficialCompaniesInformationContactNumber { FK_tbl_OfficialCodeCompanies = customer.CodePotentialCustomer, TypeCompanies = 1, ContactNumber = "09120009161" };
+            number.FK_tbl_OfficialCompaniesInformationContactNumberType.CodeInformationContactNumberType = 9161;
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCompaniesInformationContactNumberComponent().Insert(number));
+            var filter = new CL.EntityClasses.axReportFilterNew { NumberFilter1 = 1 };
+            filter.TaCodeGroh1.DateTa = new DateTime(2026, 1, 5);
+            var listed = new List<OfficialCompaniesInformationContactNumber>();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCompaniesInformationContactNumberComponent().LoadListContactNumberForSendSMS(listed, filter));
+            Assert.Contains(listed, n => n.ContactNumber == "09120009161");
+        }
+
         [Fact]
         public void AnSmsIsRecordedWithItsHashtagsAndReopened()
         {

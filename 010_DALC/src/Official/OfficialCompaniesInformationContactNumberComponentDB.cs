@@ -1051,8 +1051,8 @@ namespace DALC.Official
         }
         /// <summary>
         /// Turns the optional start and end dates into a creation-time condition. With no dates
-        /// there is no condition. With only the end date, the time is formatted with style 101
-        /// (mm/dd/yyyy text) and compared as text against the end. With only the start, or with
+        /// there is no condition. With only the end date, the time is compared as a date with the
+        /// last moment of the end day. With only the start, or with
         /// equal dates, it matches that single day. With both dates it uses BETWEEN, and the end is
         /// moved to the last moment of its day, so rows created late on the end date are included.
         /// </summary>
@@ -1066,10 +1066,9 @@ namespace DALC.Official
 
                 case (cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzIsNullModeShart):
 
-                    // Style 101 converts the time to mm/dd/yyyy text, and the value is compared as
-                    // text with whatever GeneralDAL.ShartDate produces. Both sides must use the
-                    // same format for the comparison to be meaningful.
-                    return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) <= " + GeneralDAL.ShartDate(axFil.TaCodeGroh1.DateTa);
+                    // The time is compared as a date, and the end is moved to the last moment of
+                    // its day, so rows created late on the end date are included.
+                    return " AND TimeCreatePotentialCustomer <= " + GeneralDAL.ShartDateTaByLastTimeOfDate(axFil.TaCodeGroh1.DateTa);
                 case (cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaIsNullModeShart):
 
                     return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) = " + GeneralDAL.ShartDate(axFil.AzCodeGroh1.DateAz);
