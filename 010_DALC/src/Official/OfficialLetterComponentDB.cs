@@ -1826,6 +1826,10 @@ namespace DALC.Official
                 sqlP017.Value = OfficialLetter.Id;
                 comand.Parameters.Add(sqlP017);
 
+                SqlParameter sqlP018 = new SqlParameter("@FK_tbl_OfficialPersonel", SqlDbType.Int);
+                sqlP018.Value = OfficialLetter.FK_tbl_OfficialPersonel;
+                comand.Parameters.Add(sqlP018);
+
                 using (SqlConnection conn = GeneralDAL.ConnectionCTL)
                 {
                     comand.Connection = conn;
@@ -2174,14 +2178,14 @@ namespace DALC.Official
                 if (axFil.TaOfficialLetterForShowList.FK_tbl_OfficialInternalLetterReplyForThis ==
                      (int)axReportFilterNew.FilterByExpiredType.ToExpireList)
                 {
-                    // Deadlines and today are compared as the first 10 characters of their varchar
-                    // form, so the result follows that text and not the real date order.
+                    // Deadlines and today are compared as yyyy/mm/dd text (style 111), so the
+                    // result follows the real date order and ignores the time of day.
                     return
                         " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter " +
                         (" IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender " +
                         "FROM tbl_OfficialInternalLetter As OutBoxLetter111 " +
                         "Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 " +
-                        " AND convert(varchar(10), OutBoxLetter111.DateExpire) >= convert(varchar(10), getdate()) ) ");
+                        " AND convert(varchar(10), OutBoxLetter111.DateExpire, 111) >= convert(varchar(10), getdate(), 111) ) ");
                 }
                 
                 if (axFil.TaOfficialLetterForShowList.FK_tbl_OfficialInternalLetterReplyForThis ==
@@ -2194,7 +2198,7 @@ namespace DALC.Official
                         ("IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender " +
                         "FROM tbl_OfficialInternalLetter As OutBoxLetter111 " +
                         "Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 " +
-                        " AND ( convert(varchar(10), OutBoxLetter111.DateExpire) < convert(varchar(10), getdate()) " +
+                        " AND ( convert(varchar(10), OutBoxLetter111.DateExpire, 111) < convert(varchar(10), getdate(), 111) " +
                         "AND OutBoxLetter111.DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
                         "AND dbo.OfficialInternalLetterDateReplied (OutBoxLetter111.SN_tbl_OfficialInternalLetter) = " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
                         ")) ");
@@ -2241,7 +2245,7 @@ namespace DALC.Official
                         "FROM tbl_OfficialInternalLetter As OutBoxLetter111 " +
                         "Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 " +
                         " " +
-                        " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter)) <= convert(varchar(10), DateExpire) AND dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
+                        " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter), 111) <= convert(varchar(10), DateExpire, 111) AND dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
                         ")) ");
                 }
                 if (axFil.TaOfficialLetterForShowList.FK_tbl_OfficialInternalLetterForwardForThis ==
@@ -2253,7 +2257,7 @@ namespace DALC.Official
                         "FROM tbl_OfficialInternalLetter As OutBoxLetter111 " +
                         "Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 " +
                          " " +
-                        " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter)) > convert(varchar(10), DateExpire) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
+                        " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter), 111) > convert(varchar(10), DateExpire, 111) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " " +
                         ")) ");
                 }
             }
