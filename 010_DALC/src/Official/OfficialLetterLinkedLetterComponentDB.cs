@@ -16,8 +16,8 @@ namespace DALC.Official
     {
         /// <summary>
         /// Stamps every item with the given internal-letter key, then inserts them one by one, each
-        /// in its own connection and transaction. The returned status is only that of the last
-        /// item, so an earlier failure is hidden by a later success. An empty list returns
+        /// in its own connection and transaction. The returned status is that of the first item
+        /// that failed, or OperationSuccessful if every item succeeded. An empty list returns
         /// OperationSuccessful without touching the database.
         /// </summary>
         public GeneralDAL.OperationStatus Insert(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)
@@ -28,7 +28,9 @@ namespace DALC.Official
                 // This overwrites whatever key the caller put on the item, so the items passed in
                 // are changed as a side effect.
                 OLLL.FK_tbl_OfficialInternalLetter = _FK_tbl_OfficialInternalLetter;
-                _OpRes = Insert(OLLL);
+                GeneralDAL.OperationStatus _ItemRes = Insert(OLLL);
+                if (_OpRes == GeneralDAL.OperationStatus.OperationSuccessful)
+                    _OpRes = _ItemRes;
             }
             return _OpRes;
         }
