@@ -25,8 +25,8 @@ namespace DALC.Official
             {
                 #region SQLQuery
                 // EXISTS and the following UPDATE or INSERT run in one batch and one transaction,
-                // so the choice and the write happen together from this method's point of view.
-                string _SQLQuery = " IF(EXISTS(SELECT  FK_tbl_OfficialPersonel  FROM tbl_OfficialManageLinkByModemCallerId WHERE FK_tbl_OfficialPersonel = @FK_tbl_OfficialPersonel))  " +
+                // and UPDLOCK, HOLDLOCK keep the checked key range locked until commit, so the choice and the write happen together.
+                string _SQLQuery = " IF(EXISTS(SELECT  FK_tbl_OfficialPersonel  FROM tbl_OfficialManageLinkByModemCallerId WITH (UPDLOCK, HOLDLOCK) WHERE FK_tbl_OfficialPersonel = @FK_tbl_OfficialPersonel))  " +
                                    " 	Begin  " +
                                    " 		Update  " +
                                    " 			tbl_OfficialManageLinkByModemCallerId  " +
