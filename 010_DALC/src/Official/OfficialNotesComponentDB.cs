@@ -427,6 +427,9 @@ namespace DALC.Official
             try
             {
                 string cmdText = ReturnQueryListNote(filter);
+                string shartRowNumber = ReturnQueryShartRowNumber(filter);
+                if (cmdText.EndsWith(shartRowNumber, StringComparison.Ordinal))
+                    cmdText = cmdText.Substring(0, cmdText.Length - shartRowNumber.Length);
                 string ShartSelect = "Select tblKol.*";
                 string SelectText = " Select Count(1) as RowCountAll, ";
                 // ROW_NUMBER yields bigint, so the zero in the first branch is converted to bigint
