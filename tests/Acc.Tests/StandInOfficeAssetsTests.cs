@@ -2015,6 +2015,31 @@ namespace Acc.Tests
             Assert.Contains(listed, n => n.ContactNumber == "09120009161");
         }
 
+        /// <summary>The next potential customer's code follows the largest code by number: past 99999999 and 100000000 it is 100000001, not 100000000 (the largest as text), which would save over that customer.</summary>
+        [Fact]
+        public void APotentialCustomersNewCodeFollowsTheLargestNumber()
+        {
+            var customers = new OfficialPotentialCustomerComponent();
+            var codes = new[] { "99999999", "100000000" };
+            try
+            {
+                foreach (var code in codes)
+                    Assert.Equal(ComponentStatus.OperationSuccessful, customers.Insert(new OfficialPotentialCustomer
+                    {
+                        CodePotentialCustomer = code, NamePotentialCustomer = "مشتری بالقوه " + code,
+                        FK_tbl_OfficialPersonelCreator = ManageApp.User.CodeKarbar, TimeCreatePotentialCustomer = DateTime.Now, DateCreatePotentialCustomer = "1405/09/24"
+                    }));
+                var next = new OfficialPotentialCustomer();
+                Assert.Equal(ComponentStatus.OperationSuccessful, OfficialPotentialCustomerComponent.New(next));
+                Assert.Equal("100000001", next.CodePotentialCustomer);
+            }
+            finally
+            {
+                foreach (var code in codes)
+                    customers.Delete(code, 0);
+            }
+        }
+
         [Fact]
         public void AnSmsIsRecordedWithItsHashtagsAndReopened()
         {

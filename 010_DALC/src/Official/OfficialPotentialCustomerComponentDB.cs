@@ -1075,7 +1075,7 @@ namespace DALC.Official
       GeneralDAL.OperationStatus _Operation = GeneralDAL.OperationStatus.OperationSuccessful;
       try
       {
-        SqlCommand cmd = new SqlCommand(@" Select Max(CodePotentialCustomer) as CodePotentialCustomer From tbl_OfficialPotentialCustomer ");
+        SqlCommand cmd = new SqlCommand(@" Select (Select TOP 1 CodePotentialCustomer From tbl_OfficialPotentialCustomer ORDER BY LEN(CodePotentialCustomer) DESC, CodePotentialCustomer DESC) as CodePotentialCustomer ");
         cmd.CommandType = CommandType.Text;
         using (SqlConnection cnn = GeneralDAL.ConnectionCTL)
         {
