@@ -611,7 +611,7 @@ namespace DALC.Official
             // type 1 and the second with type 0, by comparing against a combined "code--type"
             // string. Example: codes "A12" and "B7" match rows whose combined key is "A12--1" or
             // "B7--0".
-            if (axFil.AzOfficialLetterForShowList.CodeCompanies != "" && axFil.AzOfficialLetterForShowList.CodeCompaniesActually != "")
+            if (!string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompanies) && !string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompaniesActually))
             {
                 return " AND FK_tbl_OfficialCompaniesInformationContactNumber IN " +
                        " ( SELECT SN_tbl_OfficialCompaniesInformationContactNumber FROM tbl_OfficialCompaniesInformationContactNumber " +
@@ -619,7 +619,7 @@ namespace DALC.Official
                        " @CodeCompanies + '--1' , " +
                        " @CodeCompaniesActually + '--0'  )) ";
             }
-            else if (axFil.AzOfficialLetterForShowList.CodeCompanies != "")
+            else if (!string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompanies))
             {
                 return " AND FK_tbl_OfficialCompaniesInformationContactNumber IN " +
                        " ( SELECT SN_tbl_OfficialCompaniesInformationContactNumber FROM tbl_OfficialCompaniesInformationContactNumber " +
