@@ -391,6 +391,7 @@ namespace DALC.Official
 		public DALC.LIB.GeneralDAL.OperationStatus New(CL.EntityClasses.Official.OfficialSecretriats OfficialSecretriatsNew)
 		{
 			global::DALC.LIB.GeneralDAL.OperationStatus status = global::DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful;
+			OfficialSecretriatsNew.CodeSecretriats = 0;
 
 			try
 			{
@@ -448,8 +449,8 @@ namespace DALC.Official
 			}
 
 			// This increment runs on every path, including a failed query and an empty table. On
-			// an empty table the caller's CodeSecretriats stays as it was before the increment, so
-			// a caller that passes 0 gets 1. With codes 3, 9 and 12 stored, the result is 13.
+			// an empty table CodeSecretriats stays at the 0 set at the start of the method, so
+			// the result is 1. With codes 3, 9 and 12 stored, the result is 13.
 			OfficialSecretriatsNew.CodeSecretriats = OfficialSecretriatsNew.CodeSecretriats + 1 ;
 
 			return status;
