@@ -26,9 +26,15 @@ namespace DALC.Pay.FishMaliatDetail
                 string query = GetQuerySave();
                 using (SqlConnection connection = LIB.GeneralDAL.Connection)
                 {
-                    // The statements run in one batch without a transaction; if the insert fails,
-                    // the deletes already made stay.
-                    connection.Execute(query, item);
+                    // The statements run in one batch inside a transaction; if the insert fails,
+                    // the deletes are rolled back.
+                    if (connection.State != System.Data.ConnectionState.Open)
+                        connection.Open();
+                    using (SqlTransaction transaction = connection.BeginTransaction())
+                    {
+                        connection.Execute(query, item, transaction);
+                        transaction.Commit();
+                    }
                 }
             }
             catch (Exception ex)
