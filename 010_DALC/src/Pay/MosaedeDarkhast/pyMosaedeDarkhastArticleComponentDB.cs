@@ -21,10 +21,13 @@ namespace DALC.Pay.MosaedeDarkhast
             var os = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (pyMosaedeDarkhastArticle item in pyMosaedeDarkhastArticleIns)
             {
-                 // Each call overwrites os, so the returned status is the status of the last
-                 // article only; an empty list returns OperationSuccessful without touching the
-                 // database.
+                 // The first failing article stops the batch and its status is returned; an empty
+                 // list returns OperationSuccessful without touching the database.
                  os = InsertMosaedeDarkhast(item);
+                 if (os != GeneralDAL.OperationStatus.OperationSuccessful)
+                 {
+                     return os;
+                 }
             }
 
             return os;
