@@ -145,7 +145,10 @@ namespace DALC.Pay.MosaedeDarkhast
             GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                SqlCommand sqlCMD = new SqlCommand(" SELECT * FROM tbl_pyMosaedeDarkhastList WHERE SN_tbl_pyMosaedeDarkhastList = @SN_tbl_pyMosaedeDarkhastList");
+                SqlCommand sqlCMD = new SqlCommand(" SELECT * ," +
+                    " (SELECT Count(SN_tbl_pyMosaedeDarkhastArticle) FROM tbl_pyMosaedeDarkhastArticle Where FK_tbl_pyMosaedeDarkhastList = SN_tbl_pyMosaedeDarkhastList) As Tedad1Nafarat, " +
+                    " (SELECT Sum(MablagMosaede) FROM tbl_pyMosaedeDarkhastArticle Where FK_tbl_pyMosaedeDarkhastList = SN_tbl_pyMosaedeDarkhastList) As MablagKol" +
+                    " FROM tbl_pyMosaedeDarkhastList WHERE SN_tbl_pyMosaedeDarkhastList = @SN_tbl_pyMosaedeDarkhastList");
 
                 sqlCMD.CommandType = CommandType.Text;
 
