@@ -105,9 +105,8 @@ namespace DALC.Pay.Report.Personeli
         /// </summary>
         private static void GetPerson(Root root, SqlConnection connection)
         {
-            // Contract, tax office and insurance office names take a row dated on or before this
-            // version's DateAsar, but with TOP 1 and no ORDER BY which of several qualifying rows
-            // comes back is not fixed.
+            // Contract, tax office and insurance office names take the latest row dated on or
+            // before this version's DateAsar.
             root.Persons = connection.Query<Person>("Select  DateAsar, " +
                                                      "  DateAsarStr, " +
                                                      "  CodePersonel   , " +
@@ -121,9 +120,9 @@ namespace DALC.Pay.Report.Personeli
                                                      "  DateStartStr   , " +
                                                      "  DateEnd        , " +
                                                      "  DateEndStr     , " +
-                                                     "  (select top 1 NameGharadad from tbl_pyZaraiebHogugi where FK_tbl_pyZaraiebHogugi = CodeGharadad and tbl_pyZaraiebHogugi.DateAsar <= tbl_pyPersonel.DateAsar)  As ZaraiebHogugi_Name   , " +
-                                                     "  (select top 1 NameDaftarMaliat from tbl_pyDaftarMaliat where FK_tbl_pyDaftarMaliat = CodeDaftarMaliat and tbl_pyDaftarMaliat.DateAsar <= tbl_pyPersonel.DateAsar  )  As DaftarMaliat_Name    , " +
-                                                     "  (select top 1 NameDaftarBime from tbl_pyDaftarBime where FK_tbl_pyDaftarBime = CodeDaftarBime and tbl_pyDaftarBime.DateAsar <= tbl_pyPersonel.DateAsar)  As DaftarBime_Name      , " +
+                                                     "  (select top 1 NameGharadad from tbl_pyZaraiebHogugi where FK_tbl_pyZaraiebHogugi = CodeGharadad and tbl_pyZaraiebHogugi.DateAsar <= tbl_pyPersonel.DateAsar order by tbl_pyZaraiebHogugi.DateAsar desc)  As ZaraiebHogugi_Name   , " +
+                                                     "  (select top 1 NameDaftarMaliat from tbl_pyDaftarMaliat where FK_tbl_pyDaftarMaliat = CodeDaftarMaliat and tbl_pyDaftarMaliat.DateAsar <= tbl_pyPersonel.DateAsar order by tbl_pyDaftarMaliat.DateAsar desc )  As DaftarMaliat_Name    , " +
+                                                     "  (select top 1 NameDaftarBime from tbl_pyDaftarBime where FK_tbl_pyDaftarBime = CodeDaftarBime and tbl_pyDaftarBime.DateAsar <= tbl_pyPersonel.DateAsar order by tbl_pyDaftarBime.DateAsar desc)  As DaftarBime_Name      , " +
                                                      " (Select top 1 SharhGadavel from tbl_pyGadavel where FK_tbl_pyGadavelFilter1 = SN_tbl_pyGadavel) as NameFilter1,  " +
                                                      " (Select top 1 SharhGadavel from tbl_pyGadavel where FK_tbl_pyGadavelFilter2 = SN_tbl_pyGadavel) as NameFilter2,  " +
                                                      " (Select top 1 SharhGadavel from tbl_pyGadavel where FK_tbl_pyGadavelFilter3 = SN_tbl_pyGadavel) as NameFilter3,  " +
