@@ -108,7 +108,7 @@ namespace DALC.Pay
                     // Count(*) always yields one row, so the default value is only a fallback.
                     int i = cnn.QueryFirstOrDefault<int>(sql);
 
-                    return i > 0;
+                    return i == 0;
 
                 }
             }
