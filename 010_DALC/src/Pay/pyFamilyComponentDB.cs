@@ -367,10 +367,10 @@ namespace DALC.Pay
                 // record LoadFamily would return for this person and date, and removes only that
                 // single row, not the person's other dated records. The audit row stores the
                 // caller's @DateAsar, not the DateAsar of the row that was removed.
-                SqlCommand command = new SqlCommand(" DELETE FROM tbl_pyFamily WHERE SN_tbl_pyFamily = (SELECT Top 1 SN_tbl_pyFamily FROM tbl_pyFamily Where FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND DateAsar <= @DateAsar ORDER BY DateAsar DESC)  INSERT INTO tbl_axUserLogPayFamily (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) "); command.CommandType = CommandType.Text;
+                SqlCommand command = new SqlCommand(" DELETE FROM tbl_pyFamily WHERE SN_tbl_pyFamily = (SELECT Top 1 SN_tbl_pyFamily FROM tbl_pyFamily Where FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND DateAsar <= @DateAsar ORDER BY DateAsar DESC) IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayFamily (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) "); command.CommandType = CommandType.Text;
                 SqlParameter param;
                 // A null person key becomes DBNull. The subquery then matches nothing and no
-                // family row is deleted, but the audit INSERT still runs.
+                // family row is deleted, so the audit INSERT is skipped as well.
                 param = new SqlParameter("@FK_tbl_pyPersonel", SqlDbType.VarChar); param.Value = (object)pyDel.FK_tbl_pyPersonel ?? DBNull.Value; command.Parameters.Add(param);
                 param = new SqlParameter("@DateAsar", SqlDbType.DateTime); param.Value = pyDel.DateAsar; command.Parameters.Add(param);
                 // Read at call time from a static, so the audit row carries whichever user log is
