@@ -382,7 +382,6 @@ namespace DALC.Pay
  " tbl_pyDaftarBime.Adress as DaftarBime_Adress, \n" +
  " tbl_pyDaftarBime.Tel1 as DaftarBime_Tel1, \n" +
  " tbl_pyDaftarBime.Tel2 as DaftarBime_Tel2, \n" +
- " tbl_pyDaftarBime.Tel2 as DaftarBime_Tel2, \n" +
  " tbl_pyDaftarBime.NameShobe as DaftarBime_NameShobe, \n" +
  " tbl_pyDaftarBime.RadifPeymanDaftarBime as DaftarBime_RadifPeymanDaftarBime, \n" +
  " ";
