@@ -59,7 +59,7 @@ namespace DALC.Pay
         ",Sum(MablagMaliatNoe5Fish) AS MablagMaliatNoe5TaMahGhabl                                     " +
         ",Sum(MablagMaliatNoe6Fish) AS MablagMaliatNoe6TaMahGhabl                                     " +
         ",Sum(MablagMaliatNoeEidiFish) AS MablagMaliatNoeEidiTaMahGhabl                                     " +
-        ",(SELECT Sum(KarkardMahRuzane) FROM tbl_pyKarKard Where DateAsar < @DateAsar AND FK_tbl_pyPersonel = @FK_tbl_pyPersonel) As TedadRuzKarkardTaMahGhabl " +
+        ",(SELECT Sum(KarkardMahRuzane) FROM tbl_pyKarKard Where DateAsar < @DateAsar AND DateAsar >= @DateStart AND FK_tbl_pyPersonel = @FK_tbl_pyPersonel) As TedadRuzKarkardTaMahGhabl " +
         " FROM tbl_pyFishHogug " +
         " WHERE DateAsar < @DateAsar AND DateAsar >= @DateStart AND FK_tbl_pyPersonel = @FK_tbl_pyPersonel " +
         "Group By FK_tbl_pyPersonel");
@@ -94,10 +94,10 @@ namespace DALC.Pay
                             {
                                 if (!reader.IsDBNull(reader.GetOrdinal(pyFishHogug.Field.TedadRuzKarkardTaMahGhabl)))
                                 {
-                                    // The days-worked subquery filters only on DateAsar <
-                                    // @DateAsar and has no lower bound of @DateStart. It therefore
-                                    // counts every earlier work record for the employee, across
-                                    // all years, unlike the slip totals beside it. GetDouble needs
+                                    // The days-worked subquery uses the same @DateStart to
+                                    // @DateAsar window as the slip totals beside it, so it
+                                    // counts only this tax year's earlier work records for the
+                                    // employee. GetDouble needs
                                     // the SUM to come back as a float column; a SUM over an
                                     // integer or decimal column would throw here and end up as
                                     // InvalidArgument.
