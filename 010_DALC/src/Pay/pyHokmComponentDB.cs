@@ -630,6 +630,46 @@ namespace DALC.Pay
                                 else { pyHo.MablagHokmHogugRadif19 = 0; }
                                 if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmHogugRadif20))) { pyHo.MablagHokmHogugRadif20 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmHogugRadif20)); }
                                 else { pyHo.MablagHokmHogugRadif20 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif1))) { pyHo.MablagHokmParametrRadif1 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif1)); }
+                                else { pyHo.MablagHokmParametrRadif1 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif2))) { pyHo.MablagHokmParametrRadif2 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif2)); }
+                                else { pyHo.MablagHokmParametrRadif2 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif3))) { pyHo.MablagHokmParametrRadif3 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif3)); }
+                                else { pyHo.MablagHokmParametrRadif3 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif4))) { pyHo.MablagHokmParametrRadif4 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif4)); }
+                                else { pyHo.MablagHokmParametrRadif4 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif5))) { pyHo.MablagHokmParametrRadif5 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif5)); }
+                                else { pyHo.MablagHokmParametrRadif5 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif6))) { pyHo.MablagHokmParametrRadif6 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif6)); }
+                                else { pyHo.MablagHokmParametrRadif6 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif7))) { pyHo.MablagHokmParametrRadif7 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif7)); }
+                                else { pyHo.MablagHokmParametrRadif7 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif8))) { pyHo.MablagHokmParametrRadif8 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif8)); }
+                                else { pyHo.MablagHokmParametrRadif8 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif9))) { pyHo.MablagHokmParametrRadif9 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif9)); }
+                                else { pyHo.MablagHokmParametrRadif9 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif10))) { pyHo.MablagHokmParametrRadif10 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif10)); }
+                                else { pyHo.MablagHokmParametrRadif10 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif11))) { pyHo.MablagHokmParametrRadif11 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif11)); }
+                                else { pyHo.MablagHokmParametrRadif11 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif12))) { pyHo.MablagHokmParametrRadif12 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif12)); }
+                                else { pyHo.MablagHokmParametrRadif12 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif13))) { pyHo.MablagHokmParametrRadif13 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif13)); }
+                                else { pyHo.MablagHokmParametrRadif13 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif14))) { pyHo.MablagHokmParametrRadif14 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif14)); }
+                                else { pyHo.MablagHokmParametrRadif14 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif15))) { pyHo.MablagHokmParametrRadif15 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif15)); }
+                                else { pyHo.MablagHokmParametrRadif15 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif16))) { pyHo.MablagHokmParametrRadif16 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif16)); }
+                                else { pyHo.MablagHokmParametrRadif16 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif17))) { pyHo.MablagHokmParametrRadif17 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif17)); }
+                                else { pyHo.MablagHokmParametrRadif17 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif18))) { pyHo.MablagHokmParametrRadif18 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif18)); }
+                                else { pyHo.MablagHokmParametrRadif18 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif19))) { pyHo.MablagHokmParametrRadif19 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif19)); }
+                                else { pyHo.MablagHokmParametrRadif19 = 0; }
+                                if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif20))) { pyHo.MablagHokmParametrRadif20 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmParametrRadif20)); }
+                                else { pyHo.MablagHokmParametrRadif20 = 0; }
                                 if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagMoafiatMaliatVamMaskan))) { pyHo.MablagMoafiatMaliatVamMaskan = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagMoafiatMaliatVamMaskan)); }
                                 else { pyHo.MablagMoafiatMaliatVamMaskan = 0; }
                                 if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagSaghfKasrBedehiHesabdariPersonel))) { pyHo.MablagSaghfKasrBedehiHesabdariPersonel = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagSaghfKasrBedehiHesabdariPersonel)); }
@@ -759,7 +799,7 @@ namespace DALC.Pay
                                 else { pyHokmLoad.DateHokm = CL.General.DefaultValues.DateDefaultValue; }
                                 if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.DateHokmStr))) { pyHokmLoad.DateHokmStr = dr.GetString(dr.GetOrdinal(pyHokm.Field.DateHokmStr)); }
                                 else { pyHokmLoad.DateHokmStr = ""; }
-                                // Unlike the list reader, this reader fills every salary and
+                                // Like the list reader, this reader fills every salary and
                                 // parameter amount. An object filled here carries all forty
                                 // amounts.
                                 if (!dr.IsDBNull(dr.GetOrdinal(pyHokm.Field.MablagHokmHogugRadif1))) { pyHokmLoad.MablagHokmHogugRadif1 = dr.GetInt64(dr.GetOrdinal(pyHokm.Field.MablagHokmHogugRadif1)); }
