@@ -145,7 +145,7 @@ namespace DALC.Pay
                 // The name parameter is added in both cases, even when the chosen query has no
                 // @NameDisket. SQL Server ignores a parameter that the query does not reference.
                 SqlParameter NameDisket = new SqlParameter(pyInsertEditFormDisketBank.Parametr.NameDisket, System.Data.SqlDbType.NVarChar, 50);
-                NameDisket.Value = pyFil.NameDisket;
+                NameDisket.Value = (object)pyFil.NameDisket ?? DBNull.Value;
                 SelectPyInsertEditFormDisketBank.Parameters.Add(NameDisket);
 
                 using (SqlConnection conn = GeneralDAL.Connection)
