@@ -31,7 +31,7 @@ namespace DALC.Pay
                 SqlCommand command = new SqlCommand(" DELETE FROM tbl_pyKarkard WHERE " +
                     "FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND " +
                     "DateAsar = " + GeneralDAL.ShartDate(pyDel.DateAsar) + " " +
-                    " INSERT INTO tbl_axUserLogPayKarkard " +
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayKarkard " +
                     "(FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES " +
                     "(" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", @FK_tbl_pyPersonel, " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
                 command.CommandType = CommandType.Text;
