@@ -512,10 +512,10 @@ namespace DALC.Pay
             try
             {
                 // Both statements run as one batch inside the same transaction. The audit row is
-                // written with AmaliatType 2 whenever the batch runs, and it commits or rolls back
-                // together with the delete.
+                // written with AmaliatType 2 only when the delete removed a row, and it commits or
+                // rolls back together with the delete.
                 SqlCommand SqlComm = new SqlCommand(" DELETE FROM tbl_pyKosurModavem2InsertEdit WHERE FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND NumDarkhast = @NumDarkhast " +
-                    " INSERT INTO tbl_axUserLogPayKosurModavem2InsertEdit (FK_tbl_axUserLog, FK_tbl_pyPerson, NumDarkhast, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", @FK_tbl_pyPersonel, @NumDarkhast, 2) ");
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayKosurModavem2InsertEdit (FK_tbl_axUserLog, FK_tbl_pyPerson, NumDarkhast, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", @FK_tbl_pyPersonel, @NumDarkhast, 2) ");
                 SqlComm.CommandType = CommandType.Text;
 
                 SqlParameter paraFK_tbl_pyPersonel = new SqlParameter(pyKosurModavem2InsertEdit.Parametr.FK_tbl_pyPersonel, System.Data.SqlDbType.VarChar, 10);
