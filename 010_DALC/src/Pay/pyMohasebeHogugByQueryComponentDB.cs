@@ -203,7 +203,10 @@ namespace DALC.Pay
             {
                 using (SqlConnection sqlCon = GeneralDAL.Connection)
                 {
-                    sqlCon.Execute(" DELETE FROM [dbo].[tbl_pyMohasebeHogugByQuery]");
+                    sqlCon.Open();
+                    using (SqlTransaction sqlTran = sqlCon.BeginTransaction())
+                    {
+                    sqlCon.Execute(" DELETE FROM [dbo].[tbl_pyMohasebeHogugByQuery]", null, sqlTran);
 
                     sqlCon.Execute(
                                   "  INSERT INTO[dbo].[tbl_pyMohasebeHogugByQuery] " +
@@ -214,8 +217,10 @@ namespace DALC.Pay
                                   "             (@TypeMohasebe " +
                                   "             , @QueryTypeMohasebe " +
                                   "             , @QueryTypeMohasebeRtf) " +
-                                  " ", formuls);
+                                  " ", formuls, sqlTran);
+                    sqlTran.Commit();
                     return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -337,7 +342,7 @@ namespace DALC.Pay
                     " Left " +
                     " JOIN tbl_pyZaraiebBazKharid ON tbl_pyZaraiebBazKharid.SN_tbl_pyZaraiebBazKharid = (SELECT TOP (1) SN_tbl_pyZaraiebBazKharid FROM tbl_pyZaraiebBazKharid AS tbl_ZarBazKharid WHERE (tbl_pyPersonel.FK_tbl_pyZaraiebHogugi = tbl_ZarBazKharid.FK_tbl_pyZaraiebHogugi) AND (tbl_ZarBazKharid.DateAsar <= @DateAsar) ORDER BY tbl_ZarBazKharid.DateAsar DESC) " +
                     " Left " +
-                    " JOIN tbl_pyTalmenexMahane ON tbl_pyTalmenexMahane.SN_tbl_pyTalmenexMahane = (SELECT TOP (1) SN_tbl_pyTalmenexMahane FROM tbl_pyTalmenexMahane AS tbl_pyTalmenex WHERE (FK_tbl_pyPersonel = tbl_pyTalmenex.FK_tbl_pyPersonel) AND (DateAsar = @DateAsar) ORDER BY tbl_pyTalmenex.DateAsar DESC) " +
+                    " JOIN tbl_pyTalmenexMahane ON tbl_pyTalmenexMahane.SN_tbl_pyTalmenexMahane = (SELECT TOP (1) SN_tbl_pyTalmenexMahane FROM tbl_pyTalmenexMahane AS tbl_pyTalmenex WHERE (tbl_pyTalmenex.FK_tbl_pyPersonel = tbl_pyKarKard.FK_tbl_pyPersonel) AND (tbl_pyTalmenex.DateAsar = @DateAsar) ORDER BY tbl_pyTalmenex.DateAsar DESC) " +
                     //Gadavel
                     " LEFT  " +
                     " JOIN tbl_pyGadavel As tbl_Filter1 ON tbl_pyPersonel.FK_tbl_pyGadavelFilter1 = tbl_Filter1.SN_tbl_pyGadavel " +
