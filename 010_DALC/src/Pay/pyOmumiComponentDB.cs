@@ -400,10 +400,10 @@ namespace DALC.Pay
                 // the same way LoadOmumi does. The audit row stores the requested date, not the
                 // deleted record's own date, and it takes the current session's user log serial
                 // and the operation type 2.
-                SqlCommand cmd = new SqlCommand(" DELETE FROM tbl_pyOmumi WHERE SN_tbl_pyOmumi = (SELECT Top 1 SN_tbl_pyOmumi FROM tbl_pyOmumi Where FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) + " ORDER BY DateAsar DESC)  INSERT INTO tbl_axUserLogPayOmumi (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(cynevo.Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) + ", @FK_tbl_pyPersonel, " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
+                SqlCommand cmd = new SqlCommand(" DELETE FROM tbl_pyOmumi WHERE SN_tbl_pyOmumi = (SELECT Top 1 SN_tbl_pyOmumi FROM tbl_pyOmumi Where FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) + " ORDER BY DateAsar DESC)  IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayOmumi (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(cynevo.Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) + ", @FK_tbl_pyPersonel, " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
                 cmd.CommandType = CommandType.Text;
                 // A null employee key is sent as an empty string. Only rows keyed by an empty
-                // string can match, yet an audit row is still written.
+                // string can match, and an audit row is written only when one is deleted.
                 cmd.Parameters.Add("@FK_tbl_pyPersonel", SqlDbType.VarChar, 10).Value = (object)pyDel.FK_tbl_pyPersonel ?? "";
                 using (SqlConnection con = GeneralDAL.Connection)
                 {
@@ -415,9 +415,8 @@ namespace DALC.Pay
                             cmd.Connection = con;
                             cmd.Transaction = tran;
                             // For a batch, ExecuteNonQuery sums the rows affected by both
-                            // statements. The audit insert alone adds 1, so i is nonzero even when
-                            // no record was deleted. Example: with no record in effect, 0 deleted
-                            // + 1 inserted = 1, which is reported as success.
+                            // statements. The audit insert runs only after a row was deleted, so
+                            // with no record in effect i is 0 and InvalidArgument is returned.
                             int i = cmd.ExecuteNonQuery();
                             // The commit happens before the count is inspected, so the audit row
                             // is kept whatever status is returned.
