@@ -165,6 +165,10 @@ namespace DALC.Pay
                             // transaction in the using block then rolls it back.
                             var res = Command.ExecuteNonQuery();
                             Transaction.Commit();
+                            if (!(ParSN_tbl_pyParametrs1.Value is DBNull) && ParSN_tbl_pyParametrs1.Value != null)
+                            {
+                                pyParametrs1Ins.SN_tbl_pyParametrs1 = Convert.ToInt32(ParSN_tbl_pyParametrs1.Value);
+                            }
                             Connection.Close();
                             // ExecuteNonQuery returns -1 when the procedure suppresses row counts,
                             // and -1 counts as success here. Only an explicit zero count is
