@@ -234,7 +234,7 @@ namespace DALC.Pay
                 // @DateAsar. Earlier and later versions stay. The audit row is written by the same
                 // command, so it commits or rolls back with the delete.
                 SqlCommand cmd = new SqlCommand("DELETE FROM tbl_pyPersonel WHERE SN_tbl_pyPersonel = (SELECT Top 1 SN_tbl_pyPersonel FROM tbl_pyPersonel Where CodePersonel = @CodePersonel AND DateAsar <= @DateAsar ORDER BY DateAsar DESC) " +
-                    " INSERT INTO tbl_axUserLogPayPersonel (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", @CodePersonel, @DateAsar, 2) ");//AmaliatType -> 2 => Delete
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayPersonel (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", @CodePersonel, @DateAsar, 2) ");//AmaliatType -> 2 => Delete
                 cmd.CommandType = CommandType.Text;
                 SqlParameter param = new SqlParameter(pyPersonel.Parametr.CodePersonel, SqlDbType.VarChar, 10);
                 param.Value = pyDel.CodePersonel;
