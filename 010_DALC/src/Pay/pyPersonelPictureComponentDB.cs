@@ -173,9 +173,8 @@ namespace DALC.Pay
                 SqlCommand cmdInsert = new SqlCommand("DELETE FROM tbl_pyPersonelPicture WHERE FK_tbl_Personel = @FK_tbl_Personel");
                 cmdInsert.CommandType = System.Data.CommandType.Text;
 
-                // This parameter is declared with size 10 while Insert and Load use 20, so a value
-                // sent here is truncated to 10 characters.
-                SqlParameter pr = new SqlParameter(pyPersonelPicture.Parametrs.FK_tbl_Personel, System.Data.SqlDbType.VarChar, 10);
+                // This parameter is declared with size 20, the same as in Insert and Load.
+                SqlParameter pr = new SqlParameter(pyPersonelPicture.Parametrs.FK_tbl_Personel, System.Data.SqlDbType.VarChar, 20);
                 pr.Value = pyPicPer.FK_tbl_Personel.CodePersonel;
                 cmdInsert.Parameters.Add(pr);
 
