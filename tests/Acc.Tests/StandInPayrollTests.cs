@@ -2048,6 +2048,40 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// The personnel special report (گزارش ویژه) over Farvardin and Ordibehesht 1405: each month lists
+        /// the persons started by its last day, so a person registered in Ordibehesht who starts on 10
+        /// Khordad is in neither month.
+        /// </summary>
+        [Fact]
+        public void TheSpecialPersonnelReportListsEachMonthsStartedPersons()
+        {
+            using (var conn = Connection())
+                conn.Execute("INSERT INTO tbl_pyPersonel (CodePersonel, NamePersonel, FamilyPersonel, DateStart, DateEnd, InActive, DateAsar, DateAsarStr) " +
+                    "VALUES (@Code, @Name, N'آزمون', @DateStart, @DateEnd, 0, @DateAsar, @DateAsarStr)", new[]
+                    {
+                        new { Code = "97701", Name = "فروردین", DateStart = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate("1405/01/05"),
+                            DateEnd = CL.General.DefaultValues.DateDefaultValue, DateAsar = Farvardin1405, DateAsarStr = "1405/01" },
+                        new { Code = "97702", Name = "خرداد", DateStart = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate("1405/03/10"),
+                            DateEnd = CL.General.DefaultValues.DateDefaultValue, DateAsar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 2), DateAsarStr = "1405/02" },
+                    });
+            try
+            {
+                var filter = new CL.EntityClasses.axReportFilterNew();
+                filter.ListPayCodePersonelForFilterIn = new List<string> { "97701", "97702" };
+                // As the report form sets them for Farvardin to Khordad.
+                filter.AzPersonel.DateAsar = Farvardin1405;
+                filter.AzPersonel.DateStart = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnLastDayOfMonth(1405, 1);
+                filter.TaPersonel.DateAsar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 3);
+                Assert.Equal(new[] { "97701", "97701" }, new BLL.Pay.pyPersonelReportComponent().getPersons(filter).Select(p => p.Personel_CodePersonel).ToArray());
+            }
+            finally
+            {
+                using (var conn = Connection())
+                    conn.Execute("DELETE FROM tbl_pyPersonel WHERE CodePersonel IN ('97701', '97702')");
+            }
+        }
+
+        /// <summary>
         /// An advance's cash slip (the advances list's treasury button): a request without a
         /// payment cash type is refused with the list's message; the advance payments' treasury
         /// settings of a cash type (own row) saved through their form (from the payroll settings'

@@ -728,7 +728,6 @@ namespace DALC.Pay
                 " tbl_pyDaftarBime.Adress as DaftarBime_Adress, " +
                 " tbl_pyDaftarBime.Tel1 as DaftarBime_Tel1, " +
                 " tbl_pyDaftarBime.Tel2 as DaftarBime_Tel2, " +
-                " tbl_pyDaftarBime.Tel2 as DaftarBime_Tel2, " +
                 " tbl_pyDaftarBime.NameShobe as DaftarBime_NameShobe, " +
                 " tbl_pyDaftarBime.RadifPeymanDaftarBime as DaftarBime_RadifPeymanDaftarBime, ";
         }
@@ -1950,8 +1949,8 @@ namespace DALC.Pay
                                 DateStart = mandeDateStart
                             });
                         persons.AddRange(result);
-                        dateStart = cynevoUtility.DateConvertor.ReturnNextMontFirstDay(dateStart);
                         mandeDateStart = cynevoUtility.DateConvertor.ReturnNextMontLastDay(dateStart);
+                        dateStart = cynevoUtility.DateConvertor.ReturnNextMontFirstDay(dateStart);
                     } while (dateStart < axFil.TaPersonel.DateAsar);
                     return persons;
                 }
