@@ -121,10 +121,10 @@ namespace DALC.Pay
             GeneralDAL.OperationStatus result = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // This overload omits KeyFilter, so the row gets the column's database default.
-                // The Load method can only find it if that default matches the key it is given.
-                SqlCommand command = new SqlCommand("Insert Into tbl_pySanadHesabTemp (FK_tbl_axCoding,FK_tbl_axMarkaz1,FK_tbl_axMarkaz2,FK_tbl_axMarkaz3,FK_tbl_axArz,SharhArticleSanad,MablagBedehkar,MablagBestankar) " +
-                         " VALUES (@FK_tbl_axCoding,@FK_tbl_axMarkaz1,@FK_tbl_axMarkaz2,@FK_tbl_axMarkaz3,@FK_tbl_axArz,@SharhArticleSanad,@MablagBedehkar,@MablagBestankar)");
+                // The row is tagged with strFilter in KeyFilter, so the Load method can find it
+                // by that key.
+                SqlCommand command = new SqlCommand("Insert Into tbl_pySanadHesabTemp (FK_tbl_axCoding,FK_tbl_axMarkaz1,FK_tbl_axMarkaz2,FK_tbl_axMarkaz3,FK_tbl_axArz,SharhArticleSanad,MablagBedehkar,MablagBestankar,KeyFilter) " +
+                         " VALUES (@FK_tbl_axCoding,@FK_tbl_axMarkaz1,@FK_tbl_axMarkaz2,@FK_tbl_axMarkaz3,@FK_tbl_axArz,@SharhArticleSanad,@MablagBedehkar,@MablagBestankar,@KeyFilter)");
 
                 command.CommandType = CommandType.Text;
 
@@ -159,6 +159,10 @@ namespace DALC.Pay
                 SqlParameter parMablagBestankar = new SqlParameter(CL.EntityClasses.Pay.pySanadHesabTemp.Parametr.MablagBestankar, SqlDbType.BigInt);
                 parMablagBestankar.Value = pySanadHesabTempIns.MablagBestankar;
                 command.Parameters.Add(parMablagBestankar);
+
+                SqlParameter parKeyFilter = new SqlParameter(CL.EntityClasses.Pay.pySanadHesabTemp.Parametr.KeyFilter, SqlDbType.VarChar, 20);
+                parKeyFilter.Value = strFilter;
+                command.Parameters.Add(parKeyFilter);
 
                 using (SqlConnection sqlCon = GeneralDAL.Connection)
                 {
@@ -227,10 +231,8 @@ namespace DALC.Pay
                 command.CommandTimeout = CTLDataBaseProperties.TimeOut;
                 command.CommandType = CommandType.Text;
 
-                // This parameter is 10 characters, while insert and delete use 20. A key longer
-                // than 10 characters is truncated here, and then no longer matches the rows that
-                // were stored under it.
-                SqlParameter parKeyFilter = new SqlParameter(CL.EntityClasses.Pay.pySanadHesabTemp.Parametr.KeyFilter, SqlDbType.VarChar, 10);
+                // This parameter is 20 characters, the same size that insert and delete use.
+                SqlParameter parKeyFilter = new SqlParameter(CL.EntityClasses.Pay.pySanadHesabTemp.Parametr.KeyFilter, SqlDbType.VarChar, 20);
                 parKeyFilter.Value = strFilter;
                 command.Parameters.Add(parKeyFilter);
 
@@ -319,8 +321,7 @@ namespace DALC.Pay
             try
             {
                 // Besides the given key, rows with an empty KeyFilter are deleted on every call.
-                // These include rows from the overload that inserts without a key, whichever
-                // session wrote them.
+                // These include rows inserted with an empty key, whichever session wrote them.
                 SqlCommand command = new SqlCommand("DELETE FROM tbl_pySanadHesabTemp WHERE KeyFilter = @KeyFilter Or KeyFilter = ''");
                 command.CommandType = CommandType.Text;
                 SqlParameter parkeyFilter = new SqlParameter(CL.EntityClasses.Pay.pySanadHesabTemp.Parametr.KeyFilter, SqlDbType.VarChar, 20);
