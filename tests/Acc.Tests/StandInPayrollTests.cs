@@ -434,6 +434,19 @@ namespace Acc.Tests
                 Assert.Equal(new[] { (921, 190) }, conn.Query<(int, int)>("SELECT CodeGharadad, SaatDarMahEzafeKari FROM tbl_pyZaraiebHogugi WHERE CodeGharadad IN (921, 922)").ToArray());
         }
 
+        /// <summary>
+        /// Deleting the job record (اطلاعات شغلی) of a person who has none on or before the month
+        /// deletes nothing: it is not reported as done and no deletion goes into the user log.
+        /// </summary>
+        [Fact]
+        public void DeletingAJobRecordThatIsNotThereIsNeitherDoneNorLogged()
+        {
+            var none = new CL.EntityClasses.Pay.pyShogli { FK_tbl_pyPersonel = "97901", DateAsar = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnFirstDayOfMonth(1405, 1) };
+            Assert.NotEqual(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyShogliComponent().DeleteShogli(none));
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axUserLogPayShogli WHERE FK_tbl_pyPerson = '97901'"));
+        }
+
         // ------------------------------------------------------------------ personnel
 
         /// <summary>

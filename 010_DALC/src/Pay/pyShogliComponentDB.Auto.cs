@@ -589,8 +589,8 @@ namespace DALC.Pay
 		}
 		/// <summary>
 		/// Removes the single latest record for the person dated on or before the given date, the
-		/// same row LoadShogli would return. It then writes an audit row with AmaliatType 2 for the
-		/// requested date, not for the date of the deleted row.
+		/// same row LoadShogli would return. When a row was removed, it then writes an audit row
+		/// with AmaliatType 2 for the requested date, not for the date of the deleted row.
 		/// </summary>
 		public GeneralDAL.OperationStatus DeleteShogli(CL.EntityClasses.Pay.pyShogli pyDel)
 		{
@@ -604,7 +604,7 @@ namespace DALC.Pay
 					" DELETE FROM tbl_pyShogli WHERE SN_tbl_pyShogli = (SELECT Top 1 SN_tbl_pyShogli FROM tbl_pyShogli Where " +
 					" FK_tbl_pyPersonel = @FK_tbl_pyPersonel" +
 					" AND DateAsar <= @DateAsar ORDER BY DateAsar DESC) " +
-					" INSERT INTO tbl_axUserLogPayShogli (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" +
+					" IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayShogli (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES (" +
 					GeneralDAL.ShartNumber(Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) + ", " +
 					"@FK_tbl_pyPersonel, " +
 					"@DateAsar, 2) ");
@@ -629,8 +629,9 @@ namespace DALC.Pay
 							// Commit the transaction
 							sqlTran.Commit();
 							conn.Close();
-							// The count includes the audit insert. A batch that deleted nothing
-							// still returns 1 and is reported as OperationSuccessful.
+							// The count includes the audit insert, which runs only when a row was
+							// deleted. A batch that deleted nothing returns 0 and is reported as
+							// InvalidArgument.
 							if (numRowsChanged != 0)
 							{
 								statusDB = GeneralDAL.OperationStatus.OperationSuccessful;
