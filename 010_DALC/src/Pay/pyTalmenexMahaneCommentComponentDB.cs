@@ -41,8 +41,8 @@ namespace DALC.Pay
 
                 SqlParameter spSN_tbl_pyTalmenexMahaneComment = new SqlParameter(pyTalmenexMahaneComment.Parametr.SN_tbl_pyTalmenexMahaneComment, SqlDbType.Int);
                 // This parameter is InputOutput, so the procedure receives the entity's current
-                // key and may write a value back. The written-back value is not copied into the
-                // entity in this method.
+                // key and may write a value back. The written-back value is copied into the
+                // entity after execution.
                 spSN_tbl_pyTalmenexMahaneComment.Direction = ParameterDirection.InputOutput;
                 // SqlDbType.Int needs a value that fits in 32 bits. If the value is a plain null
                 // rather than DBNull, ADO.NET treats the parameter as not supplied.
@@ -190,6 +190,8 @@ namespace DALC.Pay
                             sqlcmd.Transaction = sqltra;
                             //execut the Stored Procedure
                             int TempCountVariable = sqlcmd.ExecuteNonQuery();
+                            if (spSN_tbl_pyTalmenexMahaneComment.Value is int)
+                                pyTalmenexMahaneCommentIns.SN_tbl_pyTalmenexMahaneComment = (int)spSN_tbl_pyTalmenexMahaneComment.Value;
                             // The commit happens before the row count is checked. A zero count
                             // therefore produces InvalidArgument after the work is already
                             // committed, and nothing is undone.
