@@ -649,6 +649,10 @@ namespace DALC.Pay
                             // so one successful pass normally reports 2.
                             int intRowsAffected = ObjCommand.ExecuteNonQuery();
                             transaction.Commit();
+                            if (ParSN_tbl_pyZaraiebBime.Value != null && ParSN_tbl_pyZaraiebBime.Value != DBNull.Value)
+                            {
+                                pyZaraiebBimeIns.SN_tbl_pyZaraiebBime = Convert.ToInt32(ParSN_tbl_pyZaraiebBime.Value);
+                            }
                             objConn.Close();
                             // A count of 0 is reported as InvalidArgument rather than as a
                             // database failure.
