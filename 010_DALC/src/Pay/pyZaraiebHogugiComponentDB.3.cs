@@ -219,7 +219,7 @@ namespace DALC.Pay
 
         /// <summary>
         /// Deletes only the single latest definition of pyDel.CodeGharadad effective on or before
-        /// pyDel.DateAsar, then writes an audit row with action type 2 for the current user log.
+        /// pyDel.DateAsar, then, when a row was deleted, writes an audit row with action type 2 for the current user log.
         /// Both statements run in one batch inside one transaction.
         /// </summary>
         public GeneralDAL.OperationStatus DeleteZarayeb(pyZaraiebHogugi pyDel)
@@ -232,7 +232,7 @@ namespace DALC.Pay
                       " = (SELECT Top 1 SN_tbl_pyZaraiebHogugi" +
                       " FROM tbl_pyZaraiebHogugi Where CodeGharadad = " +
                       GeneralDAL.ShartNumberNULL0(pyDel.CodeGharadad) + " AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) + " ORDER BY DateAsar DESC)" +
-                      " " +
+                      " IF @@ROWCOUNT > 0 " +
                       " INSERT INTO tbl_axUserLogPayZaraiebMaliat (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog" +
                       ", AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", " + GeneralDAL.ShartNumber(pyDel.CodeGharadad) +
                       ", " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
