@@ -128,7 +128,7 @@ namespace DALC.Pay
                     " AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) +
                     " ORDER BY DateAsar DESC) " +
 
-                    " INSERT INTO tbl_axUserLogPayZaraiebMaliat (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" +
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayZaraiebMaliat (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" +
                         GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", " +
                         GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + ", " +
                         GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
@@ -148,8 +148,8 @@ namespace DALC.Pay
 
 
                             // The count covers both statements. When no rate matches, the log
-                            // insert alone still makes it 1, so the result is OperationSuccessful
-                            // even though nothing was deleted.
+                            // insert is skipped, so the count is 0 and the result is
+                            // InvalidArgument.
                             int _SQL = cmd.ExecuteNonQuery();
 
                             sqlTran.Commit();
