@@ -2507,6 +2507,10 @@ namespace DALC.Pay
                                 // taken, and it includes the audit row. An insert reports 2. An
                                 // update of one row also reports 2.
                                 int result_execution = commandIns.ExecuteNonQuery();
+                                if (pyZaraiebMaliatSNIn.Value != null && pyZaraiebMaliatSNIn.Value != DBNull.Value)
+                                {
+                                    pyZaraiebMaliatIns.SN_tbl_pyZaraiebMaliat = Convert.ToInt32(pyZaraiebMaliatSNIn.Value);
+                                }
                                 // The commit runs before the result is checked, so the rows stay
                                 // saved whatever status is returned below.
                                 sqlTransaction.Commit();
