@@ -40,7 +40,14 @@ namespace DALC.React.Account
                     break;
             }
 
+            var structureResult = getByCodeResult.Result;
+
             GetByCodeOnlyData(code, getByCodeResult);
+
+            if (structureResult == ResultOfStructure.InvalidLen || structureResult == ResultOfStructure.InvalidClass)
+            {
+                getByCodeResult.Result = structureResult;
+            }
 
             return getByCodeResult;
         }
