@@ -44,7 +44,7 @@ namespace DALC.React.CodeArz
                     dynamic data = SQL.QueryFirstOrDefault(mainQuery + countQuery, results.SearchParameter);
                     // RowSelectedRowNumber is 0 when no code was given or the code is not in the
                     // filtered set.
-                    results.SearchParameter.CurrentRowNumber = (long)data.RowSelectedRowNumber;
+                    results.SearchParameter.CurrentRowNumber = (long)(data.RowSelectedRowNumber ?? 0L);
                     results.SearchParameter.TotalItems = (int?)data.Count;
 
                     sqlCmd = new SqlCommand(mainQuery + rowsQuery);
