@@ -17,14 +17,16 @@ namespace DALC.React.CodeBank
             var getByCodeResult = new GetByCodeResult<GetByCodeBank>();
             getByCodeResult.Data = new GetByCodeBank();
 
-            // A missing or non-positive code marks the result as a started search but the lookup
-            // still runs with code 0.
+            // A missing or non-positive code marks the result as a started search and the lookup
+            // is skipped.
             if (code == null || code <= 0)
             {
                 getByCodeResult.Result = ResultOfSimple.GetByCodeStartedSearch;
+                getByCodeResult.IsSuccess = true;
+                return getByCodeResult;
             }
 
-            // Null is passed as 0, so the query then looks for Code_Bank 0.
+            // Only a positive code reaches the query here.
             GetByCodeOnlyData(code ?? 0, getByCodeResult);
 
             return getByCodeResult;
