@@ -137,8 +137,8 @@ namespace DALC.React.FaktorKharid
         }
 
         /// <summary>
-        /// Tedad1Jam and Tedad2Jam are read with GetDouble here while the single lookup reads them
-        /// with GetInt64; the column type must suit both readers.
+        /// Tedad1Jam and Tedad2Jam are float columns, read with GetDouble here; the single lookup
+        /// converts them to Int64.
         /// </summary>
         private List<FaktorKharidListViewRowSimple> GetRows(SqlCommand sqlCmd)
         {
