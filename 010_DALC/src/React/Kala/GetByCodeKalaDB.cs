@@ -120,7 +120,7 @@ namespace DALC.React.Kala
                         // No row means the code is free; the requested code is echoed back for a
                         // new entry.
                         getByCodeResult.Data.Code = code;
-                        getByCodeResult.Result = ResultOfStructure.NewCode;
+                        getByCodeResult.Result = getByCodeResult.Result ?? ResultOfStructure.NewCode;
                     }
                 }
             }
