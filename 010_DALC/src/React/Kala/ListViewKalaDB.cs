@@ -68,7 +68,7 @@ namespace DALC.React.Kala
             {
                 Logger.Log(Logger.LogLayer.DAL, ex, "ListViewKalaDB::public ListViewResult SearchListView(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20, bool showAll = true)");
 
-                return listViewResult;
+                throw;
             }
         }
         private string GetRowsQuery()
