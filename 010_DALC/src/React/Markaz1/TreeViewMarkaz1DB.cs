@@ -105,9 +105,9 @@ namespace DALC.React.Markaz1
                         }
                         else if (code.Length == CodingMarkaz1.LenTaMo1)
                         {
-                            // A parent at the LenTaMo1 level asks for children of that same
-                            // length.
-                            margin = CodingMarkaz1.LenTaMo1;
+                            // A parent at the LenTaMo1 level is the deepest of the three, so
+                            // margin stays 0 and no children are returned.
+                            margin = 0;
                         }
                     }
 
