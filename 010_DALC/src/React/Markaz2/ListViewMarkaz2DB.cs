@@ -49,7 +49,7 @@ namespace DALC.React.Markaz2
                     // RowSelectedRowNumber is 0 when no code was given or the code is not among
                     // the filtered rows; a null Count would make the dynamic cast to long fail
                     // only if the row were missing.
-                    listViewResult.SearchParameter.CurrentRowNumber = (long)reader1.RowSelectedRowNumber;
+                    listViewResult.SearchParameter.CurrentRowNumber = (long)(reader1.RowSelectedRowNumber ?? 0L);
                     listViewResult.SearchParameter.TotalItems = (int?)reader1.Count;
 
                     // The CTE is rebuilt for the page query, so filter and ordering must match the
