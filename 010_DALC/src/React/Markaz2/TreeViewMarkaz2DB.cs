@@ -98,7 +98,7 @@ namespace DALC.React.Markaz2
                     {
                         if (code.Length == CodingMarkaz2.LenGroh) { lengthOfCode = CodingMarkaz2.LenTaKol; }
                         else if (code.Length == CodingMarkaz2.LenTaKol) { lengthOfCode = CodingMarkaz2.LenTaMo1; }
-                        else if (code.Length == CodingMarkaz2.LenTaMo1) { lengthOfCode = CodingMarkaz2.LenTaMo1; }
+                        else if (code.Length == CodingMarkaz2.LenTaMo1) { lengthOfCode = 0; }
                     }
 
 
