@@ -111,11 +111,11 @@ namespace DALC.React.Markaz3
                             }
                             else
                             {
-                                // A LenTaMo1 parent keeps LenTaMo1 as the child length, so its
-                                // children have the same length as the parent itself.
+                                // A LenTaMo1 parent is the deepest level, so the child length
+                                // stays 0 and no rows are returned.
                                 if (parentCode.Length == CodingMarkaz3.LenTaMo1)
                                 {
-                                    lengthOfCode = CodingMarkaz3.LenTaMo1;
+                                    lengthOfCode = 0;
                                 }
                             }
                         }
