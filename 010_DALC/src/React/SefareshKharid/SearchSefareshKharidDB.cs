@@ -94,7 +94,7 @@ namespace DALC.React.SefareshKharid
             else {
                 // Max over the CASE picks the row number of the matching order out of all rows in
                 // the CTE.
-                return " 	,Max(CASE WHEN Num1 = @Num1 then rowNumber else 0 end) as RowSelectedRowNumber \n ";
+                return " 	,ISNULL(Max(CASE WHEN Num1 = @Num1 then rowNumber else 0 end), 0) as RowSelectedRowNumber \n ";
             }
         }
 
@@ -121,7 +121,6 @@ namespace DALC.React.SefareshKharid
 "         ,Tozihat      \n" +
 "      FROM [dbo].[tbl_frSefareshatList] as a  \n" +
 "    WHERE TypeFaktor = 3 \n " +
-GetQueryFilter(searchParameter.Num1)+
 "    ) \n ";
         }
         string GetQueryFilter(int? Num1)
