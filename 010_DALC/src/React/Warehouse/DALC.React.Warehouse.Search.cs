@@ -98,7 +98,7 @@ namespace DALC.React.Warehouse {
             if (String.IsNullOrEmpty(filter))
                 return "";
             return
-@" AND (a.CodeAnbar = @Filter + '%' OR a.NameAnbar like N'%' + @Filter + '%') 
+@" AND (CONVERT(nvarchar(50), a.CodeAnbar) like @Filter + '%' OR a.NameAnbar like N'%' + @Filter + '%') 
  ";
 
         }
