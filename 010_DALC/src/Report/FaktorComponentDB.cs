@@ -301,9 +301,8 @@ namespace DALC.Report
                 query += " 	and fh.Date1 <= @DateFaktorTo  \n ";
             }
 
-            // Running totals are partitioned per item and ordered by date text. Rows sharing a
-            // date are summed in no fixed order between them, so the intermediate balances of
-            // same-day rows can vary.
+            // Running totals are partitioned per item and ordered by date text, then by row id, in
+            // the order the rows are listed.
             query += " ) \n " +
                      " ,kala as (  \n " +
                      " SELECT \n " +
@@ -315,8 +314,8 @@ namespace DALC.Report
                      " 	,k.vorud \n " +
                      " 	,k.khoruj \n " +
                      " 	,k.typegardesh \n " +
-                     " 	,SUM( k.vorud) OVER (partition by k.codekala ORDER BY k.date  ROWS BETWEEN  UNBOUNDED PRECEDING AND CURRENT ROW) sumvorud \n " +
-                     " 	,SUM( k.khoruj) OVER (partition by k.codekala ORDER BY k.date  ROWS BETWEEN  UNBOUNDED PRECEDING AND CURRENT ROW) sumkhoruj \n " +
+                     " 	,SUM( k.vorud) OVER (partition by k.codekala ORDER BY k.date, k.id  ROWS BETWEEN  UNBOUNDED PRECEDING AND CURRENT ROW) sumvorud \n " +
+                     " 	,SUM( k.khoruj) OVER (partition by k.codekala ORDER BY k.date, k.id  ROWS BETWEEN  UNBOUNDED PRECEDING AND CURRENT ROW) sumkhoruj \n " +
                      " from kalagardesh as k \n " +
                      " ) \n ";
 
@@ -332,7 +331,7 @@ namespace DALC.Report
                          " 	(k.sumvorud-k.sumkhoruj) as mande  \n " +
                          " From kala as k \n " +
                          " where not( typegardesh=-1 and vorud+khoruj=0) \n " +
-                         " order by k.codekala \n " +
+                         " order by k.codekala, k.date, k.id \n " +
                          " OFFSET @SkeepCount ROWS FETCH NEXT @ItemsPerPage ROWS ONLY";
 
             var query3 = query + " SELECT  \n " +
