@@ -109,6 +109,11 @@ namespace DALC.Report
                 query += "   AND Left(sa.CodeKala_ArticleSanad,Len(@Kala)) = @KALA\n";
             }
 
+            if (hasfilter)
+            {
+                query += string.Format("   AND exists(select 1 from tbl_axHesabStatusKarbar as f where f.FK_tbl_axKarbar = {0} and sa.CodeHesab_ArticleSanad like f.FK_tbl_axCoding) \n", codeKarbar);
+            }
+
             query += "   union all\n" +
                      " SELECT \n " +
                      " sh.Num_Sanad as numSanad,\n " +
@@ -174,6 +179,11 @@ namespace DALC.Report
                 query += "   AND Left(sa.CodeKala_ArticleSanad,Len(@Kala)) = @KALA\n";
             }
 
+            if (hasfilter)
+            {
+                query += string.Format("   AND exists(select 1 from tbl_axHesabStatusKarbar as f where f.FK_tbl_axKarbar = {0} and sa.CodeHesab_ArticleSanad like f.FK_tbl_axCoding) \n", codeKarbar);
+            }
+
             // The running totals order by numSanad over all rows. The opening row's empty numSanad
             // must sort before real vouchers for its sum to come first.
             query += "   ),\n" +
@@ -204,7 +214,7 @@ namespace DALC.Report
             {
                 // The LIKE lets a filter row hold a pattern. A code matching several rows for this
                 // user is returned once per matching row.
-                query2 += " Join tbl_axHesabStatusKarbar as hsk on m.codeHesab like hsk.FK_tbl_axCoding";
+                query2 += string.Format(" Left Join tbl_axHesabStatusKarbar as hsk on m.codeHesab like hsk.FK_tbl_axCoding and hsk.FK_tbl_axKarbar = {0}", codeKarbar);
             }
 
             // An opening row whose running totals are both zero is hidden.
@@ -213,11 +223,11 @@ namespace DALC.Report
             if (hasfilter)
             {
                 // codeKarbar is an int, so only digits are formatted into the SQL.
-                query2 += string.Format(" and hsk.FK_tbl_axKarbar = {0}", codeKarbar);
+                query2 += string.Format(" and (M.type=-1 or hsk.FK_tbl_axKarbar = {0})", codeKarbar);
             }
 
 
-            query2 += " Order by M.dateSanad OFFSET @SkeepCount ROWS FETCH NEXT @ItemsPerPage ROWS ONLY";
+            query2 += " Order by M.dateSanad, M.numSanad, M.codeHesab, M.codeMarkaz1, M.codeMarkaz2, M.codeMarkaz3, M.codeKala, M.sharh, M.bed, M.bes OFFSET @SkeepCount ROWS FETCH NEXT @ItemsPerPage ROWS ONLY";
 
             var query3 = query + "   SELECT \n" +
                          " count(*) \n" +
@@ -225,14 +235,14 @@ namespace DALC.Report
 
             if (hasfilter)
             {
-                query3 += " Join tbl_axHesabStatusKarbar as hsk on m.codeHesab like hsk.FK_tbl_axCoding";
+                query3 += string.Format(" Left Join tbl_axHesabStatusKarbar as hsk on m.codeHesab like hsk.FK_tbl_axCoding and hsk.FK_tbl_axKarbar = {0}", codeKarbar);
             }
 
             query3 += " WHERE NOT(M.type=-1 AND  JAMBED+JAMBES=0 ) \n";
 
             if (hasfilter)
             {
-                query3 += string.Format(" and hsk.FK_tbl_axKarbar = {0}", codeKarbar);
+                query3 += string.Format(" and (M.type=-1 or hsk.FK_tbl_axKarbar = {0})", codeKarbar);
             }
 
             // Dapper takes the named values from sp's properties, so the property names must match
