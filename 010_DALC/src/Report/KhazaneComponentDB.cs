@@ -86,8 +86,8 @@ namespace DALC.Report
 
             query += ",cte2 as (Select * From cte1 where cte1.typeCheck = @typeCheck) ";
 
-            // Rows with the same DateChec have no fixed order between them across pages.
-            var query2 = query + " Select * From cte2 Order by DateChec OFFSET @SkeepCount ROWS FETCH NEXT @ItemsPerPage ROWS ONLY";
+            // Rows with the same DateChec are ordered by their article key so pages stay stable.
+            var query2 = query + " Select * From cte2 Order by DateChec, sN_tbl_axCashArticle OFFSET @SkeepCount ROWS FETCH NEXT @ItemsPerPage ROWS ONLY";
             var query3 = query + " Select Count (*) From cte2";
 
             var paramquery3 = new
