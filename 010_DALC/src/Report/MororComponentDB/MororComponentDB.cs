@@ -786,7 +786,7 @@ namespace DALC.Report.MororComponentDB
   H.bes, 
   md.chekM1 as hasGardeshByMarkaz1, 
   md.chekM2 as hasGardeshByMarkaz2, 
-  md.chekH as hasGardshByHesab, 
+  md.chekH as hasGardeshByHesab, 
   md.chekkala as hasGardeshByKala, 
   md.sathebadi as satheBadi 
   FROM 
