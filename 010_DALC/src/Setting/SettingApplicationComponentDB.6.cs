@@ -68,8 +68,8 @@ namespace DALC.Setting
                               "       ,FormHeaderGroh4NameWidth FormHeaderGroh4NameWidth " + Environment.NewLine +
                               "       ,FormHeaderMablagAghlamWidth FormHeaderMablagAghlamWidth " + Environment.NewLine +
                               "       ,FormHeaderMablagGhabelPardakhtWidth FormHeaderMablagGhabelPardakhtWidth " + Environment.NewLine +
-                              "       ,FormHeaderAmountReceivedCashWidth FormHeaderAmountReceivedPosWidth " + Environment.NewLine +
-                              "       ,FormHeaderAmountReceivedPosWidth FormHeaderAmountReceivedCashWidth " + Environment.NewLine +
+                              "       ,FormHeaderAmountReceivedCashWidth FormHeaderAmountReceivedCashWidth " + Environment.NewLine +
+                              "       ,FormHeaderAmountReceivedPosWidth FormHeaderAmountReceivedPosWidth " + Environment.NewLine +
                               "       ,FormHeaderMablagMandehWidth FormHeaderMablagMandehWidth " + Environment.NewLine +
                               "       ,FormHeaderTedad1Width FormHeaderTedad1Width " + Environment.NewLine +
                               "       ,FormHeaderTedad2Width FormHeaderTedad2Width " + Environment.NewLine +
