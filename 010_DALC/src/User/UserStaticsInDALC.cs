@@ -100,7 +100,8 @@ namespace DALC.User
                 {
                     if (item.CodeKarbar == 0)
                     {
-                        if (item.Pasword != cynevoUtility.EncryptDecrypt.EncryptString("", ReturnstrKey()))
+                        if (item.Pasword != cynevoUtility.EncryptDecrypt.EncryptString("", ReturnstrKey())
+                            && item.Pasword != cynevoUtility.EncryptDecrypt.EncryptString(item.CodeKarbar.ToString() + "♣", ReturnstrKey()))
                         {
                             retVal = true;
                         }
@@ -302,7 +303,7 @@ namespace DALC.User
 
                 string percPass = ReturnPasswordKarbar(_user, _Code);
 
-                if (percPass == _Pass)
+                if (percPass == _Pass && percPass != "♣~!@#$%^&*()_++_)(*&^%$#@!~♣")
                     return _user;
                 else
                     return null;
@@ -316,7 +317,7 @@ namespace DALC.User
                 //قسمت جدایی کد کاربری با رمز عبور.
                 //کد کاربر به رمز عبور اضافه می شود تا کدهای کاربر خود با رمز متخلف که نفر دیگر نیز همان کد را دارد مغایرت داشته باشد
                 //دست همیشه مقابل رمز
-                string[] strs = strl.Split('♣');
+                string[] strs = strl.Split(new[] { '♣' }, 2);
                 if (strs.Length == 2)
                 {
                     if (strs[0] == _Code.ToString())
@@ -327,7 +328,7 @@ namespace DALC.User
 
                     if (SaveNewPasswordToDataBase(_user, strl))
                     {
-                        return ReturnPasswordKarbar(_user, _Code);
+                        return OnlyReturnPasswordKarbar(_user.Pasword, _Code);
 
                     }
                 }
