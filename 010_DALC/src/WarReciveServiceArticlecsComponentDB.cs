@@ -20,17 +20,17 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(List<warReciveServiceArticlecs> warArt)
         {
-            // The status is overwritten on every pass, so the caller gets only the status of the
-            // last item that reached the database, not a summary of all items.
+            // A failure status is kept once set, so the caller gets success only when every item
+            // was saved; otherwise the status of the last failed item is returned.
             GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Index into warArt used to write back the returned id. It moves forward only when
-                // a row was affected. This keeps it aligned with the foreach position only while
-                // every item succeeds.
+                // Index into warArt used to write back the returned id. It moves forward once per
+                // item, so it stays aligned with the foreach position.
                 int RowNum = 0;
                 foreach (warReciveServiceArticlecs warRec in warArt)
                 {
+                    int itemIndex = RowNum++;
                     SqlCommand comm = new SqlCommand("sp_tbl_WarReciveServiceArticlecsIns");
                     comm.CommandType = CommandType.StoredProcedure;
                     #region Parameters
@@ -144,10 +144,8 @@ namespace DALC
                                     string ID = p6.Value.ToString();
                                     if (!string.IsNullOrEmpty(ID))
                                     {
-                                        warArt[RowNum].ID = Convert.ToInt32(p6.Value.ToString());
+                                        warArt[itemIndex].ID = Convert.ToInt32(p6.Value.ToString());
                                     }
-                                    RowNum++;
-                                    operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                                 }
                                 else
                                 {
