@@ -42,7 +42,7 @@ namespace DALC.Warranty
                 SqlCommand Command = new SqlCommand(ReturnSqlStringReciveServiceHead(axFil));
                 Command.CommandTimeout = CTLDataBaseProperties.TimeOut;
                 Command.CommandType = CommandType.Text;
-                // Passes false, so the @AzMarkaz parameters are not added. That works only because
+                // Passes false, so the @AzMarkaz and @TaMarkaz parameters are not added. That works only because
                 // the head query never calls the Markaz article filters.
                 AddFilterParameters(Command, axFil, false);
 
@@ -230,7 +230,7 @@ namespace DALC.Warranty
                 Command.CommandTimeout = CTLDataBaseProperties.TimeOut;
                 Command.CommandType = CommandType.Text;
                 // Passes true because this query can hold the Markaz article conditions, which
-                // reference @AzMarkaz1 to @AzMarkaz3.
+                // reference @AzMarkaz1 to @AzMarkaz3 and @TaMarkaz1 to @TaMarkaz3.
                 AddFilterParameters(Command, axFil, true);
 
                 using (SqlConnection Connection = LIB.GeneralDAL.Connection)
@@ -540,6 +540,9 @@ namespace DALC.Warranty
                 AddTextParameter(command, "@AzMarkaz1", axFil.AzCodeMarkaz1.CodeMarakez);
                 AddTextParameter(command, "@AzMarkaz2", axFil.AzCodeMarkaz2.CodeMarakez);
                 AddTextParameter(command, "@AzMarkaz3", axFil.AzCodeMarkaz3.CodeMarakez);
+                AddTextParameter(command, "@TaMarkaz1", axFil.TaCodeMarkaz1.CodeMarakez);
+                AddTextParameter(command, "@TaMarkaz2", axFil.TaCodeMarkaz2.CodeMarakez);
+                AddTextParameter(command, "@TaMarkaz3", axFil.TaCodeMarkaz3.CodeMarakez);
             }
         }
 
@@ -569,9 +572,9 @@ namespace DALC.Warranty
 
         private string ReturnShartTaMarkaz1ArticleReciveService(axReportFilterNew axFil)
         {   
-            if (!string.IsNullOrEmpty(axFil.AzCodeMarkaz1.CodeMarakez))
+            if (!string.IsNullOrEmpty(axFil.TaCodeMarkaz1.CodeMarakez))
             {
-                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz1 <= @AzMarkaz1 )";
+                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz1 <= @TaMarkaz1 )";
             }
             else
                 return " ";
@@ -591,9 +594,9 @@ namespace DALC.Warranty
         private string ReturnShartTaMarkaz2ArticleReciveService(axReportFilterNew axFil)
         {
             
-            if (!string.IsNullOrEmpty(axFil.AzCodeMarkaz2.CodeMarakez))
+            if (!string.IsNullOrEmpty(axFil.TaCodeMarkaz2.CodeMarakez))
             {
-                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz2 <= @AzMarkaz2 )";
+                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz2 <= @TaMarkaz2 )";
             }
             else
                 return " ";
@@ -612,9 +615,9 @@ namespace DALC.Warranty
 
         private string ReturnShartTaMarkaz3ArticleReciveService(axReportFilterNew axFil)
         {
-            if (!string.IsNullOrEmpty(axFil.AzCodeMarkaz3.CodeMarakez))
+            if (!string.IsNullOrEmpty(axFil.TaCodeMarkaz3.CodeMarakez))
             {
-                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz3 <= @AzMarkaz3 )";
+                return " AND (tbl_axFaktorArticle.FK_tbl_axMarkaz3 <= @TaMarkaz3 )";
             }
             else
                 return " ";
