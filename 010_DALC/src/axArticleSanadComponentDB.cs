@@ -24,8 +24,8 @@ namespace DALC
             try
             {
                 // Each line is saved on its own connection and its own transaction. A failure on
-                // one line does not undo lines already committed. The returned status is whatever
-                // the last line produced, so a later success replaces an earlier CanNotAccessDB.
+                // one line does not undo lines already committed. The returned status keeps the
+                // last failure recorded, so a later success does not replace an earlier CanNotAccessDB.
                 // An empty list returns OperationSuccessful without opening a connection.
                 foreach (var axArticleTemp in axArticleForInsert)
                 {
@@ -317,7 +317,6 @@ namespace DALC
                                     // ExecuteNonQuery, because its output value is only filled in
                                     // once the batch has run.
                                     axArticleTemp.ID = Convert.ToInt32(varArticlePrm.Value.ToString());
-                                    opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                                 }
                                 else
                                 {
@@ -357,10 +356,10 @@ namespace DALC
             {
                 foreach (var axArticleTemp in axArticleForDelete)
                 {
-                    // Each element is deleted separately, each in its own transaction. Only the
-                    // result of the last element decides the returned status. An empty list
+                    // Each element is deleted separately, each in its own transaction. Any
+                    // failed element makes the returned status UnhandledError. An empty list
                     // returns OperationSuccessful.
-                    if (DeleteArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful)
+                    if (DeleteArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful && opStatus == GeneralDAL.OperationStatus.OperationSuccessful)
                         opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                     else
                         opStatus = GeneralDAL.OperationStatus.UnhandledError;
@@ -451,9 +450,9 @@ namespace DALC
             {
                 foreach (var axArticleTemp in axArticleForUpdate)
                 {
-                    // As with deletion, each element is updated separately, and only the last
-                    // element's result is returned. An empty list returns OperationSuccessful.
-                    if (UpdateArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful)
+                    // As with deletion, each element is updated separately, and any failed
+                    // element makes the returned status UnhandledError. An empty list returns OperationSuccessful.
+                    if (UpdateArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful && opStatus == GeneralDAL.OperationStatus.OperationSuccessful)
                         opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                     else
                         opStatus = GeneralDAL.OperationStatus.UnhandledError;
@@ -1597,15 +1596,15 @@ namespace DALC
                 varSN_tbl_axArticleSanadPrm.Value = axArt.ID;
                 sqlCom.Parameters.Add(varSN_tbl_axArticleSanadPrm);
 
-                SqlParameter varCodeHesab_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeHesab_ArticleSanad, SqlDbType.VarChar, 20);
+                SqlParameter varCodeHesab_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeHesab_ArticleSanad, SqlDbType.NVarChar, 50);
                 varCodeHesab_Article_Sanad.Value = axArt.CodeHesab_Article_Sanad;
                 sqlCom.Parameters.Add(varCodeHesab_Article_Sanad);
 
-                SqlParameter varCodeKala_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeKala_ArticleSanad, SqlDbType.VarChar, 20);
+                SqlParameter varCodeKala_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeKala_ArticleSanad, SqlDbType.NVarChar, 50);
                 varCodeKala_Article_Sanad.Value = axArt.CodeKala_Article_Sanad;
                 sqlCom.Parameters.Add(varCodeKala_Article_Sanad);
 
-                SqlParameter varCodeMarkaz1_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeMarkaz1_ArticleSanad, SqlDbType.VarChar, 20);
+                SqlParameter varCodeMarkaz1_Article_Sanad = new SqlParameter(axArticleSanad.ParametrsFields.CodeMarkaz1_ArticleSanad, SqlDbType.NVarChar, 50);
                 varCodeMarkaz1_Article_Sanad.Value = axArt.CodeMarkaz1_Article_Sanad;
                 sqlCom.Parameters.Add(varCodeMarkaz1_Article_Sanad);
 
