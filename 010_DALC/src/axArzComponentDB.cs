@@ -371,7 +371,7 @@ namespace DALC
                 // The name comes from Fildes rather than Parametr because it must match the
                 // @NameArz placeholder written into ReturnQueryList.
                 SqlParameter Parameter = new SqlParameter(axArz.Fildes.NameArz, SqlDbType.NVarChar, 200);
-                Parameter.Value = ArzFilter.NameArz;
+                Parameter.Value = (object)ArzFilter.NameArz ?? DBNull.Value;
                 linkCommand.Parameters.Add(Parameter);
 
                 // Read the rows from the database.
