@@ -146,13 +146,13 @@ namespace DALC
 
                 if (VizheCode.DarGaryanHesab.Length > 0)
                 {
-                    DarGaryan = $"   SELECT g.SN_tbl_axArticleSanad ID, g.DateAtf_ArticleSanadstr DateChecstr, g.MablagRow Mablag, g.Sharh_ArticleSanad Sharh, g.NumAtf_ArticleSanad NumChec, Date_Sanad, Num_Sanad, Convert(tinyint, 1) Type FROM tbl_Dargaryan g \n" +
+                    DarGaryan = $"   SELECT g.SN_tbl_axArticleSanad ID, g.DateAtf_ArticleSanadstr DateChecstr, g.MablagRow Mablag, g.Sharh_ArticleSanad Sharh, g.NumAtf_ArticleSanad NumChec, Date_Sanad, Num_Sanad, Convert(tinyint, 2) Type FROM tbl_Dargaryan g \n" +
                         $"  UNION ALL \n";
                 }
 
                 if (VizheCode.PardakhtaniHesab.Length > 0)
                 {
-                    Pardakhtani = $" SELECT p.SN_tbl_axArticleSanad ID, p.DateAtf_ArticleSanadstr DateChecstr, p.MablagRow Mablag, p.Sharh_ArticleSanad Sharh, p.NumAtf_ArticleSanad NumChec, Date_Sanad, Num_Sanad, Convert(tinyint, 1) Type FROM tbl_Pardakhtani p \n" +
+                    Pardakhtani = $" SELECT p.SN_tbl_axArticleSanad ID, p.DateAtf_ArticleSanadstr DateChecstr, p.MablagRow Mablag, p.Sharh_ArticleSanad Sharh, p.NumAtf_ArticleSanad NumChec, Date_Sanad, Num_Sanad, Convert(tinyint, 3) Type FROM tbl_Pardakhtani p \n" +
                         $"  UNION ALL \n";
                 }
 
