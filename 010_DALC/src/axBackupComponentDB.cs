@@ -31,7 +31,9 @@ namespace DALC
                 // exactly that.
                 backupFrm.ReturnSqlConnection = sqlCon;
                 backupFrm.ShowDialog();
-                if (backupFrm.CompleteStage)
+                bool completeStage = backupFrm.CompleteStage;
+                backupFrm.Dispose();
+                if (completeStage)
                 {
                     return GeneralDAL.OperationStatus.OperationSuccessful;
                 }
@@ -167,7 +169,9 @@ namespace DALC
             {
                 frmBackupDataBase backupFrm = new frmBackupDataBase(fnt, axBak, BackupDataBaseFormType.RestoreBackup);
                 backupFrm.ShowDialog();
-                if (backupFrm.CompleteStage)
+                bool completeStage = backupFrm.CompleteStage;
+                backupFrm.Dispose();
+                if (completeStage)
                 {
                     return GeneralDAL.OperationStatus.OperationSuccessful;
                 }
