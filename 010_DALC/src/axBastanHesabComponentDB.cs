@@ -1054,9 +1054,8 @@ namespace DALC
                             }
                             // This call runs while this method's reader and connection are still
                             // open. It opens its own connection, and its rows are numbered after
-                            // the ones added above. Its returned status is not checked here.
-                            SanadEkhtetamieAsnadModatDar(axArt);
-                            returnValue = GeneralDAL.OperationStatus.OperationSuccessful;
+                            // the ones added above. Its returned status becomes this method's status.
+                            returnValue = SanadEkhtetamieAsnadModatDar(axArt);
                         }
                         catch (Exception x)
                         {
