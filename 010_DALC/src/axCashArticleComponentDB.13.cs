@@ -22,7 +22,7 @@ namespace DALC
   "=" + axCashArticle.Parametrs.ControlCashArticleType + " WHERE " + axCashArticle.Fields.ID + "=" + axCashArticle.Parametrs.ID + " ");
                 _objCommand.CommandType = CommandType.Text;
 
-                SqlParameter _objParameterID = new SqlParameter(axCashArticle.Fields.ID, System.Data.SqlDbType.Int);
+                SqlParameter _objParameterID = new SqlParameter(axCashArticle.Parametrs.ID, System.Data.SqlDbType.Int);
                 _objParameterID.Value = _ID;
                 _objCommand.Parameters.Add(_objParameterID);
                 SqlParameter _objParameterName = new SqlParameter(axCashArticle.Parametrs.ControlCashArticleType, System.Data.SqlDbType.Int);
@@ -464,7 +464,7 @@ namespace DALC
 " ");
 
                 _objCommand.CommandType = CommandType.Text;
-                SqlParameter _objParameterID = new SqlParameter(axCashArticle.Fields.CashList, System.Data.SqlDbType.Int);
+                SqlParameter _objParameterID = new SqlParameter(axCashArticle.Parametrs.CashList, System.Data.SqlDbType.Int);
                 _objParameterID.Value = head.ID;
                 _objCommand.Parameters.Add(_objParameterID);
 
