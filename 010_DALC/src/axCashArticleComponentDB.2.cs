@@ -14,7 +14,8 @@ namespace DALC
         /// <summary>
         /// Saves each entry as its own row. Every entry gets its own connection and transaction,
         /// committed before the next entry starts, so rows already saved stay saved if a later
-        /// entry fails. The returned status is whatever the last entry processed set. An empty list
+        /// entry fails. The returned status is whatever the last entry processed set, except that a
+        /// database failure is not replaced by a later success. An empty list
         /// never touches the database and returns OperationSuccessful.
         /// </summary>
         public LIB.GeneralDAL.OperationStatus InsertCashArticle(List<axCashArticle> axCashArt)
@@ -23,7 +24,7 @@ namespace DALC
             LIB.GeneralDAL.OperationStatus result = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Statuses are not combined across entries; each entry overwrites result.
+                // Each entry overwrites result, but a success does not replace CanNotAccessDB.
                 foreach( axCashArticle AxCashArt in axCashArt)
                 {
                     // ReturnQueryInsertUpdate(AxCashArt) supplies the SQL text. It has to use the
@@ -310,7 +311,7 @@ namespace DALC
                     {
                         // Catches failures when opening the connection, executing the statement or
                         // committing. It records CanNotAccessDB and lets the loop go on to the
-                        // next entry. A later successful entry overwrites that status.
+                        // next entry. A later successful entry does not overwrite that status.
                         try
                         {
                             conn.Open();
@@ -340,7 +341,8 @@ namespace DALC
                                         // the caller sees it through the list it passed in.
                                         AxCashArt.ID = Convert.ToInt32(ID.Value.ToString());
                                     }
-                                    result = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
+                                    if (result != LIB.GeneralDAL.OperationStatus.CanNotAccessDB)
+                                        result = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
                                 }
                                 else
                                 {
