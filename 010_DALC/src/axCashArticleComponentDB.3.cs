@@ -241,7 +241,7 @@ namespace DALC
                     " NotSodorSanadM3 = @NotSodorSanadM3, "+
                     " NotSodorSanadM4 = @NotSodorSanadM4 "+
                     " WHERE SN_tbl_axCashArticle = @SN_tbl_axCashArticle " +
-                    " INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, 10) ";//end of SqlQuery
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, 10) ";//end of SqlQuery
 
                 SqlCommand SqlComDelete = new SqlCommand(SqlQuery);
 
