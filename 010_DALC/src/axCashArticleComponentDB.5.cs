@@ -107,7 +107,7 @@ namespace DALC
                   string []strSql ={
                                      "Update tbl_axCashArticle Set ",
                                      iMarhale == 1 ? " SanadM1 = 1 " : iMarhale == 2 ? " SanadM2 = 1 " : (iMarhale == 3) ? " SanadM3 = 1 " :  (iMarhale == 4) ? " SandBarghashti = 1 " :"" ,
-                                     " WHERE SN_tbl_axCashArticle = @SN_tbl_axCashArticle INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, ",
+                                     " WHERE SN_tbl_axCashArticle = @SN_tbl_axCashArticle IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, ",
                                       iMarhale == 2 ? " 12 " : (iMarhale == 3) ? " 13 " : (iMarhale == 4) ? " 14 " : "11",  
                                      " ) "
                       };
