@@ -109,7 +109,7 @@ namespace DALC
 			try
 			{
 				SqlCommand objSqlCommand = new SqlCommand("sp_tbl_axCashArticleLst");
-				objSqlCommand.CommandType = System.Data.CommandType.Text;
+				objSqlCommand.CommandType = System.Data.CommandType.StoredProcedure;
 
 				SqlParameter CashList = new SqlParameter(axCashArticle.Parametrs.CashList, System.Data.SqlDbType.Int);
 				CashList.Value = iD;
