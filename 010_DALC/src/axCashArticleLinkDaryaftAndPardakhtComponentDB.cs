@@ -54,6 +54,8 @@ namespace DALC
                                 // procedure runs with SET NOCOUNT ON. Because the check below is
                                 // "not zero", -1 also counts as success.
                                 int ret = sqlCmd.ExecuteNonQuery();
+                                if (prm_SN_tbl_axCashArticleLinkDaryaftAndPardakht.Value != DBNull.Value)
+                                    axCashArticleLinkDaryaftAndPardakhtIns.SN_tbl_axCashArticleLinkDaryaftAndPardakht = (int)prm_SN_tbl_axCashArticleLinkDaryaftAndPardakht.Value;
                                 // The commit runs before the row count is checked, so a call that
                                 // affects no rows is still committed and only reported as
                                 // InvalidArgument.
