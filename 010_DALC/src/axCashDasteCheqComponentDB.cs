@@ -22,16 +22,16 @@ namespace DALC
          myOperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
          try
          {
-            // Saves one serial row of a cheque book. The existence test keys on book code plus
-            // serial, but the UPDATE branch filters on CodeDasteCheq alone. So when the pair
-            // exists, every serial row of that book gets these shared fields and both Is flags.
+            // Saves one serial row of a cheque book. The existence test and the UPDATE branch both
+            // key on book code plus serial, so only that serial row gets these fields and both
+            // Is flags.
             // SerialCurrentCheq is never changed by the UPDATE.
             SqlCommand aSqlCommand = new SqlCommand(
                 @" IF(EXISTS(SELECT * FROM tbl_axCashDasteCheq WHERE CodeDasteCheq = @CodeDasteCheq And SerialCurrentCheq = @SerialCurrentCheq )) BEGIN " +
                 @" UPDATE tbl_axCashDasteCheq SET SharhDasteCheq = @SharhDasteCheq ,DateTahvilDasteCheq = @DateTahvilDasteCheq ,DateTahvilDasteCheqStr = @DateTahvilDasteCheqStr ,TedadSerialDasteCheq = @TedadSerialDasteCheq ,PishSerialDasteCheq = @PishSerialDasteCheq ,AzSerialDasteCheq = @AzSerialDasteCheq " +
                  ",FK_tbl_axBank = @FK_tbl_axBank ,NameShobe = @NameShobe ,FK_tbl_axVizheCodeBank = @FK_tbl_axVizheCodeBank ,FK_tbl_axHesabBank = @FK_tbl_axHesabBank ,FK_tbl_axMarkaz1Bank = @FK_tbl_axMarkaz1Bank " +
                  ",FK_tbl_axMarkaz2Bank = @FK_tbl_axMarkaz2Bank ,FK_tbl_axMarkaz3Bank = @FK_tbl_axMarkaz3Bank ,FK_tbl_axHesabPardakhtani = @FK_tbl_axHesabPardakhtani ,FK_tbl_axMarkaz1Pardakhtani = @FK_tbl_axMarkaz1Pardakhtani " +
-                 ",FK_tbl_axMarkaz2Pardakhtani = @FK_tbl_axMarkaz2Pardakhtani ,FK_tbl_axMarkaz3Pardakhtani = @FK_tbl_axMarkaz3Pardakhtani, IsUsedCurrentSerialCheq = @IsUsedCurrentSerialCheq, IsCanceledCurrentSerialCheq = @IsCanceledCurrentSerialCheq WHERE CodeDasteCheq = @CodeDasteCheq END ELSE BEGIN  " +
+                 ",FK_tbl_axMarkaz2Pardakhtani = @FK_tbl_axMarkaz2Pardakhtani ,FK_tbl_axMarkaz3Pardakhtani = @FK_tbl_axMarkaz3Pardakhtani, IsUsedCurrentSerialCheq = @IsUsedCurrentSerialCheq, IsCanceledCurrentSerialCheq = @IsCanceledCurrentSerialCheq WHERE CodeDasteCheq = @CodeDasteCheq And SerialCurrentCheq = @SerialCurrentCheq END ELSE BEGIN  " +
                 @" INSERT INTO tbl_axCashDasteCheq (CodeDasteCheq,SharhDasteCheq,DateTahvilDasteCheq,DateTahvilDasteCheqStr,TedadSerialDasteCheq,PishSerialDasteCheq,AzSerialDasteCheq,FK_tbl_axBank,NameShobe,SerialCurrentCheq,FK_tbl_axVizheCodeBank,FK_tbl_axHesabBank,FK_tbl_axMarkaz1Bank,FK_tbl_axMarkaz2Bank,FK_tbl_axMarkaz3Bank,FK_tbl_axHesabPardakhtani,FK_tbl_axMarkaz1Pardakhtani,FK_tbl_axMarkaz2Pardakhtani,FK_tbl_axMarkaz3Pardakhtani,IsUsedCurrentSerialCheq, IsCanceledCurrentSerialCheq)" +
                 @"VALUES(@CodeDasteCheq,@SharhDasteCheq,@DateTahvilDasteCheq,@DateTahvilDasteCheqStr,@TedadSerialDasteCheq,@PishSerialDasteCheq,@AzSerialDasteCheq,@FK_tbl_axBank,@NameShobe,@SerialCurrentCheq,@FK_tbl_axVizheCodeBank,@FK_tbl_axHesabBank,@FK_tbl_axMarkaz1Bank,@FK_tbl_axMarkaz2Bank,@FK_tbl_axMarkaz3Bank,@FK_tbl_axHesabPardakhtani,@FK_tbl_axMarkaz1Pardakhtani,@FK_tbl_axMarkaz2Pardakhtani,@FK_tbl_axMarkaz3Pardakhtani,@IsUsedCurrentSerialCheq, @IsCanceledCurrentSerialCheq) END"
                 );
@@ -1305,10 +1305,10 @@ namespace DALC
           try
           {
               SqlCommand aSqlCommand = new SqlCommand(
-                  @" SELECT T.* FROM ( " +
+                  @" SELECT T.* FROM ( SELECT A.* FROM ( " +
                   @" SELECT Top 1 dbo.CashReturnStateSerialDasteCheq(tbl_axCashArticle.NumChec) AS StateCheck, SN_tbl_axCashArticle, tbl_axCashArticle.Mablag, tbl_axCashArticle.DateChecstr, tbl_axCashArticle.DateVosolstr, tbl_axCashArticle.DateBargashtstr, " +
                   @" tbl_axCashArticle.FK_tbl_HesabMabda, tbl_axCashArticle.FK_tbl_axGrohMabdaMarkaz1, tbl_axCashArticle.FK_tbl_axGrohMabdaMarkaz2, tbl_axCashArticle.FK_tbl_axGrohMabdaMarkaz3 " +
-                  @" from tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashList.Tashkis = 0 AND NumChec = @SerialCurrentCheq Order By tbl_axCashList.Date1 DESC " +
+                  @" from tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashList.Tashkis = 0 AND NumChec = @SerialCurrentCheq Order By tbl_axCashList.Date1 DESC ) As A " +
                   @" UNION ALL " +
                   @" SELECT (SELECT TOP 1 ( CASE WHEN IsCanceledCurrentSerialCheq = 1 THEN -2 WHEN IsUsedCurrentSerialCheq = 1 THEN -1 ELSE 0 END ) FROM tbl_axCashDasteCheq Where SerialCurrentCheq = @SerialCurrentCheq) As StateCheck, 0 as SN_tbl_axCashArticle, 0 as Mablag, '' as DateChecstr, '' as DateVosolstr, '' as DateBargashtstr, " +
                   @" '' as FK_tbl_HesabMabda, '' as FK_tbl_axGrohMabdaMarkaz1, '' as FK_tbl_axGrohMabdaMarkaz2, '' as FK_tbl_axGrohMabdaMarkaz3 " +
