@@ -28,7 +28,7 @@ namespace DALC
                 // value is used both in the WHERE and as FK_tbl_axCashList in the log insert.
                 SqlCommand cmd = new SqlCommand(" UPDATE tbl_axCashList SET IsLockedThisForm = 0 WHERE " +
                                                      "SN_tbl_axCashList = @SN_tbl_axCashList " +
-                                                    " INSERT INTO tbl_axUserLogCashList (FK_tbl_axUserLog, FK_tbl_axCashList, AmaliatType) " +
+                                                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashList (FK_tbl_axUserLog, FK_tbl_axCashList, AmaliatType) " +
                                                     "VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashList, 10) ");
                 cmd.CommandType = CommandType.Text;
 
@@ -52,8 +52,8 @@ namespace DALC
                             cmd.Connection = cn;
                             cmd.Transaction = trans;
 
-                            // The count covers both statements. The insert always adds one row, so
-                            // for any ID this is at least 1, even when no voucher matched.
+                            // The count covers both statements. The insert runs only when the update
+                            // matched a voucher, so this is 0 when no voucher matched.
                             int temp = cmd.ExecuteNonQuery();
                             trans.Commit();
                             cn.Close();
