@@ -243,7 +243,7 @@ namespace DALC
             switch (cynevoUtility.ShartCheckMode.ReturnShartMode(axCsFilter.AzCashList.Date1, axCsFilter.TaCashList.Date1))
             {
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.OnlyDownDate:
-                    return " tbl_axCashList.Date1 = " + GeneralDAL.ShartDate(axCsFilter.AzCashList.Date1) + " AND ";
+                    return " tbl_axCashList.Date1 >= " + GeneralDAL.ShartDate(axCsFilter.AzCashList.Date1) + " AND ";
 
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.OnlyUpDate:
                     return " tbl_axCashList.Date1 <= " + GeneralDAL.ShartDate(axCsFilter.TaCashList.Date1) + " AND ";
@@ -251,8 +251,7 @@ namespace DALC
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.BetweenBothDate:
                     return " (tbl_axCashList.Date1 Between " + GeneralDAL.ShartDate(axCsFilter.AzCashList.Date1) + " AND " + GeneralDAL.ShartDate(axCsFilter.TaCashList.Date1) + ") AND ";
 
-                // This case compares against the From date only, the same condition as
-                // OnlyDownDate.
+                // This case compares against the From date only, as an exact match.
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.EqualDownDateOrUpDate:
                     return " tbl_axCashList.Date1 = " + GeneralDAL.ShartDate(axCsFilter.AzCashList.Date1) + " AND ";
                     

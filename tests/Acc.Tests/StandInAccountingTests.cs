@@ -974,6 +974,19 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCashListsFromADateListThoseOfLaterDatesToo()
+        {
+            var first = Cash(new DateTime(2026, 4, 20), "1405/01/31", "j26 from date", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, new axCashArticle { Mablag = 410, Sharh = "first" });
+            var later = Cash(new DateTime(2026, 4, 25), "1405/02/05", "j26 from date", (int)CL.General.CashTashkisMode.Pardakht, (int)CL.General.CashFormInsertMode.Pardakht, false, new axCashArticle { Mablag = 420, Sharh = "later" });
+            var lists = new List<axCashList>();
+            var filter = new axReportFilterNew { NumberFilter1 = (int)CL.General.CashTashkisMode.Pardakht };
+            filter.AzCashList.Date1 = new DateTime(2026, 4, 20);
+            Assert.Equal(BLL.OperationStatus.axCashListComponentStatus.OperationSuccessful, new axCashListComponent().CashListLoadAll(lists, filter));
+            Assert.Contains(lists, l => l.ID == first.ID);
+            Assert.Contains(lists, l => l.ID == later.ID);
+        }
+
+        [Fact]
         public void TransfersAndGroupPaymentsAreSavedAsGroupPayments()
         {
             var bank = Cash("j26 bank transfer", 0, (int)CL.General.CashFormInsertMode.PardakhtGabegaeiBank, true, new axCashArticle { Mablag = 1200, NumChec = "J26-T1", Sharh = "to bank 2" });
