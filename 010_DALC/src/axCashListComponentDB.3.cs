@@ -346,7 +346,7 @@ namespace DALC
                 SqlCommand cmdSql = new SqlCommand(" Update tbl_axCashList " +
                                                     " SET IsDelete = 1 " +
                                                     " WHERE SN_tbl_axCashList = @SN_tbl_axCashList " +
-                                                    " " +
+                                                    " SET NOCOUNT ON " +
                                                     " Update tbl_axCashArticle " +
                                                     " SET IsDelete = 1 " +
                                                     " WHERE FK_tbl_axCashList = @SN_tbl_axCashList " +
@@ -355,7 +355,8 @@ namespace DALC
                                                     " WHERE FK_tbl_axCashList = @SN_tbl_axCashList " +
                                                     " " +
                                                     " INSERT INTO tbl_axUserLogCashList (FK_tbl_axUserLog, FK_tbl_axCashList, AmaliatType) " +
-                                                    " VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashList, 2) " +
+                                                    " SELECT @FK_tbl_axUserLog, @SN_tbl_axCashList, 2 " +
+                                                    " WHERE EXISTS (SELECT 1 FROM tbl_axCashList WHERE SN_tbl_axCashList = @SN_tbl_axCashList) " +
                                                     " ");
                 cmdSql.CommandType = CommandType.Text;
 
@@ -380,8 +381,8 @@ namespace DALC
                         {
                             cmdSql.Connection = cnnSql;
                             cmdSql.Transaction = trnSql;
-                            // ExecuteNonQuery returns the total rows affected across all four
-                            // statements, including the audit insert.
+                            // ExecuteNonQuery returns only the rows affected by the first update,
+                            // since NOCOUNT is set for the statements after it.
                             int retVal = cmdSql.ExecuteNonQuery();
                             trnSql.Commit();
                             cnnSql.Close();
