@@ -338,7 +338,7 @@ namespace DALC
 
         private string SqlStringCashArtShartCashSharhForAnalizBank(axReportFilterNew axFil)
         {
-            if (axFil.AzCashArticle.Sharh != "")
+            if (!string.IsNullOrEmpty(axFil.AzCashArticle.Sharh))
             {
                 return " AND Article_Sharh  LIKE  '%' + @ArticleSharh + '%' ";
             }
@@ -348,7 +348,7 @@ namespace DALC
         private string SqlStringCashArtShartCashBabatForAnalizBank(axReportFilterNew axFil)
         {
 
-            if (axFil.AzCashArticle.Babat != "")
+            if (!string.IsNullOrEmpty(axFil.AzCashArticle.Babat))
             {
                 return " AND Article_Babat  LIKE  '%' + @ArticleBabat + '%' ";
             }
