@@ -629,7 +629,7 @@ namespace DALC
                 //The list of names of the columns for operations table end of the system
 
                 SqlCommand command = new SqlCommand(" UPDATE tbl_axCashList SET IsLockedThisForm = 1 WHERE SN_tbl_axCashList = @SN_tbl_axCashList " +
-                    " INSERT INTO tbl_axUserLogCashList (FK_tbl_axUserLog, FK_tbl_axCashList, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashList, 9) ");
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashList (FK_tbl_axUserLog, FK_tbl_axCashList, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashList, 9) ");
                 command.CommandType = CommandType.Text;
 
                 var _with5 = command;
