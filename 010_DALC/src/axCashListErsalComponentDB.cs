@@ -61,10 +61,12 @@ namespace DALC
 
                                 cmpCashDB.FetchSQLDRDToCashList(dr, tmpCash);
 
-                                // The status returned here is ignored. A failed line load leaves
-                                // ListArticle partly filled or empty, and the voucher is then
-                                // silently kept or skipped.
-                                CashArticleLoadFroErsal(tmpCash, axFil);
+                                // A failed line load stops the whole load and is reported
+                                // through the catch below.
+                                if (CashArticleLoadFroErsal(tmpCash, axFil) != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                                {
+                                    throw new InvalidOperationException("Line load failed for voucher " + tmpCash.ID);
+                                }
 
                                 if (tmpCash.ListArticle.Count > 0)
                                 {
