@@ -883,8 +883,8 @@ namespace DALC
                  " WHEN tbl_axCashReportBaravordNaghdinegi.TashkisReport IN (4, 5) THEN " + ReturnCodeMabdaBank() +
                  " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport IN (10, 12) AND tbl_axCashList.Tashkis = 0) THEN " + ReturnCodeMagsad() +
                  " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport IN (11, 13) AND tbl_axCashList.Tashkis = 0) THEN " + ReturnCodeMabdaBank() +
-                 " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport = 10 AND tbl_axCashList.Tashkis = 1) THEN " + ReturnCodeMabdaBank() +
-                 " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport = 11 AND tbl_axCashList.Tashkis = 1) THEN " + ReturnCodeMagsad() +
+                 " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport IN (10, 12) AND tbl_axCashList.Tashkis = 1) THEN " + ReturnCodeMabdaBank() +
+                 " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport IN (11, 13) AND tbl_axCashList.Tashkis = 1) THEN " + ReturnCodeMagsad() +
                  " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport = 50 ) THEN " + ReturnCodeVaset2() +
                  " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport = 51 ) THEN " + ReturnCodeMabdaBank() +
                  " WHEN (tbl_axCashReportBaravordNaghdinegi.TashkisReport = 60 ) THEN " + ReturnCodeVaset1() +
@@ -1139,7 +1139,7 @@ namespace DALC
 
                     " tbl_axCashList.Date1 AS DateAmaliat, " +
                     " tbl_axCashList.Date1str AS DateAmaliatstr, " +
-                    " ''  AS CodeHesabBank, " + ReturnCodeMabdaBank() + " As CodeTarafHesabBank, " +
+                    " ''  AS CodeHesabBank, " + ReturnCodeMabdaTarafBank() + " As CodeTarafHesabBank, " +
 
                     " tbl_axCashArticle.Mablag AS MablagBedehkar,  " +
                     " 0 AS MablagBestankar  " +
@@ -1324,15 +1324,15 @@ namespace DALC
                  " END) AS CodeTarafHesabBank , ";
         }
         /// <summary>
-        /// Code 51 is named with ReportFasliTarafHesabCode, even though ReturnCodeTarafHesabBank
-        /// takes its code through the bank-mode ReturnCodeMagsad. Codes 10 to 13 and 70 are named
-        /// with the bank mode. Codes 4 and 5 get ''.
+        /// Code 51 is named with ReportFasliTarafBankCode, since ReturnCodeTarafHesabBank
+        /// takes its code through the bank-mode ReturnCodeMagsad. Codes 10 to 13 are also named
+        /// with the bank mode, and code 70 with the counterpart mode. Codes 4 and 5 get ''.
         /// </summary>
         private string ReturnNameTarafHesabBank()
         {
             return " (CASE  " +
-                 " WHEN TashkisReport IN (0, 1, 2, 3, 6, 7, 8, 9, 50, 51, 60, 61) THEN " + ReturnNameTarafHesabBankBaravord(ManageApp.System.ReportFasliTarafHesabCode) +
-                 " WHEN TashkisReport IN (10, 11, 13, 12, 70) THEN " + ReturnNameTarafHesabBankBaravord(ManageApp.System.ReportFasliTarafBankCode) +
+                 " WHEN TashkisReport IN (0, 1, 2, 3, 6, 7, 8, 9, 50, 60, 61, 70) THEN " + ReturnNameTarafHesabBankBaravord(ManageApp.System.ReportFasliTarafHesabCode) +
+                 " WHEN TashkisReport IN (10, 11, 13, 12, 51) THEN " + ReturnNameTarafHesabBankBaravord(ManageApp.System.ReportFasliTarafBankCode) +
                  " ELSE ''" +
                  " END) AS NameTarafHesabBank , ";
         }
