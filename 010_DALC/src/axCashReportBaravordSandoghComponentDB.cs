@@ -313,7 +313,7 @@ namespace DALC
                    " FROM tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList  " +
                    "  INNER JOIN tbl_axCashType ON tbl_axCashArticle.FK_tbl_axCashType = tbl_axCashType.Code_CashType AND tbl_axCashList.Tashkis = tbl_axCashType.CashTashkis " +
                    " WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashArticle.EbtalCheq = 0 AND ReportCashType IN (2) AND tbl_axCashList.Tashkis = 1 " +
-                   " AND Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") IN (" + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + ", " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
+                   " AND (Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + " OR Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabTankhah.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
                    " AND tbl_axCashList.Date1 <= @DateReport"
                 );
 
@@ -383,7 +383,7 @@ namespace DALC
                    " FROM tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList  " +
                    "  INNER JOIN tbl_axCashType ON tbl_axCashArticle.FK_tbl_axCashType = tbl_axCashType.Code_CashType AND tbl_axCashList.Tashkis = tbl_axCashType.CashTashkis " +
                    " WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashArticle.EbtalCheq = 0 AND ReportCashType IN (4) AND tbl_axCashList.Tashkis = 1 " +
-                   " AND Left(FK_tbl_HesabVaset2," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") IN (" + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + ", " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
+                   " AND (Left(FK_tbl_HesabVaset2," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + " OR Left(FK_tbl_HesabVaset2," + ManageApp.VizheCode.CodeHesabTankhah.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
                    " AND tbl_axCashArticle.DateVagozari <> '' AND tbl_axCashArticle.DateVagozari <= @DateReport"
                 );
 
@@ -452,7 +452,7 @@ namespace DALC
                    " FROM tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList  " +
                    "  INNER JOIN tbl_axCashType ON tbl_axCashArticle.FK_tbl_axCashType = tbl_axCashType.Code_CashType AND tbl_axCashList.Tashkis = tbl_axCashType.CashTashkis " +
                    " WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashArticle.EbtalCheq = 0 AND ReportCashType = 3 AND CashTashkis = 0 " +
-                   " AND Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") IN (" + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + ", " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
+                   " AND (Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + " OR Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabTankhah.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
                    " AND tbl_axCashList.Date1 <= @DateReport"
                 );
 
@@ -523,7 +523,7 @@ namespace DALC
                    " FROM tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList  " +
                    "  INNER JOIN tbl_axCashType ON tbl_axCashArticle.FK_tbl_axCashType = tbl_axCashType.Code_CashType AND tbl_axCashList.Tashkis = tbl_axCashType.CashTashkis " +
                    " WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashArticle.EbtalCheq = 0 AND ReportCashType IN (2) AND tbl_axCashList.Tashkis = 0 " +
-                   " AND Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") IN (" + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + ", " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
+                   " AND (Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + " OR Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabTankhah.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
                    " AND tbl_axCashList.Date1 <= @DateReport"
                 );
 
@@ -592,7 +592,7 @@ namespace DALC
                    " FROM tbl_axCashArticle INNER JOIN tbl_axCashList ON tbl_axCashArticle.FK_tbl_axCashList = tbl_axCashList.SN_tbl_axCashList  " +
                    "  INNER JOIN tbl_axCashType ON tbl_axCashArticle.FK_tbl_axCashType = tbl_axCashType.Code_CashType AND tbl_axCashList.Tashkis = tbl_axCashType.CashTashkis " +
                    " WHERE tbl_axCashArticle.IsDelete = 0 AND tbl_axCashArticle.EbtalCheq = 0 AND ReportCashType = 4 AND CashTashkis = 0 " +
-                   " AND Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") IN (" + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + ", " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
+                   " AND (Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabSandogh.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabSandogh) + " OR Left(FK_tbl_HesabMabda," + ManageApp.VizheCode.CodeHesabTankhah.Length.ToString() + ") = " + GeneralDAL.ShartStringNullEmpty(ManageApp.VizheCode.CodeHesabTankhah) + " ) " +
                    " AND tbl_axCashArticle.DateVosolstr <> '' AND tbl_axCashArticle.DateVosol <= @DateReport "
                 );
 
