@@ -229,7 +229,7 @@ namespace DALC
             // FK_tbl_axCashType, together with CashTashkis and the current user's log id.
             SqlCommand Command = new SqlCommand(
                 " DELETE FROM tbl_axCashType WHERE Code_CashType = @Code_CashType AND CashTashkis = @CashTashkis " +
-                " INSERT INTO tbl_axUserLogCashType (FK_tbl_axUserLog, FK_tbl_axCashType, Tashkis, AmaliatType) " +
+                " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashType (FK_tbl_axUserLog, FK_tbl_axCashType, Tashkis, AmaliatType) " +
                     " VALUES (@FK_tbl_axUserLog, @Code_CashType, @CashTashkis, 2) ");
             Command.CommandType = CommandType.Text;
 
