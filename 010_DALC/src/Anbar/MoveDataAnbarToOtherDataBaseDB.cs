@@ -147,7 +147,7 @@ normalCurrent as (
                 var query = GetQueryConfliclt(item, nameDataBase) + @" Select 
                  *, (Row_Number() over (order by FK_tbl_axKalaha)) as RowNumber 
  ,(Select Top 1 NameKala_Fa from tbl_axKalaha where Code_Kala = FK_tbl_axKalaha) as NameKala " +
-                    $@"from result Where  Tedad1c <> Tedad1d  OR  Tedad2c<> Tedad2d  OR  Tedad3c<> Tedad3d  OR  Mablagc <> Mablagd ";
+                    $@"from result Where  ISNULL(Tedad1c, 0) <> ISNULL(Tedad1d, 0)  OR  ISNULL(Tedad2c, 0) <> ISNULL(Tedad2d, 0)  OR  ISNULL(Tedad3c, 0) <> ISNULL(Tedad3d, 0)  OR  ISNULL(Mablagc, 0) <> ISNULL(Mablagd, 0) ";
 
                 using (SqlConnection connection = LIB.GeneralDAL.Connection)
                 {
