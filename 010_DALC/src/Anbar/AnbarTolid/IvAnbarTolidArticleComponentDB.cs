@@ -432,9 +432,8 @@ namespace DALC.Anbar.AnbarTolid
             try
             {
                 #region Create Sql Command
-                // Sayer2 and Sayer3 are given the same alias as Sayer1, so the filled table gets
-                // automatically renamed columns in their place. The unit-name subqueries use TOP 1
-                // so that a duplicated unit code still yields a single value.
+                // The unit-name subqueries use TOP 1 so that a duplicated unit code still yields a
+                // single value.
                 SqlCommand command = new SqlCommand("SELECT * " +
 " ,  tbl_axKalaha.NameKala_Fa Kala_NameKala_Fa " +
 " ,  tbl_axKalaha.NameKala_En Kala_NameKala_En " +
@@ -462,8 +461,8 @@ namespace DALC.Anbar.AnbarTolid
 " ,  tbl_axKalaha.NoghteBohrani Kala_NoghteBohrani " +
 " ,  tbl_axKalaha.ShomareTartib Kala_ShomareTartib " +
 " ,  tbl_axKalaha.Sayer1 Kala_Sayer1 " +
-" ,  tbl_axKalaha.Sayer2 Kala_Sayer1 " + 
-" ,  tbl_axKalaha.Sayer3 Kala_Sayer1 " +
+" ,  tbl_axKalaha.Sayer2 Kala_Sayer2 " + 
+" ,  tbl_axKalaha.Sayer3 Kala_Sayer3 " +
 " ,  tbl_axKalaha.Esteghrar1 Kala_Esteghrar1 " +
 " ,  tbl_axKalaha.Esteghrar2 Kala_Esteghrar2 " + 
 " ,  tbl_axKalaha.Esteghrar3 Kala_Esteghrar3 " +
