@@ -1452,7 +1452,7 @@ namespace DALC.Anbar
                     " declare @FK_tbl_axCodeKala varchar(20)    " +
                     " declare @FK_tbl_IvAnbarBOM int      " +
                     " SELECT Top 1 @FK_tbl_axCodeKala = IsNull(FK_tbl_axKalahaBOM,''), @FK_tbl_IvAnbarBOM = IsNull(CodeBOM,0) From tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList " +
-                    " INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 31) ");
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 31) ");
                 SqlCmdObjAction.CommandType = CommandType.Text;
 
                 System.Data.SqlClient.SqlParameter prmSN_tbl_IvAnbarBOMList = new System.Data.SqlClient.SqlParameter(IvAnbarBOMList.Parametr.SN_tbl_IvAnbarBOMList, System.Data.SqlDbType.Int);
@@ -1522,13 +1522,13 @@ namespace DALC.Anbar
             try
             {
                 // This is the mirror of LockBOM. It clears IsLockBom and logs AmaliatType 32. The
-                // non-zero check below also counts the log insert, so a serial that matches
-                // nothing still returns OperationSuccessful.
+                // log row is inserted only when the lookup found the row, so a serial that matches
+                // nothing returns InvalidArgument.
                 System.Data.SqlClient.SqlCommand SqlCmdObjAction = new System.Data.SqlClient.SqlCommand(" UPDATE tbl_IvAnbarBOMList SET IsLockBom = 0 WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList " +
                     " declare @FK_tbl_axCodeKala varchar(20)    " +
                     " declare @FK_tbl_IvAnbarBOM int      " +
                     " SELECT Top 1 @FK_tbl_axCodeKala = IsNull(FK_tbl_axKalahaBOM,''), @FK_tbl_IvAnbarBOM = IsNull(CodeBOM,0) From tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @SN_tbl_IvAnbarBOMList " +
-                    " INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 32) ");
+                    " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogIvAnbarBOMList(FK_tbl_axUserLog, FK_tbl_axCodeKala, FK_tbl_IvAnbarBOM , AmaliatType) VALUES (@FK_tbl_axUserLog, @FK_tbl_axCodeKala, @FK_tbl_IvAnbarBOM , 32) ");
                 SqlCmdObjAction.CommandType = CommandType.Text;
 
                 System.Data.SqlClient.SqlParameter prmSN_tbl_IvAnbarBOMList = new System.Data.SqlClient.SqlParameter(IvAnbarBOMList.Parametr.SN_tbl_IvAnbarBOMList, System.Data.SqlDbType.Int);
