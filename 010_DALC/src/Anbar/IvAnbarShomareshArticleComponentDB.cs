@@ -123,8 +123,8 @@ namespace DALC.Anbar
 
        /// <summary>
        /// Inserts the rows one by one. Each row gets its own connection and transaction, so rows
-       /// already inserted stay when a later one fails. The returned status is that of the last row
-       /// only. An empty list returns OperationSuccessful without touching the database.
+       /// already inserted stay when a later one fails. The returned status is that of the first
+       /// failed row. An empty list returns OperationSuccessful without touching the database.
        /// </summary>
        public GeneralDAL.OperationStatus InsertIvAnbarShomareshArticle(List<IvAnbarShomareshArticle> IvAnbarShomareshArticleInsLst)
        {
@@ -132,7 +132,9 @@ namespace DALC.Anbar
 
            foreach (IvAnbarShomareshArticle IvAnbarShomareshArticleIns in IvAnbarShomareshArticleInsLst)
            {
-               rt = InsertIvAnbarShomareshArticle(IvAnbarShomareshArticleIns);
+               GeneralDAL.OperationStatus rowStatus = InsertIvAnbarShomareshArticle(IvAnbarShomareshArticleIns);
+               if (rt == GeneralDAL.OperationStatus.OperationSuccessful)
+                   rt = rowStatus;
            }
            return rt;
        }
@@ -421,7 +423,7 @@ namespace DALC.Anbar
 
         /// <summary>
         /// Deletes one by one, each in its own transaction. Earlier deletes stay when a later one
-        /// fails. Only the last row's status is returned. An empty list returns
+        /// fails. The first failed row's status is returned. An empty list returns
         /// OperationSuccessful.
         /// </summary>
         public GeneralDAL.OperationStatus DeleteIvAnbarShomareshArticle(List<IvAnbarShomareshArticle> ivAnbArticleLst)
@@ -430,7 +432,9 @@ namespace DALC.Anbar
 
             foreach (IvAnbarShomareshArticle ivAnbArt in ivAnbArticleLst)
             {
-                rt = DeleteIvAnbarShomareshArticle(ivAnbArt);
+                GeneralDAL.OperationStatus rowStatus = DeleteIvAnbarShomareshArticle(ivAnbArt);
+                if (rt == GeneralDAL.OperationStatus.OperationSuccessful)
+                    rt = rowStatus;
             }
             return rt;
         }
