@@ -434,79 +434,79 @@ namespace DALC
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Adress1 > 0)
             {
-                query += " + Adress1  ";
+                query += " + ISNULL(Adress1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Adress2 > 0)
             {
-                query += " + Adress2  ";
+                query += " + ISNULL(Adress2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Adress3 > 0)
             {
-                query += " + Adress3  ";
+                query += " + ISNULL(Adress3, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Adress4 > 0)
             {
-                query += " + Adress4  ";
+                query += " + ISNULL(Adress4, N'')  ";
             }
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1CodeEghtesadi > 0)
             {
-                query += " + CodeEghtesadi  ";
+                query += " + ISNULL(CodeEghtesadi, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1CodeMeli > 0)
             {
-                query += " + CodeMeli  ";
+                query += " + ISNULL(CodeMeli, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1CodePosti > 0)
             {
-                query += " + CodePosti  ";
+                query += " + ISNULL(CodePosti, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Faliat > 0)
             {
-                query += " + Faliat  ";
+                query += " + ISNULL(Faliat, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Masol > 0)
             {
-                query += " + Masol  ";
+                query += " + ISNULL(Masol, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Mobile1 > 0)
             {
-                query += " + Mobile1  ";
+                query += " + ISNULL(Mobile1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Mobile2 > 0)
             {
-                query += " + Mobile2  ";
+                query += " + ISNULL(Mobile2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1NumSabt > 0)
             {
-                query += " + SabtCode  ";
+                query += " + ISNULL(SabtCode, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Rabet > 0)
             {
-                query += " + Rabet  ";
+                query += " + ISNULL(Rabet, N'')  ";
             }
 
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Tel1 > 0)
             {
-                query += " + Tel1  ";
+                query += " + ISNULL(Tel1, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Tel2 > 0)
             {
-                query += " + Tel2  ";
+                query += " + ISNULL(Tel2, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Tel3 > 0)
             {
-                query += " + Tel3  ";
+                query += " + ISNULL(Tel3, N'')  ";
             }
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1Tel4 > 0)
             {
-                query += " + Tel4  ";
+                query += " + ISNULL(Tel4, N'')  ";
             }
 
             if (cynevo.Setup.Entities.ManageUser.ListColumns.M1ColumnCode)
             {
-                query += " + Code_Markaz1  ";
+                query += " + ISNULL(Code_Markaz1, N'')  ";
             }
 
             return query;
