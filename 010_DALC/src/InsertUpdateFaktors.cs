@@ -244,7 +244,7 @@ namespace DALC
             {
             // ReSharper disable PossibleLossOfFraction
             var darsadMau = CalcDarsadFromMablag((axFaktorLst.JamAghlam - axFaktorLst.JamAvarez1), (axInsFak.Mablag - axInsFak.MablagTakhfif1 - axInsFak.MablagTakhfif4));
-            var myM1000000 = (Calc1000000(axInsFak.Mablag - axInsFak.MablagTakhfif1));
+            var myM1000000 = (Calc1000000(axInsFak.Mablag - axInsFak.MablagTakhfif1 - axInsFak.MablagTakhfif4));
             if (axFaktorLst.JamTakhfif2 > 0)
                 {
                 return Convert.ToInt64(axFaktorLst.JamTakhfif2 * darsadMau / myM1000000);
