@@ -506,7 +506,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
             GeneralDAL.OperationStatus ret = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                SqlCommand SqlCmd = new SqlCommand(" Select * from tbl_frCashShiftWork WHERE SN_tbl_frCashShiftWork > 0 " + (frFilter.NameCashShiftWork != "" ? " AND (NameCashShiftWork LIKE  '%' + @NameCashShiftWork + '%') OR (CodeCashShiftWork LIKE @NameCashShiftWork + '%') " : "") + " Order By CodeCashShiftWork ");
+                SqlCommand SqlCmd = new SqlCommand(" Select * from tbl_frCashShiftWork WHERE SN_tbl_frCashShiftWork > 0 " + (frFilter.NameCashShiftWork != "" ? " AND ((NameCashShiftWork LIKE  '%' + @NameCashShiftWork + '%') OR (CodeCashShiftWork LIKE @NameCashShiftWork + '%')) " : "") + " Order By CodeCashShiftWork ");
 
                 SqlCmd.CommandType = CommandType.Text;
                 SqlParameter pNameCashShiftWork = new SqlParameter(frCashShiftWork.Parametr.NameCashShiftWork, SqlDbType.NVarChar, 50); pNameCashShiftWork.Value = frFilter.NameCashShiftWork;
