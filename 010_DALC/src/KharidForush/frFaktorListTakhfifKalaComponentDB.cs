@@ -179,7 +179,7 @@ namespace DALC.KharidForush
                 // comes back ordered by code.
                 SqlCommand sqlCom = new SqlCommand(
                 " Select * from tbl_frFaktorListTakhfifKala" +
-                " WHERE SN_tbl_frFaktorListTakhfifKala > 0 " + ((frFilter.NameListTakhfif != "") ? (" AND (NameListTakhfif LIKE  '%' + @NameListTakhfif + '%') OR (CodeListTakhfif LIKE @NameListTakhfif + '%') ") : "") +
+                " WHERE SN_tbl_frFaktorListTakhfifKala > 0 " + ((frFilter.NameListTakhfif != "") ? (" AND ((NameListTakhfif LIKE  '%' + @NameListTakhfif + '%') OR (CodeListTakhfif LIKE @NameListTakhfif + '%')) ") : "") +
                 " Order By CodeListTakhfif ");
 
                 sqlCom.CommandType = CommandType.Text;
