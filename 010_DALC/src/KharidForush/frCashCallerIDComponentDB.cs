@@ -395,7 +395,7 @@ ELSE
                 // The base condition SN_tbl_frCashCallerID > 0 is always present, so optional
                 // conditions can be appended starting with AND. The name condition is added only
                 // when NameCallerID is not an empty string.
-                SqlCommand cmd = new SqlCommand(@" Select * from tbl_frCashCallerID WHERE SN_tbl_frCashCallerID > 0 " + (frFilter.NameCallerID != "" ? " AND (NameCallerID LIKE  '%' + @NameCallerID + '%') OR (CodeCallerID LIKE @NameCallerID + '%') " : "") + " Order By CodeCallerID ");
+                SqlCommand cmd = new SqlCommand(@" Select * from tbl_frCashCallerID WHERE SN_tbl_frCashCallerID > 0 " + (frFilter.NameCallerID != "" ? " AND ((NameCallerID LIKE  '%' + @NameCallerID + '%') OR (CodeCallerID LIKE @NameCallerID + '%')) " : "") + " Order By CodeCallerID ");
 
                 #region Mapping
 
