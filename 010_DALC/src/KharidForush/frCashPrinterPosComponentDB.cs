@@ -323,7 +323,7 @@ namespace DALC.KharidForush
             try
             {
 				SqlCommand cmd = new SqlCommand(
-				  " Select * from tbl_frCashPrinterPos WHERE SN_tbl_frCashPrinterPos > 0 " + ((frFilter.NameCashPrinter != "") ? " AND (NameCashPrinter LIKE  '%' + @NameCashPrinter + '%') OR (CodeCashPrinter LIKE @NameCashPrinter + '%') " : "") +
+				  " Select * from tbl_frCashPrinterPos WHERE SN_tbl_frCashPrinterPos > 0 " + ((frFilter.NameCashPrinter != "") ? " AND ((NameCashPrinter LIKE  '%' + @NameCashPrinter + '%') OR (CodeCashPrinter LIKE @NameCashPrinter + '%')) " : "") +
 				   " Order By CodeCashPrinter ");
                 cmd.CommandType = CommandType.Text;
 
