@@ -308,7 +308,7 @@ namespace DALC.KharidForush
 			GeneralDAL.OperationStatus OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
 			try
 			{
-				SqlCommand cmdS = new SqlCommand(@" Select * from tbl_frCashTozihatPos WHERE SN_tbl_frCashTozihatPos > 0 "+(frFilter.NameCashTozihat != "" ? @" AND (NameCashTozihat LIKE  '%' + @NameCashTozihat + '%') OR (CodeCashTozihat LIKE @NameCashTozihat + '%') " : "")+ " Order By CodeCashTozihat ");
+				SqlCommand cmdS = new SqlCommand(@" Select * from tbl_frCashTozihatPos WHERE SN_tbl_frCashTozihatPos > 0 "+(frFilter.NameCashTozihat != "" ? @" AND ((NameCashTozihat LIKE  '%' + @NameCashTozihat + '%') OR (CodeCashTozihat LIKE @NameCashTozihat + '%')) " : "")+ " Order By CodeCashTozihat ");
 				cmdS.CommandType = CommandType.Text;
 				SqlParameter parNameCashTozihat = new SqlParameter(frCashTozihatPos.Parametr.NameCashTozihat, System.Data.SqlDbType.NVarChar, 50);
 				parNameCashTozihat.Value = frFilter.NameCashTozihat;
