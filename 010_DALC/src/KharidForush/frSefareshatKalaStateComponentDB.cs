@@ -331,7 +331,7 @@ namespace DALC.KharidForush
                                    "  SUM(CASE WHEN tbl_Kol.TashkisForm = 6 then tbl_Kol.Tedad1 else 0 END) As  Tedad1FaktorForush  " + System.Environment.NewLine +
                                    "  FROM  " + System.Environment.NewLine +
                                    "  ((SELECT  " + System.Environment.NewLine +
-                                   "  'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
+                                   "  'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
                                    "  tbl_frSefareshatArticle.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -343,7 +343,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " tbl_frSefareshatArticle.IsDelete = 0)  " + System.Environment.NewLine +
                                    "  UNION ALL " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
+                                   "  'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
                                    "  tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -356,7 +356,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " IsDeleteArticle = 0 AND IsEbtal = 0)  " + System.Environment.NewLine +
                                    "  UNION  " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
+                                   "  'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
                                    "  (CASE WHEN tbl_axFaktorArticle.FK_tbl_frSefareshatList <> 0 THEN tbl_axFaktorArticle.FK_tbl_frSefareshatList ELSE tbl_axLinkSefareshatByFaktorList.FK_tbl_frSefareshatList END) As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  tbl_axFaktorHead.Date1str As DateForm,   " + System.Environment.NewLine +
                                    "  tbl_axFaktorArticle.FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -653,7 +653,7 @@ namespace DALC.KharidForush
                                    "  SUM(CASE WHEN tbl_Kol.TashkisForm = 6 then tbl_Kol.Tedad1 else 0 END) As  Tedad1FaktorForush  " + System.Environment.NewLine +
                                    "  FROM  " + System.Environment.NewLine +
                                    "  ((SELECT  " + System.Environment.NewLine +
-                                   "  'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
+                                   "  'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
                                    "  tbl_frSefareshatArticle.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -665,7 +665,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " tbl_frSefareshatArticle.IsDelete = 0)  " + System.Environment.NewLine +
                                    "  UNION ALL " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
+                                   "  'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
                                    "  tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -678,7 +678,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " IsDeleteArticle = 0 AND IsEbtal = 0)  " + System.Environment.NewLine +
                                    "  UNION  " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
+                                   "  'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
                                    "  (CASE WHEN tbl_axFaktorArticle.FK_tbl_frSefareshatList <> 0 THEN tbl_axFaktorArticle.FK_tbl_frSefareshatList ELSE tbl_axLinkSefareshatByFaktorList.FK_tbl_frSefareshatList END) As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  tbl_axFaktorHead.Date1str As DateForm,   " + System.Environment.NewLine +
                                    "  tbl_axFaktorArticle.FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -823,7 +823,7 @@ namespace DALC.KharidForush
                                    "  SUM(CASE WHEN tbl_Kol.TashkisForm = 6 then tbl_Kol.Tedad1 else 0 END) As  Tedad1FaktorForush  " + System.Environment.NewLine +
                                    "  FROM  " + System.Environment.NewLine +
                                    "  ((SELECT  " + System.Environment.NewLine +
-                                   "  'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
+                                   "  'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID,  " + System.Environment.NewLine +
                                    "  tbl_frSefareshatArticle.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -835,7 +835,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " tbl_frSefareshatArticle.IsDelete = 0)  " + System.Environment.NewLine +
                                    "  UNION ALL " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
+                                   "  'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID,    " + System.Environment.NewLine +
                                    "  tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  Date1str As DateForm,  " + System.Environment.NewLine +
                                    "  FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
@@ -848,7 +848,7 @@ namespace DALC.KharidForush
                                    "  Where " + (axFil.ListIDForFilterIn != null && axFil.ListIDForFilterIn.Count > 0 ? " tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList IN " + _StringList + " AND " : "") + " IsDeleteArticle = 0 AND IsEbtal = 0)  " + System.Environment.NewLine +
                                    "  UNION  " + System.Environment.NewLine +
                                    "  (SELECT    " + System.Environment.NewLine +
-                                   "  'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
+                                   "  'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID,   " + System.Environment.NewLine +
                                    "  (CASE WHEN tbl_axFaktorArticle.FK_tbl_frSefareshatList <> 0 THEN tbl_axFaktorArticle.FK_tbl_frSefareshatList ELSE tbl_axLinkSefareshatByFaktorList.FK_tbl_frSefareshatList END) As ID_SefareshatList, " + System.Environment.NewLine +
                                    "  tbl_axFaktorHead.Date1str As DateForm,   " + System.Environment.NewLine +
                                    "  tbl_axFaktorArticle.FK_tbl_axKalaha As FK_tbl_axKalaha,   " + System.Environment.NewLine +
