@@ -695,18 +695,18 @@ namespace DALC.KharidForush
                     @" Select Code_Kala, Sum(Tedad1Anbar) - Sum(Tedad1Faktor) as Tedad1,  Sum(Tedad2Anbar) - Sum(Tedad2Faktor) as Tedad2  "
                     + @"From  " +
                     "  (   " +
-                    "  SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND IsDelete = 0  " +
                     "  Union " +
-                    "  SELECT 'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_IvAnbarArticle   " +
                     "  INNER JOIN tbl_IvAnbarList ON tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList" +
                     @"  INNER JOIN tbl_axLinkSefareshatByAnbarList ON tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_axLinkSefareshatByAnbarList.FK_tbl_IvAnbarList " +
                     @"  Where tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND tbl_IvAnbarArticle.IsDeleteArticle = 0  AND tbl_IvAnbarList.IsEbtal = 0 AND tbl_IvAnbarList.Tashkis = 2 " +
                     "  Union " +
-                    "  SELECT 'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
+                    "  SELECT 'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
                     "  FROM tbl_axFaktorArticle " +
                     "  INNER JOIN tbl_axFaktorHead ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axFaktorHead.SN_tbl_axFaktorHead" +
                     @"  INNER JOIN tbl_axLinkSefareshatByFaktorList ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axLinkSefareshatByFaktorList.FK_tbl_axFaktorList " +
@@ -807,12 +807,12 @@ namespace DALC.KharidForush
                     @"   ,isNull((SELECT Top 1 FK_tbl_axMarkaz3 FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead AND IsDelete = 0 AND FK_tbl_axMarkaz3 <> '' AND FK_tbl_axKalaha = Code_Kala Order by SN_tbl_frSefareshatArticle, Radif), '') as CodeMarkaz3 " +
                     "From  " +
                     "  (   " +
-                    "  SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  , 0 as DarsadTakhfifFaktor,0 as MablagTakhfif4Faktor, tbl_frSefareshatArticle.DarsadTakhfif as DarsadTakhfifSefaresh,  tbl_frSefareshatArticle.MablagTakhfif4 as MablagTakhfif4Sefaresh " +
                     "  FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND IsDelete = 0  " +
                     "  Union " +
-                    "  SELECT 'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
+                    "  SELECT 'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
                     "  , tbl_axFaktorArticle.DarsadTakhfif as DarsadTakhfifFaktor , tbl_axFaktorArticle.MablagTakhfif4 as MablagTakhfif4Faktor, 0 as DarsadTakhfifSefaresh, 0 as MablagTakhfif4Sefaresh" +
                     "       FROM tbl_axFaktorArticle " +
                     "  INNER JOIN tbl_axFaktorHead ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axFaktorHead.SN_tbl_axFaktorHead" +
@@ -958,11 +958,11 @@ namespace DALC.KharidForush
                     @"   ,isNull((SELECT Top 1 FK_tbl_axMarkaz3 FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead AND IsDelete = 0 AND FK_tbl_axKalaha = Code_Kala Order by SN_tbl_frSefareshatArticle, Radif), '') as CodeMarkaz3 " +
                     "From  " +
                     "  (   " +
-                    "  SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND IsDelete = 0  " +
                     " \n  Union \n  " +
-                    @" SELECT 'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  
+                    @" SELECT 'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  
  
   FROM tbl_IvAnbarArticle   
   INNER JOIN tbl_IvAnbarList ON tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList
@@ -1084,18 +1084,18 @@ namespace DALC.KharidForush
                     @" Select Code_Kala, Sum(Tedad1Anbar) - Sum(Tedad1Faktor) as Tedad1,  Sum(Tedad2Anbar) - Sum(Tedad2Faktor) as Tedad2  "
                     + @"From  " +
                     "  (   " +
-                    "  SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND IsDelete = 0  " +
                     "  Union " +
-                    "  SELECT 'IV_' + Convert(varchar(6), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'IV_' + Convert(varchar(20), SN_tbl_IvAnbarArticle) AS ID, tbl_IvAnbarArticle.FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, tbl_IvAnbarArticle.Tedad1 as Tedad1Anbar, tbl_IvAnbarArticle.Tedad2 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_IvAnbarArticle   " +
                     "  INNER JOIN tbl_IvAnbarList ON tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList" +
                     @"  INNER JOIN tbl_axLinkSefareshatByAnbarList ON tbl_IvAnbarArticle.FK_tbl_IvAnbarList = tbl_axLinkSefareshatByAnbarList.FK_tbl_IvAnbarList " +
                     @"  Where tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND tbl_IvAnbarArticle.IsDeleteArticle = 0  AND tbl_IvAnbarList.IsEbtal = 0 AND tbl_IvAnbarList.Tashkis = 1 " + "  " +
                     "  Union " +
-                    "  SELECT 'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
+                    "  SELECT 'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
                     "  FROM tbl_axFaktorArticle " +
                     "  INNER JOIN tbl_axFaktorHead ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axFaktorHead.SN_tbl_axFaktorHead" +
                     @"  INNER JOIN tbl_axLinkSefareshatByFaktorList ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axLinkSefareshatByFaktorList.FK_tbl_axFaktorList " +
@@ -1188,11 +1188,11 @@ namespace DALC.KharidForush
                     @" Select Code_Kala, Sum(Tedad1Sefaresh) - Sum(Tedad1Faktor) as Tedad1,  Sum(Tedad2Sefaresh) - Sum(Tedad2Faktor) as Tedad2 "
                     + @"From  " +
                     "  (   " +
-                    "  SELECT 'FR_' + Convert(varchar(6), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
+                    "  SELECT 'FR_' + Convert(varchar(20), SN_tbl_frSefareshatArticle) AS ID, FK_tbl_axKalaha as Code_Kala, Tedad1 as Tedad1Sefaresh, Tedad2 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, 0 as Tedad1Faktor, 0 as Tedad2Faktor  " +
                     "  FROM tbl_frSefareshatArticle  WHERE FK_tbl_frSefareshatList = @SN_tbl_frSefareshatHead " +
                     @" AND IsDelete = 0  " +
                     "  Union " +
-                    "  SELECT 'AX_' + Convert(varchar(6), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
+                    "  SELECT 'AX_' + Convert(varchar(20), tbl_axFaktorArticle.SN_tbl_axFaktorArticle) AS ID, FK_tbl_axKalaha as Code_Kala, 0 as Tedad1Sefaresh, 0 as Tedad2Sefaresh, 0 as Tedad1Anbar, 0 as Tedad2Anbar, Tedad1 as Tedad1Faktor, Tedad2 as Tedad2Faktor" +
                     "  FROM tbl_axFaktorArticle " +
                     "  INNER JOIN tbl_axFaktorHead ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axFaktorHead.SN_tbl_axFaktorHead" +
                     @"  INNER JOIN tbl_axLinkSefareshatByFaktorList ON tbl_axFaktorArticle.FK_tbl_axFaktorList = tbl_axLinkSefareshatByFaktorList.FK_tbl_axFaktorList " +
