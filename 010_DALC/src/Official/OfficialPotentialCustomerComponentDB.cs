@@ -873,7 +873,7 @@ namespace DALC.Official
           return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) = " + GeneralDAL.ShartDate(DateCreateFrom);
 
         case cynevoUtility.ShartCheckMode.ShartModeStateDALC.از_شروع_تا:
-          return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) <= " + GeneralDAL.ShartDate(DateCreateTo);
+          return " AND TimeCreatePotentialCustomer <= " + GeneralDAL.ShartDateTaByLastTimeOfDate(DateCreateTo);
 
         case cynevoUtility.ShartCheckMode.ShartModeStateDALC.بازه_ای_بین:
           // For a range, the upper bound comes from ShartDateTaByLastTimeOfDate. This lets rows
