@@ -288,7 +288,7 @@ namespace DALC.Official.PotentialCustomer
                     // matches every time on that day.
                     return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) = " + GeneralDAL.ShartDate(DateFrom);
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.Minor:
-                    return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) <= " + GeneralDAL.ShartDate(DateTo);
+                    return " AND TimeCreatePotentialCustomer <= " + GeneralDAL.ShartDateTaByLastTimeOfDate(DateTo);
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.Middel:
                     // The upper bound runs to the last moment of DateTo, so records created on the
                     // end date are included.
