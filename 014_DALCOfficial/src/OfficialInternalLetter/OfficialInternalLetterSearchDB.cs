@@ -494,11 +494,11 @@ namespace DALC.Official.OfficialInternalLetter
                 }
                 else if (axFil.ExpireModeOutbox == 2)
                 {
-                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 AND convert(varchar(10), OutBoxLetter111.DateExpire) >= convert(varchar(10), getdate()) ) \n ";
+                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 AND convert(varchar(10), OutBoxLetter111.DateExpire, 111) >= convert(varchar(10), getdate(), 111) ) \n ";
                 }
                 else if (axFil.ExpireModeOutbox == 3)
                 {
-                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 AND ( convert(varchar(10), OutBoxLetter111.DateExpire) < convert(varchar(10), getdate()) AND OutBoxLetter111.DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " AND dbo.OfficialInternalLetterDateReplied (OutBoxLetter111.SN_tbl_OfficialInternalLetter) = " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
+                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2 AND ( convert(varchar(10), OutBoxLetter111.DateExpire, 111) < convert(varchar(10), getdate(), 111) AND OutBoxLetter111.DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " AND dbo.OfficialInternalLetterDateReplied (OutBoxLetter111.SN_tbl_OfficialInternalLetter) = " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
                 }
             }
             return "";
@@ -547,11 +547,11 @@ namespace DALC.Official.OfficialInternalLetter
                 }
                 else if (axFil.ReplyModeOutbox == 3)
                 {
-                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2   AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter)) <= convert(varchar(10), DateExpire) AND dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
+                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2   AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter), 111) <= convert(varchar(10), DateExpire, 111) AND dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
                 }
                 else if (axFil.ReplyModeOutbox == 4)
                 {
-                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2   AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter)) > convert(varchar(10), DateExpire) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
+                    return " AND tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter IN ( SELECT OutBoxLetter111.FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter As OutBoxLetter111 Where OutBoxLetter111.FK_tbl_OfficialInternalLetterSender > 0 AND OutBoxLetter111.LetterType = 2   AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied(OutBoxLetter111.SN_tbl_OfficialInternalLetter), 111) > convert(varchar(10), DateExpire, 111) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " )) \n ";
                 }
             }
             return "";
@@ -615,11 +615,11 @@ namespace DALC.Official.OfficialInternalLetter
                 }
                 else if (axFil.ExpireMode == 2)
                 {
-                    return " AND convert(varchar(10), DateExpire) >= convert(varchar(10), getdate()) \n ";
+                    return " AND convert(varchar(10), DateExpire, 111) >= convert(varchar(10), getdate(), 111) \n ";
                 }
                 else if (axFil.ExpireMode == 3)
                 {
-                    return " AND ( convert(varchar(10), DateExpire) < convert(varchar(10), getdate()) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " AND dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter) = " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " ) \n ";
+                    return " AND ( convert(varchar(10), DateExpire, 111) < convert(varchar(10), getdate(), 111) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " AND dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter) = " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " ) \n ";
                 }
             }
             return "";
@@ -638,11 +638,11 @@ namespace DALC.Official.OfficialInternalLetter
                 }
                 else if (axFil.ReplyMode == 3)
                 {
-                    return " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter)) <= convert(varchar(10), DateExpire) AND dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " ) \n ";
+                    return " AND ( convert(varchar(10), dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter), 111) <= convert(varchar(10), DateExpire, 111) AND dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter) <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " ) \n ";
                 }
                 else if (axFil.ReplyMode == 4)
                 {
-                    return " AND convert(varchar(10), dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter)) > convert(varchar(10), DateExpire) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " \n ";
+                    return " AND convert(varchar(10), dbo.OfficialInternalLetterDateReplied (tbl_OfficialInternalLetter.SN_tbl_OfficialInternalLetter), 111) > convert(varchar(10), DateExpire, 111) AND DateExpire <> " + GeneralDAL.ShartDate(DefaultValues.DateDefaultValue) + " \n ";
                 }
             }
             return "";
