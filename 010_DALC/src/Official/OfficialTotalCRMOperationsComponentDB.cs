@@ -372,16 +372,16 @@ namespace DALC.Official
         /// </summary>
         private string ReturnQueryForSefareshForushShartCodeMoshtari(axReportFilterNew axFil, string _NameFieldCodeMoshtari)
         {
-            if (axFil.StringFilter1 != "" && axFil.StringFilter2 != "")
+            if (!string.IsNullOrEmpty(axFil.StringFilter1) && !string.IsNullOrEmpty(axFil.StringFilter2))
             {
                 return " AND ( FK_tbl_OfficialPotentialCustomer = @StringFilter1 OR "
                       + _NameFieldCodeMoshtari + " = @StringFilter2 ) ";
             }
-            else if (axFil.StringFilter1 != "" && axFil.StringFilter2 == "")
+            else if (!string.IsNullOrEmpty(axFil.StringFilter1) && string.IsNullOrEmpty(axFil.StringFilter2))
             {
                 return " AND FK_tbl_OfficialPotentialCustomer = @StringFilter1 ";
             }
-            else if (axFil.StringFilter1 == "" && axFil.StringFilter2 != "")
+            else if (string.IsNullOrEmpty(axFil.StringFilter1) && !string.IsNullOrEmpty(axFil.StringFilter2))
             {
                 return " AND " + _NameFieldCodeMoshtari + " = @StringFilter2 ";
             }
