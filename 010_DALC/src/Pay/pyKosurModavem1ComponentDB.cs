@@ -2783,10 +2783,10 @@ namespace DALC.Pay
                 // The batch deletes every month record for this person whose DateAsar equals
                 // @DateAsar exactly, then writes one log row. The log row carries the session's
                 // user-log key, the person (stored in the column FK_tbl_pyPerson), the period, and
-                // the literal code 2 in AmaliatType. The log row is written whether the DELETE
-                // matched zero, one or several rows.
+                // the literal code 2 in AmaliatType. The log row is written only when the DELETE
+                // matched one or more rows.
                 SqlCommand sqlCmd = new SqlCommand(@" DELETE FROM tbl_pyKosurModavem1 WHERE FK_tbl_pyPersonel = @FK_tbl_pyPersonel AND DateAsar = @DateAsar 
-INSERT INTO tbl_axUserLogPayKosurModavem1 (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType)
+IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayKosurModavem1 (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType)
 VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
                 sqlCmd.CommandType = CommandType.Text;
 
@@ -2794,13 +2794,13 @@ VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
                 // A null person key is sent as SQL NULL rather than as an unset parameter. An
                 // unset parameter would leave @FK_tbl_pyPersonel undeclared, and the batch would
                 // fail. Under the default ANSI_NULLS setting, FK_tbl_pyPersonel = NULL matches no
-                // row, so nothing is deleted, but the log row is still written with a NULL person.
+                // row, so nothing is deleted and no log row is written.
                 FK_tbl_pyPersonel.Value = (object)pyDel.FK_tbl_pyPersonel ?? DBNull.Value;
                 sqlCmd.Parameters.Add(FK_tbl_pyPersonel);
 
                 SqlParameter DateAsar = new SqlParameter("@DateAsar", SqlDbType.DateTime);
                 // The match on DateAsar is exact, time part included. A value that differs from
-                // the stored one deletes nothing, but the log row is still written.
+                // the stored one deletes nothing and writes no log row.
                 DateAsar.Value = pyDel.DateAsar;
                 sqlCmd.Parameters.Add(DateAsar);
 
@@ -2825,10 +2825,8 @@ VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
                             sqlCmd.Connection = connection;
                             sqlCmd.Transaction = sqlTransactionMain;
                             // ExecuteNonQuery adds up the rows touched by both statements in the
-                            // batch. The log INSERT alone makes result at least 1, even when no
-                            // month record matched the DELETE. A delete that removed nothing
-                            // therefore still returns OperationSuccessful and still leaves a log
-                            // row, and the status alone does not tell whether a record existed.
+                            // batch. The log INSERT runs only after the DELETE removed a row, so
+                            // a delete that removed nothing counts 0 and leaves no log row.
                             int result = sqlCmd.ExecuteNonQuery();
                             sqlTransactionMain.Commit();
                             connection.Close();
@@ -2838,9 +2836,7 @@ VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
                             }
                             else
                             {
-                                // This branch is reached only when neither statement counted a
-                                // row. Because the INSERT always adds one row, that cannot happen
-                                // while it runs.
+                                // This branch is reached when no month record matched.
                                 operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                             }
                         }
