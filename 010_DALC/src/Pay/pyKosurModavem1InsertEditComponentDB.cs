@@ -541,7 +541,7 @@ namespace DALC.Pay
                 var cmdDelete = new SqlCommand(
                      " DELETE FROM tbl_pyKosurModavem1InsertEdit WHERE FK_tbl_pyPersonel = @FK_tbl_pyPersonel " +
                     "AND NumDarkhast = @NumDarkhast " +
-                     " INSERT INTO tbl_axUserLogPayKosurModavem1InsertEdit (FK_tbl_axUserLog, FK_tbl_pyPerson, NumDarkhast, AmaliatType) VALUES (" +
+                     " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayKosurModavem1InsertEdit (FK_tbl_axUserLog, FK_tbl_pyPerson, NumDarkhast, AmaliatType) VALUES (" +
                      LIB.GeneralDAL.ShartNumber(cynevo.Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) +
                    ", @FK_tbl_pyPersonel, @NumDarkhast, 2) "
                      );
@@ -564,9 +564,9 @@ namespace DALC.Pay
                             cmdDelete.Connection = Connection;
                             cmdDelete.Transaction = trans;
                             // For a multi-statement batch, ExecuteNonQuery returns the rows
-                            // affected by all statements combined. The audit insert adds one row
-                            // even when the delete matched nothing, so the count here is nonzero
-                            // in both cases.
+                            // affected by all statements combined. The audit insert runs only
+                            // when the delete removed a row, so a delete that matched nothing
+                            // counts 0.
                             int result = cmdDelete.ExecuteNonQuery();
                             // Commit happens before the result is inspected, so the audit row is
                             // kept regardless of the branch taken below.
