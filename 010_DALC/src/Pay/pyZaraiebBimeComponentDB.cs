@@ -2064,9 +2064,9 @@ namespace DALC.Pay
             try
             {
                 // The log row (AmaliatType 2) records the requested date, not the date of the
-                // deleted row. It is inserted even when the subquery finds nothing to delete.
+                // deleted row. It is inserted only when a row was deleted.
                 SqlCommand OBCmDelete =
-                    new SqlCommand(" DELETE FROM tbl_pyZaraiebBime WHERE SN_tbl_pyZaraiebBime = (SELECT Top 1 SN_tbl_pyZaraiebBime FROM tbl_pyZaraiebBime Where FK_tbl_pyZaraiebHogugi = " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + " AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) + " ORDER BY DateAsar DESC)  INSERT INTO tbl_axUserLogPayZaraiebBime (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + ", " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
+                    new SqlCommand(" DELETE FROM tbl_pyZaraiebBime WHERE SN_tbl_pyZaraiebBime = (SELECT Top 1 SN_tbl_pyZaraiebBime FROM tbl_pyZaraiebBime Where FK_tbl_pyZaraiebHogugi = " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + " AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) + " ORDER BY DateAsar DESC)  IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayZaraiebBime (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(UserLog.SN_tbl_axUserLog) + ", " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + ", " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) ");
                 OBCmDelete.CommandType = CommandType.Text;
                 using (SqlConnection objConn = GeneralDAL.Connection)
                 {
@@ -2077,8 +2077,8 @@ namespace DALC.Pay
                         {
                             OBCmDelete.Connection = objConn;
                             OBCmDelete.Transaction = transaction;
-                            // The count includes the log insert, so it is nonzero whenever the log
-                            // row is written, whether or not a settings row was deleted.
+                            // The count includes the log insert, which runs only when a settings
+                            // row was deleted; a delete that matched nothing counts 0.
                             int intRowsAffected = OBCmDelete.ExecuteNonQuery();
                             // Committing here makes the delete and the log row permanent together.
                             // An exception before this point leaves both rolled back when the
