@@ -743,8 +743,8 @@ namespace DALC.Official
         {
             // When both codes are given, a call matches either CodeCompanies with type 1 or
             // CodeCompaniesActually with type 0. The type is the one stored on the call, not the
-            // one in the filter. A null code passes the != "" test and becomes "" below.
-            if (offFil.AzOfficialLetterForShowList.CodeCompanies != "" && offFil.AzOfficialLetterForShowList.CodeCompaniesActually != "")
+            // one in the filter. A null code counts as not given, as an empty one does.
+            if (!string.IsNullOrEmpty(offFil.AzOfficialLetterForShowList.CodeCompanies) && !string.IsNullOrEmpty(offFil.AzOfficialLetterForShowList.CodeCompaniesActually))
             {
                 string codeCompanies = (offFil.AzOfficialLetterForShowList.CodeCompanies ?? "").Replace("'", "''");
                 string codeCompaniesActually = (offFil.AzOfficialLetterForShowList.CodeCompaniesActually ?? "").Replace("'", "''");
@@ -754,7 +754,7 @@ namespace DALC.Official
                 return " AND (CodeCompanies + '--' + Convert(varchar(5),TypeCompanies)) IN (  '" + codeCompanies + "--1' , '" + codeCompaniesActually + "--0'  ) ";
 
             }
-            else if (offFil.AzOfficialLetterForShowList.CodeCompanies != "" 
+            else if (!string.IsNullOrEmpty(offFil.AzOfficialLetterForShowList.CodeCompanies) 
                 && offFil.AzOfficialLetterForShowList.TypeCompanies < 2)
             {
                 return " AND (CodeCompanies = " + GeneralDAL.ShartStringEmptyVarChar(offFil.AzOfficialLetterForShowList.CodeCompanies) + " AND TypeCompanies = " + GeneralDAL.ShartNumber(offFil.AzOfficialLetterForShowList.TypeCompanies) + " )";
