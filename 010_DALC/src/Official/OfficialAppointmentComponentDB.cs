@@ -625,8 +625,8 @@ namespace DALC.Official
         }
         /// <summary>
         /// Builds the company condition and adds its parameters to cmd. The branches are tried in
-        /// order and only the first match is used. Each field is compared with "", not with null,
-        /// so a null CodeCompanies counts as set in the first two branches.
+        /// order and only the first match is used. A null CodeCompanies or CodeCompaniesActually
+        /// counts as not given, as an empty one does.
         /// </summary>
         private string ReturnShartCodeCompaniesForList(CL.EntityClasses.axReportFilterNew axFil, SqlCommand cmd)
         {
@@ -634,7 +634,7 @@ namespace DALC.Official
             // matched against two values. CodeCompanies must have type 1 and CodeCompaniesActually
             // type 0. For example, codes "A7" and "B9" match the rows whose key is "A7--1" or
             // "B9--0".
-            if (axFil.AzOfficialLetterForShowList.CodeCompanies != "" && axFil.AzOfficialLetterForShowList.CodeCompaniesActually != "")
+            if (!string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompanies) && !string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompaniesActually))
             {
                 cmd.Parameters.AddWithValue("@CodeCompaniesFilter", axFil.AzOfficialLetterForShowList.CodeCompanies + "--1");
                 cmd.Parameters.AddWithValue("@CodeCompaniesActuallyFilter", axFil.AzOfficialLetterForShowList.CodeCompaniesActually + "--0");
@@ -643,7 +643,7 @@ namespace DALC.Official
                 // key.
                 return " AND (CodeCompaniesAppointment + '--' + Convert(varchar(5), TypeCompaniesAppointment)) IN (  @CodeCompaniesFilter , @CodeCompaniesActuallyFilter  ) ";
             }
-            else if (axFil.AzOfficialLetterForShowList.CodeCompanies != "" && axFil.AzOfficialLetterForShowList.TypeCompanies < 2)
+            else if (!string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompanies) && axFil.AzOfficialLetterForShowList.TypeCompanies < 2)
             {
                 cmd.Parameters.AddWithValue("@CodeCompaniesFilter", axFil.AzOfficialLetterForShowList.CodeCompanies ?? "");
                 return "  AND ( CodeCompaniesAppointment = @CodeCompaniesFilter AND TypeCompaniesAppointment = " + axFil.AzOfficialLetterForShowList.TypeCompanies.ToString() + " )  ";
