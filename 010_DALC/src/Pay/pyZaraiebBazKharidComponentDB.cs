@@ -659,8 +659,7 @@ namespace DALC.Pay
         try
         {
             // The log row records the requested date, not the date of the row that was actually
-            // removed, and uses AmaliatType 2. The log INSERT runs even when the subquery finds no
-            // row.
+            // removed, and uses AmaliatType 2. The log INSERT runs only when a row was removed.
             var cmdDel = new SqlCommand(
                 " DELETE FROM tbl_pyZaraiebBazKharid WHERE SN_tbl_pyZaraiebBazKharid " +
                 "	= (SELECT " +
@@ -669,7 +668,7 @@ namespace DALC.Pay
                 "		FROM tbl_pyZaraiebBazKharid " +
                 "		Where FK_tbl_pyZaraiebHogugi = " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + " AND DateAsar <= " + GeneralDAL.ShartDate(pyDel.DateAsar) +
                 "		ORDER BY DateAsar DESC)  " +
-                " INSERT INTO tbl_axUserLogPayZaraiebBazKharid (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(cynevo.Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) + ", " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + ", " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) "
+                " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayZaraiebBazKharid (FK_tbl_axUserLog, FK_tbl_pyZaraiebHogugi, DateAsarLog, AmaliatType) VALUES (" + GeneralDAL.ShartNumber(cynevo.Setup.Entities.ManageApp.UserLog.SN_tbl_axUserLog) + ", " + GeneralDAL.ShartNumberNULL0(pyDel.FK_tbl_pyZaraiebHogugi) + ", " + GeneralDAL.ShartDate(pyDel.DateAsar) + ", 2) "
                 );
             cmdDel.CommandType = CommandType.Text;
 
@@ -682,8 +681,8 @@ namespace DALC.Pay
                     {
                         cmdDel.Connection = cnn;
                         cmdDel.Transaction = trn;
-                        // The count includes the log row, so it is nonzero whenever the log insert
-                        // succeeds, even if no set matched the rule and date.
+                        // The count includes the log row, which is written only when a set matched
+                        // the rule and date, so nothing deleted gives 0.
                         int intRowAffected = cmdDel.ExecuteNonQuery();
                         trn.Commit();
                         cnn.Close();
