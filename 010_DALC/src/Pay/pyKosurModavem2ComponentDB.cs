@@ -722,14 +722,13 @@ namespace DALC.Pay
 
             try
             {
-                // The audit INSERT runs even when the DELETE matches nothing, so rowAffected is at
-                // least 1 whenever the batch succeeds. That means the InvalidArgument branch is
-                // effectively never reached.
+                // The audit INSERT runs only when the DELETE removed a row, so a DELETE that
+                // matches nothing gives rowAffected 0 and InvalidArgument.
                 SqlCommand sqlCMD = new SqlCommand(" DELETE FROM tbl_pyKosurModavem2 " +
                     " WHERE FK_tbl_pyPersonel = @FK_tbl_pyPersonel" +
                     " AND DateAsar = @DateAsar" +
 
-                    "  INSERT INTO tbl_axUserLogPayKosurModavem2 (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES " +
+                    "  IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogPayKosurModavem2 (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAsarLog, AmaliatType) VALUES " +
                     " (" +
                     "@FK_tbl_axUserLog, " +
                     "@FK_tbl_pyPersonel, " +
@@ -742,7 +741,7 @@ namespace DALC.Pay
 
                 SqlParameter param = new SqlParameter("@FK_tbl_pyPersonel", SqlDbType.VarChar, 10);
                 // A null employee id is sent as DBNull. Since "= NULL" matches no row, nothing is
-                // deleted, but the audit row is still written with a NULL employee.
+                // deleted and no audit row is written.
                 param.Value = (object)pyDel.FK_tbl_pyPersonel ?? DBNull.Value;
                 sqlCMD.Parameters.Add(param);
 
