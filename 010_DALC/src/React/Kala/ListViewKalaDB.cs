@@ -42,7 +42,7 @@ namespace DALC.React.Kala
                     // filter is applied twice.
                     var result = sqlCon.QueryFirstOrDefault(mainQuery + countQuery, listViewResult.SearchParameter);
                     // With no code, or a code not in the filtered set, the row number is 0.
-                    listViewResult.SearchParameter.CurrentRowNumber = result.RowSelectedRowNumber;
+                    listViewResult.SearchParameter.CurrentRowNumber = result.RowSelectedRowNumber ?? 0L;
                     listViewResult.SearchParameter.TotalItems = result.Count;
 
                     SqlCommand sqlCmd = new SqlCommand(mainQuery + rowsQuery);
