@@ -49,7 +49,7 @@ namespace DALC.React.Kala
                     // the members read below exist even when no item matches.
                     dynamic results = conn.QueryFirstOrDefault(mainQuery + countQuery, SP);
 
-                    SP.CurrentRowNumber = results.RowSelectedRowNumber;
+                    SP.CurrentRowNumber = results.RowSelectedRowNumber ?? 0L;
                     SP.TotalItems = results.Count;
 
                     result.SearchParameter = SP.GetSearchParameterResult();
