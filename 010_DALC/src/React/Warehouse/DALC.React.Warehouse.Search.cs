@@ -37,7 +37,7 @@ namespace DALC.React.Warehouse {
                     var dda = conn.QueryFirstOrDefault(queryString + queryStringCount, searchResult.SearchParameter);
                     // RowSelectedRowNumber is the 1-based position of the requested code in
                     // CodeAnbar order, or 0 when absent or not requested.
-                    searchResult.SearchParameter.CurrentRowNumber = dda.RowSelectedRowNumber;
+                    searchResult.SearchParameter.CurrentRowNumber = dda.RowSelectedRowNumber ?? 0L;
                     searchResult.SearchParameter.TotalItems = dda.Count;
 
                     SqlCommand sqlCmd = new SqlCommand(queryString + queryStringRows);
