@@ -40,7 +40,7 @@ namespace DALC.React.FaktorForosh
                     // The CTE text is prepended to both the count query and the rows query,
                     // because a CTE lives only within a single statement.
                     var count = con.QueryFirstOrDefault(mainQuery + countQuery, result.SearchParameter);
-                    result.SearchParameter.CurrentRowNumber = count.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber = count.RowSelectedRowNumber ?? 0L;
                     result.SearchParameter.TotalItems = count.Count;
 
                     SqlCommand sqlCmd = new SqlCommand(mainQuery + rowsQuery);
