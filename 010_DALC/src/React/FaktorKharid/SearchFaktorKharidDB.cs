@@ -40,7 +40,7 @@ namespace DALC.React.FaktorKharid
                     // SearchParameter before FromRow and ToRow are read for the rows query.
                     var countResult = dbCon.QueryFirstOrDefault(mainQuery + countQuery, result.SearchParameter);
 
-                    result.SearchParameter.CurrentRowNumber =   countResult.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber =   countResult.RowSelectedRowNumber ?? 0L;
 
                     result.SearchParameter.TotalItems =  countResult.Count;
 
