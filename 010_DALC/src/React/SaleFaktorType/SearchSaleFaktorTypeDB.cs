@@ -37,7 +37,7 @@ namespace DALC.React.SaleFaktorType
                     dynamic dynamic = conn.QueryFirstOrDefault(mainQuery + countQuery, listViewResult.SearchParameter);
                     // This is 0 when no code was given or when the selected code falls outside the
                     // filtered set.
-                    listViewResult.SearchParameter.CurrentRowNumber = dynamic.RowSelectedRowNumber;
+                    listViewResult.SearchParameter.CurrentRowNumber = dynamic.RowSelectedRowNumber ?? 0L;
                     listViewResult.SearchParameter.TotalItems = dynamic.Count;
                     SqlCommand sqlCmd = new SqlCommand(mainQuery + rowsQuery);
                     sqlCmd.CommandType = CommandType.Text;
