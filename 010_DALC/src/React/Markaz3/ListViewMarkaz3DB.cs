@@ -41,7 +41,7 @@ namespace DALC.React.Markaz3
                     // @Filter must match its members.
                     var totalCountResult = conn.QueryFirstOrDefault(mainQuery + conditionQuery, result.SearchParameter);
                     // This is 0 when no code was given or the code falls outside the filtered set.
-                    result.SearchParameter.CurrentRowNumber = totalCountResult.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber = totalCountResult.RowSelectedRowNumber ?? 0L;
                     result.SearchParameter.TotalItems = totalCountResult.Count;
 
                     var sqlCmd = new SqlCommand(mainQuery + rowsQuery);
