@@ -37,7 +37,7 @@ namespace DALC.React.Markaz1
                     // come from the same filter and ordering as the page rows.
                     // RowSelectedRowNumber is 0 when no code is given or no row matches.
                     var count = connection.QueryFirstOrDefault(mainQuery + countQuery, result.SearchParameter);
-                    result.SearchParameter.CurrentRowNumber = count.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber = count.RowSelectedRowNumber ?? 0L;
                     result.SearchParameter.TotalItems = count.Count;
 
                     // The CTE text is built again for the rows query because a CTE only lives for
