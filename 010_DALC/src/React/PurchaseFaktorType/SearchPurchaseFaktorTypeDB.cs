@@ -42,7 +42,7 @@ namespace DALC.React.PurchaseFaktorType
                     var totalCountResult = conn.QueryFirstOrDefault(mainQuery + conditionQuery, result.SearchParameter);
                     // This is 0 when no positive code was given or the code is not in the filtered
                     // set.
-                    result.SearchParameter.CurrentRowNumber = totalCountResult.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber = totalCountResult.RowSelectedRowNumber ?? 0L;
                     result.SearchParameter.TotalItems = totalCountResult.Count;
 
                     var sqlCmd = new SqlCommand(mainQuery + rowsQuery);
