@@ -39,7 +39,7 @@ namespace DALC.React.CodeShoobe
                     var data = con.QueryFirstOrDefault(sqlQueryMain + sqlQueryCount, res.SearchParameter);
                     // RowSelectedRowNumber is 0 when no code was given or the code is not among
                     // the filtered rows.
-                    res.SearchParameter.CurrentRowNumber = data.RowSelectedRowNumber;
+                    res.SearchParameter.CurrentRowNumber = data.RowSelectedRowNumber ?? 0L;
                     res.SearchParameter.TotalItems = data.Count;
 
                     var sqlData = sqlQueryMain + sqlQueryRows;
