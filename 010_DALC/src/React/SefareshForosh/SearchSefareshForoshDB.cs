@@ -37,7 +37,7 @@ namespace DALC.React.SefareshForosh
                     dynamic dynamic = conn.QueryFirstOrDefault(mainQuery + countQuery, listViewResult.SearchParameter);
                     // RowSelectedRowNumber is 0 when no Num1 was given or when it matches no row,
                     // so callers must treat 0 as "no selection".
-                    listViewResult.SearchParameter.CurrentRowNumber = dynamic.RowSelectedRowNumber;
+                    listViewResult.SearchParameter.CurrentRowNumber = dynamic.RowSelectedRowNumber ?? 0L;
                     listViewResult.SearchParameter.TotalItems = dynamic.Count;
                     SqlCommand sqlCmd = new SqlCommand(mainQuery + rowsQuery);
                     sqlCmd.CommandType = CommandType.Text;
