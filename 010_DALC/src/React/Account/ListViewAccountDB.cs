@@ -45,7 +45,7 @@ namespace DALC.React.Account
                     var metaData = conn.QueryFirstOrDefault(queryMain + queryCount, result.SearchParameter);
                     // With no code the count query returns 0 here; with a code that is not in the
                     // filtered set the Max also yields 0.
-                    result.SearchParameter.CurrentRowNumber = (long)metaData.RowSelectedRowNumber;
+                    result.SearchParameter.CurrentRowNumber = (long)(metaData.RowSelectedRowNumber ?? 0L);
                     result.SearchParameter.TotalItems = (int?)metaData.Count;
 
                     SqlCommand sqlCmd = new SqlCommand(queryMain + queryRows);
