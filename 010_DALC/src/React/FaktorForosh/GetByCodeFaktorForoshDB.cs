@@ -73,8 +73,8 @@ namespace DALC.React.FaktorForosh
                         getByCodeResult.Data.TedadArticle = reader.GetInt32(reader.GetOrdinal("TedadArticle"));                        
                         getByCodeResult.Data.GhabelPardakht = reader.GetInt64(reader.GetOrdinal("GhabelPardakht"));                        
                         getByCodeResult.Data.JamAghlam = reader.GetInt64(reader.GetOrdinal("JamAghlam"));                        
-                        getByCodeResult.Data.Tedad1Jam = reader.GetInt64(reader.GetOrdinal("Tedad1Jam"));                        
-                        getByCodeResult.Data.Tedad2Jam = reader.GetInt64(reader.GetOrdinal("Tedad2Jam"));                        
+                        getByCodeResult.Data.Tedad1Jam = Convert.ToInt64(reader.GetValue(reader.GetOrdinal("Tedad1Jam")));                        
+                        getByCodeResult.Data.Tedad2Jam = Convert.ToInt64(reader.GetValue(reader.GetOrdinal("Tedad2Jam")));                        
                         getByCodeResult.Data.JamMablag = reader.GetInt64(reader.GetOrdinal("JamMablag"));                        
                         getByCodeResult.Data.JamGimat = reader.GetInt64(reader.GetOrdinal("JamGimat"));                        
                         getByCodeResult.Data.JamMande = reader.GetInt64(reader.GetOrdinal("JamMande"));                        
