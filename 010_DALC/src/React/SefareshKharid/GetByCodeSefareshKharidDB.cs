@@ -62,8 +62,8 @@ namespace DALC.React.SefareshKharid
                         getByCodeResult.Data.TedadArticle = sqlReader.GetInt32(sqlReader.GetOrdinal("TedadArticle"));
                         getByCodeResult.Data.GhabelPardakht = sqlReader.GetInt64(sqlReader.GetOrdinal("GhabelPardakht"));
                         getByCodeResult.Data.JamAghlam = sqlReader.GetInt64(sqlReader.GetOrdinal("JamAghlam"));
-                        getByCodeResult.Data.Tedad1Jam = sqlReader.GetInt64(sqlReader.GetOrdinal("Tedad1Jam"));
-                        getByCodeResult.Data.Tedad2Jam = sqlReader.GetInt64(sqlReader.GetOrdinal("Tedad2Jam"));
+                        getByCodeResult.Data.Tedad1Jam = Convert.ToInt64(sqlReader.GetValue(sqlReader.GetOrdinal("Tedad1Jam")));
+                        getByCodeResult.Data.Tedad2Jam = Convert.ToInt64(sqlReader.GetValue(sqlReader.GetOrdinal("Tedad2Jam")));
                         getByCodeResult.Data.JamMablag = sqlReader.GetInt64(sqlReader.GetOrdinal("JamMablag"));
                         getByCodeResult.Data.JamGimat = sqlReader.GetInt64(sqlReader.GetOrdinal("JamGimat"));
                         getByCodeResult.Data.JamMande = sqlReader.GetInt64(sqlReader.GetOrdinal("JamMande"));

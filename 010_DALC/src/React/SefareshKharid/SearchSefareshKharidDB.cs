@@ -148,8 +148,8 @@ namespace DALC.React.SefareshKharid
                 row.TedadArticle = sqlReader.GetInt32(sqlReader.GetOrdinal("TedadArticle"));
                 row.GhabelPardakht = sqlReader.GetInt64(sqlReader.GetOrdinal("GhabelPardakht"));
                 row.JamAghlam = sqlReader.GetInt64(sqlReader.GetOrdinal("JamAghlam"));
-                // The two quantity columns are read as double here but as Int64 in the
-                // single-order lookup.
+                // The two quantity columns are read as double here; the single-order lookup
+                // converts them to Int64.
                 row.Tedad1Jam = sqlReader.GetDouble(sqlReader.GetOrdinal("Tedad1Jam"));
                 row.Tedad2Jam = sqlReader.GetDouble(sqlReader.GetOrdinal("Tedad2Jam"));
                 row.JamMablag = sqlReader.GetInt64(sqlReader.GetOrdinal("JamMablag"));
