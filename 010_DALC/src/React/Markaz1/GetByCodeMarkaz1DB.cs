@@ -46,7 +46,7 @@ namespace DALC.React.Markaz1
 
         /// <summary>
         /// Fills Data even when no row is found: the code is echoed back and Result becomes
-        /// NotFound. IsSuccess is left as set by the caller unless an exception occurs.
+        /// NotFound, unless the format check set a reason. IsSuccess is left as set by the caller unless an exception occurs.
         /// </summary>
         public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz1> getByCodeResult)
         {
@@ -85,7 +85,7 @@ namespace DALC.React.Markaz1
                     else
                     {
                         getByCodeResult.Data.Code = code;
-                        getByCodeResult.Result = ResultOfStructure.NotFound;
+                        getByCodeResult.Result = getByCodeResult.Result ?? ResultOfStructure.NotFound;
                     }
                 }
 
