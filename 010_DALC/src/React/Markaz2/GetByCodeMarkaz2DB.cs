@@ -35,15 +35,15 @@ namespace DALC.React.Markaz2
                     getByCodeResult.IsSuccess = false;
                     break;
             }
-            // A successful lookup sets Result back to null but does not change IsSuccess. An
-            // exception sets IsSuccess to false.
+            // A found row sets Result back to null only when the check passed, and a missing row
+            // keeps the check's reason. An exception sets IsSuccess to false.
             GetByCodeOnlyData(code,getByCodeResult);
             return getByCodeResult;
         }
 
         /// <summary>
         /// Data is always replaced. When no row matches, only Code is set and Result becomes
-        /// Failure.
+        /// Failure, unless the structure check set a reason.
         /// </summary>
         public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz2> getByCodeResult)
         {
@@ -72,12 +72,13 @@ namespace DALC.React.Markaz2
                             getByCodeResult.Data.ParentId = (int) da["ParentId"];
                         }
                         getByCodeResult.Data.ChildCount = (int)da["ChildCount"];
-                        getByCodeResult.Result = null;
+                        if (getByCodeResult.IsSuccess)
+                            getByCodeResult.Result = null;
                     }
                     else
                     {
                         getByCodeResult.Data.Code = code;
-                        getByCodeResult.Result = ResultOfStructure.Failure;
+                        getByCodeResult.Result = getByCodeResult.Result ?? ResultOfStructure.Failure;
                     }
                 }
             }
