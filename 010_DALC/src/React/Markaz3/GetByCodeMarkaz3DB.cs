@@ -35,8 +35,8 @@ namespace DALC.React.Markaz3
                     break;
 
             }
-            // The data lookup can overwrite Result: a found row sets it to null and a missing row
-            // sets ItemNotFound, which replaces a length status.
+            // The data lookup keeps a length status: a found row sets Result to null and a missing
+            // row sets ItemNotFound only when the length check passed.
             GetByCodeOnlyData(code, result);
             return result;
         }
@@ -82,12 +82,13 @@ namespace DALC.React.Markaz3
                         // wide as that flag's values.
                         getByCodeResult.Data.ChildCount = reader.GetInt32(reader.GetOrdinal("ChildCount"));
 
-                        getByCodeResult.Result = null;
+                        if (getByCodeResult.IsSuccess)
+                            getByCodeResult.Result = null;
                     }
                     else
                     {
                         getByCodeResult.Data.Code = code;
-                        getByCodeResult.Result = ResultOfStructure.ItemNotFound;
+                        getByCodeResult.Result = getByCodeResult.Result ?? ResultOfStructure.ItemNotFound;
                     }
 
                 }
