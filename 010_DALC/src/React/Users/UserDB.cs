@@ -96,7 +96,7 @@ namespace DALC.React.Users
                     CL.EntityClasses.React.Setting.SettingResult settingData = settingDB.GetAll();
 
                     var check = cynevo.Setup.Utility.cynevoUtility.EncryptDecrypt.DecryptString(dtUsers.Pasword, PasswordUserKey); // اینجا با بازگشایی کد اولیه رمزیداده میشود  برای مقایسه
-                    var pait = check.Split('♣');
+                    var pait = check.Split(new[] { '♣' }, 2);
                     if (pait.Length == 2)
                     {
                         if (pait[0] == dtUsers.CodeKarbar.ToString())
