@@ -345,7 +345,7 @@ namespace DALC
                 " WHERE " +
                 " " + axCashArticle.Fields.ID + " " + " = @SN_tbl_axCashArticle " +
 
-                " " + "INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, 3)" + "");
+                " " + "IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCashArticle (FK_tbl_axUserLog, FK_tbl_axCashArticle, AmaliatType) VALUES (@FK_tbl_axUserLog, @SN_tbl_axCashArticle, 3)" + "");
                 command.CommandType = System.Data.CommandType.Text;
 
                 // The parameter is named with axCashArticle.Fields.ID, but the SQL uses
@@ -374,8 +374,8 @@ namespace DALC
                             command.Transaction = sqlTran;
 
                             // For a batch, ExecuteNonQuery returns the total rows affected by both
-                            // statements. Here that is the updated rows plus the one inserted log
-                            // row, so the value is at least 1 whenever the insert runs.
+                            // statements. The log row is inserted only when the update matched an
+                            // article, so the value is 0 when no article matched.
                             int _Effected = command.ExecuteNonQuery();
 
                             sqlTran.Commit();
