@@ -22,7 +22,8 @@ namespace BLL
         {
             // Every method in this class starts from OperationSuccessful and overwrites it only
             // for the four data-layer statuses listed in its switch. Any other data-layer status
-            // leaves the success value in place.
+            // leaves the success value in place. Markaz1Add and Markaz1Load also refuse an empty
+            // code (or, on add, name) with InvalidArgument before the data layer is called.
             ComponentStatus axOut = ComponentStatus.OperationSuccessful;
             DALC.axMarkaz1ComponentDB btForChk = new DALC.axMarkaz1ComponentDB();
             switch (btForChk.CheckCodeMarkaz1(axCheck))

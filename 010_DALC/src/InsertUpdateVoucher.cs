@@ -238,10 +238,7 @@ namespace DALC
             InsertSanadStatus retVal = InsertSanadStatus.InsertSuccessful;
 
             var axArticleSanadDB = new axArticleSanadComponentDB();
-            if (axArticleSanadDB.InsertArticleSanad(axArticleForInsert) == GeneralDAL.OperationStatus.OperationSuccessful)
-                {
-                }
-            else
+            if (axArticleSanadDB.InsertArticleSanad(axArticleForInsert) != GeneralDAL.OperationStatus.OperationSuccessful)
                 {
                 retVal = InsertSanadStatus.InsertNotSuccessful;
                 }

@@ -25,12 +25,8 @@ namespace DALC
             GeneralDAL.OperationStatus operationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // Index into warArt used to write back the returned id. It moves forward once per
-                // item, so it stays aligned with the foreach position.
-                int RowNum = 0;
                 foreach (warReciveServiceArticlecs warRec in warArt)
                 {
-                    int itemIndex = RowNum++;
                     SqlCommand comm = new SqlCommand("sp_tbl_WarReciveServiceArticlecsIns");
                     comm.CommandType = CommandType.StoredProcedure;
                     #region Parameters
@@ -144,7 +140,7 @@ namespace DALC
                                     string ID = p6.Value.ToString();
                                     if (!string.IsNullOrEmpty(ID))
                                     {
-                                        warArt[itemIndex].ID = Convert.ToInt32(p6.Value.ToString());
+                                        warRec.ID = Convert.ToInt32(p6.Value.ToString());
                                     }
                                 }
                                 else
@@ -176,7 +172,7 @@ namespace DALC
         }
         /// <summary>
         /// Saves one item and writes the returned ID back into warArt.ID. The steps are the same as
-        /// in the list version, without the index bookkeeping.
+        /// in the list version.
         /// </summary>
         public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)
         {

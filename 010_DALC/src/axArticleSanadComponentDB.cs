@@ -359,9 +359,7 @@ namespace DALC
                     // Each element is deleted separately, each in its own transaction. Any
                     // failed element makes the returned status UnhandledError. An empty list
                     // returns OperationSuccessful.
-                    if (DeleteArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful && opStatus == GeneralDAL.OperationStatus.OperationSuccessful)
-                        opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
-                    else
+                    if (DeleteArticleSanad(axArticleTemp) != GeneralDAL.OperationStatus.OperationSuccessful)
                         opStatus = GeneralDAL.OperationStatus.UnhandledError;
                 }
             }
@@ -452,9 +450,7 @@ namespace DALC
                 {
                     // As with deletion, each element is updated separately, and any failed
                     // element makes the returned status UnhandledError. An empty list returns OperationSuccessful.
-                    if (UpdateArticleSanad(axArticleTemp) == GeneralDAL.OperationStatus.OperationSuccessful && opStatus == GeneralDAL.OperationStatus.OperationSuccessful)
-                        opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
-                    else
+                    if (UpdateArticleSanad(axArticleTemp) != GeneralDAL.OperationStatus.OperationSuccessful)
                         opStatus = GeneralDAL.OperationStatus.UnhandledError;
                 }
             }

@@ -189,7 +189,6 @@ namespace BLL.Official
             switch (OfficialSMSListComponentDBObj.InsertResponceSystem(OfficialSMSListIns))
             {
                 case OperationStatus.OperationSuccessful:
-                    componentStatus = ComponentStatus.OperationSuccessful;
                     // The sent record is written only after the automatic reply is stored. Its
                     // status becomes the result, but the two writes are not undone together.
                     componentStatus = SaveSendThisSMS(OfficialSMSListIns);

@@ -443,10 +443,6 @@ namespace CL.EntityClasses.Anbar
                     return "@GimatArz";
                 }
             }
-            /// <summary>
-            /// This string has a leading "@", like the other entries. It is returned as written,
-            /// and any query built from it gets exactly this text.
-            /// </summary>
             public static string MablagArzRadif
             {
                 get

@@ -301,9 +301,6 @@ namespace CL.EntityClasses.Anbar
                 get { return "@MablagOut"; }
             }
 
-            /// <summary>
-            /// This value has a leading '@', like the other parameter names.
-            /// </summary>
             public static string MablagMogodi
             {
                 get { return "@MablagMogodi"; }

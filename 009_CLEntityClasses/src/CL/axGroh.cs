@@ -765,11 +765,6 @@ namespace CL
             public static string MahiatCodeKharidForush { get { return "@MahiatCodeKharidForush"; } }
             public static string EtebarMoshtari1 { get { return "@EtebarMoshtari1"; } }
             public static string EtebarMoshtari2 { get { return "@EtebarMoshtari2"; } }
-            /// <summary>
-            /// This entry returns the text of Fields.FK_tbl_frSectorAddress with the leading "@"
-            /// that every other entry in this class carries. Any code that builds or looks up a
-            /// parameter by this name gets the prefixed parameter name.
-            /// </summary>
             public static string FK_tbl_frSectorAddress { get { return "@FK_tbl_frSectorAddress"; } }
         }
 

@@ -203,9 +203,6 @@ namespace CL.EntityClasses.Official
 			public static string LetterTypeSender { get { return "@LetterTypeSender"; } }
 			public static string CCType { get { return "@CCType"; } }
 			public static string PriorityType { get { return "@PriorityType"; } }
-			/// <summary>
-			/// This one carries the "@" prefix, like every other parameter in this class.
-			/// </summary>
 			public static string FK_tbl_OfficialInternalLetterSender { get { return "@FK_tbl_OfficialInternalLetterSender"; } }
 			public static string FK_tbl_OfficialInternalLetterReplyForThis { get { return "@FK_tbl_OfficialInternalLetterReplyForThis"; } }
 			public static string FK_tbl_OfficialInternalLetterSignatureForThis { get { return "@FK_tbl_OfficialInternalLetterSignatureForThis"; } }

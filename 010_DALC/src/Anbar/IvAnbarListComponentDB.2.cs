@@ -576,7 +576,7 @@ namespace DALC.Anbar
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.AzShartDALC:
                     // Converting with style 101 turns the value into mm/dd/yyyy and back, which
                     // drops the time of day. Only the calendar date is compared, so a document at
-                    // 14:30 on a day matches an equality test against that day.
+                    // 14:30 on the From day is on or after that day.
                     return " Convert(DateTime, convert(varchar(10), tbl_IvAnbarList.Date1, 101)) >= " + GeneralDAL.ShartDate(axRep.AzAnbarList.Date1) + " AND ";
 
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.TaShartDALC:

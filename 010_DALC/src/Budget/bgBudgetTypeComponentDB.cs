@@ -188,16 +188,9 @@ namespace DALC.Budget
 					{
 						// When the table is empty no row is read and the code is reset to 0.
 						// It then gets incremented, giving 1.
-						if (sqlDRD.Read())
+						if (sqlDRD.Read() && !sqlDRD.IsDBNull(sqlDRD.GetOrdinal(bgBudgetType.Field.CodeBudgetType)))
 						{
-							if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(bgBudgetType.Field.CodeBudgetType)))
-							{
-								_new.CodeBudgetType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(bgBudgetType.Field.CodeBudgetType));
-							}
-							else
-							{
-								_new.CodeBudgetType = 0;
-							}
+							_new.CodeBudgetType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(bgBudgetType.Field.CodeBudgetType));
 						}
 						else
 						{

@@ -97,8 +97,7 @@ namespace DALC.Cash
             // the count is still the whole filtered set, not the number of rows on that page.
             string query = "" +
 @" SELECT Count(1) as RowCountAll , " + (axFil.CurrentID != 0 ? " Max(Case When tblKol.L_SN_tbl_axCashArticle = " + axFil.CurrentID.ToString() + " then ROWNumber else 0 End) as RowNumberCurrentCode " : " Convert(bigint, 0) as RowNumberCurrentCode ") + "" +
-@" FROM ( " + MainQuery(axFil, true) + @" ) as tblKol " +
-@"";
+@" FROM ( " + MainQuery(axFil, true) + @" ) as tblKol ";
 
             return query;
         }

@@ -645,7 +645,7 @@ namespace DALC.Official
             }
             else if (!string.IsNullOrEmpty(axFil.AzOfficialLetterForShowList.CodeCompanies) && axFil.AzOfficialLetterForShowList.TypeCompanies < 2)
             {
-                cmd.Parameters.AddWithValue("@CodeCompaniesFilter", axFil.AzOfficialLetterForShowList.CodeCompanies ?? "");
+                cmd.Parameters.AddWithValue("@CodeCompaniesFilter", axFil.AzOfficialLetterForShowList.CodeCompanies);
                 return "  AND ( CodeCompaniesAppointment = @CodeCompaniesFilter AND TypeCompaniesAppointment = " + axFil.AzOfficialLetterForShowList.TypeCompanies.ToString() + " )  ";
 
             }

@@ -746,8 +746,8 @@ namespace DALC.Official
             // one in the filter. A null code counts as not given, as an empty one does.
             if (!string.IsNullOrEmpty(offFil.AzOfficialLetterForShowList.CodeCompanies) && !string.IsNullOrEmpty(offFil.AzOfficialLetterForShowList.CodeCompaniesActually))
             {
-                string codeCompanies = (offFil.AzOfficialLetterForShowList.CodeCompanies ?? "").Replace("'", "''");
-                string codeCompaniesActually = (offFil.AzOfficialLetterForShowList.CodeCompaniesActually ?? "").Replace("'", "''");
+                string codeCompanies = offFil.AzOfficialLetterForShowList.CodeCompanies.Replace("'", "''");
+                string codeCompaniesActually = offFil.AzOfficialLetterForShowList.CodeCompaniesActually.Replace("'", "''");
                 // The code and the type are joined into one string so that both can be checked
                 // with a single IN. For example, code C12 with type 1 becomes 'C12--1'. Single
                 // quotes are doubled because the values are written into the text directly.

@@ -426,10 +426,7 @@ namespace DALC.Official
             GeneralDAL.OperationStatus res = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                string cmdText = ReturnQueryListNote(filter);
-                string shartRowNumber = ReturnQueryShartRowNumber(filter);
-                if (cmdText.EndsWith(shartRowNumber, StringComparison.Ordinal))
-                    cmdText = cmdText.Substring(0, cmdText.Length - shartRowNumber.Length);
+                string cmdText = ReturnQueryListNote(filter, false);
                 string ShartSelect = "Select tblKol.*";
                 string SelectText = " Select Count(1) as RowCountAll, ";
                 // ROW_NUMBER yields bigint, so the zero in the first branch is converted to bigint
@@ -504,9 +501,9 @@ namespace DALC.Official
         /// <summary>
         /// All filters sit inside the tblKol subquery, so ROWNumber counts only the filtered rows,
         /// newest DateNotes first. The page condition is added after the subquery so that it
-        /// applies to those numbers.
+        /// applies to those numbers; the count (withPaging false) leaves it out.
         /// </summary>
-        private string ReturnQueryListNote(OfficialNoteFilter filter)
+        private string ReturnQueryListNote(OfficialNoteFilter filter, bool withPaging = true)
         {
             string strQuery = @" Select tblKol.* FROM ( SELECT     " + Environment.NewLine +
   @" tbl_OfficialNotes.* " + Environment.NewLine +
@@ -525,7 +522,7 @@ namespace DALC.Official
                   ReturnShartDateNoteForList(filter) +
                   ReturnShartDeletedNotes(filter) +
                   @" ) as tblKol  " +
-                  ReturnQueryShartRowNumber(filter);
+                  (withPaging ? ReturnQueryShartRowNumber(filter) : "");
             return strQuery;
         }
         /// <summary>

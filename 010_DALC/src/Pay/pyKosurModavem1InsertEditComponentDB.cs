@@ -568,8 +568,8 @@ namespace DALC.Pay
                             // when the delete removed a row, so a delete that matched nothing
                             // counts 0.
                             int result = cmdDelete.ExecuteNonQuery();
-                            // Commit happens before the result is inspected, so the audit row is
-                            // kept regardless of the branch taken below.
+                            // Commit happens before the result is inspected; the InvalidArgument
+                            // branch below means nothing was deleted and no audit row written.
                             trans.Commit();
                             Connection.Close();
                             if (result != 0)

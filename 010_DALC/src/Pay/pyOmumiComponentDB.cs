@@ -418,8 +418,8 @@ namespace DALC.Pay
                             // statements. The audit insert runs only after a row was deleted, so
                             // with no record in effect i is 0 and InvalidArgument is returned.
                             int i = cmd.ExecuteNonQuery();
-                            // The commit happens before the count is inspected, so the audit row
-                            // is kept whatever status is returned.
+                            // The commit happens before the count is inspected; a count of 0
+                            // (InvalidArgument) means nothing was deleted and no audit row written.
                             tran.Commit();
                             con.Close();
                             if (i != 0)

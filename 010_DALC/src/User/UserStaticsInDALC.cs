@@ -84,6 +84,9 @@ namespace DALC.User
 
         public class User
         {
+            // What ReturnPasswordKarbar gives for a user whose stored password can't be read.
+            const string NoPassword = "♣~!@#$%^&*()_++_)(*&^%$#@!~♣";
+
             public static bool ExistUserAdmin()
             {
                 bool retVal;
@@ -303,7 +306,7 @@ namespace DALC.User
 
                 string percPass = ReturnPasswordKarbar(_user, _Code);
 
-                if (percPass == _Pass && percPass != "♣~!@#$%^&*()_++_)(*&^%$#@!~♣")
+                if (percPass == _Pass && percPass != NoPassword)
                     return _user;
                 else
                     return null;
@@ -332,7 +335,7 @@ namespace DALC.User
 
                     }
                 }
-                return "♣~!@#$%^&*()_++_)(*&^%$#@!~♣";
+                return NoPassword;
             }
             public static string OnlyReturnPasswordKarbar(string password, int codeKarbar)
             {
@@ -348,7 +351,7 @@ namespace DALC.User
                         return strs[1];
                 }
 
-                return "♣~!@#$%^&*()_++_)(*&^%$#@!~♣";
+                return NoPassword;
             }
 
             public static UserData UserData { get; private set; }

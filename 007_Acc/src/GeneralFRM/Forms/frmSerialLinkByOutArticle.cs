@@ -93,7 +93,7 @@ namespace GeneralFRM.Forms
 
             ivR.SerialKala = txtAzSerialKala.Text;
             serialLinkComp.LoadSerialKalaByCheckExisteSerial(ivR, _ReturnAnbarCheckForMogodi.CodeAnbar, _ReturnDateCheckForMogodi);
-            // A zero key is the only rejection here. The serial is checked against this warehouse
+            // A zero key, or a serial already in the grid, is rejected. The serial is checked against this warehouse
             // code and the invoice date.
             if (ivR.SN_tbl_axSerialKala == 0)
             {

@@ -151,7 +151,7 @@ namespace cynevo.bg
 
         /// <summary>
         /// Returns the row's article. A row without one, such as the totals row, gets a new empty
-        /// article stored in its Tag.
+        /// article; its Tag is left as it is.
         /// </summary>
         private CL.EntityClasses.Budget.bgBudgetArticle ReturnTagRow(int row)
         {

@@ -274,7 +274,7 @@ namespace DALC.Anbar.ReportSoratGardeshKala
                 var cmd = new SqlCommand(" SELECT * FROM tbl_IvAnbarReportSoratGardeshKalaItems WHERE SN_tbl_IvAnbarReportSoratGardeshKalaItems = @SN_tbl_IvAnbarReportSoratGardeshKalaItems ");
                 cmd.CommandType = CommandType.Text;
 
-                SqlParameter spr = new SqlParameter("@SN_tbl_IvAnbarReportSoratGardeshKalaItems", SqlDbType.Int);
+                SqlParameter spr = new SqlParameter(IvAnbarReportSoratGardeshKalaItems.Parametr.SN_tbl_IvAnbarReportSoratGardeshKalaItems, SqlDbType.Int);
                 spr.Value = lod.SN_tbl_IvAnbarReportSoratGardeshKalaItems;
                 cmd.Parameters.Add(spr);
 
@@ -376,9 +376,9 @@ namespace DALC.Anbar.ReportSoratGardeshKala
                 lod.QimatTamamShodeType = 0;
             }
 
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_IvAnbarReportSoratGardeshKala")))
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(IvAnbarReportSoratGardeshKalaItems.Field.FK_tbl_IvAnbarReportSoratGardeshKala)))
             {
-                lod.FK_tbl_IvAnbarReportSoratGardeshKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_IvAnbarReportSoratGardeshKala"));
+                lod.FK_tbl_IvAnbarReportSoratGardeshKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal(IvAnbarReportSoratGardeshKalaItems.Field.FK_tbl_IvAnbarReportSoratGardeshKala));
             }
             else
             {

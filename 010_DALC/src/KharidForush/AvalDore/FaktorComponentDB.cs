@@ -93,7 +93,7 @@ namespace DALC.KharidForush.AvalDore
                     // Given a list, Dapper runs the INSERT once per element on the same
                     // connection. The statement runs inside one transaction, so a failing row
                     // rolls back the rows written before it.
-                    if (db.State != System.Data.ConnectionState.Open) db.Open();
+                    db.Open();
                     using (SqlTransaction tr = db.BeginTransaction())
                     {
                         db.Execute(sql, listFaktorMandeDar, tr);

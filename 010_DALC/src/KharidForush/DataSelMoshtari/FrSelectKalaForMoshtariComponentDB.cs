@@ -22,7 +22,7 @@ namespace DALC.KharidForush.DataSelMoshtari
 
                 using (var conn = GeneralDAL.Connection)
                 {
-                    if (conn.State != System.Data.ConnectionState.Open) conn.Open();
+                    conn.Open();
                     using (var tran = conn.BeginTransaction())
                     {
                     // Every existing row for the customer of the first element is deleted before

@@ -28,8 +28,7 @@ namespace DALC.Pay.FishMaliatDetail
                 {
                     // The statements run in one batch inside a transaction; if the insert fails,
                     // the deletes are rolled back.
-                    if (connection.State != System.Data.ConnectionState.Open)
-                        connection.Open();
+                    connection.Open();
                     using (SqlTransaction transaction = connection.BeginTransaction())
                     {
                         connection.Execute(query, item, transaction);

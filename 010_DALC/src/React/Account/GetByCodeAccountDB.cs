@@ -17,7 +17,8 @@ namespace DALC.React.Account
     {
         /// <summary>
         /// Structure status is set first, but the lookup runs even when the code is invalid. A
-        /// found row clears Result but leaves IsSuccess as the structure check set it.
+        /// found row leaves Result and IsSuccess as the structure check set them; a missing row
+        /// sets NotExists unless that check set a reason.
         /// </summary>
         public GetByCodeResult<GetByCodeAccount> GetByCode(string code)
         {
@@ -40,14 +41,7 @@ namespace DALC.React.Account
                     break;
             }
 
-            var structureResult = getByCodeResult.Result;
-
             GetByCodeOnlyData(code, getByCodeResult);
-
-            if (structureResult == ResultOfStructure.InvalidLen || structureResult == ResultOfStructure.InvalidClass)
-            {
-                getByCodeResult.Result = structureResult;
-            }
 
             return getByCodeResult;
         }
@@ -107,7 +101,7 @@ namespace DALC.React.Account
                     else // NOT EXISTS
                     {
                         getByCodeResult.Data.Code = code;
-                        getByCodeResult.Result = ResultOfStructure.NotExists;
+                        getByCodeResult.Result = getByCodeResult.Result ?? ResultOfStructure.NotExists;
                     }
                 }
             }

@@ -27,7 +27,7 @@ namespace DALC.React.CodeBank
             }
 
             // Only a positive code reaches the query here.
-            GetByCodeOnlyData(code ?? 0, getByCodeResult);
+            GetByCodeOnlyData(code.Value, getByCodeResult);
 
             return getByCodeResult;
         }

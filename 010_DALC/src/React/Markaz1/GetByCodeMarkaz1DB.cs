@@ -77,9 +77,6 @@ namespace DALC.React.Markaz1
                             getByCodeResult.Data.ParentId = sqlDr.GetInt32(sqlDr.GetOrdinal("ParentId"));
                         }
                         getByCodeResult.Data.ChildCount = sqlDr.GetInt32(sqlDr.GetOrdinal("ChildCount"));
-                        // A found row clears the earlier Result only when no failure was reported.
-                        if (getByCodeResult.IsSuccess)
-                            getByCodeResult.Result = null;
 
                     }
                     else

@@ -35,8 +35,8 @@ namespace DALC.React.Markaz2
                     getByCodeResult.IsSuccess = false;
                     break;
             }
-            // A found row sets Result back to null only when the check passed, and a missing row
-            // keeps the check's reason. An exception sets IsSuccess to false.
+            // A found row leaves Result as the check set it, and a missing row keeps the check's
+            // reason. An exception sets IsSuccess to false.
             GetByCodeOnlyData(code,getByCodeResult);
             return getByCodeResult;
         }
@@ -72,8 +72,6 @@ namespace DALC.React.Markaz2
                             getByCodeResult.Data.ParentId = (int) da["ParentId"];
                         }
                         getByCodeResult.Data.ChildCount = (int)da["ChildCount"];
-                        if (getByCodeResult.IsSuccess)
-                            getByCodeResult.Result = null;
                     }
                     else
                     {

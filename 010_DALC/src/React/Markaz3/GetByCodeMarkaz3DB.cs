@@ -35,8 +35,8 @@ namespace DALC.React.Markaz3
                     break;
 
             }
-            // The data lookup keeps a length status: a found row sets Result to null and a missing
-            // row sets ItemNotFound only when the length check passed.
+            // The data lookup keeps a length status: a found row leaves Result as it is and a
+            // missing row sets ItemNotFound only when the length check passed.
             GetByCodeOnlyData(code, result);
             return result;
         }
@@ -82,8 +82,6 @@ namespace DALC.React.Markaz3
                         // wide as that flag's values.
                         getByCodeResult.Data.ChildCount = reader.GetInt32(reader.GetOrdinal("ChildCount"));
 
-                        if (getByCodeResult.IsSuccess)
-                            getByCodeResult.Result = null;
                     }
                     else
                     {

@@ -28,7 +28,7 @@ namespace DALC.React.SefareshKharid
                 kalaListViewResult.SearchParameter.CurrentPage = currentPage;
                 // The CTE text is built once and shared by the count query and the page query, so
                 // both number rows the same way.
-                string mainQuery= GetMainQuery(kalaListViewResult.SearchParameter);
+                string mainQuery= GetMainQuery();
                 string countQuery = GetCountQuery(kalaListViewResult.SearchParameter);
                 string rowsQuery = GetRowsQuery();
                 using (var connection = GeneralDAL.Connection)
@@ -98,7 +98,7 @@ namespace DALC.React.SefareshKharid
             }
         }
 
-        string GetMainQuery(SefareshKharidListViewResultSearchParameter searchParameter)
+        string GetMainQuery()
         {
             return "    WITH cte as ( \n" +
 "         SELECT [SN_tbl_frSefareshatList] as [id] \n" +
@@ -122,14 +122,6 @@ namespace DALC.React.SefareshKharid
 "      FROM [dbo].[tbl_frSefareshatList] as a  \n" +
 "    WHERE TypeFaktor = 3 \n " +
 "    ) \n ";
-        }
-        string GetQueryFilter(int? Num1)
-        {
-            if (Num1 == null || Num1 == 0)
-            {
-                return "";
-            }
-            return " AND (a.Num1 = @Num1) \n ";
         }
 
       

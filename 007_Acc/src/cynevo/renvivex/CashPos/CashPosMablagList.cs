@@ -264,12 +264,9 @@ namespace cynevo.renvivex.CashPos
             }
             else
             {
-                long prvMab = ReturnListCashPos.Where(b => b.CodeCashPos > 0).Sum(a => a.Mablag);
-                // Same rebalance as SetMablagGhabelPardakht; when the terminals exceed the due
-                // amount it leaves the drawer as it is. Setting the drawer raises the
-                // drawer's own OnValueChange, which refreshes the total as well.
-                if (GabelPardakht >= prvMab)
-                    this.ReturnCashPosMablag.SetMablag(GabelPardakht - prvMab);
+                // Setting the drawer raises the drawer's own OnValueChange, which refreshes the
+                // total as well.
+                SetMablagGhabelPardakht(GabelPardakht);
                 SetMablagSum();
             }
         }

@@ -66,11 +66,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm {
             }
 
             foreach (AnbarHeadForShowNotifyList item in list) {
-                // StateForm 1 shows flag_3, 2 shows flag_4, and any other value leaves the cell
-                // empty.
-                object stateImage = item.StateForm == 1
-                    ? global::cynevo.renvivex.Properties.Resources.flag_3
-                    : item.StateForm == 2 ? global::cynevo.renvivex.Properties.Resources.flag_4 : null;
+                object stateImage = StateFormImage(item.StateForm);
                 // The value order must match the designer's column order: state, serial, Num1,
                 // date, customer, warehouse, Sharh, Tozihat, form type.
                 int rowIndex = dgvList.Rows.Add(new object[] {
@@ -149,6 +145,12 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm {
             }
         }
 
+        /// <summary>StateForm 1 shows flag_3, 2 shows flag_4, and any other value leaves the cell empty.</summary>
+        static System.Drawing.Image StateFormImage(int stateForm) {
+            return stateForm == 1 ? global::cynevo.renvivex.Properties.Resources.flag_3
+                : stateForm == 2 ? global::cynevo.renvivex.Properties.Resources.flag_4 : null;
+        }
+
         private void dgvList_CellMouseLeave(object sender, DataGridViewCellEventArgs e) {
             if (e.RowIndex > -1) {
                 DataGridViewRow row = dgvList.Rows[e.RowIndex];
@@ -160,9 +162,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm {
                         SetControlSefareshStateToDGV(row, Convert.ToInt32(row.Cells[clmnTaeid.Index].Tag));
                     } else {
                         AnbarHeadForShowNotifyList item = row.Tag as AnbarHeadForShowNotifyList;
-                        row.Cells[clmnTaeid.Index].Value = item == null ? null
-                            : item.StateForm == 1 ? global::cynevo.renvivex.Properties.Resources.flag_3
-                            : item.StateForm == 2 ? global::cynevo.renvivex.Properties.Resources.flag_4 : null;
+                        row.Cells[clmnTaeid.Index].Value = item == null ? null : StateFormImage(item.StateForm);
                     }
                 }
             }

@@ -80,13 +80,9 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
                 foreach (var item in list)
                 {
                     // Values are added by position and must follow the designer's column order,
-                    // from clmnTaeid through clmnNoeForm. StateForm 1 shows flag_3, 2 shows
-                    // flag_4, and anything else shows no image.
+                    // from clmnTaeid through clmnNoeForm.
                     int rowNo = this.dgvList.Rows.Add(
-                        item.StateForm == 1 ?
-                        cynevo.renvivex.Properties.Resources.flag_3 :
-                        item.StateForm == 2 ?
-                        cynevo.renvivex.Properties.Resources.flag_4 : (Image)null,
+                        StateFormImage(item.StateForm),
                         item.SN_tbl_axFaktorHead,
                         item.Num1,
                         item.Date1str,
@@ -180,6 +176,12 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
                 this.dgvList.Rows[e.RowIndex].Cells[clmnTaeid.Index].Value = Properties.Resources.flag_8;
             }
         }
+        /// <summary>StateForm 1 shows flag_3, 2 shows flag_4, and anything else shows no image.</summary>
+        static Image StateFormImage(int stateForm)
+        {
+            return stateForm == 1 ? cynevo.renvivex.Properties.Resources.flag_3 :
+                stateForm == 2 ? cynevo.renvivex.Properties.Resources.flag_4 : null;
+        }
         /// <summary>
         /// The cell Tag, not the row Tag, decides what is restored. Without a stored code the flag
         /// shown at load for the row's StateForm is redrawn.
@@ -197,9 +199,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
                     else
                     {
                         FaktorHeadForShowNotifyList item = this.dgvList.Rows[e.RowIndex].Tag as FaktorHeadForShowNotifyList;
-                        this.dgvList.Rows[e.RowIndex].Cells[clmnTaeid.Index].Value = item == null ? null :
-                            item.StateForm == 1 ? (Image)Properties.Resources.flag_3 :
-                            item.StateForm == 2 ? (Image)Properties.Resources.flag_4 : null;
+                        this.dgvList.Rows[e.RowIndex].Cells[clmnTaeid.Index].Value = item == null ? null : StateFormImage(item.StateForm);
                     }
                 }
             }
