@@ -321,9 +321,9 @@ namespace DALC
         }
 
         /// <summary>
-        /// Inserts each item through the single-item overload in list order. The status each call
-        /// returns is not collected, so this method returns OperationSuccessful even if some rows
-        /// failed. Only an exception escaping the loop, such as a null list, gives UnhandledError.
+        /// Inserts each item through the single-item overload in list order. If any call fails,
+        /// this method returns the status of the last failing call. Only an exception escaping the
+        /// loop, such as a null list, gives UnhandledError.
         /// Rows written before a failing one stay committed.
         /// </summary>
         public GeneralDAL.OperationStatus InsertAnbarLinkByKala(List<axCodeStatusKarbar> axList)
@@ -335,7 +335,11 @@ namespace DALC
                 {
                     // Each call opens its own connection and transaction, so inserting 50 items
                     // opens 50 connections one after another.
-                    this.InsertAnbarLinkByKala(axTemp);
+                    GeneralDAL.OperationStatus iItemStatus = this.InsertAnbarLinkByKala(axTemp);
+                    if (iItemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        iOperationStatus = iItemStatus;
+                    }
                 }
             }
             catch (Exception ex)
@@ -623,8 +627,8 @@ namespace DALC
         }
 
         /// <summary>
-        /// Inserts each customer link through the single-item overload. Per-item statuses are
-        /// discarded, so the result is OperationSuccessful unless the loop itself throws, and rows
+        /// Inserts each customer link through the single-item overload. The status of the last
+        /// failing item is returned, the loop itself throwing gives UnhandledError, and rows
         /// already written stay committed.
         /// </summary>
         public GeneralDAL.OperationStatus InsertKalaLinkByCustomers(List<axCodeStatusKarbar> axList)
@@ -634,7 +638,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar axTemp in axList)
                 {
-                    this.InsertKalaLinkByCustomers(axTemp);
+                    GeneralDAL.OperationStatus iItemStatus = this.InsertKalaLinkByCustomers(axTemp);
+                    if (iItemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        iOperationStatus = iItemStatus;
+                    }
                 }
             }
             catch (Exception ex)
