@@ -14,8 +14,8 @@ namespace DALC
         /// <summary>
         /// Each item is inserted through the single-row overload, so each row gets its own
         /// connection and transaction. Rows written before a later failure stay in the table. The
-        /// per-row status is not gathered, so this returns OperationSuccessful unless the loop
-        /// itself throws.
+        /// per-row status is gathered, so a failed row's status is returned while the remaining
+        /// rows are still attempted.
         /// </summary>
         public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(List<axCodeStatusKarbar> axList)
         {
@@ -24,7 +24,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar oObject in axList)
                 {
-                    InsertAnbarStatusKarbar(oObject);
+                    var oRowStatus = InsertAnbarStatusKarbar(oObject);
+                    if (oRowStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        objOperationStatus = oRowStatus;
+                    }
                 }
 
             }
@@ -335,7 +339,7 @@ namespace DALC
         #region Link Anbar By Hesab
         /// <summary>
         /// Same per-row pattern as the warehouse list insert: separate transactions, partial writes
-        /// stay, and row results are not collected.
+        /// stay, and a failed row's status is returned.
         /// </summary>
         public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList)
         {
@@ -344,7 +348,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar oObject in axList)
                 {
-                    InsertAnbarTypeLinkByHesab(oObject);
+                    var oRowStatus = InsertAnbarTypeLinkByHesab(oObject);
+                    if (oRowStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        objOperationStatus = oRowStatus;
+                    }
                 }
 
             }
@@ -644,7 +652,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar oObject in axList)
                 {
-                    InsertShowByCustomStockStatusKarbar(oObject);
+                    var oRowStatus = InsertShowByCustomStockStatusKarbar(oObject);
+                    if (oRowStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        objOperationStatus = oRowStatus;
+                    }
                 }
 
             }
