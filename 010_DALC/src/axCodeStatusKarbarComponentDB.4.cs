@@ -90,8 +90,7 @@ namespace DALC
         /// <summary>
         /// Each item is inserted through the single-item overload with its own connection and
         /// transaction. Items already written stay written if a later one fails. The status
-        /// returned reflects only exceptions thrown in this loop, not the status each insert
-        /// returns.
+        /// returned is that of the last item that failed, or UnhandledError if this loop throws.
         /// </summary>
         public DALC.LIB.GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList)
         {
@@ -102,7 +101,11 @@ namespace DALC
                 // list throws, which is logged as UnhandledError.
                 foreach (axCodeStatusKarbar axTmp in axList)
                 {
-                    InsertMarkaz1StatusKarbar(axTmp);
+                    DALC.LIB.GeneralDAL.OperationStatus oItemStatus = InsertMarkaz1StatusKarbar(axTmp);
+                    if (oItemStatus != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        oOpStatus = oItemStatus;
+                    }
                 }
             }
             catch (Exception ex)
@@ -387,8 +390,8 @@ namespace DALC
 
         #region Markaz 2
         /// <summary>
-        /// Same per-item behaviour as the level-1 list insert: separate transactions, and per-item
-        /// statuses are not collected.
+        /// Same per-item behaviour as the level-1 list insert: separate transactions, and the
+        /// status of the last failing item is returned.
         /// </summary>
         public DALC.LIB.GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList)
         {
@@ -397,7 +400,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar axTmp in axList)
                 {
-                    InsertMarkaz2StatusKarbar(axTmp);
+                    DALC.LIB.GeneralDAL.OperationStatus oItemStatus = InsertMarkaz2StatusKarbar(axTmp);
+                    if (oItemStatus != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        oOpStatus = oItemStatus;
+                    }
                 }
             }
             catch (Exception ex)
@@ -677,7 +684,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar axTmp in axList)
                 {
-                    InsertMarkaz3StatusKarbar(axTmp);
+                    DALC.LIB.GeneralDAL.OperationStatus oItemStatus = InsertMarkaz3StatusKarbar(axTmp);
+                    if (oItemStatus != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        oOpStatus = oItemStatus;
+                    }
                 }
             }
             catch (Exception ex)
