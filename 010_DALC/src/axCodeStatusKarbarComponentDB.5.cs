@@ -142,14 +142,15 @@ namespace DALC
         {
             LIB.GeneralDAL.OperationStatus returnState = LIB.GeneralDAL.OperationStatus.OperationSuccessful; try
             {
-                // Each item is inserted on its own connection and in its own transaction. The
-                // status returned by each insert is discarded, and item failures are already
-                // caught and logged inside. So this returns OperationSuccessful even when some or
-                // all rows were not written, and earlier rows stay committed. An empty list does
-                // nothing and reports success.
+                // Each item is inserted on its own connection and in its own transaction. Item
+                // failures are caught and logged inside, and the status of the last failing item
+                // is returned. Rows already written stay committed. An empty list does nothing and
+                // reports success.
                 foreach (CL.EntityClasses.axCodeStatusKarbar axListEntity in axList)
                 {
-                    InsertFaktorTypeStatusKarbar(axListEntity);
+                    LIB.GeneralDAL.OperationStatus itemState = InsertFaktorTypeStatusKarbar(axListEntity);
+                    if (itemState != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        returnState = itemState;
                 }
             }
             catch (System.Exception exp)
@@ -453,11 +454,13 @@ namespace DALC
             LIB.GeneralDAL.OperationStatus returnState = LIB.GeneralDAL.OperationStatus.OperationSuccessful; try
             {
                 // Same per-item behaviour as the invoice list insert. Each row commits on its own,
-                // per-item statuses are dropped, and the overall result stays success unless the
-                // iteration itself throws, for example on a null list.
+                // the status of the last failing item is returned, and the iteration itself
+                // throwing, for example on a null list, gives UnhandledError.
                 foreach (CL.EntityClasses.axCodeStatusKarbar axListEntity in axList)
                 {
-                    InsertSefareshatTypeStatusKarbar(axListEntity);
+                    LIB.GeneralDAL.OperationStatus itemState = InsertSefareshatTypeStatusKarbar(axListEntity);
+                    if (itemState != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        returnState = itemState;
                 }
             }
             catch (System.Exception exp)
