@@ -88,7 +88,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar _axCodeStatusKarbar in axList)
                 {
-                    this.InsertCashTypeStatusKarbar(_axCodeStatusKarbar);
+                    GeneralDAL.OperationStatus itemStatus = this.InsertCashTypeStatusKarbar(_axCodeStatusKarbar);
+                    if (itemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        opstatus = itemStatus;
+                    }
                 }
             }
             catch (Exception ex)
@@ -413,7 +417,7 @@ namespace DALC
 
         /// <summary>
         /// Same per-item pattern as the cash list insert: each warehouse type is committed on its
-        /// own and the per-item statuses are ignored. An empty list returns OperationSuccessful.
+        /// own, and a failed item's status is returned. An empty list returns OperationSuccessful.
         /// </summary>
         public GeneralDAL.OperationStatus InsertAnbarTypeStatusKarbar(List<axCodeStatusKarbar> axList)
         {
@@ -422,7 +426,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar _axCodeStatusKarbar in axList)
                 {
-                    this.InsertAnbarTypeStatusKarbar(_axCodeStatusKarbar);
+                    GeneralDAL.OperationStatus itemStatus = this.InsertAnbarTypeStatusKarbar(_axCodeStatusKarbar);
+                    if (itemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        opstatus = itemStatus;
+                    }
                 }
             }
             catch (Exception ex)
