@@ -273,7 +273,7 @@ namespace DALC
         /// <summary>
         /// Inserts each item through the single-item overload. Each item gets its own connection
         /// and transaction, so items inserted before a later failure stay stored. The status of
-        /// each item is not collected. An empty list returns OperationSuccessful without touching
+        /// the last failed item is returned. An empty list returns OperationSuccessful without touching
         /// the database.
         /// </summary>
         public DALC.LIB.GeneralDAL.OperationStatus InsertFaxModemNumberStatusKarbar(List<axCodeStatusKarbar> axList)
@@ -283,7 +283,9 @@ namespace DALC
             {
                 foreach (var item in axList)
                 {
-                    InsertFaxModemNumberStatusKarbar(item);
+                    DALC.LIB.GeneralDAL.OperationStatus itemStatus = InsertFaxModemNumberStatusKarbar(item);
+                    if (itemStatus != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        retVal = itemStatus;
                 }
             }
             catch (Exception _ex)
@@ -548,7 +550,7 @@ namespace DALC
 
         /// <summary>
         /// Inserts each item separately, one connection and transaction per item. Earlier inserts
-        /// stay if a later one fails, and per-item results are not gathered. An empty list returns
+        /// stay if a later one fails, and the last failed item's status is returned. An empty list returns
         /// OperationSuccessful.
         /// </summary>
         public DALC.LIB.GeneralDAL.OperationStatus InsertOfficialIndicatorsStatusKarbar(List<axCodeStatusKarbar> axList)
@@ -558,7 +560,9 @@ namespace DALC
             {
                 foreach (var item in axList)
                 {
-                    InsertOfficialIndicatorsStatusKarbar(item);
+                    DALC.LIB.GeneralDAL.OperationStatus itemStatus = InsertOfficialIndicatorsStatusKarbar(item);
+                    if (itemStatus != DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        retVal = itemStatus;
                 }
             }
             catch (Exception _ex)
