@@ -83,9 +83,10 @@ namespace DALC
             {
                 foreach(axCodeStatusKarbar ax in axList)
                 {
-                    // The status returned for each item is not examined here. Only an exception
-                    // that escapes the call changes the result.
-                    InsertOfficialSecretriatsStatusKarbar(ax);
+                    // A failure status returned for any item becomes the result of the list insert.
+                    GeneralDAL.OperationStatus axItemStatus = InsertOfficialSecretriatsStatusKarbar(ax);
+                    if (axItemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                        axOperationStatus = axItemStatus;
                 }
             }
             catch (Exception ex)
