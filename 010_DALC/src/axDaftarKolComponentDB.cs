@@ -417,12 +417,12 @@ namespace DALC
 
             if (axFil.AzHeaderSanad.Num_Atf != int.MinValue)
             {
-                sql = sql + " 		AND           			tbl_axHeaderSanad.Num_Sanad >= " + axFil.AzHeaderSanad.Num_Atf.ToString();
+                sql = sql + " 		AND           			tbl_axHeaderSanad.Num_Atf >= " + axFil.AzHeaderSanad.Num_Atf.ToString();
 
             }
             if (axFil.TaHeaderSanad.Num_Atf != int.MaxValue)
             {
-                sql = sql + " 		AND           			tbl_axHeaderSanad.Num_Sanad <= " + axFil.TaHeaderSanad.Num_Atf.ToString();
+                sql = sql + " 		AND           			tbl_axHeaderSanad.Num_Atf <= " + axFil.TaHeaderSanad.Num_Atf.ToString();
             }
 
             return sql;

@@ -728,6 +728,25 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheLedgerTakesTheVouchersOfTheChosenReferenceNumber()
+        {
+            var head = new axHeaderSanad { Date_Sanad = new DateTime(2026, 4, 1), Date_Sanadstr = "1405/01/12", Sharh_Sanad = "j26 ledger atf", Mode_Sanad = 1, Num_Atf = 2741 };
+            head.ListArticle = new List<axArticleSanad> { Row("27401", 380, 0), Row("27402", 0, 380) };
+            head.ListArticle[0].Radif_Article_Sanad = 1;
+            head.ListArticle[1].Radif_Article_Sanad = 2;
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(head));
+            var messages = new List<string>();
+            using (var form = new Acc.Report.DaftarKol.frmMainDaftarKol { CurrentReportType = CL.General.SathReport.ReportMoeen1 })
+            {
+                // The reference-number box of the voucher conditions holds the voucher's own reference number.
+                var set = RunReport(form, messages, "cHesabShart", "274", "27499", () => Field<Acc.ControlForm.SanadShart>(form, "sanadShart1").txtAzShAtf.Text = "2741");
+                var rows = set.Tables["sp_tbl_axDaftarKol"].Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(380L, rows.Where(r => (string)r["CodeMo1"] == "27401").Sum(r => Convert.ToInt64(r["MabBedehkar_ArticleSanad"])));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheAccountTurnoverListsTheAccountsRows()
         {
             Voucher("j26 turnover", Row("28201", 320, 0), Row("28202", 0, 320));
