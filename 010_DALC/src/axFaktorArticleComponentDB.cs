@@ -11,9 +11,8 @@ namespace DALC
     {
         public GeneralDAL.OperationStatus InsertFaktorArticle(List<axFaktorArticle> axFaktorArt)
         {
-            // The status is overwritten for each article, so the caller only sees the outcome of
-            // the last line processed. An empty list returns OperationSuccessful without opening
-            // any connection.
+            // A failing article sets the status, and a later success does not replace it. An
+            // empty list returns OperationSuccessful without opening any connection.
             GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
@@ -246,7 +245,6 @@ namespace DALC
                                     // entity, so a second save of the same object takes the update
                                     // path.
                                     article.ID = Convert.ToInt32(parameter5.Value);
-                                    operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
                                     axFaktorArticleParametersComponentDB.Save(connection, article);
                                 }
                                 else
@@ -264,7 +262,7 @@ namespace DALC
                         {
                             // Any failure while opening, executing or committing is logged and
                             // marked CanNotAccessDB, and the loop carries on with the next
-                            // article. A later success overwrites this status.
+                            // article. A later success does not overwrite this status.
                             operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "Can Not Be Opened Connection!");
                         }
