@@ -387,6 +387,7 @@ namespace DALC
                          sqlStringFieldGroh4ForDataSet() +
                          sqlStringFieldHesabForDataSet() +
                          sqlStringFieldMarkaz1ForDataSet() +
+                         sqlStringFieldMarkaz2ForDataSet() +
                          sqlStringFieldStateDataFormClassForDataSet() +
                          sqlStringFieldHeaderSanadForDataSet() +
                          " \tFROM         \t\t\ttbl_axFaktorHead" +
@@ -586,9 +587,9 @@ namespace DALC
                         "tbl_StateDataFormClass.State3 AS StateData_State3, " +
                         "tbl_StateDataFormClass.State4 AS StateData_State4, " +
                         "tbl_StateDataFormClass.FK_tbl_Karbar1 AS StateData_FK_tbl_Karbar1, " +
-                        "tbl_StateDataFormClass.FK_tbl_Karbar2 AS StateData_FK_tbl_Karbar1, " +
-                        "tbl_StateDataFormClass.FK_tbl_Karbar3 AS StateData_FK_tbl_Karbar1, " +
-                        "tbl_StateDataFormClass.FK_tbl_Karbar4 AS StateData_FK_tbl_Karbar1, ";
+                        "tbl_StateDataFormClass.FK_tbl_Karbar2 AS StateData_FK_tbl_Karbar2, " +
+                        "tbl_StateDataFormClass.FK_tbl_Karbar3 AS StateData_FK_tbl_Karbar3, " +
+                        "tbl_StateDataFormClass.FK_tbl_Karbar4 AS StateData_FK_tbl_Karbar4, ";
         }
 
         /// <summary>
