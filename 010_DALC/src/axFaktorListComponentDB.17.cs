@@ -427,9 +427,9 @@ namespace DALC
                                 // negative net quantity gives a negative Mablag.
                                 _axFaktorArticle.Mablag = Convert.ToInt64(_axFaktorArticle.Gimat * _axFaktorArticle.Tedad1);
 
-                                // Items whose two net quantities sum to zero are not added.
-                                // Opposite signs that cancel, such as +2 and -2, are also dropped.
-                                if (_axFaktorArticle.Tedad1 + _axFaktorArticle.Tedad2 != 0)
+                                // Items whose two net quantities are both zero are not added.
+                                // Opposite signs of equal size, such as +2 and -2, are kept.
+                                if (_axFaktorArticle.Tedad1 != 0 || _axFaktorArticle.Tedad2 != 0)
                                     _ReturnFaktorMogodiKalaKharidForush.FaktorArticle.Add(_axFaktorArticle);
                             }
                             _GeneralDAlOperationStatus = DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful;
