@@ -49,7 +49,7 @@ namespace DALC
         LEFT JOIN          
 	tbl_axFaktorType ON tbl_axFaktorType.CodeFaktorType = tbl_axFaktorHead.FK_tbl_axFaktorType AND tbl_axFaktorType.TypeFaktorType = tbl_axFaktorHead.TypeFatktor  
   WHERE 
-	tbl_axFaktorHead.SN_tbl_axFaktorHead NOT IN (SELECT tbl_axFaktorHeadCheck.SN_tbl_axFaktorHead FROM tbl_axFaktorHead As tbl_axFaktorHeadCheck INNER JOIN tbl_axLinkFaktorByAnbarList ON tbl_axFaktorHeadCheck.SN_tbl_axFaktorHead = tbl_axLinkFaktorByAnbarList.FK_tbl_axFaktorList INNER JOIN tbl_IvAnbarList ON tbl_axLinkFaktorByAnbarList.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList AND tbl_IvAnbarList.IsDeleteHead = 0 AND tbl_IvAnbarList.Tashkis = " + axFil.AzFaktorType.Tashkis.ToString() + @")
+	tbl_axFaktorHead.SN_tbl_axFaktorHead NOT IN (SELECT tbl_axFaktorHeadCheck.SN_tbl_axFaktorHead FROM tbl_axFaktorHead As tbl_axFaktorHeadCheck INNER JOIN tbl_axLinkFaktorByAnbarList ON tbl_axFaktorHeadCheck.SN_tbl_axFaktorHead = tbl_axLinkFaktorByAnbarList.FK_tbl_axFaktorList INNER JOIN tbl_IvAnbarList ON tbl_axLinkFaktorByAnbarList.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList AND tbl_IvAnbarList.IsDeleteHead = 0 AND tbl_IvAnbarList.Tashkis = " + (axFil.AzFaktorType.Tashkis != 0 ? axFil.AzFaktorType.Tashkis.ToString() : "tbl_axFaktorHeadCheck.TypeFatktor") + @")
  AND tbl_axFaktorType.SodorHavaleAnbar = 1  " +
                      (axFil.AzFaktorType.CodeFaktorType != 0 ?
                      " AND FK_tbl_axFaktorType = " + axFil.AzFaktorType.CodeFaktorType.ToString() : "") +
