@@ -33,7 +33,7 @@ namespace DALC
                     " WHERE FK_tbl_axFaktorList = @SN_tbl_axFaktorHead " +
 
                     " INSERT INTO tbl_axUserLogFaktorHeader(FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) " +
-                    " VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 8) ";
+                    " SELECT @FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 8 FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead ";
                 qSqlCommand.CommandType = CommandType.Text;
 
                 // The same @SN_tbl_axFaktorHead value is used for the head key, the articles'
@@ -59,9 +59,9 @@ namespace DALC
                             qSqlCommand.Connection = qConnection;
                             qSqlCommand.Transaction = qTransaction;
 
-                            // Because the INSERT into the log always adds one row, this count is
-                            // at least 1 whenever the batch completes, even if no invoice head
-                            // matched the ID.
+                            // The log row is inserted only when the invoice head exists, so this
+                            // count is 0 when no invoice head matched the ID and no article row
+                            // carries that ID.
                             int OK = qSqlCommand.ExecuteNonQuery();
 
                             // Commit comes before the count is checked, so the log row is stored
@@ -119,7 +119,7 @@ namespace DALC
                         " WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead " +
 
                         " INSERT INTO tbl_axUserLogFaktorHeader(FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) " +
-                        " VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 9) ";
+                        " SELECT @FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 9 FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead ";
                 qSqlCommand.CommandType = CommandType.Text;
 
                 SqlParameter paramID = new SqlParameter(axFaktorList.Parametrs.ID, SqlDbType.Int);
@@ -141,7 +141,7 @@ namespace DALC
                             qSqlCommand.Transaction = qTransaction;
 
                             // Count covers the head update plus the log insert, e.g. 2 when the
-                            // invoice exists and 1 when it does not.
+                            // invoice exists and 0 when it does not.
                             int OK = qSqlCommand.ExecuteNonQuery();
 
                             qTransaction.Commit();
@@ -191,7 +191,7 @@ namespace DALC
                         " WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead " +
 
                         " INSERT INTO tbl_axUserLogFaktorHeader(FK_tbl_axUserLog, FK_tbl_axFaktorHead, AmaliatType) " +
-                        " VALUES (@FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 10) ";
+                        " SELECT @FK_tbl_axUserLog, @SN_tbl_axFaktorHead, 10 FROM tbl_axFaktorHead WHERE SN_tbl_axFaktorHead = @SN_tbl_axFaktorHead ";
                 qSqlCommand.CommandType = CommandType.Text;
 
                 SqlParameter paramID = new SqlParameter(axFaktorList.Parametrs.ID, SqlDbType.Int);
@@ -212,7 +212,7 @@ namespace DALC
                             qSqlCommand.Connection = qConnection;
                             qSqlCommand.Transaction = qTransaction;
 
-                            // Count covers the head update plus the log insert, so it is 1 even
+                            // Count covers the head update plus the log insert, so it is 0
                             // when no head matched.
                             int OK = qSqlCommand.ExecuteNonQuery();
 
