@@ -774,14 +774,14 @@ namespace DALC
 
             // The comparison type comes from which of the Az and Ta shift dates are set. Both
             // dates are reduced to their date part with style 102, so the time of day is ignored.
-            // The EmptyShart case produces the same equality test as ShartMode. Any other mode
-            // adds no condition.
+            // ShartMode (only Az set) gives >= Az, ShartModeAz (only Ta set) gives <= Ta, and the
+            // EmptyShart case (both equal) tests equality. Any other mode adds no condition.
             switch (cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ReturnShartMode(filter.AzDateCashShiftWork, filter.TaDateCashShiftWork))
             {
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartMode:
-                    return " FK_tbl_frCashShiftWork IN (SELECT CodeCashShiftWork  FROM tbl_frCashShiftWork Where Convert(DateTime, Convert(varchar(10), DateTimeStartShift,102)) = " + LIB.GeneralDAL.ShartDate(filter.AzDateCashShiftWork) + ") AND \n";
+                    return " FK_tbl_frCashShiftWork IN (SELECT CodeCashShiftWork  FROM tbl_frCashShiftWork Where Convert(DateTime, Convert(varchar(10), DateTimeStartShift,102)) >= " + LIB.GeneralDAL.ShartDate(filter.AzDateCashShiftWork) + ") AND \n";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartModeAz:
-                    return " FK_tbl_frCashShiftWork IN (SELECT CodeCashShiftWork  FROM tbl_frCashShiftWork Where Convert(DateTime, Convert(varchar(10), DateTimeStartShift,102)) <= " + LIB.GeneralDAL.ShartDate(filter.AzDateCashShiftWork) + ") AND \n";
+                    return " FK_tbl_frCashShiftWork IN (SELECT CodeCashShiftWork  FROM tbl_frCashShiftWork Where Convert(DateTime, Convert(varchar(10), DateTimeStartShift,102)) <= " + LIB.GeneralDAL.ShartDate(filter.TaDateCashShiftWork) + ") AND \n";
                 case cynevo.Setup.Utility.cynevoUtility.ShartCheckMode.ShartModeStateDALC.ShartModeAzTa:
                     return " FK_tbl_frCashShiftWork IN (SELECT CodeCashShiftWork  FROM tbl_frCashShiftWork Where  Convert(DateTime, Convert(varchar(10), DateTimeStartShift, 102)) >= " + LIB.GeneralDAL.ShartDate(filter.AzDateCashShiftWork) +
                         " AND \n Convert(DateTime, Convert(varchar(10), DateTimeStartShift, 102)) <= " + LIB.GeneralDAL.ShartDate(filter.TaDateCashShiftWork) + ") AND \n";

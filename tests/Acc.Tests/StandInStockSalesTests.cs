@@ -606,6 +606,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheInvoiceListTakesTheShiftsUpToOrFromTheChosenStartDate()
+        {
+            MakeBaseData();
+            var shifts = new BLL.KharidForush.frCashShiftWorkComponent();
+            Func<DateTime, int> shiftOn = day =>
+            {
+                var next = new CL.EntityClasses.KharidForush.frCashShiftWork();
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.NewCode(next));
+                var shift = new CL.EntityClasses.KharidForush.frCashShiftWork { CodeCashShiftWork = next.CodeCashShiftWork + 1, NameCashShiftWork = "شیفت " + day.Day, DateTimeStartShift = day.AddHours(8), DateTimeEndShift = day.AddHours(16) };
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shifts.Insert(shift));
+                return shift.CodeCashShiftWork;
+            };
+            var early = SaveSalesInvoice(2725, shiftOn(new DateTime(2026, 1, 5)));
+            var late = SaveSalesInvoice(2726, shiftOn(new DateTime(2026, 1, 20)));
+            var list = new BLL.axFaktorListComponent();
+            // The invoice list with only the "to" box of the shift start date filled, then only the "from" box.
+            var upTo = list.GetRows(new CL.EntityClasses.KharidForush.FaktorListForShowFilter { TaDateCashShiftWork = new DateTime(2026, 1, 10) }).Select(r => r.SN_tbl_axFaktorHead).ToList();
+            Assert.Contains(early.ID, upTo);
+            Assert.DoesNotContain(late.ID, upTo);
+            var from = list.GetRows(new CL.EntityClasses.KharidForush.FaktorListForShowFilter { AzDateCashShiftWork = new DateTime(2026, 1, 10) }).Select(r => r.SN_tbl_axFaktorHead).ToList();
+            Assert.Contains(late.ID, from);
+            Assert.DoesNotContain(early.ID, from);
+        }
+
+        [Fact]
         public void TheQuarterlyFileTakesTheChosenSalesInvoices()
         {
             MakeBaseData();
