@@ -528,14 +528,14 @@ namespace DALC
 
         /// <summary>
         /// 0 means no filter, so an exact 0 percent cannot be searched for. The value is written
-        /// into the SQL through the double's current-culture ToString and then converted to float.
+        /// into the SQL through the double's invariant-culture ToString and then converted to float.
         /// </summary>
         private string SqlStringShartDarsadAvarezBarge(axReportFilterNew axFakFilter = null, FaktorListForShowFilter filter = null)
         {
             double Darsad = filter == null ? axFakFilter.AzFaktorHead.DarsadAvarez : filter.DarsadAvarezBarge;
 
             if (Darsad != 0)
-                return " DarsadAvarez = Convert(float," + Darsad + ") AND \n";
+                return " DarsadAvarez = Convert(float," + Darsad.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") AND \n";
             return "";
         }
 
@@ -548,7 +548,7 @@ namespace DALC
             double Darsad = filter == null ? axFakFilter.TaFaktorHead.DarsadAvarez : filter.DarsadAvarezRadif;
 
             if (Darsad != 0)
-                return " SN_tbl_axFaktorHead IN (SELECT FK_tbl_axFaktorList FROM [dbo].[tbl_axFaktorArticle] Where DarsadAvarezclmn = Convert(float," + Darsad + ") AND IsDelete = 0) AND \n";
+                return " SN_tbl_axFaktorHead IN (SELECT FK_tbl_axFaktorList FROM [dbo].[tbl_axFaktorArticle] Where DarsadAvarezclmn = Convert(float," + Darsad.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") AND IsDelete = 0) AND \n";
             return "";
         }
 
