@@ -780,9 +780,9 @@ namespace DALC
 
 
         /// <summary>
-        /// This uses its own switch, LstNum2Sefareshat, but the join is added only when
-        /// LstNumSefareshat is set. With the join type not 0, it reads tbl_frSefareshatList, which
-        /// is joined only when LstNumSefareshat is on.
+        /// This uses its own switch, LstNum2Sefareshat, and the join is added when either
+        /// LstNumSefareshat or LstNum2Sefareshat is set. With the join type not 0, it reads
+        /// tbl_frSefareshatList from that join.
         /// </summary>
         private string sqlStringLoadNumber2Sefareshat()
         {
@@ -808,7 +808,7 @@ namespace DALC
         /// </summary>
         private string sqlStringLeftJoinSefareshatList()
         {
-            if (cynevo.Setup.Entities.ManageApp.Faktor.LstNumSefareshat)
+            if (cynevo.Setup.Entities.ManageApp.Faktor.LstNumSefareshat || cynevo.Setup.Entities.ManageApp.Faktor.LstNum2Sefareshat)
             {
                 if (cynevo.Setup.Entities.ManageApp.Faktor.TypeJointblFaktorBytblSefareshat != 0)
                 {
