@@ -84,6 +84,7 @@ namespace DALC {
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.TozihatM2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.TozihatM2 + @",  
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Num2M2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Num2M2 + @",  
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Num3M2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Num3M2 + @",  
+  			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Date2M2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.Date2M2 + @", 
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.SodorHavaleDate1TypeM2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.SodorHavaleDate1TypeM2 + @", 
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.FetchMablagTakhfifFaktorToAnbarFormM2Type + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.FetchMablagTakhfifFaktorToAnbarFormM2Type + @", 
   			" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 + " = @" + DALC.LIB.EntityDataBaseTable.IvAnbarFaktorToAnbarType.ColumnName.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 + @", 
@@ -440,8 +441,8 @@ namespace DALC {
                 var PM_Num3M2 = new SqlParameter(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Parametr.Num3M2, System.Data.SqlDbType.NVarChar, 30);
                 PM_Num3M2.Value = axFType.FK_tbl_IvAnbarFaktorToAnbarType.Num3M2;
                 Comand.Parameters.Add(PM_Num3M2);
-                // Date2M2 appears in the INSERT lists but not in the UPDATE SET list. On an
-                // existing row this value is therefore left as it was.
+                // Date2M2 appears in the INSERT lists and in the UPDATE SET list. On an
+                // existing row this value is therefore overwritten.
                 var PM_Date2M2 = new SqlParameter(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Parametr.Date2M2, System.Data.SqlDbType.Bit);
                 PM_Date2M2.Value = axFType.FK_tbl_IvAnbarFaktorToAnbarType.Date2M2;
                 Comand.Parameters.Add(PM_Date2M2);

@@ -669,6 +669,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ATypesSecondWarehouseDateFlagIsKeptWhenTheTypeIsSavedAgain()
+        {
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = 2709, NameFaktorType = "فروش 2709" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            // frmFaktorType's second warehouse tab: its date box ticked, the type saved again.
+            type.FK_tbl_IvAnbarFaktorToAnbarType.Date2M2 = true;
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            using (var conn = Db())
+                Assert.True(conn.ExecuteScalar<bool>("SELECT Date2M2 FROM tbl_IvAnbarFaktorToAnbarType WHERE FK_tbl_axFaktorType = @id", new { id = type.SN_tbl_axFaktorType }));
+        }
+
+        [Fact]
+        public void TheQuarterlyFileSumsACustomersInvoicesUnderAnArticlesName()
+        {
+            MakeBaseData();
+            var sale = SaveSalesInvoice(2708);
+            var other = SaveSalesInvoice(2728);
+            // One row per customer, described by the name of an invoice's item (the form's grouping box and item-name choice).
+            var filter = new CL.EntityClasses.KharidForush.KharidForushFasli.FrKharidForushFasli_DetailFilter
+            { Ids = new List<int> { sale.ID, other.ID }, MablagType = 3, SharhType = 5, GroupMoshtari = true, KalaType = 2 };
+            var rows = new axKharidForushMakeFileReportFasliComponent().ReportForush_Detail(filter);
+            Assert.Equal(14000L, Assert.Single(rows).Price);
+        }
+
+        [Fact]
         public void AWarehouseDocumentGetsItsVoucher()
         {
             MakeBaseData();
