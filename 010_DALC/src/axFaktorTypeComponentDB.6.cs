@@ -159,6 +159,9 @@ namespace DALC
                 SqlParameter replaceText0 = new SqlParameter(CL.EntityClasses.axFaktorType.Parametrs.TypeFaktorType, SqlDbType.Int);
                 replaceText0.Value = axFakFilter.NumberFilter1;
                 sqlcomm.Parameters.Add(replaceText0);
+                SqlParameter replaceText1 = new SqlParameter("@NameType", SqlDbType.NVarChar);
+                replaceText1.Value = axFakFilter.StringFilter1;
+                sqlcomm.Parameters.Add(replaceText1);
                 using (SqlConnection sqlconn = DALC.LIB.GeneralDAL.Connection)
                 {
                     sqlcomm.Connection = sqlconn;
