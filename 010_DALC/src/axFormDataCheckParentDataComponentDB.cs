@@ -113,7 +113,7 @@ namespace DALC
                 string wereResidTolidAnbarList = residTolidAnbarList?.SN_tbl_IvAnbarList > 0 ? " AND FK_tbl_IvAnbarList <> @ResidTolidAnbarList" : "";
                 //یافتن اسنادی که فاکتور فروش مربوطه به آنها لینک شده باشد
                 //از اسناد حذف شده صرف نظر شود
-                string strCommand = " SELECT Count(SN_tbl_IvAnbarList) As CounSanad FROM tbl_IvAnbarList WHERE IsDeleteHead = 0 AND SN_tbl_IvAnbarList = (SELECT TOP 1 FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @IDForm "+ wereResidTolidAnbarList + " ) ";
+                string strCommand = " SELECT Count(SN_tbl_IvAnbarList) As CounSanad FROM tbl_IvAnbarList WHERE IsDeleteHead = 0 AND SN_tbl_IvAnbarList = (SELECT TOP 1 FK_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList WHERE FK_tbl_axFaktorList = @IDForm AND FK_tbl_IvAnbarList IN (SELECT SN_tbl_IvAnbarList FROM tbl_IvAnbarList WHERE IsDeleteHead = 0) "+ wereResidTolidAnbarList + " ) ";
                 using (SqlCommand command = new SqlCommand(strCommand))
                 {
                     command.CommandType = CommandType.Text;
