@@ -72,8 +72,8 @@ namespace DALC
                 aSN_tbl_FormSetting.Value = axOpt.SN_tbl_axFormSetting;
                 aCommand.Parameters.Add(aSN_tbl_FormSetting);
 
-                // The name is sent with a length of 150 here but 100 in DeleteFormSetting. A name
-                // longer than 100 characters can be saved but then does not match on delete.
+                // The name is sent with a length of 150 here and in DeleteFormSetting, so a saved
+                // name also matches on delete.
                 SqlParameter aNameSetting = new SqlParameter(axFormSetting.Parametr.NameSetting, SqlDbType.VarChar, 150);
                 aNameSetting.Value = axOpt.NameSetting;
                 aCommand.Parameters.Add(aNameSetting);
@@ -145,9 +145,9 @@ namespace DALC
                 SqlCommand aCommand = new SqlCommand("DELETE FROM tbl_axFormSetting WHERE NameSetting = @NameSetting AND FK_tbl_axKarbar = @FK_tbl_axKarbar");
                 aCommand.CommandType = CommandType.Text;
 
-                // The length of 100 here differs from the 150 used when saving; see
+                // The length of 150 here matches the one used when saving; see
                 // InsertFormSetting.
-                SqlParameter aNameSetting = new SqlParameter(axFormSetting.Parametr.NameSetting, SqlDbType.VarChar, 100);
+                SqlParameter aNameSetting = new SqlParameter(axFormSetting.Parametr.NameSetting, SqlDbType.VarChar, 150);
                 aNameSetting.Value = axOpt.NameSetting;
                 aCommand.Parameters.Add(aNameSetting);
 
