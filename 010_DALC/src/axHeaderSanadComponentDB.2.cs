@@ -554,11 +554,11 @@ namespace DALC
         {
             if (NewHeadSan.Date_Sanad != DefaultValues.DateDefaultValue)
             {
-                return " AND " +
+                return " AND (" +
                     " (Date_Sanad >= " + GeneralDAL.ShartDate(NewHeadSan.Date_Sanad) +
                     " AND Num_Sanad = 0) " +
                     "OR " +
-                    "(Date_Sanad > " + GeneralDAL.ShartDate(NewHeadSan.Date_Sanad) + ") ";
+                    "(Date_Sanad > " + GeneralDAL.ShartDate(NewHeadSan.Date_Sanad) + ")) ";
             }
             return "";
         }

@@ -270,6 +270,27 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void RenumberingAfterAVoucherLeavesALaterFinalisedVoucherItsNumber()
+        {
+            var head = Voucher("j26 renumber after", Row("2611", 30, 0), Row("2612", 0, 30));
+            var final = new axHeaderSanad { Date_Sanad = new DateTime(2026, 5, 1), Date_Sanadstr = "1405/02/11", Sharh_Sanad = "j26 renumber final", Mode_Sanad = 1,
+                ListArticle = new List<axArticleSanad> { Row("2611", 40, 0), Row("2612", 0, 40) } };
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(final));
+            Assert.Equal(BLL.OperationStatus.axHeaderSanadComponentStatus.OperationSuccessful, new axHeaderSanadComponent().InsertGhateiSanad(final));
+            try
+            {
+                using (var db = Db())
+                {
+                    int before = db.ExecuteScalar<int>("SELECT Num_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = final.ID });
+                    // The save dialog renumbers the vouchers after the one it saved (InsertUpdateSanad.RefreshNumSanad).
+                    new axHeaderSanadComponent().RefreshNumSanadNew(new axHeaderSanad { ID = head.ID, Date_Sanad = head.Date_Sanad });
+                    Assert.Equal(before, db.ExecuteScalar<int>("SELECT Num_Sanad FROM tbl_axHeaderSanad WHERE SN_tbl_axHeaderSanad = @id", new { id = final.ID }));
+                }
+            }
+            finally { new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = final.ID, Mode_Sanad = 1 }); }
+        }
+
         internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
