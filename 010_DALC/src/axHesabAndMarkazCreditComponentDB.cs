@@ -376,9 +376,9 @@ namespace DALC
 
             try
             {
-                // Unlike the list load, this balance subquery matches on the account code only.
-                // Every limit row for the same account therefore reports the same balance,
-                // whatever centres it names. The name lookups for centres 1 to 3 have no TOP 1, so
+                // Like the list load, this balance subquery matches on the account code and on the
+                // centres the limit row names, an empty centre code acting as a wildcard.
+                // The name lookups for centres 1 to 3 have no TOP 1, so
                 // a centre code that appears twice in its table makes the whole fill fail with an
                 // error instead of choosing one name.
                 var strSQL = @" " +
@@ -393,6 +393,12 @@ namespace DALC
                              " ON tbl_axArticleSanad.FK_tbl_axHeaderSanad = tbl_axHeaderSanad.SN_tbl_axHeaderSanad "+
                              " Where IsDeletedArticle = 0 "+ GeneralDAL.ViewsQueryBiuld.ShartPishNevisSanadForFilterReport() +" AND "+
                              " CodeHesab_ArticleSanad = FK_tbl_axCoding " +
+                             " AND "+
+                             " CodeMarkaz1_ArticleSanad = (Case When FK_tbl_axMarkaz1 = '' then CodeMarkaz1_ArticleSanad else FK_tbl_axMarkaz1 end)" +
+                             " AND " +
+                             " CodeMarkaz2_ArticleSanad = (Case When FK_tbl_axMarkaz2 = '' then CodeMarkaz2_ArticleSanad else FK_tbl_axMarkaz2 end)" +
+                             " AND " +
+                             " CodeMarkaz3_ArticleSanad = (Case When FK_tbl_axMarkaz3 = '' then CodeMarkaz3_ArticleSanad else FK_tbl_axMarkaz3 end) " +
                              " ) as Mande " +
                              " "+
 
@@ -422,13 +428,13 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(DataSet _dt)");
                         }
                     }
                     catch (Exception ex)
                     {
-                        OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
+                        OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(DataSet _dt)");
                     }
                 }
