@@ -239,8 +239,8 @@ namespace DALC
             GeneralDAL.OperationStatus o = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
-                // This deletes from tbl_Macro, but the connection used below is
-                // GeneralDAL.Connection, the same one DeleteMacroDataBase uses.
+                // This deletes from tbl_Macro, and the connection used below is
+                // GeneralDAL.ConnectionCTL, the same one DeleteHistoryTypeCTL uses.
                 SqlCommand s = new SqlCommand("DELETE FROM tbl_Macro WHERE SN_tbl_Macro = @ID");
 
                 s.CommandType = System.Data.CommandType.Text;
@@ -249,7 +249,7 @@ namespace DALC
                 ID.Value = axHisForFilter.ID;
                 s.Parameters.Add(ID);
 
-                using (SqlConnection s2 = GeneralDAL.Connection)
+                using (SqlConnection s2 = GeneralDAL.ConnectionCTL)
                 {
                     try
                     {

@@ -1226,6 +1226,30 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void ADeletedMacroOfTheControlDatabaseLeavesItsMacroList()
+        {
+            User9120();
+            ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUser(9120));
+            try
+            {
+                cynevo.controls.cynevoControl.Histories.InsertMacro(CL.General.HistoyType.OtherCTL, "", "9133");
+                List<CL.EntityClasses.axHistory> Macros()
+                {
+                    using (var box = new TextBox())
+                    using (var list = new GeneralFRM.Forms.frmHistory(GeneralFRM.Forms.HistoryFormMode.Macro, box, CL.General.HistoyType.OtherCTL, ""))
+                        return ((DataGridView)Field(list, "GridList")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<CL.EntityClasses.axHistory>().ToList();
+                }
+                // The list's F8 on the macro, answered yes.
+                Assert.Equal(BLL.OperationStatus.axHistoryComponentStatus.ThereIsNoError, new BLL.axHistoryComponent().DeleteMacroCTL(Macros().Single(m => m.History == "9133")));
+                Assert.DoesNotContain(Macros(), m => m.History == "9133");
+            }
+            finally
+            {
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
         // ---- office letters
 
         [Fact]
