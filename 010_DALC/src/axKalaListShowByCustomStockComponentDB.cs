@@ -102,7 +102,7 @@ namespace DALC
                 double TmpStock = 0;
 
 
-                if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Stock" + item.SN_tbl_axKalahaListShowByCustomStockManage.ToString())))
+                if (item.QueryStockText != "" && !sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Stock" + item.SN_tbl_axKalahaListShowByCustomStockManage.ToString())))
                 {
                     TmpStock = (double)sqlDRD.GetDouble(sqlDRD.GetOrdinal("Stock" + item.SN_tbl_axKalahaListShowByCustomStockManage.ToString()));
                 }
