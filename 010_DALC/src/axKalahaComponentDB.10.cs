@@ -277,26 +277,26 @@ namespace DALC
                         SqlCmStr += " MablagFrosh5 = " + axKala.MablagFrosh5;
                         break;
                     case 8:
-                        SqlCmStr += " MablagFrosh6 = " + axKala.MablagFrosh6;
+                        SqlCmStr += " MablagFrosh6 = " + axKala.MablagFrosh6.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 9:
-                        SqlCmStr += " MablagFrosh7 = " + axKala.MablagFrosh7;
+                        SqlCmStr += " MablagFrosh7 = " + axKala.MablagFrosh7.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 10:
-                        SqlCmStr += " MablagFrosh8 = " + axKala.MablagFrosh8;
+                        SqlCmStr += " MablagFrosh8 = " + axKala.MablagFrosh8.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 11:
-                        SqlCmStr += " MablagFrosh9 = " + axKala.MablagFrosh9;
+                        SqlCmStr += " MablagFrosh9 = " + axKala.MablagFrosh9.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case 12:
-                        SqlCmStr += " MablagFrosh10 = " + axKala.MablagFrosh10;
+                        SqlCmStr += " MablagFrosh10 = " + axKala.MablagFrosh10.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     default:
                         SqlCmStr += " MablagFrosh1 = @MablagFrosh1 ";
                         break;
                 }
                 SqlCmStr += " Where Code_Kala = @Code_Kala "
-                            + " INSERT INTO tbl_axUserLogCodeKala (FK_tbl_axUserLog, FK_tbl_axCodeKala, AmaliatType) VALUES (@FK_tbl_axUserLog, @Code_Kala, 3) ";
+                            + " IF @@ROWCOUNT > 0 INSERT INTO tbl_axUserLogCodeKala (FK_tbl_axUserLog, FK_tbl_axCodeKala, AmaliatType) VALUES (@FK_tbl_axUserLog, @Code_Kala, 3) ";
 
 
                 SqlCommand cmd = new SqlCommand(SqlCmStr);
