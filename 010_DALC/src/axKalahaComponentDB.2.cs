@@ -863,6 +863,10 @@ namespace DALC
             {
                 Parent = code_Kala.Substring(0, ManageApp.CodingKala.LenTaKol);
             }
+            else if (ManageApp.CodingKala.LenGroh < code_Kala.Length)
+            {
+                Parent = code_Kala.Substring(0, ManageApp.CodingKala.LenGroh);
+            }
 
             // Parent is built outside the try block, so an exception from Substring reaches the
             // caller.

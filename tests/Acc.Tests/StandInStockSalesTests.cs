@@ -669,6 +669,19 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnItemWithoutAPriceTakesItsGroupsPrice()
+        {
+            // The item coding's level lengths (2, 2, 3, 4), as the login works them out.
+            cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
+            Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = "29", NameKala_Fa = "کالا 29", MablagFrosh1 = 5000 }));
+            Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = "2901", NameKala_Fa = "کالا 2901" }));
+            // The invoice's price for an item without one, from its parent's (a type that prices from the parent code).
+            Assert.Equal(5000.0, cynevo.code.CynevoCode.Kala.ReturnParentGimatKala("2901", 1));
+        }
+
+        [Fact]
         public void ATypesSecondWarehouseDateFlagIsKeptWhenTheTypeIsSavedAgain()
         {
             var type = new axFaktorType { Tashkis = 2, CodeFaktorType = 2709, NameFaktorType = "فروش 2709" };
