@@ -67,6 +67,7 @@ namespace DALC
             try
             {
                 SqlCommand command = new SqlCommand(" DELETE FROM tbl_axKalaha WHERE @Code_Kala = Left(Code_Kala ,Len(@Code_Kala)) " +
+                                                    " DECLARE @DeletedCount int SET @DeletedCount = @@ROWCOUNT " +
                                                     " DELETE FROM tbl_axKalahaPicture WHERE @Code_Kala = Left(FK_tbl_Kalaha ,Len(@Code_Kala)) " +
                                                     " DELETE FROM tbl_axKalahaParametrs WHERE @Code_Kala = Left(FK_tbl_axKalaha ,Len(@Code_Kala)) " +
                                                     " INSERT INTO tbl_axUserLogCodeKala (FK_tbl_axUserLog, FK_tbl_axCodeKala, AmaliatType) VALUES (@FK_tbl_axUserLog, @Code_Kala, 2) " +
@@ -74,7 +75,8 @@ namespace DALC
                                                     " FROM (SELECT Code_Kala, IsParentCodeKala, " +
                                                     " (SELECT Count(1) FROM tbl_axKalaha as tblCount Where Len(tblCount.Code_Kala) > " +
                                                     " Len(tbl_axKalaha.Code_Kala) AND tblCount.Code_Kala LIKE tbl_axKalaha.Code_Kala + '%') as CountChild " +
-                                                    " FROM tbl_axKalaha Where Len(Code_Kala) < Len(@Code_Kala) AND @Code_Kala Like Code_Kala + '%') as tblParent ");
+                                                    " FROM tbl_axKalaha Where Len(Code_Kala) < Len(@Code_Kala) AND @Code_Kala Like Code_Kala + '%') as tblParent " +
+                                                    " SELECT @DeletedCount ");
 
                 command.CommandType = System.Data.CommandType.Text;
 
@@ -96,7 +98,7 @@ namespace DALC
                         {
                             command.Connection = connection;
                             command.Transaction = transaction;
-                            int affectedCount = command.ExecuteNonQuery();
+                            int affectedCount = Convert.ToInt32(command.ExecuteScalar());
                             transaction.Commit();
                             connection.Close();
                             if (affectedCount != 0)
@@ -234,7 +236,11 @@ namespace DALC
 
                 foreach (axKalaha axKal in axKala)
                 {
-                    operationStatus = InsertKala(axKal);
+                    LIB.GeneralDAL.OperationStatus itemStatus = InsertKala(axKal);
+                    if (itemStatus != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        operationStatus = itemStatus;
+                    }
                 }
             }
             catch (Exception ex)
