@@ -58,9 +58,9 @@ namespace DALC
                 Mycmd.CommandType = CommandType.Text;
                 
                 // The parameter is NVarChar of size 20, so a longer value is cut to 20 characters
-                // before comparison. Unlike the other methods, this value is not replaced with an
-                // empty string when null.
-                SqlParameter myparameter = new SqlParameter(axKalaha.Parametrs.Code_Kala, SqlDbType.NVarChar, 20); myparameter.Value = axCheck.FK_tbl_axKalaha.Code_Kala; Mycmd.Parameters.Add(myparameter);
+                // before comparison. As in the other methods, a null value is replaced with an
+                // empty string.
+                SqlParameter myparameter = new SqlParameter(axKalaha.Parametrs.Code_Kala, SqlDbType.NVarChar, 20); myparameter.Value = (object)axCheck.FK_tbl_axKalaha.Code_Kala ?? string.Empty; Mycmd.Parameters.Add(myparameter);
 
                 using (SqlConnection myCN = GeneralDAL.Connection)
                 {
