@@ -90,6 +90,7 @@ namespace DALC
                 // insert branch only uses it as the target of the SET after the insert.
                 SqlParameter sqlPMT_SN_tbl_axKalahaListShowByCustomStockManage = new SqlParameter(CL.EntityClasses.axKalahaListShowByCustomStockManage.Parametr.SN_tbl_axKalahaListShowByCustomStockManage, SqlDbType.Int);
                 sqlPMT_SN_tbl_axKalahaListShowByCustomStockManage.Value = axKalahaListShowByCustomStockManageIns.SN_tbl_axKalahaListShowByCustomStockManage;
+                sqlPMT_SN_tbl_axKalahaListShowByCustomStockManage.Direction = ParameterDirection.InputOutput;
                 sqlCMD.Parameters.Add(sqlPMT_SN_tbl_axKalahaListShowByCustomStockManage);
 
                 // The size of 50 passed here bounds the value sent for the header text.
@@ -147,6 +148,7 @@ namespace DALC
                             // error.
                             int cc = sqlCMD.ExecuteNonQuery();
                             sqlTRS.Commit();
+                            axKalahaListShowByCustomStockManageIns.SN_tbl_axKalahaListShowByCustomStockManage = Convert.ToInt32(sqlPMT_SN_tbl_axKalahaListShowByCustomStockManage.Value);
                             sqlCN.Close();
                             if (cc != 0)
                             {
