@@ -87,6 +87,7 @@ namespace DALC
         {
             string _MoshtariCode = ReturnFieldCodeMoshtari();
             string _KalaKhadamatName = ReturnFieldSharhKalaKhadamat(filter);
+            if (filter.GroupMoshtari && filter.SharhType >= 4 && filter.SharhType <= 6) _KalaKhadamatName = _KalaKhadamatName.Replace("tbl_axFaktorHead.SN_tbl_axFaktorHead =", "Min(tbl_axFaktorHead.SN_tbl_axFaktorHead) =");
             // Every aggregate below is wrapped in "sum" only when GroupMoshtari is set, and the
             // Group By at the end is added under the same flag. The two must stay in step: a sum
             // without the Group By collapses all invoices into one row, and a Group By without the
