@@ -39,15 +39,15 @@ namespace DALC
                         using (tran = cn.BeginTransaction())
                         {
                             cmd.Connection = cn; cmd.Transaction = tran;
-                            // ExecuteNonQuery returns the inserted row count, which is 0 when the
-                            // pair already exists because the IF skips the insert.
+                            // ExecuteNonQuery returns the inserted row count, which is not positive
+                            // (-1) when the pair already exists because the IF skips the insert.
                             int Res = cmd.ExecuteNonQuery();
                             tran.Commit();
                             cn.Close();
                             // A duplicate pair therefore yields InvalidArgument rather than
                             // success, so callers cannot treat that status as a hard failure
                             // alone.
-                            if (Res != 0)
+                            if (Res > 0)
                             {
                                 res = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
