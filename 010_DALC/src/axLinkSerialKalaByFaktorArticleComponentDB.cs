@@ -16,16 +16,21 @@ namespace DALC
         /// <summary>
         /// Inserts one link per serial in SerialKalaList against this article's ID. Each insert
         /// runs in its own connection and transaction, so a failure partway leaves the earlier
-        /// links in place. The per-row statuses are discarded and OperationSuccessful is always
-        /// returned, even for an empty list.
+        /// links in place. The status of the first failing row is returned; OperationSuccessful
+        /// is returned only when every insert succeeds, including for an empty list.
         /// </summary>
         public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(axFaktorArticle axFaktorArt)
         {
+            GeneralDAL.OperationStatus cStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (axSerialKala ax in axFaktorArt.SerialKalaList)
             {
-                InsertLinkSerialKalaByFaktorArticle(ax.SN_tbl_axSerialKala, axFaktorArt.ID);
+                GeneralDAL.OperationStatus rowStatus = InsertLinkSerialKalaByFaktorArticle(ax.SN_tbl_axSerialKala, axFaktorArt.ID);
+                if (cStatus == GeneralDAL.OperationStatus.OperationSuccessful && rowStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                {
+                    cStatus = rowStatus;
+                }
             }
-            return GeneralDAL.OperationStatus.OperationSuccessful;
+            return cStatus;
         }
 
         /// <summary>
