@@ -106,13 +106,13 @@ namespace DALC
                                 {
                                     axMar2.Faliat = "";
                                 }
-                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2)) == false)
+                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Adress1)) == false)
                                 {
-                                    axMar2.Adress2 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2));
+                                    axMar2.Adress1 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Adress1));
                                 }
                                 else
                                 {
-                                    axMar2.Adress2 = "";
+                                    axMar2.Adress1 = "";
                                 }
                                 if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2)) == false)
                                 {
@@ -138,13 +138,13 @@ namespace DALC
                                 {
                                     axMar2.Adress4 = "";
                                 }
-                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2)) == false)
+                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Tel1)) == false)
                                 {
-                                    axMar2.Tel2 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2));
+                                    axMar2.Tel1 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Tel1));
                                 }
                                 else
                                 {
-                                    axMar2.Tel2 = "";
+                                    axMar2.Tel1 = "";
                                 }
                                 if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2)) == false)
                                 {
@@ -170,13 +170,13 @@ namespace DALC
                                 {
                                     axMar2.Tel4 = "";
                                 }
-                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2)) == false)
+                                if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile1)) == false)
                                 {
-                                    axMar2.Mobile2 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2));
+                                    axMar2.Mobile1 = SQLDRD.GetString(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile1));
                                 }
                                 else
                                 {
-                                    axMar2.Mobile2 = "";
+                                    axMar2.Mobile1 = "";
                                 }
                                 if (SQLDRD.IsDBNull(SQLDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2)) == false)
                                 {

@@ -276,5 +276,17 @@ namespace Acc.Tests
             Assert.Equal(1000, CynevoCheckCodeS.Marakez.ReturnMablagEtebar1MoshtariMarkaz1("4391"));
             Assert.Equal(2500, CynevoCheckCodeS.Marakez.ReturnMablagEtebar2MoshtariMarkaz1("4391"));
         }
+
+        [Fact]
+        public void ACostCentre2ListedForTheGridKeepsItsFirstAddressAndPhones()
+        {
+            // Cost centre 2 4394 with its first and second address and phone and its first mobile, as the centres' window lists it.
+            Assert.Equal(BLL.OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful,
+                new axMarkaz2Component().Markaz2Add(Centre(new axMarakez { CodeMarakez = "4394", NameMarakez_Fa = "i43 m2 a", Adress1 = "m2 a1", Adress2 = "m2 a2", Tel1 = "m2 t1", Tel2 = "m2 t2", Mobile1 = "m2 mob1" })));
+            var list = new System.Collections.Generic.List<axMarakez>();
+            Assert.Equal(BLL.OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful, new axMarkaz2Component().Markaz2LoadAll(list, Centre(new axMarakez())));
+            var m2 = list.Single(m => m.CodeMarakez == "4394");
+            Assert.Equal(new[] { "m2 a1", "m2 a2", "m2 t1", "m2 t2", "m2 mob1" }, new[] { m2.Adress1, m2.Adress2, m2.Tel1, m2.Tel2, m2.Mobile1 });
+        }
     }
 }
