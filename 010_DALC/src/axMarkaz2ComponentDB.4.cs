@@ -60,9 +60,9 @@ namespace DALC
                                     axMar.Faliat = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Faliat));
                                 else axMar.Faliat = "";
 
-                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Adress2)))
-                                    axMar.Adress2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Adress2));
-                                else axMar.Adress2 = "";
+                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Adress1)))
+                                    axMar.Adress1 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Adress1));
+                                else axMar.Adress1 = "";
 
                                 if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Adress2)))
                                     axMar.Adress2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Adress2));
@@ -76,9 +76,9 @@ namespace DALC
                                     axMar.Adress4 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Adress4));
                                 else axMar.Adress4 = "";
 
-                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Tel2)))
-                                    axMar.Tel2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Tel2));
-                                else axMar.Tel2 = "";
+                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Tel1)))
+                                    axMar.Tel1 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Tel1));
+                                else axMar.Tel1 = "";
 
                                 if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Tel2)))
                                     axMar.Tel2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Tel2));
@@ -92,9 +92,9 @@ namespace DALC
                                     axMar.Tel4 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Tel4));
                                 else axMar.Tel4 = "";
 
-                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile2)))
-                                    axMar.Mobile2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile2));
-                                else axMar.Mobile2 = "";
+                                if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile1)))
+                                    axMar.Mobile1 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile1));
+                                else axMar.Mobile1 = "";
 
                                 if (!dr.IsDBNull(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile2)))
                                     axMar.Mobile2 = dr.GetString(dr.GetOrdinal(axMarakez.FieldsMar2.Mobile2));
