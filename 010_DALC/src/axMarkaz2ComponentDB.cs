@@ -24,12 +24,14 @@ namespace DALC
             LIB.GeneralDAL.OperationStatus Status = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
 
             // Each item is saved separately in its own transaction, and a failed item does not
-            // stop the loop. Only the status of the last item is returned. For example, with three
-            // items where the second fails, the first and third are saved and OperationSuccessful
-            // is returned.
+            // stop the loop. The status of the last failed item is returned, or OperationSuccessful
+            // when every item succeeds. For example, with three items where the second fails, the
+            // first and third are saved and the second item's status is returned.
             foreach (axMarakez item in axForAdd)
             {
-                Status = Markaz2Add(item);
+                LIB.GeneralDAL.OperationStatus ItemStatus = Markaz2Add(item);
+                if (ItemStatus != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                    Status = ItemStatus;
             }
 
             return Status;
