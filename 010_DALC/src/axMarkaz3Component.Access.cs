@@ -104,21 +104,21 @@ namespace DALC
                                 {
                                     axMar3Item.Faliat = "";
                                 }
-                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
+                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Adress1)))
                                 {
-                                    axMar3Item.Adress3 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Adress3));
+                                    axMar3Item.Adress1 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Adress1));
                                 }
                                 else
                                 {
-                                    axMar3Item.Adress3 = "";
+                                    axMar3Item.Adress1 = "";
                                 }
-                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
+                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Adress2)))
                                 {
-                                    axMar3Item.Adress3 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Adress3));
+                                    axMar3Item.Adress2 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Adress2));
                                 }
                                 else
                                 {
-                                    axMar3Item.Adress3 = "";
+                                    axMar3Item.Adress2 = "";
                                 }
                                 if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
                                 {
@@ -136,21 +136,21 @@ namespace DALC
                                 {
                                     axMar3Item.Adress4 = "";
                                 }
-                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
+                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Tel1)))
                                 {
-                                    axMar3Item.Tel3 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Tel3));
+                                    axMar3Item.Tel1 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Tel1));
                                 }
                                 else
                                 {
-                                    axMar3Item.Tel3 = "";
+                                    axMar3Item.Tel1 = "";
                                 }
-                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
+                                if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Tel2)))
                                 {
-                                    axMar3Item.Tel3 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Tel3));
+                                    axMar3Item.Tel2 = reader.GetString(reader.GetOrdinal(axMarakez.FieldsMar3.Tel2));
                                 }
                                 else
                                 {
-                                    axMar3Item.Tel3 = "";
+                                    axMar3Item.Tel2 = "";
                                 }
                                 if (!reader.IsDBNull(reader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
                                 {

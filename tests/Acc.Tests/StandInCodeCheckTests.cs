@@ -288,5 +288,17 @@ namespace Acc.Tests
             var m2 = list.Single(m => m.CodeMarakez == "4394");
             Assert.Equal(new[] { "m2 a1", "m2 a2", "m2 t1", "m2 t2", "m2 mob1" }, new[] { m2.Adress1, m2.Adress2, m2.Tel1, m2.Tel2, m2.Mobile1 });
         }
+
+        [Fact]
+        public void ACostCentre3ListedForTheGridKeepsItsFirstAddressAndPhone()
+        {
+            // Cost centre 3 4394 with its first and second address and phone, as the centres' window lists it.
+            Assert.Equal(BLL.OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful,
+                new axMarkaz3Component().Markaz3Add(Centre(new axMarakez { CodeMarakez = "4394", NameMarakez_Fa = "i43 m3 a", Adress1 = "m3 a1", Adress2 = "m3 a2", Tel1 = "m3 t1", Tel2 = "m3 t2" })));
+            var list = new System.Collections.Generic.List<axMarakez>();
+            Assert.Equal(BLL.OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful, new axMarkaz3Component().Markaz3LoadAll(list, Centre(new axMarakez())));
+            var m3 = list.Single(m => m.CodeMarakez == "4394");
+            Assert.Equal(new[] { "m3 a1", "m3 a2", "m3 t1", "m3 t2" }, new[] { m3.Adress1, m3.Adress2, m3.Tel1, m3.Tel2 });
+        }
     }
 }
