@@ -97,21 +97,21 @@ namespace DALC
                                     Mar3.Faliat = "";
                                 }
 
-                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
+                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress1)))
                                 {
-                                    Mar3.Adress3 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress3));
+                                    Mar3.Adress1 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress1));
                                 }
                                 else
                                 {
-                                    Mar3.Adress3 = "";
+                                    Mar3.Adress1 = "";
                                 }
-                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
+                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress2)))
                                 {
-                                    Mar3.Adress3 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress3));
+                                    Mar3.Adress2 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress2));
                                 }
                                 else
                                 {
-                                    Mar3.Adress3 = "";
+                                    Mar3.Adress2 = "";
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Adress3)))
                                 {
@@ -129,21 +129,21 @@ namespace DALC
                                 {
                                     Mar3.Adress4 = "";
                                 }
-                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
+                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel1)))
                                 {
-                                    Mar3.Tel3 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel3));
+                                    Mar3.Tel1 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel1));
                                 }
                                 else
                                 {
-                                    Mar3.Tel3 = "";
+                                    Mar3.Tel1 = "";
                                 }
-                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
+                                if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel2)))
                                 {
-                                    Mar3.Tel3 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel3));
+                                    Mar3.Tel2 = myReader.GetString(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel2));
                                 }
                                 else
                                 {
-                                    Mar3.Tel3 = "";
+                                    Mar3.Tel2 = "";
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(axMarakez.FieldsMar3.Tel3)))
                                 {
