@@ -479,9 +479,8 @@ namespace DALC
                         cnn.Close();
 
                         // The result is the number of ancestor rows updated. A top-level code has
-                        // no ancestor, so it gets 0 and is reported as InvalidArgument even though
-                        // nothing went wrong.
-                        if (result != 0)
+                        // no ancestor, so it gets 0, which is still a successful recount.
+                        if (result >= 0)
                         {
                             operationStatus = OperationStatus.OperationSuccessful;
                         }
