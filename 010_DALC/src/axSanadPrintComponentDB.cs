@@ -121,7 +121,7 @@ namespace DALC
                     parameter29.Value = item.Sharh;
                     myCommand.Parameters.Add(parameter29);
                     SqlParameter parameter30 = new SqlParameter(axSanadPrint.ParametrsFields.Tashkis, System.Data.SqlDbType.NVarChar, 10);
-                    parameter30.Value = item.Sharh;
+                    parameter30.Value = item.Tashkis;
                     myCommand.Parameters.Add(parameter30);
                     SqlParameter parameter31 = new SqlParameter(axSanadPrint.ParametrsFields.Tedad1, System.Data.SqlDbType.Int);
                     parameter31.Value = item.Tedad1;
