@@ -115,10 +115,11 @@ namespace DALC
             try
             {
 
-                // The command text and the three parameters below are sent as they stand. ra is
-                // the row count reported by the batch.
-                SqlCommand objSqlCommand = new SqlCommand(" DELETE tbl_axLinkSerialKalaByAnbarArticle Where FK_tbl_axSerialKala = 16 AND FK_tbl_axSerialKala NOT IN @ListFK_tbl_axSerialKala ");
+                // The batch inserts the serial, returns its new id through the output parameter
+                // and links it to the line. ra is the row count reported by the batch.
+                SqlCommand objSqlCommand = new SqlCommand(" INSERT INTO tbl_axSerialKala (SerialKala, Tedad1) VALUES (@SerialKala, @Tedad1) SET @SN_tbl_axSerialKala = CAST(SCOPE_IDENTITY() as int) INSERT INTO tbl_axLinkSerialKalaByAnbarArticle(FK_tbl_axSerialKala, FK_tbl_IvAnbarArticle) VALUES(@SN_tbl_axSerialKala, @FK_tbl_IvAnbarArticle) ");
                 objSqlCommand.CommandType = CommandType.Text;
+                objSqlCommand.Parameters.AddWithValue("@FK_tbl_IvAnbarArticle", IvArt.SN_tbl_IvAnbarArticle);
                 
                 SqlParameter objSqlParameterSN_tbl_axSerialKala = new SqlParameter(axSerialKala.Parametr.SN_tbl_axSerialKala, SqlDbType.Int);
                 objSqlParameterSN_tbl_axSerialKala.Value = axSerialKalaIns.SN_tbl_axSerialKala;
@@ -209,9 +210,8 @@ namespace DALC
         /// </summary>
         private string QueryCount(SerialKalaFilter axFil)
         {
-            // ShartRowNumber is applied here too. When paging is set, RowCountAll counts only the
-            // rows inside the window.
-            return MainQuery(axFil, true) + @" SELECT Count(1) as RowCountAll , " + ((axFil.CurrentID != 0) ? (@" Max(Case When FK_tbl_axSerialKala = " + axFil.CurrentID.ToString() + " then ROWNumber else 0 End) as RowNumberCurrentCode ") : @" Convert(bigint, 0) as RowNumberCurrentCode ") + " FROM result " + ShartRowNumber(axFil);
+            // The page window is not applied here, so RowCountAll counts every row of the result.
+            return MainQuery(axFil, true) + @" SELECT Count(1) as RowCountAll , " + ((axFil.CurrentID != 0) ? (@" Max(Case When FK_tbl_axSerialKala = " + axFil.CurrentID.ToString() + " then ROWNumber else 0 End) as RowNumberCurrentCode ") : @" Convert(bigint, 0) as RowNumberCurrentCode ") + " FROM result ";
         }
 
         /// <summary>
