@@ -1775,6 +1775,11 @@ namespace DALC
                             int intRowcount;
                             intRowcount = sqlCmdAddXxxx.ExecuteNonQuery();
 
+                            if (sqlPrmSN_tbl_axSodorSanadTakmili.Value != DBNull.Value)
+                            {
+                                axSodorSanadTakmiliIns.SN_tbl_axSodorSanadTakmili = Convert.ToInt32(sqlPrmSN_tbl_axSodorSanadTakmili.Value);
+                            }
+
                             // The commit comes before the row count is inspected. A zero count is
                             // reported as InvalidArgument, but whatever the procedure did has
                             // already been committed.
