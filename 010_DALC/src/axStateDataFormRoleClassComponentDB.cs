@@ -189,7 +189,9 @@ namespace DALC
                 {
                     // Removes every row, not only those for roles in the list. An empty list
                     // leaves the table empty and still returns true.
-                    cnn.Execute(" DELETE FROM [dbo].[tbl_axStateDataFormRoleClass] ");
+                    cnn.Open();
+                    var tx = cnn.BeginTransaction();
+                    cnn.Execute(" DELETE FROM [dbo].[tbl_axStateDataFormRoleClass] ", null, tx);
                     // Given a list, Dapper runs this INSERT once per element. It binds
                     // @StateDataFormRole and @NumberMarhale from the matching properties.
                     // SN_tbl_axStateDataFormRoleClass is not written here.
@@ -201,7 +203,8 @@ namespace DALC
                                 "       (@StateDataFormRole \n" +
                                 "       , @NumberMarhale) \n" +
                                 " \n" +
-                                "", states);
+                                "", states, tx);
+                    tx.Commit();
                     return true;
                 }
             }
