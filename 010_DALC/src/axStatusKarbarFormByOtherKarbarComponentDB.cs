@@ -563,7 +563,7 @@ namespace DALC
         {
             try
             {
-                SqlCommand Command = new SqlCommand("SELECT Count(SN_tbl_HavaleAnbarStatusKarbar) as CountHavaleAnbar FROM tbl_axHavaleAnbarStatusKarbar WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
+                SqlCommand Command = new SqlCommand("SELECT Count(*) as CountHavaleAnbar FROM tbl_IvHavaleAnbarStatusKarbarByOther WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
 
                 Command.CommandType = CommandType.Text;
 
@@ -826,7 +826,7 @@ namespace DALC
         {
             try
             {
-                SqlCommand Command = new SqlCommand("SELECT Count(SN_tbl_ResidAnbarStatusKarbar) as CountResidAnbar FROM tbl_axResidAnbarStatusKarbar WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
+                SqlCommand Command = new SqlCommand("SELECT Count(*) as CountResidAnbar FROM tbl_IvResidAnbarStatusKarbarByOther WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
 
                 Command.CommandType = CommandType.Text;
 
@@ -1344,7 +1344,7 @@ namespace DALC
         {
             try
             {
-                SqlCommand Command = new SqlCommand("SELECT Count(SN_tbl_FaktorOutStatusKarbar) as CountFaktorOut FROM tbl_axFaktorOutStatusKarbar WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
+                SqlCommand Command = new SqlCommand("SELECT Count(*) as CountFaktorOut FROM tbl_axFaktorOutStatusKarbarByOther WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
 
                 Command.CommandType = CommandType.Text;
 
@@ -1857,7 +1857,7 @@ namespace DALC
         {
             try
             {
-                SqlCommand Command = new SqlCommand("SELECT Count(SN_tbl_SefareshOutStatusKarbar) as CountSefareshOut FROM tbl_axSefareshOutStatusKarbar WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
+                SqlCommand Command = new SqlCommand("SELECT Count(*) as CountSefareshOut FROM tbl_axSefareshatOutStatusKarbarByOther WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
 
                 Command.CommandType = CommandType.Text;
 
@@ -2371,7 +2371,7 @@ namespace DALC
         {
             try
             {
-                SqlCommand Command = new SqlCommand("SELECT Count(SN_tbl_CashPardakhtStatusKarbar) as CountCashPardakht FROM tbl_axCashPardakhtStatusKarbar WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
+                SqlCommand Command = new SqlCommand("SELECT Count(*) as CountCashPardakht FROM tbl_axCashPardakhtStatusKarbarByOther WHERE FK_tbl_axKarbar = @FK_tbl_axKarbar");
 
                 Command.CommandType = CommandType.Text;
 
