@@ -101,9 +101,9 @@ namespace DALC
           {
               SqlCommand cmd = new SqlCommand("DELETE FROM tbl_axTableOrderColumnIndex WHERE NameFilter = @NameFilter");
           cmd.CommandType = CommandType.Text;
-            // Here the same name is sent as VarChar of length 100, unlike the NVarChar 80 used in
+            // Here the same name is sent as NVarChar of length 100, unlike the length 80 used in
             // Insert.
-            SqlParameter p_NameFilter = new SqlParameter(axTableOrderColumnIndex.Parametr.NameFilter, SqlDbType.VarChar,100);
+            SqlParameter p_NameFilter = new SqlParameter(axTableOrderColumnIndex.Parametr.NameFilter, SqlDbType.NVarChar,100);
             p_NameFilter.Value = _NameFilter;
             cmd.Parameters.Add(p_NameFilter); 
           using(SqlConnection conn = LIB.GeneralDAL.ConnectionCTL)
