@@ -1544,7 +1544,7 @@ namespace DALC
         /// CodeKol through CodeMo4 hold goods-code prefixes shifted up one length step, from
         /// LenGroh to LenTaMo3. Rows with an empty goods code are excluded. Currency columns and
         /// the currency split follow the same ArzReportType rules as the account report. Sorting
-        /// reuses the account ordering helper.
+        /// uses the goods ordering helper.
         /// </summary>
         private string ReturnTarazKala(axReportFilterNew axFil)
         {
@@ -1595,7 +1595,7 @@ namespace DALC
                         ReturnGroupCodeMo3Kala(axFil) +
                         ReturnGroupCodeMo4Kala(axFil) +
                         ReturnGroupArz(axFil) +
-                        ReturnOrderHesab(axFil);
+                        ReturnOrderKala(axFil);
 
 
             return Result;

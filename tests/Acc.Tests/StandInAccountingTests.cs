@@ -159,6 +159,24 @@ namespace Acc.Tests
             Assert.Equal("j26 kol", rows["261"]["NameKol"]);
         }
 
+        [Fact]
+        public void TheGoodsTrialBalanceOpensOneLevelBelowTheFourth()
+        {
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            cynevo.Setup.Entities.ManageApp.CodingKala.SerializeProperties();
+            var goods = Row("27401", 800, 0);
+            goods.CodeKala_Article_Sanad = "9601001";
+            Voucher("j26 goods taraz", goods, Row("27402", 0, 800));
+            // As the trial balance's drill-down into a goods code with children asks for it: one level below the fourth.
+            var filter = new axReportFilterNew { ReportLevel = 5 };
+            filter.AzHeaderSanad.Num_Sanad = 1;
+            filter.TaHeaderSanad.Num_Sanad = int.MaxValue;
+            var set = new System.Data.DataSet();
+            Assert.Equal(BLL.OperationStatus.axTarazComponentStatus.OperationSuccessful, new axTarazComponent().LoadTarazKala(set, filter));
+            var row = set.Tables[0].Rows.Cast<System.Data.DataRow>().Single(r => (string)r["CodeKol"] == "96");
+            Assert.Equal(800L, Convert.ToInt64(row["GardeshKolBed"]));
+        }
+
         /// <summary>
         /// The trial balance printed from its form (تراز حسابها, level معین 1): its report box lists the shipped
         /// layout the setup registered, and OK hands the report window the balance's rows.
