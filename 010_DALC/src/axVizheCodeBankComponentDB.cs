@@ -17,8 +17,8 @@ namespace DALC
     {
         /// <summary>
         /// Each record is inserted in its own connection and transaction, so a failure partway
-        /// leaves the earlier rows stored. The status of each insert is discarded, so this method
-        /// reports success unless an exception escapes, and an empty list also gives success.
+        /// leaves the earlier rows stored. A failed insert makes this method return that insert's
+        /// status, and an empty list gives success.
         /// </summary>
         public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)
         {
@@ -28,7 +28,11 @@ namespace DALC
 
                 foreach (axCodeStatusKarbar axCodeRecord in axList)
                 {
-                    Insert(axCodeRecord);
+                    GeneralDAL.OperationStatus recordStatus = Insert(axCodeRecord);
+                    if (recordStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        status = recordStatus;
+                    }
                 }
             }
             catch (Exception e)
