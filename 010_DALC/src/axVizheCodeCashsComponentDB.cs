@@ -15,9 +15,9 @@ namespace DALC
         #region public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)
         /// <summary>
         /// Inserts each code by calling the single-item Insert, so every row opens its own
-        /// connection and commits its own transaction. The status that call returns is discarded,
-        /// so this method returns OperationSuccessful even when some rows fail, and rows already
-        /// saved stay saved. An empty list returns success and writes nothing.
+        /// connection and commits its own transaction. If a row fails, its status is returned
+        /// after the remaining rows are tried, and rows already saved stay saved. An empty list
+        /// returns success and writes nothing.
         /// </summary>
         public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)
         {
@@ -28,7 +28,11 @@ namespace DALC
 
                 foreach (axCodeStatusKarbar axItemCodeStatus in axList)
                 {
-                    Insert(axItemCodeStatus);
+                    GeneralDAL.OperationStatus ItemStatus = Insert(axItemCodeStatus);
+                    if (ItemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        OpStatus = ItemStatus;
+                    }
                 }
 
             }
@@ -321,7 +325,8 @@ namespace DALC
                             }
                             else
                             {
-                                OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
+                                // An empty table leaves nothing to delete, which is still success.
+                                OpStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                         }
                     }
