@@ -284,7 +284,12 @@ namespace DALC
                 strcmd += " ' Count - ' ";
             else
                 strcmd += " ' - تعداد ' ";
-            strcmd += "+ Convert(varchar(20),tbl_IvAnbarArticle.Tedad1) + ' فی ' + Convert(varchar(20),Convert(bigInt,tbl_IvAnbarArticle.Gimat))) " +
+            strcmd += "+ Convert(varchar(20),tbl_IvAnbarArticle.Tedad1) ";
+            if (ManageLaguageChange.Instance.IsForeignLanguage)
+                strcmd += " + ' Price - ' ";
+            else
+                strcmd += " + ' فی ' ";
+            strcmd += " + Convert(varchar(20),Convert(bigInt,tbl_IvAnbarArticle.Gimat))) " +
          "  \n";
             // Tashkis decides the side. With '+' the linked amount goes to debit and credit is 0;
             // with '-' it is the reverse. A discount or charge on an invoice line is applied only
