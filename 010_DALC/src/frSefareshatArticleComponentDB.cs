@@ -345,15 +345,14 @@ namespace DALC
                                     {
                                         // Writes the new key back into the caller's list, so a
                                         // second save of the same list updates rather than
-                                        // inserts. The index i advances only inside this success
-                                        // branch.
-                                        axSefareshArt[i].ID = Convert.ToInt32(localSqlParameterSN_tbl_SefareshatArticle.Value.ToString());
+                                        // inserts. The key goes to the line being processed.
+                                        frSefareshatArticle.ID = Convert.ToInt32(localSqlParameterSN_tbl_SefareshatArticle.Value.ToString());
 
                                     }
                                     // The parameter row is saved only after the line has a key, so
                                     // a newly inserted line already carries its ID when its
                                     // parameters are written.
-                                    frSefareshatArticleParametersComponnentDB.Save(localConnection, axSefareshArt[i]);
+                                    frSefareshatArticleParametersComponnentDB.Save(localConnection, frSefareshatArticle);
                                     i++;
 
                                     LocalStatus = GeneralDAL.OperationStatus.OperationSuccessful;
@@ -700,7 +699,7 @@ namespace DALC
                                     {
                                         // Writes the key back so the same list can be saved again
                                         // as an update.
-                                        axSefareshArt[i].ID = Convert.ToInt32(localSqlParameterSN_tbl_SefareshatArticle.Value.ToString());
+                                        frSefareshatArticle.ID = Convert.ToInt32(localSqlParameterSN_tbl_SefareshatArticle.Value.ToString());
 
                                     }
                                     i++;
