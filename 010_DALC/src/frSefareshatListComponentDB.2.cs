@@ -164,11 +164,11 @@ namespace DALC
             }
             else if (!string.IsNullOrEmpty(s1.Trim()) && string.IsNullOrEmpty(s2.Trim()))
             {
-                s = "(" + s1 + "OR (tbl_frSefareshatList.TypeFaktor = 3))    AND ";               
+                s = "(" + s1 + "OR (tbl_frSefareshatList.TypeFaktor = 4))    AND ";               
             }
             else if (string.IsNullOrEmpty(s1.Trim()) && !string.IsNullOrEmpty(s2.Trim()))
             {
-                s = " ((tbl_frSefareshatList.TypeFaktor = 4)  OR " + s2 + ") AND ";
+                s = " ((tbl_frSefareshatList.TypeFaktor = 3)  OR " + s2 + ") AND ";
             }
             else
             {
