@@ -93,9 +93,9 @@ namespace DALC
                     {
                         con.Open();
                         // Output parameters are populated only after the reader is closed, so the
-                        // value read below can still be empty at this point; Convert.ToInt32 then
-                        // fails and the result is InvalidArgument.
+                        // reader is closed before the value is read below.
                         SqlDataReader dr = cmd.ExecuteReader();
+                        dr.Close();
                         try
                         {
                             // Convert.ToInt32 maps null to 0 but throws on DBNull, so a procedure
@@ -157,10 +157,11 @@ namespace DALC
                     {
                         con.Open();
                         SqlDataReader dr = cmd.ExecuteReader();
+                        dr.Close();
                         try
                         {
-                            // As in ReturnLastNum1, the output value is read while the reader is
-                            // still open; a DBNull here goes to the catch and yields true.
+                            // As in ReturnLastNum1, the output value is read after the reader is
+                            // closed; a DBNull here goes to the catch and yields true.
                             op = Convert.ToBoolean(prmNumExist.Value);
                         }
                         catch (Exception e)
