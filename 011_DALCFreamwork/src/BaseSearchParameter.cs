@@ -115,17 +115,15 @@ namespace DALC.Freamwork
         }
 
         /// <summary>
-        /// Always builds a plain BaseResultSearchParameter, so the cast gives null for any derived
-        /// T.
+        /// Builds an instance of T filled with the paging values.
         /// </summary>
         public T GetSearchParameterResult<T>() where T : BaseResultSearchParameter
         {
-            return new BaseResultSearchParameter
-            {
-                CurrentPage = this.CurrentPage,
-                TotalItems = this.TotalItems ?? 0,
-                TotalPages = this.TotalPages
-            } as T;
+            T result = Activator.CreateInstance<T>();
+            result.CurrentPage = this.CurrentPage;
+            result.TotalItems = this.TotalItems ?? 0;
+            result.TotalPages = this.TotalPages;
+            return result;
         }
     }
 
