@@ -14,16 +14,16 @@ namespace DALC.Freamwork.Dtos
 
 
     /// <summary>
-    /// Created on first call; GetMessage reads the field directly, so it throws if this was never
-    /// called.
+    /// Created on first call; GetMessage also reads it through here, so it is built when first
+    /// needed.
     /// </summary>
     public Saver.HeadLines.Saver GetSaverManaging() =>
       saverManaging ??= new Saver.HeadLines.Saver(this);
 
     public virtual string GetMessage()
     {
-      var headMess = saverManaging.HeadCommandSet.Message();
-      var lineMess = saverManaging.LinesCommandSet.Message();
+      var headMess = GetSaverManaging().HeadCommandSet.Message();
+      var lineMess = GetSaverManaging().LinesCommandSet.Message();
 
       // Both messages are joined by a newline, then the ends are trimmed so an empty part leaves
       // no blank edge.
@@ -215,7 +215,7 @@ namespace DALC.Freamwork.Dtos
         {
           if (HasQFAsAptValue)
           {
-           if (DiscountType1 == Discount1Type.Percent)
+           if (DiscountType1 != Discount1Type.Amount)
               getDiscount1.Value = GetAmount.DecimalValue *
                                       DiscountPercent1.DecimalValue / 100;
             else if (GetAmount.DecimalValue >= Discount1.DecimalValue)
@@ -303,7 +303,7 @@ namespace DALC.Freamwork.Dtos
           }
           else
           {
-            return GetAmount.DecimalValue *
+            return GetDiscount2AmountBase.DecimalValue *
                      DiscountPercent2.DecimalValue / 100;
           }
         }
