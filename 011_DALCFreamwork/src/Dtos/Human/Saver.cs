@@ -70,7 +70,7 @@ namespace DALC.Freamwork.Dtos.Human
                     $" IF EXISTS(SELECT * FROM {GetFullNameDataBase} WHERE {GetFullNameOfIdColumn} = @{GetIdColumnName})" + $" \n  BEGIN \n    {GetQueryUpdate()}" + $" \n  END \n  ELSE \n  BEGIN \n    {GetQueryInsert()} \n  END \n ";
             }
             protected string GetQuerySelectAfterInsert => "    Select * from " + GetFullNameDataBase + $" Where {GetFullNameOfIdColumn} = SCOPE_IDENTITY()" + " \n";
-            protected string GetQuerySelectAfterUpdate => "    Select * from " + GetFullNameDataBase + $" Where {GetFullNameOfIdColumn} = @Id" + " \n";
+            protected string GetQuerySelectAfterUpdate => "    Select * from " + GetFullNameDataBase + $" Where {GetFullNameOfIdColumn} = @{GetIdColumnName}" + " \n";
 
             /// <summary>
             /// Validation messages of all setters are joined; an empty result means the record may
