@@ -50,7 +50,8 @@ namespace DALC.Freamwork.Dtos
         public static bool TryParse(string value, out long result, int digits = 3)
         {
             decimal temp;
-            if (Objects.MyDecimalNumbers.Utility.TryParse(IsNaA, value, out temp, digits))
+            if (Objects.MyDecimalNumbers.Utility.TryParse(IsNaA, value, out temp, digits)
+                && !IsNaA(Math.Round(temp, 0)))
             {
                 result = Parse(temp);
                 return true;
@@ -62,7 +63,8 @@ namespace DALC.Freamwork.Dtos
         public static bool TryParse(decimal? value, out long result, int digits = 3)
         {
             decimal temp;
-            if (Objects.MyDecimalNumbers.Utility.TryParse(IsNaA, value, out temp, digits))
+            if (Objects.MyDecimalNumbers.Utility.TryParse(IsNaA, value, out temp, digits)
+                && !IsNaA(Math.Round(temp, 0)))
             {
                 result = Parse(temp);
                 return true;
