@@ -34,7 +34,7 @@ namespace DALC.Freamwork.Dtos
      return ToPersian(dateTime) + " " + dateTime.ToString(uformat);
    }
 
-    public static string Now => Today + " " + DateTime.Now.ToString("HH:mm:ss");
+    public static string Now => ToPersianDateTime(DateTime.Now, PersianTimeFormat.HH_mm_ss);
 
     /// <summary>
     /// Private so the single shared instance below holds the one PersianCalendar and default date.
