@@ -230,7 +230,7 @@ namespace DALC.Freamwork.Dtos.Objects
         public abstract MyDateValues.State Validate(DateTime MinValue, DateTime MaxValue);
         /// <summary>
         /// Builds a parameter for the column type. NotNull columns never get null: a missing date
-        /// becomes MyDateTime.DefaultValue and a string becomes Persian. Nullable columns pass the
+        /// becomes MyDateTime.DefaultValue and a string becomes PersianValue. Nullable columns pass the
         /// raw value and are marked nullable.
         /// </summary>
         public override IMySqlParameter GetMySqlParameter(ColumnData fieldDto)
@@ -249,9 +249,9 @@ namespace DALC.Freamwork.Dtos.Objects
                     }
                 case MySqlDBType.String:
                     {
-                        // For a NotNull string column this uses Persian, which is null when Value
-                        // is empty. For a nullable one it uses PersianValue.
-                        var value = fieldDto.NotNull ? this.Persian : this.PersianValue;
+                        // For a NotNull string column this uses PersianValue. For a nullable one
+                        // it uses Persian, which is null when Value is empty.
+                        var value = fieldDto.NotNull ? this.PersianValue : this.Persian;
                         return new MySqlParameter(fieldDto.ColumnName, value, fieldDto.DataType, !fieldDto.NotNull);
                     }
                 default:
