@@ -42,7 +42,7 @@ namespace DALC.Freamwork.Dtos.Objects.MyObjects
             {
                 if (string.IsNullOrEmpty(value)) return "";
 
-                string result = value.Trim();
+                string result = value = value.Trim();
 
                 string separator = CultureInfo.CurrentCulture.NumberFormat.PercentDecimalSeparator;
 
