@@ -273,7 +273,7 @@ namespace Acc.Tests
         [Fact]
         public void InvalidValuesStopTheSaveWithTheirMessage()
         {
-            var m = new Member { Title = "0123456789" };
+            var m = new Member { Title = "01234567890" };
             Assert.False(m.TrySave(out var message, out var response));
             Assert.Contains("عنوان", message);
             Assert.Null(response);

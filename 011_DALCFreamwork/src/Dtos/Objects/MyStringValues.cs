@@ -96,9 +96,9 @@ namespace DALC.Freamwork.Dtos.Objects
                 if (myObjectValue == null || !myObjectValue.HasValue) return "";
                 if (!this.MyGetterInfo.MaxLength.HasValue) return "";
                 if (this.MyGetterInfo.MaxLength.Value < 1) return "";
-                // The value passes only when its length is strictly under MaxLength. Example: with
-                // MaxLength 10, 9 characters pass and 10 characters fail.
-                if (this.MyGetterInfo.MaxLength > myObjectValue.StringValue.Length) return "";
+                // The value passes only when its length is at most MaxLength. Example: with
+                // MaxLength 10, 10 characters pass and 11 characters fail.
+                if (this.MyGetterInfo.MaxLength >= myObjectValue.StringValue.Length) return "";
 
                 if (string.IsNullOrEmpty(this.MyGetterInfo.Caption))
                     return "طول مقدار وارد شده بزرگتر از طول مقدار مجاز (" + this.MyGetterInfo.MaxLength.Value + ") میباشد. \n";
