@@ -350,7 +350,7 @@ namespace DALC.Freamwork.Dtos.Objects
                 public string Start()
                 {
                     this.IsObviouslyOk();
-                    if (this.HasError)
+                    if (this.HasError || string.IsNullOrEmpty(this.Code))
                     {
                         return this.Message;
                     }
@@ -547,6 +547,11 @@ namespace DALC.Freamwork.Dtos.Objects
                         if (IsCodeMustBeEmptyButHasCode(code, mustBeEmpty))
                         {
                             return ObviouslyState.CodeMustBeEmpty;
+                        }
+
+                        if (string.IsNullOrEmpty(code))
+                        {
+                            return ObviouslyState.CodeIsValid;
                         }
 
                         if (detailsForChecks == null)
