@@ -3780,10 +3780,9 @@ namespace DALC.Freamwork.Dtos
 
                     foreach (var field in columnsData)
                     {
-                        // This check is case sensitive, while QueryInsertParameters compares in
-                        // lower case; a property named "ID" would appear here but not among the
-                        // values, and the lists would misalign.
-                        if (field.PropertyName != "Id")
+                        // Compared in lower case, as QueryInsertParameters does, so the column
+                        // and value lists skip the same properties.
+                        if (field.PropertyName.ToLower() != "id")
                         {
                             string comma = "";
 
