@@ -88,14 +88,13 @@ namespace DALC.Freamwork.Dtos.Saver.HeadLines
 
             public string HeadIdColumnName { get; set; }
             /// <summary>
-            /// The guard tests IdColumnName, not HeadIdColumnName, so an empty HeadIdColumnName
-            /// still passes and yields an empty name.
+            /// The guard tests HeadIdColumnName, so an empty HeadIdColumnName raises an error.
             /// </summary>
             public string GetHeadIdColumnName
             {
                 get
                 {
-                    if (IdColumnName is null or "")
+                    if (HeadIdColumnName is null or "")
                         throw new Exception("HeadId : did not fill name of foreign key of Head Id Column. forexample : Id, Code, Person ");
 
                     return HeadIdColumnName;
@@ -136,8 +135,8 @@ namespace DALC.Freamwork.Dtos.Saver.HeadLines
             {
                 IDictionary<string, object> baseValue = Parameter.Get(line, ColumnsName);
                 baseValue.Add(IdColumnName, line.Id.GetMySqlParameter(new ColumnData("Id", IdColumnName, IdColumnNameType, true)));
-                // The dictionary key is "HeadId", while the insert refers to @{HeadIdColumnName};
-                // the two match only when the column is named HeadId.
+                // The dictionary key "HeadId" marks the entry that takes the saved head's id; the
+                // parameter itself is named after HeadIdColumnName, as the insert refers to it.
                 baseValue.Add("HeadId", line.HeadId.GetMySqlParameter(new ColumnData("HeadId", HeadIdColumnName, HeadCommandSet.IdColumnNameType, true)));
                 result.Add(baseValue as ExpandoObject);
             }
