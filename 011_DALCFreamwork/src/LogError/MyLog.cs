@@ -161,7 +161,12 @@ namespace DALC.Freamwork.LogError
                         return Directory.GetParent(ParentInfo.FullName);
                     }
 
-                    ParentInfo = Directory.GetParent(ParentInfo.FullName);
+                    var next = Directory.GetParent(ParentInfo.FullName);
+                    if (next == null)
+                    {
+                        break;
+                    }
+                    ParentInfo = next;
                 }
 
                 return ParentInfo;
