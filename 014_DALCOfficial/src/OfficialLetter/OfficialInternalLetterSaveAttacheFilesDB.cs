@@ -4,14 +4,15 @@ using DALC.LIB;
 using DALC.Official.OfficialLetter.Save;
 using System;
 using System.Collections.Generic;
+using System.Data;
 
 namespace DALC.Official.OfficialLetter
 {
     public class OfficialInternalLetterSaveAttacheFilesDB
     {
         /// <summary>
-        /// Deletes, then inserts, with no transaction, so a failed insert can leave the deleted
-        /// rows gone.
+        /// Deletes, then inserts, in one transaction, so a failed insert leaves the deleted
+        /// rows in place.
         /// </summary>
         public DALC.Freamwork.CommandResult Excute(int Id, List<AttachFile> attachFiles)
         {
@@ -19,17 +20,23 @@ namespace DALC.Official.OfficialLetter
             {
                 using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
                 {
-                    conn.Execute("DELETE FROM tbl_OfficialLetterAttaches WHERE SN_tbl_OfficialLetterAttaches = @Id", new { Id = Id });
-   
-                    // Dapper runs the insert once per item in the list, so an empty list inserts
-                    // nothing. @Id is read from each AttachFile.Id, not from the Id argument.
-                    conn.Execute(" Insert Into tbl_OfficialLetterAttaches ( FK_tbl_OfficialLetter, NameFile, ContentFile) VALUES " +
-                                "( @Id, @NameFile, @ContentFile ) ", attachFiles);
-
-                    return new Freamwork.CommandResult()
+                    if (conn.State != ConnectionState.Open) conn.Open();
+                    using (var tran = conn.BeginTransaction())
                     {
-                        MessageRoot = null
-                    };
+                        conn.Execute("DELETE FROM tbl_OfficialLetterAttaches WHERE FK_tbl_OfficialLetter = @Id", new { Id = Id }, tran);
+
+                        // Dapper runs the insert once per item in the list, so an empty list inserts
+                        // nothing. @Id is read from each AttachFile.Id, not from the Id argument.
+                        conn.Execute(" Insert Into tbl_OfficialLetterAttaches ( FK_tbl_OfficialLetter, NameFile, ContentFile) VALUES " +
+                                    "( @Id, @NameFile, @ContentFile ) ", attachFiles, tran);
+
+                        tran.Commit();
+
+                        return new Freamwork.CommandResult()
+                        {
+                            MessageRoot = null
+                        };
+                    }
                 }
             }
             catch (Exception ex)
