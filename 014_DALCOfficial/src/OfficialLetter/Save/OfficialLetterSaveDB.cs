@@ -26,11 +26,12 @@ namespace DALC.Official.OfficialLetter.Save
 
         /// <summary>
         /// Returns the saved letter on success. On any exception it logs the error and returns only
-        /// the Id known so far with the exception message, and the transaction is rolled back when
-        /// it is disposed without Commit.
+        /// the Id the letter had before this save with the exception message, and the transaction
+        /// is rolled back when it is disposed without Commit.
         /// </summary>
         public SaveResult<OfficialLetterSave> Save()
         {
+            var originalId = LetterSave.Id;
             try
             {
                 using (SqlConnection connection = LIB.GeneralDAL.ConnectionCTL)
@@ -70,7 +71,8 @@ namespace DALC.Official.OfficialLetter.Save
             catch (Exception ex)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public class OfficialLetterSaveDB::public void Save()");
-                // Id may still be zero here if SaveLetter itself failed.
+                // Id goes back to its value before this save, which is zero for a new letter.
+                LetterSave.Id = originalId;
                 return new SaveResult<OfficialLetterSave> { Data = new OfficialLetterSave { Id = LetterSave.Id },MessageRoot = ex.Message};
             }
         }
