@@ -96,8 +96,8 @@ namespace DALC.Official.OfficialTask
             // when CurrentID is null or 0 or that row is not in the set, because every other row
             // adds 0 to the Max.
             string Query = " Select Count(1) as RowCountAll , "
-                + (Sp.CurrentID == null || Sp.CurrentID == 0 ? " Convert(bigint, 0) as RowNumberCurrentCode " : " Max(Case When tblKol.SN_tbl_OfficialEvent = '" + Sp.CurrentID.ToString() + "' then ROWNumber else 0 End) as RowNumberCurrentCode ")
-                + " From " + GetMainQuery() + ReturnQueryShartRowNumber();
+                + (Sp.CurrentID == null || Sp.CurrentID == 0 ? " Convert(bigint, 0) as RowNumberCurrentCode " : " Max(Case When tblKol.ID = '" + Sp.CurrentID.ToString() + "' then ROWNumber else 0 End) as RowNumberCurrentCode ")
+                + " From " + GetMainQuery();
 
             return Query;
         }
