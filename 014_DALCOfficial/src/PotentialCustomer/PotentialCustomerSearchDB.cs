@@ -284,9 +284,7 @@ namespace DALC.Official.PotentialCustomer
             switch (mode)
             {
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.Equals:
-                    // Style 101 reduces the stored time to the date alone, so a single date
-                    // matches every time on that day.
-                    return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) = " + GeneralDAL.ShartDate(DateFrom);
+                    return " AND TimeCreatePotentialCustomer >= " + GeneralDAL.ShartDate(DateFrom);
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.Minor:
                     return " AND TimeCreatePotentialCustomer <= " + GeneralDAL.ShartDateTaByLastTimeOfDate(DateTo);
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.Middel:
