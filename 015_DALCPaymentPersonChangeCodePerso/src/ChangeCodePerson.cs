@@ -20,9 +20,9 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
         {
             public static string Get()
             {
-                // One batch of independent UPDATE statements with no transaction in this string,
-                // so a failure partway leaves some tables on the new code and the rest on the old
-                // one. Any table added to PersonDetailOfData's union should also be added here, or
+                // One batch of UPDATE statements with no transaction in this string; Execute runs
+                // it inside one, so a failure partway leaves every table on the old code. Any
+                // table added to PersonDetailOfData's union should also be added here, or
                 // its rows stay behind.
                 string query = @" Update tbl_pyPersonel SET CodePersonel = @NewCode Where CodePersonel = @OldCode 
  Update tbl_pyBazkharidPersonel SET FK_tbl_PyPersonel = @NewCode Where FK_tbl_PyPersonel = @OldCode 
@@ -104,13 +104,21 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
                 // throws.
                 using (Sdt.SqlConnection Con = DALC.LIB.GeneralDAL.Connection)
                 {
-                    // Data is the sum of affected rows over all statements in the batch, e.g. one
-                    // personnel row plus twelve payslip rows gives 13.
-                    commandResult.Data = Con.Execute(Query.Get(), new
+                    if (Con.State != Dt.ConnectionState.Open)
                     {
-                        NewCode = this.NewCode,
-                        OldCode = this.OldCode
-                    });
+                        Con.Open();
+                    }
+                    using (Sdt.SqlTransaction Tran = Con.BeginTransaction())
+                    {
+                        // Data is the sum of affected rows over all statements in the batch, e.g. one
+                        // personnel row plus twelve payslip rows gives 13.
+                        commandResult.Data = Con.Execute(Query.Get(), new
+                        {
+                            NewCode = this.NewCode,
+                            OldCode = this.OldCode
+                        }, Tran);
+                        Tran.Commit();
+                    }
                 }
             }
             catch (System.Exception err)
