@@ -74,7 +74,7 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
  Select CONCAT_WS(' - ',dbo.IsEmpty(KM1.MablagInMah1, null) ,dbo.IsEmpty(KM1.NumGest1, null),dbo.IsEmpty(KM1.MablagKol1, null),dbo.IsEmpty(KM1.MablagPardakhtShode1, null),dbo.IsEmpty(KM1.MablagMande1, null)) info ,Left(Format(KM1.DateAsar, 'yyyy/MM/dd', 'fa'),7) as DateAsarStr from tbl_pyKosurModavem1 KM1 Where KM1.FK_tbl_pyPersonel = @Code 
  ), 
  KosurModavem1AvalDore as ( 
- Select CONCAT_WS(' - ',dbo.IsEmpty(KM1AD.[TedadGestPardakhtShode1], null) ,dbo.IsEmpty(KM1AD.[MablagGestPardakhtShode1], null),dbo.IsEmpty(KM1AD.[TedadGestPardakhtShode1], null),dbo.IsEmpty(KM1AD.[MablagGestPardakhtShode2], null)) info , ('') as DateAsarStr from tbl_pyKosurModavem1AvalDore KM1AD Where KM1AD.FK_tbl_pyPersonel = @Code 
+ Select CONCAT_WS(' - ',dbo.IsEmpty(KM1AD.[TedadGestPardakhtShode1], null) ,dbo.IsEmpty(KM1AD.[MablagGestPardakhtShode1], null),dbo.IsEmpty(KM1AD.[TedadGestPardakhtShode2], null),dbo.IsEmpty(KM1AD.[MablagGestPardakhtShode2], null)) info , ('') as DateAsarStr from tbl_pyKosurModavem1AvalDore KM1AD Where KM1AD.FK_tbl_pyPersonel = @Code 
  ), 
  KosurModavem1InsertEdit as ( 
  Select CONCAT_WS(' - ',dbo.IsEmpty(KM1IE.[NumDarkhast], null) ,dbo.IsEmpty(KM1IE.[VamNum], null),dbo.IsEmpty(KM1IE.[Sharh], null),dbo.IsEmpty(KM1IE.[MablagKosur], null),dbo.IsEmpty(KM1IE.[MablagGest], null)) info , KM1IE.DateAsarStr from tbl_pyKosurModavem1InsertEdit KM1IE Where KM1IE.FK_tbl_pyPersonel = @Code 
@@ -83,7 +83,7 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
  Select CONCAT_WS(' - ',dbo.IsEmpty(KM2.MablagInMah1, null) ,dbo.IsEmpty(KM2.NumGest1, null),dbo.IsEmpty(KM2.[MablagGestMahane1], null),dbo.IsEmpty(KM2.MablagPardakhtShode1, null)) info ,Left(Format(KM2.DateAsar, 'yyyy/MM/dd', 'fa'),7) as DateAsarStr from tbl_pyKosurModavem2 KM2 Where KM2.FK_tbl_pyPersonel = @Code 
  ), 
  KosurModavem2AvalDore as ( 
- Select CONCAT_WS(' - ',dbo.IsEmpty(KM2AD.[TedadGestPardakhtShode1], null) ,dbo.IsEmpty(KM2AD.[MablagGestPardakhtShode1], null),dbo.IsEmpty(KM2AD.[TedadGestPardakhtShode1], null),dbo.IsEmpty(KM2AD.[MablagGestPardakhtShode2], null)) info , ('') as DateAsarStr from tbl_pyKosurModavem2AvalDore KM2AD Where KM2AD.FK_tbl_pyPersonel = @Code 
+ Select CONCAT_WS(' - ',dbo.IsEmpty(KM2AD.[TedadGestPardakhtShode1], null) ,dbo.IsEmpty(KM2AD.[MablagGestPardakhtShode1], null),dbo.IsEmpty(KM2AD.[TedadGestPardakhtShode2], null),dbo.IsEmpty(KM2AD.[MablagGestPardakhtShode2], null)) info , ('') as DateAsarStr from tbl_pyKosurModavem2AvalDore KM2AD Where KM2AD.FK_tbl_pyPersonel = @Code 
  ), 
  KosurModavem2InsertEdit as ( 
  Select CONCAT_WS(' - ',dbo.IsEmpty(KM2IE.[NumDarkhast], null) ,dbo.IsEmpty(KM2IE.[VamNum], null),dbo.IsEmpty(KM2IE.[Sharh], null),dbo.IsEmpty(KM2IE.[Tozihat], null),dbo.IsEmpty(KM2IE.[MablagGest], null)) info , KM2IE.DateAsarStr from tbl_pyKosurModavem2InsertEdit KM2IE Where KM2IE.FK_tbl_pyPersonel = @Code 
