@@ -137,7 +137,7 @@ namespace DALC.Production.Query
             "    FROM [" + year.NameData + "].[dbo].[tbl_frSefareshatList] [h]                           \n" +
 
             "    INNER JOIN [" + year.NameData + "].[dbo].[tbl_axFaktorType] [t] ON [t].[CodeFaktorType] = [h].[FK_tbl_axFaktorType]  and [t].[TypeFaktorType] = [h].[TypeFaktor] \n " +
-            "     LEFT  JOIN tbl_StateDataFormClass st ON h.FK_tbl_StateDataFormClass = st.SN_tbl_StateDataFormClass \n" +
+            "     LEFT  JOIN [" + year.NameData + "].[dbo].[tbl_StateDataFormClass] st ON h.FK_tbl_StateDataFormClass = st.SN_tbl_StateDataFormClass \n" +
             "    WHERE " + ReplaceTashkisToTypeFatktor(WhereTashkish()) + " " + WhereReportTabagheBandiType() + " " +
             "" +
             " [h].[IsDelete] = 0          \n" +
