@@ -59,8 +59,8 @@ namespace DALC.Warehouse.Receipt.GetById.Query.Header
    ,[Gimat]  Fee      
    ,[Mablag] Amount          
  from tbl_IvAnbarArticle a             
-    " + GetHeaderJoin() + @" Where a.FK_tbl_IvAnbarList = @Id and a.IsDeleteArticle = 0              
-    " + GetHeaderWhere();
+    " + GetLineJoin() + @" Where a.FK_tbl_IvAnbarList = @Id and a.IsDeleteArticle = 0              
+    " + GetLineWhere();
         }
     }
 }
