@@ -23,7 +23,7 @@ namespace DALC.Warehouse.Receipt.GetById
                 // query already selects. The Top 1 and IsNull subqueries keep the header at one
                 // row even when a lookup matches several rows or none.
                 return @" 	  ,[v].[FK_tbl_axGroh1] [CodeHesab] 
-      ,IsNull((Select Top 1 [h].[NameCode_Fa] From [dbo].[tbl_axMarkaz1] [h] Where [h].[Code_Hesabdari] = [v].[FK_tbl_axGroh1]),'') As NameHesab 
+      ,IsNull((Select Top 1 [h].[NameCode_Fa] From [dbo].[tbl_axCoding] [h] Where [h].[Code_Hesabdari] = [v].[FK_tbl_axGroh1]),'') As NameHesab 
 	  ,[v].[FK_tbl_axGroh2] [CodeMarkaz1] 
       ,IsNull((Select Top 1 m1.NameMarkaz1_Fa From [dbo].[tbl_axMarkaz1] m1 Where m1.Code_Markaz1 = [v].[FK_tbl_axGroh2]),'') As NameMarkaz1 
 	  ,[v].[FK_tbl_axGroh3] [CodeMarkaz2] 
