@@ -54,7 +54,7 @@ namespace DALC.Warehouse.Receipt.GetByID {
                     var GetQuery = new ReceiptOnlyFormGetByIdQuery();
                     result.Data = cnn.QueryFirstOrDefault(GetQuery.GetHeadQuery(), new { Id = hId });
                     if (result.Data != null) {
-                        result.Data.Lines = cnn.Query(GetQuery.GetLinesQuery(), new { Id = Id }).ToList();
+                        result.Data.Lines = cnn.Query(GetQuery.GetLinesQuery(), new { Id = hId }).ToList();
                     } else {
                         result.MessageRoot = string.Format("There is not any data by this Id :{0}", Id);
                     }
