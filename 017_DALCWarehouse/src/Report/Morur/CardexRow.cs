@@ -84,11 +84,11 @@ namespace DALC.Warehouse.Report.Morur
             "        ,[name] \n" +
             "        ,[DrAmount] \n" +
             "        ,[CrAmount] \n" +
-            "        ,(Select Max(HesabLevel) from _lines where Left(_lines.code, LEN([Code])) = [code]) LevelHesab \n" +
-            "        ,(Select Max(Markaz1Level) from _lines where Left(_lines.code, LEN([Code])) = [code]) LevelMarkaz1 \n" +
-            "        ,(Select Max(Markaz2Level) from _lines where Left(_lines.code, LEN([Code])) = [code]) LevelMarkaz2 \n" +
-            "        ,(Select Max(Markaz3Level) from _lines where Left(_lines.code, LEN([Code])) = [code]) LevelMarkaz3 \n" +
-            "        ,(Select Max(KalaLevel) from _lines where Left(_lines.code, LEN([Code])) = [code]) LevelKala \n" +
+            "        ,(Select Max(HesabLevel) from _lines where Left(_lines.code, LEN(prefinal.[Code])) = prefinal.[code]) LevelHesab \n" +
+            "        ,(Select Max(Markaz1Level) from _lines where Left(_lines.code, LEN(prefinal.[Code])) = prefinal.[code]) LevelMarkaz1 \n" +
+            "        ,(Select Max(Markaz2Level) from _lines where Left(_lines.code, LEN(prefinal.[Code])) = prefinal.[code]) LevelMarkaz2 \n" +
+            "        ,(Select Max(Markaz3Level) from _lines where Left(_lines.code, LEN(prefinal.[Code])) = prefinal.[code]) LevelMarkaz3 \n" +
+            "        ,(Select Max(KalaLevel) from _lines where Left(_lines.code, LEN(prefinal.[Code])) = prefinal.[code]) LevelKala \n" +
             "        ,[IsLastLevel] \n" +
             "        , (Case When BalAmount > 0 then BalAmount else 0 end) DrBalAmount \n" +
             "		,(Case When BalAmount< 0 then - BalAmount else 0 end) CrBalAmount \n" +
