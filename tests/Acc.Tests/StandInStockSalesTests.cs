@@ -401,6 +401,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ATransferWhoseReceiptIsLockedCannotBeDeleted()
+        {
+            MakeBaseData();
+            var types = new IvAnbarTypeComponent();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 1, CodeAnbarType = 291, NameType = "رسید انتقالی 291" }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, types.InsertAnbarType(new IvAnbarType { Tashkis = 2, CodeAnbarType = 292, NameType = "انتقال 292", FK_tbl_IvAnbarTypeGabegaei = 291 }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarComponent().InsertAnbar(new IvAnbar { CodeAnbar = 31, NameAnbar = "انبار 31" }));
+            var transfer = NewDocument(2, 292, ("2701", 1, 1000));
+            transfer.FK_tbl_IvAnbarMoghabel = new IvAnbar { CodeAnbar = 31 };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(transfer, false));
+
+            // The receipt the transfer made in the other warehouse is locked through the list's lock button.
+            var chosen = new List<IvAnbarListForShow> { new IvAnbarListForShow { SN_tbl_IvAnbarList = transfer.FK_tbl_AnbarListMoghabel } };
+            Messages(() =>
+            {
+                var form = new Acc.Anbar.LockAndUnLock.frmAnbarLockAndUnLock(Acc.Anbar.LockAndUnLock.AnbarLockAndUnLockFormState.LockForm, chosen);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.Dispose();
+            });
+            Assert.Contains("برگه مقابل", new DALC.Warehouse.Validation.BeforeDelete().Validate(transfer.SN_tbl_IvAnbarList));
+        }
+
+        [Fact]
         public void ASalesOrderIsSavedReloadedAndDeleted()
         {
             MakeBaseData();

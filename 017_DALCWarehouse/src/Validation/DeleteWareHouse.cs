@@ -41,8 +41,7 @@ namespace DALC.Warehouse.Validation
                 return "ناتوان از بارگزاری اطلاعات برگه سریال : " + Id + " ";
             }
 
-            // SanadAnbarMoghabelIsLocked has no case here and falls through to the default, so the
-            // rights check and the delete still run.
+            // Any status other than Ok stops here; only Ok goes on to the rights check and the delete.
             switch (CheckAnbarChildForm(Id))
             {
                 case FormDataCheckParentDataStatus.SanahHesab:
@@ -53,6 +52,8 @@ namespace DALC.Warehouse.Validation
                     return "برگه انبار " + delete.Num1.ToString() + " ارسال شده است. امکان حذف وجود ندارد ";
                 case FormDataCheckParentDataStatus.FormLocked:
                     return "برگه انبار " + delete.Num1.ToString() + " قفل شده است. امکان حذف وجود ندارد ";
+                case FormDataCheckParentDataStatus.FormMoghabelLocked:
+                    return "برگه مقابل برگه انبار " + delete.Num1.ToString() + " قفل شده است. امکان حذف وجود ندارد ";
                 default:
                     break;
             }
@@ -153,15 +154,15 @@ namespace DALC.Warehouse.Validation
             return FormDataCheckParentDataStatus.NoneForm;
         }
         /// <summary>
-        /// QuerySingle throws when no row or more than one row matches, so a missing ID raises an
-        /// exception instead of reaching the null check in Validate.
+        /// QuerySingleOrDefault returns null when no row matches, so a missing ID reaches the null
+        /// check in Validate. It throws when more than one row matches.
         /// </summary>
         DeleteWareHouse GetDataOfRecieptThatWantToDelete(int ID)
         {
             DeleteWareHouse data;
             using (var con = GeneralDAL.Connection)
             {
-                data = con.QuerySingle<DeleteWareHouse>(@"Select [i].[SN_tbl_IvAnbarList] ID ,[i].[Num1], [i].[Tashkis], [i].[FK_tbl_Users]  From [dbo].[tbl_IvAnbarList] [i] WHERE SN_tbl_IvAnbarList = @ID ", new { ID = ID });
+                data = con.QuerySingleOrDefault<DeleteWareHouse>(@"Select [i].[SN_tbl_IvAnbarList] ID ,[i].[Num1], [i].[Tashkis], [i].[FK_tbl_Users]  From [dbo].[tbl_IvAnbarList] [i] WHERE SN_tbl_IvAnbarList = @ID ", new { ID = ID });
             }
             return data;
         }
