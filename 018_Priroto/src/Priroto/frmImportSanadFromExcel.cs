@@ -336,6 +336,7 @@ namespace Priroto
                 column.ToolTipText = column.Name;
                 column.DefaultCellStyle.ForeColor = Color.Red;
                 column.Tag = null;
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
         }
 
@@ -573,9 +574,17 @@ namespace Priroto
                 this._Cancel = 1;
                 this.grpHead.Enabled = false;
                 this.btnOk.Enabled = false;
-                this.ConvertData();
-                this.ImportData();
-                this._Cancel = 0;
+                this.dgvData.Enabled = false;
+                try
+                {
+                    this.ConvertData();
+                    this.ImportData();
+                }
+                finally
+                {
+                    this._Cancel = 0;
+                    this.dgvData.Enabled = true;
+                }
             }
         }
 
