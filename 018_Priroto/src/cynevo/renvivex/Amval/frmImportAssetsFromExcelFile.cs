@@ -39,9 +39,15 @@ namespace cynevo.renvivex.Amval
                 _Cancel = 1;
                 grpHead.Enabled = false;
                 btnOk.Enabled = false;
-                ConvertData();
-                ImportData();
-                _Cancel = 0;
+                try
+                {
+                    ConvertData();
+                    ImportData();
+                }
+                finally
+                {
+                    _Cancel = 0;
+                }
             }
         }
 
@@ -221,7 +227,10 @@ namespace cynevo.renvivex.Amval
             if (cmbDateType.SelectedIndex == 3)
                 return "13" + dateImport.SubstringN(0, 2) + "/" + dateImport.SubstringN(2, 2) + "/" + dateImport.SubstringN(4, 2);
             if (cmbDateType.SelectedIndex == 4)
-                return System.DateTime.Parse(dateImport).ToPersianDate();
+            {
+                System.DateTime _date;
+                return System.DateTime.TryParse(dateImport, out _date) ? _date.ToPersianDate() : dateImport;
+            }
             return dateImport;
         }
         /// <summary>
