@@ -560,7 +560,7 @@ namespace GeneralFRM.Forms
             string text5 = "آدرس : " + ReturnAdrressMoshtari();
             // The address can wrap across several lines, so its height is measured instead of
             // using HeaderHeight. The 2 extra units keep descenders from being cut off.
-            float AdressHeight = e.Graphics.MeasureString(text5, StdFont, e.PageBounds.Size.Width).Height + 2;
+            float AdressHeight = e.Graphics.MeasureString(text5, StdFont, 280, StrFormatRight).Height + 2;
 
             string tel = ReturnTelMoshtari();
             string mobile = ReturnMobileMoshtari();
