@@ -152,6 +152,9 @@ namespace GeneralFRM.Forms
                 _tmpTop += 40;
             }
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(280, (int)_tmpTop));
+            FontNazanin.Dispose();
+            FontNazanin2.Dispose();
+            FontNazanin3.Dispose();
 
         }
 
@@ -301,10 +304,13 @@ namespace GeneralFRM.Forms
             {
                 try
                 {
-                    Image BarCodeOfNazanin = Image.FromStream(new System.IO.MemoryStream(FontByteBarCode));
-                    // The image is placed at a fixed y of 10, not at _tmpTop. The 1 + 15 start
-                    // keeps the cursor clear of it only because of the HeaderHeight added at 254.
-                    e.Graphics.DrawImage(BarCodeOfNazanin, 30, 10, 220, 50);
+                    using (System.IO.MemoryStream BarCodeStream = new System.IO.MemoryStream(FontByteBarCode))
+                    using (Image BarCodeOfNazanin = Image.FromStream(BarCodeStream))
+                    {
+                        // The image is placed at a fixed y of 10, not at _tmpTop. The 1 + 15 start
+                        // keeps the cursor clear of it only because of the HeaderHeight added at 254.
+                        e.Graphics.DrawImage(BarCodeOfNazanin, 30, 10, 220, 50);
+                    }
                 }
                 catch
                 {
@@ -495,9 +501,9 @@ namespace GeneralFRM.Forms
             e.Graphics.DrawString("تعداد", FontTitr,
                 new SolidBrush(Color.Black), new RectangleF(140, _tmpTop, 50, HeaderHeight), StrFormatCenter);
             e.Graphics.DrawString("فی", FontTitr,
-                new SolidBrush(Color.Black), new RectangleF(60, _tmpTop, 80, HeaderHeight), StrFormatCenter);
+                new SolidBrush(Color.Black), new RectangleF(80, _tmpTop, 60, HeaderHeight), StrFormatCenter);
             e.Graphics.DrawString("جمع", FontTitr,
-                new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, 60, HeaderHeight), StrFormatCenter);
+                new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, 80, HeaderHeight), StrFormatCenter);
             _tmpTop += HeaderHeight;
         }
 
