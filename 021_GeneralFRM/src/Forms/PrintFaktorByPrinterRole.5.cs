@@ -305,13 +305,13 @@ namespace GeneralFRM.Forms
             if (moshtaristr != "")
             {
                 MoshtariLine1 = "مشتری گرامی : " + this.ReturnLaqhabMoshtari() + " " + moshtaristr;
-                // This line uses the same rectangle as the subscriber line, so when both names
-                // exist the two strings print on top of each other.
-                e.Graphics.DrawString(MoshtariLine1, normalFontBNazanin, new System.Drawing.SolidBrush(Color.Black), new RectangleF(5, 75, 275, 20), this.StrFormatRight);
+                // When the subscriber line is present, this line goes one row below it.
+                float moshtariTop = (MoshtarakLine1 != "") ? 95 : 75;
+                e.Graphics.DrawString(MoshtariLine1, normalFontBNazanin, new System.Drawing.SolidBrush(Color.Black), new RectangleF(5, moshtariTop, 275, 20), this.StrFormatRight);
 
             }
             //--------------------
-            _tmpTop = 100;
+            _tmpTop = (MoshtarakLine1 != "" && MoshtariLine1 != "") ? 120 : 100;
             // ------------------
             e.Graphics.FillRectangle(new System.Drawing.SolidBrush(Color.Black), new Rectangle(0, (int)_tmpTop, 280, 30));
             // ------------------
@@ -402,6 +402,8 @@ namespace GeneralFRM.Forms
             // _tmpTop moves by 20 while the rule is at +23, so the first item row starts 3 units
             // above that rule.
             _tmpTop += 20;
+            Header1FontBNazanin.Dispose();
+            Header2FontBNazanin.Dispose();
 
 
 
