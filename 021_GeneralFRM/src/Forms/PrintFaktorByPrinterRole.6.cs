@@ -97,9 +97,8 @@ namespace GeneralFRM.Forms
             Font Font1 = ReturnFont("B Nazanin", 10, false);
             Font Font2 = ReturnFont("B Nazanin", 8, false);
             axKalaha EntityKala = CynevoCode.ReturnKala(axFakArt.Kala.Code_Kala);
-            // Sayer1 replaces the catalogue name whenever it is not an empty string. A null Sayer1
-            // also passes this test, because null is not equal to "", so S becomes null.
-            string S = EntityKala.Sayer1 != "" ? EntityKala.Sayer1 : EntityKala.NameKala_Fa;
+            // Sayer1 replaces the catalogue name whenever it is neither null nor an empty string.
+            string S = !string.IsNullOrEmpty(EntityKala.Sayer1) ? EntityKala.Sayer1 : EntityKala.NameKala_Fa;
             // This uses the same fixed-height rule as format 4: a 5-character slice in the
             // 12-point font, minus 5. The name row and the barcode/price row share this height.
             CellHeight = e.Graphics.MeasureString(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ReturnSubstringFromString(S, 0, 5, false), Fnt, e.PageBounds.Size.Width).Height - 5;
@@ -200,8 +199,8 @@ namespace GeneralFRM.Forms
         {
             Font Font3 = ReturnFont("B Nazanin", 10, false);
             // Unlike the other layouts, these two fonts are created directly with new Font and not
-            // through ReturnFont. They use bold, plus underline for the quantity, and are not
-            // disposed in this method.
+            // through ReturnFont. They use bold, plus underline for the quantity, and are
+            // disposed at the end of this method.
             Font Font4 = new Font("B Nazanin", 13, FontStyle.Bold);
             Font FontEng = new Font("Tahoma", 10, FontStyle.Bold | FontStyle.Underline);
             // A 10-unit gap before each row, together with the separator drawn 5 units below the
@@ -223,6 +222,8 @@ namespace GeneralFRM.Forms
             // advanced past it. The 10-unit offset at the start of the next row is what keeps that
             // row clear of the line.
             e.Graphics.DrawLine(blackPenNazok, 0, _tmpTop + 5, 280, _tmpTop + 5);
+            Font4.Dispose();
+            FontEng.Dispose();
         }
 
         /// <summary>
@@ -266,7 +267,8 @@ namespace GeneralFRM.Forms
             // The time is the moment of printing, not the invoice time. Hours and minutes are
             // zero-padded, so 9:05 prints as "09:05". The date, by contrast, comes from the
             // invoice.
-            string t2 = "ساعت : " + DateTime.Now.Hour.ToString().PadLeft(2, '0') + ":" + DateTime.Now.Minute.ToString().PadLeft(2, '0');
+            DateTime now = DateTime.Now;
+            string t2 = "ساعت : " + now.Hour.ToString().PadLeft(2, '0') + ":" + now.Minute.ToString().PadLeft(2, '0');
             string t3 = "شماره فاکتور : " + _ReturnFaktorList.Num1.ToString();
             string t4 = "طرف حساب : " + ReturnNameMoshtari();
             // Horizontal centring: the left margin plus half the page width, minus half the
