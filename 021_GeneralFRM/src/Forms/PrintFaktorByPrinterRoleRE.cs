@@ -76,6 +76,7 @@ namespace GeneralFRM.Forms
 
             PrintText(e.Graphics, strMoshtari, font, e.MarginBounds.Left + e.PageBounds.Width - e.Graphics.MeasureString(strMoshtari, font, e.PageBounds.Size.Width).Width, _tmpTop);
             _tmpTop += e.Graphics.MeasureString(strMoshtari, font, e.PageBounds.Size.Width).Height - 2;
+            font.Dispose();
         }
 
 
@@ -119,7 +120,7 @@ namespace GeneralFRM.Forms
                 // The word is centred in a box that runs from x = 0 up to the start of the invoice
                 // number and is 30 high. The larger font may extend below this row, because the
                 // cursor still advances only by the height of the invoice-number line.
-                e.Graphics.DrawString("تبریک", fontBayani, new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, fPosX, 30), StrFormatCenter);
+                e.Graphics.DrawString("تبریک", fontBayani, Brushes.Black, new RectangleF(0, _tmpTop, fPosX, 30), StrFormatCenter);
             }
 
             // The cursor advances only after the optional congratulation line, so both sit on one
@@ -129,6 +130,7 @@ namespace GeneralFRM.Forms
 
             PrintText(e.Graphics, strMoshtari, font, e.MarginBounds.Left + e.PageBounds.Width - e.Graphics.MeasureString(strMoshtari, font, e.PageBounds.Size.Width).Width, _tmpTop);
             _tmpTop += e.Graphics.MeasureString(strMoshtari, font, e.PageBounds.Size.Width).Height - 2;
+            font.Dispose();
         }
 
         
@@ -203,8 +205,9 @@ namespace GeneralFRM.Forms
             {
                 try
                 {
-                    Image i = Image.FromStream(new System.IO.MemoryStream(cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany));
-                    e.Graphics.DrawImage(i, 0, 0, e.PageBounds.Size.Width, 100);
+                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany))
+                    using (Image i = Image.FromStream(ms))
+                        e.Graphics.DrawImage(i, 0, 0, e.PageBounds.Size.Width, 100);
                 }
                 catch { }
             }
@@ -253,8 +256,9 @@ namespace GeneralFRM.Forms
             {
                 try
                 {
-                    Image i = Image.FromStream(new System.IO.MemoryStream(cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany));
-                    e.Graphics.DrawImage(i, 0, 0, e.PageBounds.Size.Width, 60);
+                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(cynevo.Setup.Entities.ManageApp.Titles.ImageLogoCompany))
+                    using (Image i = Image.FromStream(ms))
+                        e.Graphics.DrawImage(i, 0, 0, e.PageBounds.Size.Width, 60);
                 }
                 catch { }
             }
@@ -332,7 +336,7 @@ namespace GeneralFRM.Forms
             }
             else if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 3)//مراکز هزینه3
             {
-                return BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(_ReturnFaktorList.Groh4.CodeGroh);
+                return BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(_ReturnFaktorList.Groh4.CodeGroh);
             }
             else if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 4)//گروهها1
             {
