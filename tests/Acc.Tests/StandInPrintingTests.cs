@@ -153,6 +153,29 @@ namespace Acc.Tests
             Assert.Contains("i39 orange", text);
         }
 
+        [Fact]
+        public void AnOrdersCustomerOfTheThirdCostCentreIsPrintedByName()
+        {
+            Assert.Equal(BLL.OperationStatus.axMarkaz3ComponentStatus.OperationSuccessful,
+                new BLL.axMarkaz3Component().Markaz3Add(new CL.EntityClasses.axMarakez { CodeMarakez = "3939", NameMarakez_Fa = "tam" }));
+            var order = new CL.EntityClasses.frSefareshatList();
+            order.FK_tbl_axGroh4.CodeGroh = "3939";
+            var row = new CL.EntityClasses.frSefareshatArticle();
+            row.FK_tbl_axKalaha.Code_Kala = "3901";
+            order.FK_tbl_frSefareshatArticle.Add(row);
+            int party = cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode;
+            cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode = (int)cynevo.Setup.Entities.ManageFormChoseTarafHesab.Markaz3;
+            try
+            {
+                string text = StandInPrintingTests.Printed(() => Assert.True(new GeneralFRM.Forms.PrintSefareshByPrinterRole().Print_Sefaresh(order, Role("PDF"), PdfPrinter())));
+                Assert.Contains("tam", text);
+            }
+            finally
+            {
+                cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode = party;
+            }
+        }
+
         /// <summary>Runs an action and closes the message boxes and notices it shows; returns their texts.</summary>
         static List<string> Messages(Action act)
         {

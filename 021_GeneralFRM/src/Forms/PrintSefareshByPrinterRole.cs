@@ -828,7 +828,7 @@ namespace GeneralFRM.Forms
             e.Graphics.DrawRectangle(Pens.Black, new Rectangle(100, (int)_tmpTop, 100, HeaderHeight));
             e.Graphics.DrawRectangle(Pens.Black, new Rectangle(0, (int)_tmpTop, 100, HeaderHeight));
 
-            e.Graphics.DrawString("تعداد", FontHeader, new SolidBrush(Color.Black), new RectangleF(200, _tmpTop, 90, HeaderHeight), StrFormatCenter);
+            e.Graphics.DrawString("تعداد", FontHeader, new SolidBrush(Color.Black), new RectangleF(200, _tmpTop, 80, HeaderHeight), StrFormatCenter);
             e.Graphics.DrawString("فی", FontHeader, new SolidBrush(Color.Black), new RectangleF(100, _tmpTop, 100, HeaderHeight), StrFormatCenter);
             e.Graphics.DrawString("جمع", FontHeader, new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, 100, HeaderHeight), StrFormatCenter);
 
@@ -856,24 +856,26 @@ namespace GeneralFRM.Forms
         }
 
         /// <summary>
-        /// One table row for layout 1. The row is as tall as the item name measured at page width
-        /// plus 2 points. For example, a name measuring 14.5 points gives a 16.5-point row.
+        /// One table row for layout 1. The row is as tall as the item name measured at the
+        /// 150-point name column width plus 2 points. For example, a name measuring 14.5 points
+        /// gives a 16.5-point row.
         /// </summary>
         private void PrinteCurrentRowFormat1(PrintPageEventArgs e, frSefareshatArticle frSefArt)
         {
             Font FontTable = ReturnFont("B Nazanin", 9, false);
             string strKala = CynevoCode.Kala.ReturnKalaName(frSefArt.FK_tbl_axKalaha.Code_Kala);
-            CellHeight = e.Graphics.MeasureString(strKala, FontTable, e.PageBounds.Size.Width).Height + 2;
+            CellHeight = e.Graphics.MeasureString(strKala, FontTable, 150).Height + 2;
             // Only vertical dividers are drawn per row. Rows have no horizontal lines between
             // them, and the footer's top rule closes the table.
             e.Graphics.DrawLine(blackPen, new Point(280, (int)_tmpTop), new Point(280, (int)(_tmpTop + CellHeight)));
             e.Graphics.DrawLine(blackPen, new Point(130, (int)_tmpTop), new Point(130, (int)(_tmpTop + CellHeight)));
             e.Graphics.DrawLine(blackPen, new Point(80, (int)_tmpTop), new Point(80, (int)(_tmpTop + CellHeight)));
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(0, (int)(_tmpTop + CellHeight)));
-            e.Graphics.DrawString(strKala, FontTable, new SolidBrush(Color.Black), new RectangleF(130, _tmpTop, 150, CellHeight), StrFormatRight);
-            e.Graphics.DrawString(frSefArt.Tedad1.ToString(), FontTable, new SolidBrush(Color.Black), new RectangleF(80, _tmpTop, 50, CellHeight), StrFormatCenter);
-            e.Graphics.DrawString(NumbersTools.InsertComma(frSefArt.MablagKhales), FontTable, new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, 80, CellHeight), StrFormatCenter);
+            e.Graphics.DrawString(strKala, FontTable, Brushes.Black, new RectangleF(130, _tmpTop, 150, CellHeight), StrFormatRight);
+            e.Graphics.DrawString(frSefArt.Tedad1.ToString(), FontTable, Brushes.Black, new RectangleF(80, _tmpTop, 50, CellHeight), StrFormatCenter);
+            e.Graphics.DrawString(NumbersTools.InsertComma(frSefArt.MablagKhales), FontTable, Brushes.Black, new RectangleF(0, _tmpTop, 80, CellHeight), StrFormatCenter);
             _tmpTop += CellHeight;
+            FontTable.Dispose();
         }
         private void PrinteCurrentRowFormat2(PrintPageEventArgs e, frSefareshatArticle frSefArt)
         {
@@ -1108,8 +1110,11 @@ namespace GeneralFRM.Forms
             {
                 try
                 {
-                    Image returnImage = Image.FromStream(new MemoryStream(Entities.ManageApp.Titles.ImageLogoCompany));
-                    e.Graphics.DrawImage(returnImage, 0, 0, 60, 60);
+                    using (MemoryStream streamLogo = new MemoryStream(Entities.ManageApp.Titles.ImageLogoCompany))
+                    using (Image returnImage = Image.FromStream(streamLogo))
+                    {
+                        e.Graphics.DrawImage(returnImage, 0, 0, 60, 60);
+                    }
                 }
                 catch
                 {
@@ -1125,8 +1130,11 @@ namespace GeneralFRM.Forms
             {
                 try
                 {
-                    Image returnImage = Image.FromStream(new MemoryStream(Entities.ManageApp.Titles.ImageLogoCompany));
-                    e.Graphics.DrawImage(returnImage, 0, 0, e.PageBounds.Size.Width, 60);
+                    using (MemoryStream streamLogo = new MemoryStream(Entities.ManageApp.Titles.ImageLogoCompany))
+                    using (Image returnImage = Image.FromStream(streamLogo))
+                    {
+                        e.Graphics.DrawImage(returnImage, 0, 0, e.PageBounds.Size.Width, 60);
+                    }
                 }
                 catch
                 {
@@ -1195,7 +1203,7 @@ namespace GeneralFRM.Forms
             }
             else if (Entities.ManageApp.System.ReportFasliTarafHesabCode == (int)ManageFormChoseTarafHesab.Markaz3)
             {
-                return BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(_ReturnSefareshList.FK_tbl_axGroh4.CodeGroh);
+                return BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(_ReturnSefareshList.FK_tbl_axGroh4.CodeGroh);
             }
             else if (Entities.ManageApp.System.ReportFasliTarafHesabCode == (int)ManageFormChoseTarafHesab.Group1)
             {
