@@ -342,8 +342,7 @@ namespace GeneralFRM.Forms
                             DB.Font = Font;
                             DB.ShowDialog(this);
                             LoadAllYear();
-                            CurrentFormMode = FormModeEditYearSelect.SelectMode;
-                            SetFormMode();
+                            ckInsertMode.Checked = false;
 
                             break;
 
@@ -361,16 +360,21 @@ namespace GeneralFRM.Forms
                                                 // database only when the save succeeds.
                                                 axYearComponent axComp = new axYearComponent();
                                                 DataBaseWork axDt = GridList.CurrentRow.Tag as DataBaseWork;
+                                                var oldSalMali = axDt.SalMali;
+                                                var oldNameSalMali = axDt.NameSalMali;
                                                 axDt.SalMali = NumbersTools.ConvertString2Int(txtNewYear.Text);
                                                 axDt.NameSalMali = txtNameDaftar.Text;
                                                 if (axComp.EditYear(axDt) == OperationStatus.axYearComponentStatus.Succeeded)
                                                 {
                                                     LoadAllYear();
-                                                    CurrentFormMode = FormModeEditYearSelect.SelectMode;
-                                                    SetFormMode();
+                                                    ckEditMode.Checked = false;
                                                 }
                                                 else
+                                                {
+                                                    axDt.SalMali = oldSalMali;
+                                                    axDt.NameSalMali = oldNameSalMali;
                                                     cynevoControl.ErorInSystem("اشکال در تصحیح دیتابیس");
+                                                }
                                             }
                             }
                             else
@@ -458,6 +462,8 @@ namespace GeneralFRM.Forms
         {
             // KeyPreview is on, so Enter and F2 reach this handler even when a child control has
             // focus.
+            if (!btnOk.Enabled)
+                return;
             if (cynevoControl.KeyDownManage.EnterKey(e))
                 btnOk_Click(null, null);
             else if (cynevoControl.KeyDownManage.F2Key(e))
