@@ -185,21 +185,21 @@ namespace GeneralFRM
                             request.ContentType = "application/x-www-form-urlencoded";
 
 
-                            // The form fields are joined by hand. Only the message is URL-escaped,
-                            // so the credentials, the line number and the destination list are
-                            // sent exactly as they are.
+                            // The form fields are joined by hand. The credentials, the destination
+                            // list and the message are URL-escaped; the line number is sent
+                            // exactly as it is.
                             StringBuilder data = new StringBuilder();
 
                             // Trim removes stray spaces that stored settings may carry. A null
                             // user name, password or line number throws here and ends up in the
                             // catch below.
-                            data.Append("username=" + _ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage.Trim());
-                            data.Append("&password=" + _ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage.Trim());
+                            data.Append("username=" + Uri.EscapeDataString(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage.Trim()));
+                            data.Append("&password=" + Uri.EscapeDataString(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage.Trim()));
                             data.Append("&source=" + _ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.LineNumberSourceManage.Trim());
 
                             // The destination may be a single number or a comma-joined list from
                             // ReturnListNumberForSend.
-                            data.Append("&destination=" + _destination);
+                            data.Append("&destination=" + Uri.EscapeDataString(_destination ?? ""));
                             // The message is escaped so that '&', '=' and non-Latin text reach the
                             // provider intact. A null message is sent as an empty one.
                             data.Append("&message=" + Uri.EscapeDataString(_message ?? ""));
