@@ -1156,7 +1156,10 @@ namespace GeneralFRM
             {
                 byte[] byteImageReturn;
                 BarcodeLib.Barcode b = new BarcodeLib.Barcode();
-                byteImageReturn = ImageToByteArray(b.Encode(type, Code, System.Drawing.Color.Black, System.Drawing.Color.White));
+                using (System.Drawing.Image img = b.Encode(type, Code, System.Drawing.Color.Black, System.Drawing.Color.White))
+                {
+                    byteImageReturn = ImageToByteArray(img);
+                }
                 return byteImageReturn;
             }
             private static byte[] ImageToByteArray(System.Drawing.Image imageIn)
