@@ -96,6 +96,10 @@ namespace GeneralFRM
                     {
                         return h + 12;
                     }
+                    else if (cd.ToUpper() == "AM".ToUpper() && h == 12)
+                    {
+                        return 0;
+                    }
                     else
                     {
                         return h;
@@ -249,11 +253,11 @@ namespace GeneralFRM
                 {
                     private static string CreateWebRequestBodyRefreshResponceSMS(CL.EntityClasses.Official.OfficialSMSArticle _ReturnOfficialSMSArticle)
                     {
-                        const string _tempAsk = "<?xml version='1.0' encoding='ISO-8859-1'?><SOAP-ENV:Envelope SOAP-ENV:encodingStyle='http://schemas.xmlsoap.org/soap/encoding/' xmlns:SOAP-ENV='http://schemas.xmlsoap.org/soap/envelope/' xmlns:xsd='http://www.w3.org/2001/XMLSchema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:SOAP-ENC='http://schemas.xmlsoap.org/soap/encoding/' xmlns:tns='http://mihansmscenter.com/webservice/'><SOAP-ENV:Body><SOAP-ENV:Fault><username xsi:type='xsd:string'>";
+                        const string _tempAsk = "<?xml version='1.0' encoding='ISO-8859-1'?><SOAP-ENV:Envelope SOAP-ENV:encodingStyle='http://schemas.xmlsoap.org/soap/encoding/' xmlns:SOAP-ENV='http://schemas.xmlsoap.org/soap/envelope/' xmlns:xsd='http://www.w3.org/2001/XMLSchema' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:SOAP-ENC='http://schemas.xmlsoap.org/soap/encoding/' xmlns:tns='http://mihansmscenter.com/webservice/'><SOAP-ENV:Body><tns:checkSendStatus xmlns:tns='http://mihansmscenter.com/webservice/'><username xsi:type='xsd:string'>";
                         const string _tempAsk2 = "</username><password xsi:type='xsd:string'>";
                         const string _tempAsk3 = "</password><identifier xsi:type='xsd:string'>";
                         const string _tempAsk4 = "</identifier>";
-                        const string _tempAsk5 = "</SOAP-ENV:Fault></SOAP-ENV:Body></SOAP-ENV:Envelope>";
+                        const string _tempAsk5 = "</tns:checkSendStatus></SOAP-ENV:Body></SOAP-ENV:Envelope>";
 
                         string UserName = System.Security.SecurityElement.Escape(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage);
                         string Password = System.Security.SecurityElement.Escape(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage);
@@ -411,6 +415,7 @@ namespace GeneralFRM
                         }
                         catch (System.Exception ex)
                         {
+                            _ReturnOfficialSMSList.ResponceSystem = "";
                             cynevoControl.ErorInSystem(ex);
                         }
                     }
@@ -494,8 +499,8 @@ namespace GeneralFRM
 
 
                             var postData = new StringBuilder();
-                            postData.Append("username=" + _ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage);
-                            postData.Append("&password=" + _ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage);
+                            postData.Append("username=" + Uri.EscapeDataString(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage));
+                            postData.Append("&password=" + Uri.EscapeDataString(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage));
                             postData.Append("&msgid=" + _ReturnOfficialSMSArticle.SMSResponceID);
 
 
@@ -535,8 +540,8 @@ namespace GeneralFRM
 
 
                             var postData = new StringBuilder();
-                            postData.Append("username=" + _ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage);
-                            postData.Append("&password=" + _ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage);
+                            postData.Append("username=" + Uri.EscapeDataString(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.UserNameSourceManage));
+                            postData.Append("&password=" + Uri.EscapeDataString(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.PasswordSourceManage));
 
                             postData.Append("&msgid=" + _ReturnOfficialSMSList.ResponceSystem.Insert(1, "0,"));
 
