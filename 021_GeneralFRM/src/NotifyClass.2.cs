@@ -150,7 +150,7 @@ namespace GeneralFRM
                             ReturnListNotifyMessage.Add(new NotifyMessage()
                             {
                                 Message = "تعداد " + ReturnListAnbarHeadForShowNotifyListM1NotOk.Count.ToString()
-                                + " عدد حواله انبار جدید توسط " + Titles.ForushM1 + " تائید شده است" + Environment.NewLine,
+                                + " عدد حواله انبار جدید توسط " + Titles.ForushM1 + " رد شده است" + Environment.NewLine,
                                 Level = 1,
                                 State = 2,
                                 TypeCode = TypeCode.HavalatM1
@@ -167,7 +167,7 @@ namespace GeneralFRM
                             ReturnListNotifyMessage.Add(new NotifyMessage()
                             {
                                 Message = "تعداد " + ReturnListAnbarHeadForShowNotifyListM2NotOk.Count.ToString()
-                                  + " عدد حواله انبار جدید توسط " + Titles.ForushM2 + " تائید شده است" + Environment.NewLine,
+                                  + " عدد حواله انبار جدید توسط " + Titles.ForushM2 + " رد شده است" + Environment.NewLine,
                                 Level = 2,
                                 State = 2,
                                 TypeCode = TypeCode.HavalatM1
@@ -184,7 +184,7 @@ namespace GeneralFRM
                             ReturnListNotifyMessage.Add(new NotifyMessage()
                             {
                                 Message = "تعداد " + ReturnListAnbarHeadForShowNotifyListM3NotOk.Count.ToString()
-                                   + " عدد حواله انبار جدید توسط " + Titles.ForushM3 + " تائید شده است" + Environment.NewLine,
+                                   + " عدد حواله انبار جدید توسط " + Titles.ForushM3 + " رد شده است" + Environment.NewLine,
                                 Level = 3,
                                 State = 2,
                                 TypeCode = TypeCode.HavalatM1
@@ -201,7 +201,7 @@ namespace GeneralFRM
                             ReturnListNotifyMessage.Add(new NotifyMessage()
                             {
                                 Message = "تعداد " + ReturnListAnbarHeadForShowNotifyListM4NotOk.Count.ToString()
-                                + " عدد حواله انبار جدید توسط " + Titles.ForushM4 + " تائید شده است" + Environment.NewLine,
+                                + " عدد حواله انبار جدید توسط " + Titles.ForushM4 + " رد شده است" + Environment.NewLine,
                                 Level = 4,
                                 State = 2,
                                 TypeCode = TypeCode.HavalatM1
