@@ -50,6 +50,7 @@ namespace zenlaZa
                     try
                     {
                         #region Get SerialPort
+                        serialPortForLink?.Dispose();
                         serialPortForLink = new System.IO.Ports.SerialPort();
                         serialPortForLink.BaudRate = ManageLink.BaudRate;
                         serialPortForLink.DataBits = ManageLink.DataBits;
