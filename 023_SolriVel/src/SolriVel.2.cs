@@ -411,12 +411,12 @@ namespace SolriVel
                                                                 // Each sale record is 10 data bytes, so 40 bytes
                                                                 // give 4 sales.
                                                                 int numberOfSales = packetData.Length / 10;
-                                                                bool loopBreaker = true;
+                                                                bool loopBreaker = numberOfSales > 0;
                                                                 Answer.Clear();
                                                                 isSale = false;
                                                                 SaleNumber = 0;
-                                                                // The body runs before the count is tested, so at
-                                                                // least one record is always read.
+                                                                // The count is tested after each record, and no
+                                                                // record is read when the count is zero.
                                                                 while (loopBreaker)
                                                                 {
                                                                     Sale s = new Sale();
@@ -522,13 +522,14 @@ namespace SolriVel
                                                         }
                                                         else
                                                         {
-                                                            if (strTemp.Length > tmppcount)
+                                                            if (strTemp.Length >= tmppcount)
                                                             {
                                                                 str_temp += strTemp.Substring(0, tmppcount);
                                                                 string t_str = strTemp.Substring(0, tmppcount);
                                                                 command = convertPByteToString(packetData) + convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(t_str)) + label + "222";
                                                                 command = convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(t_str)) + label;
                                                                 SetErrComment(command,26);
+                                                                strTemp = strTemp.Substring(tmppcount);
                                                             }
                                                             else
                                                             {
@@ -537,6 +538,8 @@ namespace SolriVel
                                                                 command = convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(str_temp)) + label;
                                                                 packetData = System.Text.Encoding.ASCII.GetBytes(str_temp);
                                                                 SetErrComment(command,26);
+                                                                strTemp = str_temp;
+                                                                nonEmpityData = false;
                                                             }
                                                         }
                                                     }
@@ -561,7 +564,7 @@ namespace SolriVel
                                                                         // The bytes are rebuilt from header plus data, so
                                                                         // index 5 is the first data byte of the following
                                                                         // frame.
-                                                                        packetData = System.Text.Encoding.ASCII.GetBytes(str_temp);
+                                                                        packetData = System.Text.Encoding.GetEncoding(1256).GetBytes(str_temp.ToCharArray());
                                                                         SetErrComment(command,17);
                                                                         Answer.Clear();
                                                                         // A 24-bit big-endian value from data bytes 5..7.
