@@ -86,7 +86,7 @@ namespace SolriVel
         /// <returns></returns>
         string CorrectString(string Str)
         {
-            string[] Words = new string[5];
+            string[] Words = new string[48];
             string Co;
             byte b = 0;
             byte CalC2 = 0;
@@ -102,6 +102,7 @@ namespace SolriVel
             while (Co.Length > 0)
             {
                 Words[b] = Co.Substring(0, 1);
+                b++;
                 if (Co.Length == 1)
                     Co = "";
                 else
@@ -110,10 +111,10 @@ namespace SolriVel
             b = 0;
             while (b < 48)
             {
-                if (int.Parse(Words[b]) >= 0 && int.Parse(Words[b]) <= 9)
+                if (IsDigitWord(Words[b]))
                 {
                     CalC2 = b;
-                    while ((int.Parse(Words[b]) >= 0) && (int.Parse(Words[b]) <= 9) && (b < 47))
+                    while (IsDigitWord(Words[b]) && (b < 47))
                     {
                         CalC = b;
                         b++;
@@ -126,7 +127,7 @@ namespace SolriVel
                         if (Math.Floor((double)(CalC - CalC2 + 1) / 2) % 2 == 0 || Math.Floor((double)(CalC - CalC2 + 1) / 2) == 1)
                             g2 = (byte)(Math.Floor((double)(CalC - CalC2 + 1) / 2) - 1);
                         else
-                            g2 = (byte)Math.Floor((double)(CalC - CalC2 + 1) / 2);
+                            g2 = (byte)(Math.Floor((double)(CalC - CalC2 + 1) / 2) - 1);
                         g = 0;
                         // This swaps digits from both ends of the run toward the middle, between
                         // CalC2 and CalC.
@@ -155,6 +156,12 @@ namespace SolriVel
             return Co;
         }
 
+        private static bool IsDigitWord(string s)
+        {
+            int d;
+            return int.TryParse(s, out d) && d >= 0 && d <= 9;
+        }
+
         /// <summary>
         /// پر کردن آریتم دسته های 3 تائی بیت ها 
         /// </summary>
@@ -168,7 +175,7 @@ namespace SolriVel
             string w3 = "";
             // A leading digit means the whole string is written left to right, ending at index c.
             // For example, a length of 3 with c = 10 fills slots 8, 9 and 10.
-            if (int.Parse(str1.Substring(0, 1)) >= 0 && int.Parse(str1.Substring(0, 1)) <= 9)
+            if (IsDigitWord(str1.Substring(0, 1)))
             {
                 while (str1.Length > 0)
                 {
@@ -219,6 +226,7 @@ namespace SolriVel
             byte b = 0;
             byte CalC = 0;
 
+            int parsed;
             b = 1;
             // This makes two passes, b = 1 and b = 2, over slots 1 to 48.
             while (b <= 2)
@@ -228,7 +236,7 @@ namespace SolriVel
                 while (CalC <= 48)
                 {
                     Co = _Words[CalC];
-                    if (int.Parse(_Words[CalC]) != -1)
+                    if (!int.TryParse(_Words[CalC], out parsed) || parsed != -1)
                     {
                         // Neighbours are clamped at the ends: slot 48 uses itself as its right
                         // neighbour and slot 1 as its left.
