@@ -10,9 +10,9 @@ namespace SolriVel
     {
         /// <summary>
         /// ch2 is the character to convert; ch1 and ch3 are its neighbours. The equality tests
-        /// between p1, p2 and p3 pick one of five lookup tables. ch2 must always be exactly one
-        /// character, because Convert.ToChar(string) throws ArgumentNullException on null and
-        /// FormatException on any other length. ch1 and ch3 go through Convert.ToChar only on some
+        /// between p1, p2 and p3 pick one of five lookup tables. ch2 must not be null and must be
+        /// exactly one character or the two-character "áÇ" that every table lists, because
+        /// Convert.ToChar(string) throws FormatException on any other length. ch1 and ch3 go through Convert.ToChar only on some
         /// paths, so they must also be one character whenever those paths run. The parameter r is
         /// not read.
         /// </summary>
@@ -27,14 +27,14 @@ namespace SolriVel
             // For codes 216, 219 and 211 only ch3 is checked. A space or code 220 there skips the
             // tables. For example, ch2 of code 216 with ch3 " " leaves uu at -1, and the
             // pass-through block returns 216.
-            if ((System.Convert.ToChar(ch2) == 216) || (System.Convert.ToChar(ch2) == 219) || (System.Convert.ToChar(ch2) == 211))
+            if ((ch2.Length == 1) && ((System.Convert.ToChar(ch2) == 216) || (System.Convert.ToChar(ch2) == 219) || (System.Convert.ToChar(ch2) == 211)))
                 if ((System.Convert.ToChar(ch3) == 32) || (System.Convert.ToChar(ch3) == 220))
                 {
                     ShenavaiDoTarfe = false;
                 }
 
             // Codes 217, 218 and 212 apply the same rule, but look at ch1 instead of ch3.
-            if ((System.Convert.ToChar(ch2) == 217) || (System.Convert.ToChar(ch2) == 218) || (System.Convert.ToChar(ch2) == 212))
+            if ((ch2.Length == 1) && ((System.Convert.ToChar(ch2) == 217) || (System.Convert.ToChar(ch2) == 218) || (System.Convert.ToChar(ch2) == 212)))
             {
                 if ((System.Convert.ToChar(ch1) == 32) || (System.Convert.ToChar(ch1) == 220))
                 {
@@ -44,7 +44,7 @@ namespace SolriVel
 
             // Code 210 is checked on both sides. A space or code 220 in either ch1 or ch3 skips
             // the tables.
-            if (System.Convert.ToChar(ch2) == 210)
+            if ((ch2.Length == 1) && (System.Convert.ToChar(ch2) == 210))
             {
                 if ((System.Convert.ToChar(ch1) == 32) || (System.Convert.ToChar(ch1) == 220))
                 {
@@ -447,7 +447,7 @@ namespace SolriVel
                                 // Convert.ToChar(ch1) is reached only after every string
                                 // comparison before it has failed, so ch1 must be one character at
                                 // that point.
-                                if ((ch1 == " ") || (ch1 == "Ç") || (ch1 == "Â") || (ch1 == "Ï") || (ch1 == "Ð") || (ch1 == "Ñ") || (ch1 == "Ò") || (ch1 == "Ž") || (ch1 == "æ") || (System.Convert.ToChar(ch1) == 248) || (ch1 == "áÇ"))
+                                if ((ch1 == " ") || (ch1 == "Ç") || (ch1 == "Â") || (ch1 == "Ï") || (ch1 == "Ð") || (ch1 == "Ñ") || (ch1 == "Ò") || (ch1 == "Ž") || (ch1 == "æ") || (ch1 == "áÇ") || (System.Convert.ToChar(ch1) == 248))
                                 {
                                     // "Ç" gets 144 after a space or a listed ch1. Any other ch1
                                     // gives 145.
