@@ -15,7 +15,7 @@ namespace SolriVel
         private byte[] KeyArray = new byte[48];
         private byte[] ShopDirTable = new byte[256];
         private byte[] Scale2ShopDir = new byte[256];
-        private byte[] codelist = new byte[255];
+        private byte[] codelist = new byte[256];
         private DateTime dt = new DateTime();
         private Command[] commands = new Command[48];
 
@@ -333,8 +333,13 @@ namespace SolriVel
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             string LockString = "";
             LockString = this.CreatLockPassword(SerialNo).Trim();
+            if (LockString.Length < 6)
+            {
+                this.SetErrComment("WriteLockTimerPass", 5);
+                return TeminatingSendCommand(WriteLockTimerPass);
+            }
             // Each character must be a digit; an empty or short result from CreatLockPassword
-            // makes Substring throw.
+            // is refused above.
             SendArray[5] = (this.Lock2Index(byte.Parse(LockString.Substring(0, 1))));
             SendArray[6] = (this.Lock2Index(byte.Parse(LockString.Substring(1, 1))));
             SendArray[7] = (this.Lock2Index(byte.Parse(LockString.Substring(2, 1))));
@@ -361,15 +366,15 @@ namespace SolriVel
             string ModifedStr = "";
             LockCoburn = LockCoburn.Trim();
             byte serialLen = (byte)LockCoburn.Length;
-            // Substring(0, 3) throws for serials shorter than three characters after trimming.
-            if (LockCoburn.Substring(0, 3).ToUpper() == PreBar)
+            // Serials shorter than three characters after trimming are not checked for the prefix.
+            if (LockCoburn.Length >= 3 && LockCoburn.Substring(0, 3).ToUpper() == PreBar)
             {
                 LockCoburn = LockCoburn.Substring(3);
                 serialLen = (byte)LockCoburn.Length;
             }
 
-            // Serials longer than 10 characters return an empty string.
-            if (LockCoburn.Length <= 10)
+            // Serials shorter than six or longer than 10 characters return an empty string.
+            if (LockCoburn.Length >= 6 && LockCoburn.Length <= 10)
             {
                 // Needs at least six characters here; the seventh character is replaced with "0"
                 // and the rest kept, e.g. "1234567890" becomes "1234560890".
@@ -554,12 +559,11 @@ namespace SolriVel
         {
             bool WriteClockDate = false;
 
-            // Minutes 1-59 pass whatever the other fields hold, since the hour test is always
-            // true; only with minute 0 are day, month and the 1386..1401 year range checked.
-            if (((CurrentMin > 0 && CurrentMin < 60) && (CurrentHour >= 0 || CurrentHour < 24)) ||
-               ((CurrentMin == 0) && (CurrentHour > 0 || CurrentHour <= 24) &&
-               (CurrentDay <= this.Month2Day(CurrentMonth, CurrentYear) && (CurrentMonth < 13) && (CurrentYear < 1402)) &&
-               (CurrentYear >= 1386)))
+            // Minute 0-59, hour 0-23, a day valid for the month and a year in 1386..1401 are
+            // accepted.
+            if ((CurrentMin < 60) && (CurrentHour < 24) &&
+               (CurrentDay > 0) && (CurrentDay <= this.Month2Day(CurrentMonth, CurrentYear)) && (CurrentMonth < 13) && (CurrentYear < 1402) &&
+               (CurrentYear >= 1386))
             {
 
                 if (isReadyForSendCommand() == true)
@@ -1093,8 +1097,7 @@ namespace SolriVel
             return Index2Lock;
         }
         /// <summary>
-        /// Maps each byte through codelist; byte 255 is out of range for the 255-entry table and
-        /// throws.
+        /// Maps each byte through codelist, which has an entry for every byte value.
         /// </summary>
         private void codeBytes(ref byte[] list)
         {
@@ -1123,7 +1126,7 @@ namespace SolriVel
         /// </summary>
         private void fillCodeList()
         {
-            for (int i = 0; i < 255; i++)
+            for (int i = 0; i < 256; i++)
                 codelist[i] = 44;
             codelist[48] = 0x00; codelist[49] = 0x01; codelist[50] = 0x02; codelist[51] = 0x03; codelist[52] = 0x04; codelist[53] = 0x05; codelist[54] = 0x06; codelist[55] = 0x07; codelist[56] = 0x08; codelist[57] = 0x09;
             codelist[199] = 0x0A; codelist[194] = 0x0B; codelist[200] = 0x0C;
