@@ -105,9 +105,8 @@ namespace SolriVel
                             if (answer) ActivateWithoutSaleNumber++;
 
                         int s1 = 0, s2;
-                        // Milliseconds since midnight; near midnight the clock wraps to zero, s2 -
-                        // s1 goes negative and the wait only ends once the new day's count passes
-                        // s1 + 2 ms.
+                        // Milliseconds since midnight; near midnight the clock wraps to zero, so a
+                        // negative s2 - s1 is moved forward by one day.
                         s1 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                         int diff2 = 0;
                         bool loop = true;
@@ -117,6 +116,7 @@ namespace SolriVel
                         {
                             s2 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                             diff2 = s2 - s1;
+                            if (diff2 < 0) diff2 += 86400000;
                             if (diff2 > (int)2) loop = false;
                         }
 
@@ -134,7 +134,7 @@ namespace SolriVel
             bool answer = false;
 
             // A non-empty addressIP selects the network path; otherwise the serial port is closed
-            // and false is returned.
+            // and the outcome of closing it is returned.
             if (addressIP.Length > 0)
             {
                 answer = DeAciveIPport();
@@ -146,6 +146,8 @@ namespace SolriVel
                 CloseConnection();
 
                 if (isPortOpen) aa = false;
+
+                answer = aa;
             }
 
             return answer;
@@ -386,6 +388,7 @@ namespace SolriVel
 
                 int time2 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                 diff1 = time2 - timeMilli;
+                if (diff1 < 0) diff1 += 86400000;
 
 
 
@@ -431,6 +434,7 @@ namespace SolriVel
                 {
                     s2 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                     diff2 = s2 - s1;
+                    if (diff2 < 0) diff2 += 86400000;
                     if (diff2 > (int)100) counter = false;
                 }
 
@@ -440,10 +444,11 @@ namespace SolriVel
         private bool SendByNet(char[] buffer2)
         {
             bool result10 = false;
+            TcpClient tcpClient = null;
           
             try
             {
-                TcpClient tcpClient = new TcpClient();
+                tcpClient = new TcpClient();
                 tcpClient.Connect(IPAddress.Parse(addressIP), Int32.Parse(addressIPport));
                 NetworkStream ns = tcpClient.GetStream();
 
@@ -452,6 +457,7 @@ namespace SolriVel
             }
             catch (Exception)
             {
+                if (tcpClient != null) tcpClient.Close();
             }
 
 
