@@ -211,8 +211,8 @@ namespace SolriVel
             int NowTime = 0;
             int DiffTime = 0;
 
-            // Milliseconds since midnight. A wait that crosses midnight gives a negative
-            // difference and can overrun the 4 s limit.
+            // Milliseconds since midnight; a negative difference after midnight is moved
+            // forward by one day.
             StartTime = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second) * 1000 + DateTime.Now.Millisecond;
             bool exitWithTimeOut = true;
             while (exitWithTimeOut)
@@ -222,6 +222,7 @@ namespace SolriVel
                 // 4 s break was taken.
                 if (WaitingAck == false) exitWithTimeOut = false;
                 DiffTime = NowTime - StartTime;
+                if (DiffTime < 0) DiffTime += 86400000;
 
                 if (DiffTime > 4000) //4 second
                 {
@@ -258,6 +259,7 @@ namespace SolriVel
                     exitWithTimeOut = false;
 
                 DiffTime = NowTime - StartTime;
+                if (DiffTime < 0) DiffTime += 86400000;
 
                 if (DiffTime > 4000) //4 second
                 {
@@ -962,8 +964,7 @@ namespace SolriVel
                 if (SAnswered || SBusy || WrongAck|| SValid)
                     flag = false;
                 FinishTime = System.DateTime.Now;
-                delta = ((FinishTime.Hour * 3600 + FinishTime.Minute * 60 + FinishTime.Second) * 1000 +
-                            FinishTime.Millisecond) - ((StartTime.Hour * 3600 + StartTime.Minute * 60 + StartTime.Second) * 1000 + StartTime.Millisecond);
+                delta = (FinishTime - StartTime).TotalMilliseconds;
                 if (flag)
                 {
                     if (delta > TimeOut)
@@ -1259,16 +1260,24 @@ namespace SolriVel
                             if (is4Byte)
                             {
                                 // Each two-digit pair of the 12-digit barcode is sent as packed
-                                // BCD. byte.Parse throws on non-digit input, and there is no catch
-                                // here.
-                                Data[41] = ConvertHexToDecimal(byte.Parse(barcode.Substring(0, 2)));
-                                Data[42] = ConvertHexToDecimal(byte.Parse(barcode.Substring(2, 2)));
-                                Data[43] = ConvertHexToDecimal(byte.Parse(barcode.Substring(4, 2)));
-                                Data[44] = CRC(Data[40], Data[41], Data[42], Data[43]);
+                                // BCD. Input that does not parse sets error 5 and nothing is sent.
+                                try
+                                {
+                                    Data[41] = ConvertHexToDecimal(byte.Parse(barcode.Substring(0, 2)));
+                                    Data[42] = ConvertHexToDecimal(byte.Parse(barcode.Substring(2, 2)));
+                                    Data[43] = ConvertHexToDecimal(byte.Parse(barcode.Substring(4, 2)));
+                                    Data[44] = CRC(Data[40], Data[41], Data[42], Data[43]);
 
-                                Data[45] = ConvertHexToDecimal(byte.Parse(barcode.Substring(6, 2)));
-                                Data[46] = ConvertHexToDecimal(byte.Parse(barcode.Substring(8, 2)));
-                                Data[47] = ConvertHexToDecimal(byte.Parse(barcode.Substring(10, 2)));
+                                    Data[45] = ConvertHexToDecimal(byte.Parse(barcode.Substring(6, 2)));
+                                    Data[46] = ConvertHexToDecimal(byte.Parse(barcode.Substring(8, 2)));
+                                    Data[47] = ConvertHexToDecimal(byte.Parse(barcode.Substring(10, 2)));
+                                }
+                                catch (Exception)
+                                {
+                                    this.SetErrComment("WriteDirectMemory", 5);
+                                    this.OCXBusy = false;
+                                    return result;
+                                }
                                 Data[48] = 0;
                                 Data[49] = CRC(Data[45], Data[46], Data[47], Data[48]);
                                 PacketLanght = 50;
