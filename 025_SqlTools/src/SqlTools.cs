@@ -521,7 +521,10 @@ namespace SqlTools
         /// </summary>
         private void tabControl1_Selecting(object sender, System.Windows.Forms.TabControlCancelEventArgs e)
         {
-            SelectTabConection();
+            if (ReturnConectionMode == ConnectionMode.NotConected && e.TabPage != tabPageConect)
+            {
+                e.Cancel = true;
+            }
         }
 
         #endregion
@@ -782,6 +785,7 @@ namespace SqlTools
         {
             string NewStore = "";
             StreamReader F1 = new StreamReader("SQLData.sql", Encoding.Default);
+            F1.Dispose();
             NewStore = "USE [" + axDt.DataBaseName + "] ";
             NewStore = NewStore + " \n " + strQur;
             return NewStore;
