@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace DordaVan.Bascule
@@ -95,7 +96,7 @@ namespace DordaVan.Bascule
             // Skips the status and sign characters, keeping the digit field.
             temp = temp.Substring(2, temp.Length - 2);
             temp = temp.Replace(',', '.');
-            float w = float.Parse(temp);
+            float w = float.Parse(temp, CultureInfo.InvariantCulture);
             // The digits are unsigned, so the sign comes only from the header.
             if (Flag_SG)
                 w = -w;

@@ -79,6 +79,22 @@ namespace Acc.Tests
             Assert.Throws<IndexOutOfRangeException>(() => tec[9]);
         }
 
+        [Fact]
+        public void WeighbridgeDecimalWeightReadsInThePersianNumberFormat()
+        {
+            // The program's users run it with the Persian number format, whose decimal separator isn't the point.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+            try
+            {
+                Assert.Equal(12.5f, new PortData_M3000(Ascii("P+012.50\r")).Weight, 3);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         /// <summary>
         /// Plays the scale on the loopback: reads the command (ReadWeight, 35, 5 bytes unless told
         /// otherwise), answers a valid one with the given frames, then hangs up.
