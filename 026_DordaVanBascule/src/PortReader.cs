@@ -180,8 +180,17 @@ namespace DordaVan.Bascule
             if (Disposed)
                 return;
             
-            Stop();
-            SourcePort.Dispose();
+            if (disposing)
+            {
+                if (CheckTimer != null)
+                {
+                    CheckTimer.Stop();
+                    CheckTimer.Tick -= new EventHandler(timer1_Tick);
+                    CheckTimer.Dispose();
+                }
+                Stop();
+                SourcePort.Dispose();
+            }
             Disposed = true;
         }
         #endregion
