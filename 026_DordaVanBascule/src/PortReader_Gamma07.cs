@@ -48,7 +48,9 @@ namespace DordaVan.Bascule
             // Gamma07 은 Packet 8 bytes 를 사용합니다.
             // Gamma07 Byte Sequense  차례대로 바이트를 읽어들입니다.
             byte[] temp = new byte[8];
-            SourcePort.Read(temp, 0, 8);
+            int offset = 0;
+            while (offset < 8)
+                offset += SourcePort.Read(temp, offset, 8 - offset);
             // This setter also records the previous weight, which is the only basis for Flag_M in
             // this format.
             DataReceived.CoreData = temp;
