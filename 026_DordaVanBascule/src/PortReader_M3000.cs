@@ -53,7 +53,9 @@ namespace DordaVan.Bascule
             DataReceivedFlag = DataReadingState.DataReading;
             // TEC Mettler 는 Packet 9 bytes 를 사용합니다.
             byte[] temp = new byte[9];
-            SourcePort.Read(temp, 0, 9);
+            int read = 0;
+            while (read < 9)
+                read += SourcePort.Read(temp, read, 9 - read);
             // The setter checks the length and aligns the packet. A packet without CR is replaced
             // as the format class defines.
             DataReceived.CoreData = temp;
