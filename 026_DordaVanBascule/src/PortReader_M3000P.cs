@@ -51,7 +51,9 @@ namespace DordaVan.Bascule
             DataReceivedFlag = DataReadingState.DataReading;
             // TEC Mettler 는 Packet 9 bytes 를 사용합니다.
             byte[] temp = new byte[9];
-            SourcePort.Read(temp, 0, 9);
+            int read = 0;
+            while (read < 9)
+                read += SourcePort.Read(temp, read, 9 - read);
             // The setter aligns the packet on its CR, or zeroes it when no CR is found.
             DataReceived.CoreData = temp;
             // DataReceived 반환합니다.                
