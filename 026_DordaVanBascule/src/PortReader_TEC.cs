@@ -51,7 +51,9 @@ namespace DordaVan.Bascule
             DataReceivedFlag = DataReadingState.DataReading;
             // TEC 는 Packet 5 bytes 를 사용합니다.
             byte[] temp = new byte[5];
-            SourcePort.Read(temp, 0, 5);
+            int readCount = 0;
+            while (readCount < 5)
+                readCount += SourcePort.Read(temp, readCount, 5 - readCount);
             // If no start byte is found, the previous packet is kept.
             DataReceived.CoreData = temp;
             // DataReceived 반환합니다.                
