@@ -229,8 +229,7 @@ namespace DALC
 
 
         /// <summary>
-        /// Removes every bank-code mark; an already empty table gives InvalidArgument, because no
-        /// rows were deleted.
+        /// Removes every bank-code mark; an already empty table also gives success.
         /// </summary>
         public GeneralDAL.OperationStatus DeleteAll()
         {
@@ -260,7 +259,8 @@ namespace DALC
                             }
                             else
                             {
-                                status = GeneralDAL.OperationStatus.InvalidArgument;
+                                // An empty table leaves nothing to delete, which is still success.
+                                status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                         }
                     }
