@@ -277,7 +277,8 @@ namespace DALC
                             }
                             else
                             {
-                                OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
+                                // An empty table leaves nothing to delete, which is still success.
+                                OpStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                         }
                     }
