@@ -868,9 +868,7 @@ namespace DALC.Official
       switch (cynevoUtility.ShartCheckMode.ReturnShartMode(DateCreateFrom, DateCreateTo))
       {
         case cynevoUtility.ShartCheckMode.ShartModeStateDALC.ا:
-          // The date is compared in style 101 (mm/dd/yyyy) after the time of day is dropped, so
-          // any time on that day matches.
-          return " AND convert(varchar(10), TimeCreatePotentialCustomer, 101) = " + GeneralDAL.ShartDate(DateCreateFrom);
+          return " AND TimeCreatePotentialCustomer >= " + GeneralDAL.ShartDate(DateCreateFrom);
 
         case cynevoUtility.ShartCheckMode.ShartModeStateDALC.از_شروع_تا:
           return " AND TimeCreatePotentialCustomer <= " + GeneralDAL.ShartDateTaByLastTimeOfDate(DateCreateTo);
