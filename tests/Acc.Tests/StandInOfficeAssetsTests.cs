@@ -1269,6 +1269,23 @@ namespace Acc.Tests
             Assert.Equal("متن نامه ۹۱۰۱", letter.DescriptionLetterText);
         }
 
+        [Fact]
+        public void TheCartablesLetterCountCoversEveryPageNotOnlyTheFirst()
+        {
+            // More letters than the cartable's 20 rows a page; it counts with its paged filter.
+            int admin = ManageApp.User.CodeKarbar;
+            for (int i = 0; i < 21; i++)
+                Assert.True(cynevo.code.NewListShow.Official.SendLetterData.InsertNewLeter(admin, new List<int> { admin }, null, null,
+                    "شمارش ۹۱۰۲", "متن ۹۱۰۲", new List<OfficialCompaniesLink>(), new List<OfficialHashtagLink>()) > 0);
+            var search = new DALC.Official.OfficialInternalLetter.OfficialInternalLetterSearchDB();
+            OfficialInternalLetterFilter Inbox(int perPage) =>
+                new OfficialInternalLetterFilter { LetterType = CL.General.KartablInternalLetterType.Inbox, UserCode = admin, CurrentPage = 1, ItemsPerPage = perPage };
+            int all = search.LoadOfficialInternalLetterAllItem(Inbox(0)).Count;
+            Assert.True(all > 20);
+            Assert.Equal(all, search.LoadOfficialInternalLetterAllItemCount(Inbox(20)));
+            Assert.Equal(all, search.Search(Inbox(20)).SearchParameter.TotalItems);
+        }
+
         // ---- CRM
 
         /// <summary>A user of the tests' own, code 9120 (the administrator is code 0).</summary>

@@ -25,7 +25,7 @@ namespace DALC.Official.OfficialInternalLetter
             try
             {
                 var query = this.QueryForLoadOfficialInternalLetterAllItem(SP, true);
-                var queryCount = query.Replace("Select tblKol.*", " Select Count(1) as CountLetter ");
+                var queryCount = query.Substring(0, query.Length - ReturnQueryShartRowNumber(SP).Length).Replace("Select tblKol.*", " Select Count(1) as CountLetter ");
 
 
                 using (SqlConnection con = GeneralDAL.ConnectionCTL)
@@ -162,7 +162,8 @@ namespace DALC.Official.OfficialInternalLetter
         {
             try
             {
-                var sqlc = new SqlCommand(QueryForLoadOfficialInternalLetterAllItem(axFil).Replace("Select tblKol.*", " Select Count(1) as CountLetter "));
+                var query = QueryForLoadOfficialInternalLetterAllItem(axFil);
+                var sqlc = new SqlCommand(query.Substring(0, query.Length - ReturnQueryShartRowNumber(axFil).Length).Replace("Select tblKol.*", " Select Count(1) as CountLetter "));
                 sqlc.CommandType = System.Data.CommandType.Text;
 
                 var _UserCode = new SqlParameter("@UserCode", System.Data.SqlDbType.Int);
