@@ -550,6 +550,7 @@ namespace DALC.Official
             try
             {
                 string stringQueryLoad = QueryForLoadList(filter);
+                stringQueryLoad = stringQueryLoad.Substring(0, stringQueryLoad.Length - ReturnQueryShartRowNumber(filter).Length);
 
                 string stringSariItemSmt = "Select tblKol.*";
                 string stringKolSmt = " Select Count(1) as RowCountAll , ";
@@ -565,8 +566,8 @@ namespace DALC.Official
                 // This swaps the outer "Select tblKol.*" of the list query for the aggregate
                 // columns, so the count sees the same filters as the grid. If QueryForLoadList
                 // stops starting with that exact text, nothing is replaced and the reader finds no
-                // RowCountAll column. When ToRow is above zero the page window is still in the
-                // query, so the count covers only that page.
+                // RowCountAll column. The page window is cut from the end of the query, so the
+                // count covers every page.
                 SqlCommand sqlCMD = new SqlCommand(stringQueryLoad.Replace(stringSariItemSmt, stringKolSmt + _TotalCode));
 
                 sqlCMD.CommandType = CommandType.Text;
