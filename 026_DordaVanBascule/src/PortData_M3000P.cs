@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace DordaVan.Bascule
@@ -98,7 +99,7 @@ namespace DordaVan.Bascule
             // Only the status and sign characters are removed. The separator is passed to
             // float.Parse as it is.
             temp = temp.Substring(2, temp.Length - 2);
-            float w = float.Parse(temp);
+            float w = float.Parse(temp, CultureInfo.InvariantCulture);
             if (Flag_SG)
                 w = -w;
             return w;
