@@ -101,6 +101,8 @@ namespace Official.CRMMainForm
 
             List<CL.EntityClasses.Official.OfficialEvent> lsteev = new List<CL.EntityClasses.Official.OfficialEvent>();
 
+            Filter.CurrentPage = this.selectPageForGridView1.ReturnCurrentPage;
+            Filter.ItemsPerPage = this.selectPageForGridView1.ReturnPageRowCount;
             cec.LoadForGrid(lsteev, Filter);
 
             FetchToGridView(lsteev);

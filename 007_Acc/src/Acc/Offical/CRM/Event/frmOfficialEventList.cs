@@ -787,12 +787,14 @@ namespace Acc.Offical.CRM.Event
         }
 
         /// <summary>
-        /// The page is loaded with the Filter last filled by LoadAllEvent.
+        /// The page is loaded with the Filter last filled by LoadAllEvent, at the pager's page and page size.
         /// </summary>
         private void selectPageForGridView1_OnChangeCurrentPage()
         {
             List<OfficialEvent> lst = new List<OfficialEvent>();
             OfficialEventComponent comp = new OfficialEventComponent();
+            Filter.CurrentPage = selectPageForGridView1.ReturnCurrentPage;
+            Filter.ItemsPerPage = selectPageForGridView1.ReturnPageRowCount;
             if (comp.LoadForGrid(lst, Filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchToGridView(lst);
