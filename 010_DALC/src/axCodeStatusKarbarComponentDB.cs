@@ -56,10 +56,11 @@ namespace DALC
                 // inserts nothing and returns OperationSuccessful.
                 foreach (axCodeStatusKarbar tmp in axList)
                 {
-                    // The status returned for each item is ignored. The single-item overload
-                    // catches its own errors, so this method reports OperationSuccessful even when
-                    // some rows were not inserted.
-                    InsertHesabStatusKarbar(tmp);
+                    // The single-item overload catches its own errors; a failed item's status
+                    // becomes the result.
+                    LIB.GeneralDAL.OperationStatus itemStatus = InsertHesabStatusKarbar(tmp);
+                    if (itemStatus != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        opStatus = itemStatus;
                 }
             }
             catch (Exception ex)
@@ -343,7 +344,9 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar tmp in axList)
                 {
-                    InsertDataStatusKarbar(tmp);
+                    LIB.GeneralDAL.OperationStatus itemStatus = InsertDataStatusKarbar(tmp);
+                    if (itemStatus != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        opStatus = itemStatus;
                 }
             }
             catch (Exception ex)
@@ -607,15 +610,16 @@ namespace DALC
         //-------------------------------------- axKalaStatusKarbar (کالا های کاربر)
         public LIB.GeneralDAL.OperationStatus InsertKalaStatusKarbar(List<axCodeStatusKarbar> axList)
         {
-            // Inserts each goods item in turn. Each item's own status is ignored, so the result is
-            // OperationSuccessful unless an exception escapes the loop. A null list gives
-            // UnhandledError.
+            // Inserts each goods item in turn. A failed item's status becomes the result, and a
+            // null list gives UnhandledError.
             LIB.GeneralDAL.OperationStatus opStatus = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 foreach (axCodeStatusKarbar tmp in axList)
                 {
-                    InsertKalaStatusKarbar(tmp);
+                    LIB.GeneralDAL.OperationStatus itemStatus = InsertKalaStatusKarbar(tmp);
+                    if (itemStatus != LIB.GeneralDAL.OperationStatus.OperationSuccessful)
+                        opStatus = itemStatus;
                 }
             }
             catch (Exception ex)
