@@ -734,8 +734,8 @@ namespace DALC
         }
 
         /// <summary>
-        /// Loops over the single-item overload and ignores each result. Only an exception thrown
-        /// out of the loop changes the status to UnhandledError.
+        /// Loops over the single-item overload; a failed item's status is returned, and an
+        /// exception thrown out of the loop changes the status to UnhandledError.
         /// </summary>
         public GeneralDAL.OperationStatus InsertPersonelStatusKarbar(List<axCodeStatusKarbar> axList)
         {
@@ -744,7 +744,11 @@ namespace DALC
             {
                 foreach (axCodeStatusKarbar _axCodeStatusKarbar in axList)
                 {
-                    this.InsertPersonelStatusKarbar(_axCodeStatusKarbar);
+                    GeneralDAL.OperationStatus itemStatus = this.InsertPersonelStatusKarbar(_axCodeStatusKarbar);
+                    if (itemStatus != GeneralDAL.OperationStatus.OperationSuccessful)
+                    {
+                        opstatus = itemStatus;
+                    }
                 }
             }
             catch (Exception ex)
