@@ -348,7 +348,7 @@ namespace DALC
 
         /// <summary>
         /// Num_Sanad is always bounded by both headers' Num_Sanad values, including when they are
-        /// zero. The Num_Atf values are applied as further bounds on the same Num_Sanad column.
+        /// zero. The Num_Atf values bound the Num_Atf column.
         /// </summary>
         private string ReturnShartNumSanad(axReportFilterNew axFil)
         {
@@ -363,13 +363,13 @@ namespace DALC
             if (axFil.AzHeaderSanad.Num_Atf != int.MinValue)
             {
                 ShartNumSanad += " AND " +
-                " tbl_axHeaderSanad_1.Num_Sanad >= " + axFil.AzHeaderSanad.Num_Atf.ToString();
+                " tbl_axHeaderSanad_1.Num_Atf >= " + axFil.AzHeaderSanad.Num_Atf.ToString();
             }
 
             if (axFil.TaHeaderSanad.Num_Atf != int.MaxValue)
             {
                 ShartNumSanad += " AND " +
-                " tbl_axHeaderSanad_1.Num_Sanad <= " + axFil.TaHeaderSanad.Num_Atf.ToString();
+                " tbl_axHeaderSanad_1.Num_Atf <= " + axFil.TaHeaderSanad.Num_Atf.ToString();
             }
             return ShartNumSanad;
         }

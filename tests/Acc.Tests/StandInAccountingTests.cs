@@ -272,6 +272,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheJournalTakesTheVouchersOfTheChosenReferenceNumber()
+        {
+            cynevo.Setup.Entities.ManageApp.CodingHesab.SerializeProperties();
+            var head = new axHeaderSanad { Date_Sanad = new DateTime(2026, 4, 1), Date_Sanadstr = "1405/01/12", Sharh_Sanad = "j26 journal atf", Mode_Sanad = 1, Num_Atf = 2751 };
+            head.ListArticle = new List<axArticleSanad> { Row("27601", 520, 0), Row("27602", 0, 520) };
+            head.ListArticle[0].Radif_Article_Sanad = 1;
+            head.ListArticle[1].Radif_Article_Sanad = 2;
+            Assert.Equal(InsertSanadStatus.InsertSuccessful, new InsertUpdateVoucher().InsertNewSanad(head));
+            // Every voucher number, and the voucher's own reference number at both ends.
+            var filter = new axReportFilterNew { ReportLevel = 0, NumberFilter1 = 0 };
+            filter.AzHeaderSanad.Num_Sanad = 0;
+            filter.TaHeaderSanad.Num_Sanad = int.MaxValue;
+            filter.AzHeaderSanad.Num_Atf = 2751;
+            filter.TaHeaderSanad.Num_Atf = 2751;
+            var set = new System.Data.DataSet();
+            Assert.Equal(BLL.OperationStatus.axDaftarRoznameComponentStatus.OperationSuccessful, new axDaftarRoznameComponent().LoadArticlesSanad(filter, set));
+            var rows = set.Tables["sp_tbl_axDaftarRozname"].Rows.Cast<System.Data.DataRow>().Where(r => (string)r["CodeKol"] == "276").ToList();
+            Assert.Equal(520L, rows.Sum(r => Convert.ToInt64(r["MablagBedehkar"])));
+        }
+
+        [Fact]
         public void RenumberingOrdersTheOpenVouchersByDate()
         {
             var late = Voucher("j26 renumber late", Row("2611", 10, 0), Row("2612", 0, 10));
