@@ -431,28 +431,29 @@ namespace DALC
 
         /// <summary>
         /// Maps a sort index in the range 0 to 6 to a column name. Any other value falls back to
-        /// Date1. Columns are unqualified, so they must not be ambiguous with the joined tables.
+        /// Date1. Columns are qualified with tbl_axFaktorHead, as the joined tables hold columns of
+        /// the same names.
         /// </summary>
         private string ReturnFaktorHeadOrderName(int p)
         {
             switch (p)
             {
                 case 0:
-                    return " Date1 ";
+                    return " tbl_axFaktorHead.Date1 ";
                 case 1:
-                    return " Num1 ";
+                    return " tbl_axFaktorHead.Num1 ";
                 case 2:
-                    return " Num2 ";
+                    return " tbl_axFaktorHead.Num2 ";
                 case 3:
-                    return " Num3 ";
+                    return " tbl_axFaktorHead.Num3 ";
                 case 4:
-                    return " Date2 ";
+                    return " tbl_axFaktorHead.Date2 ";
                 case 5:
-                    return " FK_tbl_axFaktorType ";
+                    return " tbl_axFaktorHead.FK_tbl_axFaktorType ";
                 case 6:
-                    return " JamMande ";
+                    return " tbl_axFaktorHead.JamMande ";
                 default:
-                    return " Date1 ";
+                    return " tbl_axFaktorHead.Date1 ";
             }
         }
 
