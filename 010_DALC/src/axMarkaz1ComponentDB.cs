@@ -13,15 +13,17 @@ namespace DALC
 
         /// <summary>
         /// Each item is saved in its own call and transaction, so items already saved stay saved if
-        /// a later one fails. The returned status is that of the last item only; an empty list
-        /// returns OperationSuccessful.
+        /// a later one fails. The returned status is that of the last failed item, or
+        /// OperationSuccessful when every item succeeds; an empty list returns OperationSuccessful.
         /// </summary>
         public GeneralDAL.OperationStatus Markaz1Add(System.Collections.Generic.List<axMarakez> axForAdd)
         {
             GeneralDAL.OperationStatus tmpOperationResult = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (axMarakez item in axForAdd)
             {
-                tmpOperationResult = Markaz1Add(item);
+                GeneralDAL.OperationStatus tmpItemResult = Markaz1Add(item);
+                if (tmpItemResult != GeneralDAL.OperationStatus.OperationSuccessful)
+                    tmpOperationResult = tmpItemResult;
             }
             return tmpOperationResult;
         }
