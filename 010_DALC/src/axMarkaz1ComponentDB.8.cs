@@ -498,9 +498,8 @@ namespace DALC
                         trans.Commit();
                         connection.Close();
                         // Zero rows affected means the code had no stored ancestor, such as a
-                        // top-level code, and that case is reported as InvalidArgument even though
-                        // the commit went through.
-                        if (rowsAffected != 0)
+                        // top-level code, which is still a successful recount.
+                        if (rowsAffected >= 0)
                         {
                             opStatus = OperationStatus.OperationSuccessful;
                         }
