@@ -503,9 +503,8 @@ FROM tbl_axMarkaz2 Where Len(Code_Markaz2) < Len(@Code_Markaz2) AND @Code_Markaz
                         objConn.Close();
 
                         // Zero rows means the code has no stored ancestor, for example a top-level
-                        // code. That case is reported as InvalidArgument even though the empty
-                        // transaction was committed.
-                        if (rows != 0)
+                        // code, which is still a successful recount.
+                        if (rows >= 0)
                             opStatus = GeneralDAL.OperationStatus.OperationSuccessful;
                         else
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
