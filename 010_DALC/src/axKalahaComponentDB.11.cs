@@ -440,9 +440,9 @@ namespace DALC
                             int rowAffected = cmd.ExecuteNonQuery();
                             tran.Commit();
                             con.Close();
-                            // A code with no shorter prefix in the table updates nothing and is
-                            // reported as InvalidArgument, even though the commit succeeded.
-                            if (rowAffected != 0)
+                            // A code with no shorter prefix in the table updates nothing, which
+                            // is still a successful recount.
+                            if (rowAffected >= 0)
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
