@@ -250,18 +250,10 @@ namespace DALC
                         {
                             cmd.Connection = cnn;
                             cmd.Transaction = trn;
-                            int i = cmd.ExecuteNonQuery();
+                            // An empty table leaves nothing to delete, which is still success.
+                            cmd.ExecuteNonQuery();
                             trn.Commit();
                             cnn.Close();
-                            if (i != 0)
-                            {
-                                status = GeneralDAL.OperationStatus.OperationSuccessful;
-                            }
-                            else
-                            {
-                                // An empty table leaves nothing to delete, which is still success.
-                                status = GeneralDAL.OperationStatus.OperationSuccessful;
-                            }
                         }
                     }
                     catch (Exception e)

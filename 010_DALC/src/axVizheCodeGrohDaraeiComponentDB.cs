@@ -268,18 +268,10 @@ namespace DALC
                         {
                             cmdDeleteItem.Connection = con;
                             cmdDeleteItem.Transaction = Trans;
-                            int intRetVal = cmdDeleteItem.ExecuteNonQuery();
+                            // An empty table leaves nothing to delete, which is still success.
+                            cmdDeleteItem.ExecuteNonQuery();
                             Trans.Commit();
                             con.Close();
-                            if (intRetVal != 0)
-                            {
-                                OpStatus = GeneralDAL.OperationStatus.OperationSuccessful;
-                            }
-                            else
-                            {
-                                // An empty table leaves nothing to delete, which is still success.
-                                OpStatus = GeneralDAL.OperationStatus.OperationSuccessful;
-                            }
                         }
                     }
                     catch (Exception ex)
