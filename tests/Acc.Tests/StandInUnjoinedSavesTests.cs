@@ -9,7 +9,7 @@ using static Acc.Tests.StandInPayrollTests;
 namespace Acc.Tests
 {
     /// <summary>
-    /// Jobs whose save, delete or print was once an empty body or a step nothing called (issue 35),
+    /// Jobs whose save, delete or print was once an empty body or a step nothing called,
     /// each run from its form on the SQL Server stand-in; codes of 35x are this class's own.
     /// </summary>
     [Collection("StandIn")]

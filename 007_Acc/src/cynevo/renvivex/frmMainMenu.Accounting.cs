@@ -17,7 +17,7 @@ using TaarifRoles = CL.Security.AppRoles.Main.FormHa.Taarif;
 namespace cynevo.renvivex
 {
     /// <summary>
-    /// The vouchers and cash menus (issue 11): the top-level forms of Acc/Sanad, Acc/ImportForm and
+    /// The vouchers and cash menus: the top-level forms of Acc/Sanad, Acc/ImportForm and
     /// the cash folders as the role tree AppRoles.Main.Asnad and AppRoles.Main.FormHa.Cash/Taarif
     /// name them; the accounting reports as AppRoles.Main.Gozareshat names them, the cash reports
     /// (FormHa.Cash.Report) and the budget forms of cynevo/bg. The voucher form, the cheque states,
