@@ -1,6 +1,6 @@
 // STAND-IN for DBF2TXT.EXE, the outside converter that the attendance import's PWDBF format starts
-// (006 Hogugi/frmPayMohasebeHogug.16.cs); it is not in this tree. Written from that caller and from
-// ImportFileToListKarkardFromPwDbfFile (frmPayMohasebeHogug.2.cs), which read what it writes:
+// (006 Hogugi/frmPayMohasebeHogug.Handlers.cs); it is not in this tree. Written from that caller and from
+// ImportFileToListKarkardFromPwDbfFile (frmPayMohasebeHogug.StartAmaliat.cs), which read what it writes:
 //   DBF2TXT.EXE <dbf> <txt>
 // reads a dBase file and writes a text file: a header line (the field names, each in its field's width),
 // then one line a record (deleted records left out) with its fields side by side at their dBase widths,
