@@ -9,7 +9,7 @@ namespace Acc.Cash
     public partial class frmFaktorArticle
     {
         /// <summary>
-        /// Set by the invoice just saved (cash/barcode mode 1, frmFaktorArticle.11.cs) on the new
+        /// Set by the invoice just saved (cash/barcode mode 1, frmFaktorArticle.ChangedAndClosed.cs) on the new
         /// form it opens: its date and first number.
         /// </summary>
         public string LastDateUsed { get; set; } = "";
