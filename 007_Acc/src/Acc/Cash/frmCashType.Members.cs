@@ -11,7 +11,7 @@ namespace Acc.Cash
     /// file holds, written from their names and neighbours: the code box (load by code, list, new
     /// code, delete), the copy between the screen and axCashType (control names follow the
     /// entity's), the account and cost-centre pickers of each stage (F4 edits the code, Ctrl+Enter
-    /// and the button open the tree, as in frmCashType.Handlers and frmFaktorType.2), and the arrow keys
+    /// and the button open the tree, as in frmCashType.Handlers and frmFaktorType.LoadAndAvarezCodes), and the arrow keys
     /// of the check boxes and buttons (ManageDownUpButton, as frmGroh's).
     /// </summary>
     public partial class frmCashType : GeneralFRM.AminControl.FormAmin

@@ -7,7 +7,7 @@ namespace Acc.Cash
 {
     /// <summary>
     /// Handlers the invoice-type form's designer wires and no file holds, written as the same
-    /// form's own pickers (frmFaktorType.2: the button opens the account or cost-centre tree) and
+    /// form's own pickers (frmFaktorType.LoadAndAvarezCodes: the button opens the account or cost-centre tree) and
     /// frmCashType's code boxes (F4 edits the code, Ctrl+Enter opens the tree); the arrow keys of
     /// its check boxes move between controls (ManageDownUpButton).
     /// </summary>
