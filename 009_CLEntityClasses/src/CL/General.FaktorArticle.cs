@@ -5,7 +5,7 @@ namespace CL {
             public const int Taghirpazir = 0;
         }
 
-        /// <summary>axFaktorType.Takhfif2EditType: 9 takes the percent from the payment type (frmSefareshatArticle.9.cs).</summary>
+        /// <summary>axFaktorType.Takhfif2EditType: 9 takes the percent from the payment type (frmSefareshatArticle.PrintAndHandlers.cs).</summary>
         public static class FaktorTakhfif2EditType {
             public const int TakhfifBaHesabNaghd = 9;
         }
