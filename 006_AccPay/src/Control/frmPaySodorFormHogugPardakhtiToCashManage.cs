@@ -246,7 +246,7 @@ namespace Acc.Pay.Control
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.F12ControlKey(e))
             {
-                InOutKarbarLog.ShowUserLogShowAmaliat((Form)this, UserLogShowAmaliatListFormType.SodorFormHogugPardakhtiToCashManage);
+                InOutKarbarLog.ShowUserLogShowAmaliat(this, UserLogShowAmaliatListFormType.SodorFormHogugPardakhtiToCashManage);
             }
         }
 

@@ -29,7 +29,7 @@ namespace Acc
 		{
 			int num = 0;
 			int num2 = 0;
-			string text = ((Control)txtCodingHesab).Text;
+			string text = txtCodingHesab.Text;
 			for (int i = 0; i < text.Length; i++)
 			{
 				num = int.Parse(text.Substring(i, 1)) + num2;
@@ -49,7 +49,7 @@ namespace Acc
 		/// </summary>
 		private void txtCodingHesab_TextChanged(object sender, EventArgs e)
 		{
-			string text = ((Control)txtCodingHesab).Text;
+			string text = txtCodingHesab.Text;
 			strGroh = NumbersTools.ReturnSubstringFromString(text, 0, 1, start_index_is_one_base: false);
 			strKol = NumbersTools.ReturnSubstringFromString(text, 1, 1, start_index_is_one_base: false);
 			strMo1 = NumbersTools.ReturnSubstringFromString(text, 2, 1, start_index_is_one_base: false);
@@ -76,41 +76,41 @@ namespace Acc
 
 		private void txtCodeHesabKharidOld_TextChanged(object sender, EventArgs e)
 		{
-			((TextBoxBase)txtCodeHesabFroushOld).MaxLength = ((Control)txtCodeHesabKharidOld).Text.Length;
-			int length = ((Control)txtCodeHesabKharidOld).Text.Length;
+			txtCodeHesabFroushOld.MaxLength = txtCodeHesabKharidOld.Text.Length;
+			int length = txtCodeHesabKharidOld.Text.Length;
 			// When the old purchase code ends exactly on a level boundary, the goods coding is the
 			// rest of the coding digits. For example, coding "124222" with length 3 gives "4222".
 			// A length equal to iTaMo4 leaves the goods coding unchanged, and any other length
 			// clears it.
 			if (length == iTaGroh)
 			{
-				((Control)txtCodingKala).Text = NumbersTools.ReturnSubstringFromString(((Control)txtCodingHesab).Text, 1, ((Control)txtCodingHesab).Text.Length - 1, start_index_is_one_base: false);
+				txtCodingKala.Text = NumbersTools.ReturnSubstringFromString(txtCodingHesab.Text, 1, txtCodingHesab.Text.Length - 1, start_index_is_one_base: false);
 			}
 			else if (length == iTaKol)
 			{
-				((Control)txtCodingKala).Text = NumbersTools.ReturnSubstringFromString(((Control)txtCodingHesab).Text, 2, ((Control)txtCodingHesab).Text.Length - 2, start_index_is_one_base: false);
+				txtCodingKala.Text = NumbersTools.ReturnSubstringFromString(txtCodingHesab.Text, 2, txtCodingHesab.Text.Length - 2, start_index_is_one_base: false);
 			}
 			else if (length == iTaMo1)
 			{
-				((Control)txtCodingKala).Text = NumbersTools.ReturnSubstringFromString(((Control)txtCodingHesab).Text, 3, ((Control)txtCodingHesab).Text.Length - 3, start_index_is_one_base: false);
+				txtCodingKala.Text = NumbersTools.ReturnSubstringFromString(txtCodingHesab.Text, 3, txtCodingHesab.Text.Length - 3, start_index_is_one_base: false);
 			}
 			else if (length == iTaMo2)
 			{
-				((Control)txtCodingKala).Text = NumbersTools.ReturnSubstringFromString(((Control)txtCodingHesab).Text, 4, ((Control)txtCodingHesab).Text.Length - 4, start_index_is_one_base: false);
+				txtCodingKala.Text = NumbersTools.ReturnSubstringFromString(txtCodingHesab.Text, 4, txtCodingHesab.Text.Length - 4, start_index_is_one_base: false);
 			}
 			else if (length == iTaMo3)
 			{
-				((Control)txtCodingKala).Text = NumbersTools.ReturnSubstringFromString(((Control)txtCodingHesab).Text, 5, ((Control)txtCodingHesab).Text.Length - 5, start_index_is_one_base: false);
+				txtCodingKala.Text = NumbersTools.ReturnSubstringFromString(txtCodingHesab.Text, 5, txtCodingHesab.Text.Length - 5, start_index_is_one_base: false);
 			}
 			else if (length != iTaMo4)
 			{
-				((Control)txtCodingKala).Text = "";
+				txtCodingKala.Text = "";
 			}
 		}
 
 		private void ConvertEniak()
 		{
-			if (File.Exists(((Control)txtMasirEniak).Text))
+			if (File.Exists(txtMasirEniak.Text))
 			{
 				fakLst = new List<axFaktorList>();
 				axFaktorList axFaktorList = new axFaktorList();
@@ -125,7 +125,7 @@ namespace Acc
 					}
 					int num2 = NumbersTools.ConvertString2Int(array[0]);
 					txtIdakState.SetTextInt(num++);
-					((Control)txtIdakState).Refresh();
+					txtIdakState.Refresh();
 					// Lets the form repaint the progress counter during a long import.
 					Application.DoEvents();
 					axFaktorArticle axFakArt = new axFaktorArticle();
@@ -237,7 +237,7 @@ namespace Acc
 		{
 			try
 			{
-				if (((ListControl)cmbCodeTypeDaryaftEniak).SelectedIndex == 0)
+				if (cmbCodeTypeDaryaftEniak.SelectedIndex == 0)
 				{
 					// In code mode, the goods code is the first 11 characters of field 9.
 					// Otherwise field 9 is looked up as a barcode.
@@ -289,14 +289,14 @@ namespace Acc
 		private void btnMasirEniak_Click(object sender, EventArgs e)
 		{
 			openFileDialog.CheckFileExists = true;
-			openFileDialog.FileName = ((Control)txtMasirEniak).Text;
+			openFileDialog.FileName = txtMasirEniak.Text;
 			openFileDialog.Multiselect = false;
 			openFileDialog.Title = "انتخاب فایل اطلاعات سیستم انیاک";
 			if (openFileDialog.ShowDialog(this) != DialogResult.Cancel)
 			{
-				((Control)txtMasirEniak).Text = openFileDialog.FileName;
+				txtMasirEniak.Text = openFileDialog.FileName;
 				// Encoding.Default is the system ANSI code page.
-				string[] array = File.ReadAllLines(((Control)txtMasirEniak).Text, Encoding.Default);
+				string[] array = File.ReadAllLines(txtMasirEniak.Text, Encoding.Default);
 				strReadEniak = new List<string>();
 				txtTedadEniak.SetTextInt(array.Length);
 				if (array.Length != 0)
@@ -308,8 +308,8 @@ namespace Acc
 						// the two-character delimiter.
 						strReadEniak.Add(item.Replace("##", "♣"));
 					}
-					((Control)txtFirstNumEniak).Text = strReadEniak[0].Split('♣')[0];
-					((Control)txtLastNumEniak).Text = strReadEniak[strReadEniak.Count - 1].Split('♣')[0];
+					txtFirstNumEniak.Text = strReadEniak[0].Split('♣')[0];
+					txtLastNumEniak.Text = strReadEniak[strReadEniak.Count - 1].Split('♣')[0];
 				}
 			}
 		}
@@ -329,22 +329,22 @@ namespace Acc
 		private void btnMasirTextFile_Click(object sender, EventArgs e)
 		{
 			// The separator must be exactly one character because char.Parse is used on it later.
-			if (((TextBoxBase)txtSplitTextFile).TextLength == 1)
+			if (txtSplitTextFile.TextLength == 1)
 			{
 				openFileDialog.CheckFileExists = true;
-				openFileDialog.FileName = ((Control)txtMasirTextFile).Text;
+				openFileDialog.FileName = txtMasirTextFile.Text;
 				openFileDialog.Multiselect = false;
 				openFileDialog.Title = "انتخاب فایل اطلاعات";
 				if (openFileDialog.ShowDialog(this) != DialogResult.Cancel)
 				{
-					((Control)txtMasirTextFile).Text = openFileDialog.FileName;
-					string[] array = File.ReadAllLines(((Control)txtMasirTextFile).Text, Encoding.Default);
+					txtMasirTextFile.Text = openFileDialog.FileName;
+					string[] array = File.ReadAllLines(txtMasirTextFile.Text, Encoding.Default);
 					strReadTextFile = new List<string>();
 					txtTedadTextFile.SetTextInt(array.Length);
 					if (array.Length != 0)
 					{
 						// The grid gets one mapping row per field of the first line.
-						string[] array2 = array[0].Split(char.Parse(((Control)txtSplitTextFile).Text));
+						string[] array2 = array[0].Split(char.Parse(txtSplitTextFile.Text));
 						((DataGridView)GridViewTextFile).Rows.Clear();
 						for (int i = 0; i < array2.Length; i++)
 						{
@@ -365,7 +365,7 @@ namespace Acc
 			else
 			{
 				cynevoControl.ErorInSystem("نوع جدا کننده معتبر  نیست");
-				((Control)txtSplitTextFile).Focus();
+				txtSplitTextFile.Focus();
 			}
 		}
 
@@ -373,9 +373,9 @@ namespace Acc
 		{
 			// Resets a blank separator to "#", so the separator text is never empty. Setting Text
 			// raises this event again, but then the text is not blank.
-			if (((Control)txtSplitTextFile).Text.Trim() == "")
+			if (txtSplitTextFile.Text.Trim() == "")
 			{
-				((Control)txtSplitTextFile).Text = "#";
+				txtSplitTextFile.Text = "#";
 			}
 		}
 
@@ -410,11 +410,11 @@ namespace Acc
 						}
 						// Tabs become spaces before splitting, so a tab can never act as the
 						// separator.
-						string[] array = item.Replace('\t', ' ').Split(char.Parse(((Control)txtSplitTextFile).Text));
+						string[] array = item.Replace('\t', ' ').Split(char.Parse(txtSplitTextFile.Text));
 						int num = NumbersTools.ConvertString2Int(array[TextFileClassFiel.NumSanad].Trim());
 						Application.DoEvents();
 						txtTextFileNumSanadImport.SetTextInt(num);
-						((Control)txtTextFileNumSanadImport).Refresh();
+						txtTextFileNumSanadImport.Refresh();
 						Application.DoEvents();
 						axArticleSanad axArticleSanad = new axArticleSanad();
 						axArticleSanad.CodeHesab_Article_Sanad = array[TextFileClassFiel.CodeHesab].Trim();
@@ -591,7 +591,7 @@ namespace Acc
 						{
 							Application.DoEvents();
 							txtTextFileNumSanadImport.SetTextInt(item2.Num_Sanad);
-							((Control)txtTextFileNumSanadImport).Refresh();
+							txtTextFileNumSanadImport.Refresh();
 							Application.DoEvents();
 							insertUpdateVoucher.InsertNewSanad(item2);
 						}

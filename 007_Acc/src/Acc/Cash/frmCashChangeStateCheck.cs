@@ -910,14 +910,14 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Amaliat = new Code();
             this.txtCodeMarkaz2Amaliat = new Code();
             this.txtCodeMarkaz3Amaliat = new Code();
-            ((Control)this.grpInForm).SuspendLayout();
-            ((Control)this.tbcMarahel).SuspendLayout();
+            this.grpInForm.SuspendLayout();
+            this.tbcMarahel.SuspendLayout();
             this.tpgForm.SuspendLayout();
             this.tpgM1.SuspendLayout();
             this.tpgM2.SuspendLayout();
             this.tpgM3.SuspendLayout();
             this.tpgM4.SuspendLayout();
-            ((Control)this.grpData).SuspendLayout();
+            this.grpData.SuspendLayout();
             base.SuspendLayout();
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -1971,9 +1971,9 @@ namespace Acc.Cash
             this.TlsButtonPrint = true;
             this.Load += new EventHandler(this.CashChangeStateCheck_Load);
             this.KeyDown += new KeyEventHandler(this.frmCashChangeStateCheck_KeyDown);
-            ((Control)this.grpInForm).ResumeLayout(false);
-            ((Control)this.grpInForm).PerformLayout();
-            ((Control)this.tbcMarahel).ResumeLayout(false);
+            this.grpInForm.ResumeLayout(false);
+            this.grpInForm.PerformLayout();
+            this.tbcMarahel.ResumeLayout(false);
             this.tpgForm.ResumeLayout(false);
             this.tpgForm.PerformLayout();
             this.tpgM1.ResumeLayout(false);
@@ -1984,8 +1984,8 @@ namespace Acc.Cash
             this.tpgM3.PerformLayout();
             this.tpgM4.ResumeLayout(false);
             this.tpgM4.PerformLayout();
-            ((Control)this.grpData).ResumeLayout(false);
-            ((Control)this.grpData).PerformLayout();
+            this.grpData.ResumeLayout(false);
+            this.grpData.PerformLayout();
             base.ResumeLayout(false);
         }
 

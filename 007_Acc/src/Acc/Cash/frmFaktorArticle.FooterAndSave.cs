@@ -231,21 +231,21 @@ namespace Acc.Cash
             ReturnFaktorListUpdate.JamAvarez = lines.Sum(i => i.Taxs);
             ReturnFaktorListUpdate.JamGhabelPardakht = lines.Sum(i => i.Net);
 
-            ((Control)txtJamTedad1).Text = ReturnFaktorListUpdate.JamTedad1.ToString("N0");
-            ((Control)txtJamTedad2).Text = ReturnFaktorListUpdate.JamTedad2.ToString("N0");
-            ((Control)txtTakhfifKol1).Text = ReturnFaktorListUpdate.JamTakhfif1.ToString("N0");
-            ((Control)txtTakhfifKol2).Text = ReturnFaktorListUpdate.JamTakhfif2.ToString("N0");
-            ((Control)txtTakhfifKol4).Text = ReturnFaktorListUpdate.JamTakhfif4.ToString("N0");
-            ((Control)txtTakhfifKolHame).Text = ReturnFaktorListUpdate.JamTakhfif.ToString("N0");
-            ((Control)txtAvarezKol1).Text = ReturnFaktorListUpdate.JamAvarez1.ToString("N0");
-            ((Control)txtAvarezKol2).Text = ReturnFaktorListUpdate.JamAvarez2.ToString("N0");
-            ((Control)txtAvarezKolHame).Text = ReturnFaktorListUpdate.JamAvarez.ToString("N0");
-            ((Control)txtJamMablag).Text = ReturnFaktorListUpdate.JamMablag.ToString("N0");
-            ((Control)txtJamMabAghlam).Text = ReturnFaktorListUpdate.JamAghlam.ToString("N0");
-            ((Control)txtJamMablagArz).Text = ReturnFaktorListUpdate.JamMablagArz.ToString("N0");
-            ((Control)txtJamMablagPasAzTakhfif).Text = lines.Sum(i => i.BaseOfTax).ToString("N0");
-            ((Control)txtMabGhabelPardakht).Text = ReturnFaktorListUpdate.JamGhabelPardakht.ToString("N0");
-            ((Control)txtJamMande).Text = (ReturnFaktorListUpdate.JamGhabelPardakht - txtMablagPardakhtShode.TextLong).ToString("N0");
+            txtJamTedad1.Text = ReturnFaktorListUpdate.JamTedad1.ToString("N0");
+            txtJamTedad2.Text = ReturnFaktorListUpdate.JamTedad2.ToString("N0");
+            txtTakhfifKol1.Text = ReturnFaktorListUpdate.JamTakhfif1.ToString("N0");
+            txtTakhfifKol2.Text = ReturnFaktorListUpdate.JamTakhfif2.ToString("N0");
+            txtTakhfifKol4.Text = ReturnFaktorListUpdate.JamTakhfif4.ToString("N0");
+            txtTakhfifKolHame.Text = ReturnFaktorListUpdate.JamTakhfif.ToString("N0");
+            txtAvarezKol1.Text = ReturnFaktorListUpdate.JamAvarez1.ToString("N0");
+            txtAvarezKol2.Text = ReturnFaktorListUpdate.JamAvarez2.ToString("N0");
+            txtAvarezKolHame.Text = ReturnFaktorListUpdate.JamAvarez.ToString("N0");
+            txtJamMablag.Text = ReturnFaktorListUpdate.JamMablag.ToString("N0");
+            txtJamMabAghlam.Text = ReturnFaktorListUpdate.JamAghlam.ToString("N0");
+            txtJamMablagArz.Text = ReturnFaktorListUpdate.JamMablagArz.ToString("N0");
+            txtJamMablagPasAzTakhfif.Text = lines.Sum(i => i.BaseOfTax).ToString("N0");
+            txtMabGhabelPardakht.Text = ReturnFaktorListUpdate.JamGhabelPardakht.ToString("N0");
+            txtJamMande.Text = (ReturnFaktorListUpdate.JamGhabelPardakht - txtMablagPardakhtShode.TextLong).ToString("N0");
         }
         #endregion
 

@@ -593,8 +593,8 @@ namespace Acc.Cash
                             // after a successful insert.
                             cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                         }
-                        ((Control)txtTypeFaktor).Focus();
-                        ((TextBoxBase)txtTypeFaktor).SelectAll();
+                        txtTypeFaktor.Focus();
+                        txtTypeFaktor.SelectAll();
                     }
                     else
                     {

@@ -665,7 +665,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             switch (_CurrentColumn)
             {
                 case ColumnFormDataAmariKalaInAnbarArticle.clmnCodeKala:
-                    NewListShow.ListDerakhtiOpen((Form)this, sender, CL.General.TypeCode.Kala);
+                    NewListShow.ListDerakhtiOpen(this, sender, CL.General.TypeCode.Kala);
                     break;
                 case ColumnFormDataAmariKalaInAnbarArticle.clmnSharh:
                     break;
