@@ -62,7 +62,7 @@ namespace GeneralFRM.Forms
                 stream.WriteLine("<tr height=" + this.ReturnGridViewFennotro.ColumnHeadersHeight.ToString() + " valign=middle " + this.RetunBackgrounColor(this.ReturnGridViewFennotro.ColumnHeadersDefaultCellStyle.BackColor) + " >");
                 this.AddHeaderColumnsByHtmlOrExelExportType(stream);
                 stream.WriteLine("</tr>");
-                foreach (DataGridViewRow row in (IEnumerable)this.ReturnGridViewFennotro.Rows)
+                foreach (DataGridViewRow row in this.ReturnGridViewFennotro.Rows)
                 {
 
                     string str = " <tr height=" + row.Height.ToString() + " valign=middle  ";

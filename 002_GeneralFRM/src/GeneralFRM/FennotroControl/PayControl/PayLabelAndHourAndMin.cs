@@ -194,7 +194,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 {
                     // The default button is Button2 (No), so pressing Enter does not confirm. Both
                     // No and Cancel block the save; only Yes lets it continue.
-                    var resultDialog = MessageBox.Show((IWin32Window)FindForm(), ErrorText + Environment.NewLine + "آیا ادامه می دهید", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign);
+                    var resultDialog = MessageBox.Show(FindForm(), ErrorText + Environment.NewLine + "آیا ادامه می دهید", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign);
                     if (resultDialog != DialogResult.Yes)
                     {
                         return false;

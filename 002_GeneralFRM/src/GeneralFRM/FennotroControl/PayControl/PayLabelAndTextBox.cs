@@ -170,7 +170,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 if (ValueCheck == 2)
                     return false;
-                var resultDialog = MessageBox.Show((IWin32Window)FindForm(), ErrorText + Environment.NewLine + "آیا ادامه می دهید", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign);
+                var resultDialog = MessageBox.Show(FindForm(), ErrorText + Environment.NewLine + "آیا ادامه می دهید", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign);
                 return resultDialog == DialogResult.Yes;
             }
             return true;
