@@ -282,7 +282,7 @@ namespace cynevo.mivinor
 
             int _CurrentRowHeader = 1;
 
-            Range _AllrowFont = ( Range ) xlWorkSheet.get_Range( "A:M" );
+            Range _AllrowFont = xlWorkSheet.get_Range( "A:M" );
             _AllrowFont.Borders[ XlBordersIndex.xlEdgeLeft ].LineStyle = XlLineStyle.xlContinuous;
             _AllrowFont.Borders[ XlBordersIndex.xlEdgeTop ].LineStyle = XlLineStyle.xlContinuous;
             _AllrowFont.Borders[ XlBordersIndex.xlEdgeBottom ].LineStyle = XlLineStyle.xlContinuous;
@@ -295,7 +295,7 @@ namespace cynevo.mivinor
             _AllrowFont.Borders[ XlBordersIndex.xlDiagonalDown ].LineStyle = XlLineStyle.xlLineStyleNone;
 
 
-            Range _FirstrowFont = ( Range ) xlWorkSheet.get_Range( "A:A" );
+            Range _FirstrowFont = xlWorkSheet.get_Range( "A:A" );
             _FirstrowFont.Font.Bold = false;
             _FirstrowFont.Font.Italic = false;
             _FirstrowFont.Font.Name = "Calibri";
@@ -305,7 +305,7 @@ namespace cynevo.mivinor
             _FirstrowFont.Cells.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             _FirstrowFont.ColumnWidth = 8.43;
 
-            Range _SecrowFont = ( Range ) xlWorkSheet.get_Range( "B:B" );
+            Range _SecrowFont = xlWorkSheet.get_Range( "B:B" );
             _SecrowFont.Font.Bold = false;
             _SecrowFont.Font.Italic = false;
             _SecrowFont.Font.Name = "Calibri";
@@ -317,7 +317,7 @@ namespace cynevo.mivinor
             _SecrowFont.Cells.NumberFormat = "@";
             _SecrowFont.ColumnWidth = 8.43;
 
-            Range _ThreeRowFont = ( Range ) xlWorkSheet.get_Range( "C:C" );
+            Range _ThreeRowFont = xlWorkSheet.get_Range( "C:C" );
             _ThreeRowFont.Font.Bold = false;
             _ThreeRowFont.Font.Italic = false;
             _ThreeRowFont.Font.Name = "Calibri";
@@ -327,7 +327,7 @@ namespace cynevo.mivinor
             _ThreeRowFont.Cells.NumberFormat = "@";
             _ThreeRowFont.ColumnWidth = 16.50;
 
-            Range _FourRowFont = ( Range ) xlWorkSheet.get_Range( "D:D" );
+            Range _FourRowFont = xlWorkSheet.get_Range( "D:D" );
             _FourRowFont.Font.Bold = false;
             _FourRowFont.Font.Italic = false;
             _FourRowFont.Font.Name = "Calibri";
@@ -337,7 +337,7 @@ namespace cynevo.mivinor
             _FourRowFont.Cells.NumberFormat = "@";
             _FourRowFont.ColumnWidth = 28;
 
-            Range _FiveRowFont = ( Range ) xlWorkSheet.get_Range( "E:E" );
+            Range _FiveRowFont = xlWorkSheet.get_Range( "E:E" );
 
             _FiveRowFont.Font.Bold = false;
             _FiveRowFont.Font.Italic = false;
@@ -349,7 +349,7 @@ namespace cynevo.mivinor
             _FiveRowFont.ColumnWidth = 13;
 
 
-            Range _SixRowFont = ( Range ) xlWorkSheet.get_Range( "F:F" );
+            Range _SixRowFont = xlWorkSheet.get_Range( "F:F" );
             _SixRowFont.Font.Bold = false;
             _SixRowFont.Font.Italic = false;
             _SixRowFont.Font.Name = "Calibri";
@@ -359,7 +359,7 @@ namespace cynevo.mivinor
             _SixRowFont.Cells.NumberFormat = "@";
             _SixRowFont.ColumnWidth = 13;
 
-            Range _SevenRowFont = ( Range ) xlWorkSheet.get_Range( "G:G" );
+            Range _SevenRowFont = xlWorkSheet.get_Range( "G:G" );
             _SevenRowFont.Font.Bold = false;
             _SevenRowFont.Font.Italic = false;
             _SevenRowFont.Font.Name = "Calibri";
@@ -369,7 +369,7 @@ namespace cynevo.mivinor
             _SevenRowFont.Cells.NumberFormat = "@";
             _SevenRowFont.ColumnWidth = 15;
 
-            Range _ElevenRowFont = ( Range ) xlWorkSheet.get_Range( "K:K" );
+            Range _ElevenRowFont = xlWorkSheet.get_Range( "K:K" );
             _ElevenRowFont.Font.Bold = false;
             _ElevenRowFont.Font.Italic = false;
             _ElevenRowFont.Font.Name = "Calibri";
@@ -380,7 +380,7 @@ namespace cynevo.mivinor
             _ElevenRowFont.Cells.NumberFormat = "@";
             _ElevenRowFont.ColumnWidth = 13;
 
-            Range _TwelveRowFont = ( Range ) xlWorkSheet.get_Range( "L:L" );
+            Range _TwelveRowFont = xlWorkSheet.get_Range( "L:L" );
             _TwelveRowFont.Font.Bold = false;
             _TwelveRowFont.Font.Italic = false;
             _TwelveRowFont.Font.Name = "Calibri";
@@ -392,13 +392,13 @@ namespace cynevo.mivinor
             _TwelveRowFont.ColumnWidth = 13;
 
             // Thousands separators for the payable amount, so 1234567 shows as 1,234,567.
-            Range _ThirteenRowFont = (Range)xlWorkSheet.get_Range("M:M");
+            Range _ThirteenRowFont = xlWorkSheet.get_Range("M:M");
             _ThirteenRowFont.Cells.NumberFormat = "#,##0";
             _ThirteenRowFont.ColumnWidth = 13;
 
             // This runs after the column settings, so row 1 ends up bold with the steel-blue fill,
             // including cells in columns A and L.
-            Range _HeadRowFont = ( Range ) xlWorkSheet.get_Range( "A1", "M1" );
+            Range _HeadRowFont = xlWorkSheet.get_Range( "A1", "M1" );
             _HeadRowFont.Font.Bold = true;
             _HeadRowFont.Font.Italic = false;
             _HeadRowFont.Font.Name = "Calibri";
