@@ -76,7 +76,7 @@ namespace Acc.Pay.Hogugi
                         #region Set Value
                         item.DateAsar = txtAzDate.ReturnDateAsar;
                         item.DateAsarStr = txtAzDate.ReturnDateAsarStr;
-                        if (((CheckBox)ckUpdateOldDataImportKarkard).Checked)
+                        if (ckUpdateOldDataImportKarkard.Checked)
                         {
                             // Existing attendance for this person and date is loaded into the item
                             // before the columns are applied. Any field whose column is not mapped
@@ -614,7 +614,7 @@ namespace Acc.Pay.Hogugi
 
                 // Insurance, tax and buyout flags are replaced from the template only when the
                 // checkbox is ticked. Otherwise they keep the loaded values.
-                if (((CheckBox)ckAfzaieshHogugUpdateParchamha).Checked)
+                if (ckAfzaieshHogugUpdateParchamha.Checked)
                 {
                     pyHokm.IsTaminEgtemaei = _pyHokmAfzaieshHogug.IsTaminEgtemaei;
                     pyHokm.IsBime = _pyHokmAfzaieshHogug.IsBime;
@@ -637,7 +637,7 @@ namespace Acc.Pay.Hogugi
 
                 // The debt deduction ceiling is copied only on request. Otherwise it keeps the
                 // loaded value.
-                if (((CheckBox)ckAfzaieshHogugUpdateSaghfKasrBedehi).Checked)
+                if (ckAfzaieshHogugUpdateSaghfKasrBedehi.Checked)
                 {
                     pyHokm.MablagSaghfKasrBedehiHesabdariPersonel = _pyHokmAfzaieshHogug.MablagSaghfKasrBedehiHesabdariPersonel;
                 }

@@ -96,7 +96,7 @@ namespace Acc.Pay.Personeli
                 {
                     var prop = typeof(pyMaliatListPardakhty).GetProperty(name);
                     string text = fields[name].Text.Trim();
-                    prop.SetValue(p, prop.PropertyType == typeof(string) ? (object)text : Convert.ChangeType(text.Length == 0 ? "0" : text.Replace(",", ""), prop.PropertyType));
+                    prop.SetValue(p, prop.PropertyType == typeof(string) ? text : Convert.ChangeType(text.Length == 0 ? "0" : text.Replace(",", ""), prop.PropertyType));
                 }
                 p.DateSabtDaftar = DateOf(p.DateSabtDaftarStr);
                 p.DateCheq = DateOf(p.DateCheqStr);
@@ -127,7 +127,7 @@ namespace Acc.Pay.Personeli
         {
             pyMaliatListPardakhty p = Key();
             Form frm = numSal.Value >= 1395
-                ? (Form)new Report.frmPayCreateDisketMaliatNew95(p.FK_tbl_pyDaftarMaliat, p.DateAsar)
+                ? new Report.frmPayCreateDisketMaliatNew95(p.FK_tbl_pyDaftarMaliat, p.DateAsar)
                 : new Report.frmPayCreateDisketMaliat(p.FK_tbl_pyDaftarMaliat, p.DateAsar, false);
             frm.MdiParent = MdiParent;
             frm.Show();
