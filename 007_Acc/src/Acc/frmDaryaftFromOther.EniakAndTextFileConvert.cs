@@ -345,10 +345,10 @@ namespace Acc
 					{
 						// The grid gets one mapping row per field of the first line.
 						string[] array2 = array[0].Split(char.Parse(txtSplitTextFile.Text));
-						((DataGridView)GridViewTextFile).Rows.Clear();
+						GridViewTextFile.Rows.Clear();
 						for (int i = 0; i < array2.Length; i++)
 						{
-							((DataGridView)GridViewTextFile).Rows.Add();
+							GridViewTextFile.Rows.Add();
 						}
 						if (array2.Length != 0)
 						{
@@ -381,11 +381,11 @@ namespace Acc
 
 		private void GridViewTextFile_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
 		{
-			((DataGridView)GridViewTextFile).Rows[e.RowIndex].Cells[0].Value = clmnDataTypeTextFile.Items[e.RowIndex];
+			GridViewTextFile.Rows[e.RowIndex].Cells[0].Value = clmnDataTypeTextFile.Items[e.RowIndex];
 			// Row 0 is fixed and cannot be edited.
 			if (e.RowIndex == 0)
 			{
-				((DataGridView)GridViewTextFile).Rows[e.RowIndex].ReadOnly = true;
+				GridViewTextFile.Rows[e.RowIndex].ReadOnly = true;
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace Acc
 						}
 						if (TextFileClassFiel.SharhArticle != 0)
 						{
-							axArticleSanad.Sharh_Article_Sanad = (((CheckBox)ckConvert2UniCodeTextFile).Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhArticle].Trim()) : array[TextFileClassFiel.SharhArticle].Trim());
+							axArticleSanad.Sharh_Article_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhArticle].Trim()) : array[TextFileClassFiel.SharhArticle].Trim());
 						}
 						if (TextFileClassFiel.Tedad1 != 0)
 						{
@@ -460,7 +460,7 @@ namespace Acc
 						}
 						if (TextFileClassFiel.DateAtfArticle != 0)
 						{
-							if (((CheckBox)ckConvertMiladi2ShamsiTextFile).Checked)
+							if (ckConvertMiladi2ShamsiTextFile.Checked)
 							{
 								string text = array[TextFileClassFiel.DateAtfArticle].Trim().Trim(new char[1] { '\t' });
 								// Expects a 10-character value laid out as yyyy-MM-dd. Characters
@@ -524,7 +524,7 @@ namespace Acc
 						{
 							axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
 							axHeaderSanad.Num_Sanad = num;
-							if (((CheckBox)ckConvertMiladi2ShamsiTextFile).Checked)
+							if (ckConvertMiladi2ShamsiTextFile.Checked)
 							{
 								string text2 = array[TextFileClassFiel.DateSanad].Trim().Trim(new char[1] { '\t' });
 								if (text2.Length == 10)
@@ -548,7 +548,7 @@ namespace Acc
 							}
 							if (TextFileClassFiel.SharhSanad != 0)
 							{
-								axHeaderSanad.Sharh_Sanad = (((CheckBox)ckConvert2UniCodeTextFile).Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
+								axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
 							}
 							axHeaderSanad.ListArticle.Add(axArticleSanad);
 							continue;
@@ -557,7 +557,7 @@ namespace Acc
 						axHeaderSanad = new axHeaderSanad();
 						axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
 						axHeaderSanad.Num_Sanad = num;
-						if (((CheckBox)ckConvertMiladi2ShamsiTextFile).Checked)
+						if (ckConvertMiladi2ShamsiTextFile.Checked)
 						{
 							axHeaderSanad.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(0, 4)), NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(5, 2)), NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(8, 2)));
 							axHeaderSanad.Date_Sanadstr = DateConvertor.ReturnDate(axHeaderSanad.Date_Sanad);
@@ -577,7 +577,7 @@ namespace Acc
 						}
 						if (TextFileClassFiel.SharhSanad != 0)
 						{
-							axHeaderSanad.Sharh_Sanad = (((CheckBox)ckConvert2UniCodeTextFile).Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
+							axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
 						}
 						axHeaderSanad.ListArticle.Add(axArticleSanad);
 					}

@@ -198,11 +198,11 @@ namespace Acc {
         private void FindCodeAutomatic() {
             if (string.IsNullOrEmpty(this.FindCode)) {
                 // The owner is cast to Form, so any owner must be a Form.
-                Form frmParent = (Form) this.Owner;
+                Form frmParent = this.Owner;
                 if (frmParent != null && frmParent.ActiveMdiChild != null) {
                     if (frmParent.ActiveMdiChild != null) {
 
-                        Form frm = (Form)frmParent.ActiveMdiChild;
+                        Form frm = frmParent.ActiveMdiChild;
                         if (frm.ActiveControl != null)
                         {
                             if (frm.ActiveControl is TextBox)
@@ -216,7 +216,7 @@ namespace Acc {
                     }
                 }else if (this.Owner != null)
                 {
-                    Form frm = (Form)this.Owner;
+                    Form frm = this.Owner;
                     if (frm.ActiveControl != null)
                     {
                         if (frm.ActiveControl is TextBox)

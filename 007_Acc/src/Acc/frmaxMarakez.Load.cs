@@ -43,118 +43,118 @@ namespace Acc
             #endregion
             
             #region <Parameters>
-            ((PayControlGeneral)txtSharhParametr1).NameField = pre + ((PayControlGeneral)txtSharhParametr1).NameField;
-            ((PayControlGeneral)txtSharhParametr2).NameField = pre + ((PayControlGeneral)txtSharhParametr2).NameField;
-            ((PayControlGeneral)txtSharhParametr3).NameField = pre + ((PayControlGeneral)txtSharhParametr3).NameField;
-            ((PayControlGeneral)txtSharhParametr4).NameField = pre + ((PayControlGeneral)txtSharhParametr4).NameField;
-            ((PayControlGeneral)txtSharhParametr5).NameField = pre + ((PayControlGeneral)txtSharhParametr5).NameField;
-            ((PayControlGeneral)txtSharhParametr6).NameField = pre + ((PayControlGeneral)txtSharhParametr6).NameField;
-            ((PayControlGeneral)txtSharhParametr7).NameField = pre + ((PayControlGeneral)txtSharhParametr7).NameField;
-            ((PayControlGeneral)txtSharhParametr8).NameField = pre + ((PayControlGeneral)txtSharhParametr8).NameField;
-            ((PayControlGeneral)txtSharhParametr9).NameField = pre + ((PayControlGeneral)txtSharhParametr9).NameField;
-            ((PayControlGeneral)txtSharhParametr10).NameField = pre + ((PayControlGeneral)txtSharhParametr10).NameField;
-            ((PayControlGeneral)txtSharhParametr11).NameField = pre + ((PayControlGeneral)txtSharhParametr11).NameField;
-            ((PayControlGeneral)txtSharhParametr12).NameField = pre + ((PayControlGeneral)txtSharhParametr12).NameField;
-            ((PayControlGeneral)txtSharhParametr13).NameField = pre + ((PayControlGeneral)txtSharhParametr13).NameField;
-            ((PayControlGeneral)txtSharhParametr14).NameField = pre + ((PayControlGeneral)txtSharhParametr14).NameField;
-            ((PayControlGeneral)txtSharhParametr15).NameField = pre + ((PayControlGeneral)txtSharhParametr15).NameField;
-            ((PayControlGeneral)txtSharhParametr16).NameField = pre + ((PayControlGeneral)txtSharhParametr16).NameField;
-            ((PayControlGeneral)txtSharhParametr17).NameField = pre + ((PayControlGeneral)txtSharhParametr17).NameField;
-            ((PayControlGeneral)txtSharhParametr18).NameField = pre + ((PayControlGeneral)txtSharhParametr18).NameField;
-            ((PayControlGeneral)txtSharhParametr19).NameField = pre + ((PayControlGeneral)txtSharhParametr19).NameField;
-            ((PayControlGeneral)txtSharhParametr20).NameField = pre + ((PayControlGeneral)txtSharhParametr20).NameField;
+            txtSharhParametr1.NameField = pre + txtSharhParametr1.NameField;
+            txtSharhParametr2.NameField = pre + txtSharhParametr2.NameField;
+            txtSharhParametr3.NameField = pre + txtSharhParametr3.NameField;
+            txtSharhParametr4.NameField = pre + txtSharhParametr4.NameField;
+            txtSharhParametr5.NameField = pre + txtSharhParametr5.NameField;
+            txtSharhParametr6.NameField = pre + txtSharhParametr6.NameField;
+            txtSharhParametr7.NameField = pre + txtSharhParametr7.NameField;
+            txtSharhParametr8.NameField = pre + txtSharhParametr8.NameField;
+            txtSharhParametr9.NameField = pre + txtSharhParametr9.NameField;
+            txtSharhParametr10.NameField = pre + txtSharhParametr10.NameField;
+            txtSharhParametr11.NameField = pre + txtSharhParametr11.NameField;
+            txtSharhParametr12.NameField = pre + txtSharhParametr12.NameField;
+            txtSharhParametr13.NameField = pre + txtSharhParametr13.NameField;
+            txtSharhParametr14.NameField = pre + txtSharhParametr14.NameField;
+            txtSharhParametr15.NameField = pre + txtSharhParametr15.NameField;
+            txtSharhParametr16.NameField = pre + txtSharhParametr16.NameField;
+            txtSharhParametr17.NameField = pre + txtSharhParametr17.NameField;
+            txtSharhParametr18.NameField = pre + txtSharhParametr18.NameField;
+            txtSharhParametr19.NameField = pre + txtSharhParametr19.NameField;
+            txtSharhParametr20.NameField = pre + txtSharhParametr20.NameField;
 
 
-            ((PayControlGeneral)cmbFilterParametr1).NameField = pre + ((PayControlGeneral)cmbFilterParametr1).NameField;
-            ((PayControlGeneral)cmbFilterParametr2).NameField = pre + ((PayControlGeneral)cmbFilterParametr2).NameField;
-            ((PayControlGeneral)cmbFilterParametr3).NameField = pre + ((PayControlGeneral)cmbFilterParametr3).NameField;
-            ((PayControlGeneral)cmbFilterParametr4).NameField = pre + ((PayControlGeneral)cmbFilterParametr4).NameField;
-            ((PayControlGeneral)cmbFilterParametr5).NameField = pre + ((PayControlGeneral)cmbFilterParametr5).NameField;
-            ((PayControlGeneral)cmbFilterParametr6).NameField = pre + ((PayControlGeneral)cmbFilterParametr6).NameField;
-            ((PayControlGeneral)cmbFilterParametr7).NameField = pre + ((PayControlGeneral)cmbFilterParametr7).NameField;
-            ((PayControlGeneral)cmbFilterParametr8).NameField = pre + ((PayControlGeneral)cmbFilterParametr8).NameField;
-            ((PayControlGeneral)cmbFilterParametr9).NameField = pre + ((PayControlGeneral)cmbFilterParametr9).NameField;
-            ((PayControlGeneral)cmbFilterParametr10).NameField = pre + ((PayControlGeneral)cmbFilterParametr10).NameField;
+            cmbFilterParametr1.NameField = pre + cmbFilterParametr1.NameField;
+            cmbFilterParametr2.NameField = pre + cmbFilterParametr2.NameField;
+            cmbFilterParametr3.NameField = pre + cmbFilterParametr3.NameField;
+            cmbFilterParametr4.NameField = pre + cmbFilterParametr4.NameField;
+            cmbFilterParametr5.NameField = pre + cmbFilterParametr5.NameField;
+            cmbFilterParametr6.NameField = pre + cmbFilterParametr6.NameField;
+            cmbFilterParametr7.NameField = pre + cmbFilterParametr7.NameField;
+            cmbFilterParametr8.NameField = pre + cmbFilterParametr8.NameField;
+            cmbFilterParametr9.NameField = pre + cmbFilterParametr9.NameField;
+            cmbFilterParametr10.NameField = pre + cmbFilterParametr10.NameField;
 
 
-            ((PayControlGeneral)txtMablagParametr1).NameField = pre + ((PayControlGeneral)txtMablagParametr1).NameField;
-            ((PayControlGeneral)txtMablagParametr2).NameField = pre + ((PayControlGeneral)txtMablagParametr2).NameField;
-            ((PayControlGeneral)txtMablagParametr3).NameField = pre + ((PayControlGeneral)txtMablagParametr3).NameField;
-            ((PayControlGeneral)txtMablagParametr4).NameField = pre + ((PayControlGeneral)txtMablagParametr4).NameField;
-            ((PayControlGeneral)txtMablagParametr5).NameField = pre + ((PayControlGeneral)txtMablagParametr5).NameField;
+            txtMablagParametr1.NameField = pre + txtMablagParametr1.NameField;
+            txtMablagParametr2.NameField = pre + txtMablagParametr2.NameField;
+            txtMablagParametr3.NameField = pre + txtMablagParametr3.NameField;
+            txtMablagParametr4.NameField = pre + txtMablagParametr4.NameField;
+            txtMablagParametr5.NameField = pre + txtMablagParametr5.NameField;
 
-            ((PayControlGeneral)txtContentParametr1).NameField = pre + ((PayControlGeneral)txtContentParametr1).NameField;
-            ((PayControlGeneral)txtContentParametr2).NameField = pre + ((PayControlGeneral)txtContentParametr2).NameField;
-            ((PayControlGeneral)txtContentParametr3).NameField = pre + ((PayControlGeneral)txtContentParametr3).NameField;
-            ((PayControlGeneral)txtContentParametr4).NameField = pre + ((PayControlGeneral)txtContentParametr4).NameField;
-            ((PayControlGeneral)txtContentParametr5).NameField = pre + ((PayControlGeneral)txtContentParametr5).NameField;
+            txtContentParametr1.NameField = pre + txtContentParametr1.NameField;
+            txtContentParametr2.NameField = pre + txtContentParametr2.NameField;
+            txtContentParametr3.NameField = pre + txtContentParametr3.NameField;
+            txtContentParametr4.NameField = pre + txtContentParametr4.NameField;
+            txtContentParametr5.NameField = pre + txtContentParametr5.NameField;
             #endregion
 
             #region <History Parameteres>
 
-            ((PayControlGeneral)txtSharhParametr1).HistoryString = ((PayControlGeneral)txtSharhParametr1).NameField;
-            ((PayControlGeneral)txtSharhParametr2).HistoryString = ((PayControlGeneral)txtSharhParametr2).NameField;
-            ((PayControlGeneral)txtSharhParametr3).HistoryString = ((PayControlGeneral)txtSharhParametr3).NameField;
-            ((PayControlGeneral)txtSharhParametr4).HistoryString = ((PayControlGeneral)txtSharhParametr4).NameField;
-            ((PayControlGeneral)txtSharhParametr5).HistoryString = ((PayControlGeneral)txtSharhParametr5).NameField;
-            ((PayControlGeneral)txtSharhParametr6).HistoryString = ((PayControlGeneral)txtSharhParametr6).NameField;
-            ((PayControlGeneral)txtSharhParametr7).HistoryString = ((PayControlGeneral)txtSharhParametr7).NameField;
-            ((PayControlGeneral)txtSharhParametr8).HistoryString = ((PayControlGeneral)txtSharhParametr8).NameField;
-            ((PayControlGeneral)txtSharhParametr9).HistoryString = ((PayControlGeneral)txtSharhParametr9).NameField;
-            ((PayControlGeneral)txtSharhParametr10).HistoryString = ((PayControlGeneral)txtSharhParametr10).NameField;
-            ((PayControlGeneral)txtSharhParametr11).HistoryString = ((PayControlGeneral)txtSharhParametr11).NameField;
-            ((PayControlGeneral)txtSharhParametr12).HistoryString = ((PayControlGeneral)txtSharhParametr12).NameField;
-            ((PayControlGeneral)txtSharhParametr13).HistoryString = ((PayControlGeneral)txtSharhParametr13).NameField;
-            ((PayControlGeneral)txtSharhParametr14).HistoryString = ((PayControlGeneral)txtSharhParametr14).NameField;
-            ((PayControlGeneral)txtSharhParametr15).HistoryString = ((PayControlGeneral)txtSharhParametr15).NameField;
-            ((PayControlGeneral)txtSharhParametr16).HistoryString = ((PayControlGeneral)txtSharhParametr16).NameField;
-            ((PayControlGeneral)txtSharhParametr17).HistoryString = ((PayControlGeneral)txtSharhParametr17).NameField;
-            ((PayControlGeneral)txtSharhParametr18).HistoryString = ((PayControlGeneral)txtSharhParametr18).NameField;
-            ((PayControlGeneral)txtSharhParametr19).HistoryString = ((PayControlGeneral)txtSharhParametr19).NameField;
-            ((PayControlGeneral)txtSharhParametr20).HistoryString = ((PayControlGeneral)txtSharhParametr20).NameField;
+            txtSharhParametr1.HistoryString = txtSharhParametr1.NameField;
+            txtSharhParametr2.HistoryString = txtSharhParametr2.NameField;
+            txtSharhParametr3.HistoryString = txtSharhParametr3.NameField;
+            txtSharhParametr4.HistoryString = txtSharhParametr4.NameField;
+            txtSharhParametr5.HistoryString = txtSharhParametr5.NameField;
+            txtSharhParametr6.HistoryString = txtSharhParametr6.NameField;
+            txtSharhParametr7.HistoryString = txtSharhParametr7.NameField;
+            txtSharhParametr8.HistoryString = txtSharhParametr8.NameField;
+            txtSharhParametr9.HistoryString = txtSharhParametr9.NameField;
+            txtSharhParametr10.HistoryString = txtSharhParametr10.NameField;
+            txtSharhParametr11.HistoryString = txtSharhParametr11.NameField;
+            txtSharhParametr12.HistoryString = txtSharhParametr12.NameField;
+            txtSharhParametr13.HistoryString = txtSharhParametr13.NameField;
+            txtSharhParametr14.HistoryString = txtSharhParametr14.NameField;
+            txtSharhParametr15.HistoryString = txtSharhParametr15.NameField;
+            txtSharhParametr16.HistoryString = txtSharhParametr16.NameField;
+            txtSharhParametr17.HistoryString = txtSharhParametr17.NameField;
+            txtSharhParametr18.HistoryString = txtSharhParametr18.NameField;
+            txtSharhParametr19.HistoryString = txtSharhParametr19.NameField;
+            txtSharhParametr20.HistoryString = txtSharhParametr20.NameField;
 
-            ((PayControlGeneral)txtMablagParametr1).HistoryString = ((PayControlGeneral)txtMablagParametr1).NameField;
-            ((PayControlGeneral)txtMablagParametr2).HistoryString = ((PayControlGeneral)txtMablagParametr2).NameField;
-            ((PayControlGeneral)txtMablagParametr3).HistoryString = ((PayControlGeneral)txtMablagParametr3).NameField;
-            ((PayControlGeneral)txtMablagParametr4).HistoryString = ((PayControlGeneral)txtMablagParametr4).NameField;
-            ((PayControlGeneral)txtMablagParametr5).HistoryString = ((PayControlGeneral)txtMablagParametr5).NameField;
+            txtMablagParametr1.HistoryString = txtMablagParametr1.NameField;
+            txtMablagParametr2.HistoryString = txtMablagParametr2.NameField;
+            txtMablagParametr3.HistoryString = txtMablagParametr3.NameField;
+            txtMablagParametr4.HistoryString = txtMablagParametr4.NameField;
+            txtMablagParametr5.HistoryString = txtMablagParametr5.NameField;
 
-            ((PayControlGeneral)txtContentParametr1).HistoryString = ((PayControlGeneral)txtContentParametr1).NameField;
-            ((PayControlGeneral)txtContentParametr2).HistoryString = ((PayControlGeneral)txtContentParametr2).NameField;
-            ((PayControlGeneral)txtContentParametr3).HistoryString = ((PayControlGeneral)txtContentParametr3).NameField;
-            ((PayControlGeneral)txtContentParametr4).HistoryString = ((PayControlGeneral)txtContentParametr4).NameField;
-            ((PayControlGeneral)txtContentParametr5).HistoryString = ((PayControlGeneral)txtContentParametr5).NameField;
+            txtContentParametr1.HistoryString = txtContentParametr1.NameField;
+            txtContentParametr2.HistoryString = txtContentParametr2.NameField;
+            txtContentParametr3.HistoryString = txtContentParametr3.NameField;
+            txtContentParametr4.HistoryString = txtContentParametr4.NameField;
+            txtContentParametr5.HistoryString = txtContentParametr5.NameField;
             #endregion
 
             #region<Information NameFields>
 
-            ((PayControlGeneral)txtAdress1New).NameField = pre + ((PayControlGeneral)txtAdress1New).NameField;
-            ((PayControlGeneral)txtAdress2New).NameField = pre + ((PayControlGeneral)txtAdress2New).NameField;
-            ((PayControlGeneral)txtAdress3New).NameField = pre + ((PayControlGeneral)txtAdress3New).NameField;
-            ((PayControlGeneral)txtAdress4New).NameField = pre + ((PayControlGeneral)txtAdress4New).NameField;
+            txtAdress1New.NameField = pre + txtAdress1New.NameField;
+            txtAdress2New.NameField = pre + txtAdress2New.NameField;
+            txtAdress3New.NameField = pre + txtAdress3New.NameField;
+            txtAdress4New.NameField = pre + txtAdress4New.NameField;
 
-            ((PayControlGeneral)txtTel1New).NameField = pre + ((PayControlGeneral)txtTel1New).NameField;
-            ((PayControlGeneral)txtTel2New).NameField = pre + ((PayControlGeneral)txtTel2New).NameField;
-            ((PayControlGeneral)txtTel3New).NameField = pre + ((PayControlGeneral)txtTel3New).NameField;
-            ((PayControlGeneral)txtTel4New).NameField = pre + ((PayControlGeneral)txtTel4New).NameField;
+            txtTel1New.NameField = pre + txtTel1New.NameField;
+            txtTel2New.NameField = pre + txtTel2New.NameField;
+            txtTel3New.NameField = pre + txtTel3New.NameField;
+            txtTel4New.NameField = pre + txtTel4New.NameField;
 
-            ((PayControlGeneral)txtMobail1New).NameField = pre + ((PayControlGeneral)txtMobail1New).NameField;
-            ((PayControlGeneral)txtMobail2New).NameField = pre + ((PayControlGeneral)txtMobail2New).NameField;
-            ((PayControlGeneral)txtCodePostiNew).NameField = pre + ((PayControlGeneral)txtCodePostiNew).NameField;
+            txtMobail1New.NameField = pre + txtMobail1New.NameField;
+            txtMobail2New.NameField = pre + txtMobail2New.NameField;
+            txtCodePostiNew.NameField = pre + txtCodePostiNew.NameField;
 
-            ((PayControlGeneral)txtFaliatNew).NameField = pre + ((PayControlGeneral)txtFaliatNew).NameField;
-            ((PayControlGeneral)txtMasolNew).NameField = pre + ((PayControlGeneral)txtMasolNew).NameField;
-            ((PayControlGeneral)txtRabetNew).NameField = pre + ((PayControlGeneral)txtRabetNew).NameField;
-            ((PayControlGeneral)txtEmailNew).NameField = pre + ((PayControlGeneral)txtEmailNew).NameField;
-            ((PayControlGeneral)txtWebSiteNew).NameField = pre + ((PayControlGeneral)txtWebSiteNew).NameField;
-            ((PayControlGeneral)txtSabtCode).NameField = pre + ((PayControlGeneral)txtSabtCode).NameField;
-            ((PayControlGeneral)txtCodeEghtesadi).NameField = pre + ((PayControlGeneral)txtCodeEghtesadi).NameField;
-            ((PayControlGeneral)txtCodeMeli).NameField = pre + ((PayControlGeneral)txtCodeMeli).NameField;
+            txtFaliatNew.NameField = pre + txtFaliatNew.NameField;
+            txtMasolNew.NameField = pre + txtMasolNew.NameField;
+            txtRabetNew.NameField = pre + txtRabetNew.NameField;
+            txtEmailNew.NameField = pre + txtEmailNew.NameField;
+            txtWebSiteNew.NameField = pre + txtWebSiteNew.NameField;
+            txtSabtCode.NameField = pre + txtSabtCode.NameField;
+            txtCodeEghtesadi.NameField = pre + txtCodeEghtesadi.NameField;
+            txtCodeMeli.NameField = pre + txtCodeMeli.NameField;
 
-            ((PayControlGeneral)cmbCodeParametr1).NameField = pre + ((PayControlGeneral)cmbCodeParametr1).NameField;
-            ((PayControlGeneral)cmbCodeParametr2).NameField = pre + ((PayControlGeneral)cmbCodeParametr2).NameField;
-            ((PayControlGeneral)cmbCodeParametr3).NameField = pre + ((PayControlGeneral)cmbCodeParametr3).NameField;
-            ((PayControlGeneral)cmbCodeParametr4).NameField = pre + ((PayControlGeneral)cmbCodeParametr4).NameField;
+            cmbCodeParametr1.NameField = pre + cmbCodeParametr1.NameField;
+            cmbCodeParametr2.NameField = pre + cmbCodeParametr2.NameField;
+            cmbCodeParametr3.NameField = pre + cmbCodeParametr3.NameField;
+            cmbCodeParametr4.NameField = pre + cmbCodeParametr4.NameField;
 
             #endregion
         }
@@ -295,36 +295,36 @@ namespace Acc
             {
                 case MarkazType.Markaz1:
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine1.DeleteMarkazHazine1)))
-                        RoleManage.FetchVisibleButton((Button)btnDelete, true);
+                        RoleManage.FetchVisibleButton(btnDelete, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnDelete, false);
+                        RoleManage.FetchVisibleButton(btnDelete, false);
 
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine1.InsertMarkazHazine1)))
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, true);
+                        RoleManage.FetchVisibleButton(btnNewCode, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, false);
+                        RoleManage.FetchVisibleButton(btnNewCode, false);
                     break;
                 case MarkazType.Markaz2:
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine2.DeleteMarkazHazine2)))
-                        RoleManage.FetchVisibleButton((Button)btnDelete, true);
+                        RoleManage.FetchVisibleButton(btnDelete, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnDelete, false);
+                        RoleManage.FetchVisibleButton(btnDelete, false);
 
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine2.InsertMarkazHazine2)))
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, true);
+                        RoleManage.FetchVisibleButton(btnNewCode, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, false);
+                        RoleManage.FetchVisibleButton(btnNewCode, false);
                     break;
                 case MarkazType.Markaz3:
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine3.DeleteMarkazHazine3)))
-                        RoleManage.FetchVisibleButton((Button)btnDelete, true);
+                        RoleManage.FetchVisibleButton(btnDelete, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnDelete, false);
+                        RoleManage.FetchVisibleButton(btnDelete, false);
 
                     if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine3.InsertMarkazHazine3)))
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, true);
+                        RoleManage.FetchVisibleButton(btnNewCode, true);
                     else
-                        RoleManage.FetchVisibleButton((Button)btnNewCode, false);
+                        RoleManage.FetchVisibleButton(btnNewCode, false);
                     break;
             }
         }
@@ -355,9 +355,9 @@ namespace Acc
                     if (axMar1.ID == 0)
                     {
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine1.InsertMarkazHazine1)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
                     else
                     {
@@ -367,9 +367,9 @@ namespace Acc
                         FetchMarkazToForm(axMar1);
                         LoadMarkaz1Parametrs(axMar1);
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine1.EditeMarakazHazine1)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
 
                     // The "new record" label appears only for a code that has no record and that
@@ -390,9 +390,9 @@ namespace Acc
                     if (axMar2.ID == 0)
                     {
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine2.InsertMarkazHazine2)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
                     else
                     {
@@ -400,9 +400,9 @@ namespace Acc
                         LoadMarkaz2Parametrs(axMar2);
 
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine2.EditeMarakazHazine2)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
 
                     if (DALC.CodeLenCheck.CheckCodeMarkaz2(axMar2.CodeMarakez) == CL.General.CodeStatus.CodeIsRang)
@@ -420,18 +420,18 @@ namespace Acc
                     if (axMar3.ID == 0)
                     {
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine3.InsertMarkazHazine3)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
                     else
                     {
                         FetchMarkazToForm(axMar3);
                         LoadMarkaz3Parametrs(axMar3);
                         if ((cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.MarakezHazine3.EditeMarakazHazine3)))
-                            RoleManage.FetchVisibleButton((Button)btnOk, true);
+                            RoleManage.FetchVisibleButton(btnOk, true);
                         else
-                            RoleManage.FetchVisibleButton((Button)btnOk, false);
+                            RoleManage.FetchVisibleButton(btnOk, false);
                     }
 
                     if (DALC.CodeLenCheck.CheckCodeMarkaz3(axMar3.CodeMarakez) == CL.General.CodeStatus.CodeIsRang)

@@ -102,7 +102,7 @@ namespace Acc
         private void LoadMarkaz2Parametrs(CL.EntityClasses.axMarakez axMar2)
         {
             CL.EntityClasses.Accounting.axMarakezParametrs data = axMarakezParametrsComponent.LoadDataMarkaz2(axMar2.CodeMarakez);
-            if ((object)data != null && data.ID > 0)
+            if (data != null && data.ID > 0)
             {
                 FetchParameters((data));
             }
@@ -114,7 +114,7 @@ namespace Acc
         private void LoadMarkaz3Parametrs(CL.EntityClasses.axMarakez axMar3)
         {
             CL.EntityClasses.Accounting.axMarakezParametrs data = axMarakezParametrsComponent.LoadDataMarkaz3(axMar3.CodeMarakez);
-            if ((object)data != null && data.ID > 0)
+            if (data != null && data.ID > 0)
             {
                 FetchParameters((data));
             }

@@ -744,12 +744,12 @@ namespace Contorols
         {
             if (_IsSelectCodeGrohi)
             {
-                NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, typeCode, type, ListSelectedCode);
+                NewListShow.ListNameOpen(FindForm(), txtCode, typeCode, type, ListSelectedCode);
                 ApplySelectedCodes();
             }
             else
             {
-                NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, typeCode, type);
+                NewListShow.ListNameOpen(FindForm(), txtCode, typeCode, type);
             }
         }
 
@@ -761,7 +761,7 @@ namespace Contorols
         {
             if (_IsSelectCodeGrohi)
             {
-                NewListShow.ListNameOpen(e, FindForm(), (TextBox)txtCode, typeCode, type, ListSelectedCode);
+                NewListShow.ListNameOpen(e, FindForm(), txtCode, typeCode, type, ListSelectedCode);
                 ApplySelectedCodes();
             }
             else
@@ -788,13 +788,13 @@ namespace Contorols
                     if (ReturnCodeHesabForLinkByMarkaz != "")
                         NewListShow.ListDerakhtiMarakezOpen(FindForm(), txtCode, ReturnCodeHesabForLinkByMarkaz, CurentTypeCodeInControl);
                     else
-                        NewListShow.ListDerakhtiOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                        NewListShow.ListDerakhtiOpen(FindForm(), txtCode, CurentTypeCodeInControl);
                     break;
                 case TypeCode.Kala:
-                    NewListShow.ListDerakhtiOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl, _IsSelectCodeGrohi, ListSelectedCode, 0);
+                    NewListShow.ListDerakhtiOpen(FindForm(), txtCode, CurentTypeCodeInControl, _IsSelectCodeGrohi, ListSelectedCode, 0);
                     break;
                 case TypeCode.Arz:
-                    NewListShow.ListArz(FindForm(), (TextBox)txtCode, false);
+                    NewListShow.ListArz(FindForm(), txtCode, false);
                     break;
                 case TypeCode.FaktorTypeKharid:
                     OpenListGrohi(TypeCode.FaktorTypeKharid, 1);
@@ -818,16 +818,16 @@ namespace Contorols
                     OpenListGrohi(TypeCode.BargashtForush, 1);
                     break;
                 case TypeCode.SefareshKharid:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl, 3);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl, 3);
                     break;
                 case TypeCode.SefareshForush:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl, 4);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl, 4);
                     break;
                 case TypeCode.SefareshTolid:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl, 6);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl, 6);
                     break;
                 case TypeCode.Khadamat:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl, 5);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl, 5);
                     break;
                 // Groh1 to Groh4 open a tree list; Groh5 to Groh8 open a flat name list.
                 case TypeCode.Groh1:
@@ -861,43 +861,43 @@ namespace Contorols
                     OpenListGrohi(TypeCode.Bank, 1);
                     break;
                 case TypeCode.HesabBank:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl);
                     break;
                 case TypeCode.Pardakht:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Pardakht, 0, ListSelectedCode);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Pardakht, 0, ListSelectedCode);
                         ApplySelectedCodes();
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Pardakht);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Pardakht);
                     }
                     break;
                 case TypeCode.Daryaft:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Daryaft, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Daryaft, 1, ListSelectedCode);
                         ApplySelectedCodes();
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Daryaft);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Daryaft);
                     }
                     break;
                 case TypeCode.Vahed:
                 case TypeCode.Personel:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl);
                     break;
                 case TypeCode.Anbar:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Anbar, 0, ListSelectedCode);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Anbar, 0, ListSelectedCode);
                         ApplySelectedCodes();
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, TypeCode.Anbar);
+                        NewListShow.ListNameOpen(FindForm(), txtCode, TypeCode.Anbar);
                     }
                     break;
                 // For these kinds the type argument is ReturnAnbarForCheckLinkAnbarType rather
@@ -914,10 +914,10 @@ namespace Contorols
                 case TypeCode.CartAmval:
                 case TypeCode.ListGimatKala:
                 case TypeCode.ListTakhfifKala:
-                    NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                    NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl);
                     break;
                 case TypeCode.PotentialCustomer:
-                    NewListShow.LoadListPotentialCustomer(FindForm(), (TextBox)txtCode);
+                    NewListShow.LoadListPotentialCustomer(FindForm(), txtCode);
                     break;
             }
         }
@@ -968,32 +968,32 @@ namespace Contorols
                 switch (CurentTypeCodeInControl)
                 {
                     case TypeCode.Hesab:
-                        NewListShow.ListNameHesabOpen(FindForm(), (TextBox)txtCode, FK_tbl_IvAnbarType);
+                        NewListShow.ListNameHesabOpen(FindForm(), txtCode, FK_tbl_IvAnbarType);
                         break;
                     case TypeCode.Markaz1:
                     case TypeCode.Markaz2:
                     case TypeCode.Markaz3:
                         if (ReturnCodeHesabForLinkByMarkaz != "")
-                            NewListShow.ListNameMarakezOpen(FindForm(), (TextBox)txtCode, ReturnCodeHesabForLinkByMarkaz, CurentTypeCodeInControl);
+                            NewListShow.ListNameMarakezOpen(FindForm(), txtCode, ReturnCodeHesabForLinkByMarkaz, CurentTypeCodeInControl);
                         else
-                            NewListShow.ListNameOpen(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                            NewListShow.ListNameOpen(FindForm(), txtCode, CurentTypeCodeInControl);
                         break;
                     case TypeCode.Kala:
-                        NewListShow.LoadListKala(FindForm(), (TextBox)txtCode, false, ManageObject.DateTimeServerFinaly);
+                        NewListShow.LoadListKala(FindForm(), txtCode, false, ManageObject.DateTimeServerFinaly);
                         break;
                 }
             }
             else if (KeyDownManage.F4Key(e) && EditByF4Key)
             {
-                NewListShow.EditCodes.EditCode(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                NewListShow.EditCodes.EditCode(FindForm(), txtCode, CurentTypeCodeInControl);
             }
             else if (KeyDownManage.F4ShiftKey(e))
             {
-                NewListShow.EditCodes.EditCode(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                NewListShow.EditCodes.EditCode(FindForm(), txtCode, CurentTypeCodeInControl);
             }
             else if (KeyDownManage.F12Key(e))
             {
-                NewListShow.ManageFormCtrlF12.ManageFormCtrlF12Auto(FindForm(), (TextBox)txtCode, CurentTypeCodeInControl);
+                NewListShow.ManageFormCtrlF12.ManageFormCtrlF12Auto(FindForm(), txtCode, CurentTypeCodeInControl);
             }
             else if (KeyDownManage.SpaceControlKey(e) && txtCode.ReadOnly && ListSelectedCode != null && ListSelectedCode.Count > 0)
             {
@@ -1208,10 +1208,10 @@ namespace Contorols
                 case TypeCode.CartAmval:
                 case TypeCode.ListGimatKala:
                 case TypeCode.ListTakhfifKala:
-                    NewListShow.ListNameOpen(e, FindForm(), (object)txtCode, CurentTypeCodeInControl, 0);
+                    NewListShow.ListNameOpen(e, FindForm(), txtCode, CurentTypeCodeInControl, 0);
                     break;
                 case TypeCode.PotentialCustomer:
-                    NewListShow.LoadListPotentialCustomer(e, FindForm(), (TextBox)txtCode);
+                    NewListShow.LoadListPotentialCustomer(e, FindForm(), txtCode);
                     break;
             }
         }

@@ -340,7 +340,7 @@ namespace GarbeZo
             // operator the filter type may define. With no filter from the pager, the whole list
             // is loaded. Otherwise only the pager's current page and the folder counts are
             // refreshed, so the user keeps their place.
-            if ((object)selectPageForGridView1.ReturnReportFilter() == null)
+            if (selectPageForGridView1.ReturnReportFilter() == null)
             {
                 LoadLetters(true);
             }

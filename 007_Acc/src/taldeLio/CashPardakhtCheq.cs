@@ -891,7 +891,7 @@ namespace taldeLio
                         item.NumChec
                         , item.DateChecstr
                         , item.Mablag
-                        , item.Bank.CodeBank != 0 ? item.Bank.CodeBank : (Object)null
+                        , item.Bank.CodeBank != 0 ? item.Bank.CodeBank : null
                         , item.Babat
                         , item.Sharh
 

@@ -891,7 +891,7 @@ namespace Acc.Anbar
                     }
                     else
                     {
-                        CheckCodeKala(((TextBox)sender));
+                        CheckCodeKala(sender);
                     }
                     break;
                 case ColumnFormBOM.clmnTedad1:
@@ -1088,7 +1088,7 @@ namespace Acc.Anbar
                         }
                         else
                         {
-                            CheckCodeKala((TextBox)sender);
+                            CheckCodeKala(sender);
                         }
                         e.Handled = true;
                     }

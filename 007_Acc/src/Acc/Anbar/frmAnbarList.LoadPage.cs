@@ -55,7 +55,7 @@ namespace Acc.Anbar
             // With no rows or no current row, the button state is left as it was.
             if (this.GridView.CurrentRow != null && this.GridView.CurrentRow.Tag != null && this.GridView.CurrentRow.Tag is IvAnbarListForShow)
             {
-                this.SetButtonKarbarAndGhatei(((System.Windows.Forms.DataGridView)this.GridView).CurrentRow, ((System.Windows.Forms.DataGridView)this.GridView).CurrentRow.Tag as IvAnbarListForShow);
+                this.SetButtonKarbarAndGhatei(this.GridView.CurrentRow, this.GridView.CurrentRow.Tag as IvAnbarListForShow);
             }
         }
         #endregion

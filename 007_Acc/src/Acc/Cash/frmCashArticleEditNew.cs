@@ -1444,7 +1444,7 @@ namespace Acc.Cash
                 return true;
             else if (axArt1.AccountNumber != axArt2.AccountNumber)
                 return true;
-            else if ((object)axArt1.FK_tblCashListPardakhtGorohi != (object)axArt2.FK_tblCashListPardakhtGorohi)
+            else if (axArt1.FK_tblCashListPardakhtGorohi != axArt2.FK_tblCashListPardakhtGorohi)
                 return true;
             else if (axArt1.FK_tbl_axArz != axArt2.FK_tbl_axArz)
                 return true;

@@ -500,9 +500,9 @@ namespace Acc.Cash
 
                 // Enter in an empty type box opens the type picker instead of moving on. Once a
                 // type is entered, Enter acts like Tab.
-                if (((TextBox)txtTypeFaktor).Focused)
+                if (txtTypeFaktor.Focused)
                 {
-                    if (string.IsNullOrEmpty(((TextBox)txtTypeFaktor).Text))
+                    if (string.IsNullOrEmpty(txtTypeFaktor.Text))
                     {
                         // Null sender and args are passed, so btnTypeFaktor_Click must not read
                         // either of them.

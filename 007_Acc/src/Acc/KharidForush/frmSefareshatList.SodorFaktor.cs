@@ -53,7 +53,7 @@ namespace Acc.KharidForush
             {
                 // Mode 3: the user picks from warehouse documents linked to this order. Only OK
                 // counts as success, and no IDs are returned.
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList,(CL.General.FaktorType)CL.General.FaktorType.Khorog);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList,CL.General.FaktorType.Khorog);
                 frm.Font = this.Font;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
@@ -63,7 +63,7 @@ namespace Acc.KharidForush
             }
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 5)
             {
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Khorog);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, CL.General.FaktorType.Khorog);
                 // Mode 5 differs from mode 3 in allowing several rows. The IDs of the chosen rows
                 // are appended to _LstIDAnbar so the caller can link them to the invoice.
                 frm.GridView.MultiSelect = true;
@@ -450,7 +450,7 @@ namespace Acc.KharidForush
             }
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorKharidType == 3)
             {
-                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, (CL.General.FaktorType)CL.General.FaktorType.Voroud);
+                Acc.KharidForush.AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect frm = new AnbarListSelectFromSefaresh.frmAnbarListLinkedBySefareshSelect(axSefareshList, CL.General.FaktorType.Voroud);
                 frm.Font = this.Font;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {

@@ -217,7 +217,7 @@ namespace Acc.Report
         void LoadReportHesab()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Hesab);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             // On any status other than Success the grid stays empty, because it was cleared above
@@ -230,7 +230,7 @@ namespace Acc.Report
         void LoadReportKala()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Kala);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             if (axr.LoadReportKala(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
@@ -241,7 +241,7 @@ namespace Acc.Report
         void LoadReportMarkaz1()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Markaz1);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             if (axr.LoadReportMarkaz1(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
@@ -253,7 +253,7 @@ namespace Acc.Report
         void LoadReportMarkaz2()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Markaz2);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             if (axr.LoadReportMarkaz2(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
@@ -264,7 +264,7 @@ namespace Acc.Report
         void LoadReportMarkaz3()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Markaz3);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             if (axr.LoadReportMarkaz3(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
@@ -275,7 +275,7 @@ namespace Acc.Report
         void LoadReportArz()
         {
             CL.EntityClasses.axReportFilterNew axReportFilter = FetchReportFilter(TypeCode.Arz);
-            ((DataGridView)dgvForm).Rows.Clear();
+            dgvForm.Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
             if (axr.LoadReportArz(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
@@ -559,7 +559,7 @@ namespace Acc.Report
                 dSumMabArzMandeBed += axMo.ArzMandeBed;
                 dSumMabArzMandeBes += axMo.ArzMandeBes;
 
-                DataGridViewRow row = (DataGridViewRow)dgvForm.Rows[dgvForm.Rows.Add(
+                DataGridViewRow row = dgvForm.Rows[dgvForm.Rows.Add(
                         null,0,"",0,0,axMo.Code, axMo.Name,
                         axMo.ArzGardeshBed, axMo.ArzGardeshBes,
                         axMo.ArzMandeBed, axMo.ArzMandeBes,
@@ -590,7 +590,7 @@ namespace Acc.Report
             // the turnover report an opening row plus one line is enough to get a total.
             if (dgvForm.RowCount < 2)
                 return;
-            DataGridViewRow rowJam = (DataGridViewRow)dgvForm.Rows[dgvForm.Rows.Add(
+            DataGridViewRow rowJam = dgvForm.Rows[dgvForm.Rows.Add(
                          null,0,"",0,0,"", ManageLaguageChange.Instance.IsForeignLanguage ?  "sum :": "جمع کل :",
                         dSumMabArzGardeshBed, dSumMabArzGardeshBes, dSumMabArzMandeBed, dSumMabArzMandeBes,
                         lSumMabGardeshBed, lSumMabGardeshBes, lSumMabMandeBed, lSumMabMandeBes)];

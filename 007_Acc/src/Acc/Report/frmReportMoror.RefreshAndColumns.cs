@@ -60,7 +60,7 @@ public partial class frmReportMoror : FormAmin
             filterMarkaz3List.Clear();
             filterArzList.Clear();
 
-            ((System.Windows.Forms.Control)btnUndo).Enabled = false;
+            btnUndo.Enabled = false;
             parentCodeAllView1.SetCodeHesab("");
             parentCodeAllView1.SetCodeKala("");
             parentCodeAllView1.SetCodeMarkaz1("");
@@ -403,7 +403,7 @@ public partial class frmReportMoror : FormAmin
                      ckMarkaz2Kol.Checked || ckMarkaz2Mo1.Checked || ckMarkaz2Mo2.Checked ||
                      ckMarkaz3Kol.Checked || ckMarkaz3Mo1.Checked || ckMarkaz3Mo2.Checked || ckBeTafkikArz.Checked)
             {
-                ((System.Windows.Forms.Control)btnUndo).Enabled = true;
+                btnUndo.Enabled = true;
                 // cmbArzType index 1 is ArziRiali, 2 is RialiArzi and 3 is Arzi. Index 0, -1
                 // (nothing selected) or any other index gives the local-only layout.
                 // ckGardesh_CheckedChanged uses the same mapping, and the two must stay in step.
@@ -452,7 +452,7 @@ public partial class frmReportMoror : FormAmin
                 }
                 else
                 {
-                    ((System.Windows.Forms.Control)btnUndo).Enabled = false;
+                    btnUndo.Enabled = false;
                     // A filter checkbox is checked but filterKolList is empty, so there is no
                     // level to drill back to and everything is reset. btnRefresh_Click disables
                     // btnUndo again as part of that reset.
@@ -461,7 +461,7 @@ public partial class frmReportMoror : FormAmin
             }
             else
             {
-                ((System.Windows.Forms.Control)btnUndo).Enabled = false;
+                btnUndo.Enabled = false;
                 // No drill checkbox is checked, so the screen returns to its initial state.
                 btnRefresh_Click(null, null);
             }
@@ -471,7 +471,7 @@ public partial class frmReportMoror : FormAmin
             // btnSanad is enabled only while the detail view (ckGardesh) is on.
             if (ckGardesh.Checked)
             {
-                ((System.Windows.Forms.Control)btnSanad).Enabled = true;
+                btnSanad.Enabled = true;
                 // Same index-to-layout mapping as FetchModeTaraz, using the detail variants.
                 if (cmbArzType.SelectedIndex == 1)//ArziRiali
                 {
@@ -494,7 +494,7 @@ public partial class frmReportMoror : FormAmin
             }
             else
             {
-                ((System.Windows.Forms.Control)btnSanad).Enabled = false;
+                btnSanad.Enabled = false;
                 // Unchecking returns to the balance view at the last recorded drill level, or to a
                 // full reset when no level is recorded.
                 if (filterKolList.Count > 0)

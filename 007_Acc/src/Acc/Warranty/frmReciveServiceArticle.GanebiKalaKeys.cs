@@ -90,7 +90,7 @@ namespace Acc.Warranty
         {
             if (GridViewGanebiKala.Columns[GridViewGanebiKala.CurrentCell.ColumnIndex] == clmnGanebyCode)
             {
-                cynevo.code.NewListShow.LoadListKala(e, this, (object)sender, false);
+                cynevo.code.NewListShow.LoadListKala(e, this, sender, false);
             }
         }
 

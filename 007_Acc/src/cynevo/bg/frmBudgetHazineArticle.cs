@@ -167,7 +167,7 @@ namespace cynevo.bg
 
         private void GridView_OnCurrentCellTextChange(TextBox sender, DataGridViewCellEventArgs e)
         {
-            ((TextBox)sender).InsertComma();
+            sender.InsertComma();
         }
 
         private void GridView_OnCellTextChange(DataGridViewCellEventArgs e)

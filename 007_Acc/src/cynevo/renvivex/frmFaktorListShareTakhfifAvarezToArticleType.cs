@@ -44,7 +44,7 @@ namespace cynevo.renvivex
             InitializeComponent();
 
             //Loadforms:
-            ((ComboBox)cmbShareType).Items.AddRange(new object[] { "به نسبت مبلغ ردیف ها", "به نسبت " + cynevo.Setup.Entities.ManageApp.Titles.NameTedad1Used + " ردیف ها", "به نسبت " + cynevo.Setup.Entities.ManageApp.Titles.NameTedad2Used + " ردیف ها", "به نسبت مساوی" });
+            cmbShareType.Items.AddRange(new object[] { "به نسبت مبلغ ردیف ها", "به نسبت " + cynevo.Setup.Entities.ManageApp.Titles.NameTedad1Used + " ردیف ها", "به نسبت " + cynevo.Setup.Entities.ManageApp.Titles.NameTedad2Used + " ردیف ها", "به نسبت مساوی" });
             _ReturnFaktorHead = _fak;
             _CurrentFaktorListShareTakhfifAvarezToArticleTypeMode = _Current;
 

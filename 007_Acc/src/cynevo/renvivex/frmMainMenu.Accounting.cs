@@ -169,7 +169,7 @@ namespace cynevo.renvivex
                 foreach (bgBudgetType type in types)
                 {
                     ToolStripMenuItem mnuType = new ToolStripMenuItem(type.NameBudgetType) { Tag = type };
-                    mnuType.DropDownItems.Add(Item("مصوب", null, () => OpenForm(() => type.TashkisBudgetType == 0 ? (Form)new frmBudgetDaramadArticle(type) : new frmBudgetHazineArticle(type))));
+                    mnuType.DropDownItems.Add(Item("مصوب", null, () => OpenForm(() => type.TashkisBudgetType == 0 ? new frmBudgetDaramadArticle(type) : new frmBudgetHazineArticle(type))));
                     mnuType.DropDownItems.Add(Item("اصلاحیه", null, () => OpenForm(() => new frmBudgetEslahieh(type))));
                     mnuType.DropDownItems.Add(Item("عملکرد", null, () => OpenForm(() => new frmBudgetAmalkard(type))));
                     mnuBudget.DropDownItems.Add(mnuType);

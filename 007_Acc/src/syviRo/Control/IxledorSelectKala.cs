@@ -402,7 +402,7 @@ namespace syviRo.Control
             }
             else if (cynevo.controls.cynevoControl.KeyDownManage.EnterShiftControlKey(e))
             {
-                cynevo.code.NewListShow.ListDerakhtiKalaOpen(this.FindForm(), this.txtCodeKala,false,(List<string>)null, 0);
+                cynevo.code.NewListShow.ListDerakhtiKalaOpen(this.FindForm(), this.txtCodeKala,false,null, 0);
             }
         }
 

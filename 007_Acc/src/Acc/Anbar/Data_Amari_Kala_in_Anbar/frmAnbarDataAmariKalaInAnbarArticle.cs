@@ -766,7 +766,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             {
                 case ColumnFormDataAmariKalaInAnbarArticle.clmnCodeKala:
                     // A keypress in the code column is handed to the item list.
-                    NewListShow.LoadListKala(e, (Form)this, sender, true);
+                    NewListShow.LoadListKala(e, this, sender, true);
                     break;
                 case ColumnFormDataAmariKalaInAnbarArticle.clmnSharh:
                     break;

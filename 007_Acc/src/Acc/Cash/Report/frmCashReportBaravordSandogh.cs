@@ -290,7 +290,7 @@ namespace Acc.Cash.Report
             }
             else if (cynevo.report.cynevoReport.Report.SelectNextReport(ReturnFiltersReportFormCynevo, "ReportCashBaravordSandoghTaraz*.rpt", this))
             {
-                ((DataTable)axDt.sp_tbl_axSetupSql).Clear();
+                axDt.sp_tbl_axSetupSql.Clear();
 
                 new Acc.ControlForm.frmReportShow(axDt,
                     ReturnFiltersReportFormCynevo,

@@ -919,7 +919,7 @@ namespace Acc.KharidForush.ListTakhfifKala
         }
         private void btnPasteRows_Click(object sender, EventArgs e)
         {
-            GridView.PasteSelectedRows((ButtonFennotro)null);
+            GridView.PasteSelectedRows(null);
         }
         private void txtDateStart_OnDateChange(DateTime DateMiladi, string DateShamsi)
         {

@@ -312,7 +312,7 @@ namespace Acc.KharidForush.Report
                 CodeShartGroh3.FetchShart((IFilterReportGroh3)axFil);
                 CodeShartGroh4.FetchShart((IFilterReportGroh4)axFil);
 
-                codeTypeShartNew1.FetchFilter((IFilterReportFaktorType)axFil);
+                codeTypeShartNew1.FetchFilter(axFil);
 
                 txtCodeAnbarHeadShart.FetchShart((IFilterReportAnbar)axFil);
                 txtCodeAnbarArticleShart.FetchShart((IFilterReportAnbar2)axFil);

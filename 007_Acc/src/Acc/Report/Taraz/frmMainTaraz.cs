@@ -521,7 +521,7 @@ namespace Acc.Report.Taraz
                     // report, before frmReportShow receives it.
                     if (ckInformCustomer.Checked)
                     {
-                        GeneralDataSet.Code.ReturnListCodeHesab((AccDataSet)_AccDataSet);
+                        GeneralDataSet.Code.ReturnListCodeHesab(_AccDataSet);
                     }
                     Acc.ControlForm.frmReportShow frm = new Acc.ControlForm.frmReportShow(); 
                     frm.FetchReportTaraz(artForFilter, CL.General.ReportMode.taraz_hesab, _AccDataSet);
@@ -635,7 +635,7 @@ namespace Acc.Report.Taraz
                         {
                             if (ckInformCustomer.Checked)
                             {
-                                GeneralDataSet.Code.ReturnListMarkaz1((AccDataSet)_AccDataSet);
+                                GeneralDataSet.Code.ReturnListMarkaz1(_AccDataSet);
                             }
                             Acc.ControlForm.frmReportShow frm = new Acc.ControlForm.frmReportShow();
                             frm.MdiParent = this.MdiParent;
@@ -677,7 +677,7 @@ namespace Acc.Report.Taraz
                     {
                         if (ckInformCustomer.Checked)
                         {
-                            GeneralDataSet.Code.ReturnListMarkaz2((AccDataSet)_AccDataSet);
+                            GeneralDataSet.Code.ReturnListMarkaz2(_AccDataSet);
                         }
 
                         Acc.ControlForm.frmReportShow frm = new Acc.ControlForm.frmReportShow();                       
@@ -721,7 +721,7 @@ namespace Acc.Report.Taraz
                     {
                         if (ckInformCustomer.Checked)
                         {
-                            GeneralDataSet.Code.ReturnListMarkaz3((AccDataSet)_AccDataSet);
+                            GeneralDataSet.Code.ReturnListMarkaz3(_AccDataSet);
                         }
                         Acc.ControlForm.frmReportShow frm = new Acc.ControlForm.frmReportShow(); 
                         frm.FetchReportTarazMarkaz3(artForFilter, CL.General.ReportMode.taraz_markaz3, _AccDataSet);

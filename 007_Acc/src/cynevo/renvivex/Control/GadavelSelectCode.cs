@@ -410,14 +410,14 @@ namespace cynevo.renvivex.Control
             switch (CurrentTypeCodeInControl)
             {
                 case CL.General.TypeCode.Arz:
-                    NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                    NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                     break;
                 case CL.General.TypeCode.FactorType:
                     if (_IsSelectCodeGrohi)
                     {
                         // Same three outcomes as the Kala tree. The 1 is the group number that
                         // RefreshCode and CheckCode use for FactorType.
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.FactorType, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.FactorType, 1, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -432,13 +432,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.FactorType, 1);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.FactorType, 1);
                     }
                     break;
                 case CL.General.TypeCode.ListKharid:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListKharid, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListKharid, 1, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -453,13 +453,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListKharid, 1);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListKharid, 1);
                     }
                     break;
                 case CL.General.TypeCode.ListKharidBargashti:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListKharidBargashti, 2, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListKharidBargashti, 2, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -474,13 +474,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListKharidBargashti, 2);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListKharidBargashti, 2);
                     }
                     break;
                 case CL.General.TypeCode.ListFroushBargashti1:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroushBargashti1, 2, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroushBargashti1, 2, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -495,13 +495,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroushBargashti1, 2);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroushBargashti1, 2);
                     }
                     break;
                 case CL.General.TypeCode.ListFroush:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroush, 2, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroush, 2, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -516,13 +516,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroush, 2);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroush, 2);
                     }
                     break;
                 case CL.General.TypeCode.ListFroushBargashti:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroushBargashti, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroushBargashti, 1, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -537,7 +537,7 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListFroushBargashti, 1);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListFroushBargashti, 1);
                     }
                     break;
                 case CL.General.TypeCode.Faktor_SefareshKharid:
@@ -552,7 +552,7 @@ namespace cynevo.renvivex.Control
                 case CL.General.TypeCode.Noe_Daryaft:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Daryaft, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Noe_Daryaft, 1, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -567,13 +567,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Daryaft);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Noe_Daryaft);
                     }
                     break;
                 case CL.General.TypeCode.Noe_Pardakht:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Pardakht, 0, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Noe_Pardakht, 0, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -588,13 +588,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Pardakht);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Noe_Pardakht);
                     }
                     break;
                 case CL.General.TypeCode.Anbar:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Anbar, 0, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Anbar, 0, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -609,7 +609,7 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Anbar);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.Anbar);
                     }
                     break;
                 case CL.General.TypeCode.ListAnbarId:
@@ -617,7 +617,7 @@ namespace cynevo.renvivex.Control
                     {
                         // The integer passed here comes from ReturnAnbarForCheckLinkAnbarType. It
                         // must be set before the user opens the picker, or the default 0 is used.
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListAnbarId, _ReturnAnbarForCheckLinkAnbarType, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListAnbarId, _ReturnAnbarForCheckLinkAnbarType, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -632,13 +632,13 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListAnbarId, _ReturnAnbarForCheckLinkAnbarType);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListAnbarId, _ReturnAnbarForCheckLinkAnbarType);
                     }
                     break;
                 case CL.General.TypeCode.ListAnbarEdari:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListAnbarEdari, _ReturnAnbarForCheckLinkAnbarType, ListSelectedCode);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListAnbarEdari, _ReturnAnbarForCheckLinkAnbarType, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -653,7 +653,7 @@ namespace cynevo.renvivex.Control
                     }
                     else
                     {
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.ListAnbarEdari, _ReturnAnbarForCheckLinkAnbarType);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CL.General.TypeCode.ListAnbarEdari, _ReturnAnbarForCheckLinkAnbarType);
                     }
                     break;
                 case CL.General.TypeCode.Moshtari:
@@ -669,10 +669,10 @@ namespace cynevo.renvivex.Control
                     NewListShow.GarsonIxledor.ShowListGarson(this.FindForm(), txtCode);
                     break;
                 case CL.General.TypeCode.Karbar:
-                    NewListShow.ListKarbarnActiveOpen(this.FindForm(), (TextBox)txtCode);
+                    NewListShow.ListKarbarnActiveOpen(this.FindForm(), txtCode);
                     break;
                 default:
-                    NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                    NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                     break;
             }
         }
@@ -742,16 +742,16 @@ namespace cynevo.renvivex.Control
                 switch (CurrentTypeCodeInControl)
                 {
                     case CL.General.TypeCode.Hesab:
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                         break;
                     case CL.General.TypeCode.Markaz1:
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                         break;
                     case CL.General.TypeCode.Markaz2:
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                         break;
                     case CL.General.TypeCode.Markaz3:
-                        NewListShow.ListNameOpen(this.FindForm(), (TextBox)txtCode, CurrentTypeCodeInControl);
+                        NewListShow.ListNameOpen(this.FindForm(), txtCode, CurrentTypeCodeInControl);
                         break;
                 }
             }
@@ -1213,7 +1213,7 @@ namespace cynevo.renvivex.Control
                 case CL.General.TypeCode.Noe_Daryaft:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(e, this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Daryaft, 1, ListSelectedCode);
+                        NewListShow.ListNameOpen(e, this.FindForm(), txtCode, CL.General.TypeCode.Noe_Daryaft, 1, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -1235,7 +1235,7 @@ namespace cynevo.renvivex.Control
                 case CL.General.TypeCode.Noe_Pardakht:
                     if (_IsSelectCodeGrohi)
                     {
-                        NewListShow.ListNameOpen(e, this.FindForm(), (TextBox)txtCode, CL.General.TypeCode.Noe_Pardakht, 0, ListSelectedCode);
+                        NewListShow.ListNameOpen(e, this.FindForm(), txtCode, CL.General.TypeCode.Noe_Pardakht, 0, ListSelectedCode);
                         if (ListSelectedCode.Count > 0)
                         {
                             FetchFomatToFiltered();
@@ -1284,12 +1284,12 @@ namespace cynevo.renvivex.Control
                     NewListShow.GarsonIxledor.ShowListGarson(this.FindForm(), txtCode, e);
                     break;
                 case CL.General.TypeCode.Karbar:
-                    NewListShow.ListKarbarnActiveOpen(e, this.FindForm(), (TextBox)txtCode);
+                    NewListShow.ListKarbarnActiveOpen(e, this.FindForm(), txtCode);
                     break;
                 default:
                     // Any other type opens the flat name list. txtCode is passed as object to
                     // match the overload used by the other cases, which pass sender.
-                    NewListShow.ListNameOpen(e, this.FindForm(), (object)txtCode, CurrentTypeCodeInControl, 0);
+                    NewListShow.ListNameOpen(e, this.FindForm(), txtCode, CurrentTypeCodeInControl, 0);
                     break;
             }
 

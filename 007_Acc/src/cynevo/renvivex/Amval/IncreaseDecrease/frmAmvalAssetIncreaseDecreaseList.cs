@@ -147,7 +147,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             if (row != null)
             {
                 // Stores the current document key so LoadAllItem can reselect it after a reload.
-                dgvList.SetFormOptionID(this, ((AssetIncreaseDecreaseShowList)row).SN_tbl_AmAssetIncreaseDecrease);
+                dgvList.SetFormOptionID(this, row.SN_tbl_AmAssetIncreaseDecrease);
             }
         }
         /// <summary>

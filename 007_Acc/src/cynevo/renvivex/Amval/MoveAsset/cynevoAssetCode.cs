@@ -41,7 +41,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             /// </summary>
             public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
-                NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetBulding());
+                NewListShow.ListNameOpen(frmMain, txt, GetTypeAssetBulding());
             }
 
             /// <summary>
@@ -72,7 +72,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
 
             public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
-                NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetFloor());
+                NewListShow.ListNameOpen(frmMain, txt, GetTypeAssetFloor());
             }
 
             public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt, KeyPressEventArgs e)
@@ -98,7 +98,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
 
             public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
-                NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetRoom());
+                NewListShow.ListNameOpen(frmMain, txt, GetTypeAssetRoom());
             }
 
             public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt, KeyPressEventArgs e)

@@ -57,8 +57,8 @@ namespace cynevo.renvivex.Anbar.Report
             CL.EntityClasses.Anbar.IvAnbarReportDateExpireKalaFilter ReportFilter = new CL.EntityClasses.Anbar.IvAnbarReportDateExpireKalaFilter();
             // The same filter object is passed to all three condition controls; each cast picks
             // the interface whose part of the filter that control fills.
-            this.codeAnbarShart.FetchShart((CL.EntityClasses.IFilterReportAnbar)ReportFilter);
-            this.CodeShartKala.FetchShart((CL.EntityClasses.IFilterReportKala)ReportFilter);
+            this.codeAnbarShart.FetchShart(ReportFilter);
+            this.CodeShartKala.FetchShart(ReportFilter);
             this.CodeShartDate.FetchShart(ReportFilter);
             // Every part of the filter, including the layout picked in the combo, must be set
             // before the next line, because LoadReport reads the filter while the viewer's

@@ -53,10 +53,10 @@ namespace cynevo.renvivex.Anbar.Report
 
             // Each cast chooses the FetchShart overload, so each control fills the matching part
             // of the one filter object.
-            txtCodeAnbar.FetchShart((IFilterReportAnbar)filter);
+            txtCodeAnbar.FetchShart(filter);
             txtDate.FetchShart(filter);
             txtCodeKala.FetchShart((IFilterReportKala)filter);
-            codeTypeShartSefareshat.FetchFilter((IFilterReportSefareshatType)filter);
+            codeTypeShartSefareshat.FetchFilter(filter);
             txtCodeGoruh1.FetchShart((IFilterReportGroh1)filter);
             txtCodeGoruh2.FetchShart((IFilterReportGroh2)filter);
             txtCodeGoruh3.FetchShart((IFilterReportGroh3)filter);
@@ -71,7 +71,7 @@ namespace cynevo.renvivex.Anbar.Report
             txtCodeMarkaz3Radif.FetchShart((IFilterReportMarkaz3)filter);
 
             txtCodeKala.FetchShart((IFilterReportKala)filter);
-            txtCodeAnbar.FetchShart((IFilterReportAnbar)filter);
+            txtCodeAnbar.FetchShart(filter);
 
             return filter;
         }

@@ -71,7 +71,7 @@ namespace cynevo.renvivex.CashPos.CallerID
                 // Combo settings are saved as item positions, not text, so reordering any combo's
                 // items changes the meaning of records already saved.
                 objfrCashCallerID.TypeCallerID = cmbFormatCallerID.SelectedIndex;
-                objfrCashCallerID.CominicationType = (Byte)cmbCominicationType.SelectedIndexByte ;
+                objfrCashCallerID.CominicationType = cmbCominicationType.SelectedIndexByte ;
                 objfrCashCallerID.AddressWebApi = txtAddressWebApi.Text.ToString();
                 objfrCashCallerID.BaudRate = txtBaudRate.TextInt;
                 objfrCashCallerID.DataBits = txtDataBits.TextInt;

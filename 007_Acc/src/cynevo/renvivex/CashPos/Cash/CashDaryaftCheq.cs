@@ -837,7 +837,7 @@ namespace cynevo.renvivex.CashPos.Cash
                     // of 0 goes in as null so the combo box is not handed a value missing from its
                     // items.
                     int _rowindex = this.dgvList.Rows.Add(null, 0, item.CashType.Code_CashType, item.NumChec, item.DateChecstr,
-                        item.Mablag, item.Bank.CodeBank != 0 ? item.Bank.CodeBank : (object)null, item.Shobe, item.AccountNumber, item.Babat);
+                        item.Mablag, item.Bank.CodeBank != 0 ? item.Bank.CodeBank : null, item.Shobe, item.AccountNumber, item.Babat);
 
                     // The header cell gets a separate instance built from item, while Tag holds
                     // item itself. Grid edits therefore write into the caller's object, and the

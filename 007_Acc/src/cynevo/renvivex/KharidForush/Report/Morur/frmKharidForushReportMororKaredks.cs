@@ -34,7 +34,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
         public frmKharidForushReportMororKaredks(axReportFilterNew axFil)
         {
             InitializeComponent();
-            ReturnFiltersReportFormCynevo = (axReportFilterNew)axFil;
+            ReturnFiltersReportFormCynevo = axFil;
             FetchColumnsProperties();
             FetchColumnsVisible();
             LoadReportMablagType();
@@ -278,7 +278,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
                 {
                     // Works on a copy of the filter, so the report form's own filter is left
                     // unchanged.
-                    var axFil = new axReportFilterNew((axReportFilterNew)ReturnFiltersReportFormCynevo);
+                    var axFil = new axReportFilterNew(ReturnFiltersReportFormCynevo);
                     /*این کار برای این گذاشتم که اگر از پشت لیست پایین یک شماره کد کالا نوشته شده باشد، به حساب بیاد*/
                     axFil.ListCodeKalaForFilterIn = null;
                     axFil.AzCodeKala.Code_Kala = Convert.ToString(GridViewList.CurrentRow.Tag);
