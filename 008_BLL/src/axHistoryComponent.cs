@@ -19,7 +19,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryAddDataBsae(axHisForAdd);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryAddDataBsae(axHisForAdd);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -50,7 +50,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryAddCTL(axHisForAdd);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryAddCTL(axHisForAdd);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -81,7 +81,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacroAddDataBase(axHisForAdd);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacroAddDataBase(axHisForAdd);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -112,7 +112,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacroAddCTL(axHisForAdd);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacroAddCTL(axHisForAdd);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -143,7 +143,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryDeleteDataBase(axHisForDelete);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryDeleteDataBase(axHisForDelete);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -174,7 +174,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryDeleteCTL(axHisForDelete);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryDeleteCTL(axHisForDelete);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -205,7 +205,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForList(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForList(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -236,7 +236,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryLoadAllStringTypeDataBase(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryLoadAllStringTypeDataBase(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -267,7 +267,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryLoadAllStringTypeCTL(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryLoadAllStringTypeCTL(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -298,7 +298,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoryLoadAllPotentialCustomer(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoryLoadAllPotentialCustomer(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -329,7 +329,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListHesab(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListHesab(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -360,7 +360,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListMarkaz1(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListMarkaz1(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -391,7 +391,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListMarkaz2(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListMarkaz2(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -422,7 +422,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListMarkaz3(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListMarkaz3(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -453,7 +453,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListKala(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListKala(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -484,7 +484,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh1(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh1(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -515,7 +515,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh2(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh2(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -546,7 +546,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh3(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh3(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -577,7 +577,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh4(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh4(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -608,7 +608,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh5(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh5(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -639,7 +639,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh6(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh6(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -670,7 +670,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh7(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh7(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -701,7 +701,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListGroh8(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListGroh8(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -732,7 +732,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListAnbar(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListAnbar(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -763,7 +763,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListArz(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListArz(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -794,7 +794,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListBank(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListBank(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -825,7 +825,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListCashDaryaft(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListCashDaryaft(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -856,7 +856,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListCashPardakht(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListCashPardakht(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -887,7 +887,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListHavale(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListHavale(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -918,7 +918,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListKhorg(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListKhorg(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -949,7 +949,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListResid(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListResid(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -980,7 +980,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListSefareshForush(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListSefareshForush(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1011,7 +1011,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListSefareshKharid(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListSefareshKharid(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1042,7 +1042,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListVorod(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListVorod(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1073,7 +1073,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.HistoriesLoadForListWarantyType(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.HistoriesLoadForListWarantyType(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1104,7 +1104,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteHistoryTypeDataBase(axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.DeleteHistoryTypeDataBase(axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1135,7 +1135,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteHistoryTypeCTL(axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.DeleteHistoryTypeCTL(axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1166,7 +1166,7 @@ namespace BLL
             if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
                 return OperationStatus.axHistoryComponentStatus.AccessDenied;
             DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-            DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteMacroDataBase(axHisForFilter);
+            DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.DeleteMacroDataBase(axHisForFilter);
             switch (operationStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1192,7 +1192,7 @@ namespace BLL
             if (!RoleChecker.IsInRole(AppRoles.Coding.Add))
                 return OperationStatus.axHistoryComponentStatus.AccessDenied;
             DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-            DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.DeleteMacroCTL(axHisForFilter);
+            DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.DeleteMacroCTL(axHisForFilter);
             switch (operationStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1218,7 +1218,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListStringTypeDataBase(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListStringTypeDataBase(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1249,7 +1249,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListStringTypeCTL(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListStringTypeCTL(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1280,7 +1280,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadAllPotentialCustomer(axHisForLoad, axHisForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadAllPotentialCustomer(axHisForLoad, axHisForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1311,7 +1311,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListHesab(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListHesab(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1342,7 +1342,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListMarkaz1(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListMarkaz1(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1373,7 +1373,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListMarkaz2(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListMarkaz2(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1404,7 +1404,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListMarkaz3(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListMarkaz3(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1434,7 +1434,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListKala(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListKala(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1464,7 +1464,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh1(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh1(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1495,7 +1495,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh2(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh2(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1526,7 +1526,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh3(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh3(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1557,7 +1557,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh4(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh4(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1588,7 +1588,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh5(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh5(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1619,7 +1619,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh6(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh6(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1650,7 +1650,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh7(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh7(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1681,7 +1681,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListGroh8(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListGroh8(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1712,7 +1712,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListAnbar(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListAnbar(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1743,7 +1743,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListArz(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListArz(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1774,7 +1774,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListBank(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListBank(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1805,7 +1805,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListCashDaryaft(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListCashDaryaft(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1836,7 +1836,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListCashPardakht(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListCashPardakht(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1867,7 +1867,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListHavale(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListHavale(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1898,7 +1898,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListKhorg(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListKhorg(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1929,7 +1929,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListResid(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListResid(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1960,7 +1960,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListSefareshForush(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListSefareshForush(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -1991,7 +1991,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListSefareshKharid(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListSefareshKharid(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -2022,7 +2022,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListVorod(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListVorod(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -2053,7 +2053,7 @@ namespace BLL
             if (RoleChecker.IsInRole(AppRoles.Coding.Add))
             {
                 DALC.axHistoryComponentDB axDb = new DALC.axHistoryComponentDB();
-                DALC.LIB.GeneralDAL.OperationStatus operationStatus = (DALC.LIB.GeneralDAL.OperationStatus)axDb.MacrosLoadForListWarantyType(axMacroForLoad, axMacroForFilter);
+                DALC.LIB.GeneralDAL.OperationStatus operationStatus = axDb.MacrosLoadForListWarantyType(axMacroForLoad, axMacroForFilter);
                 switch (operationStatus)
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:

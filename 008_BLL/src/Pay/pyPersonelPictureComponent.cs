@@ -24,7 +24,7 @@ namespace BLL.Pay
 
             // The data-layer result is cast to OperationStatus before the switch, so each case
             // label compares against the enum and not a raw number.
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertPicurePersonel(pyPicPer))
+            switch (dalHesab.InsertPicurePersonel(pyPicPer))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -59,7 +59,7 @@ namespace BLL.Pay
         {
             pyPersonelPictureComponentDB dalHesab = new pyPersonelPictureComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeletePicurePersonel(pyPicPer))
+            switch (dalHesab.DeletePicurePersonel(pyPicPer))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -86,7 +86,7 @@ namespace BLL.Pay
         {
             pyPersonelPictureComponentDB dalHesab = new pyPersonelPictureComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeleteAllPicurePerson())
+            switch (dalHesab.DeleteAllPicurePerson())
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -115,7 +115,7 @@ namespace BLL.Pay
         {
             pyPersonelPictureComponentDB dalHesab = new pyPersonelPictureComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadPicurePersonel(pyPerPic))
+            switch (dalHesab.LoadPicurePersonel(pyPerPic))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

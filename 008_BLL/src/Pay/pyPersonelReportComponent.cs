@@ -25,7 +25,7 @@ namespace BLL.Pay
 
             // Both arguments go to the data layer unchanged; this layer does no checking of its
             // own before the call.
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadListReportPersonel(pyDt, axFil))
+            switch (dalHesab.LoadListReportPersonel(pyDt, axFil))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -58,7 +58,7 @@ namespace BLL.Pay
         {
             pyPersonelReportComponentDB dalHesab = new pyPersonelReportComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadListReportKarkard(pyDt, axFil))
+            switch (dalHesab.LoadListReportKarkard(pyDt, axFil))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -89,7 +89,7 @@ namespace BLL.Pay
         {
             pyPersonelReportComponentDB dalHesab = new pyPersonelReportComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadListReportParametrs(pyDt, axFil))
+            switch (dalHesab.LoadListReportParametrs(pyDt, axFil))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -120,7 +120,7 @@ namespace BLL.Pay
         {
             pyPersonelReportComponentDB dalHesab = new pyPersonelReportComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadListReportBazKharidForDisketMaliat(pyDt, axFil))
+            switch (dalHesab.LoadListReportBazKharidForDisketMaliat(pyDt, axFil))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -150,7 +150,7 @@ namespace BLL.Pay
         {
             pyPersonelReportComponentDB dalHesab = new pyPersonelReportComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadListReportBazkharid(pyDt, axFil))
+            switch (dalHesab.LoadListReportBazkharid(pyDt, axFil))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

@@ -24,7 +24,7 @@ namespace BLL.Pay
 
             // The overload is picked by the argument type: axArticleSanad here, pySanadHesabTemp
             // in the next method.
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertSanadHesabTemp(art, strFilter))
+            switch (dalHesab.InsertSanadHesabTemp(art, strFilter))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:                    
                         
@@ -55,7 +55,7 @@ namespace BLL.Pay
         {           
             pySanadHesabTempComponentDB dalHesab = new pySanadHesabTempComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertSanadHesabTemp(pySanadHesabTempIns, strFilter))
+            switch (dalHesab.InsertSanadHesabTemp(pySanadHesabTempIns, strFilter))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
 
@@ -88,7 +88,7 @@ namespace BLL.Pay
         {
             pySanadHesabTempComponentDB dalHesab = new pySanadHesabTempComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeleteSanadHesabTemp(strFilter))
+            switch (dalHesab.DeleteSanadHesabTemp(strFilter))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
 
@@ -122,7 +122,7 @@ namespace BLL.Pay
         {
             pySanadHesabTempComponentDB dalHesab = new pySanadHesabTempComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadSanadHesabTemp(art,strFilter))
+            switch (dalHesab.LoadSanadHesabTemp(art,strFilter))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

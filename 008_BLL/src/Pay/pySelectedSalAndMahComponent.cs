@@ -20,7 +20,7 @@ namespace BLL.Pay
         {
             pySelectedSalAndMahComponentDB dalHesab = new pySelectedSalAndMahComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertSelectedSalAndMah(pySelectedSalAndMahIns))
+            switch (dalHesab.InsertSelectedSalAndMah(pySelectedSalAndMahIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -49,7 +49,7 @@ namespace BLL.Pay
         {
             pySelectedSalAndMahComponentDB dalHesab = new pySelectedSalAndMahComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadSelectedSalAndMah(pySelectedSalAndMahLoad))
+            switch (dalHesab.LoadSelectedSalAndMah(pySelectedSalAndMahLoad))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

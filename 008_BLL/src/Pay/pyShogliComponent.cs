@@ -21,7 +21,7 @@ namespace BLL.Pay
         {
             pyShogliComponentDB dalHesab = new pyShogliComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertShogli(pyShogliIns))
+            switch (dalHesab.InsertShogli(pyShogliIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -50,7 +50,7 @@ namespace BLL.Pay
         {
             pyShogliComponentDB dalHesab = new pyShogliComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadShogli(pyShogliLoad))
+            switch (dalHesab.LoadShogli(pyShogliLoad))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -80,7 +80,7 @@ namespace BLL.Pay
         {
             pyShogliComponentDB dalHesab = new pyShogliComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeleteShogli(pyDel))
+            switch (dalHesab.DeleteShogli(pyDel))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -105,7 +105,7 @@ namespace BLL.Pay
         {
             pyShogliComponentDB dalHesab = new pyShogliComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeleteAllShogli(_dt))
+            switch (dalHesab.DeleteAllShogli(_dt))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

@@ -21,7 +21,7 @@ namespace BLL.Pay
         {
             pyShomareHesabBankPersonelComponentDB dalHesab = new pyShomareHesabBankPersonelComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadList(_lst, _ReturnCodePersonel))
+            switch (dalHesab.LoadList(_lst, _ReturnCodePersonel))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -50,7 +50,7 @@ namespace BLL.Pay
         {
             pyShomareHesabBankPersonelComponentDB dalHesab = new pyShomareHesabBankPersonelComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.Insert(pyShomareHesabBankPersonelIns))
+            switch (dalHesab.Insert(pyShomareHesabBankPersonelIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -78,7 +78,7 @@ namespace BLL.Pay
         {
             pyShomareHesabBankPersonelComponentDB dalHesab = new pyShomareHesabBankPersonelComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.Load(pyShomareHesabBankPersonelLoad))
+            switch (dalHesab.Load(pyShomareHesabBankPersonelLoad))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -108,7 +108,7 @@ namespace BLL.Pay
         {
             pyShomareHesabBankPersonelComponentDB dalHesab = new pyShomareHesabBankPersonelComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.Delete(pyDel))
+            switch (dalHesab.Delete(pyDel))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -132,7 +132,7 @@ namespace BLL.Pay
         {
             pyShomareHesabBankPersonelComponentDB dalHesab = new pyShomareHesabBankPersonelComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.DeleteAll())
+            switch (dalHesab.DeleteAll())
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;

@@ -23,7 +23,7 @@ namespace BLL.Pay
             BLL.LIB.GeneralBLL.ComponentStatus ps = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             pySodorFormHogugPardakhtiToCashManageComponentDB dalHesab = new pySodorFormHogugPardakhtiToCashManageComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.InsertSodorFormHogugPardakhtiToCashManage(pyLink))
+            switch (dalHesab.InsertSodorFormHogugPardakhtiToCashManage(pyLink))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
@@ -53,7 +53,7 @@ namespace BLL.Pay
             BLL.LIB.GeneralBLL.ComponentStatus ps = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             pySodorFormHogugPardakhtiToCashManageComponentDB dalHesab = new pySodorFormHogugPardakhtiToCashManageComponentDB();
 
-            switch ((DALC.LIB.GeneralDAL.OperationStatus)dalHesab.LoadSodorFormHogugPardakhtiToCashManage(pyLink))
+            switch (dalHesab.LoadSodorFormHogugPardakhtiToCashManage(pyLink))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
