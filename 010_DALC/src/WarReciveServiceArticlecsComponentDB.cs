@@ -397,7 +397,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axKalaha)))
                                 {
-                                    item.FK_tbl_axKalaha.Code_Kala = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axKalaha));
+                                    item.FK_tbl_axKalaha.Code_Kala = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axKalaha));
                                 }
                                 else
                                 {
@@ -416,7 +416,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz1)))
                                 {
-                                    item.FK_tbl_axMarkaz1.CodeMarakez = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz1));
+                                    item.FK_tbl_axMarkaz1.CodeMarakez = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz1));
                                 }
                                 else
                                 {
@@ -424,7 +424,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz2)))
                                 {
-                                    item.FK_tbl_axMarkaz2.CodeMarakez = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz2));
+                                    item.FK_tbl_axMarkaz2.CodeMarakez = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz2));
                                 }
                                 else
                                 {
@@ -432,7 +432,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz3)))
                                 {
-                                    item.FK_tbl_axMarkaz3.CodeMarakez = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz3));
+                                    item.FK_tbl_axMarkaz3.CodeMarakez = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_axMarkaz3));
                                 }
                                 else
                                 {
@@ -448,7 +448,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Sharh)))
                                 {
-                                    item.Sharh = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Sharh));
+                                    item.Sharh = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Sharh));
                                 }
                                 else
                                 {
@@ -497,7 +497,7 @@ namespace DALC
 
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.BarCodeKala)))
                                 {
-                                    item.BarCodeKala = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.BarCodeKala));
+                                    item.BarCodeKala = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.BarCodeKala));
                                 }
                                 else
                                 {
@@ -505,7 +505,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.NumKala)))
                                 {
-                                    item.NumKala = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.NumKala));
+                                    item.NumKala = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.NumKala));
                                 }
                                 else
                                 {
@@ -513,7 +513,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.SerialKala)))
                                 {
-                                    item.SerialKala = (string)myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.SerialKala));
+                                    item.SerialKala = myReader.GetString(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.SerialKala));
                                 }
                                 else
                                 {

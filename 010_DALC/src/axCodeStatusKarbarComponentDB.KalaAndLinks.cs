@@ -142,7 +142,7 @@ namespace DALC
                                 //FK_tbl_axKalaha
                                 if (reader.IsDBNull(reader.GetOrdinal("FK_tbl_axKalaha")) == false)
                                 {
-                                    Record.CodeString = (string)reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
+                                    Record.CodeString = reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
                                 }
                                 else
                                 {
@@ -458,7 +458,7 @@ namespace DALC
                                 //FK_tbl_axKalaha
                                 if (reader.IsDBNull(reader.GetOrdinal("FK_tbl_axKalaha")) == false)
                                 {
-                                    Record.CodeString = (string)reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
+                                    Record.CodeString = reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
                                 }
                                 else
                                 {
@@ -760,7 +760,7 @@ namespace DALC
                                 //FK_tbl_axKalaha
                                 if (reader.IsDBNull(reader.GetOrdinal("FK_tbl_axKalaha")) == false)
                                 {
-                                    Record.CodeString = (string)reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
+                                    Record.CodeString = reader.GetString(reader.GetOrdinal("FK_tbl_axKalaha"));
                                 }
                                 else
                                 {

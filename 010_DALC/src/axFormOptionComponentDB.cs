@@ -48,7 +48,7 @@ namespace DALC
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormOption.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
                 // The user key is boxed as object because SqlParameter.Value is typed as object.
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 // The using block disposes the connection even when Close is skipped by an
@@ -121,7 +121,7 @@ namespace DALC
                 aCommand.Parameters.Add(aNameOption);
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormOption.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 using (SqlConnection aConnection = GeneralDAL.ConnectionCTL)
@@ -180,7 +180,7 @@ namespace DALC
                 aCommand.CommandType = CommandType.Text;
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormOption.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 using (SqlConnection aConnection = GeneralDAL.ConnectionCTL)

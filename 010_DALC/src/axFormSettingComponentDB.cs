@@ -85,7 +85,7 @@ namespace DALC
                 aCommand.Parameters.Add(aValueSetting);
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormSetting.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 using (SqlConnection aConnection = GeneralDAL.ConnectionCTL)
@@ -152,7 +152,7 @@ namespace DALC
                 aCommand.Parameters.Add(aNameSetting);
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormSetting.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 using (SqlConnection aConnection = GeneralDAL.ConnectionCTL)
@@ -210,7 +210,7 @@ namespace DALC
                 aCommand.CommandType = CommandType.Text;
 
                 SqlParameter aFK_tbl_axKarbar = new SqlParameter(axFormSetting.Parametr.FK_tbl_axKarbar, SqlDbType.Int);
-                aFK_tbl_axKarbar.Value = (Object)cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
+                aFK_tbl_axKarbar.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 aCommand.Parameters.Add(aFK_tbl_axKarbar);
 
                 using (SqlConnection aConnection = GeneralDAL.ConnectionCTL)

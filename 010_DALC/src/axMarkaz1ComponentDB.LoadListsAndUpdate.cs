@@ -270,7 +270,7 @@ namespace DALC
                 // An empty or null account code is sent as DBNull. The equality test in the join
                 // is then never true for NULL, so the result is an empty list and not every
                 // centre.
-                codeHesabdari.Value = string.IsNullOrEmpty(axMar1Filter.FK_tbl_axCoding) ? (object)DBNull.Value : axMar1Filter.FK_tbl_axCoding;
+                codeHesabdari.Value = string.IsNullOrEmpty(axMar1Filter.FK_tbl_axCoding) ? DBNull.Value : axMar1Filter.FK_tbl_axCoding;
                 dbCommand.Parameters.Add(codeHesabdari);
                 // This must use the same test as the string built above. When the WHERE clause is
                 // left out, the parameter is left out too.
@@ -279,7 +279,7 @@ namespace DALC
                     SqlParameter nameMarkazFilter = new SqlParameter("@NameMarkazFilter", SqlDbType.NVarChar, 200);
                     // NameMarakez_Fa can only be null here because null passes the != "" test. In
                     // that case the LIKE patterns evaluate against NULL and match no rows.
-                    nameMarkazFilter.Value = axMar1Filter.NameMarakez_Fa == null ? (object)DBNull.Value : axMar1Filter.NameMarakez_Fa;
+                    nameMarkazFilter.Value = axMar1Filter.NameMarakez_Fa == null ? DBNull.Value : axMar1Filter.NameMarakez_Fa;
                     dbCommand.Parameters.Add(nameMarkazFilter);
                 }
 

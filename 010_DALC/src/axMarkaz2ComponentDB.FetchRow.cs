@@ -35,122 +35,122 @@ namespace DALC
             // column would raise InvalidCastException instead of being converted. This holds for
             // every GetString below.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMarkaz)))
-                axForLoad.CodeMarakez = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMarkaz));
+                axForLoad.CodeMarakez = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMarkaz));
             else
                 axForLoad.CodeMarakez = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.NameMarkaz_Fa)))
-                axForLoad.NameMarakez_Fa = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.NameMarkaz_Fa));
+                axForLoad.NameMarakez_Fa = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.NameMarkaz_Fa));
             else
                 axForLoad.NameMarakez_Fa = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Rabet)))
-                axForLoad.Rabet = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Rabet));
+                axForLoad.Rabet = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Rabet));
             else
                 axForLoad.Rabet = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Masol)))
-                axForLoad.Masol = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Masol));
+                axForLoad.Masol = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Masol));
             else
                 axForLoad.Masol = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Faliat)))
-                axForLoad.Faliat = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Faliat));
+                axForLoad.Faliat = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Faliat));
             else
                 axForLoad.Faliat = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress1)))
-                axForLoad.Adress1 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress1));
+                axForLoad.Adress1 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress1));
             else
                 axForLoad.Adress1 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2)))
-                axForLoad.Adress2 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2));
+                axForLoad.Adress2 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress2));
             else
                 axForLoad.Adress2 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress3)))
-                axForLoad.Adress3 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress3));
+                axForLoad.Adress3 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress3));
             else
                 axForLoad.Adress3 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress4)))
-                axForLoad.Adress4 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress4));
+                axForLoad.Adress4 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Adress4));
             else
                 axForLoad.Adress4 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel1)))
-                axForLoad.Tel1 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel1));
+                axForLoad.Tel1 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel1));
             else
                 axForLoad.Tel1 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2)))
-                axForLoad.Tel2 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2));
+                axForLoad.Tel2 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel2));
             else
                 axForLoad.Tel2 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel3)))
-                axForLoad.Tel3 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel3));
+                axForLoad.Tel3 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel3));
             else
                 axForLoad.Tel3 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel4)))
-                axForLoad.Tel4 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel4));
+                axForLoad.Tel4 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Tel4));
             else
                 axForLoad.Tel4 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile1)))
-                axForLoad.Mobile1 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile1));
+                axForLoad.Mobile1 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile1));
             else
                 axForLoad.Mobile1 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2)))
-                axForLoad.Mobile2 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2));
+                axForLoad.Mobile2 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Mobile2));
             else
                 axForLoad.Mobile2 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.WebSait)))
-                axForLoad.WebSite = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.WebSait));
+                axForLoad.WebSite = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.WebSait));
             else
                 axForLoad.WebSite = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Email)))
-                axForLoad.Email = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Email));
+                axForLoad.Email = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Email));
             else
                 axForLoad.Email = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodePosti)))
-                axForLoad.CodePosti = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodePosti));
+                axForLoad.CodePosti = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodePosti));
             else
                 axForLoad.CodePosti = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeEghtesadi)))
-                axForLoad.CodeEghtesadi = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeEghtesadi));
+                axForLoad.CodeEghtesadi = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeEghtesadi));
             else
                 axForLoad.CodeEghtesadi = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SabtCode)))
-                axForLoad.SabtCode = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SabtCode));
+                axForLoad.SabtCode = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SabtCode));
             else
                 axForLoad.SabtCode = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Ostan)))
-                axForLoad.Ostan = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Ostan));
+                axForLoad.Ostan = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Ostan));
             else
                 axForLoad.Ostan = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahrestan)))
-                axForLoad.Shahrestan = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahrestan));
+                axForLoad.Shahrestan = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahrestan));
             else
                 axForLoad.Shahrestan = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahr)))
-                axForLoad.Shahr = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahr));
+                axForLoad.Shahr = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.Shahr));
             else
                 axForLoad.Shahr = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMeli)))
-                axForLoad.CodeMeli = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMeli));
+                axForLoad.CodeMeli = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.CodeMeli));
             else
                 axForLoad.CodeMeli = "";
 
@@ -180,65 +180,65 @@ namespace DALC
             // DateTa below. Nothing here keeps the text and DateTime forms of a date in step with
             // each other.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAzstr)))
-                axForLoad.DateAzstr = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAzstr));
+                axForLoad.DateAzstr = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAzstr));
             else
                 axForLoad.DateAzstr = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTastr)))
-                axForLoad.DateTastr = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTastr));
+                axForLoad.DateTastr = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTastr));
             else
                 axForLoad.DateTastr = "";
                         
             // A NULL date becomes DefaultValues.DateDefaultValue rather than null, because the
             // property is a plain DateTime. Compare against that value to find a missing date.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAz)))
-                axForLoad.DateAz = (DateTime)sqlDRD.GetDateTime(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAz));
+                axForLoad.DateAz = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateAz));
             else
                 axForLoad.DateAz = DefaultValues.DateDefaultValue;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTa)))
-                axForLoad.DateTa = (DateTime)sqlDRD.GetDateTime(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTa));
+                axForLoad.DateTa = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.DateTa));
             else
                 axForLoad.DateTa = DefaultValues.DateDefaultValue;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SharhArticleSanad)))
-                axForLoad.SharhArticleSanad = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SharhArticleSanad));
+                axForLoad.SharhArticleSanad = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SharhArticleSanad));
             else
                 axForLoad.SharhArticleSanad = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axCoding)))
-                axForLoad.FK_tbl_axCoding = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axCoding));
+                axForLoad.FK_tbl_axCoding = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axCoding));
             else
                 axForLoad.FK_tbl_axCoding = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz1)))
-                axForLoad.FK_tbl_axMarkaz1 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz1));
+                axForLoad.FK_tbl_axMarkaz1 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz1));
             else
                 axForLoad.FK_tbl_axMarkaz1 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2)))
-                axForLoad.FK_tbl_axMarkaz2 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2));
+                axForLoad.FK_tbl_axMarkaz2 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2));
             else
                 axForLoad.FK_tbl_axMarkaz2 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz3)))
-                axForLoad.FK_tbl_axMarkaz3 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz3));
+                axForLoad.FK_tbl_axMarkaz3 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz3));
             else
                 axForLoad.FK_tbl_axMarkaz3 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab1)))
-                axForLoad.SayerCodeLinkHesab1 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab1));
+                axForLoad.SayerCodeLinkHesab1 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab1));
             else
                 axForLoad.SayerCodeLinkHesab1 = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab2)))
-                axForLoad.SayerCodeLinkHesab2 = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab2));
+                axForLoad.SayerCodeLinkHesab2 = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.SayerCodeLinkHesab2));
             else
                 axForLoad.SayerCodeLinkHesab2 = "";
 
             // A NULL bit reads as false, the same as an explicit 0.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.MohasebeAvarez)))
-                axForLoad.MohasebeAvarez = (bool)sqlDRD.GetBoolean(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.MohasebeAvarez));
+                axForLoad.MohasebeAvarez = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.MohasebeAvarez));
             else
                 axForLoad.MohasebeAvarez = false;
 
@@ -247,12 +247,12 @@ namespace DALC
             // from all of these sets in one row, usually through a join; a query over only one
             // table fails at the first missing name.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.CodeShahrOstan)))
-                axForLoad.CodeShahrOstan = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.CodeShahrOstan));
+                axForLoad.CodeShahrOstan = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.CodeShahrOstan));
             else
                 axForLoad.CodeShahrOstan = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.PishCodeShahrestan)))
-                axForLoad.PishCodeShahrestan = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.PishCodeShahrestan));
+                axForLoad.PishCodeShahrestan = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.PishCodeShahrestan));
             else
                 axForLoad.PishCodeShahrestan = "";
 
@@ -314,7 +314,7 @@ namespace DALC
             // The column name includes "axMarkaz2" but the property name does not; the two names
             // differ on purpose here, so keep both when renaming either one.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2HesabBankPoshtiban)))
-                axForLoad.FK_tbl_axMarkazHesabBankPoshtiban = (string)sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2HesabBankPoshtiban));
+                axForLoad.FK_tbl_axMarkazHesabBankPoshtiban = sqlDRD.GetString(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_axMarkaz2HesabBankPoshtiban));
             else
                 axForLoad.FK_tbl_axMarkazHesabBankPoshtiban = "";
 

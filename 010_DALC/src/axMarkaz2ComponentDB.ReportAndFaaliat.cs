@@ -467,7 +467,7 @@ ReturnSPFilterParametr4(axFil) +
                             {
                                 if (!SqlDR.IsDBNull(SqlDR.GetOrdinal(axMarakez.FieldsMar2.Faliat)))
                                 {
-                                    axMar.Faliat = (string)SqlDR.GetString(SqlDR.GetOrdinal(axMarakez.FieldsMar2.Faliat));
+                                    axMar.Faliat = SqlDR.GetString(SqlDR.GetOrdinal(axMarakez.FieldsMar2.Faliat));
                                 }
                                 else
                                 {

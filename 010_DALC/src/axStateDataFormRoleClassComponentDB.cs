@@ -25,7 +25,7 @@ namespace DALC
         /// </summary>
         private static object RoleParameter(string value)
         {
-            return string.IsNullOrEmpty(value) ? (object)DBNull.Value : value;
+            return string.IsNullOrEmpty(value) ? DBNull.Value : value;
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace DALC
                                 else
                                     axRole.SN_tbl_axStateDataFormRoleClass = 0;
                                 if (!dr.IsDBNull(dr.GetOrdinal(axStateDataFormRoleClass.Field.StateDataFormRole)))
-                                    axRole.StateDataFormRole = (string)
+                                    axRole.StateDataFormRole = 
                                         dr.GetString(dr.GetOrdinal(axStateDataFormRoleClass.Field.StateDataFormRole));
                                 else
                                     axRole.StateDataFormRole = "";

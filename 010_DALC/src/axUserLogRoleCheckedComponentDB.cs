@@ -52,7 +52,7 @@ namespace DALC
                                 }
                                 if (!objReader.IsDBNull(objReader.GetOrdinal("TYPE")))
                                 {
-                                    objEntity.RoleChecked = (string)objReader.GetString(objReader.GetOrdinal("TYPE"));
+                                    objEntity.RoleChecked = objReader.GetString(objReader.GetOrdinal("TYPE"));
                                 }
                                 else
                                 {

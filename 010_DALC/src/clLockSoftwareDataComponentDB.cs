@@ -127,22 +127,22 @@ namespace DALC
                 clLockSoftwareDataLoad.SN_tbl_clLockSoftwareData = 0;
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_OfficialPotentialCustomer))))
-                clLockSoftwareDataLoad.FK_tbl_OfficialPotentialCustomer = (String)sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_OfficialPotentialCustomer));
+                clLockSoftwareDataLoad.FK_tbl_OfficialPotentialCustomer = sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_OfficialPotentialCustomer));
             else
                 clLockSoftwareDataLoad.FK_tbl_OfficialPotentialCustomer = "";
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.DataLock))))
-                clLockSoftwareDataLoad.DataLock = (String)sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.DataLock));
+                clLockSoftwareDataLoad.DataLock = sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.DataLock));
             else
                 clLockSoftwareDataLoad.DataLock = "";
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SerialNumber))))
-                clLockSoftwareDataLoad.SerialNumber = (String)sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SerialNumber));
+                clLockSoftwareDataLoad.SerialNumber = sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SerialNumber));
             else
                 clLockSoftwareDataLoad.SerialNumber = "";
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SharhLock))))
-                clLockSoftwareDataLoad.SharhLock = (String)sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SharhLock));
+                clLockSoftwareDataLoad.SharhLock = sqlDRD.GetString(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SharhLock));
             else
                 clLockSoftwareDataLoad.SharhLock = "";
 
@@ -152,12 +152,12 @@ namespace DALC
                 clLockSoftwareDataLoad.FK_tbl_clLockSoftwareData = 0;
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.CancelLock))))
-                clLockSoftwareDataLoad.CancelLock = (Boolean)sqlDRD.GetBoolean(sqlDRD.GetOrdinal(clLockSoftwareData.Field.CancelLock));
+                clLockSoftwareDataLoad.CancelLock = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(clLockSoftwareData.Field.CancelLock));
             else
                 clLockSoftwareDataLoad.CancelLock = false;
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.GuidData))))
-                clLockSoftwareDataLoad.GuidData = (Guid)sqlDRD.GetGuid(sqlDRD.GetOrdinal(clLockSoftwareData.Field.GuidData));
+                clLockSoftwareDataLoad.GuidData = sqlDRD.GetGuid(sqlDRD.GetOrdinal(clLockSoftwareData.Field.GuidData));
             else
                 clLockSoftwareDataLoad.GuidData = new Guid();
 

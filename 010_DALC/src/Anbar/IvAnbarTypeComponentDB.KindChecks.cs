@@ -45,7 +45,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.NameType)))
-                                    ivAnb.NameType = (string)reader.GetString(reader.GetOrdinal(IvAnbarType.Field.NameType));
+                                    ivAnb.NameType = reader.GetString(reader.GetOrdinal(IvAnbarType.Field.NameType));
                                 else
                                     ivAnb.NameType = "";          //its null
                             }
@@ -105,7 +105,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.DaryaftAnbarType)))
-                                    ivAnb.DaryaftAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal(IvAnbarType.Field.DaryaftAnbarType));
+                                    ivAnb.DaryaftAnbarType = reader.GetBoolean(reader.GetOrdinal(IvAnbarType.Field.DaryaftAnbarType));
                                 else
                                     ivAnb.DaryaftAnbarType =false;          //its null
                             }
@@ -238,7 +238,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsResidGabegaei")))
-                                    ivAnb.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsResidGabegaei"));
+                                    ivAnb.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsResidGabegaei"));
                                 else
                                     ivAnb.SodorSanadAnbarType = false;          //its null
                             }
@@ -306,7 +306,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsHavaleGabegaei")))
-                                    ivType.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsHavaleGabegaei"));
+                                    ivType.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsHavaleGabegaei"));
                                 else
                                     ivType.SodorSanadAnbarType = false;          //its null
                             }
@@ -373,7 +373,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsHavaleTolid")))
-                                    ivAnb.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsHavaleTolid"));
+                                    ivAnb.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsHavaleTolid"));
                                 else
                                     ivAnb.SodorSanadAnbarType = false;          //its null
                             }
@@ -445,7 +445,7 @@ namespace DALC.Anbar
                             ivAnb.CodeAnbarType = 0; 
 
                         if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.NameType)))
-                            ivAnb.NameType = (string)reader.GetString(reader.GetOrdinal(IvAnbarType.Field.NameType));
+                            ivAnb.NameType = reader.GetString(reader.GetOrdinal(IvAnbarType.Field.NameType));
                         else
                             ivAnb.NameType = ""; 
                         
@@ -499,7 +499,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsResidTolid")))
-                                    ivType.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsResidTolid"));
+                                    ivType.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsResidTolid"));
                                 else
                                     ivType.SodorSanadAnbarType = false;          //its null
                             }
@@ -569,7 +569,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsResidBargashtTolid")))
-                                    ivAnb.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsResidBargashtTolid"));
+                                    ivAnb.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsResidBargashtTolid"));
                                 else
                                     ivAnb.SodorSanadAnbarType = false;          //its null
                             }
@@ -636,7 +636,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal("IsHavaleBargashtTolid")))
-                                    ivType.SodorSanadAnbarType = (bool)reader.GetBoolean(reader.GetOrdinal("IsHavaleBargashtTolid"));
+                                    ivType.SodorSanadAnbarType = reader.GetBoolean(reader.GetOrdinal("IsHavaleBargashtTolid"));
                                 else
                                     ivType.SodorSanadAnbarType = false;          //its null
                             }

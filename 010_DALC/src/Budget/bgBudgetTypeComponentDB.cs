@@ -73,7 +73,7 @@ namespace DALC.Budget
 			SqlParameter prm_TashkisBudgetType = new SqlParameter(bgBudgetType.Parametr.TashkisBudgetType, SqlDbType.TinyInt);
 			prm_TashkisBudgetType.Value = bgBudgetTypeIns.TashkisBudgetType;
 			sqlCmd.Parameters.Add(prm_TashkisBudgetType);
-       using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+       using (SqlConnection sqlCntn = GeneralDAL.Connection)
          {
             try
             {
@@ -131,7 +131,7 @@ namespace DALC.Budget
 			SqlParameter prm_CodeBudgetType = new SqlParameter(bgBudgetType.Parametr.CodeBudgetType, SqlDbType.Int);
 			prm_CodeBudgetType.Value = _Del.CodeBudgetType;
 			sqlCmd.Parameters.Add(prm_CodeBudgetType);
-       using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+       using (SqlConnection sqlCntn = GeneralDAL.Connection)
          {
             try
             {
@@ -177,7 +177,7 @@ namespace DALC.Budget
       {
 			SqlCommand sqlCmd = new SqlCommand(" Select TOP 1 CodeBudgetType From tbl_bgBudgetType Order By " + "CodeBudgetType" + " DESC ");
 			sqlCmd.CommandType = CommandType.Text;
-       using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+       using (SqlConnection sqlCntn = GeneralDAL.Connection)
          {
             sqlCmd.Connection = sqlCntn;
             try
@@ -243,7 +243,7 @@ namespace DALC.Budget
 			SqlParameter prm_CodeBudgetType = new SqlParameter(bgBudgetType.Parametr.CodeBudgetType, SqlDbType.Int);
 			prm_CodeBudgetType.Value = lod.CodeBudgetType;
 			sqlCmd.Parameters.Add(prm_CodeBudgetType);
-		   using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+		   using (SqlConnection sqlCntn = GeneralDAL.Connection)
 		   {
 			   sqlCmd.Connection = sqlCntn;
 			   try
@@ -305,7 +305,7 @@ namespace DALC.Budget
 				prm_NameBudgetType.Value = (object)bgFilter.NameBudgetType ?? DBNull.Value;
 				sqlCmd.Parameters.Add(prm_NameBudgetType);
 			}
-		   using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+		   using (SqlConnection sqlCntn = GeneralDAL.Connection)
 		   {
 			   sqlCmd.Connection = sqlCntn;
 			   try
@@ -400,7 +400,7 @@ namespace DALC.Budget
 			SqlParameter prm_CodeBudgetType = new SqlParameter(bgBudgetType.Parametr.CodeBudgetType, SqlDbType.Int);
 			prm_CodeBudgetType.Value = _check.CodeBudgetType;
 			sqlCmd.Parameters.Add(prm_CodeBudgetType);
-		   using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+		   using (SqlConnection sqlCntn = GeneralDAL.Connection)
 		   {
 			   sqlCmd.Connection = sqlCntn;
 			   try

@@ -35,7 +35,7 @@ namespace DALC.Budget
 			SqlParameter prm_FK_tbl_bgBudgetType = new SqlParameter(bgBudgetTypeLinkByHesabs.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int);
 			prm_FK_tbl_bgBudgetType.Value = _Code;
 			sqlCmd.Parameters.Add(prm_FK_tbl_bgBudgetType);
-       using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+       using (SqlConnection sqlCntn = GeneralDAL.Connection)
          {
             try
             {
@@ -93,7 +93,7 @@ namespace DALC.Budget
 			SqlParameter prm_FK_tbl_bgBudgetType = new SqlParameter(bgBudgetTypeLinkByHesabs.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int);
 			prm_FK_tbl_bgBudgetType.Value = _Code;
 			sqlCmd.Parameters.Add(prm_FK_tbl_bgBudgetType);
-       using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+       using (SqlConnection sqlCntn = GeneralDAL.Connection)
          {
             try
             {
@@ -143,7 +143,7 @@ namespace DALC.Budget
 			SqlParameter prm_FK_tbl_bgBudgetType = new SqlParameter(bgBudgetTypeLinkByHesabs.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int);
 			prm_FK_tbl_bgBudgetType.Value = _Code;
 			sqlCmd.Parameters.Add(prm_FK_tbl_bgBudgetType);
-		   using (SqlConnection sqlCntn = (SqlConnection)GeneralDAL.Connection)
+		   using (SqlConnection sqlCntn = GeneralDAL.Connection)
 		   {
 			   sqlCmd.Connection = sqlCntn;
 			   try

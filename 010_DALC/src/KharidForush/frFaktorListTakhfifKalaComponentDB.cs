@@ -511,10 +511,10 @@ namespace DALC.KharidForush
                 // reference them. A missing start or end code is sent as DBNull.
                 SqlParameter param;
                 param = new SqlParameter("@AzCodeKala", SqlDbType.NVarChar);
-                param.Value = (axFil.AzCodeKala != null && axFil.AzCodeKala.Code_Kala != null) ? (object)axFil.AzCodeKala.Code_Kala : DBNull.Value;
+                param.Value = (axFil.AzCodeKala != null && axFil.AzCodeKala.Code_Kala != null) ? axFil.AzCodeKala.Code_Kala : DBNull.Value;
                 sqlCom.Parameters.Add(param);
                 param = new SqlParameter("@TaCodeKala", SqlDbType.NVarChar);
-                param.Value = (axFil.TaCodeKala != null && axFil.TaCodeKala.Code_Kala != null) ? (object)axFil.TaCodeKala.Code_Kala : DBNull.Value;
+                param.Value = (axFil.TaCodeKala != null && axFil.TaCodeKala.Code_Kala != null) ? axFil.TaCodeKala.Code_Kala : DBNull.Value;
                 sqlCom.Parameters.Add(param);
 
                 using (SqlConnection sqlConn = GeneralDAL.Connection)

@@ -847,7 +847,7 @@ namespace DALC.LIB
 
                 public static string ShartListAttachedFormIDToLetter(axReportFilterNew axFil, string _IDField, string _AndBefore, string _AndAfter)
                 {
-                    return CreateStringShartIn.ShartListAttachedFormIDToLetter(((BaseReportFilter)axFil).ListAttachedFormIDToLetter, _IDField, _AndBefore, _AndAfter);
+                    return CreateStringShartIn.ShartListAttachedFormIDToLetter(axFil.ListAttachedFormIDToLetter, _IDField, _AndBefore, _AndAfter);
                 }
 
                 /// <summary>

@@ -2353,7 +2353,7 @@ namespace DALC.Official
             foreach (object value in values)
             {
                 SqlParameter sqlP = new SqlParameter(prefix + i, type);
-                sqlP.Value = value ?? (object)DBNull.Value;
+                sqlP.Value = value ?? DBNull.Value;
                 comand.Parameters.Add(sqlP);
                 i++;
             }

@@ -180,7 +180,7 @@ namespace DALC.Pay
                     try
                     {
                         oConn.Open();
-                        using (SqlTransaction oRec = (SqlTransaction)oConn.BeginTransaction())
+                        using (SqlTransaction oRec = oConn.BeginTransaction())
                         {
                             cmd.Connection = oConn;
                             cmd.Transaction = oRec;
@@ -249,7 +249,7 @@ namespace DALC.Pay
                     try
                     {
                         oConn.Open();
-                        using (SqlTransaction oRec = (SqlTransaction)oConn.BeginTransaction())
+                        using (SqlTransaction oRec = oConn.BeginTransaction())
                         {
                             cmd.Connection = oConn;
                             cmd.Transaction = oRec;
@@ -2698,7 +2698,7 @@ namespace DALC.Pay
                     try
                     {
                         oConn.Open();
-                        using (SqlTransaction oRec = (SqlTransaction)oConn.BeginTransaction())
+                        using (SqlTransaction oRec = oConn.BeginTransaction())
                         {
                             cmd.Connection = oConn;
                             cmd.Transaction = oRec;

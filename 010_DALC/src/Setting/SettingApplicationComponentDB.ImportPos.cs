@@ -23,7 +23,7 @@ namespace DALC.Setting
 				{
 					// Dynamic row: a misspelled or missing column, or a NULL in an int column,
 					// fails only at run time when cast.
-					dynamic posInsertGridData = (dynamic)con.QueryFirstOrDefault(query);
+					dynamic posInsertGridData = con.QueryFirstOrDefault(query);
 
 					// If any cast throws, the fields assigned before it keep their new values and
 					// the rest keep their old ones.
