@@ -65,7 +65,7 @@ namespace DALC.Official.PotentialCustomer
                     var Report = new ReportResult()
                     {
                         MessageRoot = null,
-                        Rows = (List<dynamic>)GridData,
+                        Rows = GridData,
                         SearchParameter = Sp.GetSearchParameterResult()
                     };
                     return Report;
