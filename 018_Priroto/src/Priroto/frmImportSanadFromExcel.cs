@@ -128,7 +128,7 @@ namespace Priroto
             // Grouping only merges consecutive rows. It relies on the ascending sort that
             // FetchPropertiesColumns applies to the Num_Sanad column. Rows that share a number but
             // are not adjacent become separate vouchers.
-            foreach (DataGridViewRow row in (IEnumerable)this.dgvData.Rows)
+            foreach (DataGridViewRow row in this.dgvData.Rows)
             {
                 // Application.DoEvents below lets the Cancel click run between rows. That click
                 // sets 2, and the loop stops at the next row.
