@@ -922,7 +922,7 @@ namespace SolriVel
         /// </summary>
         public bool ReadSaleMemory(ushort number)
         {
-            ushort tempNumber = (UInt16)number;
+            ushort tempNumber = number;
             byte[] ntemparray = new byte[2];
             bool ReadSaleMemory = false;
             if (isReadyForSendCommand() == true)

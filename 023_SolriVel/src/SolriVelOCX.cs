@@ -289,7 +289,7 @@ namespace SolriVel
             SerialLength = (byte)PreBar.Length;
             if (Input.IndexOf(PreBar) == 0)
             {
-                Input = (string)Input.Substring(SerialLength);
+                Input = Input.Substring(SerialLength);
             }
             SerialLength = (byte)Input.Length;
             // Only lengths 6 and 10 pass.
@@ -303,7 +303,7 @@ namespace SolriVel
             {
                 for (int i = 0; i < SerialLength; i++)
                 {
-                    MyChar = (string)Input.Substring(i, 1);
+                    MyChar = Input.Substring(i, 1);
                     // The position-6 dash check can only apply to the 10-character form.
                     if (i == 6)
                     {
