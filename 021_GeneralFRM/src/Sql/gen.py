@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Makes the schema resources that frmInsertUpdateDataBase, GeneralACT_CL and SqlTools read beside
+"""Makes the schema resources that frmInsertUpdateDataBase, GeneralACT.DataBase and SqlTools read beside
 SQLDATA.sql and SQLCTL.sql: the Fields lists (JSON axColumnSql: the ALTER TABLE that adds each column
 of each CREATE TABLE), the StoreDel scripts (a DROP for each CREATE PROCEDURE) and the PrimaryKey lists
 (JSON axColumnSqlPrimaryKey). Run it after changing SQLDATA.sql or SQLCTL.sql: python3 gen.py"""
