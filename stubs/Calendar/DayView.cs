@@ -1,5 +1,5 @@
 // Stand-in for the Calendar day-view control (Calendar.DayView, an outside WinForms control that no
-// registry serves; the tree holds only its loose pieces in 002_GeneralFRM/src/Calendar: ITool, the
+// registry serves; the tree holds only its loose pieces in src/Calendar: ITool, the
 // event handler delegates, SelectionType, ShowCountDateMode). Only the members the CRM appointment
 // forms use. It draws the shown days as columns of half-hour rows from StartHour, the appointments
 // that ResolveAppointments hands it as boxes with their border colour and title, keeps the selected

@@ -1,7 +1,7 @@
 // STAND-IN for the SafeNet Sentinel hardware key library (SentinelKey, INetKeys), a device that is
 // not on these machines and that no registry serves. It is a plain stand-in: it ALWAYS refuses.
 // No key is ever found, so every call returns a failure status and nothing passes the licence
-// check (005_CL CheckHardLock). It reads, writes and decodes nothing.
+// check (CL.Security.CheckHardLock). It reads, writes and decodes nothing.
 using System;
 
 public static class INetKeys

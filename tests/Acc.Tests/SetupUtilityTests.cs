@@ -9,7 +9,7 @@ using static CL.General;
 namespace Acc.Tests
 {
     /// <summary>
-    /// The text, number and date rules of 001_cynevoSetup/src/Utility, through its extension methods
+    /// The text, number and date rules of src/cynevo/Setup/Utility, through its extension methods
     /// (they hand on to cynevoUtility.NumbersTools and DateConvertor).
     /// </summary>
     public class SetupUtilityTests
