@@ -1532,10 +1532,10 @@ namespace Acc.Anbar
                 {
                     AddThisText("درحال کنترل اطلاعات سند مقابل ردیف " + (row.Index + 1));
                     IvAnbarArticle ivArt = frm.ReturnTagRow(row);
-                    int num = 1;
+                    int componentRowNumber = 1;
                     foreach (IvAnbarArticle iva in ivArt.KalaBOMListArticle)
                     {
-                        AddThisText("درحال کنترل اطلاعات کالای ساخته شده ردیف " + (num++) + " سند مقابل ");
+                        AddThisText("درحال کنترل اطلاعات کالای ساخته شده ردیف " + (componentRowNumber++) + " سند مقابل ");
                         FetchToListMogodiKalaSanadTolidForCheck(iva);
                         if (!CheckCodeKala(iva, frm.ReturnAnbarListInsUpd.Date1))
                         {
