@@ -675,8 +675,8 @@ namespace Acc.Cash
             {
                 return (this.CheckCodeMarkaz2ByCodeHesab() && this.CheckCodeMarkaz3ByCodeHesab());
             }
-            bool flag = this._CashArticle.CashType.ControlMarkaz2Vaset2 && !this.CheckCodeMarkaz2();
-            if (!flag)
+            bool markaz2Failed = this._CashArticle.CashType.ControlMarkaz2Vaset2 && !this.CheckCodeMarkaz2();
+            if (!markaz2Failed)
             {
                 // Example: with ControlMarkaz2Vaset2 and ControlMarkaz3Vaset2 both false, this
                 // returns true without looking at either centre. With only ControlMarkaz3Vaset2
@@ -698,8 +698,8 @@ namespace Acc.Cash
             {
                 return (this.CheckCodeMarkaz2ByCodeHesab() && this.CheckCodeMarkaz3ByCodeHesab());
             }
-            bool flag = this._CashArticle.CashType.ControlMarkaz2Magsad && !this.CheckCodeMarkaz2();
-            if (!flag)
+            bool markaz2Failed = this._CashArticle.CashType.ControlMarkaz2Magsad && !this.CheckCodeMarkaz2();
+            if (!markaz2Failed)
             {
                 return !this._CashArticle.CashType.ControlMarkaz3Magsad || this.CheckCodeMarkaz3();
             }
