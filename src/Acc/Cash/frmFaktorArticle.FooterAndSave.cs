@@ -89,11 +89,11 @@ namespace Acc.Cash
         }
         private void FetchTedadFromSizeType2(string strVal)
         {
-            object val = GridViewFaktor.CurrentRow.Cells[clmnTedad1.Name].Value;
+            object tedad1Value = GridViewFaktor.CurrentRow.Cells[clmnTedad1.Name].Value;
             double tedad1;
             // A Tedad1 already above zero is kept. Only a boxed double counts here, so a value
             // stored as another type falls through and is overwritten.
-            if (val is double && (tedad1 = (double)val) > 0) 
+            if (tedad1Value is double && (tedad1 = (double)tedad1Value) > 0) 
             {
                 return;
             }
@@ -128,29 +128,29 @@ namespace Acc.Cash
                 kala.MohasebeSizeInTedad == 2)
             {
                 string[] arrVal = strVal.Split('*');
-                double val = 0;
+                double sizeFactor = 0;
                 // Size type 0 multiplies the parts. Size type 1 doubles their sum. Example: "2*3"
-                // gives 6 for type 0 and 10 for type 1. Any other type leaves val at 0 and returns
+                // gives 6 for type 0 and 10 for type 1. Any other type leaves sizeFactor at 0 and returns
                 // below.
                 if (kala.MohasebeSizeType == 0)
                 {
-                    val = 1;
+                    sizeFactor = 1;
                     foreach (string s in arrVal)
                     {
-                        val = val * NumbersTools.ConvertString2Double(s);
+                        sizeFactor = sizeFactor * NumbersTools.ConvertString2Double(s);
                     }
                 }
                 else if (kala.MohasebeSizeType == 1)
                 {
-                    val = 0;
+                    sizeFactor = 0;
                     foreach (string s in arrVal)
                     {
-                        val = val + NumbersTools.ConvertString2Double(s);
+                        sizeFactor = sizeFactor + NumbersTools.ConvertString2Double(s);
                     }
-                    val = val * 2;
+                    sizeFactor = sizeFactor * 2;
                 }
 
-                if (val == 0) return;
+                if (sizeFactor == 0) return;
                 double tedad = 0;
                 
                 // Mode 1 derives Tedad1 from Tedad2. Mode 2 derives Tedad2 from Tedad1. The result
@@ -158,12 +158,12 @@ namespace Acc.Cash
                 if (kala.MohasebeSizeInTedad == 1)
                 {
                     tedad = NumbersTools.ConvertString2Double(cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad2));
-                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad1, (val * tedad).ToString());
+                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad1, (sizeFactor * tedad).ToString());
                 }
                 if (kala.MohasebeSizeInTedad == 2)
                 {
                     tedad = NumbersTools.ConvertString2Double(cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad1));
-                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad2, (val * tedad).ToString());
+                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnTedad2, (sizeFactor * tedad).ToString());
                 }
 
 
@@ -178,11 +178,11 @@ namespace Acc.Cash
             {
                 if (!ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_axArz.IsRial)
                 {
-                    double val = ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_axArz.ArzeshArz * 
+                    double gimat = ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_axArz.ArzeshArz * 
                           NumbersTools.ConvertString2Double(cynevoControl.FormListGrid.ReturnCellValue
                                                                 (GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnGimatArz));
 
-                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnGimat, val, false,true);
+                    cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, GridViewFaktor.CurrentRow.Index, clmnGimat, gimat, false,true);
                 }
             }
         }
