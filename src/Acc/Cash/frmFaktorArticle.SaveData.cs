@@ -204,16 +204,16 @@ namespace Acc.Cash
             foreach (var axFak in ReturnFaktorArticleUpdate)
             {
 
-                var flag = false;
+                var stillInList = false;
                 foreach (var axFakAdd in ListAxFakArt)
                 {
                     if (axFak.ID == axFakAdd.ID)
                     {
-                        flag = true;
+                        stillInList = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!stillInList)
                 {
                     axFak.IsDelete = true;
                     ListAxFakArt.Add(axFak);
@@ -532,7 +532,7 @@ namespace Acc.Cash
             axArt.Kala.Code_Kala = GridViewFaktor.ReturnValueCell(row, clmnCodeKala);
             axArt.FK_tbl_IvAnbarArticle = GridViewFaktor.ReturnValueCell(row, clmnCodeAnbar).ConvertString2Int();
             axArt.Radif = row.Index;
-            var flag = false;
+            var mergedIntoExisting = false;
             if (ReturnKalaFromTag(row.Index).CodeState == 1)
                 return;
             foreach (var axFak in _MogodiKalaForCheck)
@@ -541,11 +541,11 @@ namespace Acc.Cash
                 {
                     axFak.Tedad1 = axFak.Tedad1 + axArt.Tedad1;
                     axFak.Radif = axArt.Radif;
-                    flag = true;
+                    mergedIntoExisting = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!mergedIntoExisting)
                 _MogodiKalaForCheck.Add(axArt);
         }
 
