@@ -939,19 +939,19 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
 
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -998,12 +998,12 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region LevelReport
-            val.Value = ReturnRepoertLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnRepoertLevel;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1053,18 +1053,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region LevelReport
-            val.Value = ReturnFilterReport.ReportLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnFilterReport.ReportLevel;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region BooleanFilter
-            val.Value = ReturnFilterReport.BooleanFilter;
-            vals.Add(val);
+            discreteValue.Value = ReturnFilterReport.BooleanFilter;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["NewPageHesab"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1132,7 +1132,7 @@ namespace Acc.ControlForm
         void FetchParametrSanadPrintReport(ReportDocument RepDoc)
         {
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
         }
@@ -1175,24 +1175,24 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region LevelReport
-            val.Value = ReturnRepoertLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnRepoertLevel;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1236,24 +1236,24 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region LevelReport
-            val.Value = ReturnRepoertLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnRepoertLevel;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1298,12 +1298,12 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region LevelReport
-            val.Value = ReturnFilterReport.ReportLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnFilterReport.ReportLevel;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1449,55 +1449,55 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
 
             #region CodeKol
-            val.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeKol"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo1
-            val.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo1"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo2
-            val.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo2"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo3
-            val.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo3"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo4
-            val.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo4"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region LevelReport
-            val.Value = ReturnRepoertLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnRepoertLevel;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1538,12 +1538,12 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1585,18 +1585,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1637,18 +1637,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1690,18 +1690,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1861,18 +1861,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1910,12 +1910,12 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -1954,12 +1954,12 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -2009,55 +2009,55 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
 
             #region CodeKol
-            val.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeKol"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo1
-            val.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo1"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo2
-            val.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo2"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo3
-            val.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo3"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo4
-            val.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnShartReport.AzCodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnShartReport.AzCodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo4"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region LevelReport
-            val.Value = ReturnRepoertLevel;
-            vals.Add(val);
+            discreteValue.Value = ReturnRepoertLevel;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["LevelReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -2109,11 +2109,11 @@ namespace Acc.ControlForm
             try
             {
                 ParameterValues vals = new ParameterValues();
-                ParameterDiscreteValue val2 = new ParameterDiscreteValue();
+                ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
 
-                val2.Value = val;
-                vals.Add(val2);
+                discreteValue.Value = val;
+                vals.Add(discreteValue);
                 ParameterFieldDefinition dfdParamsh = parameterFieldDefinitions[parameterName];
                 dfdParamsh.ApplyCurrentValues(vals);
             }
@@ -2172,18 +2172,18 @@ namespace Acc.ControlForm
         {
             ReturnSathaCode rsc = new ReturnSathaCode();
             ParameterValues vals = new ParameterValues();
-            ParameterDiscreteValue val = new ParameterDiscreteValue();
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
 
             ParameterFieldDefinitions DfientitionParam = RepDoc.DataDefinition.ParameterFields;
             #region ShartDatNumSanad
-            val.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnNameDateNumShart.ReturnDateNumShartReport(ReturnShartReport).ToString();
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamsh = DfientitionParam["ShartDatNumSanad"];
             dfdParamsh.ApplyCurrentValues(vals);
             #endregion
             #region DateTimeReport
-            val.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
-            vals.Add(val);
+            discreteValue.Value = cynevo.code.CynevoCode.ReturnDateTimeReport.ReturnAllTimeReort;
+            vals.Add(discreteValue);
             ParameterFieldDefinition dfdParamef = DfientitionParam["DateTimeReport"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
@@ -2191,64 +2191,64 @@ namespace Acc.ControlForm
             #region CodeKol
             // The account code here comes from ReturnFilterReport, whereas the other parameter
             // setters read ReturnShartReport.
-            val.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameKolCodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeKol"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo1
-            val.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo1CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo1"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo2
-            val.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo2CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo2"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo3
-            val.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo3CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo3"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMo4
-            val.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameMo4CodeFromCode(ReturnFilterReport.AzCodeHesab.CodeHesab);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMo4"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
 
             #region CodeMarkaz1
-            val.Value = rsc.ReturnFullNameCodeMarkaz1FromCode(ReturnFilterReport);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameCodeMarkaz1FromCode(ReturnFilterReport);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMarkaz1"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMarkaz2
-            val.Value = rsc.ReturnFullNameCodeMarkaz2FromCode(ReturnFilterReport);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameCodeMarkaz2FromCode(ReturnFilterReport);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMarkaz2"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CodeMarkaz3
-            val.Value = rsc.ReturnFullNameCodeMarkaz3FromCode(ReturnFilterReport);
-            vals.Add(val);
+            discreteValue.Value = rsc.ReturnFullNameCodeMarkaz3FromCode(ReturnFilterReport);
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["CodeMarkaz3"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
 
             #region CheckGardeshdore
-            val.Value = ReturnFilterReport.GardeshAvalDore;
-            vals.Add(val);
+            discreteValue.Value = ReturnFilterReport.GardeshAvalDore;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["GardeshAvalDore"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
             #region CheckMandeAvaldore
-            val.Value = ReturnFilterReport.MandeAvalDore;
-            vals.Add(val);
+            discreteValue.Value = ReturnFilterReport.MandeAvalDore;
+            vals.Add(discreteValue);
             dfdParamef = DfientitionParam["MandeAvalDore"];
             dfdParamef.ApplyCurrentValues(vals);
             #endregion
