@@ -713,8 +713,8 @@ namespace Acc.Pay.Hogugi.Mosaede
         /// </summary>
         private bool CheckSelectedMah()
         {
-            int[] num = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
-            return num.All(i => cmbMah.cmbValue.SelectedIndex != i);
+            int[] months = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
+            return months.All(i => cmbMah.cmbValue.SelectedIndex != i);
         }
 
         private bool CheckArticle()
