@@ -41,7 +41,7 @@ namespace Acc.ImportForm
                     // InnerText joins the text of all descendants of the element. A value that is
                     // only whitespace becomes an empty string, and for the code or name fields
                     // that makes the record fail the check after the loop.
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     // Tag names are upper-cased and compared with upper-cased literals, so tag
                     // matching ignores case. Unrecognised tags are ignored. A tag repeated within
                     // one node overwrites the earlier value, because the last assignment wins.
@@ -49,7 +49,7 @@ namespace Acc.ImportForm
 
                     if (name == "Code".ToUpper())
                     {
-                        objKalaha.Code_Kala = text;
+                        objKalaha.Code_Kala = value;
                         // The fetch runs at the moment the Code element is met. Elements that come
                         // after Code in the same node assign their values afterwards, so they take
                         // precedence over whatever the fetch left on the object.
@@ -64,133 +64,133 @@ namespace Acc.ImportForm
                         // Persian text fields pass through ConvertIranToUniCode before storing.
                         // The code, account codes, barcodes and technical info fields are stored
                         // as read, only trimmed.
-                        objKalaha.NameKala_Fa = this.ConvertIranToUniCode(text);
+                        objKalaha.NameKala_Fa = this.ConvertIranToUniCode(value);
                         this.SetLableText(lblNameCode, objKalaha.NameKala_Fa);
                     }
                     else if (name == "NameKala_En".ToUpper())
-                        objKalaha.NameKala_En = this.ConvertIranToUniCode(text);
+                        objKalaha.NameKala_En = this.ConvertIranToUniCode(value);
                     else if (name == "Tedad2".ToUpper())
-                        objKalaha.Tedad2 = cynevoUtility.NumbersTools.ConvertString2Bool(text);
+                        objKalaha.Tedad2 = cynevoUtility.NumbersTools.ConvertString2Bool(value);
                     else if (name == "CodeHesab".ToUpper() || name == "Code_HesabDari".ToUpper())
-                        objKalaha.Code_HesabDari = text;
+                        objKalaha.Code_HesabDari = value;
                     else if (name == "BarCode".ToUpper() || name == "BarCode_Kala".ToUpper())
-                        objKalaha.BarCode_Kala = text;
+                        objKalaha.BarCode_Kala = value;
                     else if (name == "BarCode2".ToUpper() || name == "BarCode_Kala2".ToUpper() || name == "BarCode_KalaVahed2".ToUpper())
-                        objKalaha.BarCode_KalaVahed2 = text;
+                        objKalaha.BarCode_KalaVahed2 = value;
                     else if (name == "CodeGaranti".ToUpper() || name == "Code_Garanti".ToUpper())
-                        objKalaha.Code_Garanti = text;
+                        objKalaha.Code_Garanti = value;
                     else if (name == "TechnicalInfo1".ToUpper() || name == "Info1".ToUpper())
-                        objKalaha.TechnicalInfo1 = text;
+                        objKalaha.TechnicalInfo1 = value;
                     else if (name == "TechnicalInfo2".ToUpper() || name == "Info2".ToUpper())
-                        objKalaha.TechnicalInfo2 = text;
+                        objKalaha.TechnicalInfo2 = value;
                     else if (name == "TechnicalInfo3".ToUpper() || name == "Info3".ToUpper())
-                        objKalaha.TechnicalInfo3 = text;
+                        objKalaha.TechnicalInfo3 = value;
                     else if (name == "TedadBaste1".ToUpper() || name == "TedadDarBaste1New".ToUpper())
-                        objKalaha.TedadDarBaste1 = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.TedadDarBaste1 = cynevoUtility.NumbersTools.ConvertString2Double(value);
                     else if (name == "TedadBaste2".ToUpper() || name == "TedadDarBaste2New".ToUpper())
-                        objKalaha.TedadDarBaste2 = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.TedadDarBaste2 = cynevoUtility.NumbersTools.ConvertString2Double(value);
 
                     else if (name == "Vahed1".ToUpper())
-                        objKalaha.FK_tbl_axVahed1.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.FK_tbl_axVahed1.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "Vahed2".ToUpper())
-                        objKalaha.FK_tbl_axVahed2.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.FK_tbl_axVahed2.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "MablagFromVahed".ToUpper())
-                        objKalaha.MablagFromVahed = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.MablagFromVahed = cynevoUtility.NumbersTools.ConvertString2Int(value);
 
                     else if (name == "Kharid1".ToUpper() || name == "MablagKharid1".ToUpper())
-                        objKalaha.MablagKharid1 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagKharid1 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Kharid2".ToUpper() || name == "MablagKharid2".ToUpper())
-                        objKalaha.MablagKharid2 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagKharid2 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Kharid3".ToUpper() || name == "MablagKharid3".ToUpper())
-                        objKalaha.MablagKharid3 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagKharid3 = cynevoUtility.NumbersTools.ConvertString2Long(value);
 
                     else if (name == "Frosh1".ToUpper() || name == "MablagFrosh1".ToUpper())
-                        objKalaha.MablagFrosh1 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagFrosh1 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Frosh2".ToUpper() || name == "MablagFrosh2".ToUpper())
-                        objKalaha.MablagFrosh2 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagFrosh2 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Frosh3".ToUpper() || name == "MablagFrosh3".ToUpper())
-                        objKalaha.MablagFrosh3 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagFrosh3 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Frosh4".ToUpper() || name == "MablagFrosh4".ToUpper())
-                        objKalaha.MablagFrosh4 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagFrosh4 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Frosh5".ToUpper() || name == "MablagFrosh5".ToUpper())
-                        objKalaha.MablagFrosh5 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.MablagFrosh5 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "Frosh61".ToUpper() || name == "MablagFrosh61".ToUpper())
-                        objKalaha.MablagFrosh61 = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.MablagFrosh61 = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "Frosh62".ToUpper() || name == "MablagFrosh62".ToUpper())
-                        objKalaha.MablagFrosh62 = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.MablagFrosh62 = cynevoUtility.NumbersTools.ConvertString2Int(value);
 
                     else if (name == "SodDarsad".ToUpper())
-                        objKalaha.SodDarsad = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.SodDarsad = cynevoUtility.NumbersTools.ConvertString2Double(value);
                     else if (name == "AvarezDarsad".ToUpper())
-                        objKalaha.AvarezDarsad = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.AvarezDarsad = cynevoUtility.NumbersTools.ConvertString2Double(value);
                     else if (name == "Takhfif1Darsad".ToUpper())
-                        objKalaha.Takhfif1Darsad = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.Takhfif1Darsad = cynevoUtility.NumbersTools.ConvertString2Double(value);
                     else if (name == "Takhfif2Darsad".ToUpper())
-                        objKalaha.Takhfif2Darsad = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.Takhfif2Darsad = cynevoUtility.NumbersTools.ConvertString2Double(value);
                     else if (name == "Takhfif3Darsad".ToUpper())
-                        objKalaha.Takhfif3Darsad = cynevoUtility.NumbersTools.ConvertString2Double(text);
+                        objKalaha.Takhfif3Darsad = cynevoUtility.NumbersTools.ConvertString2Double(value);
 
                     else if (name == "Esteghrar1".ToUpper())
-                        objKalaha.Esteghrar1 = this.ConvertIranToUniCode(text);
+                        objKalaha.Esteghrar1 = this.ConvertIranToUniCode(value);
                     else if (name == "Esteghrar2".ToUpper())
-                        objKalaha.Esteghrar2 = this.ConvertIranToUniCode(text);
+                        objKalaha.Esteghrar2 = this.ConvertIranToUniCode(value);
                     else if (name == "Esteghrar3".ToUpper())
-                        objKalaha.Esteghrar3 = this.ConvertIranToUniCode(text);
+                        objKalaha.Esteghrar3 = this.ConvertIranToUniCode(value);
                     else if (name == "Fani".ToUpper())
-                        objKalaha.Fani = this.ConvertIranToUniCode(text);
+                        objKalaha.Fani = this.ConvertIranToUniCode(value);
                     else if (name == "Sayer1".ToUpper())
-                        objKalaha.Sayer1 = this.ConvertIranToUniCode(text);
+                        objKalaha.Sayer1 = this.ConvertIranToUniCode(value);
                     else if (name == "Sayer2".ToUpper())
-                        objKalaha.Sayer2 = this.ConvertIranToUniCode(text);
+                        objKalaha.Sayer2 = this.ConvertIranToUniCode(value);
                     else if (name == "Sayer3".ToUpper())
-                        objKalaha.Sayer3 = this.ConvertIranToUniCode(text);
+                        objKalaha.Sayer3 = this.ConvertIranToUniCode(value);
                     else if (name == "ShomareTartib".ToUpper())
-                        objKalaha.ShomareTartib = this.ConvertIranToUniCode(text);
+                        objKalaha.ShomareTartib = this.ConvertIranToUniCode(value);
                     else if (name == "TagdidSefaresh".ToUpper())
-                        objKalaha.TagdidSefaresh = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.TagdidSefaresh = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "NoghteBohrani".ToUpper())
-                        objKalaha.NoghteBohrani = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.NoghteBohrani = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "SaghfMogodi".ToUpper())
-                        objKalaha.SaghfMogodi = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.SaghfMogodi = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "DarsadFroush1".ToUpper())
-                        objKalaha.DarsadFroush1 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.DarsadFroush1 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "DarsadFroush2".ToUpper())
-                        objKalaha.DarsadFroush2 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.DarsadFroush2 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "DarsadFroush3".ToUpper())
-                        objKalaha.DarsadFroush3 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.DarsadFroush3 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "DarsadFroush4".ToUpper())
-                        objKalaha.DarsadFroush4 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.DarsadFroush4 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "DarsadFroush5".ToUpper())
-                        objKalaha.DarsadFroush5 = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objKalaha.DarsadFroush5 = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "MakeBarCodeSerialKala".ToUpper())
-                        objKalaha.MakeBarCodeSerialKala = cynevoUtility.NumbersTools.ConvertString2Bool(text);
+                        objKalaha.MakeBarCodeSerialKala = cynevoUtility.NumbersTools.ConvertString2Bool(value);
                     else if (name == "InsertLastSerialPrinted".ToUpper())
-                        objKalaha.InsertLastSerialPrinted = cynevoUtility.NumbersTools.ConvertString2Bool(text);
+                        objKalaha.InsertLastSerialPrinted = cynevoUtility.NumbersTools.ConvertString2Bool(value);
                     else if (name == "CodeState".ToUpper())
-                        objKalaha.CodeState = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.CodeState = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "MohasebeSizeInTedad".ToUpper())
-                        objKalaha.MohasebeSizeInTedad = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.MohasebeSizeInTedad = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "MohasebeSizeType".ToUpper())
-                        objKalaha.MohasebeSizeType = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.MohasebeSizeType = cynevoUtility.NumbersTools.ConvertString2Int(value);
 
                     else if (name == "LenSerialKala".ToUpper())
-                        objKalaha.LenSerialKala = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.LenSerialKala = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "ModatZaman".ToUpper())
-                        objKalaha.ModatZaman = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objKalaha.ModatZaman = cynevoUtility.NumbersTools.ConvertString2Int(value);
 
                     else if (name == "NoMohasebeAvarezDarsadi".ToUpper())
-                        objKalaha.NoMohasebeAvarezDarsadi = cynevoUtility.NumbersTools.ConvertString2Bool(text);
+                        objKalaha.NoMohasebeAvarezDarsadi = cynevoUtility.NumbersTools.ConvertString2Bool(value);
 
                     else if (name == "SizeKala".ToUpper())
-                        objKalaha.SizeKala = this.ConvertIranToUniCode(text);
+                        objKalaha.SizeKala = this.ConvertIranToUniCode(value);
                     else if (name == "Code_HesabDari2".ToUpper())
-                        objKalaha.Code_HesabDari2 = text;
+                        objKalaha.Code_HesabDari2 = value;
                     else if (name == "Code_HesabDari3".ToUpper())
-                        objKalaha.Code_HesabDari3 = text;
+                        objKalaha.Code_HesabDari3 = value;
                     else if (name == "Code_HesabDari4".ToUpper())
-                        objKalaha.Code_HesabDari4 = text;
+                        objKalaha.Code_HesabDari4 = value;
                     else if (name == "Code_HesabDari5".ToUpper())
-                        objKalaha.Code_HesabDari5 = text;
+                        objKalaha.Code_HesabDari5 = value;
                 }
 
                 // A record needs both a code and a Persian name. A node missing either is dropped
@@ -259,14 +259,14 @@ namespace Acc.ImportForm
 
                 foreach (System.Xml.XmlNode childNode in node.ChildNodes)
                 {
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     string name = childNode.Name.ToUpper();
 
                     // Either Code or FK_tbl_axKalaha supplies the item key. The value is stored as
                     // read, without conversion.
                     if (name == "Code".ToUpper() || name == "FK_tbl_axKalaha".ToUpper())
                     {
-                        objKalaha.FK_tbl_axKalaha = text;
+                        objKalaha.FK_tbl_axKalaha = value;
                         // The same ordering rule applies as for items. Elements after the key
                         // element are assigned after LoadParametrsKala runs, so they take
                         // precedence over what it loaded.
@@ -276,67 +276,67 @@ namespace Acc.ImportForm
                     }
 
                     else if (name == "ContentParametr1Kalaha".ToUpper())
-                        objKalaha.ContentParametr1Kalaha = text.ToDouble();
+                        objKalaha.ContentParametr1Kalaha = value.ToDouble();
                     else if (name == "ContentParametr2Kalaha".ToUpper())
-                        objKalaha.ContentParametr2Kalaha = text.ToDouble();
+                        objKalaha.ContentParametr2Kalaha = value.ToDouble();
                     else if (name == "ContentParametr3Kalaha".ToUpper())
-                        objKalaha.ContentParametr3Kalaha = text.ToDouble();
+                        objKalaha.ContentParametr3Kalaha = value.ToDouble();
                     else if (name == "ContentParametr4Kalaha".ToUpper())
-                        objKalaha.ContentParametr4Kalaha = text.ToDouble();
+                        objKalaha.ContentParametr4Kalaha = value.ToDouble();
                     else if (name == "ContentParametr5Kalaha".ToUpper())
-                        objKalaha.ContentParametr5Kalaha = text.ToDouble();
+                        objKalaha.ContentParametr5Kalaha = value.ToDouble();
 
                     else if (name == "MablagParametr1Kalaha".ToUpper())
-                        objKalaha.MablagParametr1Kalaha = text.ToLong();
+                        objKalaha.MablagParametr1Kalaha = value.ToLong();
                     else if (name == "MablagParametr2Kalaha".ToUpper())
-                        objKalaha.MablagParametr2Kalaha = text.ToLong();
+                        objKalaha.MablagParametr2Kalaha = value.ToLong();
                     else if (name == "MablagParametr3Kalaha".ToUpper())
-                        objKalaha.MablagParametr3Kalaha = text.ToLong();
+                        objKalaha.MablagParametr3Kalaha = value.ToLong();
                     else if (name == "MablagParametr4Kalaha".ToUpper())
-                        objKalaha.MablagParametr4Kalaha = text.ToLong();
+                        objKalaha.MablagParametr4Kalaha = value.ToLong();
                     else if (name == "MablagParametr5Kalaha".ToUpper())
-                        objKalaha.MablagParametr5Kalaha = text.ToLong();
+                        objKalaha.MablagParametr5Kalaha = value.ToLong();
 
                     else if (name == "SharhParametr1Kalaha".ToUpper())
-                        objKalaha.SharhParametr1Kalaha = text;
+                        objKalaha.SharhParametr1Kalaha = value;
                     else if (name == "SharhParametr2Kalaha".ToUpper())
-                        objKalaha.SharhParametr2Kalaha = text;
+                        objKalaha.SharhParametr2Kalaha = value;
                     else if (name == "SharhParametr3Kalaha".ToUpper())
-                        objKalaha.SharhParametr3Kalaha = text;
+                        objKalaha.SharhParametr3Kalaha = value;
                     else if (name == "SharhParametr4Kalaha".ToUpper())
-                        objKalaha.SharhParametr4Kalaha = text;
+                        objKalaha.SharhParametr4Kalaha = value;
                     else if (name == "SharhParametr5Kalaha".ToUpper())
-                        objKalaha.SharhParametr5Kalaha = text;
+                        objKalaha.SharhParametr5Kalaha = value;
                     else if (name == "SharhParametr6Kalaha".ToUpper())
-                        objKalaha.SharhParametr6Kalaha = text;
+                        objKalaha.SharhParametr6Kalaha = value;
                     else if (name == "SharhParametr7Kalaha".ToUpper())
-                        objKalaha.SharhParametr7Kalaha = text;
+                        objKalaha.SharhParametr7Kalaha = value;
                     else if (name == "SharhParametr8Kalaha".ToUpper())
-                        objKalaha.SharhParametr8Kalaha = text;
+                        objKalaha.SharhParametr8Kalaha = value;
                     else if (name == "SharhParametr9Kalaha".ToUpper())
-                        objKalaha.SharhParametr9Kalaha = text;
+                        objKalaha.SharhParametr9Kalaha = value;
                     else if (name == "SharhParametr10Kalaha".ToUpper())
-                        objKalaha.SharhParametr10Kalaha = text;
+                        objKalaha.SharhParametr10Kalaha = value;
                     else if (name == "SharhParametr11Kalaha".ToUpper())
-                        objKalaha.SharhParametr11Kalaha = text;
+                        objKalaha.SharhParametr11Kalaha = value;
                     else if (name == "SharhParametr12Kalaha".ToUpper())
-                        objKalaha.SharhParametr12Kalaha = text;
+                        objKalaha.SharhParametr12Kalaha = value;
                     else if (name == "SharhParametr13Kalaha".ToUpper())
-                        objKalaha.SharhParametr13Kalaha = text;
+                        objKalaha.SharhParametr13Kalaha = value;
                     else if (name == "SharhParametr14Kalaha".ToUpper())
-                        objKalaha.SharhParametr14Kalaha = text;
+                        objKalaha.SharhParametr14Kalaha = value;
                     else if (name == "SharhParametr15Kalaha".ToUpper())
-                        objKalaha.SharhParametr15Kalaha = text;
+                        objKalaha.SharhParametr15Kalaha = value;
                     else if (name == "SharhParametr16Kalaha".ToUpper())
-                        objKalaha.SharhParametr16Kalaha = text;
+                        objKalaha.SharhParametr16Kalaha = value;
                     else if (name == "SharhParametr17Kalaha".ToUpper())
-                        objKalaha.SharhParametr17Kalaha = text;
+                        objKalaha.SharhParametr17Kalaha = value;
                     else if (name == "SharhParametr18Kalaha".ToUpper())
-                        objKalaha.SharhParametr18Kalaha = text;
+                        objKalaha.SharhParametr18Kalaha = value;
                     else if (name == "SharhParametr19Kalaha".ToUpper())
-                        objKalaha.SharhParametr19Kalaha = text;
+                        objKalaha.SharhParametr19Kalaha = value;
                     else if (name == "SharhParametr20Kalaha".ToUpper())
-                        objKalaha.SharhParametr20Kalaha = text;
+                        objKalaha.SharhParametr20Kalaha = value;
                 }
 
                 // Only the item key is required for parameter records. There is no name check,
@@ -382,25 +382,25 @@ namespace Acc.ImportForm
 
                 foreach (System.Xml.XmlNode childNode in node.ChildNodes)
                 {
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     string name = childNode.Name.ToUpper();
 
                     if (name == "Code".ToUpper())
                     {
                         // The code is converted to a number here, so the label shows the converted
                         // value rather than the raw text.
-                        objArz.CodeArz = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objArz.CodeArz = cynevoUtility.NumbersTools.ConvertString2Int(value);
                         this.SetLableText(lblCode, objArz.CodeArz.ToString());
                     }
                     else if (name == "Name".ToUpper())
                     {
-                        objArz.NameArz = this.ConvertIranToUniCode(text);
+                        objArz.NameArz = this.ConvertIranToUniCode(value);
                         this.SetLableText(lblNameCode, objArz.NameArz);
                     }
                     else if (name == "Arzesh".ToUpper())
-                        objArz.ArzeshArz = cynevoUtility.NumbersTools.ConvertString2Long(text);
+                        objArz.ArzeshArz = cynevoUtility.NumbersTools.ConvertString2Long(value);
                     else if (name == "IsRial".ToUpper())
-                        objArz.IsRial = cynevoUtility.NumbersTools.ConvertString2Bool(text);
+                        objArz.IsRial = cynevoUtility.NumbersTools.ConvertString2Bool(value);
                     
                 }
 
@@ -449,19 +449,19 @@ namespace Acc.ImportForm
 
                 foreach (System.Xml.XmlNode childNode in node.ChildNodes)
                 {
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     string name = childNode.Name.ToUpper();
 
                     // Code and CodeVahed both set the unit code. If both appear, the later one in
                     // the node wins.
                     if (name == "Code".ToUpper() || name == "CodeVahed".ToUpper())
                     {
-                        objCoding.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.CodeVahed = cynevoUtility.NumbersTools.ConvertString2Int(value);
                         this.SetLableText(lblCode, objCoding.CodeVahed.ToString());
                     }
                     else if (name == "Name".ToUpper() || name == "NameVahed".ToUpper())
                     {
-                        objCoding.NameVahed = this.ConvertIranToUniCode(text);
+                        objCoding.NameVahed = this.ConvertIranToUniCode(value);
                         this.SetLableText(lblNameCode, objCoding.NameVahed);
                     }
                 }
@@ -511,31 +511,31 @@ namespace Acc.ImportForm
 
                 foreach (System.Xml.XmlNode childNode in node.ChildNodes)
                 {
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     string name = childNode.Name.ToUpper();
 
                     // Code and CodeAnbar both set the warehouse code. If both appear, the later
                     // one in the node wins.
                     if (name == "Code".ToUpper() || name == "CodeAnbar".ToUpper())
                     {
-                        objCoding.CodeAnbar = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.CodeAnbar = cynevoUtility.NumbersTools.ConvertString2Int(value);
                         this.SetLableText(lblCode, objCoding.CodeAnbar.ToString());
                     }
                     else if (name == "Name".ToUpper() || name == "NameAnbar".ToUpper())
                     {
-                        objCoding.NameAnbar = this.ConvertIranToUniCode(text);
+                        objCoding.NameAnbar = this.ConvertIranToUniCode(value);
                         this.SetLableText(lblNameCode, objCoding.NameAnbar);
                     }
                     else if(name == "NahveGimatGozari".ToUpper())
-                        objCoding.NahveGimatGozari = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.NahveGimatGozari = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if(name == "FK_tbl_IvKalahaStart".ToUpper())
-                        objCoding.FK_tbl_axKalahaStart.Code_Kala = text;
+                        objCoding.FK_tbl_axKalahaStart.Code_Kala = value;
                     else if(name == "FK_tbl_IvKalahaEnd".ToUpper())
-                        objCoding.FK_tbl_axKalahaEnd.Code_Kala = text;
+                        objCoding.FK_tbl_axKalahaEnd.Code_Kala = value;
                     else if(name == "Num2JoinByOtherAnbar".ToUpper())
-                        objCoding.Num2JoinByOtherAnbar = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.Num2JoinByOtherAnbar = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if(name == "Num3JoinByOtherAnbar".ToUpper())
-                        objCoding.Num3JoinByOtherAnbar = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.Num3JoinByOtherAnbar = cynevoUtility.NumbersTools.ConvertString2Int(value);
 
                 }
 
@@ -584,7 +584,7 @@ namespace Acc.ImportForm
 
                 foreach (System.Xml.XmlNode childNode in node.ChildNodes)
                 {
-                    string text = childNode.InnerText.Trim();
+                    string value = childNode.InnerText.Trim();
                     string name = childNode.Name.ToUpper();
 
                     // This accepts the same Code/CodeAnbar and Name/NameAnbar tags as the
@@ -594,14 +594,14 @@ namespace Acc.ImportForm
                     {
                         // The warehouse type code comes from the same tags as a warehouse code.
                         // The label shows the converted number.
-                        objCoding.CodeAnbarType = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.CodeAnbarType = cynevoUtility.NumbersTools.ConvertString2Int(value);
                         this.SetLableText(lblCode, objCoding.CodeAnbarType.ToString());
                     }
                     else if(name == "Tashkis".ToUpper())
-                        objCoding.Tashkis = cynevoUtility.NumbersTools.ConvertString2Int(text);
+                        objCoding.Tashkis = cynevoUtility.NumbersTools.ConvertString2Int(value);
                     else if (name == "Name".ToUpper() || name == "NameAnbar".ToUpper())
                     {
-                        objCoding.NameType = this.ConvertIranToUniCode(text);
+                        objCoding.NameType = this.ConvertIranToUniCode(value);
                         this.SetLableText(lblNameCode, objCoding.NameType);
                     }
                 }
