@@ -45,26 +45,26 @@ namespace Acc.KharidForush.DataSaleGorup
             this.cmbParametr1.OnComboBoxValue_SelectedIndexChanged -= new PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(CmbParametr1_OnComboBoxValue_SelectedIndexChanged);
             this.cmbParametr2.OnComboBoxValue_SelectedIndexChanged -= new PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(CmbParametr2_OnComboBoxValue_SelectedIndexChanged);
             var component = new frDataSaleGorupComponent();
-            var list = new List<frDataSaleGorup>();
+            var sheets = new List<frDataSaleGorup>();
             this.dgvList.ClearRows(true);
             if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.DataSaleGorup.MoshahedeDataSaleGorup)
-                && component.LoadListForShow(list, this.ReturnFilter()) == ComponentStatus.OperationSuccessful)
+                && component.LoadListForShow(sheets, this.ReturnFilter()) == ComponentStatus.OperationSuccessful)
             {
-                foreach (var obj in list)
+                foreach (var sheet in sheets)
                 {
                     var row1 = this.dgvList.Rows[this.dgvList.Rows.Add(new object[]
                     {
-                        obj.IsOkForm,
-                        obj.Num,
-                        obj.Date1Str,
-                        obj.Sharh,
-                        obj.Tozihat,
-                        obj.FK_tbl_pyGadavelParametr1.SharhGadavel,
-                        obj.FK_tbl_pyGadavelParametr2.SharhGadavel,
-                        obj.TedadKala,
-                        obj.TedadMoshtari
+                        sheet.IsOkForm,
+                        sheet.Num,
+                        sheet.Date1Str,
+                        sheet.Sharh,
+                        sheet.Tozihat,
+                        sheet.FK_tbl_pyGadavelParametr1.SharhGadavel,
+                        sheet.FK_tbl_pyGadavelParametr2.SharhGadavel,
+                        sheet.TedadKala,
+                        sheet.TedadMoshtari
                     })];
-                    row1.Tag = obj;
+                    row1.Tag = sheet;
                 }
             }
             this.dgvList.LoadRowSelected();
