@@ -126,13 +126,13 @@ namespace Acc.KharidForush
                 // Values must follow the designer's column order: Radif, Select, code, Sharh,
                 // Tedad1, Gimat, Mablag, discount, Avarez, then MablagKhales in the last column.
                 // Every row starts unticked.
-                int num = dgvList.Rows.Add(art.Radif, false, art.Kala.Code_Kala,
+                int rowIndex = dgvList.Rows.Add(art.Radif, false, art.Kala.Code_Kala,
                             art.Sharh, art.Tedad1, art.Gimat, art.Mablag,
                             art.MablagTakhfif1, art.MablagAvarez1,
                             art.MablagKhales);
                 // The row keeps its article in Tag; RowEnter and OK read it back from there, not
                 // from the cells.
-                dgvList.Rows[num].Tag = art;
+                dgvList.Rows[rowIndex].Tag = art;
             }
             // With no rows there is no code to show, so the panel is left as it is.
             if (dgvList.Rows.Count > 0)
