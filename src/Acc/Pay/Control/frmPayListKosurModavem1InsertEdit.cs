@@ -33,15 +33,15 @@ namespace Acc.Pay.Control
             ComponentStatus st;
             if (_KosurModavemType == 1)
             {
-                var list = new List<pyKosurModavem1InsertEdit>();
-                st = new pyKosurModavem1InsertEditComponent().LoadListKosurModavem1InsertEdit(list, new pyKosurModavem1InsertEdit { FK_tbl_pyPersonel = _CodePersonel });
-                foreach (var k in list) Add(k.NumDarkhast, k.DateStartStr, k.Sharh);
+                var requests = new List<pyKosurModavem1InsertEdit>();
+                st = new pyKosurModavem1InsertEditComponent().LoadListKosurModavem1InsertEdit(requests, new pyKosurModavem1InsertEdit { FK_tbl_pyPersonel = _CodePersonel });
+                foreach (var k in requests) Add(k.NumDarkhast, k.DateStartStr, k.Sharh);
             }
             else
             {
-                var list = new List<pyKosurModavem2InsertEdit>();
-                st = new pyKosurModavem2InsertEditComponent().LoadListKosurModavem2InsertEdit(list, new pyKosurModavem2InsertEdit { FK_tbl_pyPersonel = _CodePersonel });
-                foreach (var k in list) Add(k.NumDarkhast, k.DateStartStr, k.Sharh);
+                var requests = new List<pyKosurModavem2InsertEdit>();
+                st = new pyKosurModavem2InsertEditComponent().LoadListKosurModavem2InsertEdit(requests, new pyKosurModavem2InsertEdit { FK_tbl_pyPersonel = _CodePersonel });
+                foreach (var k in requests) Add(k.NumDarkhast, k.DateStartStr, k.Sharh);
             }
             if (st != ComponentStatus.OperationSuccessful)
                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
