@@ -25,8 +25,8 @@ namespace Acc.Pay.Paye
             // The label shows the Eidi exemption plus the bracket-1 amount. For example,
             // 10,000,000 + 40,000,000 gives 50,000,000, with group separators from the "N0"
             // format.
-            long val = txtMade131MablagMoafiatEidi.TextLong + txtMade131Mablag1.TextLong;
-            lblMade131Mablag1.Text = "مبلغ معافیت مالیات موضوع ماده ۱۳۱(مبلغ ردیف ۱ جدول) با احتساب معافیت عیدی مبلغ " + val.ToString("N0") + " ریال میباشد";
+            long totalExemption = txtMade131MablagMoafiatEidi.TextLong + txtMade131Mablag1.TextLong;
+            lblMade131Mablag1.Text = "مبلغ معافیت مالیات موضوع ماده ۱۳۱(مبلغ ردیف ۱ جدول) با احتساب معافیت عیدی مبلغ " + totalExemption.ToString("N0") + " ریال میباشد";
         }
 
         #endregion
