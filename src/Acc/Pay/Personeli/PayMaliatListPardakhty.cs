@@ -95,8 +95,8 @@ namespace Acc.Pay.Personeli
                 foreach (string name in FieldNames)
                 {
                     var prop = typeof(pyMaliatListPardakhty).GetProperty(name);
-                    string text = fields[name].Text.Trim();
-                    prop.SetValue(p, prop.PropertyType == typeof(string) ? text : Convert.ChangeType(text.Length == 0 ? "0" : text.Replace(",", ""), prop.PropertyType));
+                    string fieldText = fields[name].Text.Trim();
+                    prop.SetValue(p, prop.PropertyType == typeof(string) ? fieldText : Convert.ChangeType(fieldText.Length == 0 ? "0" : fieldText.Replace(",", ""), prop.PropertyType));
                 }
                 p.DateSabtDaftar = DateOf(p.DateSabtDaftarStr);
                 p.DateCheq = DateOf(p.DateCheqStr);
