@@ -150,12 +150,12 @@ namespace Acc.Pay.Report
             // Starts from the continuous deductions taken from taxable income. The worker's
             // insurance share is added only when the insurance-share exemption on the payslip is
             // positive, so a payslip with no such exemption keeps the base amount unchanged.
-            long num = row.Fish_KasrKosuratModavemAzDaramadMashmolMaliatFish;
+            long deductions = row.Fish_KasrKosuratModavemAzDaramadMashmolMaliatFish;
             if (row.Fish_MoafiatMaliatDoHaftomSahmBimeKargar > 0L)
             {
-                num += row.Fish_BimeSahmeKargar;
+                deductions += row.Fish_BimeSahmeKargar;
             }
-            return num;
+            return deductions;
         }
 
         private object ReturnField20(PayDataSet.tbl_pyFishHogugRow row)
