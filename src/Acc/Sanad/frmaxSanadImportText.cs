@@ -57,18 +57,18 @@ namespace Acc.Sanad
                 if (line.Trim().Length == 0)
                     continue;
                 string[] col = line.Split(split);
-                int num = NumbersTools.ConvertString2Int(col[0].Trim());
-                if (!byNum.TryGetValue(num, out axHeaderSanad head))
+                int numSanad = NumbersTools.ConvertString2Int(col[0].Trim());
+                if (!byNum.TryGetValue(numSanad, out axHeaderSanad head))
                 {
                     head = new axHeaderSanad();
-                    head.Num_Sanad = num;
+                    head.Num_Sanad = numSanad;
                     head.ListArticle = new List<axArticleSanad>();
-                    byNum.Add(num, head);
+                    byNum.Add(numSanad, head);
                     lstSanad.Add(head);
                 }
                 if (col.Length < ColumnCount)
                 {
-                    badNum.Add(num);
+                    badNum.Add(numSanad);
                     continue;
                 }
                 if (head.ListArticle.Count == 0)
