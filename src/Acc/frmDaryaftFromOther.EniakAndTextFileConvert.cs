@@ -27,15 +27,15 @@ namespace Acc
 		/// </summary>
 		private int ReturnLenCoding()
 		{
-			int num = 0;
-			int num2 = 0;
-			string text = txtCodingHesab.Text;
-			for (int i = 0; i < text.Length; i++)
+			int totalLength = 0;
+			int lengthSoFar = 0;
+			string coding = txtCodingHesab.Text;
+			for (int i = 0; i < coding.Length; i++)
 			{
-				num = int.Parse(text.Substring(i, 1)) + num2;
-				num2 = num;
+				totalLength = int.Parse(coding.Substring(i, 1)) + lengthSoFar;
+				lengthSoFar = totalLength;
 			}
-			return num;
+			return totalLength;
 		}
 
 		private void txtCodeHesabKharid_TextChanged(object sender, EventArgs e)
@@ -49,13 +49,13 @@ namespace Acc
 		/// </summary>
 		private void txtCodingHesab_TextChanged(object sender, EventArgs e)
 		{
-			string text = txtCodingHesab.Text;
-			strGroh = NumbersTools.ReturnSubstringFromString(text, 0, 1, start_index_is_one_base: false);
-			strKol = NumbersTools.ReturnSubstringFromString(text, 1, 1, start_index_is_one_base: false);
-			strMo1 = NumbersTools.ReturnSubstringFromString(text, 2, 1, start_index_is_one_base: false);
-			strMo2 = NumbersTools.ReturnSubstringFromString(text, 3, 1, start_index_is_one_base: false);
-			strMo3 = NumbersTools.ReturnSubstringFromString(text, 4, 1, start_index_is_one_base: false);
-			strMo4 = NumbersTools.ReturnSubstringFromString(text, 5, 1, start_index_is_one_base: false);
+			string coding = txtCodingHesab.Text;
+			strGroh = NumbersTools.ReturnSubstringFromString(coding, 0, 1, start_index_is_one_base: false);
+			strKol = NumbersTools.ReturnSubstringFromString(coding, 1, 1, start_index_is_one_base: false);
+			strMo1 = NumbersTools.ReturnSubstringFromString(coding, 2, 1, start_index_is_one_base: false);
+			strMo2 = NumbersTools.ReturnSubstringFromString(coding, 3, 1, start_index_is_one_base: false);
+			strMo3 = NumbersTools.ReturnSubstringFromString(coding, 4, 1, start_index_is_one_base: false);
+			strMo4 = NumbersTools.ReturnSubstringFromString(coding, 5, 1, start_index_is_one_base: false);
 			iTaGroh = NumbersTools.ConvertString2Int(strGroh);
 			iTaKol = iTaGroh + NumbersTools.ConvertString2Int(strKol);
 			iTaMo1 = iTaKol + NumbersTools.ConvertString2Int(strMo1);
@@ -114,27 +114,27 @@ namespace Acc
 			{
 				fakLst = new List<axFaktorList>();
 				axFaktorList axFaktorList = new axFaktorList();
-				int num = 1;
+				int lineNumber = 1;
 				foreach (string item in strReadEniak)
 				{
-					string[] array = item.Split('♣');
+					string[] fields = item.Split('♣');
 					// Lines with fewer than 13 fields are skipped without notice.
-					if (array.Length < 13)
+					if (fields.Length < 13)
 					{
 						continue;
 					}
-					int num2 = NumbersTools.ConvertString2Int(array[0]);
-					txtIdakState.SetTextInt(num++);
+					int faktorNum = NumbersTools.ConvertString2Int(fields[0]);
+					txtIdakState.SetTextInt(lineNumber++);
 					txtIdakState.Refresh();
 					// Lets the form repaint the progress counter during a long import.
 					Application.DoEvents();
 					axFaktorArticle axFakArt = new axFaktorArticle();
-					FetchCodeKalaToArticleSystemEniak(axFakArt, array);
-					string sharh = array[12];
+					FetchCodeKalaToArticleSystemEniak(axFakArt, fields);
+					string sharh = fields[12];
 					// An empty description falls back to the goods name.
 					axFakArt.Sharh = ((sharh != "") ? sharh : axFakArt.Kala.NameKala_Fa);
-					axFakArt.Tedad1 = NumbersTools.ConvertString2Double(array[10]);
-					axFakArt.Gimat = NumbersTools.ConvertString2Double(array[11]);
+					axFakArt.Tedad1 = NumbersTools.ConvertString2Double(fields[10]);
+					axFakArt.Gimat = NumbersTools.ConvertString2Double(fields[11]);
 					// Convert.ToInt64 rounds a double to the nearest whole number, and a .5 goes
 					// to the even neighbour. For example, 3 × 1250.5 = 3751.5 gives 3752, and 1 ×
 					// 2.5 gives 2.
@@ -142,7 +142,7 @@ namespace Acc
 					// Lines with the same invoice number join the current invoice only when they
 					// come one after another. If the same number turns up again later in the file,
 					// it starts a separate invoice.
-					if (axFaktorList.Num1 == num2)
+					if (axFaktorList.Num1 == faktorNum)
 					{
 						axFaktorList.FaktorArticle.Add(axFakArt);
 						continue;
@@ -151,35 +151,35 @@ namespace Acc
 					// filled in place and not pushed to the list.
 					if (axFaktorList.Num1 == 0)
 					{
-						axFaktorList.Date1str = array[2];
+						axFaktorList.Date1str = fields[2];
 						axFaktorList.Date1 = DateConvertor.ReturnDate(axFaktorList.Date1str);
-						axFaktorList.Date2str = array[4];
+						axFaktorList.Date2str = fields[4];
 						axFaktorList.Date2 = DateConvertor.ReturnDate(axFaktorList.Date2str);
-						axFaktorList.FK_tbl_axFaktorType.CodeFaktorType = NumbersTools.ConvertString2Int(array[1]);
+						axFaktorList.FK_tbl_axFaktorType.CodeFaktorType = NumbersTools.ConvertString2Int(fields[1]);
 						axFaktorList.FK_tbl_axFaktorType.Tashkis = 2;
 						axFaktorList.TashkisFaktor = 2;
-						axFaktorList.Groh2.CodeGroh = array[6].Trim();
-						axFaktorList.Groh3.CodeGroh = array[5].Trim();
-						axFaktorList.Num1 = num2;
-						axFaktorList.Num2 = NumbersTools.ConvertString2Int(array[3]);
-						axFaktorList.Sharh = array[8];
+						axFaktorList.Groh2.CodeGroh = fields[6].Trim();
+						axFaktorList.Groh3.CodeGroh = fields[5].Trim();
+						axFaktorList.Num1 = faktorNum;
+						axFaktorList.Num2 = NumbersTools.ConvertString2Int(fields[3]);
+						axFaktorList.Sharh = fields[8];
 						axFaktorList.FaktorArticle.Add(axFakArt);
 						continue;
 					}
 					fakLst.Add(axFaktorList);
 					axFaktorList = new axFaktorList();
-					axFaktorList.Date1str = array[2];
+					axFaktorList.Date1str = fields[2];
 					axFaktorList.Date1 = DateConvertor.ReturnDate(axFaktorList.Date1str);
-					axFaktorList.Date2str = array[4];
+					axFaktorList.Date2str = fields[4];
 					axFaktorList.Date2 = DateConvertor.ReturnDate(axFaktorList.Date2str);
-					axFaktorList.FK_tbl_axFaktorType.CodeFaktorType = NumbersTools.ConvertString2Int(array[1]);
+					axFaktorList.FK_tbl_axFaktorType.CodeFaktorType = NumbersTools.ConvertString2Int(fields[1]);
 					axFaktorList.FK_tbl_axFaktorType.Tashkis = 2;
 					axFaktorList.TashkisFaktor = 2;
-					axFaktorList.Groh2.CodeGroh = array[6].Trim();
-					axFaktorList.Groh3.CodeGroh = array[5].Trim();
-					axFaktorList.Num1 = num2;
-					axFaktorList.Num2 = NumbersTools.ConvertString2Int(array[3]);
-					axFaktorList.Sharh = array[8];
+					axFaktorList.Groh2.CodeGroh = fields[6].Trim();
+					axFaktorList.Groh3.CodeGroh = fields[5].Trim();
+					axFaktorList.Num1 = faktorNum;
+					axFaktorList.Num2 = NumbersTools.ConvertString2Int(fields[3]);
+					axFaktorList.Sharh = fields[8];
 					axFaktorList.FaktorArticle.Add(axFakArt);
 				}
 				// The loop never pushes the last open invoice, so it is added here.
@@ -216,16 +216,16 @@ namespace Acc
 					// The first line for a code is added as a new axFaktorArticle built from it.
 					// Later matches add their Tedad1 onto that entry.
 					axFaktorArticle item3 = new axFaktorArticle(item2);
-					bool flag = false;
+					bool codeAlreadyListed = false;
 					foreach (axFaktorArticle item4 in item.FaktorArticle)
 					{
 						if (item4.Kala.Code_Kala == item2.Kala.Code_Kala)
 						{
 							item4.Tedad1 += item2.Tedad1;
-							flag = true;
+							codeAlreadyListed = true;
 						}
 					}
-					if (!flag)
+					if (!codeAlreadyListed)
 					{
 						item.FaktorArticle.Add(item3);
 					}
@@ -296,13 +296,12 @@ namespace Acc
 			{
 				txtMasirEniak.Text = openFileDialog.FileName;
 				// Encoding.Default is the system ANSI code page.
-				string[] array = File.ReadAllLines(txtMasirEniak.Text, Encoding.Default);
+				string[] lines = File.ReadAllLines(txtMasirEniak.Text, Encoding.Default);
 				strReadEniak = new List<string>();
-				txtTedadEniak.SetTextInt(array.Length);
-				if (array.Length != 0)
+				txtTedadEniak.SetTextInt(lines.Length);
+				if (lines.Length != 0)
 				{
-					string[] array2 = array;
-					foreach (string item in array2)
+					foreach (string item in lines)
 					{
 						// "##" is turned into a single character so that Split(char) can cut on
 						// the two-character delimiter.
@@ -338,24 +337,23 @@ namespace Acc
 				if (openFileDialog.ShowDialog(this) != DialogResult.Cancel)
 				{
 					txtMasirTextFile.Text = openFileDialog.FileName;
-					string[] array = File.ReadAllLines(txtMasirTextFile.Text, Encoding.Default);
+					string[] lines = File.ReadAllLines(txtMasirTextFile.Text, Encoding.Default);
 					strReadTextFile = new List<string>();
-					txtTedadTextFile.SetTextInt(array.Length);
-					if (array.Length != 0)
+					txtTedadTextFile.SetTextInt(lines.Length);
+					if (lines.Length != 0)
 					{
 						// The grid gets one mapping row per field of the first line.
-						string[] array2 = array[0].Split(char.Parse(txtSplitTextFile.Text));
+						string[] firstLineFields = lines[0].Split(char.Parse(txtSplitTextFile.Text));
 						GridViewTextFile.Rows.Clear();
-						for (int i = 0; i < array2.Length; i++)
+						for (int i = 0; i < firstLineFields.Length; i++)
 						{
 							GridViewTextFile.Rows.Add();
 						}
-						if (array2.Length != 0)
+						if (firstLineFields.Length != 0)
 						{
-							txtSplitCountTextFile.SetTextInt(array2.Length);
+							txtSplitCountTextFile.SetTextInt(firstLineFields.Length);
 						}
-						string[] array3 = array;
-						foreach (string item in array3)
+						foreach (string item in lines)
 						{
 							strReadTextFile.Add(item);
 						}
@@ -400,7 +398,7 @@ namespace Acc
 				FetchColumnsNumberFromGridViewTextFile();
 				if (CheckParametrsColumnsFromGrid())
 				{
-					List<axHeaderSanad> list = new List<axHeaderSanad>();
+					List<axHeaderSanad> sanadList = new List<axHeaderSanad>();
 					axHeaderSanad axHeaderSanad = new axHeaderSanad();
 					foreach (string item in strReadTextFile)
 					{
@@ -410,85 +408,85 @@ namespace Acc
 						}
 						// Tabs become spaces before splitting, so a tab can never act as the
 						// separator.
-						string[] array = item.Replace('\t', ' ').Split(char.Parse(txtSplitTextFile.Text));
-						int num = NumbersTools.ConvertString2Int(array[TextFileClassFiel.NumSanad].Trim());
+						string[] fields = item.Replace('\t', ' ').Split(char.Parse(txtSplitTextFile.Text));
+						int numSanad = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.NumSanad].Trim());
 						Application.DoEvents();
-						txtTextFileNumSanadImport.SetTextInt(num);
+						txtTextFileNumSanadImport.SetTextInt(numSanad);
 						txtTextFileNumSanadImport.Refresh();
 						Application.DoEvents();
 						axArticleSanad axArticleSanad = new axArticleSanad();
-						axArticleSanad.CodeHesab_Article_Sanad = array[TextFileClassFiel.CodeHesab].Trim();
+						axArticleSanad.CodeHesab_Article_Sanad = fields[TextFileClassFiel.CodeHesab].Trim();
 						// A column index of 0 means the field is not mapped, so an optional field
 						// cannot be read from column 0. NumSanad, CodeHesab and DateSanad are read
 						// without this check.
 						if (TextFileClassFiel.CodeKala != 0)
 						{
-							axArticleSanad.CodeKala_Article_Sanad = array[TextFileClassFiel.CodeKala].Trim();
+							axArticleSanad.CodeKala_Article_Sanad = fields[TextFileClassFiel.CodeKala].Trim();
 						}
 						if (TextFileClassFiel.CodeMarkaz1 != 0)
 						{
-							axArticleSanad.CodeMarkaz1_Article_Sanad = array[TextFileClassFiel.CodeMarkaz1].Trim();
+							axArticleSanad.CodeMarkaz1_Article_Sanad = fields[TextFileClassFiel.CodeMarkaz1].Trim();
 						}
 						if (TextFileClassFiel.CodeMarkaz2 != 0)
 						{
-							axArticleSanad.CodeMarkaz2_Article_Sanad = array[TextFileClassFiel.CodeMarkaz2].Trim();
+							axArticleSanad.CodeMarkaz2_Article_Sanad = fields[TextFileClassFiel.CodeMarkaz2].Trim();
 						}
 						if (TextFileClassFiel.CodeMarkaz3 != 0)
 						{
-							axArticleSanad.CodeMarkaz3_Article_Sanad = array[TextFileClassFiel.CodeMarkaz3].Trim();
+							axArticleSanad.CodeMarkaz3_Article_Sanad = fields[TextFileClassFiel.CodeMarkaz3].Trim();
 						}
 						if (TextFileClassFiel.CodeArz != 0)
 						{
-							axArticleSanad.CodeArz_Article_Sanad = NumbersTools.ConvertString2Int(array[TextFileClassFiel.CodeArz].Trim());
+							axArticleSanad.CodeArz_Article_Sanad = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.CodeArz].Trim());
 						}
 						if (TextFileClassFiel.MablagArz != 0)
 						{
-							axArticleSanad.ArzMablag = NumbersTools.ConvertString2Double(array[TextFileClassFiel.MablagArz].Trim());
+							axArticleSanad.ArzMablag = NumbersTools.ConvertString2Double(fields[TextFileClassFiel.MablagArz].Trim());
 						}
 						if (TextFileClassFiel.SharhArticle != 0)
 						{
-							axArticleSanad.Sharh_Article_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhArticle].Trim()) : array[TextFileClassFiel.SharhArticle].Trim());
+							axArticleSanad.Sharh_Article_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(fields[TextFileClassFiel.SharhArticle].Trim()) : fields[TextFileClassFiel.SharhArticle].Trim());
 						}
 						if (TextFileClassFiel.Tedad1 != 0)
 						{
-							axArticleSanad.Tedad1_Article_SanadStr = array[TextFileClassFiel.Tedad1].Trim();
+							axArticleSanad.Tedad1_Article_SanadStr = fields[TextFileClassFiel.Tedad1].Trim();
 							axArticleSanad.Tedad1_Article_Sanad = NumbersTools.ConvertString2Double(axArticleSanad.Tedad1_Article_SanadStr);
 						}
 						if (TextFileClassFiel.NumAtfArticle != 0)
 						{
-							axArticleSanad.NumAtf_Article_Sanad = array[TextFileClassFiel.NumAtfArticle].Trim();
+							axArticleSanad.NumAtf_Article_Sanad = fields[TextFileClassFiel.NumAtfArticle].Trim();
 						}
 						if (TextFileClassFiel.DateAtfArticle != 0)
 						{
 							if (ckConvertMiladi2ShamsiTextFile.Checked)
 							{
-								string text = array[TextFileClassFiel.DateAtfArticle].Trim().Trim(new char[1] { '\t' });
+								string dateAtf = fields[TextFileClassFiel.DateAtfArticle].Trim().Trim(new char[1] { '\t' });
 								// Expects a 10-character value laid out as yyyy-MM-dd. Characters
 								// 0–3 are the year, 5–6 the month and 8–9 the day; the characters
 								// at 4 and 7 are ignored. Any other length leaves the date unset.
-								if (text.Length == 10)
+								if (dateAtf.Length == 10)
 								{
-									axArticleSanad.DateAtf_Article_Sanad = new DateTime(NumbersTools.ConvertString2Int(text.Substring(0, 4)), NumbersTools.ConvertString2Int(text.Substring(5, 2)), NumbersTools.ConvertString2Int(text.Substring(8, 2)));
+									axArticleSanad.DateAtf_Article_Sanad = new DateTime(NumbersTools.ConvertString2Int(dateAtf.Substring(0, 4)), NumbersTools.ConvertString2Int(dateAtf.Substring(5, 2)), NumbersTools.ConvertString2Int(dateAtf.Substring(8, 2)));
 									axArticleSanad.DateAtf_Article_Sanadstr = DateConvertor.ReturnDate(axArticleSanad.DateAtf_Article_Sanad);
 								}
 							}
 							else
 							{
-								axArticleSanad.DateAtf_Article_Sanadstr = array[TextFileClassFiel.DateAtfArticle].Trim().Trim(new char[1] { '\t' });
+								axArticleSanad.DateAtf_Article_Sanadstr = fields[TextFileClassFiel.DateAtfArticle].Trim().Trim(new char[1] { '\t' });
 								axArticleSanad.DateAtf_Article_Sanad = DateConvertor.ReturnDate(axArticleSanad.DateAtf_Article_Sanadstr);
 							}
 						}
 						if (TextFileClassFiel.Tedad2 != 0)
 						{
-							axArticleSanad.Tedad2_Article_SanadStr = array[TextFileClassFiel.Tedad2].Trim();
+							axArticleSanad.Tedad2_Article_SanadStr = fields[TextFileClassFiel.Tedad2].Trim();
 							axArticleSanad.Tedad2_Article_Sanad = NumbersTools.ConvertString2Double(axArticleSanad.Tedad2_Article_SanadStr);
 						}
 						// The single amount plus sign column wins when it is fully mapped. A sign
 						// of "+" makes the line a debit, and any other sign makes it a credit.
 						if (TextFileClassFiel.Mablag != 0 && TextFileClassFiel.Tashkis != 0)
 						{
-							axArticleSanad.Tashkis = array[TextFileClassFiel.Tashkis].Trim();
-							axArticleSanad.Mablag = NumbersTools.ConvertString2Long(array[TextFileClassFiel.Mablag].Trim());
+							axArticleSanad.Tashkis = fields[TextFileClassFiel.Tashkis].Trim();
+							axArticleSanad.Mablag = NumbersTools.ConvertString2Long(fields[TextFileClassFiel.Mablag].Trim());
 							if (axArticleSanad.Tashkis == "+")
 							{
 								axArticleSanad.MabBedehkar_Article_Sanad = axArticleSanad.Mablag;
@@ -500,8 +498,8 @@ namespace Acc
 						}
 						else if (TextFileClassFiel.MablagBedehkar != 0 && TextFileClassFiel.MablagBestankar != 0)
 						{
-							axArticleSanad.MabBedehkar_Article_Sanad = NumbersTools.ConvertString2Long(array[TextFileClassFiel.MablagBedehkar].Trim());
-							axArticleSanad.MabBestankar_Article_Sanad = NumbersTools.ConvertString2Long(array[TextFileClassFiel.MablagBestankar].Trim());
+							axArticleSanad.MabBedehkar_Article_Sanad = NumbersTools.ConvertString2Long(fields[TextFileClassFiel.MablagBedehkar].Trim());
+							axArticleSanad.MabBestankar_Article_Sanad = NumbersTools.ConvertString2Long(fields[TextFileClassFiel.MablagBestankar].Trim());
 							if (axArticleSanad.MabBedehkar_Article_Sanad > 0)
 							{
 								axArticleSanad.Mablag = axArticleSanad.MabBedehkar_Article_Sanad;
@@ -515,7 +513,7 @@ namespace Acc
 						}
 						// Vouchers are grouped like invoices: consecutive lines with the same
 						// Num_Sanad. Header fields come from the first line of each voucher.
-						if (num == axHeaderSanad.Num_Sanad)
+						if (numSanad == axHeaderSanad.Num_Sanad)
 						{
 							axHeaderSanad.ListArticle.Add(axArticleSanad);
 							continue;
@@ -523,71 +521,71 @@ namespace Acc
 						if (axHeaderSanad.Num_Sanad == 0)
 						{
 							axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
-							axHeaderSanad.Num_Sanad = num;
+							axHeaderSanad.Num_Sanad = numSanad;
 							if (ckConvertMiladi2ShamsiTextFile.Checked)
 							{
-								string text2 = array[TextFileClassFiel.DateSanad].Trim().Trim(new char[1] { '\t' });
-								if (text2.Length == 10)
+								string dateSanad = fields[TextFileClassFiel.DateSanad].Trim().Trim(new char[1] { '\t' });
+								if (dateSanad.Length == 10)
 								{
-									axHeaderSanad.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(text2.Substring(0, 4)), NumbersTools.ConvertString2Int(text2.Substring(5, 2)), NumbersTools.ConvertString2Int(text2.Substring(8, 2)));
+									axHeaderSanad.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(dateSanad.Substring(0, 4)), NumbersTools.ConvertString2Int(dateSanad.Substring(5, 2)), NumbersTools.ConvertString2Int(dateSanad.Substring(8, 2)));
 									axHeaderSanad.Date_Sanadstr = DateConvertor.ReturnDate(axHeaderSanad.Date_Sanad);
 								}
 							}
 							else
 							{
-								axHeaderSanad.Date_Sanadstr = array[TextFileClassFiel.DateSanad].Trim();
+								axHeaderSanad.Date_Sanadstr = fields[TextFileClassFiel.DateSanad].Trim();
 								axHeaderSanad.Date_Sanad = DateConvertor.ReturnDate(axHeaderSanad.Date_Sanadstr);
 							}
 							if (TextFileClassFiel.NumAtfSanad != 0)
 							{
-								axHeaderSanad.Num_Atf = NumbersTools.ConvertString2Int(array[TextFileClassFiel.NumAtfSanad].Trim());
+								axHeaderSanad.Num_Atf = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.NumAtfSanad].Trim());
 							}
 							if (TextFileClassFiel.PeivastSanad != 0)
 							{
-								axHeaderSanad.Num_Peyvast = NumbersTools.ConvertString2Int(array[TextFileClassFiel.PeivastSanad].Trim());
+								axHeaderSanad.Num_Peyvast = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.PeivastSanad].Trim());
 							}
 							if (TextFileClassFiel.SharhSanad != 0)
 							{
-								axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
+								axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(fields[TextFileClassFiel.SharhSanad].Trim()) : fields[TextFileClassFiel.SharhSanad].Trim());
 							}
 							axHeaderSanad.ListArticle.Add(axArticleSanad);
 							continue;
 						}
-						list.Add(axHeaderSanad);
+						sanadList.Add(axHeaderSanad);
 						axHeaderSanad = new axHeaderSanad();
 						axHeaderSanad.User_Insert_Sanad = cynevo.Setup.Entities.ManageApp.User.NameKarbar;
-						axHeaderSanad.Num_Sanad = num;
+						axHeaderSanad.Num_Sanad = numSanad;
 						if (ckConvertMiladi2ShamsiTextFile.Checked)
 						{
-							axHeaderSanad.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(0, 4)), NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(5, 2)), NumbersTools.ConvertString2Int(array[TextFileClassFiel.DateSanad].Trim().Substring(8, 2)));
+							axHeaderSanad.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(fields[TextFileClassFiel.DateSanad].Trim().Substring(0, 4)), NumbersTools.ConvertString2Int(fields[TextFileClassFiel.DateSanad].Trim().Substring(5, 2)), NumbersTools.ConvertString2Int(fields[TextFileClassFiel.DateSanad].Trim().Substring(8, 2)));
 							axHeaderSanad.Date_Sanadstr = DateConvertor.ReturnDate(axHeaderSanad.Date_Sanad);
 						}
 						else
 						{
-							axHeaderSanad.Date_Sanadstr = array[TextFileClassFiel.DateSanad].Trim();
+							axHeaderSanad.Date_Sanadstr = fields[TextFileClassFiel.DateSanad].Trim();
 							axHeaderSanad.Date_Sanad = DateConvertor.ReturnDate(axHeaderSanad.Date_Sanadstr);
 						}
 						if (TextFileClassFiel.NumAtfSanad != 0)
 						{
-							axHeaderSanad.Num_Atf = NumbersTools.ConvertString2Int(array[TextFileClassFiel.NumAtfSanad].Trim());
+							axHeaderSanad.Num_Atf = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.NumAtfSanad].Trim());
 						}
 						if (TextFileClassFiel.PeivastSanad != 0)
 						{
-							axHeaderSanad.Num_Peyvast = NumbersTools.ConvertString2Int(array[TextFileClassFiel.PeivastSanad].Trim());
+							axHeaderSanad.Num_Peyvast = NumbersTools.ConvertString2Int(fields[TextFileClassFiel.PeivastSanad].Trim());
 						}
 						if (TextFileClassFiel.SharhSanad != 0)
 						{
-							axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(array[TextFileClassFiel.SharhSanad].Trim()) : array[TextFileClassFiel.SharhSanad].Trim());
+							axHeaderSanad.Sharh_Sanad = (ckConvert2UniCodeTextFile.Checked ? GeneralFRM.GeneralACT.IranSystemToUnicodeConvertor.IrSyToUni(fields[TextFileClassFiel.SharhSanad].Trim()) : fields[TextFileClassFiel.SharhSanad].Trim());
 						}
 						axHeaderSanad.ListArticle.Add(axArticleSanad);
 					}
-					list.Add(axHeaderSanad);
+					sanadList.Add(axHeaderSanad);
 					// Parsing finishes before any voucher is saved, so a parse error saves
 					// nothing. An error while saving stops the remaining vouchers.
-					if (list.Count > 0)
+					if (sanadList.Count > 0)
 					{
 						InsertUpdateVoucher insertUpdateVoucher = new InsertUpdateVoucher();
-						foreach (axHeaderSanad item2 in list)
+						foreach (axHeaderSanad item2 in sanadList)
 						{
 							Application.DoEvents();
 							txtTextFileNumSanadImport.SetTextInt(item2.Num_Sanad);
