@@ -298,7 +298,7 @@ namespace SolriVel
                 return result;
             }
 
-            bool flag1 = true;
+            bool serialValid = true;
             if (SerialLength == 6 || SerialLength == 10)
             {
                 for (int i = 0; i < SerialLength; i++)
@@ -309,18 +309,18 @@ namespace SolriVel
                     {
                         if (MyChar != "-")
                         {
-                            flag1 = false;
+                            serialValid = false;
                         }
                     }
                     else
                     {
                         if ("0123456789".IndexOf(MyChar) < 0)
                         {
-                            flag1 = false;
+                            serialValid = false;
                         }
                     }
                 }
-                if (flag1)
+                if (serialValid)
                 {
                     result = Input;
                     if (SerialLength == 6)
@@ -949,7 +949,7 @@ namespace SolriVel
             // This overrides the computed timeout, so every command waits 4 s.
             TimeOut = 4000;
 
-            bool flag = true;
+            bool waitingForAnswer = true;
 
             //Waiting Perior For Answer
             StartTime = System.DateTime.Now;
@@ -957,19 +957,19 @@ namespace SolriVel
             bool ExitWithTimeOut = false;
             bool lastStat = ActivationBusy;
             bool someData=false;
-            while (flag)
+            while (waitingForAnswer)
             {
                 // The reply flags are set elsewhere while this loop spins. The first one seen ends
                 // the wait.
                 if (SAnswered || SBusy || WrongAck|| SValid)
-                    flag = false;
+                    waitingForAnswer = false;
                 FinishTime = System.DateTime.Now;
                 delta = (FinishTime - StartTime).TotalMilliseconds;
-                if (flag)
+                if (waitingForAnswer)
                 {
                     if (delta > TimeOut)
                     {
-                        flag = false;
+                        waitingForAnswer = false;
                         ExitWithTimeOut = true;
                     }
                 }
