@@ -266,12 +266,12 @@ namespace Acc
             // saved as typed, blanks included.
             if (CheckParametrs())
             {
-                var obj = new axSodorSanadTakmiliComponent();
+                var component = new axSodorSanadTakmiliComponent();
                 var save = new axSodorSanadTakmili();
                 FetchScreenToaxSodorSanad(save);
                 // On any status other than Succeed nothing is shown here and the screen keeps its
                 // values. Focus moves back to the code box only after a successful save.
-                if (obj.AddSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                if (component.AddSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     code.txtCode.Focus();
                     lblInform.Text = "عملیات با موفقیت انجام شد";
@@ -431,7 +431,7 @@ namespace Acc
             // blank form.
             ClearScreen();
             axSodorSanadTakmili save = new axSodorSanadTakmili();
-            axSodorSanadTakmiliComponent obj = new axSodorSanadTakmiliComponent();
+            axSodorSanadTakmiliComponent component = new axSodorSanadTakmiliComponent();
             // This key has to match FetchScreenToaxSodorSanad exactly: the same column for the
             // code, 0 in the other column, and Tashkis 1 for purchase or transfer output and 2 for
             // sales or transfer input.
@@ -461,7 +461,7 @@ namespace Acc
             }
             // The screen is filled from save itself, so the load is expected to write into the
             // object it is given. On any other status the cleared screen stays as it is.
-            if (obj.LoadSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+            if (component.LoadSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 FetchaxSodorSanadToScreen(save);
         }
     }
