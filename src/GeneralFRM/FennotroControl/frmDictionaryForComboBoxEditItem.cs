@@ -44,12 +44,12 @@ namespace GeneralFRM.FennotroControl
                 if (comboBoxFennotro.Items[index] is string key)
                     dgvItems[0, index].Value = key;
             for (var index = 0; index < values.Length - 1; index++)
-                if (values[index] is string val)
+                if (values[index] is string storedValue)
                 {
-                    dgvItems[1, index].Value = val;
+                    dgvItems[1, index].Value = storedValue;
                     // The row Tag is the value that OK checks and saves. It is not read back from
                     // the cell.
-                    dgvItems.Rows[index].Tag = val;
+                    dgvItems.Rows[index].Tag = storedValue;
                 }
 
         }
