@@ -76,9 +76,9 @@ namespace GeneralFRM.FennotroControl.PayControl
         private bool TryReturnYearMonth(out int year, out int month)
         {
             year = month = 0;
-            var text = txtDate.Text;
-            return txtDate.MaskCompleted && text.Length == 7
-                && int.TryParse(text.Substring(0, 4), out year) && int.TryParse(text.Substring(5, 2), out month)
+            var date = txtDate.Text;
+            return txtDate.MaskCompleted && date.Length == 7
+                && int.TryParse(date.Substring(0, 4), out year) && int.TryParse(date.Substring(5, 2), out month)
                 && month >= 1 && month <= 12;
         }
 
