@@ -487,27 +487,27 @@ namespace GeneralFRM.Forms
             // The top border spans the 280-wide print area that every line of this footer uses.
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(280, (int)_tmpTop));
             
-            string text1 = "جمع فاکتور : " +
+            string totalLine = "جمع فاکتور : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMablag);
-            string text2 = "مبلغ تخفیف : " +
+            string discountLine = "مبلغ تخفیف : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamTakhfif2 + _ReturnFaktorList.JamTakhfif3);
-            string text3 = "مبلغ دریافتی : " +
+            string paidLine = "مبلغ دریافتی : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamPardakhtShode);
-            string text4 = "مانده قابل پرداخت : " +
+            string remainingLine = "مانده قابل پرداخت : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMande);
             // The first three lines use StrFormatRight, which under right-to-left text hugs the
             // right edge.
-            e.Graphics.DrawString(text1, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(totalLine, StdFont, new SolidBrush(Color.Black),
                   new RectangleF(0, _tmpTop, 280, HeaderHeight),
                   StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text2, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(discountLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 280, HeaderHeight),
                  StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text3, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(paidLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 280, HeaderHeight),
                  StrFormatRight);
             // An extra 10-unit gap separates the balance due from the lines above it. For example,
@@ -517,7 +517,7 @@ namespace GeneralFRM.Forms
 
             // The balance due is set against the left edge (StrFormatLeft) so it stands apart from
             // the right-aligned lines.
-            e.Graphics.DrawString(text4, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(remainingLine, StdFont, new SolidBrush(Color.Black),
                new RectangleF(0, _tmpTop, 280, HeaderHeight),
                StrFormatLeft);
             _tmpTop += HeaderHeight;
@@ -548,19 +548,19 @@ namespace GeneralFRM.Forms
 
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(280, (int)_tmpTop));
             
-            string text1 = "جمع فاکتور : " +
+            string totalLine = "جمع فاکتور : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMablag);
-            string text2 = "مبلغ تخفیف : " +
+            string discountLine = "مبلغ تخفیف : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamTakhfif2 + _ReturnFaktorList.JamTakhfif3);
-            string text3 = "مبلغ دریافتی : " +
+            string paidLine = "مبلغ دریافتی : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamPardakhtShode);
-            string text4 = "مانده قابل پرداخت : " +
+            string remainingLine = "مانده قابل پرداخت : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMande);
 
-            string text5 = "آدرس : " + ReturnAdrressMoshtari();
+            string addressLine = "آدرس : " + ReturnAdrressMoshtari();
             // The address can wrap across several lines, so its height is measured instead of
             // using HeaderHeight. The 2 extra units keep descenders from being cut off.
-            float AdressHeight = e.Graphics.MeasureString(text5, StdFont, 280, StrFormatRight).Height + 2;
+            float AdressHeight = e.Graphics.MeasureString(addressLine, StdFont, 280, StrFormatRight).Height + 2;
 
             string tel = ReturnTelMoshtari();
             string mobile = ReturnMobileMoshtari();
@@ -568,19 +568,19 @@ namespace GeneralFRM.Forms
             // non-empty. If either is empty, only the other is printed.
             string space = tel != "" && mobile != "" ? " - " : "";
 
-            string text6 = "تماس مشتری : " + tel + space + mobile;
+            string contactLine = "تماس مشتری : " + tel + space + mobile;
 
-            e.Graphics.DrawString(text1, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(totalLine, StdFont, new SolidBrush(Color.Black),
                   new RectangleF(0, _tmpTop, 280, HeaderHeight),
                   StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text2, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(discountLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 280, HeaderHeight),
                  StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text3, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(paidLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 280, HeaderHeight),
                  StrFormatRight);
             _tmpTop += HeaderHeight+10;
@@ -589,7 +589,7 @@ namespace GeneralFRM.Forms
             // is added so the text clears it.
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(280, (int)_tmpTop));
             _tmpTop += 5;
-            e.Graphics.DrawString(text4, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(remainingLine, StdFont, new SolidBrush(Color.Black),
                   new RectangleF(0, _tmpTop, 280, HeaderHeight),
                   StrFormatLeft);
             // A 5-unit inset below the balance mirrors the one above, before the rule under the
@@ -600,12 +600,12 @@ namespace GeneralFRM.Forms
             
             // The address rectangle uses the measured height, and _tmpTop advances by that same
             // amount so the contact line starts right below it.
-            e.Graphics.DrawString(text5, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(addressLine, StdFont, new SolidBrush(Color.Black),
                   new RectangleF(0, _tmpTop, 280, AdressHeight),
                   StrFormatRight);
             _tmpTop += AdressHeight;
 
-            e.Graphics.DrawString(text6, StdFont2, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(contactLine, StdFont2, new SolidBrush(Color.Black),
                   new RectangleF(0, _tmpTop, 280, HeaderHeight),
                   StrFormatRight);
             _tmpTop += HeaderHeight;
@@ -634,31 +634,31 @@ namespace GeneralFRM.Forms
             // The top border spans the full 290 width of this layout.
             e.Graphics.DrawLine(blackPen, new Point(0, (int)_tmpTop), new Point(290, (int)_tmpTop));
 
-            string text1 = "جمع فاکتور : " +
+            string totalLine = "جمع فاکتور : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMablag);
-            string text2 = "مبلغ تخفیف : " +
+            string discountLine = "مبلغ تخفیف : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamTakhfif2 + _ReturnFaktorList.JamTakhfif3);
-            string text3 = "مبلغ دریافتی : " +
+            string paidLine = "مبلغ دریافتی : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamPardakhtShode);
-            string text4 = "مانده قابل پرداخت : " +
+            string remainingLine = "مانده قابل پرداخت : " +
                  NumbersTools.InsertComma(_ReturnFaktorList.JamMande);
-            e.Graphics.DrawString(text1, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(totalLine, StdFont, new SolidBrush(Color.Black),
                    new RectangleF(0, _tmpTop, 290, HeaderHeight),
                    StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text2, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(discountLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 290, HeaderHeight),
                  StrFormatRight);
             _tmpTop += HeaderHeight;
 
-            e.Graphics.DrawString(text3, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(paidLine, StdFont, new SolidBrush(Color.Black),
                  new RectangleF(0, _tmpTop, 290, HeaderHeight),
                  StrFormatRight);
             // The same 10-unit gap before the balance due as in Format1.
             _tmpTop += HeaderHeight + 10;
 
-            e.Graphics.DrawString(text4, StdFont, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(remainingLine, StdFont, new SolidBrush(Color.Black),
                new RectangleF(0, _tmpTop, 290, HeaderHeight),
                StrFormatLeft);
             _tmpTop += HeaderHeight;
