@@ -208,14 +208,14 @@ namespace GeneralFRM.Forms
             _tmpTop = _tmpTop + 10;
             // The item description is appended after a space. An empty Sharh leaves a trailing
             // space, which does not change the measured layout noticeably.
-            string text = CynevoCode.Kala.ReturnKalaName(axFakArt.Kala.Code_Kala) + " " + axFakArt.Sharh;
+            string kalaDescription = CynevoCode.Kala.ReturnKalaName(axFakArt.Kala.Code_Kala) + " " + axFakArt.Sharh;
             // The height is measured at the actual 230-unit text width, so long names wrap and the
             // row grows to fit. The quantity cell uses the same height so the two cells stay
             // level.
-            float Height1 = e.Graphics.MeasureString(text, Font4, 230).Height + 5;
+            float Height1 = e.Graphics.MeasureString(kalaDescription, Font4, 230).Height + 5;
 
             e.Graphics.DrawString(axFakArt.Tedad1.ToString(), FontEng, new SolidBrush(Color.Black), new RectangleF(0, _tmpTop, 50, Height1), StrFormatCenter);
-            e.Graphics.DrawString(text, Font4, new SolidBrush(Color.Black), new RectangleF(50, _tmpTop, 230, Height1), StrFormatRight);
+            e.Graphics.DrawString(kalaDescription, Font4, new SolidBrush(Color.Black), new RectangleF(50, _tmpTop, 230, Height1), StrFormatRight);
 
             _tmpTop = _tmpTop + Height1;
             // The thin separator is drawn 5 units below the new _tmpTop, but _tmpTop is not
