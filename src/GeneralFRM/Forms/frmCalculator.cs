@@ -72,8 +72,8 @@ namespace GeneralFRM.Forms
             value = 0;
             if (string.IsNullOrWhiteSpace(expression))
                 return false;
-            var text = expression.Replace(",", "").Replace(" ", "").Replace('×', '*').Replace('÷', '/');
-            var chars = text.ToCharArray();
+            var normalized = expression.Replace(",", "").Replace(" ", "").Replace('×', '*').Replace('÷', '/');
+            var chars = normalized.ToCharArray();
             for (int i = 0; i < chars.Length; i++)
                 if (chars[i] >= '\u06F0' && chars[i] <= '\u06F9')
                     chars[i] = (char)(chars[i] - '\u06F0' + '0');
