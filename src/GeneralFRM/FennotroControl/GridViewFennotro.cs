@@ -1134,23 +1134,23 @@ namespace GeneralFRM.FennotroControl
         /// </summary>
         private bool SearchFilterText(string p, GridViewTextBoxColumnAmin clm)
         {
-            string s1 = clm.FilterText.ToUpper().Replace(" ","");
-            string s2 = p.ToUpper().Replace(" ", "");
+            string filter = clm.FilterText.ToUpper().Replace(" ","");
+            string cellText = p.ToUpper().Replace(" ", "");
             switch (clm.SearchColumnType)
             {
                 case FilterTypeColumn.InText:
-                    return s2.Contains(s1);
+                    return cellText.Contains(filter);
                 case FilterTypeColumn.EqualText:
-                    return s2 == s1;
+                    return cellText == filter;
                 case FilterTypeColumn.FirstText:
                     // FirstText compares the filter with the leading characters of the cell;
                     // EndText compares it with the trailing characters. For "ABCDE" and the filter
                     // "DE", EndText takes 2 characters from position 3.
-                    return s1  ==  cynevoUtility.NumbersTools.ReturnSubstringFromString(s2,0,s1.Length);
+                    return filter  ==  cynevoUtility.NumbersTools.ReturnSubstringFromString(cellText,0,filter.Length);
                 case FilterTypeColumn.EndText:
-                    return s1 == cynevoUtility.NumbersTools.ReturnSubstringFromString(s2, s2.Length - s1.Length, s1.Length);
+                    return filter == cynevoUtility.NumbersTools.ReturnSubstringFromString(cellText, cellText.Length - filter.Length, filter.Length);
                 default:
-                    return s2.Contains(s1);
+                    return cellText.Contains(filter);
             }
         }
         public bool IsNullOrEmptyValue(DataGridViewCell cell)
