@@ -188,9 +188,9 @@ namespace Acc
 				if (fakLst.Count > 0)
 				{
 					InsertUpdateFaktors insertUpdateFaktors = new InsertUpdateFaktors();
-					foreach (axFaktorList item2 in fakLst)
+					foreach (axFaktorList faktor in fakLst)
 					{
-						insertUpdateFaktors.InsertNewFaktor(item2);
+						insertUpdateFaktors.InsertNewFaktor(faktor);
 					}
 					cynevoControl.ErorInSystem("تعداد " + fakLst.Count + " فرم دریافت شد ");
 				}
@@ -211,23 +211,23 @@ namespace Acc
 			{
 				List<axFaktorArticle> faktorArticle = item.FaktorArticle;
 				item.FaktorArticle = new List<axFaktorArticle>();
-				foreach (axFaktorArticle item2 in faktorArticle)
+				foreach (axFaktorArticle article in faktorArticle)
 				{
 					// The first line for a code is added as a new axFaktorArticle built from it.
 					// Later matches add their Tedad1 onto that entry.
-					axFaktorArticle item3 = new axFaktorArticle(item2);
+					axFaktorArticle newArticle = new axFaktorArticle(article);
 					bool codeAlreadyListed = false;
-					foreach (axFaktorArticle item4 in item.FaktorArticle)
+					foreach (axFaktorArticle listedArticle in item.FaktorArticle)
 					{
-						if (item4.Kala.Code_Kala == item2.Kala.Code_Kala)
+						if (listedArticle.Kala.Code_Kala == article.Kala.Code_Kala)
 						{
-							item4.Tedad1 += item2.Tedad1;
+							listedArticle.Tedad1 += article.Tedad1;
 							codeAlreadyListed = true;
 						}
 					}
 					if (!codeAlreadyListed)
 					{
-						item.FaktorArticle.Add(item3);
+						item.FaktorArticle.Add(newArticle);
 					}
 				}
 			}
@@ -585,13 +585,13 @@ namespace Acc
 					if (sanadList.Count > 0)
 					{
 						InsertUpdateVoucher insertUpdateVoucher = new InsertUpdateVoucher();
-						foreach (axHeaderSanad item2 in sanadList)
+						foreach (axHeaderSanad sanad in sanadList)
 						{
 							Application.DoEvents();
-							txtTextFileNumSanadImport.SetTextInt(item2.Num_Sanad);
+							txtTextFileNumSanadImport.SetTextInt(sanad.Num_Sanad);
 							txtTextFileNumSanadImport.Refresh();
 							Application.DoEvents();
-							insertUpdateVoucher.InsertNewSanad(item2);
+							insertUpdateVoucher.InsertNewSanad(sanad);
 						}
 					}
 				}
