@@ -24,8 +24,8 @@ namespace BLL
             // The result starts as OperationSuccessful. A data-layer status not named in the
             // switch below leaves that value in place, because the switch has no default branch.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.InsertFaktorArticle(axFaktorArt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.InsertFaktorArticle(axFaktorArt);
             // The four cases map each data-layer status one-to-one onto the value of the same
             // name. A new data-layer status has to get its own case here, or it comes back as
             // OperationSuccessful.
@@ -57,8 +57,8 @@ namespace BLL
             // Same starting value and same lack of a default branch as in InsertFaktorArticle, so
             // an unlisted status reads as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadFaktorArticle(axFaktorArt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadFaktorArticle(axFaktorArt);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -87,8 +87,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.FaktorArticleLoad(axFaktorArt, axFakFilter);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.FaktorArticleLoad(axFaktorArt, axFakFilter);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -118,8 +118,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.FaktorArticleLoad(axDt, axFakArt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.FaktorArticleLoad(axDt, axFakArt);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -147,8 +147,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.FaktorListForErsal(axFak);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.FaktorListForErsal(axFak);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -177,8 +177,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.FaktorListLoad(axDt, axFil);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.FaktorListLoad(axDt, axFil);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -206,8 +206,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.FaktorListForSodorSanad(axFak);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.FaktorListForSodorSanad(axFak);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -236,8 +236,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadGimatAmariLastForushAllMoshtari(list, _dt, codeKala);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadGimatAmariLastForushAllMoshtari(list, _dt, codeKala);
             switch (replyStatus)
             {
 
@@ -266,8 +266,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadGimatAmariLastForushThisMoshtari(list, _dt, codeKala, codeMoshtari);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadGimatAmariLastForushThisMoshtari(list, _dt, codeKala, codeMoshtari);
             switch (replyStatus)
             {
 
@@ -297,8 +297,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadGimatAmariLastKharid(axFil, _dt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadGimatAmariLastKharid(axFil, _dt);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -322,8 +322,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadGimatAmariFirstKharid(axFil, _dt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadGimatAmariFirstKharid(axFil, _dt);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -347,8 +347,8 @@ namespace BLL
             // Starts as OperationSuccessful and has no default branch, so an unlisted status reads
             // as success.
             var result = OperationStatus.axFaktorArticleComponentStatus.OperationSuccessful;
-            var obj = new axFaktorArticleComponentDB();
-            var replyStatus = obj.LoadGimatAmariMianginKharid(axFil, _dt);
+            var db = new axFaktorArticleComponentDB();
+            var replyStatus = db.LoadGimatAmariMianginKharid(axFil, _dt);
             switch (replyStatus)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -373,8 +373,8 @@ namespace BLL
         /// </summary>
         public static LIB.GeneralBLL.ComponentStatus LoadFaktorForushToResidTolidArticle(IvAnbarList ivAnbarHead)
         {
-            var obj = new axFaktorArticleComponentDB();
-            var eod = obj.LoadFaktorForushToResidTolidArticle(ivAnbarHead);
+            var db = new axFaktorArticleComponentDB();
+            var eod = db.LoadFaktorForushToResidTolidArticle(ivAnbarHead);
             // Unlike the instance methods above, an unlisted status falls to the default branch
             // and comes back as UnhandledError. UnhandledError itself also arrives through that
             // branch.
