@@ -14,8 +14,8 @@ namespace BLL
     {
         public LIB.GeneralBLL.ComponentStatus Insert(axFaktorHeadLinkByCashPos axFaktorHeadLinkByCashPosIns)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.Insert(axFaktorHeadLinkByCashPosIns);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.Insert(axFaktorHeadLinkByCashPosIns);
             // Each switch here has a default branch, so a data-layer status outside the four
             // listed ones becomes UnhandledError, never success.
             switch (eod)
@@ -43,8 +43,8 @@ namespace BLL
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus Delete(axFaktorList _Del)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.Delete(_Del);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.Delete(_Del);
             switch (eod)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -70,8 +70,8 @@ namespace BLL
         /// </summary>
         public static LIB.GeneralBLL.ComponentStatus Load(frCashPos frCash, int _SN_tbl_axFaktorList)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.Load(frCash, _SN_tbl_axFaktorList);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.Load(frCash, _SN_tbl_axFaktorList);
             switch (eod)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -93,8 +93,8 @@ namespace BLL
 
         public LIB.GeneralBLL.ComponentStatus Load(axFaktorHeadLinkByCashPos axFaktorHeadLinkByCashPosIns)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.Load(axFaktorHeadLinkByCashPosIns);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.Load(axFaktorHeadLinkByCashPosIns);
             switch (eod)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -120,8 +120,8 @@ namespace BLL
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus Load(List<axFaktorHeadLinkByCashPos> lstfrFaktorListGimatKala, axFaktorList frList)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.Load(lstfrFaktorListGimatKala, frList);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.Load(lstfrFaktorListGimatKala, frList);
             switch (eod)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -147,8 +147,8 @@ namespace BLL
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus LoadForCloseCash(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork _ReturnCashShiftWork)
         {
-            var obj = new axFaktorHeadLinkByCashPosComponentDB();
-            var eod = obj.LoadForCloseCash(_ReturnListCashPos, _ReturnCashShiftWork);
+            var db = new axFaktorHeadLinkByCashPosComponentDB();
+            var eod = db.LoadForCloseCash(_ReturnListCashPos, _ReturnCashShiftWork);
             switch (eod)
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
