@@ -58,12 +58,12 @@ namespace DALC.Anbar
                             // Affected-row count. If the procedure uses SET NOCOUNT ON, this is
                             // -1, which is still nonzero and therefore counts as success. Only an
                             // exact 0 maps to InvalidArgument.
-                            int num = command1.ExecuteNonQuery();
+                            int rowsAffected = command1.ExecuteNonQuery();
                             // Commit comes before the count check, so the insert is kept even when
                             // the status returned is InvalidArgument.
                             transaction.Commit();
                             connection.Close();
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 return status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
@@ -131,13 +131,13 @@ namespace DALC.Anbar
                             // OperationSuccessful with nothing added.
                             while (reader.Read())
                             {
-                                IvAnbarBOMArticle obj2 = new IvAnbarBOMArticle();
-                                this.FetchSQLDRD2IvAnbarArticle(reader, obj2);
+                                IvAnbarBOMArticle article = new IvAnbarBOMArticle();
+                                this.FetchSQLDRD2IvAnbarArticle(reader, article);
                                 // Lines are appended to the existing LIstAnbarBOMArticle and it is
                                 // never cleared first, so loading again into the same object
                                 // duplicates lines. A failure partway through leaves the lines
                                 // read so far in the list.
-                                _ReturnIvAnbarBOM.LIstAnbarBOMArticle.Add(obj2);
+                                _ReturnIvAnbarBOM.LIstAnbarBOMArticle.Add(article);
                             }
                         }
                         catch (Exception exception)
@@ -188,21 +188,21 @@ namespace DALC.Anbar
                         {
                             while (reader.Read())
                             {
-                                IvAnbarBOMArticle obj2 = new IvAnbarBOMArticle();
-                                this.FetchSQLDRD2IvAnbarArticle(reader, obj2);
+                                IvAnbarBOMArticle article = new IvAnbarBOMArticle();
+                                this.FetchSQLDRD2IvAnbarArticle(reader, article);
                                 // NameKala_Fa must be in the result of
                                 // sp_tbl_IvAnbarBOMArticleLst. If the column is absent, GetOrdinal
                                 // throws, the inner catch returns InvalidArgument, and the list
                                 // keeps only the lines read before that point.
                                 if (!reader.IsDBNull(reader.GetOrdinal(CL.EntityClasses.axKalaha.Fields.NameKala_Fa)))
                                 {
-                                    obj2.FK_tbl_axKalahaGhate.NameKala_Fa = reader.GetString(reader.GetOrdinal(CL.EntityClasses.axKalaha.Fields.NameKala_Fa));
+                                    article.FK_tbl_axKalahaGhate.NameKala_Fa = reader.GetString(reader.GetOrdinal(CL.EntityClasses.axKalaha.Fields.NameKala_Fa));
                                 }
                                 else
                                 {
-                                    obj2.FK_tbl_axKalahaGhate.NameKala_Fa = "";
+                                    article.FK_tbl_axKalahaGhate.NameKala_Fa = "";
                                 }
-                                _ReturnIvAnbarBOM.LIstAnbarBOMArticle.Add(obj2);
+                                _ReturnIvAnbarBOM.LIstAnbarBOMArticle.Add(article);
                             }
                         }
                         catch (Exception exception)
@@ -329,12 +329,12 @@ namespace DALC.Anbar
                         {
                             command1.Connection = connection;
                             command1.Transaction = transaction;
-                            int num = command1.ExecuteNonQuery();
+                            int rowsAffected = command1.ExecuteNonQuery();
                             // As with the insert, the delete is committed before the count is
                             // looked at.
                             transaction.Commit();
                             connection.Close();
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 return status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
