@@ -72,7 +72,7 @@ namespace DALC.Official
                             // The value tested below is the row count the stored procedure
                             // reports. If the procedure turns off row counting, this is -1 and
                             // still counts as success. Zero rows is reported as InvalidArgument.
-                            int flag = oSqlCommand.ExecuteNonQuery();
+                            int rowsAffected = oSqlCommand.ExecuteNonQuery();
                             Transaction.Commit();
                             // The connection is closed once the commit is done, and the using
                             // blocks then dispose the transaction and the connection. A commit
@@ -81,7 +81,7 @@ namespace DALC.Official
 
                             // A nonzero count means the insert touched rows; zero is treated as a
                             // rejected argument rather than a database error.
-                            if (flag != 0)
+                            if (rowsAffected != 0)
                             {
                                 result = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
@@ -428,11 +428,11 @@ namespace DALC.Official
                             // gives zero and InvalidArgument. A failure such as a foreign-key
                             // conflict raises an exception and is reported as CanNotAccessDB, and
                             // the transaction is rolled back when it is disposed without a commit.
-                            int flag = oSqlCommand.ExecuteNonQuery();
+                            int rowsAffected = oSqlCommand.ExecuteNonQuery();
                             Transaction.Commit();
                             oSqlConnection.Close();
 
-                            if (flag != 0)
+                            if (rowsAffected != 0)
                             {
                                 result = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
