@@ -136,8 +136,7 @@ namespace DALC.Pay.MosaedeDarkhast
             {
                 using (SqlConnection conn = GeneralDAL.Connection)
                 {
-                    var obj = conn.Query<pySodorFormMosaedeToCashManage>("SELECT * FROM tbl_pySodorFormMosaedeToCashManage");
-                    return obj.ToList();
+                    return conn.Query<pySodorFormMosaedeToCashManage>("SELECT * FROM tbl_pySodorFormMosaedeToCashManage").ToList();
                 }
             }
             catch (Exception exp)
