@@ -51,12 +51,12 @@ namespace DALC.Pay
                             command.Transaction = transaction;
                             // The count covers the rows affected by every statement in the batch
                             // that reports a count, not only the DELETE.
-                            int num = command.ExecuteNonQuery();
+                            int rowsAffected = command.ExecuteNonQuery();
                             transaction.Commit();
                             connection.Close();
                             // Zero affected rows is reported as InvalidArgument, not as a database
                             // failure.
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
@@ -291,12 +291,12 @@ namespace DALC.Pay
                         {
                             command.Connection = connection;
                             command.Transaction = transaction;
-                            int num = command.ExecuteNonQuery();
+                            int rowsAffected = command.ExecuteNonQuery();
                             transaction.Commit();
                             connection.Close();
                             // A zero row count, which is possible when the procedure suppresses
                             // counts or writes nothing, is reported as InvalidArgument.
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
