@@ -90,15 +90,15 @@ namespace DALC.User
                         {
                             comm.Connection = conn;
                             comm.Transaction = trans;
-                            // num is the affected row count, which is 1 for the insert because the
+                            // rowsAffected is the affected row count, which is 1 for the insert because the
                             // SET adds no count. It is -1 if NOCOUNT is on for the connection.
                             // Only 0 is treated as failure, so -1 also counts as success.
-                            int num = comm.ExecuteNonQuery();
+                            int rowsAffected = comm.ExecuteNonQuery();
                             // Commit has to come before Close. Closing the connection while the
                             // transaction is still open would roll the insert back.
                             trans.Commit();
                             conn.Close();
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 // This runs after the commit, so an exception thrown here is
                                 // reported as CanNotAccessDB even though the row is already
@@ -173,10 +173,10 @@ namespace DALC.User
                         {
                             comm.Connection = conn;
                             comm.Transaction = trans;
-                            int num = comm.ExecuteNonQuery();
+                            int rowsAffected = comm.ExecuteNonQuery();
                             trans.Commit();
                             conn.Close();
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
@@ -2611,12 +2611,12 @@ namespace DALC.User
                         {
                             comm.Connection = conn;
                             comm.Transaction = trans;
-                            int num = comm.ExecuteNonQuery();
+                            int rowsAffected = comm.ExecuteNonQuery();
                             trans.Commit();
                             conn.Close();
                             // Only 0 affected rows counts as failure; a -1 under NOCOUNT is
                             // treated as success.
-                            if (num != 0)
+                            if (rowsAffected != 0)
                             {
                                 status = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
