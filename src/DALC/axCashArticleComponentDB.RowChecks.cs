@@ -39,7 +39,7 @@ namespace DALC
                         {
                             _objCommand.Connection = _objConnection;
                             _objCommand.Transaction = transaction;
-                            int num1 = _objCommand.ExecuteNonQuery();
+                            int rowsAffected = _objCommand.ExecuteNonQuery();
 
                             // Commit must come before Close. Closing first would roll the open
                             // transaction back.
@@ -47,7 +47,7 @@ namespace DALC
                             _objConnection.Close();
                             // The affected-row count is checked after Commit. A zero-row update is
                             // committed harmlessly and then reported as InvalidArgument.
-                            if (num1 != 0)
+                            if (rowsAffected != 0)
                                 _state = GeneralDAL.OperationStatus.OperationSuccessful;
                             else
                                 _state = GeneralDAL.OperationStatus.InvalidArgument;
@@ -328,14 +328,14 @@ namespace DALC
                         {
                             _objCommand.Connection = _objConnection;
                             _objCommand.Transaction = transaction;
-                            int num1 = _objCommand.ExecuteNonQuery();
+                            int rowsAffected = _objCommand.ExecuteNonQuery();
 
                             transaction.Commit();
                             _objConnection.Close();
                             // When there are no old rows, zero rows are affected. That case is
                             // reported as InvalidArgument, just like a real mismatch, so callers
                             // cannot tell the two apart by status alone.
-                            if (num1 != 0)
+                            if (rowsAffected != 0)
                                 _state = GeneralDAL.OperationStatus.OperationSuccessful;
                             else
                                 _state = GeneralDAL.OperationStatus.InvalidArgument;
@@ -478,13 +478,13 @@ namespace DALC
                         {
                             _objCommand.Connection = _objConnection;
                             _objCommand.Transaction = transaction;
-                            int num1 = _objCommand.ExecuteNonQuery();
+                            int rowsAffected = _objCommand.ExecuteNonQuery();
 
                             transaction.Commit();
                             _objConnection.Close();
                             // Zero affected rows, including a list with no old rows, maps to
                             // InvalidArgument.
-                            if (num1 != 0)
+                            if (rowsAffected != 0)
                                 _state = GeneralDAL.OperationStatus.OperationSuccessful;
                             else
                                 _state = GeneralDAL.OperationStatus.InvalidArgument;
