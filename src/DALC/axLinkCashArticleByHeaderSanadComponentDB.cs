@@ -43,7 +43,7 @@ namespace DALC
                             // beyond the statement itself; if ExecuteNonQuery throws, the using
                             // block disposes the transaction, which rolls it back before the outer
                             // catch runs.
-                            int num = command.ExecuteNonQuery();
+                            int rowsAffected = command.ExecuteNonQuery();
                             transaction.Commit();
                             // The connection is closed before the transaction's using block ends;
                             // disposing the already-completed transaction afterwards is harmless.
@@ -51,7 +51,7 @@ namespace DALC
                             // Zero affected rows is reported as InvalidArgument rather than an
                             // error, though a plain INSERT ... VALUES normally affects one row or
                             // throws.
-                            if (num == 0)
+                            if (rowsAffected == 0)
                             {
                                 status = GeneralDAL.OperationStatus.InvalidArgument;
                             }
@@ -105,13 +105,13 @@ namespace DALC
                         {
                             command.Connection = connection;
                             command.Transaction = transaction;
-                            int num = command.ExecuteNonQuery();
+                            int rowsAffected = command.ExecuteNonQuery();
                             transaction.Commit();
                             connection.Close();
                             // Zero affected rows means no link matched all three keys (voucher,
                             // cash item and stage), and it is reported as InvalidArgument. Several
                             // matching rows are all removed and still count as success.
-                            if (num == 0)
+                            if (rowsAffected == 0)
                             {
                                 status = GeneralDAL.OperationStatus.InvalidArgument;
                             }
