@@ -104,12 +104,12 @@ namespace DALC
                             // The count is the rows touched by whichever branch ran; either branch
                             // normally affects one row, so zero here is reported as
                             // InvalidArgument rather than success.
-                            int flag = cmd.ExecuteNonQuery();
+                            int rowsAffected = cmd.ExecuteNonQuery();
 
                             sqlTrans.Commit();
                             cn.Close();
 
-                            if (flag != 0)
+                            if (rowsAffected != 0)
                             {
                                 result = GeneralDAL.OperationStatus.OperationSuccessful;
                             }
@@ -383,7 +383,7 @@ namespace DALC
 
                             // The affected count is not checked, since deleting zero rows is a
                             // valid outcome here.
-                            int flag = cmd.ExecuteNonQuery();
+                            cmd.ExecuteNonQuery();
 
                             sqlTrans.Commit();
                             cn.Close();
