@@ -29,8 +29,8 @@ namespace DALC
                     // number with no row, inserts a new line, and @@IDENTITY is written back into
                     // the key parameter. The insert text includes the GimatAutoOnTime column,
                     // while the update text leaves that column as it was.
-                    string str = " IF(EXISTS(SELECT * FROM tbl_axFaktorArticle WHERE SN_tbl_axFaktorArticle = @SN_tbl_axFaktorArticle))         \n \tBEGIN          \n \t\tUPDATE         \n \t\t\ttbl_axFaktorArticle          \n \t\tSET          \n \t\t\tFK_tbl_axFaktorList\t\t=\t@FK_tbl_axFaktorList,\t          \n \t\t\tRadif\t\t\t\t\t=\t@Radif\t\t\t\t,             \n \t\t\tGimat\t\t\t\t\t=\t@Gimat\t\t\t\t,             \n \t\t\tGimatFromVahedType\t\t\t\t\t=\t@GimatFromVahedType\t\t\t\t,             \n \t\t\tTedad1\t\t\t\t\t=\t@Tedad1\t\t\t\t,             \n \t\t\tTedad2\t\t\t\t\t=\t@Tedad2\t\t\t\t,             \n \t\t\tGimatArz\t\t\t\t=   @GimatArz\t\t\t,             \n \t\t\tFK_tbl_IvAnbarArticle\t=\t@FK_tbl_IvAnbarArticle,           \n \t\t\tFK_tbl_axKalaha\t\t\t=\t@FK_tbl_axKalaha\t,\t          \n \t\t\tFK_tbl_axCoding \t\t=\t@FK_tbl_axCoding\t,             \n \t\t\tFK_tbl_axMarkaz1\t\t=\t@FK_tbl_axMarkaz1\t,             \n \t\t\tFK_tbl_axMarkaz2\t\t=\t@FK_tbl_axMarkaz2\t,             \n \t\t\tFK_tbl_axMarkaz3\t\t=\t@FK_tbl_axMarkaz3\t,             \n \t\t\tSharh\t\t\t\t\t=\t@Sharh\t\t\t\t,             \n \t\t\tMablag\t\t\t\t\t=\t@Mablag\t\t\t\t,             \n \t\t\tMablagBaghimande\t\t=\t@MablagBaghimande\t,             \n \t\t\tDarsadAvarez\t\t\t=\t@DarsadAvarez\t\t,             \n \t\t\tIsDelete\t\t\t\t=\t@IsDelete,\t\t\t              \n \t\t\tBarCodeKala = @BarCodeKala,                                   \n \t\t\tSerialKala = @SerialKala,                                     \n \t\t\tSerialKalaTa = @SerialKalaTa,                                 \n \t\t    MablagTakhfif2 = @MablagTakhfif2,                             \n \t\t    MablagTakhfif3 = @MablagTakhfif3,                             \n \t\t\tNumKala = @NumKala       ,                                    \n \t\t\tMablagAvarez2 = @MablagAvarez2,                               \n \t\t\tMablagAvarez3 = @MablagAvarez3,                               \n \t\t\tDarsadAvarezclmn = @DarsadAvarezclmn,                         \n \t\t\tSizeKala = @SizeKala,                                         \n \t\t\tNumCabinet = @NumCabinet,                                     \n \t\t\tFK_tbl_frSefareshatList = @FK_tbl_frSefareshatList ,           \n \t\t\tDarsadTakhfif\t\t\t=\t@DarsadTakhfif\t\t,             \n \t\t\tDarsadTakhfifclmn = @DarsadTakhfifclmn,                       \n \t\t    DarsadTakhfif4 = @DarsadTakhfif4,                             \n \t\t    MablagTakhfif4 = @MablagTakhfif4                              \n \t\tWHERE                                                             \n \t\t\tSN_tbl_axFaktorArticle = @SN_tbl_axFaktorArticle              \n \tEND                                                                   \n ELSE                                                                    \n \tBEGIN                                                                 \n \tINSERT                                                                \n \t\tINTO                                                              \n \ttbl_axFaktorArticle                                                   \n \t   (FK_tbl_axFaktorList, Radif, Gimat,GimatAutoOnTime,GimatFromVahedType, Tedad1, Tedad2, FK_tbl_IvAnbarArticle,         \n \t   FK_tbl_axKalaha, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2,           \n \t   FK_tbl_axMarkaz3, Sharh, Mablag, MablagBaghimande, MablagTakhfif2, MablagTakhfif3,    \n \t   DarsadAvarez,BarCodeKala, SerialKala, SerialKalaTa, NumKala, GimatArz,   \n      MablagAvarez2, MablagAvarez3, DarsadAvarezclmn, SizeKala, NumCabinet, FK_tbl_frSefareshatList, DarsadTakhfif, DarsadTakhfifclmn, DarsadTakhfif4, MablagTakhfif4 )   \n \tVALUES          \n \t   (@FK_tbl_axFaktorList, @Radif, @Gimat," + gimatAutoOnTime + ",@GimatFromVahedType, @Tedad1, @Tedad2, @FK_tbl_IvAnbarArticle,         \n \t   @FK_tbl_axKalaha, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2,           \n \t   @FK_tbl_axMarkaz3, @Sharh, @Mablag, @MablagBaghimande, @MablagTakhfif2, @MablagTakhfif3,    \n \t   @DarsadAvarez,@BarCodeKala, @SerialKala, @SerialKalaTa,@NumKala, @GimatArz,    \n      @MablagAvarez2, @MablagAvarez3, @DarsadAvarezclmn, @SizeKala, @NumCabinet, @FK_tbl_frSefareshatList, @DarsadTakhfif, @DarsadTakhfifclmn, @DarsadTakhfif4, @MablagTakhfif4)   \n \tSET @SN_tbl_axFaktorArticle = @@IDENTITY          \n \tEND ";
-                    SqlCommand command = new SqlCommand(str)
+                    string cmdText = " IF(EXISTS(SELECT * FROM tbl_axFaktorArticle WHERE SN_tbl_axFaktorArticle = @SN_tbl_axFaktorArticle))         \n \tBEGIN          \n \t\tUPDATE         \n \t\t\ttbl_axFaktorArticle          \n \t\tSET          \n \t\t\tFK_tbl_axFaktorList\t\t=\t@FK_tbl_axFaktorList,\t          \n \t\t\tRadif\t\t\t\t\t=\t@Radif\t\t\t\t,             \n \t\t\tGimat\t\t\t\t\t=\t@Gimat\t\t\t\t,             \n \t\t\tGimatFromVahedType\t\t\t\t\t=\t@GimatFromVahedType\t\t\t\t,             \n \t\t\tTedad1\t\t\t\t\t=\t@Tedad1\t\t\t\t,             \n \t\t\tTedad2\t\t\t\t\t=\t@Tedad2\t\t\t\t,             \n \t\t\tGimatArz\t\t\t\t=   @GimatArz\t\t\t,             \n \t\t\tFK_tbl_IvAnbarArticle\t=\t@FK_tbl_IvAnbarArticle,           \n \t\t\tFK_tbl_axKalaha\t\t\t=\t@FK_tbl_axKalaha\t,\t          \n \t\t\tFK_tbl_axCoding \t\t=\t@FK_tbl_axCoding\t,             \n \t\t\tFK_tbl_axMarkaz1\t\t=\t@FK_tbl_axMarkaz1\t,             \n \t\t\tFK_tbl_axMarkaz2\t\t=\t@FK_tbl_axMarkaz2\t,             \n \t\t\tFK_tbl_axMarkaz3\t\t=\t@FK_tbl_axMarkaz3\t,             \n \t\t\tSharh\t\t\t\t\t=\t@Sharh\t\t\t\t,             \n \t\t\tMablag\t\t\t\t\t=\t@Mablag\t\t\t\t,             \n \t\t\tMablagBaghimande\t\t=\t@MablagBaghimande\t,             \n \t\t\tDarsadAvarez\t\t\t=\t@DarsadAvarez\t\t,             \n \t\t\tIsDelete\t\t\t\t=\t@IsDelete,\t\t\t              \n \t\t\tBarCodeKala = @BarCodeKala,                                   \n \t\t\tSerialKala = @SerialKala,                                     \n \t\t\tSerialKalaTa = @SerialKalaTa,                                 \n \t\t    MablagTakhfif2 = @MablagTakhfif2,                             \n \t\t    MablagTakhfif3 = @MablagTakhfif3,                             \n \t\t\tNumKala = @NumKala       ,                                    \n \t\t\tMablagAvarez2 = @MablagAvarez2,                               \n \t\t\tMablagAvarez3 = @MablagAvarez3,                               \n \t\t\tDarsadAvarezclmn = @DarsadAvarezclmn,                         \n \t\t\tSizeKala = @SizeKala,                                         \n \t\t\tNumCabinet = @NumCabinet,                                     \n \t\t\tFK_tbl_frSefareshatList = @FK_tbl_frSefareshatList ,           \n \t\t\tDarsadTakhfif\t\t\t=\t@DarsadTakhfif\t\t,             \n \t\t\tDarsadTakhfifclmn = @DarsadTakhfifclmn,                       \n \t\t    DarsadTakhfif4 = @DarsadTakhfif4,                             \n \t\t    MablagTakhfif4 = @MablagTakhfif4                              \n \t\tWHERE                                                             \n \t\t\tSN_tbl_axFaktorArticle = @SN_tbl_axFaktorArticle              \n \tEND                                                                   \n ELSE                                                                    \n \tBEGIN                                                                 \n \tINSERT                                                                \n \t\tINTO                                                              \n \ttbl_axFaktorArticle                                                   \n \t   (FK_tbl_axFaktorList, Radif, Gimat,GimatAutoOnTime,GimatFromVahedType, Tedad1, Tedad2, FK_tbl_IvAnbarArticle,         \n \t   FK_tbl_axKalaha, FK_tbl_axCoding, FK_tbl_axMarkaz1, FK_tbl_axMarkaz2,           \n \t   FK_tbl_axMarkaz3, Sharh, Mablag, MablagBaghimande, MablagTakhfif2, MablagTakhfif3,    \n \t   DarsadAvarez,BarCodeKala, SerialKala, SerialKalaTa, NumKala, GimatArz,   \n      MablagAvarez2, MablagAvarez3, DarsadAvarezclmn, SizeKala, NumCabinet, FK_tbl_frSefareshatList, DarsadTakhfif, DarsadTakhfifclmn, DarsadTakhfif4, MablagTakhfif4 )   \n \tVALUES          \n \t   (@FK_tbl_axFaktorList, @Radif, @Gimat," + gimatAutoOnTime + ",@GimatFromVahedType, @Tedad1, @Tedad2, @FK_tbl_IvAnbarArticle,         \n \t   @FK_tbl_axKalaha, @FK_tbl_axCoding, @FK_tbl_axMarkaz1, @FK_tbl_axMarkaz2,           \n \t   @FK_tbl_axMarkaz3, @Sharh, @Mablag, @MablagBaghimande, @MablagTakhfif2, @MablagTakhfif3,    \n \t   @DarsadAvarez,@BarCodeKala, @SerialKala, @SerialKalaTa,@NumKala, @GimatArz,    \n      @MablagAvarez2, @MablagAvarez3, @DarsadAvarezclmn, @SizeKala, @NumCabinet, @FK_tbl_frSefareshatList, @DarsadTakhfif, @DarsadTakhfifclmn, @DarsadTakhfif4, @MablagTakhfif4)   \n \tSET @SN_tbl_axFaktorArticle = @@IDENTITY          \n \tEND ";
+                    SqlCommand command = new SqlCommand(cmdText)
                     {
                         CommandType = CommandType.Text
                     };
@@ -233,13 +233,13 @@ namespace DALC
                                 command.Transaction = transaction;
                                 // For this IF/ELSE batch, the count is the number of rows touched
                                 // by whichever branch ran. It is normally 1.
-                                int num = command.ExecuteNonQuery();
+                                int rowsAffected = command.ExecuteNonQuery();
                                 transaction.Commit();
                                 connection.Close();
                                 // The parameters row is saved only after the line itself has
                                 // committed. It relies on article.ID, which is only final after
                                 // the write-back below.
-                                if (num != 0)
+                                if (rowsAffected != 0)
                                 {
                                     // After an insert, this copies the new identity onto the
                                     // entity, so a second save of the same object takes the update
@@ -403,10 +403,10 @@ namespace DALC
                                 // The ordinal comes from the field name, which must equal the
                                 // alias in the query. A NULL value, meaning no linked order,
                                 // becomes ID 0.
-                                int num2 = reader.GetOrdinal(axFaktorArticle.Fildes.FK_tbl_frSefareshatList);
-                                if (!reader.IsDBNull(num2))
+                                int sefareshatListOrdinal = reader.GetOrdinal(axFaktorArticle.Fildes.FK_tbl_frSefareshatList);
+                                if (!reader.IsDBNull(sefareshatListOrdinal))
                                 {
-                                    item.FK_tbl_frSefareshatList.ID = reader.GetInt32(num2);
+                                    item.FK_tbl_frSefareshatList.ID = reader.GetInt32(sefareshatListOrdinal);
                                 }
                                 else
                                 {
@@ -415,10 +415,10 @@ namespace DALC
                                 // The name is built as the field name plus "_Num1" to match the
                                 // FK_tbl_frSefareshatList_Num1 alias. Renaming one side breaks
                                 // GetOrdinal with an exception.
-                                int num3 = reader.GetOrdinal(axFaktorArticle.Fildes.FK_tbl_frSefareshatList + "_Num1");
-                                if (!reader.IsDBNull(num3))
+                                int sefareshatListNum1Ordinal = reader.GetOrdinal(axFaktorArticle.Fildes.FK_tbl_frSefareshatList + "_Num1");
+                                if (!reader.IsDBNull(sefareshatListNum1Ordinal))
                                 {
-                                    item.FK_tbl_frSefareshatList.Num1 = reader.GetInt32(num3);
+                                    item.FK_tbl_frSefareshatList.Num1 = reader.GetInt32(sefareshatListNum1Ordinal);
                                 }
                                 else
                                 {
@@ -427,91 +427,91 @@ namespace DALC
                                 // The ten parameter columns come from the optional parameters row.
                                 // Any NULL, including a missing row, becomes an empty string and
                                 // never a null value.
-                                int num5 = reader.GetOrdinal("Parameter1Column");
-                                if (!reader.IsDBNull(num5))
+                                int parameter1Ordinal = reader.GetOrdinal("Parameter1Column");
+                                if (!reader.IsDBNull(parameter1Ordinal))
                                 {
-                                    item.Parameter1Column = reader.GetString(num5);
+                                    item.Parameter1Column = reader.GetString(parameter1Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter1Column = "";
                                 }
-                                int num6 = reader.GetOrdinal("Parameter2Column");
-                                if (!reader.IsDBNull(num6))
+                                int parameter2Ordinal = reader.GetOrdinal("Parameter2Column");
+                                if (!reader.IsDBNull(parameter2Ordinal))
                                 {
-                                    item.Parameter2Column = reader.GetString(num6);
+                                    item.Parameter2Column = reader.GetString(parameter2Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter2Column = "";
                                 }
-                                int num7 = reader.GetOrdinal("Parameter3Column");
-                                if (!reader.IsDBNull(num7))
+                                int parameter3Ordinal = reader.GetOrdinal("Parameter3Column");
+                                if (!reader.IsDBNull(parameter3Ordinal))
                                 {
-                                    item.Parameter3Column = reader.GetString(num7);
+                                    item.Parameter3Column = reader.GetString(parameter3Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter3Column = "";
                                 }
-                                int num8 = reader.GetOrdinal("Parameter4Column");
-                                if (!reader.IsDBNull(num8))
+                                int parameter4Ordinal = reader.GetOrdinal("Parameter4Column");
+                                if (!reader.IsDBNull(parameter4Ordinal))
                                 {
-                                    item.Parameter4Column = reader.GetString(num8);
+                                    item.Parameter4Column = reader.GetString(parameter4Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter4Column = "";
                                 }
-                                int num9 = reader.GetOrdinal("Parameter5Column");
-                                if (!reader.IsDBNull(num9))
+                                int parameter5Ordinal = reader.GetOrdinal("Parameter5Column");
+                                if (!reader.IsDBNull(parameter5Ordinal))
                                 {
-                                    item.Parameter5Column = reader.GetString(num9);
+                                    item.Parameter5Column = reader.GetString(parameter5Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter5Column = "";
                                 }
-                                int num10 = reader.GetOrdinal("Parameter6Column");
-                                if (!reader.IsDBNull(num10))
+                                int parameter6Ordinal = reader.GetOrdinal("Parameter6Column");
+                                if (!reader.IsDBNull(parameter6Ordinal))
                                 {
-                                    item.Parameter6Column = reader.GetString(num10);
+                                    item.Parameter6Column = reader.GetString(parameter6Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter6Column = "";
                                 }
-                                int num11 = reader.GetOrdinal("Parameter7Column");
-                                if (!reader.IsDBNull(num11))
+                                int parameter7Ordinal = reader.GetOrdinal("Parameter7Column");
+                                if (!reader.IsDBNull(parameter7Ordinal))
                                 {
-                                    item.Parameter7Column = reader.GetString(num11);
+                                    item.Parameter7Column = reader.GetString(parameter7Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter7Column = "";
                                 }
-                                int num12 = reader.GetOrdinal("Parameter8Column");
-                                if (!reader.IsDBNull(num12))
+                                int parameter8Ordinal = reader.GetOrdinal("Parameter8Column");
+                                if (!reader.IsDBNull(parameter8Ordinal))
                                 {
-                                    item.Parameter8Column = reader.GetString(num12);
+                                    item.Parameter8Column = reader.GetString(parameter8Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter8Column = "";
                                 }
-                                int num13 = reader.GetOrdinal("Parameter9Column");
-                                if (!reader.IsDBNull(num13))
+                                int parameter9Ordinal = reader.GetOrdinal("Parameter9Column");
+                                if (!reader.IsDBNull(parameter9Ordinal))
                                 {
-                                    item.Parameter9Column = reader.GetString(num13);
+                                    item.Parameter9Column = reader.GetString(parameter9Ordinal);
                                 }
                                 else
                                 {
                                     item.Parameter9Column = "";
                                 }
-                                int num14 = reader.GetOrdinal("Parameter10Column");
-                                if (!reader.IsDBNull(num14))
+                                int parameter10Ordinal = reader.GetOrdinal("Parameter10Column");
+                                if (!reader.IsDBNull(parameter10Ordinal))
                                 {
-                                    item.Parameter10Column = reader.GetString(num14);
+                                    item.Parameter10Column = reader.GetString(parameter10Ordinal);
                                 }
                                 else
                                 {
