@@ -100,15 +100,11 @@ namespace DALC.Warehouse.Query
 
         private string GetSellerFields( AttachedData year)
         {
-            var obj = new SellerField(this.IsLoadFieldsOfSeller, year);
-
-            return obj.GetSellerFields();
+            return new SellerField(this.IsLoadFieldsOfSeller, year).GetSellerFields();
         }
         private string GetCustomerFields( AttachedData year)
         {
-            var obj = new CustomerField(this.IsLoadFieldsOfCustomer, year);
-
-            return obj.GetCustomerFields();
+            return new CustomerField(this.IsLoadFieldsOfCustomer, year).GetCustomerFields();
         }
 
 
