@@ -20,7 +20,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus Markaz2ALLDel(DataBaseWork db)
         {
-            GeneralDAL.OperationStatus flag = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             SqlCommand command = new SqlCommand("sp_tbl_axMarkaz2DelALL");
             command.CommandType = CommandType.StoredProcedure;
             using (SqlConnection connection = GeneralDAL.ReturnConnection(db))
@@ -34,12 +34,12 @@ namespace DALC
                         command.Transaction = trn;
                         // The returned row count is not used; success is reported whenever the
                         // procedure runs and commits without throwing.
-                        int num = command.ExecuteNonQuery();
+                        command.ExecuteNonQuery();
                         // Closing the connection before the transaction is disposed is fine here
                         // because the commit has already happened.
                         trn.Commit();
                         connection.Close();
-                        flag = GeneralDAL.OperationStatus.OperationSuccessful;
+                        status = GeneralDAL.OperationStatus.OperationSuccessful;
                     }
                 }
                 catch (Exception ex)
@@ -48,10 +48,10 @@ namespace DALC
                     // Any failure (opening, starting the transaction, executing or committing) is
                     // reported as CanNotAccessDB. An exception before Commit leaves the
                     // transaction uncommitted, and disposing it rolls it back.
-                    flag = GeneralDAL.OperationStatus.CanNotAccessDB;
+                    status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
-            return flag;
+            return status;
         }
 
         /// <summary>
