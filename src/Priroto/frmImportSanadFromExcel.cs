@@ -165,21 +165,21 @@ namespace Priroto
 
         private void FetchHeadDate(DataGridViewRow row, axHeaderSanad head)
         {
-            string str = this.ReturnCellValue(row, "Date_Sanadstr");
+            string dateText = this.ReturnCellValue(row, "Date_Sanadstr");
             if (this.ckConvertMiladi2ShamsiTextFile.Checked)
             {
                 // The input must be in YYYY?MM?DD form. Only the digit positions are read, so any
                 // separator works: "2021-03-15" gives year 2021, month 3, day 15. A string shorter
                 // than 10 characters leaves both date fields unset.
-                if (str.Length >= 10)
+                if (dateText.Length >= 10)
                 {
-                    head.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(str.Substring(0, 4)), NumbersTools.ConvertString2Int(str.Substring(5, 2)), NumbersTools.ConvertString2Int(str.Substring(8, 2)));
+                    head.Date_Sanad = new DateTime(NumbersTools.ConvertString2Int(dateText.Substring(0, 4)), NumbersTools.ConvertString2Int(dateText.Substring(5, 2)), NumbersTools.ConvertString2Int(dateText.Substring(8, 2)));
                     head.Date_Sanadstr = DateConvertor.ReturnDate(head.Date_Sanad);
                 }
             }
             else
             {
-                head.Date_Sanadstr = str.Trim();
+                head.Date_Sanadstr = dateText.Trim();
                 head.Date_Sanad = DateConvertor.ReturnDate(head.Date_Sanadstr);
             }
         }
@@ -233,17 +233,17 @@ namespace Priroto
                 }
                 if (column.Name == "DateAtf_ArticleSanadstr")
                 {
-                    string str2 = this.ReturnCellValue(row, column.Name);
+                    string dateText = this.ReturnCellValue(row, column.Name);
                     if (this.ckConvertMiladi2ShamsiTextFile.Checked)
                     {
-                        if (str2.Length >= 10)
+                        if (dateText.Length >= 10)
                         {
-                            part.DateAtf_Article_Sanad = new DateTime(NumbersTools.ConvertString2Int(str2.Substring(0, 4)), NumbersTools.ConvertString2Int(str2.Substring(5, 2)), NumbersTools.ConvertString2Int(str2.Substring(8, 2)));
+                            part.DateAtf_Article_Sanad = new DateTime(NumbersTools.ConvertString2Int(dateText.Substring(0, 4)), NumbersTools.ConvertString2Int(dateText.Substring(5, 2)), NumbersTools.ConvertString2Int(dateText.Substring(8, 2)));
                             part.DateAtf_Article_Sanadstr = DateConvertor.ReturnDate(part.DateAtf_Article_Sanad);
                         }
                         continue;
                     }
-                    part.DateAtf_Article_Sanadstr = str2;
+                    part.DateAtf_Article_Sanadstr = dateText;
                     part.DateAtf_Article_Sanad = DateConvertor.ReturnDate(part.DateAtf_Article_Sanadstr);
                     continue;
                 }
@@ -367,10 +367,10 @@ namespace Priroto
 
         private void ImportToGrid()
         {
-            int num = 1;
+            int errorPoint = 1;
             try
             {
-                string str = "Sheet1";
+                string sheetName = "Sheet1";
                 // This requires the ACE OLE DB 12.0 provider. With HDR=NO the provider names the
                 // columns F1, F2 and so on, so the mapping works on those names.
                 string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + this.txtMasirExcelFile.Text + ";Extended Properties='Excel 12.0 XML;HDR=" + (this.ckFirstRowIsHeader.Checked ? "YES" : "NO") + ";';";
@@ -378,7 +378,7 @@ namespace Priroto
                 {
                     // Only the sheet named Sheet1 is read. A workbook without it ends up in the
                     // catch below.
-                    OleDbCommand command = new OleDbCommand("Select * From [" + str + "$]", connection);
+                    OleDbCommand command = new OleDbCommand("Select * From [" + sheetName + "$]", connection);
                     connection.Open();
                     OleDbDataAdapter adapter = new OleDbDataAdapter(command);
                     DataTable dataTable = new DataTable();
@@ -391,7 +391,7 @@ namespace Priroto
             }
             catch (Exception exception)
             {
-                cynevoControl.ErorInSystem(exception.Message + " " + num.ToString());
+                cynevoControl.ErorInSystem(exception.Message + " " + errorPoint.ToString());
             }
         }
 
@@ -500,49 +500,49 @@ namespace Priroto
                             axReplaceOldCodeByNewCode item = new axReplaceOldCodeByNewCode();
                             foreach (XmlNode node2 in node.ChildNodes)
                             {
-                                string str = node2.InnerText.Trim();
+                                string code = node2.InnerText.Trim();
                                 // Element names are compared case-insensitively. Unknown elements
                                 // are ignored, and any code element that is absent leaves its
                                 // field unset.
-                                string str2 = node2.Name.ToUpper();
-                                if (str2 == "HesabOld".ToUpper())
+                                string elementName = node2.Name.ToUpper();
+                                if (elementName == "HesabOld".ToUpper())
                                 {
-                                    item.HesabOld = str;
+                                    item.HesabOld = code;
                                     continue;
                                 }
-                                if (str2 == "Mar1Old".ToUpper())
+                                if (elementName == "Mar1Old".ToUpper())
                                 {
-                                    item.Markaz1Old = str;
+                                    item.Markaz1Old = code;
                                     continue;
                                 }
-                                if (str2 == "Mar2Old".ToUpper())
+                                if (elementName == "Mar2Old".ToUpper())
                                 {
-                                    item.Markaz2Old = str;
+                                    item.Markaz2Old = code;
                                     continue;
                                 }
-                                if (str2 == "Mar3Old".ToUpper())
+                                if (elementName == "Mar3Old".ToUpper())
                                 {
-                                    item.Markaz3Old = str;
+                                    item.Markaz3Old = code;
                                     continue;
                                 }
-                                if (str2 == "HesabNew".ToUpper())
+                                if (elementName == "HesabNew".ToUpper())
                                 {
-                                    item.HesabNew = str;
+                                    item.HesabNew = code;
                                     continue;
                                 }
-                                if (str2 == "Mar1New".ToUpper())
+                                if (elementName == "Mar1New".ToUpper())
                                 {
-                                    item.Markaz1New = str;
+                                    item.Markaz1New = code;
                                     continue;
                                 }
-                                if (str2 == "Mar2New".ToUpper())
+                                if (elementName == "Mar2New".ToUpper())
                                 {
-                                    item.Markaz2New = str;
+                                    item.Markaz2New = code;
                                     continue;
                                 }
-                                if (str2 == "Mar3New".ToUpper())
+                                if (elementName == "Mar3New".ToUpper())
                                 {
-                                    item.Markaz3New = str;
+                                    item.Markaz3New = code;
                                 }
                             }
                             this._ListReplaceCode.Add(item);
