@@ -380,10 +380,10 @@ namespace cynevo.renvivex.CashPos.Cash
             if (!dgvList.Rows[e.RowIndex].IsNewRow)
             {
                 CheckRowData(dgvList.Rows[e.RowIndex]);
-                int val = DaryaftPardakht.CheckChangeRow(dgvList.Rows[e.RowIndex]);
-                if (val == 1)
+                int changeCode = DaryaftPardakht.CheckChangeRow(dgvList.Rows[e.RowIndex]);
+                if (changeCode == 1)
                     dgvList.Rows[e.RowIndex].HeaderCell.Value = "~";
-                else if (val == 2)
+                else if (changeCode == 2)
                     dgvList.Rows[e.RowIndex].HeaderCell.Value = "*";
                 else
                     dgvList.Rows[e.RowIndex].HeaderCell.Value = "";
