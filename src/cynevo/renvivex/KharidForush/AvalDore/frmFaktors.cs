@@ -737,10 +737,10 @@ namespace cynevo.renvivex.KharidForush.AvalDore
         /// </summary>
         private void LoadIconAttached(axFaktorListForShow _rowData, DataGridViewRow row)
         {
-            int num = axAttachFileToDataBaseComponent.IsAttachedByFile(_rowData);
-            if (num > 0)
+            int attachedCount = axAttachFileToDataBaseComponent.IsAttachedByFile(_rowData);
+            if (attachedCount > 0)
             {
-                row.Cells[clmnPeivast.Index].ToolTipText = num.ToString();
+                row.Cells[clmnPeivast.Index].ToolTipText = attachedCount.ToString();
                 row.Cells[clmnPeivast.Index].Value = Resources.attach;
             }
             else
