@@ -162,30 +162,30 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // selected rows, and after ClearRows the selection is gone.
             var list = component.Load(this.ReturnFilter());
             this.dgvList.ClearRows(true);
-            foreach (var obj in list)
+            foreach (var dataSale in list)
             {
                 // Values must follow the grid's column order: order number, invoice number,
                 // serial, the "T" box from IsOkCountState, the "O" box from IsOkFormState, then
                 // the text columns. Each row keeps its source object in Tag, which the button and
                 // double-click handlers read.
-                var row1 = this.dgvList.Rows[this.dgvList.Rows.Add(new object[]
+                var gridRow = this.dgvList.Rows[this.dgvList.Rows.Add(new object[]
                 {         
-                    obj.NumSefaresh,
-                    obj.NumFaktor,
-                    obj.SN_tbl_frDataSaleMoshtari,
-                    obj.IsOkCountState == 1 ? true : false,
-                    obj.IsOkFormState == 1 ? true : false,
-                    obj.Num1,
-                    obj.Date1Str,
-                    obj.NameMoshtari,
-                    obj.NameGroupKala,
-                    obj.Sharh,
-                    obj.Tozihat,
-                    obj.NameParametr1,
-                    obj.NameParametr2,
-                    obj.NameMasirParametr
+                    dataSale.NumSefaresh,
+                    dataSale.NumFaktor,
+                    dataSale.SN_tbl_frDataSaleMoshtari,
+                    dataSale.IsOkCountState == 1 ? true : false,
+                    dataSale.IsOkFormState == 1 ? true : false,
+                    dataSale.Num1,
+                    dataSale.Date1Str,
+                    dataSale.NameMoshtari,
+                    dataSale.NameGroupKala,
+                    dataSale.Sharh,
+                    dataSale.Tozihat,
+                    dataSale.NameParametr1,
+                    dataSale.NameParametr2,
+                    dataSale.NameMasirParametr
                 })];
-                row1.Tag = obj;
+                gridRow.Tag = dataSale;
             }
             this.dgvList.LoadRowSelected();
             this.txtDate.OnDateChangeNoEror += new PayLabelAndDateBox._OnDateChangeNoEror(TxtDate_OnDateChangeNoEror);
@@ -595,10 +595,10 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // A line is kept when either the requested or the approved quantity is positive. A
             // line with only an approved quantity still reaches the invoice, with a zero order
             // amount.
-            var itemnew1 = from item in head.Items
+            var linesWithQuantity = from item in head.Items
                            where item.Tedad1 + item.Tedad1OK > 0
                            select item;
-            foreach (var item in itemnew1.ToList())
+            foreach (var item in linesWithQuantity.ToList())
             {
                 var article = new frSefareshatArticle();
                 article.FK_tbl_axKalaha.Code_Kala = item.CodeKala;
@@ -794,42 +794,42 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
                 return CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate(_Kala, _FaktorType.FK_tbl_FaktorListGimatKala, _DateFaktor);
             }
 
-            var obj = CynevoCode.ReturnKala(_Kala);
+            var kala = CynevoCode.ReturnKala(_Kala);
 
             switch (axMar.GimatOut)
             {
                 case 1:
-                    return obj.MablagFrosh1;
+                    return kala.MablagFrosh1;
 
                 case 2:
-                    return obj.MablagFrosh2;
+                    return kala.MablagFrosh2;
 
                 case 3:
-                    return obj.MablagFrosh3;
+                    return kala.MablagFrosh3;
 
                 case 4:
-                    return obj.MablagFrosh4;
+                    return kala.MablagFrosh4;
 
                 case 5:
-                    return obj.MablagFrosh5;
+                    return kala.MablagFrosh5;
 
                 case 6:
-                    return obj.MablagFrosh6;
+                    return kala.MablagFrosh6;
 
                 case 7:
-                    return obj.MablagFrosh7;
+                    return kala.MablagFrosh7;
 
                 case 8:
-                    return obj.MablagFrosh8;
+                    return kala.MablagFrosh8;
 
                 case 9:
-                    return obj.MablagFrosh9;
+                    return kala.MablagFrosh9;
 
                 case 10:
-                    return obj.MablagFrosh10;
+                    return kala.MablagFrosh10;
 
                 default:
-                    return obj.MablagFrosh2;
+                    return kala.MablagFrosh2;
 
             }
         }
