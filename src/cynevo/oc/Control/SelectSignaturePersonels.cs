@@ -103,14 +103,14 @@ namespace cynevo.oc.Control
             // Clearing first means an unknown code leaves nothing selected instead of the previous
             // choice. The loop stops at the first match.
             cmbSignaturePersonels.SelectedItem = null;
-            foreach (object obj in cmbSignaturePersonels.Items)
+            foreach (object item in cmbSignaturePersonels.Items)
             {
-                if (obj != null && obj is OfficialInternalLetter)
+                if (item != null && item is OfficialInternalLetter)
                 {
                     //اگر کسی که باید انتخاب شود یافته شد آن رو به عنوان انتخاب شده قرار بده
-                    if ((obj as OfficialInternalLetter).FK_tbl_OfficialPersonel == iCodeSelected)
+                    if ((item as OfficialInternalLetter).FK_tbl_OfficialPersonel == iCodeSelected)
                     {
-                        cmbSignaturePersonels.SelectedItem = obj;
+                        cmbSignaturePersonels.SelectedItem = item;
 
                         break;
                     }
