@@ -516,9 +516,7 @@ namespace cynevo.report
             /// </summary>
             public static byte[] ReadFileToByteArray(Stream fileStream)
             {
-                long num = fileStream.Length;
-
-                byte[] _Content = new byte[num];
+                byte[] _Content = new byte[fileStream.Length];
                 
 
                 // One Read call fills the buffer sized from Length. An empty stream yields an
@@ -826,13 +824,13 @@ namespace cynevo.report
             /// </summary>
             public static bool SelectNextReport(axReportFilterNew axFil, string p, Form frm)
             {
-                GeneralFRM.Forms.frmSelectNextSubReport frm2 = new GeneralFRM.Forms.frmSelectNextSubReport(p);
+                GeneralFRM.Forms.frmSelectNextSubReport picker = new GeneralFRM.Forms.frmSelectNextSubReport(p);
 
-                frm2.Font = frm.Font;
+                picker.Font = frm.Font;
 
-                if ((frm2.ShowDialog(frm) != DialogResult.Cancel))
+                if ((picker.ShowDialog(frm) != DialogResult.Cancel))
                 {
-                    axFil.ReportItemReturn = frm2.ReturnReportItem;
+                    axFil.ReportItemReturn = picker.ReturnReportItem;
 
                     return true;
                 }
