@@ -108,14 +108,14 @@ namespace cynevo.controls
             {
                 if (string.IsNullOrEmpty(value))
                     return;
-                bool flag;
+                bool isChecked;
                 int index;
                 decimal number;
                 switch (control)
                 {
-                    case CheckBox checkBox: if (bool.TryParse(value, out flag)) checkBox.Checked = flag; break;
-                    case RadioButton radio: if (bool.TryParse(value, out flag)) radio.Checked = flag; break;
-                    case ToolStripMenuItem menu: if (bool.TryParse(value, out flag)) menu.Checked = flag; break;
+                    case CheckBox checkBox: if (bool.TryParse(value, out isChecked)) checkBox.Checked = isChecked; break;
+                    case RadioButton radio: if (bool.TryParse(value, out isChecked)) radio.Checked = isChecked; break;
+                    case ToolStripMenuItem menu: if (bool.TryParse(value, out isChecked)) menu.Checked = isChecked; break;
                     case NumericUpDown numeric:
                         if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
                             numeric.Value = Math.Max(numeric.Minimum, Math.Min(numeric.Maximum, number));
