@@ -13,7 +13,7 @@ namespace DALC
         {
             // A failing article sets the status, and a later success does not replace it. An
             // empty list returns OperationSuccessful without opening any connection.
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // Each article gets its own command, connection and transaction. A failure on one
@@ -251,7 +251,7 @@ namespace DALC
                                 {
                                     // Zero affected rows is reported as InvalidArgument. The loop
                                     // still moves on to the remaining articles.
-                                    operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                                    status = GeneralDAL.OperationStatus.InvalidArgument;
                                 }
                                 // This skips the catch-free tail and goes straight to the next
                                 // article.
@@ -263,21 +263,21 @@ namespace DALC
                             // Any failure while opening, executing or committing is logged and
                             // marked CanNotAccessDB, and the loop carries on with the next
                             // article. A later success does not overwrite this status.
-                            operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            status = GeneralDAL.OperationStatus.CanNotAccessDB;
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "Can Not Be Opened Connection!");
                         }
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception2)
             {
                 // Failures outside the per-article block end the whole loop. Any articles not yet
                 // reached are not saved.
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "axcCodingComponentDB::CodeHesabDB()");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // The placeholder is named @FK_tbl_axFaktorList but compared with the line's own
@@ -317,14 +317,14 @@ namespace DALC
                             {
                                 this.FetchSQLDRDToFaktorArt(reader, axFaktorArt);
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
                             // A failure while reading rows is reported as CanNotAccessDB. A
                             // failure while opening or executing is reported as InvalidArgument in
                             // the outer catch.
-                            operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            status = GeneralDAL.OperationStatus.CanNotAccessDB;
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
                         }
                         // The reader is closed explicitly after the inner catch. This is why the
@@ -334,18 +334,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                        status = GeneralDAL.OperationStatus.InvalidArgument;
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // All joins are LEFT joins, so lines with no goods row, order row or parameters
@@ -522,11 +522,11 @@ namespace DALC
                                 // and the status becomes CanNotAccessDB.
                                 axFaktorArt.Add(item);
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            status = GeneralDAL.OperationStatus.CanNotAccessDB;
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                         }
                         reader.Close();
@@ -537,18 +537,18 @@ namespace DALC
                         // Connection or command failures, such as a missing table or a wrong
                         // parameter name, are reported as InvalidArgument and not as a
                         // database-access error.
-                        operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                        status = GeneralDAL.OperationStatus.InvalidArgument;
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
             }
-            return operationSuccessful;
+            return status;
         }
     }
 }

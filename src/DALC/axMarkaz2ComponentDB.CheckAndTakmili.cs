@@ -61,7 +61,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("sp_tbl_axMarkaz2CheckNameDouble");
@@ -99,14 +99,14 @@ namespace DALC
                                     axRep.CountChild = 0;
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
                             // A reader failure, such as a missing CountChild column or a non-int
                             // type, is reported as InvalidArgument, not as a database access
                             // failure.
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                         }
                         reader.Close();
@@ -117,20 +117,20 @@ namespace DALC
                     }
                     catch (Exception exception3)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                     }
                 }
                 // The status is decided by the inner handlers. The outer catch only covers
                 // failures while building the command or the connection.
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception2)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("sp_tbl_axMarakez2CodeHesabCheck");
@@ -224,11 +224,11 @@ namespace DALC
                                     axCheck.CodeIsParent = false;
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
                         }
                         reader.Close();
@@ -236,18 +236,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // The selected column expression comes from the name dictionary, so the column
@@ -292,11 +292,11 @@ namespace DALC
                                     axMar.NameMarakez_Fa = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
                         }
                         reader.Close();
@@ -304,18 +304,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 FK_tbl_axCoding  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -353,11 +353,11 @@ namespace DALC
                                     axMar.FK_tbl_axCoding = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -365,18 +365,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 FK_tbl_axMarkaz1  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -410,11 +410,11 @@ namespace DALC
                                     axMar.FK_tbl_axMarkaz1 = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -422,18 +422,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 FK_tbl_axMarkaz2  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -468,11 +468,11 @@ namespace DALC
                                     axMar.FK_tbl_axMarkaz2 = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -480,18 +480,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 FK_tbl_axMarkaz3  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -525,11 +525,11 @@ namespace DALC
                                     axMar.FK_tbl_axMarkaz3 = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -537,18 +537,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 SayerCodeLinkHesab1  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -582,11 +582,11 @@ namespace DALC
                                     axMar.SayerCodeLinkHesab1 = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -594,18 +594,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -613,7 +613,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 SayerCodeLinkHesab2  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -639,11 +639,11 @@ namespace DALC
                                     axMar.SayerCodeLinkHesab2 = "";
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                         }
                         reader.Close();
@@ -651,18 +651,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
 
         /// <summary>
@@ -671,7 +671,7 @@ namespace DALC
         /// </summary>
         public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)
         {
-            GeneralDAL.OperationStatus operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command = new SqlCommand("SELECT TOP 1 MohasebeAvarez  FROM tbl_axMarkaz2 WHERE  Code_Markaz2 = @Code_Markaz2 ");
@@ -701,11 +701,11 @@ namespace DALC
                                     axMar.MohasebeAvarez = false;
                                 }
                             }
-                            operationSuccessful = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
                         }
                         reader.Close();
@@ -713,18 +713,18 @@ namespace DALC
                     }
                     catch (Exception exception2)
                     {
-                        operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
                     }
                 }
-                return operationSuccessful;
+                return status;
             }
             catch (Exception exception3)
             {
-                operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
             }
-            return operationSuccessful;
+            return status;
         }
     }
 }

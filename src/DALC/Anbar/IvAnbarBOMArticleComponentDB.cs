@@ -110,7 +110,7 @@ namespace DALC.Anbar
         /// </summary>
         public GeneralDAL.OperationStatus LoadBOMArticleForErsal(IvAnbarBOMList _ReturnIvAnbarBOM)
         {
-            GeneralDAL.OperationStatus invalidArgument = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command1 = new SqlCommand("sp_tbl_IvAnbarBOMArticleLst");
@@ -143,7 +143,7 @@ namespace DALC.Anbar
                         catch (Exception exception)
                         {
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadBOMArticleForErsal(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                            invalidArgument = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
                         connection.Close();
@@ -151,16 +151,16 @@ namespace DALC.Anbar
                     catch (Exception exception2)
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadBOMArticleForErsal(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                        invalidArgument = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exception3)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadBOMArticleForErsal(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                invalidArgument = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
             }
-            return invalidArgument;
+            return status;
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace DALC.Anbar
         /// </summary>
         public GeneralDAL.OperationStatus LoadBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM)
         {
-            GeneralDAL.OperationStatus invalidArgument = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand command1 = new SqlCommand("sp_tbl_IvAnbarBOMArticleLst");
@@ -208,7 +208,7 @@ namespace DALC.Anbar
                         catch (Exception exception)
                         {
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                            invalidArgument = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
                         connection.Close();
@@ -216,16 +216,16 @@ namespace DALC.Anbar
                     catch (Exception exception2)
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                        invalidArgument = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exception3)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM)");
-                invalidArgument = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
             }
-            return invalidArgument;
+            return status;
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace DALC.Anbar
         /// </summary>
         public GeneralDAL.OperationStatus LoadBOMArticle(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)
         {
-            GeneralDAL.OperationStatus invalidArgument = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // Every tbl_axKalaha column is aliased with a Kala_ prefix so it does not clash
@@ -386,11 +386,11 @@ namespace DALC.Anbar
                             // are appended to them, so calling this twice on the same dataset
                             // gives duplicates.
                             adapter1.Fill(dtIv, "tbl_IvAnbarBOMArticle");
-                            invalidArgument = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            invalidArgument = GeneralDAL.OperationStatus.CanNotAccessDB;
+                            status = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // The log text names LoadIvBOMList, not this method, so search the
                             // logs by that name.
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
@@ -402,17 +402,17 @@ namespace DALC.Anbar
                         // This catch is reached when Open fails, so a connection failure reports
                         // CanNotAccessDB here, as a failing Fill does. This matches the mapping
                         // in the reader methods.
-                        invalidArgument = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
                     }
                 }
             }
             catch (Exception exception3)
             {
-                invalidArgument = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
             }
-            return invalidArgument;
+            return status;
         }
     }
 }

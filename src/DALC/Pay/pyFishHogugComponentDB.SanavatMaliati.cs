@@ -22,7 +22,7 @@ namespace DALC.Pay
         /// </summary>
         public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)
         {
-            GeneralDAL.OperationStatus status2 = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // Sums every pay slip for one employee dated from @DateStart up to, but not
@@ -332,7 +332,7 @@ namespace DALC.Pay
                             }
 
 
-                            status2 = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
@@ -340,7 +340,7 @@ namespace DALC.Pay
                             // alias, a type mismatch or a cast error, and is reported as
                             // InvalidArgument. Totals assigned before the failure stay on pyFish,
                             // so the object can be partly filled.
-                            status2 = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                         }
                         // These lines run after both a successful read and a caught read error,
@@ -355,7 +355,7 @@ namespace DALC.Pay
                         // Reached when opening the connection or executing the command fails, for
                         // example when the server is unreachable or the SQL is rejected. The
                         // result is reported as CanNotAccessDB.
-                        status2 = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                     }
                 }
@@ -364,10 +364,10 @@ namespace DALC.Pay
             {
                 // Catches failures before the connection is used, such as axFil or
                 // axFil.AzPersonel being null while the parameters are built.
-                status2 = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
             }
-            return status2;
+            return status;
         }
 
 
@@ -378,7 +378,7 @@ namespace DALC.Pay
         /// </summary>
         public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish)
         {
-            GeneralDAL.OperationStatus status2 = GeneralDAL.OperationStatus.OperationSuccessful;
+            GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // TOP 1 with ORDER BY DateAsar DESC picks the latest earlier slip. There is no
@@ -429,11 +429,11 @@ namespace DALC.Pay
                             }
 
 
-                            status2 = GeneralDAL.OperationStatus.OperationSuccessful;
+                            status = GeneralDAL.OperationStatus.OperationSuccessful;
                         }
                         catch (Exception exception)
                         {
-                            status2 = GeneralDAL.OperationStatus.InvalidArgument;
+                            status = GeneralDAL.OperationStatus.InvalidArgument;
                             // The logged signature names an axFil parameter that this method does
                             // not have; it is only a text label for the log.
                             Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
@@ -443,17 +443,17 @@ namespace DALC.Pay
                     }
                     catch (Exception exception2)
                     {
-                        status2 = GeneralDAL.OperationStatus.CanNotAccessDB;
+                        status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception exception3)
             {
-                status2 = GeneralDAL.OperationStatus.UnhandledError;
+                status = GeneralDAL.OperationStatus.UnhandledError;
                 Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
             }
-            return status2;
+            return status;
         }
     }
 }
