@@ -22,11 +22,11 @@ namespace Acc
 
             this.txtSharhParametr2Kalaha.ButtonShowHide = null;
             this.txtSharhParametr2Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr2Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr2Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr2Kalaha.HistoryString = "SharhParametr2Kalaha";
-            this.txtSharhParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr2Kalaha.InsertVirgol = false;
             this.txtSharhParametr2Kalaha.LabelText = "شرح پارامتر 2 :";
             this.txtSharhParametr2Kalaha.Location = new System.Drawing.Point(538, 35);
@@ -51,11 +51,11 @@ namespace Acc
 
             this.txtContentParametr4Kalaha.ButtonShowHide = null;
             this.txtContentParametr4Kalaha.Control1ShowHide = null;
-            this.txtContentParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtContentParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtContentParametr4Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr4Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr4Kalaha.HistoryString = "ContentParametr4Kalaha";
-            this.txtContentParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtContentParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtContentParametr4Kalaha.InsertVirgol = true;
             this.txtContentParametr4Kalaha.LabelText = "ضریب پارامتر 4 :";
             this.txtContentParametr4Kalaha.Location = new System.Drawing.Point(3, 259);
@@ -80,11 +80,11 @@ namespace Acc
 
             this.txtSharhParametr3Kalaha.ButtonShowHide = null;
             this.txtSharhParametr3Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr3Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr3Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr3Kalaha.HistoryString = "SharhParametr3Kalaha";
-            this.txtSharhParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr3Kalaha.InsertVirgol = false;
             this.txtSharhParametr3Kalaha.LabelText = "شرح پارامتر 3 :";
             this.txtSharhParametr3Kalaha.Location = new System.Drawing.Point(538, 67);
@@ -109,11 +109,11 @@ namespace Acc
 
             this.txtContentParametr3Kalaha.ButtonShowHide = null;
             this.txtContentParametr3Kalaha.Control1ShowHide = null;
-            this.txtContentParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtContentParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtContentParametr3Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr3Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr3Kalaha.HistoryString = "ContentParametr3Kalaha";
-            this.txtContentParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtContentParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtContentParametr3Kalaha.InsertVirgol = true;
             this.txtContentParametr3Kalaha.LabelText = "ضریب پارامتر 3 :";
             this.txtContentParametr3Kalaha.Location = new System.Drawing.Point(3, 227);
@@ -138,11 +138,11 @@ namespace Acc
 
             this.txtSharhParametr4Kalaha.ButtonShowHide = null;
             this.txtSharhParametr4Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr4Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr4Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr4Kalaha.HistoryString = "SharhParametr4Kalaha";
-            this.txtSharhParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr4Kalaha.InsertVirgol = false;
             this.txtSharhParametr4Kalaha.LabelText = "شرح پارامتر 4 :";
             this.txtSharhParametr4Kalaha.Location = new System.Drawing.Point(538, 99);
@@ -167,11 +167,11 @@ namespace Acc
 
             this.txtContentParametr2Kalaha.ButtonShowHide = null;
             this.txtContentParametr2Kalaha.Control1ShowHide = null;
-            this.txtContentParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtContentParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtContentParametr2Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr2Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr2Kalaha.HistoryString = "ContentParametr2Kalaha";
-            this.txtContentParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtContentParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtContentParametr2Kalaha.InsertVirgol = true;
             this.txtContentParametr2Kalaha.LabelText = "ضریب پارامتر 2 :";
             this.txtContentParametr2Kalaha.Location = new System.Drawing.Point(3, 195);
@@ -196,11 +196,11 @@ namespace Acc
 
             this.txtSharhParametr5Kalaha.ButtonShowHide = null;
             this.txtSharhParametr5Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr5Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr5Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr5Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr5Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr5Kalaha.HistoryString = "SharhParametr5Kalaha";
-            this.txtSharhParametr5Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr5Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr5Kalaha.InsertVirgol = false;
             this.txtSharhParametr5Kalaha.LabelText = "شرح پارامتر 5 :";
             this.txtSharhParametr5Kalaha.Location = new System.Drawing.Point(538, 131);
@@ -225,11 +225,11 @@ namespace Acc
 
             this.txtContentParametr1Kalaha.ButtonShowHide = null;
             this.txtContentParametr1Kalaha.Control1ShowHide = null;
-            this.txtContentParametr1Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtContentParametr1Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtContentParametr1Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr1Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr1Kalaha.HistoryString = "ContentParametr1Kalaha";
-            this.txtContentParametr1Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtContentParametr1Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtContentParametr1Kalaha.InsertVirgol = true;
             this.txtContentParametr1Kalaha.LabelText = "ضریب پارامتر 1 :";
             this.txtContentParametr1Kalaha.Location = new System.Drawing.Point(3, 163);
@@ -254,11 +254,11 @@ namespace Acc
 
             this.txtSharhParametr6Kalaha.ButtonShowHide = null;
             this.txtSharhParametr6Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr6Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr6Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr6Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr6Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr6Kalaha.HistoryString = "SharhParametr6Kalaha";
-            this.txtSharhParametr6Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr6Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr6Kalaha.InsertVirgol = false;
             this.txtSharhParametr6Kalaha.LabelText = "شرح پارامتر 6 :";
             this.txtSharhParametr6Kalaha.Location = new System.Drawing.Point(538, 163);
@@ -283,11 +283,11 @@ namespace Acc
 
             this.txtMablagParametr5Kalaha.ButtonShowHide = null;
             this.txtMablagParametr5Kalaha.Control1ShowHide = null;
-            this.txtMablagParametr5Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtMablagParametr5Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtMablagParametr5Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagParametr5Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr5Kalaha.HistoryString = "MablagParametr5Kalaha";
-            this.txtMablagParametr5Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtMablagParametr5Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtMablagParametr5Kalaha.InsertVirgol = true;
             this.txtMablagParametr5Kalaha.LabelText = "مبلغ پارامتر 5 :";
             this.txtMablagParametr5Kalaha.Location = new System.Drawing.Point(3, 131);
@@ -312,11 +312,11 @@ namespace Acc
 
             this.txtSharhParametr20Kalaha.ButtonShowHide = null;
             this.txtSharhParametr20Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr20Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr20Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr20Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr20Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr20Kalaha.HistoryString = "SharhParametr20Kalaha";
-            this.txtSharhParametr20Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr20Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr20Kalaha.InsertVirgol = false;
             this.txtSharhParametr20Kalaha.LabelText = "شرح پارامتر 20 :";
             this.txtSharhParametr20Kalaha.Location = new System.Drawing.Point(227, 291);
@@ -341,11 +341,11 @@ namespace Acc
 
             this.txtMablagParametr4Kalaha.ButtonShowHide = null;
             this.txtMablagParametr4Kalaha.Control1ShowHide = null;
-            this.txtMablagParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtMablagParametr4Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtMablagParametr4Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagParametr4Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr4Kalaha.HistoryString = "MablagParametr4Kalaha";
-            this.txtMablagParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtMablagParametr4Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtMablagParametr4Kalaha.InsertVirgol = true;
             this.txtMablagParametr4Kalaha.LabelText = "مبلغ پارامتر 4 :";
             this.txtMablagParametr4Kalaha.Location = new System.Drawing.Point(3, 99);
@@ -370,11 +370,11 @@ namespace Acc
 
             this.txtSharhParametr7Kalaha.ButtonShowHide = null;
             this.txtSharhParametr7Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr7Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr7Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr7Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr7Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr7Kalaha.HistoryString = "SharhParametr7Kalaha";
-            this.txtSharhParametr7Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr7Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr7Kalaha.InsertVirgol = false;
             this.txtSharhParametr7Kalaha.LabelText = "شرح پارامتر 7 :";
             this.txtSharhParametr7Kalaha.Location = new System.Drawing.Point(538, 195);
@@ -399,11 +399,11 @@ namespace Acc
 
             this.txtMablagParametr3Kalaha.ButtonShowHide = null;
             this.txtMablagParametr3Kalaha.Control1ShowHide = null;
-            this.txtMablagParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtMablagParametr3Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtMablagParametr3Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagParametr3Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr3Kalaha.HistoryString = "MablagParametr3Kalaha";
-            this.txtMablagParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtMablagParametr3Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtMablagParametr3Kalaha.InsertVirgol = true;
             this.txtMablagParametr3Kalaha.LabelText = "مبلغ پارامتر 3 :";
             this.txtMablagParametr3Kalaha.Location = new System.Drawing.Point(3, 67);
@@ -428,11 +428,11 @@ namespace Acc
 
             this.txtSharhParametr19Kalaha.ButtonShowHide = null;
             this.txtSharhParametr19Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr19Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr19Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr19Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr19Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr19Kalaha.HistoryString = "SharhParametr19Kalaha";
-            this.txtSharhParametr19Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr19Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr19Kalaha.InsertVirgol = false;
             this.txtSharhParametr19Kalaha.LabelText = "شرح پارامتر 19 :";
             this.txtSharhParametr19Kalaha.Location = new System.Drawing.Point(227, 259);
@@ -457,11 +457,11 @@ namespace Acc
 
             this.txtMablagParametr2Kalaha.ButtonShowHide = null;
             this.txtMablagParametr2Kalaha.Control1ShowHide = null;
-            this.txtMablagParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtMablagParametr2Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtMablagParametr2Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagParametr2Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr2Kalaha.HistoryString = "MablagParametr2Kalaha";
-            this.txtMablagParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtMablagParametr2Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtMablagParametr2Kalaha.InsertVirgol = true;
             this.txtMablagParametr2Kalaha.LabelText = "مبلغ پارامتر 2 :";
             this.txtMablagParametr2Kalaha.Location = new System.Drawing.Point(3, 35);
@@ -486,11 +486,11 @@ namespace Acc
 
             this.txtSharhParametr8Kalaha.ButtonShowHide = null;
             this.txtSharhParametr8Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr8Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr8Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr8Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr8Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr8Kalaha.HistoryString = "SharhParametr8Kalaha";
-            this.txtSharhParametr8Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr8Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr8Kalaha.InsertVirgol = false;
             this.txtSharhParametr8Kalaha.LabelText = "شرح پارامتر 8 :";
             this.txtSharhParametr8Kalaha.Location = new System.Drawing.Point(538, 227);
@@ -515,11 +515,11 @@ namespace Acc
 
             this.txtMablagParametr1Kalaha.ButtonShowHide = null;
             this.txtMablagParametr1Kalaha.Control1ShowHide = null;
-            this.txtMablagParametr1Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtMablagParametr1Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtMablagParametr1Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagParametr1Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr1Kalaha.HistoryString = "MablagParametr1Kalaha";
-            this.txtMablagParametr1Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtMablagParametr1Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtMablagParametr1Kalaha.InsertVirgol = true;
             this.txtMablagParametr1Kalaha.LabelText = "مبلغ پارامتر 1 :";
             this.txtMablagParametr1Kalaha.Location = new System.Drawing.Point(3, 3);
@@ -544,11 +544,11 @@ namespace Acc
 
             this.txtSharhParametr18Kalaha.ButtonShowHide = null;
             this.txtSharhParametr18Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr18Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr18Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr18Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr18Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr18Kalaha.HistoryString = "SharhParametr18Kalaha";
-            this.txtSharhParametr18Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr18Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr18Kalaha.InsertVirgol = false;
             this.txtSharhParametr18Kalaha.LabelText = "شرح پارامتر 18 :";
             this.txtSharhParametr18Kalaha.Location = new System.Drawing.Point(227, 227);
@@ -573,11 +573,11 @@ namespace Acc
 
             this.txtSharhParametr9Kalaha.ButtonShowHide = null;
             this.txtSharhParametr9Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr9Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr9Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr9Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr9Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr9Kalaha.HistoryString = "SharhParametr9Kalaha";
-            this.txtSharhParametr9Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr9Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr9Kalaha.InsertVirgol = false;
             this.txtSharhParametr9Kalaha.LabelText = "شرح پارامتر 9 :";
             this.txtSharhParametr9Kalaha.Location = new System.Drawing.Point(538, 259);
@@ -602,11 +602,11 @@ namespace Acc
 
             this.txtSharhParametr17Kalaha.ButtonShowHide = null;
             this.txtSharhParametr17Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr17Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr17Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr17Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr17Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr17Kalaha.HistoryString = "SharhParametr17Kalaha";
-            this.txtSharhParametr17Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr17Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr17Kalaha.InsertVirgol = false;
             this.txtSharhParametr17Kalaha.LabelText = "شرح پارامتر 17 :";
             this.txtSharhParametr17Kalaha.Location = new System.Drawing.Point(227, 195);
@@ -631,11 +631,11 @@ namespace Acc
 
             this.txtSharhParametr10Kalaha.ButtonShowHide = null;
             this.txtSharhParametr10Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr10Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr10Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr10Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr10Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr10Kalaha.HistoryString = "SharhParametr10Kalaha";
-            this.txtSharhParametr10Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr10Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr10Kalaha.InsertVirgol = false;
             this.txtSharhParametr10Kalaha.LabelText = "شرح پارامتر 10 :";
             this.txtSharhParametr10Kalaha.Location = new System.Drawing.Point(538, 291);
@@ -660,11 +660,11 @@ namespace Acc
 
             this.txtSharhParametr16Kalaha.ButtonShowHide = null;
             this.txtSharhParametr16Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr16Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr16Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr16Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr16Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr16Kalaha.HistoryString = "SharhParametr16Kalaha";
-            this.txtSharhParametr16Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr16Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr16Kalaha.InsertVirgol = false;
             this.txtSharhParametr16Kalaha.LabelText = "شرح پارامتر 16 :";
             this.txtSharhParametr16Kalaha.Location = new System.Drawing.Point(227, 163);
@@ -689,11 +689,11 @@ namespace Acc
 
             this.txtSharhParametr11Kalaha.ButtonShowHide = null;
             this.txtSharhParametr11Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr11Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(((CL.General.NamingControlDataBase)(0))));
+            this.txtSharhParametr11Kalaha.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(CL.General.NamingControlDataBase.DataBaseSalMali));
             this.txtSharhParametr11Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr11Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr11Kalaha.HistoryString = "SharhParametr11Kalaha";
-            this.txtSharhParametr11Kalaha.HistoryType = ((CL.General.HistoyType)(((CL.General.HistoyType)(1))));
+            this.txtSharhParametr11Kalaha.HistoryType = ((CL.General.HistoyType)(CL.General.HistoyType.OtherDataBase));
             this.txtSharhParametr11Kalaha.InsertVirgol = false;
             this.txtSharhParametr11Kalaha.LabelText = "شرح پارامتر 11 :";
             this.txtSharhParametr11Kalaha.Location = new System.Drawing.Point(227, 3);

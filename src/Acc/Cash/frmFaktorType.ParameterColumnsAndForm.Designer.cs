@@ -154,7 +154,7 @@ namespace Acc.Cash
 			this.txtColumnTitleParameter1.Size = new System.Drawing.Size(130, 20);
 			this.txtColumnTitleParameter1.TabIndex = 0;
 			this.txtCodeHesabProposal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-			this.txtCodeHesabProposal.CurentTypeCode = ((CL.General.TypeCode)(3));
+			this.txtCodeHesabProposal.CurentTypeCode = CL.General.TypeCode.Hesab;
 			this.txtCodeHesabProposal.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
 			this.txtCodeHesabProposal.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeHesabProposal.EditByF4Key = true;
@@ -171,7 +171,7 @@ namespace Acc.Cash
 			this.txtCodeHesabProposal.SaveFormOption = false;
 			this.txtCodeHesabProposal.Size = new System.Drawing.Size(278, 25);
 			this.txtCodeHesabProposal.TabIndex = 36;
-			this.txtFK_tbl_FaktorListTakhfif4Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
+			this.txtFK_tbl_FaktorListTakhfif4Kala.CurentTypeCode = CL.General.TypeCode.FaktorListTakhfifKala;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.EditByF4Key = true;
@@ -189,7 +189,7 @@ namespace Acc.Cash
 			this.txtFK_tbl_FaktorListTakhfif4Kala.SaveFormOption = false;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.Size = new System.Drawing.Size(339, 24);
 			this.txtFK_tbl_FaktorListTakhfif4Kala.TabIndex = 8;
-			this.txtFK_tbl_FaktorListTakhfif2Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
+			this.txtFK_tbl_FaktorListTakhfif2Kala.CurentTypeCode = CL.General.TypeCode.FaktorListTakhfifKala;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.EditByF4Key = true;
@@ -208,7 +208,7 @@ namespace Acc.Cash
 			this.txtFK_tbl_FaktorListTakhfif2Kala.Size = new System.Drawing.Size(339, 24);
 			this.txtFK_tbl_FaktorListTakhfif2Kala.TabIndex = 13;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-			this.txtFK_tbl_FaktorListTakhfif1Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
+			this.txtFK_tbl_FaktorListTakhfif1Kala.CurentTypeCode = CL.General.TypeCode.FaktorListTakhfifKala;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.EditByF4Key = true;
@@ -228,7 +228,7 @@ namespace Acc.Cash
 			this.txtFK_tbl_FaktorListTakhfif1Kala.Size = new System.Drawing.Size(339, 24);
 			this.txtFK_tbl_FaktorListTakhfif1Kala.TabIndex = 3;
 			this.txtCodeFaktorListGimatKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-			this.txtCodeFaktorListGimatKala.CurentTypeCode = ((CL.General.TypeCode)(49));
+			this.txtCodeFaktorListGimatKala.CurentTypeCode = CL.General.TypeCode.FaktorListGimatKala;
 			this.txtCodeFaktorListGimatKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
 			this.txtCodeFaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeFaktorListGimatKala.EditByF4Key = true;

@@ -17,7 +17,7 @@ namespace Acc.Cash
 			txtWebApiSodorSanadPath.AllowDrop = true;
 			txtWebApiSodorSanadPath.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			txtWebApiSodorSanadPath.HistoryString = "SharhSodorSanadFaktorType";
-			txtWebApiSodorSanadPath.HistoryType = (CL.General.HistoyType)1;
+			txtWebApiSodorSanadPath.HistoryType = CL.General.HistoyType.OtherDataBase;
 			txtWebApiSodorSanadPath.Location = new Point(328, 144);
 			txtWebApiSodorSanadPath.MaxLength = 120;
 			txtWebApiSodorSanadPath.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -94,7 +94,7 @@ namespace Acc.Cash
 			txtNumAtfSanadHesab.AllowDrop = true;
 			txtNumAtfSanadHesab.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			txtNumAtfSanadHesab.HistoryString = null;
-			txtNumAtfSanadHesab.HistoryType = (CL.General.HistoyType)4;
+			txtNumAtfSanadHesab.HistoryType = CL.General.HistoyType.Hesab;
 			txtNumAtfSanadHesab.Location = new Point(258, 95);
 			txtNumAtfSanadHesab.MaxLength = 20;
 			txtNumAtfSanadHesab.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -142,7 +142,7 @@ namespace Acc.Cash
 			txtSharhArticleSanadBedehkar.AllowDrop = true;
 			txtSharhArticleSanadBedehkar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			txtSharhArticleSanadBedehkar.HistoryString = "SharhSodorSanadFaktorType";
-			txtSharhArticleSanadBedehkar.HistoryType = (CL.General.HistoyType)1;
+			txtSharhArticleSanadBedehkar.HistoryType = CL.General.HistoyType.OtherDataBase;
 			txtSharhArticleSanadBedehkar.Location = new Point(6, 43);
 			txtSharhArticleSanadBedehkar.MaxLength = 120;
 			txtSharhArticleSanadBedehkar.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -153,7 +153,7 @@ namespace Acc.Cash
 			txtSharhArticleSanadBestankar.AllowDrop = true;
 			txtSharhArticleSanadBestankar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			txtSharhArticleSanadBestankar.HistoryString = "SharhSodorSanadFaktorType";
-			txtSharhArticleSanadBestankar.HistoryType = (CL.General.HistoyType)1;
+			txtSharhArticleSanadBestankar.HistoryType = CL.General.HistoyType.OtherDataBase;
 			txtSharhArticleSanadBestankar.Location = new Point(6, 69);
 			txtSharhArticleSanadBestankar.MaxLength = 120;
 			txtSharhArticleSanadBestankar.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -164,7 +164,7 @@ namespace Acc.Cash
 			txtSharhHeadSanad.AllowDrop = true;
 			txtSharhHeadSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			txtSharhHeadSanad.HistoryString = "SharhSodorSanadFaktorType";
-			txtSharhHeadSanad.HistoryType = (CL.General.HistoyType)1;
+			txtSharhHeadSanad.HistoryType = CL.General.HistoyType.OtherDataBase;
 			txtSharhHeadSanad.Location = new Point(6, 17);
 			txtSharhHeadSanad.MaxLength = 120;
 			txtSharhHeadSanad.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });

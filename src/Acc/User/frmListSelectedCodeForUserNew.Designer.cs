@@ -45,7 +45,7 @@ namespace Acc.User
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(9));
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -63,7 +63,7 @@ namespace Acc.User
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(1));
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -178,9 +178,9 @@ namespace Acc.User
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = ((CL.General.HistoyType)(0));
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(12, 12);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -198,12 +198,12 @@ namespace Acc.User
             this.txtName.Size = new System.Drawing.Size(250, 20);
             this.txtName.TabIndex = 3;
             this.txtName.TabStop = false;
-            this.txtName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtName.TypeCode = CL.General.TypeCode.None;
             // 
             // lblName
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.Location = new System.Drawing.Point(265, 14);
             this.lblName.Name = "lblName";
             this.lblName.NameField = "";
@@ -217,7 +217,7 @@ namespace Acc.User
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(452, 16);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -230,9 +230,9 @@ namespace Acc.User
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = ((GeneralFRM.FennotroControl.TextType)(1));
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = ((CL.General.HistoyType)(0));
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(364, 12);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -251,7 +251,7 @@ namespace Acc.User
             this.txtCode.TabIndex = 1;
             this.txtCode.TabStop = false;
             this.txtCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCode.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtCode.TypeCode = CL.General.TypeCode.None;
             this.txtCode.TextChanged += new System.EventHandler(this.txtCodeKarbar_TextChanged);
             // 
             // ckAddNoCodeToList

@@ -114,7 +114,7 @@ namespace GeneralFRM.Forms
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirExcelFile.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirExcelFile.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMasirExcelFile.InsertVirgol = false;
             this.txtMasirExcelFile.Location = new System.Drawing.Point(39, 17);
             this.txtMasirExcelFile.MaxLength = 6;
@@ -132,7 +132,7 @@ namespace GeneralFRM.Forms
             this.txtMasirExcelFile.SelectAllOnEnter = true;
             this.txtMasirExcelFile.Size = new System.Drawing.Size(446, 20);
             this.txtMasirExcelFile.TabIndex = 2;
-            this.txtMasirExcelFile.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtMasirExcelFile.TypeCode = CL.General.TypeCode.None;
             // 
             // lblFileName
             // 

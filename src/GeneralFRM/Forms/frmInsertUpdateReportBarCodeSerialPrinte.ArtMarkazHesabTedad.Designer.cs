@@ -27,7 +27,7 @@ namespace GeneralFRM.Forms
             this.txtNumCabinetFontName.Size = new System.Drawing.Size(89, 20);
             this.txtNumCabinetFontName.TabIndex = 1;
             this.txtNumCabinetFontName.TabStop = false;
-            this.txtNumCabinetFontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtNumCabinetFontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnNumCabinetFontName
             // 
@@ -100,7 +100,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3Y.SelectAllOnEnter = true;
             this.txtArtMarkaz3Y.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz3Y.TabIndex = 9;
-            this.txtArtMarkaz3Y.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz3Y.TypeCode = CL.General.TypeCode.None;
             // 
             // txtArtMarkaz3X
             // 
@@ -124,7 +124,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3X.SelectAllOnEnter = true;
             this.txtArtMarkaz3X.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz3X.TabIndex = 7;
-            this.txtArtMarkaz3X.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz3X.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz3X
             // 
@@ -194,7 +194,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3FontSize.Size = new System.Drawing.Size(36, 20);
             this.txtArtMarkaz3FontSize.TabIndex = 4;
             this.txtArtMarkaz3FontSize.TabStop = false;
-            this.txtArtMarkaz3FontSize.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz3FontSize.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz3FontName
             // 
@@ -235,7 +235,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3FontName.Size = new System.Drawing.Size(89, 20);
             this.txtArtMarkaz3FontName.TabIndex = 1;
             this.txtArtMarkaz3FontName.TabStop = false;
-            this.txtArtMarkaz3FontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz3FontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnArtMarkaz3FontName
             // 
@@ -308,7 +308,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2Y.SelectAllOnEnter = true;
             this.txtArtMarkaz2Y.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz2Y.TabIndex = 9;
-            this.txtArtMarkaz2Y.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz2Y.TypeCode = CL.General.TypeCode.None;
             // 
             // txtArtMarkaz2X
             // 
@@ -332,7 +332,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2X.SelectAllOnEnter = true;
             this.txtArtMarkaz2X.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz2X.TabIndex = 7;
-            this.txtArtMarkaz2X.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz2X.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz2X
             // 
@@ -402,7 +402,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2FontSize.Size = new System.Drawing.Size(36, 20);
             this.txtArtMarkaz2FontSize.TabIndex = 4;
             this.txtArtMarkaz2FontSize.TabStop = false;
-            this.txtArtMarkaz2FontSize.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz2FontSize.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz2FontName
             // 
@@ -443,7 +443,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2FontName.Size = new System.Drawing.Size(89, 20);
             this.txtArtMarkaz2FontName.TabIndex = 1;
             this.txtArtMarkaz2FontName.TabStop = false;
-            this.txtArtMarkaz2FontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz2FontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnArtMarkaz2FontName
             // 
@@ -516,7 +516,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1Y.SelectAllOnEnter = true;
             this.txtArtMarkaz1Y.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz1Y.TabIndex = 9;
-            this.txtArtMarkaz1Y.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz1Y.TypeCode = CL.General.TypeCode.None;
             // 
             // txtArtMarkaz1X
             // 
@@ -540,7 +540,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1X.SelectAllOnEnter = true;
             this.txtArtMarkaz1X.Size = new System.Drawing.Size(64, 20);
             this.txtArtMarkaz1X.TabIndex = 7;
-            this.txtArtMarkaz1X.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz1X.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz1X
             // 
@@ -610,7 +610,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1FontSize.Size = new System.Drawing.Size(36, 20);
             this.txtArtMarkaz1FontSize.TabIndex = 4;
             this.txtArtMarkaz1FontSize.TabStop = false;
-            this.txtArtMarkaz1FontSize.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz1FontSize.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtMarkaz1FontName
             // 
@@ -651,7 +651,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1FontName.Size = new System.Drawing.Size(89, 20);
             this.txtArtMarkaz1FontName.TabIndex = 1;
             this.txtArtMarkaz1FontName.TabStop = false;
-            this.txtArtMarkaz1FontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtMarkaz1FontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnArtMarkaz1FontName
             // 
@@ -724,7 +724,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabY.SelectAllOnEnter = true;
             this.txtArtHesabY.Size = new System.Drawing.Size(64, 20);
             this.txtArtHesabY.TabIndex = 9;
-            this.txtArtHesabY.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtHesabY.TypeCode = CL.General.TypeCode.None;
             // 
             // txtArtHesabX
             // 
@@ -748,7 +748,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabX.SelectAllOnEnter = true;
             this.txtArtHesabX.Size = new System.Drawing.Size(64, 20);
             this.txtArtHesabX.TabIndex = 7;
-            this.txtArtHesabX.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtHesabX.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtHesabX
             // 
@@ -818,7 +818,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabFontSize.Size = new System.Drawing.Size(36, 20);
             this.txtArtHesabFontSize.TabIndex = 4;
             this.txtArtHesabFontSize.TabStop = false;
-            this.txtArtHesabFontSize.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtHesabFontSize.TypeCode = CL.General.TypeCode.None;
             // 
             // lblArtHesabFontName
             // 
@@ -859,7 +859,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabFontName.Size = new System.Drawing.Size(89, 20);
             this.txtArtHesabFontName.TabIndex = 1;
             this.txtArtHesabFontName.TabStop = false;
-            this.txtArtHesabFontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtArtHesabFontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnArtHesabFontName
             // 
@@ -932,7 +932,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2Y.SelectAllOnEnter = true;
             this.txtTedad2Y.Size = new System.Drawing.Size(64, 20);
             this.txtTedad2Y.TabIndex = 9;
-            this.txtTedad2Y.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtTedad2Y.TypeCode = CL.General.TypeCode.None;
             // 
             // txtTedad2X
             // 
@@ -956,7 +956,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2X.SelectAllOnEnter = true;
             this.txtTedad2X.Size = new System.Drawing.Size(64, 20);
             this.txtTedad2X.TabIndex = 7;
-            this.txtTedad2X.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtTedad2X.TypeCode = CL.General.TypeCode.None;
             // 
             // lblTedad2X
             // 
@@ -1026,7 +1026,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2FontSize.Size = new System.Drawing.Size(36, 20);
             this.txtTedad2FontSize.TabIndex = 4;
             this.txtTedad2FontSize.TabStop = false;
-            this.txtTedad2FontSize.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtTedad2FontSize.TypeCode = CL.General.TypeCode.None;
             // 
             // lblTedad2FontName
             // 
@@ -1067,7 +1067,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2FontName.Size = new System.Drawing.Size(89, 20);
             this.txtTedad2FontName.TabIndex = 1;
             this.txtTedad2FontName.TabStop = false;
-            this.txtTedad2FontName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtTedad2FontName.TypeCode = CL.General.TypeCode.None;
             // 
             // btnTedad2FontName
             // 

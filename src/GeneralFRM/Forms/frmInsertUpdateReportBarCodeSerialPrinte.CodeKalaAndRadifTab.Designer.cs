@@ -44,7 +44,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaY.AutoSize = true;
-            this.lblCodeKalaY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCodeKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaY.Location = new System.Drawing.Point(7, 48);
             this.lblCodeKalaY.Name = "lblCodeKalaY";
             this.lblCodeKalaY.NameField = "";
@@ -106,7 +106,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaX.AutoSize = true;
-            this.lblCodeKalaX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCodeKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaX.Location = new System.Drawing.Point(7, 22);
             this.lblCodeKalaX.Name = "lblCodeKalaX";
             this.lblCodeKalaX.NameField = "";
@@ -135,7 +135,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaFontSize.AutoSize = true;
-            this.lblCodeKalaFontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCodeKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblCodeKalaFontSize.Location = new System.Drawing.Point(195, 48);
             this.lblCodeKalaFontSize.Name = "lblCodeKalaFontSize";
@@ -176,7 +176,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaFontName.AutoSize = true;
-            this.lblCodeKalaFontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCodeKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblCodeKalaFontName.Location = new System.Drawing.Point(195, 22);
             this.lblCodeKalaFontName.Name = "lblCodeKalaFontName";
@@ -274,7 +274,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodePicH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodePicH.AutoSize = true;
-            this.lblBarCodePicH.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblBarCodePicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodePicH.Location = new System.Drawing.Point(119, 43);
             this.lblBarCodePicH.Name = "lblBarCodePicH";
             this.lblBarCodePicH.NameField = "";
@@ -312,7 +312,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodePicW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodePicW.AutoSize = true;
-            this.lblBarCodePicW.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblBarCodePicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodePicW.Location = new System.Drawing.Point(119, 17);
             this.lblBarCodePicW.Name = "lblBarCodePicW";
             this.lblBarCodePicW.NameField = "";
@@ -326,7 +326,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodePicY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodePicY.AutoSize = true;
-            this.lblBarCodePicY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblBarCodePicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodePicY.Location = new System.Drawing.Point(7, 43);
             this.lblBarCodePicY.Name = "lblBarCodePicY";
             this.lblBarCodePicY.NameField = "";
@@ -388,7 +388,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodePicX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodePicX.AutoSize = true;
-            this.lblBarCodePicX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblBarCodePicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodePicX.Location = new System.Drawing.Point(7, 17);
             this.lblBarCodePicX.Name = "lblBarCodePicX";
             this.lblBarCodePicX.NameField = "";
@@ -444,7 +444,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialPicH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialPicH.AutoSize = true;
-            this.lblSerialPicH.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSerialPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialPicH.Location = new System.Drawing.Point(146, 43);
             this.lblSerialPicH.Name = "lblSerialPicH";
             this.lblSerialPicH.NameField = "";
@@ -482,7 +482,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialPicW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialPicW.AutoSize = true;
-            this.lblSerialPicW.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSerialPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialPicW.Location = new System.Drawing.Point(146, 17);
             this.lblSerialPicW.Name = "lblSerialPicW";
             this.lblSerialPicW.NameField = "";
@@ -496,7 +496,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialPicY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialPicY.AutoSize = true;
-            this.lblSerialPicY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSerialPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialPicY.Location = new System.Drawing.Point(34, 43);
             this.lblSerialPicY.Name = "lblSerialPicY";
             this.lblSerialPicY.NameField = "";
@@ -558,7 +558,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialPicX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialPicX.AutoSize = true;
-            this.lblSerialPicX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSerialPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialPicX.Location = new System.Drawing.Point(34, 17);
             this.lblSerialPicX.Name = "lblSerialPicX";
             this.lblSerialPicX.NameField = "";
@@ -611,7 +611,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeKalaY.AutoSize = true;
-            this.lblSizeKalaY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSizeKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeKalaY.Location = new System.Drawing.Point(18, 48);
             this.lblSizeKalaY.Name = "lblSizeKalaY";
             this.lblSizeKalaY.NameField = "";
@@ -673,7 +673,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeKalaX.AutoSize = true;
-            this.lblSizeKalaX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSizeKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeKalaX.Location = new System.Drawing.Point(18, 22);
             this.lblSizeKalaX.Name = "lblSizeKalaX";
             this.lblSizeKalaX.NameField = "";
@@ -702,7 +702,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeKalaFontSize.AutoSize = true;
-            this.lblSizeKalaFontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSizeKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblSizeKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblSizeKalaFontSize.Name = "lblSizeKalaFontSize";
@@ -743,7 +743,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeKalaFontName.AutoSize = true;
-            this.lblSizeKalaFontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblSizeKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblSizeKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblSizeKalaFontName.Name = "lblSizeKalaFontName";
@@ -819,7 +819,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumKalaY.AutoSize = true;
-            this.lblNumKalaY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaY.Location = new System.Drawing.Point(18, 48);
             this.lblNumKalaY.Name = "lblNumKalaY";
             this.lblNumKalaY.NameField = "";
@@ -881,7 +881,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumKalaX.AutoSize = true;
-            this.lblNumKalaX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaX.Location = new System.Drawing.Point(18, 22);
             this.lblNumKalaX.Name = "lblNumKalaX";
             this.lblNumKalaX.NameField = "";
@@ -910,7 +910,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumKalaFontSize.AutoSize = true;
-            this.lblNumKalaFontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNumKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNumKalaFontSize.Name = "lblNumKalaFontSize";
@@ -951,7 +951,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumKalaFontName.AutoSize = true;
-            this.lblNumKalaFontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNumKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNumKalaFontName.Name = "lblNumKalaFontName";
@@ -1027,7 +1027,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumCabinetY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumCabinetY.AutoSize = true;
-            this.lblNumCabinetY.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumCabinetY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumCabinetY.Location = new System.Drawing.Point(18, 48);
             this.lblNumCabinetY.Name = "lblNumCabinetY";
             this.lblNumCabinetY.NameField = "";
@@ -1089,7 +1089,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumCabinetX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumCabinetX.AutoSize = true;
-            this.lblNumCabinetX.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumCabinetX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumCabinetX.Location = new System.Drawing.Point(18, 22);
             this.lblNumCabinetX.Name = "lblNumCabinetX";
             this.lblNumCabinetX.NameField = "";
@@ -1118,7 +1118,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumCabinetFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumCabinetFontSize.AutoSize = true;
-            this.lblNumCabinetFontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumCabinetFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumCabinetFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNumCabinetFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNumCabinetFontSize.Name = "lblNumCabinetFontSize";
@@ -1159,7 +1159,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNumCabinetFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumCabinetFontName.AutoSize = true;
-            this.lblNumCabinetFontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblNumCabinetFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumCabinetFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNumCabinetFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNumCabinetFontName.Name = "lblNumCabinetFontName";

@@ -15,13 +15,13 @@ namespace GeneralFRM.Forms
 
         private void InitializeComponentPart10()
         {
-			this.txtHeadGrp3X.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp3X.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp3X
 			// 
 			this.lblHeadGrp3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp3X.AutoSize = true;
-			this.lblHeadGrp3X.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp3X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp3X.Name = "lblHeadGrp3X";
 			this.lblHeadGrp3X.NameField = "";
@@ -50,7 +50,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp3FontSize.AutoSize = true;
-			this.lblHeadGrp3FontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp3FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp3FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp3FontSize.Name = "lblHeadGrp3FontSize";
@@ -66,7 +66,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3FontSize.HistoryString = null;
-			this.txtHeadGrp3FontSize.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp3FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3FontSize.InsertVirgol = false;
 			this.txtHeadGrp3FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp3FontSize.MaxLength = 6;
@@ -85,13 +85,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3FontSize.Size = new System.Drawing.Size(36, 20);
 			this.txtHeadGrp3FontSize.TabIndex = 4;
 			this.txtHeadGrp3FontSize.TabStop = false;
-			this.txtHeadGrp3FontSize.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp3FontSize.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp3FontName
 			// 
 			this.lblHeadGrp3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp3FontName.AutoSize = true;
-			this.lblHeadGrp3FontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp3FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp3FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp3FontName.Name = "lblHeadGrp3FontName";
@@ -107,7 +107,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3FontName.HistoryString = null;
-			this.txtHeadGrp3FontName.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp3FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3FontName.InsertVirgol = false;
 			this.txtHeadGrp3FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp3FontName.MaxLength = 6;
@@ -126,7 +126,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3FontName.Size = new System.Drawing.Size(89, 20);
 			this.txtHeadGrp3FontName.TabIndex = 1;
 			this.txtHeadGrp3FontName.TabStop = false;
-			this.txtHeadGrp3FontName.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp3FontName.TypeCode = CL.General.TypeCode.None;
 			// 
 			// btnHeadGrp3FontName
 			// 
@@ -171,7 +171,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro3.AutoSize = true;
-			this.labelFennotro3.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro3.Location = new System.Drawing.Point(73, 48);
 			this.labelFennotro3.Name = "labelFennotro3";
 			this.labelFennotro3.NameField = "";
@@ -187,7 +187,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp2H.HistoryString = null;
-			this.txtHeadGrp2H.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2H.InsertVirgol = false;
 			this.txtHeadGrp2H.Location = new System.Drawing.Point(93, 45);
 			this.txtHeadGrp2H.MaxNumber = new decimal(new int[] {
@@ -203,7 +203,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2H.SelectAllOnEnter = true;
 			this.txtHeadGrp2H.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp2H.TabIndex = 17;
-			this.txtHeadGrp2H.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2H.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadGrp2W
 			// 
@@ -211,7 +211,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp2W.HistoryString = null;
-			this.txtHeadGrp2W.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2W.InsertVirgol = false;
 			this.txtHeadGrp2W.Location = new System.Drawing.Point(93, 19);
 			this.txtHeadGrp2W.MaxNumber = new decimal(new int[] {
@@ -227,13 +227,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2W.SelectAllOnEnter = true;
 			this.txtHeadGrp2W.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp2W.TabIndex = 15;
-			this.txtHeadGrp2W.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2W.TypeCode = CL.General.TypeCode.None;
 			// 
 			// labelFennotro4
 			// 
 			this.labelFennotro4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro4.AutoSize = true;
-			this.labelFennotro4.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.labelFennotro4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro4.Location = new System.Drawing.Point(70, 22);
 			this.labelFennotro4.Name = "labelFennotro4";
 			this.labelFennotro4.NameField = "";
@@ -247,7 +247,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp2Y.AutoSize = true;
-			this.lblHeadGrp2Y.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp2Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadGrp2Y.Name = "lblHeadGrp2Y";
 			this.lblHeadGrp2Y.NameField = "";
@@ -263,7 +263,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp2Y.HistoryString = null;
-			this.txtHeadGrp2Y.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2Y.InsertVirgol = false;
 			this.txtHeadGrp2Y.Location = new System.Drawing.Point(31, 45);
 			this.txtHeadGrp2Y.MaxNumber = new decimal(new int[] {
@@ -279,7 +279,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2Y.SelectAllOnEnter = true;
 			this.txtHeadGrp2Y.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp2Y.TabIndex = 9;
-			this.txtHeadGrp2Y.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2Y.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadGrp2X
 			// 
@@ -287,7 +287,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp2X.HistoryString = null;
-			this.txtHeadGrp2X.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2X.InsertVirgol = false;
 			this.txtHeadGrp2X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadGrp2X.MaxNumber = new decimal(new int[] {
@@ -303,13 +303,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2X.SelectAllOnEnter = true;
 			this.txtHeadGrp2X.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp2X.TabIndex = 7;
-			this.txtHeadGrp2X.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2X.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp2X
 			// 
 			this.lblHeadGrp2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp2X.AutoSize = true;
-			this.lblHeadGrp2X.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp2X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadGrp2X.Name = "lblHeadGrp2X";
 			this.lblHeadGrp2X.NameField = "";
@@ -338,7 +338,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp2FontSize.AutoSize = true;
-			this.lblHeadGrp2FontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp2FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp2FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp2FontSize.Name = "lblHeadGrp2FontSize";
@@ -354,7 +354,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp2FontSize.HistoryString = null;
-			this.txtHeadGrp2FontSize.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2FontSize.InsertVirgol = false;
 			this.txtHeadGrp2FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp2FontSize.MaxLength = 6;
@@ -373,13 +373,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2FontSize.Size = new System.Drawing.Size(36, 20);
 			this.txtHeadGrp2FontSize.TabIndex = 4;
 			this.txtHeadGrp2FontSize.TabStop = false;
-			this.txtHeadGrp2FontSize.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2FontSize.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp2FontName
 			// 
 			this.lblHeadGrp2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp2FontName.AutoSize = true;
-			this.lblHeadGrp2FontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp2FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp2FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp2FontName.Name = "lblHeadGrp2FontName";
@@ -395,7 +395,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp2FontName.HistoryString = null;
-			this.txtHeadGrp2FontName.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp2FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp2FontName.InsertVirgol = false;
 			this.txtHeadGrp2FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp2FontName.MaxLength = 6;
@@ -414,7 +414,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp2FontName.Size = new System.Drawing.Size(89, 20);
 			this.txtHeadGrp2FontName.TabIndex = 1;
 			this.txtHeadGrp2FontName.TabStop = false;
-			this.txtHeadGrp2FontName.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp2FontName.TypeCode = CL.General.TypeCode.None;
 			// 
 			// btnHeadGrp2FontName
 			// 
@@ -459,7 +459,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro1.AutoSize = true;
-			this.labelFennotro1.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro1.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro1.Name = "labelFennotro1";
 			this.labelFennotro1.NameField = "";
@@ -475,7 +475,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp1H.HistoryString = null;
-			this.txtHeadGrp1H.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1H.InsertVirgol = false;
 			this.txtHeadGrp1H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp1H.MaxNumber = new decimal(new int[] {
@@ -491,7 +491,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1H.SelectAllOnEnter = true;
 			this.txtHeadGrp1H.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp1H.TabIndex = 17;
-			this.txtHeadGrp1H.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1H.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadGrp1W
 			// 
@@ -499,7 +499,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp1W.HistoryString = null;
-			this.txtHeadGrp1W.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1W.InsertVirgol = false;
 			this.txtHeadGrp1W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp1W.MaxNumber = new decimal(new int[] {
@@ -515,13 +515,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1W.SelectAllOnEnter = true;
 			this.txtHeadGrp1W.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp1W.TabIndex = 15;
-			this.txtHeadGrp1W.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1W.TypeCode = CL.General.TypeCode.None;
 			// 
 			// labelFennotro2
 			// 
 			this.labelFennotro2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro2.AutoSize = true;
-			this.labelFennotro2.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro2.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro2.Name = "labelFennotro2";
 			this.labelFennotro2.NameField = "";
@@ -535,7 +535,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp1Y.AutoSize = true;
-			this.lblHeadGrp1Y.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp1Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp1Y.Name = "lblHeadGrp1Y";
 			this.lblHeadGrp1Y.NameField = "";
@@ -551,7 +551,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp1Y.HistoryString = null;
-			this.txtHeadGrp1Y.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1Y.InsertVirgol = false;
 			this.txtHeadGrp1Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp1Y.MaxNumber = new decimal(new int[] {
@@ -567,7 +567,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1Y.SelectAllOnEnter = true;
 			this.txtHeadGrp1Y.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp1Y.TabIndex = 9;
-			this.txtHeadGrp1Y.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1Y.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadGrp1X
 			// 
@@ -575,7 +575,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp1X.HistoryString = null;
-			this.txtHeadGrp1X.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1X.InsertVirgol = false;
 			this.txtHeadGrp1X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp1X.MaxNumber = new decimal(new int[] {
@@ -591,13 +591,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1X.SelectAllOnEnter = true;
 			this.txtHeadGrp1X.Size = new System.Drawing.Size(33, 20);
 			this.txtHeadGrp1X.TabIndex = 7;
-			this.txtHeadGrp1X.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1X.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp1X
 			// 
 			this.lblHeadGrp1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp1X.AutoSize = true;
-			this.lblHeadGrp1X.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp1X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp1X.Name = "lblHeadGrp1X";
 			this.lblHeadGrp1X.NameField = "";
@@ -626,7 +626,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp1FontSize.AutoSize = true;
-			this.lblHeadGrp1FontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp1FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp1FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp1FontSize.Name = "lblHeadGrp1FontSize";
@@ -642,7 +642,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp1FontSize.HistoryString = null;
-			this.txtHeadGrp1FontSize.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1FontSize.InsertVirgol = false;
 			this.txtHeadGrp1FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp1FontSize.MaxLength = 6;
@@ -661,13 +661,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1FontSize.Size = new System.Drawing.Size(36, 20);
 			this.txtHeadGrp1FontSize.TabIndex = 4;
 			this.txtHeadGrp1FontSize.TabStop = false;
-			this.txtHeadGrp1FontSize.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1FontSize.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadGrp1FontName
 			// 
 			this.lblHeadGrp1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp1FontName.AutoSize = true;
-			this.lblHeadGrp1FontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadGrp1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp1FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp1FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp1FontName.Name = "lblHeadGrp1FontName";
@@ -683,7 +683,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp1FontName.HistoryString = null;
-			this.txtHeadGrp1FontName.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadGrp1FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp1FontName.InsertVirgol = false;
 			this.txtHeadGrp1FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp1FontName.MaxLength = 6;
@@ -702,7 +702,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp1FontName.Size = new System.Drawing.Size(89, 20);
 			this.txtHeadGrp1FontName.TabIndex = 1;
 			this.txtHeadGrp1FontName.TabStop = false;
-			this.txtHeadGrp1FontName.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadGrp1FontName.TypeCode = CL.General.TypeCode.None;
 			// 
 			// btnHeadGrp1FontName
 			// 
@@ -743,7 +743,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadNum1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadNum1Y.AutoSize = true;
-			this.lblHeadNum1Y.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadNum1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadNum1Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadNum1Y.Name = "lblHeadNum1Y";
 			this.lblHeadNum1Y.NameField = "";
@@ -759,7 +759,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadNum1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadNum1Y.HistoryString = null;
-			this.txtHeadNum1Y.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadNum1Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadNum1Y.InsertVirgol = false;
 			this.txtHeadNum1Y.Location = new System.Drawing.Point(31, 45);
 			this.txtHeadNum1Y.MaxNumber = new decimal(new int[] {
@@ -775,7 +775,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1Y.SelectAllOnEnter = true;
 			this.txtHeadNum1Y.Size = new System.Drawing.Size(64, 20);
 			this.txtHeadNum1Y.TabIndex = 9;
-			this.txtHeadNum1Y.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadNum1Y.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadNum1X
 			// 
@@ -783,7 +783,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadNum1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadNum1X.HistoryString = null;
-			this.txtHeadNum1X.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadNum1X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadNum1X.InsertVirgol = false;
 			this.txtHeadNum1X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadNum1X.MaxNumber = new decimal(new int[] {
@@ -799,13 +799,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1X.SelectAllOnEnter = true;
 			this.txtHeadNum1X.Size = new System.Drawing.Size(64, 20);
 			this.txtHeadNum1X.TabIndex = 7;
-			this.txtHeadNum1X.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadNum1X.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadNum1X
 			// 
 			this.lblHeadNum1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadNum1X.AutoSize = true;
-			this.lblHeadNum1X.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadNum1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadNum1X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadNum1X.Name = "lblHeadNum1X";
 			this.lblHeadNum1X.NameField = "";
@@ -834,7 +834,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadNum1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadNum1FontSize.AutoSize = true;
-			this.lblHeadNum1FontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadNum1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadNum1FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadNum1FontSize.Location = new System.Drawing.Point(227, 48);
 			this.lblHeadNum1FontSize.Name = "lblHeadNum1FontSize";
@@ -850,7 +850,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadNum1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadNum1FontSize.HistoryString = null;
-			this.txtHeadNum1FontSize.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadNum1FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadNum1FontSize.InsertVirgol = false;
 			this.txtHeadNum1FontSize.Location = new System.Drawing.Point(185, 45);
 			this.txtHeadNum1FontSize.MaxLength = 6;
@@ -869,13 +869,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1FontSize.Size = new System.Drawing.Size(36, 20);
 			this.txtHeadNum1FontSize.TabIndex = 4;
 			this.txtHeadNum1FontSize.TabStop = false;
-			this.txtHeadNum1FontSize.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadNum1FontSize.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadNum1FontName
 			// 
 			this.lblHeadNum1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadNum1FontName.AutoSize = true;
-			this.lblHeadNum1FontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadNum1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadNum1FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadNum1FontName.Location = new System.Drawing.Point(227, 22);
 			this.lblHeadNum1FontName.Name = "lblHeadNum1FontName";
@@ -891,7 +891,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadNum1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadNum1FontName.HistoryString = null;
-			this.txtHeadNum1FontName.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadNum1FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadNum1FontName.InsertVirgol = false;
 			this.txtHeadNum1FontName.Location = new System.Drawing.Point(132, 19);
 			this.txtHeadNum1FontName.MaxLength = 6;
@@ -910,7 +910,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadNum1FontName.Size = new System.Drawing.Size(89, 20);
 			this.txtHeadNum1FontName.TabIndex = 1;
 			this.txtHeadNum1FontName.TabStop = false;
-			this.txtHeadNum1FontName.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadNum1FontName.TypeCode = CL.General.TypeCode.None;
 			// 
 			// btnHeadNum1FontName
 			// 
@@ -951,7 +951,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadDate2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadDate2Y.AutoSize = true;
-			this.lblHeadDate2Y.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadDate2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadDate2Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadDate2Y.Name = "lblHeadDate2Y";
 			this.lblHeadDate2Y.NameField = "";
@@ -967,7 +967,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadDate2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadDate2Y.HistoryString = null;
-			this.txtHeadDate2Y.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadDate2Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadDate2Y.InsertVirgol = false;
 			this.txtHeadDate2Y.Location = new System.Drawing.Point(31, 45);
 			this.txtHeadDate2Y.MaxNumber = new decimal(new int[] {
@@ -983,7 +983,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2Y.SelectAllOnEnter = true;
 			this.txtHeadDate2Y.Size = new System.Drawing.Size(64, 20);
 			this.txtHeadDate2Y.TabIndex = 9;
-			this.txtHeadDate2Y.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadDate2Y.TypeCode = CL.General.TypeCode.None;
 			// 
 			// txtHeadDate2X
 			// 
@@ -991,7 +991,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadDate2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadDate2X.HistoryString = null;
-			this.txtHeadDate2X.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadDate2X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadDate2X.InsertVirgol = false;
 			this.txtHeadDate2X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadDate2X.MaxNumber = new decimal(new int[] {
@@ -1007,13 +1007,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2X.SelectAllOnEnter = true;
 			this.txtHeadDate2X.Size = new System.Drawing.Size(64, 20);
 			this.txtHeadDate2X.TabIndex = 7;
-			this.txtHeadDate2X.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadDate2X.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadDate2X
 			// 
 			this.lblHeadDate2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadDate2X.AutoSize = true;
-			this.lblHeadDate2X.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadDate2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadDate2X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadDate2X.Name = "lblHeadDate2X";
 			this.lblHeadDate2X.NameField = "";
@@ -1042,7 +1042,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadDate2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadDate2FontSize.AutoSize = true;
-			this.lblHeadDate2FontSize.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadDate2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadDate2FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadDate2FontSize.Location = new System.Drawing.Point(227, 48);
 			this.lblHeadDate2FontSize.Name = "lblHeadDate2FontSize";
@@ -1058,7 +1058,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadDate2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadDate2FontSize.HistoryString = null;
-			this.txtHeadDate2FontSize.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadDate2FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadDate2FontSize.InsertVirgol = false;
 			this.txtHeadDate2FontSize.Location = new System.Drawing.Point(185, 45);
 			this.txtHeadDate2FontSize.MaxLength = 6;
@@ -1077,13 +1077,13 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2FontSize.Size = new System.Drawing.Size(36, 20);
 			this.txtHeadDate2FontSize.TabIndex = 4;
 			this.txtHeadDate2FontSize.TabStop = false;
-			this.txtHeadDate2FontSize.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadDate2FontSize.TypeCode = CL.General.TypeCode.None;
 			// 
 			// lblHeadDate2FontName
 			// 
 			this.lblHeadDate2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadDate2FontName.AutoSize = true;
-			this.lblHeadDate2FontName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadDate2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadDate2FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadDate2FontName.Location = new System.Drawing.Point(227, 22);
 			this.lblHeadDate2FontName.Name = "lblHeadDate2FontName";
@@ -1099,7 +1099,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadDate2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadDate2FontName.HistoryString = null;
-			this.txtHeadDate2FontName.HistoryType = ((CL.General.HistoyType)(0));
+			this.txtHeadDate2FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadDate2FontName.InsertVirgol = false;
 			this.txtHeadDate2FontName.Location = new System.Drawing.Point(132, 19);
 			this.txtHeadDate2FontName.MaxLength = 6;
@@ -1118,7 +1118,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadDate2FontName.Size = new System.Drawing.Size(89, 20);
 			this.txtHeadDate2FontName.TabIndex = 1;
 			this.txtHeadDate2FontName.TabStop = false;
-			this.txtHeadDate2FontName.TypeCode = ((CL.General.TypeCode)(0));
+			this.txtHeadDate2FontName.TypeCode = CL.General.TypeCode.None;
 			// 
 			// btnHeadDate2FontName
 			// 
@@ -1159,7 +1159,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadDate1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadDate1Y.AutoSize = true;
-			this.lblHeadDate1Y.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+			this.lblHeadDate1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadDate1Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadDate1Y.Name = "lblHeadDate1Y";
 			this.lblHeadDate1Y.NameField = "";

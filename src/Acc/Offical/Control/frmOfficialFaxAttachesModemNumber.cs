@@ -236,9 +236,9 @@ namespace Acc.Offical.Control
             // 
             this.txtCodeModemNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeModemNumber.ButtonShowHide = null;
-            this.txtCodeModemNumber.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtCodeModemNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeModemNumber.HistoryString = null;
-            this.txtCodeModemNumber.HistoryType = ((CL.General.HistoyType)(0));
+            this.txtCodeModemNumber.HistoryType = CL.General.HistoyType.None;
             this.txtCodeModemNumber.InsertVirgol = false;
             this.txtCodeModemNumber.LabelText = "کد فکس :";
             this.txtCodeModemNumber.Location = new System.Drawing.Point(256, 24);
@@ -268,9 +268,9 @@ namespace Acc.Offical.Control
             // 
             this.txtNameModemNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameModemNumber.ButtonShowHide = null;
-            this.txtNameModemNumber.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtNameModemNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameModemNumber.HistoryString = "NameFaxModen";
-            this.txtNameModemNumber.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtNameModemNumber.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtNameModemNumber.InsertVirgol = false;
             this.txtNameModemNumber.LabelText = "نام فکس :";
             this.txtNameModemNumber.Location = new System.Drawing.Point(6, 56);

@@ -44,10 +44,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif16.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif16.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif16.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif16.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif16.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif16.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif16.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif16.LabelText = "حکم حقوقی ردیف 16 :";
             this.cmbNesbatKarkardHokmRadif16.Location = new System.Drawing.Point(125, 166);
             this.cmbNesbatKarkardHokmRadif16.Name = "cmbNesbatKarkardHokmRadif16";
@@ -72,10 +72,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif15.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif15.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif15.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif15.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif15.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif15.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif15.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif15.LabelText = "حکم حقوقی ردیف 15 :";
             this.cmbNesbatKarkardHokmRadif15.Location = new System.Drawing.Point(125, 134);
             this.cmbNesbatKarkardHokmRadif15.Name = "cmbNesbatKarkardHokmRadif15";
@@ -100,10 +100,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif14.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif14.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif14.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif14.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif14.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif14.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif14.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif14.LabelText = "حکم حقوقی ردیف 14 :";
             this.cmbNesbatKarkardHokmRadif14.Location = new System.Drawing.Point(125, 102);
             this.cmbNesbatKarkardHokmRadif14.Name = "cmbNesbatKarkardHokmRadif14";
@@ -128,10 +128,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif13.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif13.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif13.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif13.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif13.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif13.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif13.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif13.LabelText = "حکم حقوقی ردیف 13 :";
             this.cmbNesbatKarkardHokmRadif13.Location = new System.Drawing.Point(125, 70);
             this.cmbNesbatKarkardHokmRadif13.Name = "cmbNesbatKarkardHokmRadif13";
@@ -156,10 +156,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif12.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif12.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif12.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif12.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif12.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif12.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif12.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif12.LabelText = "حکم حقوقی ردیف 12 :";
             this.cmbNesbatKarkardHokmRadif12.Location = new System.Drawing.Point(125, 38);
             this.cmbNesbatKarkardHokmRadif12.Name = "cmbNesbatKarkardHokmRadif12";
@@ -184,10 +184,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif11.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif11.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif11.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif11.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif11.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif11.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif11.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif11.LabelText = "حکم حقوقی ردیف 11 :";
             this.cmbNesbatKarkardHokmRadif11.Location = new System.Drawing.Point(125, 6);
             this.cmbNesbatKarkardHokmRadif11.Name = "cmbNesbatKarkardHokmRadif11";
@@ -212,10 +212,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif10.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif10.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif10.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif10.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif10.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif10.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif10.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif10.LabelText = "حکم حقوقی ردیف 10 :";
             this.cmbNesbatKarkardHokmRadif10.Location = new System.Drawing.Point(521, 294);
             this.cmbNesbatKarkardHokmRadif10.Name = "cmbNesbatKarkardHokmRadif10";
@@ -240,10 +240,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif9.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif9.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif9.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif9.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif9.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif9.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif9.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif9.LabelText = "حکم حقوقی ردیف 9 :";
             this.cmbNesbatKarkardHokmRadif9.Location = new System.Drawing.Point(521, 262);
             this.cmbNesbatKarkardHokmRadif9.Name = "cmbNesbatKarkardHokmRadif9";
@@ -268,10 +268,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif8.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif8.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif8.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif8.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif8.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif8.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif8.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif8.LabelText = "حکم حقوقی ردیف 8 :";
             this.cmbNesbatKarkardHokmRadif8.Location = new System.Drawing.Point(521, 230);
             this.cmbNesbatKarkardHokmRadif8.Name = "cmbNesbatKarkardHokmRadif8";
@@ -296,10 +296,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif7.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif7.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif7.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif7.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif7.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif7.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif7.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif7.LabelText = "حکم حقوقی ردیف 7 :";
             this.cmbNesbatKarkardHokmRadif7.Location = new System.Drawing.Point(521, 198);
             this.cmbNesbatKarkardHokmRadif7.Name = "cmbNesbatKarkardHokmRadif7";
@@ -324,10 +324,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif6.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif6.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif6.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif6.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif6.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif6.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif6.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif6.LabelText = "حکم حقوقی ردیف 6 :";
             this.cmbNesbatKarkardHokmRadif6.Location = new System.Drawing.Point(521, 166);
             this.cmbNesbatKarkardHokmRadif6.Name = "cmbNesbatKarkardHokmRadif6";
@@ -352,10 +352,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif5.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif5.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif5.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif5.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif5.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif5.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif5.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif5.LabelText = "حکم حقوقی ردیف 5 :";
             this.cmbNesbatKarkardHokmRadif5.Location = new System.Drawing.Point(521, 134);
             this.cmbNesbatKarkardHokmRadif5.Name = "cmbNesbatKarkardHokmRadif5";
@@ -380,10 +380,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif4.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif4.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif4.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif4.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif4.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif4.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif4.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif4.LabelText = "حکم حقوقی ردیف 4 :";
             this.cmbNesbatKarkardHokmRadif4.Location = new System.Drawing.Point(521, 102);
             this.cmbNesbatKarkardHokmRadif4.Name = "cmbNesbatKarkardHokmRadif4";
@@ -408,10 +408,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif3.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif3.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif3.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif3.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif3.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif3.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif3.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif3.LabelText = "حکم حقوقی ردیف 3 :";
             this.cmbNesbatKarkardHokmRadif3.Location = new System.Drawing.Point(521, 70);
             this.cmbNesbatKarkardHokmRadif3.Name = "cmbNesbatKarkardHokmRadif3";
@@ -436,10 +436,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif2.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif2.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif2.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif2.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif2.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif2.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif2.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif2.LabelText = "حکم حقوقی ردیف 2 :";
             this.cmbNesbatKarkardHokmRadif2.Location = new System.Drawing.Point(521, 38);
             this.cmbNesbatKarkardHokmRadif2.Name = "cmbNesbatKarkardHokmRadif2";
@@ -464,10 +464,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbNesbatKarkardHokmRadif1.ButtonShowHide = null;
             this.cmbNesbatKarkardHokmRadif1.Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif1.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbNesbatKarkardHokmRadif1.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbNesbatKarkardHokmRadif1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNesbatKarkardHokmRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNesbatKarkardHokmRadif1.HistoryString = null;
-            this.cmbNesbatKarkardHokmRadif1.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbNesbatKarkardHokmRadif1.HistoryType = CL.General.HistoyType.None;
             this.cmbNesbatKarkardHokmRadif1.LabelText = "حکم حقوقی ردیف 1 :";
             this.cmbNesbatKarkardHokmRadif1.Location = new System.Drawing.Point(521, 6);
             this.cmbNesbatKarkardHokmRadif1.Name = "cmbNesbatKarkardHokmRadif1";
@@ -512,9 +512,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr10.ButtonShowHide = null;
             this.txtMablagParametr10.Control1ShowHide = null;
-            this.txtMablagParametr10.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr10.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr10.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr10.InsertVirgol = true;
             this.txtMablagParametr10.LabelText = "پارامتر ردیف 10 :";
             this.txtMablagParametr10.Location = new System.Drawing.Point(554, 294);
@@ -542,9 +542,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr9.ButtonShowHide = null;
             this.txtMablagParametr9.Control1ShowHide = null;
-            this.txtMablagParametr9.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr9.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr9.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr9.InsertVirgol = true;
             this.txtMablagParametr9.LabelText = "پارامتر ردیف 9 :";
             this.txtMablagParametr9.Location = new System.Drawing.Point(554, 262);
@@ -572,9 +572,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr8.ButtonShowHide = null;
             this.txtMablagParametr8.Control1ShowHide = null;
-            this.txtMablagParametr8.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr8.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr8.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr8.InsertVirgol = true;
             this.txtMablagParametr8.LabelText = "پارامتر ردیف 8 :";
             this.txtMablagParametr8.Location = new System.Drawing.Point(554, 230);
@@ -602,9 +602,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr7.ButtonShowHide = null;
             this.txtMablagParametr7.Control1ShowHide = null;
-            this.txtMablagParametr7.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr7.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr7.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr7.InsertVirgol = true;
             this.txtMablagParametr7.LabelText = "پارامتر ردیف 7 :";
             this.txtMablagParametr7.Location = new System.Drawing.Point(554, 198);
@@ -632,9 +632,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr6.ButtonShowHide = null;
             this.txtMablagParametr6.Control1ShowHide = null;
-            this.txtMablagParametr6.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr6.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr6.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr6.InsertVirgol = true;
             this.txtMablagParametr6.LabelText = "پارامتر ردیف 6 :";
             this.txtMablagParametr6.Location = new System.Drawing.Point(554, 166);
@@ -662,9 +662,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr5.ButtonShowHide = null;
             this.txtMablagParametr5.Control1ShowHide = null;
-            this.txtMablagParametr5.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr5.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr5.InsertVirgol = true;
             this.txtMablagParametr5.LabelText = "پارامتر ردیف 5 :";
             this.txtMablagParametr5.Location = new System.Drawing.Point(554, 134);
@@ -692,9 +692,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr4.ButtonShowHide = null;
             this.txtMablagParametr4.Control1ShowHide = null;
-            this.txtMablagParametr4.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr4.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagParametr4.InsertVirgol = true;
             this.txtMablagParametr4.LabelText = "پارامتر ردیف 4 :";
             this.txtMablagParametr4.Location = new System.Drawing.Point(554, 102);

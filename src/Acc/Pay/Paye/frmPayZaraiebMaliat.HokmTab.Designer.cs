@@ -262,10 +262,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag20.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag20.Control1ShowHide = cmbHokmHogugMaliatListType20;
-            this.cmbHokmHogugMaliatMablag20.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag20.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag20.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag20.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag20.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag20.LabelText = "حکم حقوقی ردیف 20 :";
             this.cmbHokmHogugMaliatMablag20.Location = new System.Drawing.Point(219, 294);
             this.cmbHokmHogugMaliatMablag20.Name = "cmbHokmHogugMaliatMablag20";
@@ -295,10 +295,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag19.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag19.Control1ShowHide = cmbHokmHogugMaliatListType19;
-            this.cmbHokmHogugMaliatMablag19.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag19.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag19.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag19.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag19.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag19.LabelText = "حکم حقوقی ردیف 19 :";
             this.cmbHokmHogugMaliatMablag19.Location = new System.Drawing.Point(219, 262);
             this.cmbHokmHogugMaliatMablag19.Name = "cmbHokmHogugMaliatMablag19";
@@ -328,10 +328,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag18.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag18.Control1ShowHide = cmbHokmHogugMaliatListType18;
-            this.cmbHokmHogugMaliatMablag18.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag18.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag18.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag18.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag18.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag18.LabelText = "حکم حقوقی ردیف 18 :";
             this.cmbHokmHogugMaliatMablag18.Location = new System.Drawing.Point(219, 230);
             this.cmbHokmHogugMaliatMablag18.Name = "cmbHokmHogugMaliatMablag18";
@@ -361,10 +361,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag17.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag17.Control1ShowHide = cmbHokmHogugMaliatListType17;
-            this.cmbHokmHogugMaliatMablag17.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag17.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag17.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag17.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag17.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag17.LabelText = "حکم حقوقی ردیف 17 :";
             this.cmbHokmHogugMaliatMablag17.Location = new System.Drawing.Point(219, 198);
             this.cmbHokmHogugMaliatMablag17.Name = "cmbHokmHogugMaliatMablag17";
@@ -394,10 +394,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag16.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag16.Control1ShowHide = cmbHokmHogugMaliatListType16;
-            this.cmbHokmHogugMaliatMablag16.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag16.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag16.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag16.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag16.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag16.LabelText = "حکم حقوقی ردیف 16 :";
             this.cmbHokmHogugMaliatMablag16.Location = new System.Drawing.Point(219, 166);
             this.cmbHokmHogugMaliatMablag16.Name = "cmbHokmHogugMaliatMablag16";
@@ -427,10 +427,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag15.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag15.Control1ShowHide = cmbHokmHogugMaliatListType15;
-            this.cmbHokmHogugMaliatMablag15.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag15.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag15.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag15.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag15.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag15.LabelText = "حکم حقوقی ردیف 15 :";
             this.cmbHokmHogugMaliatMablag15.Location = new System.Drawing.Point(219, 134);
             this.cmbHokmHogugMaliatMablag15.Name = "cmbHokmHogugMaliatMablag15";
@@ -460,10 +460,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag14.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag14.Control1ShowHide = cmbHokmHogugMaliatListType14;
-            this.cmbHokmHogugMaliatMablag14.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag14.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag14.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag14.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag14.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag14.LabelText = "حکم حقوقی ردیف 14 :";
             this.cmbHokmHogugMaliatMablag14.Location = new System.Drawing.Point(219, 102);
             this.cmbHokmHogugMaliatMablag14.Name = "cmbHokmHogugMaliatMablag14";
@@ -493,10 +493,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag13.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag13.Control1ShowHide = cmbHokmHogugMaliatListType13;
-            this.cmbHokmHogugMaliatMablag13.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag13.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag13.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag13.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag13.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag13.LabelText = "حکم حقوقی ردیف 13 :";
             this.cmbHokmHogugMaliatMablag13.Location = new System.Drawing.Point(219, 70);
             this.cmbHokmHogugMaliatMablag13.Name = "cmbHokmHogugMaliatMablag13";
@@ -526,10 +526,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag12.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag12.Control1ShowHide = cmbHokmHogugMaliatListType12;
-            this.cmbHokmHogugMaliatMablag12.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag12.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag12.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag12.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag12.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag12.LabelText = "حکم حقوقی ردیف 12 :";
             this.cmbHokmHogugMaliatMablag12.Location = new System.Drawing.Point(219, 38);
             this.cmbHokmHogugMaliatMablag12.Name = "cmbHokmHogugMaliatMablag12";
@@ -559,10 +559,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag11.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag11.Control1ShowHide = cmbHokmHogugMaliatListType11;
-            this.cmbHokmHogugMaliatMablag11.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag11.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag11.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag11.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag11.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag11.LabelText = "حکم حقوقی ردیف 11 :";
             this.cmbHokmHogugMaliatMablag11.Location = new System.Drawing.Point(219, 6);
             this.cmbHokmHogugMaliatMablag11.Name = "cmbHokmHogugMaliatMablag11";
@@ -592,10 +592,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag10.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag10.Control1ShowHide = cmbHokmHogugMaliatListType10;
-            this.cmbHokmHogugMaliatMablag10.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag10.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag10.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag10.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag10.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag10.LabelText = "حکم حقوقی ردیف 10 :";
             this.cmbHokmHogugMaliatMablag10.Location = new System.Drawing.Point(680, 294);
             this.cmbHokmHogugMaliatMablag10.Name = "cmbHokmHogugMaliatMablag10";
@@ -625,10 +625,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag9.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag9.Control1ShowHide = cmbHokmHogugMaliatListType9;
-            this.cmbHokmHogugMaliatMablag9.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag9.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag9.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag9.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag9.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag9.LabelText = "حکم حقوقی ردیف 9 :";
             this.cmbHokmHogugMaliatMablag9.Location = new System.Drawing.Point(680, 262);
             this.cmbHokmHogugMaliatMablag9.Name = "cmbHokmHogugMaliatMablag9";
@@ -658,10 +658,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag8.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag8.Control1ShowHide = cmbHokmHogugMaliatListType8;
-            this.cmbHokmHogugMaliatMablag8.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag8.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag8.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag8.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag8.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag8.LabelText = "حکم حقوقی ردیف 8 :";
             this.cmbHokmHogugMaliatMablag8.Location = new System.Drawing.Point(680, 230);
             this.cmbHokmHogugMaliatMablag8.Name = "cmbHokmHogugMaliatMablag8";
@@ -691,10 +691,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag7.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag7.Control1ShowHide = cmbHokmHogugMaliatListType7;
-            this.cmbHokmHogugMaliatMablag7.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag7.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag7.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag7.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag7.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag7.LabelText = "حکم حقوقی ردیف 7 :";
             this.cmbHokmHogugMaliatMablag7.Location = new System.Drawing.Point(680, 198);
             this.cmbHokmHogugMaliatMablag7.Name = "cmbHokmHogugMaliatMablag7";
@@ -724,10 +724,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag6.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag6.Control1ShowHide = cmbHokmHogugMaliatListType6;
-            this.cmbHokmHogugMaliatMablag6.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
-            this.cmbHokmHogugMaliatMablag6.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag6.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag6.HistoryType = ((CL.General.HistoyType)(0));
+            this.cmbHokmHogugMaliatMablag6.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag6.LabelText = "حکم حقوقی ردیف 6 :";
             this.cmbHokmHogugMaliatMablag6.Location = new System.Drawing.Point(680, 166);
             this.cmbHokmHogugMaliatMablag6.Name = "cmbHokmHogugMaliatMablag6";
@@ -757,7 +757,7 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag5.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag5.Control1ShowHide = cmbHokmHogugMaliatListType5;
-            this.cmbHokmHogugMaliatMablag5.CurrentGadavelControlDataBase = ((CL.General.GadavelControlDataBase)(0));
+            this.cmbHokmHogugMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
         }
         #endregion
     }

@@ -48,7 +48,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // labelFennotro1
             // 
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ForeColor = System.Drawing.Color.MidnightBlue;
             this.labelFennotro1.Location = new System.Drawing.Point(718, 37);
             this.labelFennotro1.Name = "labelFennotro1";

@@ -119,7 +119,7 @@ namespace cynevo.controls.Control
             this.Parameter5.CheckDateOnEnterKey = true;
             this.Parameter5.CheckDoreMali = false;
             this.Parameter5.HistoryString = null;
-            this.Parameter5.HistoryType = ((CL.General.HistoyType)(0));
+            this.Parameter5.HistoryType = CL.General.HistoyType.None;
             this.Parameter5.LabelText = "پارامتر 5 :";
             this.Parameter5.Location = new System.Drawing.Point(214, 100);
             this.Parameter5.Name = "Parameter5";
@@ -137,7 +137,7 @@ namespace cynevo.controls.Control
             this.Parameter4.CheckDateOnEnterKey = true;
             this.Parameter4.CheckDoreMali = false;
             this.Parameter4.HistoryString = null;
-            this.Parameter4.HistoryType = ((CL.General.HistoyType)(0));
+            this.Parameter4.HistoryType = CL.General.HistoyType.None;
             this.Parameter4.LabelText = "پارامتر 4 :";
             this.Parameter4.Location = new System.Drawing.Point(214, 75);
             this.Parameter4.Name = "Parameter4";
@@ -155,7 +155,7 @@ namespace cynevo.controls.Control
             this.Parameter2.CheckDateOnEnterKey = true;
             this.Parameter2.CheckDoreMali = false;
             this.Parameter2.HistoryString = null;
-            this.Parameter2.HistoryType = ((CL.General.HistoyType)(0));
+            this.Parameter2.HistoryType = CL.General.HistoyType.None;
             this.Parameter2.LabelText = "پارامتر 2 :";
             this.Parameter2.Location = new System.Drawing.Point(214, 25);
             this.Parameter2.Name = "Parameter2";
@@ -198,7 +198,7 @@ namespace cynevo.controls.Control
             this.Parameter1.CheckDateOnEnterKey = true;
             this.Parameter1.CheckDoreMali = false;
             this.Parameter1.HistoryString = null;
-            this.Parameter1.HistoryType = ((CL.General.HistoyType)(0));
+            this.Parameter1.HistoryType = CL.General.HistoyType.None;
             this.Parameter1.LabelText = "پارامتر 1 :";
             this.Parameter1.Location = new System.Drawing.Point(214, 0);
             this.Parameter1.Name = "Parameter1";
@@ -217,7 +217,7 @@ namespace cynevo.controls.Control
             this.Parameter3.CheckDateOnEnterKey = true;
             this.Parameter3.CheckDoreMali = false;
             this.Parameter3.HistoryString = null;
-            this.Parameter3.HistoryType = ((CL.General.HistoyType)(0));
+            this.Parameter3.HistoryType = CL.General.HistoyType.None;
             this.Parameter3.LabelText = "پارامتر 3 :";
             this.Parameter3.Location = new System.Drawing.Point(214, 50);
             this.Parameter3.Name = "Parameter3";

@@ -191,7 +191,7 @@ namespace cynevo.controls.Control
             // lblValueCheck
             // 
             this.lblValueCheck.AutoSize = true;
-            this.lblValueCheck.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblValueCheck.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblValueCheck.ForeColor = System.Drawing.Color.Red;
             this.lblValueCheck.Location = new System.Drawing.Point(287, 27);
             this.lblValueCheck.Name = "lblValueCheck";

@@ -112,7 +112,7 @@ namespace cynevo.renvivex.Cash
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.HistoryString = "NameCashType";
-            this.txtName.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtName.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtName.Location = new System.Drawing.Point(312, 9);
             this.txtName.MaxNumber = new decimal(new int[] {
             1,
@@ -245,7 +245,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz3Bargashty.AllowDrop = true;
             this.txtCodeMarkaz3Bargashty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Bargashty.HistoryString = null;
-            this.txtCodeMarkaz3Bargashty.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz3Bargashty.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz3Bargashty.Location = new System.Drawing.Point(7, 123);
             this.txtCodeMarkaz3Bargashty.MaxLength = 20;
             this.txtCodeMarkaz3Bargashty.MaxNumber = new decimal(new int[] {
@@ -276,7 +276,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz2Bargashty.AllowDrop = true;
             this.txtCodeMarkaz2Bargashty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Bargashty.HistoryString = null;
-            this.txtCodeMarkaz2Bargashty.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz2Bargashty.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz2Bargashty.Location = new System.Drawing.Point(7, 97);
             this.txtCodeMarkaz2Bargashty.MaxLength = 20;
             this.txtCodeMarkaz2Bargashty.MaxNumber = new decimal(new int[] {
@@ -307,7 +307,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz1Bargashty.AllowDrop = true;
             this.txtCodeMarkaz1Bargashty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Bargashty.HistoryString = null;
-            this.txtCodeMarkaz1Bargashty.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeMarkaz1Bargashty.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1Bargashty.Location = new System.Drawing.Point(7, 70);
             this.txtCodeMarkaz1Bargashty.MaxLength = 20;
             this.txtCodeMarkaz1Bargashty.MaxNumber = new decimal(new int[] {
@@ -338,7 +338,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeHesabBargashty.AllowDrop = true;
             this.txtCodeHesabBargashty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabBargashty.HistoryString = null;
-            this.txtCodeHesabBargashty.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeHesabBargashty.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabBargashty.Location = new System.Drawing.Point(7, 42);
             this.txtCodeHesabBargashty.MaxLength = 20;
             this.txtCodeHesabBargashty.MaxNumber = new decimal(new int[] {
@@ -408,7 +408,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz3NewRow.AllowDrop = true;
             this.txtCodeMarkaz3NewRow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3NewRow.HistoryString = null;
-            this.txtCodeMarkaz3NewRow.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz3NewRow.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz3NewRow.Location = new System.Drawing.Point(161, 137);
             this.txtCodeMarkaz3NewRow.MaxLength = 20;
             this.txtCodeMarkaz3NewRow.MaxNumber = new decimal(new int[] {
@@ -439,7 +439,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz2NewRow.AllowDrop = true;
             this.txtCodeMarkaz2NewRow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2NewRow.HistoryString = null;
-            this.txtCodeMarkaz2NewRow.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz2NewRow.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz2NewRow.Location = new System.Drawing.Point(161, 111);
             this.txtCodeMarkaz2NewRow.MaxLength = 20;
             this.txtCodeMarkaz2NewRow.MaxNumber = new decimal(new int[] {
@@ -470,7 +470,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz1NewRow.AllowDrop = true;
             this.txtCodeMarkaz1NewRow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1NewRow.HistoryString = null;
-            this.txtCodeMarkaz1NewRow.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeMarkaz1NewRow.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1NewRow.Location = new System.Drawing.Point(161, 84);
             this.txtCodeMarkaz1NewRow.MaxLength = 20;
             this.txtCodeMarkaz1NewRow.MaxNumber = new decimal(new int[] {
@@ -501,7 +501,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeHesabNewRow.AllowDrop = true;
             this.txtCodeHesabNewRow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabNewRow.HistoryString = null;
-            this.txtCodeHesabNewRow.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeHesabNewRow.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabNewRow.Location = new System.Drawing.Point(161, 56);
             this.txtCodeHesabNewRow.MaxLength = 20;
             this.txtCodeHesabNewRow.MaxNumber = new decimal(new int[] {
@@ -602,7 +602,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeHesabVagozari.AllowDrop = true;
             this.txtCodeHesabVagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabVagozari.HistoryString = null;
-            this.txtCodeHesabVagozari.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeHesabVagozari.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabVagozari.Location = new System.Drawing.Point(7, 39);
             this.txtCodeHesabVagozari.MaxLength = 20;
             this.txtCodeHesabVagozari.MaxNumber = new decimal(new int[] {
@@ -621,7 +621,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz3Vagozari.AllowDrop = true;
             this.txtCodeMarkaz3Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Vagozari.HistoryString = null;
-            this.txtCodeMarkaz3Vagozari.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz3Vagozari.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz3Vagozari.Location = new System.Drawing.Point(7, 120);
             this.txtCodeMarkaz3Vagozari.MaxLength = 20;
             this.txtCodeMarkaz3Vagozari.MaxNumber = new decimal(new int[] {
@@ -676,7 +676,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz2Vagozari.AllowDrop = true;
             this.txtCodeMarkaz2Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Vagozari.HistoryString = null;
-            this.txtCodeMarkaz2Vagozari.HistoryType = ((CL.General.HistoyType)(8));
+            this.txtCodeMarkaz2Vagozari.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeMarkaz2Vagozari.Location = new System.Drawing.Point(7, 94);
             this.txtCodeMarkaz2Vagozari.MaxLength = 20;
             this.txtCodeMarkaz2Vagozari.MaxNumber = new decimal(new int[] {
@@ -695,7 +695,7 @@ namespace cynevo.renvivex.Cash
             this.txtCodeMarkaz1Vagozari.AllowDrop = true;
             this.txtCodeMarkaz1Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Vagozari.HistoryString = null;
-            this.txtCodeMarkaz1Vagozari.HistoryType = ((CL.General.HistoyType)(4));
+            this.txtCodeMarkaz1Vagozari.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1Vagozari.Location = new System.Drawing.Point(7, 67);
             this.txtCodeMarkaz1Vagozari.MaxLength = 20;
             this.txtCodeMarkaz1Vagozari.MaxNumber = new decimal(new int[] {

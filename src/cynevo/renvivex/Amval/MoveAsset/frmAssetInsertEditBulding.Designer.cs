@@ -60,7 +60,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(2));
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Location = new System.Drawing.Point(420, 13);
@@ -77,9 +77,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtAddress4.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 97);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -94,13 +94,13 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtAddress4.SelectAllOnEnter = true;
             this.txtAddress4.Size = new System.Drawing.Size(586, 20);
             this.txtAddress4.TabIndex = 30;
-            this.txtAddress4.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtAddress4.TypeCode = CL.General.TypeCode.None;
             // 
             // lblAddress4
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 100);
             this.lblAddress4.Name = "lblAddress4";
@@ -114,9 +114,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress1.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtAddress1.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 71);
             this.txtAddress1.MaxNumber = new decimal(new int[] {
@@ -131,13 +131,13 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtAddress1.SelectAllOnEnter = true;
             this.txtAddress1.Size = new System.Drawing.Size(586, 20);
             this.txtAddress1.TabIndex = 9;
-            this.txtAddress1.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtAddress1.TypeCode = CL.General.TypeCode.None;
             // 
             // lblAddress1
             // 
             this.lblAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 74);
             this.lblAddress1.Name = "lblAddress1";
@@ -152,9 +152,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = ((CL.General.HistoyType)(1));
+            this.txtName.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -169,16 +169,16 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.SelectAllOnEnter = true;
             this.txtName.Size = new System.Drawing.Size(307, 20);
             this.txtName.TabIndex = 4;
-            this.txtName.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtName.TypeCode = CL.General.TypeCode.None;
             // 
             // txtCode
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = ((GeneralFRM.FennotroControl.TextType)(2));
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = ((CL.General.HistoyType)(0));
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(480, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -194,7 +194,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCode.Size = new System.Drawing.Size(112, 20);
             this.txtCode.TabIndex = 1;
             this.txtCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCode.TypeCode = ((CL.General.TypeCode)(0));
+            this.txtCode.TypeCode = CL.General.TypeCode.None;
             this.txtCode.TextChanged += new System.EventHandler(this.txtCode_TextChanged);
             this.txtCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCode_KeyDown);
             this.txtCode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCode_KeyPress);
@@ -204,7 +204,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnList.CheckRoleClick = true;
             this.btnList.Image = ((System.Drawing.Image)(resources.GetObject("btnList.Image")));
-            this.btnList.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(6));
+            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnList.KeyDownUp2Tab = false;
             this.btnList.KeyLeftRight2DownUp = true;
@@ -221,7 +221,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -235,7 +235,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(598, 20);
             this.lblCode.Name = "lblCode";
@@ -248,7 +248,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = ((CL.General.NamingControlDataBase)(0));
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -264,7 +264,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(9));
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(123, 142);
@@ -282,7 +282,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(4));
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(310, 142);
@@ -299,7 +299,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(1));
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(497, 142);
