@@ -16,14 +16,14 @@ namespace CL
         /// </summary>
         public enum EnumGrohType
         {
-            GrohMarkaz1 = (int)General.GrohType.Groh1,
-            GrohMarkaz2 = (int)General.GrohType.Groh2,
-            GrohMarkaz3 = (int)General.GrohType.Groh3,
-            GrohMarkaz4 = (int)General.GrohType.Groh4,
-            GrohMarkaz5 = (int)General.GrohType.Groh5,
-            GrohMarkaz6 = (int)General.GrohType.Groh6,
-            GrohMarkaz7 = (int)General.GrohType.Groh7,
-            GrohMarkaz8 = (int)General.GrohType.Groh8
+            GrohMarkaz1 = General.GrohType.Groh1,
+            GrohMarkaz2 = General.GrohType.Groh2,
+            GrohMarkaz3 = General.GrohType.Groh3,
+            GrohMarkaz4 = General.GrohType.Groh4,
+            GrohMarkaz5 = General.GrohType.Groh5,
+            GrohMarkaz6 = General.GrohType.Groh6,
+            GrohMarkaz7 = General.GrohType.Groh7,
+            GrohMarkaz8 = General.GrohType.Groh8
         }
 
         /// <summary>

@@ -186,15 +186,15 @@ namespace DALC
                                     // A NULL column is stored as 0, so a 0 in the entity can mean
                                     // either NULL in the database or an actual 0.
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = 0;
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = 0;
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = 0;
                                 }
@@ -257,15 +257,15 @@ namespace DALC
                                 if (dtReader.Read())
                                 {
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.SN_tbl_axCashArticleLinkDaryaftAndPardakht));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.SN_tbl_axCashArticleLinkDaryaftAndPardakht = 0;
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticleDaryaft));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticleDaryaft = 0;
                                     if (!dtReader.IsDBNull(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht)))
-                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = (int)dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht));
+                                        axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = dtReader.GetInt32(dtReader.GetOrdinal(axCashArticleLinkDaryaftAndPardakht.Field.FK_tbl_axCashArticlePardakht));
                                     else
                                         axCashArticleLinkDaryaftAndPardakhtLoad.FK_tbl_axCashArticlePardakht = 0;
                                 }

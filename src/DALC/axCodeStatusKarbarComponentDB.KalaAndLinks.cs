@@ -283,7 +283,7 @@ namespace DALC
                                 // below.
                                 if (reader.IsDBNull(reader.GetOrdinal("CountKala")) == false)
                                 {
-                                    int Record = (int)reader.GetInt32(reader.GetOrdinal("CountKala"));
+                                    int Record = reader.GetInt32(reader.GetOrdinal("CountKala"));
                                     if (Record > 0)
                                     {
                                         // This return leaves the method without reaching
@@ -592,7 +592,7 @@ namespace DALC
                             {
                                 if (reader.IsDBNull(reader.GetOrdinal("CountKala")) == false)
                                 {
-                                    int Record = (int)reader.GetInt32(reader.GetOrdinal("CountKala"));
+                                    int Record = reader.GetInt32(reader.GetOrdinal("CountKala"));
                                     if (Record > 0)
                                     {
                                         // Returning here skips reader.Close. The connection's
@@ -894,7 +894,7 @@ namespace DALC
                             {
                                 if (reader.IsDBNull(reader.GetOrdinal("CountCustomers")) == false)
                                 {
-                                    int Record = (int)reader.GetInt32(reader.GetOrdinal("CountCustomers"));
+                                    int Record = reader.GetInt32(reader.GetOrdinal("CountCustomers"));
                                     if (Record > 0)
                                     {
                                         // Returning here leaves closing the reader to the

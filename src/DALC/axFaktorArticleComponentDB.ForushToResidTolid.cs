@@ -205,7 +205,7 @@ namespace DALC
                                 }
                                 else
                                 {
-                                    ivAnbarArticle.Tedad1 = (Double)0;
+                                    ivAnbarArticle.Tedad1 = 0;
                                 }
 
                                 // Tedad2
@@ -215,7 +215,7 @@ namespace DALC
                                 }
                                 else
                                 {
-                                    ivAnbarArticle.Tedad2 = (Double)0;
+                                    ivAnbarArticle.Tedad2 = 0;
                                 }
 
                                 ivAnbarHead.ListAnbarArticle.Add(ivAnbarArticle);

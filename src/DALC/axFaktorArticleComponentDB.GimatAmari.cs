@@ -178,10 +178,10 @@ namespace DALC
                     @" INNER JOIN tbl_axFaktorType ON tbl_axFaktorHead.FK_tbl_axFaktorTypeID = tbl_axFaktorType.SN_tbl_axFaktorType " +
                     @" Where tbl_axFaktorHead.IsCanceledFaktorHead = 0 AND tbl_axFaktorArticle.IsDelete = 0 AND tbl_axFaktorHead.TypeFatktor = 2" +
                     @" AND TabagheBandi = 0 AND tbl_axFaktorArticle.FK_tbl_axKalaha = @FK_tbl_axKalaha AND " + (
-                    ((int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 0 || (int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 4) ? "FK_tbl_axGroh1" :
-                    ((int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 1 || (int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 5) ? "FK_tbl_axGroh2" :
-                    ((int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 2 || (int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 6) ? "FK_tbl_axGroh3" :
-                    ((int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 3 || (int)cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 7) ? "FK_tbl_axGroh4" :
+                    (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 0 || cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 4) ? "FK_tbl_axGroh1" :
+                    (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 1 || cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 5) ? "FK_tbl_axGroh2" :
+                    (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 2 || cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 6) ? "FK_tbl_axGroh3" :
+                    (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 3 || cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode == 7) ? "FK_tbl_axGroh4" :
                     "FK_tbl_axGroh5") + @" = @FK_tbl_axMoshtari" + @"
                                                           ORDER BY Date1 DESC, Num1 DESC ");
                 myCommand.CommandType = CommandType.Text;

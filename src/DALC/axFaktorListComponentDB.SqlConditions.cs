@@ -233,7 +233,7 @@ namespace DALC
                                 }
                                 else
                                 {
-                                    axFak.ID = (int)(0);
+                                    axFak.ID = 0;
                                 }
 
                                 axFakList.Add(axFak);

@@ -23,11 +23,11 @@ namespace DALC
         private string SqlStringShartSodorResidTolidAnbarState(CL.EntityClasses.KharidForush.FaktorListForShowFilter filter)
         {
             // Mode 0, and any value other than 1 or 2, adds no condition.
-            if ((int)filter.IsSodorBargehResidAnbarForm == 0)
+            if (filter.IsSodorBargehResidAnbarForm == 0)
             {
                 return "";
             }
-            else if ((int)filter.IsSodorBargehResidAnbarForm == 1)
+            else if (filter.IsSodorBargehResidAnbarForm == 1)
             {
                 // Mode 1 keeps invoices linked to at least one warehouse document that is in
                 // neither deleted state, has Tashkis 1, and has a type whose TabagheBandi is 3.
@@ -36,7 +36,7 @@ namespace DALC
                         " INNER JOIN tbl_IvAnbarType ON tbl_IvAnbarList.FK_tbl_IvAnbarType = tbl_IvAnbarType.CodeAnbarType AND tbl_IvAnbarList.Tashkis = tbl_IvAnbarType.Tashkis " + Environment.NewLine +
                         " Where IsDeleteHead = 0 AND IsEbtal= 0 AND tbl_IvAnbarList.Tashkis = 1 AND tbl_IvAnbarType.TabagheBandi = 3) AND \n";
             }
-            else if ((int)filter.IsSodorBargehResidAnbarForm == 2)
+            else if (filter.IsSodorBargehResidAnbarForm == 2)
             {
                 // Mode 2 is the exact complement of mode 1, using the same subquery with NOT IN.
                 // If FK_tbl_axFaktorList could ever be NULL in that subquery, NOT IN would return
@@ -153,13 +153,13 @@ namespace DALC
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.FromDate:
                     // The long is cast to double for ShartNumber. Amounts above 2^53 (about
                     // 9.0e15) can lose precision in that cast.
-                    return " tbl_axFaktorHead.JamMande = " + DALC.LIB.GeneralDAL.ShartNumber((double)AzMablagMande) + " AND \n";
+                    return " tbl_axFaktorHead.JamMande = " + DALC.LIB.GeneralDAL.ShartNumber(AzMablagMande) + " AND \n";
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.ToDate:
-                    return " tbl_axFaktorHead.JamMande <= " + DALC.LIB.GeneralDAL.ShartNumber((double)TaMablagMande) + " AND \n";
+                    return " tbl_axFaktorHead.JamMande <= " + DALC.LIB.GeneralDAL.ShartNumber(TaMablagMande) + " AND \n";
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.FromToDate:
-                    return " tbl_axFaktorHead.JamMande >= " + DALC.LIB.GeneralDAL.ShartNumber((double)AzMablagMande) + " AND tbl_axFaktorHead.JamMande <= " + DALC.LIB.GeneralDAL.ShartNumber((double)TaMablagMande) + " AND \n";
+                    return " tbl_axFaktorHead.JamMande >= " + DALC.LIB.GeneralDAL.ShartNumber(AzMablagMande) + " AND tbl_axFaktorHead.JamMande <= " + DALC.LIB.GeneralDAL.ShartNumber(TaMablagMande) + " AND \n";
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.NotTashkis:
-                    return " tbl_axFaktorHead.JamMande = " + DALC.LIB.GeneralDAL.ShartNumber((double)AzMablagMande) + " AND \n";
+                    return " tbl_axFaktorHead.JamMande = " + DALC.LIB.GeneralDAL.ShartNumber(AzMablagMande) + " AND \n";
                 default:
                     return " ";
             }

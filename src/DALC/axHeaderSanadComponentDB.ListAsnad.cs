@@ -363,19 +363,19 @@ namespace DALC
             {
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.az:
                 {
-                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) >= " + GeneralDAL.ShartNumber((double)axFil.AzArticleSanad.Mablag);
+                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) >= " + GeneralDAL.ShartNumber(axFil.AzArticleSanad.Mablag);
                 }
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.ta:
                 {
-                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) <= " + GeneralDAL.ShartNumber((double)axFil.TaArticleSanad.Mablag);
+                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) <= " + GeneralDAL.ShartNumber(axFil.TaArticleSanad.Mablag);
                 }
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.be:
                 {
-                    return " AND (( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) BetWeen " + GeneralDAL.ShartNumber((double)axFil.AzArticleSanad.Mablag) + " AND " + GeneralDAL.ShartNumber((double)axFil.TaArticleSanad.Mablag) +") ";
+                    return " AND (( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) BetWeen " + GeneralDAL.ShartNumber(axFil.AzArticleSanad.Mablag) + " AND " + GeneralDAL.ShartNumber(axFil.TaArticleSanad.Mablag) +") ";
                 }
                 case cynevoUtility.ShartCheckMode.ShartModeStateDALC.eq:
                 {
-                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) = " + GeneralDAL.ShartNumber((double)axFil.AzArticleSanad.Mablag);
+                    return " AND ( MabBedehkar_ArticleSanad + MabBestankar_ArticleSanad ) = " + GeneralDAL.ShartNumber(axFil.AzArticleSanad.Mablag);
                 }
                 default:
                 {

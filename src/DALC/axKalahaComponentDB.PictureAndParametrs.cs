@@ -243,7 +243,7 @@ namespace DALC
                                 // COUNT returns an int, so GetInt32 fits here. Switching to
                                 // COUNT_BIG would need GetInt64.
                                 if (!reder.IsDBNull(reder.GetOrdinal(axKalaha.Fields.CodeState)))
-                                    axKal.CodeState = (int)reder.GetInt32(reder.GetOrdinal(axKalaha.Fields.CodeState));
+                                    axKal.CodeState = reder.GetInt32(reder.GetOrdinal(axKalaha.Fields.CodeState));
                                 else
                                     axKal.CodeState = 0;
 

@@ -27,7 +27,7 @@ namespace DALC
             // decimal columns raise InvalidCastException. The same holds for every GetInt32 below,
             // and GetBoolean needs a bit column.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.ID)))
-                axForLoad.ID = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.ID));
+                axForLoad.ID = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.ID));
             else
                 axForLoad.ID = 0;
 
@@ -157,22 +157,22 @@ namespace DALC
             // A NULL here reads as 0. Code using GimatIn, GimatOut, TakhfifIn and TakhfifOut
             // cannot tell an unset value from a real zero.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatIn)))
-                axForLoad.GimatIn = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatIn));
+                axForLoad.GimatIn = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatIn));
             else
                 axForLoad.GimatIn = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatOut)))
-                axForLoad.GimatOut = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatOut));
+                axForLoad.GimatOut = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.GimatOut));
             else
                 axForLoad.GimatOut = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifIn)))
-                axForLoad.TakhfifIn = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifIn));
+                axForLoad.TakhfifIn = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifIn));
             else
                 axForLoad.TakhfifIn = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifOut)))
-                axForLoad.TakhfifOut = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifOut));
+                axForLoad.TakhfifOut = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.TakhfifOut));
             else
                 axForLoad.TakhfifOut = 0;
 
@@ -257,12 +257,12 @@ namespace DALC
                 axForLoad.PishCodeShahrestan = "";
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.TypeCodeKharidForush)))
-                axForLoad.TypeCodeKharidForush = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.TypeCodeKharidForush));
+                axForLoad.TypeCodeKharidForush = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.TypeCodeKharidForush));
             else
                 axForLoad.TypeCodeKharidForush = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.MahiatCodeKharidForush)))
-                axForLoad.MahiatCodeKharidForush = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.MahiatCodeKharidForush));
+                axForLoad.MahiatCodeKharidForush = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.MahiatCodeKharidForush));
             else
                 axForLoad.MahiatCodeKharidForush = 0;
 
@@ -270,44 +270,44 @@ namespace DALC
             // already hold. If the axMarakez constructor leaves any of them null, this line throws
             // NullReferenceException on both branches, including the NULL branch.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr1)))
-                axForLoad.FK_tbl_pyGadavelParametr1.SN_tbl_pyGadavel = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr1));
+                axForLoad.FK_tbl_pyGadavelParametr1.SN_tbl_pyGadavel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr1));
             else
                 axForLoad.FK_tbl_pyGadavelParametr1.SN_tbl_pyGadavel = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr2)))
-                axForLoad.FK_tbl_pyGadavelParametr2.SN_tbl_pyGadavel = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr2));
+                axForLoad.FK_tbl_pyGadavelParametr2.SN_tbl_pyGadavel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr2));
             else
                 axForLoad.FK_tbl_pyGadavelParametr2.SN_tbl_pyGadavel = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr3)))
-                axForLoad.FK_tbl_pyGadavelParametr3.SN_tbl_pyGadavel = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr3));
+                axForLoad.FK_tbl_pyGadavelParametr3.SN_tbl_pyGadavel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr3));
             else
                 axForLoad.FK_tbl_pyGadavelParametr3.SN_tbl_pyGadavel = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr4)))
-                axForLoad.FK_tbl_pyGadavelParametr4.SN_tbl_pyGadavel = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr4));
+                axForLoad.FK_tbl_pyGadavelParametr4.SN_tbl_pyGadavel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.FK_tbl_pyGadavelParametr4));
             else
                 axForLoad.FK_tbl_pyGadavelParametr4.SN_tbl_pyGadavel = 0;
 
             // GetInt64 does no conversion, so the column must be bigint in SQL Server. An int
             // column here raises InvalidCastException even though the value would fit.
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1)))
-                axForLoad.EtebarMoshtari1 = (Int64)sqlDRD.GetInt64(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1));
+                axForLoad.EtebarMoshtari1 = sqlDRD.GetInt64(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1));
             else
                 axForLoad.EtebarMoshtari1 = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2)))
-                axForLoad.EtebarMoshtari2 = (Int64)sqlDRD.GetInt64(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2));
+                axForLoad.EtebarMoshtari2 = sqlDRD.GetInt64(sqlDRD.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2));
             else
                 axForLoad.EtebarMoshtari2 = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListGimatKala)))
-                axForLoad.FK_tbl_FaktorListGimatKala = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListGimatKala));
+                axForLoad.FK_tbl_FaktorListGimatKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListGimatKala));
             else
                 axForLoad.FK_tbl_FaktorListGimatKala = 0;
 
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListTakhfifKala)))
-                axForLoad.FK_tbl_FaktorListTakhfifKala = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListTakhfifKala));
+                axForLoad.FK_tbl_FaktorListTakhfifKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar2.FK_tbl_FaktorListTakhfifKala));
             else
                 axForLoad.FK_tbl_FaktorListTakhfifKala = 0;
 
@@ -321,7 +321,7 @@ namespace DALC
             // This is the only value taken from FieldsMar3. NULL becomes 0, so 0 also stands for
             // "no sector address".
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(axMarakez.FieldsMar3.FK_tbl_frSectorAddress)))
-                axForLoad.FK_tbl_frSectorAddress = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar3.FK_tbl_frSectorAddress));
+                axForLoad.FK_tbl_frSectorAddress = sqlDRD.GetInt32(sqlDRD.GetOrdinal(axMarakez.FieldsMar3.FK_tbl_frSectorAddress));
             else
                 axForLoad.FK_tbl_frSectorAddress = 0;
             

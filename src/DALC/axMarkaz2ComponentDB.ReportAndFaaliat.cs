@@ -394,7 +394,7 @@ ReturnSPFilterParametr4(axFil) +
                                 {
                                     if (!SqlDR.IsDBNull(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1)))
                                     {
-                                        axMar.EtebarMoshtari1 = (long)SqlDR.GetInt64(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1));
+                                        axMar.EtebarMoshtari1 = SqlDR.GetInt64(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari1));
                                     }
                                     else
                                     {
@@ -406,7 +406,7 @@ ReturnSPFilterParametr4(axFil) +
                                 {
                                     if (!SqlDR.IsDBNull(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2)))
                                     {
-                                        axMar.EtebarMoshtari2 = (long)SqlDR.GetInt64(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2));
+                                        axMar.EtebarMoshtari2 = SqlDR.GetInt64(SqlDR.GetOrdinal(axMarakez.FieldsMar1.EtebarMoshtari2));
                                     }
                                     else
                                     {

@@ -249,7 +249,7 @@ namespace DALC
                                 // loads as 0.
                                 if (!dr.IsDBNull(dr.GetOrdinal(axStateDataFormRoleClass.Field
                                     .SN_tbl_axStateDataFormRoleClass)))
-                                    axRole.SN_tbl_axStateDataFormRoleClass = (int)
+                                    axRole.SN_tbl_axStateDataFormRoleClass =
                                         dr.GetInt32(dr.GetOrdinal(axStateDataFormRoleClass.Field
                                             .SN_tbl_axStateDataFormRoleClass));
                                 else
@@ -260,7 +260,7 @@ namespace DALC
                                 else
                                     axRole.StateDataFormRole = "";
                                 if (!dr.IsDBNull(dr.GetOrdinal(axStateDataFormRoleClass.Field.NumberMarhale)))
-                                    axRole.NumberMarhale = (int)
+                                    axRole.NumberMarhale =
                                         dr.GetInt32(dr.GetOrdinal(axStateDataFormRoleClass.Field.NumberMarhale));
                                 else
                                     axRole.NumberMarhale = 0;

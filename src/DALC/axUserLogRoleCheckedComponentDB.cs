@@ -44,7 +44,7 @@ namespace DALC
                                 // skipping the row.
                                 if (!objReader.IsDBNull(objReader.GetOrdinal("COUNTAFFECTED")))
                                 {
-                                    objEntity.SN_tbl_axUserLogRoleChecked = (int)objReader.GetInt32(objReader.GetOrdinal("COUNTAFFECTED"));
+                                    objEntity.SN_tbl_axUserLogRoleChecked = objReader.GetInt32(objReader.GetOrdinal("COUNTAFFECTED"));
                                 }
                                 else
                                 {

@@ -122,7 +122,7 @@ namespace DALC
         private void FetchSqlToData(SqlDataReader sqlDRD, clLockSoftwareData clLockSoftwareDataLoad)
         {
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SN_tbl_clLockSoftwareData))))
-                clLockSoftwareDataLoad.SN_tbl_clLockSoftwareData = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SN_tbl_clLockSoftwareData));
+                clLockSoftwareDataLoad.SN_tbl_clLockSoftwareData = sqlDRD.GetInt32(sqlDRD.GetOrdinal(clLockSoftwareData.Field.SN_tbl_clLockSoftwareData));
             else
                 clLockSoftwareDataLoad.SN_tbl_clLockSoftwareData = 0;
 
@@ -147,7 +147,7 @@ namespace DALC
                 clLockSoftwareDataLoad.SharhLock = "";
 
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_clLockSoftwareData))))
-                clLockSoftwareDataLoad.FK_tbl_clLockSoftwareData = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_clLockSoftwareData));
+                clLockSoftwareDataLoad.FK_tbl_clLockSoftwareData = sqlDRD.GetInt32(sqlDRD.GetOrdinal(clLockSoftwareData.Field.FK_tbl_clLockSoftwareData));
             else
                 clLockSoftwareDataLoad.FK_tbl_clLockSoftwareData = 0;
 

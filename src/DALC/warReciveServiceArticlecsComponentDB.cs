@@ -351,7 +351,7 @@ namespace DALC
                                     // GetInt64 does no type conversion. The column must come back
                                     // as bigint, or the read fails. The same applies to GetInt32
                                     // for int and GetDouble for float below.
-                                    item.Avarez = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Avarez));
+                                    item.Avarez = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Avarez));
                                 }
                                 else
                                 {
@@ -361,7 +361,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.MablagKhales)))
                                 {
-                                    item.MablagKhales = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.MablagKhales));
+                                    item.MablagKhales = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.MablagKhales));
                                 }
                                 else
                                 {
@@ -373,7 +373,7 @@ namespace DALC
                                     // FK_tbl_warReciveServiceHead to be non-null right after
                                     // construction. The same is true for FK_tbl_axKalaha and the
                                     // FK_tbl_axMarkaz objects below.
-                                    item.FK_tbl_warReciveServiceHead.ID = (int)myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_warReciveServiceHead));
+                                    item.FK_tbl_warReciveServiceHead.ID = myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.FK_tbl_warReciveServiceHead));
                                 }
                                 else
                                 {
@@ -389,7 +389,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.ID)))
                                 {
-                                    item.ID = (int)myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.ID));
+                                    item.ID = myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.ID));
                                 }
                                 else
                                 {
@@ -408,7 +408,7 @@ namespace DALC
 
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Mablag)))
                                 {
-                                    item.Mablag = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Mablag));
+                                    item.Mablag = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Mablag));
                                 }
                                 else
                                 {
@@ -440,7 +440,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Radif)))
                                 {
-                                    item.Radif = (int)myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Radif));
+                                    item.Radif = myReader.GetInt32(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Radif));
                                 }
                                 else
                                 {
@@ -456,7 +456,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif1)))
                                 {
-                                    item.Takhfif1 = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif1));
+                                    item.Takhfif1 = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif1));
                                 }
                                 else
                                 {
@@ -464,7 +464,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif2)))
                                 {
-                                    item.Takhfif2 = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif2));
+                                    item.Takhfif2 = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif2));
                                 }
                                 else
                                 {
@@ -472,7 +472,7 @@ namespace DALC
                                 }
                                 if (!myReader.IsDBNull(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif3)))
                                 {
-                                    item.Takhfif3 = (long)myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif3));
+                                    item.Takhfif3 = myReader.GetInt64(myReader.GetOrdinal(warReciveServiceArticlecs.Fildes.Takhfif3));
                                 }
                                 else
                                 {

@@ -35,7 +35,7 @@ namespace SolriVel
             // (5 + 12 * 5).
             byte Mylen = 65;
             byte[] SendArray = new byte[65];
-            byte CommandNo = (byte)CommandType.SendPrint;
+            byte CommandNo = CommandType.SendPrint;
             // Every packet starts with two zero bytes, the command number and its expected length
             // from the commands table, then the CRC of those four.
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
@@ -166,7 +166,7 @@ namespace SolriVel
 
                 byte Mylen = 10;
                 byte[] SendArray = new byte[10];
-                byte CommandNo = (byte)CommandType.WriteAccessCode;
+                byte CommandNo = CommandType.WriteAccessCode;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = ByteAccess; SendArray[6] = 0; SendArray[7] = 0; SendArray[8] = 0;
@@ -205,7 +205,7 @@ namespace SolriVel
 
                 byte Mylen = 10;
                 byte[] SendArray = new byte[10];
-                byte CommandNo = (byte)CommandType.WriteSetLockFlag;
+                byte CommandNo = CommandType.WriteSetLockFlag;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = BitLock; SendArray[6] = 0; SendArray[7] = 0; SendArray[8] = 0;
@@ -233,7 +233,7 @@ namespace SolriVel
 
             byte Mylen = 5;
             byte[] SendArray = new byte[5];
-            byte CommandNo = (byte)CommandType.WriteManagerLockOn;
+            byte CommandNo = CommandType.WriteManagerLockOn;
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             char[] FinalSendArray = Encoding.GetEncoding(1256).GetChars(SendArray);
@@ -254,7 +254,7 @@ namespace SolriVel
 
             byte Mylen = 5;
             byte[] SendArray = new byte[5];
-            byte CommandNo = (byte)CommandType.WriteManagerLockOff;
+            byte CommandNo = CommandType.WriteManagerLockOff;
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             char[] FinalSendArray = Encoding.GetEncoding(1256).GetChars(SendArray);
@@ -292,7 +292,7 @@ namespace SolriVel
                 // host [0] is the lowest byte, so [2],[1],[0] sends the value big-endian.
                 TempArray = BitConverter.GetBytes(InterValue);
                 byte[] SendArray = new byte[10];
-                byte CommandNo = (byte)CommandType.WriteLockTimer;
+                byte CommandNo = CommandType.WriteLockTimer;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = TempArray[2]; SendArray[6] = TempArray[1]; SendArray[7] = TempArray[0]; SendArray[8] = 0;
@@ -328,7 +328,7 @@ namespace SolriVel
 
             byte Mylen = 15;
             byte[] SendArray = new byte[15];
-            byte CommandNo = (byte)CommandType.WriteLockTimerPass;
+            byte CommandNo = CommandType.WriteLockTimerPass;
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             string LockString = "";
@@ -348,7 +348,7 @@ namespace SolriVel
             SendArray[10] = (this.Lock2Index(byte.Parse(LockString.Substring(4, 1))));
             SendArray[11] = (this.Lock2Index(byte.Parse(LockString.Substring(5, 1))));
             SendArray[12] = 0; SendArray[13] = 0;
-            SendArray[14] = CRC(SendArray[10], SendArray[11], (byte)0, (byte)0);
+            SendArray[14] = CRC(SendArray[10], SendArray[11], 0, 0);
             char[] FinalSendArray = Encoding.GetEncoding(1256).GetChars(SendArray);
             WriteLockTimerPass = sendTOcom(Mylen, FinalSendArray);
             WriteLockTimerPass = TeminatingSendCommand(WriteLockTimerPass);
@@ -503,7 +503,7 @@ namespace SolriVel
             {
                 byte Mylen = 10;
                 byte[] SendArray = new byte[10];
-                byte CommandNo = (byte)CommandType.SetLockFlag;
+                byte CommandNo = CommandType.SetLockFlag;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = BitLock; SendArray[6] = 0; SendArray[7] = 0; SendArray[8] = 0;
@@ -528,7 +528,7 @@ namespace SolriVel
 
             byte Mylen = 5;
             byte[] SendArray = new byte[5];
-            byte CommandNo = (byte)CommandType.ManagerLockOn;
+            byte CommandNo = CommandType.ManagerLockOn;
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             char[] FinalSendArray = Encoding.GetEncoding(1256).GetChars(SendArray);
@@ -542,7 +542,7 @@ namespace SolriVel
             bool ManagerLockOff = false;
             byte Mylen = 5;
             byte[] SendArray = new byte[5];
-            byte CommandNo = (byte)CommandType.ManagerLockOff;
+            byte CommandNo = CommandType.ManagerLockOff;
             SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
             SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
             char[] FinalSendArray = Encoding.GetEncoding(1256).GetChars(SendArray);
@@ -575,7 +575,7 @@ namespace SolriVel
                 tempYear = CurrentYear - 1300;
                 byte Mylen = 15;
                 byte[] SendArray = new byte[15];
-                byte CommandNo = (byte)CommandType.WriteClockDate;
+                byte CommandNo = CommandType.WriteClockDate;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = CurrentMin; SendArray[6] = CurrentHour; SendArray[7] = CurrentDay; SendArray[8] = CurrentMonth;
@@ -616,7 +616,7 @@ namespace SolriVel
 
                 byte Mylen = 10;
                 byte[] SendArray = new byte[10];
-                byte CommandNo = (byte)CommandType.WritePavilionNumber;
+                byte CommandNo = CommandType.WritePavilionNumber;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                 SendArray[5] = scaleNo; SendArray[6] = pavilionNo; SendArray[7] = 0; SendArray[8] = 0;
@@ -653,7 +653,7 @@ namespace SolriVel
                     return WriteShopInf;
 
                 byte[] SendArray = new byte[125];
-                byte CommandNo = (byte)CommandType.WriteDescription;
+                byte CommandNo = CommandType.WriteDescription;
                 SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                 SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
 
@@ -938,7 +938,7 @@ namespace SolriVel
                     byte[] SendArray = new byte[10];
                     // The packet uses the request command number while InitializForSendCommand is
                     // given the ReadSaleMemory type.
-                    byte CommandNo = (byte)CommandType.ReadSaleMemoryRequest;
+                    byte CommandNo = CommandType.ReadSaleMemoryRequest;
                     SendArray[0] = 0; SendArray[1] = 0; SendArray[2] = CommandNo; SendArray[3] = commands[CommandNo].commandLen;
                     SendArray[4] = CRC(SendArray[0], SendArray[1], SendArray[2], SendArray[3]);
                     SendArray[5] = ntemparray[1]; SendArray[6] = ntemparray[0]; SendArray[7] = 0; SendArray[8] = 0;
@@ -1166,10 +1166,10 @@ namespace SolriVel
             int p, x;
             int i, CRC;
             int j = 0;
-            int y1 = (int)x1;
-            int y2 = (int)x2;
-            int y3 = (int)x3;
-            int y4 = (int)x4;
+            int y1 = x1;
+            int y2 = x2;
+            int y3 = x3;
+            int y4 = x4;
             CRC = 0x89;
             // i counts consumed bit positions and must reach exactly 24; each pass advances it by
             // the number of leading zero bits of CRC ^ y1 (8 minus its bit length), clamped so the

@@ -1052,7 +1052,7 @@ namespace SolriVel
                         Data[2] = CommandID;
                         Data[3] = PacketLength;
                         Data[4] = CRC(Data[0], Data[1], Data[2], Data[3]);
-                        Data[5] = (byte)((byte)model * 16 + version);
+                        Data[5] = (byte)(model * 16 + version);
                         
                         // The serial digits are sent one per byte in three four-byte groups, each
                         // followed by a check byte. The last group is padded with a zero.
@@ -1221,8 +1221,8 @@ namespace SolriVel
                             Data[30] = (byte)(unitPrice % 256);
                             Data[31] = 0;
                             //1396/09/17             ارسال اطلاعات بصورت Mod-256
-                            Data[42] = (byte)0;
-                            Data[43] = (byte)0;
+                            Data[42] = 0;
+                            Data[43] = 0;
 
                             //---
                             Data[35] = (byte)(gPrice % 256);
@@ -1241,14 +1241,14 @@ namespace SolriVel
                             aaa = System.Math.Floor((double)(aaa / 256));
                             Data[36] = (byte)(aaa % 256);
                             //1396/09/17             ارسال اطلاعات بصورت Mod-256
-                            Data[41] = (byte)0;
-                            Data[42] = (byte)0;
-                            Data[43] = (byte)0;
+                            Data[41] = 0;
+                            Data[42] = 0;
+                            Data[43] = 0;
                             //---
                             Data[39] = CRC(Data[35], Data[36], Data[37], Data[38]);
                             // Without a barcode the last group is gWeight's low byte followed by
                             // three zeros. The barcode branch below overwrites Data[41..44].
-                            Data[44] = CRC(Data[40], (byte)0, (byte)0, (byte)0);
+                            Data[44] = CRC(Data[40], 0, 0, 0);
                             // This check byte is computed last because Data[31..33] are only final
                             // after the gPrice packing.
                             Data[34] = CRC(Data[30], Data[31], Data[32], Data[33]);

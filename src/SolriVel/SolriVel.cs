@@ -78,15 +78,15 @@ namespace SolriVel
                             Byte[] buffer = new Byte[10];
 
 
-                            buffer[0] = (byte)0x00;
-                            buffer[1] = (byte)0x00;
-                            buffer[2] = (byte)(19);
-                            buffer[3] = (byte)(1);
+                            buffer[0] = 0x00;
+                            buffer[1] = 0x00;
+                            buffer[2] = 19;
+                            buffer[3] = 1;
                             buffer[4] = CRC(buffer[0], buffer[1], buffer[2], buffer[3]);
                             buffer[5] = actType;
-                            buffer[6] = (byte)0x00;
-                            buffer[7] = (byte)0x00;
-                            buffer[8] = (byte)0x00;
+                            buffer[6] = 0x00;
+                            buffer[7] = 0x00;
+                            buffer[8] = 0x00;
                             buffer[9] = CRC(buffer[5], buffer[6], buffer[7], buffer[8]);
 
 
@@ -117,7 +117,7 @@ namespace SolriVel
                             s2 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                             diff2 = s2 - s1;
                             if (diff2 < 0) diff2 += 86400000;
-                            if (diff2 > (int)2) loop = false;
+                            if (diff2 > 2) loop = false;
                         }
 
                         OCXBusy = false;
@@ -435,7 +435,7 @@ namespace SolriVel
                     s2 = (System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second) * 1000 + System.DateTime.Now.Millisecond;
                     diff2 = s2 - s1;
                     if (diff2 < 0) diff2 += 86400000;
-                    if (diff2 > (int)100) counter = false;
+                    if (diff2 > 100) counter = false;
                 }
 
             }

@@ -336,7 +336,7 @@ namespace alleLor
                 {
                     // If no item is selected, the row gets a type of its own with code 0, which
                     // CheckCashType treats as invalid.
-                    if (_dtCash.CashType.Code_CashType != (int)((sender.SelectedItem as axCashType).Code_CashType)) _dtCash.CashType = cynevo.code.CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
+                    if (_dtCash.CashType.Code_CashType != (sender.SelectedItem as axCashType).Code_CashType) _dtCash.CashType = cynevo.code.CynevoCode.ReturnCashType((sender.SelectedItem as axCashType).Code_CashType, 0);
                 }
                 else
                     _dtCash.CashType = new axCashType();

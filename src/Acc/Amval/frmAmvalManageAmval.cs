@@ -208,7 +208,7 @@ namespace Acc.Amval
             // DataBaseWork contribute an ID.
             var lstDataBases = dgvData.Rows.Cast<DataGridViewRow>()
                 .Where(row => row.Tag is CL.User.DataBaseWork && row.Cells[clmnSelect.Name].Value != null && (bool)row.Cells[clmnSelect.Name].Value)
-                .Select(row => (int)((CL.User.DataBaseWork)row.Tag).ID)
+                .Select(row => ((CL.User.DataBaseWork)row.Tag).ID)
                 .ToList();
             // This replaces the stored list entirely rather than merging with it.
             cynevo.Setup.Entities.ManageApp.Amval.SelectedDataBasesForMoveAssets = lstDataBases;

@@ -511,7 +511,7 @@ namespace Acc.Anbar
                     {
                         // The check returns an enum, and only its zero value means a valid
                         // warehouse, so every other value is reported.
-                        if ((int)CynevoCheckCodeS.CheckCodeAnbar(ivAnbarList.FK_tbl_IvAnbarMoghabel) != 0)
+                        if (CynevoCheckCodeS.CheckCodeAnbar(ivAnbarList.FK_tbl_IvAnbarMoghabel) != 0)
                         {
                             CreateNewEror(ivAnbarList, "کد انبار مقابل معتبر نیست");
                         }
@@ -569,7 +569,7 @@ namespace Acc.Anbar
                 // copied onto it first. This writes into FK_tbl_IvAnbarType itself, not into a
                 // copy made here.
                 ivAnbarList.FK_tbl_IvAnbarType.Tashkis = ivAnbarList.Tashkis;
-                if ((int)CynevoCheckCodeS.CheckCodeAnbarType(ivAnbarList.FK_tbl_IvAnbarType) != 0)
+                if (CynevoCheckCodeS.CheckCodeAnbarType(ivAnbarList.FK_tbl_IvAnbarType) != 0)
                 {
                     CreateNewEror(ivAnbarList, "کد نوع سند معتبر نیست");
                 }
@@ -580,7 +580,7 @@ namespace Acc.Anbar
         {
             if (ckCodeAnbar.Checked)
             {
-                if ((int)CynevoCheckCodeS.CheckCodeAnbar(ivAnbarList.FK_tbl_IvAnbar) != 0)
+                if (CynevoCheckCodeS.CheckCodeAnbar(ivAnbarList.FK_tbl_IvAnbar) != 0)
                 {
                     CreateNewEror(ivAnbarList, "کد انبار معتبر نیست");
                 }

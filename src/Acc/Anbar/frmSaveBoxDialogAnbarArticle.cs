@@ -923,7 +923,7 @@ namespace Acc.Anbar
             ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(15, pgbInform);
             AddThisText("درحال کنترل اطلاعات سند");
             // The code checkers return 0 for a valid code.
-            if ((int)CynevoCheckCodeS.CheckCodeAnbar(ReturnIvAnbarListDataForSave.FK_tbl_IvAnbar) != 0)
+            if (CynevoCheckCodeS.CheckCodeAnbar(ReturnIvAnbarListDataForSave.FK_tbl_IvAnbar) != 0)
             {
                 AddThisText("اخطار--> کد انبار اصلی وارد شده معتبر نیست");
                 return false;
@@ -959,7 +959,7 @@ namespace Acc.Anbar
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.FK_tbl_IvAnbarTypeGabegaei != 0 &&
                     ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.FK_tbl_IvAnbarTypeTolid != 0)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeAnbar(ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarMoghabel) != 0)
+                    if (CynevoCheckCodeS.CheckCodeAnbar(ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarMoghabel) != 0)
                     {
                         AddThisText("اخطار--> کد انبار وارد شده معتبر نیست");
                         return false;
@@ -969,7 +969,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh1Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh1)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh1OrHesab(ReturnIvAnbarListDataForSave.FK_tbl_axGroh1.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh1OrHesab(ReturnIvAnbarListDataForSave.FK_tbl_axGroh1.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 1 وارد شده معتبر نیست");
                         return false;
@@ -979,7 +979,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh2Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh2)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh2OrMar1(ReturnIvAnbarListDataForSave.FK_tbl_axGroh2.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh2OrMar1(ReturnIvAnbarListDataForSave.FK_tbl_axGroh2.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 2 وارد شده معتبر نیست");
                         return false;
@@ -989,7 +989,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh3Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh3)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh3OrMar2(ReturnIvAnbarListDataForSave.FK_tbl_axGroh3.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh3OrMar2(ReturnIvAnbarListDataForSave.FK_tbl_axGroh3.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 3 وارد شده معتبر نیست");
                         return false;
@@ -999,7 +999,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh4Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh4)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh4OrMar3(ReturnIvAnbarListDataForSave.FK_tbl_axGroh4.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh4OrMar3(ReturnIvAnbarListDataForSave.FK_tbl_axGroh4.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 4 وارد شده معتبر نیست");
                         return false;
@@ -1017,7 +1017,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh5Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh5)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh5(ReturnIvAnbarListDataForSave.FK_tbl_axGroh5.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh5(ReturnIvAnbarListDataForSave.FK_tbl_axGroh5.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 5 وارد شده معتبر نیست");
                         return false;
@@ -1027,7 +1027,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh6Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh6)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh6(ReturnIvAnbarListDataForSave.FK_tbl_axGroh6.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh6(ReturnIvAnbarListDataForSave.FK_tbl_axGroh6.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 6 وارد شده معتبر نیست");
                         return false;
@@ -1037,7 +1037,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh7Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh7)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh7(ReturnIvAnbarListDataForSave.FK_tbl_axGroh7.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh7(ReturnIvAnbarListDataForSave.FK_tbl_axGroh7.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 7 وارد شده معتبر نیست");
                         return false;
@@ -1047,7 +1047,7 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 if (ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh8Control && ReturnIvAnbarListDataForSave.FK_tbl_IvAnbarType.Groh8)
                 {
-                    if ((int)CynevoCheckCodeS.CheckCodeGroh8(ReturnIvAnbarListDataForSave.FK_tbl_axGroh8.CodeGroh) != 0)
+                    if (CynevoCheckCodeS.CheckCodeGroh8(ReturnIvAnbarListDataForSave.FK_tbl_axGroh8.CodeGroh) != 0)
                     {
                         AddThisText("اخطار--> کد گروه 8 وارد شده معتبر نیست");
                         return false;

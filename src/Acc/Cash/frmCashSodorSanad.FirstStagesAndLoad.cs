@@ -204,7 +204,7 @@ namespace Acc.Cash
                 if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(a))
                 {
                     a.ArzMablag = art.ArzMablag;
-                    a.ArzeshArz = (double)art.NerkhArzMablag;
+                    a.ArzeshArz = art.NerkhArzMablag;
                     a.ArzeshArzStr = a.ArzeshArz.ToString();
                 }
                 if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabShomarePazir(a.CodeHesab_Article_Sanad))

@@ -90,7 +90,7 @@ namespace Acc.Cash
                     if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(axArtBes))
                     {
                         axArtBes.ArzMablag = art.ArzMablag;
-                        axArtBes.ArzeshArz = (double)art.NerkhArzMablag;
+                        axArtBes.ArzeshArz = art.NerkhArzMablag;
 
                         axArtBes.ArzeshArzStr = axArtBes.ArzeshArz.ToString();
                     }
@@ -207,7 +207,7 @@ namespace Acc.Cash
                 if (CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(axArtBed))
                 {
                     axArtBed.ArzMablag = art.ArzMablag;
-                    axArtBed.ArzeshArz = (double)art.NerkhArzMablag;
+                    axArtBed.ArzeshArz = art.NerkhArzMablag;
 
                     axArtBed.ArzeshArzStr = axArtBed.ArzeshArz.ToString();
                 }

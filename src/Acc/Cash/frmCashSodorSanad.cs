@@ -338,7 +338,7 @@ namespace Acc.Cash
                     if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(_art))
                     {
                         _art.ArzMablag = art.ArzMablag;
-                        _art.ArzeshArz = (double)art.NerkhArzMablag;
+                        _art.ArzeshArz = art.NerkhArzMablag;
                         _art.ArzeshArzStr = _art.ArzeshArz.ToString();
                     }
 
@@ -370,7 +370,7 @@ namespace Acc.Cash
                     if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(_art2))
                     {
                         _art2.ArzMablag = art.ArzMablag;
-                        _art2.ArzeshArz = (double)art.NerkhArzMablag;
+                        _art2.ArzeshArz = art.NerkhArzMablag;
                         _art2.ArzeshArzStr = _art2.ArzeshArz.ToString();
                     }
 
@@ -488,7 +488,7 @@ namespace Acc.Cash
                      if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(_art))
                      {
                          _art.ArzMablag = art.ArzMablag;
-                         _art.ArzeshArz = (double)art.NerkhArzMablag;
+                         _art.ArzeshArz = art.NerkhArzMablag;
                          _art.ArzeshArzStr = _art.ArzeshArz.ToString();
                      }
 
@@ -519,7 +519,7 @@ namespace Acc.Cash
                      if (cynevo.code.CynevoCode.VizheCode.ReturnCheckHesabProperties.IsHesabArzMablag(_art2))
                      {
                          _art2.ArzMablag = art.ArzMablag;
-                         _art2.ArzeshArz = (double)art.NerkhArzMablag;
+                         _art2.ArzeshArz = art.NerkhArzMablag;
                          _art2.ArzeshArzStr = _art2.ArzeshArz.ToString();
                      }
 

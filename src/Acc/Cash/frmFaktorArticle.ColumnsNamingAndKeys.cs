@@ -146,22 +146,22 @@ namespace Acc.Cash
                 // direction (Tashkis). Only the four pairs below map to a role from AppRoles; the
                 // choice is by this pair alone, not by the role's own name.
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.KharidService &&
-                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == (int)TashkisFaktor.Daryaft)
+                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == TashkisFaktor.Daryaft)
                 {
                     nameRole = AppRoles.Main.FormHa.KharidFrosh.FaktorKharid.KharidEditQimatRadif;
                 }
                 else if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.BargashtKharid &&
-                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == (int)TashkisFaktor.Daryaft)
+                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == TashkisFaktor.Daryaft)
                 {
                     nameRole = AppRoles.Main.FormHa.KharidFrosh.FaktorBargashtKharid.BargashtKharidEditQimatRadif;
                 }
                 else if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.KharidService &&
-                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == (int)TashkisFaktor.Pardakht)
+                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == TashkisFaktor.Pardakht)
                 {
                     nameRole = AppRoles.Main.FormHa.KharidFrosh.FaktorForush.ForushEditQimatRadif;
                 }
                 else if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.TabagheBandi == (int)FaktorTabagheBandi.BargashtKharid &&
-                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == (int)TashkisFaktor.Pardakht)
+                    ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis == TashkisFaktor.Pardakht)
                 {
                     nameRole = AppRoles.Main.FormHa.KharidFrosh.FaktorBargashtForush.BargashtForushEditQimatRadif;
                 }

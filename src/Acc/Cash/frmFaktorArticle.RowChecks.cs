@@ -391,15 +391,15 @@ namespace Acc.Cash
                 switch (ReturnFaktorListUpdate.FK_tbl_axFaktorType.ControlGimatRadifType)
                 {
                     case 1:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh1, false);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh1, false);
                     case 2:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh2, false);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh2, false);
                     case 3:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh3, false);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh3, false);
                     case 4:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh4, false);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh4, false);
                     case 5:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh5, false);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh5, false);
                     case 6:
                         return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh6, false);
                     case 7:
@@ -415,15 +415,15 @@ namespace Acc.Cash
                     case 12:
                         return CheckGimatRadifKala(axArt, cynevo.code.CynevoCode.FaktorListGimatKalaProperties.ReturnGimatKalaInDate(axArt.Kala.Code_Kala, ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_FaktorListGimatKala, txtDate.ReturnDate),false);
                     case 13:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh1, true);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh1, true);
                     case 14:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh2, true);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh2, true);
                     case 15:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh3, true);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh3, true);
                     case 16:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh4, true);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh4, true);
                     case 17:
-                        return CheckGimatRadifKala(axArt, (double)axArt.Kala.MablagFrosh5, true);
+                        return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh5, true);
                     case 18:
                         return CheckGimatRadifKala(axArt, axArt.Kala.MablagFrosh6, true);
                     case 19:

@@ -378,7 +378,7 @@ namespace Acc.Cash
                     }
                     if (axFakForSodorHavaleList.Count > 0)
                     {
-                        KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor((int)ReturnTypeFaktor);
+                        KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor(ReturnTypeFaktor);
                         frm.codehaViewFaktorType.txtCode.Text = codehaViewFaktorType.txtCode.Text;
                         frm.ReturnFaktorList = axFakForSodorHavaleList;
                         frm.Font = this.Font;
@@ -389,7 +389,7 @@ namespace Acc.Cash
                 }
                 else
                 {
-                    KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor((int)ReturnTypeFaktor);
+                    KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor(ReturnTypeFaktor);
                     frm.codehaViewFaktorType.txtCode.Text = codehaViewFaktorType.txtCode.Text;
                     frm.Font = this.Font;
                     frm.ShowDialog(this);
@@ -657,7 +657,7 @@ namespace Acc.Cash
             axFakCom.FaktorListLoad(axFak);
             axFakForSodorHavaleList.Add(axFak);
 
-            KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor((int)ReturnTypeFaktor);
+            KharidForush.frmSodorHavaleFaktor frm = new KharidForush.frmSodorHavaleFaktor(ReturnTypeFaktor);
             frm.codehaViewFaktorType.txtCode.SetTextInt(axFak.FK_tbl_axFaktorType.CodeFaktorType);
             frm.ReturnFaktorList = axFakForSodorHavaleList;
             frm.Font = this.Font;

@@ -49,7 +49,7 @@ namespace Acc.Cash
             // axFak itself. The enum is cast to its numeric value and used as the position, so the
             // combo items must stay in the same order as the enum values. For example, a member
             // with value 2 selects the third item.
-            cmbCashAndBarCodeTasvieFaktorType.SelectedIndex = (int)axFak.FK_tbl_IvAnbarFaktorToAnbarType.CashAndBarCodeTasvieFaktorType;
+            cmbCashAndBarCodeTasvieFaktorType.SelectedIndex = axFak.FK_tbl_IvAnbarFaktorToAnbarType.CashAndBarCodeTasvieFaktorType;
             cmbCashSystemFaktorPrintModeNoskhe.SelectedIndex = axFak.FK_tbl_IvAnbarFaktorToAnbarType.CashSystemFaktorPrintModeNoskhe;
             cmbSabtGimatRadifType.SelectedIndex = axFak.SabtGimatRadifType;
             cmbGimatFromVahedType.SelectedIndex = axFak.GimatFromVahedType;

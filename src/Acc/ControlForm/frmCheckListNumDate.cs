@@ -361,7 +361,7 @@ namespace Acc.ControlForm
             ObjectNeeded.AsnadType           = iAsnadType;
             ObjectNeeded.CodeHesab.CodeHesab = CodeHesab;
             ObjectNeeded.DateCheck = txtName.Text;
-            ObjectNeeded.Mablag = (long)cynevoUtility.NumbersTools.ConvertString2Int(txtName.Text.Trim());
+            ObjectNeeded.Mablag = cynevoUtility.NumbersTools.ConvertString2Int(txtName.Text.Trim());
 
             List<CL.EntityClasses.axCheckNumDate> ListAsnadCheck = new List<CL.EntityClasses.axCheckNumDate>();
 

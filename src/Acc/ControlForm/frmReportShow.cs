@@ -3727,7 +3727,7 @@ namespace Acc.ControlForm
             {
                 // short.Parse accepts at most 32767. The key filter limits the box to digits but
                 // not to that range.
-                crystalReportViewer1.ShowNthPage((short)short.Parse(txtPageNumberTextBox.Text));
+                crystalReportViewer1.ShowNthPage(short.Parse(txtPageNumberTextBox.Text));
 
 
                 SetTxtPageNumber();

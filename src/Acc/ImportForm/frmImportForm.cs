@@ -157,7 +157,7 @@ namespace Acc.ImportForm
                     string CtrlName = xmlNodCol.Name.ToUpper();
                     if (CtrlName == "Code".ToUpper())
                     {
-                        amvalCartGaranti.CodeCartGaranti = (int)Code.ToInt();
+                        amvalCartGaranti.CodeCartGaranti = Code.ToInt();
                         // The record with this code is loaded only when the update box is checked.
                         // The call is made as soon as the Code element is read, so it sees only
                         // the fields set before it in the node.
@@ -175,16 +175,16 @@ namespace Acc.ImportForm
                     else if (CtrlName == "NumPelak".ToUpper())
                         amvalCartGaranti.NumPelak = Code;
                     else if (CtrlName == "TypeMohasebe".ToUpper())
-                        amvalCartGaranti.TypeMohasebe = (int)Code.ToInt();
+                        amvalCartGaranti.TypeMohasebe = Code.ToInt();
                     else if (CtrlName == "NerkhMohasebe".ToUpper())
                         amvalCartGaranti.NerkhMohasebe = Code.ToDouble();
                     else if (CtrlName == "MablagKharid".ToUpper())
                         amvalCartGaranti.MablagKharid = Code.ToLong();
                     else if (CtrlName == "MablagGimatTamamShodeEbtedaieDore".ToUpper())
-                        amvalCartGaranti.MablagGimatTamamShodeEbtedaieDore = (long)Code.ToLong();                        
+                        amvalCartGaranti.MablagGimatTamamShodeEbtedaieDore = Code.ToLong();                        
                     else if (CtrlName == "MablagEstehlakGhabl".ToUpper())
                     {
-                        amvalCartGaranti.MablagEstehlakGhabl = (long)Code.ToLong();
+                        amvalCartGaranti.MablagEstehlakGhabl = Code.ToLong();
                     }                    
                 }
                 // An asset is saved only with a code above zero and a non-empty name. Nodes

@@ -117,13 +117,13 @@ namespace Acc.KharidForush
             {
                 // Only these four TashkisFaktor values choose a lookup list. Any other value keeps
                 // the designer default.
-                if (_ReturnFaktorType.Tashkis == (int)CL.EntityClasses.TashkisFaktor.Faktor)
+                if (_ReturnFaktorType.Tashkis == CL.EntityClasses.TashkisFaktor.Faktor)
                     txtCodeForm.CurentTypeCode = CL.General.TypeCode.CodeAxFaktorType;
-                else if (_ReturnFaktorType.Tashkis == (int)CL.EntityClasses.TashkisFaktor.Pisfaktor)
+                else if (_ReturnFaktorType.Tashkis == CL.EntityClasses.TashkisFaktor.Pisfaktor)
                     txtCodeForm.CurentTypeCode = CL.General.TypeCode.CodeAxPishFaktorType;
-                else if (_ReturnFaktorType.Tashkis == (int)CL.EntityClasses.TashkisFaktor.Argozary)
+                else if (_ReturnFaktorType.Tashkis == CL.EntityClasses.TashkisFaktor.Argozary)
                     txtCodeForm.CurentTypeCode = CL.General.TypeCode.CodeAxArFaktorType;
-                else if (_ReturnFaktorType.Tashkis == (int)CL.EntityClasses.TashkisFaktor.BargashtAzForoush)
+                else if (_ReturnFaktorType.Tashkis == CL.EntityClasses.TashkisFaktor.BargashtAzForoush)
                     txtCodeForm.CurentTypeCode = CL.General.TypeCode.CodeAxBrFaktorType;
 
                 if (_ReturnFaktorType.ChangeFaktorType == (int)TypeChangeFaktorType.None)

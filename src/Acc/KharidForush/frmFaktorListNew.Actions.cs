@@ -217,7 +217,7 @@ namespace Acc.KharidForush
 
             if (cynevoControl.RoleManage.ReturnIsRoleButton(btnNewListAsanad))
             {
-                if (Acc.Cash.GeneralFAK.CheckCode.CheckFormTypeAndRoleUser((int)codehaViewFaktorType.txtCode.TextInt, ReturnTypeFaktor))
+                if (Acc.Cash.GeneralFAK.CheckCode.CheckFormTypeAndRoleUser(codehaViewFaktorType.txtCode.TextInt, ReturnTypeFaktor))
                 {
                     // This grouping must stay the same as in ReturnTypeFaktor and RefreshNumForms.
                     // A return from purchase opens as a Forosh invoice and a return from sales as
@@ -240,7 +240,7 @@ namespace Acc.KharidForush
                             break;
                     }
 
-                    Acc.Cash.frmFaktorArticle frF = new Acc.Cash.frmFaktorArticle(ft, CL.General.FormMode.InsertMode, (int)codehaViewFaktorType.txtCode.TextInt);
+                    Acc.Cash.frmFaktorArticle frF = new Acc.Cash.frmFaktorArticle(ft, CL.General.FormMode.InsertMode, codehaViewFaktorType.txtCode.TextInt);
                     frF.CurrentFormTypeCode = CurrentFormTypeCode;
                     // The asset flag is set only for KharidAmval. KharidKala and Kharid open the
                     // same article form without it.
@@ -475,7 +475,7 @@ namespace Acc.KharidForush
                          Acc.Sanad.frmaxSanadList frmaxSanadList = new Acc.Sanad.frmaxSanadList(2);
                          frmaxSanadList.MdiParent = this.MdiParent;
                          // The header ID is narrowed to int for the ledger list's filter.
-                         frmaxSanadList.FK_tbl_axFaktorList = (int)(axFaktorList.HeaderSanad.ID);
+                         frmaxSanadList.FK_tbl_axFaktorList = axFaktorList.HeaderSanad.ID;
                          frmaxSanadList.LoadAllSanad();
                          frmaxSanadList.Show();
 

@@ -70,17 +70,17 @@ namespace Acc.KharidForush
                     {
                         // Start plus position in the list: with a start of 100, three records get
                         // 100, 101 and 102. Each record is saved as soon as it is numbered.
-                        _CurFaktor.Num1 = (int)txtStartRefreshNums.TextInt + i;
+                        _CurFaktor.Num1 = txtStartRefreshNums.TextInt + i;
                         _comFaktor.UpdateFaktorNum1(_CurFaktor);
                     }
                     else if (cmbNumType.SelectedIndex == 1)
                     {
-                        _CurFaktor.Num2 = (int)txtStartRefreshNums.TextInt + i;
+                        _CurFaktor.Num2 = txtStartRefreshNums.TextInt + i;
                         _comFaktor.UpdateFaktorNum2(_CurFaktor);
                     }
                     else if (cmbNumType.SelectedIndex == 2)
                     {
-                        _CurFaktor.Num3 = (int)txtStartRefreshNums.TextInt + i;
+                        _CurFaktor.Num3 = txtStartRefreshNums.TextInt + i;
                         _comFaktor.UpdateFaktorNum3(_CurFaktor);
                     }
                 }

@@ -182,7 +182,7 @@ namespace Acc.KharidForush
                 jmAghlam = FetchMabMandeArt(dgvr.Index) + jmAghlam;
                 jmT1 = NumbersTools.ConvertString2Double(cynevo.controls.cynevoControl.FormListGrid.ReturnTedad1FromGridRow(GridViewFaktor, dgvr.Index)) + jmT1;
                 jmT2 = NumbersTools.ConvertString2Double(cynevo.controls.cynevoControl.FormListGrid.ReturnTedad2FromGridRow(GridViewFaktor, dgvr.Index)) + jmT2;
-                jmMab = (long)(NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, dgvr.Index)) + jmMab);
+                jmMab = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, dgvr.Index)) + jmMab;
             }
             txtAvarezKol1.Text = avarezKol1.ToString();
             txtTakhfifKol1.Text = takhfifKol1.ToString();
@@ -206,8 +206,8 @@ namespace Acc.KharidForush
             mablagArt = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, iRowNumber));
             // Each discount helper recomputes and rewrites its cell before returning it, so the
             // values read here are current and not stale.
-            takhfifArt = (long)(FetchMabTakhfif1Art(iRowNumber) + FetchMabTakhfif4Art(iRowNumber));
-            avarezArt = (long)this.FetchMabAvarezArt(iRowNumber);
+            takhfifArt = FetchMabTakhfif1Art(iRowNumber) + FetchMabTakhfif4Art(iRowNumber);
+            avarezArt = this.FetchMabAvarezArt(iRowNumber);
             jamArt = mablagArt - takhfifArt + avarezArt;
             cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnJamKol, jamArt, true);
             return jamArt;
@@ -249,12 +249,12 @@ namespace Acc.KharidForush
                     mablagArt = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, iRowNumber));
                     if (cynevo.code.CynevoCode.MoshtariProperties.ReturnIsMohasebeAvarezMoshtari(txtGroh1New.txtCode.Text, txtGroh2New.txtCode.Text, txtGroh3New.txtCode.Text, txtGroh4New.txtCode.Text))
                     {
-                        if (!double.IsNaN((double)(mablagArt - takhfifArt) / dbDarsadAvarez))
+                        if (!double.IsNaN((mablagArt - takhfifArt) / dbDarsadAvarez))
                         {
                             // Levy = (amount - discounts) * percent / 100, rounded to the nearest
                             // whole unit; Convert.ToInt64 sends exact halves to the even
                             // neighbour. For example, 930,000 at 9% gives 83,700.
-                            mabAvarezArt = Convert.ToInt64((double)(mablagArt - takhfifArt) * dbDarsadAvarez / 100.0);
+                            mabAvarezArt = Convert.ToInt64((mablagArt - takhfifArt) * dbDarsadAvarez / 100.0);
                         }
                     }
                 }
@@ -264,11 +264,11 @@ namespace Acc.KharidForush
                 if (ReturnFaktorType.clmnDarsadAvarez)
                 {
                     dbDarsadAvarez = NumbersTools.ConvertString2Double(cynevo.controls.cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRowNumber, clmnDarsadAvarez));
-                    if (!double.IsNaN((double)(mablagArt - takhfifArt) / dbDarsadAvarez))
+                    if (!double.IsNaN((mablagArt - takhfifArt) / dbDarsadAvarez))
                     {
                         takhfifArt = FetchMabTakhfif1Art(iRowNumber) + FetchMabTakhfif4Art(iRowNumber);
                         mablagArt = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, iRowNumber));
-                        mabAvarezArt = Convert.ToInt64((double)(mablagArt - takhfifArt) * dbDarsadAvarez / 100.0);
+                        mabAvarezArt = Convert.ToInt64((mablagArt - takhfifArt) * dbDarsadAvarez / 100.0);
                         cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnMablagAvarez1, mabAvarezArt, true);
                     }
                 }
@@ -337,15 +337,15 @@ namespace Acc.KharidForush
             mablagArt = NumbersTools.ConvertString2Long(cynevo.controls.cynevoControl.FormListGrid.ReturnMablagFromGridRow(GridViewFaktor, iRowNumber));
             // A zero quantity makes the division NaN or infinite, and in that case the price cell
             // is left as it was.
-            if (!double.IsNaN((double)mablagArt / dbTedad) && !double.IsInfinity((double)mablagArt / dbTedad))
+            if (!double.IsNaN(mablagArt / dbTedad) && !double.IsInfinity(mablagArt / dbTedad))
             {
                 if (ReturnFaktorType.InsertVirgolGimat)
                 {
-                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble((double)mablagArt / dbTedad, 3), true, true);
+                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble(mablagArt / dbTedad, 3), true, true);
                 }
                 else
                 {
-                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble((double)mablagArt / dbTedad, 3), false, true);
+                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble(mablagArt / dbTedad, 3), false, true);
                 }
             }
         }
@@ -373,15 +373,15 @@ namespace Acc.KharidForush
             // The price is then rewritten from the rounded amount, so the price shown always
             // divides back to the stored amount. When both the amount and the quantity are 0, the
             // result is NaN and the price is left untouched.
-            if (!double.IsNaN((double)mablag / dbTedad))
+            if (!double.IsNaN(mablag / dbTedad))
             {
                 if (ReturnFaktorType.InsertVirgolGimat)
                 {
-                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble((double)mablag / dbTedad, 3), true, true);
+                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble(mablag / dbTedad, 3), true, true);
                 }
                 else
                 {
-                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble((double)mablag / dbTedad, 3), false, true);
+                    cynevo.controls.cynevoControl.FormListGrid.SetValueCell(GridViewFaktor, iRowNumber, clmnGimat, NumbersTools.RoundingDouble(mablag / dbTedad, 3), false, true);
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace Acc.KharidForush
                 else if (objTemp  is Int64)
                 {
                     intTemp = ((long)objTemp );
-                    frFakAdd.GimatAutoOnTime = (double)intTemp ;
+                    frFakAdd.GimatAutoOnTime = intTemp ;
                 }
             }
 

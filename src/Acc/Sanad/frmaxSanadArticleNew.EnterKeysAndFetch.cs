@@ -474,7 +474,7 @@ Row.Tedad2_Article_Sanad, false, true);
             txtSharhSanad.Text = axHead.Sharh_Sanad;
             // The combo items must be in the same order as the Mode_Sanad values, because the
             // value is used directly as an index.
-            cmbModeSanad.SelectedIndex = (int)axHead.Mode_Sanad;
+            cmbModeSanad.SelectedIndex = axHead.Mode_Sanad;
             ReturnHeaderSanadEdit = new axHeaderSanad(ReturnHeaderSanadOrginal);
             // The voucher number of the loaded header is kept as the selected voucher.
             ManageObject.SanadSelected = ReturnHeaderSanadOrginal.Num_Sanad;

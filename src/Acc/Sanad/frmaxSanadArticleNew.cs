@@ -459,7 +459,7 @@ namespace Acc.Sanad
                     EkhtelafSanadMablag.ChangeMablagBedAndBes(GridViewArticleSanad);
                 }
             }
-            else if (!e.Control && !e.Shift && e.KeyValue == (int)186)
+            else if (!e.Control && !e.Shift && e.KeyValue == 186)
             {
                 if (GridViewArticleSanad.CurrentColumn == clmnMablagBedehkar ||
                     GridViewArticleSanad.CurrentColumn == clmnMablagBestankar)
@@ -470,7 +470,7 @@ namespace Acc.Sanad
                 // reaches any cell as input.
                 e.Handled = true;
             }
-            else if (!e.Control && !e.Shift && e.KeyValue == (int)222)
+            else if (!e.Control && !e.Shift && e.KeyValue == 222)
             {
                 if (GridViewArticleSanad.CurrentColumn == clmnMablagBedehkar ||
                     GridViewArticleSanad.CurrentColumn == clmnMablagBestankar)

@@ -409,7 +409,7 @@ namespace Acc.User
 
         private CL.General.MainSystem ReturnAccessSystem()
         {
-            CL.General.MainSystem mainsystem = (CL.General.MainSystem)0;
+            CL.General.MainSystem mainsystem = 0;
             if (IsSystemHesabChecked())
                 mainsystem |= CL.General.MainSystem.Accounting;
             if (IsSystemForoshChecked())

@@ -872,7 +872,7 @@ namespace Acc.Warranty
                 {
                     // Any exception here is swallowed and the end date is left unchanged. This
                     // includes a month count that AddMonths rejects as out of range.
-                    DateTime dtemp = cynevoUtility.DateConvertor.ReturnDate(this.txtGarantyStart.Text).AddMonths((int)this.txtModatZemanat.TextInt);
+                    DateTime dtemp = cynevoUtility.DateConvertor.ReturnDate(this.txtGarantyStart.Text).AddMonths(this.txtModatZemanat.TextInt);
                     this.txtGarantyEnd.Text = cynevoUtility.DateConvertor.ReturnDateIfNoDeafultDate(dtemp);
                 }
             }

@@ -51,7 +51,7 @@ namespace CL.EntityClasses
         /// </summary>
         public axStateDataFormRoleClass(axStateDataFormRoleClass newclass)
         {
-            m_iSN_tbl_axStateDataFormRoleClass = (Int32)(newclass.m_iSN_tbl_axStateDataFormRoleClass);
+            m_iSN_tbl_axStateDataFormRoleClass = newclass.m_iSN_tbl_axStateDataFormRoleClass;
             m_strStateDataFormRole = newclass.m_strStateDataFormRole;
             m_iNumberMarhale = newclass.m_iNumberMarhale;
         }

@@ -36,8 +36,8 @@ namespace CL.EntityClasses
         /// </summary>
         public axStatusKarbarFormByOtherKarbar(axStatusKarbarFormByOtherKarbar newclass)
         {
-            m_iFK_tbl_axKarbar = (int)(newclass.m_iFK_tbl_axKarbar);
-            m_iFK_tbl_axKarbarOther = (int)(newclass.m_iFK_tbl_axKarbarOther);
+            m_iFK_tbl_axKarbar = newclass.m_iFK_tbl_axKarbar;
+            m_iFK_tbl_axKarbarOther = newclass.m_iFK_tbl_axKarbarOther;
         }
 
         public class Field

@@ -62,9 +62,9 @@ namespace CL.EntityClasses
         /// </summary>
         public axTableOrderColumnIndex(axTableOrderColumnIndex newclass)
         {
-            m_iSN_tbl_axTableOrderColumnIndex = (Int32)(newclass.m_iSN_tbl_axTableOrderColumnIndex);
+            m_iSN_tbl_axTableOrderColumnIndex = newclass.m_iSN_tbl_axTableOrderColumnIndex;
             m_strNameFilter = newclass.m_strNameFilter;
-            m_tNewIndex = (byte)(newclass.m_tNewIndex);
+            m_tNewIndex = newclass.m_tNewIndex;
         }
 
         #endregion

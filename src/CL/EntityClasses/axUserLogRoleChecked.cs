@@ -48,7 +48,7 @@ namespace CL.EntityClasses
         /// </summary>
         public axUserLogRoleChecked(axUserLogRoleChecked newclass)
         {
-            m_iSN_tbl_axUserLogRoleChecked = (Int32)(newclass.m_iSN_tbl_axUserLogRoleChecked);
+            m_iSN_tbl_axUserLogRoleChecked = newclass.m_iSN_tbl_axUserLogRoleChecked;
             m_strRoleChecked = newclass.m_strRoleChecked;
         }
 

@@ -63,7 +63,7 @@ namespace CL.EntityClasses
         /// </summary>
         public axVizheCodeBank(axVizheCodeBank newclass)
         {
-            m_iSN_tbl_axVizheCodeBank = (Int32)(newclass.m_iSN_tbl_axVizheCodeBank);
+            m_iSN_tbl_axVizheCodeBank = newclass.m_iSN_tbl_axVizheCodeBank;
             m_strFK_tbl_axCoding = newclass.m_strFK_tbl_axCoding;
             m_strCodeBank = newclass.m_strCodeBank;
             m_strNameBank = newclass.m_strNameBank;

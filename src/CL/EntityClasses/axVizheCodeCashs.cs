@@ -60,7 +60,7 @@ namespace CL.EntityClasses
         /// </summary>
         public axVizheCodeCashs(axVizheCodeCashs newclass)
         {
-            m_iSN_tbl_axVizheCodeCashs = (Int32)(newclass.m_iSN_tbl_axVizheCodeCashs);
+            m_iSN_tbl_axVizheCodeCashs = newclass.m_iSN_tbl_axVizheCodeCashs;
             m_strFK_tbl_axCoding = newclass.m_strFK_tbl_axCoding;
             m_strCodeCashs = newclass.m_strCodeCashs;
             m_strNameCashs = newclass.m_strNameCashs;

@@ -74,7 +74,7 @@ namespace CL.EntityClasses
         /// </summary>
         public axZoneCustomers(axZoneCustomers newclass)
         {
-            m_iSN_tbl_axZoneCustomers = (Int32)(newclass.m_iSN_tbl_axZoneCustomers);
+            m_iSN_tbl_axZoneCustomers = newclass.m_iSN_tbl_axZoneCustomers;
             m_strCodeOstan = newclass.m_strCodeOstan;
             m_strNameOstan = newclass.m_strNameOstan;
             m_strCodeShahr = newclass.m_strCodeShahr;

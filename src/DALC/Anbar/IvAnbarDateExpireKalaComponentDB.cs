@@ -260,7 +260,7 @@ namespace DALC.Anbar
         {
             if (sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.SN_tbl_IvAnbarDateExpireKala)) == false)
             {
-                tmp.SN_tbl_IvAnbarDateExpireKala = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.SN_tbl_IvAnbarDateExpireKala));
+                tmp.SN_tbl_IvAnbarDateExpireKala = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.SN_tbl_IvAnbarDateExpireKala));
             }
             else
             {
@@ -268,7 +268,7 @@ namespace DALC.Anbar
             }
             if (sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.FK_tbl_IvAnbarArticle)) == false)
             {
-                tmp.FK_tbl_IvAnbarArticle = (int)sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.FK_tbl_IvAnbarArticle));
+                tmp.FK_tbl_IvAnbarArticle = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarDateExpireKala.Field.FK_tbl_IvAnbarArticle));
             }
             else
             {

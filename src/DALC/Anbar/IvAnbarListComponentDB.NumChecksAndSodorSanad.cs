@@ -416,8 +416,8 @@ namespace DALC.Anbar
                                                     " INNER JOIN tbl_IvAnbar ON tbl_IvAnbarList.FK_tbl_IvAnbar = tbl_IvAnbar.CodeAnbar " + Environment.NewLine +
                                                     " WHERE tbl_IvAnbarList.IsDeleteHead = 0 AND tbl_IvAnbarList.Num2 = @Num2 " + Environment.NewLine +
                                                     ((ivLst.SN_tbl_IvAnbarList != 0) ? (" AND SN_tbl_IvAnbarList <> @SN_tbl_IvAnbarList ") : "") + Environment.NewLine +
-                                                    ((_anbarType.Num2AutoBySystem != (short)0) ? (" AND tbl_IvAnbarType.Num2AutoBySystem = @Num2AutoBySystem ") : (" AND SN_tbl_IvAnbarType = @SN_tbl_IvAnbarType ")) + Environment.NewLine +
-                                                    ((_anbar.Num2JoinByOtherAnbar != (short)0) ? (" AND tbl_IvAnbar.Num2JoinByOtherAnbar = @Num2JoinByOtherAnbar ") : (" AND tbl_IvAnbarList.FK_tbl_IvAnbar = @FK_tbl_IvAnbar ")));
+                                                    ((_anbarType.Num2AutoBySystem != 0) ? (" AND tbl_IvAnbarType.Num2AutoBySystem = @Num2AutoBySystem ") : (" AND SN_tbl_IvAnbarType = @SN_tbl_IvAnbarType ")) + Environment.NewLine +
+                                                    ((_anbar.Num2JoinByOtherAnbar != 0) ? (" AND tbl_IvAnbar.Num2JoinByOtherAnbar = @Num2JoinByOtherAnbar ") : (" AND tbl_IvAnbarList.FK_tbl_IvAnbar = @FK_tbl_IvAnbar ")));
                 Command.CommandType = CommandType.Text;
 
                 // All six parameters are always added, even when the text built above does not
@@ -497,8 +497,8 @@ namespace DALC.Anbar
                                                     " INNER JOIN tbl_IvAnbar ON tbl_IvAnbarList.FK_tbl_IvAnbar = tbl_IvAnbar.CodeAnbar " + Environment.NewLine +
                                                     " WHERE tbl_IvAnbarList.IsDeleteHead = 0 AND tbl_IvAnbarList.Num3 = @Num3 " + Environment.NewLine +
                                                     ((ivLst.SN_tbl_IvAnbarList != 0) ? (" AND SN_tbl_IvAnbarList <> @SN_tbl_IvAnbarList ") : "") + Environment.NewLine +
-                                                    ((_anbarType.Num3AutoBySystem != (short)0) ? (" AND tbl_IvAnbarType.Num3AutoBySystem = @Num3AutoBySystem ") : (" AND SN_tbl_IvAnbarType = @SN_tbl_IvAnbarType ")) + Environment.NewLine +
-                                                    ((_anbar.Num3JoinByOtherAnbar != (short)0) ? (" AND tbl_IvAnbar.Num3JoinByOtherAnbar = @Num3JoinByOtherAnbar ") : (" AND tbl_IvAnbarList.FK_tbl_IvAnbar = @FK_tbl_IvAnbar ")));
+                                                    ((_anbarType.Num3AutoBySystem != 0) ? (" AND tbl_IvAnbarType.Num3AutoBySystem = @Num3AutoBySystem ") : (" AND SN_tbl_IvAnbarType = @SN_tbl_IvAnbarType ")) + Environment.NewLine +
+                                                    ((_anbar.Num3JoinByOtherAnbar != 0) ? (" AND tbl_IvAnbar.Num3JoinByOtherAnbar = @Num3JoinByOtherAnbar ") : (" AND tbl_IvAnbarList.FK_tbl_IvAnbar = @FK_tbl_IvAnbar ")));
                 Command.CommandType = CommandType.Text;
 
                 Command.Parameters.AddWithValue("@Num3", ivLst.Num3);

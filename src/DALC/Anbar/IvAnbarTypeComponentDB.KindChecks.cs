@@ -163,7 +163,7 @@ namespace DALC.Anbar
                             {
                                 //reader has value or no
                                 if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType)))
-                                    ivType.CodeAnbarType = (int)reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
+                                    ivType.CodeAnbarType = reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
                                 else
                                     ivType.CodeAnbarType = 0;          //its null
                             }
@@ -435,12 +435,12 @@ namespace DALC.Anbar
                         IvAnbarType ivAnb = new IvAnbarType();
                         
                         if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.Tashkis)))
-                            ivAnb.Tashkis = (int)reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.Tashkis));
+                            ivAnb.Tashkis = reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.Tashkis));
                         else
                             ivAnb.Tashkis = 0;          //its null
 
                         if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType)))
-                            ivAnb.CodeAnbarType = (int)reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
+                            ivAnb.CodeAnbarType = reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
                         else
                             ivAnb.CodeAnbarType = 0; 
 
@@ -703,7 +703,7 @@ namespace DALC.Anbar
                                 // With no else branch, a NULL column keeps the default of 0 set at
                                 // entry.
                                 if (!reader.IsDBNull(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType)))
-                                    codeanbartype = (int)reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
+                                    codeanbartype = reader.GetInt32(reader.GetOrdinal(IvAnbarType.Field.CodeAnbarType));
                             }
                         }
                         catch (Exception ex)

@@ -34,7 +34,7 @@ namespace DALC.Freamwork
             get
             {
                 // Rounds up, e.g. 45 items at 20 per page gives 3 pages.
-                return (Int32)Math.Ceiling((decimal)(this.TotalItems ?? 0) / (decimal)this.ItemsPerPage);
+                return (Int32)Math.Ceiling((decimal)(this.TotalItems ?? 0) / this.ItemsPerPage);
             }
         }
         public int FromRow

@@ -408,8 +408,8 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                                 // The marker columns are read only here. FetchSQLDRD does not know
                                 // them, so the other loaders leave Received_ID and Sended_ID
                                 // untouched.
-                                lod.Received_ID = (sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Received_ID"))) ? null : (Guid?)sqlDRD.GetGuid(sqlDRD.GetOrdinal("Received_ID"));
-                                lod.Sended_ID = (sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Sended_ID"))) ? null : (Guid?)sqlDRD.GetGuid(sqlDRD.GetOrdinal("Sended_ID"));
+                                lod.Received_ID = (sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Received_ID"))) ? null : sqlDRD.GetGuid(sqlDRD.GetOrdinal("Received_ID"));
+                                lod.Sended_ID = (sqlDRD.IsDBNull(sqlDRD.GetOrdinal("Sended_ID"))) ? null : sqlDRD.GetGuid(sqlDRD.GetOrdinal("Sended_ID"));
                             }
                         }
                         catch (Exception ie)

@@ -173,7 +173,7 @@ namespace DALC.Official
             //
             if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialAppointmentAttaches.Field.FK_tbl_OfficialAppointment)))
 			{
-                temp.FK_tbl_OfficialAppointment = (int) sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialAppointmentAttaches.Field.FK_tbl_OfficialAppointment));
+                temp.FK_tbl_OfficialAppointment = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialAppointmentAttaches.Field.FK_tbl_OfficialAppointment));
 			}
 			else
 			{

@@ -31,7 +31,7 @@ namespace DordaVan.Bascule
         /// </summary>
         public override bool Flag_M { get { try {return !(PreviousWeight == CalcWeight());} catch{ return false;}}}
         public override bool Flag_Z { get { try { return CalcWeight() == 0d;} catch {return false;} }}
-        public override byte DecimalPoint { get { return (byte)0; } }
+        public override byte DecimalPoint { get { return 0; } }
         public override bool Flag_SG
         {
             // The sign is the first byte after the rotation, for example "-" in "-001234".

@@ -147,7 +147,7 @@ namespace DordaVan.Bascule
                 // Wraps around the buffer. For example, a CR at index 3 makes the copy start at
                 // index 4 and end with the CR.
                 si = (si + 1) % Data.Length;
-                Array[i] = Data[(int)si];
+                Array[i] = Data[si];
             }
 
             // 마지막 바이트를 0으로 변경합니다.

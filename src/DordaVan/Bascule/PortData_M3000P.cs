@@ -148,7 +148,7 @@ namespace DordaVan.Bascule
             {
                 // Wraps so that the copy begins right after the CR.
                 si = (si + 1) % Data.Length;
-                Array[i] = Data[(int)si];
+                Array[i] = Data[si];
             }
 
             // 마지막 바이트를 0으로 변경합니다.

@@ -875,8 +875,8 @@ namespace GeneralFRM.AminControl
             // Persian digits U+06F0..U+06F9 are mapped to ASCII '0'..'9' by subtracting 1728
             // (0x06C0), so 0x06F4 becomes 0x34, the character '4'. Every later step, including the
             // number search, sees only ASCII digits.
-            if (0x06F0 <= (int)e.KeyChar && (int)e.KeyChar <= 0x6F9)
-                e.KeyChar = Convert.ToChar((int)e.KeyChar - 1728);
+            if (0x06F0 <= e.KeyChar && e.KeyChar <= 0x6F9)
+                e.KeyChar = Convert.ToChar(e.KeyChar - 1728);
 
             if (IsFormHaveTextBoxMultiLined)
                 KeyDownManage.FilterDingEnterNoHandelEnterKeyTrue(e);

@@ -27,7 +27,7 @@ namespace cynevo.code
                 private static void ReturnCompanySetup(PayDataSet axDt)
                 {
                     #region Setup Company
-                    ((System.Data.DataTable)(axDt.tbl_axSetupCompanyData)).Clear();
+                    (axDt.tbl_axSetupCompanyData).Clear();
                     PayDataSet.tbl_axSetupCompanyDataRow axSc = axDt.tbl_axSetupCompanyData.Newtbl_axSetupCompanyDataRow();
                     axSc.Address1 = ManageApp.Titles.Address1;
                     axSc.Address2 = ManageApp.Titles.Address2;
@@ -65,7 +65,7 @@ namespace cynevo.code
                 private static void ReturnCompanySetup(IvDataSet axDt)
                 {
                     #region Setup Company
-                    ((System.Data.DataTable)(axDt.tbl_axSetupCompanyData)).Clear();
+                    (axDt.tbl_axSetupCompanyData).Clear();
                     IvDataSet.tbl_axSetupCompanyDataRow axSc = axDt.tbl_axSetupCompanyData.Newtbl_axSetupCompanyDataRow();
                     axSc.Address1 = ManageApp.Titles.Address1;
                     axSc.Address2 = ManageApp.Titles.Address2;
@@ -111,7 +111,7 @@ namespace cynevo.code
                         // when a later step throws.
                         ReturnCompanySetup(pyDt);
                         #region SetupReports
-                        ((System.Data.DataTable)(pyDt.sp_tbl_axSetupSql)).Clear();
+                        (pyDt.sp_tbl_axSetupSql).Clear();
                         PayDataSet.sp_tbl_axSetupSqlRow spSetupSql = pyDt.sp_tbl_axSetupSql.Newsp_tbl_axSetupSqlRow();
                         spSetupSql.BackupMasir = cynevo.Setup.Entities.ManageUser.Paths.BackupMasirFull;
                         spSetupSql.BedehkaranHesab = cynevo.Setup.Entities.ManageApp.VizheCode.BedehkaranHesab;

@@ -165,7 +165,7 @@ namespace cynevo.code
             /// </summary>
             private static void FetchMablagTakhfif1(axFaktorArticle art)
             {
-                if ((double)art.DarsadTakhfifclmn == 0 ||double.IsNaN(((double)art.Mablag) / art.DarsadTakhfifclmn))
+                if ((double)art.DarsadTakhfifclmn == 0 ||double.IsNaN(art.Mablag / art.DarsadTakhfifclmn))
                 {
                     art.MablagTakhfif1 = 0;
                 }

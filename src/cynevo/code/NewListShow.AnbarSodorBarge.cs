@@ -111,7 +111,7 @@ namespace cynevo.code
             // Nothing is shown for a null or empty list, or when ckShow is false.
             if (list != null && list.Count > 0 && ckShow)
             {
-                Acc.Sanad.frmaxSanadList trn = new Acc.Sanad.frmaxSanadList((short)2);
+                Acc.Sanad.frmaxSanadList trn = new Acc.Sanad.frmaxSanadList(2);
                 trn.MdiParent = ManageObject.MainForm;
                 // The ids must be assigned before LoadAllSanad so that only these vouchers are
                 // loaded.

@@ -585,7 +585,7 @@ namespace cynevo.code
                 printDialog.AllowPrintToFile = false;
                 printDialog.AllowSelection = false;
                 // One copy per printer.
-                printDialog.PrinterSettings.Copies = (short)1;
+                printDialog.PrinterSettings.Copies = 1;
                 // An empty printer name asks the user to choose. Cancelling skips this printer
                 // only, and the caller's loop carries on with the rest.
                 if (item.PrinterName == "")

@@ -93,7 +93,7 @@ namespace cynevo.manage
             // SodorHavaleType is a byte, unlike the bool SodorSanad flags of the other sections. A
             // ticked box stores 1 and an unticked box stores 0. This form never produces any other
             // value.
-            entityAmvalSodorSanadManage.SodorHavaleType = (byte)(ckSodorHavale.Checked ? (byte)1 : (byte)0);
+            entityAmvalSodorSanadManage.SodorHavaleType = ckSodorHavale.Checked ? (byte)1 : (byte)0;
             entityAmvalSodorSanadManage.SodorHavaleCodeAnbar = txtSodorHavaleCodeAnbar.Text;
             entityAmvalSodorSanadManage.SodorHavaleCodeAnbarMoghabel = txtSodorHavaleCodeAnbarMoghabel.Text;
             entityAmvalSodorSanadManage.SodorHavaleCodeNoeBarge = txtSodorHavaleCodeNoeBarge.Text;

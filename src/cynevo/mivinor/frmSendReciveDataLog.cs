@@ -97,7 +97,7 @@ namespace cynevo.mivinor
                 case SendReciveDataLogType.EndStateOldFaktor:
                     return "اتمام عملیات بررسی وضعیت فاکتورهای قبلی";
                 default:
-                    return ((object)(SendReciveDataLogType)item.TypeLog).ToStringN();
+                    return ((SendReciveDataLogType)item.TypeLog).ToStringN();
             }
         }
         private void frmSendReciveDataLog_Load(object sender, EventArgs e)

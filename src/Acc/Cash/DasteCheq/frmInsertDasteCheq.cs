@@ -242,56 +242,56 @@ namespace Acc.Cash.DasteCheq
         {
             // CheckCode returns 0 for a valid code. Only the Markaz level chosen by
             // ReportFasliTarafBankCode is checked, for both the bank and the payable side.
-            if ((int)txtHesabBank.CheckCode() != 0)
+            if (txtHesabBank.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد حساب بانک معتبر نیست");
                 this.txtHesabBank.Focus();
                 txtHesabBank.txtCode.SelectAll();
                 return false;
             }
-            else if ((int)txtHesabPardakhtani.CheckCode() != 0)
+            else if (txtHesabPardakhtani.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد حساب اسناد پرداختنی معتبر نیست");
                 this.txtHesabPardakhtani.Focus();
                 txtHesabPardakhtani.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 1) && (int)txtMarkaz1Bank.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 1) && txtMarkaz1Bank.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz1Used + " بانک معتبر نیست");
                 this.txtMarkaz1Bank.Focus();
                 txtMarkaz1Bank.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 1) && (int)txtMarkaz1Pardakhtani.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 1) && txtMarkaz1Pardakhtani.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz1Used + " اسناد پرداختنی معتبر نیست");
                 this.txtMarkaz1Pardakhtani.Focus();
                 txtMarkaz1Pardakhtani.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 2) && (int)txtMarkaz2Bank.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 2) && txtMarkaz2Bank.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz2Used + " بانک معتبر نیست");
                 this.txtMarkaz2Bank.Focus();
                 txtMarkaz2Bank.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 2) && (int)txtMarkaz2Pardakhtani.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 2) && txtMarkaz2Pardakhtani.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz2Used + " اسناد پرداختنی معتبر نیست");
                 this.txtMarkaz2Pardakhtani.Focus();
                 txtMarkaz2Pardakhtani.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 3) && (int)txtMarkaz3Bank.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 3) && txtMarkaz3Bank.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz3Used + " بانک معتبر نیست");
                 this.txtMarkaz3Bank.Focus();
                 txtMarkaz3Bank.txtCode.SelectAll();
                 return false;
             }
-            else if ((ManageApp.System.ReportFasliTarafBankCode == 3) && (int)txtMarkaz3Pardakhtani.CheckCode() != 0)
+            else if ((ManageApp.System.ReportFasliTarafBankCode == 3) && txtMarkaz3Pardakhtani.CheckCode() != 0)
             {
                 cynevoControl.ErorInSystem("کد " + ManageApp.Titles.NameMarkaz3Used + " اسناد پرداختنی معتبر نیست");
                 this.txtMarkaz3Pardakhtani.Focus();

@@ -67,7 +67,7 @@ namespace Acc.KharidForush.ListTakhfifKala
 
             // txtRoundTakhfif has Maximum 3, so the configured decimal count must be 0..3. A
             // larger value makes NumericUpDown throw here.
-            txtRoundTakhfif.Value = (decimal)cynevo.Setup.Entities.ManageApp.Hesabdari.CountAsharGimat;
+            txtRoundTakhfif.Value = cynevo.Setup.Entities.ManageApp.Hesabdari.CountAsharGimat;
             // Called directly because ValueChanged does not fire when the configured value equals
             // the control's current value. The column format would then stay unset.
             txtRoundTakhfif_ValueChanged(null, null);

@@ -459,7 +459,7 @@ namespace Acc.Pay.Hogugi
         private void FetchRuzAndTimMorkhasiToDouble(TextBoxFennotro txtMorkhasi, PayLabelAndTextBox txtMorkhasiRuzane, PayLabelAndHourAndMin txtMorkhasiSaati)
         {
             pyZaraiebBazKharid pyBaz = ReturnpyBazkharidZaraieb();
-            double dMorkhasi = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(pyBaz.Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiRuzane.TextInt, txtMorkhasiSaati.TextDouble, ckMandeMorkhasiManfi.Checked);
+            double dMorkhasi = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(pyBaz.Saat1RuzMorkhasiiEstehghaghi, txtMorkhasiRuzane.TextInt, txtMorkhasiSaati.TextDouble, ckMandeMorkhasiManfi.Checked);
             txtMorkhasi.ClearText();
             if (dMorkhasi == 0) { txtMorkhasi.Text = ""; } else { txtMorkhasi.Text = dMorkhasi.ToString("N4", nfi); }
         }

@@ -73,7 +73,7 @@ namespace Acc.Pay.Paye
                 // This same path saves both new and existing records.
                 if (pyDaftarBimeComponent.InsertDaftarBime(pyDaftarBime) == 0)
                 {
-                    cynevoControl.ErorInSystem((byte) 2, "عملیات با موفقیت انجام شد");
+                    cynevoControl.ErorInSystem(2, "عملیات با موفقیت انجام شد");
                     // Focus returns to the code so the next record can be entered straight away.
                     txtCodeDaftarBime.Focus();
                 }

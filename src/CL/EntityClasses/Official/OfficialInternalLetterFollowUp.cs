@@ -63,9 +63,9 @@ namespace CL.EntityClasses.Official
         public OfficialInternalLetterFollowUp()
         {
 			// Zero keys mean the follow-up is not yet stored and not yet tied to a letter.
-			this.m_iSN_tbl_OfficialInternalLetterFollowUp	= (int)0;
-			this.m_iFK_tbl_OfficialInternalLetter	= (int)0;
-			this.m_iTypeFolowUp	= (int)0;
+			this.m_iSN_tbl_OfficialInternalLetterFollowUp	= 0;
+			this.m_iFK_tbl_OfficialInternalLetter	= 0;
+			this.m_iTypeFolowUp	= 0;
 			// All four dates start at the shared default, which stands for "not set".
 			this.m_dtDateStartBy	= General.DefaultValues.DateDefaultValue;
 			this.m_dtDateDueBy	= General.DefaultValues.DateDefaultValue;

@@ -36,9 +36,9 @@ namespace CL.EntityClasses.Official
         public OfficialInternalLineNumberStatusPersonels()
         {
 			// Zero in every field means no row and no user assigned yet.
-			this.m_iSN_tbl_OfficialInternalLineNumberStatusPersonels	= (int)0;
-			this.m_iFK_tbl_axKarbar	= (int)0;
-			this.m_iInternalLineNumber	= (int)0;
+			this.m_iSN_tbl_OfficialInternalLineNumberStatusPersonels	= 0;
+			this.m_iFK_tbl_axKarbar	= 0;
+			this.m_iInternalLineNumber	= 0;
         }
 
 

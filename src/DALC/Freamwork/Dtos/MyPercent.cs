@@ -42,8 +42,8 @@ namespace DALC.Freamwork.Dtos
         /// compile time.
         /// </summary>
         public static implicit operator MyPercent(decimal? value) { return new MyPercent(value); }
-        public static implicit operator MyPercent(int? value) { return new MyPercent((decimal?)value); }
-        public static implicit operator MyPercent(long? value) { return new MyPercent((decimal?)value); }
+        public static implicit operator MyPercent(int? value) { return new MyPercent(value); }
+        public static implicit operator MyPercent(long? value) { return new MyPercent(value); }
 
         /// <summary>
         /// A null percent converts to zero.

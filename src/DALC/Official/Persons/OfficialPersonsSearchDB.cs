@@ -55,7 +55,7 @@ namespace DALC.Official.Persons
                 {
                     // The count runs before the rows and fills TotalItems. No paging is applied
                     // here, so every matching row is returned.
-                    SP.TotalItems = (int?)con.QuerySingle<int>(queryRow, _parameters);
+                    SP.TotalItems = con.QuerySingle<int>(queryRow, _parameters);
                     var GridData = con.Query<dynamic>(gridQuery, _parameters).ToList();
                     var Report = new ReportResult()
                     {

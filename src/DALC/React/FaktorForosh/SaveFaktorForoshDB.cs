@@ -56,8 +56,8 @@ namespace DALC.React.FaktorForosh
                 axFaktorArticle.NumCabinet = item.Tozihat;
                 axFaktorArticle.Sharh = GeneralDAL.Connection.QueryFirstOrDefault<string>("Select namekala_fa Code_Kala  from tbl_axkalaha where Code_kala = @CodeKala", new { CodeKala = item.CodeKala });
 
-                axFaktorArticle.Tedad1 = (double)item.Count;
-                axFaktorArticle.Gimat = (double)item.Fee;
+                axFaktorArticle.Tedad1 = item.Count;
+                axFaktorArticle.Gimat = item.Fee;
                 // Mablag is count times fee. For example, 3 × 1,500 gives 4,500.
                 axFaktorArticle.Mablag = item.Count * item.Fee;
                 axFaktorArticle.DarsadTakhfifclmn = item.DiscountPercent;

@@ -76,7 +76,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         // With the designer sizes (25 px buttons, label Left 347): btnDerakhti at
                         // 1, btnList at 27, strip Left 53, width (347-1)-53 = 293. The other cases
                         // repeat this with their own last button.
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnList.Left + this.btnList.Width + 1, this.toolStrip1.Location.Y);
                         break;
 
@@ -88,7 +88,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnList.Enabled = this.btnList.Visible = true;
                         //-----Location
                         this.btnList.Location = new Point(1, this.btnList.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnList.Left + this.btnList.Width + 1, this.toolStrip1.Location.Y);
                         break;
 
@@ -99,7 +99,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnList.Enabled = this.btnList.Visible = false;
                         //-----Location
                         this.btnCompanies.Location = new Point(1, this.btnCompanies.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.toolStrip1.Location.Y);
                         break;
 
@@ -111,7 +111,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnList.Enabled = this.btnList.Visible = false;
                         //-----Location
                         this.btnCompanies.Location = new Point(1, this.btnCompanies.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.toolStrip1.Location.Y);
                         break;
 
@@ -122,7 +122,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnList.Enabled = this.btnList.Visible = false;
                         //-----Location
                         this.btnCompanies.Location = new Point(1, this.btnCompanies.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.toolStrip1.Location.Y);
                         break;
 
@@ -134,7 +134,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnList.Enabled = this.btnList.Visible = false;
                         //-----Location
                         this.btnCompanies.Location = new Point(1, this.btnCompanies.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnCompanies.Left + this.btnCompanies.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.toolStrip1.Location.Y);
                         break;
                     case SelectedPersonelsFormType.PersonelsCompanies:
@@ -146,7 +146,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         this.btnCompanies.Location = new Point(1, this.btnCompanies.Location.Y);
                         this.btnDerakhti.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.btnDerakhti.Location.Y);
                         this.btnList.Location = new Point(this.btnDerakhti.Left + this.btnDerakhti.Width + 1, this.btnList.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnList.Left + this.btnList.Width + 1, this.toolStrip1.Location.Y);
 
                         break;
@@ -162,7 +162,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         // btnDerakhti is hidden here, so btnList moves up next to btnCompanies: 1,
                         // 27, and the strip starts at 53.
                         this.btnList.Location = new Point(this.btnCompanies.Left + this.btnCompanies.Width + 1, this.btnList.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnList.Left + this.btnList.Width + 1, this.toolStrip1.Location.Y);
 
                         break;
@@ -176,7 +176,7 @@ namespace GeneralFRM.FennotroControl.Offical
                         //-----Location
                         this.btnDerakhti.Location = new Point(1, this.btnDerakhti.Location.Y);
                         this.btnList.Location = new Point(this.btnDerakhti.Left + this.btnDerakhti.Width + 1, this.btnList.Location.Y);
-                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (int)(this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
+                        this.toolStrip1.Size = new Size((this.lblNamePersonel.Left - 1) - (this.btnList.Left + this.btnList.Width + 1), this.toolStrip1.Size.Height);
                         this.toolStrip1.Location = new Point(this.btnList.Left + this.btnList.Width + 1, this.toolStrip1.Location.Y);
 
                         break;

@@ -43,7 +43,7 @@ namespace cynevo.Setup.Utility
                         continue;
                     }
                     weight += row.Value;
-                    weightedDays += (decimal)row.Value * (decimal)(row.Key.Date - dateForm.Date).TotalDays;
+                    weightedDays += row.Value * (decimal)(row.Key.Date - dateForm.Date).TotalDays;
                 }
                 TedadRuz = weight == 0 ? 0 : (int)Math.Round(weightedDays / weight, MidpointRounding.AwayFromZero);
                 DateRasCheq = dateForm.Date.AddDays(TedadRuz);

@@ -37,7 +37,7 @@ namespace cynevo.Setup.Utility
             // The cast to decimal comes before multiplying, so input * 100 cannot overflow long
             // and the division is not integer division. For example, 1 out of 3 with 2 decimals
             // gives 33.33, not 33.
-            return Math.Round(((decimal)input * 100) / (decimal)_Kol, _decimals);
+            return Math.Round(((decimal)input * 100) / _Kol, _decimals);
         }
 
         #endregion

@@ -274,7 +274,7 @@ namespace cynevo.controls.PayControl
             // example, Left 241 and width 104 give x 293, and Top 219 and height 30 give y 234, in
             // the parent's coordinates and converted to screen. The old position is saved first so
             // FormClosed can put it back.
-            Cursor.Position = this.btnDelete.Parent.PointToScreen(new Point((int) ((this.btnDelete.Left + this.btnDelete.Right) / 2), (int) ((this.btnDelete.Top + this.btnDelete.Bottom) / 2)));
+            Cursor.Position = this.btnDelete.Parent.PointToScreen(new Point((this.btnDelete.Left + this.btnDelete.Right) / 2, (this.btnDelete.Top + this.btnDelete.Bottom) / 2));
         }
 
         protected override void Dispose(bool disposing)

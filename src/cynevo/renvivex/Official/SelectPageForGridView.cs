@@ -393,7 +393,7 @@ namespace cynevo.renvivex.Official
         void FetchCountPage(int _CountRow)
         {
             // Partial pages round up: 45 rows at 20 per page gives 3 pages. 0 rows gives 0 pages.
-            ReturnCountPage = System.Convert.ToInt32(Math.Ceiling((double)_CountRow / (double)ReturnPageRowCount));
+            ReturnCountPage = System.Convert.ToInt32(Math.Ceiling((double)_CountRow / ReturnPageRowCount));
         }
         #endregion
         #region  منطق پیمایش

@@ -169,7 +169,7 @@ namespace syviRo.form.Ixledor
             // Any non-zero status rejects the code, so the goods list only opens for a code that
             // passes the check.
             var codeStatus = CynevoCheckCodeS.CheckCodeBranch(txtCode.TextInt);
-            if ((int)codeStatus != 0)
+            if (codeStatus != 0)
             {
                 cynevoControl.ErorInSystem("کد انتخاب شده معتبر نیست");
                 return;

@@ -144,7 +144,7 @@ namespace DALC.Freamwork.Dtos.Objects
             public static char? Get(string date)
             {
                 // Null or empty input gives null without running the regex.
-                return string.IsNullOrEmpty(date) ? (char?)null : GetDivider(date);
+                return string.IsNullOrEmpty(date) ? null : GetDivider(date);
             }
 
             /// <summary>
@@ -239,12 +239,12 @@ namespace DALC.Freamwork.Dtos.Objects
             {
                 case MySqlDBType.DateTime:
                     {
-                        var dateTime = fieldDto.NotNull ? (DateTime?)DateTimeValue : this.DateTime;
+                        var dateTime = fieldDto.NotNull ? DateTimeValue : this.DateTime;
                         return new MySqlParameter(fieldDto.ColumnName, dateTime, fieldDto.DataType, !fieldDto.NotNull);
                     }
                 case MySqlDBType.DateTime2:
                     {
-                        var dateTime = fieldDto.NotNull ? (DateTime?)DateTime2Value : this.DateTime2;
+                        var dateTime = fieldDto.NotNull ? DateTime2Value : this.DateTime2;
                         return new MySqlParameter(fieldDto.ColumnName, dateTime, fieldDto.DataType, !fieldDto.NotNull);
                     }
                 case MySqlDBType.String:
@@ -290,7 +290,7 @@ namespace DALC.Freamwork.Dtos.Objects
             get
             {
                 var datetime = this.DateTime;
-                return datetime == null ? (DateTime?)null : datetime;
+                return datetime == null ? null : datetime;
             }
         }
         public string PersianValue { get; private set; }

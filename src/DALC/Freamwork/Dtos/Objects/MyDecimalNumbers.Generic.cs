@@ -82,7 +82,7 @@ namespace DALC.Freamwork.Dtos.Objects
         }
         public Double? Double
         {
-            get { return this.Value.HasValue ? Decimal.ToDouble(this.ParsedValue) : (Double?) null; }
+            get { return this.Value.HasValue ? Decimal.ToDouble(this.ParsedValue) : null; }
         }
 
         public Int64 LongValue
@@ -91,7 +91,7 @@ namespace DALC.Freamwork.Dtos.Objects
         }
         public Int64? Long
         {
-            get { return this.Value.HasValue ? Decimal.ToInt64(this.ParsedValue) : (Int64?) null; }
+            get { return this.Value.HasValue ? Decimal.ToInt64(this.ParsedValue) : null; }
         }
 
         public Int32 IntValue
@@ -103,7 +103,7 @@ namespace DALC.Freamwork.Dtos.Objects
 
         public Int32? Int
         {
-            get { return this.Value.HasValue ? Convert.ToInt32(this.ParsedValue) : (Int32?) null; }
+            get { return this.Value.HasValue ? Convert.ToInt32(this.ParsedValue) : null; }
         }
 
 

@@ -73,7 +73,7 @@ namespace DALC.Freamwork.Dtos.Objects
         }
         public Double? Double
         {
-            get { return this.Value.HasValue ? Convert.ToDouble(this.Value) : (Double?) null; }
+            get { return this.Value.HasValue ? Convert.ToDouble(this.Value) : null; }
         }
 
         public Int64 LongValue
@@ -82,7 +82,7 @@ namespace DALC.Freamwork.Dtos.Objects
         }
         public Int64? Long
         {
-            get { return this.Value.HasValue ? this.ParsedValue : (Int64?) null; }
+            get { return this.Value.HasValue ? this.ParsedValue : null; }
         }
 
         public Int32 IntValue
@@ -92,7 +92,7 @@ namespace DALC.Freamwork.Dtos.Objects
 
         public Int32? Int
         {
-            get { return this.Value.HasValue ? Convert.ToInt32(this.ParsedValue) : (Int32?) null; }
+            get { return this.Value.HasValue ? Convert.ToInt32(this.ParsedValue) : null; }
         }
 
         public Byte ByteValue
@@ -102,7 +102,7 @@ namespace DALC.Freamwork.Dtos.Objects
 
         public Byte? Byte
         {
-            get { return this.Value.HasValue ? Convert.ToByte(this.ParsedValue) : (Byte?) null; }
+            get { return this.Value.HasValue ? Convert.ToByte(this.ParsedValue) : null; }
         }
 
         public override string StringValue

@@ -45,7 +45,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             CheckBoxes = new List<CheckBox>();
             // Columns share the width equally, e.g. 4 receipts give 25% each; with an empty list
             // no column uses this value.
-            float percent = (float)100.0 / (float)this.listOfBargeAnbar.Count;
+            float percent = (float)100.0 / this.listOfBargeAnbar.Count;
             TableLayoutPanel panel = new TableLayoutPanel();
             panel.ColumnCount = this.listOfBargeAnbar.Count;
 
