@@ -334,7 +334,7 @@ namespace Acc.Cash
             if (!e.Handled)
             {
                 // These keys are swallowed in every column.
-                if (e.KeyValue == 106 || (e.Shift && e.KeyValue == 56))
+                if (e.KeyValue == (int)Keys.Multiply || (e.Shift && e.KeyValue == (int)Keys.D8))
                 {
                     e.Handled = true;
                 }

@@ -459,25 +459,25 @@ namespace Acc.Sanad
                     EkhtelafSanadMablag.ChangeMablagBedAndBes(GridViewArticleSanad);
                 }
             }
-            else if (!e.Control && !e.Shift && e.KeyValue == 186)
+            else if (!e.Control && !e.Shift && e.KeyValue == (int)Keys.OemSemicolon)
             {
                 if (GridViewArticleSanad.CurrentColumn == clmnMablagBedehkar ||
                     GridViewArticleSanad.CurrentColumn == clmnMablagBestankar)
                 {
                     EkhtelafSanadMablag.TarazMablagNetSanad(GridViewArticleSanad);
                 }
-                // Key value 186 is marked handled whatever the current column is, so it never
+                // The semicolon key is marked handled whatever the current column is, so it never
                 // reaches any cell as input.
                 e.Handled = true;
             }
-            else if (!e.Control && !e.Shift && e.KeyValue == 222)
+            else if (!e.Control && !e.Shift && e.KeyValue == (int)Keys.OemQuotes)
             {
                 if (GridViewArticleSanad.CurrentColumn == clmnMablagBedehkar ||
                     GridViewArticleSanad.CurrentColumn == clmnMablagBestankar)
                 {
                     EkhtelafSanadMablag.TarazByUpRow(GridViewArticleSanad);
                 }
-                // Key value 222 is likewise consumed in every column. Balancing against the row
+                // The quote key is likewise consumed in every column. Balancing against the row
                 // above happens only on debit or credit.
                 e.Handled = true;
             }

@@ -592,13 +592,13 @@ namespace GeneralFRM.AminControl
 
             }
             else
-            if (e.KeyValue == 187 && e.Control && !e.Alt && !e.Shift && GridForManageUpDown != null)
+            if (e.KeyValue == (int)Keys.Oemplus && e.Control && !e.Alt && !e.Shift && GridForManageUpDown != null)
             {
                 if (this.ActiveControl != null)
                     GridForManageUpDown.ShowSummeryColumnForm();
             }
             else
-            if (e.KeyValue == 187 && e.Alt && !e.Control && !e.Shift && GridForManageUpDown != null)
+            if (e.KeyValue == (int)Keys.Oemplus && e.Alt && !e.Control && !e.Shift && GridForManageUpDown != null)
             {
                 if (this.ActiveControl != null)
                     GridForManageUpDown.ShowRasDateColumnForm();

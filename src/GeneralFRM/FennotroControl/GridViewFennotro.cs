@@ -2434,13 +2434,13 @@ namespace GeneralFRM.FennotroControl
                         OnF12KeyDown(txt);
                     }
                 }
-                else if (e.KeyValue == 106 || (e.Shift == true && e.KeyValue == 56))
+                else if (e.KeyValue == (int)Keys.Multiply || (e.Shift == true && e.KeyValue == (int)Keys.D8))
                 {
                     e.IsInputKey = true;
                     CopyUpRowtoCurrentRow();
                 }
 
-                else if (e.KeyValue == 17 && e.Control && !e.Shift && !e.Alt)
+                else if (e.KeyValue == (int)Keys.ControlKey && e.Control && !e.Shift && !e.Alt)
                 {
                     _bControl = true;
                 }

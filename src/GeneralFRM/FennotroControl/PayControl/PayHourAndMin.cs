@@ -78,10 +78,10 @@ namespace GeneralFRM.FennotroControl.PayControl
             // Space and these unmodified keys act as the separator: focus jumps to minutes and the
             // rest of the handler is skipped.
             if (cynevo.controls.cynevoControl.KeyDownManage.SpaceKey(e)
-            || (e.KeyValue == 190 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 186 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 188 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 191 && !e.Control && !e.Shift && !e.Alt))
+            || (e.KeyValue == (int)Keys.OemPeriod && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.OemSemicolon && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.Oemcomma && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.OemQuestion && !e.Control && !e.Shift && !e.Alt))
             {
                 txtMin.Focus();
                 return;
@@ -98,10 +98,10 @@ namespace GeneralFRM.FennotroControl.PayControl
         private void txtMin_KeyDown(object sender, KeyEventArgs e)
         {
             if (cynevo.controls.cynevoControl.KeyDownManage.SpaceKey(e)
-            || (e.KeyValue == 190 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 186 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 188 && !e.Control && !e.Shift && !e.Alt)
-            || (e.KeyValue == 191 && !e.Control && !e.Shift && !e.Alt))
+            || (e.KeyValue == (int)Keys.OemPeriod && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.OemSemicolon && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.Oemcomma && !e.Control && !e.Shift && !e.Alt)
+            || (e.KeyValue == (int)Keys.OemQuestion && !e.Control && !e.Shift && !e.Alt))
             {
                 // The same separator keys send focus back to hours.
                 txtHour.Focus();
