@@ -220,7 +220,7 @@ namespace Acc.Tests
                                 pagesOfAll = PrintedPages(document);
                             preview.Close();
                         }
-                        else if (open != form)
+                        else if (open != form && open.Modal)
                             open.Close();
                     }
                 };
