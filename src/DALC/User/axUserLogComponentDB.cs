@@ -90,8 +90,8 @@ namespace DALC.User
                         {
                             comm.Connection = conn;
                             comm.Transaction = trans;
-                            // rowsAffected is the affected row count, which is 1 for the insert because the
-                            // SET adds no count. It is -1 if NOCOUNT is on for the connection.
+                            // The count is 1 for the insert because the SET adds no count. It is -1 if
+                            // NOCOUNT is on for the connection.
                             // Only 0 is treated as failure, so -1 also counts as success.
                             int rowsAffected = comm.ExecuteNonQuery();
                             // Commit has to come before Close. Closing the connection while the
