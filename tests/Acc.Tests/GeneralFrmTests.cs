@@ -237,6 +237,101 @@ namespace Acc.Tests
             }
         }
 
+        [Fact]
+        public void TheFilterWindowsSizeButtonSizesTheColumnPickedInItsList()
+        {
+            using (var form = new FormAmin())
+            {
+                var grid = new GridViewFennotro();
+                var code = new GridViewTextBoxColumnAmin { Name = "clmnCode", HeaderText = "کد" };
+                var name = new GridViewTextBoxColumnAmin { Name = "clmnName", HeaderText = "نام", IsSizeColumnByUser = true };
+                grid.Columns.AddRange(code, name);
+                form.Controls.Add(grid);
+                form.Show();
+                using (var filter = new frmColumnGridViewFilter(grid, code))
+                {
+                    filter.Show();
+                    Find<ComboBox>(filter, "cmbNameColumn").SelectedItem = name;
+                    string sized = null;
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var open in Application.OpenForms.OfType<GeneralFRM.Forms.GridView.frmColumnGridViewSize>().ToList())
+                        {
+                            sized = Find<Control>(open, "lblNameColumn").Text;
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(frmColumnGridViewFilter).GetMethod("btnSizeColumn_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filter, new object[] { null, EventArgs.Empty });
+                    timer.Stop();
+                    Assert.Equal("نام", sized);
+                }
+            }
+        }
+
+        /// <summary>A middle click on a picture of a label layout, a message box it raises answered Yes.</summary>
+        private static void MiddleClick(Form layout, string picture)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f != layout && f.Modal).ToList())
+                    open.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            try
+            {
+                layout.GetType().GetMethod(picture + "_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(layout, new object[] { Find<PictureBox>(layout, picture), new MouseEventArgs(MouseButtons.Middle, 1, 5, 5, 0) });
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static string Jpeg()
+        {
+            using (var image = new Bitmap(4, 4))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                return Convert.ToBase64String(stream.ToArray());
+            }
+        }
+
+        [Fact]
+        public void TheSerialLabelsItemPictureTakesAMiddleClickEmptyAndGivesUpALoadedPicture()
+        {
+            using (var layout = new frmInsertUpdateReportBarCodeSerialPrinte("PrintSerialFaktor*.frm"))
+            {
+                layout.Show();
+                var picture = Find<PictureBox>(layout, "pictureBoxKala");
+                MiddleClick(layout, "pictureBoxKala");
+                Assert.Equal(CL.General.ImagePicturBoxState.Free, picture.Tag);
+
+                // As a saved layout's picture is shown when its number is typed.
+                typeof(frmInsertUpdateReportBarCodeSerialPrinte).GetMethod("SetPic", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { picture, Jpeg() });
+                MiddleClick(layout, "pictureBoxKala");
+                Assert.Equal(CL.General.ImagePicturBoxState.Free, picture.Tag);
+            }
+        }
+
+        [Fact]
+        public void TheAssetLabelsSecondPictureGivesUpALoadedPictureOnAMiddleClick()
+        {
+            using (var layout = new frmInsertUpdateReportPrintAmvalLabel("PrintAmvalLabel*.frm"))
+            {
+                layout.Show();
+                var picture = Find<PictureBox>(layout, "pictureBox2");
+                typeof(frmInsertUpdateReportPrintAmvalLabel).GetMethod("SetPic", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { picture, Jpeg() });
+                Assert.Equal(CL.General.ImagePicturBoxState.Insert, picture.Tag);
+                MiddleClick(layout, "pictureBox2");
+                Assert.Equal(CL.General.ImagePicturBoxState.Load, picture.Tag);
+            }
+        }
+
         private class TypedBox : TextBoxFennotro
         {
             public bool Type(char c)

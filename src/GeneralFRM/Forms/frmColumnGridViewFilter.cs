@@ -401,9 +401,9 @@ namespace GeneralFRM.Forms
 
         private void btnSizeColumn_Click(object sender, EventArgs e)
         {
-            // Sizes _CurrentColumn, which is the column passed in or the last one committed with
-            // OK. It is not necessarily the column currently shown in the combo.
-            var frmSetSizeCol = new frmColumnGridViewSize(_Grid, _CurrentColumn as GridViewTextBoxColumnAmin);
+            // Sizes the column shown in the combo, whose choice also shows or hides this button.
+            // With no column chosen there, it sizes the column passed in.
+            var frmSetSizeCol = new frmColumnGridViewSize(_Grid, (cmbNameColumn.SelectedItem ?? _CurrentColumn) as GridViewTextBoxColumnAmin);
             frmSetSizeCol.Font = this.Font;
             frmSetSizeCol.ShowDialog(this);
         }

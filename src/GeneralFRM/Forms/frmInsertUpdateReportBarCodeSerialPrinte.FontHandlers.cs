@@ -13,7 +13,7 @@ namespace GeneralFRM.Forms
                 if (!String.IsNullOrEmpty(strImage))
                 {
                     picture.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String(strImage)));
-                    picture.Tag = CL.General.ImagePicturBoxState.Insert;
+                    picture.Tag = CL.General.ImagePicturBoxState.Load;
                 }
 
             }

@@ -41,6 +41,7 @@ namespace GeneralFRM.Forms
             // empty Tag.
             pictureBox1.Tag = General.ImagePicturBoxState.Free;
             pictureBox2.Tag = General.ImagePicturBoxState.Free;
+            pictureBoxKala.Tag = General.ImagePicturBoxState.Free;
             // The printer list is filled once, when the form is built. A printer added while the
             // form is open will not appear until the form is opened again.
             foreach (var item in System.Drawing.Printing.PrinterSettings.InstalledPrinters)

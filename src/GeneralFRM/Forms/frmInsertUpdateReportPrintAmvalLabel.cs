@@ -249,7 +249,7 @@ namespace GeneralFRM.Forms
             else if (e.Button == MouseButtons.Middle)
             {
 
-                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.Load)
+                if ((General.ImagePicturBoxState)pictureBox2.Tag == General.ImagePicturBoxState.Insert)
                 {
                     // A middle click asks for confirmation, and only Yes puts back the default
                     // picture. No or Cancel leaves everything as it is.
