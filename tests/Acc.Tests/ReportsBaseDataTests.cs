@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using CL.EntityClasses;
 using CL.Security;
 using cynevo.pulse;
@@ -65,6 +67,23 @@ namespace Acc.Tests
                 UserStaticsInDALC.ReturnListRoleKarbar = roles;
                 if (user != null)
                     ManageApp.SetUserOnAppLight(user.CodeKarbar, user.Pasword);
+            }
+        }
+
+        [Fact]
+        public void ANewReportFileOfAShortNameIsNumberedAfterTheFilesThere()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "acc-rpt-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, "AB__0001.rpt"), "");
+                File.WriteAllText(Path.Combine(dir, "AB__0002.rpt"), "");
+                Assert.EndsWith("AB__0003.rpt", cynevo.report.cynevoReport.FileFolder.ReturnNameFileReport(dir, "AB", "rpt"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
     }

@@ -190,19 +190,18 @@ namespace cynevo.report
                     int i = lstFile.Count;
                     if (lstFile.Count > 0)
                     {
-                        // Takes the numeric suffix of the last listed file and adds one.
-                        // Directory.GetFiles does not guarantee ordering, so "last" is whatever
-                        // the file system returns. With files Rpt_0001 and Rpt_0002 and filter
-                        // "Rpt_", the suffix "0002" parses to 2 and the next number is 3.
-                        i = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(Path.GetFileNameWithoutExtension(lstFile[lstFile.Count - 1]).Replace(ReportNameFilter, "")) + 1;
+                        // Takes the highest numeric suffix of the listed files and adds one, in
+                        // whatever order the file system lists them. The filter is stripped as
+                        // padded below. With files AB__0001 and AB__0002 and filter "AB", the
+                        // suffix "0002" parses to 2 and the next number is 3.
+                        i = lstFile.Max(f => cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(Path.GetFileNameWithoutExtension(f).Replace(ReportNameFilter.PadRight(4, '_'), ""))) + 1;
                     }
                     else
                         i = 1;
 
                     // The filter is padded to at least four characters with '_' and the number to
                     // four digits. With filter "AB", extension "rpt" and number 3, this gives
-                    // Folder\AB__0003.rpt. Once padding adds underscores, the Replace above no
-                    // longer strips them from found names.
+                    // Folder\AB__0003.rpt.
                     strFileName =
                         NameFolder + "\\" +
                         ReportNameFilter.PadRight(4, '_') +
