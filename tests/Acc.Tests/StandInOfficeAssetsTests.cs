@@ -2100,6 +2100,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TagsAllTakenOffASavedSmsAreGoneWhenItIsSavedAgain()
+        {
+            var sms = new OfficialSMSList { FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, DateSendSMS = DateTime.Now, DateSendSMSstr = "1405/09/24", MessageSMS = "پیامک ۹۱۰۵", TypeSMS = 1, CountArticle = 0 };
+            var smsList = new OfficialSMSListComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, smsList.Insert(sms));
+            var links = new OfficialHashtagLinkComponent();
+            Assert.Equal(ComponentStatus.OperationSuccessful, links.Insert(new List<OfficialHashtagLink> { new OfficialHashtagLink { ValueHashtag = "#برچسب۹۱۰۵" } }, sms));
+            using (var tags = new cynevo.oc.Hashtag.OfficialSelectHashtag())
+            {
+                tags.LoadHashtagItems(sms);
+                Assert.Single(tags.ListSelectedProject());
+                tags.ClearItems();
+                tags.SaveHashtagItems(sms);
+            }
+            var stored = new List<OfficialHashtagLink>();
+            links.Load(stored, sms);
+            Assert.Empty(stored);
+            smsList.Delete(sms);
+        }
+
+        [Fact]
         public void ANotesTagBoxShownByItsButtonIsAsWideAsItWasSet()
         {
             using (var form = new Acc.Offical.CRM.Notes.frmOfficialNotesInsertEdit())

@@ -345,10 +345,9 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialAppointment _ReturnOfficialAppointment)
         {
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            // With no tags selected, nothing is deleted or inserted, so links already stored for
-            // the record stay as they are. Otherwise the stored set is replaced: delete first,
-            // then insert the current list.
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            // The stored set is replaced: delete first, then insert the current list. With no
+            // tags selected, the stored links are deleted and nothing is inserted.
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialAppointment);
@@ -380,7 +379,7 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialCalls _ReturnOfficialCalls)
         {
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialCalls);
@@ -408,7 +407,7 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialEvent _ReturnOfficialEvent)
         {
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialEvent);
@@ -435,7 +434,7 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialLetter _ReturnOfficialLetter)
         {
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialLetter);
@@ -461,7 +460,7 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialSMSList _ReturnOfficialSMSList)
         {      
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialSMSList);
@@ -488,7 +487,7 @@ namespace cynevo.oc.Hashtag
         public void SaveHashtagItems(OfficialNotes _ReturnOfficialNotes)
         {
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
                 component.Delete(_ReturnOfficialNotes);
@@ -516,7 +515,7 @@ namespace cynevo.oc.Hashtag
             OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
 
             List<OfficialHashtagLink> _ReturnList = ListSelectedProject();
-            if (_ReturnList != null && _ReturnList.Count > 0)
+            if (_ReturnList != null)
             {
                 component.Delete(_ReturnOfficialPotentialCustomer);
                 component.Insert(_ReturnList, _ReturnOfficialPotentialCustomer);
