@@ -86,5 +86,36 @@ namespace Acc.Tests
             Assert.Equal(1000, Price(14));
             Assert.Equal(0, Price(7));
         }
+
+        /// <summary>
+        /// An invoice type whose levy percent and amount are both editable (Avarez1EditTypeByUser
+        /// 3), on a row of 100,000 at 9%: an amount of 5,000 typed into the levy amount cell stays
+        /// and the percent follows it (5%); a percent typed into the percent cell sets the amount.
+        /// </summary>
+        [Fact]
+        public void ALevyAmountTypedIntoARowStaysWhenPercentAndAmountAreBothEditable()
+        {
+            var type = new axFaktorType { Avarez1EditTypeByUser = 3 };
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var grid = new GeneralFRM.FennotroControl.GridViewFennotro { AllowUserToAddRows = false };
+                var percent = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin { Name = "clmnDarsadAvarez" };
+                var amount = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin { Name = "clmnMablagAvarez1" };
+                grid.Columns.AddRange(percent, amount);
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows.Add("9", "9,000");
+
+                grid.CurrentCell = grid.Rows[0].Cells[amount.Index];
+                grid.CurrentCell.Value = "5000";
+                cynevo.code.CynevoCode.FaktorListAvarezKalaProperties.FetchFormAvarez(grid, 0, type, percent, amount, 100000);
+                Assert.Equal(("5", "5,000"), ((string)grid.Rows[0].Cells[percent.Index].Value, (string)grid.Rows[0].Cells[amount.Index].Value));
+
+                grid.CurrentCell = grid.Rows[0].Cells[percent.Index];
+                grid.CurrentCell.Value = "7";
+                cynevo.code.CynevoCode.FaktorListAvarezKalaProperties.FetchFormAvarez(grid, 0, type, percent, amount, 100000);
+                Assert.Equal(("7", "7,000"), ((string)grid.Rows[0].Cells[percent.Index].Value, (string)grid.Rows[0].Cells[amount.Index].Value));
+            }
+        }
     }
 }

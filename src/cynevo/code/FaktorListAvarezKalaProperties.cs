@@ -147,8 +147,8 @@ namespace cynevo.code
 
             /// <summary>
             /// Avarez1EditTypeByUser decides whether the user's percentage or amount drives the
-            /// other cell; with mode 3 an edit in the amount column recalculates the amount from
-            /// the percentage, and other columns use the amount.
+            /// other cell; with mode 3 an edit in the percentage column recalculates the amount
+            /// from the percentage, and other columns use the amount.
             /// </summary>
             public static void FetchFormAvarez(GridViewFennotro GridViewFaktor, int iRowNumber,axFaktorType _FaktorType, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
             {
@@ -166,7 +166,7 @@ namespace cynevo.code
                 }
                 else if (_FaktorType.Avarez1EditTypeByUser == 3)
                 {
-                    if (GridViewFaktor.CurrentColumn == clmnMablagAvarez)
+                    if (GridViewFaktor.CurrentColumn == clmnDarSadTakhfif)
                     {
                         FetchFormAvarezByDarsad(GridViewFaktor, iRowNumber, clmnDarSadTakhfif, clmnMablagAvarez, mablagPasAzTakhfif);
                     }
