@@ -435,6 +435,36 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// The salary coefficients' returns of the month's deductions: with the work deduction
+        /// (Karkard_KasreKar) renamed, its option takes the new name, while the slip's tax and
+        /// insurance options keep their own.
+        /// </summary>
+        [Fact]
+        public void TheSlipTaxAndInsuranceReturnsKeepTheirNamesWhenTheWorkDeductionIsRenamed()
+        {
+            var naming = new BLL.Pay.pyNamingComponent();
+            var renamed = new CL.EntityClasses.Pay.pyNaming { NameField = "Karkard_KasreKar", NameSystem = "کسر کار", NameForm = "کسر ساعت کار" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, naming.InsertNaming(renamed, CL.General.NamingControlDataBase.DataBaseSalMali));
+            try
+            {
+                using (var form = Open<Acc.Pay.Paye.frmPayZaraiebHogugi>("ضرایب حقوقی"))
+                {
+                    var page = Box<TabPage>(form, "tabPage1");
+                    ((TabControl)page.Parent).SelectedTab = page;
+                    Application.DoEvents();
+                    Func<string, string> caption = name => Box<GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox>(form, name).CaptionControl;
+                    Assert.Equal("کسر ساعت کار", caption("cmbKosorMahaneBazPardakhtKasrKar"));
+                    Assert.Equal("مالیات فیش", caption("cmbKosorMahaneBazPardakhtMaliatFish"));
+                    Assert.Equal("بیمه فیش", caption("cmbKosorMahaneBazPardakhtBimeFish"));
+                }
+            }
+            finally
+            {
+                naming.DeleteNaming(renamed, CL.General.NamingControlDataBase.DataBaseSalMali);
+            }
+        }
+
+        /// <summary>
         /// Deleting the job record (اطلاعات شغلی) of a person who has none on or before the month
         /// deletes nothing: it is not reported as done and no deletion goes into the user log.
         /// </summary>
@@ -1614,6 +1644,29 @@ namespace Acc.Tests
                 Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyMaliatListPardakhty WHERE FK_tbl_pyDaftarMaliat = 954"));
         }
 
+        /// <summary>
+        /// The tax list's delete routine (DeleteCode.Pay.DeleteMaliatListPardakhty), answered yes,
+        /// removes the office's month that the tax list window saved and reports it done.
+        /// </summary>
+        [Fact]
+        public void AMonthsTaxListIsDeletedByItsDeleteRoutine()
+        {
+            using (var list = new Acc.Pay.Personeli.PayMaliatListPardakhty { MdiParent = MainMenu() })
+                Run(list, () =>
+                {
+                    Box<NumericUpDown>(list, "numSal").Value = 1405;
+                    Box<NumericUpDown>(list, "numMah").Value = 2;
+                    Box<NumericUpDown>(list, "numDaftar").Value = 962;
+                    Box<TextBox>(list, "txtTedadNafarat").Text = "1";
+                    Click(list, "btnSave_Click");
+                });
+            var status = CL.General.DeleteStatus.UnhandledError;
+            Run(MainMenu(), () => status = cynevo.code.CynevoCode.DeleteCode.Pay.DeleteMaliatListPardakhty("962", Farvardin1405.AddMonths(1)), DialogResult.Yes);
+            Assert.Equal(CL.General.DeleteStatus.DeleteSuccessfull, status);
+            using (var conn = Connection())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyMaliatListPardakhty WHERE FK_tbl_pyDaftarMaliat = 962"));
+        }
+
         // ------------------------------------------------------------------ data export
 
         /// <summary>
@@ -2319,6 +2372,31 @@ namespace Acc.Tests
             using (var conn = Connection())
                 Assert.Equal(new[] { ("91501", 25000000L, 0L), ("91502", 20000000L, 300000L) }, conn.Query<(string, long, long)>(
                     "SELECT FK_tbl_pyPersonel, MablagHokmHogugRadif1, MablagKosorMahaneHogugRadif1 FROM tbl_pyFishHogug WHERE FK_tbl_pyPersonel LIKE '915%' ORDER BY FK_tbl_pyPersonel").ToArray());
+        }
+
+        /// <summary>
+        /// A loan (وام و کسور مداوم 1) in the data import's XML file: 1,100,000 in instalments of
+        /// 400,000 is saved with 3 instalments (2.75 rounded).
+        /// </summary>
+        [Fact]
+        public void AnImportedLoansInstalmentCountIsItsAmountOverTheInstalment()
+        {
+            Personnel(962, ("96201", "کاوه"));
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vm" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xml");
+            System.IO.File.WriteAllText(file, @"<CYNEVO>
+  <KosurModavem1s>
+    <KosurModavem1><Code>96201</Code><Date>1405/01/01</Date><NumDarkhast>1</NumDarkhast><MablagKosur>1100000</MablagKosur><MablagGest>400000</MablagGest></KosurModavem1>
+  </KosurModavem1s>
+</CYNEVO>");
+            Func<int> rows = () =>
+            {
+                using (var conn = Connection())
+                    return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyKosurModavem1InsertEdit WHERE FK_tbl_pyPersonel = '96201'");
+            };
+            Assert.Equal("", Import(file, () => rows() == 1));
+            System.IO.File.Delete(file);
+            using (var conn = Connection())
+                Assert.Equal(3, conn.ExecuteScalar<int>("SELECT TedadGest FROM tbl_pyKosurModavem1InsertEdit WHERE FK_tbl_pyPersonel = '96201'"));
         }
 
         /// <summary>A workbook of one sheet in the temporary folder, its rows as given (numbers stay numbers).</summary>

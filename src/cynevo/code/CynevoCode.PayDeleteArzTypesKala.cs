@@ -314,7 +314,7 @@ namespace cynevo.code
                                 pyMliLstPrd.DateAsar = dt;
 
                                 BLL.Pay.pyMaliatListPardakhtyComponent pyMliLstPrdBLL = new BLL.Pay.pyMaliatListPardakhtyComponent();
-                                if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                                if (pyMliLstPrdBLL.DeleteMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.DeleteSuccessfull;

@@ -262,7 +262,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMaliatFish.LabelText = "مالیات فیش :";
             this.cmbKosorMahaneBazPardakhtMaliatFish.Location = new System.Drawing.Point(574, 112);
             this.cmbKosorMahaneBazPardakhtMaliatFish.Name = "cmbKosorMahaneBazPardakhtMaliatFish";
-            this.cmbKosorMahaneBazPardakhtMaliatFish.NameField = "Karkard_KasreKar";
+            this.cmbKosorMahaneBazPardakhtMaliatFish.NameField = "";
             this.cmbKosorMahaneBazPardakhtMaliatFish.ReadOnlyMode = false;
             this.cmbKosorMahaneBazPardakhtMaliatFish.ReturnListShowItem.Add("1-برگردانده نشود");
             this.cmbKosorMahaneBazPardakhtMaliatFish.ReturnListShowItem.Add("2-برگردانده شود");
@@ -286,7 +286,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtBimeFish.LabelText = "بیمه فیش :";
             this.cmbKosorMahaneBazPardakhtBimeFish.Location = new System.Drawing.Point(574, 139);
             this.cmbKosorMahaneBazPardakhtBimeFish.Name = "cmbKosorMahaneBazPardakhtBimeFish";
-            this.cmbKosorMahaneBazPardakhtBimeFish.NameField = "Karkard_KasreKar";
+            this.cmbKosorMahaneBazPardakhtBimeFish.NameField = "";
             this.cmbKosorMahaneBazPardakhtBimeFish.ReadOnlyMode = false;
             this.cmbKosorMahaneBazPardakhtBimeFish.ReturnListShowItem.Add("1-برگردانده نشود");
             this.cmbKosorMahaneBazPardakhtBimeFish.ReturnListShowItem.Add("2-برگردانده شود");

@@ -376,10 +376,10 @@ namespace Acc.Pay.Personeli
                     // which avoids dividing by zero. It replaces any TedadGest read from the file.
                     if (obj.MablagGest != 0)
                     {
-                        // The division is between two longs, so it is whole-number division before
-                        // the conversion to double. For example, 1000 / 300 gives 3, and the
-                        // rounding does not change it.
-                        obj.TedadGest = Convert.ToInt32(Math.Round(Convert.ToDouble(obj.MablagKosur / obj.MablagGest)));
+                        // The total is converted to double before the division, so the quotient
+                        // keeps its fraction for the rounding. For example, 1100 / 400 gives
+                        // 2.75, which rounds to 3.
+                        obj.TedadGest = Convert.ToInt32(Math.Round(Convert.ToDouble(obj.MablagKosur) / obj.MablagGest));
                     }
                 }
                 cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(this.progressBarInform);
