@@ -126,5 +126,21 @@ namespace Acc.Tests
             Assert.Contains("0 AS TakhfifatForushMablag", sql);
             Assert.Contains("(tblRiz.Mablag + tblRiz.Avarez - tblRiz.Takhfif) else 0 end) AS ForushMablag", sql);
         }
+
+        [Fact]
+        public void TextImportReadsTheMappedCurrencyTotalIntoTheDocumentHeader()
+        {
+            using (var form = new Acc.Anbar.frmAnbarDaryaftText())
+            {
+                var grid = (System.Windows.Forms.DataGridView)form.GetType().GetField("GridViewTextFile", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                grid.Rows.Add();
+                grid.Rows.Add();
+                grid.Rows[1].Cells[0].Value = "جمع مبلغ ارز لیست";
+                Call(form, "FetchColumnsNumberFromGridViewTextFile");
+                var head = new IvAnbarList();
+                Call(form, "FetchHeadFromString", head, new[] { "7", "12.5" }, 7);
+                Assert.Equal(12.5, head.MablagArz);
+            }
+        }
     }
 }

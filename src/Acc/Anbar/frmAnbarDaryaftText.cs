@@ -1101,6 +1101,10 @@ namespace Acc.Anbar
             {
                 head.Mablag5Parametr = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Long(strSplit[TextFileClassField.MablagParametr5List].Trim());
             }
+            if (TextFileClassField.MablagArzList != 0)
+            {
+                head.MablagArz = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Double(strSplit[TextFileClassField.MablagArzList].Trim());
+            }
         }
         /// <summary>
         /// Turns the grid into column indexes. Each row's index is the file column, and its combo
