@@ -2300,9 +2300,10 @@ namespace Acc.Tests
         /// The data import (ورود اطلاعات از فایل) of a file: its OK clicked, then waited for until
         /// the import's thread has written what <paramref name="done"/> looks for and is back on
         /// standby (without it, until the import stops with its message); returns the form's
-        /// message line.
+        /// message line. <paramref name="westernDates"/> ticks the box that reads the file's dates
+        /// as western ones.
         /// </summary>
-        static string Import(string file, Func<bool> done)
+        static string Import(string file, Func<bool> done, bool westernDates = false)
         {
             using (var form = Open<Acc.Pay.Personeli.frmPayImportData>("ورود اطلاعات از فایل"))
             {
@@ -2311,6 +2312,7 @@ namespace Acc.Tests
                 Assert.Empty(Run(form, () =>
                 {
                     Box<TextBox>(form, "txtFileName").Text = file;
+                    Box<CheckBox>(form, "ckConvertMiladi2ShamsiTextFile").Checked = westernDates;
                     Click(form, "btnOk_Click");
                     var until = DateTime.Now.AddSeconds(30);
                     while (DateTime.Now < until && (done == null ? inform.Text == "" : !(group.Enabled && inform.Text == "" && done())))
@@ -2397,6 +2399,28 @@ namespace Acc.Tests
             System.IO.File.Delete(file);
             using (var conn = Connection())
                 Assert.Equal(3, conn.ExecuteScalar<int>("SELECT TedadGest FROM tbl_pyKosurModavem1InsertEdit WHERE FK_tbl_pyPersonel = '96201'"));
+        }
+
+        /// <summary>
+        /// A family imported with western dates (the box ticked): a marriage date left as the zero
+        /// placeholder stays empty, the spouse's birth date is converted, and the family is saved.
+        /// </summary>
+        [Fact]
+        public void AFamilyWithAZeroWesternDateIsImported()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fa" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xml");
+            System.IO.File.WriteAllText(file, "<CYNEVO><Familys><Family><Code>96801</Code><Date>1405/01/01</Date>" +
+                "<DateTavalodHamsar>1990-03-21</DateTavalodHamsar><DateEzdevag>0000-00-00</DateEzdevag></Family></Familys></CYNEVO>");
+            Func<int> saved = () =>
+            {
+                using (var conn = Connection())
+                    return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_pyFamily WHERE FK_tbl_pyPersonel = '96801'");
+            };
+            Assert.Equal("", Import(file, () => saved() == 1, true));
+            System.IO.File.Delete(file);
+            using (var conn = Connection())
+                Assert.Equal(("1369/01/01", ""), conn.QuerySingle<(string, string)>(
+                    "SELECT DateTavalodHamsarStr, COALESCE(DateEzdevagStr, '') FROM tbl_pyFamily WHERE FK_tbl_pyPersonel = '96801'"));
         }
 
         /// <summary>A workbook of one sheet in the temporary folder, its rows as given (numbers stay numbers).</summary>

@@ -60,7 +60,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.DateTavalodHamsar = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.DateTavalodHamsar = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.DateTavalodHamsar != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.DateTavalodHamsarStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.DateTavalodHamsar);
@@ -87,7 +87,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.DateSodorHamsar = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.DateSodorHamsar = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.DateSodorHamsar != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.DateSodorHamsarStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.DateSodorHamsar);
@@ -130,7 +130,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.DateEzdevag = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.DateEzdevag = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.DateEzdevag != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.DateEzdevagStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.DateEzdevag);
@@ -153,7 +153,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.DateMotareke = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.DateMotareke = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.DateMotareke != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.DateMotarekeStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.DateMotareke);
@@ -176,7 +176,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.DateVafatHamsar = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.DateVafatHamsar = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.DateVafatHamsar != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.DateVafatHamsarStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.DateVafatHamsar);
@@ -367,7 +367,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar1DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar1DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar1DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar1DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar1DateTavalod);
@@ -390,7 +390,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar2DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar2DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar2DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar2DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar2DateTavalod);
@@ -413,7 +413,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar3DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar3DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar3DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar3DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar3DateTavalod);
@@ -436,7 +436,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar4DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar4DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar4DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar4DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar4DateTavalod);
@@ -459,7 +459,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar5DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar5DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar5DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar5DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar5DateTavalod);
@@ -482,7 +482,7 @@ namespace Acc.Pay.Personeli
                             string _StrMiladi2Shamsi = _StrData.Trim().Trim('\t');
                             if (_StrMiladi2Shamsi.Length == 10)
                             {
-                                oPyFamilyForSave.Nafar6DateTavalod = new System.DateTime(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
+                                oPyFamilyForSave.Nafar6DateTavalod = this.ReturnDateMiladi(cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(0, 4)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(5, 2)), cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(_StrMiladi2Shamsi.Substring(8, 2)));
                                 if (oPyFamilyForSave.Nafar6DateTavalod != CL.General.DefaultValues.DateDefaultValue)
                                 {
                                     oPyFamilyForSave.Nafar6DateTavalodStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(oPyFamilyForSave.Nafar6DateTavalod);

@@ -226,6 +226,16 @@ namespace Acc.Pay.Personeli
             return NumbersTools.ReturnSubstringFromString(p.Trim('\t').Trim(), 0, 7) + "/01";
         }
 
+        private DateTime ReturnDateMiladi(int year, int month, int day)
+        {
+            // A western date read from the file by position. A zero placeholder ("0000-00-00") or
+            // an impossible month or day gives the empty date, as a text the system's calendar
+            // cannot read does, rather than ending the import.
+            if (year < 1 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month))
+                return DefaultValues.DateDefaultValue;
+            return new DateTime(year, month, day);
+        }
+
         private string ReturnFileNameByUniCode()
         {
             string dir = Path.GetDirectoryName(txtFileName.Text);                 // پوشه فایل اصلی

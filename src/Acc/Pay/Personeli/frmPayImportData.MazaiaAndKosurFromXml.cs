@@ -331,9 +331,8 @@ namespace Acc.Pay.Personeli
                             string dtn = (strTeken.Trim().Trim('\t'));
                             if (dtn.Length == 10)
                             {
-                                // Out-of-range parts, such as month 13, make the DateTime
-                                // constructor throw.
-                                obj.DateDarkhast = new DateTime(dtn.Substring(0, 4).ConvertString2Int(), dtn.Substring(5, 2).ConvertString2Int(), dtn.Substring(8, 2).ConvertString2Int() );
+                                // Out-of-range parts, such as month 13, give the empty date.
+                                obj.DateDarkhast = ReturnDateMiladi(dtn.Substring(0, 4).ConvertString2Int(), dtn.Substring(5, 2).ConvertString2Int(), dtn.Substring(8, 2).ConvertString2Int() );
                                 // The text form is set only for a real date, so a default date
                                 // never produces a display string.
                                 if (obj.DateDarkhast != DefaultValues.DateDefaultValue)

@@ -192,9 +192,9 @@ namespace Acc.Pay.Personeli
                             // set it.
                             if (strMiladi.Length == 10)
                             {
-                                // An out-of-range month or day, such as "2015-13-40", makes the
-                                // DateTime constructor throw and stops the whole import.
-                                PersonItem.DateStart = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                // An out-of-range month or day, such as "2015-13-40", or a zero
+                                // placeholder gives the empty date (ReturnDateMiladi).
+                                PersonItem.DateStart = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 // The display string is set only for a real date, so the default
@@ -220,7 +220,7 @@ namespace Acc.Pay.Personeli
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateEnd = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateEnd = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateEnd != DefaultValues.DateDefaultValue)
@@ -360,13 +360,13 @@ namespace Acc.Pay.Personeli
                     {
                         // Birth and other dates follow the same rule: with the checkbox on, only
                         // ten-character Gregorian text is parsed by position, and an impossible
-                        // day or month throws.
+                        // day or month gives the empty date.
                         if (ckConvertMiladi2ShamsiTextFile.Checked)
                         {
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateTavalod = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateTavalod = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateTavalod != DefaultValues.DateDefaultValue)
@@ -389,7 +389,7 @@ namespace Acc.Pay.Personeli
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateSodor = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateSodor = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateSodor != DefaultValues.DateDefaultValue)
@@ -453,7 +453,7 @@ namespace Acc.Pay.Personeli
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateAkhzeMadrak = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateAkhzeMadrak = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateAkhzeMadrak != DefaultValues.DateDefaultValue)
@@ -511,7 +511,7 @@ namespace Acc.Pay.Personeli
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateStartSarbazi = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateStartSarbazi = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateStartSarbazi != DefaultValues.DateDefaultValue)
@@ -532,7 +532,7 @@ namespace Acc.Pay.Personeli
                             string strMiladi = strTemp.Trim().Trim('\t');
                             if (strMiladi.Length == 10)
                             {
-                                PersonItem.DateEndSarbazi = new DateTime(strMiladi.Substring(0, 4).ConvertString2Int()
+                                PersonItem.DateEndSarbazi = ReturnDateMiladi(strMiladi.Substring(0, 4).ConvertString2Int()
                                    , strMiladi.Substring(5, 2).ConvertString2Int()
                                    , strMiladi.Substring(8, 2).ConvertString2Int());
                                 if (PersonItem.DateEndSarbazi != DefaultValues.DateDefaultValue)

@@ -94,9 +94,9 @@ namespace Acc.Pay.Personeli
                                 // read as year, month and day from fixed offsets. For example,
                                 // "2021-03-21" gives 2021, 3 and 21, and the separators at offsets
                                 // 4 and 7 are never checked. Any other length leaves the contract
-                                // start date as it was. A month or day out of range makes the
-                                // DateTime constructor throw and stops the whole import.
-                                item.DateGharadadStart = new DateTime(strData.Substring(0, 4).ConvertString2Int(), strData.Substring(5, 2).ConvertString2Int(), strData.Substring(8, 2).ConvertString2Int());
+                                // start date as it was. A month or day out of range gives the
+                                // empty date.
+                                item.DateGharadadStart = ReturnDateMiladi(strData.Substring(0, 4).ConvertString2Int(), strData.Substring(5, 2).ConvertString2Int(), strData.Substring(8, 2).ConvertString2Int());
                                 if (item.DateGharadadStart != DefaultValues.DateDefaultValue) item.DateGharadadStartStr = DateConvertor.ReturnDate(item.DateGharadadStart);
                             }
                         }
@@ -116,8 +116,8 @@ namespace Acc.Pay.Personeli
                             {
                                 // The end date follows the same fixed 10-character layout as the
                                 // start date. Other lengths leave the field unchanged, and an
-                                // invalid month or day throws.
-                                item.DateGharadadEnd = new DateTime(strData.Substring(0, 4).ConvertString2Int(), strData.Substring(5, 2).ConvertString2Int(), strData.Substring(8, 2).ConvertString2Int());
+                                // invalid month or day gives the empty date.
+                                item.DateGharadadEnd = ReturnDateMiladi(strData.Substring(0, 4).ConvertString2Int(), strData.Substring(5, 2).ConvertString2Int(), strData.Substring(8, 2).ConvertString2Int());
                                 if (item.DateGharadadEnd != DefaultValues.DateDefaultValue) item.DateGharadadEndStr = DateConvertor.ReturnDate(item.DateGharadadEnd);
                             }
                         }
