@@ -710,6 +710,28 @@ namespace Acc.Tests
                 Assert.Equal(54000000L, conn.ExecuteScalar<long>("SELECT SUM(MabBedehkar_ArticleSanad) FROM tbl_axArticleSanad WHERE FK_tbl_axHeaderSanad = @h", new { h = headers[0] }));
             }
         }
+
+        /// <summary>
+        /// A voucher line's description (صدور سند حسابداری حقوق's templates) naming the person's
+        /// first filter (%NF1) shows that filter's name, not the surname followed by 1.
+        /// </summary>
+        [Fact]
+        public void AVoucherLineDescriptionNamesThePersonsFilter()
+        {
+            using (var editor = new GeneralFRM.FennotroControl.PayControl.frmPayGadavel("Person_Filter1", CL.General.GadavelControlDataBase.DataBaseSalMali))
+                Assert.Empty(Run(editor, () =>
+                {
+                    editor.txtCode.Text = "9";
+                    Field<TextBox>(editor, "txtSharh").Text = "گروه 1";
+                    Click(editor, "btnOk_Click");
+                }));
+            var person = new CL.EntityClasses.Pay.pyPersonel { NamePersonel = "کاوه", FamilyPersonel = "آزمون" };
+            person.FK_tbl_pyGadavelFilter1.GadavelType = "Person_Filter1";
+            person.FK_tbl_pyGadavelFilter1.CodeGadavel = 9;
+            using (var form = Open<Acc.Pay.Report.frmPaySodorSanadHesab>("صدور سند حسابداری حقوق"))
+                Assert.Equal("حقوق کاوه آزمون، آزمون، گروه 1", form.GetType().GetMethod("ReturnSharh", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { "حقوق %NK، %NF، %NF1", person }));
+        }
     
         // ------------------------------------------------------------------ occasional benefits and deductions
 

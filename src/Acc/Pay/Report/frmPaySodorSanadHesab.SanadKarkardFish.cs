@@ -435,7 +435,6 @@ namespace Acc.Pay.Report
           {
               return strSharh.Replace("%NK", pyPer.NamePersonel + " " + pyPer.FamilyPersonel)
                 .Replace("%NP", pyPer.NamePersonel)
-                .Replace("%NF", pyPer.FamilyPersonel)
 
                  .Replace("%NHL1", BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(strSharh, "%NHL1", pyPer.FK_tbl_axCodeHesab1))
                  .Replace("%NHL2", BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(strSharh, "%NHL2", pyPer.FK_tbl_axCodeHesab2))
@@ -468,6 +467,8 @@ namespace Acc.Pay.Report
                 .Replace("%NF1", ReturnNameGadvalField(strSharh, "%NF1",pyPer.FK_tbl_pyGadavelFilter1))
                 .Replace("%NF2", ReturnNameGadvalField(strSharh, "%NF2",pyPer.FK_tbl_pyGadavelFilter2))
                 .Replace("%NF3", ReturnNameGadvalField(strSharh, "%NF3",pyPer.FK_tbl_pyGadavelFilter3))
+                // After %NF1 to %NF3, which begin with it.
+                .Replace("%NF", pyPer.FamilyPersonel)
 
                 .Replace("%NCG", cynevo.code.CynevoCode.PayGharardadType.ReturnNameGharadad(strSharh, "%NCG",pyPer.FK_tbl_pyZaraiebHogugi.ToString(),pyPer.DateAsar))
                 .Replace("%NCB", cynevo.code.CynevoCode.PayDaftarBime.ReturnNameDaftarBime(strSharh, "%NCB",pyPer.FK_tbl_pyDaftarBime.ToString(),pyPer.DateAsar))
