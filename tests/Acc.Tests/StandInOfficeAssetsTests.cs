@@ -410,6 +410,34 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// The asset history (تاریخچه دارائی) after a depreciation run: the sale listed there is
+        /// deleted from its row.
+        /// </summary>
+        [Fact]
+        public void ASaleListedInTheAssetHistoryIsDeletedFromItsRow()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9154, "کمد", 3650000)));
+            using (var form = SaleForm(9154, "1405/01/16", "3500000"))
+                Answering(() => Click(form, "btnOk_Click"));
+            int method = ManageApp.Amval.TypeMohasebeEstehlak;
+            ManageApp.Amval.TypeMohasebeEstehlak = 1;
+            try { Assert.Empty(Depreciate(9154, "1405/01/01", "1405/01/31")); }
+            finally { ManageApp.Amval.TypeMohasebeEstehlak = method; }
+            using (var form = new Acc.Amval.frmAmvalCartDaraeiListStateChange())
+            {
+                form.MdiParent = StandInAccountingTests.MainMenu();
+                form.Show();
+                form.txtCodeDaraei.txtCode.SetTextInt(9154);
+                var grid = (DataGridView)Field(form, "dgvAmvalList");
+                int sharh = ((DataGridViewColumn)Field(form, "clmnSharh")).Index;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => "فروش دارائی".Equals(r.Cells[sharh].Value)).Cells[sharh];
+                Assert.Equal(2, Answering(() => Click(form, "btnDelete_Click")).Count);
+            }
+            using (var conn = Year())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_AmAmvalCartDaraeiStateChenge WHERE FK_tbl_AmAmvalCartDaraei = 9154"));
+        }
+
+        /// <summary>
         /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
         /// range of card codes and dates given, as the menu entry opens it.
         /// </summary>

@@ -113,9 +113,10 @@ namespace Acc.Amval
                     dgvAmvalList.SetCellValue(dr, clmnSharh, amAmX.SharhListAmaliat);
                     dgvAmvalList.SetCellValue(dr, clmnTozihat, amAmX.TozihatListAmaliat);
 
-                    // Keeps the loaded operation on the row so later handlers can reach it without
-                    // another query.
-                    dr.Tag = amAmX;
+                    // A state change's row carries that change, keyed as the delete and the change
+                    // form key it (card, kind and date); the opening (0) and closing (10) rows keep
+                    // their operation.
+                    dr.Tag = amAmX.TashkisListAmaliat == 0 || amAmX.TashkisListAmaliat == 10 ? (object)amAmX : new AmAmvalCartDaraeiStateChenge { FK_tbl_AmAmvalCartDaraei = amAmX.FK_tbl_AmAmvalCartDaraei, Tashkis = amAmX.TashkisListAmaliat, DateStateChange = amAmX.DateListAmaliat, DateStateChangeStr = amAmX.DateListAmaliatStr };
                 }
             }
         }
