@@ -438,6 +438,29 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// F2 on the depreciation form while a run goes on (the run keeps its buttons disabled)
+        /// starts no second run over the first one's filter.
+        /// </summary>
+        [Fact]
+        public void F2WhileADepreciationRunGoesOnStartsNoSecondRun()
+        {
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            using (var form = new Acc.Amval.frmAmvalMohasebeEstehlak())
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDateMohasebe")).ReturnDateStr = "1405/01/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDateMohasebe")).ReturnDateStr = "1405/01/31";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9155";
+                ((Control)Field(form, "btnOk")).Enabled = false;
+                ((Control)Field(form, "btnDeleteMohasebe")).Enabled = false;
+                Assert.Empty(Answering(() => form.GetType().GetMethod("frmAmvalMohasebeEstehlak_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, new KeyEventArgs(Keys.F2) })));
+                Assert.Equal(0, ((CL.EntityClasses.axReportFilterNew)Field(form, "axFil")).AzAmvalCartDaraei.CodeCartGaranti);
+            }
+        }
+
+        /// <summary>
         /// The voucher form's run (btnOk_Click's steps, here rather than on a pool thread) over the
         /// range of card codes and dates given, as the menu entry opens it.
         /// </summary>

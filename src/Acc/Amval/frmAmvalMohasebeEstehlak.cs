@@ -48,7 +48,9 @@ namespace Acc.Amval
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (CheacShart())
+            // F2 calls this handler directly: while a run or a delete keeps the button disabled,
+            // nothing starts.
+            if (btnOk.CheckRoleClick && CheacShart())
             {
                 FetchReportFilter(axFil);
 
