@@ -220,7 +220,7 @@ namespace Acc.KharidForush
 
         private void ToolStripMenuItemSodorBargeSefaresh1_Click(object sender, EventArgs e)
         {
-            if (cynevoControl.RoleManage.ReturnIsRoleMenu(ToolStripMenuItemSodorBargeHavaleAnbar))
+            if (cynevoControl.RoleManage.ReturnIsRoleMenu(ToolStripMenuItemSodorBargeSefaresh1))
             {
                 frSefareshatList frsefareshatList = GridView.CurrentRowTagData() as frSefareshatList;
                 if (frsefareshatList != null)
