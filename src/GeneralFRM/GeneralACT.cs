@@ -491,7 +491,7 @@ namespace GeneralFRM
                     {
                         try
                         {
-                            var uri = new Uri("http://panel.asanak.ir/webservice/v1rest/msgstatus");
+                            var uri = new Uri("https://panel.asanak.ir/webservice/v1rest/msgstatus");
                             var request = WebRequest.Create(uri) as HttpWebRequest;
                             // To perform a POST we need to set the correct method
                             request.Method = "POST";
@@ -532,7 +532,7 @@ namespace GeneralFRM
                     {
                         try
                         {
-                            var uri = new Uri("http://panel.asanak.ir/webservice/v1rest/msgstatus");
+                            var uri = new Uri("https://panel.asanak.ir/webservice/v1rest/msgstatus");
                             var request = WebRequest.Create(uri) as HttpWebRequest;
                             // To perform a POST we need to set the correct method
                             request.Method = "POST";

@@ -1,11 +1,12 @@
 // STAND-IN for the two SMS providers that 021's GeneralACT.CynevoTotalServiceCommand.SMSManage sends to:
 // MihanSMS (SOAP over HTTP, www.mihansmscenter.com/webservice/index.php: Send as send or multiSend, and
-// checkSendStatus) and Asanak (forms over HTTP, panel.asanak.ir/webservice/v1rest/sendsms and msgstatus).
+// checkSendStatus) and Asanak (forms over HTTPS, panel.asanak.ir/webservice/v1rest/sendsms and msgstatus).
 // Providers that can't be had here, so this stand-in answers both as the program's code writes its
 // requests and reads the replies, written from that code alone. It is an HTTP proxy on a loopback port:
 // the program reaches it through Mono's proxy setting (http_proxy), so no address in the code changes;
-// sendsms, an https address, comes through the proxy's CONNECT and is answered over TLS with the
-// certificate given (one for panel.asanak.ir that Mono's certificate store trusts, see trust.sh).
+// Asanak's sendsms and msgstatus, https addresses, come through the proxy's CONNECT and are answered over
+// TLS with the certificate given (one for panel.asanak.ir that Mono's certificate store trusts, see
+// trust.sh); over plain http they are not answered (404), as the user and password travel with each.
 // It keeps each message taken (provider, source line, destination, text) under an id of its own, one
 // series for both providers counting up from its start time in seconds times 1000 (so that the ids of
 // one start do not repeat those a ledger holds from an earlier one), and answers the status calls from what it holds. There is no phone network
@@ -180,7 +181,7 @@ namespace SmsServices
             string path = request.Path;
             if (request.Method == "POST" && path == "/webservice/index.php")
                 AnswerMihan(stream, request);
-            else if (request.Method == "POST" && (path == "/webservice/v1rest/sendsms" || path == "/webservice/v1rest/msgstatus"))
+            else if (request.Method == "POST" && stream is SslStream && (path == "/webservice/v1rest/sendsms" || path == "/webservice/v1rest/msgstatus"))
                 AnswerAsanak(stream, path.EndsWith("sendsms"), Form(request.Body));
             else
                 Write(stream, 404, "text/plain", "No such service: " + request.Target);

@@ -83,8 +83,9 @@ namespace Acc.Tests
                         }
                         Assert.Equal(taken.Select(m => m.Id).OrderBy(i => i), Shown().Select(a => a.SMSResponceID).OrderBy(i => i));
                         Assert.All(Shown(), a => Assert.Equal("", a.DeliverDateSMSstr));
-                        // The status refresh of all four: each provider answers from what it holds, and each refresh ends
-                        // in the code's notice of success (its window titled "پیام"), none in an error.
+                        // The status refresh of all four: each provider answers from what it holds (Asanak only over https,
+                        // as its user and password go with it), and each refresh ends in the code's notice of success (its
+                        // window titled "پیام"), none in an error.
                         grid.SelectAll();
                         Assert.Equal(Enumerable.Repeat("پیام", 4), Answering(() => Click(form, "btnRefreshStateSMS_Click")));
                         Assert.All(Shown().Where(a => a.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.CodeSMSSourceManage == 9139), a => Assert.NotEqual("", a.DeliverDateSMSstr));
