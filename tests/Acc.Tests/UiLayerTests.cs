@@ -368,5 +368,26 @@ namespace Acc.Tests
                 languages.SetLanguages(before, null);
             }
         }
+
+        [Fact]
+        public void AShownFormStaysShownWhenTheLanguageChanges()
+        {
+            var languages = ManageLaguageChange.Instance;
+            var before = languages.CurrentLanguage;
+            try
+            {
+                using (var form = new FormAmin())
+                {
+                    form.Show();
+                    languages.SetLanguages(new Language { SN_tbl_axLanguage = 2, NameLanguage = "English", IsRightToLeft = false }, null);
+                    Assert.True(form.Visible);
+                    Assert.Equal(RightToLeft.No, form.RightToLeft);
+                }
+            }
+            finally
+            {
+                languages.SetLanguages(before, null);
+            }
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace GeneralFRM.AminControl
         /// <summary>
         /// For a foreign language this keeps only this form's dictionary entries and sets layout
         /// direction from that language. Otherwise Dictionaries is cleared and the layout stays
-        /// right-to-left. Each branch hides the form after changing RightToLeft.
+        /// right-to-left. A form that is shown stays shown.
         /// </summary>
         private void ManageObject_OnLaguageChange(object sender, EventArgs e)
         {
@@ -67,12 +67,10 @@ namespace GeneralFRM.AminControl
                 if (!ManageLaguageChange.Instance.CurrentLanguage.IsRightToLeft)
                 {
                     this.RightToLeft = System.Windows.Forms.RightToLeft.No;
-                    Hide();
                 }
                 else
                 {
                     this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-                    Hide();
                 }
             }
             else
@@ -80,7 +78,6 @@ namespace GeneralFRM.AminControl
                 Dictionaries = null;
                 IsForeignLanguage = false;
                 this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-                Hide();
             }
         }
 

@@ -70,8 +70,6 @@ namespace cynevo.renvivex
             Controls.Add(menuMain);
             menuFormOpenCloseManage.SetMainForm(this);
             FormClosing += (s, e) => e.Cancel = e.CloseReason == CloseReason.UserClosing && !amisaskhfc.CloseApp();
-            // A language change (the login sets one) hides the window to lay it out anew; once shown, it shows again.
-            Shown += (s, e) => ManageLaguageChange.Instance.OnLaguageChange += (s2, e2) => { if (!IsDisposed) Show(); };
         }
 
         /// <summary>The base data menu (frmMainMenu.BaseData.cs), while the code windows are in the build.</summary>

@@ -41,8 +41,8 @@ namespace cynevo.Setup.ValueObject
         public List<DictionarieyForShow> Dictionaries { get; private set; }
         public bool IsForeignLanguage { get; private set; }
         /// <summary>
-        /// Every path ends with Hide(), because changing RightToLeft on a visible form makes it
-        /// rebuild its handle.
+        /// Sets the dictionaries and the layout direction of the language; a window that is shown
+        /// stays shown.
         /// </summary>
         private void ManageObject_OnLaguageChange(object sender, EventArgs e)
         {
@@ -53,12 +53,10 @@ namespace cynevo.Setup.ValueObject
                 if (!ManageLaguageChange.Instance.CurrentLanguage.IsRightToLeft)
                 {
                     RightToLeft = RightToLeft.No;
-                    Hide();
                 }
                 else
                 {
                     RightToLeft = RightToLeft.Yes;
-                    Hide();
                 }
             }
             else
@@ -67,7 +65,6 @@ namespace cynevo.Setup.ValueObject
                 Dictionaries = null;
                 IsForeignLanguage = false;
                 RightToLeft = RightToLeft.Yes;
-                Hide();
             }
         }
         public virtual void ManageApp_OnUserChange(object sender, EventArgs e)
