@@ -389,5 +389,17 @@ namespace Acc.Tests
                 languages.SetLanguages(before, null);
             }
         }
+
+        [Fact]
+        public void HoursAndMinutesPastADayKeepTheirWholeHours()
+        {
+            using (var box = new PayHourAndMin())
+            {
+                box.SetValueTime("26:30");
+                Assert.Equal("26:30", box.ReturnTimeHourAndMin());
+                box.SetValueTime("8:05");
+                Assert.Equal("08:05", box.ReturnTimeHourAndMin());
+            }
+        }
     }
 }

@@ -272,8 +272,8 @@ namespace GeneralFRM.FennotroControl.PayControl
             return cynevo.Setup.Utility.cynevoUtility.TimeConvertor.ReturnTime(txtHour.TextInt, txtMin.TextInt);
         }
         /// <summary>
-        /// Empty when both boxes are zero. Formatting through today's date wraps past a day: a span
-        /// of 26 h 30 min prints "02:30".
+        /// Empty when both boxes are zero. Hours count from today's start, so a span past a day keeps
+        /// its whole hours: 26 h 30 min prints "26:30".
         /// </summary>
         public string ReturnTimeHourAndMin()
         {
@@ -282,7 +282,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 DateTime dtt = DateTime.Today;
                 dtt = dtt.Add(ReturnTime());
-                return dtt.ToString("HH:mm");
+                return Math.Floor(ReturnTime().TotalHours).ToString("00") + dtt.ToString(":mm");
             }
             return "";
         }
