@@ -401,5 +401,29 @@ namespace Acc.Tests
                 Assert.Equal("08:05", box.ReturnTimeHourAndMin());
             }
         }
+
+        [Fact]
+        public void InTheWesternCalendarAValidDatePassesTheDateCheck()
+        {
+            var languages = ManageLaguageChange.Instance;
+            var before = languages.CurrentLanguage;
+            try
+            {
+                languages.SetLanguages(new Language { SN_tbl_axLanguage = 2, NameLanguage = "English", IsRightToLeft = false }, null);
+                using (var box = new PayLabelAndDateBox())
+                {
+                    // Typed as 2024/12/31, a day that the Persian calendar's twelfth month does not have.
+                    box.Text = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(new DateTime(2024, 12, 31));
+                    Assert.Equal(new DateTime(2024, 12, 31), box.ReturnDate);
+                    bool valid = false;
+                    Assert.Empty(StandInOfficeAssetsTests.Answering(() => valid = box.CheckDate()));
+                    Assert.True(valid);
+                }
+            }
+            finally
+            {
+                languages.SetLanguages(before, null);
+            }
+        }
     }
 }

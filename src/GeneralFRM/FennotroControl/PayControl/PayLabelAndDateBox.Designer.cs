@@ -283,7 +283,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
         public bool CheckDate()
         {
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtValue.Text, true) != DateRangState.DateToRang)
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(CurrentDateBoxType == DateBoxType.Miladi ? ReturnDateStr : txtValue.Text, true) != DateRangState.DateToRang)
             {
                 cynevoControl.ErorInSystem(lblSharh.Text.Replace(":", "") + @" وارد شده معتبر نیست");
                 return false;
@@ -306,7 +306,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         bool CheckDateLockUnLock()
         {
             pyLockAndUnlockData _pyLockAndUnlockData=new pyLockAndUnlockData();
-            _pyLockAndUnlockData.DateLockAndUnlock = cynevoUtility.DateConvertor.ReturnDate(txtValue.Text);
+            _pyLockAndUnlockData.DateLockAndUnlock = ReturnDate;
             pyLockAndUnlockDataComponent _component=new pyLockAndUnlockDataComponent();
             _component.LoadLockAndUnlockData(_pyLockAndUnlockData);
 
