@@ -273,22 +273,8 @@ namespace Acc.Tests
         /// <summary>A middle click on a picture of a label layout, a message box it raises answered Yes.</summary>
         private static void MiddleClick(Form layout, string picture)
         {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f != layout && f.Modal).ToList())
-                    open.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-            try
-            {
-                layout.GetType().GetMethod(picture + "_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(layout, new object[] { Find<PictureBox>(layout, picture), new MouseEventArgs(MouseButtons.Middle, 1, 5, 5, 0) });
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            StandInOfficeAssetsTests.Answering(() => layout.GetType().GetMethod(picture + "_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(layout, new object[] { Find<PictureBox>(layout, picture), new MouseEventArgs(MouseButtons.Middle, 1, 5, 5, 0) }));
         }
 
         private static string Jpeg()
