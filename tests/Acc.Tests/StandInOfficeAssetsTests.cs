@@ -2020,6 +2020,31 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, appointments.Delete(loaded));
         }
 
+        /// <summary>A new appointment, opened with none given, by a user without the right to book for all users: she is its only attendee and cannot change that.</summary>
+        [Fact]
+        public void ANewAppointmentOfAUserWithoutTheRightToBookForAllHasHerAsItsOnlyAttendee()
+        {
+            MainWindow();
+            List<string> roles = DALC.User.UserStaticsInDALC.ReturnListRoleKarbar;
+            try
+            {
+                ManageApp.SetUserOnAppLight(9120, "");
+                DALC.User.UserStaticsInDALC.ReturnListRoleKarbar = new List<string>();
+                using (var control = new Acc.Offical.CRM.OfficialAppointmentInsertEditControl())
+                {
+                    control.LoadThisAppointment(null);
+                    var attendees = (GeneralFRM.FennotroControl.Offical.SelectedPersonels)Field(control, "selectedPersonels");
+                    Assert.Equal(9120, Assert.Single(attendees.ListSelectedPersonelCode()).FK_tbl_OfficialPersonel);
+                    Assert.False(attendees.Enabled);
+                }
+            }
+            finally
+            {
+                DALC.User.UserStaticsInDALC.ReturnListRoleKarbar = roles;
+                ManageApp.SetUserOnApp(cynevo.pulse.CynevoPulse.User.GetUserAdmin());
+            }
+        }
+
         [Fact]
         public void EventsAreSavedReopenedAndDeleted()
         {

@@ -68,81 +68,77 @@ namespace Acc.Offical.CRM
             {
                 _ReturnOfficialAppointment = new CL.EntityClasses.Official.OfficialAppointment();
             }
-            else
+            // A nonzero serial means the appointment is already stored. The record is reloaded
+            // from storage before the fields are filled.
+            if (_ReturnOfficialAppointment.SN_tbl_OfficialAppointment != 0)
             {
-                // A nonzero serial means the appointment is already stored. The record is reloaded
-                // from storage before the fields are filled.
-                if (_ReturnOfficialAppointment.SN_tbl_OfficialAppointment != 0)
+                var _OfficialAppointmentComponent = new BLL.Official.OfficialAppointmentComponent();
+                _OfficialAppointmentComponent.Load(_ReturnOfficialAppointment);
+
+                txtDateStart.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeStartAppointment);
+                txtTimeStart.SetTime(_ReturnOfficialAppointment.TimeStartAppointment);
+
+                txtDateEnd.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeEndAppointment);
+                txtTimeEnd.SetTime(_ReturnOfficialAppointment.TimeEndAppointment);
+
+                txtTitleAppointment.Text = _ReturnOfficialAppointment.TitleAppointment;
+                txtCommentAppointment.Text = _ReturnOfficialAppointment.CommentAppointment;
+
+                cmbFK_tbl_GadavelFilter1.SelectThiItem(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1);
+                cmbFK_tbl_GadavelFilter2.SelectThiItem(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2);
+
+                officialCompaniesSelect.FetchDataToForm(_ReturnOfficialAppointment);
+                selectedPersonels.LoadPersonel(_ReturnOfficialAppointment);
+                officialSelectedProject1.LoadProjectItems(_ReturnOfficialAppointment);
+                officialSelectHashtag1.LoadHashtagItems(_ReturnOfficialAppointment);
+
+
+
+                // A linked letter locks the whole form. Setting _ReadOnlyMode here makes
+                // CheckParametrs return false, so SaveThisAppointment can no longer store this
+                // appointment.
+                if (_ReturnOfficialAppointment.FK_tbl_OfficialLetter.SN_tbl_OfficialLetter != 0)
                 {
-                    var _OfficialAppointmentComponent = new BLL.Official.OfficialAppointmentComponent();
-                    _OfficialAppointmentComponent.Load(_ReturnOfficialAppointment);
+                    txtDateStart.ReadOnly = true;
+                    txtTimeStart.ReadOnly = true;
+                    txtTitleAppointment.ReadOnly = true;
+                    txtCommentAppointment.ReadOnly = true;
+                    txtDateEnd.ReadOnly = true;
+                    txtTimeEnd.ReadOnly = true;
+                    cmbFK_tbl_GadavelFilter1.Enabled = false;
+                    cmbFK_tbl_GadavelFilter2.Enabled = false;
 
-                    txtDateStart.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeStartAppointment);
-                    txtTimeStart.SetTime(_ReturnOfficialAppointment.TimeStartAppointment);
+                    selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
 
-                    txtDateEnd.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeEndAppointment);
-                    txtTimeEnd.SetTime(_ReturnOfficialAppointment.TimeEndAppointment);
-
-                    txtTitleAppointment.Text = _ReturnOfficialAppointment.TitleAppointment;
-                    txtCommentAppointment.Text = _ReturnOfficialAppointment.CommentAppointment;
-
-                    cmbFK_tbl_GadavelFilter1.SelectThiItem(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1);
-                    cmbFK_tbl_GadavelFilter2.SelectThiItem(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2);
-
-                    officialCompaniesSelect.FetchDataToForm(_ReturnOfficialAppointment);
-                    selectedPersonels.LoadPersonel(_ReturnOfficialAppointment);
-                    officialSelectedProject1.LoadProjectItems(_ReturnOfficialAppointment);
-                    officialSelectHashtag1.LoadHashtagItems(_ReturnOfficialAppointment);
-
-
-
-                    // A linked letter locks the whole form. Setting _ReadOnlyMode here makes
-                    // CheckParametrs return false, so SaveThisAppointment can no longer store this
-                    // appointment.
-                    if (_ReturnOfficialAppointment.FK_tbl_OfficialLetter.SN_tbl_OfficialLetter != 0)
-                    {
-                        txtDateStart.ReadOnly = true;
-                        txtTimeStart.ReadOnly = true;
-                        txtTitleAppointment.ReadOnly = true;
-                        txtCommentAppointment.ReadOnly = true;
-                        txtDateEnd.ReadOnly = true;
-                        txtTimeEnd.ReadOnly = true;
-                        cmbFK_tbl_GadavelFilter1.Enabled = false;
-                        cmbFK_tbl_GadavelFilter2.Enabled = false;
-
-                        selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
-
-                        officialCompaniesSelect.ReadOnlyMode = true;
-                        _ReadOnlyMode = true;
-                    }
-                    else
-                    {
-                        // An existing appointment without a letter stays editable. Only its party
-                        // and start date are fixed.
-                        officialCompaniesSelect.ReadOnlyMode = true;
-                        txtDateStart.Enabled = false;
-                        _ReadOnlyMode = false;
-                    }
+                    officialCompaniesSelect.ReadOnlyMode = true;
+                    _ReadOnlyMode = true;
                 }
                 else
                 {
-                    // This restriction applies only when a non-null appointment with serial 0 is
-                    // passed in. A null argument skips this whole branch and leaves the designer
-                    // defaults in every field.
-                    if (!cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.Official.OfficialAppointment.InsertNewOfficialAppointmentForAllUser))
-                    {
-                        selectedPersonels.AddNewItem(0, Entities.ManageApp.User.CodeKarbar, Entities.ManageApp.User.NameKarbar);
-                        selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
-                        selectedPersonels.Enabled = false;
-
-                    }
-
-
-                    txtDateStart.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeStartAppointment);
-                    txtTimeStart.SetTime(_ReturnOfficialAppointment.TimeStartAppointment);
-                    txtDateEnd.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeEndAppointment);
-                    txtTimeEnd.SetTime(_ReturnOfficialAppointment.TimeEndAppointment);
+                    // An existing appointment without a letter stays editable. Only its party
+                    // and start date are fixed.
+                    officialCompaniesSelect.ReadOnlyMode = true;
+                    txtDateStart.Enabled = false;
+                    _ReadOnlyMode = false;
                 }
+            }
+            else
+            {
+                // A new appointment, passed in with serial 0 or as null. A user without the role
+                // to book for all users is its only attendee.
+                if (!cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.Official.OfficialAppointment.InsertNewOfficialAppointmentForAllUser))
+                {
+                    selectedPersonels.AddNewItem(0, Entities.ManageApp.User.CodeKarbar, Entities.ManageApp.User.NameKarbar);
+                    selectedPersonels.CurrentSelectedPersonelsFormType = GeneralFRM.FennotroControl.Offical.SelectedPersonelsFormType.PersonelsReadOnly;
+                    selectedPersonels.Enabled = false;
+
+                }
+
+
+                txtDateStart.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeStartAppointment);
+                txtTimeStart.SetTime(_ReturnOfficialAppointment.TimeStartAppointment);
+                txtDateEnd.ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_ReturnOfficialAppointment.TimeEndAppointment);
+                txtTimeEnd.SetTime(_ReturnOfficialAppointment.TimeEndAppointment);
             }
         }
 
