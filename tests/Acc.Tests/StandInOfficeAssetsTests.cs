@@ -976,6 +976,22 @@ namespace Acc.Tests
             Assert.Equal("دبیرخانه ۹۱", loaded.NameSecretriats);
         }
 
+        /// <summary>The indicator form's numbering format takes letters, a dash and the number's placeholder, as its example shows.</summary>
+        [Fact]
+        public void TheIndicatorsNumberingFormatTakesLettersADashAndTheNumbersPlaceholder()
+        {
+            using (var form = new Acc.Offical.frmOfficialIndicators())
+            {
+                var format = (TextBox)Field(form, "txtFormatNumberLetter");
+                foreach (char typed in "93الف-%Num")
+                {
+                    var key = new KeyPressEventArgs(typed);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(format, new object[] { key });
+                    Assert.False(key.Handled, typed.ToString());
+                }
+            }
+        }
+
         [Fact]
         public void F2OnAStoredReceivedLetterSavesNoSecondLetter()
         {

@@ -187,7 +187,7 @@ namespace Acc.Offical
             // txtFormatNumberLetter
             // 
             this.txtFormatNumberLetter.AllowDrop = true;
-            this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
+            this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFormatNumberLetter.HistoryString = null;
             this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.None;
             this.txtFormatNumberLetter.InsertVirgol = false;
