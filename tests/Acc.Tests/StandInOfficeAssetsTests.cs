@@ -2125,6 +2125,28 @@ namespace Acc.Tests
             Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
         }
 
+        /// <summary>A potential customer edited and saved again by another user (the form saves an edit through Insert, with the current user as creator) takes the edit and keeps its creator.</summary>
+        [Fact]
+        public void APotentialCustomerEditedByAnotherUserKeepsItsCreator()
+        {
+            var customers = new OfficialPotentialCustomerComponent();
+            var customer = new OfficialPotentialCustomer();
+            Assert.Equal(ComponentStatus.OperationSuccessful, OfficialPotentialCustomerComponent.New(customer));
+            customer.NamePotentialCustomer = "مشتری بالقوه ۹۱۷۱";
+            customer.FK_tbl_OfficialPersonelCreator = ManageApp.User.CodeKarbar;
+            customer.TimeCreatePotentialCustomer = DateTime.Now;
+            customer.DateCreatePotentialCustomer = "1405/09/24";
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Insert(customer));
+            customer.NamePotentialCustomer = "مشتری بالقوه ۹۱۷۱ ویرایش";
+            customer.FK_tbl_OfficialPersonelCreator = 9120;
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Insert(customer));
+            var loaded = new OfficialPotentialCustomer { CodePotentialCustomer = customer.CodePotentialCustomer };
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Load(loaded));
+            Assert.Equal("مشتری بالقوه ۹۱۷۱ ویرایش", loaded.NamePotentialCustomer);
+            Assert.Equal(ManageApp.User.CodeKarbar, loaded.FK_tbl_OfficialPersonelCreator);
+            Assert.Equal(ComponentStatus.OperationSuccessful, customers.Delete(customer.CodePotentialCustomer, 0));
+        }
+
         /// <summary>The SMS recipients' picker, by creation date up to an end date alone: a potential customer created in December is listed up to the next January.</summary>
         [Fact]
         public void AMobileOfACustomerCreatedInDecemberIsListedUpToJanuary()

@@ -18,8 +18,8 @@ namespace DALC.Official
       try
       {
         // Saving is keyed by CodePotentialCustomer. An existing code is updated in place, and a
-        // new code is inserted. The creation time and date are written only in the insert branch,
-        // so saving an existing customer keeps its original creation stamp.
+        // new code is inserted. The creator and the creation time and date are written only in the
+        // insert branch, so saving an existing customer keeps its original creation stamp.
         SqlCommand cmd = new SqlCommand(@" IF(EXISTS(SELECT  CodePotentialCustomer  FROM tbl_OfficialPotentialCustomer WHERE CodePotentialCustomer = @CodePotentialCustomer)) 
   	Begin 
   		Update 
@@ -27,7 +27,6 @@ namespace DALC.Official
   		SET 
   			NamePotentialCustomer = @NamePotentialCustomer, 
   			CodeActuallyCustomer = @CodeActuallyCustomer, 
-  			FK_tbl_OfficialPersonelCreator = @FK_tbl_OfficialPersonelCreator, 
   			FK_tbl_OfficialPersonelFolowUp = @FK_tbl_OfficialPersonelFolowUp, 
   			Industry = @Industry, 
   			OwnerShip = @OwnerShip, 
