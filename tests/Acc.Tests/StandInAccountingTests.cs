@@ -1482,6 +1482,36 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheAmendmentsOfABudgetTypeStayWhenItsCreditsAreSavedAgain()
+        {
+            const int code = 2606;
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = code, NameBudgetType = "j26 amended credits", TashkisBudgetType = 1 }));
+            var type = new List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(type, new CL.EntityClasses.Budget.bgBudgetType());
+            var budget = type.Single(t => t.CodeBudgetType == code);
+            foreach (var c in new[] { "26431", "26432" })
+                Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = c, NameHesab_Fa = "j26 amended " + c }));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new List<axCodeStatusKarbar> { new axCodeStatusKarbar { CodeString = "2643%" } }, code));
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetArticleComponent().UpdateEslahieh(new List<CL.EntityClasses.Budget.bgBudgetArticle>
+            {
+                new CL.EntityClasses.Budget.bgBudgetArticle { FK_tbl_bgBudgetType = code, FK_tbl_axCoding = "26431", AmountApprovedEslahieh = 500 },
+                new CL.EntityClasses.Budget.bgBudgetArticle { FK_tbl_bgBudgetType = code, FK_tbl_axCoding = "26432", AmountProposalEslahieh = 300 },
+            }));
+
+            // The credits form saves an approved amount of the first account; both accounts keep their amendments.
+            using (var form = new cynevo.bg.frmBudgetHazineArticle(budget))
+            {
+                form.Show();
+                BudgetRow(form, "26431").Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value = 8000L;
+                Assert.Equal(new[] { "عملیات ثبت با موفقیت انجام شد" }, Click(form, "btnSave_Click"));
+                Click(form, "btnExit_Click");
+            }
+            using (var db = Db())
+                Assert.Equal(new[] { "26431 8000 0 500", "26432 0 300 0" }, db.Query<(string, long, long, long)>("SELECT FK_tbl_axCoding, AmountApproved, AmountProposalEslahieh, AmountApprovedEslahieh FROM tbl_bgBudgetArticle WHERE FK_tbl_bgBudgetType = @code ORDER BY FK_tbl_axCoding", new { code })
+                    .Select(r => string.Join(" ", r.Item1, r.Item2, r.Item3, r.Item4)));
+        }
+
+        [Fact]
         public void TheReceiptFormSettlesAfterItsFirstPaint()
         {
             // Shown at its own size, each grid paints its empty new row once; clearing the row's

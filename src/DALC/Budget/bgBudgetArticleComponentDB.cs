@@ -38,14 +38,18 @@ namespace DALC.Budget
                                                 "    FK_tbl_bgBudgetType," +
                                                 "    FK_tbl_axCoding," +
                                                 "    AmountProposal," +
-                                                "    AmountApproved " +
+                                                "    AmountApproved," +
+                                                "    AmountProposalEslahieh," +
+                                                "    AmountApprovedEslahieh " +
                                                 "  ) " +
                                                 "  VALUES " +
                                                 "  ( " +
                                                  " @FK_tbl_bgBudgetType," +
                                                  " @FK_tbl_axCoding," +
                                                  " @AmountProposal," +
-                                                 " @AmountApproved" +
+                                                 " @AmountApproved," +
+                                                 " @AmountProposalEslahieh," +
+                                                 " @AmountApprovedEslahieh" +
                                                 " ) ");
                 cmd.CommandType = System.Data.CommandType.Text;
                 // The parameters are created once and their values are reset for each item. The
@@ -59,6 +63,10 @@ namespace DALC.Budget
                 cmd.Parameters.Add(AmountProposal);
                 SqlParameter AmountApproved = new SqlParameter(bgBudgetArticle.Parametr.AmountApproved, SqlDbType.BigInt);
                 cmd.Parameters.Add(AmountApproved);
+                SqlParameter AmountProposalEslahieh = new SqlParameter(bgBudgetArticle.Parametr.AmountProposalEslahieh, SqlDbType.BigInt);
+                cmd.Parameters.Add(AmountProposalEslahieh);
+                SqlParameter AmountApprovedEslahieh = new SqlParameter(bgBudgetArticle.Parametr.AmountApprovedEslahieh, SqlDbType.BigInt);
+                cmd.Parameters.Add(AmountApprovedEslahieh);
                 using (SqlConnection con = GeneralDAL.Connection)
                 {
                     try
@@ -77,6 +85,8 @@ namespace DALC.Budget
                                 FK_tbl_bgBudgetType.Value = _Ins.FK_tbl_bgBudgetType;
                                 AmountProposal.Value = _Ins.AmountProposal;
                                 AmountApproved.Value = _Ins.AmountApproved;
+                                AmountProposalEslahieh.Value = _Ins.AmountProposalEslahieh;
+                                AmountApprovedEslahieh.Value = _Ins.AmountApprovedEslahieh;
 
                                 // res_count sums the rows added across all items. It stays 0 only
                                 // when _lst is empty.
@@ -451,6 +461,7 @@ namespace DALC.Budget
                     SqlCommand cmd = new SqlCommand(" SELECT " + _Code.ToString() + " as FK_tbl_bgBudgetType , " +
                                                             "IsNull(tbl_bgBudgetArticle.AmountProposal, 0) as AmountProposal, " +
                                                             "IsNull(tbl_bgBudgetArticle.AmountApproved, 0) as AmountApproved," +
+                                                            "IsNull(tbl_bgBudgetArticle.AmountProposalEslahieh, 0) as AmountProposalEslahieh, IsNull(tbl_bgBudgetArticle.AmountApprovedEslahieh, 0) as AmountApprovedEslahieh, " +
                                                             "tbl_axCoding.Code_Hesabdari as FK_tbl_axCoding, " +
                                                             "tbl_axCoding.NameCode_Fa as NameHesab " +
 
@@ -475,10 +486,13 @@ namespace DALC.Budget
                                 {
                                     bgBudgetArticle bgBudgetArticleLoad = new bgBudgetArticle();
 
-                                    // FetchSQLDRD reads only the five columns this query returns.
-                                    // The longer readers above cannot be reused here, because they
-                                    // ask for Amalkard, Kasr and Ezafe.
+                                    // FetchSQLDRD reads the five shared columns. The longer readers
+                                    // above cannot be reused here, because they ask for Amalkard,
+                                    // Kasr and Ezafe. The amendments are read after it, so that a
+                                    // save of the credits writes them back.
                                     FetchSQLDRD(sqlDRD, bgBudgetArticleLoad);
+                                    bgBudgetArticleLoad.AmountProposalEslahieh = sqlDRD.GetInt64(sqlDRD.GetOrdinal(bgBudgetArticle.Field.AmountProposalEslahieh));
+                                    bgBudgetArticleLoad.AmountApprovedEslahieh = sqlDRD.GetInt64(sqlDRD.GetOrdinal(bgBudgetArticle.Field.AmountApprovedEslahieh));
 
                                     lst.Add(bgBudgetArticleLoad);
                                 }

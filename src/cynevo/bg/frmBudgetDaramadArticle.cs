@@ -278,10 +278,11 @@ namespace cynevo.bg
             // Nothing is written unless at least one row differs from its baseline.
             if (CheckChangeForm())
             {
-                // Only rows whose proposal plus approved exceeds zero are re-inserted. A row with
-                // 0 and 0 is dropped by the delete above.
+                // Only rows whose proposal plus approved plus amendments exceeds zero are
+                // re-inserted, with the amendments they were loaded with. A row of all zeros is
+                // dropped by the delete below.
                 var qru = (from i in GridView.Rows.Cast<DataGridViewRow>()
-                           where i.Tag != null && i.Tag is bgBudgetArticle && (i.Tag as bgBudgetArticle).AmountApproved + (i.Tag as bgBudgetArticle).AmountProposal > 0
+                           where i.Tag != null && i.Tag is bgBudgetArticle && (i.Tag as bgBudgetArticle).AmountApproved + (i.Tag as bgBudgetArticle).AmountProposal + (i.Tag as bgBudgetArticle).AmountProposalEslahieh + (i.Tag as bgBudgetArticle).AmountApprovedEslahieh > 0
                            select i);
 
                 bgBudgetArticleComponent _Comp = new bgBudgetArticleComponent();

@@ -273,13 +273,14 @@ namespace cynevo.bg
                 var _EntityListForSave = GridView.Rows.Cast<DataGridViewRow>()
                             .Where(i => i.Tag != null
                                 && i.Tag is bgBudgetArticle
-                                && (i.Tag as bgBudgetArticle).AmountApproved + (i.Tag as bgBudgetArticle).AmountProposal > 0
+                                && (i.Tag as bgBudgetArticle).AmountApproved + (i.Tag as bgBudgetArticle).AmountProposal + (i.Tag as bgBudgetArticle).AmountProposalEslahieh + (i.Tag as bgBudgetArticle).AmountApprovedEslahieh > 0
                                 );
 
                 bgBudgetArticleComponent _CompBudgetArticle = new bgBudgetArticleComponent();
 
                 // Every stored line for this budget type is deleted before the insert, so saving
-                // replaces the whole set. Rows whose approved plus proposed amount is zero are not
+                // replaces the whole set; the lines carry the amendments they were loaded with.
+                // Rows whose approved, proposed and amended amounts are all zero are not
                 // reinserted and disappear from storage.
                 _CompBudgetArticle.Delete(_ReturnBudgetType.CodeBudgetType);
 
