@@ -1627,6 +1627,19 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ThePurchaseListsProductionReceiptViewListsNoInvoiceWithoutOne()
+        {
+            MakeBaseData();
+            int purchase = SaveSalesInvoice(2783, tashkis: 1).ID;
+            // The menu's purchase list, its view "invoices with a production receipt": the invoice has none.
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmFaktorListNew>("فاکتور خرید"))
+            {
+                Messages(() => Field<System.Windows.Forms.ToolStripComboBox>(list, "toolStripComboBoxSodorResidTolidTypeView").SelectedIndex = 1);
+                Assert.DoesNotContain(purchase, Listed(list, "GridViewListFaktor").Select(t => (t as axFaktorListForShow)?.SN_tbl_axFaktorHead ?? 0));
+            }
+        }
+
+        [Fact]
         public void APurchaseOrSalesListShowsAUserWithoutItsRightsNoDeleteButton()
         {
             var user = ManageApp.User;

@@ -129,7 +129,7 @@ namespace Acc.KharidForush
             // Each of these combos only sets its filter field when an item is selected;
             // SelectedIndex -1 keeps the field's prior value.
             if (toolStripComboBoxSodorResidTolidTypeView.SelectedIndex > -1)
-                filter.IsSodorBargeAnbarForm = toolStripComboBoxSodorResidTolidTypeView.SelectedIndex;
+                filter.IsSodorBargehResidAnbarForm = toolStripComboBoxSodorResidTolidTypeView.SelectedIndex;
             if (toolStripComboBoxSodorSanadTypeView.SelectedIndex > -1)
                 filter.IsSodorSanadForm = toolStripComboBoxSodorSanadTypeView.SelectedIndex;
             if (toolStripComboBoxSodorAnabrTypeView.SelectedIndex > -1)
