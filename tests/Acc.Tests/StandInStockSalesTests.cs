@@ -718,6 +718,23 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnInvoiceTypesStockDisplayChoiceIsSaved()
+        {
+            MakeBaseData();
+            // The stock display form of a cash-only type: code 27 (a code its box takes), the parts' lowest stock, warehouse 27 for both; then تائید.
+            using (var form = new Acc.KharidForush.frmFaktorTypeMogodiKalaShowType(CL.General.TypeCode.Acc_axFaktorTypeMablaghFaghatNaghdi, 27))
+            {
+                Field<System.Windows.Forms.ComboBox>(form, "cmbMogodiKalaShowType").SelectedIndex = 1;
+                Field<Contorols.CodehaView>(form, "txtFK_tbl_IvAnbarGhateMogodi").txtCode.Text = "27";
+                Field<Contorols.CodehaView>(form, "txtFK_tbl_IvAnbarMahsolMogodi").txtCode.Text = "27";
+                Messages(() => Click(form, "btnOk_Click"));
+            }
+            var saved = new axFaktorTypeMogodiKalaShowType { FK_tbl_axFaktorType = 27, Tashkis = 2 };
+            new axFaktorTypeMogodiKalaShowTypeComponent().LoadFaktorTypeMogodiKalaShowType(saved);
+            Assert.Equal((1, 27, 27), (saved.MogodiKalaShowType, saved.FK_tbl_IvAnbarGhateMogodi, saved.FK_tbl_IvAnbarMahsolMogodi));
+        }
+
+        [Fact]
         public void TheQuarterlyFileSumsACustomersInvoicesUnderAnArticlesName()
         {
             MakeBaseData();

@@ -78,13 +78,15 @@ namespace Acc.KharidForush
             if (CheckParametrs())
             {
 
-				axFaktorTypeControlCreditCustomerByQueryComponent frngtrnyc = new axFaktorTypeControlCreditCustomerByQueryComponent();
-				axFaktorTypeControlCreditCustomerByQuery frngtrny = new axFaktorTypeControlCreditCustomerByQuery();
+				axFaktorTypeMogodiKalaShowTypeComponent frngtrnyc = new axFaktorTypeMogodiKalaShowTypeComponent();
+				axFaktorTypeMogodiKalaShowType frngtrny = new axFaktorTypeMogodiKalaShowType();
                 frngtrny.FK_tbl_axFaktorType = txtCodeFaktorType.txtCode.TextInt;
                 frngtrny.Tashkis =  ReturnTashkis();
-                
+                frngtrny.MogodiKalaShowType = cmbMogodiKalaShowType.SelectedIndex;
+                frngtrny.FK_tbl_IvAnbarGhateMogodi = txtFK_tbl_IvAnbarGhateMogodi.txtCode.TextInt;
+                frngtrny.FK_tbl_IvAnbarMahsolMogodi = txtFK_tbl_IvAnbarMahsolMogodi.txtCode.TextInt;
 
-                if (frngtrnyc.InsertFaktorTypeControlCreditCustomerByQuery(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+                if (frngtrnyc.InsertFaktorTypeMogodiKalaShowType(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Focus goes back to the code box so the next invoice type can be entered
                     // straight away.
