@@ -1523,6 +1523,40 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnOrderRowsSecondQuantityTakenFromItsPackIsInTheTotals()
+        {
+            MakeBaseData();
+            // Item 2703, 4 to a pack; an order type that fills the second quantity (packs) from the first.
+            Assert.Equal(BLL.OperationStatus.axKalahaComponentStatus.OperationSuccessful,
+                new axKalahaComponent().InsertKalaha(new axKalaha { Code_Kala = "2703", NameKala_Fa = "کالا 2703", TedadDarBaste1 = 4, TedadDarBaste2 = 1 }));
+            var type = new axFaktorType { Tashkis = 3, CodeFaktorType = 2784, NameFaktorType = "سفارش خرید 2784", AutoTedad2 = true };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 3, Num1 = 2784, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>(), JamAghlam = 4000, JamGhabelPardakht = 4000, JamTedad1 = 4, JamTedad2 = 1 };
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 4, Tedad2 = 1, Gimat = 1000, Mablag = 4000, MablagKhales = 4000 };
+            line.FK_tbl_axKalaha.Code_Kala = "2703";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            // The settings show the second quantity's column.
+            int width = ManageApp.Faktor.FormArticleTedad2Width;
+            ManageApp.Faktor.FormArticleTedad2Width = 80;
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                var form = Reopened(order, list);
+                try
+                {
+                    // 12 typed into the row's first quantity: 3 packs, and the totals count them.
+                    var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewFaktor");
+                    grid.CurrentCell = grid.Rows[0].Cells["clmnTedad1"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "12";
+                    grid.EndEdit();
+                    Assert.Equal(("3", "3"), (Convert.ToString(grid.Rows[0].Cells["clmnTedad2"].Value), Field<System.Windows.Forms.Control>(form, "txtJamTedad2").Text));
+                }
+                finally { form.Dispose(); ManageApp.Faktor.FormArticleTedad2Width = width; }
+            }
+        }
+
+        [Fact]
         public void AnOrderRowsFractionalLevyPercentIsSavedWithItsFraction()
         {
             var order = SaveOrder(2770, out _);

@@ -386,18 +386,18 @@ namespace Acc.KharidForush
                 // The size step runs before the pack conversion, so the pack conversion reads any
                 // quantity the size step has just written. With size mode 2, the second quantity
                 // set from the size is replaced by the pack conversion when one of its branches
-                // applies.
+                // applies. The amounts are recomputed last, from the final quantities.
                 case ColumnSelectName.Tedad1:
-                    FetchMabTakhfifAvarezKol();
                     FetchTedadFromSize();
                     FetchTedadDarBasteFrom1FromKala();
+                    FetchMabTakhfifAvarezKol();
                     break;
                 // This is the mirror case for the second quantity: the pack conversion back to the
-                // first quantity runs last.
+                // first quantity runs before the amounts.
                 case ColumnSelectName.Tedad2:
-                    FetchMabTakhfifAvarezKol();
                     FetchTedadFromSize();
                     FetchTedadDarBasteFrom2FromKala();
+                    FetchMabTakhfifAvarezKol();
                     break;
                 case ColumnSelectName.Sharh:
 
