@@ -1611,6 +1611,42 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnOrdersReceiptForTheRowsOfOneWarehouseTakesThatWarehousesRows()
+        {
+            MakeBaseData();
+            // A purchase order type whose second warehouse step receives into warehouse 27 (type 272) the rows of that warehouse only.
+            var type = new axFaktorType { Tashkis = 3, CodeFaktorType = 2785, NameFaktorType = "سفارش خرید 2785", SodorHavaleAnbarM2 = true };
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2 = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2 = "272";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 = 2;
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 3, Num1 = 2785, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            foreach (var (kala, anbar, radif) in new[] { ("2701", 27, 1), ("2702", 28, 2) })
+            {
+                var line = new frSefareshatArticle { Radif = radif, Tedad1 = 1, Gimat = 1000, Mablag = 1000, MablagKhales = 1000, FK_tbl_IvAnbarArticle = anbar };
+                line.FK_tbl_axKalaha.Code_Kala = kala;
+                order.FK_tbl_frSefareshatArticle.Add(line);
+            }
+            Assert.Equal(DALC.InsertSanadStatus.InsertSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+            // The order chosen in the menu's list, then its "صدور رسید انبار".
+            using (var list = StandInUnjoinedSavesTests.Open<Acc.KharidForush.frmSefareshatList>("سفارشات خرید"))
+            {
+                Listed(list, "GridView");
+                var grid = Field<System.Windows.Forms.DataGridView>(list, "GridView");
+                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().First(r => (r.Tag as frSefareshatList)?.ID == order.ID).Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Messages(() => Click(list, "ToolStripMenuItemSodorBargeResidAnbar_Click"));
+                var receipt = Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<Acc.Anbar.frmAnbarArticle>().Except(before));
+                try
+                {
+                    Assert.Equal(new[] { "2701" }, Field<System.Windows.Forms.DataGridView>(receipt, "GridView").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                        .Select(r => (r.Tag as IvAnbarArticle)?.FK_tbl_axKalaha.Code_Kala).Where(c => !string.IsNullOrEmpty(c)));
+                }
+                finally { receipt.Dispose(); }
+            }
+        }
+
+        [Fact]
         public void AnOrderSavedWithItsDateLeftEmptyIsRefused()
         {
             var order = SaveOrder(2765, out var type);

@@ -76,7 +76,7 @@ namespace Acc.KharidForush
                                     int iCodeAnbarTarf = ReturnReplacedCodeAnbar(axFakLis, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2, CL.General.TypeCode.AnbarCode);
                                     // The article form opens only when articles were loaded. No
                                     // message is shown otherwise.
-                                    if (LoadListArticleForSodorBargeResid(axFakLis, iCodeAnbarType))
+                                    if (LoadListArticleForSodorBargeResid(axFakLis, iCodeAnbar))
                                     {
                                         Acc.Anbar.frmAnbarArticle axFakAnbarArticle = new Anbar.frmAnbarArticle(((GridView.CurrentRow.Tag as CL.EntityClasses.frSefareshatList)), CL.General.TypeCode.AnbarType, iCodeAnbar, iCodeAnbarType, iCodeAnbarTarf, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleDate1TypeM2);
                                         axFakAnbarArticle.MdiParent = this.MdiParent;
@@ -118,7 +118,7 @@ namespace Acc.KharidForush
                 if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
-            else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
+            else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 == 2)
             {
                 if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
