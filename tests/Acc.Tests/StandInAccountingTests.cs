@@ -1722,6 +1722,24 @@ namespace Acc.Tests
             Assert.Equal(new[] { "تاریخ معتبر نیست" }, messages);
         }
 
+        /// <summary>The receipts and payments report opens as itself, not as the bank analysis, whose clicks open a cash document by the clicked group's name.</summary>
+        [Fact]
+        public void TheCashReportOpensAsTheReceiptsAndPaymentsReport()
+        {
+            ReceivedCheque("J26-R2", 4200, new DateTime(2026, 4, 11), "1405/01/22");
+            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
+            {
+                form.MdiParent = MainMenu();
+                form.Show();
+                Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName").SelectedIndex = 0;
+                Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = "J26-R2";
+                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                Assert.Empty(Click(form, "btnOk_Click"));
+                using (var shown = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(before).OfType<Acc.ControlForm.frmReportShow>().Single())
+                    Assert.Equal(CL.General.ReportMode.None, shown.CurrentReportMode);
+            }
+        }
+
         [Fact]
         public void TheItemsTreeGivesAFourthLevelItemItsOwnLevel()
         {

@@ -102,7 +102,7 @@ namespace Acc.Cash.Report
                                 // The report window joins this form's MDI parent, so it stays open
                                 // after this form closes.
                                 frm.MdiParent = this.MdiParent;
-                                frm.FetchReportCashAnalizBankBeTafkikDaryaftPardakht();
+                                frm.FetchReportDaryaftPardakht();
                                 frm.Show();
                             }//if
                             else
