@@ -60,6 +60,10 @@ namespace DALC
                     SanadBargashti.Value = AxCashArt.SanadBargashti;
                     cmd.Parameters.Add(SanadBargashti);
 
+                    SqlParameter EbtalCheq = new SqlParameter(axCashArticle.Fields.EbtalCheq, SqlDbType.Bit);
+                    EbtalCheq.Value = AxCashArt.EbtalCheq;
+                    cmd.Parameters.Add(EbtalCheq);
+
                     SqlParameter DateBargasht = new SqlParameter(axCashArticle.Fields.DateBargasht, SqlDbType.DateTime);
                     DateBargasht.Value = AxCashArt.DateBargasht;
                     cmd.Parameters.Add(DateBargasht);

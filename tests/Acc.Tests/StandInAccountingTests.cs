@@ -1083,6 +1083,31 @@ namespace Acc.Tests
                 Assert.Equal(new long[] { 100, 200 }, db.Query<long>("SELECT Mablag FROM tbl_axCashArticle WHERE FK_tbl_axCashList = @id ORDER BY Radif", new { id = group.ID }));
         }
 
+        /// <summary>
+        /// The cash text file import (frmCashDaryaftTextFile) with its stage 4 document and its cancellation columns
+        /// mapped: a returned line and a cancelled line are saved each with its own flag.
+        /// </summary>
+        [Fact]
+        public void ACashTextImportSavesTheReturnedAndTheCancelledFlagEachInItsOwnField()
+        {
+            using (var form = new Acc.Cash.frmCashDaryaftTextFile())
+            {
+                form.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewTextFile");
+                foreach (var column in new[] { "شماره 1 فرم", "تاریخ فرم", "تشخیص فرم(دریافت-پرداخت)", "شرح فرم", "مبلغ ردیف", "سند مرحله چهارم ردیف", "ابطال ردیف" })
+                    grid.Rows[grid.Rows.Add()].Cells[0].Value = column;
+                Field<System.Windows.Forms.TextBox>(form, "txtSplitTextFile").Text = ";";
+                // As the file button reads the file: its lines.
+                form.GetType().GetField("strReadTextFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(form, new List<string> { "2691;1405/01/14;1;j26 text cash;700;1;0", "2691;1405/01/14;1;j26 text cash;800;0;1" });
+                form.GetType().GetMethod("ImportFileText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal("تعداد 1 فرم ثبت شد", Field<System.Windows.Forms.Label>(form, "lblInform").Text);
+                form.Close();
+            }
+            using (var db = Db())
+                Assert.Equal(new[] { (true, false), (false, true) }, db.Query<(bool, bool)>("SELECT a.SandBarghashti, a.EbtalCheq FROM tbl_axCashArticle a JOIN tbl_axCashList l ON l.SN_tbl_axCashList = a.FK_tbl_axCashList WHERE l.Sharh = N'j26 text cash' ORDER BY a.Mablag"));
+        }
+
         /// <summary>A cash type saved as its form saves it: the form's empty text boxes give empty texts.</summary>
         internal static void SaveCashType(axCashType type)
         {

@@ -681,7 +681,7 @@ namespace Acc.Cash
             if (TextFileClassField.SanadMarhale4Radif != 0)
                 art.SanadBargashti = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Bool(strSplit[TextFileClassField.SanadMarhale4Radif].Trim());
             if (TextFileClassField.EbtalRadif != 0)
-                art.SanadBargashti = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Bool(strSplit[TextFileClassField.EbtalRadif].Trim());
+                art.EbtalCheq = cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Bool(strSplit[TextFileClassField.EbtalRadif].Trim());
             #region Vam
             // The loan instalment column fills MablagGestAslVam, the principal part, alongside the
             // interest and penalty parts below.
