@@ -1836,6 +1836,24 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void F12InAnInvoiceRowsAccountCellOffersTheAccountsReports()
+        {
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,
+                new axFaktorTypeComponent().InsertFaktorType(new axFaktorType { Tashkis = 1, CodeFaktorType = 2757, NameFaktorType = "خرید 2757", clmnHesab = true }));
+            using (var invoice = new Acc.Cash.frmFaktorArticle(CL.General.FaktorType.Voroud, CL.General.FormMode.InsertMode, 2757))
+            {
+                invoice.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(invoice, "GridViewFaktor");
+                grid.CurrentCell = grid.Rows[0].Cells["clmnCodeHesab"];
+                grid.BeginEdit(true);
+                // F12 in the cell (the grid's OnF12KeyDown): the report picker of an account, as the cost centres' cells open theirs.
+                var shown = Messages(() => invoice.GetType().GetMethod("GridViewFaktor_OnF12KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(invoice, new object[] { grid.EditingControl }));
+                Assert.Contains("انتخاب نوع گزارش", shown);
+            }
+        }
+
+        [Fact]
         public void ANewLedgersInvoiceAndOrderListsShowNumberDateAndAmountAndItsInvoiceTheQuantityTitle()
         {
             Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful,

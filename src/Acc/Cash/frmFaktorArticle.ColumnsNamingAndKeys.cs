@@ -794,7 +794,7 @@ namespace Acc.Cash
                     // checks the chosen code. The check must come after the list so it sees the
                     // selected value. The warehouse column uses ShowListF12, while the other
                     // columns go through ManageFormCtrlF12Auto.
-                    ManageFormCtrlF12.ManageFormCtrlF12Auto(this, txt, CL.General.TypeCode.NoeSanad);
+                    ManageFormCtrlF12.ManageFormCtrlF12Auto(this, txt, CL.General.TypeCode.CodeHesab);
                     CheckCodeHesab(txt);
                     break;
                 case ColumnSelectName.CodeAnbar:
