@@ -604,8 +604,9 @@ namespace Acc
 
 		private bool CheckParametrsColumnsFromGrid()
 		{
-			// This passes when at least one column of either amount pair is mapped.
-			if (TextFileClassFiel.Mablag + TextFileClassFiel.Tashkis == 0 && TextFileClassFiel.MablagBedehkar + TextFileClassFiel.MablagBestankar == 0)
+			// This passes when both columns of either amount pair are mapped, as the import reads
+			// the amounts only from a whole pair.
+			if ((TextFileClassFiel.Mablag == 0 || TextFileClassFiel.Tashkis == 0) && (TextFileClassFiel.MablagBedehkar == 0 || TextFileClassFiel.MablagBestankar == 0))
 			{
 				cynevoControl.ErorInSystem("ستونهای مبلغ معتبر نیست");
 				return false;

@@ -1592,6 +1592,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheOtherSystemsTextImportRefusesADebitColumnWithoutItsCreditColumn()
+        {
+            using (var form = new Acc.frmDaryaftFromOther())
+            {
+                form.Show();
+                // The text file system, and a file read: its columns numbered 0 to 16, in the grid's order of types.
+                Field<System.Windows.Forms.ComboBox>(form, "cmbSystemName").SelectedIndex = 2;
+                typeof(Acc.frmDaryaftFromOther).GetField("strReadTextFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(form, new List<string> { "1#1405/01/23#j42 debit only#0#0#28901######row#0#0#0#900#" });
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "GridViewTextFile");
+                for (int i = 0; i < 17; i++)
+                    grid.Rows.Add();
+                // The credit column (16) left without a type: only the debit column (15) holds an amount.
+                grid.Rows[16].Cells[0].Value = "خالی";
+                Assert.Equal(new[] { "ستونهای مبلغ معتبر نیست" }, Click(form, "btnOk_Click"));
+            }
+            using (var db = Db())
+                Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axHeaderSanad WHERE Sharh_Sanad = N'j42 debit only'"));
+        }
+
+        [Fact]
         public void TheReceivedChequesListShowsTheCheque()
         {
             var cheque = ReceivedCheque("J26-L1", 3900, new DateTime(2026, 4, 9), "1405/01/20");
