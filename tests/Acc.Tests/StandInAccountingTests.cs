@@ -516,6 +516,12 @@ namespace Acc.Tests
         {
             list.Show();
             list.LoadAllSanad();
+            return GridRow(list, head);
+        }
+
+        /// <summary>The voucher's row of a voucher list's grid once its background fill has put it there (null after 30 s).</summary>
+        static System.Windows.Forms.DataGridViewRow GridRow(System.Windows.Forms.Form list, axHeaderSanad head)
+        {
             var grid = Field<System.Windows.Forms.DataGridView>(list, "GridViewListSanad");
             System.Windows.Forms.DataGridViewRow row = null;
             for (var until = DateTime.Now.AddSeconds(30); row == null && DateTime.Now < until; System.Threading.Thread.Sleep(50))
@@ -543,6 +549,18 @@ namespace Acc.Tests
                 }
             }
             finally { new axHeaderSanadComponent().RestoreFromGhatei(new axHeaderSanad { ID = head.ID, Mode_Sanad = 1 }); }
+        }
+
+        [Fact]
+        public void TheFinalVoucherListShowsTheTemporaryVouchersOnceTicked()
+        {
+            var head = Voucher("j41 temporary", Row("28801", 55, 0), Row("28802", 0, 55));
+            using (var list = new Acc.Sanad.frmaxSanadListGhatei(Acc.Sanad.SanadListGhateiFormType.SanadGhatei) { MdiParent = MainMenu() })
+            {
+                list.Show();
+                Field<System.Windows.Forms.CheckBox>(list, "ckLoadAsnadMovaghat").Checked = true;
+                Assert.NotNull(GridRow(list, head));
+            }
         }
 
         [Fact]

@@ -357,7 +357,8 @@ namespace Acc.Sanad
             switch (_CurrentSanadListGhateiFormType)
             {
                 case SanadListGhateiFormType.SanadGhatei:
-                    axReportFilter.NumberFilter1 = 1;//ghatei
+                    // Final vouchers only (1), or every voucher (2) while the temporary ones are asked for.
+                    axReportFilter.NumberFilter1 = ckLoadAsnadMovaghat.Checked ? 2 : 1;
                     serSan.LoadAllHeader(axSanadList, axReportFilter);
                     break;
                 case SanadListGhateiFormType.SanadDeleted:
