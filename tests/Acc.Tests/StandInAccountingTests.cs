@@ -1805,6 +1805,36 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCashReportsFormOpensWithTheDatesLastLeftInItsRange()
+        {
+            var names = new List<string>();
+            try
+            {
+                using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht) { MdiParent = MainMenu() })
+                {
+                    form.Show();
+                    var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
+                    date.txtAzDate.Text = "1405/01/10";
+                    date.txtTaDate.Text = "1405/01/20";
+                    // Focus leaves each box, which keeps its date.
+                    foreach (var box in new[] { date.txtAzDate, date.txtTaDate })
+                    {
+                        typeof(System.Windows.Forms.Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+                        names.Add(form.Name + "#" + date.Name + "#" + box.Name);
+                    }
+                }
+                using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht) { MdiParent = MainMenu() })
+                {
+                    form.Show();
+                    var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
+                    Assert.Equal(("1405/01/10", "1405/01/20"), (date.txtAzDate.Text, date.txtTaDate.Text));
+                }
+            }
+            // The other cash report cases start from empty dates.
+            finally { names.ForEach(n => cynevo.controls.cynevoControl.FormOptionSet.DeleteFormOption(n, true)); }
+        }
+
+        [Fact]
         public void TheItemsTreeGivesAFourthLevelItemItsOwnLevel()
         {
             // The item coding's level lengths (2, 2, 3, 4), as the login works them out.

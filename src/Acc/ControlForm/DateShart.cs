@@ -74,19 +74,20 @@ namespace Acc.ControlForm
         }
         private void DateShart_Load(object sender, EventArgs e)
         {
+            // Applies the calendar chosen in the constructor, because the designer always sets the
+            // Shamsi mask. It comes before the saved dates, since setting a mask may clear the box.
+            this.SetMaskText();
             // Runs against the form that hosts this control, so FindForm must already return it.
             // That is true in Load, but not in the constructor.
-            cynevoControl.FormOptionSet.GetFormOption(this.FindForm(), this.Name, new object[] { this.txtTaDate });
+            // The start box first, since its text-changed handler overwrites the end box.
             cynevoControl.FormOptionSet.GetFormOption(this.FindForm(), this.Name, new object[] { this.txtAzDate });
+            cynevoControl.FormOptionSet.GetFormOption(this.FindForm(), this.Name, new object[] { this.txtTaDate });
             // A non-empty ReturnTextLable takes precedence over LabelText when the control loads.
             // LabelText set after Load updates the label again.
             if (!string.IsNullOrEmpty(this.ReturnTextLable))
             {
                 this.lblDateName.Text = this.ReturnTextLable;
             }
-            // Applies the calendar chosen in the constructor, because the designer always sets the
-            // Shamsi mask.
-            this.SetMaskText();
         }
 
         private void btnAzDate_Click(object sender, EventArgs e)
@@ -473,13 +474,14 @@ namespace Acc.ControlForm
 
         private void txtAzDate_Leave(object sender, EventArgs e)
         {
-            // Saves this box's state for the hosting form each time focus leaves it.
-            cynevoControl.FormOptionSet.SetFormOption(FindForm(), sender);
+            // Saves this box's state for the hosting form each time focus leaves it, under the
+            // control's name, as Load reads it back.
+            cynevoControl.FormOptionSet.SetFormOptionAndDataBase(FindForm(), this.Name, sender);
         }
 
         private void txtTaDate_Leave(object sender, EventArgs e)
         {
-            cynevoControl.FormOptionSet.SetFormOption(FindForm(), sender);
+            cynevoControl.FormOptionSet.SetFormOptionAndDataBase(FindForm(), this.Name, sender);
         }
 
         /// <summary>
