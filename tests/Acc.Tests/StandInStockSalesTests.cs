@@ -2435,6 +2435,26 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AReceiptsSaveCheckRefusesAnInvalidSecondDate()
+        {
+            MakeBaseData();
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar = new DateTime(2026, 3, 21);
+            cynevo.Setup.CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar = new DateTime(2027, 3, 20);
+            // A receipt dated on the year's last day (after the other tests' locked and final documents) whose second date has a month 13: the save's header check (frmSaveBoxDialogAnbarArticle.CheckHeaderAnbar) stops there.
+            using (var form = new Acc.Anbar.frmAnbarArticle(new axFaktorList(), CL.General.TypeCode.ResidTolid, 27, 271, 0, 4))
+            using (var box = new Acc.Anbar.frmSaveBoxDialogAnbarArticle(form, Acc.Anbar.SaveBoxDialogFetchTypeForm.AnbarSaveForm))
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtNum1").Text = "2790";
+                Field<Acc.ControlForm.DateView>(form, "txtDate").ReturnDateStr = "1405/12/29";
+                Field<Acc.ControlForm.DateView>(form, "txtDate2").ReturnDateStr = "1405/13/15";
+                Assert.NotEqual(IntPtr.Zero, box.Handle);
+                Assert.False((bool)box.GetType().GetMethod("CheckHeaderAnbar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(Acc.Anbar.frmAnbarArticle) }, null).Invoke(box, new object[] { form }));
+                Assert.Contains("تاریخ 2 وارد شده معتبر نیست", Field<System.Windows.Forms.TextBox>(box, "txtInform").Text);
+            }
+        }
+
+        [Fact]
         public void AKeyInAReportsWarehouseBoxOpensTheWarehouseList()
         {
             MakeBaseData();

@@ -849,7 +849,7 @@ namespace Acc.Anbar
                         }
                     }
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
-                    switch (frm.txtDate.CheckDataeState())
+                    switch (frm.txtDate2.CheckDataeState())
                     {
                         case DateRangState.DateNotToRang:
                             AddThisText("اخطار--> تاریخ 2 وارد شده معتبر نیست");
