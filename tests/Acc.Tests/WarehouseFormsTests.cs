@@ -128,6 +128,17 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheCounterDocumentsEditOpensForAKindWithNoCounterType()
+        {
+            // A kind the dialog looks up no counter type for: it opens titled for an edit, with the empty type that its OK refuses as not set up.
+            using (var form = new cynevo.renvivex.Anbar.frmAnbarHeadBargeMoghabelEditData(cynevo.renvivex.Anbar.AnbarHeadBargeMoghabelEditDataType.HavaleGabegaei, new IvAnbarList(), false))
+            {
+                Assert.Equal("ویرایش ", ((System.Windows.Forms.Control)form.GetType().GetField("grpHead", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text);
+                Assert.Equal(0, form.ReturnAnbarType.SN_tbl_IvAnbarType);
+            }
+        }
+
+        [Fact]
         public void TextImportReadsTheMappedCurrencyTotalIntoTheDocumentHeader()
         {
             using (var form = new Acc.Anbar.frmAnbarDaryaftText())

@@ -27,7 +27,7 @@ namespace cynevo.renvivex.Anbar
 
         public AnbarHeadBargeMoghabelEditDataType ReturnAnbarHeadBargeMoghabelEditDataType { get; set; }
         public IvAnbarListBageMoghabelData ReturnHeadAnbarBageMoghabelData { get; set; }
-        public IvAnbarType ReturnAnbarType { get; set; }
+        public IvAnbarType ReturnAnbarType { get; set; } = new IvAnbarType();
         #region Initial System
         /// <summary>
         /// 
@@ -151,7 +151,7 @@ namespace cynevo.renvivex.Anbar
         private void FetchAnbarTypeToClass(IvAnbarList ivAnbarList)
         {
             // ReturnAnbarType is set only for ResidGabegaei, HavaleTolid and ResidBargashtAzTolid.
-            // Every other case leaves it unchanged.
+            // Every other case leaves the empty type, whose zero serial checkParameters reports.
             switch (ReturnAnbarHeadBargeMoghabelEditDataType)
             {
                 case AnbarHeadBargeMoghabelEditDataType.ResidGabegaei:
