@@ -1753,17 +1753,30 @@ namespace Acc.Tests
                 Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_axUserLogCashArticle WHERE FK_tbl_axCashArticle = @id AND AmaliatType = 8", new { id = cheque.ID }));
         }
 
+        /// <summary>Forgets the dates the cash report form's range kept when focus left its boxes, so a case starts from empty dates.</summary>
+        static void ForgetCashReportDates()
+        {
+            foreach (var box in new[] { "txtAzDate", "txtTaDate" })
+                cynevo.controls.cynevoControl.FormOptionSet.DeleteFormOption("frmReportShartDaryaftPardakht#txtDateForm#" + box, true);
+        }
+
         /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
         static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
         {
-            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
-                return RunReport(form, messages, null, null, null, () =>
-                {
-                    Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = number;
-                    var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
-                    if (formFrom != null) date.txtAzDate.Text = formFrom;
-                    if (formTo != null) date.txtTaDate.Text = formTo;
-                });
+            // Each run starts from empty dates and leaves none kept for the next.
+            ForgetCashReportDates();
+            try
+            {
+                using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
+                    return RunReport(form, messages, null, null, null, () =>
+                    {
+                        Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = number;
+                        var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
+                        if (formFrom != null) date.txtAzDate.Text = formFrom;
+                        if (formTo != null) date.txtTaDate.Text = formTo;
+                    });
+            }
+            finally { ForgetCashReportDates(); }
         }
 
         [Fact]
@@ -1790,6 +1803,7 @@ namespace Acc.Tests
         [Fact]
         public void TheCashReportOpensAsTheReceiptsAndPaymentsReport()
         {
+            ForgetCashReportDates();
             ReceivedCheque("J26-R2", 4200, new DateTime(2026, 4, 11), "1405/01/22");
             using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
             {
@@ -1807,7 +1821,6 @@ namespace Acc.Tests
         [Fact]
         public void TheCashReportsFormOpensWithTheDatesLastLeftInItsRange()
         {
-            var names = new List<string>();
             try
             {
                 using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht) { MdiParent = MainMenu() })
@@ -1820,7 +1833,6 @@ namespace Acc.Tests
                     foreach (var box in new[] { date.txtAzDate, date.txtTaDate })
                     {
                         typeof(System.Windows.Forms.Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
-                        names.Add(form.Name + "#" + date.Name + "#" + box.Name);
                     }
                 }
                 using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht) { MdiParent = MainMenu() })
@@ -1830,8 +1842,7 @@ namespace Acc.Tests
                     Assert.Equal(("1405/01/10", "1405/01/20"), (date.txtAzDate.Text, date.txtTaDate.Text));
                 }
             }
-            // The other cash report cases start from empty dates.
-            finally { names.ForEach(n => cynevo.controls.cynevoControl.FormOptionSet.DeleteFormOption(n, true)); }
+            finally { ForgetCashReportDates(); }
         }
 
         [Fact]
