@@ -764,7 +764,7 @@ namespace Acc.Tests
         /// lists: the shipped ones), the code range typed, then its OK;
         /// returns the data the report window was handed (that window closed), or null when none opened.
         /// </summary>
-        internal static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null, string reportBox = "cmbFileName")
+        internal static System.Data.DataSet RunReport(GeneralFRM.AminControl.FormAmin form, List<string> messages, string codeBox, string from, string to, Action set = null, string reportBox = "cmbFileName", Action<Acc.ControlForm.frmReportShow> shownCheck = null)
         {
             form.MdiParent = MainMenu();
             form.Show();
@@ -783,6 +783,7 @@ namespace Acc.Tests
             var shown = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(before).OfType<Acc.ControlForm.frmReportShow>().SingleOrDefault();
             if (shown == null)
                 return null;
+            shownCheck?.Invoke(shown);
             var data = ReportData(shown);
             shown.Close();
             return data;
@@ -1761,7 +1762,7 @@ namespace Acc.Tests
         }
 
         /// <summary>The receipts and payments report's form run for one cheque number; the date ranges set as given.</summary>
-        static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null)
+        static System.Data.DataSet CashReport(List<string> messages, string number, string formFrom = null, string formTo = null, Action<Acc.ControlForm.frmReportShow> shownCheck = null)
         {
             // Each run starts from empty dates and leaves none kept for the next.
             ForgetCashReportDates();
@@ -1774,7 +1775,7 @@ namespace Acc.Tests
                         var date = Field<Acc.ControlForm.DateShart>(form, "txtDateForm");
                         if (formFrom != null) date.txtAzDate.Text = formFrom;
                         if (formTo != null) date.txtTaDate.Text = formTo;
-                    });
+                    }, shownCheck: shownCheck);
             }
             finally { ForgetCashReportDates(); }
         }
@@ -1803,19 +1804,12 @@ namespace Acc.Tests
         [Fact]
         public void TheCashReportOpensAsTheReceiptsAndPaymentsReport()
         {
-            ForgetCashReportDates();
             ReceivedCheque("J26-R2", 4200, new DateTime(2026, 4, 11), "1405/01/22");
-            using (var form = new Acc.Cash.Report.frmReportShartDaryaftPardakht(CL.General.ReportMode.DaryaftPardakht))
-            {
-                form.MdiParent = MainMenu();
-                form.Show();
-                Field<GeneralFRM.AminControl.ComboBoxAmin>(form, "cmbFileName").SelectedIndex = 0;
-                Field<System.Windows.Forms.TextBox>(form, "txtAzNumCheck").Text = "J26-R2";
-                var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-                Assert.Empty(Click(form, "btnOk_Click"));
-                using (var shown = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(before).OfType<Acc.ControlForm.frmReportShow>().Single())
-                    Assert.Equal(CL.General.ReportMode.None, shown.CurrentReportMode);
-            }
+            var messages = new List<string>();
+            CL.General.ReportMode? mode = null;
+            Assert.NotNull(CashReport(messages, "J26-R2", shownCheck: shown => mode = shown.CurrentReportMode));
+            Assert.Empty(messages);
+            Assert.Equal(CL.General.ReportMode.None, mode);
         }
 
         [Fact]
