@@ -70,6 +70,22 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ACodeBoxThatSkipsTheEnterCheckLeavesOnReturnOnlyNotOnEachKeyTyped()
+        {
+            using (var form = new Form())
+            {
+                var box = new cynevo.renvivex.Control.GadavelSelectCode { NotCheckEnterKeyShowList = true };
+                form.Controls.Add(box);
+                int leaves = 0;
+                box.OnLeaveControlByEnter += () => leaves++;
+                var preview = typeof(Control).GetMethod("OnPreviewKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                foreach (Keys key in new[] { Keys.D1, Keys.D2, Keys.Return })
+                    preview.Invoke(box.txtCode, new object[] { new PreviewKeyDownEventArgs(key) });
+                Assert.Equal(1, leaves);
+            }
+        }
+
+        [Fact]
         public void EnterDoesNotDingButAMultiLineFormKeepsPlainEnter()
         {
             var enter = Press('\r');

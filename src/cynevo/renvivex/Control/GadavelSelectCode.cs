@@ -1307,7 +1307,7 @@ namespace cynevo.renvivex.Control
             set { _NotCheckEnterKeyShowList = value; }
         }
         /// <summary>
-        /// Raised for a plain Return on a valid code, or for any previewed key while
+        /// Raised for a plain Return on a valid code, or for any plain Return while
         /// NotCheckEnterKeyShowList is true.
         /// </summary>
         public event _OnLeaveControlByEnter OnLeaveControlByEnter;
@@ -1315,11 +1315,11 @@ namespace cynevo.renvivex.Control
         #region txtCode_PreviewKeyDown
         private void txtCode_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            // With this flag set, OnLeaveControlByEnter is raised for every key that reaches
-            // PreviewKeyDown, not only Return. The code is not validated and no picker opens.
+            // With this flag set, OnLeaveControlByEnter is raised for a plain Return whatever
+            // the code. The code is not validated and no picker opens.
             if (_NotCheckEnterKeyShowList)
             {
-                if (OnLeaveControlByEnter != null)
+                if (OnLeaveControlByEnter != null && e.KeyData == Keys.Return)
                 {
                     OnLeaveControlByEnter();
                 }
