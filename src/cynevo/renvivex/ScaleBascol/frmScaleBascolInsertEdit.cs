@@ -166,7 +166,7 @@ namespace cynevo.renvivex.ScaleBascol
 
         private void btnCode_Click(object sender, EventArgs e)
         {
-            cynevo.code.NewListShow.ListNameOpen(this, txtCode, CL.General.TypeCode.Users);
+            cynevo.code.NewListShow.ListNameOpen(this, txtCode, CL.General.TypeCode.CashScale);
         }
 
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
@@ -219,7 +219,7 @@ namespace cynevo.renvivex.ScaleBascol
 
         private void txtCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            cynevo.code.NewListShow.ListNameOpen(e, this, txtCode, CL.General.TypeCode.Users, 0);
+            cynevo.code.NewListShow.ListNameOpen(e, this, txtCode, CL.General.TypeCode.CashScale, 0);
         }
     }
 }
