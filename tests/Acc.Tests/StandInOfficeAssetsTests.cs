@@ -569,6 +569,27 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheDepreciationReportTakesAnUnlinkedReceiptsNumberAndDateFromTheCardsReceiptFields()
+        {
+            var card = Card(9173, "کمد", 700000);
+            card.NumFaktorDasti = 12;
+            card.NumResidBargeAnbarDasti = 66;
+            card.DateResidAnbarDasti = new DateTime(2026, 3, 26);
+            card.DateResidAnbarDastiStr = "1405/01/06";
+            card.DateHavaleAnbarDasti = new DateTime(2026, 3, 25);
+            card.DateHavaleAnbarDastiStr = "1405/01/05";
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(card));
+            var filter = new CL.EntityClasses.axReportFilterNew();
+            filter.AzAmvalCartDaraei.CodeCartGaranti = 9173;
+            filter.TaAmvalCartDaraei.CodeCartGaranti = 9173;
+            var data = new System.Data.DataSet();
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalReportComponent().LoadReportAmvalEstehlakDaraei(data, filter));
+            var row = Assert.Single(data.Tables["ReportAmvalEstehlakDaraei"].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(66, Convert.ToInt32(row["NumResidBargeAnbar"]));
+            Assert.Equal("1405/01/06", row["Date1ResidBargeAnbarStr"]);
+        }
+
+        [Fact]
         public void ADecreaseEnteredOnItsFormIsRefusedWithoutAnAmountThenSavedAndListed()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9111, "قفسه", 500000)));

@@ -994,13 +994,13 @@ namespace DALC.Amval
                    " (Case When tbl_AmAmvalCartGaranti.FK_tbl_axFaktorList = 0 then tbl_AmAmvalCartGaranti.DateFaktorDastiStr else tbl_axFaktorHead.Date1Str End) AS DateFaktorStr,  " +
                    " tbl_AmAmvalCartGaranti.NameMoshtariDasti AS NameMoshtari,  " +
                    " tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.NumFaktorDasti else tbl_IvAnbarListHavale.Num1 End) AS NumHavaleBargeAnbar,  " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.NumHavaleBargeAnbarDasti else tbl_IvAnbarListHavale.Num1 End) AS NumHavaleBargeAnbar,  " +
                    " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti else tbl_IvAnbarListHavale.Date1 End) AS Date1HavaleBargeAnbar,  " +
                    " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr else tbl_IvAnbarListHavale.Date1Str End) AS Date1HavaleBargeAnbarStr,  " +
                    " tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.NumFaktorDasti else tbl_IvAnbarListResid.Num1 End) AS NumResidBargeAnbar,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti else tbl_IvAnbarListResid.Date1 End) AS Date1ResidBargeAnbar,  " +
-                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr else tbl_IvAnbarListResid.Date1Str End) AS Date1ResidBargeAnbarStr, " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.NumResidBargeAnbarDasti else tbl_IvAnbarListResid.Num1 End) AS NumResidBargeAnbar,  " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateResidAnbarDasti else tbl_IvAnbarListResid.Date1 End) AS Date1ResidBargeAnbar,  " +
+                   " (Case When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 then tbl_AmAmvalCartGaranti.DateResidAnbarDastiStr else tbl_IvAnbarListResid.Date1Str End) AS Date1ResidBargeAnbarStr, " +
                    
                    //گروه دارای
                    " tbl_GrohDaraei.NameCode_Fa AS GrohDaraei_Name,  " +

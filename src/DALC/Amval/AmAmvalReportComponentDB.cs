@@ -186,13 +186,13 @@ namespace DALC.Amval
             "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_axFaktorList = 0 THEN tbl_AmAmvalCartGaranti.DateFaktorDastiStr ELSE tbl_axFaktorHead.Date1Str End ) AS DateFaktorStr, " +
             "  tbl_AmAmvalCartGaranti.NameMoshtariDasti as NameMoshtari, " +
             "  tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale, " +
-            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 THEN tbl_AmAmvalCartGaranti.NumFaktorDasti ELSE tbl_IvAnbarListHavale.Num1 End ) AS NumHavaleBargeAnbar, " +
+            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 THEN tbl_AmAmvalCartGaranti.NumHavaleBargeAnbarDasti ELSE tbl_IvAnbarListHavale.Num1 End ) AS NumHavaleBargeAnbar, " +
             "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 THEN tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti ELSE tbl_IvAnbarListHavale.Date1 End ) AS Date1HavaleBargeAnbar, " +
             "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListHavale = 0 THEN tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr ELSE tbl_IvAnbarListHavale.Date1Str End ) AS Date1HavaleBargeAnbarStr, " +
             "  tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid, " +
-            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.NumFaktorDasti ELSE tbl_IvAnbarListResid.Num1 End ) AS NumResidBargeAnbar, " +
-            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.DateHavaleAnbarDasti ELSE tbl_IvAnbarListResid.Date1 End ) AS Date1ResidBargeAnbar, " +
-			"  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.DateHavaleAnbarDastiStr ELSE tbl_IvAnbarListResid.Date1Str End ) AS Date1ResidBargeAnbarStr, " +
+            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.NumResidBargeAnbarDasti ELSE tbl_IvAnbarListResid.Num1 End ) AS NumResidBargeAnbar, " +
+            "  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.DateResidAnbarDasti ELSE tbl_IvAnbarListResid.Date1 End ) AS Date1ResidBargeAnbar, " +
+			"  ( CASE When tbl_AmAmvalCartGaranti.FK_tbl_IvAnbarListResid = 0 THEN tbl_AmAmvalCartGaranti.DateResidAnbarDastiStr ELSE tbl_IvAnbarListResid.Date1Str End ) AS Date1ResidBargeAnbarStr, " +
 
 
 
