@@ -257,10 +257,10 @@ namespace DatabaseAssistant
             };
 
             InitilizeStatusForm(style);
-            // The delegate runs on a thread-pool thread while ShowDialog blocks the caller.
-            // InitilizeStatusForm must run first because the worker reaches staus immediately.
+            // The delegate runs on a thread-pool thread while ShowDialog blocks the caller. It
+            // starts once the dialog is shown, so its handle exists for the worker's Invoke calls.
             // Only the Complete handler or the error path closes the dialog.
-            bw.BeginInvoke(null, null);
+            staus.Shown += delegate { bw.BeginInvoke(null, null); };
             staus.ShowDialog();
         }
 
@@ -486,7 +486,7 @@ namespace DatabaseAssistant
                 }
             };
             InitilizeStatusForm(style);
-            bw.BeginInvoke(null, null);
+            staus.Shown += delegate { bw.BeginInvoke(null, null); };
             staus.ShowDialog();
         }
 

@@ -82,6 +82,35 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A network restore (DbAssistant, the restore frmBackup runs when not by query) first copies the file up
+        /// to the share; when that copy fails, its status dialog shows the copy error and, as asked, closes.
+        /// </summary>
+        [Fact]
+        public void ANetworkRestoreWhoseCopyFailsShowsItAndClosesItsDialog()
+        {
+            string missing = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            // Made without its constructors: SMO's connection (Microsoft.Data.SqlClient) cannot start under Mono,
+            // and the failed copy ends the restore before it reaches the server.
+            var assistant = (DatabaseAssistant.DbAssistant)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(DatabaseAssistant.DbAssistant));
+            var restore = new CL.axBackup { BackupSystem = 1, OnErorExit = true, MabdaFolderName = missing, MabdaFileName = "acc.bak", MasirNetworkBackup = missing };
+            // Ten restores: the restore's work runs beside its dialog and reaches the dialog before the dialog's
+            // window is made only now and then.
+            for (int i = 0; i < 10; i++)
+            {
+                bool stuck = false;
+                using (var timer = new Timer { Interval = 10000 })
+                {
+                    // A dialog still open then is closed here, so that a hang fails the case instead of the run.
+                    timer.Tick += (s, e) => { timer.Stop(); stuck = true; Field<Form>(assistant, "staus").DialogResult = DialogResult.Cancel; };
+                    timer.Start();
+                    assistant.PerformRestore(restore, DatabaseAssistant.AnimationStyle.Style1);
+                }
+                Assert.False(stuck);
+                Assert.Equal("اشکال در رونویسی", Field<Form>(assistant, "staus").Controls["label1"].Text);
+            }
+        }
+
+        /// <summary>
         /// The wrapper the text imports (from another system, warehouse, assets) call, IrSyToUni, trims what it
         /// is given and hands back the converter's text without the NULs the converter's fixed buffers end in;
         /// what it cannot convert (null) comes back empty instead of throwing. The letters themselves are the
