@@ -2024,6 +2024,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheTotalCrmOperationsListThePotentialCustomersTextsNotThoseOfTheCustomerOfTheSameCode()
+        {
+            // Potential customer 9174 (type 1) and a customer of the same code (type 0), one number and one text each.
+            var sms = new OfficialSMSList { FK_tbl_OfficialPersonel = ManageApp.User.CodeKarbar, DateSendSMS = DateTime.Now, DateSendSMSstr = "1405/09/24", MessageSMS = "پیامک ۹۱۷۴", TypeSMS = 1, CountArticle = 0 };
+            Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialSMSListComponent().Insert(sms));
+            var texts = new Dictionary<int, OfficialSMSArticle>();
+            foreach (int type in new[] { 1, 0 })
+            {
+                var number = new OfficialCompaniesInformationContactNumber { FK_tbl_OfficialCodeCompanies = "9174", TypeCompanies = type, ContactNumber = "0912917400" + type };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCompaniesInformationContactNumberComponent().Insert(number));
+                texts[type] = new OfficialSMSArticle { FK_tbl_OfficialSMSList = sms, MessageSMSArticle = "پیامک ۹۱۷۴", FK_tbl_OfficialCompaniesInformationContactNumber = number };
+                Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialSMSArticleComponent().Insert(texts[type]));
+            }
+            using (var form = new Acc.Offical.CRM.frmOfficialTotalCRMOperations())
+            {
+                form.Show();
+                ((Acc.Offical.CRM.OfficialCallsCompaniesSelect)Field(form, "officialCallsCompaniesSelect1")).txtCode.Text = "9174";
+                Method(form, "LoadAllSMS");
+                var shown = ((DataGridView)Field(form, "dgvArticleSMS")).Rows.Cast<DataGridViewRow>().Select(r => r.Tag).OfType<OfficialSMSArticle>();
+                Assert.Equal(new[] { texts[1].SN_tbl_OfficialSMSArticle }, shown.Select(a => a.SN_tbl_OfficialSMSArticle));
+            }
+        }
+
+        [Fact]
         public void CallsAreSavedReopenedAndDeleted()
         {
             var calls = new OfficialCallsComponent();

@@ -43,8 +43,8 @@ namespace Acc.Tests
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                 try
                 {
-                    // Two mobile numbers of customer 9138, and a source of each provider (1 MihanSMS, 2 Asanak).
-                    var numbers = new[] { "09120009138", "09130009138" }.Select(n => new OfficialCompaniesInformationContactNumber { FK_tbl_OfficialCodeCompanies = "9138", TypeCompanies = 0, ContactNumber = n }).ToList();
+                    // Two mobile numbers of potential customer 9138, and a source of each provider (1 MihanSMS, 2 Asanak).
+                    var numbers = new[] { "09120009138", "09130009138" }.Select(n => new OfficialCompaniesInformationContactNumber { FK_tbl_OfficialCodeCompanies = "9138", TypeCompanies = 1, ContactNumber = n }).ToList();
                     foreach (var number in numbers)
                         Assert.Equal(ComponentStatus.OperationSuccessful, new OfficialCompaniesInformationContactNumberComponent().Insert(number));
                     foreach (var (code, type, line) in new[] { (9138, 1, "30009138"), (9139, 2, "20009139") })

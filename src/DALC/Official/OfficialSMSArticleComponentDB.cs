@@ -520,13 +520,16 @@ namespace DALC.Official
                                                  " ORDER BY tbl_OfficialSMSList.SN_tbl_OfficialSMSList, tbl_OfficialCompaniesInformationContactNumber.ContactNumber ");
 
                 Pcmd.CommandType = CommandType.Text;
-                // These two parameters are always added, even when the company filter adds no
+                // These three parameters are always added, even when the company filter adds no
                 // clause that uses them; a null code is sent as an empty string.
                 SqlParameter Param = new SqlParameter("@CodeCompanies", SqlDbType.NVarChar);
                 Param.Value = axFil.AzOfficialLetterForShowList.CodeCompanies ?? "";
                 Pcmd.Parameters.Add(Param);
                 Param = new SqlParameter("@CodeCompaniesActually", SqlDbType.NVarChar);
                 Param.Value = axFil.AzOfficialLetterForShowList.CodeCompaniesActually ?? "";
+                Pcmd.Parameters.Add(Param);
+                Param = new SqlParameter("@TypeCompanies", SqlDbType.Int);
+                Param.Value = axFil.AzOfficialLetterForShowList.TypeCompanies;
                 Pcmd.Parameters.Add(Param);
 
                 using (SqlConnection Pconn = DALC.LIB.GeneralDAL.ConnectionCTL)
@@ -623,7 +626,7 @@ namespace DALC.Official
             {
                 return " AND FK_tbl_OfficialCompaniesInformationContactNumber IN " +
                        " ( SELECT SN_tbl_OfficialCompaniesInformationContactNumber FROM tbl_OfficialCompaniesInformationContactNumber " +
-                       " WHERE FK_tbl_OfficialCodeCompanies = @CodeCompanies AND TypeCompanies = 0 ) ";
+                       " WHERE FK_tbl_OfficialCodeCompanies = @CodeCompanies AND TypeCompanies = @TypeCompanies ) ";
             }
             return "";
         }
