@@ -1556,6 +1556,32 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnAccountWithCreditsUnderTwoBudgetTypesIsAmendedWithItsTypesCredit()
+        {
+            Assert.Equal(BLL.OperationStatus.axCodingComponentStatus.OperationSuccessful, new axCodingComponent().CodeHesabAdd(new axCoding { CodeHesab = "26451", NameHesab_Fa = "j26 two types" }));
+            foreach (var (code, approved) in new[] { (2607, 1000L), (2608, 7000L) })
+            {
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeComponent().Insert(new CL.EntityClasses.Budget.bgBudgetType { CodeBudgetType = code, NameBudgetType = "j26 type " + code, TashkisBudgetType = 1 }));
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetTypeLinkByHesabsComponent().Insert(new List<axCodeStatusKarbar> { new axCodeStatusKarbar { CodeString = "2645%" } }, code));
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Budget.bgBudgetArticleComponent().Insert(new List<CL.EntityClasses.Budget.bgBudgetArticle>
+                    { new CL.EntityClasses.Budget.bgBudgetArticle { FK_tbl_bgBudgetType = code, FK_tbl_axCoding = "26451", AmountProposal = approved + 100, AmountApproved = approved } }));
+            }
+            var type = new List<CL.EntityClasses.Budget.bgBudgetType>();
+            new BLL.Budget.bgBudgetTypeComponent().LoadList(type, new CL.EntityClasses.Budget.bgBudgetType());
+
+            // The amendment form of the first type lists the account once, with that type's credit.
+            using (var form = new cynevo.bg.frmBudgetEslahieh(type.Single(t => t.CodeBudgetType == 2607)))
+            {
+                form.Show();
+                var row = BudgetRow(form, "26451");
+                Assert.Equal(1000L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountApproved").Index].Value));
+                Assert.Equal(1100L, Convert.ToInt64(row.Cells[Field<System.Windows.Forms.DataGridViewColumn>(form, "clmnAmountProposal").Index].Value));
+                Assert.Equal(1000, ((CL.EntityClasses.Budget.bgBudgetArticle)row.Tag).Kasr);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void TheReceiptFormSettlesAfterItsFirstPaint()
         {
             // Shown at its own size, each grid paints its empty new row once; clearing the row's

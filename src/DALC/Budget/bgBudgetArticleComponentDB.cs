@@ -244,13 +244,14 @@ namespace DALC.Budget
                                                                         " (Case When TashkisBudgetType = 1 then Sum(MabBedehkar_ArticleSanad - MabBestankar_ArticleSanad) else Sum(MabBestankar_ArticleSanad - MabBedehkar_ArticleSanad) end) FROM tbl_axArticleSanad Where CodeHesab_ArticleSanad = tbl_axCoding.Code_Hesabdari AND IsDeletedArticle = 0 Group By CodeHesab_ArticleSanad), 0) as Amalkard " +
 
                                                             " FROM tbl_axCoding  " +
-                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding " +
+                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding AND tbl_bgBudgetArticle.FK_tbl_bgBudgetType = @FK_tbl_bgBudgetType " +
                                                             " INNER JOIN (SELECT FK_tbl_axCoding as Col FROM tbl_bgBudgetTypeLinkByHesabs Where  FK_tbl_bgBudgetType = " + _Code.ToString() + ") as List ON  Code_Hesabdari LIKE List.Col  " +
                                                             " INNER JOIN tbl_bgBudgetType ON tbl_bgBudgetType.CodeBudgetType = " + _Code.ToString() + " " +
                                                             " Where IsParentCodeHesab = 0 " +
                                                         " ) as tblKol ");
 
                     cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.Parameters.Add(new SqlParameter(bgBudgetArticle.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int) { Value = _Code });
                     using (SqlConnection con = GeneralDAL.Connection)
                     {
                         cmd.Connection = con;
@@ -364,13 +365,14 @@ namespace DALC.Budget
                                                                         " (Case When TashkisBudgetType = 1 then Sum(MabBedehkar_ArticleSanad - MabBestankar_ArticleSanad) else Sum(MabBestankar_ArticleSanad - MabBedehkar_ArticleSanad) end) FROM tbl_axArticleSanad Where CodeHesab_ArticleSanad = tbl_axCoding.Code_Hesabdari AND IsDeletedArticle = 0 Group By CodeHesab_ArticleSanad), 0) as Amalkard " +
 
                                                             " FROM tbl_axCoding  " +
-                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding " +
+                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding AND tbl_bgBudgetArticle.FK_tbl_bgBudgetType = @FK_tbl_bgBudgetType " +
                                                             " INNER JOIN (SELECT FK_tbl_axCoding as Col FROM tbl_bgBudgetTypeLinkByHesabs Where  FK_tbl_bgBudgetType = " + _Code.ToString() + ") as List ON  Code_Hesabdari LIKE List.Col  " +
                                                             " INNER JOIN tbl_bgBudgetType ON tbl_bgBudgetType.CodeBudgetType = " + _Code.ToString() + " " +
                                                             " Where IsParentCodeHesab = 0 " +
                                                         " ) as tblKol ");
 
                     cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.Parameters.Add(new SqlParameter(bgBudgetArticle.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int) { Value = _Code });
                     using (SqlConnection con = GeneralDAL.Connection)
                     {
                         cmd.Connection = con;
@@ -466,11 +468,12 @@ namespace DALC.Budget
                                                             "tbl_axCoding.NameCode_Fa as NameHesab " +
 
                                                             " FROM tbl_axCoding  " +
-                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding " +
+                                                            " LEFT  JOIN tbl_bgBudgetArticle ON tbl_axCoding.Code_Hesabdari = tbl_bgBudgetArticle.FK_tbl_axCoding AND tbl_bgBudgetArticle.FK_tbl_bgBudgetType = @FK_tbl_bgBudgetType " +
                                                             " INNER JOIN (SELECT FK_tbl_axCoding as Col FROM tbl_bgBudgetTypeLinkByHesabs Where  FK_tbl_bgBudgetType = " + _Code.ToString() + ") as List ON  Code_Hesabdari LIKE List.Col  " +
                                                             " Where IsParentCodeHesab = 0 ");
 
                     cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.Parameters.Add(new SqlParameter(bgBudgetArticle.Parametr.FK_tbl_bgBudgetType, SqlDbType.Int) { Value = _Code });
                     using (SqlConnection con = GeneralDAL.Connection)
                     {
                         cmd.Connection = con;
