@@ -1534,6 +1534,49 @@ namespace Acc.Tests
             System.IO.Directory.Delete(folder, true);
         }
 
+        /// <summary>
+        /// The buy-back list's bank file (لیست بازخرید, its disk button): a format of the buy-back
+        /// table with no amount field chosen writes each person's account with his buy-back's
+        /// payable amount.
+        /// </summary>
+        [Fact]
+        public void TheBuyBacksBankFileCarriesEachPersonsPayableBuyBack()
+        {
+            Personnel(967, ("96701", "فرزین"), ("96702", "مهناز"));
+            Accounts(("96701", "2001"), ("96702", "2002"));
+            foreach (var (code, amount) in new[] { ("96701", 4000000L), ("96702", 6000000L) })
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new BLL.Pay.pyBazkharidPersonelComponent().InsertBazkharidPersonel(
+                    new CL.EntityClasses.Pay.pyBazkharidPersonel { FK_tbl_pyPersonel = code, DateAsar = Farvardin1405, DateAsarStr = "1405/01", MablagBazKharidEidiInMahGhabelPardakht = amount }));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pb" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            System.IO.Directory.CreateDirectory(folder);
+            using (var format = new Acc.Pay.Report.frmPayInsertEditFormDisketBank())
+                Assert.Empty(Run(format, () =>
+                {
+                    Box<TextBox>(format, "txtCodeDisket").Text = "967";
+                    Box<TextBox>(format, "txtNameDisket").Text = "سامان بازخرید";
+                    Box<ComboBox>(format, "cmbTypeDisket").SelectedIndex = 11;
+                    Box<ComboBox>(format, "cmbNameTable").SelectedIndex = 2;
+                    Box<ComboBox>(format, "cmbTypeShomareHesab").SelectedIndex = 0;
+                    Box<TextBox>(format, "txtShomareHesabDisket").Text = "7777";
+                    Box<TextBox>(format, "txtMasirFile").Text = folder;
+                    Click(format, "btnOk_Click");
+                }));
+
+            string file = null;
+            var messages = new List<string>();
+            using (var form = Open<Acc.Pay.Report.frmPayReportHogug>("لیست بازخرید"))
+                messages.AddRange(Run(form, () => { ReportRange(form, "96701", "96702"); Click(form, "btnDisket_Click"); }, DialogResult.OK, dialog => messages.AddRange(Run(dialog, () =>
+                {
+                    var formats = Box<ComboBox>(dialog, "cmbSelectDisketType");
+                    formats.SelectedItem = formats.Items.Cast<CL.EntityClasses.Pay.pyInsertEditFormDisketBank>().Single(f => f.CodeDisket == 967);
+                    file = Box<TextBox>(dialog, "txtFile").Text;
+                    Click(dialog, "btnOk_Click");
+                }))));
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "N 2 7777 10000000", "2001 4000000", "2002 6000000" }, System.IO.File.ReadAllLines(file));
+            System.IO.Directory.Delete(folder, true);
+        }
+
         // ------------------------------------------------------------------ tax files
 
         /// <summary>

@@ -102,6 +102,10 @@ namespace DALC.Pay
         {
             if (pyBank.NotLoadZeroMablag)
             {
+                if (pyBank.FieldMablagDisket == "" && pyBank.NameTable == 2)
+                {
+                    return " tbl_pyBazkharidPersonel.MablagBazKharidEidiInMahGhabelPardakht > 0 AND ";
+                }
                 if (pyBank.FieldMablagDisket == "")
                 {
                     return " tbl_pyFishHogug.JamGhabelPardakhtFish > 0 AND ";
@@ -138,6 +142,8 @@ namespace DALC.Pay
             {
                 return pyBank.FieldMablagDisket + " AS Fish_JamGhabelPardakhtFish , \n ";
             }
+            else if (pyBank.NameTable == 2)
+                return " tbl_pyBazkharidPersonel.MablagBazKharidEidiInMahGhabelPardakht  AS Fish_JamGhabelPardakhtFish , \n ";
             else
                 return " tbl_pyFishHogug.JamGhabelPardakhtFish  AS Fish_JamGhabelPardakhtFish , \n ";
         }
