@@ -465,6 +465,24 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A code table entry of the control database read by its serial: the entry of that serial,
+        /// not the one of the code and type the object held before.
+        /// </summary>
+        [Fact]
+        public void AControlDatabaseCodeTableEntryIsReadByItsSerial()
+        {
+            var gadavel = new BLL.Pay.pyGadavelComponent();
+            var ctl = CL.General.GadavelControlDataBase.DataBaseCtl;
+            foreach (var code in new[] { 1, 2 })
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, gadavel.InsertGadavel(new CL.EntityClasses.Pay.pyGadavel { CodeGadavel = code, SharhGadavel = "جدول 965 ردیف " + code, GadavelType = "Test_965" }, ctl));
+            var listed = new List<CL.EntityClasses.Pay.pyGadavel>();
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, gadavel.LoadGadavel(listed, new CL.EntityClasses.Pay.pyGadavel { GadavelType = "Test_965" }, ctl));
+            var read = new CL.EntityClasses.Pay.pyGadavel { SN_tbl_pyGadavel = listed.Single(g => g.CodeGadavel == 2).SN_tbl_pyGadavel, CodeGadavel = 1, GadavelType = "Test_965" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, gadavel.LoadGadavelFromSerial(read, ctl));
+            Assert.Equal("جدول 965 ردیف 2", read.SharhGadavel);
+        }
+
+        /// <summary>
         /// Deleting the job record (اطلاعات شغلی) of a person who has none on or before the month
         /// deletes nothing: it is not reported as done and no deletion goes into the user log.
         /// </summary>

@@ -128,12 +128,10 @@ namespace BLL.Pay
         /// <returns>وضعیت عمل</returns>
         public ComponentStatus LoadGadavelFromSerial(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
-            // In the control database this calls LoadGadavelFromCodeAndTypeCTL, not a serial lookup, so on
-            // that database the code and type on pyGad decide which row is read.
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
             if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseCtl)
             {
-                OperationStatus opStatus = pg.LoadGadavelFromCodeAndTypeCTL(pyGad);
+                OperationStatus opStatus = pg.LoadGadavelFromSerialCTL(pyGad);
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
