@@ -465,6 +465,24 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// A naming entry of the control database renamed, then deleted: the label read from the
+        /// control database's names follows each change.
+        /// </summary>
+        [Fact]
+        public void AControlDatabaseNameFollowsItsRenameAndDelete()
+        {
+            var naming = new BLL.Pay.pyNamingComponent();
+            var ctl = CL.General.NamingControlDataBase.DataBaseCtl;
+            foreach (var name in new[] { "نام اول", "نام دوم" })
+            {
+                Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, naming.InsertNaming(new CL.EntityClasses.Pay.pyNaming { NameField = "Test_966", NameSystem = "آزمون", NameForm = name }, ctl));
+                Assert.Equal(name, BLL.Pay.pyNamingComponent.ReturnNameField("Test_966", "پیش فرض", ctl));
+            }
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, naming.DeleteNaming(new CL.EntityClasses.Pay.pyNaming { NameField = "Test_966" }, ctl));
+            Assert.Equal("پیش فرض", BLL.Pay.pyNamingComponent.ReturnNameField("Test_966", "پیش فرض", ctl));
+        }
+
+        /// <summary>
         /// A code table entry of the control database read by its serial: the entry of that serial,
         /// not the one of the code and type the object held before.
         /// </summary>

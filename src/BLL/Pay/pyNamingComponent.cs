@@ -20,11 +20,13 @@ namespace BLL.Pay
     public class pyNamingComponent
     {
         /// <summary>
-        /// Fills the CTL cache list in place. The list is not replaced here, so the caller must
+        /// Refills the CTL cache list in place: it is cleared, not replaced, so the caller must
         /// have created it beforehand.
         /// </summary>
         public static void LoadAllNamingCTL()
         {
+            cynevo.Setup.CynevoSettingItem.ReturnListNamingCTL.Clear();
+
             pyNamingComponent oPyNamingComponent = new pyNamingComponent();
 
             oPyNamingComponent.LoadNaming(cynevo.Setup.CynevoSettingItem.ReturnListNamingCTL, NamingControlDataBase.DataBaseCtl);
@@ -139,8 +141,7 @@ namespace BLL.Pay
                 switch (oPyNamingDB.InsertNamingCTL(pyNam))
                 {
                     case OperationStatus.OperationSuccessful:
-                        // The CTL list is reloaded in place, so entries already in it are not
-                        // cleared first.
+                        // The CTL list is cleared and reloaded in place.
                         LoadAllNamingCTL(); 
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
