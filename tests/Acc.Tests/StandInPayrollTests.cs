@@ -191,6 +191,21 @@ namespace Acc.Tests
             }
         }
     
+        /// <summary>
+        /// A person's move between insurance offices (انتقال بین دفاتر بیمه) listed with the
+        /// person's full name.
+        /// </summary>
+        [Fact]
+        public void AMoveBetweenInsuranceOfficesIsListedWithThePersonsName()
+        {
+            Personnel(963, ("96301", "بهمن"));
+            BaseData(964);
+            var moves = new BLL.Pay.MoveBetweenDafaterBime.pyMoveBetweenDafaterBimeComponent();
+            Assert.True(moves.Insert(new CL.EntityClasses.Pay.pyMoveBetweenDafaterBime.pyMoveBetweenDafaterBime { FK_tbl_pyPersonel = "96301", FK_tbl_pyDaftarBimeOrigin = 963, FK_tbl_pyDaftarBimeDestination = 964, DateMove = Farvardin1405, DateMoveStr = "1405/01/01" }));
+            var listed = moves.Load(new CL.EntityClasses.Pay.pyMoveBetweenDafaterBime.pyMoveBetweenDafaterBimeFilter { DateAsar = Farvardin1405, AzCodePersonely = "96301", TaCodePersonely = "96301" });
+            Assert.Equal(new[] { ("بهمن آزمون", "نام 963", "نام 964") }, listed.Select(m => (m.NamePerson, m.NameDaftarBimeOrigin, m.NameDaftarBimeDestination)));
+        }
+
         static T Box<T>(object form, string name) where T : class
         {
             return Field<T>(form, name);

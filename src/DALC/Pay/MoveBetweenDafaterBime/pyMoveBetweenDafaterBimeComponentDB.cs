@@ -80,7 +80,7 @@ namespace DALC.Pay.MoveBetweenDafaterBime
                                "           t.DateAsar <= @DateAsar " +
                                " ) " +
                                "   SELECT SN_tbl_pyMoveBetweenDafaterBime " +
-                               "         , person.NamePersonel + ' ' + person.FamilyPersonel " +
+                               "         , person.NamePersonel + ' ' + person.FamilyPersonel as NamePerson " +
                                "       ,DateMoveStr as DateMove " +
                                "       ,origin.NameDaftarBime as NameDaftarBimeOrigin " +
                                "       ,origin.RadifPeymanDaftarBime as RadifPeymanOrigin " +
