@@ -117,5 +117,32 @@ namespace Acc.Tests
                 Assert.Equal(("7", "7,000"), ((string)grid.Rows[0].Cells[percent.Index].Value, (string)grid.Rows[0].Cells[amount.Index].Value));
             }
         }
+
+        /// <summary>
+        /// The daily cash sale's row dialog (syviRo.Control.frmFaktorArticleEdit) on a row of 3 at
+        /// 2.667 (8): its add button pressed three times gives 6 at the row's price, 16, and not an
+        /// amount worked up from each step's rounded price (11, 14, 17).
+        /// </summary>
+        [Fact]
+        public void TheCashSaleRowDialogsAddButtonKeepsTheRowsPrice()
+        {
+            var article = new axFaktorArticle { Tedad1 = 3, Gimat = 2.667, Mablag = 8 };
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var grid = new GeneralFRM.FennotroControl.GridViewFennotro { AllowUserToAddRows = false };
+                grid.Columns.AddRange(new GeneralFRM.AminControl.GridViewTextBoxColumnAmin { Name = "clmnTedad1" }, new GeneralFRM.AminControl.GridViewTextBoxColumnAmin { Name = "clmnMablag" });
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows.Add("3", "8");
+                grid.Rows[0].Tag = article;
+                using (var dialog = new syviRo.Control.frmFaktorArticleEdit(grid, grid.Rows[0]))
+                {
+                    for (int i = 0; i < 3; i++)
+                        Call(dialog, "btnEzafe_Click", null, System.EventArgs.Empty);
+                    Call(dialog, "btnOk_Click", null, System.EventArgs.Empty);
+                }
+            }
+            Assert.Equal((6d, 16L), (article.Tedad1, article.Mablag));
+        }
     }
 }

@@ -100,10 +100,11 @@ namespace syviRo.Control
 
         private void txtTedad1_TextChanged(object sender, EventArgs e)
         {
-            // Amount is price times quantity rounded to a whole number, then price is recomputed
-            // from that amount to 3 decimals. Example: price 2.5 and quantity 3 give 7.5, which is
-            // stored as 8, and the price then becomes 2.667.
-            txtMablag.SetTextLong(Convert.ToInt64(txtQimat.TextDouble * txtTedad1.TextDouble));
+            // Amount is the row's stored price times quantity rounded to a whole number, then the
+            // price shown is recomputed from that amount to 3 decimals. Example: price 2.5 and
+            // quantity 3 give 7.5, which is stored as 8, and the price shown becomes 2.667. The
+            // next change starts again from the stored 2.5, so the rounding does not add up.
+            txtMablag.SetTextLong(Convert.ToInt64((_ReturnRow.Tag as axFaktorArticle).Gimat * txtTedad1.TextDouble));
             // With quantity 0 the amount is 0 and 0/0 is NaN, so the price is left unchanged.
             if (!double.IsNaN(txtMablag.TextLong / txtTedad1.TextDouble))
                 txtQimat.SetTextDouble(NumbersTools.RoundingDouble(txtMablag.TextLong / txtTedad1.TextDouble, 3));
