@@ -416,6 +416,24 @@ namespace Acc.Tests
         }
     
         /// <summary>
+        /// The shift close on a code that no shift has: an end time typed and the read-sales button,
+        /// which the free mode leaves enabled, pressed; no shift is stored under that code.
+        /// </summary>
+        [Fact]
+        public void TheShiftCloseStoresNoShiftForACodeWithoutOne()
+        {
+            using (var form = new syviRo.Faktors.cpeds.frmCashShiftWorkClose { MdiParent = MainMenu() })
+            {
+                Run(form, () => Field<cynevo.renvivex.Control.GadavelSelectCode>(form, "txtCodeShift").txtCode.SetTextInt(3599));
+                Field<GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox>(form, "txtDateEndShift").ReturnDateStr = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(DateTime.Today);
+                Field<GeneralFRM.FennotroControl.PayControl.PayHourAndMin>(form, "txtTimeEndShift").SetTime(DateTime.Today.AddHours(23));
+                Run(form, () => Click(form, "btnReadDataForush_Click"));
+            }
+            using (var conn = Db())
+                Assert.Equal(0, conn.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_frCashShiftWork WHERE CodeCashShiftWork = 3599"));
+        }
+    
+        /// <summary>
         /// 7. Linked forms (ارتباط بین فرمها): from the sales invoice list, on the second of two
         /// invoices, the window opens on the outgoing invoices; from the order list it opens too.
         /// </summary>

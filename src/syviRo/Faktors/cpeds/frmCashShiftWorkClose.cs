@@ -31,8 +31,8 @@ namespace syviRo.Faktors.cpeds
         }
         private void btnReadDataForush_Click(object sender, EventArgs e)
         {
-            // A shift must be loaded with a non-zero code before sales data can be read.
-            if (ReturnCashShiftWork != null && ReturnCashShiftWork.CodeCashShiftWork != 0)
+            // A stored shift must be loaded (a non-zero serial) before sales data can be read.
+            if (ReturnCashShiftWork != null && ReturnCashShiftWork.SN_tbl_frCashShiftWork != 0)
             {
                 if (CheckDateEnd())
                 {
