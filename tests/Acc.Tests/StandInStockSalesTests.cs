@@ -324,6 +324,28 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheBranchesFormTakesANameOfLettersAndSavesIt()
+        {
+            using (var form = new syviRo.form.Ixledor.frmInsertEditBranch())
+            {
+                form.Show();
+                var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
+                Messages(() => Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2795");
+                // Typed into the name box key by key: the letters and the space go in as the digits do.
+                foreach (var typed in "شعبه 2795")
+                {
+                    var key = new System.Windows.Forms.KeyPressEventArgs(typed);
+                    typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(name, new object[] { key });
+                    Assert.False(key.Handled, typed.ToString());
+                }
+                name.Text = "شعبه 2795";
+                Messages(() => Click(form, "btnOk_Click"));
+                using (var conn = Db())
+                    Assert.Equal("شعبه 2795", conn.ExecuteScalar<string>("SELECT NameBranch FROM tbl_axBranch WHERE CodeBranch = 2795"));
+            }
+        }
+
+        [Fact]
         public void ABillOfMaterialsIsSavedReloadedAndItsPartsReplaced()
         {
             MakeBaseData();
