@@ -976,6 +976,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ASerialPickersSplitDeleteOfASerialWhoseReceiptIsGoneIsRefused()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2702", 1, 300));
+            receipt.ListAnbarArticle[0].SerialKalaList = new List<axSerialKala> { new axSerialKala { SerialKala = "SR-55", Tedad1 = 1 } };
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            // An issue's grid as the picker reads it: its item and quantity columns.
+            var lines = new GeneralFRM.FennotroControl.GridViewFennotro();
+            lines.Columns.Add("clmnCodeKala", "");
+            lines.Columns.Add("clmnTedad1", "");
+            using (var picker = new cynevo.renvivex.ControlAcc.frmInsertDataBySerialKala(NewDocument(2, 272), 27, "2702", lines))
+            {
+                picker.Show();
+                var grid = Field<System.Windows.Forms.DataGridView>(picker, "dgvSerial");
+                var serial = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (r.Tag as CL.EntityClasses.Accounting.SerialKala.SerialKalaForSelect)?.SerialKala == "SR-55");
+                // The receipt deleted meanwhile (at another desk), then the row's split delete column clicked and confirmed.
+                Assert.Equal("", new DALC.Warehouse.Validation.BeforeDelete().Validate(receipt.SN_tbl_IvAnbarList));
+                var texts = StandInOfficeAssetsTests.Answering(() => picker.GetType().GetMethod("dgvSerial_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(picker, new object[] { grid, new System.Windows.Forms.DataGridViewCellEventArgs(Field<System.Windows.Forms.DataGridViewColumn>(picker, "clmnDeleteSpliteSerial").Index, serial.Index) }));
+                Assert.Contains(texts, t => t.StartsWith("امکان حذف این ردیف وجود ندارد"));
+            }
+        }
+
+        [Fact]
         public void AnInvoiceLinesSerialDialogTakesASerialOnce()
         {
             MakeBaseData();

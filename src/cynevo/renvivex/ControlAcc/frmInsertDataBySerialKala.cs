@@ -748,7 +748,7 @@ namespace cynevo.renvivex.ControlAcc
                 }
                 else
                 {
-                    ErorInSystem("امکان حذف این ردیف وجود ندارد. " + Environment.NewLine + $"سریال برگه اصلی {bargeHavaleGhadim.FK_tbl_AnbarListMoghabel} {Environment.NewLine}" + $" سریال برگه رسید {bargeHavaleGhadim.SN_tbl_IvAnbarList} {Environment.NewLine} " + $" شماره برگه رسید {bargeHavaleGhadim.Num1} {Environment.NewLine} ");
+                    ErorInSystem("امکان حذف این ردیف وجود ندارد. " + Environment.NewLine + $"سریال برگه اصلی {bargeHavaleGhadim?.FK_tbl_AnbarListMoghabel} {Environment.NewLine}" + $" سریال برگه رسید {bargeHavaleGhadim?.SN_tbl_IvAnbarList} {Environment.NewLine} " + $" شماره برگه رسید {bargeHavaleGhadim?.Num1} {Environment.NewLine} ");
                 }
 
             }
