@@ -157,6 +157,41 @@ namespace Acc.Tests
             return rows;
         }
 
+        /// <summary>
+        /// The linked forms window's warehouse documents of an order (frmLinkFormByOtherForm: the plain filter's
+        /// list) and the warehouse documents' list with the invoice and order number columns on, in the modes
+        /// "2-in one line" and "3-all numbers": the document is listed.
+        /// </summary>
+        [Fact]
+        public void AnOrdersWarehouseDocumentIsListedWithTheNumberColumnsOn()
+        {
+            MakeBaseData();
+            var receipt = NewDocument(1, 271, ("2701", 1, 100));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(receipt, false));
+            int order;
+            using (var conn = Db())
+            {
+                order = conn.ExecuteScalar<int>("INSERT INTO tbl_frSefareshatList (Num1, Date1, IsDelete) OUTPUT INSERTED.SN_tbl_frSefareshatList VALUES (2768, @d, 0)", new { d = DateTime.Today });
+                conn.Execute("INSERT INTO tbl_axLinkSefareshatByAnbarList (FK_tbl_frSefareshatList, FK_tbl_IvAnbarList) VALUES (@order, @doc)", new { order, doc = receipt.SN_tbl_IvAnbarList });
+            }
+            var before = (ManageApp.Anbar.HeadNumFaktors, ManageApp.Anbar.TypeJointblFaktorBytblFaktor, ManageApp.Anbar.HeadNumSefareshs, ManageApp.Anbar.TypeJointblFaktorBytblSefareshat);
+            try
+            {
+                foreach (var mode in new[] { CL.Entities.Enums.JoinFaktorblFaktorKind.JoindedFaktor, CL.Entities.Enums.JoinFaktorblFaktorKind.JoinedFaktor_MotalebeyeForush })
+                {
+                    (ManageApp.Anbar.HeadNumFaktors, ManageApp.Anbar.TypeJointblFaktorBytblFaktor, ManageApp.Anbar.HeadNumSefareshs, ManageApp.Anbar.TypeJointblFaktorBytblSefareshat) = (true, mode, true, mode);
+                    var rows = new List<IvAnbarList>();
+                    Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarListComponent().LoadIvAnbarList(rows, new IvAnbarList { FK_tbl_axSefareshList = order }));
+                    Assert.Equal(receipt.SN_tbl_IvAnbarList, Assert.Single(rows).SN_tbl_IvAnbarList);
+                    Assert.Contains(receipt.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
+                }
+            }
+            finally
+            {
+                (ManageApp.Anbar.HeadNumFaktors, ManageApp.Anbar.TypeJointblFaktorBytblFaktor, ManageApp.Anbar.HeadNumSefareshs, ManageApp.Anbar.TypeJointblFaktorBytblSefareshat) = before;
+            }
+        }
+
         static double Stock(string kala)
         {
             var mogodi = new IvAnbarMogodiKala();

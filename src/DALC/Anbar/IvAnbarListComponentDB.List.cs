@@ -74,8 +74,8 @@ namespace DALC.Anbar
                 sqlStringLoadNameMarkaz1() +
                 sqlStringLoadNameMarkaz2() +
                 sqlStringLoadNameMarkaz3() +
-                " \t(Takhfif1 + Takhfif2 + Takhfif3) AS Takhfif,    " +
-                "\t(Avarez1 + Avarez2 + Avarez3) AS Avarez,        " + GeneralDAL.ReturnNameFieldNameKarbar("", "") +
+                " \t(tbl_IvAnbarList.Takhfif1 + tbl_IvAnbarList.Takhfif2 + tbl_IvAnbarList.Takhfif3) AS Takhfif,    " +
+                "\t(tbl_IvAnbarList.Avarez1 + tbl_IvAnbarList.Avarez2 + tbl_IvAnbarList.Avarez3) AS Avarez,        " + GeneralDAL.ReturnNameFieldNameKarbar("", "") +
                 " \tFROM         " +
                 "\t\t\ttbl_IvAnbarList        "
                 + GeneralDAL.ReturnLeftJoinKarbarName("tbl_IvAnbarList.FK_tbl_Users")

@@ -265,8 +265,8 @@ namespace DALC.Anbar
                 sqlStringLoadNameMarkaz1() +
                 sqlStringLoadNameMarkaz2() +
                 sqlStringLoadNameMarkaz3() +
-                " \t(Takhfif1 + Takhfif2 + Takhfif3) AS Takhfif,    " +
-                "\t(Avarez1 + Avarez2 + Avarez3) AS Avarez,        " + GeneralDAL.ReturnNameFieldNameKarbar("", "") +
+                " \t(tbl_IvAnbarList.Takhfif1 + tbl_IvAnbarList.Takhfif2 + tbl_IvAnbarList.Takhfif3) AS Takhfif,    " +
+                "\t(tbl_IvAnbarList.Avarez1 + tbl_IvAnbarList.Avarez2 + tbl_IvAnbarList.Avarez3) AS Avarez,        " + GeneralDAL.ReturnNameFieldNameKarbar("", "") +
                 " \tFROM         " +
                 "\t\t\ttbl_IvAnbarList        "
                 + GeneralDAL.ReturnLeftJoinKarbarName("tbl_IvAnbarList.FK_tbl_Users")
@@ -274,6 +274,8 @@ namespace DALC.Anbar
                 + sqlStringLeftJoinAnbarType()
                 + GeneralDAL.LoadKarbarJoinForStatus.LoadAnbarTypeByKarbarJoinForReport("tbl_IvAnbarType.SN_tbl_IvAnbarType")
                 + sqlStringLeftJoinHeaderSanad()
+                + sqlStringLeftJoinFaktorList()
+                + sqlStringLeftJoinSefareshatList()
                 + sqlStringLeftJoinAnbarName()
                 + sqlStringLeftJoinAnbarNameMoghabel()
                 + sqlStringLeftJoinGroh1()
@@ -357,11 +359,11 @@ namespace DALC.Anbar
                 {
                     return
                         " ISNull((SELECT STRING_AGG( tbl_axFaktorHead.Num1,'_')" +
-                        ",tbl_IvAnbarList.SN_tbl_IvAnbarList FROM tbl_axLinkFaktorByAnbarList " +
+                        " FROM tbl_axLinkFaktorByAnbarList " +
                            "LEFT  JOIN " +
                            " tbl_axFaktorHead ON tbl_axLinkFaktorByAnbarList.FK_tbl_axFaktorList = tbl_axFaktorHead.SN_tbl_axFaktorHead AND tbl_axFaktorHead.IsDelete = 0  " +
                             "WHERE tbl_axLinkFaktorByAnbarList.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList " +
-                            "Group by tbl_IvAnbarList.SN_tbl_IvAnbarList),0) AS str_Num_Faktors ,  ";
+                            "),0) AS str_Num_Faktors ,  ";
                 }
                 else
                 {
@@ -451,11 +453,11 @@ namespace DALC.Anbar
                 if (ManageApp.Anbar.TypeJointblFaktorBytblSefareshat == CL.Entities.Enums.JoinFaktorblFaktorKind.JoindedFaktor)
                 {
                     return
-                        " ISNull((SELECT STRING_AGG( tbl_frSefareshatList.Num1,'_') , tbl_IvAnbarList.SN_tbl_IvAnbarList  FROM tbl_axLinkSefareshatByAnbarList " +
+                        " ISNull((SELECT STRING_AGG( tbl_frSefareshatList.Num1,'_')  FROM tbl_axLinkSefareshatByAnbarList " +
                            "LEFT  JOIN " +
                            " tbl_frSefareshatList ON tbl_axLinkSefareshatByAnbarList.FK_tbl_frSefareshatList = tbl_frSefareshatList.SN_tbl_frSefareshatList AND tbl_frSefareshatList.IsDelete = 0  " +
                             "WHERE tbl_axLinkSefareshatByAnbarList.FK_tbl_IvAnbarList = tbl_IvAnbarList.SN_tbl_IvAnbarList " +
-                            "Group By tbl_IvAnbarList.SN_tbl_IvAnbarList),0) AS str_FK_tbl_axSefareshList ,  ";
+                            "),0) AS str_FK_tbl_axSefareshList ,  ";
                 }
                 else
                 {
