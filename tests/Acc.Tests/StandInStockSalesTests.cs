@@ -2561,5 +2561,30 @@ namespace Acc.Tests
                 Assert.Equal(("27", "انبار 27"), (box.txtAzCode.Text, box.txtAzName.Text));
             }
         }
+
+        [Fact]
+        public void ACashGoodsGroupSavesTheItemTickedInItsGoodsTree()
+        {
+            MakeBaseData();
+            // The register's goods group window (frmKalaCashGoruh): group 2786 with item 2701 ticked in its tree, then OK.
+            var groups = new BLL.KharidForush.frKalaCashGoruhComponent();
+            try
+            {
+                using (var form = new cynevo.renvivex.frmKalaCashGoruh())
+                {
+                    form.Show();
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtCode").Text = "2786";
+                    Field<GeneralFRM.FennotroControl.TextBoxFennotro>(form, "txtName").Text = "گروه 2786";
+                    Field<cynevo.renvivex.Control.TreeViewSelectNodeState>(form, "treeViewSelectNodeState1").FindToTreeView("2701");
+                    Assert.Contains("عملیات با موفقیت انجام شد", Messages(() => Click(form, "btnOk_Click")));
+                }
+                using (var conn = Db())
+                    Assert.Equal(new[] { "2701" }, conn.Query<string>("SELECT FK_tbl_axKalaha FROM tbl_frKalaCashGoruhLinkedKala WHERE FK_tbl_frKalaCashGoruh = 2786").ToArray());
+            }
+            finally
+            {
+                groups.Delete(new CL.EntityClasses.KharidForush.frKalaCashGoruh { CodeGoruh = 2786 });
+            }
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace cynevo.renvivex
         {
             InitializeComponent();
             // Placed after InitializeComponent because the tree control is created there.
-            treeViewSelectNodeState1.LoadListCodeHa(CL.General.TypeCode.axSooratHesab);
+            treeViewSelectNodeState1.LoadListCodeHa(CL.General.TypeCode.KalaNew);
         }
 
         private void btnOk_Click(object sender, EventArgs e)
