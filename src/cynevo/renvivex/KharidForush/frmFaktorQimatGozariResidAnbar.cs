@@ -241,10 +241,12 @@ namespace cynevo.renvivex.KharidForush
 
         /// <summary>
         /// This keeps the tag in step when the new price cell changes through this event rather
-        /// than through typing.
+        /// than through typing. A row whose entity is not in its Tag yet is skipped: under Mono,
+        /// LoadData's Rows.Add raises this before the Tag is set, and that entity already holds
+        /// the value.
         /// </summary>
         private void dgvList_OnCellTextChange(DataGridViewCellEventArgs e) {
-            if (e.ColumnIndex == clmnGimatNew.Index) {
+            if (e.ColumnIndex == clmnGimatNew.Index && this.dgvList.Rows[e.RowIndex].Tag is CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar) {
                 (this.dgvList.Rows[e.RowIndex].Tag as CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar).GimatNew_Anbar = dgvList.ReturnValueCell(e).ToDecimal();
             }
         }
