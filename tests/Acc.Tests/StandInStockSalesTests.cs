@@ -2586,5 +2586,47 @@ namespace Acc.Tests
                 groups.Delete(new CL.EntityClasses.KharidForush.frKalaCashGoruh { CodeGoruh = 2786 });
             }
         }
+
+        [Fact]
+        public void AReceiptsNewPriceTypedWithAFractionIsSavedWithIt()
+        {
+            MakeBaseData();
+            // A purchase invoice of 2 of 2701 at 1500 and 1 of 2702 at 4000, received at once into warehouse 27.
+            var head = SaveSalesInvoice(2787, tashkis: 1);
+            var type = head.FK_tbl_axFaktorType;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleAutomaticType = 1;
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar = "27";
+            type.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType = "271";
+            new cynevo.renvivex.amisaskhfc.SodorBargeOnlineAnbarFromFaktor(type) { IsSodorBargeAnbarOnlineThisFaktor = true }.SodorBargeAnbarOnlineFaktor(head, new List<int>());
+            // The invoice list's receipt pricing: the new prices set to the purchase prices, then 1500.5 typed key by key into
+            // 2701's new price, and saved.
+            int article;
+            using (var form = new cynevo.renvivex.KharidForush.frmFaktorQimatGozariResidAnbar(new axFaktorListForShow { SN_tbl_axFaktorHead = head.ID }))
+            {
+                form.Show();
+                Click(form, "btnNewQimatEqualKharid_Click");
+                var grid = Field<System.Windows.Forms.DataGridView>(form, "dgvList");
+                var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => ((CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar)r.Tag).CodeKala_Anbar == "2701");
+                article = ((CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar)row.Tag).SN_tbl_IvAnbarArticle;
+                grid.CurrentCell = row.Cells["clmnGimatNew"];
+                grid.BeginEdit(true);
+                var box = (System.Windows.Forms.TextBox)grid.EditingControl;
+                box.Text = "";
+                foreach (char c in "1500.5")
+                {
+                    var key = new System.Windows.Forms.KeyPressEventArgs(c);
+                    form.GetType().GetMethod("dgvList_OnCurrentCellKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { box, key });
+                    if (!key.Handled)
+                    {
+                        box.Select(box.Text.Length, 0);
+                        box.SelectedText = key.KeyChar.ToString();
+                    }
+                }
+                grid.EndEdit();
+                StandInAdminTests.Answering(() => Click(form, "btnSave_Click"));
+            }
+            using (var conn = Db())
+                Assert.Equal(1500.5, conn.ExecuteScalar<double>("SELECT Gimat FROM tbl_IvAnbarArticle WHERE SN_tbl_IvAnbarArticle = @article", new { article }));
+        }
     }
 }

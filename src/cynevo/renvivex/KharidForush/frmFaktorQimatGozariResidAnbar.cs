@@ -140,14 +140,19 @@ namespace cynevo.renvivex.KharidForush
                 if (e.ColumnIndex == this.clmnGimatNew.Index) {
                     (this.dgvList.Rows[e.RowIndex].Tag as CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar).GimatNew_Anbar = sender.Text.ToDecimal();
 
-                    // The handler is detached while the text is rewritten, so setting sender.Text
-                    // does not raise this event again. It is attached back at the end.
-                    this.dgvList.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                    sender.Text = (this.dgvList.Rows[e.RowIndex].Tag as CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar).GimatNew_Anbar.TostringN0();
-                    // The caret goes to the end, because rewriting the text would otherwise move
-                    // it while the user is still typing.
-                    sender.Select(sender.Text.Length,0);
-                    this.dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                    // A whole price is rewritten with thousands separators. Once a decimal point is
+                    // typed the text is left as typed, since a whole-number rewrite would drop the
+                    // point and the fraction.
+                    if (!sender.Text.Contains(".")) {
+                        // The handler is detached while the text is rewritten, so setting sender.Text
+                        // does not raise this event again. It is attached back at the end.
+                        this.dgvList.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                        sender.Text = (this.dgvList.Rows[e.RowIndex].Tag as CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar).GimatNew_Anbar.TostringN0();
+                        // The caret goes to the end, because rewriting the text would otherwise move
+                        // it while the user is still typing.
+                        sender.Select(sender.Text.Length,0);
+                        this.dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                    }
                 }
             }
         }
@@ -164,8 +169,9 @@ namespace cynevo.renvivex.KharidForush
             if (this.dgvList.CurrentCell != null && this.dgvList.CurrentCell.RowIndex > -1)
             {
                 if (this.dgvList.CurrentCell.ColumnIndex == this.clmnGimatNew.Index) {
-                    // Only numeric keys are let through, and only in the new price column.
-                    KeyDownManage.FilterNumbricKeyPrees(e);
+                    // Only digits and one decimal point are let through, and only in the new price
+                    // column.
+                    KeyDownManage.FilterNumbricKeyPrees(e, sender);
                 }
             }
         }
