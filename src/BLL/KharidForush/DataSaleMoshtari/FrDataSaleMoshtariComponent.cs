@@ -38,6 +38,7 @@ namespace BLL.KharidForush.DataSaleMoshtari
                 List<frDataSaleMoshtariGroupKala> rows = FrDataSaleMoshtariGroupKalaComponent.Load();
                 int countHayesinKeSakhteShode = 0;
                 int countRadifhayeyeTamaminKala = 0;
+                List<int> sakhteShode = new List<int>();
                 // The same head object is reused: the group key and Items are overwritten each
                 // pass, so head keeps the last group's values after the loop.
                 foreach (var row in rows)
@@ -49,12 +50,18 @@ namespace BLL.KharidForush.DataSaleMoshtari
                     {
                         //insert
                         countRadifhayeyeTamaminKala = countRadifhayeyeTamaminKala + head.Items.Count;
-                        // A failed save returns at once, but forms already saved for earlier
-                        // groups stay saved; there is no rollback here.
+                        // A failed save returns at once, and the forms already saved for earlier
+                        // groups are cancelled first, so a retry is not refused as already made.
                         if (db.NewForm(head))
+                        {
                             countHayesinKeSakhteShode++;
+                            sakhteShode.Add(head.SN_tbl_frDataSaleMoshtari);
+                        }
                         else
+                        {
+                            sakhteShode.ForEach(id => db.CancelBarge(id));
                             return FrDataSaleMoshtariResultType.ErorOnSaveInDataBase;
+                        }
                     }
                 }
 
