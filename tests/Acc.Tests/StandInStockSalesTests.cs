@@ -2623,6 +2623,9 @@ namespace Acc.Tests
                     }
                 }
                 grid.EndEdit();
+                // The grid reports a row entered 600 ms late (WorkByTimer); a user's save comes after it.
+                for (var until = DateTime.Now.AddSeconds(1); DateTime.Now < until; System.Threading.Thread.Sleep(50))
+                    System.Windows.Forms.Application.DoEvents();
                 StandInAdminTests.Answering(() => Click(form, "btnSave_Click"));
             }
             using (var conn = Db())
