@@ -1003,13 +1003,21 @@ namespace Acc.Tests
         {
             using (var form = new Acc.Offical.frmOfficialIndicators())
             {
-                var format = (TextBox)Field(form, "txtFormatNumberLetter");
-                foreach (char typed in "93الف-%Num")
-                {
-                    var key = new KeyPressEventArgs(typed);
-                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(format, new object[] { key });
-                    Assert.False(key.Handled, typed.ToString());
-                }
+                TakesEveryKey((TextBox)Field(form, "txtFormatNumberLetter"), "93الف-%Num");
+            }
+        }
+
+        /// <summary>
+        /// Presses the text's keys one by one on the box, as its key-press filter sees them, and
+        /// asserts that the box refuses none of them.
+        /// </summary>
+        internal static void TakesEveryKey(Control box, string text)
+        {
+            foreach (char typed in text)
+            {
+                var key = new KeyPressEventArgs(typed);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { key });
+                Assert.False(key.Handled, typed.ToString());
             }
         }
 

@@ -367,12 +367,7 @@ namespace Acc.Tests
                 var name = Field<System.Windows.Forms.TextBox>(form, "txtName");
                 Messages(() => Field<System.Windows.Forms.TextBox>(form, "txtCode").Text = "2795");
                 // Typed into the name box key by key: the letters and the space go in as the digits do.
-                foreach (var typed in "شعبه 2795")
-                {
-                    var key = new System.Windows.Forms.KeyPressEventArgs(typed);
-                    typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(name, new object[] { key });
-                    Assert.False(key.Handled, typed.ToString());
-                }
+                StandInOfficeAssetsTests.TakesEveryKey(name, "شعبه 2795");
                 name.Text = "شعبه 2795";
                 Messages(() => Click(form, "btnOk_Click"));
                 using (var conn = Db())
