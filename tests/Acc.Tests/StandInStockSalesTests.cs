@@ -508,6 +508,18 @@ namespace Acc.Tests
             Assert.Equal(BLL.OperationStatus.frSefareshatListComponentStatus.OperationSuccessful, new frSefareshatListComponent().DeleteSefareshat(again));
         }
 
+        /// <summary>A line's parameter text longer than its column (500) is refused by the database: the save says so.</summary>
+        static string TooLongParameter() { return new string('پ', 501); }
+
+        [Fact]
+        public void AReceiptWhoseLineParameterIsRefusedIsNotReportedSaved()
+        {
+            MakeBaseData();
+            var doc = NewDocument(1, 271, ("2701", 1, 1000));
+            doc.ListAnbarArticle[0].Parameter1Column = TooLongParameter();
+            Assert.Equal(DALC.InsertSanadStatus.isNotOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(doc, false));
+        }
+
         [Fact]
         public void ASalesInvoiceIssuesItsWarehouseDocument()
         {

@@ -60,9 +60,9 @@ namespace DALC.Anbar
             }
             catch (Exception Er)
             {
-                // Errors are logged and swallowed, so the caller continues as if the save
-                // succeeded.
+                // Errors are logged and thrown on, so the caller reports the line as not saved.
                 Logger.Log(Logger.LogLayer.DAL, Er, "public void Save(SqlConnection connection, IvAnbarArticle article)");
+                throw;
             }
         }
     }

@@ -176,6 +176,8 @@ namespace cynevo.renvivex
        private BLL.LIB.GeneralBLL.ComponentStatus SaveArticlSanadAnbar(CL.EntityClasses.Anbar.IvAnbarList ivAnbList, bool SaveAgile)
        {
            BLL.Anbar.IvAnbarArticleComponent ivAnbArtBBL = new BLL.Anbar.IvAnbarArticleComponent();
+           // The first row that fails to save gives the result; the later rows are still saved.
+           BLL.LIB.GeneralBLL.ComponentStatus status = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
            int i = 1;
            foreach (CL.EntityClasses.Anbar.IvAnbarArticle ivAnbArt in ivAnbList.ListAnbarArticle)
            {
@@ -186,10 +188,14 @@ namespace cynevo.renvivex
                    continue;
                }
                ReturnMassege("در حال ثبت ردیف " + (i++) + " ");
-               ivAnbArtBBL.InsertIvAnbarArticle(ivAnbArt, ivAnbList);
+               BLL.LIB.GeneralBLL.ComponentStatus lineStatus = ivAnbArtBBL.InsertIvAnbarArticle(ivAnbArt, ivAnbList);
+               if (status == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
+               {
+                   status = lineStatus;
+               }
 
            }//end For
-           return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
+           return status;
        }
 
        private void SaveDateExpireKala(CL.EntityClasses.Anbar.IvAnbarList ivAnbList, bool SaveAgile)
