@@ -11,8 +11,8 @@ namespace DALC
     {
         /// <summary>
         /// Upsert keyed on the line ID: updates the single parameter row if it exists, otherwise
-        /// inserts it. Null parameters are stored as empty strings. Errors are logged and
-        /// swallowed, so the caller never learns of a failure.
+        /// inserts it. Null parameters are stored as empty strings. Errors are logged and thrown
+        /// on, so the caller reports the line as not saved.
         /// </summary>
         public static void Save(SqlConnection connection,axFaktorArticle article)
         {
@@ -72,6 +72,7 @@ namespace DALC
             catch (Exception ex)
             {
                 Logger.Log(Logger.LogLayer.DAL, ex, "public void Save(SqlConnection connection, axFaktorArticle article)");
+                throw;
             }
         }
     }

@@ -521,6 +521,19 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnInvoiceWhoseLineParameterIsRefusedIsNotReportedSaved()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 2, CodeFaktorType = 2798, NameFaktorType = "فروش 2798" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var head = new axFaktorList { TashkisFaktor = 2, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FaktorArticle = new List<axFaktorArticle>() };
+            var line = new axFaktorArticle { Radif = 1, Tedad1 = 1, Gimat = 1000, Mablag = 1000, MablagKhales = 1000, Parameter1Column = TooLongParameter() };
+            line.Kala.Code_Kala = "2701";
+            head.FaktorArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertNotSuccessful, new DALC.InsertUpdateFaktors().InsertNewFaktor(head));
+        }
+
+        [Fact]
         public void ASalesInvoiceIssuesItsWarehouseDocument()
         {
             MakeBaseData();
