@@ -521,6 +521,19 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AnOrderWhoseLineParameterIsRefusedIsNotReportedSaved()
+        {
+            MakeBaseData();
+            var type = new axFaktorType { Tashkis = 4, CodeFaktorType = 2797, NameFaktorType = "سفارش 2797" };
+            Assert.Equal(BLL.OperationStatus.axFaktorTypeComponentStatus.OperationSuccessful, new axFaktorTypeComponent().InsertFaktorType(type));
+            var order = new frSefareshatList { TashkisSefaresh = 4, Date1 = DateTime.Today, FK_tbl_axFaktorType = type, FK_tbl_frSefareshatArticle = new List<frSefareshatArticle>() };
+            var line = new frSefareshatArticle { Radif = 1, Tedad1 = 1, Gimat = 1000, Mablag = 1000, MablagKhales = 1000, Parameter1Column = TooLongParameter() };
+            line.FK_tbl_axKalaha.Code_Kala = "2701";
+            order.FK_tbl_frSefareshatArticle.Add(line);
+            Assert.Equal(DALC.InsertSanadStatus.InsertNotSuccessful, new DALC.InsertUpdateSefareshat().InsertNewSefareshat(order));
+        }
+
+        [Fact]
         public void AnInvoiceWhoseLineParameterIsRefusedIsNotReportedSaved()
         {
             MakeBaseData();

@@ -14,7 +14,7 @@ namespace DALC.KharidForush
     public class frSefareshatArticleParametersComponnentDB
     {
         /// <summary>
-        /// Uses the caller's connection and does not dispose it; errors are logged and swallowed.
+        /// Uses the caller's connection and does not dispose it; errors are logged and thrown on.
         /// </summary>
         public static void Save(SqlConnection connection, frSefareshatArticle article)
         {
@@ -75,6 +75,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 Logger.Log(Logger.LogLayer.BLL, ex, "public void Save(SqlConnection connection, frSefareshatArticle article)");
+                throw;
             }
         }
     }
