@@ -267,6 +267,44 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>
+        /// The users' access lists moved from another year (axCodeStatusKarbarComponent.MoveFrom) into the active
+        /// one: a user's warehouse and personnel rows come over once each.
+        /// </summary>
+        [Fact]
+        public void AccessListsMovedFromAnotherYearComeOverOnce()
+        {
+            AsAdministrator();
+            string year = Year().NameDataBase, other = StandInFixture.Ledger + "_MOVE";
+            string[] tables = { "axHesabStatusKarbar", "axKalaStatusKarbar", "IvAnbarLinkByKala", "axKalaLinkByCustomers", "IvAnbarStatusKarbar",
+                "IvAnbarTypeLinkByHesab", "axKalahaListShowByCustomStockManageStatusKarbar", "axMarkaz1StatusKarbar", "axMarkaz2StatusKarbar",
+                "axMarkaz3StatusKarbar", "axFaktorTypeStatusKarbar", "frSefareshatTypeStatusKarbar", "axCashDaryaftTypeStatusKarbar",
+                "axCashPardakhtTypeStatusKarbar", "pyPersonelStatusKarbar" };
+            const string rows = "SELECT (SELECT COUNT(*) FROM tbl_IvAnbarStatusKarbar WHERE FK_tbl_axKarbar = 8101) * 10 + (SELECT COUNT(*) FROM tbl_pyPersonelStatusKarbar WHERE FK_tbl_axKarbar = 8101)";
+            using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year))
+            {
+                conn.Execute("CREATE DATABASE [" + other + "]");
+                foreach (string t in tables)
+                    conn.Execute("SELECT * INTO [" + other + "].[dbo].[tbl_" + t + "] FROM tbl_" + t + " WHERE 1 = 0");
+                conn.Execute("INSERT INTO tbl_IvAnbarStatusKarbar (FK_tbl_axKarbar, FK_tbl_IvAnbar) VALUES (8101, 1) " +
+                    "INSERT INTO tbl_pyPersonelStatusKarbar (FK_tbl_axKarbar, FK_tbl_pyPersonel) VALUES (8101, N'1')");
+            }
+            try
+            {
+                ActiveDataBaseInformation.SetConnectionStrings(other);
+                axCodeStatusKarbarComponent.MoveFrom(year);
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(other))
+                    Assert.Equal(11, conn.ExecuteScalar<int>(rows));
+            }
+            finally
+            {
+                AsAdministrator();
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year))
+                    conn.Execute("DROP DATABASE [" + other + "] DELETE FROM tbl_IvAnbarStatusKarbar WHERE FK_tbl_axKarbar = 8101 " +
+                        "DELETE FROM tbl_pyPersonelStatusKarbar WHERE FK_tbl_axKarbar = 8101");
+            }
+        }
+
         [Fact]
         public void AYearOutsideFourDigitsIsRefused()
         {
