@@ -226,7 +226,7 @@ namespace DALC
             catch (Exception ex)
             {
                 Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataBaseActiveInformation()");
-                retval = true;
+                retval = false;
             }
             return retval;
         }

@@ -305,6 +305,25 @@ namespace Acc.Tests
             }
         }
 
+        /// <summary>
+        /// A year whose database cannot be opened (gone from the server) is not reported connected, so the
+        /// loads that follow the year's choice are not run on it.
+        /// </summary>
+        [Fact]
+        public void AYearWhoseDatabaseIsGoneIsNotConnected()
+        {
+            AsAdministrator();
+            try
+            {
+                ActiveDataBaseInformation.SetConnectionStrings(StandInFixture.Ledger + "_GONE");
+                Assert.False(DALC.axSetupComponentDB.LoadDataBaseActiveInformation());
+            }
+            finally
+            {
+                AsAdministrator();
+            }
+        }
+
         [Fact]
         public void AYearOutsideFourDigitsIsRefused()
         {
