@@ -45,7 +45,7 @@ namespace DALC
             {
 
                 return " \tLEFT JOIN " +
-                       "        \t\ttbl_axFaktorHead ON tbl_axFaktorHead.FK_tbl_warReciveServiceHead = tbl_axFaktorHead.FK_tbl_axHeaderSanad ";
+                       "        \t\ttbl_axFaktorHead ON tbl_axFaktorHead.FK_tbl_warReciveServiceHead = tbl_warReciveServiceHead.SN_tbl_warReciveServiceHead ";
 
             }
             else
