@@ -404,6 +404,33 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ABillOfMaterialsKeepsItsHeaderAndPartsWhenOneOfItsNewPartsFails()
+        {
+            MakeBaseData();
+            var bom = new IvAnbarBOMList { CodeBOM = 2702, SharhBOM = "فرمول 2702", DateBOM = DateTime.Today, LIstAnbarBOMArticle = new List<IvAnbarBOMArticle>() };
+            bom.FK_tbl_axKalahaBOM.Code_Kala = "2701";
+            var part = new IvAnbarBOMArticle { Tedad1 = 3 };
+            part.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(part);
+            Assert.Null(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+
+            // Saved again with a new description, the part changed and a second part whose quantity its column
+            // (decimal(18,4)) cannot hold: the save fails, and the stored bill stays as it was.
+            bom.SharhBOM = "فرمول 2702 دوم";
+            part.Tedad1 = 4;
+            var tooMany = new IvAnbarBOMArticle { Tedad1 = 1000000000000000m };
+            tooMany.FK_tbl_axKalahaGhate.Code_Kala = "2702";
+            bom.LIstAnbarBOMArticle.Add(tooMany);
+            Assert.NotNull(new DALC.Production.Bom.InsertUpdateBOM(bom).Save());
+            using (var conn = Db())
+            {
+                Assert.Equal(new[] { 3.0 }, conn.Query<double>("SELECT Tedad1 FROM tbl_IvAnbarBOMArticle WHERE FK_tbl_IvAnbarBOMList = @id", new { id = bom.SN_tbl_IvAnbarBOMList }).ToArray());
+                Assert.Equal("فرمول 2702", conn.ExecuteScalar<string>("SELECT SharhBOM FROM tbl_IvAnbarBOMList WHERE SN_tbl_IvAnbarBOMList = @id", new { id = bom.SN_tbl_IvAnbarBOMList }));
+            }
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, new IvAnbarBOMListComponent().DeleteIvBOMList(bom.SN_tbl_IvAnbarBOMList));
+        }
+
+        [Fact]
         public void TheKardexShowsAnItemsMovementsOfTheWarehouse()
         {
             MakeBaseData();

@@ -12,9 +12,10 @@ namespace DALC.Anbar
         /// <summary>
         /// Saves one BOM line through sp_tbl_IvAnbarBOMArticleIns. FK_tbl_IvAnbarBOMList and
         /// FK_tbl_axKalahaGhate must be set, because their keys are read while the parameters are
-        /// built; if either is null, the outer catch returns UnhandledError.
+        /// built; if either is null, the outer catch returns UnhandledError. Given saveTransaction,
+        /// the line is written in that transaction, which its caller commits.
         /// </summary>
-        public GeneralDAL.OperationStatus InsertBOMArticle(IvAnbarBOMArticle IvAnbarBOMArticleIns)
+        public GeneralDAL.OperationStatus InsertBOMArticle(IvAnbarBOMArticle IvAnbarBOMArticleIns, SqlTransaction saveTransaction = null)
         {
             GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -46,23 +47,23 @@ namespace DALC.Anbar
                 SqlParameter parameter7 = new SqlParameter(IvAnbarBOMArticle.Parametr.Tozihat, SqlDbType.NVarChar, 50);
                 parameter7.Value = IvAnbarBOMArticleIns.Tozihat;
                 command1.Parameters.Add(parameter7);
-                using (SqlConnection connection = LIB.GeneralDAL.Connection)
+                using (SqlConnection connection = saveTransaction == null ? LIB.GeneralDAL.Connection : null)
                 {
                     try
                     {
-                        connection.Open();
-                        using (SqlTransaction transaction = connection.BeginTransaction())
+                        connection?.Open();
+                        using (SqlTransaction transaction = connection?.BeginTransaction())
                         {
-                            command1.Connection = connection;
-                            command1.Transaction = transaction;
+                            command1.Connection = connection ?? saveTransaction.Connection;
+                            command1.Transaction = transaction ?? saveTransaction;
                             // Affected-row count. If the procedure uses SET NOCOUNT ON, this is
                             // -1, which is still nonzero and therefore counts as success. Only an
                             // exact 0 maps to InvalidArgument.
                             int rowsAffected = command1.ExecuteNonQuery();
                             // Commit comes before the count check, so the insert is kept even when
                             // the status returned is InvalidArgument.
-                            transaction.Commit();
-                            connection.Close();
+                            transaction?.Commit();
+                            connection?.Close();
                             if (rowsAffected != 0)
                             {
                                 return status = GeneralDAL.OperationStatus.OperationSuccessful;
@@ -87,15 +88,16 @@ namespace DALC.Anbar
 
         /// <summary>
         /// Inserts each line in its own connection and transaction, so lines saved before a failure
-        /// stay committed. A failing line's status is returned even if a later insert succeeds,
+        /// stay committed, unless saveTransaction is given: then all of them are written in that
+        /// transaction. A failing line's status is returned even if a later insert succeeds,
         /// and an empty list returns OperationSuccessful.
         /// </summary>
-        public GeneralDAL.OperationStatus InsertBOMArticle(List<IvAnbarBOMArticle> _ReturnIvAnbarBOM)
+        public GeneralDAL.OperationStatus InsertBOMArticle(List<IvAnbarBOMArticle> _ReturnIvAnbarBOM, SqlTransaction saveTransaction = null)
         {
             GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             foreach (IvAnbarBOMArticle article in _ReturnIvAnbarBOM)
             {
-                GeneralDAL.OperationStatus result = this.InsertBOMArticle(article);
+                GeneralDAL.OperationStatus result = this.InsertBOMArticle(article, saveTransaction);
                 if (result != GeneralDAL.OperationStatus.OperationSuccessful)
                 {
                     status = result;
@@ -308,9 +310,10 @@ namespace DALC.Anbar
         /// <summary>
         /// Deletes every line of the given bill in one statement. If the bill has no lines, the
         /// count is 0 and the result is InvalidArgument, so an empty bill cannot be told apart from
-        /// a bad key here.
+        /// a bad key here. Given saveTransaction, the delete is made in that transaction, which its
+        /// caller commits.
         /// </summary>
-        public GeneralDAL.OperationStatus DeleteBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM)
+        public GeneralDAL.OperationStatus DeleteBOMArticle(IvAnbarBOMList _ReturnIvAnbarBOM, SqlTransaction saveTransaction = null)
         {
             GeneralDAL.OperationStatus status = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -320,20 +323,20 @@ namespace DALC.Anbar
                 SqlParameter parameter1 = new SqlParameter(IvAnbarBOMArticle.Parametr.FK_tbl_IvAnbarBOMList, SqlDbType.Int);
                 parameter1.Value = _ReturnIvAnbarBOM.SN_tbl_IvAnbarBOMList;
                 command1.Parameters.Add(parameter1);
-                using (SqlConnection connection = LIB.GeneralDAL.Connection)
+                using (SqlConnection connection = saveTransaction == null ? LIB.GeneralDAL.Connection : null)
                 {
                     try
                     {
-                        connection.Open();
-                        using (SqlTransaction transaction = connection.BeginTransaction())
+                        connection?.Open();
+                        using (SqlTransaction transaction = connection?.BeginTransaction())
                         {
-                            command1.Connection = connection;
-                            command1.Transaction = transaction;
+                            command1.Connection = connection ?? saveTransaction.Connection;
+                            command1.Transaction = transaction ?? saveTransaction;
                             int rowsAffected = command1.ExecuteNonQuery();
                             // As with the insert, the delete is committed before the count is
                             // looked at.
-                            transaction.Commit();
-                            connection.Close();
+                            transaction?.Commit();
+                            connection?.Close();
                             if (rowsAffected != 0)
                             {
                                 return status = GeneralDAL.OperationStatus.OperationSuccessful;

@@ -20,7 +20,8 @@ namespace DALC.Anbar
     /// <summary>
     /// Data access for BOM headers in tbl_IvAnbarBOMList. Every public method either returns a
     /// GeneralDAL.OperationStatus or, for PrintReport, an empty list on error. Exceptions are
-    /// logged and never rethrown. Each method opens and disposes its own connection.
+    /// logged and never rethrown. Each method opens and disposes its own connection, but for
+    /// InsertBOMList given its caller's transaction.
     /// </summary>
     public class IvAnbarBOMListComponentDB
     {
@@ -28,10 +29,11 @@ namespace DALC.Anbar
         #region InsertComponent
 
         /// <summary>
-        /// Inserts one BOM header through sp_tbl_IvAnbarBOMListIns, inside its own transaction. On
-        /// success, the serial returned by the procedure is written back into IvAnbarBOMListIns.
+        /// Inserts one BOM header through sp_tbl_IvAnbarBOMListIns, inside its own transaction, or
+        /// in saveTransaction when one is given, which its caller commits. On success, the serial
+        /// returned by the procedure is written back into IvAnbarBOMListIns.
         /// </summary>
-        public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns)
+        public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns, SqlTransaction saveTransaction = null)
         {
 
             GeneralDAL.OperationStatus OpStatus = GeneralDAL.OperationStatus.OperationSuccessful;
@@ -45,7 +47,7 @@ namespace DALC.Anbar
                 System.Data.SqlClient.SqlParameter prmSN_tbl_IvAnbarBOMList = new System.Data.SqlClient.SqlParameter(IvAnbarBOMList.Parametr.SN_tbl_IvAnbarBOMList, System.Data.SqlDbType.Int);
                 // InputOutput parameter: the serial goes in, and the procedure can send back the
                 // new serial in the same parameter. The value is read back into IvAnbarBOMListIns
-                // after the commit.
+                // after the command has run.
                 prmSN_tbl_IvAnbarBOMList.Direction = ParameterDirection.InputOutput;
                 prmSN_tbl_IvAnbarBOMList.Value = IvAnbarBOMListIns.SN_tbl_IvAnbarBOMList;
                 SqlCmdObjAction.Parameters.Add(prmSN_tbl_IvAnbarBOMList);
@@ -98,28 +100,28 @@ namespace DALC.Anbar
                 // Failures after the connection is created report CanNotAccessDB. Failures while
                 // building the parameters, for example a null FK_tbl_axKalahaBOM, fall through to
                 // the outer catch and report UnhandledError.
-                using (SqlConnection cnn = GeneralDAL.Connection)
+                using (SqlConnection cnn = saveTransaction == null ? GeneralDAL.Connection : null)
                 {
                     try
                     {
                         // Open Connection  
-                        cnn.Open();
+                        cnn?.Open();
 
-                        using (SqlTransaction tran = cnn.BeginTransaction())
+                        using (SqlTransaction tran = cnn?.BeginTransaction())
                         {
-                            SqlCmdObjAction.Connection = cnn;
-                            SqlCmdObjAction.Transaction = tran;
+                            SqlCmdObjAction.Connection = cnn ?? saveTransaction.Connection;
+                            SqlCmdObjAction.Transaction = tran ?? saveTransaction;
 
                             //insert into database  
                             int ReturnInt = SqlCmdObjAction.ExecuteNonQuery();
-                            tran.Commit();
+                            tran?.Commit();
 
                             // Close Connection  
-                            cnn.Close();
+                            cnn?.Close();
 
                             // The procedure's affected-row count decides the status. Zero rows is
-                            // reported as InvalidArgument, but the transaction has already been
-                            // committed by then.
+                            // reported as InvalidArgument, but its own transaction has already
+                            // been committed by then.
                             if (ReturnInt != 0)
                             {
 
