@@ -116,6 +116,19 @@ namespace Acc.Tests
             Assert.DoesNotContain(doc.SN_tbl_IvAnbarList, ListWarehouse27().Select(d => d.SN_tbl_IvAnbarList));
         }
 
+        [Fact]
+        public void AReturnReceiptIsReadByItsHeaderId()
+        {
+            MakeBaseData();
+            var doc = NewDocument(1, 271, ("2701", 2, 1000));
+            Assert.Equal(DALC.InsertSanadStatus.IsOk, new cynevo.renvivex.InsertUpdateSanadAnbar().InsertSanadAnbar(doc, false));
+            // By the header's id, as the remittance readers' GetRemittance takes it.
+            var read = new DALC.Warehouse.Receipt.GetById.ReceiptOnlyReturnGetByIdDB().GetReceipt(doc.SN_tbl_IvAnbarList);
+            Assert.NotNull(read.Data);
+            Assert.Equal(doc.SN_tbl_IvAnbarList, (int)read.Data.IdOfHead);
+            Assert.Equal("2701", (string)Assert.Single((IEnumerable<dynamic>)read.Data.Lines).Kala);
+        }
+
         /// <summary>
         /// The barcode reader's stock (frmInsertKalaByBarCodeReader, GetCodes.Mogodi) of an item that has
         /// its barcode among its extra barcodes too counts each receipt once.

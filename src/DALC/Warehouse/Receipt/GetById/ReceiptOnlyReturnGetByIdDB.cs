@@ -14,8 +14,8 @@ namespace DALC.Warehouse.Receipt.GetById
         #region Methodes
 
         /// <summary>
-        /// Takes a line id rather than a header id, exactly like GetReceiptByLineId, and resolves
-        /// the header key from that line first.
+        /// Takes a header id, as GetRemittance does; an id that names no receipt header is reported
+        /// as invalid.
         /// </summary>
         public GetByIdResult GetReceipt(int Id)
         {
@@ -24,7 +24,7 @@ namespace DALC.Warehouse.Receipt.GetById
             {
                 using (var db = LIB.GeneralDAL.Connection)
                 {
-                    string QueryHeadID = @"SELECT top 1 [FK_tbl_axHeaderSanad] FROM [dbo].[tbl_axArticleSanad] Where SN_tbl_axArticleSanad = @Id and IsDeletedArticle = 0";
+                    string QueryHeadID = @"SELECT top 1 [SN_tbl_IvAnbarList] FROM [dbo].[tbl_IvAnbarList] Where SN_tbl_IvAnbarList = @Id";
                     int FK_tbl_axHeaderSanad = db.QueryFirstOrDefault<int>(QueryHeadID, new { Id = Id });
                     if (FK_tbl_axHeaderSanad == 0)
                     {
