@@ -217,6 +217,11 @@ namespace Acc
                     ClearScreen();
                     lblInform.Text = "عملیات حذف با موفقیت انجام شد";
                 }
+                else
+                {
+                    lblInform.Text = "";
+                    cynevo.controls.cynevoControl.ErorInSystem();
+                }
             }
         }
 

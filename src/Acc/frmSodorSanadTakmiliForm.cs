@@ -269,12 +269,18 @@ namespace Acc
                 var component = new axSodorSanadTakmiliComponent();
                 var save = new axSodorSanadTakmili();
                 FetchScreenToaxSodorSanad(save);
-                // On any status other than Succeed nothing is shown here and the screen keeps its
-                // values. Focus moves back to the code box only after a successful save.
+                // On any status other than Succeed the error is shown, an earlier success note is
+                // cleared and the screen keeps its values. Focus moves back to the code box only
+                // after a successful save.
                 if (component.AddSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     code.txtCode.Focus();
                     lblInform.Text = "عملیات با موفقیت انجام شد";
+                }
+                else
+                {
+                    lblInform.Text = "";
+                    cynevo.controls.cynevoControl.ErorInSystem();
                 }
             }
         }
