@@ -19,7 +19,7 @@ namespace DALC.Amval
     {
         /// <summary>
         /// Builds the parameters for sp_AssetLocation from the report filter and returns the asset
-        /// location rows mapped to AssetReportLocationAsset.
+        /// location rows mapped to AssetReportLocationAsset, or null when they cannot be read.
         /// </summary>
         public List<AssetReportLocationAsset> LoadReport(AssetReportGeneralFilter filter)
         {
@@ -189,10 +189,10 @@ namespace DALC.Amval
             catch (Exception ex)
             {
                 // Any failure, whether building parameters, connecting, a timeout or mapping rows,
-                // is logged and turned into an empty list, so callers cannot tell an error from a
-                // report with no rows.
+                // is logged and turned into null, so callers can tell an error from a report with
+                // no rows.
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<AssetReportLocationAsset> LoadReport(AssetReportGeneralFilter filter)");
-                return new List<AssetReportLocationAsset>();
+                return null;
             }
         }
     }

@@ -30,7 +30,8 @@ namespace DALC.Amval
             catch (Exception exp)
             {
                 Logger.Log(Logger.LogLayer.DAL, exp, "public List<AssetReportGeneral> LoadReport(AssetReportGeneralFilter filter)");
-                return new List<AssetReportGeneral>();
+                // Null, not an empty list, so the caller can tell a failure from no rows.
+                return null;
             }
         }
 

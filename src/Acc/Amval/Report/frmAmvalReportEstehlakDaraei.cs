@@ -58,7 +58,7 @@ namespace Acc.Amval.Report
                 var fil = FetchReportFilter();
                 var cmp = new AssetReportGeneralComponent();
                 var rep=cmp.LoadReport(fil);
-                // A null result and an empty result are treated the same way, and both show the
+                // A null result (the report could not be read) shows an error, an empty one the
                 // no-data message.
                 if (rep != null&&
                     rep.Count>0 )
@@ -67,6 +67,10 @@ namespace Acc.Amval.Report
                    // child of this form's MDI parent.
                    var frm = new frmReportShow(fil, "v_tbl_AmAmvalCartDaraeiReport", rep) {MdiParent = this.MdiParent};
                     frm.Show();
+                }
+                else if (rep == null)
+                {
+                    cynevo.controls.cynevoControl.ErorInSystem();
                 }
                 else
                 {
@@ -85,6 +89,10 @@ namespace Acc.Amval.Report
                 {
                     var frm = new frmReportShow(fil, "v_tbl_AssetLocation", rep) {MdiParent = this.MdiParent};
                     frm.Show();
+                }
+                else if (rep == null)
+                {
+                    cynevo.controls.cynevoControl.ErorInSystem();
                 }
                 else
                 {
