@@ -46,8 +46,8 @@ namespace BLL.KharidForush
         }
 
         /// <summary>
-        /// Unlike the other methods, this one returns nothing. A failure is only logged, so the
-        /// caller cannot tell success from failure.
+        /// Unlike the other methods, this one returns nothing. A failure is logged and thrown on to
+        /// the caller.
         /// </summary>
         public void NewListFromArz(CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKalaHead head)
         {
@@ -62,8 +62,9 @@ namespace BLL.KharidForush
             catch (Exception ex)
             {
                 // The exception is logged under the DataLayer log layer with an empty message and
-                // then swallowed, so it does not reach the caller.
+                // then rethrown, so it reaches the caller.
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "");
+                throw;
             }
              
 
