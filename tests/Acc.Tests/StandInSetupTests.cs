@@ -50,5 +50,32 @@ namespace Acc.Tests
             using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(year.NameDataBase))
                 Assert.Equal(1, conn.ExecuteScalar<int>(count));
         }
+
+        [Fact]
+        public void ANewYearIsRegisteredUnderTheDatabaseItMade()
+        {
+            const int next = StandInFixture.Year + 2;
+            // A database left under the year's first name (as a registration that failed leaves it) is passed over.
+            string left = cynevo.Setup.Entities.CTLDataBaseProperties.CTLNameWithOutCTL + "_0_" + next;
+            using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                conn.Execute("CREATE DATABASE [" + left + "]");
+            try
+            {
+                Assert.Equal(DialogResult.OK, StandInFixture.Show(new frmInsertUpdateDataBase(StandInFixture.Ledger, next, "1.0.0.0")));
+                string name = axYearComponent.LoadYearsForSqlTools().Single(y => y.SalMali == next).NameDataBase;
+                using (var conn = DALC.LIB.GeneralDAL.ReturnConnection(name))
+                    Assert.True(conn.ExecuteScalar<int>("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES") > 100);
+            }
+            finally
+            {
+                // The other classes find the fixture's year alone: the databases and the entry go.
+                using (var conn = DALC.LIB.GeneralDAL.ConnectionCTL)
+                {
+                    conn.Execute("DELETE FROM tbl_axData WHERE SalMali = @next", new { next });
+                    foreach (string db in conn.Query<string>("SELECT name FROM sys.databases WHERE name LIKE @like", new { like = "%_" + next }))
+                        conn.Execute("DROP DATABASE [" + db + "]");
+                }
+            }
+        }
     }
 }

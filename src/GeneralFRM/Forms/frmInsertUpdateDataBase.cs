@@ -42,7 +42,7 @@ namespace GeneralFRM.Forms
         public string SQLCTLStoreDel { get; set; } = "";
         /// <summary>
         /// Starts as an empty instance so the control-database constructor can set its name
-        /// directly.
+        /// directly; a new year's database takes the name it is created under.
         /// </summary>
         public DataBaseWork CurrentDataBaseForUpdate { get; set; } = new DataBaseWork();
         private bool _ClosedForm = false;
@@ -276,7 +276,7 @@ namespace GeneralFRM.Forms
                 AddThisText("در حال ثبت سال مالی جدید در بیست سال های مالی دفتر");
                 var axDt = new DataBaseWork();
                 axYearComponent axCom = new axYearComponent();
-                axDt.NameDataBase = ReturnDataBaseName();
+                axDt.NameDataBase = CurrentDataBaseForUpdate.NameDataBase;
                 axDt.NameSalMali = ReturnOnvanSalMaliForCreatDataBase;
                 axDt.SalMali = ReturnSalMaliForCreatDataBase;
                 if (axCom.InsertNewYear(axDt) == OperationStatus.axYearComponentStatus.Succes)
@@ -335,6 +335,8 @@ namespace GeneralFRM.Forms
                     if (GeneralACT.DataBase.CreatDataBaseData(axdtBase))
                     {
                         AddThisText("سال مالی جدید با موفقیت ایجاد شد");
+                        // The name the loop above chose is the one registered in the list of years.
+                        CurrentDataBaseForUpdate.NameDataBase = axdtBase.DataBaseName;
                         // The USE prefix makes the script run against the new database rather than
                         // whatever database the connection opens on.
                         axdtBase.SQLQuery = "USE [" + axdtBase.DataBaseName + "]   " + Environment.NewLine + ReadFileData();
