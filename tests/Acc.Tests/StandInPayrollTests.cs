@@ -498,6 +498,29 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// An invoice label renamed for one sale type, as the invoice form stores it (the label's
+        /// name with the type's Tashkis and code, the caption with " :"): the type's title takes it.
+        /// </summary>
+        [Fact]
+        public void ASaleTypeTakesItsRenamedInvoiceLabel()
+        {
+            var naming = new BLL.Pay.pyNamingComponent();
+            var renamed = new CL.EntityClasses.Pay.pyNaming { NameField = "KharidForushSharh2966", NameSystem = "شرح", NameForm = "شرح فروش :" };
+            Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, naming.InsertNaming(renamed, CL.General.NamingControlDataBase.DataBaseSalMali));
+            try
+            {
+                var type = new CL.EntityClasses.React.Setting.TradeSaleType(new CL.EntityClasses.axFaktorType { Tashkis = 2, CodeFaktorType = 966 });
+                DALC.Pay.pyNamingComponentDB.FetchTradeTitle(type);
+                Assert.Equal("شرح فروش", type.TitleSharh);
+                Assert.Equal("", type.TitleTozihat);
+            }
+            finally
+            {
+                naming.DeleteNaming(renamed, CL.General.NamingControlDataBase.DataBaseSalMali);
+            }
+        }
+
+        /// <summary>
         /// A code table entry of the control database read by its serial: the entry of that serial,
         /// not the one of the code and type the object held before.
         /// </summary>

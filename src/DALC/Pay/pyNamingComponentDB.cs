@@ -566,8 +566,9 @@ namespace DALC.Pay
         }
 
         /// <summary>
-        /// Looks up trade-specific labels whose keys are built from trade.Tashkis and trade.Code.
-        /// Failures are logged and not rethrown.
+        /// Looks up trade-specific labels whose keys are built from trade.Tashkis and trade.Code,
+        /// and puts them, without their trailing colon, in the trade's Title fields. Failures are
+        /// logged and not rethrown.
         /// </summary>
         public static void FetchTradeTitle(Trade trade)
         {
@@ -583,17 +584,17 @@ namespace DALC.Pay
     " IsNull((Select NameForm from tbl_pyNaming where NameField like @Num3), '') [Num3], \n" +
     " IsNull((Select NameForm from tbl_pyNaming where NameField like @Sharh), '') [Sharh], \n" +
     " IsNull((Select NameForm from tbl_pyNaming where NameField like @Tozihat), '') [Tozihat] \n";
-                // Each key is the prefix followed by Tashkis and Code, and ends with a space. For
-                // example, Tashkis "F" and Code 12 give "KharidForushDate2F12 ".
+                // Each key is the prefix followed by Tashkis and Code, as the invoice form names its
+                // labels. For example, Tashkis 2 and Code 12 give "KharidForushDate2212".
                 var prm = new
                 {
-                    Avarez3 = string.Format("KharidForushAvarez3_{0}{1} ", trade.Tashkis, trade.Code),
-                    Takhfif3 = string.Format("KharidForushTakhfif3_{0}{1} ", trade.Tashkis, trade.Code),
-                    Date2 = string.Format("KharidForushDate2{0}{1} ", trade.Tashkis, trade.Code),
-                    Num2 = string.Format("KharidForushNum2{0}{1} ", trade.Tashkis, trade.Code),
-                    Num3 = string.Format("KharidForushNum3{0}{1} ", trade.Tashkis, trade.Code),
-                    Sharh = string.Format("KharidForushSharh{0}{1} ", trade.Tashkis, trade.Code),
-                    Tozihat = string.Format("KharidForushTozihat{0}{1} ", trade.Tashkis, trade.Code)
+                    Avarez3 = string.Format("KharidForushAvarez3_{0}{1}", trade.Tashkis, trade.Code),
+                    Takhfif3 = string.Format("KharidForushTakhfif3_{0}{1}", trade.Tashkis, trade.Code),
+                    Date2 = string.Format("KharidForushDate2{0}{1}", trade.Tashkis, trade.Code),
+                    Num2 = string.Format("KharidForushNum2{0}{1}", trade.Tashkis, trade.Code),
+                    Num3 = string.Format("KharidForushNum3{0}{1}", trade.Tashkis, trade.Code),
+                    Sharh = string.Format("KharidForushSharh{0}{1}", trade.Tashkis, trade.Code),
+                    Tozihat = string.Format("KharidForushTozihat{0}{1}", trade.Tashkis, trade.Code)
                 };
 
                 using (SqlConnection sqlCNN = GeneralDAL.Connection)
@@ -602,13 +603,13 @@ namespace DALC.Pay
                     // names below are resolved only at run time from the column aliases.
                     var model = sqlCNN.QuerySingle(sql, prm);
 
-                    model.Avarez3 = model.Avarez3.TrimEnd(':', ' ');
-                    model.Takhfif3 = model.Takhfif3.TrimEnd(':', ' ');
-                    model.Date2 = model.Date2.TrimEnd(':', ' ');
-                    model.Num2 = model.Num2.TrimEnd(':', ' ');
-                    model.Num3 = model.Num3.TrimEnd(':', ' ');
-                    model.Sharh = model.Sharh.TrimEnd(':', ' ');
-                    model.Tozihat = model.Tozihat.TrimEnd(':', ' ');
+                    trade.TitleAvarez3 = model.Avarez3.TrimEnd(':', ' ');
+                    trade.TitleTakhfif3 = model.Takhfif3.TrimEnd(':', ' ');
+                    trade.TitleDate2 = model.Date2.TrimEnd(':', ' ');
+                    trade.TitleNum2 = model.Num2.TrimEnd(':', ' ');
+                    trade.TitleNum3 = model.Num3.TrimEnd(':', ' ');
+                    trade.TitleSharh = model.Sharh.TrimEnd(':', ' ');
+                    trade.TitleTozihat = model.Tozihat.TrimEnd(':', ' ');
                 }
             }
             catch (Exception ex)
