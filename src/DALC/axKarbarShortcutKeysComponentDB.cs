@@ -152,8 +152,9 @@ namespace DALC {
         #endregion
         #region
         /// <summary>
-        /// Fills the given entity from the first row returned, if any. When no row comes back, the
-        /// entity is left exactly as passed in and the status stays OperationSuccessful.
+        /// Fills the given entity from the row of its SN_tbl_axKarbarShortcutKeys, if any. When no
+        /// row comes back, the entity is left exactly as passed in and the status stays
+        /// OperationSuccessful.
         /// </summary>
         public LIB.GeneralDAL.OperationStatus Load(axKarbarShortcutKeys lod)
         {
@@ -161,8 +162,11 @@ namespace DALC {
             try
             {
                 SqlCommand sqlCmd = new SqlCommand("sp_tbl_axKarbarShortcutKeysSql");
-                sqlCmd.CommandType = CommandType.Text;
-                using(SqlConnection cnn = LIB.GeneralDAL.Connection){
+                sqlCmd.CommandType = CommandType.StoredProcedure;
+                SqlParameter prmSN_tbl_axKarbarShortcutKeys = new SqlParameter(CL.EntityClasses.axKarbarShortcutKeys.Parametr.SN_tbl_axKarbarShortcutKeys, SqlDbType.Int);
+                prmSN_tbl_axKarbarShortcutKeys.Value = lod.SN_tbl_axKarbarShortcutKeys;
+                sqlCmd.Parameters.Add(prmSN_tbl_axKarbarShortcutKeys);
+                using(SqlConnection cnn = LIB.GeneralDAL.ConnectionCTL){
                     sqlCmd.Connection = cnn;
                     try
                     {

@@ -1195,6 +1195,30 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void AShortcutIsLoadedByItsSerial()
+        {
+            AsAdministrator();
+            var shortcuts = new axKarbarShortcutKeysComponent();
+            var saved = new List<CL.EntityClasses.axKarbarShortcutKeys>();
+            try
+            {
+                // Two shortcuts of the user; the second is read back by the serial the user's list gives it.
+                foreach (var key in new[] { Keys.Control | Keys.F11, Keys.Control | Keys.F12 })
+                    Assert.Equal(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful, shortcuts.Insert(new CL.EntityClasses.axKarbarShortcutKeys
+                        { FK_tbl_axKarbar = ManageApp.User.CodeKarbar, ShortcutKeysMenu = (int)key, TextMenu = "آزمون " + key, MethodMenu = "Test984" + (int)key, ShortcutKeysMenuString = key.ToString() }));
+                shortcuts.Load(saved);
+                var read = new CL.EntityClasses.axKarbarShortcutKeys { SN_tbl_axKarbarShortcutKeys = saved.Single(s => s.ShortcutKeysMenu == (int)(Keys.Control | Keys.F12)).SN_tbl_axKarbarShortcutKeys };
+                Assert.Equal(DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful, new DALC.axKarbarShortcutKeysComponentDB().Load(read));
+                Assert.Equal("Test984" + (int)(Keys.Control | Keys.F12), read.MethodMenu);
+            }
+            finally
+            {
+                foreach (var s in saved.Where(s => s.MethodMenu.StartsWith("Test984")))
+                    shortcuts.Delete(s);
+            }
+        }
+
+        [Fact]
         public void TheUserLogListsTheLogins()
         {
             AsAdministrator();

@@ -299,6 +299,17 @@ BEGIN
         VALUES (@FK_tbl_axKarbar, @ShortcutKeysMenu, @TextMenu, @MethodMenu, @ShortcutKeysMenuString);
 END
 GO
+-- One shortcut row by its serial (axKarbarShortcutKeysComponentDB.Load).
+CREATE PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysSql
+    @SN_tbl_axKarbarShortcutKeys int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT SN_tbl_axKarbarShortcutKeys, FK_tbl_axKarbar, ShortcutKeysMenu, TextMenu, MethodMenu, ShortcutKeysMenuString
+    FROM dbo.tbl_axKarbarShortcutKeys
+    WHERE SN_tbl_axKarbarShortcutKeys = @SN_tbl_axKarbarShortcutKeys;
+END
+GO
 -- Saves a user's form option by name: updates it, else adds it (axFormOptionComponentDB.Insert).
 CREATE PROCEDURE dbo.sp_tbl_axFormOptionIns
     @SN_tbl_FormOption int, @NameOption varchar(100), @ValueOption varchar(30), @FK_tbl_axKarbar int

@@ -18,6 +18,8 @@ IF OBJECT_ID(N'dbo.sp_tbl_axSettingUserIns', N'P') IS NOT NULL DROP PROCEDURE db
 GO
 IF OBJECT_ID(N'dbo.sp_tbl_axKarbarShortcutKeysIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysIns
 GO
+IF OBJECT_ID(N'dbo.sp_tbl_axKarbarShortcutKeysSql', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysSql
+GO
 IF OBJECT_ID(N'dbo.sp_tbl_axFormOptionIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axFormOptionIns
 GO
 IF OBJECT_ID(N'dbo.sp_tbl_axHistoryCommentFormsIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axHistoryCommentFormsIns

@@ -730,28 +730,6 @@ BEGIN
 END
 GO
 
--- The menu shortcut keys, as the year database's connection reads them
--- (axKarbarShortcutKeysComponentDB.Load runs sp_tbl_axKarbarShortcutKeysSql there).
-IF OBJECT_ID(N'dbo.tbl_axKarbarShortcutKeys', N'U') IS NULL
-CREATE TABLE dbo.tbl_axKarbarShortcutKeys (
-    SN_tbl_axKarbarShortcutKeys int IDENTITY(1,1) NOT NULL CONSTRAINT PK_tbl_axKarbarShortcutKeys PRIMARY KEY,
-    FK_tbl_axKarbar int NOT NULL CONSTRAINT DF_tbl_axKarbarShortcutKeys_FK_tbl_axKarbar DEFAULT (0),
-    ShortcutKeysMenu int NOT NULL CONSTRAINT DF_tbl_axKarbarShortcutKeys_ShortcutKeysMenu DEFAULT (0),
-    TextMenu nvarchar(150) NULL,
-    MethodMenu varchar(100) NULL,
-    ShortcutKeysMenuString varchar(50) NULL
-)
-GO
-CREATE PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysSql
-AS
-BEGIN
-    SET NOCOUNT ON;
-    SELECT SN_tbl_axKarbarShortcutKeys, FK_tbl_axKarbar, ShortcutKeysMenu, TextMenu, MethodMenu, ShortcutKeysMenuString
-    FROM dbo.tbl_axKarbarShortcutKeys
-    ORDER BY SN_tbl_axKarbarShortcutKeys;
-END
-GO
-
 -- The program's settings of the year, one serialized snapshot per save; columns named after the
 -- ISetting classes (SettingApplicationComponentDB: Save, UpdateSetting, LoadLast...).
 IF OBJECT_ID(N'dbo.tbl_axSettingApplication', N'U') IS NULL

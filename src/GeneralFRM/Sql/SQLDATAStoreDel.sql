@@ -8,8 +8,6 @@ IF OBJECT_ID(N'dbo.sp_tbl_axHistoryLst', N'P') IS NOT NULL DROP PROCEDURE dbo.sp
 GO
 IF OBJECT_ID(N'dbo.sp_tbl_axMacroIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axMacroIns
 GO
-IF OBJECT_ID(N'dbo.sp_tbl_axKarbarShortcutKeysSql', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axKarbarShortcutKeysSql
-GO
 IF OBJECT_ID(N'dbo.sp_tbl_axSettingApplicationIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axSettingApplicationIns
 GO
 IF OBJECT_ID(N'dbo.sp_tbl_axGrohIns', N'P') IS NOT NULL DROP PROCEDURE dbo.sp_tbl_axGrohIns
