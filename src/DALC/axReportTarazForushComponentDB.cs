@@ -897,9 +897,7 @@ N'CA=' + Convert(nvarchar(10), " + QueryTarazForushNoTableCashId(axFil) + @") As
   0 AS MablagBargashtyKharid, 
   0 AS MablagPardakhtShodeFaktor, 
  " + QueryTarazForushNoTableCashNameTypeForGabegaeiMoshtari(axFil) + QueryTarazForushNoTableCashGabegaeiMoshtariBesMablag(axFil) + @" 0 as PardakhType 
-FROM tbl_axCashArticle 
-INNER JOIN dbo.tbl_axCashList ON dbo.tbl_axCashArticle.FK_tbl_axCashList = dbo.tbl_axCashList.SN_tbl_axCashList
-INNER JOIN dbo.tbl_axCashType ON dbo.tbl_axCashArticle.FK_tbl_axCashType = dbo.tbl_axCashType.Code_CashType AND dbo.tbl_axCashList.Tashkis = dbo.tbl_axCashType.CashTashkis
+" + QueryTarazForushNoTableCashMainTable(axFil) + @"
 LEFT JOIN tbl_axMarkaz1 ON FK_tbl_axGrohMabdaMarkaz1 = tbl_axMarkaz1.Code_Markaz1
  WHERE      
   tbl_axCashList.IsPardakhtGorohi = 0  AND  ReportCashType = 13 AND  tbl_axCashList.Tashkis = 1 AND 
@@ -1003,6 +1001,10 @@ LEFT JOIN tbl_axMarkaz1 ON FK_tbl_axGrohMabdaMarkaz1 = tbl_axMarkaz1.Code_Markaz
         ,[FK_tbl_axGrohMabdaMarkaz1] 
         ,[FK_tbl_axGrohMabdaMarkaz2] 
         ,[FK_tbl_axGrohMabdaMarkaz3] 
+        ,[FK_tbl_HesabMagsad] 
+        ,[FK_tbl_axGrohMagsadMarkaz1] 
+        ,[FK_tbl_axGrohMagsadMarkaz2] 
+        ,[FK_tbl_axGrohMagsadMarkaz3] 
         ,[tbl_axCashType].[ReportCashType] 
         FROM tbl_axCashArticle 
         INNER JOIN dbo.tbl_axCashType ON dbo.tbl_axCashArticle.FK_tbl_axCashType = dbo.tbl_axCashType.Code_CashType       

@@ -1103,6 +1103,21 @@ namespace Acc.Tests
         }
 
         /// <summary>
+        /// The customers' sales balance (frmReportTarazForush) with the cash rows not merged, by document: a customer
+        /// transfer of two rows gives its document's amount once to the source and once to the destination.
+        /// </summary>
+        [Fact]
+        public void ACustomerTransferOfTwoRowsIsCountedOnceByDocument()
+        {
+            SaveCashType(new axCashType { Code_CashType = 2686, NameCash = "j26 customer transfer", CashTashkis = 1, ReportCashType = 13 });
+            axCashArticle Move(long amount) => new axCashArticle { Mablag = amount, CashType = new axCashType { Code_CashType = 2686 }, Markaz1Mabda = { CodeGroh = "26861" }, Markaz1Magsad = { CodeGroh = "26862" }, Sharh = "move" };
+            var list = Cash("j26 customer transfer", 1, (int)CL.General.CashFormInsertMode.Daryaft, false, Move(100), Move(200));
+            var rows = new axReportTarazForushComponent().LoadReportTarazForushNoTableNew(new axReportFilterNew()).Where(r => r.CA_ID == list.ID).ToList();
+            Assert.Equal(new[] { 300L }, rows.Where(r => r.MablagDaryaftani > 0).Select(r => r.MablagDaryaftani));
+            Assert.Equal(new[] { 300L }, rows.Where(r => r.MablagPardakhtany > 0).Select(r => r.MablagPardakhtany));
+        }
+
+        /// <summary>
         /// The cash text file import (frmCashDaryaftTextFile) with its stage 4 document and its cancellation columns
         /// mapped: a returned line and a cancelled line are saved each with its own flag.
         /// </summary>

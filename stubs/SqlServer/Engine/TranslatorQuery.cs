@@ -211,6 +211,8 @@ namespace SqlServerStandIn.Engine
                 {
                     _cteDefs[c.ExpressionName.Value] = c;
                     string cols = c.Columns.Count > 0 ? " (" + string.Join(", ", c.Columns.Select(i => Quote(i.Value))) + ")" : "";
+                    // A UNION inside this CTE asks its types with the CTEs before it (a member may read one).
+                    if (parts.Count > 0) _ctePrefix = "WITH RECURSIVE " + string.Join(", ", parts) + " ";
                     parts.Add(Quote(c.ExpressionName.Value) + cols + " AS (" + Query(c.QueryExpression, null, false) + ")");
                 }
                 return "WITH RECURSIVE " + string.Join(", ", parts) + " ";
