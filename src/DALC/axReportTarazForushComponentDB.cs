@@ -1007,8 +1007,9 @@ LEFT JOIN tbl_axMarkaz1 ON FK_tbl_axGrohMabdaMarkaz1 = tbl_axMarkaz1.Code_Markaz
         ,[FK_tbl_axGrohMagsadMarkaz3] 
         ,[tbl_axCashType].[ReportCashType] 
         FROM tbl_axCashArticle 
-        INNER JOIN dbo.tbl_axCashType ON dbo.tbl_axCashArticle.FK_tbl_axCashType = dbo.tbl_axCashType.Code_CashType       
-    Where isDelete = 0 and EbtalCheq = 0 
+        INNER JOIN dbo.tbl_axCashList ON dbo.tbl_axCashArticle.FK_tbl_axCashList = dbo.tbl_axCashList.SN_tbl_axCashList 
+        INNER JOIN dbo.tbl_axCashType ON dbo.tbl_axCashArticle.FK_tbl_axCashType = dbo.tbl_axCashType.Code_CashType AND dbo.tbl_axCashList.Tashkis = dbo.tbl_axCashType.CashTashkis       
+    Where tbl_axCashArticle.isDelete = 0 and EbtalCheq = 0 
   ),  
  ";
         }

@@ -1109,6 +1109,7 @@ namespace Acc.Tests
         [Fact]
         public void ACustomerTransferOfTwoRowsIsCountedOnceByDocument()
         {
+            SaveCashType(new axCashType { Code_CashType = 2686, NameCash = "j26 payment of the same code", CashTashkis = (int)CL.General.CashTashkisMode.Pardakht, ReportCashType = 1 });
             SaveCashType(new axCashType { Code_CashType = 2686, NameCash = "j26 customer transfer", CashTashkis = 1, ReportCashType = 13 });
             axCashArticle Move(long amount) => new axCashArticle { Mablag = amount, CashType = new axCashType { Code_CashType = 2686 }, Markaz1Mabda = { CodeGroh = "26861" }, Markaz1Magsad = { CodeGroh = "26862" }, Sharh = "move" };
             var list = Cash("j26 customer transfer", 1, (int)CL.General.CashFormInsertMode.Daryaft, false, Move(100), Move(200));
