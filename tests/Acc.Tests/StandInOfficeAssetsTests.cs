@@ -221,6 +221,31 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void TheLocationReportForADateRangeShowsACardMovedWithinIt()
+        {
+            Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9175, "قفسه", 900000)));
+            using (var form = new cynevo.renvivex.Amval.MoveAsset.frmAmvalAssetMoveArticle(0, 9175))
+            {
+                form.Show();
+                ((dynamic)Field(form, "txtSharh")).TextString = "به بایگانی";
+                ((dynamic)Field(form, "txtDate")).ReturnDateStr = "1405/02/10";
+                Assert.Empty(Answering(() => Click(form, "btnOk_Click")));
+            }
+            using (var form = new Acc.Amval.Report.frmAmvalReportEstehlakDaraei(Acc.Amval.Report.AmvalReportEstehlakDaraeiTypeForm.ReportEsteghrarDaraei))
+            {
+                form.Show();
+                ((Acc.ControlForm.DateView)Field(form, "txtAzDate")).ReturnDateStr = "1405/02/01";
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDate")).ReturnDateStr = "1405/02/31";
+                ((dynamic)Field(form, "txtAzCodeDaraei")).txtCode.Text = "9175";
+                ((dynamic)Field(form, "txtTaCodeDaraei")).txtCode.Text = "9175";
+                var row = Assert.Single(new AssetLocationOfAssetComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+                Assert.Equal("1405/02/10", row.dateJabejayi);
+                ((Acc.ControlForm.DateView)Field(form, "txtTaDate")).ReturnDateStr = "1405/02/09";
+                Assert.Empty(new AssetLocationOfAssetComponent().LoadReport((AssetReportGeneralFilter)Method(form, "FetchReportFilter")));
+            }
+        }
+
+        [Fact]
         public void AnIncreaseInValueIsSavedWithItsLinesListedAndDeleted()
         {
             Assert.Equal(ComponentStatus.OperationSuccessful, new AmAmvalCartDaraeiComponent().InsertCartGaranti(Card(9105, "خودرو", 9000000)));

@@ -16356,7 +16356,7 @@ END
 GO
 
 -- Where each asset is: its latest move (person, building, floor, room) within the filters; a
--- filter left out is no filter.
+-- filter left out is no filter. The date range is that of the latest move.
 CREATE PROCEDURE dbo.sp_AssetLocation
     @AzCodeDaraei int = 0, @TaCodeDaraei int = 0, @AmvalTypeMohasebe int = 0,
     @AzCodeAssetBuild nvarchar(50) = N'', @TaCodeAssetBuild nvarchar(50) = N'',
@@ -16365,7 +16365,14 @@ CREATE PROCEDURE dbo.sp_AssetLocation
     @AzCodeAssetMarkaz2 nvarchar(50) = N'', @TaCodeAssetMarkaz2 nvarchar(50) = N'',
     @AzCodeAssetMarkaz3 nvarchar(50) = N'', @TaCodeAssetMarkaz3 nvarchar(50) = N'',
     @AzNumPelak nvarchar(50) = N'', @TaNumPelak nvarchar(50) = N'',
-    @AzDateBahrebardari datetime = '18000101', @TaDateBahrebardari datetime = '18000101'
+    @AzDateBahrebardari datetime = '18000101', @TaDateBahrebardari datetime = '18000101',
+    @AzCodeAssetRoom nvarchar(50) = N'', @TaCodeAssetRoom nvarchar(50) = N'',
+    @AzCodeGroh5 nvarchar(50) = N'', @TaCodeGroh5 nvarchar(50) = N'', @AzCodeGroh6 nvarchar(50) = N'', @TaCodeGroh6 nvarchar(50) = N'',
+    @AzCodeGroh7 nvarchar(50) = N'', @TaCodeGroh7 nvarchar(50) = N'', @AzCodeGroh8 nvarchar(50) = N'', @TaCodeGroh8 nvarchar(50) = N'',
+    @AzCodeHesab nvarchar(50) = N'', @TaCodeHesab nvarchar(50) = N'', @AzCodeKala nvarchar(50) = N'', @TaCodeKala nvarchar(50) = N'',
+    @AzCodeMarkaz1 nvarchar(50) = N'', @TaCodeMarkaz1 nvarchar(50) = N'', @AzCodeMarkaz2 nvarchar(50) = N'', @TaCodeMarkaz2 nvarchar(50) = N'',
+    @AzCodeMarkaz3 nvarchar(50) = N'', @TaCodeMarkaz3 nvarchar(50) = N'', @AzGohDaraei nvarchar(50) = N'', @TaGohDaraei nvarchar(50) = N'',
+    @AzDate datetime = '18000101', @TaDate datetime = '18000101'
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -16396,6 +16403,30 @@ BEGIN
       AND (@TaNumPelak = N'' OR c.NumPelak <= @TaNumPelak)
       AND (@AzDateBahrebardari = '18000101' OR c.DateBahreBardari >= @AzDateBahrebardari)
       AND (@TaDateBahrebardari = '18000101' OR c.DateBahreBardari <= @TaDateBahrebardari)
+      AND (@AzCodeAssetRoom = N'' OR lm.CodeAssetRoom >= @AzCodeAssetRoom)
+      AND (@TaCodeAssetRoom = N'' OR lm.CodeAssetRoom <= @TaCodeAssetRoom)
+      AND (@AzCodeGroh5 = N'' OR c.FK_tbl_axGroh5 >= @AzCodeGroh5)
+      AND (@TaCodeGroh5 = N'' OR c.FK_tbl_axGroh5 <= @TaCodeGroh5)
+      AND (@AzCodeGroh6 = N'' OR c.FK_tbl_axGroh6 >= @AzCodeGroh6)
+      AND (@TaCodeGroh6 = N'' OR c.FK_tbl_axGroh6 <= @TaCodeGroh6)
+      AND (@AzCodeGroh7 = N'' OR c.FK_tbl_axGroh7 >= @AzCodeGroh7)
+      AND (@TaCodeGroh7 = N'' OR c.FK_tbl_axGroh7 <= @TaCodeGroh7)
+      AND (@AzCodeGroh8 = N'' OR c.FK_tbl_axGroh8 >= @AzCodeGroh8)
+      AND (@TaCodeGroh8 = N'' OR c.FK_tbl_axGroh8 <= @TaCodeGroh8)
+      AND (@AzCodeHesab = N'' OR c.FK_tbl_axCodingHesab >= @AzCodeHesab)
+      AND (@TaCodeHesab = N'' OR c.FK_tbl_axCodingHesab <= @TaCodeHesab)
+      AND (@AzCodeKala = N'' OR c.FK_tbl_axKalaha >= @AzCodeKala)
+      AND (@TaCodeKala = N'' OR c.FK_tbl_axKalaha <= @TaCodeKala)
+      AND (@AzCodeMarkaz1 = N'' OR c.FK_tbl_axMarkaz1 >= @AzCodeMarkaz1)
+      AND (@TaCodeMarkaz1 = N'' OR c.FK_tbl_axMarkaz1 <= @TaCodeMarkaz1)
+      AND (@AzCodeMarkaz2 = N'' OR c.FK_tbl_axMarkaz2 >= @AzCodeMarkaz2)
+      AND (@TaCodeMarkaz2 = N'' OR c.FK_tbl_axMarkaz2 <= @TaCodeMarkaz2)
+      AND (@AzCodeMarkaz3 = N'' OR c.FK_tbl_axMarkaz3 >= @AzCodeMarkaz3)
+      AND (@TaCodeMarkaz3 = N'' OR c.FK_tbl_axMarkaz3 <= @TaCodeMarkaz3)
+      AND (@AzGohDaraei = N'' OR c.FK_tbl_axCodingGrohDaraei >= @AzGohDaraei)
+      AND (@TaGohDaraei = N'' OR c.FK_tbl_axCodingGrohDaraei <= @TaGohDaraei)
+      AND (@AzDate = '18000101' OR lm.Date1 >= @AzDate)
+      AND (@TaDate = '18000101' OR lm.Date1 <= @TaDate)
     ORDER BY c.CodeCartGaranti;
 END
 GO
